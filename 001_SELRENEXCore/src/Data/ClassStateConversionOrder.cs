@@ -1,0 +1,12 @@
+namespace SELRENEX.Core.Data
+{
+  /// <summary>
+  /// When class conversion runs relative to state data conversion, or whether it runs at all.
+  /// </summary>
+  public enum ClassStateConversionOrder
+  {
+    RunStateDataConversionAfter,
+    RunStateDataConversionBefore,
+    DoNotRun
+  }
+}

@@ -1,0 +1,4 @@
+namespace SELRENEX.Core.Events
+{
+  public delegate void EventHandler<T>(T eventReceived) where T : EventBase;
+}

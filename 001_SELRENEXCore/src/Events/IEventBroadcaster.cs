@@ -1,0 +1,7 @@
+namespace SELRENEX.Core.Events
+{
+  public interface IEventBroadcaster
+  {
+    void Post(EventBase evt);
+  }
+}

@@ -1,0 +1,24 @@
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Utility;
+using SELRENEX.Game.Simulation;
+
+namespace SELRENEX.Game.SaveLoad
+{
+    /// <summary>
+    /// Saved order to repair an entity.
+    /// </summary>
+    public struct RepairGoalData
+    {
+        public ID<IGoalID> GoalID;
+        public GoalType GoalType;
+        public string Data;
+        public Entity[] TargetEntities;
+        public Vector2r TargetPosition;
+        public bool ForceStop;
+        public string FromAbilityTypeName;
+        public string AbilityWeaponID;
+        public Vector2r DockOffset;
+        public Entity TargetEntity;
+        public CommanderID CommandSender;
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using SELRENEX.Core.Utility;
+
+namespace SELRENEX.Game.Data
+{
+    /// <summary>
+    /// All unit class flags used by the game.
+    /// </summary>
+    [Flags]
+    public enum UnitClass
+    {
+        /// <summary>
+        /// Zero means no class bits, so a flag test against None matches nothing.
+        /// </summary>
+        None = 0,
+
+        /// <summary>
+        /// ~0 sets every bit, including unassigned ones, so All matches any combination of classes.
+        /// </summary>
+        All = ~0,
+
+        //
+        // Layer 0
+        //
+        Air = 1 << 0,
+        Ground = 1 << 1,
+        Hover = 1 << 2,
+        Carrier = 1 << 3,
+        /// <summary>
+        /// Bit 4 is left unassigned. Layer 0 flags use the low bits and Layer 1 starts at bit 16,
+        /// so new flags can be added to either layer without shifting the stored values.
+        /// </summary>
+        ScriptControlled = 1 << 5,
+
+        //
+        // Layer 1
+        //
+        Small = 1 << 16,
+        Medium = 1 << 17,
+        Large = 1 << 18,
+        XLarge = 1 << 19,
+        Strikecraft = 1 << 20,
+        Armored = 1 << 21,
+        Ranged = 1 << 22,
+        Harvester = 1 << 23,
+        Support = 1 << 24,
+
+        /// <summary>
+        /// Bit 30 is the highest bit below the sign bit of the int backing type, so this marks the
+        /// top of the usable range.
+        /// </summary>
+        _MaxLayer = 1 << 30,
+    };
+}

@@ -1,0 +1,31 @@
+using System.Runtime.CompilerServices;
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using Carbon.Core.Events;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+	public class AudioParameterLimitEvent : SynchronousEvent<AudioParameterLimitEvent>
+	{
+		/// <summary>
+		/// The Set and Clear members act on one bound at a time, and ClearAll removes both.
+		/// SetMinIfGreater and SetMaxIfLessThan only tighten a bound. LimitValue is ignored by the
+		/// Clear members.
+		/// </summary>
+		public enum LimitChangeType
+		{
+			SetMin,
+			ClearMin,
+			SetMax,
+			ClearMax,
+			ClearAll,
+			SetMinIfGreater,
+			SetMaxIfLessThan
+		}
+
+		public WwiseShortID ParameterID { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+		public LimitChangeType LimitType { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+		public float LimitValue { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+	}
+}

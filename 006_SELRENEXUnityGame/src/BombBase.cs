@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Carbon.Core.Unity;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{    
+    public partial class BombBase : MonoBehaviour
+    {
+        public bool ChainFromOtherExplosions => m_ChainFromOtherExplosions;
+
+        [SerializeField]
+        public Rigidbody m_Rigidbody;
+        [SerializeField]
+        public Collider m_Collider;
+        [SerializeField]
+        public FXElement m_FXElement;
+        /// <summary>
+        /// At most three entries are ever run; extra entries are never triggered.
+        /// </summary>
+        [SerializeField]
+        public List<DetonationBase> m_Detonations;
+        [SerializeField]
+        public bool m_ChainFromOtherExplosions = true;
+
+        public int mCurrentDetonation = 0;
+        public bool mDetonated = false;
+        public bool mDetached = false;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnEnable()
+        {
+            Restore();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Detonate()
+        {
+            mDetonated = true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Update()
+        {
+            // Falls back to this object's own components when none are assigned.
+            Rigidbody rb = m_Rigidbody == null ? gameObject.GetComponent<Rigidbody>() : m_Rigidbody;
+            Collider c = m_Collider == null ? gameObject.GetComponent<Collider>() : m_Collider;
+
+            if (m_Detonations != null && mDetonated)
+            {
+                // Starts every already-triggered detonation at once, not one after another. A
+                // completed entry advances the index on each frame it is seen, so the index can
+                // skip past entries.
+                for (int i = mCurrentDetonation; i < 3; i++)
+                {
+                    if (m_Detonations.Count > i)
+                    {
+                        DetonationBase det = m_Detonations[i];
+                        if (det != null)
+                        {
+                            if (!det.IsTriggered)
+                            {
+                                det.Trigger(rb, c);
+                            }
+                            else if (det.IsComplete)
+                            {
+                                mCurrentDetonation++;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

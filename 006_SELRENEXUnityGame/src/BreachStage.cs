@@ -1,0 +1,15 @@
+using SELRENEX.Unity.Game;
+using Unity.Collections.LowLevel.Unsafe;
+using Unity.Entities;
+using Unity.Entities.LowLevel.Unsafe;
+using Unity.Mathematics;
+using UnityEngine;
+namespace SELRENEX.Unity.Game {
+    /// <summary>
+    /// Stage index stored as an int.
+    /// </summary>
+    public struct BreachStage : IComponentData
+    {
+        public int Value;
+    }
+}

@@ -1,0 +1,24 @@
+using System.Runtime.CompilerServices;
+using Carbon.Core.Events;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+	public class BreakableJointEvent : SynchronousEvent<BreakableJointEvent>
+	{
+		/// <summary>
+		/// None is the default value (0), so an event whose State was never set reads as None
+		/// rather than Register.
+		/// </summary>
+		public enum BreakableJointState
+		{
+			None,
+			Register,
+			Deregister,
+			Break
+		}
+
+		public BreakableJointState State { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+		public BreakableJointComponent BreakableJoint { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using Unity.Entities;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Camera lens settings stored as component data.
+    /// </summary>
+    [Serializable]
+    public struct CameraLens : IComponentData
+    {
+        /// <summary>
+        /// Range limits the slider in the inspector only; values set from code are not clamped.
+        /// </summary>
+        [Range(1, 180)]
+        public float FieldOfView;
+        public float NearClipPlane;
+        public float FarClipPlane;
+    }
+}

@@ -1,0 +1,40 @@
+using UnityEngine;
+using System.Runtime.CompilerServices;
+using SELRENEX.Unity.Game;
+
+/// <summary>
+/// Hides the reticle while the tool selection menu is open and shows it again when the menu closes.
+/// </summary>
+public class CentreDotUIController : MonoBehaviour
+{
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Awake()
+    {
+        EventService.Instance.AddListener<ToolSelectMenuEvent>(OnToolMenuOpened);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void OnDestroy()
+    {
+        // The event service may already be gone during teardown, so it is checked before
+        // unsubscribing.
+        if (EventService.Instance != null)
+        {
+            EventService.Instance.RemoveListener<ToolSelectMenuEvent>(OnToolMenuOpened);
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void OnToolMenuOpened(ToolSelectMenuEvent ev)
+    {
+        do
+        {
+            if (ev.m_Show)
+            {
+                ReticleController.Instance.FadeOut();
+                continue;
+            }
+            ReticleController.Instance.FadeIn();
+        } while (false);
+    }
+}

@@ -1,0 +1,25 @@
+using TMPro;
+using UnityEngine;
+using Carbon.Core;
+using Carbon.Localization;
+using UnityEngine.UI;
+
+namespace SELRENEX.Unity.Game
+{
+    public class CertificationLevelNotification : NotificationBase<CertificationLevelNotificationData>
+    {
+
+        [Header( "Localized Text" )]
+        [SerializeField] public string m_LocCertLevelFormat;
+
+        [Header( "Text Fields" )]
+        [SerializeField] public TextMeshProUGUI m_NotificationText;
+
+        public override void SetData(CertificationLevelNotificationData data)
+        {
+            // Shows the format text followed by the rank number, for example "Level 3".
+            m_NotificationText.text = m_LocCertLevelFormat + " " + data.CertRank;
+        }
+        
+    }
+}

@@ -1,0 +1,62 @@
+using System.Runtime.CompilerServices;
+using Unity.Collections;
+using Unity.Entities;
+using Unity.Mathematics;
+using Unity.Transforms;
+using Unity.Jobs;
+using Unity.Burst;
+using SELRENEX.Core.Unity;
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Cleans door and doorgate components when a door is destroyed, simplifies door query
+    /// </summary>
+    [UpdateInGroup(typeof(CleanDeadEntitiesSystemGroup))]
+    [UpdateBefore(typeof(RemoveDeadConnectionSystem))]
+    public class CleanInvalidDoorsSystem : ComponentSystem
+    {
+        /// <summary>
+        /// Entities that have a Door or RoomProvider and are not tagged for destruction.
+        /// </summary>
+        public EntityQuery mQuery;
+        public EntityCommandBufferSystem mEntityCommandBufferSystem;
+        /// <summary>
+        /// Both connection types are removed together in a single command.
+        /// </summary>
+        public readonly ComponentTypes mComponentsToRemove = new ComponentTypes(new[]
+        {
+            ComponentType.ReadWrite<DoorGateConnection>(),
+            ComponentType.ReadWrite<RoomConnection>()
+        });
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void OnCreate()
+        {
+            // Cleanup is deferred to the end of simulation, after the dead-connection pass that
+            // this system runs before.
+            mEntityCommandBufferSystem = World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
+            mQuery = GetEntityQuery(new EntityQueryDesc
+            {
+                None = new ComponentType[] { typeof(DestroyEntityTag) },
+                Any = new ComponentType[]
+                {
+                    typeof(Door),
+                    typeof(RoomProvider),
+                }
+            });
+
+            RequireForUpdate(mQuery);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void OnUpdate()
+        {
+            EntityCommandBuffer commandBuffer = mEntityCommandBufferSystem.CreateCommandBuffer();
+            Entities.With(mQuery).ForEach((Entity entity) => {
+                // Removal is queued every update for each matched entity, not only for entities
+                // that lost a door.
+                commandBuffer.RemoveComponent(entity, mComponentsToRemove);
+            });
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using SELRENEX.Unity.Game;
+using System;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Concrete non-generic type so Unity can serialize the collection difficulty settings.
+    /// </summary>
+    [Serializable]
+    public class CollectionDifficultySettings : DifficultySettings<CollectionDifficultyEntry>
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using SELRENEX.Unity.Core.Data;
+using Lynx;
+using Unity.Burst;
+using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
+using Unity.Entities;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+	public abstract partial class ComponentVersionTranslator<TData> : ISaveLoadVersionTranslator where TData : struct
+	{
+		/// <summary>
+		/// Fills output from a saved data view. A false return means the data could not be
+		/// translated.
+		/// </summary>
+		public abstract bool TryTranslate(ECSSaveLoad.DataView input, ref TData output);
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using UnityEngine;
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Global difficulty entry for control action objectives, adding the chance of its category
+    /// being picked.
+    /// </summary>
+    [Serializable]
+    public class ControlActionGlobalDifficultyEntry : DifficultyEntry
+    {
+        public float CategoryChance => m_CategoryChance;
+
+        [SerializeField, Tooltip("The chance of a category being picked.")]
+        public float m_CategoryChance;
+    }
+}

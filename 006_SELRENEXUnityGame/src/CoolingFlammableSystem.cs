@@ -1,0 +1,41 @@
+using System;
+using Unity.Entities;
+using UnityEngine;
+using static Carbon.Core.Unity.MaterialExtensions;
+
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// Not gated by RequireForUpdate, so it updates every frame even when no cooling timer exists.
+	/// </summary>
+	public class CoolingFlammableSystem : TimerSystemBase
+	{
+		public EntityQuery mCoolingFlammableQuery;
+
+		public Action<Entity> mOnCoolComplete;
+		public Action<Entity, float> mOnCoolTick;
+		public int mEdgeWidthID;
+		public MaterialPropertyBlock mPropertyBlock;
+
+		public override void OnCreate()
+		{
+			base.OnCreate();
+
+			mCoolingFlammableQuery = GetOrCreateQueryBuilder().ForEach((ref CoolingTimerComponent timer) =>
+			{
+				return;
+			}).WithName("CoolingFlammable").WithNone<MovingComponent>().Build(this);
+			mEdgeWidthID = Shader.PropertyToID("_EdgeWidth");
+		}
+
+		public override void OnUpdate()
+		{
+			// Moving entities are excluded, so their cooling pauses.
+			TickTimer<CoolingTimerComponent>(mCoolingFlammableQuery, OnCoolComplete, OnCoolTick);
+		}
+
+		public void OnCoolComplete(Entity entity) => mOnCoolComplete(entity);
+		public void OnCoolTick(Entity entity, float coolCompletion) => mOnCoolTick(entity, coolCompletion);
+	}
+}

@@ -1,0 +1,40 @@
+using SELRENEX.Unity.Core.Utility;
+using Carbon.Localization.Core;
+using System;
+using UnityEngine;
+namespace SELRENEX.Unity.Game {
+    /// <summary>
+    /// Asset that defines one currency.
+    /// </summary>
+    [System.Serializable]
+    public class CurrencyAsset : TypeAsset<CurrencyAsset>
+    {
+        public CurrencyData Data;
+        [Serializable]
+        public struct CurrencyData
+        {
+            /// <summary>
+            /// Name and Description are localized text fields.
+            /// </summary>
+            [LocalizeField]
+            public string Name;
+            [LocalizeField]
+            public string Description;
+            /// <summary>
+            /// StartingValue is expected to lie inside Range.
+            /// </summary>
+            public float StartingValue;
+            public RangeDefinition Range;
+            /// <summary>
+            /// When set, the currency is handled as whole numbers.
+            /// </summary>
+            public bool RoundToInt;
+            public Sprite CurrencyImage;
+            /// <summary>
+            /// Marks whether salvage tiers can grant this currency.
+            /// </summary>
+            public bool SalvageTierGrantable;
+            public RewardTypeWeightsAsset.RewardType AssociatedRewardType;
+        }
+    }
+}

@@ -1,0 +1,128 @@
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Carbon.Core;
+using Carbon.Core.Events;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Per-currency balances keyed by asset ID. Only IDs present in CurrencyAssets are accepted.
+    /// </summary>
+    public class CurrencyController
+    {
+        [AllowNull] public readonly CurrencyAsset mCreditsAsset;
+        [AllowNull] public readonly Dictionary<AssetTypeID<CurrencyAsset>, CurrencyAsset> mCurrencyAssets;
+        public readonly Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance> mActiveCurrencies = new Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance>();
+
+        public CurrencyAsset CreditsAsset
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => mCreditsAsset;
+        }
+
+        public Dictionary<AssetTypeID<CurrencyAsset>, CurrencyAsset> CurrencyAssets
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => mCurrencyAssets;
+        }
+
+        public Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance> Currencies
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => mActiveCurrencies;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ChangeCurrency(AssetTypeID<CurrencyAsset> currencyAssetId, float amount, bool add)
+        {
+            // Unknown IDs are ignored without error.
+            if (CurrencyAssets.TryGetValue(currencyAssetId, out _))
+            {
+                if (Currencies.TryGetValue(currencyAssetId, out CurrencyInstance currencyInstance))
+                {
+                    switch (add)
+                    {
+                        case true:
+                            // Adding clamps to [0, PlayerMaxCurrency]. For example, 90 + 30 with
+                            // max 100 gives 100, and 10 - 30 gives 0. This also clears the
+                            // increase warning.
+                            amount = Mathf.Clamp(currencyInstance.Amount + amount, 0, CurrencyAssets[currencyAssetId].PlayerMaxCurrency);
+                            currencyInstance.IncreaseWarningTriggered = false;
+                            break;
+                        case false:
+                            amount = currencyInstance.Amount - amount;
+                            break;
+                    }
+
+                    currencyInstance.Amount = amount;
+                }
+                else
+                {
+                    currencyInstance = new CurrencyInstance(currencyAssetId, amount);
+                    Currencies.Add(currencyAssetId, currencyInstance);
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public CurrencyInstance GetCurrency(AssetTypeID<CurrencyAsset> currencyAssetId)
+        {
+            // Null when the currency has no balance yet.
+            return (Currencies.TryGetValue(currencyAssetId, out CurrencyInstance currencyInstance)) ? currencyInstance : null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public CurrencyAsset GetCurrencyAsset(AssetTypeID<CurrencyAsset> currencyAssetId)
+        {
+            // Throws KeyNotFoundException for an unknown ID.
+            return CurrencyAssets[currencyAssetId];
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool InRange(AssetTypeID<CurrencyAsset> currencyAssetId, float delta, bool add)
+        {
+            // Example with balance 40 and max 100: adding 60 is in range; adding 70 is not.
+            if (Currencies.TryGetValue(currencyAssetId, out CurrencyInstance currencyInstance))
+            {
+                switch (add)
+                {
+                    case true:
+                        return (currencyInstance.Amount + delta >= 0) && (currencyInstance.Amount + delta <= CurrencyAssets[currencyAssetId].PlayerMaxCurrency);
+                    default:
+                        return (currencyInstance.Amount - delta >= 0);
+                }
+            }
+            else
+            {
+                switch (add)
+                {
+                    case true:
+                        // With no balance yet, the delta itself must fit within [0, max].
+                        return (delta >= 0) && (delta <= CurrencyAssets[currencyAssetId].PlayerMaxCurrency);
+                    default:
+                        return (CurrencyAssets[currencyAssetId].PlayerMaxCurrency >= delta);
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void ApplyCurrencyChanges(List<TriggerableCurrencyChange.CurrencyChange> changes)
+        {
+            // Each change becomes an AddCurrencyEvent; changes and each CurrencyAsset must be
+            // non-null.
+            foreach (TriggerableCurrencyChange.CurrencyChange currencyChange in changes)
+            {
+                EventSystem.Send(new AddCurrencyEvent(currencyChange.CurrencyAsset.ID, currencyChange.Amount, currencyChange.Collectable));
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ClearCurrency()
+        {
+            // This removes all balances; the asset table is unchanged.
+            Currencies.Clear();
+        }
+    }
+}

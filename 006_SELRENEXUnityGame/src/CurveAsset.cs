@@ -1,0 +1,32 @@
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Wraps a single AnimationCurve so a curve can be shared as an asset.
+    /// </summary>
+    public class CurveAsset : TypeAsset<CurveAsset>
+    {
+        // Members
+
+        [SerializeField] public CurveData m_Data;
+
+        /// <summary>
+        /// A struct, so Data returns a copy, but the AnimationCurve inside is still a shared
+        /// reference and edits to it reach the asset.
+        /// </summary>
+        [System.Serializable]
+        public struct CurveData
+        {
+            [SerializeField] public AnimationCurve m_Curve;
+
+            // Properties
+
+            public AnimationCurve Curve => m_Curve;
+        }
+
+        // Properties
+
+        public CurveData Data => m_Data;
+    }
+}

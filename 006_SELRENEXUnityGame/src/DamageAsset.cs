@@ -1,0 +1,11 @@
+using SELRENEX.Unity.Game;
+using UnityEngine;
+namespace SELRENEX.Unity.Game {
+    /// <summary>
+    /// Wraps DamageData so it can be authored as an asset.
+    /// </summary>
+    public class DamageAsset : ScriptableObject
+    {
+        public DamageData Data;
+    }
+}

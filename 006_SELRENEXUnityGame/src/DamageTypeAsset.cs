@@ -1,0 +1,32 @@
+using SELRENEX.Unity.Core.Utility;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Per damage type settings: hand animation indices for death and damage, and the online
+    /// statistic tags it reports under.
+    /// </summary>
+    public class DamageTypeAsset : TypeAsset<DamageTypeAsset>
+    {
+        [Header("Death")]
+        [SerializeField] public int m_HandDeathAnimationIndex;
+
+        [Header("Damage")]
+        [SerializeField] public int m_HandDamageAnimationIndex;
+        /// <summary>
+        /// Length of the damage animation; no unit is enforced here.
+        /// </summary>
+        [SerializeField] public float m_DamageAnimationDuration;
+
+        [Header("Online Components")]
+        [SerializeField] public OnlineConstants.StatisticNameTags m_OnlineEventNameTag;
+        [SerializeField] public OnlineConstants.StatisticTagTypes m_OnlineTypeTag;
+
+        public int HandDeathAnimationIndex => m_HandDeathAnimationIndex;
+        public int HandDamageAnimationIndex => m_HandDamageAnimationIndex;
+        public float DamageAnimationDuration => m_DamageAnimationDuration;
+        public OnlineConstants.StatisticNameTags OnlineEventNameTag => m_OnlineEventNameTag;
+        public OnlineConstants.StatisticTagTypes OnlineTypeTag => m_OnlineTypeTag;
+    }
+}

@@ -1,0 +1,44 @@
+using SELRENEX.Unity.Game.Gameplay.MetFit;
+using Unity.Entities;
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace SELRENEX.Unity.Game.Data.Assets.BreakableJoints
+{
+    /// <summary>
+    /// Adds and fills MandatoryConnectionComponent on an entity from this asset's settings.
+    /// </summary>
+    public class MandatoryConnectionAsset : EntityComponentDataAssetBase
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override IEnumerable<Type> GetTypes()
+        {
+            // Must list every component Initialize adds, so the two stay in step.
+            yield return typeof(MandatoryConnectionComponent);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        override public void Initialize(EntityManager entityManager, Entity entity)
+        {
+            // Adds a default component first; SetComponentData requires the component to already
+            // exist on the entity.
+            entityManager.AddComponentData(entity, new MandatoryConnectionComponent());
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        override public void SetComponentData(EntityManager entityManager, Entity entity)
+        {
+            MandatoryConnectionComponent component = new MandatoryConnectionComponent()
+            {
+                isMandatory = IsMandatory,
+                mandatoryForceTimeBeforeFailure = (float)MandatoryForceTimeBeforeFailure,
+                mandatoryForceAppliedSpeedRequired1 = MandatoryForceAppliedSpeedRequired1,
+                mandatoryForceAppliedSpeedRequired2 = MandatoryForceAppliedSpeedRequired2,
+                mandatoryForceAppliedSpeedRequired3 = MandatoryForceAppliedSpeedRequired3,
+            };
+
+            entityManager.SetComponentData(entity, component);
+        }
+    }
+}

@@ -1,0 +1,70 @@
+#region Using Statements
+
+using System;
+using Sirenix.OdinInspector;
+using UnityEngine;
+
+#endregion
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Serializable durability effect; its only non-None kind is a chance that detonation fails.
+    /// </summary>
+    [System.Serializable]
+    public class DemoChargeDurabilityEffect : IDurabilityEffect
+    {
+        #region Public Enums
+
+        [System.Serializable]
+        public enum Type
+        {
+            None,
+            ChanceOfDetonationFailure
+        }
+
+        #endregion
+
+        #region Private Fields
+
+        [UnityEngine.SerializeField]
+        public Type m_EffectType;
+
+        /// <summary>
+        /// Chance stored as a fraction from 0 to 1, so 0.25 means a 25% chance.
+        /// </summary>
+        [UnityEngine.SerializeField]
+        [UnityEngine.Range(0, 1)]
+        public float m_PercentChance;
+
+        [UnityEngine.SerializeField]
+        public int m_MaxConsecutiveFails;
+        
+        public bool mIsChanceType;
+
+        public string mErrorString;
+
+        #endregion
+
+        #region Public Properties
+
+        public Type EffectType => m_EffectType;
+        public float PercentChance => m_PercentChance;
+        public int MaxConsecutiveFails => m_MaxConsecutiveFails;
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// The flag is set only for ChanceOfDetonationFailure. This method always returns true.
+        /// </summary>
+        public bool ValidateEffectType(Type effectType)
+        {
+            mIsChanceType = (effectType == Type.ChanceOfDetonationFailure);
+            return true;
+        }
+
+        #endregion
+    }
+}

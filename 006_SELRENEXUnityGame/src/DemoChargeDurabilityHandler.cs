@@ -1,0 +1,213 @@
+using Cinemachine;
+using Sirenix.OdinInspector;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.VFX;
+using Random = System.Random;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Durability handler for demolition charges. Wear ranges change renderer damage blends, apply
+    /// buffs to detonation stats and can give a chance of detonator failure.
+    /// </summary>
+    public sealed class DemoChargeDurabilityHandler : DurabilityHandler<DemoChargeDurabilityDamageDef, DemoChargeDurabilityRange, DemoChargeDurabilityEffect>
+    {
+        public override Dictionary<DurabilityDamageDef.DurabilityDamageType, DemoChargeDurabilityDamageDef> DurabilityDamageDefsToHandle => mDurabilityDamageDefsToHandle;
+        public readonly Dictionary<DurabilityDamageDef.DurabilityDamageType, DemoChargeDurabilityDamageDef> mDurabilityDamageDefsToHandle;
+
+        public override List<DemoChargeDurabilityRange> DurabilityRangesToHandle => Container.mDurabilityRangeAssetsContainer.DemoChargeDurabilityRanges;
+
+        public VisualEffect mDurabilityDamageFX;
+
+        public MeshRenderer[] mMeshRenderers;
+        public MaterialPropertyBlock mPropertyBlock;
+        public float mPreviousNormalizedDurability;
+        public float mPercentDamageBeforeFX;
+
+        public Random mRandom;
+
+        public bool mChanceOfDemoChargeFailureActive;
+        public DemoChargeDurabilityEffect mChanceOfDemoChargeFailureEffect;
+        public int mConsecutiveFails;
+
+        public override void OnDurabilityModified(DurabilityComponent currentDurability)
+        {
+            SetFXValues(currentDurability);
+        }
+
+        public override void SetFXValues(DurabilityComponent currentDurability)
+        {
+            // The indicator effect's blends are set only when the current range lists it. A null
+            // current range throws here.
+            if (CurrentDurabilityRange.Effects.Contains(AllDurabilityEffects.mDurabilityIndicatorFX))
+            {
+                foreach (AssetMeshRendererIdentifier amri in AllDurabilityEffects.mDurabilityIndicatorFX.mMeshRendererIDs)
+                {
+                    MeshRenderer meshRenderer = mMeshRenderers[amri.mIndex];
+                    SetPropertyBlock(meshRenderer, amri.mNormalizedDamageValue);
+                }
+            }
+        }
+
+        public void SetPropertyBlock(MeshRenderer meshRenderer, float normalizedDamageValue)
+        {
+            mPropertyBlock.SetFloat(ShaderPropertyID_BlendAmount, normalizedDamageValue);
+            meshRenderer.SetPropertyBlock(mPropertyBlock);
+        }
+
+        public override void OnDurabilityRangeChanged()
+        {
+            if (CurrentDurabilityRange == null || PreviousDurabilityRange == null)
+            {
+                return;
+            }
+
+            foreach (DemoChargeDurabilityEffect effect in PreviousDurabilityRange.Effects)
+            {
+                if (!CurrentDurabilityRange.Effects.Contains(effect))
+                {
+                    ToggleEffectActivation(effect, false);
+                }
+            }
+
+            if (mPlayerAlive && mToolEquipped)
+            {
+                ActivateEffectsForRange(CurrentDurabilityRange);
+            }
+            else
+            {
+                ReactivateEffectsForRange(CurrentDurabilityRange);
+            }
+        }
+
+        public override void ActivateEffectsForRange(DemoChargeDurabilityRange range)
+        {
+            foreach (DemoChargeDurabilityEffect effect in range.Effects)
+            {
+                ToggleEffectActivation(effect, true);
+            }
+        }
+
+        public override void ReactivateEffectsForRange(DemoChargeDurabilityRange range)
+        {
+            foreach (DemoChargeDurabilityEffect effect in range.Effects)
+            {
+                ToggleEffectActivation(effect, false);
+                ToggleEffectActivation(effect, true);
+            }
+        }
+
+        public override void DeactivateEffectsForRange(DemoChargeDurabilityRange range)
+        {
+            foreach (DemoChargeDurabilityEffect effect in range.Effects)
+            {
+                ToggleEffectActivation(effect, false);
+            }
+        }
+
+        public override void OnDurabilityRangeChangedWhileEquipped()
+        {
+            ReactivateEffectsForRange(CurrentDurabilityRange);
+        }
+
+        public void ToggleEffectActivation(DemoChargeDurabilityEffect effect, bool activate)
+        {
+            if (activate)
+            {
+                foreach (DemoChargeDurabilityEffect.DemoChargePropertyIdentifier id in effect.mPropertyIdentifiers)
+                {
+                    // Buffs apply only when the identifier's tool data includes the current
+                    // demolition charge tool. Identifiers of other types are skipped by the cast
+                    // check.
+                    if (id.mToolData.Contains(DemoChargeDurabilitySystem.Tool))
+                    {
+                        DemoChargeAssetPropertyIdentifier asset = id as DemoChargeAssetPropertyIdentifier;
+                        if (asset != null)
+                        {
+                            // The effect's base index serves as the buff ID, so removal in the
+                            // branch below finds the same modifier.
+                            ApplyBuff(activate, BuffableCategory.DetonationStruments, effect.mBaseIndex, asset.mAttributeType.mOperation, asset.mValue);
+                        }
+                    }
+                }
+
+                foreach (DemoChargeMeshRendererIdentifier amri in effect.mMeshRendererIDs)
+                {
+                    MeshRenderer meshRenderer = mMeshRenderers[amri.mIndex];
+                    SetPropertyBlock(meshRenderer, amri.mNormalizedDamageValue);
+                }
+            }
+            else
+            {
+                foreach (DemoChargeDurabilityEffect.DemoChargePropertyIdentifier id in effect.mPropertyIdentifiers)
+                {
+                    if (id.mToolData.Contains(DemoChargeDurabilitySystem.Tool))
+                    {
+                        DemoChargeAssetPropertyIdentifier asset = id as DemoChargeAssetPropertyIdentifier;
+                        if (asset != null)
+                        {
+                            // Same call with activate false, so ApplyBuff removes the modifier for
+                            // this base index.
+                            ApplyBuff(activate, BuffableCategory.DetonationStruments, effect.mBaseIndex, asset.mAttributeType.mOperation, asset.mValue);
+                        }
+                    }
+                }
+
+                foreach (DemoChargeMeshRendererIdentifier amri in effect.mMeshRendererIDs)
+                {
+                    MeshRenderer meshRenderer = mMeshRenderers[amri.mIndex];
+                    // Deactivation writes a blend of 0 after the buffs are removed.
+                    SetPropertyBlock(meshRenderer, 0f);
+                }
+            }
+        }
+
+
+        public bool ShouldDetonatorFail()
+        {
+            bool fail = false;
+
+            if (mChanceOfDemoChargeFailureActive)
+            {
+                float randomValue = (float)(mRandom.NextDouble() * 100.0);
+
+                // A fail needs a roll in 0 to 100 at or below the failure chance and fewer
+                // consecutive fails than mMaxFailsInRow. With a chance of 25, a roll of 20.0
+                // fails. A cap of 0 never allows a fail.
+                if (randomValue <= mChanceOfDemoChargeFailureEffect.mFloatValue && mConsecutiveFails < mChanceOfDemoChargeFailureEffect.mMaxFailsInRow)
+                {
+                    fail = true;
+
+                    // mConsecutiveFails is never reset in this method, so after the cap is reached
+                    // every later call returns false.
+                    if (mChanceOfDemoChargeFailureEffect.mMaxFailsInRow > 0)
+                    {
+                        ++mConsecutiveFails;
+                    }
+                }
+            }
+
+            return fail;
+        }
+
+        public void RefreshDurabilityFX()
+        {
+            // Refreshing is skipped with no range, or when the current range sits beyond the
+            // second entry of the range list. Only indices 0 and 1, or a range not in the list,
+            // refresh the indicator.
+            if (CurrentDurabilityRange == null || (DurabilityRangesToHandle.Contains(CurrentDurabilityRange) && DurabilityRangesToHandle.IndexOf(CurrentDurabilityRange) > 1))
+            {
+                return;
+            }
+
+            foreach (AssetMeshRendererIdentifier amri in AllDurabilityEffects.mDurabilityIndicatorFX.mMeshRendererIDs)
+            {
+                MeshRenderer meshRenderer = mMeshRenderers[amri.mIndex];
+                SetPropertyBlock(meshRenderer, amri.mNormalizedDamageValue);
+            }
+        }
+    }
+}

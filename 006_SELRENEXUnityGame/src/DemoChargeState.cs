@@ -1,0 +1,19 @@
+using SELRENEX.Unity.Game;
+using UnityEngine;
+namespace SELRENEX.Unity.Game {
+    /// <summary>
+    /// Describes a demo charge from placement through detonation. DetonationFailed is a separate
+    /// end state.
+    /// </summary>
+    public enum DemoChargeState
+    {
+        None = 0,
+        Placement = 1,
+        Placing = 2,
+        Throwing = 3,
+        Cooldown = 4,
+        Detonation = 5,
+        Detonating = 6,
+        DetonationFailed = 7
+    }
+}

@@ -1,0 +1,46 @@
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+	[AddComponentMenu("Doozy/Extensions/Doozy Event Sender")]
+	public class DoozyEventSender : MonoBehaviour
+	{
+		#region Inspector Properties
+
+		[SerializeField] public string m_GameEvent;
+
+		#endregion // Inspector Properties
+
+		#region Public Properties
+
+		public string GameEvent
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get { return m_GameEvent; }
+		}
+
+		#endregion // Public Poperties
+
+		#region Interfaces
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public virtual void SendEvent()
+		{
+			// Sends at most once per frame, so an Awake and OnEnable call in the same frame sends
+			// one event.
+			if (mLastFrameSent != Time.frameCount) // prevents multiple (on awake and enable) calls of this raising an uncaught exception.
+			{
+				Doozy.Engine.GameEventMessage.SendEvent(m_GameEvent);
+				mLastFrameSent = Time.frameCount;
+			}
+		}
+
+		#endregion // Interfaces
+
+		#region Member Variables
+
+		public int mLastFrameSent;
+
+		#endregion // Member Variables
+	}
+}

@@ -1,0 +1,40 @@
+namespace SELRENEX.Unity.Game
+{
+    using Carbon.Core.Events;
+
+    public class DoozyGraphNodeUpdateEvent : SynchronousEvent<DoozyGraphNodeUpdateEvent>
+    {
+        /// <summary>
+        /// Node names are plain strings and are compared by receivers as given; null is allowed.
+        /// </summary>
+        public string ActiveNode { get; set; }
+        public string PrevNode { get; set; }
+        public string ControllerName { get; set; }
+
+        /// <summary>
+        /// All three names are written on every call, so none keeps a value from an earlier use.
+        /// </summary>
+        public static DoozyGraphNodeUpdateEvent GetEvent(
+            string activeNode,
+            string prevNode,
+            string controllerName
+        )
+        {
+            DoozyGraphNodeUpdateEvent updateEvent = Get();
+            updateEvent.ActiveNode = activeNode;
+            updateEvent.PrevNode = prevNode;
+            updateEvent.ControllerName = controllerName;
+            return updateEvent;
+        }
+
+        /// <summary>
+        /// Clears every string so a released event holds no node or controller names.
+        /// </summary>
+        public override void OnEventReleased()
+        {
+            ActiveNode = null;
+            PrevNode = null;
+            ControllerName = null;
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+using Doozy.Engine.Themes;
+using Your;
+
+namespace SELRENEX.Unity.Game
+{
+
+  [Serializable]
+  public class DoozyThemePropertyMod
+  {
+    [SerializeField]
+    public ThemeTarget m_ThemeTarget;
+
+    [SerializeField]
+    public string m_TargetPropertyName;
+
+    [SerializeField, HideInInspector]
+    public LabelId m_TargetPropertyLabelId;
+
+    /// <summary>
+    /// Passes the stored property name to ThemesManager together with the target.
+    /// </summary>
+    public void ApplyPropertyToTarget()
+    {
+      ThemesManager.SetProperty(this.m_ThemeTarget, this.m_TargetPropertyName);
+    }
+
+    public void ResetTargetProperty()
+    {
+      // Reset to nothing...
+      this.m_TargetPropertyName    = "";
+    }
+
+    /// <summary>
+    /// Lists public, declared-only instance properties of the target's runtime type whose names
+    /// match a theme label. Order follows the label list, and a name appears once for each label
+    /// that matches it.
+    /// </summary>
+    public string[] GetPropertyNames()
+    {
+      var t = this.m_ThemeTarget.GetType();
+
+      var propertyInfos = t.GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+
+      List<string> propertyNames = new List<string>();
+
+      for (int i = 0; i < Themes.settings.labels.Count; i++)
+      {
+        var labelName = Themes.settings.labels[i].name;
+
+        foreach (var propertyInfo in propertyInfos)
+        {
+          // hideFlags is never offered as a theme property.
+          if (propertyInfo.Name == nameof(ThemeTarget.hideFlags))
+          {
+            continue;
+          }
+
+          if (labelName == propertyInfo.Name)
+          {
+            propertyNames.Add(propertyInfo.Name);
+          }
+        }
+      }
+      
+      return propertyNames.ToArray();
+    }
+
+    public void PullPropertyInfo()
+    {
+      // An unknown name gives LabelId.None instead of keeping a stale id.
+      var label = this.m_ThemeTarget.GetLabelByName(this.m_TargetPropertyName);
+      
+      if (label != null)
+      {
+        this.m_TargetPropertyLabelId = label.id;
+
+        return;
+      }
+      
+      this.m_TargetPropertyLabelId = LabelId.None;
+    }
+
+    /// <summary>
+    /// Returns at most one id. If the settings no longer know the stored id, the id is re-resolved
+    /// from the name, but the list already holds the old id.
+    /// </summary>
+    public List<LabelId> GetRelevantLabelIds()
+    {
+      var newRelevantLabelIds = new List<LabelId>();
+
+      if (this.m_TargetPropertyLabelId != LabelId.None)
+      {
+        newRelevantLabelIds.Add(this.m_TargetPropertyLabelId);
+
+        if (Themes.settings.GetLabel(this.m_TargetPropertyLabelId).id == LabelId.None)
+        {
+          this.PullPropertyInfo();
+        }
+      }
+
+      return newRelevantLabelIds;
+    }
+  }
+}

@@ -1,0 +1,122 @@
+using System;
+using UnityEngine;
+using Unity.Entities;
+using Unity.Mathematics;
+using Unity.Transforms;
+using System.Runtime.CompilerServices;
+
+namespace SELRENEX.Unity.Game
+{
+	public abstract class GizmoComponentSystem<TGizmoMonoBehaviour> : ComponentSystem, IGizmoComponentSystem
+		where TGizmoMonoBehaviour : MonoBehaviour
+	{
+		/// <summary>
+		/// The cast throws InvalidCastException when the registered behaviour is not a
+		/// TGizmoMonoBehaviour.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void RegisterGizmoMonoBehaviour(MonoBehaviour gizmoMonoBehaviour) => this.mGizmoMonoBehaviour = (TGizmoMonoBehaviour)gizmoMonoBehaviour;
+		public TGizmoMonoBehaviour Settings
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get => mGizmoMonoBehaviour;
+		}
+		public TGizmoMonoBehaviour mGizmoMonoBehaviour;
+	}
+
+	public abstract class ECSGizmoDrawerBase<TGizmoDrawerSystem> : MonoBehaviour, IECSGizmoDrawer
+		where TGizmoDrawerSystem : ComponentSystem, IGizmoComponentSystem
+	{
+		public TGizmoDrawerSystem mGizmoDrawerSystem;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Awake()
+		{
+			// Registration with the transform system is optional; drawing without it still needs a
+			// GizmoTransformSystem in the default world when gizmos are drawn.
+			var defaultWorldTrans = World.DefaultGameObjectInjectionWorld.GetOptionalSystem<GizmoTransformSystem>();
+			if (defaultWorldTrans != null)
+				defaultWorldTrans.AddGizmoParentAndChild(this, this);
+
+			// The first world that contains the drawer system is used, and it gets this behaviour
+			// as its settings.
+			foreach (var world in World.All)
+			{
+				this.mGizmoDrawerSystem = world.GetOptionalSystem<TGizmoDrawerSystem>();
+				if (this.mGizmoDrawerSystem != null)
+				{
+					this.mGizmoDrawerSystem.RegisterGizmoMonoBehaviour(this);
+					break;
+				}
+			}
+
+			// Without a drawer system the component disables itself; OnDrawGizmos would otherwise
+			// dereference the null system.
+			if (this.mGizmoDrawerSystem == null)
+			{
+				Debug.LogError(nameof(mGizmoDrawerSystem) + " is required to be registered in an ECS world.", this);
+				enabled = false;
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void OnDrawGizmos()
+		{
+			// Gizmos can be drawn in the editor before any world exists, so drawing is skipped in
+			// that case.
+			if (World.DefaultGameObjectInjectionWorld == null)
+				return;
+
+			var transformSystem = World.DefaultGameObjectInjectionWorld.GetOptionalSystem<GizmoTransformSystem>();
+			transformSystem.OnDrawGizmosOrdinate(this.mGizmoDrawerSystem.DrawAllGizmos, this);
+		}
+	}
+
+#pragma warning disable CS0618 // Type or member is obsolete
+
+	/// <summary>
+	/// The legacy drawer reads entity data through the EntityManager directly and updates the
+	/// transform system on every gizmo draw.
+	/// </summary>
+	[Obsolete("This implmentation of " + nameof(ECSGizmoDrawerBase) + " is obsolete and should be replaced with " + nameof(ECSGizmoDrawerBase) + "<GizmoDrawerSystem> so that it can work safely with ECS.")]
+	public abstract class ECSGizmoDrawerBase : MonoBehaviour, IECSGizmoDrawer
+	{
+		public EntityManager mEntityManager;
+
+		public abstract void DrawGizmos();
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void OnDrawGizmos()
+		{
+			if (World.DefaultGameObjectInjectionWorld == null)
+				return;
+			// The EntityManager is refreshed on every draw so helper methods read from the current
+			// default world.
+			this.mEntityManager =
+				World.DefaultGameObjectInjectionWorld.EntityManager;
+			if (this.mEntityManager != null)
+			{
+				World.DefaultGameObjectInjectionWorld.GetOptionalSystem<GizmoTransformSystem>().OnDrawGizmosOrdinate(DrawGizmos, this);
+				World.DefaultGameObjectInjectionWorld.GetOptionalSystem<GizmoTransformSystem>().Update();
+			}
+		}
+
+#pragma warning restore CS0618 // Type or member is obsolete
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Vector3 DetermineBaseMarkerPositionForEntity(Entity entity)
+		{
+			CompositeScale orientedMatrix = mEntityManager.GetComponentData<CompositeScale>(entity);
+			var row0 = orientedMatrix.Value.c0;
+			var row1 = orientedMatrix.Value.c1;
+			var row2 = orientedMatrix.Value.c2;
+			var row3 = orientedMatrix.Value.c3;
+			// The four float4 values are the matrix columns c0 to c3, so the Matrix4x4 is built
+			// column by column. Transforming the origin yields c3's xyz; for example, with c3 =
+			// (2, 0, 5, 1) the result is (2, 0, 5).
+			Matrix4x4 matrix = new Matrix4x4(row0, row1, row2, row3);
+			Vector3 pos = matrix.MultiplyPoint(new Vector3(0f, 0f, 0f));
+			return pos;
+		}
+	}
+}

@@ -1,0 +1,84 @@
+using Unity.Entities;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+	[UpdateInGroup(typeof(DestructionResponderSystemGroup))]
+	[UpdateBefore(typeof(EndDestructionResponderEntityCommandBufferSystem))]
+	public class ElementalShutdownSystem : ElementalStateChangeSystem<ElementalShutdownComponent>
+    {
+        /// <summary>
+        /// These IDs are compared against the keyword arguments of ResetShaderValues, not passed to
+        /// the shader.
+        /// </summary>
+        public static int sDissolveShaderKeyword = Shader.PropertyToID("DISSOLVE"), sVaporizationShaderKeyword = Shader.PropertyToID("VAPORIZE");
+
+        public MaterialPropertyBlock mMaterialPropertyBlock;
+
+        public override void OnCreate()
+        {
+            base.OnCreate();
+        }
+
+		public override void OnStateChangeVFX(StateChangeData stateChangeData)
+		{
+        }
+
+		/// <summary>
+		/// Resets dissolve or vaporize values on up to the first three children's renderers.
+		/// </summary>
+		public void ResetShaderValues(Transform transform, params int[] keywords)
+		{
+			for(int i = 0; i < 3; i++)
+			{
+				// GetChild throws if the transform has fewer than three children.
+				GameObject child = transform != null ? transform.GetChild(i).gameObject : null;
+
+				if(!child)
+				{
+					continue;
+				}
+
+				MaterialPropertyBlock propertyBlock = new MaterialPropertyBlock();
+				// Every child that is visited must have a MeshRenderer, or the property block
+				// calls fail.
+				MeshRenderer mr = child.GetComponent<MeshRenderer>();
+				mr.GetPropertyBlock(propertyBlock);
+				// Unknown keywords are ignored; both effects can be reset in one call.
+				foreach(var keyword in keywords)
+				{
+					switch(keyword)
+					{
+						case var _ when keyword == sDissolveShaderKeyword:
+							{
+								propertyBlock.SetFloat(DissolveShatter.sDissolveTransition, 0F);
+								propertyBlock.SetVector(DissolveShatter.sDissolveOrigin, Vector3.zero);
+								break;
+							}
+						case var _ when keyword == sVaporizationShaderKeyword:
+							{
+								propertyBlock.SetFloat(Vaporize.sVaporizeTransition, 0F);
+								propertyBlock.SetVector(Vaporize.sVaporizeOrigin, Vector3.zero);
+								break;
+							}
+					}
+				}
+				mr.SetPropertyBlock(propertyBlock);
+			}
+		}
+
+		public override void OnStateChangeSFX(StateChangeData stateChangeData)
+		{
+		}
+
+		public void SetAudioParameters(IElementalFX settings, GameObject obj)
+		{
+			if(obj.TryGetComponent<IAudioEvent>(out var audioEvent))
+			{
+				// Does nothing when the object has no IAudioEvent component.
+				audioEvent.EventPlayback.SetRTPCValue(null, settings.mRadiusSFX, obj, true);
+				audioEvent.EventPlayback.SetSwitch(settings.mMaterialSwitch.DisplayName, obj);
+			}
+		}
+	}
+}

@@ -1,0 +1,173 @@
+using System.Collections.Generic;
+using TMPro;
+using UnityEngine;
+using Sirenix.OdinInspector;
+using UnityEngine.UI;
+using UnityEngine.Serialization;
+using I2.Loc;
+using Your;
+
+namespace SELRENEX.Unity.Game
+{
+  public class FrontEndProfileInfo : MonoBehaviour
+  {
+    public const string kRankDisplayFormat = "{0} - {1}";
+
+    #region Properties
+
+    [Header("References")]
+    [SerializeField]
+    public GameObject m_ProfileLockedContainer;
+
+    [SerializeField]
+    public GameObject m_NewProfileContainer;
+
+    [SerializeField]
+    public GameObject m_ExistingProfileContainer;
+
+    [SerializeField]
+    public Image m_DifficultyImage;
+
+    [SerializeField]
+    public TextMeshProUGUI m_RequiredRankText;
+
+    [SerializeField]
+    public TextMeshProUGUI m_UserNameText;
+
+    [SerializeField]
+    public TextMeshProUGUI m_UserLTCurrencyText;
+
+    [SerializeField]
+    public TextMeshProUGUI m_UserDebtCurrencyText;
+
+    [SerializeField]
+    public TextMeshProUGUI m_UserRankText;
+
+    [Header("Currency Assets")]
+    [SerializeField]
+    public CurrencyAsset m_LTCurrencyAsset;
+
+    [SerializeField]
+    public CurrencyAsset m_DebtCurrencyAsset;
+
+    public PlayerProfile PlayerProfile;
+
+    public DifficultyModeAsset DifficultyModeAsset;
+
+    #endregion
+
+    #region Variables
+
+    public FrontEndProfileButton mCurrentlySelectedProfileButton;
+    public string       mUserNameTextDefaultFontName;
+
+    #endregion
+
+    public void Awake()
+    {
+      // Keeps the default font name, read on Awake, so m_UserNameText must be assigned.
+      this.mUserNameTextDefaultFontName = this.m_UserNameText.font.name;
+    }
+
+
+    #region Util
+
+    public FrontEndProfileButton CurrentlySelectedProfileButton
+    {
+      get
+      {
+        return this.mCurrentlySelectedProfileButton;
+      }
+      // A null button leaves the previous profile and difficulty in place.
+      set
+      {
+        this.mCurrentlySelectedProfileButton = value;
+
+        if (this.mCurrentlySelectedProfileButton != null)
+        {
+          this.PlayerProfile = this.mCurrentlySelectedProfileButton.PlayerProfile;
+        }
+        if (this.mCurrentlySelectedProfileButton != null)
+        {
+          this.DifficultyModeAsset = this.mCurrentlySelectedProfileButton.DifficultyModeAsset;
+        }
+      }
+    }
+
+
+    #region UI State
+
+    /// <summary>
+    /// Does nothing without a profile; DifficultyModeAsset must be non-null here or it throws.
+    /// </summary>
+    public void FillCardData()
+    {
+      string tmpCurrencyN               = null;
+      string tmpCurrencyTextForLocalize = null;
+      // Stays 0, so the money parameter always ends in "    0".
+      int    tmpDebtCurrency            = 0;
+
+      if (this.PlayerProfile == null)
+      {
+        return;
+      }
+
+      if (this.DifficultyModeAsset.m_DifficultyModeImage != null)
+      {
+        Sprite flagSprite = this.DifficultyModeAsset.m_DifficultyModeImage.mSprite as Sprite;
+        this.m_DifficultyImage.sprite = flagSprite;
+      }
+      else
+      {
+        LynxDebug.Log("UI Currency problem", this, LynxLogger.Level.Info);
+      }
+
+      this.m_UserNameText.text = this.PlayerProfile.Name;
+
+      this.m_UserRankText.text = LanguageUtils.RichTextFormatString(this.PlayerProfile.m_RankAsset.m_LocDescription.Term);
+
+      if (this.m_NewProfileContainer != null && !FrontEndProfileUIController.Instance.mCurProfileContainer.mIsNullSelection)
+      {
+        this.m_NewProfileContainer.transform.position = Vector3.zero;
+      }
+
+      // The rank index is offset by 1 to get the next rank; null means the current rank is the
+      // highest.
+      var           nextRankAsset       = PlayerProfile.GetRankAtIndex(this.PlayerProfile.mPlayerRankIndex + 1);
+      List<string>  locParamReplacement = null;
+      TextMeshProUGUI requireTMP = this.m_RequiredRankText.GetComponent<TextMeshProUGUI>();
+
+      // At max rank, the current rank's term fills the required rank parameter.
+      if (nextRankAsset == null)
+      {
+        tmpCurrencyN               = this.PlayerProfile.m_RankAsset.m_LocDescription.Term;
+        tmpCurrencyTextForLocalize = "GameText/LBL_PROFILESUMMARY_MAXRANK";
+
+        locParamReplacement = new List<string>
+        {
+          tmpCurrencyN // required rank
+        };
+
+        requireTMP.GetComponent<LocalizationParamsManager>().SetParameterValue(PlayerProfile.kRequiredRankReplaceLocParam, tmpCurrencyN);
+        requireTMP.GetComponent<LocalizationParamsManager>().SetParameterValue(PlayerProfile.kCurrentMoneyReplaceLocParam, tmpCurrencyN + "    " + tmpDebtCurrency);
+      }
+      else
+      {
+        tmpCurrencyN               = nextRankAsset.m_LocDescription.Term;
+        tmpCurrencyTextForLocalize = "GameText/LBL_PROFILESUMMARY_REQRANK";
+
+        locParamReplacement = new List<string>
+        {
+          tmpCurrencyN // required rank
+        };
+
+        requireTMP.GetComponent<LocalizationParamsManager>().SetParameterValue(PlayerProfile.kRequiredRankReplaceLocParam, tmpCurrencyN);
+        requireTMP.GetComponent<LocalizationParamsManager>().SetParameterValue(PlayerProfile.kCurrentMoneyReplaceLocParam, tmpCurrencyN + "    " + tmpDebtCurrency);
+      }
+    }
+
+    #endregion
+
+    #endregion
+  }
+}

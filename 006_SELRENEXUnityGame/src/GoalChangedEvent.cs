@@ -1,0 +1,25 @@
+using System.Runtime.CompilerServices;
+using Carbon.Core.Events;
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// Synchronous event carrying the runtime goal whose state changed.
+	/// </summary>
+	public class GoalChangedEvent : SynchronousEvent<GoalChangedEvent>
+	{
+		public BaseRuntimeCertGoal ChangedGoal { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static GoalChangedEvent GetEvent(BaseRuntimeCertGoal changedGoal)
+		{
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void OnEventReleased()
+		{
+			
+		}
+	}
+}

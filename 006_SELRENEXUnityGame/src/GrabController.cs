@@ -1,0 +1,925 @@
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using SELRENEX.Core.Utility;
+using SELRENEX.Unity.Core.Utility;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    public partial class GrabController : DebuggableMonoBehaviour
+    {
+        [SerializeField]
+        public GrabAsset m_GrabAsset;
+        [SerializeField]
+        public Camera m_PlayerCamera;
+        [SerializeField]
+        public Rigidbody m_PlayerRigidbodyReference;
+        [SerializeField]
+        public GrapplingHook m_GrapplingHook;
+        [SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_HelmetKnockAudioEventTrigger;
+        [SerializeField]
+        public float m_HelmetKnockDelayTime;
+        [SerializeField]
+        public float m_MinimumHelmetKnockDuration;
+        [Header("Hand Tunables")]
+        [SerializeField]
+        public HandGrab.HandSettings m_HandSettings;
+        [SerializeField]
+        public HandGrab m_LeftHand;
+        [SerializeField]
+        public HandGrab m_RightHand;
+        [SerializeField]
+        public float m_HandCooldown;
+
+        public enum DominantHand
+        {
+            Right,
+            Left
+        }
+
+        public class HitInfo
+        {
+            public Vector3 viewportPoint;
+            public Vector3 point;
+            public Vector3 normal;
+            public Vector3 vertical;
+            public Transform hitTransform;
+            public HandholdSettings.HandholdData hitOverride;
+            public Rigidbody hitRigidbody;
+
+            public void Clear()
+            {
+                viewportPoint = point = Vector3.zero;
+                normal = Vector3.up;
+                vertical = Vector3.up;
+                hitTransform = null;
+                hitOverride = null;
+            }
+        }
+
+        public const int kThumbsUpDamageIndex = 3;
+        public const int kHelmetKnockDamageIndex = 5;
+        public const int kHelmetKnockAudioDuration = 21;
+
+        public bool mIsReleasingGrab;
+
+        public bool mStickyActivated;
+        public bool mReleaseStickyFromGrapple;
+
+        public Transform mCurrentLeadTransform;
+        public Transform mSteeringPositionTransform;
+
+        public HandGrab LeftHand => m_LeftHand;
+        public HandGrab RightHand => m_RightHand;
+
+        public bool IsGrabbing => RightHand.IsGrabbing && LeftHand.IsGrabbing;
+
+        public bool IsGrabPreventingThrust => m_GrapplingHook.mGrappleActive || m_GrappleRef.mIsProspectingOutro || m_GrappleRef.mIsInMission || m_GrappleRef.mIsSpawnABotExit;
+
+        public bool IsReleasingGrab => mIsReleasingGrab;
+
+        public bool HoldLightObjects => m_HandSettings.holdLightObjects;
+        public bool MakeLightObjectsTranslucent => m_HandSettings.makeCarriedLightObjectsTranslucent;
+
+        public float SwingScalarLeft => m_HandSettings.swingScalarLeft;
+        public float SwingScalarRight => m_HandSettings.swingScalarRight;
+        public float SwingScalarUp => m_HandSettings.swingScalarUp;
+        public float SwingScalarDown => m_HandSettings.swingScalarDown;
+
+        public float SwingLerpSpeed => m_HandSettings.lerpSpeed;
+        public float SwingSlerpSpeed => m_HandSettings.slerpSpeed;
+        public bool IsSwinging => m_HandSettings.isSwinging;
+
+        public Transform PositionOverrideTransform => m_HandSettings.positionOverrideTransform;
+
+        public RangeDefinition RawGrabbedMassRange => m_RawGrabbedMassRange;
+
+        public IGrabData mData;
+        public HandGrab.GrabCallback mReleaseGrabCallback;
+        public HandGrab.GrabCallback mTryGrabCallback;
+        public HitInfo mClosestHitInfo;
+
+        public GrabRaycastSystem mRaycastSystem;
+
+        public enum StickyGrabActivationType
+        {
+            None,
+            ToggleButton,
+            OnGrab,
+            OnProximity,
+            MaintainDoubleGrab,
+        }
+
+        public bool mWaitingToHelmetKnock;
+        public float mHelmentKnockCurrentWaitedTime;
+
+        public void Awake()
+        {
+            m_StickyHands[0] = null;
+            m_StickyHands[1] = null;
+            if (m_LeftHand != null)
+            {
+                m_LeftHand.Setup(m_RawGrabbedMassRange);
+                m_LeftHand.mGrabController = this;
+                m_LeftHand.m_CurrentEquipment = EquipmentController.Equipment.None;
+            }
+            if (m_RightHand != null)
+            {
+                m_RightHand.Setup(m_RawGrabbedMassRange);
+                m_RightHand.mGrabController = this;
+                m_RightHand.m_CurrentEquipment = EquipmentController.Equipment.None;
+            }
+            m_Animation.Initialize();
+
+            m_MaintainDoubleGrabSetting.maintainDoubleGrab = false;
+
+            if (sForceReleaseFlags == null)
+            {
+                var names = new string[] { nameof(ForceReleaseEvent) };
+#if UNITY_EDITOR
+                // In the editor, if we reload scripts, the flags will already
+                // be defined, so we check that and re-use existing ones.
+                var flags = Carbon.Core.Singleton<GameMessageSystem>.Instance.FindForceReleaseFlags(names);
+                if (EnumerableExtensions.Any(flags))
+                {
+                    sForceReleaseFlags = new HashSet<string>();
+                    foreach (var flag in flags)
+                        sForceReleaseFlags.Add(flag);
+                }
+                else
+#endif
+                    sForceReleaseFlags = Carbon.Core.Singleton<GameMessageSystem>.Instance.AddForceReleaseFlags(names);
+            }
+        }
+
+        public void OnDestroy()
+        {
+            StopAllCoroutines();
+
+            DataEventHandler<SFXPlayedEvent, MasterSFXEvent>.RemoveListener<GrabController>(OnSFXPlayed, this);
+            DataEventHandler<GameStateChangedEvent, PauseMenuController>.RemoveListener<GrabController>(OnGameStateChanged, this);
+            EventHandler<ObjectiveGroupCompletedEvent>.RemoveListener(OnObjectiveGroupComplete);
+            EventHandler<WorkOrderCompleteEvent>.RemoveListener(OnWorkOrderComplete);
+            DataEventHandler<RewardTierStateChangedEvent, RewardStateSystem>.RemoveListener<GrabController>(OnSalvageTierStateChanged, this);
+            DataEventHandler<GrappleEvent, GrapplingHook>.RemoveListener<GrabController>(OnGrappleEvent, this);
+            DataEventHandler<ForceReleaseEvent, GrabController>.RemoveListener<GrabController>(OnForceRelease, this);
+            DataEventHandler<SteeringStateChangedEvent, RowingSystem>.RemoveListener<GrabController>(OnSteeringStateChangedEvent, this);
+            DataEventHandler<PlayerDeathEvent, PlayerHealthSystem>.RemoveListener<GrabController>(OnDeath, this);
+            EventHandler<CrushStateChangedEvent, RaycastResultsReadyEvent>.RemoveListener(OnCrushStateChanged);
+
+            DataEventHandler<RespawnEvent, RespawnSystem>.RemoveListener<GrabController>(OnRespawn, this);
+
+            Carbon.Core.Singleton<CinematicMessageSystem>.Instance.TryRemoveListener<ExitPlayerGrappleControlCinematicMessage>(OnCinematicEndForceRelease);
+        }
+
+        public void OnSFXPlayed(MasterSFXEvent ev)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+        }
+
+        public void OnGameStateChanged(GameStateChangedEvent ev)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if (ev.previousState.IsGameState(GameState.InGame) && ev.newState.IsInMenu())
+            {
+                ReleaseHands();
+            }
+        }
+
+        public void OnObjectiveGroupComplete(ObjectiveGroupCompletedEvent ev)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            ReleaseHands();
+        }
+
+        public void OnWorkOrderComplete(WorkOrderCompleteEvent ev)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            ReleaseHands();
+
+        }
+
+        public void OnSalvageTierStateChanged(RewardTierStateChangedEvent ev)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if (ev.previousState == RewardStateSystem.RewardTierState.ChoosingAugment ||
+                ev.previousState == RewardStateSystem.RewardTierState.ChoosingSalvageOutcome)
+            {
+                ReleaseHands();
+            }
+        }
+
+        public void OnGrappleEvent(GrappleEvent ev)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if (ev.eventType == GrappleEvent.EventType.StartGrapple)
+            {
+                ReleaseHands();
+            }
+        }
+
+        public void OnForceRelease(ForceReleaseEvent ev)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            ReleaseHands();
+        }
+
+        public void OnSteeringStateChangedEvent(SteeringStateChangedEvent ev)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            ReleaseHands();
+        }
+
+        public void OnDeath(PlayerDeathEvent ev)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            SetSuffocating(false);
+        }
+
+        public void UpdateDamageAnimations(global::Unity.Entities.Entity playerEntity, global::Unity.Entities.EntityManager entityManager)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if (entityManager.Exists(playerEntity))
+            {
+                if (entityManager.HasComponent<PlayerDamagedComponent>(playerEntity))
+                {
+                    var damageType = entityManager.GetComponentData<PlayerDamagedComponent>(playerEntity).damageType;
+                    if (HandholdSettings.IndexToDamageType(kThumbsUpDamageIndex) == damageType)
+                    {
+                        var thumbsUpIndex = HandholdSettings.IndexToHandhold(kThumbsUpDamageIndex);
+                        var thumbsUpState = m_Animation.GetState((int)thumbsUpIndex);
+                        thumbsUpState.mNeedsUpdate = thumbsUpIndex != (m_LeftHand.m_GrabHandholdSettings.handholdIndex);
+                    }
+                    if (HandholdSettings.IndexToDamageType(kHelmetKnockDamageIndex) == damageType)
+                    {
+                        mWaitingToHelmetKnock = true;
+                    }
+                }
+                if (entityManager.HasComponent<PlayerHealthComponent>(playerEntity))
+                {
+                    var healthComponent = entityManager.GetComponentData<PlayerHealthComponent>(playerEntity);
+                    var isSuffocating = healthComponent.oxygenPercent <= 0.0f;
+                    SetSuffocating(isSuffocating);
+                }
+            }
+        }
+
+        public void OnCrushStateChanged(CrushStateChangedEvent ev)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if (ev.isCrushed)
+            {
+                mStickyActivated = false;
+                mReleaseStickyFromGrapple = true;
+            }
+            else
+            {
+                mReleaseStickyFromGrapple = false;
+            }
+        }
+
+        public void OnRespawn(RespawnEvent ev)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            mSwingSpeedLeft = 0;
+            mSwingSpeedRight = 0;
+            mSwingSpeedUp = 0;
+            mSwingSpeedDown = 0;
+
+            m_MaintainDoubleGrabSetting.maintainDoubleGrab = false;
+        }
+
+        public void OnRaycastResultsReady(RaycastResultsReadyEvent ev)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if (ev.requestData is IGrabData requestData)
+            {
+                mData = requestData;
+
+                if (m_MaintainDoubleGrabSetting.maintainDoubleGrab)
+                {
+                    m_MaintainDoubleGrabSetting.maintainDoubleGrab = false;
+                    if (requestData.IsInsideCollider)
+                    {
+                        mTryGrabCallback(m_LeftHand);
+                        mTryGrabCallback(m_RightHand);
+                        m_MaintainDoubleGrabSetting.maintainDoubleGrabStickyPosition = transform.position;
+                        m_MaintainDoubleGrabSetting.maintainDoubleGrab = true;
+                        return;
+                    }
+                }
+
+                UpdateClosestHitInfo();
+            }
+        }
+
+        public void FixedUpdate()
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            UpdateSwing();
+        }
+
+        public void Update()
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            UpdateClosestHitInfo();
+
+            HitInfo hitInfo;
+            var leadingInfoExists = TryGetLeadingInfo(out hitInfo);
+
+            if (mWaitingToHelmetKnock)
+            {
+                TryHelmetKnock();
+            }
+
+            if (leadingInfoExists && hitInfo.hitOverride != null && hitInfo.hitOverride.hidesLeadObject)
+            {
+                mCurrentLeadTransform = null;
+            }
+
+            if (m_GrapplingHook.mGrappleActive || m_GrappleRef.mIsProspectingOutro || m_GrappleRef.mIsInMission || m_GrappleRef.mIsSpawnABotExit)
+            {
+                ReleaseGrab(m_LeftHand);
+                ReleaseGrab(m_RightHand);
+            }
+            else if (SceneSystem.isUnpacking || SceneSystem.isUnpackingStart || SceneSystem.isFlyOut || SceneSystem.isCoFlyOut)
+            {
+                RaycastSystem.HandsSetToNull();
+                
+                if (m_LeftHand.IsGrabbing && !m_LeftHand.mPreventReleases)
+                    ReleaseGrab(m_LeftHand);
+                if (m_RightHand.IsGrabbing && !m_RightHand.mPreventReleases)
+                    ReleaseGrab(m_RightHand);
+            }
+            else if (leadingInfoExists)
+            {
+                var stickyActivationType = m_StickyGrabSetting.stickyGrabActivationType;
+
+                switch (stickyActivationType)
+                {
+                    case StickyGrabActivationType.ToggleButton:
+                        {
+                            if (mStickyActivated == false && m_GrabAsset.shortPress.consumed)
+                            {
+                                mStickyActivated = !mStickyActivated;
+                            }
+
+                            if (mStickyActivated)
+                            {
+                                UpdateStickyGrab(hitInfo);
+                            }
+                            else
+                            {
+                                UpdateRelease();
+                            }
+                        }
+                        break;
+                    case StickyGrabActivationType.OnGrab:
+                        {
+                            if (m_GrabAsset.IsStickyGrabPressed)
+                            {
+                                UpdateStickyGrab(hitInfo);
+                            }
+                            else
+                            {
+                                UpdateRelease();
+                            }
+                        }
+                        break;
+                }
+
+                if (IsGrabbing)
+                {
+                    if (mStickyActivated == false)
+                    {
+                        UpdateGrab(hitInfo);
+                    }
+                }
+                else
+                {
+                    mAccumulatingGrabDistance = 0.0f;
+                }
+            }
+            else
+            {
+                if (SceneSystem.StartStateActive())
+                {
+                    if (m_LeftHand.IsGrabbing && !m_LeftHand.mPreventReleases)
+                        ReleaseGrab(m_LeftHand);
+                    if (m_RightHand.IsGrabbing && !m_RightHand.mPreventReleases)
+                        ReleaseGrab(m_RightHand);
+                }
+                else
+                {
+                    ReleaseHands();
+                }
+            }
+            
+            if (!leadingInfoExists || (m_TransformGrabDelay <= 0 && (m_ForceReleaseFlag || m_MaintainDoubleGrabSetting.maintainDoubleGrab == false)))
+            {
+                mCurrentLeadTransform = null;
+            }
+            else
+            {
+                if (hitInfo.hitOverride == null)
+                {
+                    hitInfo.hitOverride = new HandholdSettings.HandholdData();
+                }
+
+                hitInfo.hitOverride.handholdIndex = m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.IceMachine ? EquipmentController.Equipment.IceMachine : (EquipmentController.Equipment)m_LeftHand.m_GrabHandholdSettings.handholdIndex;
+                
+                mCurrentLeadTransform = hitInfo.hitTransform;
+            }
+
+            m_ForceReleaseFlag = false;
+        }
+
+        public IEnumerator TurnOffHelmetMalfucntionUI()
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            yield return new WaitForSeconds(kHelmetKnockAudioDuration);
+            UIManager.Instance.UpdateHelmetMalfunctionTimer(0);
+            UIManager.Instance.ShowHelmetMalfunction(false);
+        }
+
+        public void TryHelmetKnock()
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if (mHelmentKnockCurrentWaitedTime < m_HelmetKnockDelayTime)
+            {
+                mHelmentKnockCurrentWaitedTime += Time.deltaTime;
+                return;
+            }
+            var grapple = SimulationWorld.AudioWorld.grapple;
+            if (grapple.mGrappleState != Audio.Grapple.GrappleState.Firing)
+            {
+                var knockAsset = ResourceSystem.Instance.audioAssets.helmetKnock;
+                int i = Random.Range(0, knockAsset.Length);
+                AudioManager.Instance.playOneShot(knockAsset[i], true);
+                m_HelmetKnockAudioEventTrigger.PostEvent(m_PlayerCamera.gameObject);
+                UIManager.Instance.UpdateHelmetMalfunctionTimer(kHelmetKnockAudioDuration);
+                UIManager.Instance.ShowHelmetMalfunction(true);
+                StartCoroutine(TurnOffHelmetMalfucntionUI());
+                mWaitingToHelmetKnock = false;
+            }
+        }
+
+        public void UpdateStickyGrab(HitInfo hitInfo)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if (hitInfo.hitRigidbody == null || hitInfo.hitRigidbody.isKinematic)
+            {
+                // Need to transform!
+                if (m_TransformGrabDelay <= 0)
+                {
+                    if (!m_LeftHand.IsGrabbing)
+                        TryGrab(m_LeftHand);
+                    if (!m_RightHand.IsGrabbing)
+                        TryGrab(m_RightHand);
+                }
+                else
+                {
+                    m_TransformGrabDelay -= Time.deltaTime;
+                }
+            }
+            else
+            {
+                if (!m_LeftHand.IsGrabbing && m_GrabAsset.grabAIsDown)
+                {
+                    SwapStickyHands(m_LeftHand);
+                }
+                else if (!m_RightHand.IsGrabbing && m_GrabAsset.grabBIsDown)
+                {
+                    SwapStickyHands(m_RightHand);
+                }
+            }
+        }
+
+        public void UpdateGrab(HitInfo hitInfo)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if (m_GrabAsset.leftButton.consumed)
+            {
+                TryGrab(m_LeftHand);
+            }
+
+            if (m_GrabAsset.rightButton.consumed)
+            {
+                TryGrab(m_RightHand);
+            }
+        }
+
+        public void UpdateRelease()
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            var leftConsumed = m_GrabAsset.leftButton.consumed;
+            var rightConsumed = m_GrabAsset.rightButton.consumed;
+            var stickyGrabPressed = m_GrabAsset.IsStickyGrabPressed;
+
+            mIsReleasingGrab = m_LeftHand.IsGrabbing || m_RightHand.IsGrabbing;
+
+            if (leftConsumed == false && rightConsumed == false && stickyGrabPressed == false)
+            {
+                ReleaseHands();
+            }
+            else if ((!m_GrabAsset.grabAIsHeld || leftConsumed && rightConsumed) && m_MaintainDoubleGrabSetting.maintainDoubleGrab == false)
+            {
+                if (leftConsumed)
+                {
+                    ReleaseGrab(m_LeftHand);
+                }
+
+                if (rightConsumed)
+                {
+                    ReleaseGrab(m_RightHand);
+                }
+            }
+        }
+
+        public void TryGrab(HandGrab handGrab)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            this.mTryGrabCallback(handGrab);
+        }
+
+        public void StartGrab(HandGrab handGrab)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            // Clear Rigidbody Velocity!
+            if (m_PlayerRigidbodyReference != null)
+            {
+                m_PlayerRigidbodyReference.velocity = Vector3.zero;
+                var force = m_PlayerRigidbodyReference.mass * m_AntiGravityInformation.antiGravityRatio *
+                            Physics.gravity * Time.fixedDeltaTime;
+
+                mVelocityBuffer = mVelocityBuffer + force;
+
+                if (mVelocityBuffer.y < 0.0f)
+                {
+                    mVelocityBuffer.y = 0.0f;
+                }
+            }
+            
+            mStickyActivated = m_StickyGrabSetting.stickyGrabActivationType == StickyGrabActivationType.ToggleButton;
+            
+            if(m_ReleaseStickyOnGrab)
+            {
+                QueueGrappleRelease();
+            }
+
+            var closestHit = mClosestHitInfo;
+            if (handGrab.IsGrappleGrab == false && 
+                closestHit.hitOverride != null && 
+                closestHit.hitOverride.overrideType == HandholdSettings.OverrideType.TransformToHandhold)
+            {
+                // We are transforming an object. Deactivate!
+                mData.OverrideRaycastHit.collider.gameObject.SetActive(false);
+
+                if (ResourceSystem.Instance && ResourceSystem.Instance.handholdSettings)
+                {
+                    var handholdIndex = ResourceSystem.Instance.handholdSettings.FindHandholdIndex(closestHit.hitOverride.transformedHandholdType);
+                    var state = m_Animation.GetState(handholdIndex);
+
+                    if (state == null)
+                    {
+                        var go = Instantiate(GameQuerySystem.Instance.PrefabContainer.prefabs[closestHit.hitOverride.transformedHandholdType]);
+                        var escape = go.GetComponent<EscapeObject>();
+                        if (escape)
+                        {
+                            if (GameDataSystem.instance)
+                            {
+                                GameDataSystem.instance.AddEscape(escape);
+                                go.AddComponent<VacuumableObjectRemover>();
+                            }
+                        }
+                        state = AddAnimation((int)handholdIndex, new HandAnimationInfo
+                        {
+                            handAnimationType = (HandAnimType)handholdIndex,
+                            currentHand = go.GetComponentInChildren<MeshRenderer>(),
+                            minMaxPoses = new List<Transform>(go.GetComponentsInChildren<Transform>(true).Where(i => i.gameObject.name.Contains("Hand_Pose_"))),
+                            animationType = AnimationType.CurveAnimation
+                        });
+                    }
+
+                    if (handGrab.m_CurrentEquipment == EquipmentController.Equipment.GravityGun && (m_ForceReleaseFlag || m_MaintainDoubleGrabSetting.maintainDoubleGrab == false))
+                    {
+                        var mygo = Instantiate(GameQuerySystem.Instance.PrefabContainer.prefabs[closestHit.hitOverride.transformedHandholdType], UIManager.Instance.mBioContainer);
+                        state.FinishTransformation(handGrab.mType, mygo);
+                    }
+                    else
+                    {
+                        state.FinishTransformation(handGrab.mType);
+                    }
+                    
+                }
+            }
+
+            var effectsSystem = RenderSystem.Instance.EffectsSystem;
+            
+            // Inform effects system that our raycast is changing!
+            effectsSystem.OnGrabBegin(mData, handGrab.mType);
+            
+            handGrab.StartGrab(mData);
+        }
+
+        public void StartInteractGrab(InteractableObject interactable, RaycastHit? hitInfo)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+
+            if (m_PlayerRigidbodyReference != null)
+            {
+                m_PlayerRigidbodyReference.velocity = Vector3.zero;
+                var force = m_PlayerRigidbodyReference.mass * m_AntiGravityInformation.antiGravityRatio *
+                            Physics.gravity * Time.fixedDeltaTime;
+
+                mVelocityBuffer = mVelocityBuffer + force;
+
+                if (mVelocityBuffer.y < 0.0f)
+                {
+                    mVelocityBuffer.y = 0.0f;
+                }
+            }
+            mTryGrabCallback(interactable, hitInfo);
+        }
+
+        public void ReleaseGrab(HandGrab handGrab)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            mReleaseGrabCallback(handGrab);
+
+            var effectsSystem = RenderSystem.Instance.EffectsSystem;
+            effectsSystem.OnGrabEnd(handGrab.mType);
+        }
+
+        public void SwapStickyHands(HandGrab handGrab)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if (m_ReleaseAllStickyOnSwap)
+            {
+                ReleaseHands();
+            }
+            else
+            {
+                var otherHand = GetOtherHand(handGrab);
+
+                var stickyIndex = m_StickyHands[1] == handGrab ? 0 : 1;
+                m_StickyHands[stickyIndex] = handGrab;
+                ReleaseGrab(otherHand);
+            }
+        }
+
+        public void ReleaseHands(bool resetGrabBuffer = false)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            mIsReleasingGrab = false;
+            mReleaseStickyFromGrapple = false;
+            m_StickyHands[0] = null;
+            m_StickyHands[1] = null;
+            if (m_ForceReleaseFlag || m_MaintainDoubleGrabSetting.maintainDoubleGrab == false)
+            {
+                if (mStickyActivated == false && m_LeftHand.m_CurrentEquipment != EquipmentController.Equipment.GravityGun)
+                {
+                    ReleaseGrab(m_LeftHand);
+                }
+
+                if (mStickyActivated == false && m_RightHand.m_CurrentEquipment != EquipmentController.Equipment.GravityGun)
+                {
+                    ReleaseGrab(m_RightHand);
+                }
+            }
+        }
+
+        public void ReleaseGrabForHand(HandGrab hand, bool resetGrabBuffer)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            hand.ResetGrabAxis();
+            mStickyActivated = false;
+        }
+
+        public HandGrab GetOtherHand(HandGrab handGrab)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            return handGrab.mType == HandType.Left ? m_RightHand : m_LeftHand;
+        }
+
+        public void SetSuffocating(bool isSuffocating)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            m_LeftHand.m_Animator.SetAnimatorBool("oxygenNull",isSuffocating);
+            m_RightHand.m_Animator.SetAnimatorBool("oxygenNull",isSuffocating);
+        }
+
+        public bool IsCurrentlyEquiped(EquipmentController.Equipment currentEquipment)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            return m_LeftHand.m_CurrentEquipment == currentEquipment ||
+                   m_RightHand.m_CurrentEquipment == currentEquipment;
+        }
+
+        public bool IsCurrentlyEquiped(EquipmentController.Equipment currentEquipment, HandGrab hand)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            return hand.m_CurrentEquipment == currentEquipment;
+        }
+
+        public bool CanEquip()
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            return  m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.None ||
+                    m_RightHand.m_CurrentEquipment == EquipmentController.Equipment.None ||
+                    m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.IceMachine ||
+                    m_RightHand.m_CurrentEquipment == EquipmentController.Equipment.IceMachine ||
+                    m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.ChargedIceMachine ||
+                    m_RightHand.m_CurrentEquipment == EquipmentController.Equipment.ChargedIceMachine;
+        }
+
+        public bool CanEquip(HandGrab currhand)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if(m_LeftHand.mType != currhand.mType && m_RightHand.mType != currhand.mType)
+                return false;
+
+            var handOne = currhand;
+            var handTwo = m_LeftHand.mType != currhand.mType ? m_LeftHand : m_RightHand;
+
+            var bothHandsEmpty = handOne.m_CurrentEquipment == EquipmentController.Equipment.None &&
+                                 handTwo.m_CurrentEquipment == EquipmentController.Equipment.None;
+
+            var toolInAnyHand = handOne.mIsToolInHand || handTwo.mIsToolInHand;
+
+            //Shield : Empty | EmptyHand :   Empty | BothType  : !!Empty                                    
+            var item = EquipmentController.GetHandEquipmentFromEquipment(currhand.m_EquipmentController.GetEquipmentFromAssetName());
+            if (item == HandEquipment.Shield && (!bothHandsEmpty || toolInAnyHand))
+            {
+                if (m_GrabController != null)
+                {
+                    m_GrabController.StartCoroutine(StartCannotRemoveCoroutine());
+                }
+                else
+                {
+                    Carbon.Core.Utility.Debuggable.DebugLog("Grab Controller is null STOP YELLING!");
+                }
+                
+                return false;
+            }
+
+            //Empty : Empty | EmptyHand : Empty | BothType  : Empty
+            if (item == HandEquipment.EmptyHand && !bothHandsEmpty)
+            {
+                return true;
+            }
+
+            //Always True
+            if (item == HandEquipment.Tool)
+            {
+                return true;
+            }
+
+            //IceBoot : Tool | EmptyHand : Empty/Tool | BothType  : !!Empty/Tool
+            if (item == HandEquipment.IceBoot && (handOne.mIsToolInHand || handTwo.mIsToolInHand || bothHandsEmpty))
+            {
+                return true;
+            }
+
+            //Shield : Not Shield | EmptyHand : 1 Hand Full    | BothType  : One Hand is Empty
+            if (item == HandEquipment.Shield && (bothHandsEmpty == false && toolInAnyHand == false))
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        public Transform GetHandPositionTransformAndSetEquipment(EquipmentController.Equipment equipmentType)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            var item = EquipmentController.GetHandEquipmentFromEquipment(equipmentType);
+            
+            if (m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.None || m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.IceMachine || m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.ChargedIceMachine)
+            {
+                if (item == HandEquipment.Tool)
+                    m_LeftHand.mIsToolInHand = true;
+            
+                m_LeftHand.m_CurrentEquipment = equipmentType;
+                var transform = m_LeftHand.GetHandPositionTransform(item);
+                return transform;
+            }
+            
+            if (m_RightHand.m_CurrentEquipment == EquipmentController.Equipment.None || m_RightHand.m_CurrentEquipment == EquipmentController.Equipment.IceMachine || m_RightHand.m_CurrentEquipment == EquipmentController.Equipment.ChargedIceMachine)
+            {
+                if (item == HandEquipment.Tool)
+                    m_RightHand.mIsToolInHand = true;
+            
+                m_RightHand.m_CurrentEquipment = equipmentType;
+                var transform = m_RightHand.GetHandPositionTransform(item);
+                return transform;
+            }
+
+            return null;                
+        }
+
+        public void ReleaseEquipmentHand(EquipmentController.Equipment equipmentType)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if (m_LeftHand.m_CurrentEquipment == equipmentType)
+            { 
+                m_LeftHand.m_CurrentEquipment = EquipmentController.Equipment.None;
+                m_LeftHand.mIsToolInHand = false;
+            }
+            if (m_RightHand.m_CurrentEquipment == equipmentType)
+            {
+                m_RightHand.m_CurrentEquipment = EquipmentController.Equipment.None;
+                m_RightHand.mIsToolInHand = false;
+            }
+        }
+
+        public void UpdateClosestHitInfo()
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            this.mClosestHitInfo.Clear();
+
+            Transform leadTransform = null;
+            float closestDot = m_MaintainDoubleGrabSetting.maintainDoubleGrab == false ? 0 : 1;
+
+            if (this.mData != null)
+            {
+                var screenHitData = this.mData as ScreenRaycastData;
+                if (screenHitData != null)
+                {
+                    leadTransform = screenHitData.AimedTransform;
+
+                    closestDot = Mathf.Max(closestDot, screenHitData.CircleResult);
+                }
+                else
+                {
+                    var gr           = mData.sourceRay.direction;
+                    var gameObjectTr = mData.SelectedTransform;
+                    var gv           = gameObjectTr.position - mData.sourceRay.origin;
+
+                    var dot = Vector3.Dot(gr, gv);
+
+                    if (dot > closestDot)
+                    {
+                        closestDot = dot;
+                        leadTransform = gameObjectTr;
+                    }
+                }
+            }
+
+            mClosestHitInfo.hitTransform = leadTransform;
+            if (mClosestHitInfo.hitTransform != null)
+            {
+                mClosestHitInfo.viewportPoint = m_PlayerCamera.WorldToViewportPoint(mClosestHitInfo.hitTransform.position);
+                mClosestHitInfo.point = mClosestHitInfo.hitTransform.position;
+                mClosestHitInfo.normal = (mClosestHitInfo.point - this.m_PlayerCamera.transform.position).normalized;
+                mClosestHitInfo.vertical = Vector3.Cross(-this.m_PlayerCamera.transform.right, mClosestHitInfo.normal).normalized;
+                mClosestHitInfo.hitRigidbody = mClosestHitInfo.hitTransform.GetComponentInParent<Rigidbody>();
+
+                var handholdModifiers = mClosestHitInfo.hitTransform.GetComponentInParent<HandholdModifiers>();
+                if (handholdModifiers)
+                {
+                    mClosestHitInfo.hitOverride = handholdModifiers.overrideData;
+                }
+            }
+        }
+
+        public bool TryGetLeadingInfo(out HitInfo hitInfo)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            if (this.mClosestHitInfo.hitTransform != null)
+            {
+                hitInfo = mClosestHitInfo;
+                return true;
+            }
+
+            hitInfo = null;
+            return false;
+        }
+
+        public override void DrawDebugGizmos()
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+#if UNITY_EDITOR
+            if (mData != null)
+            {
+                mData.DrawDebug(RenderSystem.Instance.TerrainMask, RenderSystem.Instance.TerrainLength, mCachedRBHitPosition);
+
+                var screenData = mData as ScreenRaycastData;
+                if (screenData != null)
+                {
+                    var collidersCount = screenData.OtherScreenColliders.Count;
+                    for (int i = 0; i < collidersCount; i++)
+                    {
+                        Debug.DrawRay(screenData.sourceRay.origin, screenData.sourceRay.direction * RenderSystem.Instance.TerrainLength.magnitude, Color.green);
+                    }
+                }
+            }
+#endif
+        }
+    }
+}

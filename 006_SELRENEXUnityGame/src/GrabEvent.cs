@@ -1,0 +1,47 @@
+using Carbon.Core.Events;
+
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Pooled like the other events; the object, part and transform references are valid only
+    /// during dispatch.
+    /// </summary>
+    public class GrabEvent : SynchronousEvent<GrabEvent>
+    {
+        public enum GrabState
+        {
+            Grab,
+            Release,
+            NewLead
+        }
+
+        public GrabState State { get; set; }
+        public GameObject GrabbedHierarchyObject { get; set; }
+        public StructurePart GrabbedPart { get; set; }
+        public Transform GrabbedTransform { get; set; }
+
+        public static GrabEvent GetEvent(GrabState state, GameObject grabbedHierarchyObject, StructurePart grabbedPart, Transform grabbedTransform)
+        {
+            var grabEvent = Get();
+            grabEvent.State = state;
+            grabEvent.GrabbedHierarchyObject = grabbedHierarchyObject;
+            grabEvent.GrabbedPart = grabbedPart;
+            grabEvent.GrabbedTransform = grabbedTransform;
+
+            return grabEvent;
+        }
+
+        /// <summary>
+        /// Clearing the references keeps a pooled instance from holding destroyed Unity objects.
+        /// </summary>
+        public override void OnEventReleased()
+        {
+            State = default;
+            GrabbedHierarchyObject = default;
+            GrabbedPart = default;
+            GrabbedTransform = default;
+        }
+    }
+}

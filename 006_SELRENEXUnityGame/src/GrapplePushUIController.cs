@@ -1,0 +1,50 @@
+using System.Runtime.CompilerServices;
+using Carbon.Core;
+using Carbon.Core.Unity;
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using Carbon.Localization;
+using StarSparrow;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Shows the grapple push charge meter only while in game.
+    /// </summary>
+    public class GrapplePushUIController : MonoBehaviour
+    {
+        [SerializeField] public GameObject m_Container;
+        [SerializeField] public Image m_ChargeFillImage;
+        
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Awake()
+        {
+            // Subscribing in Awake keeps updates arriving while the container is hidden, so the
+            // fill is current when it reappears.
+            MessageBus.Subscribe(this);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnDestroy()
+        {
+            MessageBus.Unsubscribe(this);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnGrapplePushChargeChanged(GrapplePushChargeChangedEvent ev)
+        {
+            // The charge is used directly as the Image fill, which Unity clamps to 0–1.
+            m_ChargeFillImage.fillAmount = ev.mCharge;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnGameStateChanged(GameStateChangedEvent ev)
+        {
+            m_Container.SetActive(ev.mCurrentGameState == GameState.InGame);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace SELRENEX.Unity.Game.HUD
+{
+    [Flags]
+    public enum VisibilityOptionsForMapMarkers
+    {
+        ShowIn3D = 0x01,
+        ShowInSensors = 0x02,
+        /// <summary>
+        /// Equals ShowIn3D | ShowInSensors, so test individual bits rather than comparing against
+        /// this value.
+        /// </summary>
+        ShowIn3DAndSensor = 0x03
+    }
+}

@@ -1,0 +1,19 @@
+using Carbon.Core.Events;
+using SELRENEX.Unity.Game;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// This event is used to quickly set Hab Pause state.
+    /// </summary>
+    public class HabPauseEvent : SynchronousEvent<HabPauseEvent>
+    {
+        public bool mPause;
+        public bool Pause { get { return mPause; } set { mPause = value; } }
+
+        public override void OnEventReleased()
+        {
+            mPause = false;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace SELRENEX.Unity.Game
+{
+    public class HabShipMaterialEntry : MonoBehaviour
+    {
+        public const string kPercentText = "%";
+
+        [Header("Text")]
+        [SerializeField]
+        public TextMeshProUGUI m_PercentField;
+
+        [SerializeField]
+        public Image m_CategoryIcon;
+
+        /// <summary>
+        /// Displays the percentage as a whole number followed by "%", for example 42 shows "42%".
+        /// </summary>
+        public void SetData(int massPercent, Sprite icon)
+        {
+            m_PercentField.text = massPercent.ToString() + kPercentText;
+            m_CategoryIcon.sprite = icon;
+        }
+    }
+}

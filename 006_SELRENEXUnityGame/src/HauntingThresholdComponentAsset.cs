@@ -1,0 +1,34 @@
+using System;
+using SELRENEX.Unity.Game.Data;
+using Unity.Entities;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    public class HauntingThresholdComponentAsset : EntityComponentDataAssetBase
+    {
+        /// <summary>
+        /// The inspector slider holds this between 0 and 1.
+        /// </summary>
+        [SerializeField, Range(0f, 1f)]
+        public float m_HauntingThreshold;
+
+        [SerializeField]
+        public bool m_RandomizeHauntingThreshold;
+
+        /// <summary>
+        /// Also clamped to 0..1 in the inspector, and separate from the base threshold.
+        /// </summary>
+        [SerializeField, Range(0f, 1f)]
+        public float m_MaxRandomizedThresholdDeviation;
+
+        /// <summary>
+        /// Nothing here checks that the minimum stays at or below the maximum.
+        /// </summary>
+        [SerializeField]
+        public float m_MinTimeBetweenHauntingActions;
+
+        [SerializeField]
+        public float m_MaxTimeBetweenHauntingActions;
+    }
+}

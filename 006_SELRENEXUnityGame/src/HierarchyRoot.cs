@@ -1,0 +1,12 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Tags the root entity of a hierarchy; GraphKey links it to its graph.
+    /// </summary>
+    public struct HierarchyRoot : IComponentData
+    {
+        public int GraphKey;
+    }
+}

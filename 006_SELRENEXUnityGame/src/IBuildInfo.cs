@@ -1,0 +1,16 @@
+using PlayFab.ClientModels;
+using System;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Asks the service for build information that matches the client version string passed in.
+    /// </summary>
+    public interface IBuildInfo
+    {
+        void FetchBuildInfo(
+            Action<BuildInfoResult> result,
+            Action<ErrorResult> error,
+            string clientVersion);
+    }
+}

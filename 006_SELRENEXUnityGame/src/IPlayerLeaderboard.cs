@@ -1,0 +1,13 @@
+using PlayFab.ClientModels;
+using System;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Gets the player's own leaderboard entry. A version of -1 means the default.
+    /// </summary>
+    public interface IPlayerLeaderboard
+    {
+        void FetchPlayerLeaderboard(Action<LeaderboardResult> result, Action<ErrorResult> error, string leaderboardName, bool forceFetch = false, int leaderboardVersion = -1);
+    }
+}

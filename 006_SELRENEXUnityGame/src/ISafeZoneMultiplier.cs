@@ -1,0 +1,10 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Gives the multiplier used by safe zones.
+    /// </summary>
+    public interface ISafeZoneMultiplier
+    {
+        float GetMultiplier();
+    }
+}

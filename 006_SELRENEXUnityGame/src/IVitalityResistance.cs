@@ -1,0 +1,10 @@
+namespace SELRENEX.Unity.Game
+{
+	public interface IVitalityResistance
+	{
+		/// <summary>
+		/// Multiplier applied to incoming vitality changes.
+		/// </summary>
+		float Multiplier { get; }
+	}
+}

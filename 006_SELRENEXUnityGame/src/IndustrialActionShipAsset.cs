@@ -1,0 +1,25 @@
+using System;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+	public class IndustrialActionShipAsset : TypeAsset<IndustrialActionShipAsset>
+	{
+		[Serializable]
+		public struct IndustrialActionShipData
+		{
+			public PATConditionAsset ConditionAsset;
+			public PlayerActionTrackerAsset ShipSelectedPat;
+			public Sprite ShipImage;
+			public AssetReferenceModuleConstructionAsset ModuleConstructionAssetRef;
+			public AssetReferencePropertyContainerAsset PropertyOverridesRef;
+			public ShipClassAsset ShipClass;
+			/// <summary>
+			/// Seed used to build the ship.
+			/// </summary>
+			public int Seed;
+		}
+
+		public IndustrialActionShipData Data;
+	}
+}

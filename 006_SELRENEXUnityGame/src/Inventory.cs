@@ -1,0 +1,306 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Events;
+using SELRENEX.Unity.Core;
+using Sirenix.OdinInspector;
+using System.Runtime.CompilerServices;
+using System.Collections;
+
+namespace SELRENEX.Unity.Game
+{
+
+	/// <summary>
+	/// Items grouped by inventory type, with at most one equipped item per type. A type must
+	/// already have a Slot in mInventories, or the indexer lookups throw.
+	/// </summary>
+	public class Inventory
+	{
+		public const int kExpectedInventoryTypes = 8;
+
+		public class Slot
+		{
+			public InventoryTypeAsset mType;
+			public List<InventoryItemAsset> mItems = new List<InventoryItemAsset>();
+			/// <summary>
+			/// -1 means nothing is equipped. Other values may go past the end of the list and are
+			/// clamped when read.
+			/// </summary>
+			public int mEquippedIndex = -1;
+
+			public List<InventoryItemAsset> Items
+			{
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				get
+				{
+					return mItems;
+				}
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public bool TryGetEquippedItem(out InventoryItemAsset equippedItem)
+			{
+				if (mEquippedIndex >= 0)
+				{
+					if (mItems.Count > 0)
+					{
+						// Clamping guards against a stale index, for example 3 in a 2-item list
+						// reads item 1.
+						int clampedIndex = Mathf.Clamp(mEquippedIndex, 0, mItems.Count - 1);
+						equippedItem = mItems[clampedIndex];
+						return true;
+					}
+				}
+
+				equippedItem = default;
+				return false;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public bool AddItem(InventoryItemAsset item, bool equip)
+			{
+				// Duplicates are refused, and no equip happens for them.
+				if (!mItems.Contains(item))
+				{
+					mItems.Add(item);
+					if (equip)
+					{
+						EquipItem(item);
+					}
+					return true;
+				}
+				return false;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public bool RemoveItem(InventoryItemAsset item)
+			{
+				bool removed = mItems.Remove(item);
+				if (removed)
+				{
+					if (mItems.Count > 0)
+					{
+						// Keeps the same position, pulled back to the last item. Removing the
+						// equipped last item of 3 at index 2 leaves index 1 equipped. With
+						// mEquippedIndex at -1, the value stays -1 and the slot remains
+						// unequipped.
+						int nextItem = Math.Min(mItems.Count - 1, mEquippedIndex);
+						EquipItem(nextItem);
+					}
+					else
+					{
+						mEquippedIndex = -1;
+					}
+				}
+				return removed;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public bool ContainsItem(InventoryItemAsset item)
+			{
+				return mItems.Contains(item);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public bool EquipItem(InventoryItemAsset item)
+			{
+				if (mItems.Contains(item))
+				{
+					mEquippedIndex = mItems.IndexOf(item);
+					return true;
+				}
+
+				// Equipping an item that is not in the slot also unequips whatever was equipped.
+				mEquippedIndex = -1;
+				return false;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public bool EquipItem(int itemIndex)
+			{
+				if (itemIndex >= 0)
+				{
+					// On an empty list Clamp(i, 0, -1) gives 0, so the index can point past the
+					// end. Readers guard against this by checking Count.
+					mEquippedIndex = Mathf.Clamp(itemIndex, 0, mItems.Count - 1);
+					return true;
+				}
+				mEquippedIndex = -1;
+				return false;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public void ReEquipItem()
+			{
+				// Re-clamps the current index to the list, and keeps -1 as unequipped.
+				EquipItem(mEquippedIndex);
+			}
+		}
+		public Dictionary<InventoryTypeAsset, Slot> mInventories = new Dictionary<InventoryTypeAsset, Slot>(kExpectedInventoryTypes);
+
+		public Action<InventoryItemAsset, bool> OnInventoryChanged { get; set; }
+		public Action<InventoryItemAsset> OnEquipmentChanged { get; set; }
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool AddItemToInventory(InventoryItemAsset itemAsset, bool equip)
+		{
+			bool wasAdded = false;
+			// The indexer throws KeyNotFoundException when the item's type has no slot. The Try
+			// methods below use TryGetValue instead.
+			var item = mInventories[itemAsset.mType];
+
+			wasAdded = item.AddItem(itemAsset, equip);
+
+			if (wasAdded)
+			{
+				// Raised only for a real add. The bool repeats the equip request.
+				OnInventoryChanged?.Invoke(itemAsset, equip);
+			}
+
+			return wasAdded;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool RemoveItemFromInventory(InventoryItemAsset itemAsset)
+		{
+			bool wasRemoved = false;
+
+			var item = mInventories[itemAsset.mType];
+
+			wasRemoved = item.RemoveItem(itemAsset);
+
+			if (wasRemoved)
+			{
+				// Removal always reports false, even when the equipped item changed as a result.
+				// OnEquipmentChanged is not raised.
+				OnInventoryChanged?.Invoke(itemAsset, false);
+			}
+
+			return wasRemoved;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool ContainsItemInInventory(InventoryItemAsset itemAsset)
+		{
+			bool contains = false;
+
+			var item = mInventories[itemAsset.mType];
+
+			contains = item.ContainsItem(itemAsset);
+
+			return contains;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool TryGetEquippedItemForSlot(InventoryTypeAsset itemType, out InventoryItemAsset equippedItem)
+		{
+			if (mInventories.TryGetValue(itemType, out Slot slot))
+			{
+				return slot.TryGetEquippedItem(out equippedItem);
+			}
+
+			equippedItem = null;
+			return false;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public IEnumerable<InventoryItemAsset> GetAllItemsForSlot(InventoryTypeAsset itemType)
+		{
+			// This is a lazy iterator, so it reads Count when enumeration starts. Changing the
+			// slot during enumeration can skip items or throw.
+			if (mInventories.TryGetValue(itemType, out Slot slot))
+			{
+				int count = slot.mItems.Count;
+				for (int i = 0; i < count; ++i)
+				{
+					yield return slot.mItems[i];
+				}
+			}
+		}
+
+		/// <summary>
+		/// Returns buffs only from equipped items, across all slots, that match the category.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public IEnumerable<BuffableAttributeAsset.BuffData> GetEquippedBuffsForCategory(BuffableCategory category)
+		{
+			foreach (var slot in mInventories.Values)
+			{
+				if (!slot.TryGetEquippedItem(out var item))
+				{
+					continue;
+				}
+				foreach (var buffAttributeData in item.mBuffedAttributes)
+				{
+					if (buffAttributeData.mCategory == category)
+					{
+						yield return buffAttributeData.m_Buffs;
+					}
+				}
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public IEnumerable<InventoryItemAsset> GetAllEquippedItems()
+		{
+			foreach (Slot item in mInventories.Values)
+			{
+				if (item.TryGetEquippedItem(out var equippedItem))
+				{
+					yield return equippedItem;
+				}
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ReEquipItems()
+		{
+			foreach (Slot item in mInventories.Values)
+			{
+				item.ReEquipItem();
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool TryEquipItem(InventoryItemAsset item)
+		{
+			if (item == null)
+			{
+				Debug.LogError($"Trying to equip null item");
+				return false;
+			}
+
+			bool canEquip = false;
+			var slot = mInventories[item.mType];
+
+			if (slot.EquipItem(item))
+			{
+				canEquip = true;
+
+				// Raised even when the item was already equipped.
+				OnEquipmentChanged?.Invoke(item);
+			}
+
+			return canEquip;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool IsEquippedItem(InventoryItemAsset item)
+		{
+			if (item == null)
+			{
+				Debug.LogError($"Trying to check if a null item is equipped");
+				return false;
+			}
+
+			var slot = mInventories[item.mType];
+			// Repeats TryGetEquippedItem's clamp, so both agree on which item is equipped.
+			if (slot.mEquippedIndex >= 0 && slot.mItems.Count > 0)
+			{
+				int index = Mathf.Clamp(slot.mEquippedIndex, 0, slot.mItems.Count - 1);
+				return slot.mItems[index] == item;
+			}
+			return false;
+		}
+	}
+}

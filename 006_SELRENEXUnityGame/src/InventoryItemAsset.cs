@@ -1,0 +1,91 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Item definition that can also be shown as a notification.
+    /// </summary>
+    public class InventoryItemAsset : ScriptableObject, INotificationData
+    {
+        [SerializeField]
+        public InventoryTypeAsset m_Type;
+        [SerializeField]
+        public string m_ItemName;
+        [SerializeField]
+        public string m_Subtitle;
+        [SerializeField, TextArea]
+        public string m_Description;
+        [SerializeField]
+        public Sprite m_Icon;
+        [SerializeField]
+        public int m_RequiredLevel;
+        /// <summary>
+        /// The inspector keeps durability within 0 to 1.
+        /// </summary>
+        [SerializeField, Range(0.0f, 1.0f)]
+        public float m_Durability;
+        [SerializeField]
+        public ItemQualityTypeAsset m_QualityAsset;
+        [SerializeField]
+        public BuffableAttributeAsset m_Properties;
+        [SerializeField]
+        public List<DisplayPropertyData> m_DisplayProperties;
+        /// <summary>
+        /// Only Wwise events can be picked here, and the selector is passed true.
+        /// </summary>
+        [SerializeField, WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_OnEquippedEvent;
+
+        [SerializeField] 
+        public ObjectContainerBase m_ObjectToSwap;
+
+        [SerializeField] 
+        public Sprite m_PaperDollSprite;
+
+        public InventoryTypeAsset Type { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_Type; } }
+        public string ItemName { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_ItemName; } }
+        public string Subtitle { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_Subtitle; } }
+        public string Description { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_Description; } }
+        public Sprite Icon { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_Icon; } }
+
+        public int RequiredLevel { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_RequiredLevel; } }
+
+        public float Durability { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_Durability; } }
+        public ItemQualityTypeAsset QualityAsset { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_QualityAsset; } }
+        public BuffableAttributeAsset Properties { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_Properties; } }
+
+        public List<DisplayPropertyData> DisplayProperties { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_DisplayProperties; } }
+
+        /// <summary>
+        /// The wrapper is returned where a WwiseShortID is expected, so it has to convert to that
+        /// type.
+        /// </summary>
+        public WwiseShortID OnEquippedEvent { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_OnEquippedEvent; } }
+
+        public ObjectContainerBase ObjectToSwap { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_ObjectToSwap; } }
+
+        public Sprite PaperDollSprite {[MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_PaperDollSprite; } }
+        
+        /// <summary>
+        /// Item notifications never merge, so each one is shown on its own.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public bool CanMerge(INotificationData data)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Left empty on purpose, because CanMerge always returns false and this is never needed
+        /// for merging.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public void Merge(INotificationData data)
+        {
+        }
+    }
+}

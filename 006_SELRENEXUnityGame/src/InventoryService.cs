@@ -1,0 +1,82 @@
+using SELRENEX.Core.AppSystems;
+using Carbon.Core.Pooling;
+using Carbon.Core.Services;
+
+
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// Service that reacts to inventory changes; it uses PlayerProfileService, which is bound and
+	/// unbound through IUse.
+	/// </summary>
+	public class InventoryService : ISetUp,
+									IUse<PlayerProfileService>
+	{
+		public PlayerProfileService mPlayerProfileService;
+
+		//---------------------------------------
+		#region Carbon Service Methods
+		//---------------------------------------
+
+		void ISetUp.SetUp()
+		{
+		}
+
+		void ISetUp.TearDown()
+		{
+		}
+
+		//---------------------------------------
+		public void OnInventoryChanged(InventoryItemAsset item, bool isAdded)
+		{
+			// Only equipment modules matter here; other item types are ignored whether added or
+			// removed.
+			if (item.IsOfType<EquipmentModuleAsset>())
+			{
+				if (!isAdded)
+				{
+					//Remove the item from being equipped upon deleting it. Console Command
+					if (CarbonApp.IsDebugBuild)
+					{
+						// The "true ==" form lets a null service count as not equipped instead of
+						// failing on a nullable bool.
+						if (true == mPlayerProfileService?.IsEquipped(item.AssetID))
+						{
+							// Removal routes through OnEquipmentChanged, so the profile service
+							// receives the same notification as a normal equip change.
+							OnEquipmentChanged(item);
+						}
+					}
+				}
+			}
+		}
+		
+		//---------------------------------------
+		public void OnEquipmentChanged(InventoryItemAsset item)
+		{
+			//Notify the inventory container to update state
+			mPlayerProfileService.OnItemEquipped(item);
+		}
+		
+		//---------------------------------------
+		#endregion
+		//---------------------------------------
+
+		//---------------------------------------
+		#region Carbon IUse Methods
+		//---------------------------------------
+
+		void IUse<PlayerProfileService>.Bind(PlayerProfileService service) { mPlayerProfileService = service; }
+		/// <summary>
+		/// After Unbind, OnInventoryChanged becomes a no-op, but a direct call to
+		/// OnEquipmentChanged would dereference null.
+		/// </summary>
+		void IUse<PlayerProfileService>.Unbind(PlayerProfileService service) { mPlayerProfileService = null; }
+		
+		//---------------------------------------
+		#endregion
+		//---------------------------------------
+	}
+}

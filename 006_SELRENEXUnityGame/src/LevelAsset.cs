@@ -1,0 +1,108 @@
+using UnityEngine;
+using UnityEngine.AddressableAssets;
+using UnityEngine.Serialization;
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using System.Collections.Generic;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Level definition asset holding one serialized LevelData.
+    /// </summary>
+    public class LevelAsset : ScriptableObject
+    {
+        #region Structs
+
+        [System.Serializable]
+        public struct LevelData
+        {
+            [Header("Level Settings")]
+            public string LevelDisplayName;
+            [TextArea(3, 10)]
+            public string LevelDescriptionShort;
+            [TextArea(3, 10)]
+            public string LevelDescriptionFull;
+            [AssetReferenceUILabelRestriction("Thumbnail")]
+            public AssetReferenceTexture LevelThumbnailImageRef;
+            [AssetReferenceUILabelRestriction("FullImage")]
+            public AssetReferenceTexture LevelFullImageRef;
+            public GameSession.SessionType SessionType;
+            public int SortOrder;
+
+            [Header("Time")]
+            [Tooltip("The amount of time to complete the level in seconds.")]
+            public float CompletionTimeInSeconds;
+            /// <summary>
+            /// The old serialized name keeps existing assets' values after the rename.
+            /// </summary>
+            [FormerlySerializedAs("TrackElapsedTime")]
+            public bool TimerCountsUp;
+
+            [Header("Ship")]
+            public AssetReferenceModuleConstructionAsset StartingShipRef;
+            public bool SetSeed;
+            /// <summary>
+            /// Only used when SetSeed is on.
+            /// </summary>
+            public int Seed;
+
+            [Header("Scenes")]
+            public AssetReferenceScene BaseSceneRef;
+            public bool IsUnlocked;
+            public bool IsDeveloperLevel;
+            public List<AssetReferenceScene> ScenePartRefs;
+
+            [WWiseObjectIDSelector(WwiseGuidType.Bank)]
+            public List<UnityWwiseObjectIDWrapper> SoundBanks;
+
+            public UpgradeListAsset StartingUpgrades;
+            [Tooltip("If checked, currencies will be automatically spent on the starting upgrades.")]
+            public bool PurchaseStartingUpgrades;
+
+            [Space]
+            [Header("Objective Override")]
+            public ObjectiveOverrides ObjectiveOverrides;
+            public bool LocksHabUntilObjectivesComplete;
+
+            [Space]
+            [Header("Spawn Location Override")]
+            [SerializeField]
+            public bool UseSpawnLocationOverride;
+            /// <summary>
+            /// Only used when UseSpawnLocationOverride is on.
+            /// </summary>
+            [SerializeField]
+            public Vector3 SpawnLocation;
+        }
+
+        #endregion
+
+        #region Public Fields
+
+        public LevelData Data;
+
+        #endregion
+
+        #region Functions
+
+        public void OnDestroy()
+        {
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// Objective groups run in list order, each starting after the previous one finishes.
+    /// </summary>
+    [System.Serializable]
+    public class ObjectiveOverrides
+    {
+        [SerializeField]
+        [Tooltip("Objectives will appear in order. Once group 1 is finished, the next group will activate until the next")]
+        public List<ObjectiveGroupEntry> m_SequentialObjectives;
+
+        public List<ObjectiveGroupEntry> SequentialObjectives => m_SequentialObjectives;
+    }
+}

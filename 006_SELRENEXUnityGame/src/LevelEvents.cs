@@ -1,0 +1,63 @@
+using System;
+using System.Runtime.CompilerServices;
+using Carbon.Core.Events;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+	public class BuffEvent : SynchronousEvent<BuffEvent>
+	{
+		/// <summary>
+		/// Serializable so the value can be stored in assets. Add is 0, so reordering the members
+		/// changes what stored values mean.
+		/// </summary>
+		[Serializable]
+		public enum Action
+		{
+			Add,
+			Remove
+		}
+
+		public Action BuffAction { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+		public BuffableAttributeAsset.BuffData Data { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+	}
+
+	/// <summary>
+	/// Checkpoint is a Transform, so the handler gets both the position and the rotation of the
+	/// checkpoint.
+	/// </summary>
+	public class CheckpointEvent : SynchronousEvent<CheckpointEvent>
+	{
+		public Transform Checkpoint { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+	}
+
+	public class ContainerSwapEvent : SynchronousEvent<ContainerSwapEvent>
+	{
+		public InventoryTypeAsset InventoryType { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+		public ObjectContainerBase ObjectToSwap { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+	}
+
+	/// <summary>
+	/// NewState is derived from ThreatPair instead of being stored, so setting ThreatPair alone
+	/// fixes the new state.
+	/// </summary>
+	public class CrushStateChangedEvent : SynchronousEvent<CrushStateChangedEvent>
+	{
+		public CrushState PrevState { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+		public CrushingThreatPair ThreatPair { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+		/// <summary>
+		/// A null ThreatPair reads as CrushState.NoThreats, so clearing the pair reports that the
+		/// threats ended.
+		/// </summary>
+		public CrushState NewState
+			{ [MethodImpl(MethodImplOptions.NoInlining)] get => ThreatPair != null ? ThreatPair.CrushState : CrushState.NoThreats; }
+	}
+
+	public class LevelUpEvent : SynchronousEvent<LevelUpEvent>
+	{
+		/// <summary>
+		/// NewLevel is the level reached after the change, not the increase.
+		/// </summary>
+		public int NewLevel { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+	}
+}

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using Carbon.Localization.Core;
+using UnityEngine;
+using UnityEngine.ResourceManagement.AsyncOperations;
+using UnityEngine.UI;
+
+namespace SELRENEX.Unity.Game
+{
+    public class LevelSelectController : MonoBehaviour
+    {
+        /// <summary>
+        /// Level entries shown in the normal mission list.
+        /// </summary>
+        [Header("Level List"),SerializeField]
+        public LevelListAsset m_LevelList;
+
+        /// <summary>
+        /// Separate list used when running automation rather than normal play.
+        /// </summary>
+        [Header("Automation Level List"),SerializeField]
+        public LevelListAsset m_AutomationLevelList;
+
+        [Header("Object References"),SerializeField]
+        public RectTransform m_ButtonParent;
+        [SerializeField]
+        public Scrollbar m_Scrollbar;
+        /// <summary>
+        /// Plain public field, still serialized by Unity without the attribute.
+        /// </summary>
+        public int mTotalVisibleButtons;
+        [SerializeField]
+        public GameObject m_MissionSelectButtonPrefab;
+        [SerializeField]
+        public GameObject m_LevelListContainer;
+        [SerializeField]
+        public float m_ButtonSpacing;
+        [Header("Mission Description References"),SerializeField]
+        public LocalizedTextMeshProUGUI m_LocMissionNameField;
+        [SerializeField]
+        public LocalizedTextMeshProUGUI m_LocMissionDescriptionFieldShort;
+        [SerializeField]
+        public LocalizedTextMeshProUGUI m_LocMissionDescriptionFieldLong;
+
+        /// <summary>
+        /// Wwise event for button selection; the click event below is a separate event.
+        /// </summary>
+        [Header("Audio"),SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event)]
+        public UnityWwiseObjectIDWrapper m_OnButtonSelectedAudio;
+        [SerializeField, WWiseObjectIDSelector(WwiseGuidType.Event)]
+        public UnityWwiseObjectIDWrapper m_OnButtonClickedAudio;
+
+        /// <summary>
+        /// Handle for the async load of level assets; it stays held here so the load can be
+        /// released later.
+        /// </summary>
+        public AsyncOperationHandle<IList<LevelAsset>> mLoadLevelAssetsHandle;
+        public List<AssetReferencePropertyContainerAsset> mPropertyOverridesList;
+        public List<GameObject> mLevelSelectButtonList;
+        public bool mLastBackButtonEnabledState;
+    }
+}

@@ -1,0 +1,288 @@
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using Carbon.Core;
+using Carbon.Core.Unity;
+using Carbon.Core.Unity.Data;
+using Carbon.Localization;
+using Carbon.Localization.Core;
+using Doozy.Engine.Themes;
+using Doozy.Engine.UI;
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Serialization;
+using UnityEngine.UI;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Or component is meant to replace the typical TextMeshProUGUI if you're
+    /// trying to display text that needs to be localized. They key trade off
+    /// from TextMeshPro and our version is that currently we're opting to spend
+    /// text via code.
+    /// </summary>
+    [RequireComponent(typeof(TextMeshProUGUI))]
+    public class LocalizedTextMeshProUGUI : MonoBehaviour
+    {
+        /// <summary>
+        /// Changed through the Change* methods, which also refresh the text.
+        /// </summary>
+        [LocalizeField]
+        [SerializeField] public string m_LocalizationID;
+        /// <summary>
+        /// Setting this true is the only effect SwapLocID has on it in the shown code.
+        /// </summary>
+        [SerializeField] public bool m_LiveUpdateOnLanguageChange = false;
+
+        [HideInInspector]
+        [SerializeField] public TextMeshProUGUI m_TMProText;
+        [SerializeField]
+        [Tooltip("Symbolic or otherwise non-localizable content that should be immediately postfixed (i.e. % or existing numerical quantities).")]
+        [FormerlySerializedAs("mPostfix")] public string m_Postfix;
+        [SerializeField]
+        [Tooltip("Symbolic or otherwise non-localizable content that should be immediately prefixed (i.e. % or existing numerical quantities).")]
+        [FormerlySerializedAs("mPrefix")] public string m_Prefix;
+
+        /// <summary>
+        /// Read-only; callers set the ID through ChangeFieldValueByStringLocID or SwapLocID.
+        /// </summary>
+        public string LocalizationID
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return m_LocalizationID;
+            }
+        }
+
+        public string mDefaultFontAssetName;
+
+        public TextMeshProUGUI TMProText
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                // Lazily fetched because RequireComponent guarantees a TextMeshProUGUI on the same
+                // object.
+                if (m_TMProText == null) m_TMProText = GetComponent<TextMeshProUGUI>();
+
+                return m_TMProText;
+            }
+        }
+
+        public string mLocalizedPrefixLocID = null;
+
+        public const string kSimplifiedChinese = "zh";
+        public const string kTraditionalChinese = "tw";
+        public const string kRussian = "ru";
+
+        /// <summary>
+        /// Passed to Loc.Get on every refresh; nothing shown here sets them.
+        /// </summary>
+        public object[] mFormatParams;
+        public bool mHasFormatParams = false;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnEnable()
+        {
+            // The font is re-applied on each enable so a language change made while the object was
+            // disabled shows the right glyphs.
+            SetLocalizedFont(TMProText, mDefaultFontAssetName);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnDisable()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void RefreshText()
+        {
+
+            // Skips the update when the text has no materials, e.g. before TextMeshPro has set up
+            // its font.
+            if (m_TMProText.fontSharedMaterials == null ||
+                m_TMProText.fontSharedMaterials.Length < 1)
+            {
+                return;
+            }
+
+            var newText = Loc.Get(LocalizationID, mFormatParams);
+
+            // Missing-key text is shown as-is so gaps are visible on screen.
+            if (newText.Contains("missing loc:") == true)
+            {
+                m_TMProText.text = newText;
+            }
+            else
+            {
+                if (newText.Length > 0)
+                {
+                    m_TMProText.text = newText;
+                }
+                else
+                {
+                    m_TMProText.text = "";
+                }
+            }
+
+            // The localized prefix is prepended on every refresh, so it survives text changes
+            // until it is cleared.
+            if (mLocalizedPrefixLocID != null)
+            {
+                m_TMProText.text = Loc.Get(mLocalizedPrefixLocID) + m_TMProText.text;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ChangeFieldValueByStringLocID(string newLocID)
+        {
+            // A blank ID clears the text but keeps the previous ID.
+            if (string.IsNullOrWhiteSpace(newLocID))
+            {
+                m_TMProText.text = "";
+                return;
+            }
+
+            // Numeric IDs are normalized before they are stored.
+            m_LocalizationID = SanitizeLocID(newLocID);
+
+            RefreshText();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ChangeFieldValueByFormattedLocID(string newLocID, params object[] formatArguments)
+        {
+            // Formatting is applied to the ID itself, not to the localized text, e.g. "item.{0}"
+            // with 3 looks up "item.3".
+            ChangeFieldValueByStringLocID(string.Format(newLocID, formatArguments));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ChangeFieldByIntID(int newLocID)
+        {
+            ChangeFieldValueByStringLocID(newLocID.ToString());
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ChangeFieldByFormattedIntID(int newLocID, params object[] formatArguments)
+        {
+            ChangeFieldValueByFormattedLocID(newLocID.ToString(), formatArguments);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string SanitizeLocID(string locID)
+        {
+            int locIDAsNumber = 0;
+
+            // Only whole-number strings are reformatted; other IDs pass through unchanged.
+            bool successfulIDParse = int.TryParse(locID, out locIDAsNumber);
+
+            // get the status's localization id, parse it, and set it
+            if (successfulIDParse == true)
+            {
+                locID = LocalizationUtils.FormatAsLocID(locIDAsNumber);
+            }
+            else
+            {
+                // assume it doesn't need formatting
+            }
+
+            return locID;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string ChangeFieldByIntWithReturnWord(int newLocID)
+        {
+            string myString = LocalizationUtils.FormatAsLocID(newLocID);
+
+            return myString;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void LocalizedPrefixWith(string prefixLocID)
+        {
+            mLocalizedPrefixLocID = prefixLocID;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void PrefixWith(string prefix)
+        {
+            // These edit the displayed text only; the next RefreshText overwrites them.
+            m_TMProText.text = prefix + m_TMProText.text;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void PostfixWith(string postfix)
+        {
+            m_TMProText.text = m_TMProText.text + postfix;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ClearPrefixAndPostfix()
+        {
+            // Clears the whole text, not just the prefix and postfix.
+            m_TMProText.text = "";
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ChangeFieldByStringContent(string content)
+        {
+            m_TMProText.text = content;
+            // Clearing the ID stops a later refresh from replacing this literal content.
+            m_LocalizationID = "";
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void SetLocalizedFont(TextMeshProUGUI tmProText, string defaultFontAssetName)
+        {
+            // Returns early for a null text, or when there is neither a default font name nor a
+            // named current font to fall back on.
+            if (
+
+                tmProText == null ||
+                tmProText.fontSharedMaterials.Length < 0 ||
+                    (
+                    string.IsNullOrWhiteSpace(defaultFontAssetName) &&
+                        (tmProText.font == null || tmProText.font.name.Length <= 0)
+                    )
+                )
+            {
+                return;
+            }
+
+            SetLocalizedFont(LocalizationManager.CurrentLanguage, tmProText, defaultFontAssetName);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ClearLocalizedID(string replacementString = null)
+        {
+            m_LocalizationID = "";
+
+            // A null replacement keeps the current text; only the ID is cleared.
+            if (replacementString != null)
+            {
+                m_TMProText.text = replacementString;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string SwapLocID(string locID)
+        {
+            m_LocalizationID = locID;
+            m_LiveUpdateOnLanguageChange = true;
+            // Returns the localized string without writing it to the text component.
+            return Loc.Get(new LocalizationID(locID));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async Task<UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus> SetLocalizedFont(LynxAsyncHandle op)
+        {
+            var assets = await DatabaseMappingLoader.Load<UnityAssetReferenceData>(id: "localizedfont");
+
+            return UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus.Failed;
+        }
+    }
+}

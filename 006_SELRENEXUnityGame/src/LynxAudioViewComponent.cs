@@ -1,0 +1,46 @@
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using Carbon.Core.Events;
+using Carbon.Core.Services;
+using Carbon.Core.Unity;
+using Carbon.Presentation;
+using Carbon.Presentation.Unity;
+
+using System;
+using System.Runtime.CompilerServices;
+
+using UnityEngine;
+using UnityEngine.Assertions;
+
+using Object = UnityEngine.Object;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// A game object rendered component that holds references to audio objects and represent custom view data in audio for
+    /// custom visualizer logic in Unity.
+    /// </summary>
+    public class LynxAudioViewComponent : MonoBehaviour
+    {
+        public IAudioObject mAudioObject;
+
+        public IAudioObject AudioObject
+        {
+            get => mAudioObject;
+            set => mAudioObject = value;
+        }
+
+        public void SetupComponent(IAudioObject audioObject)
+        {            
+            AudioObject = audioObject;
+        }
+
+        /// <summary>
+        /// Kept empty; there is nothing to release on destroy.
+        /// </summary>
+        public void OnDestroy()
+        {
+            
+        }
+    }
+}

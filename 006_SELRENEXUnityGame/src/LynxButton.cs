@@ -1,0 +1,74 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
+using UnityEngine.Events;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Base menu button. It tracks selection, raises the inspector events, and gives derived
+    /// classes an OnClick hook.
+    /// </summary>
+    [RequireComponent(typeof(Button))]
+    public class LynxButton : MonoBehaviour, ISelectHandler, IDeselectHandler
+    {
+        [SerializeField]
+        public Button m_Button;
+
+        public bool IsSelected
+        {
+            get => m_IsSelected;
+            set => m_IsSelected = value;
+        }
+
+        public Button Button => m_Button;
+        [SerializeField]
+        public UnityEvent OnSelectEvents;
+        [SerializeField]
+        public UnityEvent OnDeselectEvents;
+        public bool m_IsSelected;
+
+        /// <summary>
+        /// Uses the Button required on the same GameObject if none was set in the inspector.
+        /// </summary>
+        public void Awake()
+        {
+            if(m_Button == null)
+            {
+                m_Button = GetComponent<Button>();
+            }
+        }
+
+        public void OnDestroy()
+        {
+        }
+
+        public virtual void OnSelect(BaseEventData eventData)
+        {
+            IsSelected = true;
+
+            OnSelectEvents?.Invoke();
+        }
+
+        public virtual void OnDeselect(BaseEventData eventData)
+        {
+            IsSelected = false;
+
+            OnDeselectEvents?.Invoke();
+        }
+
+        /// <summary>
+        /// Runs the click and then plays the shared click sound from the speech emitter.
+        /// </summary>
+        public virtual void ForceClick()
+        {
+            OnClick();
+
+            GameSettings.Instance.m_ButtonClickAudioEvent?.Post(Wwise.Instance.CharacterSpeechAudioEmitter.gameObject);
+        }
+
+        public virtual void OnClick()
+        {
+        }
+    }
+}

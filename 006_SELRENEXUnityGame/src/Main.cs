@@ -1,0 +1,679 @@
+using UnityEngine.ResourceManagement.ResourceLocations;
+using UnityEngine.ResourceManagement.ResourceProviders;
+using System.Runtime.CompilerServices;
+using System.Collections.Generic;
+using System;
+using Carbon.Core.Services;
+using System.Threading.Tasks;
+using UnityEngine.ResourceManagement.AsyncOperations;
+using UnityEngine.AddressableAssets.ResourceLocators;
+using UnityEngine;
+using Carbon.Audio.Unity;
+using Carbon.Audio;
+using UnityEngine.AddressableAssets;
+using Carbon.Core.Unity;
+using Carbon;
+using Carbon.Core;
+using Carbon.Core.Events;
+using Carbon.Core.Debugging;
+using System.Diagnostics;
+using Carbon.Persistence;
+using System.Reflection;
+using Carbon.IO.PersistentStorage;
+using Carbon.Collections.Hierarchy;
+using Carbon.IO.PersistentStorage.Unity;
+using Carbon.Localization.Core;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Entry point of the game.
+    /// </summary>
+    public class Main : MonoBehaviour
+    {
+        public const string kComponentName = "Game";
+        public const string kProjectName = "Shipbreaker";
+        public const string kClampFPSKey = "General.ClampFPS";
+        public const int kClampFPSDefault = 200;
+        public const int kNumCoreServicesEstimate = 10;
+        public const int kNumGlobalServicesEstimate = 15;
+        public const int kNumDebugServicesEstimate = 4;
+
+        public const int kEditorCallbackFrameBuffer = 3;
+
+        public const string sDefaultLanguagePath = "Data/LocDB";
+
+        public const string kDefaultAudioDataRoot = "Data/Audio";
+
+        [SerializeField]
+        public AssetReferenceMainSettingsAsset m_MainSettingsAssetRef;
+        public AsyncOperationHandle<MainSettingsAsset> m_MainSettingsHandle;
+
+        public static readonly IEventSystem EventSystem;
+
+        public MainSettings mMainSettings;
+        public static Main sInstance;
+        public GameSession mGameSession;
+        public static SpawnPoolManager sUISpawnPoolManager;
+
+        public bool mIsInitialized;
+        public int mCallbackWaitFrame;
+
+        //
+        // Services
+        //
+        // Non-game related services for debugging, profiling, etc.
+        public UnityLogHooks mLogHooks;
+        public ServiceContext mCoreServices;
+
+        // Global services that might be needed, regardless of game state or game mode, but are dependent on the core services.
+        public ServiceContext mGlobalServices;
+
+        public TelemetryService mTelemetry;
+        public UpdateRegistry mUpdateRegistry;
+        public WwiseInterface mWwiseInterface;
+        public WwiseProjectDataService mWwiseProjectDataService;
+        public LocalizationService mLocalizationService;
+
+        // Resource management services
+        public AsyncOperationHandle<IResourceLocator> mAddressablesHandle;
+
+        [SerializeField]
+        public List<AssetReference> m_LazyLoadAssets;
+        public List<AsyncOperationHandle<GameObject>> m_LazyLoadAssetHandles;
+
+        public LynxAsyncHandle m_InitializeHandle;
+
+        public IResourceLocator mAddressableResourceLocator;
+
+        public SpeechService mSpeechService;
+
+        public UnityIMGUIService mImGUIService;
+
+        public string[] AssembliesToEarlyJIT;
+
+        #region Accessors
+        public MainSettings MainSettings
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return mMainSettings;
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                mMainSettings = value;
+            }
+        }
+
+        public static Main Instance
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return sInstance;
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                sInstance = value;
+            }
+        }
+
+        public GameSession CurrentGameSession
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return mGameSession;
+            }
+        }
+
+        public static SpawnPoolManager UISpawnPoolManager
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return sUISpawnPoolManager;
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                sUISpawnPoolManager = value;
+            }
+        }
+
+        public LocalizationService LocalizationService
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return mLocalizationService;
+            }
+        }
+
+        public bool AddressablesInitialized
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return m_InitializeHandle.Status == UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus.Succeeded;
+            }
+        }
+
+        public IResourceLocator AddressableResourceLocator
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return mAddressableResourceLocator;
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                mAddressableResourceLocator = value;
+            }
+        }
+
+        public SpeechService SpeechService
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return mSpeechService;
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                mSpeechService = value;
+            }
+        }
+
+        #endregion
+
+        #region Methods
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OverrideOptionsFromCommandLine()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool TestForCPUMinspec()
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Awake()
+        {
+            Application.runInBackground = false;
+            InitializeServices(MainSettings);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnApplicationQuit()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeServices(MainSettings settings)
+        {
+            mCoreServices = new ServiceContext();
+            mGlobalServices = new ServiceContext();
+
+            InitializeCoreWwiseServices(settings);
+
+            InitializeLocalizationServices(settings);
+            InitializeAudioServices(settings.Audio);
+
+            InitializeProfileServices(settings);
+            InitializeControlsServices();
+            InitializeSaveLoadServices(settings);
+            InitializeAutomationServices(settings);
+            InitializeUIServices();
+            InitializeDebugServices();
+            InitializeGameplayServices();
+            InitializeOnlineServices();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void LateInitializeServices(MainSettings settings)
+        {
+            if (settings.General.EarlyJIT)
+            {
+                var eicv = CarbonSettings.DetectAssembliesInAppDomain;
+                CarbonSettings.DetectAssembliesInAppDomain = false;
+
+                Carbon.Core.Unity.UnityLogger.UnityTrace($"Starting PrecompileAllExceptValueTypes for generics used in SELRENEX.Unity.Game.");
+
+                var assembliesToCheck = AppDomain.CurrentDomain.GetAssemblies();
+
+                Stopwatch sw = new Stopwatch();
+
+                foreach (var assembly in assembliesToCheck)
+                {
+                    if (EarlyJITWhichAssemblies(assembly.GetName().Name))
+                    {
+                        sw.Restart();
+                        var isLogOn = Carbon.Core.Unity.UnityLogger.IsLogOn;
+                        Carbon.Core.Unity.UnityLogger.IsLogOn = false;
+                        Type[] types;
+
+                        try
+                        {
+                            types = assembly.GetTypes();
+                        }
+                        catch
+                        {
+                            continue;
+                        }
+
+                        foreach (Type indivType in types)
+                        {
+                            for (var ct = indivType; ct != null; ct = ct.BaseType)
+                                if (ct.IsGenericType)
+                                    continue;
+
+                            var allMethods = indivType.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                            foreach (var indivMeth in allMethods)
+                                CallJITExceptGenericMethod(indivMeth);
+                        }
+
+                        Carbon.Core.Unity.UnityLogger.UnityTrace($"Assembly {assembly.GetName().Name} precompilation Completed.");
+                        Carbon.Core.Unity.UnityLogger.IsLogOn = isLogOn;
+                        UnityEngine.Debug.Log("<color=green><b>" + assembly.GetName().Name + ":</b></color> Elapsed time: " + sw.ElapsedMilliseconds);
+                    }
+                }
+
+                CarbonSettings.DetectAssembliesInAppDomain = eicv;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CallJITExceptGenericMethod(MethodInfo indivMeth)
+        {
+            if (!indivMeth.IsGenericMethod && !indivMeth.IsAbstract && !indivMeth.IsVirtual && (indivMeth.DeclaringType.IsGenericType == false))
+            {
+                if(indivMeth.GetParameters().Length >= 1 || indivMeth.ReturnType != null)
+                    return;
+
+                RuntimeHelpers.PrepareMethod(indivMeth.MethodHandle);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CallJITExceptIllegalMethods(MethodInfo indivMeth)
+        {
+            if (!indivMeth.IsGenericMethod && !indivMeth.IsAbstract && !indivMeth.IsVirtual && (indivMeth.DeclaringType.IsGenericType == false))
+            {
+                if(indivMeth.Name == "Main" || indivMeth.Name == "<Main>g__StartPlatform|14_0" || indivMeth.Name == "Awake" || indivMeth.Name == "<Awake>g__EnqueueLog|17_0")
+                    return;
+
+                RuntimeHelpers.PrepareMethod(indivMeth.MethodHandle);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool EarlyJITWhichAssemblies(string assemblyName)
+        {
+                for (int i = 0; i < AssembliesToEarlyJIT.Length; i++)
+                    if (assemblyName == AssembliesToEarlyJIT[i])
+                        return true;
+
+            return false;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void EarlyJIT()
+        {
+            var eicv = CarbonSettings.DetectAssembliesInAppDomain;
+            CarbonSettings.DetectAssembliesInAppDomain = false;
+
+            Carbon.Core.Unity.UnityLogger.UnityTrace($"Starting PrecompileAllExceptValueTypes for generics used in Main.");
+
+            CarbonSettings.DetectAssembliesInAppDomain = eicv;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeCoreWwiseServices(MainSettings settings)
+        {
+            AudioServiceSettings audioSettings = settings.Audio;
+
+            SetupWwiseProjectDataServices(audioSettings);
+            InitializeWwiseInterface(audioSettings);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SetupWwiseProjectDataServices(AudioServiceSettings audioSettings)
+        {
+            FilePath projectPath = new FilePath(PathType.AbsoluteUnity, audioSettings.WwiseProjectFile);
+
+            mWwiseProjectDataService = new WwiseProjectDataService(projectPath);
+            mWwiseProjectDataService.IncludeOnlyCues = true;
+            mWwiseProjectDataService.PreloadData();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeWwiseInterface(AudioServiceSettings audioSettings)
+        {
+            CarbonWwiseInitConfig objConfig = CarbonWwiseInitConfig.Setup(audioSettings);
+            mWwiseInterface = new Carbon.Audio.Unity.WwiseInterface(objConfig);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeLocalizationServices(MainSettings settings)
+        {
+            Assembly assOfType = Carbon.TypeCache.GetSystemAssembly(typeof(IEventSystem));
+            Carbon.EventSystem debugGameEventSystem = new Carbon.EventSystem(assOfType);
+            mLocalizationService = new LocalizationService(debugGameEventSystem,
+                                                           AddressableResourceLocator);
+
+            mLocalizationService.SetEnabledMode(settings.General.LocalizationMode);
+
+            if (mLocalizationService.IsEnabled)
+            {
+                string lang = settings.General.LanguageCode;
+                mLocalizationService.SetLanguage(lang);
+            }
+
+            mCoreServices.Add<LocalizationService>(mLocalizationService);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeAudioServices(AudioServiceSettings audioSettings)
+        {
+            IAudioRepository wwiseAudioRepo = new WwiseAudioRepository(audioSettings);
+
+            // NOTE Why are we separating these by category?
+            // For now, let's keep it all in a big bucket.
+            List<FilePath> assetListPaths = new List<FilePath>();
+            var audioAssetListPath = new FilePath(PathType.GameDataRelativeUnity, audioSettings.WwiseAssetListFile);
+
+            assetListPaths.Add(audioAssetListPath);
+
+            WwiseAssetCacheManager assetCacheManager =
+                new WwiseAssetCacheManager(Carbon.Audio.Unity.WwiseInterface.Instance.EditorWwiseRoot,
+                                           WwiseUnityPlatform.Global,
+                                           WwiseUnityLanguage.Global,
+                                           assetListPaths,
+                                           AudioSystemCode.All);
+            mGlobalServices.Add<IWwiseAssetCacheManager>(assetCacheManager);
+
+#if UNITY_EDITOR
+            // NOTE: Only need this in editor, avoids the extra JSON documents output in build.
+            mCoreServices.Add<IWwiseAssetCacheManager>(assetCacheManager);
+#endif
+
+            if (mGlobalServices.TryGet<WwiseAssetCacheManager>(out WwiseAssetCacheManager wwiseAssetCacheManager))
+            {
+                MainSettings settings = Main.Instance.MainSettings;
+
+                Carbon.Audio.Unity.WwiseBankManager.Init(settings.Audio.SoundbankGlobalIDLoadOrder,
+                                                         settings.Audio.SoundbankPerLevelIDLoadOrder);
+
+                // Force load barebone global banks synchronous, for animation preview.
+                wwiseAssetCacheManager.DecompressAllInRootPath(Carbon.Audio.Unity.WwiseBankManager.BaseBanks.Rooted());
+            }
+
+            AudioCueRepository audEvRep = new AudioCueRepository(new AudioCueFactory(), wwiseAudioRepo);
+
+#if UNITY_EDITOR
+            // NOTE: Only need this in editor, no VO, no need for extra references in build.
+            mCoreServices.Add<IAudioCueRepository>(audEvRep);
+#endif
+            mGlobalServices.Add<IAudioCueRepository>(audEvRep);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeProfileServices(MainSettings settings)
+        {
+            bool resetGameProfileSetting = settings.SaveLoad.ResetGameProfileSetting;
+            bool useInMemoryProgramProfile = settings.SaveLoad.UseInMemoryProgramProfile;
+            {
+                mGlobalServices.Add<IProgramProfileProvider>(new ProgramProfileProvider(resetGameProfileSetting,
+                                                                                        useInMemoryProgramProfile));
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeControlsServices()
+        {
+            mCoreServices.Get<IUpdateService>().Subscribe(InputManager.Instance as IUpdatable);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeSaveLoadServices(MainSettings settings)
+        {
+            string locationName = settings.SaveLoad.GameDataLocation;
+            ushort numSaveGameSlots = settings.SaveLoad.NumberOfSaveGameSlots;
+            bool useInMemoryGameProfile = settings.SaveLoad.UseInMemoryGameProfile;
+            {
+                mCoreServices.Add<IPersistentStorageService>(new UnityPersistentStorageService());
+                mCoreServices.Add<IGameFileManager>(new GameFileManager());
+                mGlobalServices.Add<IGameProfileProvider>(new GameProfileProvider(locationName,
+                                                                                  numSaveGameSlots,
+                                                                                  useInMemoryGameProfile));
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeUIServices()
+        {
+            mUpdateRegistry.RegisterGeneralUpdateCallback(delegate ()
+            {
+                SpawnPoolManager.Instance.Update(Time.unscaledDeltaTime);
+            });
+
+            UISpawnPoolManager = SpawnPoolManager.Instance;
+            mGlobalServices.Add<ISpawnPoolManagerProvider>(UISpawnPoolManager);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeDebugServices()
+        {
+            if (mGlobalServices.TryGet(out IUpdateService updateService))
+            {
+                mImGUIService = new UnityIMGUIService();
+                updateService.Subscribe(mImGUIService);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeAutomationServices(MainSettings settings)
+        {
+            mCoreServices.Add<ICommandLineProvider>(new CommandLineProvider());
+
+            if (settings.General.PreviewMode)
+            {
+                mCoreServices.Add<IAnimationMetricsManager>(new AnimationMetricsManager());
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeOnlineServices()
+        {
+            if (CarbonFeatures.EnableTelemetry)
+            {
+                mTelemetry = new TelemetryService();
+                mGlobalServices.Add<ITelemetryProvider>(mTelemetry);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeGameplayServices()
+        {
+
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ClearUISpawnPool()
+        {
+            if (UISpawnPoolManager == null)
+            {
+                return;
+            }
+            // These often just block spawn pool clear, it takes minutes if they are actively pushed into the buffer which causes an accumulation of inputs, tldr we can just says all inputs have been processed and start the recall back.
+            InputInterruptComponent.Instance.ClearInputBuffer();
+            InputInterruptComponent.Instance.ClearInputLocks();
+
+            UISpawnPoolManager.RecallAll();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ShutdownServices()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Update()
+        {
+            TelemetryEvents.UpdateSnapshotTimestamp();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void FixedUpdate()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void LateUpdate()
+        {
+            UpdateServices();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void UpdateServices()
+        {
+            EventSystem.RaiseEvent(new GameEvents.PreServiceUpdateEvents());
+
+            UpdateRegistry updater = mUpdateRegistry;
+            float deltaTime = Time.deltaTime;
+            float unscaledDeltaTime = Time.unscaledDeltaTime;
+
+            switch (updater.State)
+            {
+                case UpdatableState.Disabled:
+                {
+                    updater.Disable();
+                }
+                break;
+
+                case UpdatableState.Ready:
+                {
+                    updater.Enable();
+                    updater.UpdateGroup(UpdateGroup.Pre, deltaTime, unscaledDeltaTime);
+                }
+                break;
+
+                case UpdatableState.Processing:
+                {
+                    updater.UpdateGroup(UpdateGroup.Post, deltaTime, unscaledDeltaTime);
+                }
+                break;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CreateSession(GameSession.SessionType sessionType)
+        {
+            if (CurrentGameSession != null)
+            {
+                EndSession();
+            }
+
+            GameSession session = new GameSession(sessionType);
+            mGameSession = session;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void StartSession()
+        {
+            CurrentGameSession.Start();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ResumeSession()
+        {
+            CurrentGameSession.Resume();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void EndSession()
+        {
+            CurrentGameSession.End();
+            mGameSession = null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool TryGetWwiseEventData(WwiseShortID eventID, out WwiseProjectEvent eventData)
+        {
+            if (eventID.IsValid)
+            {
+                return mWwiseProjectDataService.TryGetWwiseEventData(eventID, out eventData);
+            }
+
+            eventData = null;
+            return false;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnLanguageChanged(string newLanguage)
+        {
+            // Reload lazy load assets with new language if in editor.
+#if UNITY_EDITOR
+            try
+            {
+                Addressables.LoadAssetsAsync<GameObject>(m_LazyLoadAssets, o =>
+                {
+                    UnityEngine.Object.Instantiate(o);
+                }, Addressables.MergeMode.Union, true); // We dont want to fail and break for external assets that are not in localization bundle, e.g sound.
+            }
+            catch (Exception ex)
+            {
+                UnityLogger.UnityError("Unable to load lazy asset" + ex.Message);
+            }
+#endif // UNITY_EDITOR
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SetLanguageFromRunningPlatform(MainSettings settings)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnAddressablesInitialized(AsyncOperationHandle<IResourceLocator> op)
+        {
+            m_MainSettingsHandle = m_MainSettingsAssetRef.LoadAssetAsync();
+            m_MainSettingsHandle.Completed += OnMainSettingsLoaded;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnMainSettingsLoaded(AsyncOperationHandle<MainSettingsAsset> opSettings)
+        {
+            mMainSettings = opSettings.Result.General;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async Task<AsyncOperationStatus> WaitForLazyLoadAssets(LynxAsyncHandle opInitialize)
+        {
+            foreach (AsyncOperationHandle<GameObject> indivAssetHandle in m_LazyLoadAssetHandles)
+                await indivAssetHandle.Task;
+
+            return opInitialize.Status;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnInitializeCompleted(AsyncOperationHandle opSettings)
+        {
+            m_MainSettingsHandle = Addressables.LoadAssetAsync<MainSettingsAsset>(m_MainSettingsAssetRef);
+            OnLanguageChanged(mMainSettings.LanguageSettings.LanguageCode);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,27 @@
+using Carbon.Core;
+using Unity.Entities;
+using Unity.Mathematics;
+
+namespace SELRENEX.Unity.Game
+{
+  /// <summary>
+  /// Each BlittableBool switches on the field that follows it; the value fields are ignored while
+  /// their flag is false.
+  /// </summary>
+  public struct MakeKinematicComponent : IComponentData
+  {
+    public BlittableBool UseTimer;
+    public float CurrentTimerValue;
+    public BlittableBool UseVelocityThreshold;
+    public float3 VelocityThreshold;
+    public BlittableBool ShouldChangeMass;
+    public float NewMass;
+    public BlittableBool ShouldSnapPosition;
+    public float3 NewPosition;
+    public BlittableBool ShouldSnapRotation;
+    /// <summary>
+    /// Used only when ShouldSnapRotation is set; a zero quaternion is not a valid rotation.
+    /// </summary>
+    public quaternion NewRotation;
+  }
+}

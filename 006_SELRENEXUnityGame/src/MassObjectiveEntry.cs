@@ -1,0 +1,49 @@
+using System;
+using Unity.Entities;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Base for mass objectives that build an objective entity from a random difficulty entry;
+    /// subclasses supply the target.
+    /// </summary>
+    public abstract class MassObjectiveEntry : ObjectiveEntry
+    {
+        [SerializeField]
+        [Tooltip("Priority of this objective in the work order")]
+        public int m_Priority;
+        
+        [SerializeField]
+        public MassDifficultySettings m_DifficultySettings;
+        
+        [SerializeField]
+        public CompanyInfoAsset[] m_RequestedBy;
+
+        public MassDifficultySettings DifficultySettings => m_DifficultySettings;
+        public CompanyInfoAsset[] RequestedBy => m_RequestedBy;
+        public abstract string TargetName { get; }
+
+        /// <summary>
+        /// Only a TimeDifficultyEntry produces an objective; any other picked entry type falls
+        /// through and returns false with Entity.Null.
+        /// </summary>
+        public bool TryCreateObjective(ModulePropertyAsset difficulty, CategoryAsset target, bool shipScoped, System.Random random, out Entity objective)
+        {
+            if (m_DifficultySettings.PickRandomDifficultyEntry(difficulty, random, out DifficultyEntry entry))
+            {
+                if (entry is TimeDifficultyEntry timeEntry)
+                {
+                    int completionTime = timeEntry.CompletionTime;
+                    // Only the first element of DamageValues is used, so that array must hold at
+                    // least one value.
+                    objective = TimeObjective.Create(timeEntry.DamageValues[0], timeEntry.DamageRate, timeEntry.DamageDelay, completionTime,
+                        shipScoped, ConvertRewards(timeEntry.DifficultyRewards, completionTime), target);
+                    return true;
+                }
+            }
+            objective = Entity.Null;
+            return false;
+        }
+    }
+}

@@ -1,0 +1,163 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using LynxAddressables;
+using Unity.Mathematics;
+using UnityEngine;
+using UnityEngine.AddressableAssets;
+using UnityEngine.ResourceManagement.AsyncOperations;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// A placed ship module: prefab reference, pose, and ship member id, plus property overrides
+    /// used for save and load.
+    /// </summary>
+    [Serializable]
+    public class Module : IDisposable
+    {
+        public bool IsValid => ModulePrefabRef?.RuntimeKeyIsValid() == true && ModuleDefinition.IsValid;
+        public AssetReferenceGameObject ModulePrefabRef;
+        public RigidTransform           RigidTransform;
+        public HashFNV1a64              ShipMemberID;
+
+        public PropertyContainer LayoutPropertyOverride;
+        public PropertyContainer AllProperties;
+
+        /// <summary>
+        /// Built lazily from the prefab ref and layout override, so after Dispose clears it, the
+        /// next read creates a fresh instance.
+        /// </summary>
+        public ModuleDefinition ModuleDefinition
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                if (moduleDefinition == null)
+                {
+                    moduleDefinition = ScriptableObject.CreateInstance<ModuleDefinition>();
+                    moduleDefinition.Init(ModulePrefabRef, LayoutPropertyOverride);  // Use our serialized variant to initialize the asset
+                }
+                return moduleDefinition;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => moduleDefinition = value;
+        }
+
+        public AsyncOperationHandle<GameObject> ModulePrefabHandle;
+        ModuleDefinition moduleDefinition;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static Module CreateFromModuleDefinition(ModuleDefinition moduleDefinition, RigidTransform moduleTransform)
+        {
+            return new Module
+            {
+                ModulePrefabRef  = moduleDefinition.ModulePrefabRef,
+                ModuleDefinition = moduleDefinition,
+                RigidTransform   = moduleTransform,
+                ShipMemberID     = ShipSpawnParams.NewShipMemberID()
+            };
+        }
+
+        /// <summary>
+        /// Resolves the definition through the spawn stash, then instantiates under the ship
+        /// object. The handle yields the module only if the prefab load succeeded. It is tied to
+        /// the ship lifetime token.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static LynxAsyncHandle<Module> CreateAndLoadAsync(ShipSpawnParams spawnParams, AssetReferenceGameObject modulePrefabRef, RigidTransform rigidTransform, [System.Runtime.CompilerServices.CallerMemberName] string memberName = "", [System.Runtime.CompilerServices.CallerFilePath] string fileName = "", [System.Runtime.CompilerServices.CallerLineNumber] int sourceLineNumber = 0)
+        {
+            return LynxAsyncOp<Module>.Load(
+                async (opHandle) =>
+                {
+                    Module newModule = Module.CreateFromModuleDefinition(spawnParams.ShipSpawnStashHandle.ReferenceTable.GetModuleDefinition(modulePrefabRef), rigidTransform);
+                    LynxAsyncHandle<GameObject> prefabLoadOp = newModule.InstantiateAsync(rigidTransform, spawnParams.ShipObject.transform);
+                    await prefabLoadOp.Task;
+                    if (prefabLoadOp.HandleIsValidAndOpSucceeded()) {
+                        opHandle.SetResult(newModule);
+                        return AsyncOperationStatus.Succeeded;
+                    }
+                    return AsyncOperationStatus.Failed;
+                },
+                spawnParams.ShipLifetimeToken
+            );
+        }
+        
+        /// <summary>
+        /// The handle is stored before awaiting so that UnloadAssets can destroy the instance
+        /// later. The wrapper is tied to the app lifetime, not the ship lifetime.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public LynxAsyncHandle<GameObject> InstantiateAsync(RigidTransform rigidTransform, Transform parentTransform = null)
+        {
+            AsyncOperationHandle<GameObject> modulePrefabHandle = ModulePrefabRef.InstantiateAsync(rigidTransform.pos, rigidTransform.rot, parentTransform);
+            ModulePrefabHandle = modulePrefabHandle;
+            return LynxAsyncOp<GameObject>.Load(
+                async (opHandle) =>
+                {
+                    await modulePrefabHandle.Task;
+                    opHandle.DependsOn(modulePrefabHandle);
+                    return AsyncOperationStatus.Succeeded;
+                },
+                AppLifetime.Token
+            );
+        }
+
+        /// <summary>
+        /// I.e. this doesn't clear asset handles
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Dispose()
+        {
+            // This only disposes the module definition, not asset handles.
+            ModuleDefinition = null;
+        }
+        
+        /// <summary>
+        /// Destroys the instantiated GameObject only if a handle was ever set; the Addressables
+        /// handle itself is not released here.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void UnloadAssets()
+        {
+            Dispose();
+            if (ModulePrefabHandle.IsValid())
+                UnityEngine.Object.Destroy(ModulePrefabHandle.Result);
+        }
+    }
+
+    public static class ModuleSerializationExtensions
+    {
+        /// <summary>
+        /// Field order must match Write: prefab GUID, transform, member id, layout override, all
+        /// properties.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static Module ReadModule(this LynxBinaryReader reader)
+        {
+            Module          module                    = new Module();
+            AssetReferenceGameObject modulePrefabRef  = reader.ReadObject(() => reader.ReadString(), x => new AssetReferenceGameObject(x));
+            RigidTransform  rigidTransform            = reader.ReadObject(() => reader.ReadRigidTransform());
+            HashFNV1a64     shipMemberID              = reader.ReadObject(() => reader.ReadHashFNV1a64());
+            PropertyContainer layoutPropertyOverride  = reader.ReadObject(null, reader);
+            PropertyContainer allProperties           = reader.ReadObject(null, reader);
+
+            module.ModulePrefabRef              = modulePrefabRef;
+            module.RigidTransform               = rigidTransform;
+            module.ShipMemberID                 = shipMemberID;
+            module.LayoutPropertyOverride       = layoutPropertyOverride;
+            module.AllProperties                = allProperties;
+            return module;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Write(this LynxBinaryWriter writer, Module module)
+        {
+            // IMPORTANT: this must be written out in the same order above in the reading function
+            writer.Write(module.ModulePrefabRef.AssetGUID);
+            writer.Write(module.RigidTransform);
+            writer.Write(module.ShipMemberID);
+            module.LayoutPropertyOverride.Serialize(writer);
+            module.AllProperties.Serialize(writer);
+        }
+    }
+}

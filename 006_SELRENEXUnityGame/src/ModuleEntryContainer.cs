@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// Holds one polymorphic module entry for a list slot.
+	/// </summary>
+	[Serializable, PolymorphicContainer(typeof(ModuleEntryBase), DisplayName = "Module Entry")]
+	public class ModuleEntryContainer : PolymorphicAssetContainer<ModuleEntryBase>
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void OnValidate()
+		{
+			if (null != _asset)
+			{
+				_asset.OnValueChanged();
+			}
+		}
+
+		/// <summary>
+		/// An empty slot weighs zero, so it never adds to a list's total.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public float GetTotalWeight()
+		{
+			if (null != _asset)
+			{
+				return _asset.Weight;
+			}
+
+			return 0.0f;
+		}
+	}
+}

@@ -1,0 +1,228 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Unity.Collections;
+using Unity.Transforms;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Modules indexed by ModuleID. UniqueModuleCount counts distinct IDs, not modules.
+    /// </summary>
+    [Serializable]
+    public class ModuleGroup
+    {
+        public Module RootModule { get; set; }
+        public Dictionary<string, List<Module>> ModuleDictionary;
+        public int UniqueModuleCount { get => ModuleDictionary.Count; }
+        
+        /// <summary>
+        /// Generates a summary about this module and its children.
+        /// The results are written into the out parameters.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void GenerateSummary(out ModuleGroupSummary moduleGroupSummary)
+        {
+            // The out struct must be assigned before use; lists are fresh on every call.
+            moduleGroupSummary.Parts = new List<StructurePart>();
+            moduleGroupSummary.Groups = new List<StructureGroup>();
+
+            CollectStructureInfoRecursive(RootModule, out List<StructurePart> parts, out List<StructureGroup> groups);
+            moduleGroupSummary.Parts.AddRange(parts);
+            moduleGroupSummary.Groups.AddRange(groups);
+        }
+
+        /// <summary>
+        /// Dispose only drops each module's definition; instantiated prefabs stay alive.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void UnloadModules()
+        {
+            foreach (Module m in AllModules)
+                m?.Dispose();
+        }
+
+        /// <summary>
+        /// Modules that share a ModuleID are appended to one list in insertion order.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void AddModule(Module module)
+        {
+            if (ModuleDictionary.TryGetValue(module.ModuleDefinition.ModuleID, out List<Module> sameModules))
+            {
+                sameModules.Add(module);
+                return;
+            }
+
+            ModuleDictionary.Add(module.ModuleDefinition.ModuleID, new List<Module>{module});
+        }
+
+        /// <summary>
+        /// Yields modules lazily, so ModuleDictionary must not change while this is enumerated.
+        /// </summary>
+        public IEnumerable<Module> AllModules
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                foreach (var moduleList in ModuleDictionary.Values)
+                    foreach (var m in moduleList)
+                        yield return m; 
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnShipGenerationCompleted()
+        {
+        }
+
+        /// <summary>
+        /// Reads fields in the same order Write emits them: root module first, then the dictionary
+        /// of ID to module list.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ModuleGroup ReadModuleGroup(LynxBinaryReader reader)
+        {
+            ModuleGroup moduleGroup = new ModuleGroup
+            {
+                RootModule = ModuleSerializationExtensions.ReadModule(reader),
+                ModuleDictionary = reader.ReadDictionary(new Dictionary<string, List<Module>>(), () => reader.ReadString(), () => reader.ReadList(null, () => reader.ReadModule()))
+            };
+            return moduleGroup;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Write(LynxBinaryWriter writer, ModuleGroup moduleGroup)
+        {
+            writer.Write(moduleGroup.RootModule);
+            writer.Write(moduleGroup.ModuleDictionary, pair =>
+            {
+                writer.Write(pair.Key);
+                writer.Write(pair.Value, v => writer.Write(v));
+            });
+        }
+
+        /// <summary>
+        /// Builds part and group info for one module and, through container slots, the structure
+        /// groups of sub-modules. Returns empty lists for a null or invalid module.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void CollectStructureInfoRecursive(Module module, out List<StructurePart> parts, out List<StructureGroup> groups)
+        {
+            parts = new List<StructurePart>();
+            groups = new List<StructureGroup>();
+
+            if (module == null || !module.IsValid)
+            {
+                return;
+            }
+
+            // Only the first descriptor identifies the part.
+            if (module.ModuleDefinition.LayoutProperties.GetPropertyHolder(StructurePart.PropertyType, out var partHolder))
+            {
+                parts.Add(new StructurePart
+                {
+                    ID = partHolder.Descriptors[0],
+                    MaxHealth = partHolder.Data.health,
+                });
+            }
+
+            if (module.ModuleDefinition.LayoutProperties.GetPropertyHolder(StructureGroup.PropertyType, out var groupHolder))
+            {
+                StructureGroup structureGroup = new StructureGroup
+                {
+                    ID = groupHolder.Descriptors[0],
+                    CoreParts = new List<StructurePart>(),
+                    ConnectedContainers = new List<StructureContainer>()
+                };
+
+                //count core parts
+                if (module.ModuleDefinition.LayoutProperties.GetPropertyHolder(StructureContainer.PropertyType, out var containerHolder))
+                {
+                    foreach(FixedString64Bytes descriptor in containerHolder.Descriptors)
+                    {
+                        if (module.ModuleDefinition.LayoutProperties.GetPropertyForStruct(descriptor, out var propDescriptor)
+                         && module.ModuleDefinition.LayoutProperties.GetPropertyHolder(StructurePart.PropertyType, out var partPropertyHolder))
+                        {
+                            foreach (FixedString64Bytes partDescriptor in partPropertyHolder.Descriptors)
+                            {
+                                // Parts are skipped unless the container slot maps to a sub-module
+                                // definition whose layout resolves the part descriptor. MaxHealth
+                                // prefers the sub-module's own part health.
+                                if (!module.ModuleDefinition.SubModuleProperties.TryGetValue(propDescriptor, out ModuleDefinition subModuleDefinition) ||
+                                    subModuleDefinition.LayoutProperties?.GetPropertyForStruct(partDescriptor, out var connectedPropertyDescriptor) != true)
+                                {
+                                    continue;
+                                }
+
+                                structureGroup.CoreParts.Add(new StructurePart
+                                {
+                                    ID = partDescriptor,
+                                    ConnectedPropertyDescriptor = propDescriptor,
+                                    MaxHealth = subModuleDefinition.LayoutProperties.GetPropertyHolder(StructurePart.PropertyType, out var greatestHolder)
+                                        ? greatestHolder.Data.health : partPropertyHolder.Data.health
+                                });
+                            }
+                        }
+                    }
+                }
+
+                // A new group counts as fully healthy only if it found core parts; otherwise its
+                // ratio is 0.
+                structureGroup.HealthRatio = structureGroup.CoreParts.Count > 0 ? 1f : 0f;
+                groups.Add(structureGroup);
+            }
+
+            //Iterate over other structure parts to find connected groups and collect collate their info
+            if (module.ModuleDefinition.LayoutProperties.GetPropertyHolder(StructureContainer.PropertyType, out var containerHolderLayout))
+            {
+                foreach(FixedString64Bytes descriptor in containerHolderLayout.Descriptors)
+                {
+                    if (module.ModuleDefinition.LayoutProperties.GetPropertyForStruct(descriptor, out var propDescriptor)
+                     && module.ModuleDefinition.SubModuleProperties.TryGetValue(propDescriptor, out ModuleDefinition subModuleDefinition)
+                     && subModuleDefinition.LayoutProperties?.GetPropertyHolder(StructureGroup.PropertyType, out var greater) == true)
+                    {
+                        // Recursion follows sub-module instances. Their parts are discarded and
+                        // only groups are kept, retagged with the slot and module group they hang
+                        // from.
+                        CollectStructureInfoRecursive(subModuleDefinition.Instance, out _, out List<StructureGroup> newGroups);
+                        
+                        if (newGroups.Count > 1)
+                        {
+                            Debug.LogWarning("ModuleGroup.CollectStructureInfoRecursive: Found more than 1 group");
+                        }
+
+                        foreach (var newGroup in newGroups)
+                        {
+                            newGroup.ConnectedPropertyDescriptor = propDescriptor;
+                            newGroup.AttachedModuleGroup = subModuleDefinition.Instance.ModuleGroup;
+                            foreach (var part in newGroup.CoreParts)
+                                part.AttachedModuleGroup = subModuleDefinition.Instance.ModuleGroup;
+                            groups.Add(newGroup);
+                        }
+                    }
+                }
+            }
+        }
+    }
+
+    public static class ModuleGroupSerializationExtensions
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ModuleGroup ReadModuleGroup(this LynxBinaryReader reader)
+        {
+            ModuleGroup moduleGroup = new ModuleGroup
+            {
+                RootModule = reader.ReadModule(),
+                ModuleDictionary = reader.ReadDictionary(new Dictionary<string, List<Module>>(), () => reader.ReadString(), () => reader.ReadList(null, () => reader.ReadModule()))
+            };
+            return moduleGroup;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Write(this LynxBinaryWriter writer, ModuleGroup moduleGroup)
+        {
+            ModuleGroup.Write(writer, moduleGroup);
+        }
+    }
+}

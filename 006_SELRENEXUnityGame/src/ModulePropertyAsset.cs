@@ -1,0 +1,184 @@
+using SELRENEX.Unity.Core.Utility;
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using Carbon.Localization.Core;
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.AddressableAssets;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// A module property type whose priority comes from its Data block, exposed through
+    /// IPropertyPriority for ordering against other properties.
+    /// </summary>
+    public class ModulePropertyAsset : TypeAsset<ModulePropertyAsset>, IPropertyPriority
+    {
+        /// <summary>
+        /// Serialized per-property settings: display text, Wwise audio state, company, work order
+        /// slots, salvage multipliers and an optional Addressables label.
+        /// </summary>
+        [Serializable]
+        public class ModulePropertyData
+        {
+            [SerializeField]
+            [LocalizeField]
+            private string m_DisplayName;
+            [SerializeField]
+            private string m_DisplayDescription;
+            [SerializeField]
+            private string m_NameShorthand;
+            /// <summary>
+            /// Both audio fields use the AudioStateGroup selector; the getters convert the wrapper
+            /// to a WwiseShortID.
+            /// </summary>
+            [SerializeField]
+            [WWiseObjectIDSelector(WwiseGuidType.AudioStateGroup, true)]
+            private UnityWwiseObjectIDWrapper m_AudioStateGroup;
+            [SerializeField]
+            [WWiseObjectIDSelector(WwiseGuidType.AudioStateGroup, true)]
+            private UnityWwiseObjectIDWrapper m_AudioStateValue;
+            [SerializeField]
+            private CompanyInfoAsset m_CompanyInfo;
+            [SerializeField]
+            private bool m_OverrideWorkOrderObjectiveSlots = false;
+            /// <summary>
+            /// Read together with OverrideWorkOrderObjectiveSlots; the default of 2 is stored
+            /// either way.
+            /// </summary>
+            [SerializeField]
+            private int m_WorkOrderObjectiveSlots = 2;
+            [SerializeField]
+            [Min(0)]
+            private int m_Priority = 0;
+
+            [SerializeField]
+            private PlayerActionTrackerAsset m_PAT;
+
+            [SerializeField]
+            private bool m_SalvageTierMultipliers = false;
+            [SerializeField]
+            private List<RewardTypeMultiplier> m_SalvageRewardTypeMultipliers;
+
+            // ADDITIONAL ADDRESSABLE ASSETS REFERENCE
+            [SerializeField]
+            public AssetLabelReference m_AssetLabelReference;
+
+            public string DisplayName
+            {
+                get
+                {
+                    return m_DisplayName;
+                }
+            }
+
+            public string DisplayDescription
+            {
+                get
+                {
+                    return m_DisplayDescription;
+                }
+            }
+
+            public string NameShorthand
+            {
+                get
+                {
+                    return m_NameShorthand;
+                }
+            }
+
+            public WwiseShortID AudioStateGroup
+            {
+                get
+                {
+                    return m_AudioStateGroup;
+                }
+            }
+
+            public WwiseShortID AudioStateValue
+            {
+                get
+                {
+                    return m_AudioStateValue;
+                }
+            }
+            public CompanyInfoAsset CompanyInfo
+            {
+                get
+                {
+                    return m_CompanyInfo;
+                }
+            }
+            public bool OverrideWorkOrderObjectiveSlots
+            {
+                get
+                {
+                    return m_OverrideWorkOrderObjectiveSlots;
+                }
+            }
+            public int WorkOrderObjectiveSlots
+            {
+                get
+                {
+                    return m_WorkOrderObjectiveSlots;
+                }
+            }
+
+            public int Priority
+            {
+                get
+                {
+                    return m_Priority;
+                }
+            }
+
+            public PlayerActionTrackerAsset PAT
+            {
+                get
+                {
+                    return m_PAT;
+                }
+            }
+
+            public bool SalvageTierMultipliers
+            {
+                get
+                {
+                    return m_SalvageTierMultipliers;
+                }
+            }
+            public List<RewardTypeMultiplier> SalvageRewardTypeMultipliers
+            {
+                get
+                {
+                    return m_SalvageRewardTypeMultipliers;
+                }
+            }
+            /// <summary>
+            /// Always returns true, whatever the serialized priority.
+            /// </summary>
+            public bool IsHigherPriority
+            {
+                get
+                {
+                    return true;
+                }
+            }
+
+            public AssetLabelReference AssetLabelReference { get => m_AssetLabelReference; }
+        }
+
+        public ModulePropertyData Data;
+
+        /// <summary>
+        /// Reads Data without a null check, so Data must be assigned before priorities are
+        /// compared.
+        /// </summary>
+        public int GetPriority()
+        {
+            return Data.Priority;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Carbon.Core;
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// Marked as version 1 with LynxVersion.
+	/// </summary>
+	[LynxVersion(Version = 1)]
+	public struct MyTestBuffer : IBufferElementData
+	{
+		public Entity EntityValue;
+	}
+}

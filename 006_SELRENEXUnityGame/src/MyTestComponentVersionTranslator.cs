@@ -1,0 +1,6 @@
+namespace SELRENEX.Unity.Game
+{
+	public partial class MyTestComponentVersionTranslator : ComponentVersionTranslator<MyTestComponent>
+	{
+	}
+}

@@ -1,0 +1,25 @@
+using UnityEngine;
+using Carbon.Localization.Core;
+using Carbon.StoreAndGarage.Core;
+using SELRENEX.Unity.Core;
+
+namespace SELRENEX.Unity.Game
+{
+	// This can be used to group Narrative Contents by category/common theme.
+	public class NarrativeCategoryAsset : TypeAsset<NarrativeCategoryAsset>
+	{
+		[SerializeField]
+		[LocalizeField]
+		public string m_CategoryName = "";
+		public string CategoryName => m_CategoryName;
+
+		/// <summary>
+		/// Min(1) keeps every category's spawn weight at least 1 in the inspector, so no category
+		/// can be weighted to zero.
+		/// </summary>
+		[SerializeField]
+		[Min(1)]
+		public float m_CategorySpawnWeight = 1;
+		public float CategorySpawnWeight => m_CategorySpawnWeight;
+	}
+}

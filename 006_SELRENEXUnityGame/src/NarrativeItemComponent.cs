@@ -1,0 +1,37 @@
+using SELRENEX.Game.CoreIntegration;
+using Carbon.Analytics;
+using Unity.Entities;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Collectible item; collecting it tracks the action, shows the narrative entry and destroys
+    /// the object.
+    /// </summary>
+    public class NarrativeItemComponent : MonoBehaviour
+    {
+        public NarrativeItemSystem mNarrativeItemSystem;
+
+        [SerializeField]
+        public PlayerActionTrackerAsset m_CollectedObjectAction;
+
+        [SerializeField]
+        public NarrativeEntryAsset m_OverrideNarrativeEntryAsset;
+
+        public void Awake()
+        {
+            // Finds the system once; with none in the scene, Collect fails.
+            mNarrativeItemSystem = FindObjectOfType<NarrativeItemSystem>();
+        }
+
+        public void Collect()
+        {
+            // An override entry takes priority over the action's own narrative.
+            NarrativeEntryAsset narrativeAsset = m_OverrideNarrativeEntryAsset != null ? m_OverrideNarrativeEntryAsset : m_CollectedObjectAction.AssociatedNarrative;
+            OnCollectionFound.Trigger();
+            mNarrativeItemSystem.ProcessAction(m_CollectedObjectAction, narrativeAsset);
+            Destroy(gameObject);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+	public struct ObjectIdentifier : IComponentData
+	{
+		public AssetTypeID<ObjectInfoAsset> ObjectID;
+	}
+
+	/// <summary>
+	/// Objective kinds: collecting items or reaching a mass.
+	/// </summary>
+	public enum ObjectiveType
+	{
+		COLLECT,
+		MASS
+	}
+
+	public struct OverrideLODOnMoveableMass : IComponentData
+	{
+		public LODData OverrideLODData;
+	}
+
+	/// <summary>
+	/// Which side of a plane a point is on; None is the unset value.
+	/// </summary>
+	public enum PlaneSide
+	{
+		None,
+		Above,
+		Below
+	}
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Runtime.CompilerServices;
+using Carbon.Localization.Core;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Describes an object for the scanner tooltip: localized name and description, categories,
+    /// priority and optional speech.
+    /// </summary>
+    public class ObjectInfoAsset : TypeAsset<ObjectInfoAsset>
+    {
+        [Serializable]
+        public struct ObjectInfoData
+        {
+            public string ObjectName => m_ObjectName;
+            public CategoryAsset[] Categories => m_Categories;
+            public string Description => m_Description;
+            public int Priority => m_Priority;
+            public Color CategoryColor => m_CategoryColor;
+            public TriggerableSpeechAsset SpeechAsset => m_SpeechAsset;
+            public bool TriggerSpeechMoreThanOnce => m_TriggerSpeechMoreThanOnce;
+
+            /// <summary>
+            /// LocalizeField marks these strings for the localization pipeline, so they are keys or
+            /// source text and not final display text.
+            /// </summary>
+            [LocalizeField]
+            [SerializeField]
+            public string m_ObjectName;
+            /// <summary>
+            /// m_DestroyedObjectName has no read-only property and is reached only through the
+            /// field.
+            /// </summary>
+            [LocalizeField]
+            [SerializeField]
+            public string m_DestroyedObjectName;
+            [SerializeField]
+            public CategoryAsset[] m_Categories;
+            [LocalizeField]
+            [SerializeField]
+            public string m_Description;
+            [SerializeField]
+            public int m_Priority;
+            [SerializeField]
+            public Color m_CategoryColor;
+            [SerializeField]
+            public TriggerableSpeechAsset m_SpeechAsset;
+            [SerializeField]
+            public bool m_TriggerSpeechMoreThanOnce;
+
+            /// <summary>
+            /// Returns the index of the first category whose ID matches, or -1 when none does.
+            /// Throws if m_Categories is null, and also if an entry is null.
+            /// </summary>
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public int FindCategory(AssetTypeID<CategoryAsset> ID)
+            {
+                for (int i = 0; i < m_Categories.Length; i++)
+                {
+                    CategoryAsset category = m_Categories[i];
+                    if (category.CategoryID == ID)
+                    {
+                        return i;
+                    }
+                }
+
+                return -1;
+            }
+
+            /// <summary>
+            /// Speech counts as usable only when an asset is set and its m_DocID holds a non-blank
+            /// value; whitespace alone fails.
+            /// </summary>
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public bool IsValidSpeechAsset()
+            {
+                if (m_SpeechAsset == null || string.IsNullOrWhiteSpace(m_SpeechAsset.m_DocID))
+                    return false;
+
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Returns a copy, so writing to the result leaves m_Data unchanged.
+        /// </summary>
+        public ObjectInfoData Data
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return m_Data;
+            }
+        }
+
+        [SerializeField]
+        public ObjectInfoData m_Data;
+    }
+}

@@ -1,0 +1,70 @@
+using Unity.Entities;
+using System;
+using UnityEngine;
+using UnityEngine.Audio;
+using Unity.Mathematics;
+using Unity.Collections;
+
+namespace SELRENEX.Unity.Game
+{
+   [Serializable]
+   public abstract class ObjectiveEntry : TypeAsset<ObjectiveEntry>
+   {
+      #region Enums
+      /// <summary>
+      /// This is a bit flag set. Everywhere combines Bay and Hab, so a scope test should mask bits
+      /// instead of comparing for equality.
+      /// </summary>
+      public enum ObjectiveDisplayScope : int
+      {
+         None = 0,
+         Bay = 1 << 0,
+         Hab = 1 << 1,
+
+         Everywhere = Bay | Hab,
+      }
+      #endregion
+
+      #region Serializable Fields
+      [SerializeField]
+      public PlayerActionTrackerAsset m_ObjectiveCompletePAT = null;
+
+      [SerializeField]
+      public ObjectiveDisplayScope m_ObjDisplayScope = ObjectiveDisplayScope.Bay;
+      #endregion
+
+      #region Public Properties
+      public PlayerActionTrackerAsset ObjectiveCompletePAT => m_ObjectiveCompletePAT;
+      public ObjectiveDisplayScope ObjDisplayScope => m_ObjDisplayScope;
+
+      #endregion
+      #region Abstract Functions
+      /// <summary>
+      /// Returns false when no objective was created. The entity in the out parameter is meaningful
+      /// only when the result is true.
+      /// </summary>
+      public abstract bool TryCreateObjective(ModulePropertyAsset difficulty, bool shipScoped, System.Random random, out Entity objective);
+      #endregion
+
+   }
+
+   /// <summary>
+   /// Guaranteed requests and possible requests are kept in separate arrays.
+   /// </summary>
+   [Serializable]
+   public class ObjectiveSettings<TEntry> : PolymorphicAsset where TEntry : ObjectiveEntry
+   {
+      #region Serializable Fields
+      [SerializeField]
+      public TEntry[] m_GuaranteedRequests;
+
+      [SerializeField]
+      public TEntry[] m_PossibleRequests;
+      #endregion
+
+      #region Public Properties
+      public TEntry[] GuaranteedRequests => m_GuaranteedRequests;
+      public TEntry[] PossibleRequests => m_PossibleRequests;
+      #endregion
+   }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+   [Serializable]
+   public class ObjectiveGroupEntry : TypeAsset<ObjectiveGroupEntry>
+   {
+      /// <summary>
+      /// The three delays are whole-number ints with no unit enforced here, so a value of zero
+      /// means no wait.
+      /// </summary>
+      [SerializeField] public int m_DelayBeforeInitializing;
+      [SerializeField] public int m_DelayBeforeNextObjectivegroup;
+      [SerializeField] public int m_DelayBeforeCompleting;
+      
+      [SerializeField] public List<CollectionObjectiveEntry> m_CollectionObjectives;
+      [SerializeField] public List<MassObjectiveEntry> m_MassObjectives;
+      [SerializeField] public List<PATObjectiveEntry> m_PATObjectives;
+      [SerializeField] public List<ControlActionObjectiveEntry> m_ControlActionObjectives;
+
+      [SerializeField] public bool m_ScopedToNextShip;
+
+      /// <summary>
+      /// The override data is read only through OverrideData, and this flag says whether it
+      /// applies.
+      /// </summary>
+      [SerializeField] public bool m_HasStateOverride;
+      [SerializeField] public TutorialSettings.StateOverrideData m_OverrideData;
+      
+      /// <summary>
+      /// Tutorial-only settings; StepNumber and the notification flag matter only when
+      /// IsTutorialEntry is set.
+      /// </summary>
+      [Header("Tutorial")]
+      [SerializeField] public bool m_IsTutorialEntry;
+      [SerializeField] public int m_StepNumber;
+      [SerializeField] public bool m_suppressDestroyedSalvageNotifications;
+
+      // Properties
+      public int                            DelayBeforeInitializing      { get {return m_DelayBeforeInitializing; } }
+      public int                            DelayBeforeNextObjectivegroup { get {return m_DelayBeforeNextObjectivegroup; } }
+      public int                            DelayBeforeCompleting         { get {return m_DelayBeforeCompleting; } }
+
+      public List<CollectionObjectiveEntry> CollectionObjectives          { get { return m_CollectionObjectives; } }
+      public List<MassObjectiveEntry>       MassObjectives               { get { return m_MassObjectives; } }
+      public List<PATObjectiveEntry>        PATObjectives                { get { return m_PATObjectives; } }
+      public List<ControlActionObjectiveEntry> ControlActionObjectives   { get { return m_ControlActionObjectives; } }
+      public bool                           ScopedToNextShip             { get { return m_ScopedToNextShip; } }
+      public bool                           HasStateOverride             { get {return m_HasStateOverride; } }
+      public TutorialSettings.StateOverrideData    OverrideData         { get { return m_OverrideData; } }
+      public bool                           IsTutorialEntry              { get { return m_IsTutorialEntry; } }
+      public int                            StepNumber                   { get { return m_StepNumber; } }
+      public bool                           SuppressDestroyedSalvageNotifications { get {return m_suppressDestroyedSalvageNotifications; } }
+
+      /// <summary>
+      /// Scans only the PAT list, so collection, mass and control-action objectives never count
+      /// here. Throws if m_PATObjectives is null, and returns false for an empty list.
+      /// </summary>
+      public bool HasPATObjectivesInScope(ObjectiveEntry.ObjectiveDisplayScope scope)
+      {
+         foreach(var entry in m_PATObjectives)
+         {
+            // The first match ends the scan, so duplicate scopes cost nothing extra.
+            if (entry.Scope == scope)
+               return true;
+         }
+
+         return false;
+      }
+
+   }
+}

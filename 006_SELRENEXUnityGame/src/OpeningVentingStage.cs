@@ -1,0 +1,12 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+  public struct OpeningVentingStage : IComponentData
+  {
+    /// <summary>
+    /// Venting stage as a number.
+    /// </summary>
+    public int Value;
+  }
+}

@@ -1,0 +1,119 @@
+using SELRENEX.Unity.Game;
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using Carbon.Localization.Core;
+using Doozy.Engine.UI;
+using LynxControls;
+using System;
+using System.Runtime.CompilerServices;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Base for one settings row. Derived rows read and show their value in RefreshOptionData and
+    /// list the texts and images they own for styling.
+    /// </summary>
+    public abstract class OptionEntry : MonoBehaviour
+    {
+		[Header("Root Refs")]
+		[SerializeField]
+		public TextMeshProUGUI m_OptionNameText;
+		[SerializeField]
+		public TextMeshProUGUI m_RequiredText;
+		[SerializeField]
+		public LocalizedTextMeshProUGUI m_RequiredTextLocUGUI;
+		[SerializeField]
+		public bool m_RequiresRestart;
+		[SerializeField]
+		public UIButton m_BackgroundButton;
+		[SerializeField]
+		public TextMeshProUGUI m_TitleScreenOnlyText;
+		[SerializeField]
+		public LocalizedTextMeshProUGUI m_TitleScreenOnlyTextLocUGUI;
+		[SerializeField]
+		public bool m_TitleScreenOnly;
+		[SerializeField]
+		[Tooltip("Enabling this will hide this option on console platforms.")]
+		public bool m_DesktopOnly;
+		[SerializeField]
+		public DoozyThemePropertyMod[] m_EnabledColorTargets;
+		[SerializeField]
+		public DoozyThemePropertyMod[] m_DisabledColorTargets;
+		[SerializeField]
+		public DoozyThemePropertyMod[] m_UnselectedColorTargets;
+		[SerializeField]
+		public DoozyThemePropertyMod[] m_SelectedColorTargets;
+		/// <summary>
+		/// Rows call this directly with no null check, so the menu must assign a handler before the
+		/// row gets input.
+		/// </summary>
+		public Action<OptionEntry> mOnDataChanged;
+		public Action<OptionEntry> OnDataChanged
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get => this.mOnDataChanged;
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set => this.mOnDataChanged = value;
+		}
+		public bool mUIEnabled;
+
+		/// <summary>
+		/// Derived rows override this to also set their buttons' interactable state; the list row
+		/// ignores cursor clicks while it is false.
+		/// </summary>
+		public virtual bool UIEnabled
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get => this.mUIEnabled;
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set => this.mUIEnabled = value;
+		}
+
+		public bool mSelected;
+		public bool Selected
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get => this.mSelected;
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set => this.mSelected = value;
+		}
+
+		/// <summary>
+		/// Derived rows that add listeners must call base here and in OnDestroy.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void Awake()
+		{ }
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void OnDestroy()
+		{ }
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void OnEnable()
+		{ }
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void OnDisable()
+		{ }
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void OnSelect()
+		{ }
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void OnDeselect()
+		{ }
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void RefreshOptionUIState()
+		{ }
+
+		public abstract void RefreshOptionData();
+		public abstract System.Collections.Generic.IEnumerable<TextMeshProUGUI> GetAllOptionControlTexts();
+		public abstract System.Collections.Generic.IEnumerable<Image> GetAllOptionControlGraphics();
+	}
+}

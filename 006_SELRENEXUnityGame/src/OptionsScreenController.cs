@@ -1,0 +1,119 @@
+using LynxConfigurableControlOptions;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// Base for each options screen. Subclasses map reset, cancel and save onto their own
+	/// ConfigGroup.
+	/// </summary>
+	public abstract class OptionsScreenController : MonoBehaviour
+	{
+		[SerializeField]
+		public GameObject m_OptionsContainer;
+
+		/// <summary>
+		/// May be null or hold null slots; every loop here skips them.
+		/// </summary>
+		public OptionEntry[] mOptions;
+
+		public abstract bool OptionsAreDirty { get; }
+
+		public abstract void ResetOptionsToDefaults();
+
+		public abstract void CancelAndReloadOptions();
+
+		public abstract void SaveAndApplyOptions();
+
+		public OptionEntry[] Options
+		{
+			get
+			{
+				return mOptions;
+			}
+			set
+			{
+				mOptions = value;
+			}
+		}
+
+		public virtual void Awake()
+		{
+		}
+
+		public virtual void OnDestroy()
+		{
+		}
+
+		public virtual void OnEnable()
+		{
+		}
+
+		public void OnDisable()
+		{
+		}
+
+		public virtual void Update()
+		{
+		}
+
+		public virtual void Refresh()
+		{
+		}
+
+		/// <summary>
+		/// Reloads each entry's value from config. Call this before RefreshAllOptionUIState so the
+		/// UI shows the new values.
+		/// </summary>
+		public void RefreshAllOptionData()
+		{
+			if (mOptions == null)
+			{
+				return;
+			}
+			OptionEntry[] array = mOptions;
+			foreach (OptionEntry optionEntry in array)
+			{
+				if (!(optionEntry == null))
+				{
+					optionEntry.RefreshOptionData();
+				}
+			}
+		}
+
+		public void RefreshAllOptionUIState()
+		{
+			if (mOptions == null)
+			{
+				return;
+			}
+			OptionEntry[] array = mOptions;
+			foreach (OptionEntry optionEntry in array)
+			{
+				if (!(optionEntry == null))
+				{
+					optionEntry.RefreshOptionState();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Virtual so subclasses can wire up extra cross-option links after the per-entry setup.
+		/// </summary>
+		public virtual void SetupOptionDependencies()
+		{
+			if (mOptions == null)
+			{
+				return;
+			}
+			OptionEntry[] array = mOptions;
+			foreach (OptionEntry optionEntry in array)
+			{
+				if (!(optionEntry == null))
+				{
+					optionEntry.SetupOptionDependencies();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using Sirenix.OdinInspector;
+using UnityEngine;
+
+[AddComponentMenu("SELRENEX Scripting/Other/Output Float")]
+public partial class OutputFloatValue : ScriptingAction
+{
+    [SerializeField]
+    public float m_InitialValue;
+
+    [SerializeField]
+    public OutputValueEvent m_OutputValueEvent;
+
+    /// <summary>
+    /// Runtime value; ResetToInitialValue returns it to m_InitialValue.
+    /// </summary>
+    public float m_CurrentValue;
+
+
+    public void Start() {}
+    public void OutputCurrentValue() {}
+    public void ModifyValue( float amount ) {}
+    public void ResetToInitialValue() {}
+}

@@ -1,0 +1,38 @@
+using Carbon.Core.Events;
+
+namespace SELRENEX.Unity.Game
+{
+    public class PlayerActionTrackerEvent : SynchronousEvent<PlayerActionTrackerEvent>
+    {
+        public PlayerActionTrackerAsset TrackingAsset { get; set; }
+        public MathUtility.OperationType TrackingOperationType { get; set; }
+        public int TrackingOperationValue { get; set; }
+        /// <summary>
+        /// Throws if TrackingAsset is null; reset requires both the asset flag and a Set operation.
+        /// </summary>
+        public bool IsResetAction => TrackingAsset.DoesResetTracking && TrackingOperationType == MathUtility.OperationType.Set;
+
+        /// <summary>
+        /// The defaults describe a one-step count: add 1.
+        /// </summary>
+        public static PlayerActionTrackerEvent GetEvent(PlayerActionTrackerAsset trackingAsset, MathUtility.OperationType operationType = MathUtility.OperationType.Add, int operationValue = 1)
+        {
+            var evt = GlobalPool.Get<PlayerActionTrackerEvent>();
+            evt.TrackingAsset = trackingAsset;
+            evt.TrackingOperationType = operationType;
+            evt.TrackingOperationValue = operationValue;
+            return evt;
+        }
+
+        /// <summary>
+        /// Restores the same Add and 1 defaults that GetEvent uses, so released and default-built
+        /// events match.
+        /// </summary>
+        public override void OnEventReleased()
+        {
+            TrackingAsset = null;
+            TrackingOperationType = MathUtility.OperationType.Add;
+            TrackingOperationValue = 1;
+        }
+    }
+}

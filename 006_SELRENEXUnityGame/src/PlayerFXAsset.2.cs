@@ -1,0 +1,19 @@
+using System.Runtime.CompilerServices;
+using Carbon.Core.Events;
+using Carbon.Core.Unity;
+using Sirenix.OdinInspector;
+using Unity.Mathematics;
+using UnityEngine;
+using UnityEngine.Assertions;
+
+namespace SELRENEX.Unity.Game
+{
+    public class PlayerFXAsset : ScriptableObject
+    {
+        /// <summary>
+        /// PolymorphicChildren lets Data be one of its subtypes.
+        /// </summary>
+        [PolymorphicChildren]
+        public PlayerFXData Data;
+    }
+}

@@ -1,0 +1,363 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Carbon.Core;
+
+using Unity.Entities;
+using Carbon.Localization;
+using Carbon.Core.Unity;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// stores information related to the player's currently loaded profile
+    /// </summary>
+    /// <remarks>
+    /// We don't really have a concept of a "Player Profile" outside of savegames,
+    /// so this object represents the state that the player's current gamestate cares
+    /// about:
+    ///     - player state and progression
+    ///     - what difficulty they're playing on
+    ///     - what objective they're on
+    ///     - tracking the player's number of deaths
+    ///     - tracking the player's salvage progress
+    /// </remarks>
+    public class PlayerProfile
+    {
+        public const int kShipPreviewLoadIterations = 3;
+        public const int kInvalidAmount = -1;
+
+        public PlayerProfile()
+        {
+            // -1 marks "no rank yet" and "no refresh countdown yet" until a save or progression
+            // sets real values.
+            CurrentCertificationRank = -1;
+            RemainingShiftsTillBoardRefresh = -1;
+
+            PlayerActionTrackerHistory = new Dictionary<PlayerActionTrackerAsset, int>(4);
+            RandomSceneHistory = new List<PlayerActionTrackerAsset>(2);
+            StickerPlacements = new Dictionary<StickerSlotAsset, StickerAsset>();
+
+            FoodChoice = LynxFoodOption.None;
+
+            // Capacity 2 matches the most entries the rank-up code ever adds, one index per
+            // branch.
+            mFixedSizeList_adjacentShipRankIndices = new FixedSizeList<int>(2);
+        }
+
+        public string ProfileName { get; set; }
+        // flag for if the player has done the tutorial sequence
+        public bool TutorialCompleted { get; set; } = false;
+        // the current ObjectiveGroupEntry for this player's progression
+        public ObjectiveGroupEntry CurrentObjectiveGroupEntry { get; set; }
+        // for the special case that the debt is paid off it seems
+        public bool DebtPaidOff { get; set; }
+        // the index into the voice array to use
+        public int mVoiceIndex;
+        public int VoiceIndex { get => mVoiceIndex; set => mVoiceIndex = value; }
+        // This is checked in the voice selection to make sure that we
+        // Have the same food choice as the voice they pick
+        public LynxFoodOption mFoodChoice;
+        public LynxFoodOption FoodChoice { get => mFoodChoice; set => mFoodChoice = value; }
+        public enum LynxFoodOption
+        {
+            None = 0,
+            Chicken,
+            PlasticFree,
+            Vegetarian,
+            Entomotarian
+        }
+        public Player mPlayerController;
+        // the infrequent case that our player doesn't haver a valid Entity
+        public Entity PlayerEntity { get; private set; } = Entity.Null;
+        public CurrencyController CurrencyController { get; }
+
+        public Inventory Inventory { get; }
+        public NarrativeInventory NarrativeInventory { get; }
+
+        public SpaceTruckState SpaceTruckState { get; set; }
+        // Space Truck upgrade currently purchased by the player
+        public int CurrentSpaceTruckLevel { get; set; }
+        public SpaceTruckLevelAsset CurrentSpaceTruckLevelAsset { get; set; }
+        // the Space Truck upgrade the player is working towards
+        public int SpaceTruckLevelInProgress { get; set; }
+        public SpaceTruckLevelAsset SpaceTruckLevelInProgressAsset { get; set; }
+        public bool SpaceTruckCompleted { get; set; }
+
+        public int CurrentCertificationRank { get; set; }
+        public Dictionary<CertificationType, int> CertificationTiers { get; } = new Dictionary<CertificationType, int>();
+        public Dictionary<uint, double> SavedCertificationProgress { get; } = new Dictionary<uint, double>();
+
+        public Dictionary<UnlockAbilityID, bool> UnlockedAbilities { get; }= new Dictionary<UnlockAbilityID, bool>(4);
+        public HashSet<UpgradeAsset> AppliedUpgrades { get; } = new HashSet<UpgradeAsset>();
+        public HashSet<UpgradeAsset> Upgrades { get; } = new HashSet<UpgradeAsset>();
+
+        public string ShipInProgressFileName()
+        {
+            // Each profile name gets its own in-progress ship file, so free mode and saved
+            // profiles don't share one.
+            return string.Format("{0}_ShipInProgress.bin", ProfileName);
+        }
+
+        //Player Marker Assignments
+        public Dictionary<PlayerActionTrackerAsset, int> PlayerActionTrackerHistory;
+        public List<PlayerActionTrackerAsset> RandomSceneHistory;
+        public Dictionary<StickerAsset, StickerProgressService.StickerCollectionData> StickerCollectionHistory;
+        public Dictionary<StickerSlotAsset, StickerAsset> StickerPlacements;
+
+        #region Ship Previews
+
+        public Dictionary<ShipClassAsset, ShipPreview[]> ShipClassToAvailablePreviewsMap { get; private set; }
+
+        public Dictionary<ShipClassAsset, ShipPreview[]> ShipClassToLowerHazardLevelPreviewsMap { get; private set; }
+
+        public List<AvailableShip> RawLoadedAvailableShips { get; private set; }
+
+        public List<AvailableShip> RawLoadedLowerHazardLevelShips { get; private set; }
+
+        [Serializable]
+        public class AvailableShip
+        {
+            public ShipClassAsset ClassAsset;
+            public AssetReferenceModuleConstructionAsset MCAssetRef;
+            public int Seed;
+            public int DaysRemaining;
+            public List<RewardTiersAsset.SelectedRewards> Rewards;
+        }
+
+        public HashSet<int> HigherRankShipIndicesToShow { get; private set; }
+        private HashSet<int> mBurnedShipIndices = new HashSet<int>(4);
+
+        private FixedSizeList<int> mFixedSizeList_adjacentShipRankIndices;
+
+        public int RankUpsSinceLastBoardRefresh { get; set; } = 0;
+        public int RemainingShiftsTillBoardRefresh { get; set; }
+        public bool PendingNewRankIndicesGeneration { get; set; }
+
+        #endregion
+
+        public Dictionary<AssetTypeID<IndustrialActionShipAsset>, ShipPreview> IndustrialActionShips { get; private set; }
+        public Dictionary<ToolType, DurabilityComponent> StoredDurabilityMap { get; private set; }
+
+        public DifficultyModeAsset mDifficultyMode;
+        public DifficultyModeAsset DifficultyMode => mDifficultyMode;
+
+        public float ThrusterCharge { get; set; }
+        public int Tethers { get; set; }
+        public int DemoCharges { get; set; }
+        public bool PendingFuelRefill { get; set; }
+        public bool PendingTetherRefill { get; set; }
+        public bool PendingDemoChargeRefill { get; set; }
+        public int NumberOfDeaths { get; private set; }
+        public int NumberOfShifts { get; private set; }
+        public int NumberOfSalvageGoals { get; private set; }
+        public int NumberOfShipsStarted { get; private set; }
+        public int ShiftsUntilPolaris { get; set; }
+        public bool ResetOnlineStatsRequired { get; set; }
+        public bool IgnoreOxygenDrain { get; set; }
+        public PlayerXPTracker XPTracker;
+
+        public List<BaseRuntimeCertGoal>[] ProfileCertGoals = null;
+
+        // Used to freeze the profile when we dock the ship
+        public bool LockProfileSaving { get; set; }
+
+        public const string kFreeModeProfileName = "FreeMode";
+        public List<int> HabSavedPosters { get; set; }
+
+        public static PlayerProfile FreeModeProfile
+        {
+            // Created lazily on first access and then shared; LoadFreeModeProfile is only reached
+            // while the cached instance is null.
+            get => mFreeMode ?? (mFreeMode = LoadFreeModeProfile());
+        }
+
+        public void UnloadShipPreviews()
+        {
+            // Each map is unloaded only if it was ever populated; the maps start out null until
+            // previews are loaded.
+            var assetLibrary = ProgressionService.SafeGetAssetLibrary();
+
+            if (null != ShipClassToAvailablePreviewsMap) {
+                ModuleConstructionService.UnloadShipPreviews(assetLibrary, ShipClassToAvailablePreviewsMap);
+            }
+
+            if (null != ShipClassToLowerHazardLevelPreviewsMap) {
+                ModuleConstructionService.UnloadShipPreviews(assetLibrary, ShipClassToLowerHazardLevelPreviewsMap);
+            }
+
+            if (null != IndustrialActionShips) {
+                var moduleConstruction = ServiceLocator.Get<ModuleConstructionService>();
+                // The service may be absent, for example during teardown, in which case the
+                // industrial action previews are left as they are.
+                if (moduleConstruction != null) {
+                    moduleConstruction.UnloadIndustrialActionShipPreviews(assetLibrary, IndustrialActionShips);
+                }
+            }
+        }
+
+        public void RegisterPlayer(Player player)
+        {
+            if (player != null) {
+                PlayerEntity = player.Entity;
+                mPlayerController = player;
+                return;
+            }
+            // Passing null is treated as clearing the registration instead of leaving the old
+            // player in place.
+            PlayerEntity = Entity.Null;
+            mPlayerController = null;
+        }
+
+        public void UnregisterPlayer()
+        {
+            // This only forgets which upgrades were applied; it does not call RemoveUpgrade, so
+            // any effects must already be removed or be going away with the player.
+            ClearAppliedUpgrades();
+            PlayerEntity = Entity.Null;
+            mPlayerController = null;
+        }
+
+        public void SetDifficulty(DifficultyModeAsset difficultyMode)
+        {
+            mDifficultyMode = difficultyMode;
+        }
+
+        public void ApplyUpgrades()
+        {
+            // Every owned upgrade is applied again on each call; AppliedUpgrades being a set keeps
+            // each asset listed once even on repeated calls.
+            foreach (var upgradeAsset in Upgrades) {
+                upgradeAsset.ApplyUpgrade();
+                AppliedUpgrades.Add(upgradeAsset);
+            }
+        }
+
+        public void RemoveUpgrades()
+        {
+            // Only upgrades recorded as applied are reverted, so an upgrade that was bought but
+            // never applied is not removed.
+            foreach (var upgradeAsset in AppliedUpgrades) {
+                upgradeAsset.RemoveUpgrade();
+            }
+
+            AppliedUpgrades.Clear();
+        }
+
+        public void UnlockAbility(UnlockAbilityID abilityID)
+        {
+            UnlockedAbilities[abilityID] = true;
+        }
+
+        public void ClearAppliedUpgrades()
+        {
+            AppliedUpgrades.Clear();
+        }
+
+        public void UpdateStoredDurability(DurabilityComponent durabilityComponent)
+        {
+            // One entry is kept per tool type; a newer component replaces the stored one for that
+            // type.
+            StoredDurabilityMap[durabilityComponent.ToolType] = durabilityComponent;
+        }
+
+        public bool IsAbilityUnlocked(UnlockAbilityID unlockAbilityId)
+        {
+            bool profileUnlocked;
+            // A missing key and an explicit false both count as locked.
+            return UnlockedAbilities.TryGetValue(unlockAbilityId, out profileUnlocked) && profileUnlocked;
+        }
+
+        public void SetSpaceTruckLevel(int newTruckLevel)
+        {
+            // An empty truck list makes this -1, so the clamp and the indexing below would fail;
+            // the list must hold at least one entry.
+            int maxTruckUpgradeLevel = ProgressionService.SafeGetAssetLibrary().spaceTruckList.Value.Count - 1;
+            CurrentSpaceTruckLevel = Mathf.Clamp(newTruckLevel, 0, maxTruckUpgradeLevel);
+            // The level in progress is never allowed to fall below the current level, so buying an
+            // upgrade drags the in-progress target up with it.
+            SpaceTruckLevelInProgress = Mathf.Clamp(SpaceTruckLevelInProgress, CurrentSpaceTruckLevel, maxTruckUpgradeLevel);
+            // Clamping to the last index keeps both list lookups below in range; with a 5-entry
+            // truck list, a request for level 7 becomes level 4 and a request for -2 becomes level
+            // 0.
+            CurrentSpaceTruckLevelAsset = ProgressionService.SafeGetAssetLibrary().spaceTruckList.Value[CurrentSpaceTruckLevel];
+            SpaceTruckLevelInProgressAsset = ProgressionService.SafeGetAssetLibrary().spaceTruckList.Value[SpaceTruckLevelInProgress];
+        }
+
+        /// <returns>
+        /// A new <see cref="PlayerProfile"/> instance (set up for free mode).
+        /// </returns>
+        /// <remarks>
+        /// This function does <i>not</i> modify the <see cref="FreeModeProfile"/>,
+        /// it merely constructs a new <see cref="PlayerProfile"/> object to correspond
+        /// to Free-Mode (in case anything else wants to contruct a new free mode profile).
+        /// </remarks>
+        private static PlayerProfile LoadFreeModeProfile()
+        {
+            var freeModeProfile = ProfileService.CreateProfile(kFreeModeProfileName);
+            return freeModeProfile;
+        }
+
+        private static PlayerProfile mFreeMode;
+
+        public void GenerateNewShipIndicesForRankUp()
+        {
+            var rankTable = ProgressionService.GetShipRankTable();
+            // CurrentCertificationRank must already be a valid rank index here; the constructor's
+            // -1 would make this indexing throw.
+            var currentShipRank = rankTable.Entries[CurrentCertificationRank];
+            // When the current rank hides the job board, the only candidate is the job linked to
+            // this rank itself.
+            if (!currentShipRank.Asset.ShowJobBoardan)
+            {
+                mFixedSizeList_adjacentShipRankIndices.Clear();
+                mFixedSizeList_adjacentShipRankIndices.AddLast(currentShipRank.LinkedJob.AssetID);
+            }
+            else if (!currentShipRank.Asset.UseGlobalIndices)
+            {
+                // The search starts at the highest certified ship index, so a rank already
+                // certified is offered again only when it is the first one that shows the job
+                // board.
+                var highestCertifiedIndex = ShipManifold.GetHighestCertifiedShipIndex();
+                AddNextValidJobIndex(rankTable, highestCertifiedIndex);
+            }
+            else
+            {
+                // The manifold fills the shared index list itself in the global-indices case.
+                ShipManifold.PopulateRealShipIndicesForJobs(CurrentCertificationRank, mFixedSizeList_adjacentShipRankIndices);
+            }
+            // Both resets happen on every branch, so a pending regeneration is consumed once and
+            // burned indices never carry over into the new set.
+            PendingNewRankIndicesGeneration = false;
+            mBurnedShipIndices.Clear();
+        }
+
+        private void AddNextValidJobIndex(ShipRankTable rankTable, int highestCertifiedIndex)
+        {
+            var nextIndex = highestCertifiedIndex;
+
+            // If no rank at or after the start index shows the job board, the list is left
+            // untouched and keeps its previous contents.
+            for (; nextIndex < rankTable.Entries.Length; ++nextIndex)
+            {
+                if (rankTable.Entries[nextIndex].Asset.ShowJobBoardan)
+                {
+                    // The list is cleared only once a match is found, so a failed search does not
+                    // empty it.
+                    mFixedSizeList_adjacentShipRankIndices.Clear();
+
+                    mFixedSizeList_adjacentShipRankIndices.AddLast(rankTable.Entries[nextIndex].LinkedJob.AssetID);
+                    break;
+                }
+            }
+        }
+
+        public void ResetJobBoardRefreshCounter() {
+            RankUpsSinceLastBoardRefresh = 0;
+            // The counter is re-armed from the manifold's setting rather than to a fixed count,
+            // and rank-ups are counted from zero again.
+            RemainingShiftsTillBoardRefresh = ProgressionService.SafeGetShipManifold().ShiftsBeforeBoardRefresh;
+        }
+
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using Carbon.Core.IO;
+using Carbon.Core.Logging;
+using Carbon.Core.Services;
+using UnityEngine;
+using System.Runtime.CompilerServices;
+using System.Reflection;
+
+namespace SELRENEX.Unity.Game
+{
+    public partial class ProcessorContainer : ISetUp
+    {
+        /// <summary>
+        /// Null until SetUp runs, so adding or removing processors before then throws.
+        /// </summary>
+        public List<IProcessor> mProcessors = null;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void AddProcessor<T>(T processor) where T : IProcessor
+        {
+            mProcessors.Add(processor);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void RemoveProcessor<T>(T processor) where T : IProcessor
+        {
+            // Shutdown runs even if the processor was never registered here.
+            mProcessors.Remove(processor);
+
+            processor.Shutdown();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void ISetUp.SetUp()
+        {
+            mProcessors = new List<IProcessor>();
+
+            // Scans only the assembly that declares IProcessor.
+            Assembly gameAssembly = Assembly.GetAssembly(typeof(IProcessor));
+
+            var gameProcessorTypes = gameAssembly.GetTypes();
+
+            foreach (Type gameProcessor in gameProcessorTypes)
+            {
+                // Recurse types
+                TypeRecursion(gameProcessor);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void ISetUp.TearDown()
+        {
+            // Every processor is shut down before the list is cleared, so each one can unregister
+            // its listeners.
+            foreach (IProcessor processor in mProcessors)
+            {
+                processor.Shutdown();
+            }
+
+            mProcessors.Clear();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void StartProcessing()
+        {
+            foreach (IProcessor processor in mProcessors)
+            {
+                processor.StartProcessing();
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Update(float deltaTime)
+        {
+            // Processors are called in the order they were added. Adding or removing one during
+            // this loop throws.
+            foreach (IProcessor processor in mProcessors)
+            {
+                processor.Process(deltaTime);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void FixedUpdate(float fixedDeltaTime)
+        {
+            foreach (IProcessor processor in mProcessors)
+            {
+                processor.FixedProcess(fixedDeltaTime);
+            }
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using Doozy.Engine.UI;
+using System.Runtime.CompilerServices;
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using Carbon.Core;
+using Unity.Mathematics;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace SELRENEX.Unity.Game
+{
+    public class PromptPopup : LynxPopup
+    {
+        /// <summary>
+        /// Same two-frame input lock as InfoPopup, so the opening press is ignored.
+        /// </summary>
+        public const int kFramesToLockInputForOnShow = 2;
+
+        [Header("Text")]
+        [SerializeField]
+        public LocalizedTextMeshProUGUI m_OnConfirmLabel;
+        [SerializeField]
+        public LocalizedTextMeshProUGUI m_OnDeclineLabel;
+
+        [Header("Audio")]
+        [SerializeField]
+        [WWiseObjectIDSelector("Event")]
+        public UnityWwiseObjectIDWrapper m_ConfirmAudioEvent;
+
+        [SerializeField]
+        [WWiseObjectIDSelector("Event")]
+        public UnityWwiseObjectIDWrapper m_DeclineAudioEvent;
+
+        [SerializeField]
+        [WWiseObjectIDSelector("Event")]
+        public UnityWwiseObjectIDWrapper m_FillStartAudioEvent;
+
+        [SerializeField]
+        [WWiseObjectIDSelector("Event")]
+        public UnityWwiseObjectIDWrapper m_FillStopAudioEvent;
+
+        [Header("Buttons")]
+        [SerializeField]
+        public Image m_PressAndHoldFillImage;
+        /// <summary>
+        /// Seconds confirm must be held; mTimePressed is compared against this value.
+        /// </summary>
+        [SerializeField]
+        public float m_TimeForPressAndHold;
+
+        public float mPreviousTimescale;
+        public int mFrameInputLock;
+
+        /// <summary>
+        /// Time confirm has been held so far, which drives m_PressAndHoldFillImage.
+        /// </summary>
+        public float mTimePressed;
+
+        /// <summary>
+        /// Set while the fill sound plays so the start and stop events stay paired.
+        /// </summary>
+        public bool mFillSoundPlaying;
+
+        public PromptPopupData mPromptData;
+
+        public bool mConfirmBeingClicked;
+    }
+} // namespace SELRENEX.Unity.Game

@@ -1,0 +1,27 @@
+using System.Runtime.CompilerServices;
+using Carbon.Core.Events;
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// Synchronous event raised when raycast results are ready, carrying the entity command buffer
+	/// for listeners to use.
+	/// </summary>
+	public class RaycastResultsReadyEvent : SynchronousEvent<RaycastResultsReadyEvent>
+	{
+		public EntityCommandBuffer CommandBuffer { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static RaycastResultsReadyEvent GetEvent(EntityCommandBuffer commandBuffer)
+        {
+	        return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void OnEventReleased()
+        {
+
+        }
+	}
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using Carbon.Core.Events;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// This event is used to update reward tier indicators.
+    /// </summary>
+    public class RewardTierStateChangedEvent : SynchronousEvent<RewardTierStateChangedEvent>
+    {
+        public int mTier;
+        public TierIndicatorController.TierState mState;
+        /// <summary>
+        /// The list is held by reference and is not copied. Release drops the reference without
+        /// clearing it, so the sender's list is left intact.
+        /// </summary>
+        public List<RewardTiersAsset.SelectedRewards.DataPair> mRewards;
+        public int Tier { get { return mTier; } set { mTier = value; } }
+        public TierIndicatorController.TierState State { get { return mState; } set { mState = value; } }
+        public List<RewardTiersAsset.SelectedRewards.DataPair> Rewards { get { return mRewards; } set { mRewards = value; } }
+
+        /// <summary>
+        /// Tier resets to 0 and State to its default enum value, so a listener cannot tell an unset
+        /// tier from tier 0.
+        /// </summary>
+        public override void OnEventReleased()
+        {
+            mTier = 0;
+            mState = default(TierIndicatorController.TierState);
+            mRewards = null;
+        }
+    }
+}

@@ -1,0 +1,143 @@
+using System.Collections.Generic;
+using Carbon.Core;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// Extension wrappers so SelectedRewards and DataPair can be read and written through the
+	/// binary reader and writer like built-in types.
+	/// </summary>
+	public static class RewardTiersAssetSerializationExtensions
+	{
+		public static RewardTiersAsset.SelectedRewards ReadSelectedRewards(this LynxBinaryReader reader)
+		{
+			return RewardTiersAsset.SelectedRewards.Read(reader);
+		}
+
+		public static void Write(this LynxBinaryWriter writer, RewardTiersAsset.SelectedRewards selectedRewards)
+		{
+			RewardTiersAsset.SelectedRewards.Write(writer, selectedRewards);
+		}
+
+		public static RewardTiersAsset.SelectedRewards.DataPair ReadSelectedRewardsDataPair(this LynxBinaryReader reader)
+		{
+			return RewardTiersAsset.SelectedRewards.DataPair.Read(reader);
+		}
+
+		public static void Write(this LynxBinaryWriter writer, RewardTiersAsset.SelectedRewards.DataPair dataPair)
+		{
+			RewardTiersAsset.SelectedRewards.DataPair.Write(writer, dataPair);
+		}
+	}
+
+	public class RewardTiersAsset : ScriptableObject
+	{
+		/// <summary>
+		/// One tier: a roll of how many rewards, then that many rolls of reward types.
+		/// </summary>
+		[System.Serializable]
+		public struct RewardTierContainer
+		{
+			[Min(0)]
+			public int RewardTier;
+			public float RewardTierPercent;
+			public RewardWeightsAsset PossibleRewardQuantity;
+			public RewardTypeWeightsAsset PossibleRewards;
+		}
+
+		[SerializeField]
+		public List<RewardTierContainer> m_RewardTiers = new List<RewardTierContainer>();
+		public List<RewardTierContainer> RewardTiers => m_RewardTiers;
+
+		public class SelectedRewards
+		{
+			public int Tier;
+			public float TierPercent;
+			public List<DataPair> RewardData;
+
+			/// <summary>
+			/// Binary layout: the type as an int32, then the amount as a single; Read and Write
+			/// must keep the same order.
+			/// </summary>
+			public struct DataPair
+			{
+				public RewardTypeWeightsAsset.RewardType Type;
+				public float Amount;
+
+				public static DataPair Read(LynxBinaryReader reader)
+				{
+					var data = new DataPair();
+
+					// The int is cast straight to the enum without a range check, so reordering
+					// RewardType changes what saved data means.
+					data.Type = (RewardTypeWeightsAsset.RewardType)reader.ReadInt32();
+					data.Amount = reader.ReadSingle();
+
+					return data;
+				}
+
+				public static void Write(LynxBinaryWriter writer, DataPair dataPair)
+				{
+					writer.Write((int)dataPair.Type);
+					writer.Write(dataPair.Amount);
+				}
+			}
+
+			/// <summary>
+			/// Layout: tier int32, percent single, count int32, then that many pairs.
+			/// </summary>
+			public static SelectedRewards Read(LynxBinaryReader reader)
+			{
+				var data = new SelectedRewards();
+
+				data.Tier = reader.ReadInt32();
+				data.TierPercent = reader.ReadSingle();
+
+				var dataPairCount = reader.ReadInt32();
+				// A corrupt negative count makes the List constructor throw.
+				data.RewardData = new List<DataPair>(dataPairCount);
+				for (var i = 0; i < dataPairCount; ++i)
+				{
+					data.RewardData.Add(DataPair.Read(reader));
+				}
+
+				return data;
+			}
+
+			public static void Write(LynxBinaryWriter writer, SelectedRewards selectedRewards)
+			{
+				writer.Write(selectedRewards.Tier);
+				writer.Write(selectedRewards.TierPercent);
+
+				writer.Write(selectedRewards.RewardData.Count);
+				// Resolves to the DataPair extension Write, keeping the same layout that Read
+				// expects.
+				selectedRewards.RewardData.ForEach(v => { writer.Write(v); });
+			}
+		}
+
+		/// <summary>
+		/// Produces one SelectedRewards per tier, in list order, every time.
+		/// </summary>
+		public List<SelectedRewards> GenerateRewards()
+		{
+			var selectedRewardsList = new List<SelectedRewards>();
+
+			for (var i = 0; i < RewardTiers.Count; i++)
+			{
+				var container = RewardTiers[i];
+				var selectedRewards = new SelectedRewards();
+				selectedRewards.Tier = container.RewardTier;
+				selectedRewards.TierPercent = container.RewardTierPercent;
+				float quantity = container.PossibleRewardQuantity.SelectRewardAmount();
+				// The rolled quantity is truncated, so 2.9 yields 2 rewards.
+				selectedRewards.RewardData = container.PossibleRewards.GenerateRewards((int)quantity);
+
+				selectedRewardsList.Add(selectedRewards);
+			}
+
+			return selectedRewardsList;
+		}
+	}
+}

@@ -1,0 +1,433 @@
+using SELRENEX.Game.Data;
+using Unity.Burst;
+using Unity.Entities;
+using Unity.Mathematics;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Per-room pressure and breach state.
+    /// </summary>
+    public struct RoomComponent : IComponentData
+    {
+        // Size limits
+        public const int MaxRooms = 300;
+
+        // Pressure and Breach calculations
+        public AssetTypeID<RoomTypeAsset> RoomType;
+        public Entity RoomGroupEntity;
+        public int InitialOpeningCount;
+        public int InitialPanelCount;
+        public int InitialDoorCount;
+        public BlittableBool AllowAirPressureToggle;
+        public BlittableBool Sealed;
+        public BlittableBool Breached;
+        public BlittableBool HeavyBreach;
+        public BlittableBool ExternallyExposed;
+        public float AirPressure; // Between 0 and graph max
+        public int SealedDoorCount;
+        public int DoorChangeingStateCount;
+        public BlittableBool IsAirlock;
+        /// <summary>
+        /// Overrides automated room pressurization.<br/>
+        /// <b>Note: this is not an AirPressure value.</b> It takes the following values:<br/>
+        /// Less than 0: force depressurize towards empty space.<br/>
+        /// 0: do not override.<br/>
+        /// Greater than 0: force repressurize.
+        /// </summary>
+        public int AirPressureChangeRequest;
+        public RoomPressurization AirPressureState;
+
+        public bool HasAirPressure
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => AirPressureState == RoomPressurization.Pressurized;
+        }
+
+        /// <summary>
+        /// Uses &gt;= rather than ==, so the property stays true if the sealed count ever goes
+        /// above the initial door count. A room with no doors is always reported as fully sealed.
+        /// </summary>
+        public bool AllDoorsSealed
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => SealedDoorCount >= InitialDoorCount;
+        }
+
+        /// <summary>
+        /// Starts the room at AirPressure 1 with pressurization not overridden. AirPressureState
+        /// takes the enum's default value.
+        /// </summary>
+        public static RoomComponent None
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => new RoomComponent
+            {
+                RoomGroupEntity = Entity.Null,
+                InitialOpeningCount = 0,
+                InitialDoorCount = 0,
+                Sealed = false,
+                Breached = false,
+                HeavyBreach = false,
+                ExternallyExposed = false,
+                AirPressure = 1f,
+                SealedDoorCount = 0,
+                IsAirlock = false,
+                AirPressureChangeRequest = 0,  //value to not override pressurization
+                AirPressureState = default
+            };
+        }
+    }
+    /// <summary>
+    /// Shared-component form of the room type, used to group room entities into chunks by type.
+    /// Equality and hashing go only by the asset id.
+    /// </summary>
+    public struct RoomTypeShared : ISharedComponentData, IEquatable<RoomType>, IEquatable<AssetTypeID<RoomTypeAsset>>, IEquatable<RoomTypeShared>
+    {
+        public AssetTypeID<RoomTypeAsset> Value;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(RoomType other) => Value.Equals(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(AssetTypeID<RoomTypeAsset> other) => Value.Equals(other);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(RoomTypeShared other) => Value.Equals(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override int GetHashCode() => Value.GetHashCode();
+    }
+
+    /// <summary>
+    /// Per-entity form of the room type. It compares equal to RoomTypeShared and to a raw asset id
+    /// that holds the same value.
+    /// </summary>
+    public struct RoomType : IComponentData, IEquatable<RoomType>, IEquatable<AssetTypeID<RoomTypeAsset>>, IEquatable<RoomTypeShared>
+    {
+        public AssetTypeID<RoomTypeAsset> Value;
+
+        public static RoomType None
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => new RoomType { Value = default };
+        }
+
+        public bool IsValid
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => Value.IsValid;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(RoomType other) => Value.Equals(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(AssetTypeID<RoomTypeAsset> other) => Value.Equals(other);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(RoomTypeShared other) => Value.Equals(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override int GetHashCode() => Value.GetHashCode();
+    }
+
+    public struct RoomTypeClusterConnection : IComponentData, IEntityConnection
+    {
+        public Entity Value;
+
+        public Entity EntityConnection
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => Value;
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => Value = value;
+        }
+    }
+
+    /// <summary>
+    /// Component to denote what room entities an opening is connected to. Necessary for efficiency when searching for affected Rooms on opening state change.
+    /// </summary>
+    public struct RoomConnection : ISystemStateBufferElementData, IEntityConnection, IComparable<RoomConnection>, IEquatable<RoomConnection>
+    {
+        public Entity Value;
+        public Entity EntityConnection
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => Value;
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => Value = value;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int CompareTo(RoomConnection other) => Value.CompareTo(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(RoomConnection other) => Value.Equals(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override int GetHashCode() => Value.GetHashCode();
+    }
+
+    /// <summary>
+    /// Links a room group to a room entity. Ordering and equality go only by the Entity.
+    /// </summary>
+    public struct RoomGroupConnection : IBufferElementData, IEntityConnection, IComparable<RoomGroupConnection>, IEquatable<RoomGroupConnection>
+    {
+        public Entity Value;
+        public Entity EntityConnection
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => Value;
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => Value = value;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int CompareTo(RoomGroupConnection other) => Value.CompareTo(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(RoomGroupConnection other) => Value.Equals(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override int GetHashCode() => Value.GetHashCode();
+    }
+
+    public struct RoomProbeComponent : IComponentData, ICurrentRoomEntity
+    {
+        public Entity RoomEntity;
+        public Entity AnimatorEntity;
+
+        /// <summary>
+        /// Always Entity.Null, so a probe never supplies a cross-pollination source.
+        /// </summary>
+        public Entity CrossPolinateEntitySource
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => Entity.Null;
+        }
+    }
+
+    /// <summary>
+    /// Current air pressure. The explicit casts to and from PreviousAirPressure let a system
+    /// snapshot the value each frame and detect changes with Equals.
+    /// </summary>
+    public struct AirPressure : IComponentData, IEquatable<AirPressure>, IEquatable<PreviousAirPressure>
+    {
+        public float Value;
+
+        public static AirPressure None
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => new AirPressure { Value = 0 };
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(AirPressure other) => Value.Equals(other.Value);
+
+        /// <summary>
+        /// Exact float equality: any change at all, however small, counts as a difference.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(PreviousAirPressure other) => Value.Equals(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override int GetHashCode() => Value.GetHashCode();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static explicit operator PreviousAirPressure(AirPressure other) => new PreviousAirPressure { Value = other.Value };
+    }
+    public struct PreviousAirPressure : IComponentData, IEquatable<PreviousAirPressure>, IEquatable<AirPressure>
+    {
+        public float Value;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(AirPressure other) => Value.Equals(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(PreviousAirPressure other) => Value.Equals(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override int GetHashCode() => Value.GetHashCode();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static explicit operator AirPressure(PreviousAirPressure other) => new AirPressure { Value = other.Value };
+    }
+
+    /// <summary>
+    /// Current pressurization state, paired with PreviousAirPressureState in the same way as the
+    /// float pressure components.
+    /// </summary>
+    public struct AirPressureState : IComponentData, IEquatable<AirPressureState>, IEquatable<PreviousAirPressureState>
+    {
+        public RoomPressurization Value;
+
+        public static AirPressureState None
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => new AirPressureState { Value = default };
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(AirPressureState other) => Value.Equals(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(PreviousAirPressureState other) => Value.Equals(other.Value);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override int GetHashCode() => Value.GetHashCode();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static explicit operator PreviousAirPressureState(AirPressureState other) => new PreviousAirPressureState { Value = other.Value };
+    }
+    public struct PreviousAirPressureState : IComponentData, IEquatable<PreviousAirPressureState>, IEquatable<AirPressureState>
+    {
+        public RoomPressurization Value;
+        public static PreviousAirPressureState None
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => new PreviousAirPressureState { Value = default };
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(AirPressureState other) => Value.Equals(other.Value);
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(PreviousAirPressureState other) => Value.Equals(other.Value);
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override int GetHashCode() => Value.GetHashCode();
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static explicit operator AirPressureState(PreviousAirPressureState other) => new AirPressureState { Value = other.Value };
+    }
+
+
+    /// <summary>
+    /// Tracks dirty air as a current and previous value pair. HasChanged uses exact float
+    /// inequality.
+    /// </summary>
+    public struct DirtyAirComponent : IComponentData, IHistoryTransformComponentData<DirtyAirComponent>, IComparable<DirtyAirComponent>, IEquatable<DirtyAirComponent>
+    {
+        public float Current;
+        public float Previous;
+
+        public bool HasChanged
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => Current != Previous;
+        }
+        public static DirtyAirComponent None
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => new DirtyAirComponent
+            {
+                Current = 0,
+                Previous = 0
+            };
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DirtyAirComponent(float current, float previous)
+        {
+            Current = current;
+            Previous = previous;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DirtyAirComponent TransformWithSource(DirtyAirComponent newData)
+        {
+            // Shifts history by one step: the incoming value becomes Current and the old Current
+            // becomes Previous. If this holds 3 and 1 and the new data holds 5, the result holds 5
+            // and 3.
+            return new DirtyAirComponent(newData.Current, Current);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DirtyAirComponent TransformWithoutSource()
+        {
+            // Clears Previous to 0. If Current is not 0, HasChanged then reports a change.
+            return new DirtyAirComponent(Current, default);
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static DirtyAirComponent Merge(float current, DirtyAirComponent previousData) => new DirtyAirComponent(current, previousData.Current);
+
+        /// <summary>
+        /// Orders only by HasChanged, so unchanged items sort before changed ones. This ordering is
+        /// looser than Equals.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int CompareTo(DirtyAirComponent other) => HasChanged.CompareTo(other.HasChanged);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Equals(DirtyAirComponent other) => Current.Equals(other.Current) && Previous.Equals(other.Previous);
+
+        /// <summary>
+        /// The hash mixes both fields with 397 so that swapping Current and Previous usually gives
+        /// a different hash.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override int GetHashCode() => (Current.GetHashCode() * 397) ^ Previous.GetHashCode();
+    }
+
+    /// <summary>
+    /// The room an entity is currently in. Comparing RoomType with PreviousRoomOccupancy shows when
+    /// the entity moves into a different room type.
+    /// </summary>
+    public struct RoomOccupancy : IComponentData, ICurrentRoomEntity
+    {
+        public Entity Value;
+        // Used to call out when an entity leaves one room type and enter another, for specific sound and VO calls
+        public AssetTypeID<RoomTypeAsset> RoomType;
+
+        public static RoomOccupancy None
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => new RoomOccupancy
+            {
+                Value = Entity.Null,
+                RoomType = default
+            };
+        }
+
+        public Entity CrossPolinateEntitySource
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => Entity.Null;
+        }
+    }
+
+    public struct PreviousRoomOccupancy : IComponentData
+    {
+        public Entity Value;
+        // Used to call out when an entity leaves one room type and enter another, for specific sound and VO calls
+        public AssetTypeID<RoomTypeAsset> RoomType;
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static explicit operator PreviousRoomOccupancy(RoomOccupancy other) => new PreviousRoomOccupancy
+        {
+            Value = other.Value,
+            RoomType = other.RoomType
+        };
+        /// <summary>
+        /// Derived from RoomOccupancy.None, so the two empty states always agree.
+        /// </summary>
+        public static PreviousRoomOccupancy None
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => (PreviousRoomOccupancy)RoomOccupancy.None;
+        }
+    }
+
+    public struct ShipMemberComponent : IComponentData
+    {
+        public Entity ManifestEntity;
+        /// <summary>
+        /// ShipManifest is a managed lookup, so this property is excluded from Burst and can only
+        /// be read from managed code.
+        /// </summary>
+        [BurstDiscard]
+        public ShipManifest ShipManifest
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => ManifestEntity.ShipManifest();
+        }
+    }
+}

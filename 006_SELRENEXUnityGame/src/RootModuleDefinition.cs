@@ -1,0 +1,14 @@
+using SELRENEX.Unity.Game.Procedural;
+using UnityEngine;
+using SELRENEX.Unity.Core;
+using SELRENEX.Unity.Core.Serialization;
+
+namespace SELRENEX.Unity.Game
+{
+  /// <summary>
+  /// Marks the module a generated layout starts from; it adds nothing to ModuleDefinition.
+  /// </summary>
+  public class RootModuleDefinition : ModuleDefinition
+  {
+  }
+}

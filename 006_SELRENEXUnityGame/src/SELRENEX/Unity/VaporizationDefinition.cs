@@ -1,0 +1,207 @@
+using System;
+using SELRENEX.Unity.Game;
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using Carbon.Core;
+using Carbon.Core.Unity;
+using Unity.Entities;
+using UnityEngine;
+using System.Runtime.CompilerServices;
+
+
+namespace SELRENEX.Unity
+{
+    [Serializable]
+    public class VaporizationDefinition
+    {
+        // Genericized sizes for shared delegation of audio events.
+        public const float kExtraLarge = 0.1f;
+        public const float kLarge = 0.05f;
+        
+        public const float kMedium = 0.01f;
+        
+        public const float kSmall = 0.001f;
+
+        /// <summary>
+        /// These cached IDs stand in for the string properties below and are read through the
+        /// getters, so they must match those strings.
+        /// </summary>
+        public int mFadeInShaderID;
+        public int mFadeOutShaderID;
+        public int mVFXEventID;
+
+        /// <summary>
+        /// Returned as is by GetSpawnProperties, so pooled spawns use whatever was stored here.
+        /// </summary>
+        public UnityObjectPoolAttributes.PoolsSpawnProperties mSpawnProperties;
+
+        [Header("Material Properties")]
+        [SerializeField]
+        public Material m_Material;
+
+        [SerializeField]
+        public string m_FadeInProperty;
+        
+        [SerializeField]
+        public string m_FadeOutProperty;
+
+        [Header("Timing")]
+        [SerializeField]
+        public float m_DissolveTime;
+
+        [SerializeField]
+        [Tooltip("Ticks the heat build up time in the drawing system. Used for furnace vaporization and VaporizeOnIntegrityEmptyAsset.")]
+        public bool m_TickHeatUp;
+
+        [SerializeField]
+        public float m_MaxHeatUpTime;
+
+        [Header("FX")]
+        [SerializeField]
+        public FXElement m_VaporizationFX; 
+        
+        [SerializeField]
+        public bool m_UseVFXEvent;
+        
+        [SerializeField]
+        public string m_VFXEvent;
+        
+        [Header("Audio")]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        [SerializeField]
+        public UnityWwiseObjectIDWrapper m_VaporizationAudioEvent;
+        
+        /// <summary>
+        /// One event per size band, from extra small up to extra large, matching the thresholds
+        /// above.
+        /// </summary>
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        [SerializeField]
+        public UnityWwiseObjectIDWrapper m_GenericSizeExtraSmallAudioEvent;
+        
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        [SerializeField]
+        public UnityWwiseObjectIDWrapper m_GenericSizeSmallAudioEvent;
+        
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        [SerializeField]
+        public UnityWwiseObjectIDWrapper m_GenericSizeMediumAudioEvent;
+        
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        [SerializeField]
+        public UnityWwiseObjectIDWrapper m_GenericSizeLargeAudioEvent;
+        
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        [SerializeField]
+        public UnityWwiseObjectIDWrapper m_GenericSizeExtraLargeAudioEvent;
+
+        [Header("Performance")]
+        [SerializeField]
+        public int m_MaxFXInstances;
+        
+        [SerializeField]
+        public int m_MaxFXSpawnsPerFrame;
+
+        public int FadeInShaderID
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return mFadeInShaderID; }
+        }
+        
+        public int FadeOutShaderID
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return mFadeOutShaderID; }
+        }
+
+        public int VFXEventID
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return mVFXEventID; }
+        }
+        
+        public Material Material
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return m_Material; }
+        }
+        
+        public float DissolveTime
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return m_DissolveTime; }
+        }
+
+        public bool TickHeatUp
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return m_TickHeatUp; }
+        }
+
+        public float MaxHeatUpTime
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return m_MaxHeatUpTime; }
+        }
+
+        public FXElement VaporizationFX
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return m_VaporizationFX; }
+        }
+
+        public WwiseShortID VaporizationAudioEventID
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return default; }
+        }
+        
+        public WwiseShortID GenericSizeExtraSmallAudioEventID
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return default; }
+        }
+        
+        public WwiseShortID GenericSizeSmallAudioEventID
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return default; }
+        }
+        
+        public WwiseShortID GenericSizeMediumAudioEventID
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return default; }
+        }
+        
+        public WwiseShortID GenericSizeLargeAudioEventID
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return default; }
+        }
+        
+        public WwiseShortID GenericSizeExtraLargeAudioEventID
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return default; }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public WwiseShortID GetContextualVaporizationAudioEvent(AudioMaterialAsset audioAsset, float volume)
+        {
+            return default;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public WwiseShortID DetermineAudioEventBySize(float volume)
+        {
+            return default;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UnityObjectPoolAttributes.PoolsSpawnProperties GetSpawnProperties()
+        {
+            return mSpawnProperties;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Carbon.Audio;
+using Carbon.Core;
+using Carbon.Core.Unity;
+using Unity.Entities;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+namespace SELRENEX.Unity
+{
+    [Serializable]
+    public class VaporizationSettings
+    {
+        /// <summary>
+        /// Objects being vaporized can be moved to this layer, which the property below exposes
+        /// read-only.
+        /// </summary>
+        [SerializeField]
+        public SingleUnityLayer m_IgnoreRaycastLayer;
+        
+        /// <summary>
+        /// EnumeratedArray lays the list out by VaporizationType, so the order of entries must
+        /// follow the enum order.
+        /// </summary>
+        [Space]
+        [EnumeratedArray(typeof(VaporizationType))]
+        [SerializeField]
+        public List<VaporizationDefinition> m_VaporizationDefinitions;
+
+        public SingleUnityLayer IgnoreRaycastLayer
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return m_IgnoreRaycastLayer; }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool TryGetVaporizationDefinition(VaporizationType vaporizationType,
+            out VaporizationDefinition vaporizationDefinition)
+        {
+            // The out value is always default and the result always false, so callers must handle
+            // the no-definition path.
+            vaporizationDefinition = default;
+            return false;
+        }
+    }
+}

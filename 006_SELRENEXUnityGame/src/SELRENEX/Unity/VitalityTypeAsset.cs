@@ -1,0 +1,24 @@
+using System.Runtime.CompilerServices;
+using SELRENEX.Unity.Game;
+using Carbon.Localization.Core;
+using UnityEngine;
+using Unity.Entities;
+
+namespace SELRENEX.Unity
+{
+    public class VitalityTypeAsset : TypeAsset<VitalityTypeAsset>
+    {
+        /// <summary>
+        /// Serialized so the category is set per asset in the inspector; the property below only
+        /// reads it.
+        /// </summary>
+        [SerializeField]
+        public BuffableCategory m_BuffableCategory;
+        
+        public BuffableCategory BuffableCategory
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return m_BuffableCategory; }
+        }
+    }
+}

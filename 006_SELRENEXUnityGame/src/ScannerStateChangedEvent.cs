@@ -1,0 +1,31 @@
+using System.Runtime.CompilerServices;
+using Carbon.Core.Events;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Pooled scanner state change with its active mode.
+    /// </summary>
+    public class ScannerStateChangedEvent : SynchronousEvent<ScannerStateChangedEvent>
+    {
+        public Scanner.ScannerState State { [MethodImpl( MethodImplOptions.AggressiveInlining )] get; [MethodImpl( MethodImplOptions.AggressiveInlining )] set; }
+        public ScanModeAsset ScanMode { [MethodImpl( MethodImplOptions.AggressiveInlining )] get; [MethodImpl( MethodImplOptions.AggressiveInlining )] set; }
+
+        [MethodImpl( MethodImplOptions.AggressiveInlining )]
+        public static ScannerStateChangedEvent GetEvent( Scanner.ScannerState state, ScanModeAsset scanMode )
+        {
+            var ev = Get();
+            ev.State = state;
+            ev.ScanMode = scanMode;
+
+            return ev;
+        }
+
+        [MethodImpl( MethodImplOptions.AggressiveInlining )]
+        public override void OnEventReleased()
+        {
+            State = default;
+            ScanMode = default;
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using Carbon.Core;
+using Carbon.Core.Unity;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Fills the scanner tooltip with name, description, category and an optional value.
+    /// </summary>
+    public class ScannerToolTip : MonoBehaviour
+    {
+        public const string kPowerRatingUnknown = "UKNOWN";
+        [SerializeField]
+        public TextMeshProUGUI m_ValueText = null;
+
+        [SerializeField]
+        public TextMeshProUGUI m_CategoryText = null;
+
+        [SerializeField]
+        public LocalizedTextMeshProUGUI m_LocNameText = null;
+
+        [SerializeField]
+        public LocalizedTextMeshProUGUI m_LocDescriptionText = null;
+
+        [SerializeField]
+        public LocalizedTextMeshProUGUI m_LocCategoryText = null;
+
+        [SerializeField]
+        public Text m_CreditsText = null;
+
+        [SerializeField]
+        public TextMeshProUGUI m_CutGradeText = null;
+
+        [SerializeField]
+        public CutGradeColorData m_CutGradeColorData = null;
+
+        public void PopulateToolTip(string name, string description, string value, string category, int? cutGrade, bool showValue, Color textColor)
+        {
+            //clear out the text
+            m_LocNameText.LocalizationID = "";
+            m_LocDescriptionText.LocalizationID = "";
+            m_LocCategoryText.LocalizationID = "";
+
+            m_CreditsText.enabled = false;
+            m_CutGradeText.enabled = false;
+
+            m_ValueText.color = textColor;
+
+            //set the value strings
+            m_LocNameText.LocalizationID = name;
+            m_LocDescriptionText.LocalizationID = description;
+            m_LocCategoryText.LocalizationID = category;
+
+            if (!string.IsNullOrEmpty(value) && showValue)
+            {
+                // A value that fails to parse leaves res at 0, which also counts as numeric here;
+                // only a parsed negative number is shown as raw text without the credits label.
+                int res = -1;
+                int.TryParse(value, out res);
+
+                if (res >= 0)
+                {
+                    m_ValueText.text = LynxLocalization.Instance.GetLocalizationForID(value);
+                    m_CreditsText.enabled = true;
+                }
+                else
+                {
+                    m_ValueText.text = value;
+                }
+            }
+
+            if (!string.IsNullOrEmpty(name))
+                m_LocNameText.ResetString();
+
+            // A description of "none" in any letter case is kept as the key but not refreshed.
+            if (!string.IsNullOrEmpty(description) && (description.ToUpper() != "NONE"))
+                m_LocDescriptionText.ResetString();
+
+            // A cut grade alone is enough to refresh the category text, even when the category is
+            // empty.
+            if (!string.IsNullOrEmpty(category) || cutGrade != null)
+                m_LocCategoryText.ResetString();
+        }
+    }
+}

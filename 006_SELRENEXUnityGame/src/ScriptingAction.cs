@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// Free-text note shown in the inspector as a multi-line box; it has no effect on behaviour.
+/// </summary>
+public class ScriptingAction : MonoBehaviour
+{
+    [SerializeField, Tooltip("Optional description of what this trigger is for"), TextArea]
+    public string m_DesignLabel;
+    /// <summary>
+    /// When set, activating this trigger also writes debug logs.
+    /// </summary>
+    [SerializeField, Tooltip("Outputs debug logs when this trigger is activated")]
+    public bool m_DebugMode;
+}

@@ -1,0 +1,234 @@
+using System.Runtime.CompilerServices;
+using Doozy.Engine.UI;
+using InControl;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace SELRENEX.Unity.Game
+{
+    [RequireComponent(typeof(ScrollRect))]
+    public class ScrollController : MonoBehaviour
+    {
+        #region Variables
+
+        [SerializeField] public ScrollRect m_ScrollRect;
+
+        [SerializeField] public VerticalLayoutGroup m_OptionalVerticalLayout;
+
+        [SerializeField]
+        [Tooltip("Moves the scrollbar by scroll speed as a flat amount rather than a percentage of the bar. If enabled keep speed around 1000.")]
+        public bool m_UseConstantScrollValue;
+
+        [SerializeField]
+        [Min(0f)]
+        public float m_ControllerScrollSpeed;
+
+        [SerializeField]
+        [Tooltip("Use scroll inputs here instead of the built in scroll sensitivity in Scroll Rect")]
+        public bool m_UseThisForMouseScroll;
+
+        [SerializeField]
+        [Min(0f)]
+        public float m_MouseScrollSpeed;
+
+        [SerializeField] public bool m_AllowInputWhenPaused;
+
+        [SerializeField] public bool m_AutoSelectVisibleWhenOutOfView;
+        public UIView mUIView;
+        public RectTransform mContentContainer;
+        public RectTransform mViewport;
+        public ScrollRectExtensions.ScrollItemData mSelectedItemData;
+        public float mScrollSpeed;
+        public bool mLastInputWasMouse;
+
+        #endregion // Variables
+
+        #region Unity Methods
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Awake()
+        {
+            mContentContainer = m_ScrollRect.content;
+
+            if (mContentContainer)
+            {
+                // Assumes the content's direct parent is the viewport. The mouse scroll code in
+                // Update reads mViewport without a null check.
+                mViewport = mContentContainer.parent.GetComponent<RectTransform>();
+            }
+            else
+            {
+                Debug.LogWarning($"{gameObject.GetPath()} scroll rect needs a content container.");
+            }
+
+            if (m_AllowInputWhenPaused)
+            {
+                // mUIView is only looked up when input is allowed while paused. Otherwise it stays
+                // null and the paused check in Update never blocks.
+                mUIView = GetComponentInParent<UIView>();
+            }
+
+            if (Application.isPlaying == false && m_UseConstantScrollValue)
+            {
+                m_ScrollRect.scrollSensitivity = m_ControllerScrollSpeed;
+            }
+
+            InputManagerService.instance.OnLastInputTypeChanged += OnLastInputTypeChanged;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnDestroy()
+        {
+            if (InputManagerService.instance != null)
+            {
+                InputManagerService.instance.OnLastInputTypeChanged -= OnLastInputTypeChanged;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Update()
+        {
+            // When this controller does not own mouse scrolling, or outside play mode, only the
+            // out-of-view auto-scroll is kept running.
+            if (m_UseThisForMouseScroll == false || Application.isPlaying == false)
+            {
+                if (m_AutoSelectVisibleWhenOutOfView)
+                {
+                    m_ScrollRect.UpdateScrollOutOfViewCheck(mSelectedItemData);
+                }
+                
+                return;
+            }
+
+            if (mUIView && (m_AllowInputWhenPaused == false && mUIView.isPaused))
+            {
+                if (m_AutoSelectVisibleWhenOutOfView)
+                {
+                    m_ScrollRect.UpdateScrollOutOfViewCheck(mSelectedItemData);
+                }
+
+                return;
+            }
+
+            // Wheel input is ignored after gamepad or keyboard navigation, so the wheel does not
+            // fight controller-driven selection.
+            if (mLastInputWasMouse == false)
+            {
+                return;
+            }
+
+            var yScrollDelta = Input.mouseScrollDelta.y;
+            var scrollSpeed = mScrollSpeed;
+
+            if (m_AutoSelectVisibleWhenOutOfView == false)
+            {
+                m_ScrollRect.scrollSensitivity = m_MouseScrollSpeed;
+            }
+
+            // When the content fits inside the viewport there is nothing to scroll. The
+            // constant-value division below would also divide by zero or a negative height.
+            if (mContentContainer.rect.height <= mViewport.rect.height)
+            {
+                if (m_AutoSelectVisibleWhenOutOfView)
+                {
+                    m_ScrollRect.UpdateScrollOutOfViewCheck(mSelectedItemData);
+                }
+                
+                return;
+            }
+
+            if (m_UseConstantScrollValue)
+            {
+                var maxVerticalPosition = mContentContainer.rect.height - mViewport.rect.height;
+                // Converts a flat pixel amount into normalized units. Example: a delta of 1, speed
+                // 1000 and 4000 px of overflow moves 0.25 of the range.
+                var verticalOffset = yScrollDelta * scrollSpeed / maxVerticalPosition;
+                var verticalAmount = m_ScrollRect.verticalNormalizedPosition + verticalOffset;
+                m_ScrollRect.verticalNormalizedPosition = Mathf.Clamp01(verticalAmount);
+            }
+            else
+            {
+                if (yScrollDelta > 0.0f)
+                {
+                    // scrollSpeed is a copy of mScrollSpeed, so the step scales with its square
+                    // times the frame time. Wheel up lowers the normalized position.
+                    m_ScrollRect.verticalNormalizedPosition -= scrollSpeed * mScrollSpeed * Time.deltaTime;
+                }
+                else if (yScrollDelta < 0.0f)
+                {
+                    m_ScrollRect.verticalNormalizedPosition += scrollSpeed * mScrollSpeed * Time.deltaTime;
+                }
+            }
+
+            if (m_AutoSelectVisibleWhenOutOfView)
+            {
+                m_ScrollRect.UpdateScrollOutOfViewCheck(mSelectedItemData);
+            }
+        }
+
+        #endregion // Unity Methods
+
+        #region Helper Methods
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void UpdateSelectedItem(RectTransform selectedItem)
+        {
+            if (selectedItem)
+            {
+                m_ScrollRect.ScrollToItem(selectedItem);
+                UpdateSelectedItemData(selectedItem);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ScrollToItemTopAnchored(RectTransform selectedItem, bool isFirstChild = false)
+        {
+            if (selectedItem)
+            {
+                m_ScrollRect.VerticalScrollToItemTopAnchored(selectedItem, m_OptionalVerticalLayout, isFirstChild);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ScrollBarUpdated(Vector2 scrollPosition)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ResetVerticalScrollBar()
+        {
+            m_ScrollRect.ResetVerticalScrollbar();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void UpdateSelectedItemData(RectTransform selectedItem)
+        {
+            mSelectedItemData ??= new ScrollRectExtensions.ScrollItemData();
+            mSelectedItemData.ItemRectTransform = selectedItem;
+            mSelectedItemData.ContentLayout = m_OptionalVerticalLayout;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnRectTransformDimensionsChange()
+        {
+            // Re-reads the input type on layout changes, because the event only fires on changes
+            // and the flag may be stale after re-enable.
+            mLastInputWasMouse = InputManagerService.instance.DisplayKeyboardInput;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnLastInputTypeChanged(BindingSourceType obj)
+        {
+            // A None binding source does not count as an input switch, so the last real device
+            // stays in effect.
+            if (obj == BindingSourceType.None)
+            {
+                return;
+            }
+
+            mLastInputWasMouse = InputManagerService.instance.DisplayKeyboardInput;
+        }
+
+        #endregion // Helper Methods
+    }
+}

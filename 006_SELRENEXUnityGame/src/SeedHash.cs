@@ -1,0 +1,48 @@
+using System;
+using System.Runtime.CompilerServices;
+using Carbon.Core;
+
+namespace SELRENEX.Unity.Game
+{
+    public struct SeedHash
+    {
+        public HashFNV1a32 m_raw;
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public override string ToString()
+        {
+            return m_raw.ToString();
+        }
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public SeedHash(int seed)
+        {
+            // Implicit conversion from int seeds the raw hash value.
+            m_raw = seed;
+        }
+        
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public SeedHash(SeedHash a)
+        {
+            m_raw = a.m_raw;
+        }
+        
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static SeedHash operator +(SeedHash a, int b)
+        {
+            var hash = a.m_raw;
+            // Copies the hash and mixes in b, leaving a unchanged; adding the same values in the
+            // same order always gives the same seed.
+            hash.Update(b);
+            return new SeedHash(hash);
+        }
+        
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public Random GenerateRandom()
+        {
+            // The hash converts to the Random seed, so equal hashes give identical random
+            // sequences.
+            return new Random(m_raw);
+        }
+    }
+}

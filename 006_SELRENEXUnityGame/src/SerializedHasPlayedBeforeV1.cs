@@ -1,0 +1,26 @@
+using System.Runtime.CompilerServices;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Has no kDataKey constant; its key is the empty string returned by DataKey.
+    /// </summary>
+    public struct SerializedHasPlayedBeforeV1 : ISaveLoadSerializedData
+    {
+        public const uint kVersion = 1;
+
+        public bool HasPlayedBefore;
+        
+        string ISaveLoadSerializedData.DataKey
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => "";
+        }
+        
+        uint ISaveLoadSerializedData.Version
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => kVersion;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// V2 adds ThrusterCharge. The tool tuple layout is the same as in V1.
+    /// </summary>
+    public struct SerializedPlayerDurabilityDataV2 : ISaveLoadSerializedData
+    {
+        public const string kDataKey = "DurabilityData";
+        public const uint kVersion = 2;
+
+        public Dictionary<ToolType, (float durability, float durabilityRemainder, float state)> ToolDurabilities;
+        public float ThrusterCharge;
+
+        public string DataKey
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => kDataKey;
+        }
+        
+        public uint Version
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => kVersion;
+        }
+    }
+}

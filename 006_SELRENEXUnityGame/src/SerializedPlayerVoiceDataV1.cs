@@ -1,0 +1,27 @@
+using System.Runtime.CompilerServices;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Has no kDataKey constant; its key is the empty string returned by DataKey.
+    /// </summary>
+    public struct SerializedPlayerVoiceDataV1 : ISaveLoadSerializedData
+    {
+        public const uint kVersion = 1;
+
+        public int VoiceIndex;
+        
+        string ISaveLoadSerializedData.DataKey
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => "";
+        }
+        
+        uint ISaveLoadSerializedData.Version
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => kVersion;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace SELRENEX.Unity.Game
+{
+    using Carbon.Core.Events;
+
+    /// <summary>
+    /// Used to toggle whether any undiscovered HUD markers are visible.
+    /// </summary>
+    public class SetHudMarkerVisibilityEvent : SynchronousEvent<SetHudMarkerVisibilityEvent>
+    {
+        #region Public Properties - - - - - - - - - - - - - - - - - - - - - - -
+
+        /// <summary>
+        /// True shows undiscovered markers, false hides them; this is an absolute state, not a
+        /// flip.
+        /// </summary>
+        public bool SetVisible
+        {
+            get;
+            set;
+        }
+
+        #endregion Public Properties - - - - - - - - - - - - - - - - - - - - -
+
+        #region Public Methods - - - - - - - - - - - - - - - - - - - - - - - -
+
+        /// <summary>
+        /// Get an event for telling the HUD Marker Canvas to toggle visibility.
+        /// </summary>
+        /// <param name="setVisible">Whether to turn the markers on or off.</param>
+        /// <returns>The Event.</returns>
+        public static SetHudMarkerVisibilityEvent GetEvent(
+            bool setVisible
+        )
+        {
+            // SetVisible is written on every call, so no reset is needed on release.
+            SetHudMarkerVisibilityEvent mre = Get();
+            mre.SetVisible = setVisible;
+            return mre;
+        }
+
+        public override void OnEventReleased()
+        {
+            // No transient data
+        }
+
+        #endregion Public Methods - - - - - - - - - - - - - - - - - - - - - -
+    }
+}

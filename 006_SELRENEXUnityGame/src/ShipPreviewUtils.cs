@@ -1,0 +1,15 @@
+using SELRENEX.DataRepresentation;
+using SELRENEX.Unity.Core.Structures;
+using SELRENEX.Unity.Game.Data;
+using SELRENEX.Unity.Game.Structures;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Static class with no members here, so it can never be instantiated.
+    /// </summary>
+    public static class ShipPreviewUtils
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Serializable wrapper so that a single layer index can be chosen in the inspector. Unity layers
+/// run from 0 to 31, and the default is 0.
+/// </summary>
+[Serializable]
+public class SingleUnityLayer
+{
+    [SerializeField]
+    public int m_LayerIndex = default;
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Carbon.Core;
+using Carbon.Localization.Core;
+using Sirenix.OdinInspector;
+using Unity.Collections;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    [Serializable]
+    public class SpaceTruckAsset : ScriptableObject
+    {
+        public SpaceTruckData Data;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnValidate()
+        {
+            // Each list is passed through the reference-change hook and its result stored back, so
+            // the field may end up holding a different list than before.
+            Data.TruckSections = CarbonAsset.OnReferencesChanged(Data.TruckSections, "Space Truck Sections");
+            Data.TruckStats = CarbonAsset.OnReferencesChanged(Data.TruckStats, "Space Truck Stats");
+            Data.SpaceTruckLevels = CarbonAsset.OnReferencesChanged(Data.SpaceTruckLevels, "Space Truck Levels");
+            // Levels are kept in ascending SpaceTruckLevel order so that callers walking the list
+            // meet lower levels first. A null list is left unsorted.
+            Data.SpaceTruckLevels?.Sort((firstLevel, secondLevel) => firstLevel.SpaceTruckLevel.CompareTo(secondLevel.SpaceTruckLevel));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public SpaceTruckState CreateDefaultState()
+        {
+            var state = new SpaceTruckState(this);
+
+            // Needs level 0
+            if (Data.SpaceTruckLevels != null)
+            {
+                var level = Data.SpaceTruckLevels.Find(lvl => lvl.SpaceTruckLevel == 0);
+            
+                if (level != null && level.StatUpgrades != null)
+                {
+                    foreach (var upgrade in level.StatUpgrades)
+                    {
+                        // Assigning by indexer lets a later entry for the same stat overwrite an
+                        // earlier one instead of throwing.
+                        state.CurrentStats[upgrade.Key] = upgrade.Value;
+                    }
+                }
+            }
+
+            return state;
+        }
+
+        [Serializable]
+        public class SpaceTruckData
+        {
+            public List<SpaceTruckSectionAsset> TruckSections;
+            
+            public List<SpaceTruckStatAsset> TruckStats;
+            
+            [Tooltip("Automatically sorts in ascending order.")]
+            public List<SpaceTruckLevelAsset> SpaceTruckLevels;
+
+            [Tooltip("Used for identifying space truck parts during gameplay.")]
+            public CategoryAsset SpaceTruckPartCategoryAsset;
+
+            [Tooltip("Used for identifying *floating* space truck parts during gameplay.")]
+            public CategoryAsset FloatingSpaceTruckPartCategoryAsset;
+
+            [SerializeField]
+            public PlayerActionTrackerAsset m_ShowIconsPat;
+            public PlayerActionTrackerAsset ShowIconsPat => m_ShowIconsPat;
+        }
+    }
+
+    [Serializable]
+    public class SpaceTruckPartCurrencyAsset : CurrencyAsset
+    {
+        public SpaceTruckPartData TruckPartData;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public SpaceTruckPartCurrencyAsset() => Metadata.ProhibitedActions = 16;
+
+        [Serializable]
+        public struct SpaceTruckPartData
+        {
+            [LocalizeField]
+            public string WhereToFind;
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using UnityEngine;
+using SELRENEX.Unity.CommonUI;
+using Doozy.Engine.UI;
+using Carbon.Localization.Core;
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// Data passed to SpaceTruckPartCollectionNotification about what to display
+	/// </summary>
+	public struct SpaceTruckPartCollectionNotificationData : INotificationData
+	{
+		/// <summary>
+		/// The asset must be set before display, because SetData reads its LocalizedName without a
+		/// null check.
+		/// </summary>
+		public SpaceTruckPartCurrencyAsset spaceTruckPartAsset;
+
+		public SpaceTruckPartCollectionNotificationData(SpaceTruckPartCurrencyAsset spaceTruckPart)
+		{
+			spaceTruckPartAsset = spaceTruckPart;
+		}
+
+		/// <summary>
+		/// Part notices never merge, so collecting two parts queues two separate notices.
+		/// </summary>
+		public bool CanMerge(INotificationData data)
+		{
+			return false;
+		}
+
+		public void Merge(INotificationData data)
+		{
+			UnityEngine.Debug.Assert(false, "This function should not be reached!");
+		}
+	}
+
+	public class SpaceTruckPartCollectionNotification : NotificationBase<SpaceTruckPartCollectionNotificationData>
+	{
+		[SerializeField] public LocalizedTextMeshProUGUI m_LocSpaceTruckPartNameText = null;
+
+		public override void SetData(SpaceTruckPartCollectionNotificationData data)
+		{
+			m_LocSpaceTruckPartNameText.LocalizedString = data.spaceTruckPartAsset.LocalizedName;
+		}
+	}
+
+	public class SpaceTruckPartCollectionNotificationUIController : NotificationControllerBase<SpaceTruckPartCollectionNotificationData>
+	{
+		[SerializeField] [Space] public SpaceTruckPartCollectionNotification m_Notification = null;
+		[SerializeField] [WWiseObjectIDSelector] public UnityWwiseObjectIDWrapper m_OnNotificationEvent = new UnityWwiseObjectIDWrapper();
+
+		public override NotificationBase<SpaceTruckPartCollectionNotificationData> Notification { get { return m_Notification; } }
+
+		public override void Awake()
+		{
+			NotificationManager.shared.ActiveNotificationsCount++;
+
+			base.Awake();
+		}
+
+		public override void OnDestroy()
+		{
+			NotificationManager.shared.ActiveNotificationsCount--;
+
+			base.OnDestroy();
+		}
+
+		public void OnNewSpaceTruckPartEvent(SpaceTruckPartCollectionEvent ev)
+		{
+			// The part asset from the event goes straight into the data; a null asset fails later
+			// in SetData.
+			SetNotificationData(new SpaceTruckPartCollectionNotificationData(ev.SpaceTruckPartAsset), false);
+		}
+
+		public override void SetNotificationData(SpaceTruckPartCollectionNotificationData data, bool isQueuedNotification)
+		{
+			m_NotificationData = data;
+			NotificationManager.shared.GetViewFor<SpaceTruckPartCollectionNotificationUIController>(NotificationView.Main).EnqueueNotification(this);
+
+			// Queued replays must not restart the view timer, or the queue would stall.
+			if (!isQueuedNotification)
+			{
+				NotificationManager.shared.GetViewFor<SpaceTruckPartCollectionNotificationUIController>(NotificationView.Main).DisplayQueuedNotificationsAfter(m_NotificationDisplayTimeInSeconds);
+			}
+		}
+	}
+}

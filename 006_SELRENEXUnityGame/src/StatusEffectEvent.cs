@@ -1,0 +1,34 @@
+using System.Runtime.CompilerServices;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Synchronous event that adds or removes one status effect asset.
+    /// </summary>
+    public class StatusEffectEvent : Carbon.Core.Events.SynchronousEvent<StatusEffectEvent>
+    {
+        /// <summary>
+        /// Add and Remove are the only operations, and each event carries exactly one effect.
+        /// </summary>
+        public enum StatusEffectOperation
+        {
+            Add,
+            Remove,
+        }
+        public StatusEffectOperation m_Operation;
+        public StatusEffectAsset m_StatusEffect;
+        public StatusEffectOperation Operation { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_Operation; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_Operation = value; } }
+        public StatusEffectAsset StatusEffect { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_StatusEffect; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_StatusEffect = value; } }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static StatusEffectEvent GetEvent(StatusEffectOperation operation, StatusEffectAsset statusEffect)
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void OnEventReleased()
+        {
+        }
+    }
+}

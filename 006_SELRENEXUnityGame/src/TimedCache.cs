@@ -1,0 +1,35 @@
+using System.Runtime.CompilerServices;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Time based cache. It will update its timestamp if an update was attempted before window.
+    /// </summary>
+    public class TimedCache<TItem> : BaseCache<TItem>
+    {
+        /// <summary>
+        /// Window length in seconds as a float, while entry expiry is stored as a DateTime.
+        /// </summary>
+        public float mTimeOutInSec;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TimedCache(float timeOutInSec)
+        {
+        }
+
+        /// <summary>
+        /// Per the class summary, an update attempted before the window ends renews the entry's
+        /// timestamp.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void UpdateCache(object key, TItem item = default)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override bool ValidateOption(CacheOptions cache)
+        {
+            return default;
+        }
+    }
+}

@@ -1,0 +1,221 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Unity.Entities;
+using Unity.Mathematics;
+using UnityEngine;
+using UnityEngine.AddressableAssets;
+using UnityEngine.Serialization;
+using UnityEngine.VFX;
+
+namespace SELRENEX.Unity.Game
+{
+    [Serializable]
+    public class TrailSourceProperties
+    {
+        [FormerlySerializedAs("m_FXRef")]
+        [SerializeField] public AssetReferenceGameObject m_FXContainerPrefabRef;
+
+        [Tooltip("Amount of time it takes for the gas to disappear. Fire is handled by the flammable asset.")]
+        [SerializeField] public float m_DispersionTime;
+        [Tooltip("The radius of the cloud. Sets both the fx and the collider radius.")]
+        [SerializeField] public float m_Radius;
+
+        /// <summary>
+        /// The GUID is packed into an int4 so the unmanaged component can refer to the addressable
+        /// prefab.
+        /// </summary>
+        public int4 FXContainerPrefabGuid => m_FXContainerPrefabRef.AssetGUID.ToInt4();
+        public float DispersionTime => m_DispersionTime;
+        public float Radius => m_Radius;
+    }
+    
+    public class TrailSourceAsset : ElementalAssetBase
+    {
+        [SerializeField] public TrailSourceProperties m_TrailSourceProperties;
+        
+        /// <summary>
+        /// TrailSourceComponentInitialized is requested with the entity but is never set here, so
+        /// it keeps its default value.
+        /// </summary>
+        public override IEnumerable<Type> GetTypes()
+        {
+            yield return typeof(TrailSourceAssetComponent);
+            yield return typeof(TrailSourceComponentInitialized);
+        }
+
+        public override void Initialize(EntityManager entityManager, Entity entity)
+        {
+        }
+
+        public override void SetComponentData(EntityManager entityManager, Entity entity)
+        {
+            // The final false is passed as a constructor flag; the components are added by the
+            // type list rather than here.
+            entityManager.SetComponentData(entity, new TrailSourceAssetComponent(
+                m_TrailSourceProperties.Radius,
+                m_TrailSourceProperties.DispersionTime,
+                m_TrailSourceProperties.FXContainerPrefabGuid,
+                false));
+        }
+    }
+
+    public class NarrativeMessageAsset : TypeAsset<NarrativeMessageAsset>
+    {
+        /// <summary>
+        /// Several receivers may be listed; FirstOrDefaultReceiverLocID reads only the first.
+        /// </summary>
+        [SerializeField, Carbon.Localization.Core.LocalizeField] public List<string> m_ReceiverLocIDs;
+        [SerializeField, Carbon.Localization.Core.LocalizeField] public string m_SenderLocID;
+        [SerializeField, Carbon.Localization.Core.LocalizeField] public string m_SubjectLineLocID; 
+
+        [SerializeField] public NarrativeContentTextAsset m_MessageTextAsset;
+        [SerializeField] public NarrativeCategoryAsset m_Category;
+
+        [SerializeField] public List<NarrativeContentAsset> m_Attachments;
+        [SerializeField] public List<NarrativeMessageRewardAsset> m_Rewards;
+
+        [SerializeField] public bool m_IsHabGreeting;
+        /// <summary>
+        /// Priority only matters when IsHabGreeting is set, and it is compared with a higher value
+        /// winning.
+        /// </summary>
+        [Tooltip("The priority of this messsage when showing HAB Greetings. Higher numbers mean higher priority.\n" +
+            "Default is 0. Negative numbers are allowed.")]
+        [SerializeField] public int m_Priority;
+
+        [SerializeField, Carbon.Audio.WWiseObjectIDSelector(Carbon.Audio.WwiseGuidType.Event, true)] public Carbon.Audio.Unity.UnityWwiseObjectIDWrapper m_AudioAsset;
+
+        [SerializeField] public Sprite m_ImageAsset;
+        /// <summary>
+        /// These trackers let reading the greeting popup or the inbox message count as a player
+        /// action.
+        /// </summary>
+        [SerializeField] public PlayerActionTrackerAsset m_HABGreetingPopupReadPAT;
+        [SerializeField] public PlayerActionTrackerAsset m_InboxMessageReadPAT;
+
+        public IEnumerable<string> ReceiverLocIDs => m_ReceiverLocIDs;
+        /// <summary>
+        /// This returns null when the list is empty; when the list itself is null, FirstOrDefault
+        /// throws.
+        /// </summary>
+        public string FirstOrDefaultReceiverLocID => m_ReceiverLocIDs.FirstOrDefault();
+        public string SenderLocID => m_SenderLocID;
+        public string SubjectLineLocID => m_SubjectLineLocID;
+        public NarrativeContentTextAsset MessageTextAsset => m_MessageTextAsset;
+        public NarrativeCategoryAsset Category => m_Category;
+        public List<NarrativeContentAsset> Attachments => m_Attachments;
+        public List<NarrativeMessageRewardAsset> Rewards => m_Rewards;
+        public bool IsHabGreeting => m_IsHabGreeting;
+        public int Priority => m_Priority;
+        public Carbon.Audio.WwiseShortID AudioShortID => m_AudioAsset;
+        public Sprite ImageAsset => m_ImageAsset;
+        public PlayerActionTrackerAsset HABGreetingPopupReadPAT => m_HABGreetingPopupReadPAT;
+        public PlayerActionTrackerAsset InboxMessageReadPAT => m_InboxMessageReadPAT;
+    }
+
+    /// <summary>
+    /// Only the field that matches RewardType is meant to be filled: Currency with CurrencyAmount,
+    /// or Upgrade.
+    /// </summary>
+    public class NarrativeMessageRewardAsset : TypeAsset<NarrativeMessageRewardAsset>
+    {
+        public enum RewardAssetType
+        {
+            Currency,
+            Upgrade
+        }
+
+        [SerializeField] public RewardAssetType m_RewardType;
+        [SerializeField] public Sprite m_IconSprite;
+
+        [SerializeField] public CurrencyAsset m_Currency;
+        /// <summary>
+        /// The amount is a float, so fractional currency rewards can be configured.
+        /// </summary>
+        [SerializeField] public float m_CurrencyAmount;
+        [SerializeField] public UpgradeAsset m_Upgrade;
+
+        public RewardAssetType RewardType => m_RewardType;
+        public Sprite IconSprite => m_IconSprite;
+        public CurrencyAsset Currency => m_Currency;
+        public float CurrencyAmount => m_CurrencyAmount;
+        public UpgradeAsset Upgrade => m_Upgrade;
+    }
+
+    /// <summary>
+    /// Counts a player action and fires the events configured for the current mode once their
+    /// required count is reached.
+    /// </summary>
+    public class PlayerActionTrackerAsset : TypeAsset<PlayerActionTrackerAsset>
+    {
+        [Tooltip("Set this to false if we don't want to save the number of times the profile has done this action")]
+        [SerializeField] public bool m_ShouldRecordInPATHistory;
+
+        [SerializeField] public ObjectiveGroupEntry m_ActiveObjectiveGroup;
+        /// <summary>
+        /// Two event lists are kept so that free mode can respond to the same action differently.
+        /// </summary>
+        [SerializeField] public List<PlayerActionEvent> m_EventsForAction;
+        [SerializeField] public List<PlayerActionEvent> m_EventsForActionInFreeMode;
+
+        [Header("Stat")]
+        [SerializeField] public OnlineConstants.StatisticNameTags m_OnlineEventNameTag;
+        [SerializeField] public OnlineConstants.StatisticTagTypes m_OnlineTypeTag;
+
+        [Header("Tutorial")]
+        [SerializeField] public bool m_IsTutorialEntry;
+        [SerializeField] public bool m_TriggeredByObjectiveGroup;
+        /// <summary>
+        /// StepNumber only matters when IsTutorialEntry is set.
+        /// </summary>
+        [SerializeField] public int m_StepNumber;
+
+        [Header("Achievement")]
+        [SerializeField] public bool m_UnlockAchievement;
+        /// <summary>
+        /// This asset is only meant to be used when UnlockAchievement is set.
+        /// </summary>
+        [SerializeField] public AchievementAsset m_AchievementAsset;
+
+        public bool ShouldRecordInPATHistory => m_ShouldRecordInPATHistory;
+        public ObjectiveGroupEntry ActiveObjectiveGroup => m_ActiveObjectiveGroup;
+        public List<PlayerActionEvent> EventsForAction => m_EventsForAction;
+        public List<PlayerActionEvent> EventsForActionInFreeMode => m_EventsForActionInFreeMode;
+        public OnlineConstants.StatisticNameTags OnlineEventNameTag => m_OnlineEventNameTag;
+        public OnlineConstants.StatisticTagTypes OnlineTypeTag => m_OnlineTypeTag;
+        public bool IsTutorialEntry => m_IsTutorialEntry;
+        public bool TriggeredByObjectiveGroup => m_TriggeredByObjectiveGroup;
+        public int StepNumber => m_StepNumber;
+        public bool UnlockAchievement => m_UnlockAchievement;
+        public AchievementAsset AchievementAsset => m_AchievementAsset;
+        
+        [Serializable]
+        public class PlayerActionEvent
+        {
+            /// <summary>
+            /// This event fires once the action count reaches this value.
+            /// </summary>
+            [SerializeField] public int m_NumberOfActionsRequired;
+            /// <summary>
+            /// When this is false, the event may fire again on later qualifying counts.
+            /// </summary>
+            [SerializeField] public bool m_OnlyPerformEventOnce;
+
+            [SerializeField, Carbon.Audio.WWiseObjectIDSelector(Carbon.Audio.WwiseGuidType.Event, true)] public Carbon.Audio.Unity.UnityWwiseObjectIDWrapper m_AudioEvent;
+            [SerializeField] public TriggerableSpeechAsset m_SpeechAsset;
+
+            /// <summary>
+            /// Any number of messages, including none, may be delivered by a single event.
+            /// </summary>
+            [SerializeField] public List<NarrativeMessageAsset> m_MessageAssets;
+
+            public int NumberOfActionsRequired => m_NumberOfActionsRequired;
+            public bool OnlyPerformEventOnce => m_OnlyPerformEventOnce;
+            public Carbon.Audio.Unity.UnityWwiseObjectIDWrapper AudioEvent => m_AudioEvent;
+            public TriggerableSpeechAsset SpeechAsset => m_SpeechAsset;
+            public List<NarrativeMessageAsset> MessageAssets => m_MessageAssets;
+        }
+    }
+
+}

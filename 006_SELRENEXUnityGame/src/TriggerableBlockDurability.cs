@@ -1,0 +1,45 @@
+namespace SELRENEX.Unity.Game
+{
+    #region TriggerableBlockDurability
+  
+        public class TriggerableBlockDurability : TriggerableComponent
+        {
+            [UnityEngine.SerializeField] public bool m_BlockState = false;
+
+            /// <summary>
+            /// Calls the base trigger first, then sends the configured block state as an event.
+            /// </summary>
+            public override void OnTrigger()
+            {
+                base.OnTrigger();
+                var evt = BlockDurabilityEvent.GetEvent(m_BlockState);
+                // The event is sent through InvokeEvent on the instance rather than through
+                // EventManager.
+                evt.InvokeEvent();
+            }
+
+
+        }
+        /// <summary>
+        /// A public field rather than a property, unlike the other events; it is reset to false on
+        /// release.
+        /// </summary>
+        public class BlockDurabilityEvent : Carbon.Core.Events.SynchronousEvent<BlockDurabilityEvent>
+        {
+            public bool BlockState;
+            public static BlockDurabilityEvent GetEvent(bool state)
+            {
+                var evt = GlobalPool.Get<BlockDurabilityEvent>();
+                evt.BlockState = state;
+                return evt;
+            }
+
+            public override void OnEventReleased()
+            {
+                BlockState = false;
+            }
+        }
+
+
+        #endregion TriggerableBlockDurability
+}

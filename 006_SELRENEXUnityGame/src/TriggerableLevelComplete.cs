@@ -1,0 +1,11 @@
+using Sirenix.OdinInspector;
+using UnityEngine;
+
+/// <summary>
+/// The menu path marks this triggerable as old; it has no settings.
+/// </summary>
+[AddComponentMenu("SELRENEX Scripting/Triggerables/Level Complete (OLD)")]
+public class TriggerableLevelComplete : TriggerableComponent
+{
+    override public void OnTrigger() {}
+}

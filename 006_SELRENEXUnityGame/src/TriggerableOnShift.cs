@@ -1,0 +1,26 @@
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace SELRENEX.Unity.Game
+{
+    [DisallowMultipleComponent]
+    [AddComponentMenu("SELRENEX Scripting/Triggerables/On Shift Start")]
+    public class TriggerableOnShiftStart : TriggerableEventListenerBase<GameStateChangedEvent>
+    {
+        /// <summary>
+        /// Start and end both listen to GameStateChangedEvent, and only the state being entered
+        /// decides which one fires.
+        /// </summary>
+        public override bool ShouldTriggerEvent(GameStateChangedEvent ev) => ev.mCurrentState == GameStateChangedEvent.State.GAMEPLAY;
+    }
+    
+    [DisallowMultipleComponent]
+    [AddComponentMenu("SELRENEX Scripting/Triggerables/On Shift End")]
+    public class TriggerableOnShiftEnd : TriggerableEventListenerBase<GameStateChangedEvent>
+    {
+        /// <summary>
+        /// Entering POST_GAMEPLAY marks the shift's end; other states are ignored.
+        /// </summary>
+        public override bool ShouldTriggerEvent(GameStateChangedEvent ev) => ev.mCurrentState == GameStateChangedEvent.State.POST_GAMEPLAY;
+    }
+}

@@ -1,0 +1,74 @@
+using System.Runtime.CompilerServices;
+using Carbon.Core.Deterministic;
+using Sirenix.OdinInspector;
+using UnityEngine;
+using static UnityEngine.Debug;
+
+namespace SELRENEX.Unity.Game
+{
+    public class TypeAsset<T> : TypeAsset, ISerializationCallbackReceiver
+        where T : TypeAsset<T>
+    {
+        public AssetTypeID<T>   m_ID;
+        public AssetTypeID<T> ID => m_ID;
+        public virtual bool AssetEquals(UnityEngine.AddressableAssets.AssetReferenceT<T> assetRef)
+        {
+            LynxAsset<T> lynxAsset = assetRef;
+            return this == lynxAsset;
+        }
+
+        public virtual bool AssetEquals(AssetTypeID<T> assetTypeID)
+        {
+            return m_ID == assetTypeID;
+        }
+
+        public virtual bool AssetEquals(TypeAsset<T> typeAsset)
+        {
+            return this == typeAsset;
+        }
+        
+        void ISerializationCallbackReceiver.OnBeforeSerialize()
+        {
+            // The ID is rebuilt from this asset on every serialization, so any hand-set value is
+            // overwritten.
+            m_ID = new AssetTypeID<T>(this);
+        }
+
+        void ISerializationCallbackReceiver.OnAfterDeserialize() { }
+    }
+
+    /// <summary>
+    /// Identity of the asset is its GUID string; equality checks compare GUIDs, not references.
+    /// </summary>
+    public abstract class TypeAsset : ScriptableObject, IAssetGUIDProvider
+    {
+        // Fields
+        [SerializeField] public string m_AssetGUID;
+        public string AssetGUID => m_AssetGUID;
+
+        public virtual bool AssetEquals(string guid)
+        {
+            return AssetGUID == guid;
+        }
+
+        public virtual bool AssetEquals(UnityEngine.AddressableAssets.AssetReference assetRef)
+        {
+            // Compares only the GUID, so a reference and an asset with the same GUID count as
+            // equal.
+            return AssetGUID == assetRef.AssetGUID;
+        }
+        
+        public bool AssetGUIDIsValid()
+        {
+            // An empty or null GUID counts as not set.
+            return !string.IsNullOrEmpty(m_AssetGUID);
+        }
+        
+        // Called from places where a TypeAsset is generated in Edit Mode in preparation for data serialization
+        // at run time.
+        public void SetAssetGUIDInEditMode(string guid)
+        {
+            m_AssetGUID = guid;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Runtime.CompilerServices;
+using Carbon.Core.Events;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Synchronous event carrying the upgrade asset that was just purchased.
+    /// </summary>
+    public class UpgradePurchasedEvent : SynchronousEvent<UpgradePurchasedEvent>
+	{
+		public UpgradeAsset UpgradeAsset { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static UpgradePurchasedEvent GetEvent(UpgradeAsset asset)
+        {
+	        return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void OnEventReleased()
+        {
+			
+        }
+	}
+}

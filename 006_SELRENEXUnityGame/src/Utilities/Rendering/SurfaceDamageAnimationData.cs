@@ -1,0 +1,18 @@
+using UnityEngine;
+
+using Unity.Entities;
+using Unity.Mathematics;
+using Unity.Transforms;
+
+namespace SELRENEX.Unity.Game.Utilities.Rendering
+{
+	/// <summary>
+	/// Holds a managed MeshRenderer reference, so this struct cannot be used where only unmanaged
+	/// data is allowed.
+	/// </summary>
+	public struct SurfaceDamageAnimationData
+	{
+		public float            CurrentAnimationTime;
+		public MeshRenderer     MeshRenderer;
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using SELRENEX.Unity.Game.Analytics;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    [Serializable]
+	public class WorkOrderGoal : CertificationGoal
+	{
+		[SerializeField] public int m_AmountRequired = 0;
+		
+		/// <summary>
+		/// Marks this goal as the main goal for its level.
+		/// </summary>
+		[SerializeField] public bool m_IsMainGoal = false;
+
+		public override BaseRuntimeCertGoal CreateRunTimeCertGoal()
+		{
+			return new WorkOrderRunTimeCertGoal(this);
+		}
+	}
+}

@@ -1,0 +1,129 @@
+using UnityEngine;
+
+public partial class M06_GaalsiOutpost : uScriptLogic
+{
+
+    #pragma warning disable 219
+
+    #region Methods
+
+    public override void SetParent(GameObject g)
+    {
+        parentGameObject = g;
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_1.SetParent(g);
+        logic_RemoteEventNested_RemoteEventNested_3.SetParent(g);
+        logic_uPatrolAction2_uPatrolAction2_4.SetParent(g);
+        logic_uPatrolAction2_uPatrolAction2_10.SetParent(g);
+        logic_uPatrolAction2_uPatrolAction2_13.SetParent(g);
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_25.SetParent(g);
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_26.SetParent(g);
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_27.SetParent(g);
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_28.SetParent(g);
+        logic_uSendRemoteEventAction_uSendRemoteEventAction_29.SetParent(g);
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_32.SetParent(g);
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_36.SetParent(g);
+        logic_uSendRemoteEventAction_uSendRemoteEventAction_41.SetParent(g);
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_44.SetParent(g);
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_45.SetParent(g);
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_52.SetParent(g);
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_54.SetParent(g);
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_57.SetParent(g);
+        logic_uSendRemoteEventAction_uSendRemoteEventAction_59.SetParent(g);
+        logic_RemoteEventNested_RemoteEventNested_61.SetParent(g);
+        logic_uQueryAction_uQueryAction_62.SetParent(g);
+        logic_uScriptCon_Gate_uScriptCon_Gate_65.SetParent(g);
+        logic_uMoveToAction6_uMoveToAction6_67.SetParent(g);
+        logic_uDelayReuseAction2_uDelayReuseAction2_68.SetParent(g);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_72.SetParent(g);
+        logic_uQueryAction_uQueryAction_76.SetParent(g);
+        logic_uQueryAction_uQueryAction_78.SetParent(g);
+        logic_uQueryAction_uQueryAction_80.SetParent(g);
+        logic_uMoveToAction6_uMoveToAction6_83.SetParent(g);
+        logic_RemoteEventNested_RemoteEventNested_84.SetParent(g);
+        logic_uMoveToAction6_uMoveToAction6_85.SetParent(g);
+        logic_RemoteEventNested_RemoteEventNested_86.SetParent(g);
+        logic_RemoteEventNested_RemoteEventNested_88.SetParent(g);
+        logic_uMoveToAction6_uMoveToAction6_89.SetParent(g);
+        logic_uSendRemoteEventAction_uSendRemoteEventAction_92.SetParent(g);
+        logic_uSendRemoteEventAction_uSendRemoteEventAction_93.SetParent(g);
+        logic_uSendRemoteEventAction_uSendRemoteEventAction_95.SetParent(g);
+        logic_uScriptCon_Switch_uScriptCon_Switch_96.SetParent(g);
+        logic_uScriptCon_Gate_uScriptCon_Gate_100.SetParent(g);
+        logic_uScriptCon_Gate_uScriptCon_Gate_101.SetParent(g);
+        logic_uSendRemoteEventAction_uSendRemoteEventAction_104.SetParent(g);
+        logic_uSendRemoteEventAction_uSendRemoteEventAction_106.SetParent(g);
+        logic_uSendRemoteEventAction_uSendRemoteEventAction_107.SetParent(g);
+        logic_Mulitpass4_Mulitpass4_109.SetParent(g);
+        logic_uGetResourceEntityAction_uGetResourceEntityAction_114.SetParent(g);
+        logic_uGetResourceEntityAction_uGetResourceEntityAction_117.SetParent(g);
+        logic_uGetResourceEntityAction_uGetResourceEntityAction_120.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_123.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_124.SetParent(g);
+        logic_uMoveToAction6_uMoveToAction6_125.SetParent(g);
+        logic_uMoveToAction6_uMoveToAction6_126.SetParent(g);
+        logic_uMoveToAction6_uMoveToAction6_127.SetParent(g);
+        logic_uQueryAction_uQueryAction_128.SetParent(g);
+        logic_uRemoveUnitAction_uRemoveUnitAction_142.SetParent(g);
+        logic_uEntityDetectionStateAction_uEntityDetectionStateAction_143.SetParent(g);
+        logic_uDelayReuseAction2_uDelayReuseAction2_144.SetParent(g);
+        logic_Mulitpass3_Mulitpass3_145.SetParent(g);
+        logic_uRemoveUnitAction_uRemoveUnitAction_146.SetParent(g);
+        logic_uEntityDetectionStateAction_uEntityDetectionStateAction_147.SetParent(g);
+        logic_uDelayReuseAction2_uDelayReuseAction2_148.SetParent(g);
+        logic_uRemoveUnitAction_uRemoveUnitAction_149.SetParent(g);
+        logic_uEntityDetectionStateAction_uEntityDetectionStateAction_150.SetParent(g);
+        logic_uDelayReuseAction2_uDelayReuseAction2_151.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_152.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_153.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_154.SetParent(g);
+        logic_uScriptCon_Gate_uScriptCon_Gate_155.SetParent(g);
+        logic_uSpawnUnitInWorld2_uSpawnUnitInWorld2_160.SetParent(g);
+        logic_RemoteEventNested_RemoteEventNested_164.SetParent(g);
+        logic_uSendRemoteEventAction_uSendRemoteEventAction_168.SetParent(g);
+        logic_RemoteEventNested_RemoteEventNested_170.SetParent(g);
+        logic_uScriptCon_Gate_uScriptCon_Gate_173.SetParent(g);
+        logic_uSendRemoteEventAction_uSendRemoteEventAction_175.SetParent(g);
+        logic_uUseAbilityAction2_uUseAbilityAction2_176.SetParent(g);
+        logic_uUseAbilityAction2_uUseAbilityAction2_177.SetParent(g);
+        logic_uUseAbilityAction2_uUseAbilityAction2_178.SetParent(g);
+        logic_uUseAbilityAction2_uUseAbilityAction2_179.SetParent(g);
+        logic_uUseAbilityAction2_uUseAbilityAction2_180.SetParent(g);
+        logic_uUseAbilityAction2_uUseAbilityAction2_181.SetParent(g);
+        logic_uUseAbilityAction2_uUseAbilityAction2_182.SetParent(g);
+        logic_uUseAbilityAction2_uUseAbilityAction2_183.SetParent(g);
+        logic_uUseAbilityAction2_uUseAbilityAction2_184.SetParent(g);
+        logic_uScriptCon_Gate_uScriptCon_Gate_185.SetParent(g);
+        logic_uScriptCon_Gate_uScriptCon_Gate_186.SetParent(g);
+        logic_uEntitiesFilter_uEntitiesFilter_188.SetParent(g);
+        logic_uEntitiesFilter_uEntitiesFilter_190.SetParent(g);
+        logic_uEntitiesFilter_uEntitiesFilter_193.SetParent(g);
+        logic_uAnyEntitiesAlive_uAnyEntitiesAlive_199.SetParent(g);
+        logic_uAnyEntitiesAlive_uAnyEntitiesAlive_200.SetParent(g);
+        logic_uAnyEntitiesAlive_uAnyEntitiesAlive_201.SetParent(g);
+        logic_uScriptCon_Gate_uScriptCon_Gate_202.SetParent(g);
+        logic_uScriptCon_Gate_uScriptCon_Gate_203.SetParent(g);
+        logic_uScriptCon_Gate_uScriptCon_Gate_204.SetParent(g);
+        logic_Mulitpass4_Mulitpass4_205.SetParent(g);
+        logic_uPatrolAction2_uPatrolAction2_206.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_208.SetParent(g);
+        logic_uGetCommanderResources2_uGetCommanderResources2_209.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_211.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_212.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_213.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_215.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_216.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_217.SetParent(g);
+        logic_uQueryAction_uQueryAction_218.SetParent(g);
+        logic_uCountEntities_uCountEntities_221.SetParent(g);
+        logic_Mulitpass3_Mulitpass3_226.SetParent(g);
+        logic_uMonitorUnitHealth_uMonitorUnitHealth_227.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_228.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_229.SetParent(g);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_230.SetParent(g);
+        logic_Mulitpass4_Mulitpass4_535.SetParent(g);
+        logic_uScriptCon_Gate_uScriptCon_Gate_537.SetParent(g);
+        logic_uScriptCon_Gate_uScriptCon_Gate_540.SetParent(g);
+    }
+
+    #endregion
+}

@@ -1,0 +1,44 @@
+using SELRENEX.Core;
+using SELRENEX.Game.Events;
+using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.Scripting;
+
+[NodePath("SELRENEX/Events")]
+[FriendlyName("On Ability Cooldown Start")]
+[NodeAutoAssignMasterInstance(true)]
+[NodeDeprecated(typeof(uOnAbilityCooldownStartEvent2))]
+public class uOnAbilityCooldownStartEvent : BBIuScriptEventBase
+{
+    public delegate void OnAbilityCooldownStartEventHandler(object sender, uOnAbilityCooldownStartEventArgs args);
+
+    public event OnAbilityCooldownStartEventHandler AbilityCooldownStartEvent;
+
+    protected override void OnSessionStarted()
+    {
+        ShipbreakersMain.SimToPresentationEventSystem.AddHandler<AbilityCooldownStartEvent>(OnAbilityCooldownStartEvent);
+    }
+
+    protected override void OnSessionEnded()
+    {
+        ShipbreakersMain.SimToPresentationEventSystem.RemoveHandler<AbilityCooldownStartEvent>(OnAbilityCooldownStartEvent);
+    }
+
+    /// <summary>
+    /// Drops events for invalid entities silently and logs events without an ability name.
+    /// </summary>
+    private void OnAbilityCooldownStartEvent(AbilityCooldownStartEvent ev)
+    {
+        if (ev.Entity.IsValid())
+        {
+            if (!string.IsNullOrEmpty(ev.AbilityName))
+            {
+                // Raised with no null check, so it throws when the output is unwired.
+                AbilityCooldownStartEvent(this, new uOnAbilityCooldownStartEventArgs(ev.Entity, ev.AbilityName));
+            }
+            else
+            {
+                SELRENEX.Core.Utility.Log.Error(SELRENEX.Core.Utility.Log.Channel.Script, "uOnAbilityCooldownStartEvent node got an event with an undefined(NULL) ability name. Is the ability name not setup properly?");
+            }
+        }
+    }
+}
