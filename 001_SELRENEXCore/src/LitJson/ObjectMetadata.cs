@@ -13,3 +13,17 @@ namespace LitJson
     Deserializing = 1 << 1
   }
 }
+
+namespace LitJson
+{
+  using System;
+  using System.Collections.Generic;
+
+  /// <summary>How JsonMapper reads and writes one class or struct: its members by JSON name.</summary>
+  internal struct ObjectMetadata
+  {
+    public Type ElementType;
+    public bool IsDictionary;
+    public IDictionary<string, PropertyMetadata> Properties;
+  }
+}
