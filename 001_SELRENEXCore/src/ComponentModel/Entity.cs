@@ -1,4 +1,5 @@
 using System;
+using SELRENEX.Core.Data;
 
 namespace SELRENEX.Core.ComponentModel
 {
@@ -44,6 +45,26 @@ namespace SELRENEX.Core.ComponentModel
         public bool HasComponent(int id) { return mSystem != null && mSystem.HasComponent(this, id); }
         public void SetComponentDirty(int id) { mSystem.SetComponentDirty(this, id); }
         public bool IsComponentDirty(int id) { return mSystem.IsComponentDirty(this, id); }
+
+        /// <summary>The entity's type, or null when it has none.</summary>
+        public EntityTypeAttributes GetEntityType()
+        {
+            var system = mSystem as EntitySystem;
+            return system == null ? null : system.GetEntityType(this);
+        }
+
+        /// <summary>The first attribute object of the entity's type assignable to T, or null.</summary>
+        public T GetTypeAttributes<T>() where T : class
+        {
+            EntityTypeAttributes entityType = GetEntityType();
+            return entityType == null ? null : entityType.Get<T>();
+        }
+
+        public string GetTypeName()
+        {
+            EntityTypeAttributes entityType = GetEntityType();
+            return entityType == null ? null : entityType.Name;
+        }
 
         public string ToFriendlyString()
         {

@@ -10,6 +10,7 @@ namespace SELRENEX.Core.ComponentModel
         public TFlags ComponentFlags;
         public TFlags DirtyFlags;
         public string DebugLabel;
+        public SELRENEX.Core.Data.EntityTypeAttributes EntityType;
     }
 
     /// <summary>The values of one component id, indexed by entity slot.</summary>

@@ -60,6 +60,25 @@ namespace SELRENEX.Core.ComponentModel
             return new Entity(this, slot, descriptor.CreationID);
         }
 
+        /// <summary>Creates an entity of the given type (see Entity.GetTypeAttributes).</summary>
+        public Entity CreateEntity(string debugLabel, EntityTypeAttributes entityType)
+        {
+            Entity entity = CreateEntity(debugLabel);
+            mEntities[entity.ID].EntityType = entityType;
+            return entity;
+        }
+
+        public EntityTypeAttributes GetEntityType(Entity entity)
+        {
+            return ContainsEntity(entity) ? mEntities[entity.ID].EntityType : null;
+        }
+
+        public void SetEntityType(Entity entity, EntityTypeAttributes entityType)
+        {
+            CheckEntity(entity);
+            mEntities[entity.ID].EntityType = entityType;
+        }
+
         void IEntitySystemInternal.AddEntity(Entity entity)
         {
             if (ContainsEntity(entity))

@@ -305,6 +305,8 @@ namespace LitJson
                 PropertyMetadata property;
                 if (!meta.Properties.TryGetValue(name, out property) || (property.Ignore & JsonIgnore.Deserializing) != 0)
                 {
+                    if (property.Info == null && !reader.IgnoreExtraKeys)
+                        throw new JsonException(string.Format("The type {0} doesn't have the member '{1}'", target, name));
                     ReadValue(typeof(object), reader);
                     continue;
                 }

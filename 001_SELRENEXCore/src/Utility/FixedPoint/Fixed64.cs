@@ -24,7 +24,6 @@ namespace SELRENEX.Core.Utility.FixedPoint
         public static readonly Fixed64 One = new Fixed64(kOneRaw);
         public static readonly Fixed64 Two = new Fixed64(2 * kOneRaw);
         public static readonly Fixed64 Half = new Fixed64(kOneRaw / 2);
-        public static readonly Fixed64 Hundredth = new Fixed64(42949673L);
         public static readonly Fixed64 PI = new Fixed64(13493037705L);
         public static readonly Fixed64 TwoPI = new Fixed64(26986075409L);
         public static readonly Fixed64 HalfPI = new Fixed64(6746518852L);
@@ -48,6 +47,12 @@ namespace SELRENEX.Core.Utility.FixedPoint
             return new Fixed64((long)value << kFractionBits);
         }
 
+        /// <summary>count hundredths, e.g. Hundredth(45) is 0.45.</summary>
+        public static Fixed64 Hundredth(int count)
+        {
+            return FromRational(count, 100);
+        }
+
         public static Fixed64 FromRational(long numerator, long denominator)
         {
             return FromRaw128(((Int128)numerator << kFractionBits) / denominator);
@@ -58,7 +63,7 @@ namespace SELRENEX.Core.Utility.FixedPoint
         {
             Int128 value = mantissa;
             Int128 scale = 1;
-            for (int i = 0; i < Math.Abs(exponent); i++)
+            for (int i = 0; i < System.Math.Abs(exponent); i++)
                 scale *= 10;
             if (exponent >= 0)
                 return FromRaw128((value * scale) << kFractionBits);
@@ -182,7 +187,7 @@ namespace SELRENEX.Core.Utility.FixedPoint
         /// <summary>-1, 0 or 1.</summary>
         public static Fixed64 Sign(Fixed64 value)
         {
-            return FromInt(Math.Sign(value.RawValue));
+            return FromInt(System.Math.Sign(value.RawValue));
         }
 
         public static Fixed64 Floor(Fixed64 value)
