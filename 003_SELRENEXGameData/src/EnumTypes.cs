@@ -171,6 +171,12 @@ namespace SELRENEX.Game.Data
         PowerSystem2,
         PowerSystem3,
         PowerSystem4,
+
+        // The names the AI gives the four systems.
+        Offsense = PowerSystem1,
+        Movement = PowerSystem2,
+        Shield = PowerSystem3,
+        Health = PowerSystem4,
     }
 
     public enum ProjectileOutroType
