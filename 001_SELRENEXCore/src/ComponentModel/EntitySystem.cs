@@ -179,16 +179,6 @@ namespace SELRENEX.Core.ComponentModel
             mOnEntityTypeAttributesSaved = onEntityTypeAttributesSaved;
         }
 
-        /// <summary>Snapshot of one entity: its reference, component flags and raw component values.</summary>
-        public EntityState GetEntityState(Entity entity)
-        {
-            CheckEntity(entity);
-            var values = new object[mComponents.Length];
-            for (int id = 0; id < values.Length; id++)
-                values[id] = mComponents[id].Values[entity.ID];
-            return new EntityState(entity.ToReference(), mEntities[entity.ID].ComponentFlags, values);
-        }
-
         /// <summary>
         /// Saves every entity: descriptors as they are, each component through the state
         /// descriptor of its id (values without one are kept as they are), and entity types as

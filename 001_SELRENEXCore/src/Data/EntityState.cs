@@ -12,12 +12,5 @@ namespace SELRENEX.Core.Data
     internal readonly IBoolArray ComponentFlags;
     
     internal readonly object[] ComponentValues;
-
-    internal EntityState(int entityReference, IBoolArray componentFlags, object[] componentValues)
-    {
-      EntityReference = entityReference;
-      ComponentFlags = componentFlags;
-      ComponentValues = componentValues;
-    }
   }
 }
