@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 
 namespace SELRENEX.Game.Data

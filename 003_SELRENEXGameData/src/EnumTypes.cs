@@ -13,6 +13,9 @@ namespace SELRENEX.Game.Data
         SinglePlayer,
         Multiplayer,
         AISkirmish,
+        SP_Campaign = SinglePlayer,
+        MP_Live = Multiplayer,
+        SP_Skirmish = AISkirmish,
     }
 
     /// <summary>
@@ -112,6 +115,8 @@ namespace SELRENEX.Game.Data
     {
         Countdown,
         Countup,
+        Down = Countdown,
+        Up = Countup,
     }
 
     /// <summary>
@@ -120,7 +125,10 @@ namespace SELRENEX.Game.Data
     public enum OnTimerCompleteAction
     {
         None,
-        Despawn
+        Despawn,
+        /// <summary>The timer removes its own component from the entity.</summary>
+        RemoveComponent,
+        DestroyEntity = Despawn,
     }
 
     public enum HangarDoorState
@@ -305,6 +313,9 @@ namespace SELRENEX.Game.Data
         Resource1,
         Resource2,
         Resource3,
+        R1 = Resource1,
+        R2 = Resource2,
+        R3 = Resource3,
     }
 
     public enum PlayerType

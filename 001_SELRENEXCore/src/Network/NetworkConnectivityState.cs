@@ -7,6 +7,8 @@ namespace SELRENEX.Core.Network
   {
     NotSet = 0,
     Disconnected,
-    Connected
+    Connected,
+    /// <summary>A peer stopped answering.</summary>
+    PeerTimeout
   }
 }

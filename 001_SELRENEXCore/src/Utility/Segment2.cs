@@ -21,16 +21,17 @@ namespace SELRENEX.Core.Utility
             new Vector2r(Fixed64.PositiveInfinity, Fixed64.PositiveInfinity),
             new Vector2r(Fixed64.PositiveInfinity, Fixed64.PositiveInfinity));
 
-        public Vector2r Direction { get { return To - From; } }
+        /// <summary>The facing from From to To; a zero-length segment faces LocalForward.</summary>
+        public Orientation2 Direction { get { return Orientation2.FromDirection(To - From); } }
 
-        public Fixed64 LengthSqr { get { return Direction.LengthSquared; } }
+        public Fixed64 LengthSqr { get { return (To - From).LengthSquared; } }
 
-        public Fixed64 Length { get { return Direction.Length; } }
+        public Fixed64 Length { get { return (To - From).Length; } }
 
         /// <summary>The point of the segment nearest to point; a degenerate segment gives From.</summary>
         public Vector2r ClosestPointInSegmentTo(Vector2r point)
         {
-            Vector2r direction = Direction;
+            Vector2r direction = To - From;
             Fixed64 lengthSqr = direction.LengthSquared;
             if (lengthSqr == Fixed64.Zero)
                 return From;

@@ -1,4 +1,4 @@
-namespace SELRENEX.Core.ComponentModel
+namespace SELRENEX.Core.Data
 {
     /// <summary>Kinds of buffs.</summary>
     public static class Buff

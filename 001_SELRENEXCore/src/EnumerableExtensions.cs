@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace SELRENEX.Core.Utility
+namespace SELRENEX.Core
 {
     /// <summary>Small queries over sequences, callable as extensions or by the class name.</summary>
     public static class EnumerableExtensions
