@@ -36,6 +36,24 @@ namespace SELRENEX.Core.Tests
             Near(-0.5, Fixed64.Cos(Fixed64.PI * 2 / 3));
             Near(System.Math.Sin(10), Fixed64.Sin(Fixed64.FromInt(10)));
             Near(-3 * System.Math.PI / 4, Fixed64.Atan2(Fixed64.FromInt(-1), Fixed64.FromInt(-1)));
+            Near(System.Math.Log(0.3), Fixed64.Log(Fixed64.FromRational(3, 10)));
+            Near(System.Math.Log(1000), Fixed64.Log(Fixed64.FromInt(1000)));
+        }
+
+        [Fact]
+        public void QuadraticSolverPicksTheRequestedNonNegativeRoot()
+        {
+            // (x - 1)(x - 3) = x^2 - 4x + 3
+            Fixed64 root;
+            Assert.True(Math64.TrySolveQuadraticEquation(Fixed64.One, Fixed64.FromInt(-4), Fixed64.FromInt(3), Math64.QuadraticRoot.Positive, out root));
+            Near(3, root);
+            Assert.True(Math64.TrySolveQuadraticEquation(Fixed64.One, Fixed64.FromInt(-4), Fixed64.FromInt(3), Math64.QuadraticRoot.UseValueTowardsZero, out root));
+            Near(1, root);
+            // (x + 1)(x - 2): only 2 is not negative.
+            Assert.True(Math64.TrySolveQuadraticEquation(Fixed64.One, -Fixed64.One, -Fixed64.Two, Math64.QuadraticRoot.UseValueTowardsZero, out root));
+            Near(2, root);
+            Assert.False(Math64.TrySolveQuadraticEquation(Fixed64.One, Fixed64.Zero, Fixed64.One, Math64.QuadraticRoot.Positive, out root));
+            Assert.False(Math64.TrySolveQuadraticEquation(Fixed64.Zero, Fixed64.One, Fixed64.One, Math64.QuadraticRoot.Positive, out root));
         }
 
         [Fact]

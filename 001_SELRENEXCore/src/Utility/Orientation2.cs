@@ -24,6 +24,35 @@ namespace SELRENEX.Core.Utility
 
         public Vector2r Right { get { return Forward.RightPerpendicular(); } }
 
+        public Vector2r Back { get { return -Forward; } }
+
+        /// <summary>This facing turned half a turn.</summary>
+        public Orientation2 ReverseOrientation { get { return new Orientation2(-Forward); } }
+
+        /// <summary>This facing turned a quarter turn to the left.</summary>
+        public Orientation2 LeftwardOrientation { get { return new Orientation2(Left); } }
+
+        /// <summary>This facing turned a quarter turn to the right.</summary>
+        public Orientation2 RightwardOrientation { get { return new Orientation2(Right); } }
+
+        /// <summary>True when both face the same way, within WorkingPrecision.</summary>
+        public bool AlignedWith(Orientation2 other)
+        {
+            return Forward.Dot(other.Forward) > Fixed64.Zero && !Fixed64.BigEnough(Forward.Cross(other.Forward));
+        }
+
+        /// <summary>A facing given relative to this one (LocalForward being this one) in world terms.</summary>
+        public Orientation2 LocalToWorld(Orientation2 local)
+        {
+            return new Orientation2(ToWorld(local.Forward));
+        }
+
+        /// <summary>A local vector in world terms, its X along Right and its Y along Forward.</summary>
+        public static Vector2r operator *(Orientation2 orientation, Vector2r local)
+        {
+            return orientation.Right * local.X + orientation.Forward * local.Y;
+        }
+
         /// <summary>Angle from LocalForward, in (-PI, PI].</summary>
         public Fixed64 Angle { get { return Fixed64.Atan2(Forward.Y, Forward.X); } }
 

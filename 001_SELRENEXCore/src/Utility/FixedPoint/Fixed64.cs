@@ -159,6 +159,10 @@ namespace SELRENEX.Core.Utility.FixedPoint
             return FromRaw128(((Int128)a.RawValue << kFractionBits) / b.RawValue);
         }
 
+        /// <summary>Shifts of the raw value: x >> 1 is half of x.</summary>
+        public static Fixed64 operator >>(Fixed64 a, int shift) { return new Fixed64(a.RawValue >> shift); }
+        public static Fixed64 operator <<(Fixed64 a, int shift) { return new Fixed64(a.RawValue << shift); }
+
         public static Fixed64 operator %(Fixed64 a, Fixed64 b) { return new Fixed64(a.RawValue % b.RawValue); }
         public static bool operator ==(Fixed64 a, Fixed64 b) { return a.RawValue == b.RawValue; }
         public static bool operator !=(Fixed64 a, Fixed64 b) { return a.RawValue != b.RawValue; }
@@ -183,6 +187,13 @@ namespace SELRENEX.Core.Utility.FixedPoint
         public static Fixed64 Min(Fixed64 a, Fixed64 b) { return a.RawValue <= b.RawValue ? a : b; }
         public static Fixed64 Max(Fixed64 a, Fixed64 b) { return a.RawValue >= b.RawValue ? a : b; }
         public static Fixed64 Clamp(Fixed64 value, Fixed64 min, Fixed64 max) { return Max(min, Min(max, value)); }
+
+        public static Fixed64 Clamp01(Fixed64 value) { return Clamp(value, Zero, One); }
+
+        public bool BigEnough() { return BigEnough(this); }
+        public bool BigEnoughSquared() { return BigEnoughSquared(this); }
+        public Fixed64 Sign() { return Sign(this); }
+        public bool Approximately(Fixed64 other) { return Approximately(this, other); }
 
         /// <summary>-1, 0 or 1.</summary>
         public static Fixed64 Sign(Fixed64 value)
@@ -265,6 +276,28 @@ namespace SELRENEX.Core.Utility.FixedPoint
                 sum += term;
             }
             return k >= 0 ? FromRaw128((Int128)sum.RawValue << (int)k) : new Fixed64(sum.RawValue >> (int)-k);
+        }
+
+        /// <summary>
+        /// Natural logarithm: x = m 2^k with m in [1, 2), then ln m = 2 atanh((m-1)/(m+1)) by its
+        /// series. Zero or less gives NegativeInfinity.
+        /// </summary>
+        public static Fixed64 Log(Fixed64 x)
+        {
+            if (x.RawValue <= 0)
+                return NegativeInfinity;
+            int k = 63 - System.Numerics.BitOperations.LeadingZeroCount((ulong)x.RawValue) - kFractionBits;
+            Fixed64 m = new Fixed64(k >= 0 ? x.RawValue >> k : x.RawValue << -k);
+            Fixed64 z = (m - One) / (m + One);
+            Fixed64 z2 = z * z;
+            Fixed64 power = z;
+            Fixed64 sum = Zero;
+            for (int n = 0; n < 16 && power.RawValue != 0; n++)
+            {
+                sum += power / (2 * n + 1);
+                power = power * z2;
+            }
+            return Ln2 * k + sum * 2;
         }
 
         public static Fixed64 Sin(Fixed64 angle)
