@@ -133,6 +133,7 @@ namespace SELRENEX.Spark
 				return new List<EULAData>(mEULAs);
 			}
 		}
+		public IList<SparkEntitlement> Entitlements { get { return new List<SparkEntitlement>(mEntitlements); } }
 
         public int ClockSkew { get { return mClockSkew; } }
         int mClockSkew;
