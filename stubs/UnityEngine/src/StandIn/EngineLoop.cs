@@ -13,9 +13,10 @@ namespace UnityEngine.StandIn
         sealed class Invocation { public MonoBehaviour Owner; public string Method; public float Due; public float Repeat; }
         sealed class PendingDestroy { public Object Target; public float Due; }
 
-        static readonly List<MonoBehaviour> s_Scripts = new List<MonoBehaviour>();
-        static readonly HashSet<MonoBehaviour> s_Awakened = new HashSet<MonoBehaviour>();
-        static readonly HashSet<MonoBehaviour> s_Started = new HashSet<MonoBehaviour>();
+        static readonly List<object> s_Scripts = new List<object>();
+        static readonly HashSet<object> s_Awakened = new HashSet<object>();
+        static readonly HashSet<object> s_Started = new HashSet<object>();
+        static readonly Dictionary<object, GameObject> s_PlainHost = new Dictionary<object, GameObject>();
         static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
         static readonly List<Invocation> s_Invokes = new List<Invocation>();
         static readonly List<PendingDestroy> s_Destroy = new List<PendingDestroy>();
@@ -34,21 +35,21 @@ namespace UnityEngine.StandIn
         public static void Frame(float deltaTime)
         {
             Time.BeginFrame(deltaTime);
-            foreach (MonoBehaviour s in s_Scripts.ToArray()) RunStart(s);
+            foreach (object s in s_Scripts.ToArray()) RunStart(s);
             s_FixedAccumulator += Time.deltaTime;
             while (Time.fixedDeltaTime > 0f && s_FixedAccumulator >= Time.fixedDeltaTime)
             {
                 s_FixedAccumulator -= Time.fixedDeltaTime;
                 Time.fixedTime += Time.fixedDeltaTime;
                 Time.inFixedTimeStep = true;
-                foreach (MonoBehaviour s in Live()) Send(s, "FixedUpdate");
+                foreach (object s in Live()) Send(s, "FixedUpdate");
                 Time.inFixedTimeStep = false;
                 StepCoroutines(typeof(WaitForFixedUpdate));
             }
-            foreach (MonoBehaviour s in Live()) Send(s, "Update");
+            foreach (object s in Live()) Send(s, "Update");
             RunInvokes();
             StepCoroutines(null);
-            foreach (MonoBehaviour s in Live()) Send(s, "LateUpdate");
+            foreach (object s in Live()) Send(s, "LateUpdate");
             StepCoroutines(typeof(WaitForEndOfFrame));
             RunDestroys(false);
             Time.EndFrame();
@@ -61,7 +62,7 @@ namespace UnityEngine.StandIn
             GameObject.s_All.Clear();
             ScriptableObject.s_All.Clear();
             s_Scripts.Clear(); s_Awakened.Clear(); s_Started.Clear(); s_Coroutines.Clear(); s_Invokes.Clear();
-            s_Destroy.Clear(); s_KeepOnLoad.Clear(); s_FixedAccumulator = 0f; QuitRequested = false;
+            s_Destroy.Clear(); s_KeepOnLoad.Clear(); s_PlainHost.Clear(); s_FixedAccumulator = 0f; QuitRequested = false;
             Time.Reset();
         }
 
@@ -72,18 +73,52 @@ namespace UnityEngine.StandIn
                 if (!g.m_Destroyed && g.transform.parent == null && !s_KeepOnLoad.Contains(g)) g.DestroyNow();
         }
 
-        static IEnumerable<MonoBehaviour> Live()
+        /// <summary>Makes a script of the given type run on the given GameObject, as the engine would: a component is
+        /// added (Awake and OnEnable are called now), a ScriptableObject is created, any other script is attached.</summary>
+        public static object Create(Type type, GameObject host)
         {
-            foreach (MonoBehaviour s in s_Scripts.ToArray())
-                if (!s.m_Destroyed && s_Started.Contains(s) && s.isActiveAndEnabled) yield return s;
+            if (typeof(Component).IsAssignableFrom(type)) return host.AddComponent(type);
+            if (typeof(ScriptableObject).IsAssignableFrom(type)) return ScriptableObject.CreateInstance(type);
+            object script = Activator.CreateInstance(type, true);
+            Attach(script, host);
+            return script;
         }
 
-        static void RunStart(MonoBehaviour s)
+        /// <summary>Runs a script that is no component (a logic graph driven by its GameObject): its SetParent(GameObject)
+        /// is called if it has one, then Awake and OnEnable now, Start, Update and LateUpdate with the frames, as long as
+        /// the GameObject lives and is active.</summary>
+        public static void Attach(object script, GameObject host)
         {
-            if (s.m_Destroyed || s_Started.Contains(s) || !s_Awakened.Contains(s) || !s.isActiveAndEnabled) return;
+            s_PlainHost[script] = host;
+            s_Scripts.Add(script);
+            MethodInfo m = Find(script.GetType(), "SetParent", 1);
+            if (m != null && m.GetParameters()[0].ParameterType.IsAssignableFrom(typeof(GameObject))) Invoke(script, m, new object[] { host });
+            s_Awakened.Add(script);
+            Send(script, "Awake");
+            Send(script, "OnEnable");
+        }
+
+        static bool IsLive(object s)
+        {
+            MonoBehaviour mb = s as MonoBehaviour;
+            if (mb != null) return !mb.m_Destroyed && mb.isActiveAndEnabled;
+            GameObject g;
+            return s_PlainHost.TryGetValue(s, out g) && !g.m_Destroyed && g.activeInHierarchy;
+        }
+
+        static IEnumerable<object> Live()
+        {
+            foreach (object s in s_Scripts.ToArray())
+                if (s_Started.Contains(s) && IsLive(s)) yield return s;
+        }
+
+        static void RunStart(object s)
+        {
+            if (s_Started.Contains(s) || !s_Awakened.Contains(s) || !IsLive(s)) return;
             s_Started.Add(s);
             IEnumerator e = Send(s, "Start") as IEnumerator;
-            if (e != null) StartCoroutine(s, e);
+            MonoBehaviour mb = s as MonoBehaviour;
+            if (e != null && mb != null) StartCoroutine(mb, e);
         }
 
         internal static void ComponentAdded(Component c)
@@ -175,7 +210,7 @@ namespace UnityEngine.StandIn
             return m;
         }
 
-        static object Send(MonoBehaviour s, string method)
+        static object Send(object s, string method)
         {
             MethodInfo m = Find(s.GetType(), method, 0);
             if (m == null) return null;

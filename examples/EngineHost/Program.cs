@@ -1,0 +1,88 @@
+// The host example: it does the engine's part for one script of parts 006 and 007 through the engine stand-in.
+//   dotnet run --project examples/EngineHost [ClassName] [--frames N] [--dt SECONDS]
+// ClassName defaults to the program's start class, SELRENEX.Unity.Game.Main. A MonoBehaviour is added to a new
+// GameObject (the engine calls Awake and OnEnable then); an ECS system is created in the default world; any other
+// script (a logic graph) is attached to a new GameObject. Then each frame calls Start once, FixedUpdate, Update,
+// LateUpdate and the coroutines, and advances Time. Exit code: 0 when the frames ran without an exception,
+// 1 when a script threw, 2 when the class is not in the build.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.StandIn;
+
+namespace EngineHost
+{
+    internal static class Program
+    {
+        static readonly string[] GameAssemblies = { "SELRENEX.Unity.Game", "SELRENEX" };
+
+        static int Main(string[] args)
+        {
+            string className = "SELRENEX.Unity.Game.Main";
+            int frames = 3;
+            float dt = 1f / 60f;
+            for (int i = 0; i < args.Length; i++)
+            {
+                if (args[i] == "--frames" && i + 1 < args.Length) frames = int.Parse(args[++i], CultureInfo.InvariantCulture);
+                else if (args[i] == "--dt" && i + 1 < args.Length) dt = float.Parse(args[++i], CultureInfo.InvariantCulture);
+                else if (args[i].StartsWith("--")) { Console.Error.WriteLine("usage: EngineHost [ClassName] [--frames N] [--dt SECONDS]"); return 2; }
+                else className = args[i];
+            }
+
+            Type type = FindType(className);
+            if (type == null)
+            {
+                Console.Error.WriteLine(className + " is not in the build: its file is still out of its project (see README.md, \"Not yet in the build\").");
+                return 2;
+            }
+
+            int exceptions = 0;
+            Application.logMessageReceived += (text, stack, kind) => { if (kind == LogType.Exception) exceptions++; };
+            int frame = 0;
+            List<string> calls = new List<string>();
+            EngineLoop.Trace = call => calls.Add(call);
+
+            Console.WriteLine("Host: running " + type.FullName + " from " + type.Assembly.GetName().Name + " for " + frames + " frame(s)");
+            GameObject host = new GameObject(type.Name);
+            object script = EngineLoop.Create(type, host);
+            Flush("created", calls);
+            for (frame = 1; frame <= frames && !EngineLoop.QuitRequested; frame++)
+            {
+                EngineLoop.Frame(dt);
+                Flush("frame " + frame + " (t=" + Time.time.ToString("0.000", CultureInfo.InvariantCulture) + ")", calls);
+            }
+            Console.WriteLine("Host: " + (frame - 1) + " frame(s) ran" + (EngineLoop.QuitRequested ? ", the game asked to quit" : "") +
+                ", " + exceptions + " exception(s); " + type.Name + (script is UnityEngine.Object && (UnityEngine.Object)script == null ? " was destroyed" : " is alive"));
+            return exceptions == 0 ? 0 : 1;
+        }
+
+        static void Flush(string when, List<string> calls)
+        {
+            Console.WriteLine("Host: " + when + ": " + (calls.Count == 0 ? "no script calls" : string.Join(", ", calls)));
+            calls.Clear();
+        }
+
+        static Type FindType(string name)
+        {
+            Type found = null;
+            foreach (string an in GameAssemblies)
+            {
+                Assembly a;
+                try { a = Assembly.Load(an); } catch (Exception) { continue; }
+                Type t = a.GetType(name, false);
+                if (t != null) return t;
+                if (name.IndexOf('.') < 0)
+                    foreach (Type c in SafeTypes(a)) if (c.Name == name && found == null) found = c;
+            }
+            return found;
+        }
+
+        static Type[] SafeTypes(Assembly a)
+        {
+            try { return a.GetTypes(); }
+            catch (ReflectionTypeLoadException e) { return Array.FindAll(e.Types, t => t != null); }
+        }
+    }
+}
