@@ -3,11 +3,13 @@
 // ClassName defaults to the program's start class, SELRENEX.Unity.Game.Main. A MonoBehaviour is added to a new
 // GameObject (the engine calls Awake and OnEnable then); an ECS system is created in the default world; any other
 // script (a logic graph) is attached to a new GameObject. Then each frame calls Start once, FixedUpdate, Update,
-// LateUpdate and the coroutines, and advances Time. Exit code: 0 when the frames ran without an exception,
-// 1 when a script threw, 2 when the class is not in the build.
+// LateUpdate and the coroutines, and advances Time. Application.dataPath is part 006's folder, where the game's
+// Data/ lies. Exit code: 0 when the frames ran without an exception, 1 when a script threw, 2 when the class is
+// not in the build.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.StandIn;
@@ -38,6 +40,10 @@ namespace EngineHost
                 return 2;
             }
 
+            // the game's data folder is part 006's folder (its Data/ lies there)
+            string root = FindRepositoryRoot();
+            if (root != null) Application.dataPath = Path.Combine(root, "006_SELRENEXUnityGame");
+
             int exceptions = 0;
             Application.logMessageReceived += (text, stack, kind) => { if (kind == LogType.Exception) exceptions++; };
             int frame = 0;
@@ -62,6 +68,14 @@ namespace EngineHost
         {
             Console.WriteLine("Host: " + when + ": " + (calls.Count == 0 ? "no script calls" : string.Join(", ", calls)));
             calls.Clear();
+        }
+
+        static string FindRepositoryRoot()
+        {
+            foreach (string start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
+                for (DirectoryInfo d = new DirectoryInfo(start); d != null; d = d.Parent)
+                    if (File.Exists(Path.Combine(d.FullName, "SELRENEX.sln"))) return d.FullName;
+            return null;
         }
 
         static Type FindType(string name)

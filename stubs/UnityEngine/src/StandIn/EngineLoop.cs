@@ -78,23 +78,24 @@ namespace UnityEngine.StandIn
         public static object Create(Type type, GameObject host)
         {
             if (typeof(Component).IsAssignableFrom(type)) return host.AddComponent(type);
-            if (typeof(ScriptableObject).IsAssignableFrom(type)) return ScriptableObject.CreateInstance(type);
-            object script = Activator.CreateInstance(type, true);
+            if (typeof(ScriptableObject).IsAssignableFrom(type) && Find(type, "SetParent", 1) == null && Find(type, "Update", 0) == null)
+                return ScriptableObject.CreateInstance(type);
+            object script = typeof(ScriptableObject).IsAssignableFrom(type) ? ScriptableObject.Make(type) : Activator.CreateInstance(type, true);
             Attach(script, host);
             return script;
         }
 
-        /// <summary>Runs a script that is no component (a logic graph driven by its GameObject): its SetParent(GameObject)
-        /// is called if it has one, then Awake and OnEnable now, Start, Update and LateUpdate with the frames, as long as
-        /// the GameObject lives and is active.</summary>
+        /// <summary>Runs a script that is no component (a logic graph driven by its GameObject, as its component would):
+        /// Awake, then SetParent(GameObject) if it has one, then OnEnable now; Start, Update and LateUpdate with the
+        /// frames, as long as the GameObject lives and is active.</summary>
         public static void Attach(object script, GameObject host)
         {
             s_PlainHost[script] = host;
             s_Scripts.Add(script);
-            MethodInfo m = Find(script.GetType(), "SetParent", 1);
-            if (m != null && m.GetParameters()[0].ParameterType.IsAssignableFrom(typeof(GameObject))) Invoke(script, m, new object[] { host });
             s_Awakened.Add(script);
             Send(script, "Awake");
+            MethodInfo m = Find(script.GetType(), "SetParent", 1);
+            if (m != null && m.GetParameters()[0].ParameterType.IsAssignableFrom(typeof(GameObject))) Invoke(script, m, new object[] { host });
             Send(script, "OnEnable");
         }
 

@@ -42,9 +42,12 @@ namespace UnityEngine
         public static string version { get; set; } = "1.0";
         public static string unityVersion { get { return "stand-in"; } }
         public static string buildGUID { get { return string.Empty; } }
-        public static string dataPath { get { return Dir("Data"); } }
-        public static string streamingAssetsPath { get { return Dir(Path.Combine("Data", "StreamingAssets")); } }
-        public static string persistentDataPath { get { return Dir(Path.Combine("Persistent", companyName, productName)); } }
+        static string s_DataPath, s_PersistentDataPath, s_StreamingAssetsPath;
+        /// <summary>Where the game's data lies; a host or a test may point it at a folder.</summary>
+        public static string dataPath { get { return s_DataPath ?? Path.Combine(s_Root, "Data"); } set { s_DataPath = value; } }
+        public static string streamingAssetsPath { get { return s_StreamingAssetsPath ?? Path.Combine(dataPath, "StreamingAssets"); } set { s_StreamingAssetsPath = value; } }
+        /// <summary>Where the game writes its saves and settings; a host or a test may point it at a folder.</summary>
+        public static string persistentDataPath { get { return s_PersistentDataPath ?? Dir(Path.Combine("Persistent", companyName, productName)); } set { s_PersistentDataPath = value; } }
         public static string temporaryCachePath { get { return Dir("Temp"); } }
         public static string consoleLogPath { get { return Path.Combine(Dir("Logs"), "Player.log"); } }
         static string Dir(string sub) { string p = Path.Combine(s_Root, sub); Directory.CreateDirectory(p); return p; }

@@ -18,10 +18,15 @@ namespace UnityEngine
         }
         public static ScriptableObject CreateInstance(Type type)
         {
+            ScriptableObject so = Make(type);
+            so.Call("Awake"); so.Call("OnEnable");
+            return so;
+        }
+        internal static ScriptableObject Make(Type type)
+        {
             ScriptableObject so = (ScriptableObject)Activator.CreateInstance(type, true);
             so.name = string.Empty;
             s_All.Add(so);
-            so.Call("Awake"); so.Call("OnEnable");
             return so;
         }
         static Type[] SafeTypes(Assembly a) { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return Array.FindAll(e.Types, t => t != null); } }

@@ -1,0 +1,74 @@
+// Stand-in for the game engine (UnityEngine.Resources, TextAsset): a resource is a file under Application.dataPath's
+// Resources folder; a text file loads as a TextAsset and a .json file as a ScriptableObject of the asked type.
+// Anything else is not there, and Load returns null.
+using System;
+using System.IO;
+using System.Text;
+
+namespace UnityEngine
+{
+    public class TextAsset : Object
+    {
+        readonly byte[] m_Bytes;
+        public TextAsset() : this(string.Empty) { }
+        public TextAsset(string text) { m_Bytes = Encoding.UTF8.GetBytes(text ?? string.Empty); }
+        internal TextAsset(byte[] bytes) { m_Bytes = bytes; }
+        public string text { get { return Encoding.UTF8.GetString(m_Bytes); } }
+        public byte[] bytes { get { return m_Bytes; } }
+        public override string ToString() { return text; }
+    }
+
+    public class ResourceRequest : AsyncOperation
+    {
+        public Object asset { get; internal set; }
+    }
+
+    public static class Resources
+    {
+        static readonly string[] Extensions = { ".json", ".txt", ".bytes", ".xml", ".csv" };
+
+        public static Object Load(string path) { return Load(path, typeof(Object)); }
+        public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
+        public static Object Load(string path, Type systemTypeInstance)
+        {
+            string root = Path.Combine(Application.dataPath, "Resources");
+            foreach (string ext in Extensions)
+            {
+                string file = Path.Combine(root, path + ext);
+                if (!File.Exists(file)) continue;
+                if (typeof(ScriptableObject).IsAssignableFrom(systemTypeInstance) && ext == ".json")
+                {
+                    ScriptableObject so = ScriptableObject.CreateInstance(systemTypeInstance);
+                    JsonUtility.FromJsonOverwrite(File.ReadAllText(file), so);
+                    so.name = Path.GetFileName(path);
+                    return so;
+                }
+                if (systemTypeInstance.IsAssignableFrom(typeof(TextAsset)))
+                    return new TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileName(path) };
+            }
+            return null;
+        }
+        public static T[] LoadAll<T>(string path) where T : Object
+        {
+            string dir = Path.Combine(Application.dataPath, "Resources", path);
+            if (!Directory.Exists(dir)) return new T[0];
+            System.Collections.Generic.List<T> r = new System.Collections.Generic.List<T>();
+            foreach (string f in Directory.GetFiles(dir))
+            {
+                T o = Load<T>(Path.Combine(path, Path.GetFileNameWithoutExtension(f)));
+                if (o != null) r.Add(o);
+            }
+            return r.ToArray();
+        }
+        public static ResourceRequest LoadAsync(string path) { return LoadAsync(path, typeof(Object)); }
+        public static ResourceRequest LoadAsync<T>(string path) where T : Object { return LoadAsync(path, typeof(T)); }
+        public static ResourceRequest LoadAsync(string path, Type type)
+        {
+            ResourceRequest r = new ResourceRequest { asset = Load(path, type) };
+            r.Complete();
+            return r;
+        }
+        public static void UnloadAsset(Object assetToUnload) { }
+        public static AsyncOperation UnloadUnusedAssets() { AsyncOperation op = new AsyncOperation(); op.Complete(); return op; }
+    }
+}
