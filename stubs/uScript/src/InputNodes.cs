@@ -1,5 +1,5 @@
 // Stand-in for the visual-scripting runtime (uScript): the nodes and the event component that read input, lock the
-// cursor, show labels and spawn prefabs from the resources.
+// cursor and spawn prefabs from the resources.
 using System;
 using UnityEngine;
 
@@ -78,48 +78,5 @@ public class uScriptAct_OnInputEventFilter : uScriptLogic
     public void In(KeyCode KeyCode)
     {
         KeyDown = Input.GetKeyDown(KeyCode);
-    }
-}
-
-/// <summary>Shows a text label for a time, or hides it; OnGUI counts the time down (nothing is drawn here).</summary>
-public class uScriptAct_PrintText : uScriptPassNode
-{
-    private string m_Text;
-    private float m_TimeLeft;
-    private bool m_Shown;
-
-    public void ShowLabel(string Text, int FontSize, FontStyle FontStyle, Color FontColor, TextAnchor textAnchor, int EdgePadding, float time)
-    {
-        m_Text = Text;
-        m_TimeLeft = time;
-        m_Shown = true;
-    }
-
-    public void HideLabel(string Text, int FontSize, FontStyle FontStyle, Color FontColor, TextAnchor textAnchor, int EdgePadding, float time)
-    {
-        m_Shown = false;
-    }
-
-    public void ShowLabel(string Text, int FontSize, FontStyle FontStyle, Color FontColor, TextAnchor textAnchor, float EdgePadding, float time)
-    {
-        ShowLabel(Text, FontSize, FontStyle, FontColor, textAnchor, (int)EdgePadding, time);
-    }
-
-    public void HideLabel(string Text, int FontSize, FontStyle FontStyle, Color FontColor, TextAnchor textAnchor, float EdgePadding, float time)
-    {
-        HideLabel(Text, FontSize, FontStyle, FontColor, textAnchor, (int)EdgePadding, time);
-    }
-
-    public void OnGUI()
-    {
-        if (!m_Shown) return;
-        if (m_TimeLeft > 0f)
-        {
-            m_TimeLeft -= Time.deltaTime;
-            if (m_TimeLeft <= 0f)
-            {
-                m_Shown = false;
-            }
-        }
     }
 }
