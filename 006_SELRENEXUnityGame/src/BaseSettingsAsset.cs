@@ -18,6 +18,8 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public T Data => m_Data;
 
+        public T Value => m_Data;
+
         #endregion // Serialized Fields
     }
 }

@@ -23,6 +23,11 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField] public LocPair[] m_LanguagePairs;
 
+        /// <summary>The loc code of the language the game starts in.</summary>
+        [SerializeField] public string m_LanguageCode;
+
+        public string LanguageCode => m_LanguageCode;
+
         // This value in data became a constant by external request after they launched the game, so we can safely hard code this without harming ourselves.
         public const string m_spanishLatinAmerica = "SPANISH_LA";
         public const string m_chineseTraditional = "zh-TW";

@@ -212,7 +212,11 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Awake()
         {
+            Instance = this;
             Application.runInBackground = false;
+            mAddressablesHandle = Addressables.InitializeAsync();
+            OnAddressablesInitialized(mAddressablesHandle);
+            m_MainSettingsHandle.WaitForCompletion();
             InitializeServices(MainSettings);
         }
 
@@ -226,11 +230,13 @@ namespace SELRENEX.Unity.Game
         {
             mCoreServices = new ServiceContext();
             mGlobalServices = new ServiceContext();
+            mUpdateRegistry = new UpdateRegistry();
+            mCoreServices.Add<IUpdateService>(mUpdateRegistry);
 
             InitializeCoreWwiseServices(settings);
 
             InitializeLocalizationServices(settings);
-            InitializeAudioServices(settings.Audio);
+            InitializeAudioServices(settings.AudioServiceSettings);
 
             InitializeProfileServices(settings);
             InitializeControlsServices();
@@ -343,7 +349,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitializeCoreWwiseServices(MainSettings settings)
         {
-            AudioServiceSettings audioSettings = settings.Audio;
+            AudioServiceSettings audioSettings = settings.AudioServiceSettings;
 
             SetupWwiseProjectDataServices(audioSettings);
             InitializeWwiseInterface(audioSettings);
@@ -378,7 +384,7 @@ namespace SELRENEX.Unity.Game
 
             if (mLocalizationService.IsEnabled)
             {
-                string lang = settings.General.LanguageCode;
+                string lang = settings.LanguageSettings.LanguageCode;
                 mLocalizationService.SetLanguage(lang);
             }
 
@@ -414,8 +420,8 @@ namespace SELRENEX.Unity.Game
             {
                 MainSettings settings = Main.Instance.MainSettings;
 
-                Carbon.Audio.Unity.WwiseBankManager.Init(settings.Audio.SoundbankGlobalIDLoadOrder,
-                                                         settings.Audio.SoundbankPerLevelIDLoadOrder);
+                Carbon.Audio.Unity.WwiseBankManager.Init(settings.AudioServiceSettings.SoundbankGlobalIDLoadOrder,
+                                                         settings.AudioServiceSettings.SoundbankPerLevelIDLoadOrder);
 
                 // Force load barebone global banks synchronous, for animation preview.
                 wwiseAssetCacheManager.DecompressAllInRootPath(Carbon.Audio.Unity.WwiseBankManager.BaseBanks.Rooted());
@@ -433,8 +439,8 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitializeProfileServices(MainSettings settings)
         {
-            bool resetGameProfileSetting = settings.SaveLoad.ResetGameProfileSetting;
-            bool useInMemoryProgramProfile = settings.SaveLoad.UseInMemoryProgramProfile;
+            bool resetGameProfileSetting = settings.SaveLoadSettings.ResetGameProfileSetting;
+            bool useInMemoryProgramProfile = settings.SaveLoadSettings.UseInMemoryProgramProfile;
             {
                 mGlobalServices.Add<IProgramProfileProvider>(new ProgramProfileProvider(resetGameProfileSetting,
                                                                                         useInMemoryProgramProfile));
@@ -450,9 +456,9 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitializeSaveLoadServices(MainSettings settings)
         {
-            string locationName = settings.SaveLoad.GameDataLocation;
-            ushort numSaveGameSlots = settings.SaveLoad.NumberOfSaveGameSlots;
-            bool useInMemoryGameProfile = settings.SaveLoad.UseInMemoryGameProfile;
+            string locationName = settings.SaveLoadSettings.GameDataLocation;
+            ushort numSaveGameSlots = settings.SaveLoadSettings.NumberOfSaveGameSlots;
+            bool useInMemoryGameProfile = settings.SaveLoadSettings.UseInMemoryGameProfile;
             {
                 mCoreServices.Add<IPersistentStorageService>(new UnityPersistentStorageService());
                 mCoreServices.Add<IGameFileManager>(new GameFileManager());

@@ -267,6 +267,21 @@ namespace SELRENEX.Unity.Game
             }
         }
 
+        public GeneralSettings General
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                if (m_GeneralSettingsAsset == null)
+                {
+                    Debug.LogError("No General Settings Asset Loaded!");
+                    return default;
+                }
+
+                return m_GeneralSettingsAsset.Value;
+            }
+        }
+
         public HabSettings HabSettings
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -694,6 +709,9 @@ namespace SELRENEX.Unity.Game
         public ElementalSettingsAsset m_ElementalSettingsAsset;
 
         [SerializeField]
+        public GeneralSettingsAsset m_GeneralSettingsAsset;
+
+        [SerializeField]
         public HabSettingsAsset m_HabSettingsAsset;
 
         /// <summary>
@@ -701,7 +719,7 @@ namespace SELRENEX.Unity.Game
         /// type, would drop the serialized reference already stored under m_HauntingSettingsAsset.
         /// </summary>
         [SerializeField]
-        public HauntingSettingsAssset m_HauntingSettingsAsset;
+        public HauntingSettingsAsset m_HauntingSettingsAsset;
 
         [SerializeField]
         public HierarchySettingsAsset m_HierarchySettingsAsset;

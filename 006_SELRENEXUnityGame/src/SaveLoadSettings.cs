@@ -34,7 +34,23 @@ namespace SELRENEX.Unity.Game
 
         #endregion Load Settings
 
+        #region Profile Settings
+
+        [Header("Profiles")]
+        [SerializeField] public string m_GameDataLocation;
+        [SerializeField] public ushort m_NumberOfSaveGameSlots;
+        [SerializeField] public bool m_ResetGameProfileSetting;
+        [SerializeField] public bool m_UseInMemoryGameProfile;
+        [SerializeField] public bool m_UseInMemoryProgramProfile;
+
+        #endregion Profile Settings
+
         public AssetSaveKeyConfigAsset AssetSaveKeyConfigAsset => m_AssetSaveKeyConfigAsset;
+        public string GameDataLocation => m_GameDataLocation;
+        public ushort NumberOfSaveGameSlots => m_NumberOfSaveGameSlots;
+        public bool ResetGameProfileSetting => m_ResetGameProfileSetting;
+        public bool UseInMemoryGameProfile => m_UseInMemoryGameProfile;
+        public bool UseInMemoryProgramProfile => m_UseInMemoryProgramProfile;
         public FailedShipLoadSettings OnFailedShipLoad => m_OnFailedShipLoad;
         public SaveableObjectivesIndexes SaveableCheckpointIndexes => m_SaveableCheckpointIndexes;
     }

@@ -1,0 +1,13 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Events of the game's frame that Main raises.
+    /// </summary>
+    public static class GameEvents
+    {
+        /// <summary>Raised each frame before Main updates its services.</summary>
+        public class PreServiceUpdateEvents
+        {
+        }
+    }
+}

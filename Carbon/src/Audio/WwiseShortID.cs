@@ -1,0 +1,42 @@
+using System;
+
+namespace Carbon.Audio
+{
+    /// <summary>
+    /// The 32-bit id that the sound engine gives a named object: the FNV-1 hash of its lower-case name.
+    /// 0 is no id.
+    /// </summary>
+    [Serializable]
+    public struct WwiseShortID : IEquatable<WwiseShortID>
+    {
+        public uint mValue;
+
+        public WwiseShortID(uint value)
+        {
+            mValue = value;
+        }
+
+        public uint Value => mValue;
+
+        public bool IsValid => mValue != 0;
+
+        public static WwiseShortID Create(string name)
+        {
+            if (string.IsNullOrEmpty(name))
+                return default;
+
+            uint hash = 2166136261;
+            foreach (char c in name.ToLowerInvariant())
+            {
+                hash *= 16777619;
+                hash ^= (byte)c;
+            }
+            return new WwiseShortID(hash);
+        }
+
+        public bool Equals(WwiseShortID other) => mValue == other.mValue;
+        public override bool Equals(object obj) => obj is WwiseShortID other && Equals(other);
+        public override int GetHashCode() => (int)mValue;
+        public override string ToString() => mValue.ToString();
+    }
+}

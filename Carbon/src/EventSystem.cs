@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Carbon.Core.Events;
+
+namespace Carbon
+{
+    /// <summary>
+    /// The event system of the events declared in one assembly: an event raised is handed, in the
+    /// order of binding, to each handler bound to its exact type.
+    /// </summary>
+    public class EventSystem : IEventSystem
+    {
+        private readonly Dictionary<Type, List<Delegate>> mHandlers = new Dictionary<Type, List<Delegate>>();
+
+        public EventSystem(Assembly eventAssembly)
+        {
+            EventAssembly = eventAssembly;
+        }
+
+        public Assembly EventAssembly { get; }
+
+        public void BindEvent<T>(Action<T> handler)
+        {
+            if (!mHandlers.TryGetValue(typeof(T), out List<Delegate> handlers))
+                mHandlers[typeof(T)] = handlers = new List<Delegate>();
+            handlers.Add(handler);
+        }
+
+        public void UnbindEvent<T>(Action<T> handler)
+        {
+            if (mHandlers.TryGetValue(typeof(T), out List<Delegate> handlers))
+                handlers.Remove(handler);
+        }
+
+        public void RaiseEvent<T>(T ev)
+        {
+            if (!mHandlers.TryGetValue(typeof(T), out List<Delegate> handlers))
+                return;
+
+            // A handler may bind or unbind while the event is delivered.
+            foreach (Delegate handler in handlers.ToArray())
+                ((Action<T>)handler)(ev);
+        }
+    }
+}
