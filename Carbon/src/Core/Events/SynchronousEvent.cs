@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace Carbon.Core.Events
+{
+    /// <summary>
+    /// An event handled at once, in the frame that sends it. Its instances are pooled per type:
+    /// Get hands out a free one (or a new one) and Release resets it through OnEventReleased and
+    /// gives it back.
+    /// </summary>
+    public abstract class SynchronousEvent<T> where T : SynchronousEvent<T>, new()
+    {
+        private static readonly Stack<T> sPool = new Stack<T>();
+
+        private bool mIsReleased;
+
+        public static T Get()
+        {
+            T ev = sPool.Count > 0 ? sPool.Pop() : new T();
+            ev.mIsReleased = false;
+            return ev;
+        }
+
+        public static T GetEvent() => Get();
+
+        public static T GetPooledInstance() => Get();
+
+        public void Release()
+        {
+            if (mIsReleased)
+                return;
+
+            OnEventReleased();
+            mIsReleased = true;
+            sPool.Push((T)this);
+        }
+
+        /// <summary>Resets the event's fields before it goes back to the pool.</summary>
+        public virtual void OnEventReleased()
+        {
+        }
+    }
+}
