@@ -4,9 +4,9 @@ using System.Collections.Generic;
 namespace Carbon.Core.Services
 {
     /// <summary>
-    /// Holds services by the type they were added under. A service added later is handed to every
-    /// held service that uses its type (IUse), the new service receives the held services that it
-    /// uses, and an ISetUp service is set up once it is bound.
+    /// Holds services by the type they were added under, in the order added. A service added later
+    /// is handed to every held service that uses its type (IUse), the new service receives the held
+    /// services that it uses, and an ISetUp service is set up once it is bound.
     /// </summary>
     public class ServiceContext
     {
@@ -51,12 +51,24 @@ namespace Carbon.Core.Services
             throw new KeyNotFoundException("No service is registered as " + typeof(T).FullName + ".");
         }
 
+        /// <summary>
+        /// The service added under T, else the first held service that is a T (one added under an
+        /// interface is found by its class too).
+        /// </summary>
         public bool TryGet<T>(out T service) where T : class
         {
             if (mServices.TryGetValue(typeof(T), out object held))
             {
                 service = (T)held;
                 return true;
+            }
+            foreach (object candidate in mServices.Values)
+            {
+                if (candidate is T match)
+                {
+                    service = match;
+                    return true;
+                }
             }
             service = null;
             return false;

@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Carbon;
+using Carbon.Audio;
+using Carbon.Core;
+using Carbon.Core.Events;
+using Carbon.Core.Services;
+using Carbon.IO.PersistentStorage;
+using Carbon.IO.PersistentStorage.Unity;
+using Carbon.Persistence;
+using SELRENEX.Unity.Game;
+using Xunit;
+
+namespace SELRENEX.Start.Tests
+{
+    // The services that Main brings up in InitializeServices, each through the calls that Main and its
+    // services make.
+    public class StartServicesTests
+    {
+        static string GameDataFolder([System.Runtime.CompilerServices.CallerFilePath] string here = "")
+        {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", "006_SELRENEXUnityGame"));
+        }
+
+        interface IClock { }
+        class Clock : IClock { }
+        class ClockUser : IUse<IClock>, ISetUp
+        {
+            public IClock Bound;
+            public int SetUps;
+            public void Bind(IClock service) { Bound = service; }
+            public void Unbind(IClock service) { Bound = null; }
+            public void SetUp() { SetUps++; }
+            public void TearDown() { }
+        }
+
+        [Fact]
+        public void ServiceContextBindsUsersWhicheverIsAddedFirstAndFindsAServiceByItsClass()
+        {
+            ServiceContext early = new ServiceContext();
+            ClockUser userFirst = new ClockUser();
+            early.Add(userFirst);
+            Clock clock = new Clock();
+            early.Add<IClock>(clock);
+            Assert.Same(clock, userFirst.Bound);
+
+            ServiceContext late = new ServiceContext();
+            late.Add<IClock>(clock);
+            ClockUser userLast = new ClockUser();
+            late.Add(userLast);
+            Assert.Same(clock, userLast.Bound);
+            Assert.Equal(1, userLast.SetUps);
+
+            // Main adds the asset cache under its interface and asks for it by its class.
+            Assert.True(late.TryGet(out Clock byClass));
+            Assert.Same(clock, byClass);
+            Assert.False(late.TryGet(out StartServicesTests _));
+            Assert.Throws<KeyNotFoundException>(() => late.Get<IUpdateService>());
+        }
+
+        [Fact]
+        public void EventSystemDeliversAnEventToTheHandlersBoundToItsType()
+        {
+            EventSystem events = new EventSystem(TypeCache.GetSystemAssembly(typeof(IEventSystem)));
+            List<string> seen = new List<string>();
+            Action<GameEvents.PreServiceUpdateEvents> first = e => seen.Add("first");
+            Action<GameEvents.PreServiceUpdateEvents> second = e => seen.Add("second");
+            events.BindEvent(first);
+            events.BindEvent(second);
+            events.BindEvent<string>(e => seen.Add("other type"));
+
+            events.RaiseEvent(new GameEvents.PreServiceUpdateEvents());
+            events.UnbindEvent(first);
+            events.RaiseEvent(new GameEvents.PreServiceUpdateEvents());
+
+            Assert.Equal(new[] { "first", "second", "second" }, seen);
+        }
+
+        class CountEvent : SynchronousEvent<CountEvent>
+        {
+            public int Count;
+            public override void OnEventReleased() { Count = 0; }
+        }
+
+        [Fact]
+        public void ReleasedEventIsResetAndHandedOutAgainOnlyOnce()
+        {
+            CountEvent ev = CountEvent.Get();
+            ev.Count = 5;
+            ev.Release();
+            ev.Release();
+
+            Assert.Equal(0, ev.Count);
+            Assert.Same(ev, CountEvent.GetEvent());
+            Assert.NotSame(ev, CountEvent.GetPooledInstance());
+        }
+
+        class Counter : IUpdatable
+        {
+            public int Updates;
+            public void OnUpdate(float deltaTime, float unscaledDeltaTime) { Updates++; }
+        }
+
+        [Fact]
+        public void UpdateRegistryRunsEachGroupsSubscribersOnlyInThatGroup()
+        {
+            UpdateRegistry registry = new UpdateRegistry();
+            Counter pre = new Counter();
+            Counter post = new Counter();
+            int general = 0;
+            registry.Subscribe(pre, UpdateGroup.Pre);
+            registry.Subscribe(post);
+            registry.RegisterGeneralUpdateCallback(() => general++);
+
+            Assert.Equal(UpdatableState.Ready, registry.State);
+            registry.Enable();
+            registry.UpdateGroup(UpdateGroup.Pre, 0.1f, 0.1f);
+            registry.UpdateGroup(UpdateGroup.Post, 0.1f, 0.1f);
+            registry.UpdateGroup(UpdateGroup.Post, 0.1f, 0.1f);
+
+            Assert.Equal(UpdatableState.Processing, registry.State);
+            Assert.Equal(1, pre.Updates);
+            Assert.Equal(2, post.Updates);
+            Assert.Equal(2, general);
+        }
+
+        [Fact]
+        public void SoundProjectDataFindsTheShippedEventsByTheirIdsAndSkipsOtherObjects()
+        {
+            string projectFile = Path.Combine(GameDataFolder(), "Data", "Audio", "SoundbanksInfo.xml");
+            WwiseProjectDataService data = new WwiseProjectDataService(new FilePath(PathType.AbsoluteUnity, projectFile));
+            data.IncludeOnlyCues = true;
+            data.PreloadData();
+
+            Assert.True(data.TryGetWwiseEventData(WwiseShortID.Create("Play_Placeholder"), out WwiseProjectEvent ev));
+            Assert.Equal("Play_Placeholder", ev.Name);
+            Assert.False(data.TryGetWwiseEventData(WwiseShortID.Create("Init"), out _));
+            Assert.Empty(data.mOtherObjects);
+        }
+
+        [Fact]
+        public void GameProfileWritesASaveSlotToDiskAndReadsItBack()
+        {
+            string location = "StartTests-" + Guid.NewGuid().ToString("N");
+            ServiceContext core = new ServiceContext();
+            UnityPersistentStorageService storage = new UnityPersistentStorageService();
+            core.Add<IPersistentStorageService>(storage);
+            GameProfileProvider profile = new GameProfileProvider(location, 2, false);
+            core.Add<IGameProfileProvider>(profile);
+            try
+            {
+                byte[] save = { 1, 2, 3, 250 };
+                profile.Save(1, save);
+
+                Assert.True(File.Exists(storage.GetFilePath(location, GameProfileProvider.SlotFileName(1))));
+                Assert.True(profile.TryLoad(1, out byte[] read));
+                Assert.Equal(save, read);
+                Assert.False(profile.TryLoad(0, out _));
+                Assert.Throws<ArgumentOutOfRangeException>(() => profile.Save(2, save));
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(storage.GetFilePath(location, "x")), true);
+            }
+        }
+    }
+}
