@@ -1,0 +1,14 @@
+namespace SELRENEX.Game.AI
+{
+    /// <summary>
+    /// Names an AI commander needs: the labels that tell interceptor and bomber types apart and the
+    /// abilities that launch them.
+    /// </summary>
+    internal class AISettings
+    {
+        public string InterceptorLabel = "Interceptor";
+        public string BomberLabel = "Bomber";
+        public string CommandInterceptorLaunch = "LaunchInterceptors";
+        public string CommandBomberLaunch = "LaunchBombers";
+    }
+}

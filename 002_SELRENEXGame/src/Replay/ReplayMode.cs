@@ -1,0 +1,12 @@
+namespace SELRENEX.Game.Replay
+{
+    /// <summary>
+    /// Whether the game is recorded or played back from a recording, or neither.
+    /// </summary>
+    internal enum ReplayMode
+    {
+        None,
+        Recording,
+        Playback
+    }
+}
