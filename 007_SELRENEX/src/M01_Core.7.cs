@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using MissionEvents = LogicNode_MissionEvents.MissionEvents;
 using TriggerMessage = MissionHelper.TriggerMessage;
 using RemoteEventNested = LogicNode_RemoteEvent.RemoteEventNested;
-[NodePath("Graphs")]
-[FriendlyName("Untitled")]
-[System.SerializableAttribute]
 public partial class M01_Core : uScriptLogic
 {
 

@@ -3,9 +3,6 @@ using System;
 using System.Collections.Generic;
 
 
-[FriendlyName("Untitled", "")]
-[System.Serializable]
-[NodePath("Graphs")]
 public partial class M01_Gameplay : uScriptLogic
 {
     private void Relay_SendCustomEvent_192()

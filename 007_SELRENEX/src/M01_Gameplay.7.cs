@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class M01_Gameplay : uScriptLogic
 {
    // Methods

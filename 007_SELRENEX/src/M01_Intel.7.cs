@@ -674,22 +674,6 @@ public partial class M01_Intel : uScriptLogic
       Relay_RemoteEvent_122();
    }
 
-   /// <summary>
-   /// Node 125 shares CamToken6 with node 83. If both sequences run, the later callback replaces
-   /// the earlier token.
-   /// </summary>
-   private void uIntelCamBegin2_OnAfterCameraMovement_125(object o, System.EventArgs e)
-   {
-      local_CamToken6_SELRENEX_Unity_Game_World_UserCamera_CinematicControllerToken = logic_uIntelCamBegin2_camToken_125;
-      Relay_OnAfterCameraMovement_125();
-   }
-
-   private void uIntelCamBegin2_OnAfterDuration_125(object o, System.EventArgs e)
-   {
-      local_CamToken6_SELRENEX_Unity_Game_World_UserCamera_CinematicControllerToken = logic_uIntelCamBegin2_camToken_125;
-      Relay_OnAfterDuration_125();
-   }
-
    private void uIntelCamFinish2_OnAfterCameraMovement_128(object o, System.EventArgs e)
    {
       Relay_OnAfterCameraMovement_128();
@@ -698,21 +682,6 @@ public partial class M01_Intel : uScriptLogic
    private void RemoteEventNested_RemoteEvent_133(object o, RemoteEventNested.LogicEventArgs e)
    {
       Relay_RemoteEvent_133();
-   }
-
-   /// <summary>
-   /// Node 138 writes CamToken1, both after movement and after duration.
-   /// </summary>
-   private void uIntelCamBegin2_OnAfterCameraMovement_138(object o, System.EventArgs e)
-   {
-      local_CamToken1_SELRENEX_Unity_Game_World_UserCamera_CinematicControllerToken = logic_uIntelCamBegin2_camToken_138;
-      Relay_OnAfterCameraMovement_138();
-   }
-
-   private void uIntelCamBegin2_OnAfterDuration_138(object o, System.EventArgs e)
-   {
-      local_CamToken1_SELRENEX_Unity_Game_World_UserCamera_CinematicControllerToken = logic_uIntelCamBegin2_camToken_138;
-      Relay_OnAfterDuration_138();
    }
 
    private void uSetTacticalOverlayAction_Out_144(object o, System.EventArgs e)
@@ -1128,31 +1097,6 @@ public partial class M01_Intel : uScriptLogic
    private void uExecutionLock_Unlocked_270(object o, System.EventArgs e)
    {
       Relay_Unlocked_270();
-   }
-
-   private void uBeginIntelSequence_Out_273(object o, System.EventArgs e)
-   {
-      Relay_Out_273();
-   }
-
-   /// <summary>
-   /// Both move-to-object nodes (274 and 280) write the same CamToken local. The step after each
-   /// one sees the token from the move that finished last.
-   /// </summary>
-   private void uIntelCamMoveToGameObject3_OnAfterCameraMovement_274(object o, System.EventArgs e)
-   {
-      local_CamToken_SELRENEX_Unity_Game_World_UserCamera_CinematicControllerToken = logic_uIntelCamMoveToGameObject3_camToken_274;
-      Relay_OnAfterCameraMovement_274();
-   }
-
-   /// <summary>
-   /// Node 280 overwrites the token left by node 274, so anything that needs 274's token must read
-   /// it before 280 finishes.
-   /// </summary>
-   private void uIntelCamMoveToGameObject3_OnAfterCameraMovement_280(object o, System.EventArgs e)
-   {
-      local_CamToken_SELRENEX_Unity_Game_World_UserCamera_CinematicControllerToken = logic_uIntelCamMoveToGameObject3_camToken_280;
-      Relay_OnAfterCameraMovement_280();
    }
 
    /// <summary>

@@ -17,11 +17,6 @@ public partial class M01_Intel : uScriptLogic
     /// </summary>
     void uIntelCamBegin2_OnAfterDuration_125(object o, System.EventArgs e) { local_CamToken2b_SELRENEX_Unity_Game_World_UserCamera_CinematicControllerToken = logic_uIntelCamBegin2_camToken_125; Relay_OnAfterDuration_125(); }
     /// <summary>
-    /// This finish node has no token output, so the event is only forwarded.
-    /// </summary>
-    void uIntelCamFinish2_OnAfterCameraMovement_128(object o, System.EventArgs e) { Relay_OnAfterCameraMovement_128(); }
-    void RemoteEventNested_RemoteEvent_133(object o, RemoteEventNested.LogicEventArgs e) { Relay_RemoteEvent_133(); }
-    /// <summary>
     /// This is the token for the third camera sequence, kept apart from the second one's. Finishing
     /// one sequence therefore does not overwrite the other's token.
     /// </summary>
@@ -31,89 +26,6 @@ public partial class M01_Intel : uScriptLogic
     /// leaves the local set before its relay runs.
     /// </summary>
     void uIntelCamBegin2_OnAfterDuration_138(object o, System.EventArgs e) { local_CamToken3_SELRENEX_Unity_Game_World_UserCamera_CinematicControllerToken = logic_uIntelCamBegin2_camToken_138; Relay_OnAfterDuration_138(); }
-    void uSetTacticalOverlayAction_Out_144(object o, System.EventArgs e) { Relay_Out_144(); }
-    void RemoteEventNested_RemoteEvent_154(object o, RemoteEventNested.LogicEventArgs e) { Relay_RemoteEvent_154(); }
-    void RemoteEventNested_RemoteEvent_162(object o, RemoteEventNested.LogicEventArgs e) { Relay_RemoteEvent_162(); }
-    void uUnlockResearch_Out_164(object o, System.EventArgs e) { Relay_Out_164(); }
-    void uIntelCamFinish2_OnAfterCameraMovement_169(object o, System.EventArgs e) { Relay_OnAfterCameraMovement_169(); }
-    void uIntelCamFinish3_OnAfterCameraMovement_178(object o, System.EventArgs e) { Relay_OnAfterCameraMovement_178(); }
-    void RemoteEventNested_RemoteEvent_193(object o, RemoteEventNested.LogicEventArgs e) { Relay_RemoteEvent_193(); }
-    /// <summary>
-    /// The Out, Locked and Unlocked events of each execution lock are relayed separately. A scene
-    /// only proceeds through the path its lock actually raises.
-    /// </summary>
-    void uExecutionLock_Out_203(object o, System.EventArgs e) { Relay_Out_203(); }
-    void uExecutionLock_Locked_203(object o, System.EventArgs e) { Relay_Locked_203(); }
-    void uExecutionLock_Unlocked_203(object o, System.EventArgs e) { Relay_Unlocked_203(); }
-    void uExecutionLock_Out_206(object o, System.EventArgs e) { Relay_Out_206(); }
-    void uExecutionLock_Locked_206(object o, System.EventArgs e) { Relay_Locked_206(); }
-    void uExecutionLock_Unlocked_206(object o, System.EventArgs e) { Relay_Unlocked_206(); }
-    void uExecutionLock_Out_207(object o, System.EventArgs e) { Relay_Out_207(); }
-    void uExecutionLock_Locked_207(object o, System.EventArgs e) { Relay_Locked_207(); }
-    void uExecutionLock_Unlocked_207(object o, System.EventArgs e) { Relay_Unlocked_207(); }
-    void uExecutionLock_Out_208(object o, System.EventArgs e) { Relay_Out_208(); }
-    void uExecutionLock_Locked_208(object o, System.EventArgs e) { Relay_Locked_208(); }
-    void uExecutionLock_Unlocked_208(object o, System.EventArgs e) { Relay_Unlocked_208(); }
-    void uExecutionLock_Out_209(object o, System.EventArgs e) { Relay_Out_209(); }
-    void uExecutionLock_Locked_209(object o, System.EventArgs e) { Relay_Locked_209(); }
-    void uExecutionLock_Unlocked_209(object o, System.EventArgs e) { Relay_Unlocked_209(); }
-    void uExecutionLock_Out_210(object o, System.EventArgs e) { Relay_Out_210(); }
-    void uExecutionLock_Locked_210(object o, System.EventArgs e) { Relay_Locked_210(); }
-    void uExecutionLock_Unlocked_210(object o, System.EventArgs e) { Relay_Unlocked_210(); }
-    void uExecutionLock_Out_211(object o, System.EventArgs e) { Relay_Out_211(); }
-    void uExecutionLock_Locked_211(object o, System.EventArgs e) { Relay_Locked_211(); }
-    void uExecutionLock_Unlocked_211(object o, System.EventArgs e) { Relay_Unlocked_211(); }
-    void uExecutionLock_Out_212(object o, System.EventArgs e) { Relay_Out_212(); }
-    void uExecutionLock_Locked_212(object o, System.EventArgs e) { Relay_Locked_212(); }
-    void uExecutionLock_Unlocked_212(object o, System.EventArgs e) { Relay_Unlocked_212(); }
-    void uExecutionLock_Out_213(object o, System.EventArgs e) { Relay_Out_213(); }
-    void uExecutionLock_Locked_213(object o, System.EventArgs e) { Relay_Locked_213(); }
-    void uExecutionLock_Unlocked_213(object o, System.EventArgs e) { Relay_Unlocked_213(); }
-    void RemoteEventNested_RemoteEvent_214(object o, RemoteEventNested.LogicEventArgs e) { Relay_RemoteEvent_214(); }
-    void uExecutionLock_Out_215(object o, System.EventArgs e) { Relay_Out_215(); }
-    void uExecutionLock_Locked_215(object o, System.EventArgs e) { Relay_Locked_215(); }
-    void uExecutionLock_Unlocked_215(object o, System.EventArgs e) { Relay_Unlocked_215(); }
-    void uLetterboxAction3_Out_227(object o, System.EventArgs e) { Relay_Out_227(); }
-    void uScriptAct_Toggle_OnOut_231(object o, System.EventArgs e) { Relay_OnOut_231(); }
-    void uScriptAct_Toggle_OffOut_231(object o, System.EventArgs e) { Relay_OffOut_231(); }
-    void uScriptAct_Toggle_ToggleOut_231(object o, System.EventArgs e) { Relay_ToggleOut_231(); }
-    void uExecutionLock_Out_239(object o, System.EventArgs e) { Relay_Out_239(); }
-    void uExecutionLock_Locked_239(object o, System.EventArgs e) { Relay_Locked_239(); }
-    void uExecutionLock_Unlocked_239(object o, System.EventArgs e) { Relay_Unlocked_239(); }
-    void uFabricEventAction4_Out_240(object o, System.EventArgs e) { Relay_Out_240(); }
-    void uFabricEventAction4_OnSequenceAdvanced_240(object o, System.EventArgs e) { Relay_OnSequenceAdvanced_240(); }
-    void uFabricEventAction4_OnClipEnded_240(object o, System.EventArgs e) { Relay_OnClipEnded_240(); }
-    void uFabricEventAction4_OnPostDelayComplete_240(object o, System.EventArgs e) { Relay_OnPostDelayComplete_240(); }
-    void uFabricEventAction4_Out_244(object o, System.EventArgs e) { Relay_Out_244(); }
-    void uFabricEventAction4_OnSequenceAdvanced_244(object o, System.EventArgs e) { Relay_OnSequenceAdvanced_244(); }
-    void uFabricEventAction4_OnClipEnded_244(object o, System.EventArgs e) { Relay_OnClipEnded_244(); }
-    void uFabricEventAction4_OnPostDelayComplete_244(object o, System.EventArgs e) { Relay_OnPostDelayComplete_244(); }
-    void uExecutionLock_Out_245(object o, System.EventArgs e) { Relay_Out_245(); }
-    void uExecutionLock_Locked_245(object o, System.EventArgs e) { Relay_Locked_245(); }
-    void uExecutionLock_Unlocked_245(object o, System.EventArgs e) { Relay_Unlocked_245(); }
-    void uExecutionLock_Out_248(object o, System.EventArgs e) { Relay_Out_248(); }
-    void uExecutionLock_Locked_248(object o, System.EventArgs e) { Relay_Locked_248(); }
-    void uExecutionLock_Unlocked_248(object o, System.EventArgs e) { Relay_Unlocked_248(); }
-    void uFabricEventAction4_Out_249(object o, System.EventArgs e) { Relay_Out_249(); }
-    void uFabricEventAction4_OnSequenceAdvanced_249(object o, System.EventArgs e) { Relay_OnSequenceAdvanced_249(); }
-    void uFabricEventAction4_OnClipEnded_249(object o, System.EventArgs e) { Relay_OnClipEnded_249(); }
-    void uFabricEventAction4_OnPostDelayComplete_249(object o, System.EventArgs e) { Relay_OnPostDelayComplete_249(); }
-    void uExecutionLock_Out_254(object o, System.EventArgs e) { Relay_Out_254(); }
-    void uExecutionLock_Locked_254(object o, System.EventArgs e) { Relay_Locked_254(); }
-    void uExecutionLock_Unlocked_254(object o, System.EventArgs e) { Relay_Unlocked_254(); }
-    void uFabricEventAction4_Out_255(object o, System.EventArgs e) { Relay_Out_255(); }
-    void uFabricEventAction4_OnSequenceAdvanced_255(object o, System.EventArgs e) { Relay_OnSequenceAdvanced_255(); }
-    void uFabricEventAction4_OnClipEnded_255(object o, System.EventArgs e) { Relay_OnClipEnded_255(); }
-    void uFabricEventAction4_OnPostDelayComplete_255(object o, System.EventArgs e) { Relay_OnPostDelayComplete_255(); }
-    void RemoteEventNested_RemoteEvent_258(object o, RemoteEventNested.LogicEventArgs e) { Relay_RemoteEvent_258(); }
-    void uExecutionLock_Out_261(object o, System.EventArgs e) { Relay_Out_261(); }
-    void uExecutionLock_Locked_261(object o, System.EventArgs e) { Relay_Locked_261(); }
-    void uExecutionLock_Unlocked_261(object o, System.EventArgs e) { Relay_Unlocked_261(); }
-    void uTriggerVolumeAction_OnTriggerEnter_269(object o, System.EventArgs e) { Relay_OnTriggerEnter_269(); }
-    void uTriggerVolumeAction_OnTriggerExit_269(object o, System.EventArgs e) { Relay_OnTriggerExit_269(); }
-    void uExecutionLock_Out_270(object o, System.EventArgs e) { Relay_Out_270(); }
-    void uExecutionLock_Locked_270(object o, System.EventArgs e) { Relay_Locked_270(); }
-    void uExecutionLock_Unlocked_270(object o, System.EventArgs e) { Relay_Unlocked_270(); }
     /// <summary>
     /// The token from the intel sequence start is saved here so a later finish step can hand the
     /// camera back through it.
@@ -121,7 +33,6 @@ public partial class M01_Intel : uScriptLogic
     void uBeginIntelSequence_Out_273(object o, System.EventArgs e) { local_CamToken6_SELRENEX_Unity_Game_World_UserCamera_CinematicControllerToken = logic_uBeginIntelSequence_camToken_273; Relay_Out_273(); }
     void uIntelCamMoveToGameObject3_OnAfterCameraMovement_274(object o, System.EventArgs e) { Relay_OnAfterCameraMovement_274(); }
     void uIntelCamMoveToGameObject3_OnAfterCameraMovement_280(object o, System.EventArgs e) { Relay_OnAfterCameraMovement_280(); }
-    void uFinishIntelSequence2_Out_281(object o, System.EventArgs e) { Relay_Out_281(); }
     /// <summary>
     /// Priming happens only on the OnAny entry. The more specific start entries below do nothing,
     /// so the listener is registered once for whichever start kind occurs.

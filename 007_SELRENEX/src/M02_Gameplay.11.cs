@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-[Serializable]
-[FriendlyName("M02_Gameplay","")][NodePath("Graphs")]
 public partial class M02_Gameplay : uScriptLogic
 {
     void uSpawnUnitInWorld2_Out_202(object o, System.EventArgs e)

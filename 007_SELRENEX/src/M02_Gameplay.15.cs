@@ -178,9 +178,6 @@ using uScript_uTriggerVolumes_SetKillNonPlayerState_Done = uScriptCode.uTriggerV
 using uScript_uTriggerVolumes_SetReboundState_Done = uScriptCode.uTriggerVolumes.SetReboundState.Done;
 using uScript_uTriggerVolumes_SetSnowState_Done = uScriptCode.uTriggerVolumes.SetSnowState.Done;
 
-[FriendlyName("M02_Gameplay")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class M02_Gameplay : uScriptLogic
 {		
    private void Relay_Open_526()

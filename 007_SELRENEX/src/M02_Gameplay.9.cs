@@ -10,9 +10,6 @@ using SELRENEX.Unity.Core.Data;
 using UnityEngine;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("M02_Gameplay","")]
 public partial class M02_Gameplay : uScriptLogic {
    public void OnDestroy(){
       logic_GetGameObjectPositionAsVector2_GetGameObjectPositionAsVector2_30.OnDestroy();

@@ -11,10 +11,7 @@ using UnityEngine;
 using SELRENEX.Unity.Core.Data;
 using uScript;
 
-[NodePath("Graphs")]
 
-[FriendlyName("", "")]
-[System.Serializable]
 public partial class M02_Gameplay2 : uScriptLogic
 {
 

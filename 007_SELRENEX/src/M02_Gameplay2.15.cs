@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("", "")]
-[System.Serializable]
 public partial class M02_Gameplay2 : uScriptLogic
 {
    /// <summary>

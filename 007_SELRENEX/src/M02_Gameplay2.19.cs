@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyName("", "")]
-[System.Serializable]
 public partial class M02_Gameplay2 : uScriptLogic
 {
     /// <summary>

@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
 
-[NodePath("Graphs")]
 
-[FriendlyNameAttribute("" , "")]
-[Serializable]
 public partial class M02_Gameplay2 : uScriptLogic
 {
    private void SyncUnityHooks()

@@ -5,8 +5,6 @@ using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Core;
 
-[FriendlyName("M03_NIS", "Mission start and completion, portrait actions, and objectives"), NodePath("Graphs")]
-[System.Serializable]
 public partial class M03_NIS : uScriptLogic
 {
    //functions

@@ -4,9 +4,6 @@ using Fabric;
 using SELRENEX.Game.Data;
 using UnityEngine;
 
-[System.Serializable]
-[FriendlyName("M03_NIS","Mission start and completion, portrait actions, and objectives")]
-[NodePath("Graphs")]
 public partial class M03_NIS : uScriptLogic
 {
    public void Awake()

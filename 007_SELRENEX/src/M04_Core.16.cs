@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 
 public partial class M04_Core : uScriptLogic
 {

@@ -4,10 +4,7 @@ using UnityEngine.UI;
 using Fabric;
 using SELRENEX.Unity.Game;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled", "ID_M04_KALASH1_HED_05_INT_19135")]
 public partial class M04_Gameplay2 : uScriptLogic
 {
     RemoteEventNested logic_RemoteEventNested_RemoteEventNested_1 = new RemoteEventNested();

@@ -1257,7 +1257,6 @@ public partial class M04_Gameplay2 : uScriptLogic
       private bool logic_uUpdateObjectiveAction2_silent_1190 = (bool) (false);
       private bool logic_uDelayReuseAction2_Run_1191 = (bool) (true);
       private int logic_uRepeaterAction3_numberOfRepeats_1194 = (int) 15;
-      private bool logic_uRepeaterAction3_Run_1194 = (bool) (true);
       private System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uAnyEntitiesAlive_entities_1195 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
       private bool logic_uExecutionLock_Run_1196 = (bool) (true);
       private bool logic_uPortraitAction2_Drive_1198 = (bool) (true);

@@ -10,7 +10,6 @@ using MovementEffects;
 [FriendlyName("", "")]
 [NodePath("Graphs")]
 
-[System.Serializable]
 public partial class M05_GaalsiInterceptors : uScriptLogic
 {
 	/// <summary>

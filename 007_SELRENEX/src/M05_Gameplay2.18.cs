@@ -4,9 +4,6 @@ using UnityEngine;
 using Entity = SELRENEX.Core.ComponentModel.Entity;
 using Random = UnityEngine.Random;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class M05_Gameplay2 : uScriptLogic
 {
 

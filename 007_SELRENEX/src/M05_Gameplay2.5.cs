@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using Fabric;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.SerializableAttribute()]
 public partial class M05_Gameplay2 : uScriptLogic
 {private void SyncEventListeners() {
         //snippet section used to setup event listeners at runtime

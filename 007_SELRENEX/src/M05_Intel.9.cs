@@ -3,14 +3,10 @@ using UnityEngine;
 
 public partial class M05_Intel : uScriptLogic
 {
-	private uScriptCustomEvent.SendGroup logic_uSendRemoteEventAction_sendGroup_389;
-	private UnityEngine.GameObject logic_uSendRemoteEventAction_EventSender_389;
 	/// <summary>
 	/// Set to true by TryLocking and Unlock so the lock's Run() is polled on later updates.
 	/// </summary>
 	private bool logic_uExecutionLock_Run_391;
-	private bool logic_uDelayReuseAction2_Run_393;
-	private bool logic_uPortraitAction2_Drive_394;
 	
 	/// <summary>
 	/// The event name is taken from the local string each call, so changes to that variable apply

@@ -410,7 +410,6 @@ public partial class M05_Intel : uScriptLogic
     private bool logic_uDelayReuseAction2_Run_379 = (bool)false;
     private uScriptCustomEvent.SendGroup logic_uSendRemoteEventAction_sendGroup_389;
     private UnityEngine.GameObject logic_uSendRemoteEventAction_EventSender_389;
-    private bool logic_uExecutionLock_Run_391 = (bool)true;
     private bool logic_uDelayReuseAction2_Run_393 = (bool)false;
     private bool logic_uPortraitAction2_Drive_394 = (bool)false;
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_177;

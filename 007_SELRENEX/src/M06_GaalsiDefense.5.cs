@@ -1,10 +1,7 @@
 using UnityEngine;
 using SELRENEX.Unity.Game;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("M06_GaalsiDefense", "Starhulls, base attack waves, and turrets")]
 public partial class M06_GaalsiDefense : uScriptLogic
 {
 

@@ -5,10 +5,7 @@ using UnityEngine;
 
 
 
-[System.Serializable]
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("M06_GaalsiOutpost", "Shipbreaker groups and initial Catamaran patrols")]
 
 
 

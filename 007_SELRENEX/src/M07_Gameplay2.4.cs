@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled","")]
 public partial class M07_Gameplay2 : uScriptLogic
 {
    /// <summary>

@@ -10,9 +10,6 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game;
 
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class M07_Intel : uScriptLogic
 {
 

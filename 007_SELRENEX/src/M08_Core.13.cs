@@ -2,9 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 
 
-[System.Serializable]
-[FriendlyName("M08_Core", "Gaalsien shipbreaking, Gaalsien carrier, trigger volume setup, and NIS VehicleAnims")]
-[NodePath("Graphs")]
 
 public partial class M08_Core : uScriptLogic
 {

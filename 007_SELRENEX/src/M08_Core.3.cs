@@ -8,9 +8,6 @@ using Fabric;
 /// M08_Core Generated from uScript
 /// M08_Core
 /// </summary>
-[System.Serializable]
-[FriendlyName("M08_Core", "Gaalsien shipbreaking, Gaalsien carrier, trigger volume setup, and NIS VehicleAnims")]
-[NodePath("Graphs")]
 public partial class M08_Core : uScriptLogic
 {
     /// <summary>

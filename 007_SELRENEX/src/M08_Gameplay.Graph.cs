@@ -3,10 +3,7 @@ using UnityEngine;
 
 
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyNameAttribute("M08_Gameplay", "Artifact football, artifact pickup, and VO for vehicles and shipbreaking")]
 public partial class M08_Gameplay : uScriptLogic
 {
     public void OnDestroy()

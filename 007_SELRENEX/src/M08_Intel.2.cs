@@ -18,10 +18,7 @@ using SELRENEX.Game;
 using SELRENEX.Unity.Core;
 using Fabric;
 
-[FriendlyName("M08_Intel","Intel sequences and objectives")]
-[NodePath("Graphs")]
 
-[System.Serializable]
 public partial class M08_Intel : uScriptLogic
 {
     private string local_0_System_String = "EnterIntelState_03";

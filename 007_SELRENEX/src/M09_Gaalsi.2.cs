@@ -4,11 +4,8 @@ using UnityEngine;
 using SELRENEX.Unity.Game;
 using uScriptRuntime;
 
-[FriendlyName("PatrolUnits","")]
-[NodePath("Graphs")]
 
-[System.SerializableAttribute()]
-public class M09_Gaalsi : uScriptLogic
+public partial class M09_Gaalsi : uScriptLogic
 {
 
    private string local_103_System_String = "SpawnArmies";

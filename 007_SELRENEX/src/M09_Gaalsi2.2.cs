@@ -5,9 +5,6 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Utility;
 using UnityEngine;
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "Ability_Common_Guard")]
 
 public partial class M09_Gaalsi2 : uScriptLogic
 {

@@ -11,9 +11,6 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Core.Data;
 
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "Ability_Common_Guard")]
-[Serializable]
 public partial class M09_Gaalsi2 : uScriptLogic
 {
 //functions

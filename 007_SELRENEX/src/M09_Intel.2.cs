@@ -5,10 +5,7 @@ using SELRENEX.Game.Data;
 using UnityEngine;
 
 
-[FriendlyNameAttribute("UntitledNeutralize the Gaalsien turrets so the Sakala's salvagers can access resources. ", "")]
-[NodePath("Graphs")]
-[System.Serializable]
-public class M09_Intel : uScriptLogic
+public partial class M09_Intel : uScriptLogic
 {
     private UnityEngine.Vector3 local_244_UnityEngine_Vector3 = new UnityEngine.Vector3(0f, 0f, 0f);
     private UnityEngine.Vector3 local_CameraInterpolateStart_UnityEngine_Vector3 = new UnityEngine.Vector3(0f, 0f, 0f);

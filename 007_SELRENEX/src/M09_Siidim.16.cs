@@ -8,9 +8,6 @@ using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
 
-[Serializable,
-FriendlyName("Untitled",""),
-NodePath("Graphs")]
 public partial class M09_Siidim : uScriptLogic
 {
 	/// <summary>

@@ -2,9 +2,6 @@ using System;
 using Fabric;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
 public partial class M10_Defenders2 : uScriptLogic
 {
    /// <summary>

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[FriendlyName("Untitled","")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class M10_Defenders2 : uScriptLogic
 {
  /// <summary>

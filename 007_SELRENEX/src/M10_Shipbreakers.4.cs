@@ -12,9 +12,6 @@ using SELRENEX.Unity.Game.AI;
 using SELRENEX.Unity.Game.Level;
 using UnityEngine;
 
-[Serializable]
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
 public partial class M10_Shipbreakers : uScriptLogic
    {
       public void Awake ()

@@ -174,7 +174,6 @@ public partial class M11_Gameplay : uScriptLogic
     private string logic_uFabricEventAction4_localizationID_52 = "Siidim Carrier Squadron 01";
     private EventAction logic_uFabricEventAction4_action_52 = EventAction.SetSwitch;
     private string logic_uFabricEventAction4_parameterName_52 = string.Empty;
-    private object logic_uFabricEventAction4_value_52 = (object)null;
     private uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_53 = new uScriptCon_Gate();
     private bool logic_uScriptCon_Gate_StartOpen_53 = (bool)true;
     private int logic_uScriptCon_Gate_AutoCloseCount_53 = (int)1;
@@ -186,7 +185,6 @@ public partial class M11_Gameplay : uScriptLogic
     private string logic_uFabricEventAction4_localizationID_57 = "Siidim Carrier Squadron 01";
     private EventAction logic_uFabricEventAction4_action_57 = EventAction.SetSwitch;
     private string logic_uFabricEventAction4_parameterName_57 = string.Empty;
-    private object logic_uFabricEventAction4_value_57 = (object)null;
     private uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_59 = new uScriptCon_Gate();
     private bool logic_uScriptCon_Gate_StartOpen_59 = (bool)true;
     private int logic_uScriptCon_Gate_AutoCloseCount_59 = (int)1;
@@ -196,7 +194,6 @@ public partial class M11_Gameplay : uScriptLogic
     private string logic_uFabricEventAction4_name_62 = "TutorialHUD";
     private string logic_uFabricEventAction4_localizationID_62 = "ID_M11_TIMER_CRUISER_UI_01";
     private string logic_uFabricEventAction4_parameterName_62 = "Fabric_PlayUI_M11_TimerStaging";
-    private object logic_uFabricEventAction4_value_62 = (object)null;
     private uEntityFactionFilter logic_uEntityFactionFilter_uEntityFactionFilter_66 = new uEntityFactionFilter();
     private int logic_uEntityFactionFilter_cid_66 = (int)1;
     private bool logic_uEntityFactionFilter_Out_66 = true;
@@ -801,7 +798,6 @@ public partial class M11_Gameplay : uScriptLogic
     private float logic_uCountdownAction_timeSeconds_377 = (float)150;
     private bool logic_uCountdownAction_isVisible_377 = (bool)true;
     private bool logic_uCountdownAction_hideOnComplete_377 = (bool)true;
-    private bool logic_uCountdownAction_useCallout_377 = (bool)false;
 
     public M11_Gameplay()
     {

@@ -14,8 +14,6 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Serialization;
 using UnityEngine;
 
-[FriendlyName("", ""),NodePath("Graphs")]
-[Serializable]
 public partial class M11_Intel : uScriptLogic
 {
     /// <summary>

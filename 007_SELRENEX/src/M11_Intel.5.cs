@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyName("", "")]
-[Serializable]
 public partial class M11_Intel : uScriptLogic
 {
    /// <summary>

@@ -39,9 +39,6 @@ using Fabric;
 using SELRENEX.Core;
 using Color = UnityEngine.Color;
 using Component = UnityEngine.Component;
-[FriendlyNameAttribute("M12_SiidimCarrier", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class M12_SiidimCarrier : uScriptLogic
 {
     /// <summary>

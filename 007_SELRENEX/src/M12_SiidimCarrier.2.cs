@@ -13,11 +13,8 @@ using CinemaDirector;
 /// <summary>
 //  M12_SiidimCarrier
 /// </summary>
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("M12_SiidimCarrier","")]
-public class M12_SiidimCarrier : uScriptLogic
+public partial class M12_SiidimCarrier : uScriptLogic
 {
     private string local_100_System_String = "StopPesterSquad";
     private string local_106_System_String = "SakalaDestroyed";

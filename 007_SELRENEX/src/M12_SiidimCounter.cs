@@ -8,7 +8,7 @@ using UnityEngine.UI;
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
 [System.Serializable]
-public class M12_SiidimCounter : uScriptLogic
+public partial class M12_SiidimCounter : uScriptLogic
 {
    private GameObject parentGameObject;
    private uScript_GUI thisScriptsOnGuiListener;

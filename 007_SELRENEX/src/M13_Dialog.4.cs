@@ -3,19 +3,6 @@ using UnityEngine;
 
 public partial class M13_Dialog : uScriptLogic
 {
-   /// <summary>
-   /// Set only in OnEnable and cleared only at the end of OnDisable, so it records whether this
-   /// graph's hooks are live between those two calls.
-   /// </summary>
-   bool m_RegisteredForEvents = false;
-   
-
-   /// <summary>
-   /// Each Run/Drive flag marks a node that has started but not finished; Update keeps calling that
-   /// node's relay every frame while the flag stays true, so a relay must clear its own flag when
-   /// the node completes or it runs forever.
-   /// </summary>
-   bool logic_uExecutionLock_Run_5 = false;
 
 
 
@@ -23,15 +10,7 @@ public partial class M13_Dialog : uScriptLogic
 
 
 
-   bool logic_uExecutionLock_Run_9 = false;
-
-
-
    bool logic_uPortraitAction2_Drive_10 = false;
-
-
-
-   bool logic_uExecutionLock_Run_12 = false;
 
 
 
@@ -49,23 +28,7 @@ public partial class M13_Dialog : uScriptLogic
 
 
 
-   bool logic_uExecutionLock_Run_29 = false;
-
-
-
-   bool logic_uExecutionLock_Run_32 = false;
-
-
-
-   bool logic_uExecutionLock_Run_34 = false;
-
-
-
    bool logic_uPortraitAction2_Drive_36 = false;
-
-
-
-   bool logic_uExecutionLock_Run_41 = false;
 
 
 
@@ -73,17 +36,7 @@ public partial class M13_Dialog : uScriptLogic
 
 
 
-
-   bool logic_uExecutionLock_Run_49 = false;
-
-
-
    bool logic_uPortraitAction2_Drive_51 = false;
-
-
-
-
-   bool logic_uPortraitAction2_Drive_55 = false;
 
 
 
@@ -96,24 +49,6 @@ public partial class M13_Dialog : uScriptLogic
 
 
 
-   bool logic_uExecutionLock_Run_61 = false;
-
-
-
-   bool logic_uExecutionLock_Run_63 = false;
-
-
-
-
-
-   bool logic_uDelayReuseAction2_Run_79 = false;
-
-
-
-   bool logic_uDelayReuseAction2_Run_80 = false;
-
-
-
    bool logic_uPortraitAction2_Drive_81 = false;
 
 
@@ -122,19 +57,7 @@ public partial class M13_Dialog : uScriptLogic
 
 
 
-
-   bool logic_uExecutionLock_Run_87 = false;
-
-
-
    bool logic_uPortraitAction2_Drive_89 = false;
-
-
-
-
-
-
-   bool logic_uExecutionLock_Run_100 = false;
 
 
 
@@ -147,11 +70,6 @@ public partial class M13_Dialog : uScriptLogic
 
 
 
-
-   bool logic_uExecutionLock_Run_110 = false;
-
-
-
    bool logic_uPortraitAction2_Drive_113 = false;
 
 
@@ -161,21 +79,7 @@ public partial class M13_Dialog : uScriptLogic
 
 
 
-   bool logic_uExecutionLock_Run_118 = false;
-
-
-
    bool logic_uPortraitAction2_Drive_120 = false;
-
-
-
-   bool logic_uExecutionLock_Run_121 = false;
-
-
-
-
-
-   bool logic_uDelayReuseAction2_Run_210 = false;
 
 
 
@@ -189,47 +93,7 @@ public partial class M13_Dialog : uScriptLogic
 
 
 
-   bool logic_uExecutionLock_Run_235 = false;
-
-
-
    bool logic_uPortraitAction2_Drive_237 = false;
-
-
-
-
-
-   /// <summary>
-   /// These nested-event and merge nodes are held for the graph's lifetime; OnEnable, OnDisable and
-   /// Update must each list every one of them, so a node added here needs a matching line in all
-   /// three methods.
-   /// </summary>
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_2 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_3 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_4 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_26 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_33 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_35 = new RemoteEventNested();
-   Mulitpass4 logic_Mulitpass4_Mulitpass4_37 = new Mulitpass4();
-   Mulitpass4 logic_Mulitpass4_Mulitpass4_38 = new Mulitpass4();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_45 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_66 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_68 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_69 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_71 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_72 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_74 = new RemoteEventNested();
-   Mulitpass4 logic_Mulitpass4_Mulitpass4_83 = new Mulitpass4();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_84 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_86 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_95 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_98 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_107 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_114 = new RemoteEventNested();
-   Mulitpass4 logic_Mulitpass4_Mulitpass4_116 = new Mulitpass4();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_122 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_166 = new RemoteEventNested();
-   RemoteEventNested logic_RemoteEventNested_RemoteEventNested_223 = new RemoteEventNested();
 #pragma warning disable 219, 162
 
    /// <summary>

@@ -20,9 +20,6 @@ using Fabric;
 using SELRENEX.Unity.Game.UI.Game.Misc;
 using SELRENEX.Unity.Game.AI;
 using selrenex_uScriptNode_BASE = uScriptLogic;
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
-[System.Serializable]
 public partial class M13_Gaalsi3 : uScriptLogic
 { 
 private void Relay_True_162()

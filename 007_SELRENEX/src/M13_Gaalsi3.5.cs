@@ -1,6 +1,3 @@
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
 public partial class M13_Gaalsi3 : uScriptLogic {
     public void Awake() {
         logic_RemoteEventNested_RemoteEventNested_1.Awake();

@@ -5,9 +5,6 @@ using SELRENEX.Core.Utility;
 using UnityEngine;
 using System;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class M13_Gaalsi3 : uScriptLogic
 {
 	public void OnDestroy()

@@ -7,9 +7,6 @@ using Fabric;
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName( "", "" )]
 public partial class M13_Gameplay2 : uScriptLogic
 {
 

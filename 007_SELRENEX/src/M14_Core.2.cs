@@ -404,7 +404,4 @@ public partial class M14_Core : uScriptLogic {
 	private GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_215 = new GameObject[] {};
 	private Vector3 logic_uScriptAct_SetGameObjectPosition_Position_215 = new Vector3();
 	private bool logic_uScriptAct_SetGameObjectPosition_Out_215 = true;
-
-	public M14_Core() {
-	}
 }

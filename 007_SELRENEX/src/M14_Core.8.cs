@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-[Serializable]
-[FriendlyNameAttribute("Untitled", "ArtifactAsset_04")]
-[NodePath("Graphs")]
 public partial class M14_Core : uScriptLogic
 {
     private void Relay_In_117()

@@ -13,9 +13,6 @@ using IEnumerator=System.Collections.IEnumerator;
 using String=System.String;
 using ArrayList=System.Collections.ArrayList;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class M14_Gameplay : uScriptLogic
 {
    /// <summary>

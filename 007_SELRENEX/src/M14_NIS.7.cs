@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
-[System.Serializable]
 public partial class M14_NIS : uScriptLogic
 {
     /// <summary>

@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 #pragma warning disable 108
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled","")]
 public partial class M14_Siidim1 : uScriptLogic
 {
    /// <summary>

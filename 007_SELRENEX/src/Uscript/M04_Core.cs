@@ -39,7 +39,6 @@ using CinemaDirector;
 using SELRENEX.Unity.Game.Scorestreaks;
 using MissionFlow.OfflineEvents;
 using MissionFlow.Tools;
-namespace Uscript {
 public partial class M04_Core : uScriptLogic {
     /// <summary>
     /// Brings every tracked GameObject slot's "_previous" shadow up to date with its current value.
@@ -335,5 +334,4 @@ public partial class M04_Core : uScriptLogic {
             local_632_UnityEngine_GameObject_previous = local_632_UnityEngine_GameObject;
         }
     }
-}
 }

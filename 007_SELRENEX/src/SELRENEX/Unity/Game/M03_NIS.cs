@@ -1,8 +1,6 @@
 using UnityEngine;
 using System;
 
-namespace SELRENEX.Unity.Game
-{
 	public partial class M03_NIS : uScriptLogic
 	{
 		/// <summary>
@@ -898,4 +896,3 @@ namespace SELRENEX.Unity.Game
 			logic_RemoteEventNested_RemoteEventNested_293.Prime(logic_RemoteEventNested_Name_293);
 		}
 	}
-}

@@ -10,8 +10,6 @@ using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Game;
 using SELRENEX.UI;
-namespace SELRENEX.Unity.Game
-{
   public partial class M12_Gameplay : uScriptLogic
   {
 /// <summary>
@@ -1026,4 +1024,3 @@ namespace SELRENEX.Unity.Game
       }
     }
   }
-}
