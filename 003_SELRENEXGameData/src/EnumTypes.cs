@@ -328,9 +328,9 @@ namespace SELRENEX.Game.Data
     /// Each small enum starts from zero, so an unset field takes its first member: None, Fast,
     /// BrakesOn, None and Front.
     /// </summary>
-    public enum TurnStyle { None, Controlled, Drift }
+    public enum TurnStyle { None, Controlled, Drift, NONE = None, TRACTION = Controlled, STANDARD = Controlled, DRIFT = Drift }
     public enum HoverTurnHeuristic { Fast, Short }
-    public enum DriftRecoverStyle { BrakesOn, Neutral, AccelerateOut }
+    public enum DriftRecoverStyle { BrakesOn, Neutral, AccelerateOut, Brake = BrakesOn, Accelerate = AccelerateOut }
     public enum LeashPositionReaggroConditions { None, TargetWithinLeashRange, TargetWithinLeashPlusWeaponRange }
     public enum RegionDirection { Front, Back, Lateral }
     /// <summary>

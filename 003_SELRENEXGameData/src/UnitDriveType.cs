@@ -13,5 +13,11 @@ namespace SELRENEX.Game.Data
         Tracked,
         Hover,
         Air,
+
+        // Names the maneuver code gives the same four drive types.
+        Traction = Wheeled, TIRE_STEER_X2 = Wheeled, TRACTION_LIKE = Wheeled,
+        Tank = Tracked, BoatHull = Tracked, TRACK_STEER = Tracked, CRAWL_LIKE = Tracked,
+        STEERABLE_THRUST = Air, SKIDRADER_LIKE = Air,
+        HOVER_360 = Hover, HOVER_LIKE = Hover,
     }
 }
