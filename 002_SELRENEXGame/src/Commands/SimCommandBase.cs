@@ -1,13 +1,19 @@
+using System;
+
+using SELRENEX.Core.IO.Streams;
 using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Game.Commands
 {
     /// <summary>
     /// A command that a commander gives to the simulation. The command router schedules it for a
-    /// frame in the command buffer, from which the simulation takes it when it runs that frame.
+    /// frame in the command buffer, from which the simulation takes it when it runs that frame, and
+    /// sends it to the other players, who read it back with ReadCommand.
     /// </summary>
     internal abstract class SimCommandBase
     {
+        private const byte kUnitGoalCommand = 1;
+
         protected SimCommandBase(CommanderID owner)
         {
             Owner = owner;
@@ -17,5 +23,29 @@ namespace SELRENEX.Game.Commands
         /// The commander that gave the command.
         /// </summary>
         public CommanderID Owner { get; private set; }
+
+        public void Write(BinaryStreamWriter writer)
+        {
+            if (!(this is UnitGoalCommand))
+            {
+                throw new NotSupportedException("No wire format for " + GetType().Name);
+            }
+            writer.Write(kUnitGoalCommand);
+            writer.Write(Owner.ID);
+            WriteContent(writer);
+        }
+
+        public static SimCommandBase ReadCommand(BinaryStreamReader reader)
+        {
+            byte kind = reader.ReadByte();
+            if (kind != kUnitGoalCommand)
+            {
+                throw new NotSupportedException("Unknown command kind " + kind);
+            }
+            CommanderID owner = new CommanderID(reader.ReadInt32());
+            return UnitGoalCommand.ReadContent(owner, reader);
+        }
+
+        protected abstract void WriteContent(BinaryStreamWriter writer);
     }
 }

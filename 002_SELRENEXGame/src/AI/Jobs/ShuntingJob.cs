@@ -8,6 +8,7 @@ using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Game.Utility;
+using Math = SELRENEX.Core.Utility.FixedPoint.Math;
 
 namespace SELRENEX.Game.AI.Jobs
 {

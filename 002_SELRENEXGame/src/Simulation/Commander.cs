@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Game.Data;
+
+namespace SELRENEX.Game.Simulation
+{
+    /// <summary>
+    /// A player or AI in the simulation: its id, team, director data and carriers. The first living
+    /// carrier is the commander's Carrier.
+    /// </summary>
+    public class Commander
+    {
+        private readonly List<Entity> mCarriers = new List<Entity>();
+
+        public Commander(CommanderID id, TeamID teamID, string name, CommanderDirectorAttributes director)
+        {
+            ID = id;
+            TeamID = teamID;
+            Name = name;
+            Director = director;
+            CurrentCommanderMode = CommanderMode.ToBeDefeated;
+        }
+
+        public CommanderID ID { get; private set; }
+        public TeamID TeamID { get; private set; }
+        public string Name { get; private set; }
+        public CommanderDirectorAttributes Director { get; private set; }
+        public CommanderMode CurrentCommanderMode { get; set; }
+        public bool HasSurrendered { get; set; }
+
+        public List<Entity> Carriers
+        {
+            get { return mCarriers; }
+        }
+
+        public Entity Carrier
+        {
+            get
+            {
+                foreach (Entity carrier in mCarriers)
+                {
+                    if (!Sim.IsEntityDead(carrier))
+                    {
+                        return carrier;
+                    }
+                }
+                return mCarriers.Count > 0 ? mCarriers[0] : Entity.None;
+            }
+        }
+    }
+}

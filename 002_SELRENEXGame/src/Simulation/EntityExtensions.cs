@@ -1,0 +1,38 @@
+using SELRENEX.Core.ComponentModel;
+
+namespace SELRENEX.Game.Simulation
+{
+    /// <summary>
+    /// Component access by class: the class's id comes from ComponentType.
+    /// </summary>
+    public static class EntityExtensions
+    {
+        public static T GetComponent<T>(this Entity entity)
+        {
+            return entity.GetComponent<T>(ComponentType.Of<T>());
+        }
+
+        public static bool HasComponent<T>(this Entity entity)
+        {
+            return entity.HasComponent(ComponentType.Of<T>());
+        }
+
+        public static void AddComponent<T>(this Entity entity, T component)
+        {
+            entity.AddComponent<T>(ComponentType.Of<T>(), component);
+        }
+
+        public static void RemoveComponent<T>(this Entity entity, int id)
+        {
+            entity.RemoveComponent(id);
+        }
+
+        /// <summary>
+        /// True for an entity that no longer exists or whose health has run out.
+        /// </summary>
+        public static bool IsEntityDead(this Entity entity)
+        {
+            return Sim.IsEntityDead(entity);
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Events;
+
+namespace SELRENEX.Game.Simulation
+{
+    /// <summary>
+    /// The running simulation: its entity store, its commanders and the events its frame posted.
+    /// The simulation that was made last is the current one (Instance).
+    /// </summary>
+    public sealed class Sim
+    {
+        private readonly List<EventBase> mPostedEvents = new List<EventBase>();
+
+        public Sim(IEntitySystem entitySystem, CommanderManager commanderManager)
+        {
+            EntitySystem = entitySystem;
+            CommanderManager = commanderManager;
+            Instance = this;
+        }
+
+        public static Sim Instance { get; private set; }
+
+        public IEntitySystem EntitySystem { get; private set; }
+
+        public CommanderManager CommanderManager { get; private set; }
+
+        /// <summary>
+        /// True for an entity that is not valid, no longer in the store, or whose health is spent.
+        /// </summary>
+        public static bool IsEntityDead(Entity entity)
+        {
+            if (!entity.IsValid() || Instance == null || !Instance.EntitySystem.ContainsEntity(entity))
+            {
+                return true;
+            }
+
+            Health health = entity.GetComponent<Health>(ComponentType.Health);
+            return health != null && health.CurrentHealth <= 0;
+        }
+
+        /// <summary>
+        /// The commander that owns the entity, or CommanderID.None for one that is not a unit.
+        /// </summary>
+        public static CommanderID GetEntityCommanderID(Entity entity)
+        {
+            if (!entity.IsValid())
+            {
+                return CommanderID.None;
+            }
+            Unit unit = entity.GetComponent<Unit>(ComponentType.Unit);
+            return unit != null ? unit.CommanderID : CommanderID.None;
+        }
+
+        public static void DestroyEntity(Entity entity)
+        {
+            if (Instance != null && Instance.EntitySystem.ContainsEntity(entity))
+            {
+                Instance.EntitySystem.DestroyEntity(entity);
+            }
+        }
+
+        /// <summary>
+        /// Queues an event of this frame for the listeners outside the simulation.
+        /// </summary>
+        public static void PostEvent(EventBase evt)
+        {
+            if (Instance != null)
+            {
+                Instance.mPostedEvents.Add(evt);
+            }
+        }
+
+        /// <summary>
+        /// Hands over the events posted so far and forgets them.
+        /// </summary>
+        public List<EventBase> TakePostedEvents()
+        {
+            List<EventBase> events = new List<EventBase>(mPostedEvents);
+            mPostedEvents.Clear();
+            return events;
+        }
+    }
+}
