@@ -1,3 +1,5 @@
+using SELRENEX.Core.Utility.FixedPoint;
+
 namespace SELRENEX.Game.Data
 {
     /// <summary>Threat a unit adds to the query tags of its group.</summary>
@@ -13,6 +15,10 @@ namespace SELRENEX.Game.Data
     /// <summary>One wavelet of a cruise speed or direction variation.</summary>
     public interface WaveletAttributes
     {
+        Fixed64 Amplitude { get; }
+
+        /// <summary>In seconds.</summary>
+        Fixed64 Period { get; }
     }
 
     /// <summary>Randomization applied to one cruise variation wavelet.</summary>

@@ -7,6 +7,8 @@ namespace SELRENEX.Core.Data
   {
     RunStateDataConversionAfter,
     RunStateDataConversionBefore,
-    DoNotRun
+    DoNotRun,
+    /// <summary>The class conversion runs first, as with RunStateDataConversionAfter.</summary>
+    First = RunStateDataConversionAfter
   }
 }

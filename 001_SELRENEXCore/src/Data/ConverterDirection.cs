@@ -10,6 +10,11 @@ namespace SELRENEX.Core.Data
   {
     Save = 1 << 0,
     Load = 1 << 1,
-    Any = Save | Load
+    Any = Save | Load,
+    // Names the game's save states use: written to the state only, or read from it only.
+    WriteOnly = Save,
+    ToState = Save,
+    Out = Save,
+    ReadOnly = Load
   }
 }
