@@ -1,5 +1,6 @@
 using SELRENEX.Core.Utility;
 using Xunit;
+using Assert = Xunit.Assert;
 
 namespace SELRENEX.Core.Tests
 {

@@ -6,6 +6,7 @@ using SELRENEX.Core.Data;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 using Xunit;
+using Assert = Xunit.Assert;
 
 namespace SELRENEX.Core.Tests
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 using Xunit;
+using Assert = Xunit.Assert;
 
 namespace SELRENEX.Core.Tests
 {

@@ -7,6 +7,7 @@ using SELRENEX.Core.Network;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 using Xunit;
+using Assert = Xunit.Assert;
 
 namespace SELRENEX.Core.Tests
 {
