@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using SELRENEX.Core.ComponentModel;
 
 namespace SELRENEX.Core
 {
@@ -24,6 +25,35 @@ namespace SELRENEX.Core
             foreach (T item in items)
                 return item;
             throw new System.InvalidOperationException("The sequence is empty");
+        }
+
+        /// <summary>The items copied into a new array.</summary>
+        public static T[] OutToArray<T>(this IEnumerable<T> items)
+        {
+            return new List<T>(items).ToArray();
+        }
+
+        // First and Count for entity sequences are not generic, so that in files that also import
+        // System.Linq they are picked over Enumerable.First and Count instead of clashing with them.
+
+        /// <summary>Throws InvalidOperationException for an empty sequence.</summary>
+        public static Entity First(this IEnumerable<Entity> entities)
+        {
+            return First<Entity>(entities);
+        }
+
+        public static int Count(this IEnumerable<Entity> entities)
+        {
+            var collection = entities as ICollection<Entity>;
+            if (collection != null)
+                return collection.Count;
+            int count = 0;
+            using (IEnumerator<Entity> e = entities.GetEnumerator())
+            {
+                while (e.MoveNext())
+                    count++;
+            }
+            return count;
         }
 
         public static bool Contains<T>(IEnumerable<T> items, T value)
