@@ -33,6 +33,20 @@ namespace SELRENEX.Core
             return new List<T>(items).ToArray();
         }
 
+        public static int Count<T>(this IEnumerable<T> items)
+        {
+            var collection = items as ICollection<T>;
+            if (collection != null)
+                return collection.Count;
+            int count = 0;
+            using (IEnumerator<T> e = items.GetEnumerator())
+            {
+                while (e.MoveNext())
+                    count++;
+            }
+            return count;
+        }
+
         // First and Count for entity sequences are not generic, so that in files that also import
         // System.Linq they are picked over Enumerable.First and Count instead of clashing with them.
 
@@ -44,16 +58,7 @@ namespace SELRENEX.Core
 
         public static int Count(this IEnumerable<Entity> entities)
         {
-            var collection = entities as ICollection<Entity>;
-            if (collection != null)
-                return collection.Count;
-            int count = 0;
-            using (IEnumerator<Entity> e = entities.GetEnumerator())
-            {
-                while (e.MoveNext())
-                    count++;
-            }
-            return count;
+            return Count<Entity>(entities);
         }
 
         public static bool Contains<T>(IEnumerable<T> items, T value)
