@@ -127,7 +127,7 @@ namespace SELRENEX.Steam {
                 dlcAppID = Marshal.ReadInt32(sNativeDLCAppID);
                 // Reads the single byte written by native code at this address and converts it to
                 // a bool.
-                available = (bool)Convert.ChangeType(Marshal.PtrToStructure(sNativeDLCAvailable, typeof(bool)), typeof(bool));
+                available = Marshal.ReadByte(sNativeDLCAvailable) != 0;
                 // The name is read as a null-terminated ANSI string from a buffer of
                 // kNativeNameBufferSize bytes.
                 name = Marshal.PtrToStringAnsi(sNativeDLCNameBuffer);
