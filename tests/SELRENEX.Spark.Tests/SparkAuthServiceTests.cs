@@ -91,6 +91,22 @@ namespace SELRENEX.Spark.Tests
         }
 
         [Fact]
+        public void UnreachableServiceIsRetriedWithTheDefaultBudgetThenGivesUp()
+        {
+            var server = new AccountServer();
+            server.Dispose();
+            var results = new List<bool>();
+            var states = new List<SparkAuthServiceState>();
+            ISparkAuthService auth = Start(server, kTicket, results);
+            Pump(auth, () => results.Count > 0, states);
+
+            Assert.Equal(new[] { false }, results);
+            Assert.Equal(SparkAuthServiceState.FailedAndGiveUp, auth.CurrentAuthState);
+            // The first attempt and 20 retries.
+            Assert.Equal(21, states.FindAll(s => s == SparkAuthServiceState.WaitForAuthResponse).Count);
+        }
+
+        [Fact]
         public void RequiredEULAsAreListedAndSigned()
         {
             using (var server = new AccountServer())
