@@ -47,6 +47,8 @@ namespace UnityEngine.StandIn
                 StepCoroutines(typeof(WaitForFixedUpdate));
             }
             foreach (object s in Live()) Send(s, "Update");
+            if (Unity.Entities.World.DefaultGameObjectInjectionWorld != null && Unity.Entities.World.DefaultGameObjectInjectionWorld.IsCreated)
+                Unity.Entities.World.DefaultGameObjectInjectionWorld.Update();
             RunInvokes();
             StepCoroutines(null);
             foreach (object s in Live()) Send(s, "LateUpdate");
@@ -62,7 +64,8 @@ namespace UnityEngine.StandIn
             GameObject.s_All.Clear();
             ScriptableObject.s_All.Clear();
             s_Scripts.Clear(); s_Awakened.Clear(); s_Started.Clear(); s_Coroutines.Clear(); s_Invokes.Clear();
-            s_Destroy.Clear(); s_KeepOnLoad.Clear(); s_PlainHost.Clear(); s_FixedAccumulator = 0f; QuitRequested = false;
+            s_Destroy.Clear(); s_KeepOnLoad.Clear(); s_PlainHost.Clear();
+            Unity.Entities.World.DisposeAllWorlds(); s_FixedAccumulator = 0f; QuitRequested = false;
             Time.Reset();
         }
 
@@ -74,10 +77,16 @@ namespace UnityEngine.StandIn
         }
 
         /// <summary>Makes a script of the given type run on the given GameObject, as the engine would: a component is
-        /// added (Awake and OnEnable are called now), a ScriptableObject is created, any other script is attached.</summary>
+        /// added (Awake and OnEnable are called now), an ECS system is created in the default world (which each frame
+        /// updates after the scripts' Update), a ScriptableObject is created, any other script is attached.</summary>
         public static object Create(Type type, GameObject host)
         {
             if (typeof(Component).IsAssignableFrom(type)) return host.AddComponent(type);
+            if (typeof(Unity.Entities.ComponentSystemBase).IsAssignableFrom(type))
+            {
+                if (Unity.Entities.World.DefaultGameObjectInjectionWorld == null) Unity.Entities.World.DefaultGameObjectInjectionWorld = new Unity.Entities.World("Default World");
+                return Unity.Entities.World.DefaultGameObjectInjectionWorld.GetOrCreateSystem(type);
+            }
             if (typeof(ScriptableObject).IsAssignableFrom(type) && Find(type, "SetParent", 1) == null && Find(type, "Update", 0) == null)
                 return ScriptableObject.CreateInstance(type);
             object script = typeof(ScriptableObject).IsAssignableFrom(type) ? ScriptableObject.Make(type) : Activator.CreateInstance(type, true);

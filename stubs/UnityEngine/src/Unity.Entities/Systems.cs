@@ -1,0 +1,342 @@
+// Stand-in for the game engine's entity system (Unity.Entities): worlds, systems and system groups. A system that is
+// created joins the group its UpdateInGroup names (the simulation group if none), as the engine's default world
+// does; World.Update updates the initialization, simulation and presentation groups in that order.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Unity.Collections;
+using Unity.Core;
+using Unity.Jobs;
+
+namespace Unity.Entities
+{
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public class UpdateInGroupAttribute : Attribute
+    {
+        public Type GroupType { get; private set; }
+        public bool OrderFirst { get; set; }
+        public bool OrderLast { get; set; }
+        public UpdateInGroupAttribute(Type groupType) { GroupType = groupType; }
+    }
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public class UpdateAfterAttribute : Attribute { public Type SystemType { get; private set; } public UpdateAfterAttribute(Type systemType) { SystemType = systemType; } }
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public class UpdateBeforeAttribute : Attribute { public Type SystemType { get; private set; } public UpdateBeforeAttribute(Type systemType) { SystemType = systemType; } }
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Assembly)]
+    public class DisableAutoCreationAttribute : Attribute { }
+    [AttributeUsage(AttributeTargets.Class)]
+    public class AlwaysUpdateSystemAttribute : Attribute { }
+    [AttributeUsage(AttributeTargets.Class)]
+    public class AlwaysSynchronizeSystemAttribute : Attribute { }
+
+    public class World : IDisposable
+    {
+        static readonly List<World> s_All = new List<World>();
+        readonly Dictionary<Type, ComponentSystemBase> m_Systems = new Dictionary<Type, ComponentSystemBase>();
+        readonly List<ComponentSystemBase> m_Order = new List<ComponentSystemBase>();
+        readonly EntityStore m_Store;
+
+        public static World DefaultGameObjectInjectionWorld { get; set; }
+        public static IReadOnlyList<World> All { get { return s_All; } }
+
+        public World(string name)
+        {
+            Name = name;
+            m_Store = new EntityStore(this);
+            IsCreated = true;
+            s_All.Add(this);
+        }
+
+        public string Name { get; private set; }
+        public bool IsCreated { get; private set; }
+        public ulong SequenceNumber { get { return (ulong)s_All.IndexOf(this); } }
+        public EntityManager EntityManager { get { return new EntityManager(m_Store); } }
+        public TimeData Time { get; private set; }
+        public IReadOnlyList<ComponentSystemBase> Systems { get { return m_Order; } }
+        public void SetTime(TimeData newTimeData) { Time = newTimeData; }
+
+        public T GetOrCreateSystem<T>() where T : ComponentSystemBase { return (T)GetOrCreateSystem(typeof(T)); }
+        public T GetOrCreateSystemManaged<T>() where T : ComponentSystemBase { return (T)GetOrCreateSystem(typeof(T)); }
+        public ComponentSystemBase GetOrCreateSystem(Type type)
+        {
+            ComponentSystemBase s = GetExistingSystem(type);
+            return s ?? CreateSystem(type);
+        }
+        public T CreateSystem<T>() where T : ComponentSystemBase { return (T)CreateSystem(typeof(T)); }
+        public ComponentSystemBase CreateSystem(Type type)
+        {
+            ComponentSystemBase s = (ComponentSystemBase)Activator.CreateInstance(type, true);
+            return AddSystem(s);
+        }
+        public T AddSystem<T>(T system) where T : ComponentSystemBase
+        {
+            m_Systems[system.GetType()] = system;
+            m_Order.Add(system);
+            system.World = this;
+            system.OnCreate();
+            if (!IsRootGroup(system.GetType()))
+            {
+                UpdateInGroupAttribute g = system.GetType().GetCustomAttribute<UpdateInGroupAttribute>(true);
+                Type groupType = g != null ? g.GroupType : typeof(SimulationSystemGroup);
+                ComponentSystemGroup group = GetOrCreateSystem(groupType) as ComponentSystemGroup;
+                if (group != null && group != (object)system) group.AddSystemToUpdateList(system);
+            }
+            return system;
+        }
+        static bool IsRootGroup(Type t) { return t == typeof(InitializationSystemGroup) || t == typeof(SimulationSystemGroup) || t == typeof(PresentationSystemGroup); }
+
+        public T GetExistingSystem<T>() where T : ComponentSystemBase { return (T)GetExistingSystem(typeof(T)); }
+        public T GetExistingSystemManaged<T>() where T : ComponentSystemBase { return (T)GetExistingSystem(typeof(T)); }
+        public ComponentSystemBase GetExistingSystem(Type type)
+        {
+            ComponentSystemBase s;
+            if (m_Systems.TryGetValue(type, out s)) return s;
+            foreach (ComponentSystemBase c in m_Order) if (type.IsInstanceOfType(c)) return c;
+            return null;
+        }
+        public void DestroySystem(ComponentSystemBase system)
+        {
+            if (!m_Order.Remove(system)) return;
+            m_Systems.Remove(system.GetType());
+            foreach (ComponentSystemBase s in m_Order) { ComponentSystemGroup g = s as ComponentSystemGroup; if (g != null) g.RemoveSystemFromUpdateList(system); }
+            system.Destroy();
+        }
+
+        /// <summary>One frame of the world: its initialization, simulation and presentation groups.</summary>
+        public void Update()
+        {
+            Time = new TimeData(UnityEngine.Time.timeAsDouble, UnityEngine.Time.deltaTime);
+            foreach (Type t in new[] { typeof(InitializationSystemGroup), typeof(SimulationSystemGroup), typeof(PresentationSystemGroup) })
+            {
+                ComponentSystemBase g = GetExistingSystem(t);
+                if (g != null) g.Update();
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (ComponentSystemBase s in m_Order.ToArray()) s.Destroy();
+            m_Order.Clear(); m_Systems.Clear();
+            IsCreated = false;
+            s_All.Remove(this);
+            if (DefaultGameObjectInjectionWorld == this) DefaultGameObjectInjectionWorld = null;
+        }
+
+        public static void DisposeAllWorlds() { foreach (World w in s_All.ToArray()) w.Dispose(); }
+        public override string ToString() { return Name; }
+    }
+
+    public abstract class ComponentSystemBase
+    {
+        readonly List<EntityQuery> m_Queries = new List<EntityQuery>();
+        readonly List<EntityQuery> m_Required = new List<EntityQuery>();
+        bool m_Running;
+
+        public World World { get; internal set; }
+        public EntityManager EntityManager { get { return World.EntityManager; } }
+        public bool Enabled { get; set; } = true;
+        public TimeData Time { get { return World.Time; } }
+        public uint LastSystemVersion { get; private set; }
+        public uint GlobalSystemVersion { get { return EntityManager.GlobalSystemVersion; } }
+        public EntityQuery[] EntityQueries { get { return m_Queries.ToArray(); } }
+
+        public virtual void OnCreate() { }
+        public virtual void OnDestroy() { }
+        public virtual void OnStartRunning() { }
+        public virtual void OnStopRunning() { }
+        public abstract void Update();
+
+        internal void Destroy()
+        {
+            if (m_Running) { m_Running = false; OnStopRunning(); }
+            OnDestroy();
+        }
+
+        /// <summary>The engine's rule: a system runs when each query it requires has entities; without required
+        /// queries, when any query it made has entities, or always when it made none or is marked AlwaysUpdateSystem.</summary>
+        public bool ShouldRunSystem()
+        {
+            if (!Enabled || World == null || !World.IsCreated) return false;
+            if (m_Required.Count > 0) return m_Required.TrueForAll(q => !q.IsEmpty);
+            if (m_Queries.Count == 0 || GetType().GetCustomAttribute<AlwaysUpdateSystemAttribute>(true) != null) return true;
+            return m_Queries.Exists(q => !q.IsEmpty);
+        }
+
+        internal bool BeforeUpdate()
+        {
+            bool run = ShouldRunSystem();
+            if (run && !m_Running) { m_Running = true; OnStartRunning(); }
+            else if (!run && m_Running) { m_Running = false; OnStopRunning(); }
+            return run;
+        }
+        internal void AfterUpdate() { LastSystemVersion = GlobalSystemVersion; }
+
+        public EntityQuery GetEntityQuery(params ComponentType[] componentTypes) { return GetEntityQuery(new EntityQueryDesc { All = componentTypes }); }
+        public EntityQuery GetEntityQuery(NativeArray<ComponentType> componentTypes) { return GetEntityQuery(componentTypes.ToArray()); }
+        public EntityQuery GetEntityQuery(params EntityQueryDesc[] queryDesc)
+        {
+            foreach (EntityQuery q in m_Queries) if (q.SameAs(queryDesc)) return q;
+            EntityQuery nq = EntityManager.CreateEntityQuery(queryDesc);
+            m_Queries.Add(nq);
+            return nq;
+        }
+        public void RequireForUpdate(EntityQuery query) { m_Required.Add(query); if (!m_Queries.Contains(query)) m_Queries.Add(query); }
+        public void RequireSingletonForUpdate<T>() { RequireForUpdate(GetEntityQuery(ComponentType.ReadOnly<T>())); }
+        public void RequireAnyForUpdate(params EntityQuery[] queries) { foreach (EntityQuery q in queries) if (!m_Queries.Contains(q)) m_Queries.Add(q); }
+
+        public EntityTypeHandle GetEntityTypeHandle() { return new EntityTypeHandle(); }
+        public EntityTypeHandle GetArchetypeChunkEntityType() { return new EntityTypeHandle(); }
+        public ComponentTypeHandle<T> GetComponentTypeHandle<T>(bool isReadOnly = false) { return new ComponentTypeHandle<T>(isReadOnly); }
+        public ComponentTypeHandle<T> GetArchetypeChunkComponentType<T>(bool isReadOnly = false) { return new ComponentTypeHandle<T>(isReadOnly); }
+        public BufferTypeHandle<T> GetBufferTypeHandle<T>(bool isReadOnly = false) where T : struct { return new BufferTypeHandle<T>(isReadOnly); }
+        public BufferTypeHandle<T> GetArchetypeChunkBufferType<T>(bool isReadOnly = false) where T : struct { return new BufferTypeHandle<T>(isReadOnly); }
+        public SharedComponentTypeHandle<T> GetSharedComponentTypeHandle<T>() where T : struct, ISharedComponentData { return new SharedComponentTypeHandle<T>(); }
+        public ComponentDataFromEntity<T> GetComponentDataFromEntity<T>(bool isReadOnly = false) { return new ComponentDataFromEntity<T>(EntityManager.m_Store); }
+        public BufferFromEntity<T> GetBufferFromEntity<T>(bool isReadOnly = false) where T : struct { return new BufferFromEntity<T>(EntityManager.m_Store); }
+
+        EntityQuery SingletonQuery<T>() { return GetEntityQuery(ComponentType.ReadOnly<T>()); }
+        public T GetSingleton<T>() { return SingletonQuery<T>().GetSingleton<T>(); }
+        public void SetSingleton<T>(T value) { SingletonQuery<T>().SetSingleton(value); }
+        public Entity GetSingletonEntity<T>() { return SingletonQuery<T>().GetSingletonEntity(); }
+        public bool HasSingleton<T>() { return SingletonQuery<T>().CalculateEntityCount() == 1; }
+        public bool TryGetSingleton<T>(out T value)
+        {
+            if (HasSingleton<T>()) { value = GetSingleton<T>(); return true; }
+            value = default(T); return false;
+        }
+        public bool TryGetSingletonEntity<T>(out Entity value)
+        {
+            if (HasSingleton<T>()) { value = GetSingletonEntity<T>(); return true; }
+            value = Entity.Null; return false;
+        }
+        public DynamicBuffer<T> GetSingletonBuffer<T>() where T : struct { return SingletonQuery<T>().GetSingletonBuffer<T>(); }
+
+        public bool HasComponent<T>(Entity entity) { return EntityManager.HasComponent<T>(entity); }
+        public T GetComponent<T>(Entity entity) { return EntityManager.GetComponentData<T>(entity); }
+        public void SetComponent<T>(Entity entity, T component) { EntityManager.SetComponentData(entity, component); }
+        public DynamicBuffer<T> GetBuffer<T>(Entity entity) where T : struct { return EntityManager.GetBuffer<T>(entity); }
+    }
+
+    public abstract class ComponentSystem : ComponentSystemBase
+    {
+        EntityQueryBuilder m_Builder;
+        public EntityQueryBuilder Entities { get { return m_Builder = new EntityQueryBuilder(this); } }
+        public EntityCommandBuffer PostUpdateCommands { get; private set; }
+
+        public abstract void OnUpdate();
+
+        public override void Update()
+        {
+            if (!BeforeUpdate()) return;
+            PostUpdateCommands = new EntityCommandBuffer(Allocator.TempJob);
+            try { OnUpdate(); }
+            finally
+            {
+                EntityCommandBuffer buffer = PostUpdateCommands;
+                PostUpdateCommands = default(EntityCommandBuffer);
+                if (World.IsCreated) buffer.Playback(EntityManager);
+                buffer.Dispose();
+                AfterUpdate();
+            }
+        }
+    }
+
+    public abstract class JobComponentSystem : ComponentSystemBase
+    {
+        public abstract JobHandle OnUpdate(JobHandle inputDeps);
+        public override void Update()
+        {
+            if (!BeforeUpdate()) return;
+            try { OnUpdate(default(JobHandle)).Complete(); }
+            finally { AfterUpdate(); }
+        }
+    }
+
+    public abstract class ComponentSystemGroup : ComponentSystem
+    {
+        readonly List<ComponentSystemBase> m_Systems = new List<ComponentSystemBase>();
+        bool m_Dirty;
+
+        public IReadOnlyList<ComponentSystemBase> Systems { get { return m_Systems; } }
+
+        public void AddSystemToUpdateList(ComponentSystemBase sys)
+        {
+            if (sys == null || m_Systems.Contains(sys)) return;
+            m_Systems.Add(sys); m_Dirty = true;
+        }
+        public void RemoveSystemFromUpdateList(ComponentSystemBase sys) { m_Systems.Remove(sys); }
+
+        /// <summary>Orders the group's systems by their UpdateBefore and UpdateAfter attributes, keeping the order in
+        /// which they were added where those say nothing.</summary>
+        public void SortSystems()
+        {
+            List<ComponentSystemBase> left = new List<ComponentSystemBase>(m_Systems), sorted = new List<ComponentSystemBase>();
+            Func<ComponentSystemBase, ComponentSystemBase, bool> mustPrecede = (a, b) =>
+            {
+                foreach (UpdateBeforeAttribute u in a.GetType().GetCustomAttributes<UpdateBeforeAttribute>(true)) if (u.SystemType.IsInstanceOfType(b)) return true;
+                foreach (UpdateAfterAttribute u in b.GetType().GetCustomAttributes<UpdateAfterAttribute>(true)) if (u.SystemType.IsInstanceOfType(a)) return true;
+                return false;
+            };
+            Func<ComponentSystemBase, int> rank = s =>
+            {
+                UpdateInGroupAttribute g = s.GetType().GetCustomAttribute<UpdateInGroupAttribute>(true);
+                return g == null ? 1 : g.OrderFirst ? 0 : g.OrderLast ? 2 : 1;
+            };
+            left.Sort((a, b) => rank(a) - rank(b));
+            while (left.Count > 0)
+            {
+                ComponentSystemBase next = left.Find(s => !left.Exists(o => o != s && (rank(o) < rank(s) || rank(o) == rank(s) && mustPrecede(o, s)))) ?? left[0];
+                left.Remove(next); sorted.Add(next);
+            }
+            m_Systems.Clear(); m_Systems.AddRange(sorted);
+            m_Dirty = false;
+        }
+        public void SortSystemUpdateList() { SortSystems(); }
+
+        public override void OnUpdate()
+        {
+            if (m_Dirty) SortSystems();
+            foreach (ComponentSystemBase s in m_Systems.ToArray())
+            {
+                try { s.Update(); }
+                catch (Exception e) { UnityEngine.Debug.LogException(e); }
+            }
+        }
+    }
+
+    public class InitializationSystemGroup : ComponentSystemGroup { }
+    public class SimulationSystemGroup : ComponentSystemGroup { }
+    public class PresentationSystemGroup : ComponentSystemGroup { }
+    [UpdateInGroup(typeof(SimulationSystemGroup))] public class LateSimulationSystemGroup : ComponentSystemGroup { }
+
+    public abstract class EntityCommandBufferSystem : ComponentSystem
+    {
+        readonly List<EntityCommandBuffer> m_Pending = new List<EntityCommandBuffer>();
+
+        public EntityCommandBuffer CreateCommandBuffer()
+        {
+            EntityCommandBuffer b = new EntityCommandBuffer(Allocator.TempJob);
+            m_Pending.Add(b);
+            return b;
+        }
+        public void AddJobHandleForProducer(JobHandle producerJob) { }
+
+        public override void OnUpdate()
+        {
+            EntityCommandBuffer[] pending = m_Pending.ToArray();
+            m_Pending.Clear();
+            foreach (EntityCommandBuffer b in pending)
+            {
+                if (b.ShouldPlayback) b.Playback(EntityManager);
+                b.Dispose();
+            }
+        }
+        public override void Update() { OnUpdate(); }
+    }
+
+    [UpdateInGroup(typeof(InitializationSystemGroup), OrderFirst = true)] public class BeginInitializationEntityCommandBufferSystem : EntityCommandBufferSystem { }
+    [UpdateInGroup(typeof(InitializationSystemGroup), OrderLast = true)] public class EndInitializationEntityCommandBufferSystem : EntityCommandBufferSystem { }
+    [UpdateInGroup(typeof(SimulationSystemGroup), OrderFirst = true)] public class BeginSimulationEntityCommandBufferSystem : EntityCommandBufferSystem { }
+    [UpdateInGroup(typeof(SimulationSystemGroup), OrderLast = true)] public class EndSimulationEntityCommandBufferSystem : EntityCommandBufferSystem { }
+    [UpdateInGroup(typeof(PresentationSystemGroup), OrderFirst = true)] public class BeginPresentationEntityCommandBufferSystem : EntityCommandBufferSystem { }
+}
