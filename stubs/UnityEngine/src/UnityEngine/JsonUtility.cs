@@ -1,6 +1,7 @@
 // Stand-in for the game engine (UnityEngine.JsonUtility): JSON of an object's serialized fields (public ones and
 // those marked SerializeField, not NonSerialized), nested [Serializable] types, arrays and lists; enums as numbers.
-// Engine object references are written as their instance id and read back as null.
+// Engine object references are written as their instance id; in an asset's JSON a reference {"asset": "<path>"}
+// reads as the resource at that path.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -30,7 +31,7 @@ namespace UnityEngine
         {
             if (string.IsNullOrEmpty(json)) return null;
             if (typeof(Object).IsAssignableFrom(type)) throw new ArgumentException("Cannot deserialize JSON to new instances of type '" + type.Name + "'.");
-            object obj = Activator.CreateInstance(type, true);
+            object obj = New(type);
             using (JsonDocument doc = JsonDocument.Parse(json)) obj = ReadFields(doc.RootElement, obj);
             return obj;
         }
@@ -101,7 +102,13 @@ namespace UnityEngine
                 w.WriteEndArray();
                 return;
             }
-            WriteObject(w, v ?? Activator.CreateInstance(t, true));
+            WriteObject(w, v ?? New(t));
+        }
+
+        static object New(Type t)
+        {
+            if (t.IsValueType || t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null) return Activator.CreateInstance(t, true);
+            return System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(t);
         }
 
         static object ReadFields(JsonElement e, object obj)
@@ -133,7 +140,14 @@ namespace UnityEngine
                 if (t == typeof(ulong)) return e.GetUInt64();
                 return Convert.ChangeType(e.GetDecimal(), t);
             }
-            if (typeof(Object).IsAssignableFrom(t)) return existing;
+            if (typeof(Object).IsAssignableFrom(t))
+            {
+                // a serialized asset reference: {"asset": "<path>"}, resolved as the engine does when it loads the asset
+                JsonElement path;
+                if (e.ValueKind == JsonValueKind.Object && e.TryGetProperty("asset", out path) && path.ValueKind == JsonValueKind.String)
+                    return Resources.Load(path.GetString(), t);
+                return existing;
+            }
             if (t.IsArray || typeof(IList).IsAssignableFrom(t))
             {
                 if (e.ValueKind != JsonValueKind.Array) return existing;
@@ -148,7 +162,7 @@ namespace UnityEngine
                 return list;
             }
             if (e.ValueKind != JsonValueKind.Object) return existing;
-            object target = existing ?? Activator.CreateInstance(t, true);
+            object target = existing ?? New(t);
             return ReadFields(e, target);
         }
     }

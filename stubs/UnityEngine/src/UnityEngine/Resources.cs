@@ -1,6 +1,5 @@
 // Stand-in for the game engine (UnityEngine.Resources, TextAsset): a resource is a file under Application.dataPath's
-// Resources folder; a text file loads as a TextAsset and a .json file as a ScriptableObject of the asked type.
-// Anything else is not there, and Load returns null.
+// Resources folder, read as the asset store reads it (AssetFiles); a missing resource is null.
 using System;
 using System.IO;
 using System.Text;
@@ -25,28 +24,11 @@ namespace UnityEngine
 
     public static class Resources
     {
-        static readonly string[] Extensions = { ".json", ".txt", ".bytes", ".xml", ".csv" };
-
         public static Object Load(string path) { return Load(path, typeof(Object)); }
         public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
         public static Object Load(string path, Type systemTypeInstance)
         {
-            string root = Path.Combine(Application.dataPath, "Resources");
-            foreach (string ext in Extensions)
-            {
-                string file = Path.Combine(root, path + ext);
-                if (!File.Exists(file)) continue;
-                if (typeof(ScriptableObject).IsAssignableFrom(systemTypeInstance) && ext == ".json")
-                {
-                    ScriptableObject so = ScriptableObject.CreateInstance(systemTypeInstance);
-                    JsonUtility.FromJsonOverwrite(File.ReadAllText(file), so);
-                    so.name = Path.GetFileName(path);
-                    return so;
-                }
-                if (systemTypeInstance.IsAssignableFrom(typeof(TextAsset)))
-                    return new TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileName(path) };
-            }
-            return null;
+            return AssetFiles.LoadFrom(Path.Combine(Application.dataPath, "Resources"), path, systemTypeInstance) as Object;
         }
         public static T[] LoadAll<T>(string path) where T : Object
         {

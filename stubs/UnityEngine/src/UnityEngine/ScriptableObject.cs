@@ -29,6 +29,7 @@ namespace UnityEngine
             s_All.Add(so);
             return so;
         }
+        internal void Awaken() { Call("Awake"); Call("OnEnable"); }
         static Type[] SafeTypes(Assembly a) { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return Array.FindAll(e.Types, t => t != null); } }
 
         void Call(string method)
