@@ -1,0 +1,22 @@
+using System;
+
+namespace Carbon.Audio
+{
+    /// <summary>
+    /// A serialized reference to an object of the sound project: its name and short id.
+    /// </summary>
+    [Serializable]
+    public class WwiseObjectIDWrapper
+    {
+        public string mName;
+        public uint mID;
+
+        public uint ID => mID;
+
+        public WwiseShortID Get() => new WwiseShortID(mID);
+
+        public WwiseShortID GetWwiseShortId() => Get();
+
+        public bool IsValid() => mID != 0;
+    }
+}

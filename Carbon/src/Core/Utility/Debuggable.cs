@@ -1,0 +1,16 @@
+using System.Diagnostics;
+
+namespace Carbon.Core.Utility
+{
+    public static class Debuggable
+    {
+        /// <summary>
+        /// A place to stop in a handler: breaks into an attached debugger, does nothing otherwise.
+        /// </summary>
+        public static void HandleBreakpoint()
+        {
+            if (Debugger.IsAttached)
+                Debugger.Break();
+        }
+    }
+}
