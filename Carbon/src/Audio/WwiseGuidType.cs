@@ -10,6 +10,7 @@ namespace Carbon.Audio
         Event,
         RTPC,
         State,
+        Switch,
         StatesGroup,
         Bank,
         Game,

@@ -17,6 +17,8 @@ namespace Carbon.Audio
 
         public WwiseShortID GetWwiseShortId() => Get();
 
+        public uint GetValue() => mID;
+
         public bool IsValid() => mID != 0;
     }
 }

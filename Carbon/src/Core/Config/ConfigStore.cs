@@ -1,0 +1,43 @@
+using Carbon.Core.IO;
+
+namespace Carbon.Core
+{
+    /// <summary>
+    /// The file of the config variables: lines "key = value", with [category] headers and ';' or
+    /// '#' comments. Opening it gives each known variable its stored value; a line whose value does
+    /// not parse leaves its variable as it was.
+    /// </summary>
+    public class ConfigStore
+    {
+        /// <summary>The file that is open, or null.</summary>
+        public string OpenPath { get; private set; }
+
+        public bool OpenReadOnly(string path, IFileSystem fileSystem)
+        {
+            if (!fileSystem.FileExists(path))
+                return false;
+
+            foreach (string raw in fileSystem.ReadAllLines(path))
+            {
+                string line = raw.Trim();
+                if (line.Length == 0 || line[0] == ';' || line[0] == '#' || line[0] == '[')
+                    continue;
+
+                int equals = line.IndexOf('=');
+                if (equals <= 0)
+                    continue;
+
+                if (ConfigVar.sAll.TryGetValue(line.Substring(0, equals).Trim(), out ConfigVar variable))
+                    variable.TrySetFromText(line.Substring(equals + 1));
+            }
+
+            OpenPath = path;
+            return true;
+        }
+
+        public void Close()
+        {
+            OpenPath = null;
+        }
+    }
+}

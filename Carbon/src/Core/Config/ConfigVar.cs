@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+
+namespace Carbon.Core
+{
+    /// <summary>
+    /// When a config variable takes its value from the store.
+    /// </summary>
+    public enum LoadType
+    {
+        OnDemand,
+    }
+
+    /// <summary>
+    /// A named setting with a default, kept in the config store's file. Every variable made is
+    /// known by its key, so an opened store can hand each its stored text.
+    /// </summary>
+    public abstract class ConfigVar
+    {
+        internal static readonly Dictionary<string, ConfigVar> sAll = new Dictionary<string, ConfigVar>(StringComparer.OrdinalIgnoreCase);
+
+        protected ConfigVar(string key, LoadType loadType, bool isCheat, string description, string category)
+        {
+            Key = key;
+            LoadType = loadType;
+            IsCheat = isCheat;
+            Description = description;
+            Category = category;
+            sAll[key] = this;
+        }
+
+        public string Key { get; }
+        public LoadType LoadType { get; }
+        public bool IsCheat { get; }
+        public string Description { get; }
+        public string Category { get; }
+
+        /// <summary>Sets the value from its stored text; false when the text does not parse.</summary>
+        public abstract bool TrySetFromText(string text);
+
+        public abstract void Reset();
+    }
+
+    public abstract class ConfigVar<T> : ConfigVar
+    {
+        private readonly Action<T> mOnChanged;
+        private T mValue;
+
+        protected ConfigVar(string key, T defaultValue, LoadType loadType, Action<T> onChanged, bool isCheat, string description, string category)
+            : base(key, loadType, isCheat, description, category)
+        {
+            DefaultValue = defaultValue;
+            mValue = defaultValue;
+            mOnChanged = onChanged;
+        }
+
+        public T DefaultValue { get; }
+
+        public T Value
+        {
+            get => mValue;
+            set
+            {
+                if (EqualityComparer<T>.Default.Equals(mValue, value))
+                    return;
+                mValue = value;
+                mOnChanged?.Invoke(value);
+            }
+        }
+
+        public override void Reset()
+        {
+            Value = DefaultValue;
+        }
+
+        public override bool TrySetFromText(string text)
+        {
+            if (!TryParse(text.Trim(), out T value))
+                return false;
+            Value = value;
+            return true;
+        }
+
+        protected abstract bool TryParse(string text, out T value);
+    }
+
+    public class ConfigBoolVar : ConfigVar<bool>
+    {
+        public ConfigBoolVar(string key, bool defaultValue, LoadType loadType = LoadType.OnDemand, Action<bool> onChanged = null,
+                             bool isCheat = false, string description = null, string category = null)
+            : base(key, defaultValue, loadType, onChanged, isCheat, description, category) { }
+
+        protected override bool TryParse(string text, out bool value)
+        {
+            if (text == "1") { value = true; return true; }
+            if (text == "0") { value = false; return true; }
+            return bool.TryParse(text, out value);
+        }
+    }
+
+    public class ConfigIntVar : ConfigVar<int>
+    {
+        public ConfigIntVar(string key, int defaultValue, LoadType loadType = LoadType.OnDemand, Action<int> onChanged = null,
+                            bool isCheat = false, string description = null, string category = null)
+            : base(key, defaultValue, loadType, onChanged, isCheat, description, category) { }
+
+        protected override bool TryParse(string text, out int value) =>
+            int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
+    }
+
+    public class ConfigFloatVar : ConfigVar<float>
+    {
+        public ConfigFloatVar(string key, float defaultValue, LoadType loadType = LoadType.OnDemand, Action<float> onChanged = null,
+                              bool isCheat = false, string description = null, string category = null)
+            : base(key, defaultValue, loadType, onChanged, isCheat, description, category) { }
+
+        protected override bool TryParse(string text, out float value) =>
+            float.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
+    }
+
+    public class ConfigStringVar : ConfigVar<string>
+    {
+        public ConfigStringVar(string key, string defaultValue, LoadType loadType = LoadType.OnDemand, Action<string> onChanged = null,
+                               bool isCheat = false, string description = null, string category = null)
+            : base(key, defaultValue, loadType, onChanged, isCheat, description, category) { }
+
+        protected override bool TryParse(string text, out string value)
+        {
+            value = text;
+            return true;
+        }
+    }
+
+    public class ConfigEnumVar<TEnum> : ConfigVar<TEnum> where TEnum : struct, Enum
+    {
+        public ConfigEnumVar(string key, TEnum defaultValue, LoadType loadType = LoadType.OnDemand, Action<TEnum> onChanged = null,
+                             bool isCheat = false, string description = null, string category = null)
+            : base(key, defaultValue, loadType, onChanged, isCheat, description, category) { }
+
+        protected override bool TryParse(string text, out TEnum value) => Enum.TryParse(text, true, out value);
+    }
+}
