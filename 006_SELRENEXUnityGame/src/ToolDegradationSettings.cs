@@ -1,6 +1,5 @@
 using SELRENEX.Game.AssetManagement;
 using SELRENEX.Game.Data;
-using Carbon.Core.Exceptions;
 using System;
 using System.Collections.Generic;
 using Unity.Mathematics;

@@ -2,7 +2,6 @@ using SELRENEX.Unity.Utility;
 using Unity.Burst;
 using Unity.Entities;
 using Unity.Transforms;
-using Carbon.Core.Exceptions;
 using Unity.Mathematics;
 using System;
 using System.Collections.Generic;
