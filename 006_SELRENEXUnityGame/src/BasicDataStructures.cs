@@ -411,6 +411,22 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class LynxBinaryWriter : BinaryWriter
     {
+        /// <summary>
+        /// The tag that starts every saved chunk; readers check it before a chunk's key.
+        /// </summary>
+        public const string kHeaderTag = "LYNX";
+        public static readonly string headerTagString = kHeaderTag;
+
+        /// <summary>
+        /// The payload size written as a placeholder until the real size is known.
+        /// </summary>
+        public readonly uint maxDataSize = uint.MaxValue;
+
+        /// <summary>
+        /// Writes into a growing memory stream of the given starting capacity.
+        /// </summary>
+        public LynxBinaryWriter(int capacity) : base(new MemoryStream(capacity)) { }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing) { base.Dispose(disposing); }
 

@@ -12,6 +12,11 @@ namespace SELRENEX.Unity.Game
 		uint Version { get; }
 		ISaveLoadDataUpgrader Upgrader { get; }
 		/// <summary>
+		/// The key as saved: its SpecialHash.
+		/// </summary>
+		uint HashedDataKey => SpecialHash.GetHash(DataKey);
+		ISaveLoadSerializedData Read(LynxBinaryReader reader);
+		/// <summary>
 		/// Writes inData through the shared binary writer; the data passed in is expected to carry
 		/// the same DataKey as this writer.
 		/// </summary>
@@ -25,6 +30,17 @@ namespace SELRENEX.Unity.Game
 		/// true.
 		/// </summary>
 		bool TryUpgrade(ISaveLoadSerializedData oldData, out ISaveLoadSerializedData newData);
+
+		/// <summary>
+		/// The upgraded data, or the data unchanged when no upgrade applies.
+		/// </summary>
+		ISaveLoadSerializedData Upgrade(ISaveLoadSerializedData oldData) =>
+			TryUpgrade(oldData, out ISaveLoadSerializedData newData) ? newData : oldData;
+
+		/// <summary>
+		/// Called once the whole chain of upgrades of a load has succeeded.
+		/// </summary>
+		void NotifyUpgraded() { }
 	}
 
 	public interface ISaveLoadSerializedData

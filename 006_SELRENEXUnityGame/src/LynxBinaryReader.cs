@@ -23,6 +23,19 @@ namespace SELRENEX.Unity.Game
 		{
 		}
 
+		/// <summary>
+		/// The width of a chunk's payload size field.
+		/// </summary>
+		public const uint maxPayloadSizeBytesCount = sizeof(uint);
+
+		/// <summary>
+		/// The bytes of a chunk's payload that are still unread, from where its payload started.
+		/// </summary>
+		public long CalculateBytesLeftInChunk(long payloadStartPosition, uint payloadSize)
+		{
+			return payloadSize - (BaseStream.Position - payloadStartPosition);
+		}
+
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public Vector3 ReadVector3()
 		{

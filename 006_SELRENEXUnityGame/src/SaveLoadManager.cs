@@ -39,7 +39,7 @@ namespace SELRENEX.Unity.Game
         {
             foreach (ISaveLoadSerializedData serializedData in dataToSave)
             {
-                var readerWriter = serializedData.ReaderWriter;
+                var readerWriter = m_ReaderWriterRegistry[SpecialHash.GetHash(serializedData.DataKey)].Find(rw => rw.Version == serializedData.Version);
                 // Each entry is written with the version of its own reader/writer, so older
                 // writers can still produce older chunks.
                 WriteMetadata(writer, readerWriter.HashedDataKey, readerWriter.Version);
