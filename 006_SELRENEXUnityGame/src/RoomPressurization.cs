@@ -1,0 +1,13 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The air pressure state of a room, as its probes and notifications see it.
+    /// </summary>
+    public enum RoomPressurization
+    {
+        Undefined,
+        Vacuum,
+        Depressurized,
+        Pressurized
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Core.Utility
+{
+    /// <summary>
+    /// A float range from Min to Max that settings and tools author in the inspector; values are
+    /// bounded, clamped and mapped into it.
+    /// </summary>
+    [Serializable]
+    public class RangeDefinition : IRangeDefinition
+    {
+        public enum RangeType
+        {
+            NotUsed,
+            Used
+        }
+
+        public static RangeDefinition ZeroOne => new RangeDefinition(0f, 1f);
+
+        [SerializeField] public RangeType m_Type = RangeType.Used;
+        [SerializeField] public float m_Min;
+        [SerializeField] public float m_Max;
+
+        public RangeDefinition()
+        {
+        }
+
+        public RangeDefinition(RangeType type)
+        {
+            m_Type = type;
+        }
+
+        public RangeDefinition(float min, float max)
+        {
+            m_Min = min;
+            m_Max = max;
+        }
+
+        public float Min { get => m_Min; set => m_Min = value; }
+        public float Max { get => m_Max; set => m_Max = value; }
+
+        /// <summary>
+        /// Keeps the value inside the range; a range that is not used leaves it as it is.
+        /// </summary>
+        public float Bound(float value) => m_Type == RangeType.NotUsed ? value : Clamp(value);
+
+        public float Clamp(float value) => Mathf.Clamp(value, m_Min, m_Max);
+    }
+
+    public interface IRangeDefinition
+    {
+        float Min { get; }
+        float Max { get; }
+    }
+}
