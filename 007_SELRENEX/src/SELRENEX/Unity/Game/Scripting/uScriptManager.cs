@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+
+namespace SELRENEX.Unity.Game.Scripting
+{
+    /// <summary>
+    /// The bridge between the mission graphs and the game. It tells the event and logic nodes when a game session
+    /// starts or ends, and answers their queries about the game.
+    /// </summary>
+    public class uScriptManager
+    {
+        static uScriptManager sInstance;
+
+        readonly List<BBIuScriptEventBase> mEventNodes = new List<BBIuScriptEventBase>();
+
+        public static uScriptManager Instance
+        {
+            get
+            {
+                if (sInstance == null) sInstance = new uScriptManager();
+                return sInstance;
+            }
+        }
+
+        /// <summary>True between StartSession and EndSession.</summary>
+        public bool SessionActive { get; private set; }
+
+        /// <summary>Starts a game session: every event node hooks the game's events and every logic node is told.</summary>
+        public void StartSession()
+        {
+            if (SessionActive) return;
+            SessionActive = true;
+            foreach (BBIuScriptEventBase node in mEventNodes.ToArray()) node.NotifySessionStarted();
+            foreach (BBIuScriptLogicBase node in BBIuScriptLogicBase.LiveNodes()) node.NotifySessionStarted();
+        }
+
+        /// <summary>Ends the game session: the nodes unhook what they hooked at its start.</summary>
+        public void EndSession()
+        {
+            if (!SessionActive) return;
+            SessionActive = false;
+            foreach (BBIuScriptEventBase node in mEventNodes.ToArray()) node.NotifySessionEnded();
+            foreach (BBIuScriptLogicBase node in BBIuScriptLogicBase.LiveNodes()) node.NotifySessionEnded();
+        }
+
+        internal void AddEventNode(BBIuScriptEventBase node)
+        {
+            if (mEventNodes.Contains(node)) return;
+            mEventNodes.Add(node);
+            if (SessionActive) node.NotifySessionStarted();
+        }
+
+        internal void RemoveEventNode(BBIuScriptEventBase node)
+        {
+            mEventNodes.Remove(node);
+        }
+    }
+}
