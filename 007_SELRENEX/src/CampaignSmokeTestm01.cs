@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using UnityEngine;
 using Component = UnityEngine.Component;
-using CheckBoxAttribute = uScript.CheckBoxAttribute;
 
 public partial class CampaignSmokeTestm01 : uScriptLogic
 {

@@ -1,4 +1,3 @@
-using SELRENEX.Unity.Core.Rendering;
 using UnityEngine;
 
 /// <summary>

@@ -1,12 +1,10 @@
 using SELRENEX.Core;
-using SELRENEX.Core.Log;
 using System;
 #pragma warning disable 219
 using SELRENEX.Unity.Game;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
-using SELRENEX.Unity.Game.Serialization;
 public partial class M01_Core : uScriptLogic
 {
    public void OnDestroy()

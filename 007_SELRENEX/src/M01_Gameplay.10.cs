@@ -1,4 +1,3 @@
-using SELRENEX.Unity.Core;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using UnityEngine;
 #pragma warning disable 219
-using uScript;
 
 public partial class M01_NIS : uScriptLogic
 {

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
-using Material = UnityEngine.Material;
 using Random = UnityEngine.Random;
 
 public partial class M02_Gameplay2 : uScriptLogic

@@ -3,7 +3,6 @@ using UnityEngine;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Data.BE;
 using SELRENEX.Game;
 
 public partial class M02_Gameplay2 : uScriptLogic

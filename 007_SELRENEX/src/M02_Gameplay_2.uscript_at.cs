@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
-using SELRENEX.Ai;
 using SELRENEX.Game;
 using SELRENEX.Unity.Game;
 

@@ -2,19 +2,9 @@ using System;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.ComponentModel.Actions;
-using SELRENEX.Core.ComponentModel.Conditions;
-using SELRENEX.Core.ComponentModel.HierarchyData;
 using SELRENEX.Game;
-using SELRENEX.Game.Logging;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Data.Serialization;
-using SELRENEX.Game.Components;
-using SELRENEX.Game.Events;
-using SELRENEX.Game.Tokens;
 using SELRENEX.Unity.Game;
-using uScript;
-using uScriptConditional;
 using SystemObject = System.Object;
 
 

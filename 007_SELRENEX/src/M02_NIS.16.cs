@@ -2,12 +2,7 @@ using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.RuleEngine;
-using SELRENEX.Core.Simulation.Fatbeam;
 using SELRENEX.Game;
-using SELRENEX.Game.Campaign;
-using SELRENEX.Unity.Core;
-using uScript;
 
 public partial class M02_NIS : uScriptLogic
 {

@@ -5,18 +5,9 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using Object = UnityEngine.Object;
 
-using SELRENEX.Core.Actions.uScript;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Entities.uScript;
-using SELRENEX.Core.Game.uScript;
-using SELRENEX.Core.Systems.uScript;
-using SELRENEX.Core.Time.uScript;
-using SELRENEX.Core.uScript;
-using SELRENEX.Game.Actions.uScript;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.uScript;
 
 public partial class M02_TalkingHeads : uScriptLogic {
     /// <summary>

@@ -1,14 +1,6 @@
 using SELRENEX.Unity.Game.Scripting;
 using UnityEngine;
-using Entities=SELRENEX.Game.Data.Entities;
-using Squads=SELRENEX.Game.Data.Squads;
-using Items=SELRENEX.Game.Data.Items;
-using Factions=SELRENEX.Game.Data.Factions;
-using Objectives=SELRENEX.Game.Data.Objectives;
-using Players=SELRENEX.Game.Data.Players;
-using Abilities=SELRENEX.Game.Data.Abilities;
 using UI=SELRENEX.Unity.Game.UI;
-using Input=SELRENEX.Unity.Game.Input;
 
 public partial class M03_Gameplay : uScriptLogic
 {

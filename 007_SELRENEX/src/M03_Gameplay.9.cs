@@ -2,10 +2,6 @@ using UnityEngine;
 
 using SELRENEX.Game.Data;
 
-using Entity = SELRENEX.Game.Data.Entity;
-using Property = SELRENEX.Game.Data.Property;
-using Event = SELRENEX.Game.Data.Event;
-using uScript;
 
 public partial class M03_Gameplay : uScriptLogic
 {

@@ -1,10 +1,7 @@
-using uScript;
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Core.ComponentModel;
 

@@ -3,7 +3,6 @@ using System;
 using UnityEngine;
 
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Core;
 
 public partial class M03_NIS : uScriptLogic
 {

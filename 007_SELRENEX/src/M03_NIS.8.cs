@@ -2,7 +2,6 @@ using UnityEngine;
 using SELRENEX.Core;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
 
 public partial class M03_NIS : uScriptLogic {

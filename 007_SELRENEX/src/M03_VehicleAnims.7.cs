@@ -4,7 +4,6 @@ using UnityEngine;
 using SELRENEX.Core;
 using SELRENEX.Unity.Game;
 using ComponentModel = SELRENEX.Core.ComponentModel;
-using Component = SELRENEX.Core.ComponentModel.Component;
 
 public partial class M03_VehicleAnims : uScriptLogic
 {

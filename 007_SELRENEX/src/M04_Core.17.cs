@@ -1,17 +1,6 @@
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Targeting;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Event;
-using SELRENEX.Game.Infiltration;
-using SELRENEX.Unity.Core.Action;
-using SELRENEX.Unity.Core.Actions;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Event.Arguments;
-using SELRENEX.Unity.Core.Rule;
-using SELRENEX.Unity.Core.System.InputQueue;
-using SELRENEX.Unity.Core.System.Ugui;
-using SELRENEX.Unity.Core.System.UWindows;
 using UnityEngine;
 
 public partial class M04_Core : uScriptLogic

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Object = UnityEngine.Object;
 using SELRENEX.Unity.Game;
-using CharacterController = UnityEngine.CharacterController;
 using Random = UnityEngine.Random;
 
 public partial class M04_DefenseWaves : uScriptLogic

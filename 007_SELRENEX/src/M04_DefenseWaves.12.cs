@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using Action = SELRENEX.Core.ComponentModel.Action;
 
 public partial class M04_DefenseWaves : uScriptLogic
 {

@@ -1,12 +1,9 @@
-using SELRENEX.Core.Actions;
-using SELRENEX.Core.Conditionals;
 using UnityEngine;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;
-using SELRENEX.Unity.Core;
 
     public partial class M04_DefenseWaves : uScriptLogic
     {

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using SELRENEX.Unity.Game.UScriptSupport;
-using SELRENEX.Core.Utility.Log;
 
 public partial class M05_Core : uScriptLogic
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Unity.Game.Events;
-using SELRENEX.Unity.Game.Events.Args;
 using UnityEngine;
 
 public partial class M05_Gameplay2 : uScriptLogic

@@ -1,7 +1,6 @@
 using System;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Core.Data;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using UnityEngine;
-using Entity = SELRENEX.Unity.Game.Entity;
 
 public partial class M07_Core : uScriptLogic
 {

@@ -1,4 +1,3 @@
-using SystemEx = uScriptRuntime.SystemEx;
 
 public partial class M07_Core : uScriptLogic
 {

@@ -5,7 +5,6 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Core.Serialization;
-using SELRENEX.Unity.Core;
 
 public partial class M07_Gameplay : uScriptLogic
 {

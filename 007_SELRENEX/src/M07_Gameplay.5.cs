@@ -4,11 +4,9 @@ using UnityEngine;
 
 // ReSharper disable RedundantUsingDirective
 using Object = UnityEngine.Object;
-using MouseEvent = uScript_MouseEvents.MouseEvent;
 // ReSharper restore RedundantUsingDirective
 
 using Component = UnityEngine.Component;
-using Entity = SELRENEX.Unity.Game.Entity;
 
 public partial class M07_Gameplay : uScriptLogic
 {

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity;
-using SELRENEX.Unity.Core.ComponentModel;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.ComponentModel;
 
 public partial class M07_Gameplay2 : uScriptLogic
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Data.Scripting;
 using SELRENEX.Unity.Game.Scripting;
 using UnityEngine;
 

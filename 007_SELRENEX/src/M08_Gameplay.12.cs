@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Game.Logic;
 
 public partial class M08_Gameplay : uScriptLogic
 {

@@ -4,7 +4,6 @@ using Object = UnityEngine.Object;
 
 
 using Action = System.Action;
-using GuidHelper = uScriptGlobalHelper;
 
 public partial class M08_Gameplay : uScriptLogic
 {

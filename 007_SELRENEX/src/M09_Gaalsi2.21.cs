@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Core.ComponentModel;
 public partial class M09_Gaalsi2 : uScriptLogic
 {

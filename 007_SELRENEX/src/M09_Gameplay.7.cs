@@ -8,8 +8,6 @@ using UnityEngine;
 
 
 using System.Collections.Generic;
-using Action=uScriptAct_AddToList<GameObject>;
-using Logic=uScript_MultiCompare;
 using Target=UnityEngine.GameObject;
 
 public partial class M09_Gameplay : uScriptLogic

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using UnityEngine;
 
-using UScript = uScript_MasterComponent.uScript_Master;
-using uScriptTimer = uScriptAct_AddTimerEvent;
 using Object = UnityEngine.Object;
 
 

@@ -1,12 +1,6 @@
-using SELRENEX.Core.Entities;
 using SELRENEX.Core.Events;
-using SELRENEX.Core.GameData;
-using SELRENEX.Core.GameObjects;
-using SELRENEX.Core.UI;
 using SELRENEX.Game;
-using SELRENEX.Game.Campaign;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Events;
 using SELRENEX.Unity.Game;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
 
 public partial class M09_Siidim : uScriptLogic

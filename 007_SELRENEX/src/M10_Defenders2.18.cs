@@ -4,9 +4,6 @@ using UnityEngine;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 
-    using PlayerActions = global::SELRENEX.Unity.Core.Actions.PlayerActions;
-    using GameActions = global::SELRENEX.Unity.Game.Actions.GameActions;
-    using NodeExecutionTracker = global::SELRENEX.Unity.Game.Execution.NodeExecutionTracker;
 
 
     public partial class M10_Defenders2 : uScriptLogic {

@@ -1,8 +1,6 @@
 using System;
 using SELRENEX.Core;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.AnimationScripting;
-using SELRENEX.Unity.Game.MissionScripting;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using MemberData=uScriptRuntime.MemberData;
 
 public partial class M11_Gameplay2 : uScriptLogic {
     private void RemoteEventNested_RemoteEvent_361(object o, RemoteEventNested.LogicEventArgs e) { Relay_RemoteEvent_361(); }

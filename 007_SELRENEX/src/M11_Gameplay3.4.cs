@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using UnityEngine;
-using SEE = SELRENEX.Unity.Game.uScriptExtEvents;
 public partial class M11_Gameplay3 : uScriptLogic
 {
     public override void SetParent(GameObject g)

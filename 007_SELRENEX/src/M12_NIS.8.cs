@@ -7,8 +7,6 @@ using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Pathfinding;
-using SELRENEX.Game.Unity;
 using SELRENEX.Unity.Game;
 
 public partial class M12_NIS : uScriptLogic

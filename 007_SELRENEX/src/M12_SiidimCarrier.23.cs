@@ -7,7 +7,6 @@ using String = System.String;
 using SELRENEX.Game;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;
-using SELRENEX.Unity.Core;
 
 public partial class M12_SiidimCarrier : uScriptLogic
 {

@@ -5,7 +5,6 @@ using Debug = UnityEngine.Debug;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Core;
-using SELRENEX.Unity.Core;
 
 public partial class M12_SiidimCarrier : uScriptLogic
 {

@@ -2,8 +2,6 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Campaign;
-using SELRENEX.Core.Resources;
 using UnityEngine;
 
 public partial class M13_Gaalsi2 : uScriptLogic

@@ -5,11 +5,6 @@ using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using UnityEngine;
-using EntityGroupType = SELRENEX.GameData.Simulation.EntityGroupType;
-using SELRENEX.GameData.Simulation;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.ComponentModel;
-using SELRENEX.Unity.Core;
 
 public partial class M13_Gaalsi3 : uScriptLogic
 {

@@ -1,5 +1,4 @@
 using SELRENEX.Unity.Game;
-using SELRENEX.UScriptUtils;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
 using UnityEngine;
 public partial class M13_Gaalsi3 : uScriptLogic

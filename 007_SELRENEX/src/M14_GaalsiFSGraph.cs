@@ -1,7 +1,5 @@
-using SELRENEX.UnityScript ;
 using SELRENEX.Game.Data ;
 using UnityEngine ;
-using uScript ;
 using System.Collections.Generic;
 
 public partial class M14_GaalsiFS : uScriptLogic

@@ -1,17 +1,8 @@
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;
-using SELRENEX.Core.Constructs;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Unity.Core.View;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Input;
-using SELRENEX.Core.Input;
-using SELRENEX.Unity.Core.Input.Unity;
 using UnityEngine;
-using SELRENEX.Unity.Core.View.Audio;
-using SELRENEX.Unity.Core.View.Audio.ComponentModel;
-using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.ComponentModel;
 
 public partial class M14_Gameplay : uScriptLogic
 {

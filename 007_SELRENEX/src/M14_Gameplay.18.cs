@@ -2,8 +2,6 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using SELRENEX.Interop.CinemaDirector;
-using SELRENEX.UScriptBindings;
 
 public partial class @M14_Gameplay : uScriptLogic
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Game = SELRENEX.Core.ComponentModel.Game;
 using CoreEntity = SELRENEX.Core.ComponentModel.Entity;
 public partial class PerformanceTestM07 : uScriptLogic
 {

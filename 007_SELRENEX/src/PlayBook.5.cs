@@ -1,4 +1,3 @@
-using uScript;
 using UnityEngine;
 using System;
 

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using UnityEngine;
-using CD = CinemaDirector;
 
 
 public partial class Tutorial_Core : uScriptLogic

@@ -2,7 +2,6 @@
 
 using System;
 using SELRENEX.Game.SaveLoad;
-using SELRENEX.Unity.Game.Factions;
 using SELRENEX.Unity.Game.Scripting;
 using UnityEngine;
 

@@ -6,9 +6,7 @@ using SELRENEX.Core.Data;
 using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
-using SELRENEX.Game.Events;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
 using UnityEngine;
 

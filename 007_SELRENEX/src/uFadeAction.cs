@@ -3,11 +3,9 @@ using System.Linq;
 using System.ComponentModel; // Used for default values
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Core.Events;
-using SELRENEX.Game.Events;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Utility;
 using UnityEngine; // Required for Socket Attributes
-using SerializedMember = SELRENEX.Core.Events.SerializedMemberAttribute; // Required for event serialization.
 
 /// <summary>
 /// An Action Node that is the only way designers should access the Fade Utility.

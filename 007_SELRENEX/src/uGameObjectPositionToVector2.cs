@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel; // Used for default values
 using SELRENEX.Unity.Game.Scripting;
-using ReactorDictionary = System.Collections.Generic.Dictionary<int, Reaktor.ReaktorReactor>;
 
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game;

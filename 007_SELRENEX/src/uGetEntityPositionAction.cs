@@ -5,7 +5,6 @@ using System.Linq;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.Utility;
-using SELRENEX.Unity.Game.Player;
 using SELRENEX.Unity.Game.Scripting;
 using UnityEngine;
 

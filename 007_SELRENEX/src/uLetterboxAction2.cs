@@ -1,7 +1,6 @@
 using SELRENEX.Core.Data;
 using SELRENEX.Core.Events;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
 
 [NodePath("SELRENEX/Actions/Presentation")]

@@ -3,7 +3,6 @@ using SELRENEX.Core.Data;
 using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Unity.Game.UI;
 

@@ -4,7 +4,6 @@ using SELRENEX.Core.Utility;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Simulation.Components;
 using SELRENEX.Unity.Game.Scripting;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
-using SELRENEX.Game.Events;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.Events;
 using UnityEngine;
 using SELRENEX.Core.Events;
 

@@ -1,7 +1,6 @@
 using System;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.Events;
 using UnityEngine;
 using SELRENEX.Core.Events;
 

@@ -8,7 +8,6 @@ using SELRENEX.Core.Utility;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Simulation;
 using UnityEngine;
-using uScript;
 using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Unity.Game.Scripting;
 using Log = SELRENEX.Core.Utility.Log;

@@ -1,8 +1,6 @@
 using System;
-using SELRENEX.Game.Events;
 using SELRENEX.Unity.Game;
 using UnityEngine;
-using uScript;
 using SELRENEX.Core.Events;
 using SELRENEX.Unity.Game.Scripting;
 

@@ -1,9 +1,7 @@
 using System;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core.Events;
-using SELRENEX.Game.Events;
 using UnityEngine;
-using uScript;
 using SELRENEX.Unity.Game.Scripting;
 
 [FriendlyName("Toggle Fog of War")]

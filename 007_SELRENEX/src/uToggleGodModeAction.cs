@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Commands;
-using SELRENEX.Game.Entities;
 using SELRENEX.Game.Data;
 using UnityEngine;
-using uScript;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;
 

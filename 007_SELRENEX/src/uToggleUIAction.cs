@@ -1,7 +1,6 @@
 using System;
 using SELRENEX.Unity.Game;
 using UnityEngine;
-using uScript;
 using SELRENEX.Unity.Game.Scripting;
 
 [FriendlyName("Toggle UI")]
