@@ -1,5 +1,5 @@
 using SELRENEX.Core.Utility.FixedPoint;
-using SELRENEX.Game.Simulation.DeployQueue;
+using static SELRENEX.Game.Simulation.DeployQueue;
 
 namespace SELRENEX.Game.SaveLoad
 {

@@ -7,6 +7,7 @@ namespace SELRENEX.Game.Simulation
     using SELRENEX.Core.Utility;
     using SELRENEX.Game.Data;
     using SELRENEX.Game.Utility;
+    using SELRENEX.Core.Utility.FixedPoint;
     using static SELRENEX.Core.Utility.FixedPoint.Fixed64;
 
     /// <summary>

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 
+using SELRENEX.Core.Utility;
 using SELRENEX.Game.Data;
 
 namespace SELRENEX.Game.Simulation

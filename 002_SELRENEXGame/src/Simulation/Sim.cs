@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Events;
+using SELRENEX.Core.Utility.FixedPoint;
 
 namespace SELRENEX.Game.Simulation
 {
@@ -12,6 +13,7 @@ namespace SELRENEX.Game.Simulation
     public sealed class Sim
     {
         private readonly List<EventBase> mPostedEvents = new List<EventBase>();
+        private ulong mRandomState = 0x2545F4914F6CDD1DUL;
 
         public Sim(IEntitySystem entitySystem, CommanderManager commanderManager)
         {
@@ -59,6 +61,20 @@ namespace SELRENEX.Game.Simulation
             {
                 Instance.EntitySystem.DestroyEntity(entity);
             }
+        }
+
+        /// <summary>
+        /// A value between min and max from the simulation's own random sequence, which every
+        /// player's simulation draws alike.
+        /// </summary>
+        public static Fixed64 RandRange(Fixed64 min, Fixed64 max)
+        {
+            Sim sim = Instance;
+            sim.mRandomState ^= sim.mRandomState << 13;
+            sim.mRandomState ^= sim.mRandomState >> 7;
+            sim.mRandomState ^= sim.mRandomState << 17;
+            Fixed64 fraction = Fixed64.FromRational((long)(sim.mRandomState >> 48), 1L << 16);
+            return min + (max - min) * fraction;
         }
 
         /// <summary>

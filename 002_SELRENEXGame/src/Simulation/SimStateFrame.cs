@@ -1,3 +1,4 @@
+using SELRENEX.Core.Utility;
 namespace SELRENEX.Game.Simulation
 {
     /// <summary>

@@ -1,4 +1,5 @@
 using SELRENEX.Core.Utility.FixedPoint;
+using SELRENEX.Core.Utility;
 using SELRENEX.Game.Data;
 
 namespace SELRENEX.Game.Simulation

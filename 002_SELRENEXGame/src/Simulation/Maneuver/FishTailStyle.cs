@@ -9,6 +9,7 @@ namespace SELRENEX.Game.Simulation.Maneuver
     {
         Fixed,
         Inertial,
-        Normal
+        Normal,
+        None
     }
 }

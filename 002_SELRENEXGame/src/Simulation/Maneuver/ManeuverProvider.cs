@@ -26,7 +26,9 @@ namespace SELRENEX.Game.Simulation.Maneuver
             DRIFT_RECOVER_NEUTRAL,
             DRIFT_RECOVER_BRAKE,
             DRIFT_RECOVER_ACCELERATE,
-            INVALID
+            INVALID,
+            TRANSITION_TO_SLOW = SLOW,
+            TRANSITION_TO_FAST = FAST
         }
 
         #region Static members

@@ -1,0 +1,131 @@
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Data;
+using SELRENEX.Core.Utility;
+
+namespace SELRENEX.Game.Simulation
+{
+    /// <summary>
+    /// One order in an entity's goal list (move, attack, guard, hold ...). The goal list performs
+    /// its current goal every tick through Perform, which runs the goal's DoPerform and keeps the
+    /// state it returns. A goal starts Pending and ends Succeeded, Failed or Removed.
+    /// </summary>
+    internal abstract class EntityGoalBase
+    {
+        private static ID<IGoalID> sLastGoalID = ID<IGoalID>.Invalid;
+
+        [StateData("GoalID")]
+        private ID<IGoalID> mGoalID;
+
+        [StateData("GoalType")]
+        private GoalType mGoalType;
+
+        [StateData("Data")]
+        private string mData;
+
+        [StateData("GoalState")]
+        private GoalState mGoalState;
+
+        [StateData("TargetEntities")]
+        protected Entity[] mTargetEntities = new Entity[0];
+
+        [StateData("TargetPosition")]
+        protected Vector2r mTargetPosition;
+
+        /// <summary>
+        /// The constructor that loading uses; the rest of the state follows from StateData.
+        /// </summary>
+        protected EntityGoalBase(ID<IGoalID> goalID, GoalType goalType, string data)
+        {
+            mGoalID = goalID;
+            mGoalType = goalType;
+            mData = data;
+        }
+
+        protected EntityGoalBase(GoalType goalType, Vector2r targetPosition)
+            : this(NextGoalID(), goalType, null)
+        {
+            mTargetPosition = targetPosition;
+        }
+
+        protected EntityGoalBase(GoalType goalType, Entity targetEntity)
+            : this(NextGoalID(), goalType, null)
+        {
+            mTargetEntities = new Entity[] { targetEntity };
+        }
+
+        /// <summary>
+        /// A fresh goal with the other goal's orders and a new id, not yet started.
+        /// </summary>
+        protected EntityGoalBase(EntityGoalBase other)
+            : this(NextGoalID(), other.mGoalType, other.mData)
+        {
+            mTargetEntities = (Entity[])other.mTargetEntities.Clone();
+            mTargetPosition = other.mTargetPosition;
+        }
+
+        public ID<IGoalID> GoalID
+        {
+            get { return mGoalID; }
+        }
+
+        public GoalType GoalType
+        {
+            get { return mGoalType; }
+        }
+
+        public GoalState GoalState
+        {
+            get { return mGoalState; }
+        }
+
+        public virtual Entity TargetEntity
+        {
+            get { return mTargetEntities.Length > 0 ? mTargetEntities[0] : Entity.None; }
+        }
+
+        public Vector2r TargetPosition
+        {
+            get { return mTargetPosition; }
+        }
+
+        public abstract EntityGoalBase StatelessCopy();
+
+        public abstract Vector2r[] GoalRenderPositions(Entity forEntity);
+
+        protected abstract GoalState DoPerform(Maneuvering maneuvering);
+
+        /// <summary>
+        /// Runs the goal for one tick and keeps the state it reached.
+        /// </summary>
+        public GoalState Perform(Maneuvering maneuvering)
+        {
+            mGoalState = DoPerform(maneuvering);
+            return mGoalState;
+        }
+
+        internal void Remove()
+        {
+            mGoalState = GoalState.Removed;
+        }
+
+        /// <summary>
+        /// True when no goal is queued behind this one in the entity's goal list.
+        /// </summary>
+        protected bool IsLastGoal(Entity goalOwner)
+        {
+            EntityGoalsCollection goals = goalOwner.GetComponent<EntityGoalsCollection>(ComponentType.EntityGoalsCollection);
+            return goals == null || goals.IsLastGoal(this);
+        }
+
+        public virtual int GetChecksum()
+        {
+            return Checksum.Combine(mGoalID.Value, (int)mGoalState);
+        }
+
+        private static ID<IGoalID> NextGoalID()
+        {
+            sLastGoalID = sLastGoalID.Next();
+            return sLastGoalID;
+        }
+    }
+}
