@@ -6,6 +6,7 @@ using SELRENEX.Game.AI.Jobs;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Simulation;
 using Xunit;
+using Assert = Xunit.Assert;
 
 namespace SELRENEX.Game.Tests
 {
