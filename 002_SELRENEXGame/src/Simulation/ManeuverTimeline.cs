@@ -43,6 +43,14 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
+        /// Drops everything planned after the present, so the exit state is the present state.
+        /// </summary>
+        public void CancelAfterPresent()
+        {
+            mManeuver.CancelAtTime(mPresent);
+        }
+
+        /// <summary>
         /// Appends the maneuver at the end of the plan; the maneuver is given back to the pool.
         /// </summary>
         public void Append(ref Maneuver.Maneuver maneuver)

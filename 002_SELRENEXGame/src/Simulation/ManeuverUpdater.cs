@@ -4,15 +4,21 @@ using SELRENEX.Core.Utility.FixedPoint;
 namespace SELRENEX.Game.Simulation
 {
     /// <summary>
-    /// Moves units one sim tick at a time: when less than a tick is planned, the driver chooses the
-    /// next maneuver toward the unit's destination (or a brake when it has none), and the unit is
-    /// then moved a tick along its timeline.
+    /// Moves units one sim tick at a time. The driver chooses the next maneuver toward the unit's
+    /// destination (or a brake when it has none) when less than a tick is planned, and anew at
+    /// every tick after a straight-line action (accelerate, brake, reverse), whose open-ended plan
+    /// is dropped for it; then the unit is moved a tick along its timeline.
     /// </summary>
     internal static class ManeuverUpdater
     {
         public static void Update(Maneuvering maneuvering)
         {
             Fixed64 planned = maneuvering.PlannedManeuverTime;
+            if (!Fixed64.IsInfinity(planned) && maneuvering.HasDestination && UnitDriver.DriveActionIsFilteredForNewTick(maneuvering.DrivingState.LastAction))
+            {
+                maneuvering.CancelPlannedManeuvers();
+                planned = maneuvering.PlannedManeuverTime;
+            }
             if (Fixed64.IsInfinity(planned) || planned < SimController.kSimTickPeriodS)
             {
                 PlanNextManeuver(maneuvering);

@@ -108,6 +108,14 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
+        /// Drops the plan after the present, to plan anew from where the unit is.
+        /// </summary>
+        public void CancelPlannedManeuvers()
+        {
+            mTimeline.CancelAfterPresent();
+        }
+
+        /// <summary>
         /// Moves the present along the timeline by the time.
         /// </summary>
         public void AdvanceTime(Fixed64 time)
