@@ -22,7 +22,9 @@ namespace UnityEngine
             tag = "Untagged";
             s_All.Add(this);
             scene = SceneManager.GetActiveScene();
-            m_Transform = (Transform)AddComponent(typeof(Transform));
+            m_Transform = (Transform)Activator.CreateInstance(Array.Exists(components, c => c == typeof(RectTransform)) ? typeof(RectTransform) : typeof(Transform), true);
+            m_Transform.m_GameObject = this;
+            m_Components.Add(m_Transform);
             foreach (Type t in components) AddComponent(t);
         }
 
@@ -58,6 +60,20 @@ namespace UnityEngine
         public Component AddComponent(Type componentType)
         {
             if (componentType == typeof(Transform) && m_Transform != null) return m_Transform;
+            if (typeof(Transform).IsAssignableFrom(componentType) && m_Transform != null)
+            {
+                if (m_Transform.GetType() == componentType) return m_Transform;
+                Transform t = (Transform)Activator.CreateInstance(componentType, true);
+                t.m_GameObject = this;
+                m_Transform.MoveTo(t);
+                m_Components[m_Components.IndexOf(m_Transform)] = t;
+                m_Transform = t;
+                return t;
+            }
+            // the engine adds what a component requires first
+            foreach (RequireComponent r in componentType.GetCustomAttributes(typeof(RequireComponent), true))
+                foreach (Type req in new[] { r.m_Type0, r.m_Type1, r.m_Type2 })
+                    if (req != null && !req.IsAbstract && GetComponent(req) == null) AddComponent(req);
             Component c = (Component)Activator.CreateInstance(componentType, true);
             c.m_GameObject = this;
             m_Components.Add(c);

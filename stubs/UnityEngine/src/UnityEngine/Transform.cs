@@ -152,6 +152,16 @@ namespace UnityEngine
         public Matrix4x4 localToWorldMatrix { get { return Matrix4x4.TRS(position, rotation, lossyScale); } }
         public Matrix4x4 worldToLocalMatrix { get { return localToWorldMatrix.inverse; } }
 
+        /// <summary>Hands this transform's place (values, parent, children) to another of the same GameObject.</summary>
+        internal void MoveTo(Transform t)
+        {
+            t.m_LocalPosition = m_LocalPosition; t.m_LocalRotation = m_LocalRotation; t.m_LocalScale = m_LocalScale;
+            t.m_Parent = m_Parent;
+            if (m_Parent != null) m_Parent.Children[m_Parent.Children.IndexOf(this)] = t;
+            foreach (Transform c in Children) { c.m_Parent = t; t.Children.Add(c); }
+            Children.Clear(); m_Parent = null;
+        }
+
         public IEnumerator GetEnumerator() { return Children.ToArray().GetEnumerator(); }
     }
 
