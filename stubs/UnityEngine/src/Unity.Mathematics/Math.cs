@@ -275,3 +275,35 @@ namespace Unity.Mathematics
         public static uint hash(int2 v) { return (uint)v.GetHashCode(); }
     }
 }
+
+namespace Unity.Mathematics
+{
+    /// <summary>The engine's small xorshift random generator; a state of zero is invalid.</summary>
+    [Serializable]
+    public struct Random
+    {
+        public uint state;
+        public Random(uint seed) { state = seed; if (seed == 0) throw new ArgumentException("Seed must be non-zero"); NextState(); }
+        public static Random CreateFromIndex(uint index) { return new Random(WangHash(index + 62u)); }
+        static uint WangHash(uint n) { n = (n ^ 61u) ^ (n >> 16); n *= 9u; n = n ^ (n >> 4); n *= 0x27d4eb2du; n = n ^ (n >> 15); return n == 0 ? 1u : n; }
+        public void InitState(uint seed = 0x6E624EB7u) { state = seed; NextState(); }
+        uint NextState() { uint t = state; state ^= state << 13; state ^= state >> 17; state ^= state << 5; return t; }
+        public bool NextBool() { return (NextState() & 1) == 1; }
+        public uint NextUInt() { return NextState() - 1u; }
+        public uint NextUInt(uint max) { return (uint)(((ulong)NextState() * max) >> 32); }
+        public uint NextUInt(uint min, uint max) { return NextUInt(max - min) + min; }
+        public int NextInt() { return (int)NextState() ^ -2147483648; }
+        public int NextInt(int max) { return (int)(((ulong)NextState() * (ulong)max) >> 32); }
+        public int NextInt(int min, int max) { uint range = (uint)(max - min); return (int)(((ulong)NextState() * range) >> 32) + min; }
+        public float NextFloat() { return math.asfloat(0x3f800000 | (int)(NextState() >> 9)) - 1f; }
+        public float NextFloat(float max) { return NextFloat() * max; }
+        public float NextFloat(float min, float max) { return NextFloat() * (max - min) + min; }
+        public float2 NextFloat2() { return new float2(NextFloat(), NextFloat()); }
+        public float2 NextFloat2(float2 min, float2 max) { return NextFloat2() * (max - min) + min; }
+        public float3 NextFloat3() { return new float3(NextFloat(), NextFloat(), NextFloat()); }
+        public float3 NextFloat3(float3 max) { return NextFloat3() * max; }
+        public float3 NextFloat3(float3 min, float3 max) { return NextFloat3() * (max - min) + min; }
+        public float3 NextFloat3Direction() { float z = NextFloat() * 2f - 1f, a = NextFloat() * 2f * math.PI, r = math.sqrt(math.max(1f - z * z, 0f)); return new float3(math.cos(a) * r, math.sin(a) * r, z); }
+        public quaternion NextQuaternionRotation() { return math.normalize(new quaternion(new float4(NextFloat() * 2f - 1f, NextFloat() * 2f - 1f, NextFloat() * 2f - 1f, NextFloat() * 2f - 1f))); }
+    }
+}
