@@ -1,0 +1,125 @@
+// Stand-in for the game engine's entity physics (Unity.Physics): the body components and collider shapes that the
+// game reads and writes. There is no simulation step: bodies keep the values set on them.
+using Unity.Entities;
+using Unity.Mathematics;
+
+namespace Unity.Physics
+{
+    public enum ColliderType : byte { Convex = 0, Sphere = 1, Capsule = 2, Triangle = 3, Quad = 4, Box = 5, Cylinder = 6, Mesh = 7, Compound = 8, Terrain = 9 }
+
+    public struct CollisionFilter
+    {
+        public uint BelongsTo, CollidesWith;
+        public int GroupIndex;
+        public static readonly CollisionFilter Default = new CollisionFilter { BelongsTo = 0xffffffff, CollidesWith = 0xffffffff };
+        public static readonly CollisionFilter Zero = new CollisionFilter();
+        public bool IsEmpty { get { return BelongsTo == 0 || CollidesWith == 0; } }
+        public static bool IsCollisionEnabled(CollisionFilter a, CollisionFilter b)
+        {
+            if (a.GroupIndex > 0 && a.GroupIndex == b.GroupIndex) return true;
+            if (a.GroupIndex < 0 && a.GroupIndex == b.GroupIndex) return false;
+            return (a.BelongsTo & b.CollidesWith) != 0 && (b.BelongsTo & a.CollidesWith) != 0;
+        }
+    }
+
+    public struct Aabb
+    {
+        public float3 Min, Max;
+        public float3 Center { get { return (Min + Max) * 0.5f; } }
+        public float3 Extents { get { return Max - Min; } }
+        public bool Contains(float3 point) { return math.all(point >= Min) && math.all(point <= Max); }
+        public bool Overlaps(Aabb other) { return math.all(Max >= other.Min) && math.all(Min <= other.Max); }
+        public void Include(float3 point) { Min = math.min(Min, point); Max = math.max(Max, point); }
+    }
+
+    /// <summary>A collider shape: its type, filter and the box that bounds it in its own space.</summary>
+    public struct Collider
+    {
+        public ColliderType Type;
+        public CollisionFilter Filter;
+        public Aabb LocalBounds;
+        public Aabb CalculateAabb() { return LocalBounds; }
+        public Aabb CalculateAabb(RigidTransform transform)
+        {
+            Aabb r = new Aabb { Min = new float3(float.MaxValue), Max = new float3(float.MinValue) };
+            for (int i = 0; i < 8; i++)
+                r.Include(math.transform(transform, new float3((i & 1) == 0 ? LocalBounds.Min.x : LocalBounds.Max.x, (i & 2) == 0 ? LocalBounds.Min.y : LocalBounds.Max.y, (i & 4) == 0 ? LocalBounds.Min.z : LocalBounds.Max.z)));
+            return r;
+        }
+        public CollisionFilter GetCollisionFilter() { return Filter; }
+        public void SetCollisionFilter(CollisionFilter filter) { Filter = filter; }
+    }
+
+    public struct CapsuleGeometry { public float3 Vertex0, Vertex1; public float Radius; }
+    public struct SphereGeometry { public float3 Center; public float Radius; }
+    public struct BoxGeometry { public float3 Center; public quaternion Orientation; public float3 Size; public float BevelRadius; }
+
+    public static class CapsuleCollider
+    {
+        public static BlobAssetReference<Collider> Create(CapsuleGeometry geometry) { return Create(geometry, CollisionFilter.Default); }
+        public static BlobAssetReference<Collider> Create(CapsuleGeometry g, CollisionFilter filter)
+        {
+            return BlobAssetReference<Collider>.Create(new Collider { Type = ColliderType.Capsule, Filter = filter, LocalBounds = new Aabb { Min = math.min(g.Vertex0, g.Vertex1) - g.Radius, Max = math.max(g.Vertex0, g.Vertex1) + g.Radius } });
+        }
+    }
+    public static class SphereCollider
+    {
+        public static BlobAssetReference<Collider> Create(SphereGeometry g) { return Create(g, CollisionFilter.Default); }
+        public static BlobAssetReference<Collider> Create(SphereGeometry g, CollisionFilter filter) { return BlobAssetReference<Collider>.Create(new Collider { Type = ColliderType.Sphere, Filter = filter, LocalBounds = new Aabb { Min = g.Center - g.Radius, Max = g.Center + g.Radius } }); }
+    }
+    public static class BoxCollider
+    {
+        public static BlobAssetReference<Collider> Create(BoxGeometry g) { return Create(g, CollisionFilter.Default); }
+        public static BlobAssetReference<Collider> Create(BoxGeometry g, CollisionFilter filter) { return BlobAssetReference<Collider>.Create(new Collider { Type = ColliderType.Box, Filter = filter, LocalBounds = new Aabb { Min = g.Center - g.Size * 0.5f, Max = g.Center + g.Size * 0.5f } }); }
+    }
+    public static class MeshCollider
+    {
+        public static BlobAssetReference<Collider> Create(Unity.Collections.NativeArray<float3> vertices, Unity.Collections.NativeArray<int3> triangles) { return Create(vertices, triangles, CollisionFilter.Default); }
+        public static BlobAssetReference<Collider> Create(Unity.Collections.NativeArray<float3> vertices, Unity.Collections.NativeArray<int3> triangles, CollisionFilter filter)
+        {
+            Aabb b = new Aabb { Min = new float3(float.MaxValue), Max = new float3(float.MinValue) };
+            for (int i = 0; i < vertices.Length; i++) b.Include(vertices[i]);
+            if (vertices.Length == 0) b = new Aabb();
+            return BlobAssetReference<Collider>.Create(new Collider { Type = ColliderType.Mesh, Filter = filter, LocalBounds = b });
+        }
+    }
+
+    public struct PhysicsCollider : IComponentData
+    {
+        public BlobAssetReference<Collider> Value;
+        public bool IsValid { get { return Value.IsCreated; } }
+    }
+    public struct PhysicsVelocity : IComponentData { public float3 Linear, Angular; public static readonly PhysicsVelocity Zero = new PhysicsVelocity(); }
+    public struct PhysicsMass : IComponentData
+    {
+        public RigidTransform Transform;
+        public float InverseMass;
+        public float3 InverseInertia;
+        public float AngularExpansionFactor;
+        public float3 CenterOfMass { get { return Transform.pos; } set { Transform.pos = value; } }
+        public quaternion InertiaOrientation { get { return Transform.rot; } set { Transform.rot = value; } }
+        public static PhysicsMass CreateDynamic(MassProperties massProperties, float mass)
+        {
+            return new PhysicsMass { Transform = massProperties.MassDistribution.Transform, InverseMass = mass > 0f ? 1f / mass : 0f, InverseInertia = math.select(1f / (massProperties.MassDistribution.InertiaTensor * mass), float3.zero, mass <= 0f) };
+        }
+        public static PhysicsMass CreateKinematic(MassProperties massProperties) { return new PhysicsMass { Transform = massProperties.MassDistribution.Transform }; }
+    }
+    public struct MassDistribution { public RigidTransform Transform; public float3 InertiaTensor; }
+    public struct MassProperties { public MassDistribution MassDistribution; public float Volume; public float AngularExpansionFactor; public static readonly MassProperties UnitSphere = new MassProperties { MassDistribution = new MassDistribution { Transform = RigidTransform.identity, InertiaTensor = new float3(0.4f) }, Volume = 4.18879f, AngularExpansionFactor = 0f }; }
+    public struct PhysicsGravityFactor : IComponentData { public float Value; }
+    public struct PhysicsDamping : IComponentData { public float Linear, Angular; }
+    public struct PhysicsJoint : IComponentData { public Entity EntityA, EntityB; }
+
+    public struct RaycastHit { public float3 Position, SurfaceNormal; public float Fraction; public int RigidBodyIndex; public Entity Entity; }
+    public struct DistanceHit { public float3 Position, SurfaceNormal; public float Distance, Fraction; public int RigidBodyIndex; public Entity Entity; }
+    public struct RaycastInput { public float3 Start, End; public CollisionFilter Filter; }
+    public struct PointDistanceInput { public float3 Position; public float MaxDistance; public CollisionFilter Filter; }
+
+    /// <summary>The bodies the queries look at; the stand-in's world holds none, since nothing builds it.</summary>
+    public struct PhysicsWorld
+    {
+        public int NumBodies { get { return 0; } }
+        public bool CastRay(RaycastInput input, out RaycastHit closestHit) { closestHit = default(RaycastHit); return false; }
+        public bool CalculateDistance(PointDistanceInput input, out DistanceHit closestHit) { closestHit = default(DistanceHit); return false; }
+    }
+}
