@@ -1,5 +1,5 @@
 // Stand-in for the game engine's particles (UnityEngine.ParticleSystem): nothing is simulated or drawn; a system
-// counts the particles emitted into it, up to its maximum, and knows whether it is playing.
+// holds the particles emitted or set into it, up to its maximum, and knows whether it is playing.
 namespace UnityEngine
 {
     public enum ParticleSystemSimulationSpace { Local, World, Custom }
@@ -24,6 +24,9 @@ namespace UnityEngine
             public Vector3 rotation3D { get; set; }
             public float angularVelocity { get; set; }
             public uint randomSeed { get; set; }
+            public float lifetime { get { return remainingLifetime; } set { remainingLifetime = value; } }
+            public float size { get { return startSize; } set { startSize = value; } }
+            public Color32 color { get { return startColor; } set { startColor = value; } }
         }
 
         public struct MinMaxCurve
@@ -95,10 +98,24 @@ namespace UnityEngine
         public float time { get; set; }
         public bool loop { get { return m_Main.loop; } set { m_Main.loop = value; } }
 
+        public bool playOnAwake { get { return m_Main.playOnAwake; } set { m_Main.playOnAwake = value; } }
+
+        /// <summary>Adds particles with the main module's start values, up to the maximum.</summary>
         public void Emit(int count)
         {
-            m_Count = Mathf.Min(m_Main.maxParticles, m_Count + Mathf.Max(0, count));
-            if (m_Particles.Length < m_Count) System.Array.Resize(ref m_Particles, m_Count);
+            for (int i = 0; i < count; i++)
+                Add(new Particle { position = transform != null ? transform.position : Vector3.zero, startLifetime = m_Main.startLifetime.constant, remainingLifetime = m_Main.startLifetime.constant, startSize = m_Main.startSize.constant, startColor = m_Main.startColor.color });
+        }
+        public void Emit(Particle particle) { Add(particle); }
+        public void Emit(Vector3 position, Vector3 velocity, float size, float lifetime, Color32 color)
+        {
+            Add(new Particle { position = position, velocity = velocity, startSize = size, startLifetime = lifetime, remainingLifetime = lifetime, startColor = color });
+        }
+        void Add(Particle p)
+        {
+            if (m_Count >= m_Main.maxParticles) return;
+            if (m_Particles.Length <= m_Count) System.Array.Resize(ref m_Particles, System.Math.Max(4, m_Particles.Length * 2));
+            m_Particles[m_Count++] = p;
         }
         public void Play() { Play(true); }
         public void Play(bool withChildren) { m_Playing = true; isPaused = false; }
