@@ -249,6 +249,7 @@ namespace Unity.Entities
         public EntityQuery CreateEntityQuery(params ComponentType[] requiredComponents) { return new EntityQuery(m_Store, new EntityQueryDesc { All = requiredComponents }); }
         public EntityQuery CreateEntityQuery(params EntityQueryDesc[] queriesDesc) { return new EntityQuery(m_Store, queriesDesc); }
         public EntityQueryMask GetEntityQueryMask(EntityQuery query) { return query.GetEntityQueryMask(); }
+        public Entity GetSingletonEntity<T>() { return CreateEntityQuery(ComponentType.ReadOnly<T>()).GetSingletonEntity(); }
 
         public static bool operator ==(EntityManager a, EntityManager b) { return a.m_Store == b.m_Store; }
         public static bool operator !=(EntityManager a, EntityManager b) { return a.m_Store != b.m_Store; }

@@ -22,6 +22,7 @@ namespace Unity.Entities
     {
         internal EntityQuery m_Query;
         public bool Matches(Entity entity) { return m_Query != null && m_Query.Matches(entity); }
+        public bool MatchesIgnoreFilter(Entity entity) { return m_Query != null && m_Query.Matches(entity, false); }
     }
 
     public class EntityQuery : IDisposable
@@ -55,11 +56,12 @@ namespace Unity.Entities
             return r.Components.ContainsKey(type) && !r.DisabledComponents.Contains(type);
         }
 
-        internal bool Matches(Entity e)
+        internal bool Matches(Entity e) { return Matches(e, true); }
+        internal bool Matches(Entity e, bool useFilter)
         {
             EntityRecord r = m_Store.Record(e);
             if (r == null) return false;
-            foreach (object f in m_SharedFilters)
+            if (useFilter) foreach (object f in m_SharedFilters)
             {
                 object v;
                 if (!r.Components.TryGetValue(f.GetType(), out v) || !Equals(v, f)) return false;

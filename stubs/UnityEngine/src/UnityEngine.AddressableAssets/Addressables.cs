@@ -37,6 +37,7 @@ namespace UnityEngine.AddressableAssets
         public static ResourceManager ResourceManager { get { return s_ResourceManager; } }
         public static string RuntimePath { get { return Application.dataPath; } }
 
+        public static IEnumerable<IResourceLocator> ResourceLocators { get { yield return new FolderLocator(); } }
         public static AsyncOperationHandle<IResourceLocator> InitializeAsync() { return AsyncOperationHandle<IResourceLocator>.Succeeded(new FolderLocator(), "InitializeAsync"); }
 
         static object KeyOf(object key)

@@ -64,6 +64,12 @@ namespace UnityEngine
         public RigidbodyConstraints constraints { get; set; }
         public CollisionDetectionMode collisionDetectionMode { get; set; }
         public RigidbodyInterpolation interpolation { get; set; }
+        public Quaternion inertiaTensorRotation { get; set; } = Quaternion.identity;
+        public bool freezeRotation { get { return (constraints & RigidbodyConstraints.FreezeRotation) == RigidbodyConstraints.FreezeRotation; } set { constraints = value ? constraints | RigidbodyConstraints.FreezeRotation : constraints & ~RigidbodyConstraints.FreezeRotation; } }
+        public int solverIterations { get; set; } = 6;
+        public int solverVelocityIterations { get; set; } = 1;
+        public float sleepThreshold { get; set; } = 0.005f;
+        public float maxDepenetrationVelocity { get; set; } = 1E+32f;
         public Vector3 position { get { return transform.position; } set { transform.position = value; } }
         public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
         public void MovePosition(Vector3 position) { transform.position = position; }
@@ -159,6 +165,7 @@ namespace UnityEngine
     public class MeshCollider : Collider
     {
         public Mesh sharedMesh { get; set; }
+        public Mesh mesh { get { return sharedMesh; } set { sharedMesh = value; } }
         public bool convex { get; set; }
         internal override Bounds LocalBounds { get { return sharedMesh != null ? sharedMesh.bounds : base.LocalBounds; } }
     }

@@ -154,6 +154,7 @@ namespace UnityEngine.Rendering
 namespace UnityEngine.Rendering.HighDefinition
 {
     public enum CustomPostProcessInjectionPoint { AfterOpaqueAndSky = 0, BeforePostProcess = 1, AfterPostProcess = 2, BeforeTAA = 3 }
+    public enum ShadowUpdateMode { EveryFrame = 0, OnEnable = 1, OnDemand = 2 }
     public enum CustomPassInjectionPoint { BeforeRendering = 0, AfterOpaqueDepthAndNormal = 5, BeforePreRefraction = 4, BeforeTransparent = 1, BeforePostProcess = 2, AfterPostProcess = 3 }
 
     public class HDCamera
@@ -210,6 +211,8 @@ namespace UnityEngine.Rendering.HighDefinition
         public float volumetricDimmer { get; set; } = 1f;
         public bool affectsVolumetric { get; set; } = true;
         public float shadowDimmer { get; set; } = 1f;
+        public ShadowUpdateMode shadowUpdateMode { get; set; }
+        public void RequestShadowMapRendering() { }
         public void SetIntensity(float intensity) { this.intensity = intensity; }
         public void SetColor(Color color) { this.color = color; }
         public void SetRange(float range) { this.range = range; }
