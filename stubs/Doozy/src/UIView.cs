@@ -73,6 +73,34 @@ namespace Doozy.Engine.UI
             SetVisibility(VisibilityState.NotVisible);
             EventOnHide.Invoke();
         }
+
+        /// <summary>Whether the menu camera or the screen camera is blurred behind the view.</summary>
+        public bool MenuCameraBlurred { get; private set; }
+        public bool ScreenCameraBlurred { get; private set; }
+
+        public void MenuCameraBlurShow() { MenuCameraBlurred = true; }
+        public void MenuCameraBlurHide() { MenuCameraBlurred = false; }
+        public void ScreenCameraBlurShow() { ScreenCameraBlurred = true; }
+        public void ScreenCameraBlurHide() { ScreenCameraBlurred = false; }
+
+        /// <summary>Whether the view keeps the aspect ratio it has now when the screen is resized.</summary>
+        public bool AspectRatioLocked { get; private set; }
+
+        public void LockAspectRatio() { AspectRatioLocked = true; }
+        public void ResizeAspectRatio() { AspectRatioLocked = false; }
+
+        /// <summary>How the view reacts to touch input.</summary>
+        public Touchy.TouchMode TouchMode { get; private set; }
+
+        public void SetTouchMode(Touchy.TouchMode mode, bool applyToChildren)
+        {
+            TouchMode = mode;
+        }
+
+        /// <summary>Refreshes the view's texts; with nothing drawn there is nothing to refresh.</summary>
+        public void UpdateText(bool localize)
+        {
+        }
     }
 
     /// <summary>A popup view: shown over the others, with a title and message.</summary>
@@ -122,5 +150,14 @@ namespace Doozy.Engine.UI
     /// <summary>Marks a UI object with a tag that code can look it up by.</summary>
     public class UITag : MonoBehaviour
     {
+    }
+}
+
+namespace Doozy.Engine.Touchy
+{
+    public enum TouchMode
+    {
+        Visible,
+        Invisible
     }
 }

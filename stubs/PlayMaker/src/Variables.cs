@@ -21,7 +21,14 @@ namespace HutongGames.PlayMaker
 
     public class FsmObject
     {
+        /// <summary>The state machine variable this field is bound to; empty for a plain value.</summary>
+        public string Name;
         public UnityEngine.Object Value;
+
+        public bool UsesVariable
+        {
+            get { return !string.IsNullOrEmpty(Name); }
+        }
     }
 
     public class FsmGameObject
