@@ -13,6 +13,9 @@ namespace SELRENEX.Game.Data
         SinglePlayer,
         Multiplayer,
         AISkirmish,
+        SP_Campaign = SinglePlayer,
+        MP_Live = Multiplayer,
+        SP_Skirmish = AISkirmish,
     }
 
     /// <summary>
@@ -112,6 +115,8 @@ namespace SELRENEX.Game.Data
     {
         Countdown,
         Countup,
+        Down = Countdown,
+        Up = Countup,
     }
 
     /// <summary>
@@ -120,7 +125,10 @@ namespace SELRENEX.Game.Data
     public enum OnTimerCompleteAction
     {
         None,
-        Despawn
+        Despawn,
+        /// <summary>The timer removes its own component from the entity.</summary>
+        RemoveComponent,
+        DestroyEntity = Despawn,
     }
 
     public enum HangarDoorState
@@ -171,6 +179,12 @@ namespace SELRENEX.Game.Data
         PowerSystem2,
         PowerSystem3,
         PowerSystem4,
+
+        // The names the AI gives the four systems.
+        Offsense = PowerSystem1,
+        Movement = PowerSystem2,
+        Shield = PowerSystem3,
+        Health = PowerSystem4,
     }
 
     public enum ProjectileOutroType
@@ -299,6 +313,9 @@ namespace SELRENEX.Game.Data
         Resource1,
         Resource2,
         Resource3,
+        R1 = Resource1,
+        R2 = Resource2,
+        R3 = Resource3,
     }
 
     public enum PlayerType
@@ -311,9 +328,9 @@ namespace SELRENEX.Game.Data
     /// Each small enum starts from zero, so an unset field takes its first member: None, Fast,
     /// BrakesOn, None and Front.
     /// </summary>
-    public enum TurnStyle { None, Controlled, Drift }
+    public enum TurnStyle { None, Controlled, Drift, NONE = None, TRACTION = Controlled, STANDARD = Controlled, DRIFT = Drift }
     public enum HoverTurnHeuristic { Fast, Short }
-    public enum DriftRecoverStyle { BrakesOn, Neutral, AccelerateOut }
+    public enum DriftRecoverStyle { BrakesOn, Neutral, AccelerateOut, Brake = BrakesOn, Accelerate = AccelerateOut }
     public enum LeashPositionReaggroConditions { None, TargetWithinLeashRange, TargetWithinLeashPlusWeaponRange }
     public enum RegionDirection { Front, Back, Lateral }
     /// <summary>
