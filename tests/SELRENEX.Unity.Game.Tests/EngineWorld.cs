@@ -1,0 +1,38 @@
+using System;
+using Unity.Entities;
+using UnityEngine.StandIn;
+using Xunit;
+
+// The engine stand-in keeps one clock and one default world, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    /// <summary>
+    /// A fresh default world that the engine loop steps, as the game runs its systems.
+    /// </summary>
+    public sealed class EngineWorld : IDisposable
+    {
+        public readonly World World;
+
+        public EngineWorld()
+        {
+            EngineLoop.Reset();
+            World = new World("test");
+            World.DefaultGameObjectInjectionWorld = World;
+        }
+
+        public EntityManager EntityManager => World.EntityManager;
+
+        public void Frames(int count, float deltaTime = 0.25f)
+        {
+            for (int i = 0; i < count; ++i)
+                EngineLoop.Frame(deltaTime);
+        }
+
+        public void Dispose()
+        {
+            EngineLoop.Reset();
+        }
+    }
+}
