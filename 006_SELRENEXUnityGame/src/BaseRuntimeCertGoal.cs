@@ -1,5 +1,4 @@
 using SELRENEX.Unity.Game;
-using Lynx;
 using UnityEngine;
 namespace SELRENEX.Unity.Game {
     /// <summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Unity.Entities;
-using Carbon.Core.Settings;
 
 
 namespace SELRENEX.Unity.Game

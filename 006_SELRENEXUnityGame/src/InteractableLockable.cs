@@ -1,4 +1,3 @@
-using SELRENEX.Unity.Core.Collections;
 using Unity.Entities;
 using UnityEngine;
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UI.Wheels;
 
 namespace SELRENEX.Unity.Game
 {

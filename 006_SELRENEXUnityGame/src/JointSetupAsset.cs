@@ -1,6 +1,4 @@
-using SELRENEX.Unity.Core.Logging;
 using Carbon.Core.Unity;
-using SELRENEX.Unity.Game.Pooling;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game

@@ -1,5 +1,4 @@
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Snap;
 using Unity.Entities;
 
 namespace SELRENEX.Unity.Game

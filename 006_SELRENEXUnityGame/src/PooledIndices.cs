@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Unity.Burst.Intrinsics;
 using UnityEngine;
-using Carbon.Core.Logging;
 using Carbon.Core.Pooling;
 
 namespace SELRENEX.Unity.Game

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Carbon.Presentation.Unity;
 
 namespace SELRENEX.Unity.Game
 {

@@ -1,4 +1,3 @@
-using SELRENEX.Unity.Game.Weapons;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
