@@ -15,6 +15,12 @@ namespace Carbon.Audio
             IsPicker = isPicker;
         }
 
+        /// <summary>The kind given by its name, e.g. "Event".</summary>
+        public WWiseObjectIDSelectorAttribute(string typeName, bool isPicker = false)
+            : this((WwiseGuidType)Enum.Parse(typeof(WwiseGuidType), typeName, true), isPicker)
+        {
+        }
+
         public WwiseGuidType Type { get; }
         public bool IsPicker { get; }
     }
