@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Carbon.Core.Deterministic;
 using Sirenix.OdinInspector;
 using UnityEngine;
 using static UnityEngine.Debug;
