@@ -7,9 +7,12 @@ using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SELRENEX.Game.Tests
 {
-    /// <summary>A simulation with an entity store and commanders, for the tests.</summary>
+    /// <summary>A simulation with an entity store and commanders, for the tests. The running
+    /// simulation is global (Sim.Instance), so the tests run one at a time.</summary>
     internal sealed class TestWorld
     {
         public readonly EntitySystem Entities = new EntitySystem("test");
