@@ -1,0 +1,47 @@
+using System;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+namespace SELRENEX.Tests
+{
+    /// <summary>Mission graphs and their nested graphs, run through the engine stand-in's loop as the host runs them.</summary>
+    [Collection("Engine")]
+    public class GraphTests : IDisposable
+    {
+        public GraphTests()
+        {
+            EngineLoop.Reset();
+        }
+
+        public void Dispose()
+        {
+            EngineLoop.Reset();
+        }
+
+        static GameObject At(float x, float z)
+        {
+            GameObject g = new GameObject("Waypoint");
+            g.transform.position = new Vector3(x, 0f, z);
+            return g;
+        }
+
+        [Fact]
+        public void PathGraphBuildsThePathFromItsWaypointsUpToTheFirstUnsetOne()
+        {
+            GameObject host = new GameObject("Graph");
+            ModifyPathList graph = new ModifyPathList();
+            EngineLoop.Attach(graph, host);
+            EngineLoop.Frame(0.1f);
+
+            Vector2[] done = null;
+            graph.Done += (sender, args) => done = args.Pathlist;
+            Vector2[] path = new Vector2[0];
+            graph.In(At(3f, 4f), At(5f, 1f), At(0f, 0f), At(7f, 7f), null, null, ref path);
+            EngineLoop.Frame(0.1f);
+
+            Assert.NotNull(done);
+            Assert.Equal(new[] { new Vector2(3f, 4f), new Vector2(5f, 1f) }, done);
+        }
+    }
+}
