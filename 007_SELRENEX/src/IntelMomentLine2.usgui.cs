@@ -1,3 +1,4 @@
+using SELRENEX.Unity.Game.Scripting;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
