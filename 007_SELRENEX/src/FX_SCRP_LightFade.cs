@@ -158,6 +158,7 @@ public class FX_SCRP_LightFade : MonoBehaviour
                     fadingOut = false;
                     fadedIn = false;
                     intensity = 0;
+                    lightObject.intensity = 0;
 
                     if (looping)
                     {

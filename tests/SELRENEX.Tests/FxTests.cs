@@ -1,0 +1,80 @@
+using System;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+namespace SELRENEX.Tests
+{
+    /// <summary>The effect scripts, run frame by frame through the engine stand-in's loop.</summary>
+    [Collection("Engine")]
+    public class FxTests : IDisposable
+    {
+        public FxTests()
+        {
+            EngineLoop.Reset();
+        }
+
+        public void Dispose()
+        {
+            EngineLoop.Reset();
+        }
+
+        static void Run(int frames, float dt)
+        {
+            for (int i = 0; i < frames; i++) EngineLoop.Frame(dt);
+        }
+
+        [Fact]
+        public void LightFadesInHoldsAndFadesOut()
+        {
+            GameObject go = new GameObject("Flash");
+            Light light = go.AddComponent<Light>();
+            light.intensity = 2f;
+            FX_SCRP_LightFade fade = go.AddComponent<FX_SCRP_LightFade>();
+            fade.fadeInTime = 1f;
+            fade.fullIntensityTime = 1f;
+            fade.fadeOutTime = 1f;
+
+            Run(5, 0.1f);
+            Assert.InRange(light.intensity, 0.7f, 1.1f);
+            Run(10, 0.1f);
+            Assert.Equal(2f, light.intensity, 3);
+            Run(10, 0.1f);
+            Assert.InRange(light.intensity, 0.7f, 1.3f);
+            Run(10, 0.1f);
+            Assert.Equal(0f, light.intensity, 3);
+        }
+
+        [Fact]
+        public void RotatingObjectTurnsWithTimeAroundEachAxisAtItsSpeed()
+        {
+            GameObject go = new GameObject("Rotor");
+            FX_SCRP_RotateObject rotate = go.AddComponent<FX_SCRP_RotateObject>();
+            rotate.xRotSpeed = 0f;
+            rotate.yRotSpeed = 90f;
+            rotate.zRotSpeed = 0f;
+
+            Run(10, 0.1f);
+
+            Assert.Equal(90f, go.transform.localEulerAngles.y, 1);
+        }
+
+        [Fact]
+        public void PrefabScaleFollowsItsDistanceFromTheMainCamera()
+        {
+            GameObject cam = new GameObject("Camera");
+            cam.tag = "MainCamera";
+            cam.AddComponent<Camera>();
+            GameObject go = new GameObject("Marker");
+            go.AddComponent<FX_SCRP_ScalePrefab_Distance>();
+
+            cam.transform.position = new Vector3(0f, 0f, -1750f);
+            Run(1, 0.1f);
+            Assert.Equal(1.5f, go.transform.localScale.x, 3);
+
+            cam.transform.position = new Vector3(0f, 0f, -5000f);
+            Run(1, 0.1f);
+            Assert.Equal(2f, go.transform.localScale.x, 3);
+        }
+    }
+}
