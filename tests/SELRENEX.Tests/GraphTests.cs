@@ -30,8 +30,7 @@ namespace SELRENEX.Tests
         public void PathGraphBuildsThePathFromItsWaypointsUpToTheFirstUnsetOne()
         {
             GameObject host = new GameObject("Graph");
-            ModifyPathList graph = new ModifyPathList();
-            EngineLoop.Attach(graph, host);
+            ModifyPathList graph = (ModifyPathList)EngineLoop.Create(typeof(ModifyPathList), host);
             EngineLoop.Frame(0.1f);
 
             Vector2[] done = null;
@@ -42,6 +41,23 @@ namespace SELRENEX.Tests
 
             Assert.NotNull(done);
             Assert.Equal(new[] { new Vector2(3f, 4f), new Vector2(5f, 1f) }, done);
+        }
+
+        [Fact]
+        public void CountdownGraphFiresTimeElapsedWhenItsDelayTicksRunOut()
+        {
+            GameObject host = new GameObject("Countdown");
+            OSDCountdownRight graph = (OSDCountdownRight)EngineLoop.Create(typeof(OSDCountdownRight), host);
+            EngineLoop.Frame(0.1f);
+            int elapsed = 0;
+            graph.Time_elapsed += (sender, args) => elapsed++;
+
+            graph._Start(new object[] { "Time left " }, 0f, 3f, false, false, new float[0], Color.red);
+            for (int i = 0; i < 25; i++) EngineLoop.Frame(0.1f);
+            Assert.Equal(0, elapsed);
+            for (int i = 0; i < 15; i++) EngineLoop.Frame(0.1f);
+
+            Assert.Equal(1, elapsed);
         }
     }
 }
