@@ -5,6 +5,7 @@ using System.Threading;
 using AccountService;
 using SELRENEX.Core.Utility;
 using Xunit;
+using Assert = Xunit.Assert;
 
 namespace SELRENEX.Spark.Tests
 {
