@@ -11,6 +11,7 @@ namespace SELRENEX.Core.Tests
             public string Name;
             public int Count;
             public double Ratio;
+            public System.DateTime SaveTime;
             public List<string> Tags;
             public Dictionary<string, string> Options;
             [JsonIgnoreAttribute(JsonIgnore.Serializing)]
@@ -27,6 +28,7 @@ namespace SELRENEX.Core.Tests
                 Name = "a \"b\"",
                 Count = 3,
                 Ratio = 0.5,
+                SaveTime = new System.DateTime(2026, 12, 13, 10, 59, 1, 250, System.DateTimeKind.Utc),
                 Tags = new List<string> { "x", "y" },
                 Options = new Dictionary<string, string> { { "k", "v" } },
                 Secret = "hidden",
@@ -40,6 +42,8 @@ namespace SELRENEX.Core.Tests
             Assert.Equal("a \"b\"", back.Name);
             Assert.Equal(3, back.Count);
             Assert.Equal(0.5, back.Ratio);
+            Assert.Equal(settings.SaveTime, back.SaveTime);
+            Assert.Equal(System.DateTimeKind.Utc, back.SaveTime.Kind);
             Assert.Equal(new[] { "x", "y" }, back.Tags);
             Assert.Equal("v", back.Options["k"]);
             Assert.Equal("in", back.Secret);

@@ -9,7 +9,7 @@ namespace LitJson
     /// <summary>
     /// Converts between JSON text and objects: public fields and properties by name (members
     /// marked JsonIgnore left out in the marked direction), arrays, lists, string-keyed
-    /// dictionaries, enums and primitives, plus any exporter or importer registered for a type.
+    /// dictionaries, enums, primitives and DateTime (as ISO 8601 text), plus any exporter or importer registered for a type.
     /// </summary>
     public static class JsonMapper
     {
@@ -79,6 +79,7 @@ namespace LitJson
             if (obj is decimal) { writer.Write((decimal)obj); return; }
             if (obj is ulong) { writer.Write((ulong)obj); return; }
             if (obj is char) { writer.Write(obj.ToString()); return; }
+            if (obj is DateTime) { writer.Write(((DateTime)obj).ToString("o", CultureInfo.InvariantCulture)); return; }
             if (type.IsEnum) { writer.Write(Convert.ToInt64(obj, CultureInfo.InvariantCulture)); return; }
             if (obj is long || obj is uint) { writer.Write(Convert.ToInt64(obj, CultureInfo.InvariantCulture)); return; }
             if (type.IsPrimitive) { writer.Write(Convert.ToInt32(obj, CultureInfo.InvariantCulture)); return; }
@@ -251,6 +252,8 @@ namespace LitJson
                 return importer(value);
             try
             {
+                if (target == typeof(DateTime) && value is string)
+                    return DateTime.Parse((string)value, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
                 if (target.IsEnum)
                     return value is string ? Enum.Parse(target, (string)value) : Enum.ToObject(target, value);
                 return Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
