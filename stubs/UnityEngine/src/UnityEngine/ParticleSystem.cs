@@ -99,6 +99,10 @@ namespace UnityEngine
         public bool loop { get { return m_Main.loop; } set { m_Main.loop = value; } }
 
         public bool playOnAwake { get { return m_Main.playOnAwake; } set { m_Main.playOnAwake = value; } }
+        public float startDelay { get { return m_Main.startDelay.constant; } set { m_Main.startDelay = value; } }
+        public float startLifetime { get { return m_Main.startLifetime.constant; } set { m_Main.startLifetime = value; } }
+        public float startSize { get { return m_Main.startSize.constant; } set { m_Main.startSize = value; } }
+        public Color startColor { get { return m_Main.startColor.color; } set { m_Main.startColor = value; } }
 
         /// <summary>Adds particles with the main module's start values, up to the maximum.</summary>
         public void Emit(int count)
