@@ -18,7 +18,9 @@ namespace UnityEngine
         public Vector3 point { get; set; }
         public Vector3 normal { get; set; }
         public float distance { get; set; }
-        public Collider collider { get; set; }
+        int m_ColliderId;
+        /// <summary>Held by instance id, so that a hit can live in a native array.</summary>
+        public Collider collider { get { return Collider.ById(m_ColliderId); } set { m_ColliderId = value != null ? value.GetInstanceID() : 0; } }
         public Transform transform { get { return collider != null ? collider.transform : null; } }
         public Rigidbody rigidbody { get { return collider != null ? collider.attachedRigidbody : null; } }
         public Vector2 textureCoord { get { return Vector2.zero; } }
@@ -113,6 +115,13 @@ namespace UnityEngine
         public Collider() { lock (s_All) s_All.Add(this); }
         internal override void DestroyNow() { lock (s_All) s_All.Remove(this); base.DestroyNow(); }
 
+        internal static Collider ById(int id)
+        {
+            if (id == 0) return null;
+            lock (s_All) foreach (Collider c in s_All) if (c.GetInstanceID() == id) return c;
+            return null;
+        }
+
         public bool enabled { get; set; } = true;
         public bool isTrigger { get; set; }
         public float contactOffset { get; set; } = 0.01f;
@@ -184,6 +193,34 @@ namespace UnityEngine
         public bool GetGroundHit(out WheelHit hit) { hit = new WheelHit(); return false; }
         public void GetWorldPose(out Vector3 pos, out Quaternion quat) { pos = transform.position; quat = transform.rotation; }
         internal override Bounds LocalBounds { get { return new Bounds(center, Vector3.one * radius * 2f); } }
+    }
+
+    public struct RaycastCommand
+    {
+        public Vector3 from { get; set; }
+        public Vector3 direction { get; set; }
+        public float distance { get; set; }
+        public int layerMask { get; set; }
+        public int maxHits { get; set; }
+        public RaycastCommand(Vector3 from, Vector3 direction, float distance = float.MaxValue, int layerMask = Physics.DefaultRaycastLayers, int maxHits = 1)
+        {
+            this.from = from; this.direction = direction; this.distance = distance; this.layerMask = layerMask; this.maxHits = maxHits;
+        }
+
+        /// <summary>Runs each ray now; a command's hits fill its maxHits slots of the results, a miss leaves a hit with no collider.</summary>
+        public static Unity.Jobs.JobHandle ScheduleBatch(Unity.Collections.NativeArray<RaycastCommand> commands, Unity.Collections.NativeArray<RaycastHit> results, int minCommandsPerJob, Unity.Jobs.JobHandle dependsOn = default(Unity.Jobs.JobHandle))
+        {
+            int slot = 0;
+            for (int i = 0; i < commands.Length; i++)
+            {
+                RaycastCommand c = commands[i];
+                int n = Mathf.Max(1, c.maxHits);
+                RaycastHit[] hits = Physics.RaycastAll(new Ray(c.from, c.direction), c.distance, c.layerMask);
+                System.Array.Sort(hits, (a, b) => a.distance.CompareTo(b.distance));
+                for (int k = 0; k < n && slot < results.Length; k++, slot++) results[slot] = k < hits.Length ? hits[k] : new RaycastHit();
+            }
+            return default(Unity.Jobs.JobHandle);
+        }
     }
 
     public static class Physics

@@ -452,3 +452,38 @@ namespace UnityEngine.Rendering
         public void Dispose() { Count = 0; }
     }
 }
+
+namespace UnityEngine
+{
+    public static class ColorUtility
+    {
+        public static string ToHtmlStringRGB(Color color) { Color32 c = color; return c.r.ToString("X2") + c.g.ToString("X2") + c.b.ToString("X2"); }
+        public static string ToHtmlStringRGBA(Color color) { Color32 c = color; return c.r.ToString("X2") + c.g.ToString("X2") + c.b.ToString("X2") + c.a.ToString("X2"); }
+        public static bool TryParseHtmlString(string htmlString, out Color color)
+        {
+            color = Color.white;
+            if (string.IsNullOrEmpty(htmlString)) return false;
+            string s = htmlString.TrimStart('#');
+            if (s.Length == 3 || s.Length == 4) { string e = ""; foreach (char ch in s) e += new string(ch, 2); s = e; }
+            if (s.Length != 6 && s.Length != 8) return false;
+            uint v;
+            if (!uint.TryParse(s, System.Globalization.NumberStyles.HexNumber, null, out v)) return false;
+            if (s.Length == 6) v = (v << 8) | 0xFF;
+            color = new Color32((byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v);
+            return true;
+        }
+    }
+
+    public enum TextAlignment { Left, Center, Right }
+
+    public class TextMesh : Component
+    {
+        public string text { get; set; } = string.Empty;
+        public Color color { get; set; } = Color.white;
+        public int fontSize { get; set; }
+        public FontStyle fontStyle { get; set; }
+        public float characterSize { get; set; } = 1f;
+        public TextAnchor anchor { get; set; }
+        public TextAlignment alignment { get; set; }
+    }
+}
