@@ -28,6 +28,8 @@ namespace InControl
         private float m_LastValue;
 
         public readonly string Name;
+        /// <summary>The number the game maps this action by.</summary>
+        public int ID;
         public PlayerActionSet Owner { get; internal set; }
         public bool Enabled = true;
         public float StateThreshold = 0.5f;
@@ -84,32 +86,32 @@ namespace InControl
     }
 
     /// <summary>A value from -1 to 1 made of a negative and a positive action.</summary>
-    public class PlayerOneAxisAction
+    public class PlayerOneAxisAction : PlayerAction
     {
         private readonly PlayerAction m_Negative;
         private readonly PlayerAction m_Positive;
 
-        internal PlayerOneAxisAction(PlayerAction negative, PlayerAction positive)
+        internal PlayerOneAxisAction(PlayerAction negative, PlayerAction positive) : base(negative.Name + "/" + positive.Name, null)
         {
             m_Negative = negative;
             m_Positive = positive;
         }
 
-        public float Value
+        public new float Value
         {
             get { return Mathf.Clamp(m_Positive.Value - m_Negative.Value, -1f, 1f); }
         }
     }
 
     /// <summary>A vector made of four actions: left, right, down, up.</summary>
-    public class PlayerTwoAxisAction
+    public class PlayerTwoAxisAction : PlayerAction
     {
         private readonly PlayerAction m_Left;
         private readonly PlayerAction m_Right;
         private readonly PlayerAction m_Down;
         private readonly PlayerAction m_Up;
 
-        internal PlayerTwoAxisAction(PlayerAction left, PlayerAction right, PlayerAction down, PlayerAction up)
+        internal PlayerTwoAxisAction(PlayerAction left, PlayerAction right, PlayerAction down, PlayerAction up) : base(left.Name + "/" + right.Name + "/" + down.Name + "/" + up.Name, null)
         {
             m_Left = left;
             m_Right = right;
@@ -119,7 +121,7 @@ namespace InControl
 
         public float X { get { return Mathf.Clamp(m_Right.Value - m_Left.Value, -1f, 1f); } }
         public float Y { get { return Mathf.Clamp(m_Up.Value - m_Down.Value, -1f, 1f); } }
-        public Vector2 Value { get { return new Vector2(X, Y); } }
+        public new Vector2 Value { get { return new Vector2(X, Y); } }
     }
 
     /// <summary>A set of actions read from its device (the active device when none is set).</summary>

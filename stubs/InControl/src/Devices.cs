@@ -7,8 +7,14 @@ using UnityEngine;
 
 namespace InControl
 {
+    /// <summary>A control whose value can be read.</summary>
+    public interface IInputControl
+    {
+        bool IsPressed { get; }
+    }
+
     /// <summary>One control of a device, with this update's and the last update's value.</summary>
-    public class InputControl
+    public class InputControl : IInputControl
     {
         public float Value { get; private set; }
         public float LastValue { get; private set; }
@@ -29,6 +35,38 @@ namespace InControl
             LastValue = 0f;
             Value = 0f;
         }
+    }
+
+    /// <summary>A control made of a negative and a positive control: -1 to 1.</summary>
+    public class OneAxisInputControl : IInputControl
+    {
+        private readonly InputControl m_Negative;
+        private readonly InputControl m_Positive;
+
+        public OneAxisInputControl(InputControl negative, InputControl positive)
+        {
+            m_Negative = negative;
+            m_Positive = positive;
+        }
+
+        public float Value { get { return Mathf.Clamp(m_Positive.Value - m_Negative.Value, -1f, 1f); } }
+        public bool IsPressed { get { return m_Negative.IsPressed || m_Positive.IsPressed; } }
+    }
+
+    /// <summary>A stick: an X and a Y axis.</summary>
+    public class TwoAxisInputControl : IInputControl
+    {
+        private readonly OneAxisInputControl m_X;
+        private readonly OneAxisInputControl m_Y;
+
+        public TwoAxisInputControl(OneAxisInputControl x, OneAxisInputControl y)
+        {
+            m_X = x;
+            m_Y = y;
+        }
+
+        public Vector2 Value { get { return new Vector2(m_X.Value, m_Y.Value); } }
+        public bool IsPressed { get { return m_X.IsPressed || m_Y.IsPressed; } }
     }
 
     public class InputDevice
@@ -86,7 +124,7 @@ namespace InControl
     }
 
     /// <summary>Base of the providers that find devices; ProcessMode says in which update they are read.</summary>
-    public abstract class InputDeviceProviderBase
+    public abstract class InputDeviceProviderBase : MonoBehaviour
     {
         public enum UpdateProcessMode { Dynamic, Fixed }
 
