@@ -7,10 +7,24 @@ using UnityEngine;
 
 namespace InControl
 {
-    /// <summary>A control whose value can be read.</summary>
+    /// <summary>How a simulated change moves a control: into the pressed state or out of it.</summary>
+    public enum SimulatedInputState
+    {
+        None,
+        TransitionInIfPossible,
+        TransitionOutIfPossible
+    }
+
+    /// <summary>A control whose state can be read, cleared, or changed as if by the player.</summary>
     public interface IInputControl
     {
         bool IsPressed { get; }
+        bool WasPressed { get; }
+        bool WasReleased { get; }
+        bool WasRepeated { get; }
+        bool IsHolding { get; }
+        void ClearInputState();
+        void SetSimulatedInputStateChange(SimulatedInputState state, float duration);
     }
 
     /// <summary>One control of a device, with this update's and the last update's value.</summary>
@@ -23,6 +37,10 @@ namespace InControl
         public bool IsPressed { get { return Value > StateThreshold; } }
         public bool WasPressed { get { return IsPressed && LastValue <= StateThreshold; } }
         public bool WasReleased { get { return !IsPressed && LastValue > StateThreshold; } }
+        public bool WasRepeated { get { return false; } }
+
+        /// <summary>Pressed in this update and the one before.</summary>
+        public bool IsHolding { get { return IsPressed && LastValue > StateThreshold; } }
 
         internal void UpdateWithValue(float value)
         {
@@ -30,10 +48,17 @@ namespace InControl
             Value = value;
         }
 
-        internal void ClearInputState()
+        public void ClearInputState()
         {
             LastValue = 0f;
             Value = 0f;
+        }
+
+        /// <summary>Presses or releases the control as the player would, when it is not already in that state.</summary>
+        public void SetSimulatedInputStateChange(SimulatedInputState state, float duration)
+        {
+            if (state == SimulatedInputState.TransitionInIfPossible && !IsPressed) UpdateWithValue(1f);
+            else if (state == SimulatedInputState.TransitionOutIfPossible && IsPressed) UpdateWithValue(0f);
         }
     }
 
@@ -51,6 +76,22 @@ namespace InControl
 
         public float Value { get { return Mathf.Clamp(m_Positive.Value - m_Negative.Value, -1f, 1f); } }
         public bool IsPressed { get { return m_Negative.IsPressed || m_Positive.IsPressed; } }
+        public bool WasPressed { get { return m_Negative.WasPressed || m_Positive.WasPressed; } }
+        public bool WasReleased { get { return !IsPressed && (m_Negative.WasReleased || m_Positive.WasReleased); } }
+        public bool WasRepeated { get { return false; } }
+        public bool IsHolding { get { return m_Negative.IsHolding || m_Positive.IsHolding; } }
+
+        public void ClearInputState()
+        {
+            m_Negative.ClearInputState();
+            m_Positive.ClearInputState();
+        }
+
+        public void SetSimulatedInputStateChange(SimulatedInputState state, float duration)
+        {
+            m_Negative.SetSimulatedInputStateChange(state, duration);
+            m_Positive.SetSimulatedInputStateChange(state, duration);
+        }
     }
 
     /// <summary>A stick: an X and a Y axis.</summary>
@@ -67,6 +108,22 @@ namespace InControl
 
         public Vector2 Value { get { return new Vector2(m_X.Value, m_Y.Value); } }
         public bool IsPressed { get { return m_X.IsPressed || m_Y.IsPressed; } }
+        public bool WasPressed { get { return m_X.WasPressed || m_Y.WasPressed; } }
+        public bool WasReleased { get { return !IsPressed && (m_X.WasReleased || m_Y.WasReleased); } }
+        public bool WasRepeated { get { return false; } }
+        public bool IsHolding { get { return m_X.IsHolding || m_Y.IsHolding; } }
+
+        public void ClearInputState()
+        {
+            m_X.ClearInputState();
+            m_Y.ClearInputState();
+        }
+
+        public void SetSimulatedInputStateChange(SimulatedInputState state, float duration)
+        {
+            m_X.SetSimulatedInputStateChange(state, duration);
+            m_Y.SetSimulatedInputStateChange(state, duration);
+        }
     }
 
     public class InputDevice
