@@ -92,10 +92,20 @@ public class DefaultValueAttribute : Attribute
     public DefaultValueAttribute(object value) { Default = value; }
 }
 
-/// <summary>Marks a field or property as graph data.</summary>
+/// <summary>Marks a field or property as graph data; the types say how it is saved and how it is resolved when loaded.</summary>
 [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 public class ScriptDataAttribute : Attribute
 {
+    public readonly Type SavedAs;
+    public readonly Type ResolvedAs;
+
+    public ScriptDataAttribute() { }
+
+    public ScriptDataAttribute(Type savedAs, Type resolvedAs)
+    {
+        SavedAs = savedAs;
+        ResolvedAs = resolvedAs;
+    }
 }
 
 /// <summary>Marks the method that the graph calls every frame while the node is driven.</summary>
