@@ -142,3 +142,14 @@ public static class NGUITools
         }
     }
 }
+
+/// <summary>The UI camera that turns input into widget events; MouseButton names the button an event came from.</summary>
+public class UICamera : MonoBehaviour
+{
+    public enum MouseButton
+    {
+        LeftMouse,
+        RightMouse,
+        MiddleMouse
+    }
+}
