@@ -1,6 +1,4 @@
 using Carbon.Core.Events;
-using Carbon.Core.Diagnostics;
-using Carbon.Core.Messaging;
 using Carbon.Audio;
 
 using Unity.Collections;

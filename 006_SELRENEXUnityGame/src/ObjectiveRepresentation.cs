@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using SELRENEX.Unity.Core.Data;
 using Unity.Burst;
 using Unity.Entities;
 using Unity.Mathematics;

@@ -1,5 +1,4 @@
 using SELRENEX.Core;
-using Carbon.Presentation.Unity;
 using UnityEngine;
 using UnityEngine.UI;
 
