@@ -18,6 +18,7 @@ namespace Carbon
             EventAssembly = eventAssembly;
         }
 
+        /// <summary>The assembly that declares the events this system carries.</summary>
         public Assembly EventAssembly { get; }
 
         public void BindEvent<T>(Action<T> handler)

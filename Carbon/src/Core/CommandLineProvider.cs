@@ -1,17 +1,13 @@
-using System;
-
 namespace Carbon.Core
 {
     /// <summary>
-    /// Hands the program's command line to the services that read options from it.
+    /// The service that hands the program's command line to those that read options from it.
     /// </summary>
     public interface ICommandLineProvider
     {
-        string[] Arguments { get; }
     }
 
     public class CommandLineProvider : ICommandLineProvider
     {
-        public string[] Arguments { get; } = Environment.GetCommandLineArgs();
     }
 }

@@ -39,8 +39,6 @@ namespace Carbon.Core
             }
         }
 
-        public bool Exists => File.Exists(FullPath) || Directory.Exists(FullPath);
-
         public override string ToString() => FullPath;
     }
 }

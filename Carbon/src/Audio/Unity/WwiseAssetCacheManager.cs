@@ -8,13 +8,11 @@ namespace Carbon.Audio.Unity
     public enum WwiseUnityPlatform
     {
         Global,
-        Windows,
     }
 
     public enum WwiseUnityLanguage
     {
         Global,
-        English,
     }
 
     /// <summary>
