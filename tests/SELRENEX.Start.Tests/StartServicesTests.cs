@@ -3,13 +3,16 @@ using System.Collections.Generic;
 using System.IO;
 using Carbon;
 using Carbon.Audio;
+using Carbon.Audio.Unity;
 using Carbon.Core;
 using Carbon.Core.Events;
 using Carbon.Core.Services;
 using Carbon.IO.PersistentStorage;
 using Carbon.IO.PersistentStorage.Unity;
+using Carbon.Localization.Core;
 using Carbon.Persistence;
 using SELRENEX.Unity.Game;
+using UnityEngine;
 using Xunit;
 
 namespace SELRENEX.Start.Tests
@@ -126,17 +129,30 @@ namespace SELRENEX.Start.Tests
         }
 
         [Fact]
-        public void SoundProjectDataFindsTheShippedEventsByTheirIdsAndSkipsOtherObjects()
+        public void AudioStartsFromTheShippedSettingsAsMainBringsItUp()
         {
-            string projectFile = Path.Combine(GameDataFolder(), "Data", "Audio", "SoundbanksInfo.xml");
-            WwiseProjectDataService data = new WwiseProjectDataService(new FilePath(PathType.AbsoluteUnity, projectFile));
+            Application.dataPath = GameDataFolder();
+            AudioServiceSettings audio = Resources.Load<AudioServiceSettingsAsset>("Settings/AudioServiceSettings").Value;
+            Assert.Equal(LocalizationMode.Enabled, Resources.Load<GeneralSettingsAsset>("Settings/GeneralSettings").Value.LocalizationMode);
+
+            // InitializeCoreWwiseServices: the sound project's data, then the interface.
+            WwiseProjectDataService data = new WwiseProjectDataService(new FilePath(PathType.AbsoluteUnity, audio.WwiseProjectFile));
             data.IncludeOnlyCues = true;
             data.PreloadData();
+            new WwiseInterface(CarbonWwiseInitConfig.Setup(audio));
 
             Assert.True(data.TryGetWwiseEventData(WwiseShortID.Create("Play_Placeholder"), out WwiseProjectEvent ev));
             Assert.Equal("Play_Placeholder", ev.Name);
             Assert.False(data.TryGetWwiseEventData(WwiseShortID.Create("Init"), out _));
-            Assert.Empty(data.mOtherObjects);
+
+            // InitializeAudioServices: the asset cache from the asset list, then the base banks loaded at once.
+            WwiseAssetCacheManager cache = new WwiseAssetCacheManager(WwiseInterface.Instance.EditorWwiseRoot, WwiseUnityPlatform.Global,
+                WwiseUnityLanguage.Global, new List<FilePath> { new FilePath(PathType.GameDataRelativeUnity, audio.WwiseAssetListFile) }, AudioSystemCode.All);
+            WwiseBankManager.Init(audio.SoundbankGlobalIDLoadOrder, audio.SoundbankPerLevelIDLoadOrder);
+            cache.DecompressAllInRootPath(WwiseBankManager.BaseBanks.Rooted());
+
+            Assert.Single(cache.mLoadedAssets);
+            Assert.EndsWith("Init.bnk", Assert.Single(cache.mAssetPaths));
         }
 
         [Fact]
