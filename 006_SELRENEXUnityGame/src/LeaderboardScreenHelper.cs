@@ -1,7 +1,4 @@
 using Carbon.Core;
-using Carbon.Core.UI;
-using Carbon.Providers;
-using Carbon.UserProfiles;
 using System.Collections.Generic;
 using XGamingRuntime;
 
