@@ -14,7 +14,9 @@ namespace SELRENEX.Game.Commands
     internal class CommandRouter : ResettableSubsystemBase
     {
         public CommandRouter()
-        { }
+        {
+            SimMessageBase.RegisterMessageTypes();
+        }
 
         #region Public/Internal Types
 
