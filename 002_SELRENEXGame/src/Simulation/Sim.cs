@@ -16,9 +16,15 @@ namespace SELRENEX.Game.Simulation
         private ulong mRandomState = 0x2545F4914F6CDD1DUL;
 
         public Sim(IEntitySystem entitySystem, CommanderManager commanderManager)
+            : this(entitySystem, commanderManager, new SimSettings(new SimGameMode(new GameSessionSettings())))
+        {
+        }
+
+        public Sim(IEntitySystem entitySystem, CommanderManager commanderManager, SimSettings settings)
         {
             EntitySystem = entitySystem;
             CommanderManager = commanderManager;
+            Settings = settings;
             Instance = this;
         }
 
@@ -27,6 +33,8 @@ namespace SELRENEX.Game.Simulation
         public IEntitySystem EntitySystem { get; private set; }
 
         public CommanderManager CommanderManager { get; private set; }
+
+        public SimSettings Settings { get; private set; }
 
         /// <summary>
         /// True for an entity that is not valid, no longer in the store, or whose health is spent.
