@@ -12,7 +12,7 @@ namespace SELRENEX.Game.Simulation
     /// </summary>
     internal sealed class Maneuvering
     {
-        private readonly ManeuverTimeline mTimeline;
+        private ManeuverTimeline mTimeline;
         private readonly DriverState mDrivingState = new DriverState();
 
         public Maneuvering(Entity ownerEntity, UnitDynamicState initialState)
@@ -83,6 +83,26 @@ namespace SELRENEX.Game.Simulation
         public void SetToIdle()
         {
             HasDestination = false;
+        }
+
+        /// <summary>
+        /// The unit is moved to a new destination.
+        /// </summary>
+        public void ModifyDestination(Vector2r destination)
+        {
+            CurrentDestination = destination;
+        }
+
+        /// <summary>
+        /// The unit is shoved by the offset: it stands there now, and its plan starts again from
+        /// there.
+        /// </summary>
+        public void KinematicPushByOffset(Vector2r offset)
+        {
+            UnitDynamicState state = DynamicState;
+            DynamicState = new UnitDynamicState(state.Position + offset, state.Velocity, state.Orientation, state.Acceleration,
+                state.AngularMomentum, state.Dynamics, state.Maneuvers);
+            mTimeline = new ManeuverTimeline(DynamicState);
         }
 
         /// <summary>

@@ -25,6 +25,7 @@ namespace SELRENEX.Game.Simulation
             EntitySystem = entitySystem;
             CommanderManager = commanderManager;
             Settings = settings;
+            Map = new SimMap(entitySystem);
             Instance = this;
         }
 
@@ -35,6 +36,8 @@ namespace SELRENEX.Game.Simulation
         public CommanderManager CommanderManager { get; private set; }
 
         public SimSettings Settings { get; private set; }
+
+        public SimMap Map { get; private set; }
 
         /// <summary>
         /// True for an entity that is not valid, no longer in the store, or whose health is spent.
