@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Unity.Game.Scripting
 {
@@ -21,6 +23,15 @@ namespace SELRENEX.Unity.Game.Scripting
             }
         }
 
+        /// <summary>Raised when a session ends, so that nodes drop what they kept for it.</summary>
+        public static event Action ResetSession;
+
+        /// <summary>The simulation frame that the presentation received last; null before the first.</summary>
+        public SimStateFrame MostRecentFrame { get; private set; }
+
+        /// <summary>True once the simulation has handed over its first frame.</summary>
+        public bool FirstFrameReceived { get { return MostRecentFrame != null; } }
+
         /// <summary>True between StartSession and EndSession.</summary>
         public bool SessionActive { get; private set; }
 
@@ -38,8 +49,16 @@ namespace SELRENEX.Unity.Game.Scripting
         {
             if (!SessionActive) return;
             SessionActive = false;
+            MostRecentFrame = null;
+            if (ResetSession != null) ResetSession();
             foreach (BBIuScriptEventBase node in mEventNodes.ToArray()) node.NotifySessionEnded();
             foreach (BBIuScriptLogicBase node in BBIuScriptLogicBase.LiveNodes()) node.NotifySessionEnded();
+        }
+
+        /// <summary>Takes the simulation's newest frame, which the graphs' queries then read.</summary>
+        public void ReceiveFrame(SimStateFrame frame)
+        {
+            if (frame != null) MostRecentFrame = frame;
         }
 
         internal void AddEventNode(BBIuScriptEventBase node)
