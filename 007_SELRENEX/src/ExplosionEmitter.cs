@@ -256,7 +256,7 @@ public class ExplosionEmitter : MonoBehaviour {
 			// The angle falls within the span-th slice of width spread; span 0 with spread 2*PI
 			// covers the full circle.
 			float angleRad = UnityEngine.Random.value * spread + span*spread;
-			float rad = r + SELRENEX.Unity.Game.FX.VecUtil.valueRandomRange(r,rRange);
+			float rad = SELRENEX.Unity.Game.FX.VecUtil.valueRandomRange(r,rRange);
 			float x = rad * UnityEngine.Mathf.Cos( angleRad );
 			float z = rad * UnityEngine.Mathf.Sin( angleRad );
 

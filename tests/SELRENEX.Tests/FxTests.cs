@@ -76,5 +76,35 @@ namespace SELRENEX.Tests
             Run(1, 0.1f);
             Assert.Equal(2f, go.transform.localScale.x, 3);
         }
+
+        [Fact]
+        public void RingEmitterSpawnsItsStartBurstAndThenItsRateOnItsRing()
+        {
+            GameObject go = new GameObject("Explosion");
+            go.transform.position = new Vector3(10f, 0f, 20f);
+            ParticleSystem particles = go.AddComponent<ParticleSystem>();
+            ExplosionEmitter explosion = go.AddComponent<ExplosionEmitter>();
+            ExplosionEmitter.CircleEmitter ring = new ExplosionEmitter.CircleEmitter();
+            ring.radius = 3f;
+            ring.emitOnStart = 5;
+            ring.emissionRate = 10f;
+            ring.emissionTimer = 1f;
+            ring.speed = 0f;
+            explosion.ringEmitters = new[] { ring };
+            explosion.directionalEmitters = new ExplosionEmitter.DirectionalEmitter[0];
+            explosion.cylindricalForces = new ExplosionEmitter.CylindricalForce[0];
+
+            Run(1, 0.1f);
+            Assert.Equal(6, particles.particleCount);
+            ParticleSystem.Particle[] spawned = new ParticleSystem.Particle[particles.particleCount];
+            particles.GetParticles(spawned);
+            foreach (ParticleSystem.Particle p in spawned)
+                Assert.Equal(3f, Vector3.Distance(p.position, go.transform.position), 3);
+
+            Run(5, 0.1f);
+            Assert.Equal(11, particles.particleCount);
+            Run(10, 0.1f);
+            Assert.False(explosion.emittersAreAlive());
+        }
     }
 }
