@@ -13,9 +13,9 @@ namespace SELRENEX.Unity.Game.Scripting
 		/// <summary>
 		/// Wraps the list without checking it; a null list is passed through as is.
 		/// </summary>
-		public void In(IEnumerable<SELRENEX.Core.ComponentModel.Entity> entities, out SELRENEX.Unity.Game.Scripting.BBIuScriptLogicBase.uEntityArgs args)
+		public void In(IEnumerable<SELRENEX.Core.ComponentModel.Entity> entities, out global::uEntityArgs args)
 		{
-			args = new BBIuScriptLogicBase.uEntityArgs(entities);
+			args = new global::uEntityArgs(entities);
 		}
 	}
 }

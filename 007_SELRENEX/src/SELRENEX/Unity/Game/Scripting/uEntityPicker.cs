@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UType = System.Type;
 using Action = System.Action;
-using uScriptRuntime;
 
 namespace SELRENEX.Unity.Game.Scripting
 {

@@ -13,6 +13,7 @@ namespace SELRENEX.Unity.Game.Scripting
         static uScriptManager sInstance;
 
         readonly List<BBIuScriptEventBase> mEventNodes = new List<BBIuScriptEventBase>();
+        readonly HashSet<string> mSavedScriptFlags = new HashSet<string>();
 
         public static uScriptManager Instance
         {
@@ -50,6 +51,7 @@ namespace SELRENEX.Unity.Game.Scripting
             if (!SessionActive) return;
             SessionActive = false;
             MostRecentFrame = null;
+            mSavedScriptFlags.Clear();
             if (ResetSession != null) ResetSession();
             foreach (BBIuScriptEventBase node in mEventNodes.ToArray()) node.NotifySessionEnded();
             foreach (BBIuScriptLogicBase node in BBIuScriptLogicBase.LiveNodes()) node.NotifySessionEnded();
@@ -59,6 +61,17 @@ namespace SELRENEX.Unity.Game.Scripting
         public void ReceiveFrame(SimStateFrame frame)
         {
             if (frame != null) MostRecentFrame = frame;
+        }
+
+        /// <summary>Records a flag that the mission's scripts keep for the rest of the session (and its saves).</summary>
+        public void AddSavedScriptFlag(string flag)
+        {
+            mSavedScriptFlags.Add(flag);
+        }
+
+        public bool HasSavedScriptFlag(string flag)
+        {
+            return mSavedScriptFlags.Contains(flag);
         }
 
         internal void AddEventNode(BBIuScriptEventBase node)
