@@ -4,6 +4,7 @@ using SELRENEX.Game.Data;
 using System;
 using System.Collections.Generic;
 using Entity = SELRENEX.Core.ComponentModel.Entity;
+using FixedPoint = SELRENEX.Core.Utility.FixedPoint;
 
 namespace SELRENEX.Game.Simulation
 {

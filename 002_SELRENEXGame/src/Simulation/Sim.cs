@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Data;
 using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility.FixedPoint;
 
@@ -26,6 +27,7 @@ namespace SELRENEX.Game.Simulation
             CommanderManager = commanderManager;
             Settings = settings;
             Map = new SimMap(entitySystem);
+            EntityTypes = new EntityTypeCollection();
             Instance = this;
         }
 
@@ -38,6 +40,20 @@ namespace SELRENEX.Game.Simulation
         public SimSettings Settings { get; private set; }
 
         public SimMap Map { get; private set; }
+
+        /// <summary>
+        /// The entity types of the game, by name.
+        /// </summary>
+        public EntityTypeCollection EntityTypes { get; private set; }
+
+        /// <summary>
+        /// The attributes of type T of the named entity type, or null.
+        /// </summary>
+        public static T GetEntityTypeAttributes<T>(string typeName) where T : class
+        {
+            EntityTypeAttributes entityType = Instance.EntityTypes.GetEntityType(typeName);
+            return entityType == null ? null : entityType.Get<T>();
+        }
 
         /// <summary>
         /// True for an entity that is not valid, no longer in the store, or whose health is spent.
