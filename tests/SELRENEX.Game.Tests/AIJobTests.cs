@@ -109,5 +109,36 @@ namespace SELRENEX.Game.Tests
             commander.Update();
             Assert.Equal(AIJobState.InProgress, job.State);
         }
+
+        [Fact]
+        public void SortieJobLaunchesTheReadyInterceptorsAndBombersEveryRespawnPeriod()
+        {
+            TestWorld world = new TestWorld();
+            Commander ai = world.AddCommander(1, 1);
+            Entity carrier = world.AddUnit(ai, 0, 0, 1000, "Carrier");
+            ai.Carriers.Add(carrier);
+            UnitHangar hangar = new UnitHangar();
+            hangar.Dock(world.AddUnit(ai, 0, 0, type: "FactionInterceptor"), UnitHangar.HangarOccupancyState.OccupiedReady);
+            hangar.Dock(world.AddUnit(ai, 0, 0, type: "FactionBomber"), UnitHangar.HangarOccupancyState.OccupiedCooling);
+            carrier.AddComponent(ComponentType.UnitHangar, hangar);
+
+            AISettings settings = new AISettings();
+            AICommander commander = new AICommander(ai.ID, settings, world.Schedule);
+            SortieJob job = new SortieJob(commander, new AIJobAttributes { RespawnSeconds = 1 });
+            job.SetTargetLocation(new Vector2r(Fixed64.FromInt(300), Fixed64.Zero));
+
+            for (int tick = 0; tick < 7; ++tick) job.UpdateJob();
+            Assert.Empty(world.Issued);
+
+            job.UpdateJob();
+            UnitGoalCommand launch = Assert.IsType<UnitGoalCommand>(Assert.Single(world.Issued));
+            Assert.Equal(settings.CommandInterceptorLaunch, launch.AbilityTypeName);
+            Assert.Equal(new[] { carrier }, launch.Entities);
+            Assert.Equal(Fixed64.FromInt(300), launch.TargetPosition.X);
+
+            world.Entities.DestroyEntity(carrier);
+            job.UpdateJob();
+            Assert.Equal(AIJobState.Failed, job.State);
+        }
     }
 }
