@@ -1,6 +1,5 @@
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Utility;
-using SELRENEX.Core.Debug;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Game.AI;
