@@ -18,7 +18,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool IsValid { [MethodImpl(MethodImplOptions.NoInlining)] get => !AssetID.Equals(default); }
         public string AssetGUID { [MethodImpl(MethodImplOptions.NoInlining)] get => AssetID.ToStringGUIDRegular(); }
-        public static AssetTypeID<T> None { [MethodImpl(MethodImplOptions.NoInlining)] get => new AssetTypeID<T>(default); }
+        public static AssetTypeID<T> None { [MethodImpl(MethodImplOptions.NoInlining)] get => new AssetTypeID<T>(default(int4)); }
 
         
         // INITIALIZERS
@@ -37,6 +37,11 @@ namespace SELRENEX.Unity.Game
         public AssetTypeID(string guid)
         {
             AssetID = guid.ToInt4GUIDFromString();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public AssetTypeID(TypeAsset<T> typeAsset)
+        {
+            AssetID = typeAsset.AssetGUID.ToInt4GUIDFromString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Carbon.Core.Deterministic;
 using Sirenix.OdinInspector;
 using UnityEngine;
 using static UnityEngine.Debug;
@@ -45,6 +44,10 @@ namespace SELRENEX.Unity.Game
         // Fields
         [SerializeField] public string m_AssetGUID;
         public string AssetGUID => m_AssetGUID;
+        /// <summary>
+        /// The asset's GUID, as save data writes an asset reference.
+        /// </summary>
+        public string ResourceID => m_AssetGUID;
 
         public virtual bool AssetEquals(string guid)
         {
