@@ -17,6 +17,10 @@ namespace SELRENEX.Unity.Game
         public override void OnCreate()
         {
             mCommandBufferSystem = World.GetOrCreateSystem<BeginInitializationEntityCommandBufferSystem>();
+            mTrailQuery = GetEntityQuery(new EntityQueryDesc
+            {
+                Any = new ComponentType[] { typeof(TrailComponent), typeof(BurningComponent), typeof(ElectrifiedComponent), typeof(FrozenComponent), typeof(RadioactiveComponent), typeof(IrradiatedComponent) }
+            });
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -126,7 +130,7 @@ namespace SELRENEX.Unity.Game
                         var lifetimeComponent =
                             chunk.GetNativeArray(ExplodedTypeRO)[i];
 
-                        lifetimeComponent.Value += DeltaTimeRO;
+                        lifetimeComponent.Time += DeltaTimeRO;
 
                         // replace the old component with the incremented one by the time increment.
                         CommandBuffer.SetComponent(chunkIndex, entity, lifetimeComponent);

@@ -1,0 +1,11 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Marks an entity to be destroyed by the destruction systems.
+    /// </summary>
+    public struct DestroyComponent : IComponentData
+    {
+    }
+}

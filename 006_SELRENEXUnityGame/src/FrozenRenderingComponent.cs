@@ -1,0 +1,11 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Marks a frozen object whose frozen look is to be rendered.
+    /// </summary>
+    public struct FrozenRenderingComponent : IComponentData
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Marks an object that radiation has reached.
+    /// </summary>
+    public struct IrradiatedComponent : IComponentData
+    {
+    }
+}
