@@ -90,7 +90,7 @@ namespace SELRENEX.Unity.Game
 		public HashFNV1a64 ReadHashFNV1a64()
 		{
 			var hash = ReadInt64();
-			return new HashFNV1a64(hash);
+			return new HashFNV1a64((ulong)hash);
 		}
 
 		/// <summary>
