@@ -156,6 +156,32 @@ namespace SELRENEX.Start.Tests
         }
 
         [Fact]
+        public void LocalizationLoadsTheShippedLanguageAndAnswersKeysAsMainSetsItUp()
+        {
+            Application.dataPath = GameDataFolder();
+            GeneralSettings general = Resources.Load<GeneralSettingsAsset>("Settings/GeneralSettings").Value;
+            LanguageSettings language = Resources.Load<LanguageSettingsAsset>("Settings/LanguageSettings").Value;
+
+            // InitializeLocalizationServices.
+            ServiceContext core = new ServiceContext();
+            LocalizationService localization = new LocalizationService(new EventSystem(TypeCache.GetSystemAssembly(typeof(IEventSystem))), null);
+            localization.SetEnabledMode(general.LocalizationMode);
+            if (localization.IsEnabled)
+                localization.SetLanguage(language.LanguageCode);
+            core.Add<LocalizationService>(localization);
+
+            LocalizationService registered = core.Get<LocalizationService>();
+            Assert.Equal("en", registered.LanguageCode);
+            Assert.Equal("{0}: {1}", registered.Translate("~GENERIC_SUBTITLE_FORMAT~"));
+            Assert.Equal("~NOT_IN_THE_DATABASE~", registered.Translate("~NOT_IN_THE_DATABASE~"));
+            Assert.Throws<FileNotFoundException>(() => registered.SetLanguage("xx"));
+            Assert.Equal("{0}: {1}", registered.Translate("~GENERIC_SUBTITLE_FORMAT~"));
+
+            registered.SetEnabledMode(LocalizationMode.Disabled);
+            Assert.Equal("~GENERIC_SUBTITLE_FORMAT~", registered.Translate("~GENERIC_SUBTITLE_FORMAT~"));
+        }
+
+        [Fact]
         public void GameProfileWritesASaveSlotToDiskAndReadsItBack()
         {
             string location = "StartTests-" + Guid.NewGuid().ToString("N");
