@@ -20,7 +20,6 @@ using System.Diagnostics;
 using Carbon.Persistence;
 using System.Reflection;
 using Carbon.IO.PersistentStorage;
-using Carbon.Collections.Hierarchy;
 using Carbon.IO.PersistentStorage.Unity;
 using Carbon.Localization.Core;
 
