@@ -60,9 +60,9 @@ namespace UnityEngine.StandIn
         /// <summary>Destroys every object and forgets all scripts, as when the player stops; Time starts again.</summary>
         public static void Reset()
         {
-            foreach (GameObject g in GameObject.s_All.ToArray()) if (g.transform.parent == null) g.DestroyNow();
-            GameObject.s_All.Clear();
-            ScriptableObject.s_All.Clear();
+            foreach (GameObject g in GameObject.Snapshot()) if (g.transform.parent == null) g.DestroyNow();
+            lock (GameObject.s_All) GameObject.s_All.Clear();
+            lock (ScriptableObject.s_All) ScriptableObject.s_All.Clear();
             s_Scripts.Clear(); s_Awakened.Clear(); s_Started.Clear(); s_Coroutines.Clear(); s_Invokes.Clear();
             s_Destroy.Clear(); s_KeepOnLoad.Clear(); s_PlainHost.Clear();
             Unity.Entities.World.DisposeAllWorlds(); s_FixedAccumulator = 0f; QuitRequested = false;
@@ -72,7 +72,7 @@ namespace UnityEngine.StandIn
         /// <summary>Destroys the objects of the scene that were not kept by DontDestroyOnLoad (a single-mode scene load).</summary>
         public static void UnloadScene()
         {
-            foreach (GameObject g in GameObject.s_All.ToArray())
+            foreach (GameObject g in GameObject.Snapshot())
                 if (!g.m_Destroyed && g.transform.parent == null && !s_KeepOnLoad.Contains(g)) g.DestroyNow();
         }
 

@@ -107,5 +107,5 @@ namespace Unity.Entities
 namespace Unity.Entities.LowLevel.Unsafe
 {
     /// <summary>The game imports this namespace but calls nothing in it; the type only lets the namespace exist.</summary>
-    public static class UnsafeUtilityEx { }
+    internal static class LowLevelUnsafeNamespace { }
 }

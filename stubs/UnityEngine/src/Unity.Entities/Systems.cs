@@ -44,7 +44,7 @@ namespace Unity.Entities
             Name = name;
             m_Store = new EntityStore(this);
             IsCreated = true;
-            s_All.Add(this);
+            lock (s_All) s_All.Add(this);
         }
 
         public string Name { get; private set; }
@@ -118,11 +118,11 @@ namespace Unity.Entities
             foreach (ComponentSystemBase s in m_Order.ToArray()) s.Destroy();
             m_Order.Clear(); m_Systems.Clear();
             IsCreated = false;
-            s_All.Remove(this);
+            lock (s_All) s_All.Remove(this);
             if (DefaultGameObjectInjectionWorld == this) DefaultGameObjectInjectionWorld = null;
         }
 
-        public static void DisposeAllWorlds() { foreach (World w in s_All.ToArray()) w.Dispose(); }
+        public static void DisposeAllWorlds() { World[] all; lock (s_All) all = s_All.ToArray(); foreach (World w in all) w.Dispose(); }
         public override string ToString() { return Name; }
     }
 

@@ -41,7 +41,7 @@ namespace UnityEngine.SceneManagement
         public GameObject[] GetRootGameObjects()
         {
             int h = m_Handle;
-            return GameObject.s_All.FindAll(g => !g.m_Destroyed && g.transform.parent == null && g.scene.m_Handle == h).ToArray();
+            return Array.FindAll(GameObject.Snapshot(), g => !g.m_Destroyed && g.transform.parent == null && g.scene.m_Handle == h);
         }
         public static bool operator ==(Scene a, Scene b) { return a.m_Handle == b.m_Handle; }
         public static bool operator !=(Scene a, Scene b) { return a.m_Handle != b.m_Handle; }

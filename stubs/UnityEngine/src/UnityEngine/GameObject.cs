@@ -10,6 +10,8 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal static readonly List<GameObject> s_All = new List<GameObject>();
+        /// <summary>The live GameObjects now (tests may create objects on several threads).</summary>
+        internal static GameObject[] Snapshot() { lock (s_All) return s_All.ToArray(); }
         internal readonly List<Component> m_Components = new List<Component>();
         bool m_Active = true;
         Transform m_Transform;
@@ -20,7 +22,7 @@ namespace UnityEngine
         {
             this.name = name;
             tag = "Untagged";
-            s_All.Add(this);
+            lock (s_All) s_All.Add(this);
             scene = SceneManager.GetActiveScene();
             m_Transform = (Transform)Activator.CreateInstance(Array.Exists(components, c => c == typeof(RectTransform)) ? typeof(RectTransform) : typeof(Transform), true);
             m_Transform.m_GameObject = this;
@@ -186,22 +188,22 @@ namespace UnityEngine
             if (name.Contains("/"))
             {
                 string[] parts = name.TrimStart('/').Split(new[] { '/' }, 2);
-                foreach (GameObject g in s_All) if (!g.m_Destroyed && g.activeInHierarchy && g.m_Transform.parent == null && g.name == parts[0])
+                foreach (GameObject g in Snapshot()) if (!g.m_Destroyed && g.activeInHierarchy && g.m_Transform.parent == null && g.name == parts[0])
                     { Transform t = g.m_Transform.Find(parts[1]); if (t != null) return t.gameObject; }
                 return null;
             }
-            foreach (GameObject g in s_All) if (!g.m_Destroyed && g.activeInHierarchy && g.name == name) return g;
+            foreach (GameObject g in Snapshot()) if (!g.m_Destroyed && g.activeInHierarchy && g.name == name) return g;
             return null;
         }
         public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
         public static GameObject FindGameObjectWithTag(string tag)
         {
-            foreach (GameObject g in s_All) if (!g.m_Destroyed && g.activeInHierarchy && g.tag == tag) return g;
+            foreach (GameObject g in Snapshot()) if (!g.m_Destroyed && g.activeInHierarchy && g.tag == tag) return g;
             return null;
         }
         public static GameObject[] FindGameObjectsWithTag(string tag)
         {
-            return s_All.FindAll(g => !g.m_Destroyed && g.activeInHierarchy && g.tag == tag).ToArray();
+            return Array.FindAll(Snapshot(), g => !g.m_Destroyed && g.activeInHierarchy && g.tag == tag);
         }
         public static GameObject CreatePrimitive(PrimitiveType type)
         {
@@ -239,7 +241,7 @@ namespace UnityEngine
             if (m_Transform.parent != null) m_Transform.SetParent(null);
             m_Transform.m_Destroyed = true;
             base.DestroyNow();
-            s_All.Remove(this);
+            lock (s_All) s_All.Remove(this);
         }
     }
 

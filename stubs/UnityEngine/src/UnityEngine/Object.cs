@@ -43,7 +43,6 @@ namespace UnityEngine
 
         protected internal Object CloneObject() { Object c = (Object)MemberwiseClone(); c.ResetClone(); return c; }
         internal virtual void ResetClone() { }
-        void ResetId() { }
 
         public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
         public static T Instantiate<T>(T original, Transform parent) where T : Object { return Instantiate(original, parent, false); }
@@ -107,14 +106,14 @@ namespace UnityEngine
         public static Object[] FindObjectsOfType(Type type) { return new List<Object>(FindAll(type, false)).ToArray(); }
         static IEnumerable<Object> FindAll(Type type, bool includeInactive)
         {
-            foreach (GameObject go in GameObject.s_All.ToArray())
+            foreach (GameObject go in GameObject.Snapshot())
             {
                 if (go.m_Destroyed || (!includeInactive && !go.activeInHierarchy)) continue;
                 if (type.IsInstanceOfType(go)) { yield return go; continue; }
                 foreach (Component c in go.m_Components)
                     if (!c.m_Destroyed && type.IsInstanceOfType(c)) yield return c;
             }
-            foreach (ScriptableObject so in ScriptableObject.s_All.ToArray())
+            foreach (ScriptableObject so in ScriptableObject.Snapshot())
                 if (!so.m_Destroyed && type.IsInstanceOfType(so)) yield return so;
         }
     }

@@ -8,6 +8,7 @@ namespace UnityEngine
     public class ScriptableObject : Object
     {
         internal static readonly List<ScriptableObject> s_All = new List<ScriptableObject>();
+        internal static ScriptableObject[] Snapshot() { lock (s_All) return s_All.ToArray(); }
 
         public static T CreateInstance<T>() where T : ScriptableObject { return (T)CreateInstance(typeof(T)); }
         public static ScriptableObject CreateInstance(string className)
@@ -26,7 +27,7 @@ namespace UnityEngine
         {
             ScriptableObject so = (ScriptableObject)Activator.CreateInstance(type, true);
             so.name = string.Empty;
-            s_All.Add(so);
+            lock (s_All) s_All.Add(so);
             return so;
         }
         internal void Awaken() { Call("Awake"); Call("OnEnable"); }
@@ -41,7 +42,7 @@ namespace UnityEngine
             }
         }
 
-        internal override void ResetClone() { s_All.Add(this); }
-        internal override void DestroyNow() { if (m_Destroyed) return; Call("OnDisable"); Call("OnDestroy"); base.DestroyNow(); s_All.Remove(this); }
+        internal override void ResetClone() { lock (s_All) s_All.Add(this); }
+        internal override void DestroyNow() { if (m_Destroyed) return; Call("OnDisable"); Call("OnDestroy"); base.DestroyNow(); lock (s_All) s_All.Remove(this); }
     }
 }
