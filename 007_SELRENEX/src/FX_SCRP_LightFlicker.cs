@@ -1,7 +1,5 @@
 using System;
 using SELRENEX.Core.Utility;
-using SELRENEX.Unity.Core.Events;
-using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.FX;
 using UnityEngine;
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-using uScriptAct;
 
 public partial class M01_NIS : uScriptLogic
 {

@@ -3,7 +3,6 @@ using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using Fabric;
 using UnityEngine;
 

@@ -4,12 +4,9 @@ using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using CinemaDirector;
 using UnityEngine.UI;
 using Fabric;
-using uScript;
-using uScriptAct;
 using UnityEngine;
 
 public partial class M04_Gameplay2 : uScriptLogic

@@ -1,7 +1,6 @@
 #pragma warning disable 0164,0219,0219
 #pragma warning restore 219,168,169,162,219
 using System;
-using uScriptAct;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

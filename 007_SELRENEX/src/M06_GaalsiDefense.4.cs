@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
 using Diagnostics = System.Diagnostics;
-using uScriptAct;
 
 public partial class M06_GaalsiDefense : uScriptLogic
 {

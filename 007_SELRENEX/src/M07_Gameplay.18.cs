@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Fabric;
 
-using PlayerRecord=uScriptAct_SetPlayerRecord.PlayerRecord;
 
 public partial class M07_Gameplay : uScriptLogic
 {

@@ -2,14 +2,10 @@ using System;
 using UnityEngine;
 using SELRENEX.Core.Utility;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Common;
-using SELRENEX.Game.Core.AI;
-using SELRENEX.Game.Support;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Core;
 using SELRENEX.Game;
 using SELRENEX.Core;
-using SELRENEX.Unity.Game.GUI;
 using Fabric;
 
 

@@ -6,16 +6,9 @@ using SELRENEX.Core;
 
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Entities;
-using SELRENEX.Core.Groups;
-using SELRENEX.Core.Missions;
-using SELRENEX.Core.Sensors;
-using SELRENEX.Core.UI;
-using SELRENEX.Core.Weapons;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 
 public partial class M10_Defenders : uScriptLogic
 {

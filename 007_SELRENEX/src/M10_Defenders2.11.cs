@@ -4,7 +4,6 @@ using UnityEngine;
 
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;
-using SELRENEX.Core.Utilities;
 using Object = UnityEngine.Object;
 
 #pragma warning disable 109

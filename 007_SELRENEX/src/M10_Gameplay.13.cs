@@ -1,6 +1,5 @@
 using UnityEngine;
 using Fabric;
-using SELRENEX.Unity.Game.World.UserCamera;
 
 public partial class M10_Gameplay : uScriptLogic
 {

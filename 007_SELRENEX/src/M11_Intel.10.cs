@@ -6,7 +6,6 @@ using SELRENEX.Game.Data;
 using UnityEngine.SceneManagement;
 using SELRENEX.Unity.Game;
 using Fabric;
-using TagList= uScriptTagsList.uScriptTagsListDeclaration;
 
 public partial class M11_Intel : uScriptLogic
 {

@@ -3,8 +3,6 @@ using System;
 using UnityEngine;
 using System.Security;
 using System.Security.Permissions;
-using uScript;
-using uScriptAct;
 
 public partial class M12_Gameplay : uScriptLogic
 {

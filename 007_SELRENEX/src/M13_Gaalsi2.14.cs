@@ -4,11 +4,8 @@ using System.Linq;
 using Fabric;
 using SELRENEX.Game.Data;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Serialization;
 using SELRENEX.Game.Events;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Events;
 
 public partial class M13_Gaalsi2 : uScriptLogic
 {

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using UnityEngine;
 using UnityEngine.Events;
-using uScriptAct;
 
 public partial class M13_Gaalsi3 : uScriptLogic
 {

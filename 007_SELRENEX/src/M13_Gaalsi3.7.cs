@@ -1,6 +1,5 @@
 using SELRENEX.Game.Data;
 using CinemaDirector;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Core.Utility;
 using UnityEngine;
 using System;

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 

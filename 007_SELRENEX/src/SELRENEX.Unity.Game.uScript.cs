@@ -3,7 +3,6 @@ using SELRENEX.Unity.Game;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Fabric;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Game;
 #if ENABLE_PROFILER
 using UnityEngine.Profiling;

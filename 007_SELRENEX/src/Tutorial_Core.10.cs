@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using UnityEngine;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.GameData;
 using Fabric;
-using Tooling;
 
 public partial class Tutorial_Core : uScriptLogic
 {

@@ -3,7 +3,6 @@ using SELRENEX.Unity.Game;
 using UnityEngine;
 using SELRENEX.Game.Data;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Fabric;
 using CinemaDirector;
 using FabricCore = Fabric;
 

@@ -7,7 +7,6 @@ using SELRENEX.Game.Data;
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using Fabric;
-using SELRENEX.Unity.Core.UnityEvents;
 using UnityEngine.Scripting;
 
 public partial class Tutorial_Core2 : uScriptLogic

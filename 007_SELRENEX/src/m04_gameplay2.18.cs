@@ -3,32 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using UnityEngine;
-using SELRENEX.Unity.Core.DataManagement;
-using SELRENEX.Unity.Game.DataManager;
-using SELRENEX.Unity.Game.GameData;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.IO;
-using SELRENEX.Unity.Core.AI;
-using SELRENEX.Unity.Core.AI.Formations;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Game.Actions;
-using SELRENEX.Unity.Game.Events;
-using SELRENEX.Unity.Game.GameEntities;
-using SELRENEX.Unity.Game.Triggers;
 using SELRENEX.Core;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using PlayMaker;
-using SELRENEX.Unity.Core.Scenario;
 using UnityEngine.UI;
 using SELRENEX.Unity.Game.UI;
 using CinemaDirector;
-using SELRENEX.Unity.Game.AI;
-using SELRENEX.Unity.Game.Audio;
-using SELRENEX.Unity.Game.States;
-using SELRENEX.Unity.Game.Environment;
-using uScript;
 
 public partial class M04_Gameplay2 : uScriptLogic {
     private void Relay_Stop_570() {

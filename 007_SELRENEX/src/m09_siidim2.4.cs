@@ -1,9 +1,6 @@
 using System;
 using SELRENEX.Game.Data;
-using SELRENEX.GameData;
-using SELRENEX.GameData.Technology;
 using SELRENEX.Core;
-using SELRENEX.Core.Utilities;
 using UnityEngine;
 using Fabric;
 

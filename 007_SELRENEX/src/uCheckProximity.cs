@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Unity.Utils;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game;

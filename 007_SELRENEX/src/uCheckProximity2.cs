@@ -6,7 +6,6 @@ using System.ComponentModel;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.Events;
-using SELRENEX.Core.Unity.Utils;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game.Commands;
@@ -15,7 +14,6 @@ using SELRENEX.Game.Events;
 using SELRENEX.Game.SaveLoad;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
 using UnityEngine;
 #endregion
