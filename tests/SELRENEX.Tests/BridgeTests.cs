@@ -29,5 +29,33 @@ namespace SELRENEX.Tests
             check.In("BridgeBuilt");
             Assert.Equal("hasnt", seen);
         }
+
+        [Fact]
+        public void ExecutionLockLetsOneGraphThroughAtATime()
+        {
+            uExecutionLock first = new uExecutionLock();
+            uExecutionLock second = new uExecutionLock();
+            int firstLocked = 0, secondLocked = 0, firstUnlocked = 0;
+            first.Locked += (s, e) => firstLocked++;
+            first.Unlocked += (s, e) => firstUnlocked++;
+            second.Locked += (s, e) => secondLocked++;
+
+            first.TryLocking();
+            Assert.False(first.Run());
+            second.TryLocking();
+            Assert.True(second.Run());
+            Assert.True(second.Run());
+            Assert.Equal(0, secondLocked);
+
+            first.Unlock();
+            Assert.False(first.Run());
+            Assert.False(second.Run());
+            Assert.Equal(1, firstLocked);
+            Assert.Equal(1, firstUnlocked);
+            Assert.Equal(1, secondLocked);
+
+            second.Unlock();
+            second.Run();
+        }
     }
 }

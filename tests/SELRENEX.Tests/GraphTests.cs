@@ -59,5 +59,28 @@ namespace SELRENEX.Tests
 
             Assert.Equal(1, elapsed);
         }
+
+        [Fact]
+        public void RemoteEventSentByTheActionNodeReachesOnlyTheGraphsPrimedWithItsName()
+        {
+            GameObject host = new GameObject("Graph");
+            RemoteEventNested go = (RemoteEventNested)EngineLoop.Create(typeof(RemoteEventNested), host);
+            RemoteEventNested other = (RemoteEventNested)EngineLoop.Create(typeof(RemoteEventNested), host);
+            int goFired = 0, otherFired = 0;
+            go.RemoteEvent += (sender, args) => goFired++;
+            other.RemoteEvent += (sender, args) => otherFired++;
+            go.Prime("WaveTwo");
+            other.Prime("WaveThree");
+            uSendRemoteEventAction send = new uSendRemoteEventAction();
+            send.SetParent(host);
+
+            send.SendCustomEvent("WaveTwo", uScriptCustomEvent.SendGroup.All, null);
+            Assert.Equal(1, goFired);
+            Assert.Equal(0, otherFired);
+
+            go.OnDestroy();
+            send.SendCustomEvent("WaveTwo", uScriptCustomEvent.SendGroup.All, null);
+            Assert.Equal(1, goFired);
+        }
     }
 }
