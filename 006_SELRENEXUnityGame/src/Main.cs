@@ -20,7 +20,6 @@ using System.Diagnostics;
 using Carbon.Persistence;
 using System.Reflection;
 using Carbon.IO.PersistentStorage;
-using Carbon.Collections.Hierarchy;
 using Carbon.IO.PersistentStorage.Unity;
 using Carbon.Localization.Core;
 
@@ -49,7 +48,7 @@ namespace SELRENEX.Unity.Game
         public AssetReferenceMainSettingsAsset m_MainSettingsAssetRef;
         public AsyncOperationHandle<MainSettingsAsset> m_MainSettingsHandle;
 
-        public static readonly IEventSystem EventSystem;
+        public static readonly IEventSystem EventSystem = new Carbon.EventSystem(Carbon.TypeCache.GetSystemAssembly(typeof(IEventSystem)));
 
         public MainSettings mMainSettings;
         public static Main sInstance;
