@@ -1,4 +1,6 @@
 using System;
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game.Scripting;
 using Xunit;
 
@@ -56,6 +58,25 @@ namespace SELRENEX.Tests
 
             second.Unlock();
             second.Run();
+        }
+
+        [Fact]
+        public void BridgeAnswersFromTheRunningSimulationWhichUnitsStillExistAndWhoOwnsThem()
+        {
+            EntitySystem entities = new EntitySystem("bridge");
+            entities.Setup(16, ComponentType.Count);
+            new Sim(entities, new CommanderManager());
+            Entity removed = entities.CreateEntity("Removed");
+            removed.AddComponent(ComponentType.Unit, new Unit(removed, new CommanderID(2), null));
+            Entity carrier = entities.CreateEntity("Carrier");
+            carrier.AddComponent(ComponentType.Unit, new Unit(carrier, new CommanderID(3), null));
+            entities.DestroyEntity(removed);
+
+            Entity[] valid = uScriptManager.Instance.ReturnOnlyValidEntities(new[] { Entity.None, removed, carrier });
+
+            Assert.Equal(new[] { carrier }, valid);
+            Assert.Equal(new CommanderID(3), uScriptManager.Instance.ReturnCommanderIDOfFirstValidEntity(new[] { removed, carrier }));
+            Assert.Equal(CommanderID.None, uScriptManager.Instance.ReturnCommanderIDOfFirstValidEntity(new[] { removed }));
         }
     }
 }

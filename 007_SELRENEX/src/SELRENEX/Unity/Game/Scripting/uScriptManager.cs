@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Unity.Game.Scripting
@@ -61,6 +62,25 @@ namespace SELRENEX.Unity.Game.Scripting
         public void ReceiveFrame(SimStateFrame frame)
         {
             if (frame != null) MostRecentFrame = frame;
+        }
+
+        /// <summary>The entities that the running simulation still holds, in their order; invalid and removed ones are left out.</summary>
+        public Entity[] ReturnOnlyValidEntities(IEnumerable<Entity> entities)
+        {
+            List<Entity> valid = new List<Entity>();
+            if (entities == null || Sim.Instance == null) return valid.ToArray();
+            foreach (Entity entity in entities)
+            {
+                if (entity.IsValid() && Sim.Instance.EntitySystem.ContainsEntity(entity)) valid.Add(entity);
+            }
+            return valid.ToArray();
+        }
+
+        /// <summary>The commander that owns the first entity the simulation still holds; CommanderID.None if there is none.</summary>
+        public CommanderID ReturnCommanderIDOfFirstValidEntity(IEnumerable<Entity> entities)
+        {
+            foreach (Entity entity in ReturnOnlyValidEntities(entities)) return Sim.GetEntityCommanderID(entity);
+            return CommanderID.None;
         }
 
         /// <summary>Records a flag that the mission's scripts keep for the rest of the session (and its saves).</summary>
