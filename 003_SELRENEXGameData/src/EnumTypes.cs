@@ -331,7 +331,7 @@ namespace SELRENEX.Game.Data
     public enum TurnStyle { None, Controlled, Drift, NONE = None, TRACTION = Controlled, STANDARD = Controlled, DRIFT = Drift }
     public enum HoverTurnHeuristic { Fast, Short }
     public enum DriftRecoverStyle { BrakesOn, Neutral, AccelerateOut, Brake = BrakesOn, Accelerate = AccelerateOut }
-    public enum LeashPositionReaggroConditions { None, TargetWithinLeashRange, TargetWithinLeashPlusWeaponRange }
+    public enum LeashPositionReaggroConditions { None, TargetWithinLeashRange, TargetWithinLeashPlusWeaponRange, AnyPosition = None, WithinLeashRange = TargetWithinLeashRange, SumOfLeashAndWeaponRanges = TargetWithinLeashPlusWeaponRange }
     public enum RegionDirection { Front, Back, Lateral }
     /// <summary>
     /// Bit flags, so a paired member such as IsIdle | IsNotIdle (3) can be stored even though no

@@ -31,6 +31,13 @@ namespace SELRENEX.Game.Data
         /// so new flags can be added to either layer without shifting the stored values.
         /// </summary>
         ScriptControlled = 1 << 5,
+        /// <summary>Flight is the formation code's name for Air.</summary>
+        Flight = Air,
+        // Units that formations leave out, and the nav-mesh traversal bits.
+        Structure = 1 << 6,
+        Animal = 1 << 7,
+        LightVehicle = 1 << 8,
+        SurfaceNotAvailable = 1 << 9,
 
         //
         // Layer 1

@@ -12,5 +12,8 @@ namespace SELRENEX.Game.Data
         /// shorter.
         /// </summary>
         TargetWithinWeaponRange,
+        AnyPosition = None,
+        WithinAggroRange = TargetWithinAggroRange,
+        WithinWeaponRange = TargetWithinWeaponRange,
     }
 }

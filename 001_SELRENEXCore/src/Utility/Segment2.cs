@@ -39,6 +39,9 @@ namespace SELRENEX.Core.Utility
             return From + direction * t;
         }
 
+        public static bool operator ==(Segment2 a, Segment2 b) { return a.Equals(b); }
+        public static bool operator !=(Segment2 a, Segment2 b) { return !a.Equals(b); }
+
         public bool Equals(Segment2 other) { return From == other.From && To == other.To; }
         public override bool Equals(object obj) { return obj is Segment2 && Equals((Segment2)obj); }
         public override int GetHashCode() { return From.GetHashCode() * 31 + To.GetHashCode(); }
