@@ -38,6 +38,8 @@ namespace SELRENEX.Game.Data
         Animal = 1 << 7,
         LightVehicle = 1 << 8,
         SurfaceNotAvailable = 1 << 9,
+        /// <summary>Set on a path-find layer whose units avoid others.</summary>
+        Avoids = 1 << 10,
 
         //
         // Layer 1

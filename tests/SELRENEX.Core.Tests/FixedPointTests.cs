@@ -87,6 +87,16 @@ namespace SELRENEX.Core.Tests
             Assert.False(Geometry.SegmentsIntersect(new Segment2(P(0, 0), P(2, 0)), new Segment2(P(0, 1), P(2, 1))));
             Assert.Equal(P(1, 0), new Segment2(P(0, 0), P(2, 0)).ClosestPointInSegmentTo(P(1, 5)));
 
+            // Capsule of radius 1 around (0,0)-(4,0), seen from (2,-3).
+            var capsule = new Capsule2(new Segment2(P(0, 0), P(4, 0)), Fixed64.One);
+            Vector2r left = capsule.TangentPointThrough(P(2, -3), Geometry.BoundaryOrientation.Left);
+            Near((2 - 3 * System.Math.Sqrt(12)) / 13, left.X, 1e-4);
+            Near((-3 - 2 * System.Math.Sqrt(12)) / 13, left.Y, 1e-4);
+            Assert.True(capsule.TangentPointThrough(P(2, -3), Geometry.BoundaryOrientation.Right).X > Fixed64.FromInt(4));
+            Assert.Equal(Fixed64.FromInt(5), capsule.SupportValue(Orientation2.LocalForward));
+            Assert.Equal(Fixed64.One, capsule.DistanceToSegment(new Segment2(P(-2, 2), P(6, 2))));
+            Assert.Equal(P(2, -3), capsule.PointAtMinimumDistanceClosestTo(P(2, -9), Fixed64.Two));
+
             Assert.True(Polyline.SequenceIsValid(new List<Vector2r> { P(0, 0), P(1, 0), P(1, 1), P(2, 1) }, out int last));
             Assert.False(Polyline.SequenceIsValid(new List<Vector2r> { P(0, 0), P(2, 0), P(2, 2), P(1, -1) }, out last));
             Assert.Equal(2, last);

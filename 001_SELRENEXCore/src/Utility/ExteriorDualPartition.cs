@@ -30,7 +30,7 @@ namespace SELRENEX.Core.Utility
         {
             foreach (Capsule2 obstacle in mObstacles)
             {
-                if (SegmentDistanceSquared(segment, obstacle.Axis) <= obstacle.Radius * obstacle.Radius)
+                if (Geometry.SegmentsDistanceSquared(segment, obstacle.Axis) <= obstacle.Radius * obstacle.Radius)
                     return true;
             }
             return false;
@@ -55,16 +55,6 @@ namespace SELRENEX.Core.Utility
                     points.Add(support);
             }
             return points.ToArray();
-        }
-
-        private static Fixed64 SegmentDistanceSquared(Segment2 a, Segment2 b)
-        {
-            if (Geometry.SegmentsIntersect(a, b))
-                return Fixed64.Zero;
-            Fixed64 d = Vector2r.SqrDistance(a.From, b.ClosestPointInSegmentTo(a.From));
-            d = Fixed64.Min(d, Vector2r.SqrDistance(a.To, b.ClosestPointInSegmentTo(a.To)));
-            d = Fixed64.Min(d, Vector2r.SqrDistance(b.From, a.ClosestPointInSegmentTo(b.From)));
-            return Fixed64.Min(d, Vector2r.SqrDistance(b.To, a.ClosestPointInSegmentTo(b.To)));
         }
     }
 }

@@ -34,6 +34,17 @@ namespace SELRENEX.Core.Utility
                 || (d3 == 0 && OnSegment(a, b.From)) || (d4 == 0 && OnSegment(a, b.To));
         }
 
+        /// <summary>Squared distance between the nearest points of two segments; zero when they meet.</summary>
+        public static Fixed64 SegmentsDistanceSquared(Segment2 a, Segment2 b)
+        {
+            if (SegmentsIntersect(a, b))
+                return Fixed64.Zero;
+            Fixed64 d = Vector2r.SqrDistance(a.From, b.ClosestPointInSegmentTo(a.From));
+            d = Fixed64.Min(d, Vector2r.SqrDistance(a.To, b.ClosestPointInSegmentTo(a.To)));
+            d = Fixed64.Min(d, Vector2r.SqrDistance(b.From, a.ClosestPointInSegmentTo(b.From)));
+            return Fixed64.Min(d, Vector2r.SqrDistance(b.To, a.ClosestPointInSegmentTo(b.To)));
+        }
+
         private static int Side(Vector2r from, Vector2r to, Vector2r point)
         {
             Fixed64 cross = (to - from).Cross(point - from);

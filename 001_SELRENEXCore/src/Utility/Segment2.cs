@@ -28,6 +28,8 @@ namespace SELRENEX.Core.Utility
 
         public Fixed64 Length { get { return (To - From).Length; } }
 
+        public Vector2r Midpoint { get { return From + (To - From) * Fixed64.Half; } }
+
         /// <summary>The point of the segment nearest to point; a degenerate segment gives From.</summary>
         public Vector2r ClosestPointInSegmentTo(Vector2r point)
         {
