@@ -20,6 +20,9 @@ namespace SELRENEX.Game.Data
         ActiveStart,
         WindDownStart,
         WindDownEnd,
-        FirstRoundFired
+        FirstRoundFired,
+        Fire,
+        SalvoFire,
+        Pause
     }
 }

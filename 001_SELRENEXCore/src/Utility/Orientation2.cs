@@ -62,6 +62,12 @@ namespace SELRENEX.Core.Utility
             return FromDirectionOrDefault(direction, LocalForward);
         }
 
+        /// <summary>A direction too short to have one gives LocalForward.</summary>
+        public static Orientation2 FromDirectionOrDefault(Vector2r direction)
+        {
+            return FromDirectionOrDefault(direction, LocalForward);
+        }
+
         public static Orientation2 FromDirectionOrDefault(Vector2r direction, Orientation2 defaultOrientation)
         {
             if (!direction.LongEnough())
