@@ -7,7 +7,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-    public sealed class GameObject : Object
+    public sealed partial class GameObject : Object
     {
         internal static readonly List<GameObject> s_All = new List<GameObject>();
         /// <summary>The live GameObjects now (tests may create objects on several threads).</summary>
@@ -209,28 +209,6 @@ namespace UnityEngine
         {
             GameObject g = new GameObject(type.ToString());
             return g;
-        }
-
-        internal GameObject Clone(Transform parent)
-        {
-            GameObject copy = new GameObject(name + (parent == null ? "(Clone)" : string.Empty));
-            copy.tag = tag; copy.layer = layer; copy.m_Active = m_Active;
-            copy.m_Transform.localPosition = m_Transform.localPosition;
-            copy.m_Transform.localRotation = m_Transform.localRotation;
-            copy.m_Transform.localScale = m_Transform.localScale;
-            if (parent != null) copy.m_Transform.SetParent(parent, false);
-            List<Component> made = new List<Component>();
-            foreach (Component c in m_Components)
-            {
-                if (c is Transform || c.m_Destroyed) continue;
-                Component cc = (Component)c.CloneObject();
-                cc.m_GameObject = copy;
-                copy.m_Components.Add(cc);
-                made.Add(cc);
-            }
-            foreach (Transform child in m_Transform.Children) child.gameObject.Clone(copy.m_Transform);
-            foreach (Component cc in made) EngineLoop.ComponentAdded(cc);
-            return copy;
         }
 
         internal override void DestroyNow()

@@ -41,8 +41,6 @@ namespace UnityEngine
 
         internal virtual void DestroyNow() { m_Destroyed = true; }
 
-        protected internal Object CloneObject() { Object c = (Object)MemberwiseClone(); c.ResetClone(); return c; }
-        internal virtual void ResetClone() { }
 
         public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
         public static T Instantiate<T>(T original, Transform parent) where T : Object { return Instantiate(original, parent, false); }
@@ -56,8 +54,11 @@ namespace UnityEngine
             if (go != null) return go.Clone(null);
             Component c = original as Component;
             if (c != null) { GameObject copy = c.gameObject.Clone(null); return copy.GetComponent(c.GetType()); }
-            Object o = original.CloneObject();
+            ScriptableObject so = original as ScriptableObject;
+            Object o = so != null ? ScriptableObject.Make(original.GetType()) : (Object)Activator.CreateInstance(original.GetType(), true);
+            SerializedCopy.Copy(original, o, new Dictionary<Object, Object> { { original, o } });
             o.name = original.name + "(Clone)";
+            if (so != null) ((ScriptableObject)o).Awaken();
             return o;
         }
         public static Object Instantiate(Object original, Transform parent) { return Instantiate(original, parent, false); }

@@ -42,7 +42,6 @@ namespace UnityEngine
             }
         }
 
-        internal override void ResetClone() { lock (s_All) s_All.Add(this); }
         internal override void DestroyNow() { if (m_Destroyed) return; Call("OnDisable"); Call("OnDestroy"); base.DestroyNow(); lock (s_All) s_All.Remove(this); }
     }
 }
