@@ -1,11 +1,11 @@
 // The host example: it does the engine's part for one script of parts 006 and 007 through the engine stand-in.
 //   dotnet run --project examples/EngineHost [ClassName] [--frames N] [--dt SECONDS]
 // ClassName defaults to the program's start class, SELRENEX.Unity.Game.Main. A MonoBehaviour is added to a new
-// GameObject (the engine calls Awake and OnEnable then); an ECS system is created in the default world; any other
-// script (a logic graph) is attached to a new GameObject. Then each frame calls Start once, FixedUpdate, Update,
-// LateUpdate and the coroutines, and advances Time. Application.dataPath is part 006's folder, where the game's
-// Data/ lies. Exit code: 0 when the frames ran without an exception, 1 when a script threw, 2 when the class is
-// not in the build.
+// GameObject with its serialized values from 006's Serialized/<ClassName>.json if there is one (the engine calls
+// Awake and OnEnable then); an ECS system is created in the default world; any other script (a logic graph) is
+// attached to a new GameObject. Then each frame calls Start once, FixedUpdate, Update, LateUpdate and the
+// coroutines, and advances Time. Application.dataPath is part 006's folder, where the game's Data/ lies.
+// Exit code: 0 when the frames ran without an exception, 1 when a script threw, 2 when the class is not in the build.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -77,11 +77,24 @@ namespace UnityEngine.StandIn
         }
 
         /// <summary>Makes a script of the given type run on the given GameObject, as the engine would: a component is
-        /// added (Awake and OnEnable are called now), an ECS system is created in the default world (which each frame
-        /// updates after the scripts' Update), a ScriptableObject is created, any other script is attached.</summary>
+        /// added with its serialized values, if the game ships them, and Awake and OnEnable are called now; an ECS
+        /// system is created in the default world (which each frame updates after the scripts' Update); a
+        /// ScriptableObject is created; any other script is attached.</summary>
         public static object Create(Type type, GameObject host)
         {
-            if (typeof(Component).IsAssignableFrom(type)) return host.AddComponent(type);
+            if (typeof(Component).IsAssignableFrom(type))
+            {
+                // the engine gives a scene's script its serialized field values before Awake; here they come from
+                // <Application.dataPath>/Serialized/<ClassName>.json when the game ships one
+                string saved = System.IO.Path.Combine(Application.dataPath, "Serialized", type.Name + ".json");
+                if (!System.IO.File.Exists(saved)) return host.AddComponent(type);
+                bool active = host.activeSelf;
+                host.SetActive(false);
+                Component c = host.AddComponent(type);
+                JsonUtility.FromJsonOverwrite(System.IO.File.ReadAllText(saved), c);
+                host.SetActive(active);
+                return c;
+            }
             if (typeof(Unity.Entities.ComponentSystemBase).IsAssignableFrom(type))
             {
                 if (Unity.Entities.World.DefaultGameObjectInjectionWorld == null) Unity.Entities.World.DefaultGameObjectInjectionWorld = new Unity.Entities.World("Default World");
