@@ -222,6 +222,7 @@ namespace Unity.Entities
             return b;
         }
         public DynamicBuffer<T> GetBuffer<T>(Entity entity) where T : struct { return (DynamicBuffer<T>)m_Store.Get(entity, typeof(T)); }
+        public DynamicBuffer<T> GetBuffer<T>(Entity entity, bool isReadOnly) where T : struct { return GetBuffer<T>(entity); }
         public bool HasBuffer<T>(Entity entity) where T : struct { return HasComponent<T>(entity); }
 
         // ---- names, listing ----

@@ -6,6 +6,7 @@ namespace Unity.Profiling
 {
     public enum ProfilerCategory { Render, Scripts, Gui, Physics, Animation, Ai, Audio, Video, Particles, Lighting, Network, Loading, Vr, Input, Memory, VirtualTexturing, FileIO, Internal }
     public enum ProfilerRecorderOptions { Default = 0 }
+    public enum ProfilerMarkerDataUnit : byte { Undefined = 0, TimeNanoseconds = 1, Bytes = 2, Count = 3, Percent = 4, FrequencyHz = 5 }
 
     public struct ProfilerMarker
     {

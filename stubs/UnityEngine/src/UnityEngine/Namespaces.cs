@@ -18,6 +18,17 @@ namespace Unity.Physics.GraphicsIntegration { internal static class GraphicsInte
 namespace Unity.Entities.Hybrid { internal static class HybridEntitiesNamespace { } }
 namespace Unity.Transforms.Hybrid { internal static class HybridTransformsNamespace { } }
 namespace Unity.Entities.Exposed { internal static class ExposedEntitiesNamespace { } }
+namespace Unity.Entities.UniversalDelegates { internal static class UniversalDelegatesNamespace { } }
+namespace Unity.Entities
+{
+    /// <summary>Imported with "using static"; nothing in it is called.</summary>
+    public static class SystemAPI { }
+}
+namespace Cinemachine
+{
+    /// <summary>Imported with "using static"; nothing in it is called.</summary>
+    public class CinemachineSplineCart : UnityEngine.MonoBehaviour { }
+}
 namespace Unity.Scenes { internal static class ScenesNamespace { } }
 namespace UnityEngine.Rendering.VirtualTexturing { internal static class VirtualTexturingNamespace { } }
 namespace UnityEngine.Rendering.UI { internal static class RenderingUINamespace { } }
