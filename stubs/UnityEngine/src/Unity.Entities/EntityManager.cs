@@ -245,6 +245,9 @@ namespace Unity.Entities
             }
         }
         public void CompleteAllJobs() { }
+        public void CompleteAllTrackedJobs() { }
+        public ComponentDataFromEntity<T> GetComponentDataFromEntity<T>(bool isReadOnly = false) { return new ComponentDataFromEntity<T>(m_Store); }
+        public BufferFromEntity<T> GetBufferFromEntity<T>(bool isReadOnly = false) where T : struct { return new BufferFromEntity<T>(m_Store); }
 
         // ---- queries ----
         public EntityQuery CreateEntityQuery(params ComponentType[] requiredComponents) { return new EntityQuery(m_Store, new EntityQueryDesc { All = requiredComponents }); }

@@ -37,6 +37,8 @@ namespace Unity.Entities
         readonly EntityStore m_Store;
 
         public static World DefaultGameObjectInjectionWorld { get; set; }
+        /// <summary>The older name of the default world.</summary>
+        public static World Active { get { return DefaultGameObjectInjectionWorld; } set { DefaultGameObjectInjectionWorld = value; } }
         public static IReadOnlyList<World> All { get { return s_All; } }
 
         public World(string name)
