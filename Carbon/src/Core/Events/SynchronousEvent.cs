@@ -24,6 +24,8 @@ namespace Carbon.Core.Events
 
         public static T GetPooledInstance() => Get();
 
+        public static T Acquire() => Get();
+
         public void Release()
         {
             if (mIsReleased)
