@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Unity.Game.Scripting
 {
@@ -11,6 +13,7 @@ namespace SELRENEX.Unity.Game.Scripting
         static uScriptManager sInstance;
 
         readonly List<BBIuScriptEventBase> mEventNodes = new List<BBIuScriptEventBase>();
+        readonly HashSet<string> mSavedScriptFlags = new HashSet<string>();
 
         public static uScriptManager Instance
         {
@@ -20,6 +23,15 @@ namespace SELRENEX.Unity.Game.Scripting
                 return sInstance;
             }
         }
+
+        /// <summary>Raised when a session ends, so that nodes drop what they kept for it.</summary>
+        public static event Action ResetSession;
+
+        /// <summary>The simulation frame that the presentation received last; null before the first.</summary>
+        public SimStateFrame MostRecentFrame { get; private set; }
+
+        /// <summary>True once the simulation has handed over its first frame.</summary>
+        public bool FirstFrameReceived { get { return MostRecentFrame != null; } }
 
         /// <summary>True between StartSession and EndSession.</summary>
         public bool SessionActive { get; private set; }
@@ -38,8 +50,28 @@ namespace SELRENEX.Unity.Game.Scripting
         {
             if (!SessionActive) return;
             SessionActive = false;
+            MostRecentFrame = null;
+            mSavedScriptFlags.Clear();
+            if (ResetSession != null) ResetSession();
             foreach (BBIuScriptEventBase node in mEventNodes.ToArray()) node.NotifySessionEnded();
             foreach (BBIuScriptLogicBase node in BBIuScriptLogicBase.LiveNodes()) node.NotifySessionEnded();
+        }
+
+        /// <summary>Takes the simulation's newest frame, which the graphs' queries then read.</summary>
+        public void ReceiveFrame(SimStateFrame frame)
+        {
+            if (frame != null) MostRecentFrame = frame;
+        }
+
+        /// <summary>Records a flag that the mission's scripts keep for the rest of the session (and its saves).</summary>
+        public void AddSavedScriptFlag(string flag)
+        {
+            mSavedScriptFlags.Add(flag);
+        }
+
+        public bool HasSavedScriptFlag(string flag)
+        {
+            return mSavedScriptFlags.Contains(flag);
         }
 
         internal void AddEventNode(BBIuScriptEventBase node)
