@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Core.Common;
 using Unity.Entities;
 namespace SELRENEX.Unity.Game
 {

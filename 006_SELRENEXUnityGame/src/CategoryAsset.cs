@@ -2,7 +2,6 @@
 
 using System.Collections.Generic;
 using Carbon.Localization.Core;
-using SELRENEX.Unity.Core.Engine;
 using UnityEngine;
 
 #endregion

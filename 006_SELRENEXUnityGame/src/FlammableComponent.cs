@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Core.Common;
 using Unity.Entities;
 namespace SELRENEX.Unity.Game
 {

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Core.Common;
 using Carbon.Audio;
 using Unity.Entities;
 using Unity.Mathematics;

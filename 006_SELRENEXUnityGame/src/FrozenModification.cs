@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Core.Common;
 using Unity.Entities;
 using UnityEngine;
 namespace SELRENEX.Unity.Game

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Carbon.Localization.Core;
-using Carbon.StoreAndGarage.Core;
 using SELRENEX.Unity.Core;
 
 namespace SELRENEX.Unity.Game

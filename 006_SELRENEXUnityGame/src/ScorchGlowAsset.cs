@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CarbonGraphics.VFX;
 using Unity.Entities;
 using UnityEngine;
 
