@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Carbon.Localization.Core;
 using UnityEngine;
 using UnityEngine.Events;
+using static SELRENEX.Unity.Game.InfoPopup;
 
 namespace SELRENEX.Unity.Game
 {
