@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 /// <summary>
 /// Runs one look-at per Begin call. The steps are camera reset, input block with interface hide,

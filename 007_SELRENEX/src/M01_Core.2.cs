@@ -7,6 +7,7 @@ using SELRENEX.Unity.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Core;
 using SELRENEX.Game;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M01_Core : uScriptLogic
 {

@@ -1,3 +1,4 @@
+using SELRENEX.Unity.Game.Scripting;
 public partial class M01_Gameplay : uScriptLogic {
     string local_101_System_String = "Chatter2";
     string local_104_System_String = "Chatter02Done";

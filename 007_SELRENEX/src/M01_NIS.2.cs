@@ -22,6 +22,7 @@ using SELRENEX.Unity.Game.UI;
 using SELRENEX.Unity.Game.World;
 using SELRENEX.Unity.Game.World.UserCamera;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 public partial class M01_NIS : uScriptLogic
 {
 

@@ -11,6 +11,7 @@ using SELRENEX.Unity.Game.Events;
 using CinemaDirector;
 using Fabric;
 using UnityEngine.Events;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M02_Gameplay : uScriptLogic
 {

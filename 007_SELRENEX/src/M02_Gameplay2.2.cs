@@ -13,6 +13,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.HUD;
 using SELRENEX.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M02_Gameplay2 : uScriptLogic
 {

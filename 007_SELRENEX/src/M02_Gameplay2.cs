@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using SELRENEX.Unity.Game.Scripting;
 
 [NodePath("Graphs")]
 [FriendlyName("","")]

@@ -6,6 +6,7 @@ using Entity = SELRENEX.Core.ComponentModel.Entity;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 public partial class M02_NIS : uScriptLogic
 {
 	private string local_01RBaserunnerCleanup_System_String = "01RBaserunnerCleanup";

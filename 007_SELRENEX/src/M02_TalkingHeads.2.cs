@@ -1,4 +1,5 @@
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M02_TalkingHeads : uScriptLogic
 {

@@ -7,6 +7,7 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 [FriendlyName("M03_Core","")]
 [NodePath("Graphs")]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M03_Gameplay : uScriptLogic
 {

@@ -24,6 +24,7 @@ using SELRENEX.Unity.Core.Components;
 using SELRENEX.Unity.Core.Other.Blackhawk;
 using SELRENEX.Unity.Game.Missions;
 using SELRENEX.Game.Artificial;
+using SELRENEX.Unity.Game.Scripting;
 using Events = SELRENEX.Unity.Game.Events;
 using Missions = SELRENEX.Unity.Game.Missions;
 

@@ -10,6 +10,7 @@ using SELRENEX.Game.AI;
 using SELRENEX.Unity.GameData;
 
 using Fabric;
+using SELRENEX.Unity.Game.Scripting;
 
 /*****************************************************************************
  * M04_Core

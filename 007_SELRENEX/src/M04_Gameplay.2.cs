@@ -8,6 +8,7 @@ using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Core.Data;
+using SELRENEX.Unity.Game.Scripting;
 
 
 public partial class M04_Gameplay : uScriptLogic

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Fabric.Core;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 using ScriptableObject = UnityEngine.ScriptableObject;
 
 public partial class M04_Gameplay2 : uScriptLogic

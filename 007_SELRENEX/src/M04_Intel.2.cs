@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using SELRENEX.Unity.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M04_Intel : uScriptLogic
 {

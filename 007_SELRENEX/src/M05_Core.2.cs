@@ -5,6 +5,7 @@ using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Agents;
 using SELRENEX.Unity.Game.Commands;
 using SELRENEX.Unity.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 
 
 

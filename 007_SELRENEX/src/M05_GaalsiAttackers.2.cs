@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M05_GaalsiAttackers : uScriptLogic
 {

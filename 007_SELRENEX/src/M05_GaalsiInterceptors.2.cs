@@ -5,6 +5,7 @@ using System.Collections;using System.Reflection;
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using Fabric;
+using SELRENEX.Unity.Game.Scripting;
 public partial class M05_GaalsiInterceptors : uScriptLogic
 {
 

@@ -13,6 +13,7 @@ using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M05_Gameplay2 : uScriptLogic
 {

@@ -3,6 +3,7 @@ using SELRENEX.Unity.Core.Data;
 using UnityEngine;
 using CinemaDirector;
 using SELRENEX.Unity.Core;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M05_Intel : uScriptLogic
 {

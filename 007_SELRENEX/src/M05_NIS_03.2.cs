@@ -33,6 +33,7 @@ using SELRENEX.Core.Utility;
 using SELRENEX.Unity.Game.Matchmaking.Messages.Data;
 using SELRENEX.Unity.Game.Matchmaking.Messages;
 using SELRENEX.Unity.Game.Simulation;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M05_NIS_03 : uScriptLogic
 {

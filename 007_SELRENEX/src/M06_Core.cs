@@ -7,6 +7,7 @@ using Fabric;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;
 using SELRENEX.Game;
+using SELRENEX.Unity.Game.Scripting;
 
 /// <summary>
 /// Campaign mission logic. It tags commander 1's produced and spawned units with PlayerFleet and

@@ -18,6 +18,7 @@ using CinemaDirector;
 using EntityState = SELRENEX.Game.Data.EntityState;
 using GameState = SELRENEX.Game.Data.GameState;
 using uScriptRuntime;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M06_GaalsiOutpost : uScriptLogic
 {

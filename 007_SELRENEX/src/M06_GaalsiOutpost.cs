@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
+using SELRENEX.Unity.Game.Scripting;
 
 
 [Serializable]

@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 using MapMarkerType = System.String;
 
 public partial class M06_Gameplay2 : uScriptLogic {

@@ -6,6 +6,7 @@ using UnityEngine;
 using Fabric;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data.Scripting;
+using SELRENEX.Unity.Game.Scripting;
 
 /// <summary>
 /// This graph spawns and directs two interceptor waves, one per trigger zone, announces them in

@@ -5,6 +5,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M06_NIS : uScriptLogic
 {

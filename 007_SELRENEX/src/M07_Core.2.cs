@@ -9,6 +9,7 @@ using SELRENEX.Unity.Game.HUD;
 using SELRENEX.Game;
 using SELRENEX.Core;
 using SELRENEX.Unity.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M07_Core : uScriptLogic
 {

@@ -13,6 +13,7 @@ using SELRENEX.Unity.Game.UI.Tutorials;
 using CinemaDirector;
 using Fabric;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 /// <summary>
 /// Handles the wave structure for the Resource Battle in Mission 7
 /// -creates an attack and defend structure in within the script phases

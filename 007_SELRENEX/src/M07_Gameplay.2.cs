@@ -8,6 +8,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.UI;
 using SELRENEX.Unity.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 public partial class M07_Gameplay : uScriptLogic
 {
    /// <summary>

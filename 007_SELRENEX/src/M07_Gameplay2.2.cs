@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Fabric;
 using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M07_Gameplay2 : uScriptLogic
 {

@@ -9,6 +9,7 @@ using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M07_Intel : uScriptLogic
 {

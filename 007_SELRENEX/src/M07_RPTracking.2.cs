@@ -11,6 +11,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M07_RPTracking : uScriptLogic { 
     private string local_181_System_String = "Ability_Common_Guard"; 

@@ -11,6 +11,7 @@ using SELRENEX.Unity.Game.Data;
 using HutongGames.PlayMaker;
 using Random = UnityEngine.Random;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M08_Core : uScriptLogic
 {

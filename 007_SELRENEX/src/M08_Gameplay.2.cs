@@ -15,6 +15,7 @@ using SELRENEX.Unity.Game.Objectives;
 using Fabric;
 using CinemaDirector;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 public partial class M08_Gameplay : uScriptLogic
 {
    public string Artifact_Label = string.Empty;

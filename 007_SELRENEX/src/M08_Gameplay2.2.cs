@@ -2,6 +2,7 @@
 
 using System;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 using Object = UnityEngine.Object;
 using Random = System.Random;
 

@@ -17,6 +17,7 @@ using SELRENEX.Unity.Core.Reference;
 using SELRENEX.Game;
 using SELRENEX.Unity.Core;
 using Fabric;
+using SELRENEX.Unity.Game.Scripting;
 
 
 public partial class M08_Intel : uScriptLogic

@@ -11,6 +11,7 @@ using SELRENEX.Core.Data;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.HUD;
+using SELRENEX.Unity.Game.Scripting;
 
 
 [FriendlyNameAttribute("", "")]

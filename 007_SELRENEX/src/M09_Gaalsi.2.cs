@@ -3,6 +3,7 @@ using System.Linq;
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using uScriptRuntime;
+using SELRENEX.Unity.Game.Scripting;
 
 
 public partial class M09_Gaalsi : uScriptLogic

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Utility;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 
 public partial class M09_Gaalsi2 : uScriptLogic

@@ -3,6 +3,7 @@ using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M09_Gameplay : uScriptLogic
 {

@@ -3,6 +3,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game.Data;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 
 public partial class M09_Intel : uScriptLogic

@@ -10,6 +10,7 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.Data;
 using UnityEngine.UI;
 using Fabric;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M09_NIS : uScriptLogic
 {

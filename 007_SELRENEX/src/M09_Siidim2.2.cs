@@ -11,6 +11,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Core.Utility;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Core.Data;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M09_Siidim2 : uScriptLogic
 {

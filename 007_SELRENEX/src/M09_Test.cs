@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 /// <summary>
 /// Test mission graph. A session-change event primes the "strike", "skunk" and "reset" listeners

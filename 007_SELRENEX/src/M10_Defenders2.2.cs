@@ -11,6 +11,7 @@ using SELRENEX.Core.Data;
 using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M10_Defenders2: uScriptLogic
 {

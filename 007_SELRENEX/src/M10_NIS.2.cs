@@ -1,6 +1,7 @@
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 public partial class M10_NIS : uScriptLogic
 {
 	private string local_10_System_String = "StartNIS03";

@@ -11,6 +11,7 @@ using SELRENEX.Core.Utility;
 using SELRENEX.Unity.Game.Data;
 using Fabric;
 using SELRENEX.Game.Commands;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M10_Shipbreakers : uScriptLogic
 {

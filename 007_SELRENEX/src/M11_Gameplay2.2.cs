@@ -31,6 +31,7 @@ using HUD;
 using MissionDataTypes;
 using uScriptRuntime;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M11_Gameplay2 : uScriptLogic
 {

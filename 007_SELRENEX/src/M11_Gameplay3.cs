@@ -8,6 +8,7 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Core.Data;
 using Fabric;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M11_Gameplay3 : uScriptLogic
 {

@@ -1,4 +1,5 @@
 using System;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M11_Intel : uScriptLogic
 {

@@ -16,6 +16,7 @@ using SELRENEX.Unity.Game.HUD;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Commands;
 using SELRENEX.Unity.Game.Events;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M12_Gameplay : uScriptLogic
 {

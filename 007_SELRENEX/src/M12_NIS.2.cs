@@ -7,6 +7,7 @@ using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M12_NIS : uScriptLogic
 {

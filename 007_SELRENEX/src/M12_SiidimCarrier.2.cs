@@ -9,6 +9,7 @@ using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using Fabric;
 using CinemaDirector;
+using SELRENEX.Unity.Game.Scripting;
 
 /// <summary>
 //  M12_SiidimCarrier

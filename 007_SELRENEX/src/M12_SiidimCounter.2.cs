@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M12_SiidimCounter : uScriptLogic
 {

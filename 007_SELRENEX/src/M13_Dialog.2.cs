@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using Object=System.Object;
 
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 using TypeInference=uScriptCode.TypeInference;
 
 public partial class M13_Dialog : uScriptLogic

@@ -2,6 +2,7 @@ using UnityEngine;
 using System;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M13_Gaalsi1 : uScriptLogic
 {

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M13_Gaalsi2 : uScriptLogic
 {

@@ -30,6 +30,7 @@ using SELRENEX.Unity.Game.Missions;
 using SELRENEX.Unity.Game.Utility;
 using SELRENEX.Unity.Game.Audio;
 using CinemaDirector;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M13_Gaalsi3 : uScriptLogic
 {

@@ -5,6 +5,7 @@ using System.Reflection;
 
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M13_Gameplay : uScriptLogic
 {

@@ -4,6 +4,7 @@ using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M13_Gameplay2 : uScriptLogic
 {

@@ -2,6 +2,7 @@ using System;
 using SELRENEX.Unity.Game;
 using Fabric;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 using Object = UnityEngine.Object;
 
 public partial class M13_NIS : uScriptLogic

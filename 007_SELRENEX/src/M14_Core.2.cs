@@ -1,6 +1,7 @@
 using System;
 using SELRENEX.Unity.Game;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M14_Core : uScriptLogic {
 

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Linq;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 using PlayerData=SELRENEX.Game.Data.PlayerData; 
 using UnityObject = UnityEngine.Object;
 

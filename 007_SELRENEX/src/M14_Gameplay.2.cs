@@ -10,6 +10,7 @@ using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Units;
 using SELRENEX.Unity.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 using Events = SELRENEX.Unity.Game.Events;
 using Player = SELRENEX.Unity.Game.Player;
 

@@ -11,6 +11,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 
 public partial class M14_NIS : uScriptLogic
 {

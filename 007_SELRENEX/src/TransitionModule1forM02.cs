@@ -7,6 +7,7 @@ using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using SELRENEX.Unity.Game.Scripting;
 
 [FriendlyName("Transition Module 1 for M02", "Opening Animatic into NIS into Breather.")]
 [NodePath("Graphs")]

@@ -9,6 +9,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 
 /// <summary>
 /// Graph node that plays an animatic, then an NIS, around a hidden and frozen battlefield. It

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Game.Data;
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Unity.Game.Scripting;
 /// <summary>
 /// Graph node that plays one cutscene. Start path: turn the blackout on, begin the NIS (input,
 /// cursor, letterbox, fog, UI), fire Out* one frame later, start the cutscene and record the prefab

@@ -9,6 +9,7 @@ using SELRENEX.Unity.Game.Data;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using SELRENEX.Unity.Game.Scripting;
 
 /// <summary>
 /// A uScript graph that plays one NIS and restores the game afterwards. It raises three events:

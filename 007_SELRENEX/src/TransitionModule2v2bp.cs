@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
+using SELRENEX.Unity.Game.Scripting;
 
 [System.Serializable]
 [FriendlyName("Transition Module 2 ver2bp","NISlet player. BlackPolygon version")]

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using SELRENEX.Unity.Game.Scripting;
 
 /// <summary>
 /// Visual-script graph node. _Start and PlaySequence run the opening chain: begin the NIS, start

@@ -6,6 +6,7 @@ using UnityEngine;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 
 /// <summary>
 /// Failure transition graph. PlaySequence begins the NIS. The Immediate output of delay node 5

@@ -55,6 +55,7 @@ using SELRENEX.Unity.Game.World.Player;
 using SELRENEX.Unity.Game.World.Service;
 using SELRENEX.Unity.Game.World.Shroud;
 using SELRENEX.Unity.Game.World.Ui;
+using SELRENEX.Unity.Game.Scripting;
 	
 /// <summary>
 /// Failure transition. Start plays the NIS prefab's cutscene, shields the god-mode units, and waits

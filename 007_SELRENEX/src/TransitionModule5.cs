@@ -10,6 +10,7 @@ using SELRENEX.Core;
 using SELRENEX.Game.Data.Type;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Unity.Game.Scripting;
 
 /// <summary>
 /// Mission Complete graph with two inputs. _Start runs the full sequence. PlaySequence plays the

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using SELRENEX.Game.Data;
 using SELRENEX.Core.ComponentModel;
 using System;
+using SELRENEX.Unity.Game.Scripting;
 
 
 /// <summary>
