@@ -28,8 +28,8 @@ namespace SELRENEX.Unity.Game.Scripting
         /// <summary>Raised when a session ends, so that nodes drop what they kept for it.</summary>
         public static event Action ResetSession;
 
-        /// <summary>The simulation frame that the presentation received last; null before the first.</summary>
-        public SimStateFrame MostRecentFrame { get; private set; }
+        /// <summary>The simulation frame that the game shows now; null before the first.</summary>
+        public SimStateFrame MostRecentFrame { get { return ShipbreakersMain.CurrentSimFrame; } }
 
         /// <summary>True once the simulation has handed over its first frame.</summary>
         public bool FirstFrameReceived { get { return MostRecentFrame != null; } }
@@ -51,17 +51,10 @@ namespace SELRENEX.Unity.Game.Scripting
         {
             if (!SessionActive) return;
             SessionActive = false;
-            MostRecentFrame = null;
             mSavedScriptFlags.Clear();
             if (ResetSession != null) ResetSession();
             foreach (BBIuScriptEventBase node in mEventNodes.ToArray()) node.NotifySessionEnded();
             foreach (BBIuScriptLogicBase node in BBIuScriptLogicBase.LiveNodes()) node.NotifySessionEnded();
-        }
-
-        /// <summary>Takes the simulation's newest frame, which the graphs' queries then read.</summary>
-        public void ReceiveFrame(SimStateFrame frame)
-        {
-            if (frame != null) MostRecentFrame = frame;
         }
 
         /// <summary>The entities that the running simulation still holds, in their order; invalid and removed ones are left out.</summary>
