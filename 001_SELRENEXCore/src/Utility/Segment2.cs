@@ -28,6 +28,8 @@ namespace SELRENEX.Core.Utility
 
         public Fixed64 Length { get { return (To - From).Length; } }
 
+        public Vector2r Midpoint { get { return From + (To - From) * Fixed64.Half; } }
+
         /// <summary>The point of the segment nearest to point; a degenerate segment gives From.</summary>
         public Vector2r ClosestPointInSegmentTo(Vector2r point)
         {
@@ -38,6 +40,9 @@ namespace SELRENEX.Core.Utility
             Fixed64 t = Fixed64.Clamp((point - From).Dot(direction) / lengthSqr, Fixed64.Zero, Fixed64.One);
             return From + direction * t;
         }
+
+        public static bool operator ==(Segment2 a, Segment2 b) { return a.Equals(b); }
+        public static bool operator !=(Segment2 a, Segment2 b) { return !a.Equals(b); }
 
         public bool Equals(Segment2 other) { return From == other.From && To == other.To; }
         public override bool Equals(object obj) { return obj is Segment2 && Equals((Segment2)obj); }
