@@ -9,6 +9,7 @@ namespace UnityEngine
     public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11, LinuxPlayer = 13, LinuxEditor = 16, PS4 = 25, XboxOne = 27, Switch = 32, GameCoreXboxSeries = 36, GameCoreXboxOne = 37, PS5 = 38 }
     public enum SystemLanguage { Afrikaans, Arabic, Basque, Belarusian, Bulgarian, Catalan, Chinese, Czech, Danish, Dutch, English, Estonian, Faroese, Finnish, French, German, Greek, Hebrew, Hugarian, Icelandic, Indonesian, Italian, Japanese, Korean, Latvian, Lithuanian, Norwegian, Polish, Portuguese, Romanian, Russian, SerboCroatian, Slovak, Slovenian, Spanish, Swedish, Thai, Turkish, Ukrainian, Vietnamese, ChineseSimplified, ChineseTraditional, Unknown, Hungarian = 18 }
     public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
+    public enum StackTraceLogType { None, ScriptOnly, Full }
     public enum ThreadPriority { Low = 0, BelowNormal = 1, Normal = 2, High = 4 }
 
     public static class Application
@@ -60,6 +61,9 @@ namespace UnityEngine
             EngineLoop.QuitRequested = true;
         }
         public static void OpenURL(string url) { }
+        static readonly System.Collections.Generic.Dictionary<LogType, StackTraceLogType> s_StackTraceTypes = new System.Collections.Generic.Dictionary<LogType, StackTraceLogType>();
+        public static StackTraceLogType GetStackTraceLogType(LogType logType) { StackTraceLogType t; return s_StackTraceTypes.TryGetValue(logType, out t) ? t : StackTraceLogType.ScriptOnly; }
+        public static void SetStackTraceLogType(LogType logType, StackTraceLogType stackTraceType) { s_StackTraceTypes[logType] = stackTraceType; }
         public static bool CanStreamedLevelBeLoaded(string levelName) { return true; }
 
         internal static void RaiseLog(string condition, string stackTrace, LogType type)

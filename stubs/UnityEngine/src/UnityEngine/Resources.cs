@@ -42,6 +42,16 @@ namespace UnityEngine
             }
             return r.ToArray();
         }
+        /// <summary>Every loaded object of the type, also those outside the scene (assets, inactive objects).</summary>
+        public static T[] FindObjectsOfTypeAll<T>() where T : Object { return Object.FindObjectsOfType<T>(true); }
+        public static Object[] FindObjectsOfTypeAll(Type type)
+        {
+            System.Collections.Generic.List<Object> r = new System.Collections.Generic.List<Object>();
+            foreach (Object o in Object.FindObjectsOfType<Object>(true)) if (type.IsInstanceOfType(o)) r.Add(o);
+            Array typed = Array.CreateInstance(type, r.Count);
+            for (int i = 0; i < r.Count; i++) typed.SetValue(r[i], i);
+            return (Object[])typed;
+        }
         public static ResourceRequest LoadAsync(string path) { return LoadAsync(path, typeof(Object)); }
         public static ResourceRequest LoadAsync<T>(string path) where T : Object { return LoadAsync(path, typeof(T)); }
         public static ResourceRequest LoadAsync(string path, Type type)
