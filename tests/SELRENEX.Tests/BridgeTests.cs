@@ -1,4 +1,6 @@
 using System;
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game.Scripting;
 using Xunit;
 
@@ -28,6 +30,53 @@ namespace SELRENEX.Tests
             uScriptManager.Instance.EndSession();
             check.In("BridgeBuilt");
             Assert.Equal("hasnt", seen);
+        }
+
+        [Fact]
+        public void ExecutionLockLetsOneGraphThroughAtATime()
+        {
+            uExecutionLock first = new uExecutionLock();
+            uExecutionLock second = new uExecutionLock();
+            int firstLocked = 0, secondLocked = 0, firstUnlocked = 0;
+            first.Locked += (s, e) => firstLocked++;
+            first.Unlocked += (s, e) => firstUnlocked++;
+            second.Locked += (s, e) => secondLocked++;
+
+            first.TryLocking();
+            Assert.False(first.Run());
+            second.TryLocking();
+            Assert.True(second.Run());
+            Assert.True(second.Run());
+            Assert.Equal(0, secondLocked);
+
+            first.Unlock();
+            Assert.False(first.Run());
+            Assert.False(second.Run());
+            Assert.Equal(1, firstLocked);
+            Assert.Equal(1, firstUnlocked);
+            Assert.Equal(1, secondLocked);
+
+            second.Unlock();
+            second.Run();
+        }
+
+        [Fact]
+        public void BridgeAnswersFromTheRunningSimulationWhichUnitsStillExistAndWhoOwnsThem()
+        {
+            EntitySystem entities = new EntitySystem("bridge");
+            entities.Setup(16, ComponentType.Count);
+            new Sim(entities, new CommanderManager());
+            Entity removed = entities.CreateEntity("Removed");
+            removed.AddComponent(ComponentType.Unit, new Unit(removed, new CommanderID(2), null));
+            Entity carrier = entities.CreateEntity("Carrier");
+            carrier.AddComponent(ComponentType.Unit, new Unit(carrier, new CommanderID(3), null));
+            entities.DestroyEntity(removed);
+
+            Entity[] valid = uScriptManager.Instance.ReturnOnlyValidEntities(new[] { Entity.None, removed, carrier });
+
+            Assert.Equal(new[] { carrier }, valid);
+            Assert.Equal(new CommanderID(3), uScriptManager.Instance.ReturnCommanderIDOfFirstValidEntity(new[] { removed, carrier }));
+            Assert.Equal(CommanderID.None, uScriptManager.Instance.ReturnCommanderIDOfFirstValidEntity(new[] { removed }));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Unity.Game.Scripting
@@ -27,8 +28,8 @@ namespace SELRENEX.Unity.Game.Scripting
         /// <summary>Raised when a session ends, so that nodes drop what they kept for it.</summary>
         public static event Action ResetSession;
 
-        /// <summary>The simulation frame that the presentation received last; null before the first.</summary>
-        public SimStateFrame MostRecentFrame { get; private set; }
+        /// <summary>The simulation frame that the game shows now; null before the first.</summary>
+        public SimStateFrame MostRecentFrame { get { return ShipbreakersMain.CurrentSimFrame; } }
 
         /// <summary>True once the simulation has handed over its first frame.</summary>
         public bool FirstFrameReceived { get { return MostRecentFrame != null; } }
@@ -50,17 +51,29 @@ namespace SELRENEX.Unity.Game.Scripting
         {
             if (!SessionActive) return;
             SessionActive = false;
-            MostRecentFrame = null;
             mSavedScriptFlags.Clear();
             if (ResetSession != null) ResetSession();
             foreach (BBIuScriptEventBase node in mEventNodes.ToArray()) node.NotifySessionEnded();
             foreach (BBIuScriptLogicBase node in BBIuScriptLogicBase.LiveNodes()) node.NotifySessionEnded();
         }
 
-        /// <summary>Takes the simulation's newest frame, which the graphs' queries then read.</summary>
-        public void ReceiveFrame(SimStateFrame frame)
+        /// <summary>The entities that the running simulation still holds, in their order; invalid and removed ones are left out.</summary>
+        public Entity[] ReturnOnlyValidEntities(IEnumerable<Entity> entities)
         {
-            if (frame != null) MostRecentFrame = frame;
+            List<Entity> valid = new List<Entity>();
+            if (entities == null || Sim.Instance == null) return valid.ToArray();
+            foreach (Entity entity in entities)
+            {
+                if (entity.IsValid() && Sim.Instance.EntitySystem.ContainsEntity(entity)) valid.Add(entity);
+            }
+            return valid.ToArray();
+        }
+
+        /// <summary>The commander that owns the first entity the simulation still holds; CommanderID.None if there is none.</summary>
+        public CommanderID ReturnCommanderIDOfFirstValidEntity(IEnumerable<Entity> entities)
+        {
+            foreach (Entity entity in ReturnOnlyValidEntities(entities)) return Sim.GetEntityCommanderID(entity);
+            return CommanderID.None;
         }
 
         /// <summary>Records a flag that the mission's scripts keep for the rest of the session (and its saves).</summary>
