@@ -103,6 +103,7 @@ namespace UnityEngine
         public float startLifetime { get { return m_Main.startLifetime.constant; } set { m_Main.startLifetime = value; } }
         public float startSize { get { return m_Main.startSize.constant; } set { m_Main.startSize = value; } }
         public Color startColor { get { return m_Main.startColor.color; } set { m_Main.startColor = value; } }
+        public float playbackSpeed { get { return m_Main.simulationSpeed; } set { m_Main.simulationSpeed = value; } }
 
         /// <summary>Adds particles with the main module's start values, up to the maximum.</summary>
         public void Emit(int count)

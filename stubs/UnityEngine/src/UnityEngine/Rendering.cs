@@ -165,6 +165,12 @@ namespace UnityEngine
         public int renderQueue { get; set; } = 2000;
         public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
         public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
+        public Vector2 mainTextureOffset { get { return GetTextureOffset("_MainTex"); } set { SetTextureOffset("_MainTex", value); } }
+        public Vector2 mainTextureScale { get { return GetTextureScale("_MainTex"); } set { SetTextureScale("_MainTex", value); } }
+        public Vector2 GetTextureOffset(string name) { Vector4 st = Get(Shader.PropertyToID(name + "_ST"), new Vector4(1f, 1f, 0f, 0f)); return new Vector2(st.z, st.w); }
+        public void SetTextureOffset(string name, Vector2 value) { Vector4 st = Get(Shader.PropertyToID(name + "_ST"), new Vector4(1f, 1f, 0f, 0f)); m_Props[Shader.PropertyToID(name + "_ST")] = new Vector4(st.x, st.y, value.x, value.y); }
+        public Vector2 GetTextureScale(string name) { Vector4 st = Get(Shader.PropertyToID(name + "_ST"), new Vector4(1f, 1f, 0f, 0f)); return new Vector2(st.x, st.y); }
+        public void SetTextureScale(string name, Vector2 value) { Vector4 st = Get(Shader.PropertyToID(name + "_ST"), new Vector4(1f, 1f, 0f, 0f)); m_Props[Shader.PropertyToID(name + "_ST")] = new Vector4(value.x, value.y, st.z, st.w); }
         public string[] shaderKeywords { get { return new List<string>(m_Keywords).ToArray(); } set { m_Keywords.Clear(); foreach (string k in value) m_Keywords.Add(k); } }
 
         T Get<T>(int id, T fallback) { object v; return m_Props.TryGetValue(id, out v) && v is T ? (T)v : fallback; }
