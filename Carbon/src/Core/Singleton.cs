@@ -1,0 +1,12 @@
+namespace Carbon.Core
+{
+    /// <summary>
+    /// The one shared instance of a class, made on first use.
+    /// </summary>
+    public static class Singleton<T> where T : class, new()
+    {
+        private static T sInstance;
+
+        public static T Instance => sInstance ??= new T();
+    }
+}
