@@ -1,8 +1,12 @@
+using System.Collections.Generic;
+
+using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Utility;
 namespace SELRENEX.Game.Simulation
 {
     /// <summary>
-    /// Record of one simulated frame: its number and the checksum of the state it ended with.
+    /// Record of one simulated frame: its number, the checksum of the state it ended with, and the
+    /// states of the entities' objects (UnitState ...) at its end, by entity id.
     /// </summary>
     public sealed class SimStateFrame
     {
@@ -15,5 +19,46 @@ namespace SELRENEX.Game.Simulation
         public SimFrameNumber FrameNumber { get; private set; }
 
         public Checksum Checksum { get; private set; }
+
+        private readonly Dictionary<int, List<object>> mObjects = new Dictionary<int, List<object>>();
+
+        /// <summary>
+        /// Records a state of the entity's in this frame.
+        /// </summary>
+        public void AddObject(int entityID, object state)
+        {
+            List<object> states;
+            if (!mObjects.TryGetValue(entityID, out states))
+            {
+                states = new List<object>();
+                mObjects.Add(entityID, states);
+            }
+            states.Add(state);
+        }
+
+        /// <summary>
+        /// The entity's state of type T in this frame, or null.
+        /// </summary>
+        public T FindObject<T>(int entityID) where T : class
+        {
+            List<object> states;
+            if (mObjects.TryGetValue(entityID, out states))
+            {
+                foreach (object state in states)
+                {
+                    T found = state as T;
+                    if (found != null)
+                    {
+                        return found;
+                    }
+                }
+            }
+            return null;
+        }
+
+        public T FindObject<T>(Entity entity) where T : class
+        {
+            return FindObject<T>(entity.ID);
+        }
     }
 }

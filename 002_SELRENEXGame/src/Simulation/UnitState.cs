@@ -1,0 +1,17 @@
+namespace SELRENEX.Game.Simulation
+{
+    /// <summary>
+    /// A unit's state at the end of a simulated frame, as the frame records it (see SimStateFrame).
+    /// </summary>
+    public sealed class UnitState
+    {
+        public UnitState(int hitpoints, int maxHitpoints)
+        {
+            Hitpoints = hitpoints;
+            MaxHitpoints = maxHitpoints;
+        }
+
+        public int Hitpoints { get; private set; }
+        public int MaxHitpoints { get; private set; }
+    }
+}
