@@ -1,30 +1,85 @@
+using SELRENEX.Core.Events;
+using SELRENEX.Core.Network;
+using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game.Simulation;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// The game's access to the running simulation for the mission graphs and HUD: the sim frame
-    /// being shown, and pausing and resuming the simulation.
+    /// The game's access to the running simulation for the mission graphs, the HUD and the replay
+    /// panel: the sim frame being shown, its tick, the events passed from the simulation to the
+    /// presentation, the player's camera, and the clock's pause and speed.
     /// </summary>
     public static class ShipbreakersMain
     {
+        /// <summary>
+        /// Which clocks a time scale applies to.
+        /// </summary>
+        public enum PauseMode
+        {
+            SimOnly,
+            PresentationOnly,
+            BothSimAndPresentation
+        }
+
+        /// <summary>
+        /// The simulation's tick period in seconds (eight ticks a second).
+        /// </summary>
+        public const float kSimTickPeriodS = 0.125f;
+
+        /// <summary>
+        /// Events posted by the presentation; handlers get them when the system is updated.
+        /// </summary>
+        public static readonly IAsynchronousEventSystem PresentationEventSystem = new NetworkEventSystem();
+
+        /// <summary>
+        /// Events posted by the simulation for the presentation.
+        /// </summary>
+        public static readonly IAsynchronousEventSystem SimToPresentationEventSystem = new NetworkEventSystem();
+
         /// <summary>
         /// The last simulated frame, set by what advances the simulation; null before the first.
         /// </summary>
         public static SimStateFrame CurrentSimFrame { get; set; }
 
         /// <summary>
+        /// The number of the last simulated frame; 0 before the first.
+        /// </summary>
+        public static int CurrentSimTick => CurrentSimFrame != null ? (int)CurrentSimFrame.FrameNumber.Value : 0;
+
+        /// <summary>
+        /// The camera the player sees.
+        /// </summary>
+        public static Camera UnityCamera => Camera.main;
+
+        /// <summary>
+        /// The tick that the simulation reaches the given number of seconds from now.
+        /// </summary>
+        public static int GetFutureFrameTick(float seconds)
+        {
+            return CurrentSimTick + Mathf.CeilToInt(seconds / kSimTickPeriodS);
+        }
+
+        /// <summary>
         /// Stops the simulation by stopping the game clock; StartSim runs it again.
         /// </summary>
         public static void PauseSim()
         {
-            Time.timeScale = 0f;
+            SetTimeScale(Fixed64.Zero, PauseMode.BothSimAndPresentation);
         }
 
         public static void StartSim()
         {
-            Time.timeScale = 1f;
+            SetTimeScale(Fixed64.One, PauseMode.BothSimAndPresentation);
+        }
+
+        /// <summary>
+        /// Runs the game clock at the given speed: zero pauses, one is normal speed.
+        /// </summary>
+        public static void SetTimeScale(Fixed64 timeScale, PauseMode mode)
+        {
+            Time.timeScale = Fixed64.UnsafeFloatValue(timeScale);
         }
     }
 }
