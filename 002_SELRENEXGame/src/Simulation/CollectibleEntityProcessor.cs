@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Events;
 
@@ -8,6 +10,31 @@ namespace SELRENEX.Game.Simulation
     /// </summary>
     internal static class CollectibleEntityProcessor
     {
+        /// <summary>
+        /// Everything the one entity carries is handed to the other; a relic tells of it with a
+        /// Transferred event.
+        /// </summary>
+        public static void TransferCollectibleEntities(Entity fromEntity, Entity toEntity)
+        {
+            foreach (Entity collectibleEntity in new List<Entity>(Sim.Instance.EntitySystem))
+            {
+                Collectible collectible = collectibleEntity.GetComponent<Collectible>(ComponentType.Collectible);
+                if (collectible == null || collectible.CurrentHolderEntity != fromEntity)
+                {
+                    continue;
+                }
+                collectible.CurrentHolderEntity = toEntity;
+
+                Relic relic = collectibleEntity.GetComponent<Relic>(ComponentType.Relic);
+                Position position = collectibleEntity.GetComponent<Position>(ComponentType.Position);
+                if (relic != null)
+                {
+                    Sim.PostEvent(new RelicEvent(collectibleEntity, toEntity, fromEntity, RelicEvent.EventType.Transferred, relic.CollectibleType,
+                        position != null ? position.Position2D : SELRENEX.Core.Utility.Vector2r.Zero));
+                }
+            }
+        }
+
         /// <summary>
         /// The holder drops the collectible where it stands; a relic tells of it with a Dropped event.
         /// </summary>

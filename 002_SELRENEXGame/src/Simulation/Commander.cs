@@ -29,6 +29,23 @@ namespace SELRENEX.Game.Simulation
         public CommanderMode CurrentCommanderMode { get; set; }
         public bool HasSurrendered { get; set; }
 
+        /// <summary>
+        /// The commander's rules (alerts, refunds ...), from the commander's data.
+        /// </summary>
+        public CommanderAttributes CommanderAttributes { get; set; }
+
+        /// <summary>
+        /// The commander's resources: those its carrier stores, null without a carrier.
+        /// </summary>
+        public Storage Storage
+        {
+            get
+            {
+                Entity carrier = Carrier;
+                return carrier.IsValid() ? carrier.GetComponent<Storage>(ComponentType.Storage) : null;
+            }
+        }
+
         public List<Entity> Carriers
         {
             get { return mCarriers; }

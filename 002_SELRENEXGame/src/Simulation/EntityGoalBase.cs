@@ -25,6 +25,9 @@ namespace SELRENEX.Game.Simulation
         [StateData("GoalState")]
         private GoalState mGoalState;
 
+        [StateData("ForceStop")]
+        private bool mForceStop;
+
         [StateData("TargetEntities")]
         protected Entity[] mTargetEntities = new Entity[0];
 
@@ -47,6 +50,15 @@ namespace SELRENEX.Game.Simulation
             mTargetPosition = targetPosition;
         }
 
+        /// <summary>
+        /// forceStop: the unit stops where it is when the goal starts, before it goes on.
+        /// </summary>
+        protected EntityGoalBase(GoalType goalType, Vector2r targetPosition, bool forceStop)
+            : this(goalType, targetPosition)
+        {
+            mForceStop = forceStop;
+        }
+
         protected EntityGoalBase(GoalType goalType, Entity targetEntity)
             : this(NextGoalID(), goalType, null)
         {
@@ -61,6 +73,12 @@ namespace SELRENEX.Game.Simulation
         {
             mTargetEntities = (Entity[])other.mTargetEntities.Clone();
             mTargetPosition = other.mTargetPosition;
+            mForceStop = other.mForceStop;
+        }
+
+        public bool ForceStop
+        {
+            get { return mForceStop; }
         }
 
         public ID<IGoalID> GoalID
@@ -95,12 +113,43 @@ namespace SELRENEX.Game.Simulation
         protected abstract GoalState DoPerform(Maneuvering maneuvering);
 
         /// <summary>
+        /// Performs the goal for a formation (the goal sits on the formation's entity); goals that a
+        /// formation cannot carry fail.
+        /// </summary>
+        protected virtual GoalState DoPerform(Formation formation)
+        {
+            return GoalState.Failed;
+        }
+
+        /// <summary>
+        /// Goals that carry over onto a formation and its departing members: moves and guards.
+        /// </summary>
+        public static bool FormationEnabledGoal(EntityGoalBase goal)
+        {
+            return goal.GoalType == GoalType.MoveTo || goal.GoalType == GoalType.AttackMove || goal.GoalType == GoalType.Guard;
+        }
+
+        /// <summary>
         /// Runs the goal for one tick and keeps the state it reached.
         /// </summary>
         public GoalState Perform(Maneuvering maneuvering)
         {
             mGoalState = DoPerform(maneuvering);
             return mGoalState;
+        }
+
+        public GoalState Perform(Formation formation)
+        {
+            mGoalState = DoPerform(formation);
+            return mGoalState;
+        }
+
+        /// <summary>
+        /// Marks the goal of the owner as removed, as if its goal list had dropped it.
+        /// </summary>
+        public void SetStateToRemove(Entity goalOwner)
+        {
+            Remove();
         }
 
         internal void Remove()

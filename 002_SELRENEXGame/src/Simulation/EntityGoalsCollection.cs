@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 
 using SELRENEX.Core.ComponentModel;
@@ -8,7 +9,7 @@ namespace SELRENEX.Game.Simulation
     /// Component: an entity's goals in the order they were given. The first is the current goal;
     /// when it succeeds, fails or is removed, the next one takes over.
     /// </summary>
-    internal sealed class EntityGoalsCollection
+    internal sealed class EntityGoalsCollection : IEnumerable<EntityGoalBase>
     {
         private readonly List<EntityGoalBase> mGoals = new List<EntityGoalBase>();
         private EntityGoalBase mPreviousGoal;
@@ -57,6 +58,21 @@ namespace SELRENEX.Game.Simulation
             get { return mGoals.Count > 0 ? mGoals[0] : null; }
         }
 
+        public int Count
+        {
+            get { return mGoals.Count; }
+        }
+
+        public IEnumerator<EntityGoalBase> GetEnumerator()
+        {
+            return mGoals.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+
         public void DequeueCurrentGoal()
         {
             if (mGoals.Count > 0)
@@ -97,6 +113,24 @@ namespace SELRENEX.Game.Simulation
             }
 
             GoalState state = goal.Perform(maneuvering);
+            if (state == GoalState.Succeeded || state == GoalState.Failed || state == GoalState.Removed)
+            {
+                DequeueCurrentGoal();
+            }
+        }
+
+        /// <summary>
+        /// Performs the current goal of a formation's entity for one tick.
+        /// </summary>
+        public void Update(Formation formation)
+        {
+            EntityGoalBase goal = CurrentGoal;
+            if (goal == null)
+            {
+                return;
+            }
+
+            GoalState state = goal.Perform(formation);
             if (state == GoalState.Succeeded || state == GoalState.Failed || state == GoalState.Removed)
             {
                 DequeueCurrentGoal();

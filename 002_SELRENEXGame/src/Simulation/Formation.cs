@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
@@ -533,7 +534,7 @@ namespace SELRENEX.Game.Simulation
         /// <param name="patternType"></param>
         public void SetFormationPattern(FormationPatternType patternType)
         {
-            foreach (FormationSection section in Sections.Values())
+            foreach (FormationSection section in Sections.Values)
             {
                 FormationProcessor.SetSectionPattern(section, patternType);
             }
@@ -635,7 +636,7 @@ namespace SELRENEX.Game.Simulation
         public void RemoveInvalidEntity(Entity entity)
         {
             mMembers.Remove(entity);
-            foreach (FormationSection section in Sections.Values())
+            foreach (FormationSection section in Sections.Values)
             {
                 bool wasInSection = section.Members.Remove(entity);
                 if (wasInSection)

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 
@@ -11,20 +13,64 @@ namespace SELRENEX.Game.Simulation
     /// </summary>
     internal static class ManeuverUpdater
     {
+        private static readonly List<Formation> sFormationsAwaitingPaths = new List<Formation>();
+
         public static void Update(Maneuvering maneuvering)
         {
+            maneuvering.UpdateDestination();
+            Step(maneuvering, maneuvering.HasDestination, maneuvering.CurrentDestination, Fixed64.Zero);
+        }
+
+        /// <summary>
+        /// Moves a unit that is detouring around an obstacle one tick: it drives to the avoidance
+        /// point, to pass it at the avoidance speed, instead of to its destination.
+        /// </summary>
+        public static void AvoidanceManeuverUpdate(Maneuvering maneuvering, Avoidance avoidance)
+        {
+            maneuvering.UpdateDestination();
+            Step(maneuvering, true, avoidance.AvoidanceDriveToPoint, avoidance.AvoidanceDriveToSpeed);
+        }
+
+        private static void Step(Maneuvering maneuvering, bool hasTarget, Vector2r target, Fixed64 targetSpeed)
+        {
             Fixed64 planned = maneuvering.PlannedManeuverTime;
-            if (!Fixed64.IsInfinity(planned) && maneuvering.HasDestination && UnitDriver.DriveActionIsFilteredForNewTick(maneuvering.DrivingState.LastAction))
+            if (!Fixed64.IsInfinity(planned) && hasTarget && UnitDriver.DriveActionIsFilteredForNewTick(maneuvering.DrivingState.LastAction))
             {
                 maneuvering.CancelPlannedManeuvers();
                 planned = maneuvering.PlannedManeuverTime;
             }
             if (Fixed64.IsInfinity(planned) || planned < SimController.kSimTickPeriodS)
             {
-                PlanNextManeuver(maneuvering);
+                PlanNextManeuver(maneuvering, hasTarget, target, targetSpeed);
             }
 
             maneuvering.AdvanceTime(SimController.kSimTickPeriodS);
+        }
+
+        /// <summary>
+        /// Queues the formation for a path to its destination; it gets it at the next
+        /// ResolveFormationPaths.
+        /// </summary>
+        public static void AddFormationForPathfinding(Formation formation)
+        {
+            if (!sFormationsAwaitingPaths.Contains(formation))
+            {
+                sFormationsAwaitingPaths.Add(formation);
+            }
+        }
+
+        /// <summary>
+        /// Hands each queued formation its path, in the order they were queued: the map holds no
+        /// obstacles for the formation's nav mesh to route around, so the path runs straight to the
+        /// destination.
+        /// </summary>
+        public static void ResolveFormationPaths()
+        {
+            foreach (Formation formation in sFormationsAwaitingPaths)
+            {
+                formation.FormationSetPath(new List<Vector2r> { formation.CurrentDestination });
+            }
+            sFormationsAwaitingPaths.Clear();
         }
 
         /// <summary>
@@ -42,14 +88,14 @@ namespace SELRENEX.Game.Simulation
             return UnitDynamics.DistanceToStop(exitState) >= distanceToTarget;
         }
 
-        private static void PlanNextManeuver(Maneuvering maneuvering)
+        private static void PlanNextManeuver(Maneuvering maneuvering, bool hasTarget, Vector2r target, Fixed64 targetSpeed)
         {
             UnitDynamicState exitState = maneuvering.TimeLineExitState;
-            if (maneuvering.HasDestination && !maneuvering.WithinArrivalDistanceOf(maneuvering.CurrentDestination))
+            if (hasTarget && !maneuvering.WithinArrivalDistanceOf(target))
             {
                 DriverAction action;
-                Maneuver.Maneuver next = UnitDriver.ChooseAndExecuteDriverActionToDestination(maneuvering, maneuvering.CurrentDestination, Fixed64.Zero, out action);
-                maneuvering.DrivingState.RecordAction(action, maneuvering.CurrentDestination, Orientation2.LocalForward, exitState.Velocity);
+                Maneuver.Maneuver next = UnitDriver.ChooseAndExecuteDriverActionToDestination(maneuvering, target, targetSpeed, out action);
+                maneuvering.DrivingState.RecordAction(action, target, maneuvering.ArrivalOrientation, exitState.Velocity);
                 if (next != null)
                 {
                     maneuvering.AppendManeuver(ref next);

@@ -56,6 +56,61 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
+        /// The attributes of type T of the named entity type as the commander's buffs leave them;
+        /// the simulation applies no buffs to type attributes, so these are the type's own.
+        /// </summary>
+        public static T GetBuffedEntityTypeAttributes<T>(string typeName, CommanderID commanderID) where T : class
+        {
+            return GetEntityTypeAttributes<T>(typeName);
+        }
+
+        /// <summary>
+        /// True when the entity's commander keeps attacking targets that pass into the fog of war.
+        /// </summary>
+        public static bool EntityShouldMaintainAggroThroughFOW(Entity entity)
+        {
+            Commander commander = Instance.CommanderManager.GetCommanderFromID(GetEntityCommanderID(entity));
+            return commander != null && commander.CommanderAttributes != null && commander.CommanderAttributes.MaintainAggroThroughFOW;
+        }
+
+        /// <summary>
+        /// True while the entity sits docked in a hangar.
+        /// </summary>
+        public static bool IsEntityDocked(Entity entity)
+        {
+            foreach (Entity holder in Instance.EntitySystem)
+            {
+                UnitHangar hangar = holder.GetComponent<UnitHangar>(ComponentType.UnitHangar);
+                if (hangar != null && (Contains(hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedCooling), entity)
+                    || Contains(hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedReady), entity)))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        private static bool Contains(IEnumerable<Entity> entities, Entity entity)
+        {
+            foreach (Entity candidate in entities)
+            {
+                if (candidate == entity)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// An entity that belongs to no commander, such as a formation.
+        /// </summary>
+        public static Entity CreateCommanderlessEntity(string debugLabel)
+        {
+            return Instance.EntitySystem.CreateEntity(debugLabel);
+        }
+
+        /// <summary>
         /// True for an entity that is not valid, no longer in the store, or whose health is spent.
         /// </summary>
         public static bool IsEntityDead(Entity entity)

@@ -1,3 +1,5 @@
+using SELRENEX.Game.Data;
+
 namespace SELRENEX.Game.Simulation
 {
     /// <summary>
@@ -11,6 +13,11 @@ namespace SELRENEX.Game.Simulation
         }
 
         public SimGameMode GameMode { get; private set; }
+
+        /// <summary>
+        /// The tuning of formations, from the game's global attributes.
+        /// </summary>
+        public GlobalFormationAttributes GlobalFormationAttributes { get; set; }
     }
 
     /// <summary>

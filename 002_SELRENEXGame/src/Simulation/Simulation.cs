@@ -182,6 +182,8 @@ namespace SELRENEX.Game.Simulation
     public enum GoalState
     {
         Pending,
+        New = Pending,
+        NotYetStarted = Pending,
         InProgress,
         Succeeded,
         Failed,
@@ -331,7 +333,8 @@ namespace SELRENEX.Game.Simulation
     {
         OutOfBounds,
         InsideObstacle,
-        Unspecified
+        Unspecified,
+        None
     }
 
     /// <summary>

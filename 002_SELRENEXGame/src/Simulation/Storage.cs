@@ -1,5 +1,9 @@
 using System.Collections.Generic;
 
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Utility.FixedPoint;
+using SELRENEX.Game.Data;
+
 namespace SELRENEX.Game.Simulation
 {
     /// <summary>
@@ -22,6 +26,33 @@ namespace SELRENEX.Game.Simulation
         public void SetCurrentAmount(string resourceID, int amount)
         {
             mAmounts[resourceID] = amount;
+        }
+
+        /// <summary>
+        /// Gives back the share (0 to 1) of the cost in the resource, rounded down.
+        /// </summary>
+        public void RefundResource(int cost, ResourceType resourceType, Fixed64 percentage)
+        {
+            string resourceID = resourceType.ToString();
+            SetCurrentAmount(resourceID, GetCurrentAmount(resourceID) + Fixed64.IntValue(Fixed64.Floor(Fixed64.FromInt(cost) * percentage)));
+        }
+
+        /// <summary>
+        /// Moves everything the one entity stores into the other's storage.
+        /// </summary>
+        public static void TransferResources(Entity fromEntity, Entity toEntity)
+        {
+            Storage from = fromEntity.IsValid() ? fromEntity.GetComponent<Storage>(ComponentType.Storage) : null;
+            Storage to = toEntity.IsValid() ? toEntity.GetComponent<Storage>(ComponentType.Storage) : null;
+            if (from == null || to == null || from == to)
+            {
+                return;
+            }
+            foreach (KeyValuePair<string, int> amount in from.mAmounts)
+            {
+                to.SetCurrentAmount(amount.Key, to.GetCurrentAmount(amount.Key) + amount.Value);
+            }
+            from.mAmounts.Clear();
         }
     }
 }

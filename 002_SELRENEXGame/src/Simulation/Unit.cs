@@ -20,5 +20,24 @@ namespace SELRENEX.Game.Simulation
         public CommanderID CommanderID { get; set; }
 
         public UnitAttributes Attributes { get; private set; }
+
+        /// <summary>
+        /// A unit that is only shown (a cinematic stand-in) and takes no part in the simulation's
+        /// steering.
+        /// </summary>
+        public bool PresentationOnly { get; set; }
+
+        /// <summary>
+        /// The units that guard this one, made when the first starts to.
+        /// </summary>
+        internal EntityGuardGroup EntityGuardGroup { get; set; }
+
+        /// <summary>
+        /// The unit leaves the game, retired into its carrier.
+        /// </summary>
+        public void RetireDespawn()
+        {
+            Sim.DestroyEntity(Entity);
+        }
     }
 }
