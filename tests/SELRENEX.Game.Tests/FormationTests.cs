@@ -103,6 +103,43 @@ namespace SELRENEX.Game.Tests
             }
         }
 
+        [Fact]
+        public void SlotPairingSwapsCrossingMovesForShorterOnes()
+        {
+            var from = new List<Vector2r> { new Vector2r(Fixed64.Zero, Fixed64.Zero), new Vector2r(Fixed64.One, Fixed64.FromInt(5)) };
+            var to = new List<Vector2r> { new Vector2r(Fixed64.Zero, Fixed64.FromInt(5)), new Vector2r(Fixed64.One, Fixed64.Zero) };
+            var pairing = new List<int>();
+
+            FormationProcessor.FindBestPositionPairing(from, to, pairing);
+
+            // Matching by sorted order would send each member 5 across the other's way; the swap
+            // sends each 1 sideways.
+            Assert.Equal(new[] { 1, 0 }, pairing);
+        }
+
+        [Fact]
+        public void FormationLeftWithOneMemberHandsItTheGoalAndIsDestroyed()
+        {
+            var members = new List<Entity> { AddTank(0, 0), AddTank(8, 0) };
+            Vector2r destination = new Vector2r(Fixed64.Zero, Fixed64.FromInt(100));
+            EntityGoalsCollection.AddGoal(members[0], new MoveToGoal(destination, Orientation2.LocalForward));
+            Entity formationEntity = Formation.CreateFormationEntity(members, FormationPatternType.Rectangular, true);
+            Formation formation = formationEntity.GetComponent<Formation>(ComponentTypes.kFormation);
+
+            members[1].GetComponent<Health>(ComponentType.Health).CurrentHealth = 0;
+            FormationProcessor.UpdateFormation(formationEntity);
+
+            Maneuvering survivor = members[0].GetComponent<Maneuvering>(ComponentType.Maneuvering);
+            EntityGoalBase goal = members[0].GetComponent<EntityGoalsCollection>(ComponentType.EntityGoalsCollection).CurrentGoal;
+            Assert.Equal(0, formation.MemberCount);
+            Assert.Null(survivor.CurrentFormation);
+            Assert.Equal(GoalType.MoveTo, goal.GoalType);
+            Assert.Equal(destination, goal.TargetPosition);
+
+            FormationProcessor.UpdateFormation(formationEntity);
+            Assert.False(formationEntity.IsValid());
+        }
+
         private sealed class TestMovement : UnitMovementAttributes
         {
             public UnitDriveType DriveType { get { return UnitDriveType.Wheeled; } }
