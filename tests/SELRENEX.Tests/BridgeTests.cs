@@ -1,6 +1,9 @@
 using System;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Simulation;
+using SELRENEX.Unity.Game;
+using UnityEngine;
+using UnityEngine.StandIn;
 using SELRENEX.Unity.Game.Scripting;
 using Xunit;
 
@@ -77,6 +80,41 @@ namespace SELRENEX.Tests
             Assert.Equal(new[] { carrier }, valid);
             Assert.Equal(new CommanderID(3), uScriptManager.Instance.ReturnCommanderIDOfFirstValidEntity(new[] { removed, carrier }));
             Assert.Equal(CommanderID.None, uScriptManager.Instance.ReturnCommanderIDOfFirstValidEntity(new[] { removed }));
+        }
+
+        static SimStateFrame FrameWithHealth(uint number, Entity unit, int hitpoints)
+        {
+            SimStateFrame frame = new SimStateFrame(new SimFrameNumber(number), new Checksum());
+            frame.AddObject(unit.ID, new UnitState(hitpoints, 200));
+            return frame;
+        }
+
+        [Fact]
+        public void AttackedGraphReadsHealthThroughTheBridgeAndFiresOnceWhenItDrops()
+        {
+            EngineLoop.Reset();
+            EntitySystem entities = new EntitySystem("attacked");
+            entities.Setup(16, ComponentType.Count);
+            Entity carrier = entities.CreateEntity("Carrier");
+            ShipbreakersMain.CurrentSimFrame = FrameWithHealth(1, carrier, 200);
+            GameObject host = new GameObject("Graph");
+            Attacked graph = (Attacked)EngineLoop.Create(typeof(Attacked), host);
+            int decreased = 0;
+            graph.HealthDecreased += (sender, args) => decreased++;
+
+            graph.In(false, new[] { carrier });
+            for (int i = 0; i < 15; i++) EngineLoop.Frame(0.1f);
+            Assert.Equal(0, decreased);
+
+            ShipbreakersMain.CurrentSimFrame = FrameWithHealth(2, carrier, 150);
+            for (int i = 0; i < 15; i++) EngineLoop.Frame(0.1f);
+            Assert.Equal(1, decreased);
+
+            ShipbreakersMain.CurrentSimFrame = FrameWithHealth(3, carrier, 100);
+            for (int i = 0; i < 15; i++) EngineLoop.Frame(0.1f);
+            Assert.Equal(1, decreased);
+            ShipbreakersMain.CurrentSimFrame = null;
+            EngineLoop.Reset();
         }
     }
 }

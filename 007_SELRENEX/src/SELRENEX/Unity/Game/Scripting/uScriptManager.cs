@@ -57,6 +57,13 @@ namespace SELRENEX.Unity.Game.Scripting
             foreach (BBIuScriptLogicBase node in BBIuScriptLogicBase.LiveNodes()) node.NotifySessionEnded();
         }
 
+        /// <summary>The entity's state of type T in the frame the game shows now; null when there is no frame or no such state.</summary>
+        public T FindObjectStateForCurrentFrame<T>(Entity entity) where T : class
+        {
+            SimStateFrame frame = MostRecentFrame;
+            return frame != null ? frame.FindObject<T>(entity) : null;
+        }
+
         /// <summary>The entities that the running simulation still holds, in their order; invalid and removed ones are left out.</summary>
         public Entity[] ReturnOnlyValidEntities(IEnumerable<Entity> entities)
         {
