@@ -8,16 +8,11 @@ using System.Collections.Generic;
 using SELRENEX;
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.UnityComponentModel;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
-using SELRENEX.Game.Data.Toolbox;
-using SELRENEX.Core.Processes;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Input;
 
 /// <summary>
 /// Records the total health of a group of entities, checks it on a repeating interval, and raises
