@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using SELRENEX.Unity.Core;
 using Unity.Entities;
-using Carbon.Localization.Core.Unity;
 
 namespace SELRENEX.Unity.Game
 {
