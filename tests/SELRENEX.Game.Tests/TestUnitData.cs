@@ -87,4 +87,25 @@ namespace SELRENEX.Game.Tests
             public ManeuverRegionAttributes JTurnRegion { get { return new NoRegion(); } }
         }
     }
+
+    /// <summary>An attribute interface answering the given property values, and defaults for the rest.</summary>
+    internal class Attributes : System.Reflection.DispatchProxy
+    {
+        private System.Collections.Generic.Dictionary<string, object> mValues;
+
+        public static T Make<T>(System.Collections.Generic.Dictionary<string, object> values)
+        {
+            T proxy = Create<T, Attributes>();
+            ((Attributes)(object)proxy).mValues = values;
+            return proxy;
+        }
+
+        protected override object Invoke(System.Reflection.MethodInfo method, object[] args)
+        {
+            object value;
+            if (method.Name.StartsWith("get_") && mValues.TryGetValue(method.Name.Substring(4), out value))
+                return value;
+            return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? System.Activator.CreateInstance(method.ReturnType) : null;
+        }
+    }
 }

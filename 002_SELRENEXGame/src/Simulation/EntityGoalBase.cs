@@ -51,12 +51,13 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
-        /// forceStop: the unit stops where it is when the goal starts, before it goes on.
+        /// A goal given to be done after the entity's others (isQueued) lets the unit go on; one
+        /// given at once stops it first (ForceStop).
         /// </summary>
-        protected EntityGoalBase(GoalType goalType, Vector2r targetPosition, bool forceStop)
+        protected EntityGoalBase(GoalType goalType, Vector2r targetPosition, bool isQueued)
             : this(goalType, targetPosition)
         {
-            mForceStop = forceStop;
+            mForceStop = !isQueued;
         }
 
         protected EntityGoalBase(GoalType goalType, Entity targetEntity)
