@@ -1,4 +1,5 @@
 using System;
+using SELRENEX.Unity.Game.FX;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -105,6 +106,54 @@ namespace SELRENEX.Tests
             Assert.Equal(11, particles.particleCount);
             Run(10, 0.1f);
             Assert.False(explosion.emittersAreAlive());
+        }
+
+        [Fact]
+        public void GlobalEmittersOfOnePrefabEmitIntoOneSharedSystemAtTheirOwnPlaces()
+        {
+            GameObject prefab = new GameObject("SharedSmoke");
+            prefab.AddComponent<ParticleSystem>();
+            Vector3[] places = { new Vector3(5f, 0f, 0f), new Vector3(0f, 0f, 40f) };
+            foreach (Vector3 place in places)
+            {
+                GameObject go = new GameObject("Chimney");
+                go.transform.position = place;
+                GlobalDirectionalEmitter emitter = go.AddComponent<GlobalDirectionalEmitter>();
+                emitter.globalSystemPrefab = prefab;
+                emitter.directionalEmitter = new DirectionalEmitter { emitOnStart = 3, speed = 0f };
+            }
+
+            Run(1, 0.1f);
+
+            ParticleSystem shared = FXManager.Manager.GetSystemByPrefab(prefab);
+            Assert.NotSame(prefab.GetComponent<ParticleSystem>(), shared);
+            Assert.Equal(6, shared.particleCount);
+            ParticleSystem.Particle[] spawned = new ParticleSystem.Particle[6];
+            shared.GetParticles(spawned);
+            Assert.Equal(3, Array.FindAll(spawned, p => p.position == places[0]).Length);
+            Assert.Equal(3, Array.FindAll(spawned, p => p.position == places[1]).Length);
+        }
+
+        [Fact]
+        public void RemoteEmitterEmitsItsRateAtItsObjectThroughTheSharedEmitter()
+        {
+            GameObject prefab = new GameObject("SparkSource");
+            prefab.AddComponent<ParticleSystem>().playOnAwake = false;
+            EmitterPoint point = prefab.AddComponent<EmitterPoint>();
+            point.m_PointEmitter = new PointEmitter { emissionRate = 100f, speed = 0f };
+            GameObject wreck = new GameObject("Wreck");
+            wreck.transform.position = new Vector3(-7f, 2f, 3f);
+            wreck.AddComponent<SmartTransform>();
+            wreck.AddComponent<RemoteEmitter>().GlobalEmitterPrefab = point;
+
+            Run(3, 0.1f);
+
+            ParticleSystem shared = FXManager.Manager.GetEmitterByPrefab(prefab).GetComponent<ParticleSystem>();
+            Assert.Equal(30, shared.particleCount);
+            Assert.Equal(0, prefab.GetComponent<ParticleSystem>().particleCount);
+            ParticleSystem.Particle[] spawned = new ParticleSystem.Particle[30];
+            shared.GetParticles(spawned);
+            Assert.All(spawned, p => Assert.Equal(wreck.transform.position, p.position));
         }
     }
 }
