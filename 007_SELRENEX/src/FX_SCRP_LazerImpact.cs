@@ -1,4 +1,3 @@
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core.Rendering;
 using SELRENEX.Unity.Game.FX;
 using UnityEngine;
