@@ -25,6 +25,7 @@ namespace TMPro
         public virtual string text { get { return m_text; } set { m_text = value ?? string.Empty; } }
         public TMP_FontAsset font { get; set; }
         public Material fontSharedMaterial { get; set; }
+        public Material[] fontSharedMaterials { get { return fontSharedMaterial != null ? new[] { fontSharedMaterial } : new Material[0]; } set { fontSharedMaterial = value != null && value.Length > 0 ? value[0] : null; } }
         public float fontSize { get; set; } = 36f;
         public float fontSizeMin { get; set; } = 18f;
         public float fontSizeMax { get; set; } = 72f;
@@ -83,6 +84,7 @@ namespace TMPro
         public LineType lineType { get; set; }
         public int characterLimit { get; set; }
         public bool readOnly { get; set; }
+        public bool restoreOriginalTextOnEscape { get; set; } = true;
         public bool isFocused { get; private set; }
         public int caretPosition { get; set; }
         public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();

@@ -110,6 +110,13 @@ namespace Unity.Entities
         public bool IsCreated { get { return !m_Disposed; } }
         public int CalculateEntityCount() { int n = 0; foreach (Entity e in m_Store.All()) if (Matches(e)) n++; return n; }
         public int CalculateLength() { return CalculateEntityCount(); }
+        public int CalculateEntityCountWithoutFiltering() { int n = 0; foreach (Entity e in m_Store.All()) if (Matches(e, false)) n++; return n; }
+        public int CalculateChunkCountWithoutFiltering() { return Chunks().Count; }
+        public NativeArray<T> ToComponentDataArrayAsync<T>(Allocator allocator, out JobHandle jobhandle) where T : struct { return ToComponentDataArray<T>(allocator, out jobhandle); }
+        public NativeArray<Entity> ToEntityArrayAsync(Allocator allocator, out JobHandle jobhandle) { return ToEntityArray(allocator, out jobhandle); }
+        public NativeArray<ArchetypeChunk> CreateArchetypeChunkArrayAsync(Allocator allocator, out JobHandle jobhandle) { return CreateArchetypeChunkArray(allocator, out jobhandle); }
+        public void SetFilterChanged(ComponentType componentType) { }
+        public void SetFilterChanged(ComponentType[] componentType) { }
         public int CalculateChunkCount() { return Chunks().Count; }
         public NativeArray<Entity> ToEntityArray(Allocator allocator) { return new NativeArray<Entity>(Matching(), allocator); }
         public NativeArray<Entity> ToEntityArray(Allocator allocator, out JobHandle jobhandle) { jobhandle = default(JobHandle); return ToEntityArray(allocator); }

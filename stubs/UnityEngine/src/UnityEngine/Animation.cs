@@ -14,6 +14,9 @@ namespace UnityEngine
         public void SampleAnimation(GameObject go, float time) { }
     }
 
+    public enum AnimatorControllerParameterType { Float = 1, Int = 3, Bool = 4, Trigger = 9 }
+    public class AnimatorControllerParameter { public string name { get; set; } public int nameHash { get; set; } public AnimatorControllerParameterType type { get; set; } }
+
     public class RuntimeAnimatorController : Object { public AnimationClip[] animationClips { get; set; } = new AnimationClip[0]; }
 
     public struct AnimatorStateInfo
@@ -65,6 +68,17 @@ namespace UnityEngine
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer = -1) { Play(stateName, layer); }
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return new AnimatorStateInfo { m_Hash = m_State, m_Time = (Time.time - m_StateStart) * speed }; }
         public bool HasState(int layerIndex, int stateID) { return true; }
+        public AnimatorControllerParameter[] parameters
+        {
+            get
+            {
+                List<AnimatorControllerParameter> r = new List<AnimatorControllerParameter>();
+                foreach (KeyValuePair<int, object> p in m_Params) r.Add(new AnimatorControllerParameter { nameHash = p.Key, type = p.Value is float ? AnimatorControllerParameterType.Float : p.Value is int ? AnimatorControllerParameterType.Int : AnimatorControllerParameterType.Bool });
+                return r.ToArray();
+            }
+        }
+        public void SetLookAtWeight(float weight) { }
+        public void SetLookAtPosition(Vector3 lookAtPosition) { }
         public void Rebind() { m_Params.Clear(); m_State = 0; }
         public void Update(float deltaTime) { }
     }

@@ -20,6 +20,7 @@ namespace UnityEngine
         public float distance { get; set; }
         int m_ColliderId;
         /// <summary>Held by instance id, so that a hit can live in a native array.</summary>
+        public int colliderInstanceID { get { return m_ColliderId; } }
         public Collider collider { get { return Collider.ById(m_ColliderId); } set { m_ColliderId = value != null ? value.GetInstanceID() : 0; } }
         public Transform transform { get { return collider != null ? collider.transform : null; } }
         public Rigidbody rigidbody { get { return collider != null ? collider.attachedRigidbody : null; } }

@@ -212,6 +212,8 @@ namespace UnityEngine.Rendering.HighDefinition
         public bool affectsVolumetric { get; set; } = true;
         public float shadowDimmer { get; set; } = 1f;
         public ShadowUpdateMode shadowUpdateMode { get; set; }
+        public bool useVolumetric { get; set; } = true;
+        public float volumetricShadowDimmer { get; set; } = 1f;
         public void RequestShadowMapRendering() { }
         public void SetIntensity(float intensity) { this.intensity = intensity; }
         public void SetColor(Color color) { this.color = color; }

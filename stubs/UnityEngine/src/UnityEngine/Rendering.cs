@@ -15,6 +15,8 @@ namespace UnityEngine
     public enum FullScreenMode { ExclusiveFullScreen, FullScreenWindow, MaximizedWindow, Windowed }
     public enum RenderTextureFormat { ARGB32 = 0, Depth = 1, ARGBHalf = 2, Default = 7, RFloat = 14, RHalf = 15, R8 = 16, ARGBFloat = 11, DefaultHDR = 9 }
     public enum RenderTextureReadWrite { Default, Linear, sRGB }
+    public enum RenderingPath { UsePlayerSettings = -1, VertexLit = 0, Forward = 1, DeferredLighting = 2, DeferredShading = 3 }
+    public enum MotionVectorGenerationMode { Camera, Object, ForceNoMotion }
     public enum ScreenOrientation { Portrait = 1, PortraitUpsideDown = 2, LandscapeLeft = 3, LandscapeRight = 4, AutoRotation = 5 }
 
     public struct Resolution
@@ -57,6 +59,7 @@ namespace UnityEngine
         public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);
         public bool allowHDR { get; set; } = true;
         public bool useOcclusionCulling { get; set; } = true;
+        public RenderingPath renderingPath { get; set; } = RenderingPath.UsePlayerSettings;
         public int pixelWidth { get { return (int)(Screen.width * rect.width); } }
         public int pixelHeight { get { return (int)(Screen.height * rect.height); } }
         public Rect pixelRect { get { return new Rect(rect.x * Screen.width, rect.y * Screen.height, pixelWidth, pixelHeight); } set { } }
@@ -202,6 +205,7 @@ namespace UnityEngine
         public void EnableKeyword(string keyword) { m_Keywords.Add(keyword); }
         public void DisableKeyword(string keyword) { m_Keywords.Remove(keyword); }
         public bool IsKeywordEnabled(string keyword) { return m_Keywords.Contains(keyword); }
+        public bool SetPass(int pass) { return true; }
         public void CopyPropertiesFromMaterial(Material mat) { foreach (KeyValuePair<int, object> p in mat.m_Props) m_Props[p.Key] = p.Value; }
     }
 
@@ -251,6 +255,11 @@ namespace UnityEngine
         public int[] GetIndices(int submesh) { return triangles; }
         public void GetVertices(List<Vector3> list) { list.Clear(); list.AddRange(m_Vertices); }
         public void GetNormals(List<Vector3> list) { list.Clear(); list.AddRange(normals); }
+        public void GetUVs(int channel, List<Vector2> uvs) { uvs.Clear(); if (channel == 0) uvs.AddRange(uv); }
+        public void GetColors(List<Color> list) { list.Clear(); list.AddRange(colors); }
+        public void GetTangents(List<Vector4> list) { list.Clear(); list.AddRange(tangents); }
+        public void SetTangents(List<Vector4> inTangents) { tangents = inTangents.ToArray(); }
+        public void SetTangents(Vector4[] inTangents) { tangents = (Vector4[])inTangents.Clone(); }
         public void RecalculateBounds()
         {
             if (m_Vertices.Length == 0) { bounds = default(Bounds); return; }
@@ -281,6 +290,9 @@ namespace UnityEngine
         public Rendering.ShadowCastingMode shadowCastingMode { get; set; } = Rendering.ShadowCastingMode.On;
         public bool receiveShadows { get; set; } = true;
         public uint renderingLayerMask { get; set; } = 1;
+        public MotionVectorGenerationMode motionVectorGenerationMode { get; set; }
+        public bool useLightProbes { get; set; } = true;
+        public Rendering.ReflectionProbeUsage reflectionProbeUsage { get; set; } = Rendering.ReflectionProbeUsage.BlendProbes;
         public void SetPropertyBlock(MaterialPropertyBlock properties) { m_Block.Clear(); if (properties != null) properties.CopyTo(m_Block); }
         public void GetPropertyBlock(MaterialPropertyBlock dest) { dest.Clear(); m_Block.CopyTo(dest); }
         public bool HasPropertyBlock() { return !m_Block.isEmpty; }
@@ -437,6 +449,7 @@ namespace UnityEngine
 namespace UnityEngine.Rendering
 {
     public enum ShadowCastingMode { Off, On, TwoSided, ShadowsOnly }
+    public enum ReflectionProbeUsage { Off, BlendProbes, BlendProbesAndSkybox, Simple }
     public enum CameraEvent { BeforeDepthTexture, AfterDepthTexture, BeforeDepthNormalsTexture, AfterDepthNormalsTexture, BeforeGBuffer, AfterGBuffer, BeforeLighting, AfterLighting, BeforeFinalPass, AfterFinalPass, BeforeForwardOpaque, AfterForwardOpaque, BeforeImageEffectsOpaque, AfterImageEffectsOpaque, BeforeSkybox, AfterSkybox, BeforeForwardAlpha, AfterForwardAlpha, BeforeImageEffects, AfterImageEffects, AfterEverything }
     public enum BuiltinRenderTextureType { CurrentActive = 1, CameraTarget = 2, Depth = 3, GBuffer0 = 10 }
 
