@@ -36,11 +36,12 @@ namespace SELRENEX.Game.Simulation
         public const int Transform = 23;
         public const int WeaponFireOperation = 24;
         public const int Wreck = 25;
+        public const int Abilities = 26;
 
         /// <summary>
         /// Number of component slots an entity has.
         /// </summary>
-        public const int Count = 26;
+        public const int Count = 27;
 
         private static readonly Dictionary<Type, int> sIDsByType = new Dictionary<Type, int>();
 

@@ -21,6 +21,22 @@ namespace SELRENEX.Game.Simulation
         /// <summary>
         /// Adds every entity with a position within the radius of the center (edge included).
         /// </summary>
+        /// <summary>
+        /// As FindEntitiesInCircle, keeping only entities that have the component.
+        /// </summary>
+        public void FindEntitiesInCircle(Vector2r center, Fixed64 radius, List<Entity> result, int requiredComponent)
+        {
+            int first = result.Count;
+            FindEntitiesInCircle(center, radius, result);
+            for (int i = result.Count - 1; i >= first; --i)
+            {
+                if (!result[i].HasComponent(requiredComponent))
+                {
+                    result.RemoveAt(i);
+                }
+            }
+        }
+
         public void FindEntitiesInCircle(Vector2r center, Fixed64 radius, List<Entity> result)
         {
             Fixed64 radiusSquared = radius * radius;

@@ -38,6 +38,17 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
+        /// Takes the bill's amounts out of the stored resources.
+        /// </summary>
+        public void PayBill(ResourceBill bill)
+        {
+            string resource1 = ResourceType.Resource1.ToString();
+            string resource2 = ResourceType.Resource2.ToString();
+            SetCurrentAmount(resource1, GetCurrentAmount(resource1) - bill.Resource1Amount);
+            SetCurrentAmount(resource2, GetCurrentAmount(resource2) - bill.Resource2Amount);
+        }
+
+        /// <summary>
         /// Moves everything the one entity stores into the other's storage.
         /// </summary>
         public static void TransferResources(Entity fromEntity, Entity toEntity)
