@@ -18,6 +18,7 @@ namespace SELRENEX.Game.Simulation
         public static void Update(Maneuvering maneuvering)
         {
             maneuvering.UpdateDestination();
+            maneuvering.BehaviorOutput.DriveToPosition = maneuvering.CurrentDestination;
             Step(maneuvering, maneuvering.HasDestination, maneuvering.CurrentDestination, Fixed64.Zero);
         }
 
