@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Unity.Game.FX;
+using SELRENEX.Unity.Core.Rendering;
 
 /// <summary>
 /// Adds an impact flash to an FX tracer.

@@ -155,5 +155,47 @@ namespace SELRENEX.Tests
             shared.GetParticles(spawned);
             Assert.All(spawned, p => Assert.Equal(wreck.transform.position, p.position));
         }
+
+        [Fact]
+        public void CameraEffectKeepsItsDistanceAheadOfTheCameraAndLeadsItsMotion()
+        {
+            GameObject cam = new GameObject("Camera");
+            cam.tag = "MainCamera";
+            cam.AddComponent<Camera>();
+            GameObject pulse = new GameObject("EmpPulse");
+            FX_SCRP_AttachToCamera attach = pulse.AddComponent<FX_SCRP_AttachToCamera>();
+            attach.cameraOffset = 10f;
+            attach.worldOffset = new Vector3(0f, 1f, 0f);
+            attach.speedMod = 0.5f;
+
+            Run(1, 0.1f);
+            Assert.Equal(new Vector3(0f, 1f, 10f), pulse.transform.position);
+
+            cam.transform.position = new Vector3(2f, 0f, 0f);
+            Run(1, 0.1f);
+            // the camera moved 2 in 0.1 s: 20 a second, half of which the effect leads by
+            Assert.Equal(new Vector3(12f, 1f, 10f), pulse.transform.position);
+        }
+
+        [Fact]
+        public void RandomizedEffectSpawnsOneOfItsEffectsOnceAtItsObjectInTheWorldsAxes()
+        {
+            GameObject effect = new GameObject("Sparks");
+            GameObject go = new GameObject("Impact");
+            go.transform.position = new Vector3(3f, 4f, 5f);
+            go.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+            FX_SCRP_RandomizeFX randomize = go.AddComponent<FX_SCRP_RandomizeFX>();
+            randomize.effectList = new[] { effect.transform };
+            randomize.RotationAlignment = FXRotationAlignmentType.World;
+            randomize.SetAsParent = true;
+
+            Run(3, 0.1f);
+
+            Assert.Equal(1, go.transform.childCount);
+            Transform spawned = go.transform.GetChild(0);
+            Assert.Equal(go.transform.position, spawned.position);
+            Assert.Equal(0f, Quaternion.Angle(Quaternion.identity, spawned.rotation), 3);
+            Assert.False(randomize.enabled);
+        }
     }
 }
