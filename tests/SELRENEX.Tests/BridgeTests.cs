@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
@@ -115,6 +117,22 @@ namespace SELRENEX.Tests
             Assert.Equal(1, decreased);
             ShipbreakersMain.CurrentSimFrame = null;
             EngineLoop.Reset();
+        }
+
+        [Fact]
+        public void CombineNodeMergesListsInOrderWithoutDuplicatesOrInvalidEntitiesCallAfterCall()
+        {
+            EntitySystem entities = new EntitySystem("combine");
+            entities.Setup(16, ComponentType.Count);
+            Entity a = entities.CreateEntity("A"), b = entities.CreateEntity("B"), c = entities.CreateEntity("C");
+            uCombineEntities combine = new uCombineEntities();
+            IEnumerable<Entity> result;
+
+            combine.In(new IEnumerable<Entity>[] { new[] { a, b }, new[] { b, Entity.None, c } }, out result);
+            Assert.Equal(new[] { a, b, c }, result.ToArray());
+
+            combine.In(new IEnumerable<Entity>[] { new[] { c } }, out result);
+            Assert.Equal(new[] { c }, result.ToArray());
         }
     }
 }

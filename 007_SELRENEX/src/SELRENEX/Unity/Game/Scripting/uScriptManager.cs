@@ -15,6 +15,8 @@ namespace SELRENEX.Unity.Game.Scripting
 
         readonly List<BBIuScriptEventBase> mEventNodes = new List<BBIuScriptEventBase>();
         readonly HashSet<string> mSavedScriptFlags = new HashSet<string>();
+        readonly List<Entity> mTempList = new List<Entity>();
+        bool mTempListInUse;
 
         public static uScriptManager Instance
         {
@@ -81,6 +83,29 @@ namespace SELRENEX.Unity.Game.Scripting
         {
             foreach (Entity entity in ReturnOnlyValidEntities(entities)) return Sim.GetEntityCommanderID(entity);
             return CommanderID.None;
+        }
+
+        /// <summary>An empty scratch list for one node's work; the node hands it back with ReturnTempList.</summary>
+        public List<Entity> GetTempList()
+        {
+            if (mTempListInUse) return new List<Entity>();
+            mTempListInUse = true;
+            mTempList.Clear();
+            return mTempList;
+        }
+
+        /// <summary>The scratch list, filled with the given entities.</summary>
+        public List<Entity> GetTempList(IEnumerable<Entity> entities)
+        {
+            List<Entity> list = GetTempList();
+            if (entities != null) list.AddRange(entities);
+            return list;
+        }
+
+        public void ReturnTempList()
+        {
+            mTempList.Clear();
+            mTempListInUse = false;
         }
 
         /// <summary>Records a flag that the mission's scripts keep for the rest of the session (and its saves).</summary>
