@@ -1,4 +1,5 @@
 using System;
+using SELRENEX.Unity.Game.FX;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -105,6 +106,96 @@ namespace SELRENEX.Tests
             Assert.Equal(11, particles.particleCount);
             Run(10, 0.1f);
             Assert.False(explosion.emittersAreAlive());
+        }
+
+        [Fact]
+        public void GlobalEmittersOfOnePrefabEmitIntoOneSharedSystemAtTheirOwnPlaces()
+        {
+            GameObject prefab = new GameObject("SharedSmoke");
+            prefab.AddComponent<ParticleSystem>();
+            Vector3[] places = { new Vector3(5f, 0f, 0f), new Vector3(0f, 0f, 40f) };
+            foreach (Vector3 place in places)
+            {
+                GameObject go = new GameObject("Chimney");
+                go.transform.position = place;
+                GlobalDirectionalEmitter emitter = go.AddComponent<GlobalDirectionalEmitter>();
+                emitter.globalSystemPrefab = prefab;
+                emitter.directionalEmitter = new DirectionalEmitter { emitOnStart = 3, speed = 0f };
+            }
+
+            Run(1, 0.1f);
+
+            ParticleSystem shared = FXManager.Manager.GetSystemByPrefab(prefab);
+            Assert.NotSame(prefab.GetComponent<ParticleSystem>(), shared);
+            Assert.Equal(6, shared.particleCount);
+            ParticleSystem.Particle[] spawned = new ParticleSystem.Particle[6];
+            shared.GetParticles(spawned);
+            Assert.Equal(3, Array.FindAll(spawned, p => p.position == places[0]).Length);
+            Assert.Equal(3, Array.FindAll(spawned, p => p.position == places[1]).Length);
+        }
+
+        [Fact]
+        public void RemoteEmitterEmitsItsRateAtItsObjectThroughTheSharedEmitter()
+        {
+            GameObject prefab = new GameObject("SparkSource");
+            prefab.AddComponent<ParticleSystem>().playOnAwake = false;
+            EmitterPoint point = prefab.AddComponent<EmitterPoint>();
+            point.m_PointEmitter = new PointEmitter { emissionRate = 100f, speed = 0f };
+            GameObject wreck = new GameObject("Wreck");
+            wreck.transform.position = new Vector3(-7f, 2f, 3f);
+            wreck.AddComponent<SmartTransform>();
+            wreck.AddComponent<RemoteEmitter>().GlobalEmitterPrefab = point;
+
+            Run(3, 0.1f);
+
+            ParticleSystem shared = FXManager.Manager.GetEmitterByPrefab(prefab).GetComponent<ParticleSystem>();
+            Assert.Equal(30, shared.particleCount);
+            Assert.Equal(0, prefab.GetComponent<ParticleSystem>().particleCount);
+            ParticleSystem.Particle[] spawned = new ParticleSystem.Particle[30];
+            shared.GetParticles(spawned);
+            Assert.All(spawned, p => Assert.Equal(wreck.transform.position, p.position));
+        }
+
+        [Fact]
+        public void CameraEffectKeepsItsDistanceAheadOfTheCameraAndLeadsItsMotion()
+        {
+            GameObject cam = new GameObject("Camera");
+            cam.tag = "MainCamera";
+            cam.AddComponent<Camera>();
+            GameObject pulse = new GameObject("EmpPulse");
+            FX_SCRP_AttachToCamera attach = pulse.AddComponent<FX_SCRP_AttachToCamera>();
+            attach.cameraOffset = 10f;
+            attach.worldOffset = new Vector3(0f, 1f, 0f);
+            attach.speedMod = 0.5f;
+
+            Run(1, 0.1f);
+            Assert.Equal(new Vector3(0f, 1f, 10f), pulse.transform.position);
+
+            cam.transform.position = new Vector3(2f, 0f, 0f);
+            Run(1, 0.1f);
+            // the camera moved 2 in 0.1 s: 20 a second, half of which the effect leads by
+            Assert.Equal(new Vector3(12f, 1f, 10f), pulse.transform.position);
+        }
+
+        [Fact]
+        public void RandomizedEffectSpawnsOneOfItsEffectsOnceAtItsObjectInTheWorldsAxes()
+        {
+            GameObject effect = new GameObject("Sparks");
+            GameObject go = new GameObject("Impact");
+            go.transform.position = new Vector3(3f, 4f, 5f);
+            go.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+            FX_SCRP_RandomizeFX randomize = go.AddComponent<FX_SCRP_RandomizeFX>();
+            randomize.effectList = new[] { effect.transform };
+            randomize.RotationAlignment = FXRotationAlignmentType.World;
+            randomize.SetAsParent = true;
+
+            Run(3, 0.1f);
+
+            Assert.Equal(1, go.transform.childCount);
+            Transform spawned = go.transform.GetChild(0);
+            Assert.Equal(go.transform.position, spawned.position);
+            Assert.Equal(0f, Quaternion.Angle(Quaternion.identity, spawned.rotation), 3);
+            Assert.False(randomize.enabled);
         }
     }
 }

@@ -15,6 +15,8 @@ namespace UnityEngine
     public enum FullScreenMode { ExclusiveFullScreen, FullScreenWindow, MaximizedWindow, Windowed }
     public enum RenderTextureFormat { ARGB32 = 0, Depth = 1, ARGBHalf = 2, Default = 7, RFloat = 14, RHalf = 15, R8 = 16, ARGBFloat = 11, DefaultHDR = 9 }
     public enum RenderTextureReadWrite { Default, Linear, sRGB }
+    public enum RenderingPath { UsePlayerSettings = -1, VertexLit = 0, Forward = 1, DeferredLighting = 2, DeferredShading = 3 }
+    public enum MotionVectorGenerationMode { Camera, Object, ForceNoMotion }
     public enum ScreenOrientation { Portrait = 1, PortraitUpsideDown = 2, LandscapeLeft = 3, LandscapeRight = 4, AutoRotation = 5 }
 
     public struct Resolution
@@ -57,6 +59,7 @@ namespace UnityEngine
         public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);
         public bool allowHDR { get; set; } = true;
         public bool useOcclusionCulling { get; set; } = true;
+        public RenderingPath renderingPath { get; set; } = RenderingPath.UsePlayerSettings;
         public int pixelWidth { get { return (int)(Screen.width * rect.width); } }
         public int pixelHeight { get { return (int)(Screen.height * rect.height); } }
         public Rect pixelRect { get { return new Rect(rect.x * Screen.width, rect.y * Screen.height, pixelWidth, pixelHeight); } set { } }
@@ -165,6 +168,12 @@ namespace UnityEngine
         public int renderQueue { get; set; } = 2000;
         public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
         public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
+        public Vector2 mainTextureOffset { get { return GetTextureOffset("_MainTex"); } set { SetTextureOffset("_MainTex", value); } }
+        public Vector2 mainTextureScale { get { return GetTextureScale("_MainTex"); } set { SetTextureScale("_MainTex", value); } }
+        public Vector2 GetTextureOffset(string name) { Vector4 st = Get(Shader.PropertyToID(name + "_ST"), new Vector4(1f, 1f, 0f, 0f)); return new Vector2(st.z, st.w); }
+        public void SetTextureOffset(string name, Vector2 value) { Vector4 st = Get(Shader.PropertyToID(name + "_ST"), new Vector4(1f, 1f, 0f, 0f)); m_Props[Shader.PropertyToID(name + "_ST")] = new Vector4(st.x, st.y, value.x, value.y); }
+        public Vector2 GetTextureScale(string name) { Vector4 st = Get(Shader.PropertyToID(name + "_ST"), new Vector4(1f, 1f, 0f, 0f)); return new Vector2(st.x, st.y); }
+        public void SetTextureScale(string name, Vector2 value) { Vector4 st = Get(Shader.PropertyToID(name + "_ST"), new Vector4(1f, 1f, 0f, 0f)); m_Props[Shader.PropertyToID(name + "_ST")] = new Vector4(value.x, value.y, st.z, st.w); }
         public string[] shaderKeywords { get { return new List<string>(m_Keywords).ToArray(); } set { m_Keywords.Clear(); foreach (string k in value) m_Keywords.Add(k); } }
 
         T Get<T>(int id, T fallback) { object v; return m_Props.TryGetValue(id, out v) && v is T ? (T)v : fallback; }
@@ -196,6 +205,7 @@ namespace UnityEngine
         public void EnableKeyword(string keyword) { m_Keywords.Add(keyword); }
         public void DisableKeyword(string keyword) { m_Keywords.Remove(keyword); }
         public bool IsKeywordEnabled(string keyword) { return m_Keywords.Contains(keyword); }
+        public bool SetPass(int pass) { return true; }
         public void CopyPropertiesFromMaterial(Material mat) { foreach (KeyValuePair<int, object> p in mat.m_Props) m_Props[p.Key] = p.Value; }
     }
 
@@ -245,6 +255,11 @@ namespace UnityEngine
         public int[] GetIndices(int submesh) { return triangles; }
         public void GetVertices(List<Vector3> list) { list.Clear(); list.AddRange(m_Vertices); }
         public void GetNormals(List<Vector3> list) { list.Clear(); list.AddRange(normals); }
+        public void GetUVs(int channel, List<Vector2> uvs) { uvs.Clear(); if (channel == 0) uvs.AddRange(uv); }
+        public void GetColors(List<Color> list) { list.Clear(); list.AddRange(colors); }
+        public void GetTangents(List<Vector4> list) { list.Clear(); list.AddRange(tangents); }
+        public void SetTangents(List<Vector4> inTangents) { tangents = inTangents.ToArray(); }
+        public void SetTangents(Vector4[] inTangents) { tangents = (Vector4[])inTangents.Clone(); }
         public void RecalculateBounds()
         {
             if (m_Vertices.Length == 0) { bounds = default(Bounds); return; }
@@ -275,6 +290,9 @@ namespace UnityEngine
         public Rendering.ShadowCastingMode shadowCastingMode { get; set; } = Rendering.ShadowCastingMode.On;
         public bool receiveShadows { get; set; } = true;
         public uint renderingLayerMask { get; set; } = 1;
+        public MotionVectorGenerationMode motionVectorGenerationMode { get; set; }
+        public bool useLightProbes { get; set; } = true;
+        public Rendering.ReflectionProbeUsage reflectionProbeUsage { get; set; } = Rendering.ReflectionProbeUsage.BlendProbes;
         public void SetPropertyBlock(MaterialPropertyBlock properties) { m_Block.Clear(); if (properties != null) properties.CopyTo(m_Block); }
         public void GetPropertyBlock(MaterialPropertyBlock dest) { dest.Clear(); m_Block.CopyTo(dest); }
         public bool HasPropertyBlock() { return !m_Block.isEmpty; }
@@ -431,6 +449,7 @@ namespace UnityEngine
 namespace UnityEngine.Rendering
 {
     public enum ShadowCastingMode { Off, On, TwoSided, ShadowsOnly }
+    public enum ReflectionProbeUsage { Off, BlendProbes, BlendProbesAndSkybox, Simple }
     public enum CameraEvent { BeforeDepthTexture, AfterDepthTexture, BeforeDepthNormalsTexture, AfterDepthNormalsTexture, BeforeGBuffer, AfterGBuffer, BeforeLighting, AfterLighting, BeforeFinalPass, AfterFinalPass, BeforeForwardOpaque, AfterForwardOpaque, BeforeImageEffectsOpaque, AfterImageEffectsOpaque, BeforeSkybox, AfterSkybox, BeforeForwardAlpha, AfterForwardAlpha, BeforeImageEffects, AfterImageEffects, AfterEverything }
     public enum BuiltinRenderTextureType { CurrentActive = 1, CameraTarget = 2, Depth = 3, GBuffer0 = 10 }
 

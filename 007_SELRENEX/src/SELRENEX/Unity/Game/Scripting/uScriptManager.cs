@@ -15,6 +15,8 @@ namespace SELRENEX.Unity.Game.Scripting
 
         readonly List<BBIuScriptEventBase> mEventNodes = new List<BBIuScriptEventBase>();
         readonly HashSet<string> mSavedScriptFlags = new HashSet<string>();
+        readonly List<Entity> mTempList = new List<Entity>();
+        bool mTempListInUse;
 
         public static uScriptManager Instance
         {
@@ -28,8 +30,8 @@ namespace SELRENEX.Unity.Game.Scripting
         /// <summary>Raised when a session ends, so that nodes drop what they kept for it.</summary>
         public static event Action ResetSession;
 
-        /// <summary>The simulation frame that the presentation received last; null before the first.</summary>
-        public SimStateFrame MostRecentFrame { get; private set; }
+        /// <summary>The simulation frame that the game shows now; null before the first.</summary>
+        public SimStateFrame MostRecentFrame { get { return ShipbreakersMain.CurrentSimFrame; } }
 
         /// <summary>True once the simulation has handed over its first frame.</summary>
         public bool FirstFrameReceived { get { return MostRecentFrame != null; } }
@@ -51,17 +53,17 @@ namespace SELRENEX.Unity.Game.Scripting
         {
             if (!SessionActive) return;
             SessionActive = false;
-            MostRecentFrame = null;
             mSavedScriptFlags.Clear();
             if (ResetSession != null) ResetSession();
             foreach (BBIuScriptEventBase node in mEventNodes.ToArray()) node.NotifySessionEnded();
             foreach (BBIuScriptLogicBase node in BBIuScriptLogicBase.LiveNodes()) node.NotifySessionEnded();
         }
 
-        /// <summary>Takes the simulation's newest frame, which the graphs' queries then read.</summary>
-        public void ReceiveFrame(SimStateFrame frame)
+        /// <summary>The entity's state of type T in the frame the game shows now; null when there is no frame or no such state.</summary>
+        public T FindObjectStateForCurrentFrame<T>(Entity entity) where T : class
         {
-            if (frame != null) MostRecentFrame = frame;
+            SimStateFrame frame = MostRecentFrame;
+            return frame != null ? frame.FindObject<T>(entity) : null;
         }
 
         /// <summary>The entities that the running simulation still holds, in their order; invalid and removed ones are left out.</summary>
@@ -81,6 +83,29 @@ namespace SELRENEX.Unity.Game.Scripting
         {
             foreach (Entity entity in ReturnOnlyValidEntities(entities)) return Sim.GetEntityCommanderID(entity);
             return CommanderID.None;
+        }
+
+        /// <summary>An empty scratch list for one node's work; the node hands it back with ReturnTempList.</summary>
+        public List<Entity> GetTempList()
+        {
+            if (mTempListInUse) return new List<Entity>();
+            mTempListInUse = true;
+            mTempList.Clear();
+            return mTempList;
+        }
+
+        /// <summary>The scratch list, filled with the given entities.</summary>
+        public List<Entity> GetTempList(IEnumerable<Entity> entities)
+        {
+            List<Entity> list = GetTempList();
+            if (entities != null) list.AddRange(entities);
+            return list;
+        }
+
+        public void ReturnTempList()
+        {
+            mTempList.Clear();
+            mTempListInUse = false;
         }
 
         /// <summary>Records a flag that the mission's scripts keep for the rest of the session (and its saves).</summary>
