@@ -95,5 +95,64 @@ namespace SELRENEX.Game.Tests
             goals.Update(maneuvering);
             Assert.Equal(GoalState.Failed, goal.GoalState);
         }
+
+        [Fact]
+        public void UseWeaponAbilityFiresItsWeaponAtTheTargetPaysAndRestoresThePrimaryWeapon()
+        {
+            Commander owner = mWorld.AddCommander(1, 1);
+            Commander enemy = mWorld.AddCommander(2, 2);
+            Entity carrier = mWorld.AddUnit(owner, 0, 0);
+            var storage = new Storage();
+            storage.SetCurrentAmount(ResourceType.Resource1.ToString(), 300);
+            carrier.AddComponent(ComponentType.Storage, storage);
+            owner.Carriers.Add(carrier);
+
+            var band = Attributes.Make<RangeBasedWeaponAttributes>(new Dictionary<string, object> { { "Distance", Fixed64.FromInt(50) }, { "MinDistance", Fixed64.FromInt(5) } });
+            var cannon = Attributes.Make<WeaponAttributes>(new Dictionary<string, object> { { "Ranges", new[] { band } } });
+            var gun = Attributes.Make<WeaponAttributes>(new Dictionary<string, object> { { "Ranges", new[] { band } } });
+            var useWeapon = Attributes.Make<UseWeaponAttributes>(new Dictionary<string, object> { { "WeaponID", "Cannon" } });
+            var ability = Attributes.Make<AbilityAttributes>(new Dictionary<string, object> {
+                { "Name", "Barrage" }, { "UseWeapon", useWeapon }, { "Resource1Cost", 100 }, { "Cooldown", Fixed64.FromInt(10) } });
+
+            Entity shooter = mWorld.AddUnit(owner, 0, 0);
+            Entity target = mWorld.AddUnit(enemy, 20, 0);
+            var abilities = new Abilities();
+            abilities.Add(new Ability(ability));
+            shooter.AddComponent(ComponentType.Abilities, abilities);
+            var primary = new WeaponFireOperation(shooter, Attributes.Make<WeaponBinding>(new Dictionary<string, object> { { "Weapon", gun }, { "WeaponID", "Gun" } }));
+            primary.IsPrimaryWeapon = true;
+            var abilityWeapon = new WeaponFireOperation(shooter, Attributes.Make<WeaponBinding>(new Dictionary<string, object> { { "Weapon", cannon }, { "WeaponID", "Cannon" } }));
+            var armed = new Armed();
+            armed.Weapons.Add(primary);
+            armed.Weapons.Add(abilityWeapon);
+            shooter.AddComponent(ComponentType.Armed, armed);
+            shooter.AddComponent(ComponentType.WeaponFireOperation, armed.Weapons);
+            var maneuvering = new Maneuvering(shooter, new UnitDynamicState(Vector2r.Zero, Vector2r.Zero,
+                Orientation2.LocalForward, Vector2r.Zero, Fixed64.Zero, new TestDynamics(), new TestManeuvers()));
+            shooter.AddComponent(ComponentType.Maneuvering, maneuvering);
+
+            var fired = new List<Entity>();
+            shooter.GetComponent<Unit>(ComponentType.Unit).OnUnitFiredWeapon += (unit, weapon, trigger) =>
+            {
+                if (trigger == WeaponFireTrigger.Fire)
+                {
+                    fired.Add(weapon.CurrentTarget);
+                    Assert.Same(abilityWeapon, WeaponHelper.GetPrimaryWeaponOnEntity(shooter));
+                }
+            };
+
+            var goal = new UseWeaponAbilityGoal(AbilityTargetingType.UnitPreferEnemy, Vector2r.Zero, new[] { target }, ability, owner.ID, false);
+            EntityGoalsCollection.AddGoal(shooter, goal);
+            EntityGoalsCollection goals = shooter.GetComponent<EntityGoalsCollection>(ComponentType.EntityGoalsCollection);
+            goals.Update(maneuvering);
+            goals.Update(maneuvering);
+
+            Assert.Equal(GoalState.Succeeded, goal.GoalState);
+            Assert.Equal(new[] { target }, fired);
+            Assert.Equal(200, storage.GetCurrentAmount(ResourceType.Resource1.ToString()));
+            Assert.True(shooter.GetAbilityInstanceForUnit("Barrage").IsOnCooldown);
+            Assert.Same(primary, WeaponHelper.GetPrimaryWeaponOnEntity(shooter));
+            Assert.False(abilityWeapon.RequestEnabled);
+        }
     }
 }

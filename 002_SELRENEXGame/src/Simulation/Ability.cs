@@ -62,7 +62,15 @@ namespace SELRENEX.Game.Simulation
         public AbilityActivationRequest(CommanderID commanderID, string abilityTypeName, string abilityType, AbilityAction action,
             AbilityTargetingType targetingType, List<Entity> sourceEntities, List<Entity> targetEntities, Vector2r targetPosition,
             SelectedUnitManager.AddMode addMode, AbilityValidationFeedbackType validationMode)
+            : this(commanderID, abilityTypeName, abilityType, action, targetingType, sourceEntities, targetEntities, targetPosition, addMode, false, validationMode)
         {
+        }
+
+        public AbilityActivationRequest(CommanderID commanderID, string abilityTypeName, string abilityType, AbilityAction action,
+            AbilityTargetingType targetingType, List<Entity> sourceEntities, List<Entity> targetEntities, Vector2r targetPosition,
+            SelectedUnitManager.AddMode addMode, bool ignoreFOW, AbilityValidationFeedbackType validationMode)
+        {
+            IgnoreFOW = ignoreFOW;
             CommanderID = commanderID;
             AbilityTypeName = abilityTypeName;
             AbilityType = abilityType;
@@ -85,6 +93,7 @@ namespace SELRENEX.Game.Simulation
         public List<Entity> TargetEntities;
         public Vector2r TargetPosition;
         public SelectedUnitManager.AddMode AddMode;
+        public bool IgnoreFOW;
         public AbilityValidationFeedbackType ValidationMode;
         public AbilityValidationResult Result;
     }
@@ -176,6 +185,29 @@ namespace SELRENEX.Game.Simulation
 
             request.Result = result == AbilityValidationResult.None ? AbilityValidationResult.Passed : result;
             return request.Result == AbilityValidationResult.Passed;
+        }
+
+        /// <summary>
+        /// After an ability was cast: starts its cooldown and queues the ability it chains into,
+        /// at the same targets.
+        /// </summary>
+        public static void QueueChainCastingAndStartCooldown(Entity sourceEntity, string abilityTypeName, AbilityTargetingType targetingType,
+            List<Entity> targetEntities, Vector2r targetPosition, Orientation2 targetOrientation, bool ignoreFOW)
+        {
+            Ability ability = sourceEntity.GetAbilityInstanceForUnit(abilityTypeName);
+            if (ability == null)
+            {
+                return;
+            }
+            ability.StartCooldown();
+            if (ability.AbilityAttributes.ChainCasting != null && !string.IsNullOrEmpty(ability.AbilityAttributes.ChainCasting.QueuedAbility))
+            {
+                List<Entity> sources = new List<Entity> { sourceEntity };
+                AbilityActivationRequest request = new AbilityActivationRequest(Sim.GetEntityCommanderID(sourceEntity), abilityTypeName,
+                    ability.AbilityAttributes.AbilityType, AbilityAction.Activate, targetingType, sources, targetEntities, targetPosition,
+                    SelectedUnitManager.AddMode.Add, ignoreFOW, AbilityValidationFeedbackType.ProvideFeedback);
+                QueueChainCastingAbility(sourceEntity, ability, request);
+            }
         }
 
         /// <summary>

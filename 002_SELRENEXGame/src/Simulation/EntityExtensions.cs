@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 using SELRENEX.Core.ComponentModel;
 
 namespace SELRENEX.Game.Simulation
@@ -25,6 +27,15 @@ namespace SELRENEX.Game.Simulation
         public static void RemoveComponent<T>(this Entity entity, int id)
         {
             entity.RemoveComponent(id);
+        }
+
+        /// <summary>
+        /// A component that an entity holds several of, kept as one list under its id (an armed
+        /// entity's WeaponFireOperations); null when the entity has none.
+        /// </summary>
+        public static List<T> GetListComponent<T>(this Entity entity, int id)
+        {
+            return entity.GetComponent<List<T>>(id);
         }
 
         /// <summary>

@@ -60,6 +60,17 @@ namespace SELRENEX.Game.Simulation
             mForceStop = !isQueued;
         }
 
+        /// <summary>
+        /// A goal at a position, on the given targets, with its own data.
+        /// </summary>
+        protected EntityGoalBase(GoalType goalType, Vector2r targetPosition, Entity[] targetEntities, string data, bool isQueued)
+            : this(NextGoalID(), goalType, data)
+        {
+            mTargetPosition = targetPosition;
+            mTargetEntities = targetEntities ?? new Entity[0];
+            mForceStop = !isQueued;
+        }
+
         protected EntityGoalBase(GoalType goalType, Entity targetEntity)
             : this(NextGoalID(), goalType, null)
         {
@@ -150,12 +161,35 @@ namespace SELRENEX.Game.Simulation
         /// </summary>
         public void SetStateToRemove(Entity goalOwner)
         {
-            Remove();
+            Remove(goalOwner);
         }
 
-        internal void Remove()
+        internal void Remove(Entity goalOwner)
         {
             mGoalState = GoalState.Removed;
+            OnGoalRemoved(goalOwner);
+        }
+
+        /// <summary>
+        /// Called once when the goal has ended (succeeded or failed) and leaves the goal list.
+        /// </summary>
+        internal void Exit(Entity goalOwner)
+        {
+            OnGoalExit(goalOwner);
+        }
+
+        /// <summary>
+        /// The goal ended on its own; a goal undoes here what it set up on its owner.
+        /// </summary>
+        protected virtual void OnGoalExit(Entity owner)
+        {
+        }
+
+        /// <summary>
+        /// The goal was dropped from its list before it ended.
+        /// </summary>
+        protected virtual void OnGoalRemoved(Entity owner)
+        {
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ namespace SELRENEX.Game.Simulation
     {
         private readonly List<EntityGoalBase> mGoals = new List<EntityGoalBase>();
         private EntityGoalBase mPreviousGoal;
+        private Entity mOwner;
 
         /// <summary>
         /// Gives the entity an empty goal list, or returns the one it has.
@@ -23,6 +24,7 @@ namespace SELRENEX.Game.Simulation
             if (goals == null)
             {
                 goals = new EntityGoalsCollection();
+                goals.mOwner = entity;
                 entity.AddComponent(ComponentType.EntityGoalsCollection, goals);
             }
             return goals;
@@ -115,6 +117,10 @@ namespace SELRENEX.Game.Simulation
             GoalState state = goal.Perform(maneuvering);
             if (state == GoalState.Succeeded || state == GoalState.Failed || state == GoalState.Removed)
             {
+                if (state != GoalState.Removed)
+                {
+                    goal.Exit(mOwner);
+                }
                 DequeueCurrentGoal();
             }
         }
@@ -133,6 +139,10 @@ namespace SELRENEX.Game.Simulation
             GoalState state = goal.Perform(formation);
             if (state == GoalState.Succeeded || state == GoalState.Failed || state == GoalState.Removed)
             {
+                if (state != GoalState.Removed)
+                {
+                    goal.Exit(mOwner);
+                }
                 DequeueCurrentGoal();
             }
         }
@@ -141,7 +151,7 @@ namespace SELRENEX.Game.Simulation
         {
             foreach (EntityGoalBase goal in mGoals)
             {
-                goal.Remove();
+                goal.Remove(mOwner);
             }
             if (mGoals.Count > 0)
             {

@@ -144,5 +144,13 @@ namespace SELRENEX.Game.Simulation
             Fixed64 radius = NavMesh.DistanceFromObstacles > Fixed64.Zero ? NavMesh.DistanceFromObstacles : Fixed64.One;
             return mMap.NearbyValidPositionAvailable(position, NavMesh.BlockedBy, reason, radius, out validPosition);
         }
+
+        /// <summary>
+        /// True when a unit of this nav mesh can go straight along the segment.
+        /// </summary>
+        public bool PathIsClear(Segment2 path)
+        {
+            return !mMap.SegmentBlockedByObstacles(path, NavMesh.BlockedBy);
+        }
     }
 }

@@ -184,6 +184,7 @@ namespace SELRENEX.Game.Simulation
         Pending,
         New = Pending,
         NotYetStarted = Pending,
+        NotStarted = Pending,
         InProgress,
         Succeeded,
         Failed,

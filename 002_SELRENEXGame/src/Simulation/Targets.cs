@@ -131,7 +131,19 @@ namespace SELRENEX.Game.Simulation
         public static WeaponFireOperation GetPrimaryWeaponOnEntity(Entity entity)
         {
             Armed armed = entity.IsValid() ? entity.GetComponent<Armed>(ComponentType.Armed) : null;
-            return (armed == null || armed.Weapons.Count == 0) ? null : armed.Weapons[0];
+            if (armed == null || armed.Weapons.Count == 0)
+            {
+                return null;
+            }
+            WeaponFireOperation primary = armed.Weapons.Find(w => w.IsPrimaryWeapon);
+            return primary ?? armed.Weapons[0];
+        }
+
+        /// <summary>The entity's weapon bound under that ID, or null.</summary>
+        public static WeaponFireOperation GetWeaponFireOperationWithWeaponID(Entity entity, string weaponID)
+        {
+            List<WeaponFireOperation> weapons = entity.IsValid() ? entity.GetListComponent<WeaponFireOperation>(ComponentID.WeaponFireOperation) : null;
+            return weapons == null ? null : weapons.Find(w => w.WeaponBinding.WeaponID == weaponID);
         }
 
         /// <summary>True when the entity's primary weapon heals.</summary>
@@ -168,6 +180,24 @@ namespace SELRENEX.Game.Simulation
                 }
             }
             return threshold == null ? range : range + threshold.AdditionalLongRangeDistance;
+        }
+
+        /// <summary>
+        /// The nearest distance the weapon can fire at: the smallest minimum of its range bands.
+        /// </summary>
+        public static Fixed64 GetMinimumRange(WeaponAttributes weapon)
+        {
+            Fixed64 range = Fixed64.Zero;
+            bool first = true;
+            if (weapon.Ranges != null)
+            {
+                foreach (RangeBasedWeaponAttributes band in weapon.Ranges)
+                {
+                    range = first ? band.MinDistance : Fixed64.Min(range, band.MinDistance);
+                    first = false;
+                }
+            }
+            return range;
         }
     }
 }

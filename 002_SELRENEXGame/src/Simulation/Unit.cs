@@ -1,3 +1,4 @@
+using System;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
 
@@ -37,7 +38,29 @@ namespace SELRENEX.Game.Simulation
         /// </summary>
         public void RetireDespawn()
         {
+            if (OnUnitDespawned != null)
+            {
+                OnUnitDespawned(this);
+            }
             Sim.DestroyEntity(Entity);
+        }
+
+        /// <summary>
+        /// One of the unit's weapons reached a point of its firing cycle (see WeaponFireTrigger).
+        /// </summary>
+        internal event Action<Unit, WeaponFireOperation, WeaponFireTrigger> OnUnitFiredWeapon;
+
+        /// <summary>
+        /// The unit leaves the game.
+        /// </summary>
+        internal event Action<Unit> OnUnitDespawned;
+
+        internal void NotifyWeaponFired(WeaponFireOperation weapon, WeaponFireTrigger trigger)
+        {
+            if (OnUnitFiredWeapon != null)
+            {
+                OnUnitFiredWeapon(this, weapon, trigger);
+            }
         }
     }
 }

@@ -7,9 +7,7 @@ using SELRENEX.Core.Pathfinding;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Data.Factory;
 using SELRENEX.Game.Utility;
-using SELRENEX.Game.Utility.Debugging;
 
 namespace SELRENEX.Game.Simulation
 {
