@@ -1,4 +1,6 @@
 using System;
+using SELRENEX.Game.Simulation;
+using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.FX;
 using UnityEngine;
 using UnityEngine.StandIn;
@@ -17,6 +19,7 @@ namespace SELRENEX.Tests
 
         public void Dispose()
         {
+            ShipbreakersMain.CurrentSimFrame = null;
             EngineLoop.Reset();
         }
 
@@ -196,6 +199,36 @@ namespace SELRENEX.Tests
             Assert.Equal(go.transform.position, spawned.position);
             Assert.Equal(0f, Quaternion.Angle(Quaternion.identity, spawned.rotation), 3);
             Assert.False(randomize.enabled);
+        }
+
+        [Fact]
+        public void IntelCameraGraphFindsTheCarrierThenPutsTheLookAtOnItAndTheCameraPointAtItsOffset()
+        {
+            GameObject carrier = new GameObject("Unit_C_Carrier(Clone)001");
+            carrier.transform.position = new Vector3(100f, 0f, 50f);
+            GameObject lookAt = new GameObject("LookAt");
+            GameObject smPoint = new GameObject("SMOffset");
+            smPoint.transform.position = new Vector3(0f, 500f, 0f);
+            GameObject camPoint = new GameObject("3DOffset");
+            camPoint.transform.position = new Vector3(0f, 200f, 400f);
+            GameObject host = new GameObject("IntelCamera");
+            IntelDynamicCloser graph = (IntelDynamicCloser)EngineLoop.Create(typeof(IntelDynamicCloser), host);
+            int moves = 0;
+            graph.Begin_3D_Move += (sender, args) => moves++;
+            ShipbreakersMain.CurrentSimFrame = new SimStateFrame(new SimFrameNumber(1), new Checksum());
+            EngineLoop.Frame(0.1f);
+
+            GameObject[] lookAts = { lookAt };
+            graph.Prime(lookAts, smPoint, camPoint);
+            // the search waits its second of simulation (8 ticks) before it looks for the carrier
+            ShipbreakersMain.CurrentSimFrame = new SimStateFrame(new SimFrameNumber(9), new Checksum());
+            EngineLoop.Frame(0.1f);
+            graph.MoveIn3D(lookAts, smPoint, camPoint);
+
+            Assert.Equal(1, moves);
+            Assert.Equal(carrier.transform.position, lookAt.transform.position);
+            Assert.Equal(new Vector3(100f, 200f, 450f), camPoint.transform.position);
+            Assert.Equal(new Vector3(0f, 500f, 0f), smPoint.transform.position);
         }
     }
 }
