@@ -26,6 +26,16 @@ public class EventDelegate
         list.Add(new EventDelegate(callback));
     }
 
+    /// <summary>Takes the entry that holds the callback out of the list; false when none does.</summary>
+    public static bool Remove(List<EventDelegate> list, Callback callback)
+    {
+        if (list == null) return false;
+        int index = list.FindIndex(d => d.m_Callback == callback);
+        if (index < 0) return false;
+        list.RemoveAt(index);
+        return true;
+    }
+
     public static void Execute(List<EventDelegate> list)
     {
         foreach (EventDelegate d in list.ToArray())

@@ -153,3 +153,14 @@ public class UICamera : MonoBehaviour
         MiddleMouse
     }
 }
+
+/// <summary>The shared tooltip: Show puts the text up, an empty text takes it down.</summary>
+public class UITooltip : MonoBehaviour
+{
+    public static string text { get; private set; } = "";
+
+    public static void Show(string tooltipText)
+    {
+        text = tooltipText ?? "";
+    }
+}

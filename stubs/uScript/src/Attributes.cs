@@ -125,11 +125,6 @@ public class SourceResolvableClassAttribute : Attribute
 }
 
 [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-public class ObjectConstructorAttribute : Attribute
-{
-}
-
-[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 public class RequiresLinkAttribute : Attribute
 {
 }
