@@ -42,6 +42,9 @@ namespace Carbon
             // A handler may bind or unbind while the event is delivered.
             foreach (Delegate handler in handlers.ToArray())
                 ((Action<T>)handler)(ev);
+
+            if (ev is EventBase pooled && pooled.AutoRelease)
+                pooled.ReleaseToPool();
         }
     }
 }

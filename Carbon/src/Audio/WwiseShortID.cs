@@ -16,6 +16,16 @@ namespace Carbon.Audio
             mValue = value;
         }
 
+        /// <summary>
+        /// An id from the name of the object (hashed when isName) or from its number written out.
+        /// </summary>
+        public WwiseShortID(bool isName, string text)
+        {
+            mValue = isName ? Create(text).mValue : uint.Parse(text);
+        }
+
+        public static readonly WwiseShortID None = default;
+
         public uint Value => mValue;
 
         public bool IsValid => mValue != 0;
@@ -38,5 +48,8 @@ namespace Carbon.Audio
         public override bool Equals(object obj) => obj is WwiseShortID other && Equals(other);
         public override int GetHashCode() => (int)mValue;
         public override string ToString() => mValue.ToString();
+
+        public static bool operator ==(WwiseShortID a, WwiseShortID b) => a.mValue == b.mValue;
+        public static bool operator !=(WwiseShortID a, WwiseShortID b) => a.mValue != b.mValue;
     }
 }

@@ -8,5 +8,9 @@ namespace Carbon.Audio.Unity
     [Serializable]
     public class UnityWwiseObjectIDWrapper : WwiseObjectIDWrapper
     {
+        public WwiseShortID Data => Get();
+
+        /// <summary>An unset field (null) is no id.</summary>
+        public static implicit operator WwiseShortID(UnityWwiseObjectIDWrapper wrapper) => wrapper == null ? default : wrapper.Get();
     }
 }

@@ -7,7 +7,7 @@ namespace Carbon.Core.Events
     /// Get hands out a free one (or a new one) and Release resets it through OnEventReleased and
     /// gives it back.
     /// </summary>
-    public abstract class SynchronousEvent<T> where T : SynchronousEvent<T>, new()
+    public abstract class SynchronousEvent<T> : EventBase where T : SynchronousEvent<T>, new()
     {
         private static readonly Stack<T> sPool = new Stack<T>();
 
@@ -22,6 +22,19 @@ namespace Carbon.Core.Events
 
         public static T GetEvent() => Get();
 
+        /// <summary>
+        /// A pooled instance; with autoRelease the event system gives it back to the pool once it
+        /// has been delivered.
+        /// </summary>
+        public static T GetEvent(bool autoRelease)
+        {
+            T ev = Get();
+            ev.AutoRelease = autoRelease;
+            return ev;
+        }
+
+        internal override void ReleaseToPool() => Release();
+
         public static T GetPooledInstance() => Get();
 
         public static T Acquire() => Get();
@@ -32,6 +45,7 @@ namespace Carbon.Core.Events
                 return;
 
             OnEventReleased();
+            AutoRelease = false;
             mIsReleased = true;
             sPool.Push((T)this);
         }

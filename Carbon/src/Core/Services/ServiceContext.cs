@@ -12,6 +12,11 @@ namespace Carbon.Core.Services
     {
         private readonly Dictionary<Type, object> mServices = new Dictionary<Type, object>();
 
+        public ServiceContext()
+        {
+            Carbon.Services.ServiceManager.AddContext(this);
+        }
+
         public void Add<T>(T service) where T : class
         {
             Set(service);
