@@ -48,6 +48,30 @@ namespace SELRENEX.Unity.Game
             }
         }
 
+        /// <summary>
+        /// Creates, initializes and adds the processor of a concrete IProcessor class that can be
+        /// made without arguments (once per class), then goes on into the classes nested in it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void TypeRecursion(Type type)
+        {
+            if (mProcessors.Exists(processor => processor.GetType() == type))
+                return;
+
+            if (type.IsClass && !type.IsAbstract && !type.ContainsGenericParameters &&
+                typeof(IProcessor).IsAssignableFrom(type) && type.GetConstructor(Type.EmptyTypes) != null)
+            {
+                IProcessor processor = (IProcessor)Activator.CreateInstance(type);
+                processor.Initialize();
+                AddProcessor(processor);
+            }
+
+            foreach (Type nestedType in type.GetNestedTypes())
+            {
+                TypeRecursion(nestedType);
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ISetUp.TearDown()
         {
