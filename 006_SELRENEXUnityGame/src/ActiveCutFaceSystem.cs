@@ -143,7 +143,7 @@ namespace SELRENEX.Unity.Game
 			//Get ECS components
 			EntityManager.GetServiceFromWorld(out ResourcesServiceD mResources);
 			InactiveCutFaceSystem inactiveCutFaceSystem = World.GetOrCreateSystem<InactiveCutFaceSystem>();
-			EntityQuery mInactiveCutFaceGroup = inactiveCutFaceSystem.mInactiveCutFaceQuery;
+			EntityQuery mInactiveCutFaceGroup = inactiveCutFaceSystem.mEntityQuery;
 			// These arrays are disposed at the end of the update.
 			NativeArray<Entity> mInactiveCutFaceEntities = mInactiveCutFaceGroup.ToEntityArray(Allocator.TempJob);
 			NativeArray<ObjectIDComponent> mInactiveCutFaceComponents = mInactiveCutFaceGroup.ToComponentDataArray<ObjectIDComponent>(Allocator.TempJob);

@@ -21,6 +21,10 @@ namespace SELRENEX.Unity.Game
         public EntityQuery mEntityQuery;
 
         public MaterialPropertyBlock mPropertyBlock = null;
+        /// <summary>
+        /// The renderer that last took the inactive cuts; the active cuts are written to it too.
+        /// </summary>
+        public MeshRenderer mCurrentMeshRenderer;
         public int mNumInactiveCuts = 0;
         /// <summary>
         /// Unity fixes a shader array's size the first time it is set, so these arrays keep a fixed
@@ -90,6 +94,7 @@ namespace SELRENEX.Unity.Game
                         return;
 
                     UnityEngine.MeshRenderer meshRenderer = EntityManager.GetComponentObject<MeshRenderer>(cutFace.Owner);
+                    mCurrentMeshRenderer = meshRenderer;
 
                     // Each owner gets the arrays as filled so far, so owners visited earlier see
                     // fewer cuts than later ones.

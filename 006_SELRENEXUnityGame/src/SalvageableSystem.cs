@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using Unity.Collections;
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// Takes each entity marked salvaged once: works out what it was worth, keeps that as its processed
+	/// or destroyed salvage info, and takes its Salvageable value off so the ship's value no longer
+	/// counts it.
+	/// </summary>
+	[UpdateInGroup(typeof(SimulationSystemGroup))]
+	public class SalvageableSystem : ComponentSystem
+	{
+		/// <summary>
+		/// What one salvaged entity brought in and how it went.
+		/// </summary>
+		public class ProcessedSalvageableInfo
+		{
+			public float m_ItemValue;
+			public bool m_IsSellOff;
+			public bool m_IsDestroyedBySalvage;
+			public bool m_Scrapped;
+			public SalvagedBy m_SalvagedBy;
+		}
+
+		public EntityQuery mSalvagedQuery;
+		public Dictionary<Entity, ProcessedSalvageableInfo> mProcessedSalvageables;
+		public Dictionary<Entity, ProcessedSalvageableInfo> mDestroyedSalvageables;
+
+		public override void OnCreate()
+		{
+			base.OnCreate();
+
+			mSalvagedQuery = GetEntityQuery(ComponentType.ReadOnly<SalvagedComponent>(), ComponentType.ReadOnly<Salvageable>());
+			mProcessedSalvageables = new Dictionary<Entity, ProcessedSalvageableInfo>();
+			mDestroyedSalvageables = new Dictionary<Entity, ProcessedSalvageableInfo>();
+		}
+
+		public override void OnUpdate()
+		{
+			using (NativeArray<Entity> salvagedEntities = mSalvagedQuery.ToEntityArray(Allocator.TempJob))
+			{
+				foreach (Entity entity in salvagedEntities)
+				{
+					SalvagedComponent salvaged = EntityManager.GetComponentData<SalvagedComponent>(entity);
+					Salvageable salvageable = EntityManager.GetComponentData<Salvageable>(entity);
+
+					var info = new ProcessedSalvageableInfo
+					{
+						m_ItemValue = salvageable.Value * salvageable.Fraction,
+						m_IsSellOff = salvaged.IsSellOff,
+						m_SalvagedBy = salvaged.SalvagedBy,
+					};
+					if (EntityManager.HasComponent<BuildingValue>(entity))
+						info.m_ItemValue += EntityManager.GetComponentData<BuildingValue>(entity).Value;
+
+					if (EntityManager.HasComponent<DestroyedStructurePartComponent>(entity))
+					{
+						info.m_IsDestroyedBySalvage = true;
+						info.m_Scrapped = EntityManager.GetComponentData<DestroyedStructurePartComponent>(entity).WasScrapped;
+					}
+					else if (EntityManager.HasComponent<DestroyedStructureGroupComponent>(entity))
+					{
+						info.m_IsDestroyedBySalvage = true;
+						info.m_Scrapped = EntityManager.GetComponentData<DestroyedStructureGroupComponent>(entity).WasScrapped;
+					}
+
+					if (info.m_IsDestroyedBySalvage)
+						mDestroyedSalvageables[entity] = info;
+					else
+						mProcessedSalvageables[entity] = info;
+
+					PostUpdateCommands.RemoveComponent<Salvageable>(entity);
+				}
+			}
+		}
+	}
+}
