@@ -194,6 +194,38 @@ namespace SELRENEX.Unity.Game
 
             return seed;
         }
+
+        /// <summary>
+        /// The text of each hash made by CreateFromString, so that the hash can give it back.
+        /// </summary>
+        static readonly Dictionary<ulong, string> sStrings = new Dictionary<ulong, string>();
+
+        public static HashFNV1a64 CreateFromString(string value)
+        {
+            HashFNV1a64 hash = Hash(value);
+            if (!string.IsNullOrWhiteSpace(value))
+                lock (sStrings) sStrings[hash.mHash] = value;
+            return hash;
+        }
+
+        /// <summary>
+        /// Hashes a type string without its assembly qualification (the text before the first comma).
+        /// </summary>
+        public static HashFNV1a64 CreateFromShortTypeString(string typeString)
+        {
+            int comma = typeString == null ? -1 : typeString.IndexOf(',');
+            return CreateFromString(comma < 0 ? typeString : typeString.Substring(0, comma).Trim());
+        }
+
+        /// <summary>
+        /// The text this hash was made from by CreateFromString; empty when it is not known.
+        /// </summary>
+        public string String
+        {
+            get { lock (sStrings) return sStrings.TryGetValue(mHash, out string s) ? s : ""; }
+        }
+
+        public bool IsEmpty => mHash == 0 || mHash == kOffsetBasis;
     }
 
     /// <summary>

@@ -1,0 +1,13 @@
+namespace SELRENEX.Unity.Game
+{
+    public static class LynxLogger
+    {
+        public enum Level
+        {
+            Debug,
+            Info,
+            Warning,
+            Error,
+        }
+    }
+}
