@@ -1,6 +1,5 @@
 using SELRENEX.Core.Events;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.World;
 using UnityEngine;
 

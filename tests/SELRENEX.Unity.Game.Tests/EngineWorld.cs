@@ -8,6 +8,8 @@ using Xunit;
 
 namespace SELRENEX.Unity.Game.Tests
 {
+    using World = global::Unity.Entities.World;
+
     /// <summary>
     /// A fresh default world that the engine loop steps, as the game runs its systems.
     /// </summary>
