@@ -539,6 +539,10 @@ namespace SELRENEX.Unity.Game
         public void Update()
         {
             TelemetryEvents.UpdateSnapshotTimestamp();
+
+            // The presentation events posted since the last frame reach their handlers here.
+            ShipbreakersMain.PresentationEventSystem.Update();
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

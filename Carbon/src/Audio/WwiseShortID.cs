@@ -24,6 +24,11 @@ namespace Carbon.Audio
             mValue = isName ? Create(text).mValue : uint.Parse(text);
         }
 
+        /// <summary>The id of the named object.</summary>
+        public WwiseShortID(string name) : this(true, name)
+        {
+        }
+
         public static readonly WwiseShortID None = default;
 
         public uint Value => mValue;

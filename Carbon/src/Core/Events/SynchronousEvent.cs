@@ -39,6 +39,8 @@ namespace Carbon.Core.Events
 
         public static T Acquire() => Get();
 
+        public static T Reserve() => Get();
+
         public void Release()
         {
             if (mIsReleased)
