@@ -15,6 +15,7 @@ namespace PlayFab
         LinkedAccountAlreadyClaimed = 1012,
         AccountAlreadyLinked = 1011,
         CloudScriptNotFound = 1205,
+        BuildNotFound = 1301,
         CloudScriptAzureFunctionsExecutionTimeExceeded = 1457
     }
 

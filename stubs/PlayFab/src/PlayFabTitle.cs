@@ -20,6 +20,9 @@ namespace PlayFab
         /// <summary>The title's news items.</summary>
         public static readonly List<TitleNewsItem> News = new List<TitleNewsItem>();
 
+        /// <summary>The build information that the title publishes, by platform (GetCurrentBuildInfo).</summary>
+        public static readonly Dictionary<string, object> Builds = new Dictionary<string, object>();
+
         /// <summary>The events that UpdatePlayerEvent and UpdateTitleEvent have written, oldest first.</summary>
         public static readonly List<JsonObject> Events = new List<JsonObject>();
 

@@ -1,6 +1,8 @@
 // Stand-in for the game engine's unsafe container helpers (Unity.Collections.LowLevel.Unsafe): raw memory access
 // done with the runtime's own unsafe helpers.
 using System;
+using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using SysUnsafe = System.Runtime.CompilerServices.Unsafe;
@@ -17,7 +19,8 @@ namespace Unity.Collections.LowLevel.Unsafe
     public static unsafe class UnsafeUtility
     {
         public static int SizeOf<T>() where T : struct { return SysUnsafe.SizeOf<T>(); }
-        public static int SizeOf(Type type) { return Marshal.SizeOf(type); }
+        /// <summary>The struct's size in memory as the runtime lays it out (a bool is one byte, generic fields are allowed).</summary>
+        public static int SizeOf(Type type) { return (int)typeof(SysUnsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null); }
         public static int AlignOf<T>() where T : struct { return Math.Min(8, SysUnsafe.SizeOf<T>()); }
         public static void MemCpy(void* destination, void* source, long size) { Buffer.MemoryCopy(source, destination, size, size); }
         public static void MemMove(void* destination, void* source, long size) { Buffer.MemoryCopy(source, destination, size, size); }
@@ -35,6 +38,46 @@ namespace Unity.Collections.LowLevel.Unsafe
         public static void CopyPtrToStructure<T>(void* ptr, out T output) where T : struct { output = SysUnsafe.Read<T>(ptr); }
         public static void CopyStructureToPtr<T>(ref T input, void* ptr) where T : struct { SysUnsafe.Write(ptr, input); }
         public static bool IsBlittable<T>() where T : struct { return !RuntimeHelpers.IsReferenceOrContainsReferences<T>(); }
+
+        static readonly System.Collections.Generic.Dictionary<FieldInfo, int> s_FieldOffsets = new System.Collections.Generic.Dictionary<FieldInfo, int>();
+
+        /// <summary>The byte offset of a field in its struct, as the runtime lays the struct out: the address of the
+        /// field less the address of the struct, taken on a default value.</summary>
+        public static int GetFieldOffset(FieldInfo field)
+        {
+            Type owner = field.DeclaringType;
+            if (field.IsStatic || owner == null || !owner.IsValueType) throw new ArgumentException("Only an instance field of a struct has an offset", "field");
+            lock (s_FieldOffsets)
+            {
+                int offset;
+                if (s_FieldOffsets.TryGetValue(field, out offset)) return offset;
+                DynamicMethod method = new DynamicMethod("FieldOffset", typeof(long), new[] { owner.MakeByRefType() }, typeof(UnsafeUtility).Module, true);
+                ILGenerator il = method.GetILGenerator();
+                il.Emit(OpCodes.Ldarg_0);
+                il.Emit(OpCodes.Ldflda, field);
+                il.Emit(OpCodes.Conv_U);
+                il.Emit(OpCodes.Ldarg_0);
+                il.Emit(OpCodes.Conv_U);
+                il.Emit(OpCodes.Sub);
+                il.Emit(OpCodes.Conv_I8);
+                il.Emit(OpCodes.Ret);
+                offset = (int)(long)method.Invoke(null, new object[] { Activator.CreateInstance(owner) });
+                s_FieldOffsets[field] = offset;
+                return offset;
+            }
+        }
+    }
+
+    /// <summary>The header of a native list: where its elements are, how many it holds and how many fit.</summary>
+    public unsafe struct UnsafeList<T> where T : struct
+    {
+        public void* Ptr;
+        public int m_length;
+        public int m_capacity;
+        public Allocator Allocator;
+        public int Length { get { return m_length; } }
+        public int Capacity { get { return m_capacity; } }
+        public bool IsCreated { get { return Ptr != null; } }
     }
 
     public static unsafe class NativeArrayUnsafeUtility

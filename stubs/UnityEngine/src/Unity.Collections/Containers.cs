@@ -12,7 +12,16 @@ namespace Unity.Collections
 {
     public unsafe struct NativeList<T> : IDisposable, IEnumerable<T> where T : struct
     {
-        internal sealed class Store { public void* Buffer; public int Length; public int Capacity; }
+        /// <summary>The list's header lives in unmanaged memory, as the engine's list does, so GetUnsafeList can hand
+        /// out its address; the GC frees it with the store.</summary>
+        internal sealed class Store
+        {
+            public readonly Unity.Collections.LowLevel.Unsafe.UnsafeList<T>* List = (Unity.Collections.LowLevel.Unsafe.UnsafeList<T>*)NativeMemory.AllocZeroed((nuint)sizeof(Unity.Collections.LowLevel.Unsafe.UnsafeList<T>));
+            public void* Buffer { get { return List->Ptr; } set { List->Ptr = value; } }
+            public int Length { get { return List->m_length; } set { List->m_length = value; } }
+            public int Capacity { get { return List->m_capacity; } set { List->m_capacity = value; } }
+            ~Store() { NativeMemory.Free(List); }
+        }
         Store m_Store;
 
         public NativeList(Allocator allocator) : this(1, allocator) { }
@@ -62,6 +71,7 @@ namespace Unity.Collections
         public NativeArray<T> ToArray(Allocator allocator) { return new NativeArray<T>(ToArray(), allocator); }
         public NativeArray<T> AsArray() { return new NativeArray<T>(S.Buffer, S.Length); }
         public NativeArray<T> AsDeferredJobArray() { return AsArray(); }
+        public Unity.Collections.LowLevel.Unsafe.UnsafeList<T>* GetUnsafeList() { return m_Store == null ? null : m_Store.List; }
         public void CopyFrom(NativeArray<T> array) { Clear(); AddRange(array); }
         public void Dispose() { Store s = S; NativeMemory.Free(s.Buffer); s.Buffer = null; s.Length = 0; s.Capacity = 0; }
         public JobHandle Dispose(JobHandle inputDeps) { Dispose(); return inputDeps; }

@@ -116,6 +116,8 @@ namespace Unity.Collections
         public int CompareTo(FixedString128 other) { return string.CompareOrdinal(ToString(), other.ToString()); }
     }
 
+    public enum FormatError { None, Overflow }
+
     public unsafe struct FixedString128Bytes : IEquatable<FixedString128Bytes>, IComparable<FixedString128Bytes>
     {
         public const int UTF8MaxLengthInBytes = 125;
@@ -134,6 +136,15 @@ namespace Unity.Collections
         public int Capacity { get { return UTF8MaxLengthInBytes; } }
         public bool IsEmpty { get { return m_Length == 0; } }
         public override string ToString() { fixed (byte* p = m_Bytes) return Encoding.UTF8.GetString(p, m_Length); }
+        /// <summary>Adds the text at the end; text that does not fit is not added and Overflow is answered.</summary>
+        public FormatError Append(string s)
+        {
+            byte[] b = Encoding.UTF8.GetBytes(s ?? string.Empty);
+            if (m_Length + b.Length > UTF8MaxLengthInBytes) return FormatError.Overflow;
+            fixed (byte* p = m_Bytes) for (int i = 0; i < b.Length; i++) p[m_Length + i] = b[i];
+            m_Length = (ushort)(m_Length + b.Length);
+            return FormatError.None;
+        }
         public static implicit operator FixedString128Bytes(string s) { return new FixedString128Bytes(s); }
         public static bool operator ==(FixedString128Bytes a, FixedString128Bytes b) { return a.Equals(b); }
         public static bool operator !=(FixedString128Bytes a, FixedString128Bytes b) { return !a.Equals(b); }

@@ -173,7 +173,8 @@ namespace Unity.Entities
 
     public static class JobChunkExtensions
     {
-        public static void Run<T>(this T jobData, EntityQuery query) where T : struct, IJobChunk
+        public static void Run<T>(this T jobData, EntityQuery query) where T : struct, IJobChunk { RunByRef(ref jobData, query); }
+        public static void RunByRef<T>(this ref T jobData, EntityQuery query) where T : struct, IJobChunk
         {
             int first = 0, index = 0;
             foreach (ArchetypeChunk chunk in query.Chunks())
@@ -186,5 +187,7 @@ namespace Unity.Entities
         public static JobHandle Schedule<T>(this T jobData, EntityQuery query, JobHandle dependsOn = default(JobHandle)) where T : struct, IJobChunk { Run(jobData, query); return default(JobHandle); }
         public static JobHandle ScheduleSingle<T>(this T jobData, EntityQuery query, JobHandle dependsOn = default(JobHandle)) where T : struct, IJobChunk { Run(jobData, query); return default(JobHandle); }
         public static JobHandle ScheduleParallel<T>(this T jobData, EntityQuery query, JobHandle dependsOn = default(JobHandle)) where T : struct, IJobChunk { Run(jobData, query); return default(JobHandle); }
+        /// <summary>Runs the job itself, not a copy, so what it writes into its own fields stays in the caller's job.</summary>
+        public static JobHandle ScheduleParallelByRef<T>(this ref T jobData, EntityQuery query, JobHandle dependsOn) where T : struct, IJobChunk { RunByRef(ref jobData, query); return default(JobHandle); }
     }
 }

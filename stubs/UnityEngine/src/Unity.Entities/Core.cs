@@ -63,6 +63,48 @@ namespace Unity.Entities
         public static bool IsBuffer(Type t) { return typeof(IBufferElementData).IsAssignableFrom(t); }
         public static bool IsShared(Type t) { return typeof(ISharedComponentData).IsAssignableFrom(t); }
         public static bool IsZeroSized(Type t) { return t.IsValueType && t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Length == 0; }
+
+        /// <summary>The bytes of one value of the type as it is stored (0 for a zero-sized or a managed type).</summary>
+        public static int SizeOf(Type t)
+        {
+            if (t == null || !t.IsValueType || IsZeroSized(t)) return 0;
+            return (int)typeof(System.Runtime.CompilerServices.Unsafe).GetMethod("SizeOf").MakeGenericMethod(t).Invoke(null, null);
+        }
+
+        /// <summary>A hash of the type's full name (FNV-1a, 64 bits): the same in every run, whatever the type's index.</summary>
+        public static ulong MakeStableTypeHash(Type type)
+        {
+            ulong hash = 14695981039346656037UL;
+            foreach (char c in type.FullName ?? type.Name)
+            {
+                hash ^= c;
+                hash *= 1099511628211UL;
+            }
+            return hash;
+        }
+
+        public struct TypeInfo
+        {
+            public int TypeIndex;
+            public Type Type;
+            public ulong StableTypeHash;
+            public int ElementSize;
+        }
+
+        public static TypeInfo GetTypeInfo(int typeIndex)
+        {
+            Type t = GetType(typeIndex);
+            if (t == null) throw new ArgumentException("No type has the index " + typeIndex, "typeIndex");
+            return new TypeInfo { TypeIndex = typeIndex, Type = t, StableTypeHash = MakeStableTypeHash(t), ElementSize = SizeOf(t) };
+        }
+    }
+
+    /// <summary>The header that a dynamic buffer keeps in its chunk: where its elements are and how many.</summary>
+    public unsafe struct BufferHeader
+    {
+        public byte* Pointer;
+        public int Length;
+        public int Capacity;
     }
 
     public struct ComponentType : IEquatable<ComponentType>
@@ -88,6 +130,19 @@ namespace Unity.Entities
         public bool IsBuffer { get { return TypeManager.IsBuffer(GetManagedType()); } }
         public bool IsSharedComponent { get { return TypeManager.IsShared(GetManagedType()); } }
         public bool IsZeroSized { get { return TypeManager.IsZeroSized(GetManagedType()); } }
+        /// <summary>The size of the component, or of one element of a buffer; 0 when it holds no data.</summary>
+        public int ElementSize { get { return TypeManager.SizeOf(GetManagedType()); } }
+        /// <summary>0 for plain component data and buffers; 1 for a shared component, 2 for a managed (class) one.</summary>
+        public int StorageBits
+        {
+            get
+            {
+                Type t = GetManagedType();
+                if (t == null) return 0;
+                if (TypeManager.IsShared(t)) return 1;
+                return t.IsValueType ? 0 : 2;
+            }
+        }
 
         public static bool operator ==(ComponentType a, ComponentType b) { return a.TypeIndex == b.TypeIndex && a.AccessModeType == b.AccessModeType; }
         public static bool operator !=(ComponentType a, ComponentType b) { return !(a == b); }
@@ -117,6 +172,19 @@ namespace Unity.Entities
         internal ComponentType[] m_Types;
         public bool Valid { get { return m_Types != null; } }
         public int ChunkCapacity { get { return 128; } }
+        public int TypesCount { get { return m_Types == null ? 0 : m_Types.Length; } }
+        /// <summary>Where the type's data starts in a chunk of this archetype: after the entities, each type's array of
+        /// ChunkCapacity values in the archetype's order (a buffer keeps its header there).</summary>
+        public unsafe int GetOffsetFromIndex(ComponentType type)
+        {
+            int offset = ChunkCapacity * sizeof(Entity);
+            foreach (ComponentType t in m_Types ?? new ComponentType[0])
+            {
+                if (t.TypeIndex == type.TypeIndex) return offset;
+                offset += ChunkCapacity * (t.IsBuffer ? sizeof(BufferHeader) : t.ElementSize);
+            }
+            throw new ArgumentException("The archetype does not hold " + type, "type");
+        }
         public NativeArray<ComponentType> GetComponentTypes(Allocator allocator = Allocator.Temp) { return new NativeArray<ComponentType>(m_Types ?? new ComponentType[0], allocator); }
         public static bool operator ==(EntityArchetype a, EntityArchetype b) { return a.Equals(b); }
         public static bool operator !=(EntityArchetype a, EntityArchetype b) { return !a.Equals(b); }

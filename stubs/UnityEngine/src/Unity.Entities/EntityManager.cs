@@ -160,6 +160,17 @@ namespace Unity.Entities
             foreach (Type t in src.DisabledComponents) dst.DisabledComponents.Add(t);
             return e;
         }
+        /// <summary>Converts the prefab into a new entity: its position and rotation, then what its converters add.</summary>
+        public Entity Instantiate(UnityEngine.GameObject prefab)
+        {
+            if (prefab == null) throw new ArgumentNullException("prefab");
+            Entity e = m_Store.Create();
+            AddComponentData(e, new Unity.Transforms.Translation { Value = prefab.transform.position });
+            AddComponentData(e, new Unity.Transforms.Rotation { Value = prefab.transform.rotation });
+            GameObjectConversionSystem conversion = new GameObjectConversionSystem();
+            foreach (IConvertGameObjectToEntity converter in prefab.GetComponents<IConvertGameObjectToEntity>()) converter.Convert(e, this, conversion);
+            return e;
+        }
         public void Instantiate(Entity srcEntity, NativeArray<Entity> outputEntities) { for (int i = 0; i < outputEntities.Length; i++) outputEntities[i] = Instantiate(srcEntity); }
         public NativeArray<Entity> Instantiate(Entity srcEntity, int instanceCount, Allocator allocator)
         {

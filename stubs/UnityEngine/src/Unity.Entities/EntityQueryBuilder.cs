@@ -57,6 +57,14 @@ namespace Unity.Entities
     public delegate void F_VRRRRR<T0, T1, T2, T3, T4, T5>(T0 c0, ref T1 c1, ref T2 c2, ref T3 c3, ref T4 c4, ref T5 c5);
     public delegate void F_VVRRRR<T0, T1, T2, T3, T4, T5>(T0 c0, T1 c1, ref T2 c2, ref T3 c3, ref T4 c4, ref T5 c5);
 
+    /// <summary>What ForEach hands back: on the main thread the lambda has already run over the matching entities when
+    /// ForEach returns, so WithoutBurst and Run only close the chain.</summary>
+    public sealed class ForEachRun
+    {
+        public ForEachRun WithoutBurst() { return this; }
+        public void Run() { }
+    }
+
     public class EntityQueryBuilder
     {
         readonly ComponentSystemBase m_System;
@@ -65,6 +73,8 @@ namespace Unity.Entities
         EntityQueryOptions m_Options;
 
         internal EntityQueryBuilder(ComponentSystemBase system) { m_System = system; }
+        /// <summary>A builder of no system: Build makes its query in the entity manager it is given.</summary>
+        public EntityQueryBuilder(Unity.Collections.Allocator allocator) { }
 
         public EntityQueryBuilder With(EntityQuery query) { m_Query = query; return this; }
         public EntityQueryBuilder WithEntityQueryOptions(EntityQueryOptions options) { m_Options = options; return this; }
@@ -79,6 +89,7 @@ namespace Unity.Entities
         public EntityQueryBuilder WithNone<T1, T2>() { m_None.Add(typeof(T1)); m_None.Add(typeof(T2)); return this; }
         public EntityQueryBuilder WithNone<T1, T2, T3>() { m_None.Add(typeof(T1)); m_None.Add(typeof(T2)); m_None.Add(typeof(T3)); return this; }
 
+        public EntityQuery Build(EntityManager entityManager) { return m_Query ?? entityManager.CreateEntityQuery(Desc(new List<ComponentType>())); }
         public EntityQuery ToEntityQuery() { return m_Query ?? m_System.GetEntityQuery(Desc(new List<ComponentType>())); }
 
         EntityQueryDesc Desc(List<ComponentType> fromLambda)
@@ -88,56 +99,56 @@ namespace Unity.Entities
             return new EntityQueryDesc { All = all.ToArray(), Any = m_Any.ToArray(), None = m_None.ToArray(), Options = m_Options };
         }
 
-        public void ForEach<T0>(F_V<T0> action) { Run(action); }
-        public void ForEach<T0>(F_R<T0> action) { Run(action); }
-        public void ForEach<T0>(F_I<T0> action) { Run(action); }
-        public void ForEach<T0, T1>(F_VV<T0, T1> action) { Run(action); }
-        public void ForEach<T0, T1>(F_VR<T0, T1> action) { Run(action); }
-        public void ForEach<T0, T1>(F_VI<T0, T1> action) { Run(action); }
-        public void ForEach<T0, T1>(F_RV<T0, T1> action) { Run(action); }
-        public void ForEach<T0, T1>(F_RR<T0, T1> action) { Run(action); }
-        public void ForEach<T0, T1>(F_RI<T0, T1> action) { Run(action); }
-        public void ForEach<T0, T1>(F_IV<T0, T1> action) { Run(action); }
-        public void ForEach<T0, T1>(F_IR<T0, T1> action) { Run(action); }
-        public void ForEach<T0, T1>(F_II<T0, T1> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_VVV<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_VVR<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_VVI<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_VRV<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_VRR<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_VRI<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_VIV<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_VIR<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_VII<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_RVV<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_RVR<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_RVI<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_RRV<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_RRR<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_RRI<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_RIV<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_RIR<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_RII<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_IVV<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_IVR<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_IVI<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_IRV<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_IRR<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_IRI<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_IIV<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_IIR<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2>(F_III<T0, T1, T2> action) { Run(action); }
-        public void ForEach<T0, T1, T2, T3>(F_RIII<T0, T1, T2, T3> action) { Run(action); }
-        public void ForEach<T0, T1, T2, T3>(F_RRRR<T0, T1, T2, T3> action) { Run(action); }
-        public void ForEach<T0, T1, T2, T3, T4>(F_VRRRR<T0, T1, T2, T3, T4> action) { Run(action); }
-        public void ForEach<T0, T1, T2, T3>(F_VVRR<T0, T1, T2, T3> action) { Run(action); }
-        public void ForEach<T0, T1, T2, T3>(F_VRRR<T0, T1, T2, T3> action) { Run(action); }
-        public void ForEach<T0, T1, T2, T3, T4>(F_VVRRR<T0, T1, T2, T3, T4> action) { Run(action); }
-        public void ForEach<T0, T1, T2, T3>(F_VVVV<T0, T1, T2, T3> action) { Run(action); }
-        public void ForEach<T0, T1, T2, T3, T4, T5>(F_VRRRRR<T0, T1, T2, T3, T4, T5> action) { Run(action); }
-        public void ForEach<T0, T1, T2, T3, T4, T5>(F_VVRRRR<T0, T1, T2, T3, T4, T5> action) { Run(action); }
+        public ForEachRun ForEach<T0>(F_V<T0> action) { return Run(action); }
+        public ForEachRun ForEach<T0>(F_R<T0> action) { return Run(action); }
+        public ForEachRun ForEach<T0>(F_I<T0> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1>(F_VV<T0, T1> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1>(F_VR<T0, T1> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1>(F_VI<T0, T1> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1>(F_RV<T0, T1> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1>(F_RR<T0, T1> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1>(F_RI<T0, T1> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1>(F_IV<T0, T1> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1>(F_IR<T0, T1> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1>(F_II<T0, T1> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_VVV<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_VVR<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_VVI<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_VRV<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_VRR<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_VRI<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_VIV<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_VIR<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_VII<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_RVV<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_RVR<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_RVI<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_RRV<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_RRR<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_RRI<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_RIV<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_RIR<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_RII<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_IVV<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_IVR<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_IVI<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_IRV<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_IRR<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_IRI<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_IIV<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_IIR<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2>(F_III<T0, T1, T2> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2, T3>(F_RIII<T0, T1, T2, T3> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2, T3>(F_RRRR<T0, T1, T2, T3> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2, T3, T4>(F_VRRRR<T0, T1, T2, T3, T4> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2, T3>(F_VVRR<T0, T1, T2, T3> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2, T3>(F_VRRR<T0, T1, T2, T3> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2, T3, T4>(F_VVRRR<T0, T1, T2, T3, T4> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2, T3>(F_VVVV<T0, T1, T2, T3> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2, T3, T4, T5>(F_VRRRRR<T0, T1, T2, T3, T4, T5> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2, T3, T4, T5>(F_VVRRRR<T0, T1, T2, T3, T4, T5> action) { return Run(action); }
 
-        void Run(Delegate action)
+        ForEachRun Run(Delegate action)
         {
             ParameterInfo[] ps = action.Method.GetParameters();
             Type[] types = new Type[ps.Length];
@@ -173,6 +184,7 @@ namespace Unity.Entities
                     if (ps[i].ParameterType.IsByRef && !ps[i].IsIn && types[i].IsValueType && types[i] != typeof(Entity) && store.Record(e) != null && store.Record(e).Components.ContainsKey(types[i]))
                         store.Set(e, types[i], args[i]);
             }
+            return new ForEachRun();
         }
 
         static object FindObject(EntityStore store, Entity e, Type t)

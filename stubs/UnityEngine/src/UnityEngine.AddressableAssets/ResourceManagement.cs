@@ -36,7 +36,7 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         public Task<TObject> Task { get { return System.Threading.Tasks.Task.FromResult(Result); } }
         public bool IsValid() { return m_Op != null && !m_Op.Released; }
         public TObject WaitForCompletion() { return Result; }
-        internal void Release() { if (m_Op != null) m_Op.Released = true; }
+        public void Release() { if (m_Op != null) m_Op.Released = true; }
 
         /// <summary>The operation is already complete, so a handler is called as it is added.</summary>
         public event Action<AsyncOperationHandle<TObject>> Completed { add { value(this); } remove { } }
@@ -65,6 +65,7 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         public bool IsValid() { return m_Op != null && !m_Op.Released; }
         public object WaitForCompletion() { return Result; }
         public AsyncOperationHandle<T> Convert<T>() { return new AsyncOperationHandle<T>(m_Op); }
+        public void Release() { if (m_Op != null) m_Op.Released = true; }
         public event Action<AsyncOperationHandle> Completed { add { value(this); } remove { } }
         public event Action<AsyncOperationHandle> Destroyed { add { } remove { } }
         public bool Equals(AsyncOperationHandle other) { return m_Op == other.m_Op; }

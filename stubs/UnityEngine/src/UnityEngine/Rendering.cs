@@ -130,6 +130,7 @@ namespace UnityEngine
         public float innerSpotAngle { get; set; } = 21.8f;
         public LightShadows shadows { get; set; }
         public float shadowStrength { get; set; } = 1f;
+        public float shadowBias { get; set; } = 0.05f;
         public float bounceIntensity { get; set; } = 1f;
         public int cullingMask { get; set; } = -1;
         public float colorTemperature { get; set; } = 6570f;
@@ -430,13 +431,17 @@ namespace UnityEngine
     }
 
     [Serializable]
-    public class LOD { public float screenRelativeTransitionHeight; public Renderer[] renderers; public LOD(float screenRelativeTransitionHeight, Renderer[] renderers) { this.screenRelativeTransitionHeight = screenRelativeTransitionHeight; this.renderers = renderers; } }
+    public enum LODFadeMode { None, CrossFade, SpeedTree }
+    public class LOD { public float screenRelativeTransitionHeight; public float fadeTransitionWidth; public Renderer[] renderers; public LOD(float screenRelativeTransitionHeight, Renderer[] renderers) { this.screenRelativeTransitionHeight = screenRelativeTransitionHeight; this.renderers = renderers; } }
     public class LODGroup : Component
     {
         LOD[] m_Lods = new LOD[0];
         public bool enabled { get; set; } = true;
         public int lodCount { get { return m_Lods.Length; } }
         public float size { get; set; } = 1f;
+        public Vector3 localReferencePoint { get; set; }
+        public LODFadeMode fadeMode { get; set; }
+        public bool animateCrossFading { get; set; }
         public LOD[] GetLODs() { return (LOD[])m_Lods.Clone(); }
         public void SetLODs(LOD[] lods) { m_Lods = (LOD[])lods.Clone(); }
         public void ForceLOD(int index) { }

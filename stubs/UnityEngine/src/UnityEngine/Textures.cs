@@ -21,6 +21,7 @@ namespace UnityEngine
         public Texture2D() : this(1, 1) { }
         public Texture2D(int width, int height) { this.width = width; this.height = height; m_Pixels = new Color[width * height]; }
         public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain) : this(width, height) { format = textureFormat; }
+        public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain, bool linear) : this(width, height, textureFormat, mipChain) { }
         public TextureFormat format { get; private set; } = TextureFormat.RGBA32;
         public static Texture2D whiteTexture { get { Texture2D t = new Texture2D(4, 4); for (int i = 0; i < 16; i++) t.m_Pixels[i] = Color.white; return t; } }
         public static Texture2D blackTexture { get { Texture2D t = new Texture2D(4, 4); for (int i = 0; i < 16; i++) t.m_Pixels[i] = Color.black; return t; } }
