@@ -1,10 +1,7 @@
 using static Unity.Mathematics.math;
 using Unity.Entities;
 using UnityEngine;
-using static SELRENEX.Unity.Game.SELRENEXExtentions;
-using Carbon.Core.Mathematics;
 using Unity.Collections;
-using SELRENEX.Unity.Game.ProfilerMarker;
 using Unity.Burst;
 using Unity.Jobs;
 using Unity.Profiling;

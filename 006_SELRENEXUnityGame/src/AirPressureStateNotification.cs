@@ -13,5 +13,10 @@ namespace SELRENEX.Unity.Game {
     {
         public AirPressureState CurrentState;
         public PreviousAirPressureState PreviousState;
+        /// <summary>
+        /// The state the room changed to, and the room itself, as the queue writes them.
+        /// </summary>
+        public RoomPressurization AirPressureState;
+        public Entity Item;
     }
 }

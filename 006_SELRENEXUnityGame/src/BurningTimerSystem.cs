@@ -37,10 +37,10 @@ namespace SELRENEX.Unity.Game
 			TickTimer<BurningTimerComponent>(mBurningTimersQuery, OnBurnComplete, OnBurnTick);
 		}
 
-		public void OnBurnComplete(Entity entity) => mOnBurnComplete(entity);
+		public void OnBurnComplete(Entity entity) => mOnBurnComplete?.Invoke(entity);
 		/// <summary>
-		/// Throws if the delegate is unassigned; the float is the remaining timer value.
+		/// Nothing happens while the delegate is unassigned; the float is the remaining timer value.
 		/// </summary>
-		public void OnBurnTick(Entity entity, float burnCompletion) => mOnBurnTick(entity, burnCompletion);
+		public void OnBurnTick(Entity entity, float burnCompletion) => mOnBurnTick?.Invoke(entity, burnCompletion);
 	}
 }

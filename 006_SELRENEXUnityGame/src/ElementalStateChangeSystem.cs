@@ -4,7 +4,6 @@ using Unity.Entities;
 using Unity.Mathematics;
 using Unity.Profiling;
 using UnityEngine;
-using SELRENEX.Core.Math;
 
 namespace SELRENEX.Unity.Game
 {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Unity.Entities;
 
 namespace SELRENEX.Unity.Game
@@ -8,5 +9,57 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public abstract class ElementalSystemBase : ComponentSystem
     {
+        /// <summary>
+        /// Builds a query from the parameters of a ForEach lambda: each one is a required component,
+        /// written when passed by ref, read when passed by in.
+        /// </summary>
+        public class QueryBuilder
+        {
+            readonly ElementalSystemBase mSystem;
+            readonly List<ComponentType> mAll = new List<ComponentType>(), mNone = new List<ComponentType>();
+            readonly List<System.Action<EntityQuery>> mFilters = new List<System.Action<EntityQuery>>();
+
+            public QueryBuilder(ElementalSystemBase system) { mSystem = system; }
+
+            QueryBuilder Written<T>() { mAll.Add(ComponentType.ReadWrite<T>()); mSystem.mWrittenTypes.Add(ComponentType.ReadWrite<T>()); return this; }
+            QueryBuilder Read<T>() { mAll.Add(ComponentType.ReadOnly<T>()); return this; }
+
+            public QueryBuilder ForEach<T0>(F_R<T0> action) => Written<T0>();
+            public QueryBuilder ForEach<T0>(F_I<T0> action) => Read<T0>();
+            public QueryBuilder ForEach<T0, T1>(F_RI<T0, T1> action) => Written<T0>().Read<T1>();
+            public QueryBuilder ForEach<T0, T1>(F_II<T0, T1> action) => Read<T0>().Read<T1>();
+
+            public QueryBuilder WithName(string name) => this;
+            public QueryBuilder WithoutBurst() => this;
+            public QueryBuilder WithNone<T>() { mNone.Add(ComponentType.ReadOnly<T>()); return this; }
+            public QueryBuilder WithSharedComponentFilter<T>(T filter) where T : struct, ISharedComponentData
+            {
+                mAll.Add(ComponentType.ReadOnly<T>());
+                mFilters.Add(query => query.SetSharedComponentFilter(filter));
+                return this;
+            }
+
+            public EntityQuery Build(ComponentSystemBase system)
+            {
+                EntityQuery query = system.GetEntityQuery(new EntityQueryDesc { All = mAll.ToArray(), None = mNone.ToArray() });
+                foreach (System.Action<EntityQuery> filter in mFilters) filter(query);
+                return query;
+            }
+        }
+
+        /// <summary>
+        /// The components that this system's built queries write; DeferComponentRemoval(entity)
+        /// removes these.
+        /// </summary>
+        public readonly List<ComponentType> mWrittenTypes = new List<ComponentType>();
+
+        public QueryBuilder GetOrCreateQueryBuilder() => new QueryBuilder(this);
+
+        /// <summary>
+        /// Removes the written components from the entity once this update has finished.
+        /// </summary>
+        public void DeferComponentRemoval(Entity entity) => DeferComponentRemoval(entity, new ComponentTypes(mWrittenTypes.ToArray()));
+
+        public void DeferComponentRemoval(Entity entity, ComponentTypes types) => PostUpdateCommands.RemoveComponent(entity, types);
     }
 }

@@ -17,8 +17,8 @@ namespace SELRENEX.Unity.Game
             {
                 // Clamping makes the zero test exact, e.g. 0.01 left with 0.016 elapsed gives 0
                 // rather than a negative value.
-                timer.mTimer = math.max(timer.mTimer - Time.DeltaTime, 0);
-                if(timer.mTimer == 0)
+                timer.Time = math.max(timer.Time - Time.DeltaTime, 0);
+                if(timer.Time == 0)
                 {
                     // Removal is deferred so the ForEach iteration is not invalidated; the entity
                     // still holds the timer when onComplete runs.
@@ -27,7 +27,7 @@ namespace SELRENEX.Unity.Game
                 }
                 else
                 {
-                    onTick?.Invoke(e, timer.mTimer);
+                    onTick?.Invoke(e, timer.Time);
                 }
             }).WithoutBurst().Run();
         }

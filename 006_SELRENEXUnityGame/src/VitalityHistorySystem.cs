@@ -37,11 +37,24 @@ namespace SELRENEX.Unity.Game
         
         public override void OnCreate()
         {
+            mVitalityQuery = GetEntityQuery( ComponentType.ReadOnly< TCurrentComponent >(), ComponentType.ReadOnly< TPreviousComponent >() );
+            mEntityCommandBufferSystem = World.GetOrCreateSystem< TEntityCommandBufferSystem >();
         }
 
         public override JobHandle OnUpdate( JobHandle dependsOn )
         {
-            return default ;
+            k_ProfileStoreHistory.Begin();
+            StoreVitalityHistoryJob job = new StoreVitalityHistoryJob
+            {
+                EntityType = GetEntityTypeHandle(),
+                CurrentTypeRO = GetComponentTypeHandle< TCurrentComponent >( true ),
+                PreviousTypeRO = GetComponentTypeHandle< TPreviousComponent >( true ),
+                CommandBuffer = mEntityCommandBufferSystem.CreateCommandBuffer().AsParallelWriter(),
+            };
+            JobHandle jobHandle = job.ScheduleParallel( mVitalityQuery, dependsOn );
+            mEntityCommandBufferSystem.AddJobHandleForProducer( jobHandle );
+            k_ProfileStoreHistory.End();
+            return jobHandle;
         }
 
         /// <summary>
@@ -68,6 +81,20 @@ namespace SELRENEX.Unity.Game
             
             public void Execute( ArchetypeChunk chunk, Int32 chunkIndex, Int32 firstEntityIndex )
             {
+                NativeArray< Entity > entities = chunk.GetNativeArray( EntityType );
+                NativeArray< TCurrentComponent > currents = chunk.GetNativeArray( CurrentTypeRO );
+                NativeArray< TPreviousComponent > previouses = chunk.GetNativeArray( PreviousTypeRO );
+                for ( int i = 0; i < chunk.Count; ++i )
+                {
+                    TCurrentComponent current = currents[ i ];
+                    TPreviousComponent previous = previouses[ i ];
+                    if ( previous.Value.Equals( current.Value ) && previous.ValueMin.Equals( current.ValueMin ) && previous.ValueMax.Equals( current.ValueMax ) )
+                        continue;
+                    previous.Value = current.Value;
+                    previous.ValueMin = current.ValueMin;
+                    previous.ValueMax = current.ValueMax;
+                    CommandBuffer.SetComponent( chunkIndex, entities[ i ], previous );
+                }
             }
 
         }

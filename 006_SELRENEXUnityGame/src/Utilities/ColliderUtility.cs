@@ -53,6 +53,10 @@ namespace SELRENEX.Unity.Game.Utilities
 		UIHistorySystemsB,
 		ObjectOutline,
 		PlayableArea,
+		HealthHistory,
+		OxygenHistory,
+		SuitHistory,
+		ObjectIntegrityHistory,
 		Num
 	}
 
