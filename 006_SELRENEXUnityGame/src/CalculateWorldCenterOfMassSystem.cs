@@ -55,7 +55,7 @@ namespace SELRENEX.Unity.Game
           LocalCenterOfMass localCenterOfMass = LocalCenterOfMasses[i];
           WorldCenterOfMass worldCenterOfMass = WorldCenterOfMasses[i];
 
-          worldCenterOfMass.Value = mul( localToWorld, new float4( localCenterOfMass.mCenterOfMass, 1.0f ) );
+          worldCenterOfMass.Value = mul( localToWorld, new float4( localCenterOfMass.Value, 1.0f ) ).xyz;
 
           WorldCenterOfMasses[i] = worldCenterOfMass;
         }

@@ -14,16 +14,16 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public CutGradeColorData m_Data;
 
         /// <summary>
-        /// Colors the first `level` images in <see cref="m_CutLevels"/> with the according <see cref="CutGradeColorData.CuttingData.m_CutGradeColor"/>
+        /// Colors the first `level` images in <see cref="m_CutLevels"/> with the according <see cref="CutGradeColorData.ColorListEntry.Color"/>
         /// </summary>
         /// <param name="level"></param>
         public void SetActiveCutLevels(int level)
         {
             for (int i = 0; i < m_CutLevels.Count; i++)
             {
-                // Level indexes CutInfo directly, so it must stay within that list's bounds,
+                // Level indexes m_LevelColorDataList directly, so it must stay within that list's bounds,
                 // including 0 from Toggle. All active images take the colour of the current level.
-                Color colorActive = m_Data.CutInfo[level].m_CutGradeColor;
+                Color colorActive = m_Data.m_LevelColorDataList[level].Color;
                 // Color takes 0 to 1 channels, so 255 is clamped and the result is white at half
                 // alpha.
                 Color colorInactive = new Color(255, 255, 255, 0.5f);

@@ -7,22 +7,21 @@ namespace SELRENEX.Unity.Game
         public DurabilityComponent ModifiedDurabilityComponent { get; set; }
 
         /// <summary>
-        /// Wraps the changed component by reference, so listeners see its current state, not a
-        /// snapshot.
+        /// Holds a copy of the changed component as it was when the event was made.
         /// </summary>
         public static DurabilityModifiedEvent GetEvent(DurabilityComponent modifiedDurabilityComponent)
         {
-            var evt = GlobalPool.Get<DurabilityModifiedEvent>();
+            var evt = Get();
             evt.ModifiedDurabilityComponent = modifiedDurabilityComponent;
             return evt;
         }
 
         /// <summary>
-        /// Drops the component reference so the pool does not hold onto a destroyed component.
+        /// Clears the component so a reused event carries no earlier data.
         /// </summary>
         public override void OnEventReleased()
         {
-            ModifiedDurabilityComponent = null;
+            ModifiedDurabilityComponent = default;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static DurabilityRangeChangedEvent GetEvent(ToolType toolType, bool flashUI, float min, float max)
         {
-            var evt = _Pool.Allocate();
+            var evt = Get();
             evt.ToolType = toolType;
             evt.FlashUI = flashUI;
             evt.Min = min;
@@ -30,7 +30,7 @@ namespace SELRENEX.Unity.Game
 
         public override void OnEventReleased()
         {
-            _Pool.Release(this);
+            base.OnEventReleased();
         }
     }
 }

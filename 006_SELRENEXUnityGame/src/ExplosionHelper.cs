@@ -38,7 +38,7 @@ namespace SELRENEX.Unity.Game
             {
                 return Mathf.Lerp(Damage, 0, Mathf.Clamp01(distToTarget / Radius));
             }
-            else if (DamageFalloffType == FalloffType.Curve)
+            else if (DamageFalloffType == FalloffType.UseCurve)
             {
                 // The curve is sampled on 0 to 1 over the radius.
                 return Damage * DamageFalloffCurve.Evaluate( Mathf.Clamp01(distToTarget / Radius));

@@ -15,7 +15,7 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public Vector3 m_Velocity = Vector3.up;
         [SerializeField] public Space m_TransformSpace = Space.Self;
         [SerializeField] public bool m_IgnoreMass = false;
-        [SerializeField] public RangeDefinition m_AffectedMassRange = new RangeDefinition(0.0, 10000.0);
+        [SerializeField] public RangeDefinition m_AffectedMassRange = new RangeDefinition(0f, 10000f);
         [SerializeField] public LayerMask m_AffectedLayers = -1;
         public List<Rigidbody> mAffectedRigidbodies = new List<Rigidbody>();
 

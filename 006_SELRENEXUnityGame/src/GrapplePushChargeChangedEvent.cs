@@ -14,7 +14,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static GrapplePushChargeChangedEvent GetEvent(float value, float maxValue, float percent)
         {
-            var evt = GlobalPool.Get<GrapplePushChargeChangedEvent>();
+            var evt = Get();
             evt.Value = value;
             evt.MaxValue = maxValue;
             evt.Percent = percent;

@@ -11,6 +11,6 @@ namespace SELRENEX.Unity.Game
         /// A part carries the element only when it is elemental and its flow is switched on; either
         /// flag false stops it.
         /// </summary>
-        public bool IsFlowing => IsElemental.Value && ElementFlowEnabled.Value;
+        public bool IsFlowing => IsElemental && ElementFlowEnabled;
     }
 }

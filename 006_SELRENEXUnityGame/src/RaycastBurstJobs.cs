@@ -7,7 +7,6 @@ using Unity.Mathematics;
 
 using UnityEngine;
 
-using Debug = SELRENEX.Core.Utility.Debug;
 
 namespace SELRENEX.Unity.Game
 {

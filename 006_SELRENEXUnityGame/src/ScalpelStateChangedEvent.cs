@@ -11,7 +11,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static ScalpelStateChangedEvent GetEvent(CuttingState state)
         {
-            var evt = GlobalPool.Get<ScalpelStateChangedEvent>();
+            var evt = Get();
             evt.State = state;
             return evt;
         }

@@ -11,7 +11,7 @@ namespace SELRENEX.Unity.Game
 	/// </summary>
 	public static class UnityExtensions
 	{
-		static readonly ConditionalWeakTable<World, Dictionary<Type, object>> sWorldServices = new ConditionalWeakTable<World, Dictionary<Type, object>>();
+		static readonly ConditionalWeakTable<global::Unity.Entities.World, Dictionary<Type, object>> sWorldServices = new ConditionalWeakTable<global::Unity.Entities.World, Dictionary<Type, object>>();
 
 		/// <summary>
 		/// Gives the world's one instance of a service, made on first use.

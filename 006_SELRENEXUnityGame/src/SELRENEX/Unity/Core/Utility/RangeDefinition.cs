@@ -46,6 +46,8 @@ namespace SELRENEX.Unity.Core.Utility
         public float Bound(float value) => m_Type == RangeType.NotUsed ? value : Clamp(value);
 
         public float Clamp(float value) => Mathf.Clamp(value, m_Min, m_Max);
+
+        public bool Contains(float value) => m_Type == RangeType.NotUsed || (value >= m_Min && value <= m_Max);
     }
 
     public interface IRangeDefinition
