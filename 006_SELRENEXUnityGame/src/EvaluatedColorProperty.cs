@@ -14,5 +14,11 @@ namespace SELRENEX.Unity.Game {
     {
         public int PropertyID;
         public Color Value;
+
+        public EvaluatedColorProperty(ShaderPropertyAsset shaderProperty, Color value)
+        {
+            PropertyID = shaderProperty != null ? shaderProperty.PropertyID : 0;
+            Value = value;
+        }
     }
 }

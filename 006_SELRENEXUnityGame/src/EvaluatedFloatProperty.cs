@@ -14,5 +14,11 @@ namespace SELRENEX.Unity.Game {
     {
         public int PropertyID;
         public float Value;
+
+        public EvaluatedFloatProperty(ShaderPropertyAsset shaderProperty, float value)
+        {
+            PropertyID = shaderProperty != null ? shaderProperty.PropertyID : 0;
+            Value = value;
+        }
     }
 }

@@ -16,5 +16,13 @@ namespace SELRENEX.Unity.Game {
         public Texture Value;
         public Vector2 Tiling;
         public Vector2 Offset;
+
+        public EvaluatedTextureProperty(ShaderPropertyAsset shaderProperty, Texture value)
+        {
+            PropertyID = shaderProperty != null ? shaderProperty.PropertyID : 0;
+            Value = value;
+            Tiling = default;
+            Offset = default;
+        }
     }
 }

@@ -14,5 +14,11 @@ namespace SELRENEX.Unity.Game {
     {
         public int PropertyID;
         public Vector4 Value;
+
+        public EvaluatedVectorProperty(ShaderPropertyAsset shaderProperty, Vector4 value)
+        {
+            PropertyID = shaderProperty != null ? shaderProperty.PropertyID : 0;
+            Value = value;
+        }
     }
 }

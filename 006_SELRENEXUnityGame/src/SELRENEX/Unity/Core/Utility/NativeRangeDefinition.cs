@@ -1,0 +1,27 @@
+using System;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Core.Utility
+{
+    /// <summary>
+    /// A float range from Minimum to Maximum held by value, so that jobs and ECS components can
+    /// carry it.
+    /// </summary>
+    [Serializable]
+    public struct NativeRangeDefinition : IRangeDefinition
+    {
+        [SerializeField] public float Minimum;
+        [SerializeField] public float Maximum;
+
+        public float Min => Minimum;
+        public float Max => Maximum;
+
+        /// <summary>
+        /// A number drawn evenly between Minimum and Maximum from the given generator.
+        /// </summary>
+        public double RandomNumber(System.Random rand)
+        {
+            return Minimum + rand.NextDouble() * (Maximum - Minimum);
+        }
+    }
+}
