@@ -1,7 +1,7 @@
 namespace SELRENEX.Unity.Game
 {
     using Carbon.Core.Events;
-    using Unity.Entities;
+    using global::Unity.Entities;
     public class ObjectiveCompletedEvent : SynchronousEvent<ObjectiveCompletedEvent>
     {
         /// <summary>
