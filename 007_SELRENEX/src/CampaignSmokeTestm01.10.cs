@@ -6,13 +6,8 @@ using SELRENEX.Core.Data;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Game;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using uScript;
-using uScriptAction;
-using uScriptConditional;
 using UnityEngine;
 
 public partial class CampaignSmokeTestm01 : uScriptLogic

@@ -2,7 +2,6 @@ using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 using System.Xml.Schema;
 using CinemaDirector;

@@ -2,20 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Fabric;
-using SELRENEX.Core.GameData;
-using SELRENEX.Core.Composition;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Entities;
-using SELRENEX.Core.Railroads;
-using SELRENEX.Unity.AssetManagement;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.AssetManagement;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core;
-using SELRENEX.Core.ComponentModel.Messages;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Actions;
-using SELRENEX.Core.Systems.Spawning;
 
 public partial class CampaignSmokeTestm01 : uScriptLogic
 {

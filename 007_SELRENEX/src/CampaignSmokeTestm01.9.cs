@@ -4,7 +4,6 @@ using Fabric;
 using SELRENEX.Core;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 
 public partial class CampaignSmokeTestm01 : uScriptLogic {

@@ -3,7 +3,6 @@ using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Core;
 using SELRENEX.Game;

@@ -2,16 +2,10 @@ using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Scripting;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Input;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
-using uScript;
-using uScriptAction;
-using uScriptCondition;
 using UnityEngine;
 
 public partial class M01_Core : uScriptLogic

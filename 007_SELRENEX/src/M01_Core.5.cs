@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Remoting.Lifetime;
 using System.Runtime.InteropServices;
 
 using Random = System.Random;

@@ -9,7 +9,6 @@ using SELRENEX.Game.Data;
 using SELRENEX.Core.Data;
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 

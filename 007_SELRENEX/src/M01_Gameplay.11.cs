@@ -6,7 +6,6 @@ using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using System.Linq;
 
 public partial class M01_Gameplay : uScriptLogic

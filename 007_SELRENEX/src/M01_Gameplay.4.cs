@@ -1,6 +1,5 @@
 using UnityEngine;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game.Data;

@@ -1,17 +1,10 @@
-using SELRENEX.Core.uScript;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.uScript;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Scripting;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.uScript.Components;
-using SELRENEX.Unity.Game.uScript.Attributes;
-using SELRENEX.Game.Scripting.Data;
 using UnityEngine;
 using UFE = uScriptRuntime.uScriptFilterExtensions;
 using UScriptActExtensions = uScriptRuntime.uScriptActExtensions;

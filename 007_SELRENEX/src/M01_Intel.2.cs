@@ -1,17 +1,10 @@
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Strategy;
 using System;
 using UnityEngine;
-using Selrenex.StrategyCommand;
-using SELRENEX.Core.Data.Strategy;
-using SELRENEX.Unity.Game.Events.Data;
-using SELRENEX.Unity.Game.Data.InterfaceState;
 using SELRENEX.Unity.Game.UI;
-using SELRENEX.Unity.Game.SpriteAtlas;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Game.Strategy.Data;
 
 public partial class M01_Intel : uScriptLogic
 {

@@ -1,7 +1,3 @@
-using SELRENEX.Unity.Game.uScript.Nodes;
-using SELRENEX.Unity.Game.uScript.Events;
-using SELRENEX.Unity.Game.uScript.Data;
-using SELRENEX.Unity.Game.uScript.Components;
 using UnityEngine;
 using Events = SELRENEX.Unity.Game.uScript.Events;
 

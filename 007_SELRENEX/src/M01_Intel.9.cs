@@ -3,7 +3,6 @@ using System.Linq;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Game;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Core;

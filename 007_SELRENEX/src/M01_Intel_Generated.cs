@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Core;
 using SELRENEX.Game;

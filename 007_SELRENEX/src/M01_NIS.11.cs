@@ -2,8 +2,6 @@ using System;
 using SELRENEX.Core.ComponentModel;
 using UnityEngine;
 using SELRENEX.Game.Simulation;
-using SELRENEX.Core.Utilities;
-using SELRENEX.Core.Simulation;
 
 public partial class M01_NIS : uScriptLogic
 {

@@ -10,7 +10,6 @@ using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 #pragma warning disable 0162
 #pragma warning disable 0219
 #pragma warning disable 0429

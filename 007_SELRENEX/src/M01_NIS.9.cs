@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using SELRENEX.Game.Data;
 using SELRENEX.Game;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core;

@@ -9,14 +9,9 @@ using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Game.Data.Scripting;
-using SELRENEX.Game.Entities;
 using SELRENEX.Game.Simulation;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Data.Queries;
-using SELRENEX.Unity.Game.Entities;
 using SELRENEX.Unity.Game.Events;
-using SELRENEX.Unity.Game.Rendering;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Unity.Game;
 

@@ -3,14 +3,10 @@ using SELRENEX;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.XmlPersistance;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Core.Rendering;
-using SELRENEX.Unity.Curves;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Components;
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.UI;
 
 public partial class M01_NIS : uScriptLogic

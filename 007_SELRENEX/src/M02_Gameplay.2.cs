@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Core;
 using SELRENEX.Game;

@@ -3,7 +3,6 @@ using UnityEngine;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core;
 using Fabric;
-using Dialog;
 using GameController = SELRENEX.Unity.Game.GameController;
 using MissionState = SELRENEX.Game.Data.MissionState;
 

@@ -1,16 +1,10 @@
 using System;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.ComponentModel.VO;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.Serialization;
-using SELRENEX.Game.MicroLockouts;
-using SELRENEX.Game.World;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.AI;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.MicroLockouts;
-using SELRENEX.Unity.Game.VO;
 using UnityEngine;
 
 public partial class M02_Gameplay2 : uScriptLogic

@@ -8,8 +8,6 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using Fabric;
 using UnityEngine;
-using SELRENEX.Unity.Core.Data;
-using uScript;
 
 
 public partial class M02_Gameplay2 : uScriptLogic

@@ -1,20 +1,13 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Configuration;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Diagnostics;
-using SELRENEX.Core.Logging;
-using SELRENEX.Core.Math;
-using SELRENEX.Core.ResourceManagement;
 using SELRENEX.Core.Serialization;
 using SELRENEX.Game;
-using SELRENEX.Game.Configuration;
 using SELRENEX.Game.Data;
 using CinemaDirector;
 public partial class M02_Gameplay2 : uScriptLogic

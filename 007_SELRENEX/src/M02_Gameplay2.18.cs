@@ -6,23 +6,10 @@ using SELRENEX.Core.ComponentModel;
 using Entity = SELRENEX.Core.ComponentModel.Entity;
 using Component = SELRENEX.Core.ComponentModel.Component;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Util;
-using SELRENEX.Core.CinemaExtensions;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.UnityGame;
-using SELRENEX.Unity.Core.Audio;
 using SELRENEX.Game.Data;
-using UnityExtensions;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game;
-using SELRENEX.Game.Modules;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Modules;
-using SELRENEX.Unity.Game.UnityGame;
-using SELRENEX.Unity.Game.Components;
-using SELRENEX.Unity.Game.UnityGame.Rendering;
-using SELRENEX.Unity.Game.UnityGame.Rendering.GeneratedMesh;
-using SELRENEX.Unity.Game.UnityGame.Networking;
 
   public partial class M02_Gameplay2 : uScriptLogic
   {

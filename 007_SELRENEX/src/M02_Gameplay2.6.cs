@@ -5,7 +5,6 @@ using Fabric;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;
 

@@ -1,7 +1,6 @@
 using Fabric;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using UnityEngine;
 
 

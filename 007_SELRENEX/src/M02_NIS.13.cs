@@ -8,7 +8,6 @@ using UnityEngine.UI;
 using SELRENEX.Game.Data;
 using SELRENEX.Core;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Data.WinSetup;
 using CinemaDirector;
 public partial class M02_NIS : uScriptLogic
 {

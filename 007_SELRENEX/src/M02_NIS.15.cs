@@ -7,7 +7,6 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX;
 using CinemaDirector;
 using Fabric;
-using SELRENEX.Unity.Core.Data;
 using System.Linq;
 using UnityEngine;
 

@@ -2,16 +2,9 @@ using System.Collections.Generic;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Core.Simulation.Features;
-using SELRENEX.Core.Simulation.Simulators;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Input;
-using SELRENEX.Unity.Core.Attributes;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Core.Event;
-using SELRENEX.Core.Event.Data;
 using CinemaDirector;
-using uScriptConditional;
 
 public partial class M02_NIS : uScriptLogic
 {

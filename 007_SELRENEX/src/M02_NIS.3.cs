@@ -4,8 +4,6 @@ using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
-using uScript;
-using uScriptLib;
 using UnityEngine;
 using M = uScriptMacroLib;
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using SELRENEX;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core;

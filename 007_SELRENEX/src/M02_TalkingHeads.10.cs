@@ -2,7 +2,6 @@ using System;
 using SELRENEX.Unity.Game;
 using UnityEngine;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using Component = UnityEngine.Component;

@@ -2,24 +2,12 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.UI;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Core.Simulation.Commands;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Simulation;
-using SELRENEX.PlatformSupport;
 using SELRENEX.Core.Serialization;
-using SELRENEX.Unity.Game.Assets;
-using SELRENEX.Unity.Game.Assets.UI;
-using SELRENEX.Unity.Game.Bridge;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Data.Serialization.Save;
 using SELRENEX.Unity.Game.Events;
-using SELRENEX.Unity.Game.Platform;
 using SELRENEX.Unity.Game.UI;
-using SELRENEX.Unity.Game.UI.Theme;
-using SELRENEX.Unity.Game.UI.Library;
 
 
 public partial class M02_TalkingHeads : uScriptLogic

@@ -1,11 +1,8 @@
 using System;
 using UnityEngine;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Game.Data.Airsupport;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Game.Entitlement;
-using SELRENEX.Unity.Game.Data.Airsupport;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
 

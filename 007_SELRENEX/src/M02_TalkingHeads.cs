@@ -8,10 +8,8 @@ using Fabric;
 using SELRENEX.Game.Data;
 using UnityEngine.UI;
 using CinemaDirector;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.ComponentModel.Actions;
 
 [FriendlyName("M02_TalkingHeads", "")]
 [NodePath("Graphs")]

@@ -1,5 +1,4 @@
 #pragma warning disable 0108
-using CheckCustomWarnings;
 using UnityEngine;
 using Fabric;
 using System;
@@ -10,7 +9,6 @@ using SELRENEX.Game;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 
 
 

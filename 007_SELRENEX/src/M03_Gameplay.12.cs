@@ -8,8 +8,6 @@ using SELRENEX.Game.Data;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using SELRENEX.Game;
-using uScript;
-using uScriptConditional;
 
 public partial class M03_Gameplay : uScriptLogic
 {

@@ -6,7 +6,6 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 
 using UnityEngine;
 using Object = UnityEngine.Object;

@@ -1,15 +1,9 @@
 using UnityEngine;
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Game.ComponentModel;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Formations;
-using SELRENEX.Unity.Game.Missions;
-using SELRENEX.Unity.Core.ComponentModel;
-using SELRENEX.Unity.Core.Scenarios;
 using SELRENEX.Unity.Game.Scenarios;
-using uScript;
 
 public partial class M03_Gameplay : uScriptLogic
 {

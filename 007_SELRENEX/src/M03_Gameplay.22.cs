@@ -8,7 +8,6 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core;
 using SELRENEX.Game.Data;
 using SELRENEX.Game;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 using Component=SELRENEX.Core.ComponentModel.Component;
 using Entity=SELRENEX.Core.ComponentModel.Entity;

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Entity;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.ComponentModel.Obstruction;
 using Fabric;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.DesignTools;
 using System.Xml.Serialization;
 using SELRENEX.Core;
 

@@ -1,7 +1,6 @@
 using System;
 using SELRENEX.Core.Utility;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Core.Object;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.World;
 using Fabric;

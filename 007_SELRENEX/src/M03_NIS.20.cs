@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using SELRENEX.Unity.Core.Data;
-using UI;
 using UnityEngine;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
-using TransitionModule;
 using SELRENEX.Core;
 using SELRENEX.Game.Data;
 using SELRENEX.Game;

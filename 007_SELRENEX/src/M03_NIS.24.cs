@@ -1,7 +1,5 @@
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.PropertySystem;
-using SELRENEX.Fabric;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;

@@ -1,15 +1,7 @@
 using System.Xml.Serialization;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.DebugService;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Game;
-using SELRENEX.Unity.Core.ComponentModel;
-using SELRENEX.Unity.Core.Command;
-using SELRENEX.Unity.Core.Command.Debug;
-using SELRENEX.Unity.Core.Audio;
-using SELRENEX.Unity.Core.Game.Rendering;
-using SELRENEX.Unity.Core.Snapshots;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;

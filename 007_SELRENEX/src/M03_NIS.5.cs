@@ -6,7 +6,6 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Core;
 using SELRENEX.Game.Data;
 using UnityEngine;
-using Game;
 
 public partial class M03_NIS : uScriptLogic
 {

@@ -1,17 +1,11 @@
 #pragma warning disable 162, 219, 414                                                                                                                                                                              
 using SELRENEX.Game.Data;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Unity.Core.System;
-using SELRENEX.Unity.Core.Input;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.Simulation;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Rendering;
 using SELRENEX.Unity.Game.Events;
-using SELRENEX.Unity.Game.Data.Queries;
 using SELRENEX.Unity.Game.World.UserCamera;
-using SELRENEX.Unity.Game.Simulation.Formations;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

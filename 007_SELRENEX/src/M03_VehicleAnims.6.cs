@@ -1,27 +1,9 @@
 using System;
-using SELRENEX.Core.Animation;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Game.Animation;
-using SELRENEX.Game.Campaign;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Data.AI;
-using SELRENEX.Game.Data.Animation;
-using SELRENEX.Game.Data.Campaign;
-using SELRENEX.Game.Detect;
-using SELRENEX.Game.Environment;
-using SELRENEX.Game.GroundControl;
-using SELRENEX.Game.Logic;
-using SELRENEX.Game.Navigation;
-using SELRENEX.Game.Pattern;
-using SELRENEX.Game.Rendering;
-using SELRENEX.Game.Triggers;
-using SELRENEX.Unity.Core.Diagnostics;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.GroundControl;
-using SELRENEX.Unity.Game.Platforms;
 using SELRENEX.Unity.Game.UI;
-using SELRENEX.Unity.Triggers;
 using UnityEngine;
 
 public partial class M03_VehicleAnims : uScriptLogic {

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Debugging;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;

@@ -3,21 +3,16 @@ using System.Collections.Generic;
 
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Log;
-using SELRENEX.Core.NativeAPI;
 using SELRENEX.Core.Utility;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.UI;
 using SELRENEX.Unity.Core.Utility;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.ComponentModel;
 
 using System.Xml.Serialization;
-using SELRENEX.Unity.Core.Loader;
 using Fabric;
 using UnityEngine;
 using Action=System.Action;

@@ -2,12 +2,10 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-using ScriptHelpers;
 using Debug = UnityEngine.Debug;
 using SELRENEX.Unity;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.AI;
-using SELRENEX.Unity.GameData;
 
 using Fabric;
 using SELRENEX.Unity.Game.Scripting;

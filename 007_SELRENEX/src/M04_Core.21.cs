@@ -12,14 +12,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.UX;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core.Utility;
-using SELRENEX.Unity.Core.Sound;
-using SELRENEX.Unity.Ux;
-using uScriptQueue;
-using uScriptParticleSystem;
-using uScriptSentence;
 using System.Linq;
 
 

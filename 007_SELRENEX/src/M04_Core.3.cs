@@ -6,7 +6,6 @@ using CinemaDirector;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 using Fabric;
-using SELRENEX.Unity.Core.Data;
 
 
 public partial class M04_Core : uScriptLogic

@@ -1,17 +1,11 @@
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Utility;
 using SELRENEX.Game;
-using SELRENEX.Game.CommonActions;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Data.Actions;
-using SELRENEX.Game.Data.Maneuvers.Features;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Game.Data.Scripting;
-using SELRENEX.Game.Data.Triggers;
-using SELRENEX.Game.Scripting.Portraits;
 using SELRENEX.Game.Simulation;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;

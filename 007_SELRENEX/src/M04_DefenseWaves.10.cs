@@ -10,7 +10,6 @@ using Time = UnityEngine.Time;
 using SELRENEX.Unity.Game.Data;
 using TimeKeeper = SELRENEX.Unity.Game.TimeKeeper;
 using CheckPoint = SELRENEX.Unity.Game.CheckPoint;
-using SELRENEX.Unity.Core.Data;
 
 
 public partial class M04_DefenseWaves : uScriptLogic

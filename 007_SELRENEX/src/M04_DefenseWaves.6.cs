@@ -5,7 +5,6 @@ using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using Fabric;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 

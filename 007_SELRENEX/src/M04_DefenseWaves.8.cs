@@ -1,9 +1,7 @@
 using System;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Unity.Audio;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.CinemaDirector;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.UI;
 using Fabric;

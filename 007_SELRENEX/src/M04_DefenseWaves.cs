@@ -1,14 +1,12 @@
 using SELRENEX.Game.Data.Scripting;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.Scripting.NodeDefinitions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using SELRENEX.Unity.Core;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Game.Data;
 
 [System.Serializable]

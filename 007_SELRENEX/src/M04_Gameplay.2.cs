@@ -7,7 +7,6 @@ using SELRENEX.Unity.Game.Events;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Scripting;
 
 

@@ -11,7 +11,6 @@ using SELRENEX.Core;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 using CinemaDirector;
 using UnityEngine.SceneManagement;

@@ -6,7 +6,6 @@ using Object = UnityEngine.Object;
 using Debug = UnityEngine.Debug;
 using System.Diagnostics.CodeAnalysis;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 
 public partial class M04_Gameplay2 : uScriptLogic

@@ -9,9 +9,6 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Core.SimulationFramework;
-using SELRENEX.Core.SimulationFramework.Data;
-using SELRENEX.Core.SimulationFramework.ComponentModel;
 
 public partial class M04_Gameplay2 : uScriptLogic
 {

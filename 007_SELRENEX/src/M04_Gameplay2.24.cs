@@ -1,22 +1,11 @@
 using UnityEngine;
 using System;
-using SELRENEX.Unity.GameAssets;
 using Fabric;
 using SELRENEX.Game;
-using SELRENEX.Game.Weapons;
-using SELRENEX.Unity.GameDataCache;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Characters;
-using SELRENEX.Unity.GameData;
 using SELRENEX.Unity.Game;
-using SELRENEX.Game.GameModes;
 using SELRENEX.Core;
-using SELRENEX.Unity.Core.DataTypes.PropertyBags;
 using SELRENEX.Game.AI;
-using SELRENEX.Game.Difficulty;
-using SELRENEX.Game.Assets;
-using SELRENEX.Unity.Core.AssetHandling;
-using M04Nodes;
 
 
 public partial class M04_Gameplay2 : uScriptLogic

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using Fabric;

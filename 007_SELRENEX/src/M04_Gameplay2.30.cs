@@ -6,7 +6,6 @@ using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using Fabric;
 
 using SELRENEX.Game;

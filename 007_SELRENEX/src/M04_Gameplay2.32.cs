@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Fabric.Core;
 using UnityEngine;
 using SELRENEX.Unity.Game.Scripting;
 using ScriptableObject = UnityEngine.ScriptableObject;

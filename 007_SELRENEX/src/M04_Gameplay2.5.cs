@@ -4,11 +4,6 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Scenes;
-using SELRENEX.Unity.Core.UI;
-using SELRENEX.Unity.Core.UI.Tween;
-using SELRENEX.Core.Interactables;
 
 public partial class M04_Gameplay2 : uScriptLogic
 {

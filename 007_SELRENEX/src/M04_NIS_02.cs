@@ -4,14 +4,11 @@ using SELRENEX.Unity.Game.Scripting;
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;
-using SELRENEX.Unity.Core.Audio;
 using SELRENEX.Unity.Game.Data;
 using Fabric;
 using SELRENEX.Unity.Core;
 using CinemaDirector;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.GameData;
 using SELRENEX.Game.Data;
 using SELRENEX.Core.Data;
 

@@ -4,9 +4,7 @@ using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
-using CameraBehaviors;
 public partial class M04_NIS_03 : uScriptLogic
 {
    public void Awake()

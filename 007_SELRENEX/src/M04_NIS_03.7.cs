@@ -6,7 +6,6 @@ using SELRENEX.Game.Data;
 using CinemaDirector;
 using Fabric;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Localization;
 
 public partial class M04_NIS_03 : uScriptLogic
 {

@@ -2,8 +2,6 @@ using System;
 using UnityEngine;
 using Fabric;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Game.Agents;
-using SELRENEX.Unity.Game.Commands;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
 

@@ -5,12 +5,7 @@ using System.Linq;
 using System.Xml.Serialization;
 
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Scripting;
-using SELRENEX.Unity.Core.Contracts;
-using SELRENEX.Unity.Core.Hosting;
-using SELRENEX.Unity.Core.ObjectModel;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Contracts;
 using SELRENEX.Unity.Game.Data;
 
 public partial class M05_Core : uScriptLogic

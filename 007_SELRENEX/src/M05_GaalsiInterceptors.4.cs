@@ -3,10 +3,8 @@ using System;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Impact;
 using SELRENEX.Unity.Game.Actions;
 using SELRENEX.Game.Data;
-using MovementEffects;
 [FriendlyName("", "")]
 [NodePath("Graphs")]
 

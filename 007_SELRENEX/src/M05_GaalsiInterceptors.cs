@@ -1,17 +1,12 @@
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game;
-using SELRENEX.Game.Campaign;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Data.Scripting;
-using SELRENEX.Game.GSE.Actions;
-using SELRENEX.Game.GSE.Conditionals;
-using SELRENEX.Game.GSE.Services;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using uScript_AI;
 using UnityEngine;
 
 [Serializable, FriendlyName("", ""), NodePath("Graphs")]

@@ -3,16 +3,11 @@ using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.GizmoController;
 using SELRENEX.Unity.Game;
 using Fabric;
 using HutongGames.PlayMaker;
 using UnityEngine;
-using uScript;
-using CinemaDirectorStoryPlugin;
-using uScriptConditions;
 using UnityEngine.Video;
-using SELRENEX.Unity.Game.GUI;
 
 public partial class M05_Gameplay2 : uScriptLogic
 {

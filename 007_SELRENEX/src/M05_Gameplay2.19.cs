@@ -9,7 +9,6 @@ using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 
 public partial class M05_Gameplay2 : uScriptLogic

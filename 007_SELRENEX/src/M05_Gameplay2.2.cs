@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using UnityEngine;
 using SELRENEX.Core.Utility;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game;

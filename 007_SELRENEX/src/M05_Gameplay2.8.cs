@@ -1,10 +1,7 @@
 using System;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Unit;
-using SELRENEX.Extern.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
-using uScript.uScriptTypes;
 using UnityEngine;
 
 public partial class M05_Gameplay2 : uScriptLogic

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using SELRENEX.Unity.Core.Data;
 using UnityEngine;
 using CinemaDirector;
 using SELRENEX.Unity.Core;

@@ -9,7 +9,6 @@ using SELRENEX.Game.Data;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Core;
 public partial class M05_NIS_03 : uScriptLogic

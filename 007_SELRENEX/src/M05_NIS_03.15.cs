@@ -3,17 +3,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using TypeReferences;
 using SELRENEX.Core.Data;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Utilities;
 using SELRENEX;
-using SELRENEX.Core.Data.Core;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Game.Data;
 
 public partial class M05_NIS_03 : uScriptLogic

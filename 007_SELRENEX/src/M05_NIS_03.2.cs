@@ -11,28 +11,12 @@ using SELRENEX.Unity.Game.Data ;
 using Object = UnityEngine.Object ;
 using SELRENEX.Core.Utility ;
 using SELRENEX.Unity.Core.Utility ;
-using SELRENEX.Core.NetworkAdapter ;
 using SELRENEX.Game ; 
 using SELRENEX.Game.AI ; 
-using SELRENEX.Game.Combat ; 
 using SELRENEX.Game.Data ; 
-using SELRENEX.Game.GameplayStatistics ; 
-using SELRENEX.Game.GameState ; 
-using SELRENEX.Game.MathUtilities ; 
-using SELRENEX.Game.NetworkAdapter ; 
-using SELRENEX.Game.Networking ; 
 using SELRENEX.Game.Simulation ; 
-using SELRENEX.Game.Tuning ; 
 using SELRENEX.Unity.Core ; 
-using SELRENEX.Unity.Core.Data ; 
-using SELRENEX.Unity.Core.NetworkAdapter.Data ; 
-using SELRENEX.Unity.Core.NetworkAdapter ; 
-using SELRENEX.Unity.Core.NetworkAdapter.Handler ; 
-using FairForge.Tools ; 
 using SELRENEX.Core.Utility;
-using SELRENEX.Unity.Game.Matchmaking.Messages.Data;
-using SELRENEX.Unity.Game.Matchmaking.Messages;
-using SELRENEX.Unity.Game.Simulation;
 using SELRENEX.Unity.Game.Scripting;
 
 public partial class M05_NIS_03 : uScriptLogic

@@ -1,8 +1,6 @@
-using ScriptableFramework;
 using UnityEngine;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 
 public partial class M05_NIS_03 : uScriptLogic
 {

@@ -9,7 +9,6 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Game;
 

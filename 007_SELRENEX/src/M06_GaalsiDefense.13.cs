@@ -1,13 +1,9 @@
-using ScriptableFramework.Nodes;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;
-using SELRENEX.Core.GraphManager;
-using ScriptableFramework;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using UnityEngine;
-using SELRENEX.Unity.Core.Data;
 
 public partial class M06_GaalsiDefense : uScriptLogic
 {

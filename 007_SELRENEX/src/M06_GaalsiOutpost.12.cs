@@ -2,16 +2,10 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Entity;
-using SELRENEX.Unity.Game.Data.GameActions;
-using SELRENEX.Unity.TransformService;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.EntitySystem;
-using SELRENEX.Game.Systems;
 using SELRENEX.Game.Data.Queries;
 using CinemaDirector;
-using uScriptRuntime;
 
 public partial class M06_GaalsiOutpost : uScriptLogic
 {

@@ -6,18 +6,13 @@ using SELRENEX.Core;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Utilities;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using PlayMaker;
-using SELRENEX.Unity.Game.Actors;
 using Random = System.Random;
 using Fabric;
 using CinemaDirector;
 using EntityState = SELRENEX.Game.Data.EntityState;
 using GameState = SELRENEX.Game.Data.GameState;
-using uScriptRuntime;
 using SELRENEX.Unity.Game.Scripting;
 
 public partial class M06_GaalsiOutpost : uScriptLogic

@@ -7,7 +7,6 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Core;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using CinemaDirector;
 

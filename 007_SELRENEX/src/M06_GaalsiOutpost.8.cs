@@ -7,7 +7,6 @@ using System.Xml.Schema;
 
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Fabric;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Simulation.Systems;
-using SELRENEX.Core.Simulation;
 using SELRENEX.Unity.Game.Data;
 using UnityEngine;
-using SELRENEX.Unity.Mentoring;
 public partial class M06_GaalsiOutpost : uScriptLogic
 {
 

@@ -5,7 +5,6 @@ using SELRENEX.Game.Data;
 using SELRENEX.Game;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 
 public partial class M06_NIS : uScriptLogic
 {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using UnityEngine;
 using CinemaDirector;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;

@@ -1,27 +1,16 @@
 using System.Collections.Generic;
 using SELRENEX.Unity.Game;
-using SELRENEX.Core.Simulation;
 using SELRENEX;
-using SELRENEX.Unity.GameDataCompiler;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.Pathfinding;
 using SELRENEX.Core;
-using SELRENEX.Core.Timeline;
-using SELRENEX.Core.Timeline.Machine;
 using CinemaDirector;
-using PlayMaker;
 using Fabric;
 using UnityEngine;
-using SELRENEX.Unity.Core.Simulation;
-using SELRENEX.Unity.Core.UnityEngineInterface;
-using SELRENEX.Unity.Core.Interface.Console;
-using SELRENEX.Unity.Core.Platform;
-using SELRENEX.Unity.Core.ComponentModel;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Game.Audio;
 
 public partial class M07_Core : uScriptLogic
 {

@@ -7,9 +7,7 @@ using System.Collections;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
-using uScript;
 
 public partial class M07_Core : uScriptLogic{
    private void Relay_Pause_357()

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Simulation;
 using SELRENEX.Unity.Game.Data;
 
 using SELRENEX.Unity.Game;

@@ -1,10 +1,8 @@
 using System;
 using UnityEngine;
-using Game;
 using UnityEngine.UI;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Game;
 public partial class M07_Core : uScriptLogic {
 	/// <summary>

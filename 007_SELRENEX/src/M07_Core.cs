@@ -9,7 +9,6 @@ using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.UI;
-using SELRENEX.Unity.Game.UI.Tutorials;
 using CinemaDirector;
 using Fabric;
 using UnityEngine;

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.UI;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
 public partial class M07_Gameplay : uScriptLogic

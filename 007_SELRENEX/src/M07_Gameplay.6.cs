@@ -2,7 +2,6 @@ using UnityEngine;
 using SELRENEX.Core.Data;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 

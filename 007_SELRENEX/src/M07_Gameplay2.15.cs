@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Core;
 using UnityEngine;
 using SELRENEX.Unity.Game;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core;
 using CinemaDirector;

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using SELRENEX.Unity.Game;
-using Maps;
 
 public partial class M07_Gameplay2 : uScriptLogic
 {

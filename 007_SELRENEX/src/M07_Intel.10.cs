@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using UnityEngine;
 
-using SELRENEX.Core.Utilities;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;

@@ -1,13 +1,9 @@
 using SELRENEX.Game.Data;
-using SELRENEX.Core.Audio;
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using System;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Game.Enums;
-using SELRENEX.Core.Attributes;
 using SELRENEX.Core.Data;
-using SELRENEX.Game.Data.UI;
 
 public partial class M07_Intel : uScriptLogic
 {

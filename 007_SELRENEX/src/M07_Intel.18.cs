@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Utils;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Event;
-using SELRENEX.Unity.Game.Data.Event;
 using UnityEngine;
 
 public partial class M07_Intel : uScriptLogic

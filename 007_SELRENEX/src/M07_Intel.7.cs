@@ -2,15 +2,8 @@ using SELRENEX.Unity.Game;
 using UnityEngine;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Simulation.Actors;
-using SELRENEX.Core.Simulation.Assemblages;
-using SELRENEX.Core.Simulation.Factions;
-using SELRENEX.Core.Simulation.Systems;
-using SELRENEX.Core.Simulation.Turrets;
-using SELRENEX.Core.Util;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using Fabric;
 
 public partial class M07_Intel : uScriptLogic

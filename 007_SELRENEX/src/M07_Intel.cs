@@ -9,7 +9,6 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
 using SELRENEX.Game;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Core.ResourceManagement;
 using SELRENEX.Core;
 
 [FriendlyName("Untitled", "")]

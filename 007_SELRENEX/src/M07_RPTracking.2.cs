@@ -1,7 +1,6 @@
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;

@@ -1,20 +1,7 @@
 using UnityEngine;
-using PreviousGames.uScript;
-using PreviousGames.uScript.Attributes;
-using PreviousGames.uScript.Actions;
-using PreviousGames.uScript.ExposedActions;
-using SELRENEX.Common.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Actions.Squad;
-using SELRENEX.Unity.Game.Actions.Player;
-using SELRENEX.Unity.Game.Actions.Science;
-using SELRENEX.Unity.Game.Actions.UnitAbilities;
-using SELRENEX.Unity.Game.Actions.Units;
-using SELRENEX.Unity.Game.Actions.Map;
 using SELRENEX.Unity.Game.Events;
-using SELRENEX.Unity.Game.Actions.RemoteEventNested;
 using SELRENEX.Unity.Game.Scripting;
 
 

@@ -1,14 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using UnityEngine;
-using SELRENEX.Core.Attributes;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Game.Constants;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Debug;
 
 public partial class M07_RPTracking : uScriptLogic
 {

@@ -1,7 +1,4 @@
-using uScript;
 using UnityEngine;
-using uScriptConditional;
-using uScriptAction;
 using uScriptEvent;
 
 public partial class M07_TalkingHeads

@@ -5,7 +5,6 @@ using SELRENEX.Core.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Core;
 using SELRENEX.Game;
 using Fabric;

@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using UnityEngine;
-using uScriptRuntime;
-using Tardis;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 

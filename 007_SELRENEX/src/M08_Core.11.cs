@@ -1,15 +1,12 @@
 using System;
 using UnityEngine;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Utility;
 using SELRENEX.Game.Data;
 using SELRENEX.Core;
-using SELRENEX.Game.Utilities;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game;
 using System.Xml.Serialization;
 using CinemaDirector;
-using uScriptAct;
 
 public partial class M08_Core : uScriptLogic
 { 

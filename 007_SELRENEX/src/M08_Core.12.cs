@@ -12,7 +12,6 @@ using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
 
 using SELRENEX.Core;
-using SELRENEX.Core.Physics;
 using SELRENEX.Unity.Game.Data;
 
 using FabricCore = Fabric.Core;
@@ -28,9 +27,7 @@ using Quaternion = SELRENEX.Unity.Game.Data.Quaternion;
 using Vector3 = SELRENEX.Unity.Game.Data.Vector3;
 using Vector4 = SELRENEX.Unity.Game.Data.Vector4;
 
-using SELRENEX.Game.Common;
 using SELRENEX.Unity.Core.Utility;
-using SELRENEX.Unity.Game.Common;
 using ContentVersionData = SELRENEX.Unity.Game.Data.ContentVersionData;
 
 /// <summary>

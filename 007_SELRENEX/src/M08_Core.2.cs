@@ -5,7 +5,6 @@ using SELRENEX.Game;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using HutongGames.PlayMaker;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Unity.Core.Components;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Data;
 using System.Xml.Serialization;
 using Fabric;
 using SELRENEX.Unity.Game;
@@ -10,7 +8,6 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Game;
 using SELRENEX.Core;
-using SELRENEX.Unity.Game.AddedBehaviors;
 
 public partial class M08_Gameplay : uScriptLogic
 {

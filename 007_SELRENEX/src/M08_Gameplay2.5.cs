@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using SELRENEX.Unity.Game;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 

@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using UnityEngine;
-using SELRENEX.Unity.Core.UnityHelpers;
 using SELRENEX.Unity.Game;
 using HutongGames.PlayMaker;
-using M2H;
 using CinemaDirector;
 using SELRENEX.Unity.Game.World;
 using SELRENEX.Game.Data;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 

@@ -6,7 +6,6 @@ using Fabric;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core.ComponentModel; 
-using SELRENEX.Core.Systems;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Unity.Game.Data;

@@ -9,7 +9,6 @@ using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using UnityEngine;
 using Debug=UnityEngine.Debug;
 using UnityEngine.Events;

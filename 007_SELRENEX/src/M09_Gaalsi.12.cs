@@ -3,13 +3,9 @@ using System.Xml.Serialization;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX;
-using SELRENEX.Unity.Game.Data.Dev;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using UnityEngine;
-using SELRENEX.TimeOfDay;
-using uScript;
 
 public partial class M09_Gaalsi : uScriptLogic
 {

@@ -1,5 +1,4 @@
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using System;
 using UnityEngine;

@@ -5,14 +5,8 @@ using SELRENEX.Game.Data;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Game.ComponentModel;
 using MapGameEvent = SELRENEX.Game.MapGameEvent;
 using Game = SELRENEX.Unity.Game.Game;
-using uScriptCore.Exceptions;
-using uScriptCore.HighLevel;
-using uScriptCore.Deprecated;
-using SELRENEX.Unity.Game.MapEvents;
 
 public partial class M09_Gaalsi : uScriptLogic
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using UnityEngine;
 using SELRENEX.Unity.Game;
-using uScriptRuntime;
 using SELRENEX.Unity.Game.Scripting;
 
 

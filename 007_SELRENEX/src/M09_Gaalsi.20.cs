@@ -7,16 +7,8 @@ using SELRENEX.Core;
 using SELRENEX.Game;
 using SELRENEX;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Core.UI;
-using SELRENEX.Unity.Core.UI;
-using SELRENEX.Constants;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Core.Serialization;
-using SELRENEX.Unity.Game.Data.Serialization;
-using SELRENEX.Unity.Core.Serialization;
-using SELRENEX.Unity.Core.Resolvers;
 
 public partial class M09_Gaalsi : uScriptLogic
 {

@@ -1,4 +1,3 @@
-using Script_Library;
 using UnityEngine;
 
 public partial class M09_Gaalsi : uScriptLogic

@@ -6,18 +6,11 @@ using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.IO;
-using SELRENEX.Core.Networking;
-using SELRENEX.Core.Utilities;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Events;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Maps;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Game.Controllers;
 using UnityEngine;
-using SELRENEX.Unity.Core.Serialization;
 
 public partial class @M09_Gaalsi2 : uScriptLogic
 {

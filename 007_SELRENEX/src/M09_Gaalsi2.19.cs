@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 
 
 public partial class M09_Gaalsi2 : uScriptLogic

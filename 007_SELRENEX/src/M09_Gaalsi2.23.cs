@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Core.Data;
 using UnityEngine;
 using System.Collections.Generic;
 

@@ -8,7 +8,6 @@ using SELRENEX.Core;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 
 
 public partial class M09_Gaalsi2 : uScriptLogic

@@ -4,16 +4,11 @@ using SELRENEX.Game.Data;
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;
 using SELRENEX;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using UnityEngine;
 using Fabric;
 using CinemaDirector;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Utilities;
-using SELRENEX.Game.Data.Serialization;
-using HegemonyUI;
-using UI;
 
 public partial class M09_Gaalsi2 : uScriptLogic {
    /// <summary>

@@ -1,7 +1,6 @@
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
 
-using uScript;
 using UnityEngine;
 
 

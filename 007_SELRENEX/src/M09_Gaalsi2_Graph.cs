@@ -6,7 +6,6 @@ using CVariable=System.Object;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
 

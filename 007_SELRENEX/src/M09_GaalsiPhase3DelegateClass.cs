@@ -8,7 +8,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game;

@@ -4,12 +4,10 @@ using System.Collections.Generic;
 
 using System.Linq;
 
-using SELRENEX.Unity.Game.PlayMaker;
 using System.Xml.Serialization;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using UnityEngine;
 
 public partial class M09_Gaalsi : uScriptLogic

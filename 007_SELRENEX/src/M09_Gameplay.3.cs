@@ -1,11 +1,5 @@
-using SELRENEX.Unity.Core.LevelManagement;
-using SELRENEX.Unity.Core.Serialization;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
-using com.ootii.Messages;
-using com.ootii.Helpers;
-using SELRENEX.Game.GameSession;
 using UnityEngine;
 
 public partial class M09_Gameplay : uScriptLogic

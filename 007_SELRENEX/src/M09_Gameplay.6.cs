@@ -19,19 +19,16 @@ using SELRENEX.Game.Data;
 
 
 
-using SELRENEX.Unity.Core.Data;
 
 
 
 using UnityEngine;
 
 using Fabric;
-using SELRENEX.Game.Weapons;
 
 
 
 
-using SELRENEX.Game.World;
 
 
 

@@ -1,17 +1,11 @@
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Graphics;
-using SELRENEX.Core.Math;
 using SELRENEX.Game;
 using SELRENEX.Game.Commands;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Graphics;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Commands;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Graphics;
 using UnityEngine;
 
     public partial class M09_NIS : uScriptLogic

@@ -1,17 +1,13 @@
 using System;
 using UnityEngine;
-using SELRENEX.Unity.Impact;
-using SELRENEX.Unity.Impact.Logics;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Core.ComponentModel;
 using Exit = SELRENEX.Unity.Game.Exit;
 using Forest = SELRENEX.Unity.Game.Forest;
 using Grid = SELRENEX.Unity.Game.Grid;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using UnityEngine;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
 

@@ -1,13 +1,11 @@
 using UnityEngine;
 using System.Collections.Generic;
 using SELRENEX.Unity.Game;
-using SELRENEX.Core.BehaviorTree;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.Data;
 using SELRENEX.Core;
-using SELRENEX.Unity.Core.Data;
 
 public partial class M09_Siidim : uScriptLogic
 {

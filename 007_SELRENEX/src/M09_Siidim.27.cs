@@ -4,7 +4,6 @@ using SELRENEX.Core.Data;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using UnityEngine;

@@ -1,21 +1,3 @@
-using Behavior.Cutscenes;
-using Behavior.Cutscenes.M09_Siidim;
-using BlueprintPopups;
-using Chemistry;
-using Core.Behavior;
-using CustomNodes;
-using Drawer;
-using FairyTale;
-using Fixers;
-using HeavyAlloys;
-using MH;
-using Networking;
-using Puzzle;
-using Puzzle.Keypad;
-using SinTheory;
-using StealthObjects;
-using Triggers;
-using UI;
 using UnityEngine;
 
 public partial class @M09_Siidim : uScriptLogic

@@ -1,6 +1,5 @@
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 using System;
@@ -10,7 +9,6 @@ using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core.Utility;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Scripting;
 
 public partial class M09_Siidim2 : uScriptLogic

@@ -3,17 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using SELRENEX.Core.Serialization.Attributes;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Game;
-using SELRENEX.Game.Combat;
-using SELRENEX.Game.Combat.Damage;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Input;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Input;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 

@@ -5,20 +5,15 @@ using System.IO;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Simulation.Commands;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Simulation;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Core;
-using Workspace;
 using UnityEngine;
 using UnityEngine.UI;
-using SELRENEX.Game.Input;
 using SELRENEX.Game.Simulation.SelectedUnitManager;
 using CinemaDirector;
 using System.Collections;
-using SELRENEX.Unity.Core.Snapshot;
 [FriendlyNameAttribute("Untitled", "")]
 [NodePath("Graphs")]
 

@@ -5,12 +5,6 @@ using System.Xml.Schema;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using UnityEngine;
-using SELRENEX.Unity.Utils;
-using Behavior;
-using Pathfinding;
-using Pathfinding.PolygonNavigation;
-using SELRENEX.Unity.Game.AI;
-using UI;
 
 public partial class M09_Siidim2 : uScriptLogic
 {

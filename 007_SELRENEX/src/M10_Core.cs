@@ -9,7 +9,6 @@ using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using Fabric;
 using Random = UnityEngine.Random;

@@ -5,8 +5,6 @@ using UnityEngine;
 using SELRENEX.Unity;
 using SELRENEX;
 using SELRENEX.Core;
-using SELRENEX.TWEngine.GameModel;
-using SELRENEX.TWCore.UScriptEx;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 

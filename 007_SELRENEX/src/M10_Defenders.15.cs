@@ -8,7 +8,6 @@ using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using Random = UnityEngine.Random;
 public partial class M10_Defenders : uScriptLogic
 {

@@ -8,10 +8,8 @@ using SELRENEX.Unity.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using UnityEngine;
 using System.Linq;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Game;
 
 public partial class M10_Defenders : uScriptLogic

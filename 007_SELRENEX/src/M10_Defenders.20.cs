@@ -12,8 +12,6 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.UI;
 using CinemaDirector;
 using Fabric;
-using DevTools;
-using Pathfinding;
 
 public partial class M10_Defenders : uScriptLogic
 {

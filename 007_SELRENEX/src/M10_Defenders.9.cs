@@ -3,14 +3,8 @@ using System;
 using UnityEngine;
 
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Components;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Input;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Components;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Data.Pathing;
-using SELRENEX.Unity.Game.Components.Triggers;
 
 
 using Event=UnityEngine.Event;

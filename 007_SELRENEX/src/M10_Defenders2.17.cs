@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using SELRENEX.Core;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using Entities = SELRENEX.Core.ComponentModel.Entity;
 using GameObject = UnityEngine.GameObject;

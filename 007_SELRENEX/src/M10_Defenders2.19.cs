@@ -4,18 +4,10 @@ using UnityEngine;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.StateManager;
-using SELRENEX.Unity.Core.StateManager.DataModel;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Abilities;
-using SELRENEX.Unity.Game.Missions;
-using SELRENEX.Unity.Game.Orders;
-using SELRENEX.Unity.Game.Strategy;
-using SELRENEX.Unity.Game.Units;
 using SELRENEX.Unity.Game.UI;
 using SELRENEX.Core;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 
 public partial class M10_Defenders2 : uScriptLogic {

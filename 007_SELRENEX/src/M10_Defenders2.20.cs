@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using SELRENEX;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 
 public partial class M10_Defenders2 : uScriptLogic

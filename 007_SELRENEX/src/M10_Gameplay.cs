@@ -8,28 +8,14 @@ using SELRENEX.Game;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Data.Queries;
-using SELRENEX.Game.Data.Serialization;
 using SELRENEX.Game.Events;
-using SELRENEX.Game.Missions;
 using SELRENEX.Game.Simulation;
-using SELRENEX.Game.World;
-using SELRENEX.Unity.Core.GlobalData;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.AI;
-using SELRENEX.Unity.Game.Camera;
-using SELRENEX.Unity.Game.Missions;
-using SELRENEX.Unity.Game.Rendering;
-using SELRENEX.Unity.Game.Rendering.EntityEffects;
 using SELRENEX.Unity.Game.World;
 using SELRENEX.Unity.Game.World.UserCamera;
 using CinemaDirector;
 using Fabric;
-using uScript_BossSensor;
-using uScript_Conditions;
-using uScript_Sensors;
-using uScriptCoreObjects;
 using UnityEngine;
-using UnityEngine.AI;
 
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]

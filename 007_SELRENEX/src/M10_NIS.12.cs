@@ -7,8 +7,6 @@ using UnityEngine;
 using Component = UnityEngine.Component;
 
 using Entity = SELRENEX.Core.ComponentModel.Entity;
-using SELRENEX.Unity.Core.ComponentModel;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;

@@ -6,26 +6,12 @@ using System.Xml.Serialization;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Game.Data.SerializationProxies;
 using SELRENEX.Game.Data.Queries;
-using SELRENEX.Game.LUA;
-using SELRENEX.Game.Scripting.Lua;
-using SELRENEX.JMessaging.LUA;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Blueprints;
-using SELRENEX.Unity.Game.Chaos;
-using SELRENEX.Unity.Game.Components;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Drama;
-using SELRENEX.Unity.Game.Effects;
-using SELRENEX.Unity.Game.Engagement;
 using SELRENEX.Unity.Game.FX;
 using SELRENEX.Unity.Game.Gameplay;
-using SELRENEX.Unity.Game.GEditor;
-using SELRENEX.Unity.Game.GUI;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.Weather;
 using CinemaDirector;
 
 [FriendlyName("", "")]

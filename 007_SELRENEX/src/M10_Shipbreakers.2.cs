@@ -1,11 +1,9 @@
 using System;
 using System.Xml.Serialization;
 using UnityEngine;
-using SELRENEX.Unity.Core.Serialization;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Common;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core.Utility;
 using SELRENEX.Unity.Game.Data;

@@ -2,14 +2,9 @@ using System; // required for Serializable
 using SELRENEX.Core.Data;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Objectives;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.QuickCommand;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.AI;
-using SELRENEX.Unity.Game.Level;
 using UnityEngine;
 
 public partial class M10_Shipbreakers : uScriptLogic

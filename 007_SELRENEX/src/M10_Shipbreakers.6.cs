@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game;

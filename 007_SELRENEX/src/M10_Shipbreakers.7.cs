@@ -3,35 +3,13 @@ using System.Collections.Generic;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-using SELRENEX.Core.Rules;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Data.Objectives;
 using SELRENEX.Game.Data.Queries;
-using SELRENEX.ProjectWaterfall.Data;
-using SELRENEX.Unity.Core.Attributes;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Editor;
-using SELRENEX.Unity.Core.Entities;
-using SELRENEX.Unity.Core.Geometry;
-using SELRENEX.Unity.Core.Logging;
-using SELRENEX.Unity.Core.UX;
-using SELRENEX.Unity.Core.UX.HUD;
-using SELRENEX.Unity.Core.UX.HUD.Settings;
-using SELRENEX.Unity.Core.UX.HUD.SituationalControls;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Rules;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.Systems;
-using SELRENEX.Unity.Game.Systems.PlayerActions;
-using SELRENEX.Unity.Game.UX;
-using SELRENEX.Unity.Game.UX.HUD.Settings;
-using SELRENEX.Unity.Game.UX.HUD.SituationalControls;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Geometry;
-using SELRENEX.Unity.Core.UX.CoreGUI;
-using SELRENEX.Unity.Game.UX.CoreGUI;
 
 public partial class M10_Shipbreakers : uScriptLogic
 {

@@ -7,11 +7,9 @@ using CD=CinemaDirector;
 using GAB=SELRENEX.Game.Data.GABS;
 using GAMEDATA=SELRENEX.Unity.Game.Data;
 using DATACORE=SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Data.Unity;
 using System;
 using UnityEngine;
 using System;
-using UScript.ScriptObjects.uScriptTransition;
 
 
 public partial class M11_Gameplay : uScriptLogic

@@ -1,5 +1,4 @@
 #region uScript Generated Code - Do not modify
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Game.Data;
 using UnityEngine;
 using SELRENEX.Unity.Game;

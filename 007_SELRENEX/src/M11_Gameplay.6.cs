@@ -3,14 +3,10 @@ using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using UnityEngine;
 using SELRENEX.Unity.Game.Data;
-using SerializationInternal;
 using UnityEngine.UI;
 using SELRENEX.Game;
 using SELRENEX.Core;
-using SELRENEX.Unity.Core.Data;
-using Entities;
 using SELRENEX.Unity.Core;
-using Constants;
 
 
 

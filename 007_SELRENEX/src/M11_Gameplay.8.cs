@@ -4,24 +4,11 @@ using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Unity3D.UIControls.TextLocalization;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game;
-using SELRENEX.Game.Enums;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.AI;
-using SELRENEX.Game.Animation;
-using SELRENEX.Game.Animation.Drivers;
-using SELRENEX.Game.Animation.Variables;
-using SELRENEX.Unity.Game.Commands;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Editor;
-using SELRENEX.Unity.Game.Engine;
-using SELRENEX.Unity.Game.Engine.Aim;
-using SELRENEX.Unity.Game.Engine.Navigation;
-using SELRENEX.Unity.Game.Maps;
-using SELRENEX.Unity.Game.Multiplayer;
 using ScriptFlags = SELRENEX.Game.Data.ScriptFlags;
 
 public partial class M11_Gameplay : uScriptLogic

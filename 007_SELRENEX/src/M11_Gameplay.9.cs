@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 
 public partial class M11_Gameplay : uScriptLogic
 {

@@ -7,8 +7,6 @@ using SELRENEX.Unity.Core;
 using SELRENEX.Game;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Core.Data.Debug;
 using SELRENEX;
 using UnityEngine;
 

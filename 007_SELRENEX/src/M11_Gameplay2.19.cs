@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Game.Interface;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.World;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Counter;
 
 public partial class M11_Gameplay2 : uScriptLogic
 {

@@ -3,14 +3,8 @@ using UnityEngine;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Pathfinding;
-using SELRENEX.Game.Constants;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Data.Database;
-using SELRENEX.Game.Serialization;
-using SELRENEX.Serialization;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Constants;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.UI;
 

@@ -1,4 +1,3 @@
-using Entities;
 using Fabric;
 using UnityEngine;
 using SELRENEX.Game.Data;

@@ -7,7 +7,6 @@ using UnityEngine;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 
 using SELRENEX.Core.Utility;
 

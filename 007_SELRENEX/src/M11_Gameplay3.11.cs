@@ -11,7 +11,6 @@ using SELRENEX.Core;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 
 public partial class M11_Gameplay3 : uScriptLogic {

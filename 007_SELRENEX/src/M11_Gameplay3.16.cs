@@ -5,17 +5,9 @@ using Fabric;
 
 using SELRENEX.Core.Data;
 using SELRENEX.Game;
-using SELRENEX.Game.ActorSystem;
-using SELRENEX.Game.BundleSystem;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.GameFlowSystem;
-using SELRENEX.GameFlowSystem;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.AssetSystem;
-using SELRENEX.Unity.Game.Bundle;
-using SELRENEX.Unity.Game.Collections;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.GameFlowSystems;
 using SELRENEX.Unity.Game.UI;
 
 public partial class M11_Gameplay3 : uScriptLogic

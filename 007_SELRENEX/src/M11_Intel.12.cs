@@ -6,12 +6,8 @@ using Fabric;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Game;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Input;
-using SELRENEX.Unity.Core.Serialization;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Serialization;
 using UnityEngine;
 
 public partial class M11_Intel : uScriptLogic

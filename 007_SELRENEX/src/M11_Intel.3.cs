@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Core;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using uScriptRuntime;
 using System.Linq;
 
 [NodePath("Graphs")]

@@ -5,7 +5,6 @@ using System;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 
 

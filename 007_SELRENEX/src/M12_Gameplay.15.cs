@@ -10,7 +10,6 @@ using TextDictionaryLookup=System.String;
 
 using CinemaDirector;
 
-using SELRENEX.Unity.Audio;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.World;
 

@@ -8,7 +8,6 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Core;
 
 	public partial class M12_Gameplay : uScriptLogic

@@ -9,7 +9,6 @@ using CinemaDirector;
 using Fabric;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 
 public partial class M12_Gameplay : uScriptLogic
 {

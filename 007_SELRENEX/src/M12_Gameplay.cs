@@ -9,7 +9,6 @@ using Fabric;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using SELRENEX.Core.Utility;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.HUD;

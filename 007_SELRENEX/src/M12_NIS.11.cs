@@ -2,21 +2,14 @@ using System.Collections.Generic;
 using UnityEngine;
 
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.SaveData;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Game.Simulation;
-using SELRENEX.UIComponents;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.ObjectiveFramework;
-using SELRENEX.Unity.Core.SaveData;
-using SELRENEX.Unity.Core.Triggers;
 using SELRENEX.Unity.Core.Utility;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.StrategicMap;
 
 
 public partial class M12_NIS : uScriptLogic

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using SELRENEX.Core.Utility;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using UnityEngine;
 

@@ -1,14 +1,9 @@
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Mathematics;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Glossary;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.ResourceManagement;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Profiles;
 using Fabric;
 using System.Collections.Generic;
 using UnityEngine;

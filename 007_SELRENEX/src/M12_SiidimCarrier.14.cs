@@ -7,7 +7,6 @@ using Fabric;
 using SELRENEX.Core;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Game;
 

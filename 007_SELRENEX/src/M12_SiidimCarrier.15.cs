@@ -7,8 +7,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 using Debug = UnityEngine.Debug;
-using uScript;
-using uScriptCore.PlayMaker;
 public partial class M12_SiidimCarrier : uScriptLogic
 {
    /// <summary>

@@ -3,7 +3,6 @@ using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game.Data;
-using uScript_MTLogic;
 using Fabric;
 
 public partial class M12_SiidimCarrier : uScriptLogic

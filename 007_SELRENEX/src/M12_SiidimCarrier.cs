@@ -6,7 +6,6 @@ using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Game.Data.Scripting;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;

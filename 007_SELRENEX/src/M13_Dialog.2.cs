@@ -1,4 +1,3 @@
-using uScript_Sequence;
 
 using System;
 using System.Xml.Serialization;

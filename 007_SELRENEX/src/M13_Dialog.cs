@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.Collections;
 using UnityEngine;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Persistence;
-using SELRENEX.Core.Scheduling;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Scheduling;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Simulation.Units;
 
 
 [System.Serializable]

@@ -3,18 +3,14 @@ using System.Collections.Generic;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game;
-using SELRENEX.Game.ComponentModel;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
 using Fabric;
-using uScriptRuntime;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using SELRENEX.Game.Scripting;
 
 public partial class M13_Gaalsi1 : uScriptLogic {
     /// <summary>

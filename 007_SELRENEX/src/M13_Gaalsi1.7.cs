@@ -2,11 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Components;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Events;
-using SELRENEX.Unity.Core.Input;
-using SELRENEX.Unity.Core.Serialization;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 

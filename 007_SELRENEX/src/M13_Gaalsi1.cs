@@ -6,23 +6,16 @@ using System.Collections.Generic;
 using SELRENEX;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Times;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game;
-using SELRENEX.Game.Constants;
-using SELRENEX.Game.ComponentModel;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Game.Data.Scripting;
 using SELRENEX.Game.Utility;
 
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.ComponentModel;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Presentation.SFX;
-using SELRENEX.Unity.Game.Data.Queries;
 using SELRENEX.Unity.Game.Scripting;
 
 [System.Serializable]

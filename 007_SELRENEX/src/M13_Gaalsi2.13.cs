@@ -1,19 +1,13 @@
-using SELRENEX.Core.Simulation;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.UI;
-using SELRENEX.Unity.Core.Pathfinding;
 using SELRENEX.Core.Data;
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Snapshot;
-using SELRENEX.Unity.Core.Data;
 using UnityEngine;
 using UnityEngine.UI;
 using Fabric;
-using SELRENEX.Unity.Core.Simulation;
 using CinemaDirector;
 public partial class M13_Gaalsi2 : uScriptLogic
 {

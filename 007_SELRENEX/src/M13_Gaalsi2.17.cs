@@ -1,6 +1,5 @@
 using SELRENEX.Core;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
 using UnityEngine;

@@ -6,38 +6,17 @@ DO NOT MODIFY THIS FILE
 *********************************************************/
 
 using System.Linq;
-using uScriptAct;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Core;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
-using SELRENEX.Game.Data.Specialized;
 using SELRENEX.Game;
-using SELRENEX.Game.Data.GameFlow;
-using TDLib;
-using SELRENEX.Unity.Game.Lang.Manifests;
-using SELRENEX.Unity.Game.Lang;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Unity.Core;
-using TDLib.Bolt;
 using uScriptCode;
 using SELRENEX.Unity.Game.Data;
 using UnityEngine;
-using TDLib.Navigation;
 using SELRENEX.Game.Events;
-using SELRENEX.Game.Library;
-using SELRENEX.Core.Levels;
-using SELRENEX.Unity.Game.Lang.Schemas;
-using CIGCOppyPool;
-using TDLib.Boltventions;
-using TDLib.Cantina;
-using SELRENEX.Core.Inspector;
-using SELRENEX.Unity.Game.Data.Specialized;
 using Fabric;
-using SELRENEX.Unity.Game.ComponentModel;
 using CinemaDirector;
-using SELRENEX.Game.Unity;
-using SELRENEX.Unity.Game.Inspector;
 
 public partial class M13_Gaalsi2 : uScriptLogic
 {

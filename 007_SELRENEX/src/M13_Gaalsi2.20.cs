@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System.Linq;
-using MissionControl;
 
 public partial class M13_Gaalsi2 : uScriptLogic
 {

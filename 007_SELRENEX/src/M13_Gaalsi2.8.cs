@@ -5,9 +5,7 @@ using SELRENEX.Core.Data;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
 using SELRENEX.Game;
-using SELRENEX.Game.Logging;
 
-using Mission;
 
 public partial class M13_Gaalsi2 : uScriptLogic
 {

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Game.ComponentModel;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Utilities;
 using SELRENEX.Unity.Game.Data;
 
 public partial class M13_Gaalsi2 : uScriptLogic

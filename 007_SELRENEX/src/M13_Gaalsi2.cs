@@ -6,7 +6,6 @@ using System;
 using Type = System.Type;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Game;

@@ -4,23 +4,13 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Game;
 using SELRENEX.Game.AI;
-using SELRENEX.Game.AI.Waypoints;
-using SELRENEX.Game.BehaviorTree;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Data.Level;
-using SELRENEX.Game.Data.Tutorial;
-using SELRENEX.Unity.Core.Client.Cinematic;
-using SELRENEX.Unity.Core.ComponentModel;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Client;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Networking;
 using CinemaDirector;
 using Fabric;
 using HutongGames.PlayMaker;
-using Pathfinding;
 using UnityEngine;
-using uScript_MP;
 
 public partial class M13_Gaalsi3 : uScriptLogic
 {

@@ -5,20 +5,11 @@ using System.Linq;
 using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Game.AI.Behaviors;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Data.AI;
-using SELRENEX.Game.Data.AI.Behaviors;
-using SELRENEX.Game.Data.Targeting;
-using SELRENEX.Game.Data.Tasks;
-using SELRENEX.Unity.Core.Audio;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Rendering;
 using SELRENEX.Unity.Game.UI;
 using Fabric;
-using SELRENEX.Unity.Game.UI.Game.Misc;
-using SELRENEX.Unity.Game.AI;
 using selrenex_uScriptNode_BASE = uScriptLogic;
 public partial class M13_Gaalsi3 : uScriptLogic
 { 

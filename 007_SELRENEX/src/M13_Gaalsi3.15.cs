@@ -1,12 +1,8 @@
 using SELRENEX.Unity.Game;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Game.Characters;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Core.Audio;
-using SELRENEX.Unity.Game.Audio;
 using SELRENEX.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using UnityEngine;
 

@@ -1,12 +1,8 @@
 using UnityEngine;
 using SELRENEX.Core;
-using SELRENEX.Core.ScriptingSystem;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.AbilitySystem;
-using SELRENEX.Unity.Core.ComponentModel;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Components;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 

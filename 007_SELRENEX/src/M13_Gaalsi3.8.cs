@@ -5,10 +5,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.LanguageSupport;
-using PlayMaker;
 using UnityEngine;
 
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 

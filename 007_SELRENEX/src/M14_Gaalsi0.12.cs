@@ -4,11 +4,7 @@ using System.Collections;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Math;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.ComponentModel;
-using SELRENEX.Unity.Core.Data;
-using uScript;
 using SELRENEX.Core.Localization;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
@@ -16,7 +12,6 @@ using SELRENEX.Unity.Game.Data;
 
 using SELRENEX.Unity.Game;
 using CinemaDirector;
-using NGUI;
 using UnityEngine;
 using UnityEngine.UI;
 

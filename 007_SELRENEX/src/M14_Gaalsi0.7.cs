@@ -3,11 +3,9 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using Fabric;
 using UnityEngine;
-using uScript;
 using Object = UnityEngine.Object;
 
 public partial class M14_Gaalsi0 : uScriptLogic

@@ -3,14 +3,8 @@ using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Audio;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Extensions;
-using SELRENEX.Unity.Core.FX;
-using SELRENEX.Unity.Core.Maps;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Graphs;
 using Fabric;
 using UnityEngine;
 

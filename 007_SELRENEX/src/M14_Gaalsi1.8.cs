@@ -7,7 +7,6 @@ using System.Linq;
 
 using System;
 
-using MEC;
 
 using SELRENEX.Core.Data;
 
@@ -15,27 +14,18 @@ using Fabric;
 
 using SELRENEX.Core;
 
-using SELRENEX.Core.Utilities;
 
 using SELRENEX.Unity.Game;
 
 using SELRENEX.Core.ComponentModel;
 
-using SELRENEX.Core.Attributes;
 
-using SELRENEX.Core.AI;
 
-using SELRENEX.Core.AI.Tactic;
 
-using SELRENEX.Unity.Game.ComponentModel;
 
-using SELRENEX.Unity.Core.Entity;
 
-using SELRENEX.Unity.Game.Entity;
 
-using SELRENEX.Unity.Game.Entity.Pooling;
 
-using SELRENEX.Unity.Core.Data;
 
 using SELRENEX.Core.Data;
 
@@ -43,9 +33,7 @@ using SELRENEX.Unity.Game.Data;
 
 using SELRENEX.Game.Data;
 
-using SELRENEX.Core.Enums;
 
-using SELRENEX.Unity.Core.Diagnostics;
 
 using UnityEngine;
 

@@ -7,16 +7,10 @@ using SELRENEX.Core.Utility;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.GameDLL;
-using uScriptRuntime;
 using CinemaDirector;
-using Fabric.Core;
-using MovieMaker;
-using NGUI;
 using UnityEngine.UI;
 
 public partial class M14_Gaalsi2 : uScriptLogic

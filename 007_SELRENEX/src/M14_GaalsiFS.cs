@@ -7,14 +7,9 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Core.Serialization;
-using SELRENEX.Core.UnityUtilities;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Graph;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Core;
-using SELRENEX.Core.Messaging;
-using uScript;
 using Fabric;
 
 [System.Serializable]

@@ -1,14 +1,10 @@
 using UnityEngine;
-using CD.Events;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Simulation;
 using SELRENEX.Game;
 using SELRENEX.Unity;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Units;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
 using Events = SELRENEX.Unity.Game.Events;

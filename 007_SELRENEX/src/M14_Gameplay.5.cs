@@ -4,7 +4,6 @@ using System.Collections;
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Core;
 using SELRENEX.Game.Data;

@@ -4,7 +4,6 @@ using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Core;
 using SELRENEX.Game;
 using UnityEngine;

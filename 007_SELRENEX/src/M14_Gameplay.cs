@@ -12,7 +12,6 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.World.UserCamera;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Unity.Game.Components;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Game.Data.Queries;
 

@@ -6,7 +6,6 @@ using Object=UnityEngine.Object;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game;

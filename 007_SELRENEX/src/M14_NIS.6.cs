@@ -1,7 +1,6 @@
 using System;
 using SELRENEX.Core.Data;
 using SELRENEX.Game;
-using SELRENEX.Game.Campaign;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using UnityEngine;

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Game.Data.Scripting;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Properties;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.World.UserCamera;
 using CinemaDirector;

@@ -3,9 +3,7 @@ using UnityEngine;
 
 
 
-using Relapse;
 
-using Relapse.Data;
 
 using SELRENEX.Unity.Game;
 

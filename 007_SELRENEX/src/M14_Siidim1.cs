@@ -5,19 +5,13 @@ using SELRENEX.Unity.Game;
 
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Attributes;
 using SELRENEX.Core.Collections;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Data.Bindings;
-using SELRENEX.Game.Data.Manifest;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Game.Data.Scripting;
 using SELRENEX.Game.GOAP;
-using SELRENEX.Game.Gravity;
 
-using SELRENEX.Unity.Core.Data;
 
 using System.Collections;
 using System.Linq;
@@ -28,7 +22,6 @@ using Fabric;
 using SELRENEX.Unity.Game.Data;
 
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.ComponentModel;
 using SELRENEX.Game;
 
 [NodePath("Graphs")]

@@ -4,14 +4,10 @@ using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.Simulation;
-using SELRENEX.Unity.Input;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Data.Scripting;
-using SELRENEX.Game.Scripting;
-using SELRENEX.FSM;
 
 /// <summary>
 /// Graph-driven test mission. With the default durations, and if each spawn reports OnUnitSpawn on

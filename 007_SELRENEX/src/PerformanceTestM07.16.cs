@@ -2,16 +2,11 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Game.ComponentModel;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.ComponentManagement;
 using SELRENEX.Unity.Game;
 using CinemaDirector;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Game.Simulation;
-using SELRENEX.Unity.Game.Rendering;
 using SELRENEX.Unity.Game.Data;
 
 public partial class PerformanceTestM07 : uScriptLogic

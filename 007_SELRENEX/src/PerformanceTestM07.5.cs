@@ -4,13 +4,8 @@ using UnityEngine;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.Events;
-using SELRENEX.Unity.Core.Events;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.ComponentModel;
-using SELRENEX.Unity.Game.ComponentModel.Action;
-using SELRENEX.Unity.Game.ComponentModel.Action.uScript;
-using SELRENEX.Unity.Game.ComponentModel.uScript;
 
 public partial class PerformanceTestM07 : uScriptLogic
 {

@@ -1,14 +1,8 @@
 using System;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Game.ComponentModel;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Audio;
-using uScript;
-using uScript.Lib.AnimatableProperties;
-using uScript.Lib.iTween;
-using uScript.Parameter;
 
 public partial class PerformanceTestM07 : uScriptLogic
 {

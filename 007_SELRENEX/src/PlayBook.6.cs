@@ -1,22 +1,16 @@
-using SELRENEX.Unity.Core.Audio;
-using SELRENEX.Unity.Core.Data;
 using Fabric;
 using SELRENEX.Core;
 using SELRENEX.Unity.Game;
 using System;
 using DataObjects = SELRENEX.Core.Data;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Systems;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Actions.Buffs;
-using SELRENEX.Unity.Core.Actions.Entity;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using uScriptCode;
 using UnityEngine;
 using CameraBehavior = SELRENEX.Unity.Game.CameraBehavior;
-using SELRENEX.Unity.Core.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
 

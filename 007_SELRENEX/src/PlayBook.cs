@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using uScriptAct;
 using SELRENEX.Game.Data;
 using SELRENEX.Core;
 using SELRENEX.Game;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using SELRENEX.Unity.Game;
-using uScript.MissionEditor.APIHelpers;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Core.ComponentModel;
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using System;
 
 [FriendlyName("Untitled", "")]

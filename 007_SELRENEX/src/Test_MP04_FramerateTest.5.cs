@@ -6,10 +6,8 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 using ArrayList = System.Collections.ArrayList;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Services;
 using SELRENEX.Game;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.PlayerWorld;
 using SELRENEX.Unity.Game.Data;
 
 public partial class Test_MP04_FramerateTest : uScriptLogic

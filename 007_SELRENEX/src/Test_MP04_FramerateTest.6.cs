@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Unity.Core.Games.Actions;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core;

@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ArrayExtensions;
 
 public partial class Test_MP04_FramerateTest : uScriptLogic
 {

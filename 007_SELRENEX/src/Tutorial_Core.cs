@@ -3,7 +3,6 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Data;
 
 
 public partial class Tutorial_Core : uScriptLogic

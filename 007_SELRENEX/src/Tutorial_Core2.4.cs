@@ -11,7 +11,6 @@ using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 
 public partial class Tutorial_Core2 : uScriptLogic
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Core;
 using SELRENEX.Game;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SimpleJSON;
 using SELRENEX.Unity.Game;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;

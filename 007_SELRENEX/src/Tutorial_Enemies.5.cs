@@ -7,9 +7,7 @@ using System.Collections.Generic;
 
 using UnityEngine;
 using Fabric;
-using AI;
 using SELRENEX.Unity.Game;
-using PlayMaker;
 using SELRENEX.Unity.Game.Data;
 
 

@@ -1,16 +1,6 @@
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Events.ComponentModel;
-using SELRENEX.Core.Events.Filters;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Game;
-using SELRENEX.Unity.Core.GameState;
-using SELRENEX.Unity.Core.MissionModeling.Data;
-using SELRENEX.Unity.Core.Physics;
-using SELRENEX.Unity.Core.Scenarios.ComponentTraits;
-using SELRENEX.Unity.Core.Scenarios.Conditions;
-using SELRENEX.Unity.Core.UnitRelation;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 public partial class Tutorial_Intel : uScriptLogic

@@ -3,15 +3,9 @@ using System.Linq;
 using UnityEngine;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Simulation.Data;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
-using Fabric.Core;
-using uScript;
-using uScriptAct;
 
-using SELRENEX.Unity.Core.UI;
 using SELRENEX.Unity.Game.World;
 
 public partial class M03_NIS : uScriptLogic

@@ -11,7 +11,6 @@ using SELRENEX.Unity.Game;
 
 using Debug = UnityEngine.Debug;
 
-using CD;
 using SELRENEX.Unity.Game.Data;
 
 public partial class M12_NIS : uScriptLogic

@@ -1,7 +1,5 @@
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Simulation.Entitas;
-using SELRENEX.Core.Simulation.Commands;
 using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game;
 using SELRENEX.Game.Commands;
@@ -17,8 +15,6 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core;
 using SELRENEX.Core.Utility;
 using SELRENEX.Game.Events;
-using SELRENEX.Unity.Game.AI;
-using SELRENEX.Unity.Simulation;
 
 [NodePath( "SELRENEX/Actions/Entities/Orders")]
 [FriendlyName("FollowUnit")]

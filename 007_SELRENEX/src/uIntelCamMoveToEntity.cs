@@ -1,5 +1,4 @@
 #pragma warning disable 1591
-using uScript;
 
 using System;
 using System.Collections;

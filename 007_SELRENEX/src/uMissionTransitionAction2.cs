@@ -3,7 +3,6 @@ using SELRENEX.Core.Events;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.Simulation;
 
 [NodePath("SELRENEX/Actions")]
 [NodeDeprecated(typeof (uMissionTransitionAction3))]

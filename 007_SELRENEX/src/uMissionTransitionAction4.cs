@@ -4,7 +4,6 @@ using SELRENEX.Core.Events;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.Simulation;
 
 [NodeDeprecated(typeof (uMissionTransitionAction5))]
 [FriendlyName("Mission Transition")]

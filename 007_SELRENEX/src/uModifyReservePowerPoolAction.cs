@@ -7,7 +7,6 @@ using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Platforms.PC;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;

@@ -9,9 +9,6 @@ using SELRENEX.Unity.Game.Scripting;
 using System.Collections.Generic;
 using SELRENEX.Core;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.AbilityList;
-using SELRENEX.Unity.Game.AbilityList.AbilityStateModPreviews;
-using SELRENEX.Unity.Game.Tooltips;
 using System;
 using System.Linq;
 

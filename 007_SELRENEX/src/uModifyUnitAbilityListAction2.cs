@@ -5,9 +5,6 @@ using SELRENEX.Core.Utility;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.AbilityList;
-using SELRENEX.Unity.Game.AbilityList.AbilityStateModPreviews;
-using SELRENEX.Unity.Game.Tooltips;
 using System.Linq;
 
 [NodePath("SELRENEX/Actions/Entities")]

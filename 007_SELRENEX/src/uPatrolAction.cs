@@ -4,7 +4,6 @@ using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Events;
-using SELRENEX.Core.Simulation;
 using SELRENEX.Core.ComponentModel;
 
 using SELRENEX.Game.Commands;
@@ -13,7 +12,6 @@ using SELRENEX.Game.Simulation;
 
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.World;
-using SELRENEX.Unity.Game.World.Pathfinding;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Game.Data;
 

@@ -10,7 +10,6 @@ using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.World.Pathfinding;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,47 +1,27 @@
 using System;
 using System.Linq;
-using SELRENEX.Core.Communication;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility;
-using SELRENEX.Core.Reflection;
-using SELRENEX.Core.Resources;
-using SELRENEX.Game.Client;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Entities;
 using SELRENEX.Game.Events;
 using SELRENEX.Game.Simulation;
-using SELRENEX.Game.Sensors;
-using SELRENEX.Unity.Core.Communication;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Entities;
-using SELRENEX.Unity.Core.Input.InputSystem;
-using SELRENEX.Unity.Core.Logic;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
-using SELRENEX.Unity.Game.Graphics3D;
-using SELRENEX.Unity.Game.Hybrid;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.Strategy;
 using SELRENEX.Unity.Game.UI;
-using SELRENEX.Unity.Game.UI.Controls;
 using SELRENEX.Unity.Game.World;
-using SELRENEX.Unity.Game.World.Tactical;
 using Fabric;
 using it.unifi.htl;
-using it.unifi.htl.algorithms;
-using it.unifi.htl.coding;
 using it.unifi.htl.geometry;
-using it.unifi.htl.logging;
 using Rand = SELRENEX.Core.Utility.Rand;
 using ShuffledIterator = SELRENEX.Core.Generic.ShuffledIterator;
 using Tag = SELRENEX.Unity.Game.Tag;
 using Vector3 = UnityEngine.Vector3;
 using Obb2D = it.unifi.htl.geometry.Obb2D;
 using UnityEngine;
-using SELRENEX.Game.Data.System;
 
 /// <summary>
 /// Deprecated in favour of uBeginNISSequence2. The two differ in the instant sensors transition

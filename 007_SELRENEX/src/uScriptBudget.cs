@@ -4,18 +4,11 @@ using System.Linq;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility;
-using SELRENEX.Core.Reflection;
-using SELRENEX.Core.Resources;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
-using SELRENEX.Unity.Core.Entities;
-using SELRENEX.Unity.Core.Logic;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.Systems;
-using SELRENEX.Unity.Game.Controls;
-using SELRENEX.Unity.Game.Strategy;
 using SELRENEX.Unity.Game.World;
 using Vector3 = UnityEngine.Vector3;
 

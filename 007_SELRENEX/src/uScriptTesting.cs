@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Game.Data.Scripting;
@@ -11,8 +10,6 @@ using SELRENEX.Game.Simulation;
 using Fabric;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.DarkForest.Scripting;
-using SELRENEX.Unity.Core.Utilities;
 
 
 /// <summary>

@@ -7,7 +7,6 @@ using SELRENEX.Core.Data;
 using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
-using SELRENEX.Unity.Game.AI;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Game.Events;

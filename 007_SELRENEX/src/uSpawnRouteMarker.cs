@@ -4,12 +4,10 @@ using SELRENEX.Core;
 using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.Simulation.GameActors;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
 using UnityEngine;
-using SELRENEX.Unity.Game.ClientSimInterface;
 using ComponentAccessExtensionMethods = SELRENEX.Game.Simulation.ComponentAccessExtensionMethods;
 
 /// <summary>

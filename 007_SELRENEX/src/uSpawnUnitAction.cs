@@ -1,5 +1,4 @@
 using System;
-using uScript;
 using System.Collections.Generic;
 using SELRENEX.Game.Data.Scripting;
 using SELRENEX.Unity.Game.Scripting;
@@ -9,14 +8,11 @@ using SELRENEX.Game.Events;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Game.Commands;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Fabric;
-using SELRENEX.Unity.Game.PresentationComponents;
 
 using UnityEngine;
 using System.Xml.Serialization;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Simulation.Commands;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Core.Utility;
 

@@ -7,9 +7,7 @@ using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Fabric;
 using UnityEngine;
-using uScript;
 using SELRENEX.Unity.Game.Scripting;
 using Log = SELRENEX.Core.Utility.Log;
 

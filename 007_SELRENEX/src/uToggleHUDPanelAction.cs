@@ -3,7 +3,6 @@ using SELRENEX.Core.Events;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
 using UnityEngine;
-using uScript;
 using SELRENEX.Unity.Game.Scripting;
 
 [FriendlyName("Toggle HUD Panel")]

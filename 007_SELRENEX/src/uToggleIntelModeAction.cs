@@ -5,7 +5,6 @@ using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.World;
 using UnityEngine;
-using uScript;
 using Log = SELRENEX.Core.Utility.Log;
 using SELRENEX.Unity.Game.Scripting;
 

@@ -7,12 +7,10 @@ using SELRENEX.Core.Utility;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core.Utility;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.World;
 using UnityEngine;
-using uScript;
 using SELRENEX.Unity.Game.Scripting;
 using Log = SELRENEX.Core.Utility.Log;
 

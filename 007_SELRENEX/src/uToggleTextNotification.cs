@@ -4,7 +4,6 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Data;
 using UnityEngine;
-using uScript;
 using SELRENEX.Unity.Game.Scripting;
 
 [FriendlyName("Toggle Text Notification")]

@@ -1,19 +1,16 @@
 using System;
 using System.Collections.Generic;
 using SELRENEX.Core;
-using SELRENEX.Core.Debugging;
 using SELRENEX.Core.Events;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core.Utility;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.World;
 using UnityEngine;
-using uScript;
 using SELRENEX.Unity.Game.Scripting;
 using Log = SELRENEX.Core.Utility.Log;
 

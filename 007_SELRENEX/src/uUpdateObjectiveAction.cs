@@ -1,7 +1,6 @@
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.AI;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
 using System.Collections.Generic;

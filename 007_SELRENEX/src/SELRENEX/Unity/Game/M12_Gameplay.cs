@@ -4,12 +4,10 @@ using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Game;
-using SELRENEX.UI;
   public partial class M12_Gameplay : uScriptLogic
   {
 /// <summary>

@@ -6,13 +6,10 @@ using UnityEngine;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
-using SELRENEX.Core.Records;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 
 using SELRENEX.Game;
-using SELRENEX.Game.Animation;
-using SELRENEX.Game.AssetDatabase;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Events;

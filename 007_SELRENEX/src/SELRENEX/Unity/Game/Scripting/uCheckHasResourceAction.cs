@@ -5,18 +5,12 @@ using System.Xml.Serialization;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.Xml.Serialization;
-using SELRENEX.Core.Networking;
-using SELRENEX.Core.Services;
 using SELRENEX.Unity;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Game;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.ComponentModel;
-using SELRENEX.Game.Data.Factories;
 using SELRENEX.Game.Simulation;
 namespace SELRENEX.Unity.Game.Scripting {
     [NodePath("SELRENEX/Actions/Entities")]

@@ -10,7 +10,6 @@ using SELRENEX.Unity.Game.World;
 using UnityEngine;
 using UType = System.Type;
 using Action = System.Action;
-using uScriptRuntime;
 using EventArgs = System.EventArgs;
 
 namespace SELRENEX.Unity.Game.Scripting

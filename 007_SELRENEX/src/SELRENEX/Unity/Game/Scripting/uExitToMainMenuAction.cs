@@ -1,4 +1,3 @@
-using SELRENEX.Unity.Game.Net;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Unity.Game.UI;
 using SELRENEX.Unity.Game;
