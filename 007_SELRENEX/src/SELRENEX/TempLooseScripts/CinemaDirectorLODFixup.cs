@@ -8,10 +8,16 @@ using UnityEngine;
 // SELRENEX Library Wrap
 using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility;
+using SELRENEX.Unity.Core.Data;
+using SELRENEX.Unity.Core.Input;
+using SELRENEX.Unity.Core.Scheduling;
+using SELRENEX.Unity.Core.Service;
 using SELRENEX.Unity.Core.Utility;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
+using SELRENEX.Unity.Game.Input;
+using SELRENEX.Unity.Game.Players;
 
 namespace SELRENEX.TempLooseScripts
 {
