@@ -39,6 +39,11 @@ namespace SELRENEX.Unity.Game
         public static readonly IAsynchronousEventSystem SimToPresentationEventSystem = new NetworkEventSystem();
 
         /// <summary>
+        /// Runs the cutscenes' shots and hands them the scenes loaded.
+        /// </summary>
+        public static readonly TheatricsManager TheatricsManager = new TheatricsManager();
+
+        /// <summary>
         /// The last simulated frame, set by what advances the simulation; null before the first.
         /// </summary>
         public static SimStateFrame CurrentSimFrame { get; set; }

@@ -2,22 +2,17 @@
 using System.Collections.Generic;
 
 // Unity
+using CinemaDirector;
 using UnityEngine;
 
 // SELRENEX
 // SELRENEX Library Wrap
 using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Input;
-using SELRENEX.Unity.Core.Scheduling;
-using SELRENEX.Unity.Core.Service;
 using SELRENEX.Unity.Core.Utility;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
-using SELRENEX.Unity.Game.Input;
-using SELRENEX.Unity.Game.Players;
 
 namespace SELRENEX.TempLooseScripts
 {
