@@ -2,6 +2,7 @@ using System;
 using CinemaDirector;
 using SELRENEX.TempLooseScripts;
 using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.World;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.StandIn;
@@ -9,7 +10,7 @@ using Xunit;
 
 namespace SELRENEX.Tests
 {
-    /// <summary>The loose scripts and the cutscene hook, run frame by frame through the engine stand-in's loop.</summary>
+    /// <summary>The loose scripts, the player's camera and the cutscene hook, run through the engine stand-in.</summary>
     [Collection("Engine")]
     public class LooseScriptTests : IDisposable
     {
@@ -66,6 +67,34 @@ namespace SELRENEX.Tests
             for (int i = 0; i < 15; i++) EngineLoop.Frame(0.1f);
             Assert.False(shot.shotCamera.enabled);
             Assert.True(playerCamera.enabled);
+        }
+        [Fact]
+        public void IntelSequenceHoldsTheCameraInTheSensorsViewOverItsAnchorAndGivesItBack()
+        {
+            GameObject go = new GameObject("MainCamera");
+            go.AddComponent<Camera>();
+            UserCamera camera = go.AddComponent<UserCamera>();
+            go.transform.rotation = Quaternion.Euler(45f, 0f, 0f);
+            go.transform.position = new Vector3(100f, 400f, -400f);
+            EngineLoop.Frame(0.1f);
+            UserCamera.CinematicControllerToken token = camera.BeginCinematicSequence(
+                () => camera.ToggleSensorsManager(null, true, true, false),
+                () => camera.ToggleSensorsManager(null, true, true, false));
+
+            Assert.True(token.StartCinematicSequence());
+            Assert.Null(camera.BeginCinematicSequence(null, null));
+            Assert.True(camera.SensorsManagerActive);
+            Assert.Equal(80f, go.transform.eulerAngles.x, 2);
+            Assert.Equal(4000f, camera.DistanceToTargetMeters, 1);
+            Assert.Equal(100f, camera.AnchorPoint.x, 1);
+            Assert.Equal(0f, camera.AnchorPoint.z, 1);
+
+            token.EndCinematicSequence();
+            Assert.False(camera.SensorsManagerActive);
+            Assert.False(camera.IsCinematicMode);
+            Assert.Equal(50f, go.transform.eulerAngles.x, 2);
+            Assert.Equal(600f, camera.DistanceToTargetMeters, 1);
+            Assert.Equal(token.OriginalPosition.z, camera.AnchorPoint.z, 1);
         }
     }
 }
