@@ -1,0 +1,100 @@
+using System;
+using CinemaDirector;
+using SELRENEX.TempLooseScripts;
+using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.World;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.StandIn;
+using Xunit;
+
+namespace SELRENEX.Tests
+{
+    /// <summary>The loose scripts, the player's camera and the cutscene hook, run through the engine stand-in.</summary>
+    [Collection("Engine")]
+    public class LooseScriptTests : IDisposable
+    {
+        public LooseScriptTests()
+        {
+            EngineLoop.Reset();
+        }
+
+        public void Dispose()
+        {
+            ShipbreakersMain.TheatricsManager.OnCutsceneFinished();
+            EngineLoop.Reset();
+        }
+
+        [Fact]
+        public void CutsceneInASceneLoadedLaterIsShownThroughItsShotCameraThenTheCameraReturnsToThePlayer()
+        {
+            GameObject player = new GameObject("PlayerCamera");
+            player.tag = "MainCamera";
+            Camera playerCamera = player.AddComponent<Camera>();
+            GameObject cutsceneRoot = new GameObject("Cutscene");
+            Cutscene cutscene = cutsceneRoot.AddComponent<Cutscene>();
+            cutscene.Duration = 2f;
+            cutsceneRoot.AddComponent<CutsceneTrigger>().Cutscene = cutscene;
+            GameObject track = new GameObject("Shots");
+            track.transform.parent = cutsceneRoot.transform;
+            track.AddComponent<ShotTrack>();
+            GameObject shotObject = new GameObject("Shot1");
+            shotObject.transform.parent = track.transform;
+            CinemaShot shot = shotObject.AddComponent<CinemaShot>();
+            shot.Firetime = 0.5f;
+            shot.Duration = 1f;
+            shot.shotCamera = new GameObject("ShotCamera").AddComponent<Camera>();
+            shot.shotCamera.enabled = false;
+            // the engine loads the scene with its objects before it reports the load
+            Action<UnityEngine.SceneManagement.Scene, LoadSceneMode> fill = (scene, mode) => SceneManager.MoveGameObjectToScene(cutsceneRoot, scene);
+            SceneManager.sceneLoaded += fill;
+            try
+            {
+                new GameObject("Theatrics").AddComponent<CinemaDirectorLODFixup>();
+                EngineLoop.Frame(0.1f);
+                SceneManager.LoadScene("Cutscenes", LoadSceneMode.Additive);
+            }
+            finally
+            {
+                SceneManager.sceneLoaded -= fill;
+            }
+
+            cutscene.Play();
+            for (int i = 0; i < 7; i++) EngineLoop.Frame(0.1f);
+            Assert.True(shot.shotCamera.enabled);
+            Assert.False(playerCamera.enabled);
+
+            for (int i = 0; i < 15; i++) EngineLoop.Frame(0.1f);
+            Assert.False(shot.shotCamera.enabled);
+            Assert.True(playerCamera.enabled);
+        }
+        [Fact]
+        public void IntelSequenceHoldsTheCameraInTheSensorsViewOverItsAnchorAndGivesItBack()
+        {
+            GameObject go = new GameObject("MainCamera");
+            go.AddComponent<Camera>();
+            UserCamera camera = go.AddComponent<UserCamera>();
+            go.transform.rotation = Quaternion.Euler(45f, 0f, 0f);
+            go.transform.position = new Vector3(100f, 400f, -400f);
+            EngineLoop.Frame(0.1f);
+            UserCamera.CinematicControllerToken token = camera.BeginCinematicSequence(
+                () => camera.ToggleSensorsManager(null, true, true, false),
+                () => camera.ToggleSensorsManager(null, true, true, false));
+
+            Assert.True(token.StartCinematicSequence());
+            Assert.Null(camera.BeginCinematicSequence(null, null));
+            Assert.True(camera.SensorsManagerActive);
+            Assert.Equal(80f, go.transform.eulerAngles.x, 2);
+            Assert.Equal(4000f, camera.DistanceToTargetMeters, 1);
+            Assert.Equal(100f, camera.AnchorPoint.x, 1);
+            Assert.Equal(0f, camera.AnchorPoint.z, 1);
+
+            token.EndCinematicSequence();
+            Assert.False(camera.SensorsManagerActive);
+            Assert.False(camera.IsCinematicMode);
+            Assert.Equal(50f, go.transform.eulerAngles.x, 2);
+            Assert.Equal(600f, camera.DistanceToTargetMeters, 1);
+            Assert.Equal(token.OriginalPosition.z, camera.AnchorPoint.z, 1);
+        }
+    }
+}
