@@ -9,10 +9,38 @@ namespace Doozy.Engine.Themes
     {
     }
 
+    /// <summary>The component that holds the themes of a UI; the stand-in's themes have nothing more to hold.</summary>
+    public class ThemeManager : MonoBehaviour
+    {
+    }
+
+    /// <summary>The graphic that a color target paints: its color as shown now.</summary>
+    public class ColorTargetItem
+    {
+        private readonly Image m_Image;
+
+        public ColorTargetItem(Image image)
+        {
+            m_Image = image;
+        }
+
+        public Color currentColor
+        {
+            get { return m_Image != null ? m_Image.color : Color.clear; }
+            set { if (m_Image != null) m_Image.color = value; }
+        }
+    }
+
     /// <summary>Puts its target color on the Image beside it.</summary>
     public class ColorTargetImage : ThemeTarget
     {
         public Color TargetColor = Color.white;
+
+        /// <summary>The Image beside it, whose color can also be set directly.</summary>
+        public ColorTargetItem Item
+        {
+            get { return new ColorTargetItem(GetComponent<Image>()); }
+        }
 
         public void UpdateColor()
         {

@@ -19,6 +19,23 @@ public enum AkActionOnEventType
     AkActionOnEventType_ReleaseEnvelope = 4
 }
 
+/// <summary>Which value of a game parameter a query asks for: the default, the global one, an object's or a playing event's.</summary>
+public enum AkQueryRTPCValue
+{
+    RTPCValue_Default = 0,
+    RTPCValue_Global = 1,
+    RTPCValue_GameObject = 2,
+    RTPCValue_PlayingID = 3,
+    RTPCValue_Unavailable = 4
+}
+
+/// <summary>The notifications that a posted event can ask for.</summary>
+[System.Flags]
+public enum AkCallbackType : uint
+{
+    AK_EndOfEvent = 0x1
+}
+
 public static class AkSoundEngine
 {
     private static uint s_NextPlayingId = 1;

@@ -88,6 +88,11 @@ namespace Unity.Collections.LowLevel.Unsafe
         public static NativeArray<T> ConvertExistingDataToNativeArray<T>(void* dataPointer, int length, Allocator allocator) where T : struct { return new NativeArray<T>(dataPointer, length); }
     }
 
+    public static unsafe class NativeListUnsafeUtility
+    {
+        public static void* GetUnsafeReadOnlyPtr<T>(this NativeList<T> list) where T : struct { return list.GetUnsafeList()->Ptr; }
+    }
+
     public static unsafe class NativeSliceUnsafeUtility
     {
         public static NativeSlice<T> ConvertExistingDataToNativeSlice<T>(void* dataPointer, int stride, int length) where T : struct

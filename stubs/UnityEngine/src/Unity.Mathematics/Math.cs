@@ -238,6 +238,7 @@ namespace Unity.Mathematics
         public static quaternion normalize(quaternion q) { return new quaternion(normalize(q.value)); }
         public static float2 normalizesafe(float2 v, float2 defaultvalue = default(float2)) { float l = dot(v, v); return l > FLT_MIN_NORMAL ? v * rsqrt(l) : defaultvalue; }
         public static float3 normalizesafe(float3 v, float3 defaultvalue = default(float3)) { float l = dot(v, v); return l > FLT_MIN_NORMAL ? v * rsqrt(l) : defaultvalue; }
+        public static float4 normalizesafe(float4 v, float4 defaultvalue = default(float4)) { float l = dot(v, v); return l > FLT_MIN_NORMAL ? v * rsqrt(l) : defaultvalue; }
         public static quaternion normalizesafe(quaternion q) { float l = dot(q.value, q.value); return l > FLT_MIN_NORMAL ? new quaternion(q.value * rsqrt(l)) : Mathematics.quaternion.identity; }
 
         public static quaternion mul(quaternion a, quaternion b)

@@ -110,6 +110,19 @@ namespace Unity.Physics
     public struct PhysicsDamping : IComponentData { public float Linear, Angular; }
     public struct PhysicsJoint : IComponentData { public Entity EntityA, EntityB; }
 
+    /// <summary>A ray as physics queries take it: where it starts and how far and where it goes.</summary>
+    public struct Ray
+    {
+        public float3 Origin;
+        public float3 Displacement;
+        public Ray(float3 origin, float3 displacement) { Origin = origin; Displacement = displacement; }
+    }
+
+    /// <summary>A point in physics space; the game only names the type (as a component of its cut lines).</summary>
+    public struct Point
+    {
+    }
+
     public struct RaycastHit { public float3 Position, SurfaceNormal; public float Fraction; public int RigidBodyIndex; public Entity Entity; }
     public struct DistanceHit { public float3 Position, SurfaceNormal; public float Distance, Fraction; public int RigidBodyIndex; public Entity Entity; }
     public struct RaycastInput { public float3 Start, End; public CollisionFilter Filter; }

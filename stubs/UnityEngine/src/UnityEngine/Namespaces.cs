@@ -13,6 +13,8 @@ namespace UnityEngine.Animations
 }
 
 namespace Unity.Physics.Systems { internal static class PhysicsSystemsNamespace { } }
+namespace UnityEngine.AI { internal static class AINamespace { } }
+namespace UnityEngine.Experimental.Rendering { internal static class ExperimentalRenderingNamespace { } }
 namespace Unity.Physics.Extensions { internal static class PhysicsExtensionsNamespace { } }
 namespace Unity.Physics.GraphicsIntegration { internal static class GraphicsIntegrationNamespace { } }
 namespace Unity.Entities.Hybrid { internal static class HybridEntitiesNamespace { } }
