@@ -2,3 +2,5 @@
 // empty types only let them exist.
 namespace RetroLookPro.Effects { internal static class EffectsNamespace { } }
 namespace RetroLookProHDRP.Effects.ProceduralGrunge { internal static class ProceduralGrungeNamespace { } }
+namespace RetroLook.Effects { internal static class RetroLookEffectsNamespace { } }
+namespace RetroLookHDRP { internal static class RetroLookHDRPNamespace { } }

@@ -1,4 +1,5 @@
-// Stand-in for the inspector extension (Sirenix.OdinInspector): attributes that tell the editor how to show a member.
+// Stand-in for the inspector extension (Sirenix.OdinInspector): attributes that tell the editor how to show a member,
+// and the entries of its value dropdowns.
 using System;
 
 namespace Sirenix.OdinInspector
@@ -29,5 +30,21 @@ namespace Sirenix.OdinInspector
     {
         public readonly string Title;
         public TitleAttribute(string title) { Title = title; }
+    }
+}
+
+namespace Sirenix.OdinInspector
+{
+    /// <summary>One entry of a value dropdown in the inspector: the text shown and the value it stands for.</summary>
+    public struct ValueDropdownItem<T>
+    {
+        public string Text;
+        public T Value;
+
+        public ValueDropdownItem(string text, T value)
+        {
+            Text = text;
+            Value = value;
+        }
     }
 }

@@ -126,6 +126,15 @@ namespace Unity.Entities
             return e;
         }
         public Entity CreateEntity(EntityArchetype archetype) { return CreateEntity(archetype.m_Types ?? new ComponentType[0]); }
+        /// <summary>Creates the entity with the types and gives it the name.</summary>
+        public Entity CreateEntity(FixedString128Bytes name, ComponentTypes types)
+        {
+            ComponentType[] list = new ComponentType[types.Length];
+            for (int i = 0; i < list.Length; i++) list[i] = types.GetComponentType(i);
+            Entity e = CreateEntity(list);
+            SetName(e, name.ToString());
+            return e;
+        }
         public void CreateEntity(EntityArchetype archetype, NativeArray<Entity> entities) { for (int i = 0; i < entities.Length; i++) entities[i] = CreateEntity(archetype); }
         public NativeArray<Entity> CreateEntity(EntityArchetype archetype, int entityCount, Allocator allocator)
         {
