@@ -104,7 +104,15 @@ namespace UnityEngine
             foreach (Object o in FindAll(typeof(T), includeInactive)) r.Add((T)o);
             return r.ToArray();
         }
-        public static Object[] FindObjectsOfType(Type type) { return new List<Object>(FindAll(type, false)).ToArray(); }
+        /// <summary>The array's element type is the type asked for, so it can be cast to that type's array.</summary>
+        public static Object[] FindObjectsOfType(Type type)
+        {
+            List<Object> found = new List<Object>(FindAll(type, false));
+            if (!typeof(Object).IsAssignableFrom(type)) return found.ToArray();
+            Object[] r = (Object[])Array.CreateInstance(type, found.Count);
+            found.CopyTo(r);
+            return r;
+        }
         static IEnumerable<Object> FindAll(Type type, bool includeInactive)
         {
             foreach (GameObject go in GameObject.Snapshot())
