@@ -39,6 +39,8 @@ namespace UnityEngine
         public static GUIStyle none { get { return new GUIStyle(); } }
         public Vector2 CalcSize(GUIContent content) { return new Vector2((content.text ?? string.Empty).Length * Math.Max(fontSize, 12) * 0.6f, Math.Max(fontSize, 12) * 1.3f); }
         public float CalcHeight(GUIContent content, float width) { return CalcSize(content).y; }
+        /// <summary>The height of one line of text in this style.</summary>
+        public float lineHeight { get { return Math.Max(fontSize, 12) * 1.3f; } }
     }
 
     [Serializable]

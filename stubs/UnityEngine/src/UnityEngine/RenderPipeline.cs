@@ -6,6 +6,12 @@ using System.Collections.Generic;
 
 namespace UnityEngine.Rendering
 {
+    /// <summary>Lists to fill and use for a while; nothing hands lists back here, so each Get makes a new one.</summary>
+    public static class ListPool<T>
+    {
+        public static List<T> Get() { return new List<T>(); }
+    }
+
     public struct ShaderTagId : IEquatable<ShaderTagId>
     {
         readonly string m_Name;
