@@ -118,6 +118,11 @@ namespace Unity.Physics
         public Ray(float3 origin, float3 displacement) { Origin = origin; Displacement = displacement; }
     }
 
+    /// <summary>How a convex hull is made from points; the game only passes it on to its hull jobs.</summary>
+    public struct ConvexHullGenerationParameters
+    {
+    }
+
     /// <summary>A point in physics space; the game only names the type (as a component of its cut lines).</summary>
     public struct Point
     {

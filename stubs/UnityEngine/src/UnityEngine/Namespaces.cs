@@ -14,6 +14,7 @@ namespace UnityEngine.Animations
 
 namespace Unity.Physics.Systems { internal static class PhysicsSystemsNamespace { } }
 namespace UnityEngine.AI { internal static class AINamespace { } }
+namespace AOT { internal static class AOTNamespace { } }
 namespace UnityEngine.Experimental.Rendering { internal static class ExperimentalRenderingNamespace { } }
 namespace Unity.Physics.Extensions { internal static class PhysicsExtensionsNamespace { } }
 namespace Unity.Physics.GraphicsIntegration { internal static class GraphicsIntegrationNamespace { } }
