@@ -1,7 +1,6 @@
 using System;
 using Unity.Entities;
 using UnityEngine;
-using static Carbon.Core.Unity.MaterialExtensions;
 
 
 namespace SELRENEX.Unity.Game
@@ -22,7 +21,7 @@ namespace SELRENEX.Unity.Game
 		{
 			base.OnCreate();
 
-			mCoolingFlammableQuery = GetOrCreateQueryBuilder().ForEach((ref CoolingTimerComponent timer) =>
+			mCoolingFlammableQuery = GetOrCreateQueryBuilder().ForEach((ref CoolingFlammableTimerComponent timer) =>
 			{
 				return;
 			}).WithName("CoolingFlammable").WithNone<MovingComponent>().Build(this);
@@ -32,10 +31,10 @@ namespace SELRENEX.Unity.Game
 		public override void OnUpdate()
 		{
 			// Moving entities are excluded, so their cooling pauses.
-			TickTimer<CoolingTimerComponent>(mCoolingFlammableQuery, OnCoolComplete, OnCoolTick);
+			TickTimer<CoolingFlammableTimerComponent>(mCoolingFlammableQuery, OnCoolComplete, OnCoolTick);
 		}
 
-		public void OnCoolComplete(Entity entity) => mOnCoolComplete(entity);
-		public void OnCoolTick(Entity entity, float coolCompletion) => mOnCoolTick(entity, coolCompletion);
+		public void OnCoolComplete(Entity entity) => mOnCoolComplete?.Invoke(entity);
+		public void OnCoolTick(Entity entity, float coolCompletion) => mOnCoolTick?.Invoke(entity, coolCompletion);
 	}
 }
