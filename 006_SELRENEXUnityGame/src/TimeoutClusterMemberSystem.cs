@@ -4,7 +4,6 @@ using Unity.Mathematics;
 using Unity.Burst;
 using Unity.Jobs;
 using Unity.Collections;
-using static SELRENEX.Unity.Game.RoomUtility;
 using UnityEngine;
 using Unity.Collections.LowLevel.Unsafe;
 using static Unity.Mathematics.math;
@@ -80,12 +79,12 @@ namespace SELRENEX.Unity.Game
                         var member = memberBufferArray[j];
 
                         // Members without a timeout component are kept indefinitely.
-                        if (!TimeoutClusterMemberFromEntityRO.HasComponent(member.Value))
+                        if (!TimeoutClusterMemberFromEntityRO.HasComponent(member.ClusterMember))
                         {
                             continue;
                         }
 
-                        var timeoutComponent = TimeoutClusterMemberFromEntityRO[member.Value];
+                        var timeoutComponent = TimeoutClusterMemberFromEntityRO[member.ClusterMember];
 
                         // Expires at spawn plus timeout plus one-shot time; spawned at 10 with a
                         // 2s timeout and the 1.0 one-shot, it is removed at 13 or later.

@@ -1,0 +1,14 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// A cluster member that leaves its host's cluster once its time is up: at SpawnTime plus
+    /// TimeoutDuration plus the one-shot time (seconds of world time).
+    /// </summary>
+    public struct TimeoutClusterMember : IComponentData
+    {
+        public float SpawnTime;
+        public float TimeoutDuration;
+    }
+}
