@@ -1,4 +1,6 @@
 using Unity.Entities;
+using Unity.Mathematics;
+using UnityEngine;
 using Xunit;
 
 namespace SELRENEX.Unity.Game.Tests
@@ -37,6 +39,48 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(em.HasComponent<Salvageable>(processed));
                 Assert.True(em.HasComponent<Salvageable>(intact));
             }
+        }
+
+        [Fact]
+        public void InactiveCutFaceSystemHandsTheFinishedCutsToTheirOwnersRenderer()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                MeshRenderer renderer = new GameObject("hull").AddComponent<MeshRenderer>();
+                Entity owner = em.CreateEntity();
+                em.AddComponentObject(owner, renderer);
+                Entity finished = CutFaceOf(em, owner, new float4(1f, 2f, 3f, 0f), new float4(0f, 1f, 0f, 0f));
+                em.AddComponent<CutStateInactive>(finished);
+                Entity stillCutting = CutFaceOf(em, owner, new float4(4f, 5f, 6f, 0f), new float4(1f, 0f, 0f, 0f));
+                InactiveCutFaceSystem system = engine.World.GetOrCreateSystem<InactiveCutFaceSystem>();
+
+                engine.Frames(1);
+
+                Assert.Equal(1, system.mNumInactiveCuts);
+                Assert.Equal(new Vector4(1f, 2f, 3f, 0f), system.mInactiveCentroids[0]);
+                Assert.Same(renderer, system.mCurrentMeshRenderer);
+
+                // The second cut finishes: from the next step on it is drawn as inactive too.
+                em.AddComponent<CutStateInactive>(stillCutting);
+                engine.Frames(1);
+
+                Assert.Equal(2, system.mNumInactiveCuts);
+                Vector4[] centroids = { system.mInactiveCentroids[0], system.mInactiveCentroids[1] };
+                Assert.Contains(new Vector4(4f, 5f, 6f, 0f), centroids);
+                var block = new MaterialPropertyBlock();
+                renderer.GetPropertyBlock(block);
+                Assert.False(block.isEmpty);
+            }
+        }
+
+        static Entity CutFaceOf(EntityManager em, Entity owner, float4 centroid, float4 normal)
+        {
+            Entity face = em.CreateEntity();
+            em.AddComponentData(face, new CutFace { Owner = owner });
+            em.AddComponentData(face, new CutCentroidWorld { Value = centroid });
+            em.AddComponentData(face, new CutNormalWorld { Value = normal });
+            return face;
         }
     }
 }
