@@ -11,15 +11,15 @@ namespace SELRENEX.Unity.Game
         public struct BuffData
         {
             [SerializeField] public BuffableCategory m_Category;
-            [MethodImpl(MethodImplOptions.NoInlining)] public BuffableCategory Category => throw null;
+            public BuffableCategory Category { [MethodImpl(MethodImplOptions.NoInlining)] get => m_Category; }
             [SerializeField] public int m_BuffID;
-            [MethodImpl(MethodImplOptions.NoInlining)] public int BuffID => throw null;
+            public int BuffID { [MethodImpl(MethodImplOptions.NoInlining)] get => m_BuffID; }
             [SerializeField] public BuffOperation m_Operation;
-            [MethodImpl(MethodImplOptions.NoInlining)] public BuffOperation Operation => throw null;
+            public BuffOperation Operation { [MethodImpl(MethodImplOptions.NoInlining)] get => m_Operation; }
             [SerializeField] public float m_Value;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float Value => throw null;
+            public float Value { [MethodImpl(MethodImplOptions.NoInlining)] get => m_Value; }
             public static BuffData None;
-            [MethodImpl(MethodImplOptions.NoInlining)] public static BuffData Create(BuffableCategory category, int buffID, BuffOperation operation, float value) => throw null;
+            [MethodImpl(MethodImplOptions.NoInlining)] public static BuffData Create(BuffableCategory category, int buffID, BuffOperation operation, float value) => new BuffData { m_Category = category, m_BuffID = buffID, m_Operation = operation, m_Value = value };
         }
         [System.Serializable]
         public enum BuffOperation
