@@ -51,5 +51,9 @@ namespace SELRENEX.Unity.Game
         [SerializeField]
         [WWiseObjectIDSelector(WwiseGuidType.State, true)]
         public UnityWwiseObjectIDWrapper m_AudioState;
+        /// <summary>
+        /// The component that marks entities shown in this mode.
+        /// </summary>
+        public ComponentType m_UIVisibilityComponent;
     }
 }
