@@ -1,5 +1,3 @@
-using SELRENEX.Unity.Core.Data;
-using Lynx;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
@@ -15,5 +13,18 @@ namespace SELRENEX.Unity.Game
 		/// translated.
 		/// </summary>
 		public abstract bool TryTranslate(ECSSaveLoad.DataView input, ref TData output);
+
+		/// <summary>
+		/// Translates into the output bytes, which hold one TData.
+		/// </summary>
+		public bool TryTranslate(ECSSaveLoad.DataView input, NativeSlice<byte> output)
+		{
+			TData data = default;
+			if (!TryTranslate(input, ref data))
+				return false;
+			NativeSlice<TData> typedOutput = output.SliceConvert<TData>();
+			typedOutput[0] = data;
+			return true;
+		}
 	}
 }

@@ -1,4 +1,3 @@
-using Lynx;
 using System;
 using System.Runtime.CompilerServices;
 using Unity.Burst;
@@ -21,5 +20,21 @@ namespace SELRENEX.Unity.Game
 		{
 			return GetVersion(typeof(TType));
 		}
+
+		/// <summary>
+		/// The version a type is marked with; 0 when it has no LynxVersion.
+		/// </summary>
+		public static int GetVersion(Type type)
+		{
+			return GetCustomAttribute(type, typeof(LynxVersion), false) is LynxVersion version ? version.Version : 0;
+		}
+
+		/// <summary>
+		/// The class that translates older saved versions of the marked type, if it has one.
+		/// </summary>
+		public Type TranslatorType;
+
+		public ISaveLoadVersionTranslator Translator =>
+			TranslatorType != null ? (ISaveLoadVersionTranslator)Activator.CreateInstance(TranslatorType) : null;
 	}
 }

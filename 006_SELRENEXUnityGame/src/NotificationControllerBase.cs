@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using SELRENEX.Core.Utilities;
-using SELRENEX.Unity.Game.Bootstrap;
 using Carbon.Core.Events;
 using Carbon.Core.Logging;
 using UnityEngine;

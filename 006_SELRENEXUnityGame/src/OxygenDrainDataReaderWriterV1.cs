@@ -17,6 +17,9 @@ namespace SELRENEX.Unity.Game
         {
             public int Index;
             public float OhNoDelay;
+
+            public string DataKey => kDataKey;
+            public uint Version => kVersion;
         }
 
         public ISaveLoadSerializedData Read(LynxBinaryReader reader)

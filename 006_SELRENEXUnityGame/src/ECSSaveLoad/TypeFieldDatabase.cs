@@ -203,7 +203,7 @@ namespace SELRENEX.Unity.Game.ECSSaveLoad
 
                     // Archetypes are identified by a hash of their string form, and each hash is
                     // stored at most once.
-                    ulong hash = HashFNV1a64.CreateFromString(archetype.ToString()).Hash;
+                    ulong hash = HashFNV1a64.CreateFromString(archetype.ToString()).Value;
 
                     bool exists = false;
                     // Only hashes present before this call are checked, so two chunks of a new
@@ -385,7 +385,7 @@ namespace SELRENEX.Unity.Game.ECSSaveLoad
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void SetGlobalTransformAlteringEnabled(World ecsWorld, bool enabled)
+        public static void SetGlobalTransformAlteringEnabled(global::Unity.Entities.World ecsWorld, bool enabled)
         {
             // A null or destroyed world is ignored, and each system is toggled only if it exists.
             if (ecsWorld == null || !ecsWorld.IsCreated)
@@ -603,10 +603,11 @@ namespace SELRENEX.Unity.Game.ECSSaveLoad
                 HashFNV1a64 name = sourceData.Database.GetFieldStringByHash(targetTypeFields[i].mNameHash);
                 if (name.IsEmpty)
                     continue;
-                // The target field index is global to the target database's field table, not
-                // offset by the type.
-                if (!targetDatabase.mNativeTypeDatabase.TryGetFieldIndex(name, out int targetFieldIndex))
+                // The field is looked up among the target type's own fields.
+                int targetFieldIndex = targetDatabase.mNativeTypeDatabase.GetFieldIndex(targetTypeDesc, name);
+                if (targetFieldIndex < 0)
                     continue;
+                targetFieldIndex += targetTypeDesc.mFieldOffset;
                 TypeField targetField = targetDatabase.mNativeTypeDatabase.mTypeFields[targetFieldIndex];
                 changeCount++;
                 //Should throw exception if range is ever incorrect
@@ -806,6 +807,7 @@ namespace SELRENEX.Unity.Game.ECSSaveLoad
                         {
                             mNameHash = interiorField.Name,
                             mTypeIndex = interiorIndex,
+                            mDataOffset = UnsafeUtility.GetFieldOffset(interiorField),
                             mFlags = 0
                         };
                         // Internal storage fields are never marked public.
@@ -832,8 +834,8 @@ namespace SELRENEX.Unity.Game.ECSSaveLoad
                                 : subTypeField.mFlags & ~TypeFieldFlags.InternalType;
                         }
 
-                        // Arrays and buffers are counted in this type's fields; plain fields are
-                        // appended after them but not counted in the field count.
+                        // Arrays and buffers come first in this type's fields; plain fields are
+                        // appended after them.
                         if (isArray)
                             innerFields.Add(subTypeField);
                         else
@@ -869,6 +871,7 @@ namespace SELRENEX.Unity.Game.ECSSaveLoad
                             {
                                 mNameHash = interiorField.Name,
                                 mTypeIndex = innerTypeDesc.mTypeIndex,
+                                mDataOffset = UnsafeUtility.GetFieldOffset(interiorField),
                                 mFlags = 0
                             };
                             subTypeField.mFlags = interiorField.IsPublic
@@ -896,6 +899,8 @@ namespace SELRENEX.Unity.Game.ECSSaveLoad
                     }
                 }
 
+                innerFields.AddRange(internalFields); //Private fields should go after public ones
+
                 // Field offset is the table length before this type's fields are appended, so
                 // children added during recursion come first.
                 typeDesc.mFieldCount = innerFields.Count;
@@ -904,7 +909,6 @@ namespace SELRENEX.Unity.Game.ECSSaveLoad
                 // description.
                 typeDescriptions[index] = typeDesc;
 
-                innerFields.AddRange(internalFields); //Private fields should go after public ones
                 fieldInfos.AddRange(innerFields);
 
                 // Add throws if the same name maps twice, which cannot happen since the index map
