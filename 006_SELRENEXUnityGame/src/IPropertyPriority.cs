@@ -6,5 +6,10 @@ namespace SELRENEX.Unity.Game
     public interface IPropertyPriority
     {
         int GetPriority();
+
+        /// <summary>
+        /// Whether the property takes part in prioritized picks at all: a priority above 0.
+        /// </summary>
+        bool HasPriority => GetPriority() > 0;
     }
 }

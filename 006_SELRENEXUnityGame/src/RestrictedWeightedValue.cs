@@ -97,6 +97,22 @@ namespace SELRENEX.Unity.Game
 
 
         /// <summary>
+        /// The items that have at least one restriction among the permissible options.
+        /// </summary>
+        public static IEnumerable<RestrictedWeightedValue<TValue, TRestriction>> FindByRestrictions(IEnumerable<RestrictedWeightedValue<TValue, TRestriction>> weightedItems, IEnumerable<TRestriction> permissibleOptions)
+        {
+            return weightedItems.Where(item => item.Restrictions != null && item.Restrictions.Any(restriction => permissibleOptions.Contains(restriction)));
+        }
+
+        /// <summary>
+        /// The items that carry no restriction.
+        /// </summary>
+        public static IEnumerable<RestrictedWeightedValue<TValue, TRestriction>> FindWithNoRestrictions(IEnumerable<RestrictedWeightedValue<TValue, TRestriction>> weightedItems)
+        {
+            return weightedItems.Where(item => item.Restrictions == null || item.Restrictions.Count == 0);
+        }
+
+        /// <summary>
         /// Fails only when choice exceeds the summed weights; a choice of exactly 0 picks the first
         /// item even when its weight is 0.
         /// </summary>

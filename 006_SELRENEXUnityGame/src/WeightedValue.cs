@@ -35,6 +35,8 @@ namespace SELRENEX.Unity.Game
             return totalWeight;
         }
 
+        public static float TotalWeight(IEnumerable<WeightedValue<TValue>> items) => CalculateTotalWeight(items);
+
         /// <summary>
         /// Formatted as a percentage with two decimals, e.g. weights 1 and 3 give "25.00 %" and
         /// "75.00 %". A total of 0 produces NaN or infinity.
