@@ -139,6 +139,11 @@ namespace SELRENEX.Unity.Game.World
 
         public bool SensorsManagerActive { get; private set; }
 
+        /// <summary>
+        /// Whether the player's camera is in the sensors view (the last switch made).
+        /// </summary>
+        public static bool IsSensorsModeActive { get; private set; }
+
         public bool IntelMomentActive { get; set; }
 
         /// <summary>
@@ -232,6 +237,7 @@ namespace SELRENEX.Unity.Game.World
                 return;
             }
             SensorsManagerActive = !SensorsManagerActive;
+            IsSensorsModeActive = SensorsManagerActive;
             if (teleport)
             {
                 if (focus != null)
