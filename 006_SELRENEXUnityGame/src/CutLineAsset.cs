@@ -14,33 +14,33 @@ namespace SELRENEX.Unity.Game
         public class CutLineData : ICutLineData, IBaseData
         {
             [SerializeField] public bool m_CutAllObjectsOnLine;
-            [MethodImpl(MethodImplOptions.NoInlining)] public bool CutAllObjectsOnLine => throw null;
+            public bool CutAllObjectsOnLine { [MethodImpl(MethodImplOptions.NoInlining)] get => m_CutAllObjectsOnLine; }
             [SerializeField] public float m_CutLineWidth;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float CutLineWidth => throw null;
+            public float CutLineWidth { [MethodImpl(MethodImplOptions.NoInlining)] get => m_CutLineWidth; }
             [SerializeField] public Vector2 m_PositionOffset;
-            [MethodImpl(MethodImplOptions.NoInlining)] public Vector2 PositionOffset => throw null;
+            public Vector2 PositionOffset { [MethodImpl(MethodImplOptions.NoInlining)] get => m_PositionOffset; }
             [SerializeField] public float m_RotationOffset;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float RotationOffset => throw null;
+            public float RotationOffset { [MethodImpl(MethodImplOptions.NoInlining)] get => m_RotationOffset; }
             [SerializeField] public float m_Delay;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float Delay => throw null;
+            public float Delay { [MethodImpl(MethodImplOptions.NoInlining)] get => m_Delay; }
             [SerializeField] public float m_SplitGap;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float SplitGap => throw null;
+            public float SplitGap { [MethodImpl(MethodImplOptions.NoInlining)] get => m_SplitGap; }
             [SerializeField] public ForceInfo m_SplitForce;
-            [MethodImpl(MethodImplOptions.NoInlining)] public ForceInfo SplitForce => throw null;
+            public ForceInfo SplitForce { [MethodImpl(MethodImplOptions.NoInlining)] get => m_SplitForce; }
             [SerializeField] public ForceInfo m_ImpactForce;
-            [MethodImpl(MethodImplOptions.NoInlining)] public ForceInfo ImpactForce => throw null;
+            public ForceInfo ImpactForce { [MethodImpl(MethodImplOptions.NoInlining)] get => m_ImpactForce; }
             [SerializeField] public ForceInfo m_RecoilForce;
-            [MethodImpl(MethodImplOptions.NoInlining)] public ForceInfo RecoilForce => throw null;
+            public ForceInfo RecoilForce { [MethodImpl(MethodImplOptions.NoInlining)] get => m_RecoilForce; }
             [SerializeField] public float m_LookRecoilForce;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float LookRecoilForce => throw null;
+            public float LookRecoilForce { [MethodImpl(MethodImplOptions.NoInlining)] get => m_LookRecoilForce; }
 
             [Header("FX"), SerializeField, WWiseObjectIDSelector(WwiseGuidType.Event, true)] public UnityWwiseObjectIDWrapper m_CutAudioEvent;
-            [MethodImpl(MethodImplOptions.NoInlining)] public WwiseShortID CutAudioEvent => throw null;
+            public WwiseShortID CutAudioEvent { [MethodImpl(MethodImplOptions.NoInlining)] get => m_CutAudioEvent; }
 
             [SerializeField] public FXElement m_MuzzleFlashFX;
-            [MethodImpl(MethodImplOptions.NoInlining)] public FXElement MuzzleFlashFX => throw null;
+            public FXElement MuzzleFlashFX { [MethodImpl(MethodImplOptions.NoInlining)] get => m_MuzzleFlashFX; }
             [SerializeField] public FXElement m_CutFX;
-            [MethodImpl(MethodImplOptions.NoInlining)] public FXElement CutFX => throw null;
+            public FXElement CutFX { [MethodImpl(MethodImplOptions.NoInlining)] get => m_CutFX; }
         }
     }
 }

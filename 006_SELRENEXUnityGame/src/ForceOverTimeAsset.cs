@@ -1,7 +1,6 @@
 using System;
 using Carbon.Core.Unity;
 using SELRENEX.Unity.Core.Utility;
-using SELRENEX.Unity.Core.Logging;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
