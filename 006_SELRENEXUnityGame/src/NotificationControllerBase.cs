@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using SELRENEX.Core.Utilities;
+using SELRENEX.Unity.Game.Bootstrap;
 using Carbon.Core.Events;
 using Carbon.Core.Logging;
 using UnityEngine;

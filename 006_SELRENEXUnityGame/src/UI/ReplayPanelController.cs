@@ -1,7 +1,9 @@
+extern alias NGUIButton;
 using System.Collections.Generic;
 using SELRENEX.Core;
 using SELRENEX.Core.Utility;
 using UnityEngine;
+using UIButton = NGUIButton::UIButton;
 
 namespace SELRENEX.Unity.Game.UI
 {
