@@ -44,14 +44,21 @@ namespace SELRENEX.Core.Utility
 
         public static void Message(Severity severity, Channel channel, string format, params object[] args)
         {
+            Message(null, severity, channel, format, args);
+        }
+
+        /// <summary>A message on behalf of the sender, which the handlers get.</summary>
+        public static void Message(object sender, Severity severity, Channel channel, string format, params object[] args)
+        {
             MessageHandler handler = OnMessage;
             if (handler == null)
                 return;
             string message = args == null || args.Length == 0 ? format : string.Format(CultureInfo.InvariantCulture, format, args);
-            handler(null, severity, channel, message);
+            handler(sender, severity, channel, message);
         }
 
         public static void Error(Channel channel, string format, params object[] args) { Message(Severity.Error, channel, format, args); }
+        public static void Error(object sender, Channel channel, string format, params object[] args) { Message(sender, Severity.Error, channel, format, args); }
         public static void Warn(Channel channel, string format, params object[] args) { Message(Severity.Warning, channel, format, args); }
         public static void Info(Channel channel, string format, params object[] args) { Message(Severity.Info, channel, format, args); }
         public static void Debug(Channel channel, string format, params object[] args) { Message(Severity.Debug, channel, format, args); }

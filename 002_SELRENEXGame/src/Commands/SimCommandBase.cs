@@ -10,7 +10,7 @@ namespace SELRENEX.Game.Commands
     /// frame in the command buffer, from which the simulation takes it when it runs that frame, and
     /// sends it to the other players, who read it back with ReadCommand.
     /// </summary>
-    internal abstract class SimCommandBase
+    public abstract class SimCommandBase
     {
         private const byte kUnitGoalCommand = 1;
 

@@ -13,5 +13,8 @@ namespace SELRENEX.Game.Simulation
 
         public int Hitpoints { get; private set; }
         public int MaxHitpoints { get; private set; }
+
+        /// <summary>True once the unit has no hitpoints left.</summary>
+        public bool UnitIsDead { get { return Hitpoints <= 0; } }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Game.Commands;
 using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Unity.Game.Scripting
@@ -16,7 +17,13 @@ namespace SELRENEX.Unity.Game.Scripting
         readonly List<BBIuScriptEventBase> mEventNodes = new List<BBIuScriptEventBase>();
         readonly HashSet<string> mSavedScriptFlags = new HashSet<string>();
         readonly List<Entity> mTempList = new List<Entity>();
+        readonly SimCommandScheduler mCommandScheduler;
         bool mTempListInUse;
+
+        uScriptManager()
+        {
+            mCommandScheduler = new SimCommandScheduler(() => MostRecentFrame);
+        }
 
         public static uScriptManager Instance
         {
@@ -32,6 +39,9 @@ namespace SELRENEX.Unity.Game.Scripting
 
         /// <summary>The simulation frame that the game shows now; null before the first.</summary>
         public SimStateFrame MostRecentFrame { get { return ShipbreakersMain.CurrentSimFrame; } }
+
+        /// <summary>Where the nodes schedule the commands they give to the simulation.</summary>
+        public SimCommandScheduler CommandScheduler { get { return mCommandScheduler; } }
 
         /// <summary>True once the simulation has handed over its first frame.</summary>
         public bool FirstFrameReceived { get { return MostRecentFrame != null; } }
@@ -64,6 +74,13 @@ namespace SELRENEX.Unity.Game.Scripting
         {
             SimStateFrame frame = MostRecentFrame;
             return frame != null ? frame.FindObject<T>(entity) : null;
+        }
+
+        /// <summary>The unit's state in the frame the game shows now; false when there is no frame or the entity is no unit in it.</summary>
+        public bool GetMostRecentUnitState(Entity entity, out UnitState state)
+        {
+            state = FindObjectStateForCurrentFrame<UnitState>(entity);
+            return state != null;
         }
 
         /// <summary>The entities that the running simulation still holds, in their order; invalid and removed ones are left out.</summary>

@@ -1,4 +1,4 @@
-namespace SELRENEX.Game.Simulation
+namespace SELRENEX.Game.Data
 {
     /// <summary>
     /// What an ability is aimed at: nothing, the caster itself, a map position, or a unit.
