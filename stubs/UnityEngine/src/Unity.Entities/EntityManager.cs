@@ -126,6 +126,15 @@ namespace Unity.Entities
             return e;
         }
         public Entity CreateEntity(EntityArchetype archetype) { return CreateEntity(archetype.m_Types ?? new ComponentType[0]); }
+        /// <summary>Creates the entity with the types and gives it the name.</summary>
+        public Entity CreateEntity(FixedString128Bytes name, ComponentTypes types)
+        {
+            ComponentType[] list = new ComponentType[types.Length];
+            for (int i = 0; i < list.Length; i++) list[i] = types.GetComponentType(i);
+            Entity e = CreateEntity(list);
+            SetName(e, name.ToString());
+            return e;
+        }
         public void CreateEntity(EntityArchetype archetype, NativeArray<Entity> entities) { for (int i = 0; i < entities.Length; i++) entities[i] = CreateEntity(archetype); }
         public NativeArray<Entity> CreateEntity(EntityArchetype archetype, int entityCount, Allocator allocator)
         {
@@ -158,6 +167,17 @@ namespace Unity.Entities
                 dst.Components[p.Key] = buffer != null ? buffer.Copy() : p.Value;
             }
             foreach (Type t in src.DisabledComponents) dst.DisabledComponents.Add(t);
+            return e;
+        }
+        /// <summary>Converts the prefab into a new entity: its position and rotation, then what its converters add.</summary>
+        public Entity Instantiate(UnityEngine.GameObject prefab)
+        {
+            if (prefab == null) throw new ArgumentNullException("prefab");
+            Entity e = m_Store.Create();
+            AddComponentData(e, new Unity.Transforms.Translation { Value = prefab.transform.position });
+            AddComponentData(e, new Unity.Transforms.Rotation { Value = prefab.transform.rotation });
+            GameObjectConversionSystem conversion = new GameObjectConversionSystem();
+            foreach (IConvertGameObjectToEntity converter in prefab.GetComponents<IConvertGameObjectToEntity>()) converter.Convert(e, this, conversion);
             return e;
         }
         public void Instantiate(Entity srcEntity, NativeArray<Entity> outputEntities) { for (int i = 0; i < outputEntities.Length; i++) outputEntities[i] = Instantiate(srcEntity); }
