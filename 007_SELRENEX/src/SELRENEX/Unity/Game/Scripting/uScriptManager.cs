@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Commands;
+using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Unity.Game.Scripting
@@ -39,6 +40,15 @@ namespace SELRENEX.Unity.Game.Scripting
 
         /// <summary>The simulation frame that the game shows now; null before the first.</summary>
         public SimStateFrame MostRecentFrame { get { return ShipbreakersMain.CurrentSimFrame; } }
+
+        /// <summary>The game's levels and the one being played; set by the game when it starts.</summary>
+        public LevelManager LevelManager { get; set; }
+
+        /// <summary>The difficulty of the level being played; Difficulty.None when no level is loaded.</summary>
+        public Difficulty GetLevelDifficulty()
+        {
+            return LevelManager != null && LevelManager.LoadedLevel != null ? LevelManager.LoadedLevel.Difficulty : Difficulty.None;
+        }
 
         /// <summary>Where the nodes schedule the commands they give to the simulation.</summary>
         public SimCommandScheduler CommandScheduler { get { return mCommandScheduler; } }
