@@ -318,3 +318,11 @@ namespace SELRENEX.Unity.Game
 		}
 	}
 }
+
+namespace SELRENEX.Unity.Game.Internal
+{
+    public sealed class LynxAsyncHandleGenericDebugView<TObject> where TObject : class
+    {
+        public LynxAsyncHandle<TObject> m_Handle;
+    }
+}

@@ -30,20 +30,84 @@ namespace SELRENEX.Unity.Game.Internal
         public List<ILynxAsyncHandle> mSubHandleList;                              
         public List<Task> mDependencyTaskList;                          
 
+        // The status the started operation reported, the handles it depends on (their results are
+        // the handle's results), who started it, and the source that completes Task.
+        public AsyncOperationStatus _activeOperation;
+        public List<ILynxAsyncHandle> _dependencies = new List<ILynxAsyncHandle>();
+        public string OwnerStackTrace;
+        public TaskCompletionSource<AsyncOperationStatus> mCompletionSource;
+
+        public bool DebugEnabled { get; set; }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InternalStart(string memberName, string fileName, int sourceLineNumber)
+        {
+            OwnerStackTrace = $"{fileName}({sourceLineNumber}): {memberName}: ";
+            mSubHandleList = new List<ILynxAsyncHandle>();
+            mDependencyTaskList = new List<Task>();
+            mCompletedTypeless = new LynxAsyncCallback<ILynxAsyncHandle>();
+            mCompletionSource = new TaskCompletionSource<AsyncOperationStatus>();
+            mTask = mCompletionSource.Task;
+            mStatus = AsyncOperationStatus.None;
+        }
+
+        /// <summary>
+        /// Waits for the sub-handles and dependencies, runs the completion callbacks, then marks the
+        /// handle done: Succeeded, unless an exception response already failed it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InvokeCompletionEvent()
+        {
+            _ = Complete();
+
+            async Task Complete()
+            {
+                try
+                {
+                    await BackgroundTask(false);
+                }
+                catch (Exception exception)
+                {
+                    ApplyExceptionResponse(exception);
+                }
+                if (mOperationException == null)
+                    mStatus = AsyncOperationStatus.Succeeded;
+                mCompletionSource?.TrySetResult(mStatus);
+            }
+        }
+
+        /// <summary>
+        /// Fails the handle; the first exception is the one it keeps.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ApplyExceptionResponse(Exception exception)
+        {
+            if (mOperationException == null)
+                mOperationException = exception;
+            mStatus = AsyncOperationStatus.Failed;
+            mCompletionSource?.TrySetResult(mStatus);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void UnityExceptionHandler(Exception exception, UnityEngine.Object context = null)
+        {
+            Debug.LogException(exception, context);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual async Task<AsyncOperationStatus> InvokeCompletions()
         {
             // Cleared after invoking so each registered callback runs once; a callback that
             // registers new ones leaves HasCompletions true for the next loop pass.
-            CompletedTypeless?.Invoke(this);
-            CompletedTypeless = null;
-            return AsyncOperationStatus.Succeeded;
+            var completions = CompletedTypeless;
+            CompletedTypeless = new LynxAsyncCallback<ILynxAsyncHandle>();
+            return await completions.InvokeAsync(this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual bool HasCompletions()
         {
-            return CompletedTypeless != null;
+            return CompletedTypeless != null && CompletedTypeless.Count > 0;
         }
 
         public virtual object ResultTypeless
@@ -143,6 +207,7 @@ namespace SELRENEX.Unity.Game.Internal
                 // nulls.
                 var task = handle.Task;
                 AddDependency(task);
+                _dependencies.Add(handle);
             }
         }
 

@@ -7,9 +7,4 @@ namespace SELRENEX.Unity.Game.Internal
         /// </summary>
         public LynxAsyncHandle m_Handle;
     }
-
-    public sealed class LynxAsyncHandleGenericDebugView<TObject> where TObject : class
-    {
-        public LynxAsyncHandle<TObject> m_Handle;
-    }
 }
