@@ -85,7 +85,7 @@ namespace SELRENEX.Unity.Game
 		{
 			// The delay is randomised on each call within the configured range, so simultaneous
 			// explosions are staggered.
-			return m_SimultaneousExplosionDelay.GetRandom();
+			return m_SimultaneousExplosionDelay.RandomInRange();
 		}
 
 		public WwiseShortID FrozenShatterEvent

@@ -1,4 +1,3 @@
-using SELRENEX.Game.AssetManagement;
 using SELRENEX.Game.Data;
 using System;
 using System.Collections.Generic;

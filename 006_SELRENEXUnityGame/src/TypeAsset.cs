@@ -10,6 +10,7 @@ namespace SELRENEX.Unity.Game
     {
         public AssetTypeID<T>   m_ID;
         public AssetTypeID<T> ID => m_ID;
+        public AssetTypeID<T> AssetTypeID => m_ID;
         public virtual bool AssetEquals(UnityEngine.AddressableAssets.AssetReferenceT<T> assetRef)
         {
             LynxAsset<T> lynxAsset = assetRef;

@@ -7,5 +7,5 @@ namespace SELRENEX
     /// <summary>
     /// Marks a field as an array indexed by the members of EnumType.
     /// </summary>
-    public class EnumeratedArrayAttribute : PropertyAttribute { public readonly Type EnumType; }
+    public class EnumeratedArrayAttribute : PropertyAttribute { public readonly Type EnumType; public EnumeratedArrayAttribute(Type enumType) { EnumType = enumType; } }
 }

@@ -9,6 +9,7 @@ namespace Carbon.Audio.Unity
     public class UnityWwiseObjectIDWrapper : WwiseObjectIDWrapper
     {
         public WwiseShortID Data => Get();
+        public WwiseShortID Id => Get();
 
         /// <summary>An unset field (null) is no id.</summary>
         public static implicit operator WwiseShortID(UnityWwiseObjectIDWrapper wrapper) => wrapper == null ? default : wrapper.Get();
