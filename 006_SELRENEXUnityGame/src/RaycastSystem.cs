@@ -184,7 +184,8 @@ namespace SELRENEX.Unity.Game
 
             mBarrier.AddJobHandleForConsumption(batchRaycastHandle);
 
-            // Enter values into mScreenScores based on their distances
+            // Enter values into mScreenScores based on their distances; last frame's list is cleared first
+            mRaycastScoreList.Clear();
             ScoreJob scoreJob = new ScoreJob
             {
                 mRaycastCommands = mBaseRaycastCommands,
@@ -236,6 +237,75 @@ namespace SELRENEX.Unity.Game
             DistancesSet = true;
             mMinDistance = minDistance;
             mMaxDistance = maxDistance;
+        }
+
+        /// <summary>
+        /// Copies each ray whose base hit lies on a valid layer into the valid arrays; the other slots
+        /// are cleared, so their batch raycast finds nothing.
+        /// </summary>
+        [BurstCompile]
+        public struct ValidatorJob : IJobParallelFor
+        {
+            [ReadOnly] public NativeArray<RaycastCommand> mRaycastCommands;
+            [ReadOnly] public NativeArray<RaycastHit> mRaycastHits;
+            [WriteOnly] public NativeArray<RaycastCommand> mValidRaycastCommands;
+            [WriteOnly] public NativeArray<RaycastHit> mValidRaycastHits;
+            public LayerMask mValidLayerMask;
+            [WriteOnly] public NativeArray<DebugRaycastInfo> mDebugRaycastInfos;
+
+            public void Execute(int index)
+            {
+                RaycastHit hit = mRaycastHits[index];
+                mValidRaycastHits[index] = default(RaycastHit);
+                if (hit.collider == null || ((1 << hit.collider.gameObject.layer) & mValidLayerMask) == 0)
+                {
+                    mValidRaycastCommands[index] = default(RaycastCommand);
+                    mDebugRaycastInfos[index] = default(DebugRaycastInfo);
+                    return;
+                }
+
+                RaycastCommand command = mRaycastCommands[index];
+                mValidRaycastCommands[index] = command;
+                mDebugRaycastInfos[index] = new DebugRaycastInfo(command.from, command.from + command.direction * command.distance);
+            }
+        }
+
+        /// <summary>
+        /// Scores each valid hit by how near it is within its ray's length (1 at the start, 0 at the
+        /// end) and lists the valid scores; rays that hit nothing get the invalid score.
+        /// </summary>
+        [BurstCompile]
+        public struct ScoreJob : IJobParallelFor
+        {
+            [ReadOnly] public NativeArray<RaycastCommand> mRaycastCommands;
+            [ReadOnly] public NativeArray<RaycastHit> mRaycastHits;
+            [WriteOnly] public NativeArray<ScreenRaycastScore> mScreenScores;
+            public NativeList<ScreenRaycastScore>.ParallelWriter mScreenScoreList;
+            public int mRowCount;
+            public int mColumnCount;
+
+            public void Execute(int index)
+            {
+                RaycastHit hit = mRaycastHits[index];
+                float length = mRaycastCommands[index].distance;
+                if (hit.collider == null || length <= 0f)
+                {
+                    mScreenScores[index] = ScreenRaycastScore.InvalidScore();
+                    return;
+                }
+
+                var score = new ScreenRaycastScore(index, Mathf.Clamp01(1f - hit.distance / length));
+                mScreenScores[index] = score;
+                mScreenScoreList.AddNoResize(score);
+            }
+        }
+
+        /// <summary>
+        /// Orders scores from high to low.
+        /// </summary>
+        public struct RaycastComparer : System.Collections.Generic.IComparer<ScreenRaycastScore>
+        {
+            public int Compare(ScreenRaycastScore x, ScreenRaycastScore y) => y.Score.CompareTo(x.Score);
         }
     }
 }
