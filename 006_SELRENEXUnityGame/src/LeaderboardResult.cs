@@ -16,7 +16,7 @@ namespace SELRENEX.Unity.Game
 # if UNITY_GAMECORE || UNITY_PS5
             get => mIsCacheData;
 #else
-            get => mIsCacheData || (Application.isEditor == false && Steam.mInitializedSteamAPI == false);
+            get => mIsCacheData || (Application.isEditor == false && SteamManager.Initialized == false);
 #endif
             set => mIsCacheData = value;
         }
