@@ -167,6 +167,9 @@ namespace SELRENEX.Game.Data
         LoadGame,
         Transition,
         ExitGame,
+        MissionStart,
+        MissedTransition,
+        SaveLoaded,
     }
 
     /// <summary>

@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using Fabric;
 
 [FriendlyName("Untitled", "")]

@@ -8,7 +8,7 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.UI;
 using SELRENEX.Unity.Game.World;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using UnityEngine;
 using SELRENEX.Unity.Game.Scripting;
 public partial class M01_NIS : uScriptLogic

@@ -5,7 +5,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,7 +1,7 @@
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using UnityEngine;
 
 public partial class M04_Intel : uScriptLogic

@@ -6,7 +6,7 @@ using SELRENEX.Game.Data.Queries;
 using SELRENEX.Core;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using UnityEngine;
 
 

@@ -11,7 +11,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.UI;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using SELRENEX.Unity.Game.World;
 using SELRENEX.Core.Utility;
 using UnityEngine;

@@ -12,7 +12,7 @@ using SELRENEX.Game.Data.Scripting;
 using CinemaDirector;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 
 [System.Serializable]
 [FriendlyName("M06_NIS", "NIS, intel, and VehicleAnim handling")]

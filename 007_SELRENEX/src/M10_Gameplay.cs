@@ -12,7 +12,7 @@ using SELRENEX.Game.Events;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.World;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using CinemaDirector;
 using Fabric;
 using UnityEngine;

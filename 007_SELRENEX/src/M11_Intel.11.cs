@@ -6,7 +6,7 @@ using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.World;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using SELRENEX.Unity.Game.UI;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;

@@ -4,7 +4,7 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using UnityEngine;
 
 [Serializable]

@@ -10,7 +10,7 @@ using System.Collections.Generic;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Game.Data.Queries;

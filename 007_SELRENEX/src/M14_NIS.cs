@@ -5,7 +5,7 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data.Queries;
 using SELRENEX.Game.Data.Scripting;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using CinemaDirector;
 using UnityEngine;
 using UnityEngine.UI;

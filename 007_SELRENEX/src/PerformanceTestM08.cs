@@ -5,7 +5,7 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Data.Scripting;
 using SELRENEX.Unity.Game.Scripting;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;

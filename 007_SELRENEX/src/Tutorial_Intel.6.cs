@@ -2,7 +2,7 @@ using System;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Data;
 using UnityEngine;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 
 
 public partial class Tutorial_Intel : uScriptLogic

@@ -12,7 +12,7 @@ using SELRENEX.Unity.Game.World;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Game.Commands;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using SELRENEX.Unity.Game.Data;
 using ReactorDictionary = System.Collections.Generic.Dictionary<int, Reaktor.ReaktorReactor>;
 using SELRENEX.Unity.Game.Scripting;

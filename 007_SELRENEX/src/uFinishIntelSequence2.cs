@@ -11,7 +11,7 @@ using SELRENEX.Unity.Game.World;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Game.Commands;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game.Events;
 using SELRENEX.Core.Events;

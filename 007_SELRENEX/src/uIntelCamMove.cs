@@ -3,7 +3,7 @@
 using System;
 using UnityEngine;
 
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 
 //
 // IntelCam

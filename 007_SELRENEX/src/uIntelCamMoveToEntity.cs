@@ -7,7 +7,7 @@ using UnityEngine;
 
 using SELRENEX.Core;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.World.UserCamera;
+using static SELRENEX.Unity.Game.World.UserCamera;
 
 //
 // IntelCam

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using SELRENEX.Core.Events;
 
 namespace SELRENEX.Unity.Game.Scripting
 {
@@ -42,6 +43,18 @@ namespace SELRENEX.Unity.Game.Scripting
         internal void NotifyScriptDataLoadStart() { OnScriptDataLoadStart(); }
         internal void NotifyScriptDataLoad() { OnScriptDataLoad(); }
         internal void NotifyScriptDataLoadComplete() { OnScriptDataLoadComplete(); }
+
+        /// <summary>Removes the handler from the event system if the flag says it is registered (used before a load replaces the flags).</summary>
+        public static void SafeRemoveHandler<T>(IEventReceiver eventSystem, SELRENEX.Core.Events.EventHandler<T> handler, bool registered) where T : EventBase
+        {
+            if (registered) eventSystem.RemoveHandler(handler);
+        }
+
+        /// <summary>Adds the handler to the event system if the flag says it is registered (used after a load has set the flags).</summary>
+        public static void SyncHandlerState<T>(IEventReceiver eventSystem, SELRENEX.Core.Events.EventHandler<T> handler, bool registered) where T : EventBase
+        {
+            if (registered) eventSystem.AddHandler(handler);
+        }
 
         protected virtual void OnSessionStarted() { }
         protected virtual void OnSessionEnded() { }
