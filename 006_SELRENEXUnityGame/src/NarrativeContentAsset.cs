@@ -1,6 +1,7 @@
 using UnityEngine;
 using SELRENEX.Unity.Core;
 using Carbon.Localization.Core;
+using Carbon.Localization.Unity;
 using Carbon.Audio;
 using UnityEngine.Video;
 using Carbon.Audio.Unity;
