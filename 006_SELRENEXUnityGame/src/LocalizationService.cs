@@ -47,6 +47,8 @@ namespace SELRENEX.Unity.Game
             FilePath dbPath = new FilePath(PathType.GameDataRelativeUnity, kDatabaseFolder + "/" + languageCode + ".json");
             mStrings = JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(dbPath.FullPath));
             mLanguageCode = languageCode;
+            Carbon.Localization.LocalizationManager.Strings = mStrings;
+            Carbon.Localization.LocalizationManager.CurrentLanguage = languageCode;
         }
 
         public string Translate(string key)

@@ -256,6 +256,14 @@ namespace SELRENEX.Unity.Game
             SetLocalizedFont(LocalizationManager.CurrentLanguage, tmProText, defaultFontAssetName);
         }
 
+        /// <summary>
+        /// Chinese and Russian text need fonts with their glyphs; no localized font assets ship, so
+        /// every language keeps the text's own font.
+        /// </summary>
+        public static void SetLocalizedFont(string language, TextMeshProUGUI tmProText, string defaultFontAssetName)
+        {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ClearLocalizedID(string replacementString = null)
         {

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+namespace Carbon.Localization
+{
+    /// <summary>
+    /// The language set and the key-to-text table of its loaded language database, which Loc answers
+    /// from. The game's localization service sets both when it loads a language.
+    /// </summary>
+    public static class LocalizationManager
+    {
+        public static string CurrentLanguage;
+        public static Dictionary<string, string> Strings = new Dictionary<string, string>();
+    }
+}
