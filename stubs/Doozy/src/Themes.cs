@@ -7,6 +7,11 @@ namespace Doozy.Engine.Themes
     /// <summary>Base of the components that take a value from the active theme.</summary>
     public class ThemeTarget : MonoBehaviour
     {
+        /// <summary>The theme label of the name, or null when the settings hold none.</summary>
+        public LabelData GetLabelByName(string name)
+        {
+            return Themes.settings.GetLabelByName(name);
+        }
     }
 
     /// <summary>The component that holds the themes of a UI; the stand-in's themes have nothing more to hold.</summary>
