@@ -126,12 +126,16 @@ namespace Unity.Entities
             return e;
         }
         public Entity CreateEntity(EntityArchetype archetype) { return CreateEntity(archetype.m_Types ?? new ComponentType[0]); }
-        /// <summary>Creates the entity with the types and gives it the name.</summary>
-        public Entity CreateEntity(FixedString128Bytes name, ComponentTypes types)
+        public Entity CreateEntity(ComponentTypes types)
         {
             ComponentType[] list = new ComponentType[types.Length];
             for (int i = 0; i < list.Length; i++) list[i] = types.GetComponentType(i);
-            Entity e = CreateEntity(list);
+            return CreateEntity(list);
+        }
+        /// <summary>Creates the entity with the types and gives it the name.</summary>
+        public Entity CreateEntity(FixedString128Bytes name, ComponentTypes types)
+        {
+            Entity e = CreateEntity(types);
             SetName(e, name.ToString());
             return e;
         }
