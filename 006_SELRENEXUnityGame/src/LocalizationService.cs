@@ -3,6 +3,7 @@ using System.IO;
 using System.Text.Json;
 using Carbon.Core;
 using Carbon.Core.Events;
+using Carbon.Localization;
 using Carbon.Localization.Core;
 using UnityEngine.AddressableAssets.ResourceLocators;
 
@@ -10,7 +11,8 @@ namespace SELRENEX.Unity.Game
 {
     /// <summary>
     /// Answers the game's text keys in the language set. Each language's database is a JSON object of
-    /// key and text in kDatabaseFolder/CODE.json under the game's data folder. While disabled, or for a
+    /// key and text in kDatabaseFolder/CODE.json under the game's data folder; the loaded one is held by
+    /// Carbon's LocalizationManager, which Loc answers from too. While disabled, or for a
     /// key that the database lacks, a key answers itself.
     /// </summary>
     public class LocalizationService
@@ -21,8 +23,6 @@ namespace SELRENEX.Unity.Game
         public readonly IEventSystem mEventSystem;
         public readonly IResourceLocator mResourceLocator;
         public LocalizationMode mMode = LocalizationMode.Disabled;
-        public string mLanguageCode;
-        public Dictionary<string, string> mStrings = new Dictionary<string, string>();
 
         public LocalizationService(IEventSystem eventSystem, IResourceLocator resourceLocator)
         {
@@ -32,7 +32,7 @@ namespace SELRENEX.Unity.Game
 
         public bool IsEnabled => mMode == LocalizationMode.Enabled;
 
-        public string LanguageCode => mLanguageCode;
+        public string LanguageCode => LocalizationManager.CurrentLanguage;
 
         public void SetEnabledMode(LocalizationMode mode)
         {
@@ -45,15 +45,13 @@ namespace SELRENEX.Unity.Game
         public void SetLanguage(string languageCode)
         {
             FilePath dbPath = new FilePath(PathType.GameDataRelativeUnity, kDatabaseFolder + "/" + languageCode + ".json");
-            mStrings = JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(dbPath.FullPath));
-            mLanguageCode = languageCode;
-            Carbon.Localization.LocalizationManager.Strings = mStrings;
-            Carbon.Localization.LocalizationManager.CurrentLanguage = languageCode;
+            LocalizationManager.Strings = JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(dbPath.FullPath));
+            LocalizationManager.CurrentLanguage = languageCode;
         }
 
         public string Translate(string key)
         {
-            if (IsEnabled && key != null && mStrings.TryGetValue(key, out string text))
+            if (IsEnabled && key != null && LocalizationManager.Strings.TryGetValue(key, out string text))
                 return text;
             return key;
         }
