@@ -29,8 +29,7 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public static void Initialize<T>(this T[] array, T value)
 		{
-			for (int i = 0; i < array.Length; ++i)
-				array[i] = value;
+			Array.Fill(array, value);
 		}
 
 		/// <summary>
