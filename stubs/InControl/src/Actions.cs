@@ -14,31 +14,73 @@ namespace InControl
 
         /// <summary>The value on the device: 0 when not held, up to 1 when fully held.</summary>
         public abstract float GetValue(InputDevice device);
+
+        public virtual string Name { get { return GetType().Name; } }
+
+        /// <summary>The device that last gave this binding a value (null before any).</summary>
+        public InputDevice Device { get; internal set; }
+        public InputDeviceClass DeviceClass { get { return Device != null ? Device.DeviceClass : InputDeviceClass.Unknown; } }
+        public InputDeviceStyle DeviceStyle { get { return Device != null ? Device.DeviceStyle : InputDeviceStyle.Unknown; } }
     }
 
-    /// <summary>How a binding is listened for when the player rebinds an action.</summary>
+    /// <summary>Why a binding found while listening was not added.</summary>
+    public enum BindingSourceRejectionType { None, DuplicateBindingOnAction, DuplicateBindingOnActionSet, RejectedByCallback }
+
+    /// <summary>How a binding is listened for when the player rebinds an action, and who is told of the outcome.</summary>
     public class BindingListenOptions
     {
+        public Func<PlayerAction, BindingSource, bool> OnBindingFound;
+        public Action<PlayerAction, BindingSource> OnBindingAdded;
+        public Action<PlayerAction, BindingSource, BindingSourceRejectionType> OnBindingRejected;
     }
+
+    /// <summary>When an action fires: as its input starts, when it crosses the press threshold, or on every update it stays held.</summary>
+    public enum InputActionPhase { None, Started, Performed, Held, Canceled }
 
     public class PlayerAction
     {
         private readonly List<BindingSource> m_Bindings = new List<BindingSource>();
+        private readonly InputActionPhase[] m_Phases;
         private float m_Value;
         private float m_LastValue;
+        private BindingSource m_LastBinding;
 
         public readonly string Name;
         /// <summary>The number the game maps this action by.</summary>
         public int ID;
+        /// <summary>The game's own id of the action in its set (an enum value), when it was created with one.</summary>
+        public readonly Enum ActionSetID;
         public PlayerActionSet Owner { get; internal set; }
         public bool Enabled = true;
         public float StateThreshold = 0.5f;
 
-        public PlayerAction(string name, PlayerActionSet owner)
+        public PlayerAction(string name, PlayerActionSet owner) : this(name, owner, null, null)
+        {
+        }
+
+        public PlayerAction(string name, PlayerActionSet owner, Enum actionSetId, InputActionPhase[] phases)
         {
             Name = name;
             Owner = owner;
+            ActionSetID = actionSetId;
+            if (actionSetId != null) ID = Convert.ToInt32(actionSetId);
+            m_Phases = phases != null && phases.Length > 0 ? phases : new[] { InputActionPhase.Performed };
             if (owner != null) owner.Add(this);
+        }
+
+        /// <summary>The device the action reads: its set's device, else the active device.</summary>
+        public InputDevice Device
+        {
+            get { return Owner != null && Owner.Device != null ? Owner.Device : InputManager.ActiveDevice; }
+        }
+
+        /// <summary>The kind of device whose binding last moved the action.</summary>
+        public InputDeviceClass DeviceClass { get { return m_LastBinding != null ? m_LastBinding.DeviceClass : InputDeviceClass.Unknown; } }
+        public InputDeviceStyle DeviceStyle { get { return m_LastBinding != null ? m_LastBinding.DeviceStyle : InputDeviceStyle.Unknown; } }
+
+        private bool Fires(InputActionPhase phase)
+        {
+            return Array.IndexOf(m_Phases, phase) >= 0;
         }
 
         public ReadOnlyCollection<BindingSource> Bindings
@@ -48,7 +90,17 @@ namespace InControl
 
         public float Value { get { return m_Value; } }
         public bool IsPressed { get { return m_Value > StateThreshold; } }
-        public bool WasPressed { get { return IsPressed && m_LastValue <= StateThreshold; } }
+        /// <summary>True in the update the action fires in one of its phases: Started (its input leaves zero),
+        /// Performed (it crosses the press threshold), Held (every further update it stays pressed).</summary>
+        public bool WasPressed
+        {
+            get
+            {
+                if (Fires(InputActionPhase.Performed) && IsPressed && m_LastValue <= StateThreshold) return true;
+                if (Fires(InputActionPhase.Started) && m_Value != 0f && m_LastValue == 0f) return true;
+                return Fires(InputActionPhase.Held) && IsPressed && m_LastValue > StateThreshold;
+            }
+        }
         public bool WasReleased { get { return !IsPressed && m_LastValue > StateThreshold; } }
         public bool WasRepeated { get { return false; } }
 
@@ -64,19 +116,24 @@ namespace InControl
             m_Bindings.Clear();
         }
 
-        /// <summary>Reads the strongest of the bindings on the device.</summary>
-        internal virtual void Update(InputDevice device)
+        /// <summary>Reads the strongest of the bindings on the devices.</summary>
+        internal virtual void Update(IList<InputDevice> devices)
         {
             float value = 0f;
             if (Enabled)
             {
-                foreach (BindingSource binding in m_Bindings)
+                foreach (InputDevice device in devices)
                 {
-                    float v = binding.GetValue(device);
-                    if (Mathf.Abs(v) > Mathf.Abs(value))
+                    foreach (BindingSource binding in m_Bindings)
                     {
-                        value = v;
-                        if (v != 0f) InputManager.SetLastInputType(device, binding.BindingSourceType);
+                        float v = binding.GetValue(device);
+                        if (Mathf.Abs(v) > Mathf.Abs(value))
+                        {
+                            value = v;
+                            binding.Device = device;
+                            m_LastBinding = binding;
+                            InputManager.SetLastInputType(device, binding.BindingSourceType);
+                        }
                     }
                 }
             }
@@ -129,9 +186,15 @@ namespace InControl
     {
         private readonly List<PlayerAction> m_Actions = new List<PlayerAction>();
         private readonly List<InputDevice> m_IncludeDevices = new List<InputDevice>();
+        private readonly List<InputDevice> m_ReadDevices = new List<InputDevice>();
+        private bool m_Destroyed;
 
         public InputDevice Device;
         public bool Enabled = true;
+        public BindingListenOptions ListenOptions = new BindingListenOptions();
+
+        /// <summary>Enabled and not destroyed.</summary>
+        public bool IsActive { get { return Enabled && !m_Destroyed; } }
 
         public ReadOnlyCollection<PlayerAction> Actions
         {
@@ -148,6 +211,19 @@ namespace InControl
             return new PlayerAction(name, this);
         }
 
+        /// <summary>An action known by the game's id, firing in the given phases (on Performed when none is given).</summary>
+        protected PlayerAction CreatePlayerAction(string name, Enum actionSetId, params InputActionPhase[] phases)
+        {
+            return new PlayerAction(name, this, actionSetId, phases);
+        }
+
+        protected PlayerTwoAxisAction CreateTwoAxisPlayerAction(PlayerAction negativeXAction, PlayerAction positiveXAction, PlayerAction negativeYAction, PlayerAction positiveYAction, Enum actionSetId)
+        {
+            PlayerTwoAxisAction action = new PlayerTwoAxisAction(negativeXAction, positiveXAction, negativeYAction, positiveYAction);
+            action.ID = Convert.ToInt32(actionSetId);
+            return action;
+        }
+
         protected PlayerOneAxisAction CreateOneAxisPlayerAction(PlayerAction negativeAction, PlayerAction positiveAction)
         {
             return new PlayerOneAxisAction(negativeAction, positiveAction);
@@ -159,26 +235,41 @@ namespace InControl
         }
 
         /// <summary>Also reads the device, beside the set's own device.</summary>
+        /// <summary>The device is bound to the set until it removes the binding.</summary>
         public void AddDevice(InputDevice device)
         {
-            if (device != null && !m_IncludeDevices.Contains(device)) m_IncludeDevices.Add(device);
+            if (device == null || m_IncludeDevices.Contains(device)) return;
+            m_IncludeDevices.Add(device);
+            device.BindActionSet(this);
         }
 
-        /// <summary>Reads every action from the set's device.</summary>
+        internal void RemoveDevice(InputDevice device)
+        {
+            m_IncludeDevices.Remove(device);
+        }
+
+        /// <summary>Reads every action from the set's device (the active device when none is set) and the added devices.</summary>
         public void Update()
         {
-            if (!Enabled) return;
-            InputDevice device = Device ?? InputManager.ActiveDevice;
+            if (!IsActive) return;
+            m_ReadDevices.Clear();
+            m_ReadDevices.Add(Device ?? InputManager.ActiveDevice);
+            foreach (InputDevice device in m_IncludeDevices)
+            {
+                if (!m_ReadDevices.Contains(device)) m_ReadDevices.Add(device);
+            }
             foreach (PlayerAction action in m_Actions)
             {
-                action.Update(device);
+                action.Update(m_ReadDevices);
             }
         }
 
         public void Destroy()
         {
             Enabled = false;
+            m_Destroyed = true;
             m_Actions.Clear();
+            foreach (InputDevice device in m_IncludeDevices.ToArray()) device.UnbindActionSet(this);
             m_IncludeDevices.Clear();
         }
     }

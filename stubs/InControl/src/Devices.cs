@@ -156,12 +156,202 @@ namespace InControl
         public InputControl LeftBumper { get { return GetControl(InputControlType.LeftBumper); } }
         public InputControl RightBumper { get { return GetControl(InputControlType.RightBumper); } }
 
-        public void ClearInputState()
+        /// <summary>The control of a mouse button or direction; only a mouse device moves these.</summary>
+        public InputControl GetMouseControl(Mouse mouse)
+        {
+            InputControl control;
+            if (!m_MouseControls.TryGetValue(mouse, out control))
+            {
+                control = new InputControl();
+                m_MouseControls[mouse] = control;
+            }
+            return control;
+        }
+
+        private readonly Dictionary<Mouse, InputControl> m_MouseControls = new Dictionary<Mouse, InputControl>();
+        private readonly List<PlayerActionSet> m_BoundSets = new List<PlayerActionSet>();
+
+        public virtual void ClearInputState()
         {
             foreach (InputControl control in m_Controls.Values)
             {
                 control.ClearInputState();
             }
+            foreach (InputControl control in m_MouseControls.Values)
+            {
+                control.ClearInputState();
+            }
+        }
+
+        internal void BindActionSet(PlayerActionSet set)
+        {
+            if (!m_BoundSets.Contains(set)) m_BoundSets.Add(set);
+        }
+
+        internal void UnbindActionSet(PlayerActionSet set)
+        {
+            m_BoundSets.Remove(set);
+            set.RemoveDevice(this);
+        }
+
+        /// <summary>Unbinds the action set bound to this device last: it no longer reads the device.</summary>
+        public void RemoveLastBinding()
+        {
+            if (m_BoundSets.Count > 0) UnbindActionSet(m_BoundSets[m_BoundSets.Count - 1]);
+        }
+
+        /// <summary>Unbinds every action set from this device.</summary>
+        public void ClearBindings()
+        {
+            while (m_BoundSets.Count > 0) UnbindActionSet(m_BoundSets[m_BoundSets.Count - 1]);
+        }
+    }
+
+    /// <summary>The keyboard: a control per key.</summary>
+    public class KeyboardDevice : InputDevice
+    {
+        private readonly Dictionary<Key, InputControl> m_Keys = new Dictionary<Key, InputControl>();
+
+        public KeyboardDevice() : base("Keyboard")
+        {
+            DeviceClass = InputDeviceClass.Keyboard;
+        }
+
+        public InputControl GetKeyControl(Key key)
+        {
+            InputControl control;
+            if (!m_Keys.TryGetValue(key, out control))
+            {
+                control = new InputControl();
+                m_Keys[key] = control;
+            }
+            return control;
+        }
+
+        public override void ClearInputState()
+        {
+            base.ClearInputState();
+            foreach (InputControl control in m_Keys.Values)
+            {
+                control.ClearInputState();
+            }
+        }
+    }
+
+    /// <summary>A controller read through XInput without knowing its make.</summary>
+    public class GenericXInputDevice : InputDevice
+    {
+        public GenericXInputDevice(string name) : base(name)
+        {
+            DeviceClass = InputDeviceClass.Controller;
+            DeviceStyle = InputDeviceStyle.XboxUnknown;
+        }
+    }
+
+    /// <summary>One input that can drive a control: a device control, a key combination (all keys held) or a mouse control.</summary>
+    public class InputControlAlias
+    {
+        public readonly InputControlType Control;
+        public readonly Key[] Keys;
+        public readonly Mouse Mouse;
+        /// <summary>Part of the default bindings, not the player's own.</summary>
+        public readonly bool IsDefault;
+
+        public InputControlAlias(InputControlType control, bool isDefault)
+        {
+            Control = control;
+            IsDefault = isDefault;
+        }
+
+        public InputControlAlias(Key[] keys, bool isDefault)
+        {
+            Keys = keys;
+            IsDefault = isDefault;
+        }
+
+        public InputControlAlias(Mouse mouse, bool isDefault)
+        {
+            Mouse = mouse;
+            IsDefault = isDefault;
+        }
+
+        public float GetValue(InputDevice device)
+        {
+            if (Keys != null && Keys.Length > 0)
+            {
+                KeyboardDevice keyboard = device as KeyboardDevice;
+                if (keyboard == null) return 0f;
+                float value = 1f;
+                foreach (Key key in Keys) value = Mathf.Min(value, keyboard.GetKeyControl(key).Value);
+                return value;
+            }
+            if (Mouse != Mouse.None) return device.DeviceClass == InputDeviceClass.Mouse ? device.GetMouseControl(Mouse).Value : 0f;
+            if (Control != InputControlType.None) return device.GetControl(Control).Value;
+            return 0f;
+        }
+    }
+
+    /// <summary>A control driven by any of its aliases: the strongest one gives its value.</summary>
+    public class AliasedInputControl
+    {
+        public InputControlAlias[] Aliases = new InputControlAlias[0];
+
+        public void AddAlias(InputControlType control, bool isDefault)
+        {
+            Add(new InputControlAlias(control, isDefault));
+        }
+
+        /// <summary>The keys as one combination: the alias is held while all of them are.</summary>
+        public void AddAliases(Key[] keys, bool isDefault)
+        {
+            Add(new InputControlAlias(keys, isDefault));
+        }
+
+        private void Add(InputControlAlias alias)
+        {
+            InputControlAlias[] aliases = new InputControlAlias[Aliases.Length + 1];
+            Array.Copy(Aliases, aliases, Aliases.Length);
+            aliases[Aliases.Length] = alias;
+            Aliases = aliases;
+        }
+
+        public float GetValue(InputDevice device)
+        {
+            float value = 0f;
+            foreach (InputControlAlias alias in Aliases)
+            {
+                if (alias == null) continue;
+                float v = alias.GetValue(device);
+                if (Mathf.Abs(v) > Mathf.Abs(value)) value = v;
+            }
+            return value;
+        }
+    }
+
+    /// <summary>A binding made of a keyboard, a controller and a PC (mouse) control; the device read decides which answers.</summary>
+    public class CompoundInputControl : BindingSource
+    {
+        public readonly AliasedInputControl mKeyboardControl = new AliasedInputControl();
+        public readonly AliasedInputControl mControllerControl = new AliasedInputControl();
+        public readonly AliasedInputControl mPCControl = new AliasedInputControl();
+
+        public override BindingSourceType BindingSourceType
+        {
+            get { return m_LastType; }
+        }
+
+        private BindingSourceType m_LastType = BindingSourceType.DeviceBindingSource;
+
+        public override float GetValue(InputDevice device)
+        {
+            AliasedInputControl control;
+            switch (device.DeviceClass)
+            {
+                case InputDeviceClass.Keyboard: control = mKeyboardControl; m_LastType = BindingSourceType.KeyBindingSource; break;
+                case InputDeviceClass.Mouse: control = mPCControl; m_LastType = BindingSourceType.MouseBindingSource; break;
+                default: control = mControllerControl; m_LastType = BindingSourceType.DeviceBindingSource; break;
+            }
+            return control.GetValue(device);
         }
     }
 
