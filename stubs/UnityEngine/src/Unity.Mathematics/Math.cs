@@ -75,6 +75,16 @@ namespace Unity.Mathematics
         public float3x3(float3 c0, float3 c1, float3 c2) { this.c0 = c0; this.c1 = c1; this.c2 = c2; }
         public float3x3(quaternion q) { c0 = math.rotate(q, new float3(1f, 0f, 0f)); c1 = math.rotate(q, new float3(0f, 1f, 0f)); c2 = math.rotate(q, new float3(0f, 0f, 1f)); }
         public float3x3(float4x4 m) { c0 = m.c0.xyz; c1 = m.c1.xyz; c2 = m.c2.xyz; }
+
+        /// <summary>The column at the index (0 to 2), by reference.</summary>
+        public unsafe ref float3 this[int index]
+        {
+            get
+            {
+                if ((uint)index >= 3) throw new ArgumentOutOfRangeException("index");
+                fixed (float3x3* array = &this) { return ref ((float3*)array)[index]; }
+            }
+        }
         public bool Equals(float3x3 o) { return c0.Equals(o.c0) && c1.Equals(o.c1) && c2.Equals(o.c2); }
         public override bool Equals(object o) { return o is float3x3 && Equals((float3x3)o); }
         public override int GetHashCode() { return c0.GetHashCode() ^ c1.GetHashCode() * 7 ^ c2.GetHashCode() * 13; }
