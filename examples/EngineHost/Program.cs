@@ -5,7 +5,7 @@
 // Awake and OnEnable then); an ECS system is created in the default world; any other script (a logic graph) is
 // attached to a new GameObject. Then each frame calls Start once, FixedUpdate, Update, LateUpdate and the
 // coroutines, and advances Time. Application.dataPath is part 006's folder, where the game's Data/ lies.
-// Exit code: 0 when the frames ran without an exception, 1 when a script threw, 2 when the class is not in the build.
+// Exit code: 0 when the frames ran without an exception, 1 when a script threw, 2 when the class is not in the build or is abstract.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -37,6 +37,11 @@ namespace EngineHost
             if (type == null)
             {
                 Console.Error.WriteLine(className + " is not in the build: its file is still out of its project (see README.md, \"Not yet in the build\").");
+                return 2;
+            }
+            if (type.IsAbstract)
+            {
+                Console.Error.WriteLine(type.FullName + " is abstract: name a concrete script.");
                 return 2;
             }
 
