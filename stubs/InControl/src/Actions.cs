@@ -17,6 +17,9 @@ namespace InControl
 
         public virtual string Name { get { return GetType().Name; } }
 
+        /// <summary>The action the binding was added to.</summary>
+        public PlayerAction BoundTo { get; internal set; }
+
         /// <summary>The device that last gave this binding a value (null before any).</summary>
         public InputDevice Device { get; internal set; }
         public InputDeviceClass DeviceClass { get { return Device != null ? Device.DeviceClass : InputDeviceClass.Unknown; } }
@@ -37,13 +40,15 @@ namespace InControl
     /// <summary>When an action fires: as its input starts, when it crosses the press threshold, or on every update it stays held.</summary>
     public enum InputActionPhase { None, Started, Performed, Held, Canceled }
 
-    public class PlayerAction
+    public class PlayerAction : IInputControl
     {
         private readonly List<BindingSource> m_Bindings = new List<BindingSource>();
         private readonly InputActionPhase[] m_Phases;
         private float m_Value;
         private float m_LastValue;
         private BindingSource m_LastBinding;
+        private SimulatedInputState m_Simulated;
+        private float m_SimulatedUntil;
 
         public readonly string Name;
         /// <summary>The number the game maps this action by.</summary>
@@ -104,10 +109,29 @@ namespace InControl
         public bool WasReleased { get { return !IsPressed && m_LastValue > StateThreshold; } }
         public bool WasRepeated { get { return false; } }
 
+        /// <summary>Pressed in this update and the one before.</summary>
+        public bool IsHolding { get { return IsPressed && m_LastValue > StateThreshold; } }
+
+        public void ClearInputState()
+        {
+            m_Value = 0f;
+            m_LastValue = 0f;
+        }
+
+        /// <summary>Holds the action pressed (in) or released (out) for the duration in seconds, whatever its bindings read.</summary>
+        public void SetSimulatedInputStateChange(SimulatedInputState state, float duration)
+        {
+            m_Simulated = state;
+            m_SimulatedUntil = Time.time + duration;
+            if (state == SimulatedInputState.TransitionOutIfPossible && IsPressed) m_Value = 0f;
+            else if (state == SimulatedInputState.TransitionInIfPossible && !IsPressed) { m_LastValue = m_Value; m_Value = 1f; }
+        }
+
         public bool AddBinding(BindingSource binding)
         {
             if (binding == null || m_Bindings.Contains(binding)) return false;
             m_Bindings.Add(binding);
+            binding.BoundTo = this;
             return true;
         }
 
@@ -136,6 +160,11 @@ namespace InControl
                         }
                     }
                 }
+            }
+            if (m_Simulated != SimulatedInputState.None)
+            {
+                if (Time.time >= m_SimulatedUntil) m_Simulated = SimulatedInputState.None;
+                else value = m_Simulated == SimulatedInputState.TransitionInIfPossible ? 1f : 0f;
             }
             m_LastValue = m_Value;
             m_Value = value;
@@ -176,8 +205,13 @@ namespace InControl
             m_Up = up;
         }
 
-        public float X { get { return Mathf.Clamp(m_Right.Value - m_Left.Value, -1f, 1f); } }
-        public float Y { get { return Mathf.Clamp(m_Up.Value - m_Down.Value, -1f, 1f); } }
+        /// <summary>Scales both axes.</summary>
+        public float Sensitivity = 1f;
+        /// <summary>Up reads as negative Y.</summary>
+        public bool invertYAxis;
+
+        public float X { get { return Mathf.Clamp(m_Right.Value - m_Left.Value, -1f, 1f) * Sensitivity; } }
+        public float Y { get { return Mathf.Clamp(m_Up.Value - m_Down.Value, -1f, 1f) * (invertYAxis ? -Sensitivity : Sensitivity); } }
         public new Vector2 Value { get { return new Vector2(X, Y); } }
     }
 
@@ -192,6 +226,11 @@ namespace InControl
         public InputDevice Device;
         public bool Enabled = true;
         public BindingListenOptions ListenOptions = new BindingListenOptions();
+
+        protected PlayerActionSet()
+        {
+            InputManager.AddActionSet(this);
+        }
 
         /// <summary>Enabled and not destroyed.</summary>
         public bool IsActive { get { return Enabled && !m_Destroyed; } }
@@ -268,6 +307,7 @@ namespace InControl
         {
             Enabled = false;
             m_Destroyed = true;
+            InputManager.RemoveActionSet(this);
             m_Actions.Clear();
             foreach (InputDevice device in m_IncludeDevices.ToArray()) device.UnbindActionSet(this);
             m_IncludeDevices.Clear();

@@ -383,6 +383,28 @@ namespace InControl
         private static readonly List<InputDevice> s_Devices = new List<InputDevice>();
         private static InputDevice s_ActiveDevice = InputDevice.Null;
         private static InputDevice s_NavigationDevice;
+        private static readonly List<PlayerActionSet> s_ActionSets = new List<PlayerActionSet>();
+
+        static InputManager()
+        {
+            // the input library reads its devices and updates the action sets before the scripts' Update
+            UnityEngine.StandIn.EngineLoop.BeforeUpdate += UpdateActionSets;
+        }
+
+        internal static void AddActionSet(PlayerActionSet set)
+        {
+            s_ActionSets.Add(set);
+        }
+
+        internal static void RemoveActionSet(PlayerActionSet set)
+        {
+            s_ActionSets.Remove(set);
+        }
+
+        private static void UpdateActionSets()
+        {
+            foreach (PlayerActionSet set in s_ActionSets.ToArray()) set.Update();
+        }
 
         public static event Action<InputDevice> OnDeviceDetached;
         public static event Action<BindingSourceType> OnLastInputTypeChanged;

@@ -27,6 +27,9 @@ namespace UnityEngine.StandIn
         /// <summary>Told of each engine call to a script: "Awake Main", "Update Main", ...</summary>
         public static Action<string> Trace;
 
+        /// <summary>Called each frame before the scripts' Update, as the engine runs its input system first.</summary>
+        public static event Action BeforeUpdate;
+
         /// <summary>Set by Application.Quit.</summary>
         public static bool QuitRequested { get; internal set; }
 
@@ -46,6 +49,7 @@ namespace UnityEngine.StandIn
                 Time.inFixedTimeStep = false;
                 StepCoroutines(typeof(WaitForFixedUpdate));
             }
+            if (BeforeUpdate != null) BeforeUpdate();
             foreach (object s in Live()) Send(s, "Update");
             if (Unity.Entities.World.DefaultGameObjectInjectionWorld != null && Unity.Entities.World.DefaultGameObjectInjectionWorld.IsCreated)
                 Unity.Entities.World.DefaultGameObjectInjectionWorld.Update();
