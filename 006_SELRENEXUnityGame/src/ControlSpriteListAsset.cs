@@ -45,7 +45,7 @@ namespace SELRENEX.Unity.Game
                 // serialized list are not picked up. ToDictionary throws if the list is null or if
                 // two entries share a ConfigKey.
                 if (mMKB_ControlSprites == null)
-                    mMKB_ControlSprites = m_MKB_ControlSprites.ToDictionary(asset => asset.ConfigKey, asset => asset);
+                    mMKB_ControlSprites = m_MKB_ControlSprites.ToDictionary(asset => asset.Data.ConfigKey, asset => asset);
 
                 return mMKB_ControlSprites;
             }
@@ -58,7 +58,7 @@ namespace SELRENEX.Unity.Game
                 // Same lazy, one-time build as the mouse-and-keyboard set, so the same rule
                 // applies: unique ConfigKeys and a non-null list.
                 if (mX360_ControlSprites == null)
-                    mX360_ControlSprites = m_X360_ControlSprites.ToDictionary(asset => asset.ConfigKey, asset => asset);
+                    mX360_ControlSprites = m_X360_ControlSprites.ToDictionary(asset => asset.Data.ConfigKey, asset => asset);
 
                 return mX360_ControlSprites;
             }
@@ -70,7 +70,7 @@ namespace SELRENEX.Unity.Game
             {
                 // Same lazy, one-time build: unique ConfigKeys and a non-null list.
                 if (mXboxOne_ControlSprites == null)
-                    mXboxOne_ControlSprites = m_XboxOne_ControlSprites.ToDictionary(asset => asset.ConfigKey, asset => asset);
+                    mXboxOne_ControlSprites = m_XboxOne_ControlSprites.ToDictionary(asset => asset.Data.ConfigKey, asset => asset);
 
                 return mXboxOne_ControlSprites;
             }
@@ -82,7 +82,7 @@ namespace SELRENEX.Unity.Game
             {
                 // Same lazy, one-time build: unique ConfigKeys and a non-null list.
                 if (mPS4_ControlSprites == null)
-                    mPS4_ControlSprites = m_PS4_ControlSprites.ToDictionary(asset => asset.ConfigKey, asset => asset);
+                    mPS4_ControlSprites = m_PS4_ControlSprites.ToDictionary(asset => asset.Data.ConfigKey, asset => asset);
 
                 return mPS4_ControlSprites;
             }

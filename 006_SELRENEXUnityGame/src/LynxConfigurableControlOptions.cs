@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using SELRENEX.Unity.Game.Localization;
 using Carbon.Core;
-using LynxControls;
+using static SELRENEX.Unity.Game.LynxControls;
 
 namespace SELRENEX.Unity.Game
 {

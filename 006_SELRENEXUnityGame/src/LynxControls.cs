@@ -149,13 +149,13 @@ namespace SELRENEX.Unity.Game
 		[Preserve, MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public void OnGameStateChanged(GameStateChangedEvent ev)
 		{
-			AdjustControlsForGameState(ev.newState);
+			AdjustControlsForGameState(ev.GameState);
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public void AdjustControlsForGameState(GameSession.GameState gameState, bool unloadCurrentSets = false)
 		{
-			GameSession gameSession = GameSession.Instance;
+			GameSession gameSession = Main.Instance.CurrentGameSession;
 
 			// Setup values and check to see if we really need to change anything
 			var sysParams = SystemParameters.Instance;
@@ -163,7 +163,7 @@ namespace SELRENEX.Unity.Game
 
 			switch(gameState)
 			{
-				case GameSession.GameState.Playing:
+				case GameSession.GameState.Gameplay:
 					if (gameSession.TryPopPlayerActionSet(out var playerActionSetTypes))
 					{
 						InputManager.ActiveDevice.RemoveLastBinding();
@@ -183,7 +183,7 @@ namespace SELRENEX.Unity.Game
 					}
 
 					break;
-				case GameSession.GameState.PreGame:
+				case GameSession.GameState.Hab:
 					bool clearInputIfRebindingWhileSwitching = unloadCurrentSets;
 
 					if (!unloadCurrentSets)
@@ -191,7 +191,7 @@ namespace SELRENEX.Unity.Game
 
 					gameSession.ClearPlayerActionSetStack();
 
-					if (clearInputIfRebindingWhileSwitching && gameSession.m_CurGameMode == GameSession.GameMode.Rebind)
+					if (clearInputIfRebindingWhileSwitching && IsRebinding)
 					{
 						// When you're rebinding, and you switch between tabs, keeping the input data and bindings causes weird conflicts
 						this.ClearInputState();
@@ -201,10 +201,10 @@ namespace SELRENEX.Unity.Game
 					// Note that we don't need a break here:
 					// When we're in PreGame but the player is about to spawn, that's a special case where we know we're going
 					// to start gameplay soon, so we want to keep all the custom player action sets
-					goto case GameSession.GameState.ExitingGame;
+					goto case GameSession.GameState.GameOver;
 				
-				case GameSession.GameState.LoadingGame:
-				case GameSession.GameState.ExitingGame:
+				case GameSession.GameState.LoadingInProgress:
+				case GameSession.GameState.GameOver:
 					// Revert to default bindings
 					if (unloadCurrentSets)
 					{
@@ -225,9 +225,9 @@ namespace SELRENEX.Unity.Game
 		public void OnLevelLoaded(LevelLoadEvent ev)
 		{
 			// When the gameplay level is finished loading, check and see if we should be pushing a gameplay action set
-			if (ev.newState == GameSession.LevelLoadState.IsLoaded)
+			if (ev.State == LevelLoadEvent.LoadState.Complete)
 			{
-				GameSession.Instance.TryPushPlayerActionSet(PlayerActionSetTypes.GameplayActions);
+				Main.Instance.CurrentGameSession.TryPushPlayerActionSet(PlayerActionSetTypes.GameplayActions);
 			}
 		}
 
@@ -457,7 +457,7 @@ namespace SELRENEX.Unity.Game
 			mLastInputType = obj;
 			mLastInputTypeChangedEvent?.Invoke(obj);
 
-			Logger.Log($"last device Type {LastInputType}");
+			Debug.Log($"last device Type {LastInputType}");
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -505,23 +505,27 @@ namespace SELRENEX.Unity.Game
 
 			if (playerActionSet == PlayerActionSetTypes.NISActions)
 			{
+				if (!m_NISActions.IsActive)
+					m_NISActions = LoadDefaultNISActions();
 				var _ = InputManager.Devices; // collection getter
 
 				// No api to get the first keyboard, so iterate.
 				KeyboardDevice keyboardDevice = null;
+				InputDevice mouseDevice = null;
 
 				foreach (var device in _)
 				{
-					if (device is KeyboardDevice keyboard)
+					if (device.DeviceClass == InputDeviceClass.Mouse && mouseDevice == null)
+						mouseDevice = device;
+					if (device is KeyboardDevice keyboard && keyboardDevice == null)
 					{
 						keyboardDevice = keyboard; 
-						break;
 					}
 				}
 				
-				if (Mouse.PrimaryDevice != null)
+				if (mouseDevice != null)
 				{
-					m_NISActions.AddDevice(Mouse.PrimaryDevice);
+					m_NISActions.AddDevice(mouseDevice);
 				}
 				if (keyboardDevice != null)
 				{
@@ -555,11 +559,15 @@ namespace SELRENEX.Unity.Game
 					}
 				}
 
+				m_LoadedPlayerActionSets[playerActionSet] = loadedActionSet = m_NISActions;
 				return m_NISActions.IsActive;
 			}
 
 			if (playerActionSet == PlayerActionSetTypes.GameplayActions)
 			{
+				if (!m_GameplayActions.IsActive)
+					m_GameplayActions = LoadDefaultGameplayActions();
+				m_LoadedPlayerActionSets[playerActionSet] = loadedActionSet = m_GameplayActions;
 				if (m_GameplayActions.IsActive)
 				{
 					return true;
@@ -570,6 +578,9 @@ namespace SELRENEX.Unity.Game
 
 			if (playerActionSet == PlayerActionSetTypes.FEActions)
 			{
+				if (!m_FEActions.IsActive)
+					m_FEActions = LoadDefaultFEActions();
+				m_LoadedPlayerActionSets[playerActionSet] = loadedActionSet = m_FEActions;
 				if (m_FEActions.IsActive)
 				{
 					return true;
@@ -580,6 +591,9 @@ namespace SELRENEX.Unity.Game
 			
 			if (playerActionSet == PlayerActionSetTypes.PausedActions)
 			{
+				if (!m_PausedActions.IsActive)
+					m_PausedActions = LoadDefaultPausedActions();
+				m_LoadedPlayerActionSets[playerActionSet] = loadedActionSet = m_PausedActions;
 				if (m_PausedActions.IsActive)
 				{
 					return true;
@@ -636,6 +650,7 @@ namespace SELRENEX.Unity.Game
 				}
 			}
 
+			m_LoadedPlayerActionSets.Remove(playerActionSet);
 			return true;
 		}
 
@@ -650,7 +665,7 @@ namespace SELRENEX.Unity.Game
 		public PlayerAction TryGetLoadedPlayerAction(ActionSetAndId actionSetAndId)
 		{
 			var actionId = actionSetAndId.ActionId;
-			return TryGetLoadedActionSet(actionSetAndId.PlayerActionSetType)?.Actions[actionId];
+			return TryGetLoadedActionSet(actionSetAndId.PlayerActionSetType)?.GetPlayerActionFromId(actionId);
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -683,7 +698,7 @@ namespace SELRENEX.Unity.Game
 			if (!Application.isPlaying)
 				return;
 
-			Debug.Log($"[inControl] Reload controls (Types: {AllPlayerActionSetTypes.StringJoin()})");
+			Debug.Log($"[inControl] Reload controls (Types: {string.Join(", ", AllPlayerActionSetTypes)})");
 
 			void ReloadPlayerActionSet(PlayerActionSetTypes playerActionSetType)
 			{
@@ -919,15 +934,15 @@ namespace SELRENEX.Unity.Game
 							(int)FrontEndActions.FrontEndActionSet.Confirm   => nameof(FrontEndActions.FrontEndActionSet.Confirm),
 							(int)FrontEndActions.FrontEndActionSet.Decline   => nameof(FrontEndActions.FrontEndActionSet.Decline),
 							(int)FrontEndActions.FrontEndActionSet.Start     => nameof(FrontEndActions.FrontEndActionSet.Start),
-							(int)FrontEndActions.FrontEndActionSet.Navigate  => nameof(FrontEndActions.FrontEndActionSet.Navigate),
+							(int)FrontEndActions.FrontEndActionSet.NavigateComposite  => nameof(FrontEndActions.FrontEndActionSet.NavigateComposite),
 							(int)FrontEndActions.FrontEndActionSet.NextTab   => nameof(FrontEndActions.FrontEndActionSet.NextTab),
-							(int)FrontEndActions.FrontEndActionSet.PrevTab   => nameof(FrontEndActions.FrontEndActionSet.PrevTab),
-							(int)FrontEndActions.FrontEndActionSet.MiscInput => nameof(FrontEndActions.FrontEndActionSet.MiscInput),
-							(int)FrontEndActions.FrontEndActionSet.MiscInput2 => nameof(FrontEndActions.FrontEndActionSet.MiscInput2),
-							(int)FrontEndActions.FrontEndActionSet.LShoulderClick => nameof(
-							FrontEndActions.FrontEndActionSet.LShoulderClick),
-							(int)FrontEndActions.FrontEndActionSet.RShoulderClick => nameof(
-							FrontEndActions.FrontEndActionSet.RShoulderClick),
+							(int)FrontEndActions.FrontEndActionSet.PreviousTab   => nameof(FrontEndActions.FrontEndActionSet.PreviousTab),
+							(int)FrontEndActions.FrontEndActionSet.MiscAction1 => nameof(FrontEndActions.FrontEndActionSet.MiscAction1),
+							(int)FrontEndActions.FrontEndActionSet.MiscAction2 => nameof(FrontEndActions.FrontEndActionSet.MiscAction2),
+							(int)FrontEndActions.FrontEndActionSet.CycleLeft => nameof(
+							FrontEndActions.FrontEndActionSet.CycleLeft),
+							(int)FrontEndActions.FrontEndActionSet.CycleRight => nameof(
+							FrontEndActions.FrontEndActionSet.CycleRight),
 							(int)FrontEndActions.FrontEndActionSet.ReFocus           => nameof(FrontEndActions.FrontEndActionSet.ReFocus),
 							(int)FrontEndActions.FrontEndActionSet.ToggleDebugMenu   => nameof(FrontEndActions.FrontEndActionSet.ToggleDebugMenu),
 							_ => $"INVALID[{ActionId}]"
@@ -1087,20 +1102,20 @@ namespace SELRENEX.Unity.Game
 								return (int)FrontEndActions.FrontEndActionSet.Decline;
 							case nameof(FrontEndActions.FrontEndActionSet.Start):
 								return (int)FrontEndActions.FrontEndActionSet.Start;
-							case nameof(FrontEndActions.FrontEndActionSet.Navigate):
-								return (int)FrontEndActions.FrontEndActionSet.Navigate;
+							case nameof(FrontEndActions.FrontEndActionSet.NavigateComposite):
+								return (int)FrontEndActions.FrontEndActionSet.NavigateComposite;
 							case nameof(FrontEndActions.FrontEndActionSet.NextTab):
 								return (int)FrontEndActions.FrontEndActionSet.NextTab;
-							case nameof(FrontEndActions.FrontEndActionSet.PrevTab):
-								return (int)FrontEndActions.FrontEndActionSet.PrevTab;
-							case nameof(FrontEndActions.FrontEndActionSet.MiscInput):
-								return (int)FrontEndActions.FrontEndActionSet.MiscInput;
-							case nameof(FrontEndActions.FrontEndActionSet.MiscInput2):
-								return (int)FrontEndActions.FrontEndActionSet.MiscInput2;
-							case nameof(FrontEndActions.FrontEndActionSet.LShoulderClick):
-								return (int)FrontEndActions.FrontEndActionSet.LShoulderClick;
-							case nameof(FrontEndActions.FrontEndActionSet.RShoulderClick):
-								return (int)FrontEndActions.FrontEndActionSet.RShoulderClick;
+							case nameof(FrontEndActions.FrontEndActionSet.PreviousTab):
+								return (int)FrontEndActions.FrontEndActionSet.PreviousTab;
+							case nameof(FrontEndActions.FrontEndActionSet.MiscAction1):
+								return (int)FrontEndActions.FrontEndActionSet.MiscAction1;
+							case nameof(FrontEndActions.FrontEndActionSet.MiscAction2):
+								return (int)FrontEndActions.FrontEndActionSet.MiscAction2;
+							case nameof(FrontEndActions.FrontEndActionSet.CycleLeft):
+								return (int)FrontEndActions.FrontEndActionSet.CycleLeft;
+							case nameof(FrontEndActions.FrontEndActionSet.CycleRight):
+								return (int)FrontEndActions.FrontEndActionSet.CycleRight;
 							case nameof(FrontEndActions.FrontEndActionSet.ReFocus):
 								return (int)FrontEndActions.FrontEndActionSet.ReFocus;
 							case nameof(FrontEndActions.FrontEndActionSet.ToggleDebugMenu):

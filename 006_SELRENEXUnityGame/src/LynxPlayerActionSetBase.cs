@@ -28,7 +28,109 @@ namespace SELRENEX.Unity.Game
 
 		public List<LynxControlBindingInfo> mDefaultBindings;
 		public List<LynxControlBindingInfo> mLoadedBindings;
+
+		/// <summary>The set's two-axis look (rotate body) action, whose sensitivity and Y inversion follow the look-speed options.</summary>
+		public InControl.PlayerTwoAxisAction mRotateBodyComposite;
+
+		public readonly LynxControls.PlayerActionSetTypes mSetType;
+		public readonly ActionSetInput Input;
 #endregion
+
+		protected LynxPlayerActionSetBase() : this(LynxControls.PlayerActionSetTypes.None)
+		{
+		}
+
+		protected LynxPlayerActionSetBase(LynxControls.PlayerActionSetTypes setType)
+		{
+			mSetType = setType;
+			mMapIdToPlayerAction = new Dictionary<int, InControl.PlayerAction>();
+			mMapIdToInputControl = new Dictionary<int, InControl.IInputControl>();
+			mDefaultBindings = new List<LynxControlBindingInfo>();
+			mLoadedBindings = new List<LynxControlBindingInfo>();
+			Input = new ActionSetInput(this);
+		}
+
+		/// <summary>The input controls of the set indexed by action id (null where an id has none).</summary>
+		public sealed class ActionSetInput
+		{
+			private readonly LynxPlayerActionSetBase mSet;
+
+			public ActionSetInput(LynxPlayerActionSetBase set)
+			{
+				mSet = set;
+			}
+
+			public InControl.IInputControl[] Controls
+			{
+				get
+				{
+					int length = 0;
+					foreach (int id in mSet.mMapIdToInputControl.Keys)
+						length = System.Math.Max(length, id + 1);
+					var controls = new InControl.IInputControl[length];
+					foreach (var pair in mSet.mMapIdToInputControl)
+						if (pair.Key >= 0) controls[pair.Key] = pair.Value;
+					return controls;
+				}
+			}
+
+			public void ClearInputState()
+			{
+				foreach (var control in mSet.mMapIdToInputControl.Values)
+					control.ClearInputState();
+			}
+		}
+
+		/// <summary>An action of the set, mapped by its id.</summary>
+		protected new InControl.PlayerAction CreatePlayerAction(string name, System.Enum actionSetId, params InControl.InputActionPhase[] phases)
+		{
+			InControl.PlayerAction action = base.CreatePlayerAction(name, actionSetId, phases);
+			mMapIdToPlayerAction[action.ID] = action;
+			return action;
+		}
+
+		/// <summary>A two-axis action of the set, mapped by its id.</summary>
+		protected new InControl.PlayerTwoAxisAction CreateTwoAxisPlayerAction(InControl.PlayerAction negativeXAction, InControl.PlayerAction positiveXAction, InControl.PlayerAction negativeYAction, InControl.PlayerAction positiveYAction, System.Enum actionSetId)
+		{
+			InControl.PlayerTwoAxisAction action = base.CreateTwoAxisPlayerAction(negativeXAction, positiveXAction, negativeYAction, positiveYAction, actionSetId);
+			mMapIdToPlayerAction[action.ID] = action;
+			return action;
+		}
+
+		/// <summary>The binding sources of each action, in the order of Actions, to be added again to a recreated set.</summary>
+		public List<List<InControl.BindingSource>> ExtractAllBindingSources()
+		{
+			var sources = new List<List<InControl.BindingSource>>(Actions.Count);
+			foreach (InControl.PlayerAction action in Actions)
+				sources.Add(new List<InControl.BindingSource>(action.Bindings));
+			return sources;
+		}
+
+		/// <summary>Takes each loaded set's look action as its rotate-body composite: the gameplay camera and the cutscene body rotation.</summary>
+		public static void InitializeComposites()
+		{
+			LynxControls controls = LynxControls.Instance;
+			if (controls == null)
+				return;
+
+			if (controls.m_GameplayActions != null)
+				controls.m_GameplayActions.mRotateBodyComposite = controls.m_GameplayActions.Camera;
+			if (controls.m_NISActions != null)
+				controls.m_NISActions.mRotateBodyComposite = controls.m_NISActions.RotateBody;
+		}
+
+		/// <summary>Gives each gamepad face-button alt action of the gameplay set the controller control of its button.</summary>
+		public static void InitializeGamepadAltBindings()
+		{
+			GameplayActions gameplay = LynxControls.Instance != null ? LynxControls.Instance.m_GameplayActions : null;
+			if (gameplay == null)
+				return;
+
+			gameplay.AddAltBinding(GameplayActions.GameplayActionSet.AButtonAlt, InControl.InputControlType.Action1);
+			gameplay.AddAltBinding(GameplayActions.GameplayActionSet.BButtonAlt, InControl.InputControlType.Action2);
+			gameplay.AddAltBinding(GameplayActions.GameplayActionSet.XButtonAlt, InControl.InputControlType.Action3);
+			gameplay.AddAltBinding(GameplayActions.GameplayActionSet.YButtonAlt, InControl.InputControlType.Action4);
+		}
 
 		public System.Collections.Generic.IDictionary<int, InControl.IInputControl> InputControlsById
 		{
@@ -51,7 +153,7 @@ namespace SELRENEX.Unity.Game
 		{
 			// Looks up only: an id with no mapped action returns null and nothing is added to the
 			// map.
-			if (mMapIdToPlayerAction.TryGetValue(id.Target.ToInt(), out InControl.PlayerAction action) == true)
+			if (mMapIdToPlayerAction.TryGetValue(id.ActionId, out InControl.PlayerAction action) == true)
 			{
 				return action;
 			}
@@ -62,7 +164,7 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public InControl.PlayerOneAxisAction CreateAndMapOneAxisPlayerAction(LynxControls.ActionSetAndId id, InControl.PlayerAction negativeAction, InControl.PlayerAction positiveAction)
 		{
-			if (mMapIdToPlayerAction.TryGetValue(id.Target.ToInt(), out InControl.PlayerAction action) == true)
+			if (mMapIdToPlayerAction.TryGetValue(id.ActionId, out InControl.PlayerAction action) == true)
 			{
 				// Throws InvalidCastException if the action mapped to this id is not a one-axis
 				// action.
@@ -75,7 +177,7 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public InControl.PlayerTwoAxisAction CreateAndMapTwoAxisPlayerAction(LynxControls.ActionSetAndId id, InControl.PlayerAction negativeXAction, InControl.PlayerAction positiveXAction, InControl.PlayerAction negativeYAction, InControl.PlayerAction positiveYAction)
 		{
-			if (mMapIdToPlayerAction.TryGetValue(id.Target.ToInt(), out InControl.PlayerAction action) == true)
+			if (mMapIdToPlayerAction.TryGetValue(id.ActionId, out InControl.PlayerAction action) == true)
 			{
 				// Throws InvalidCastException if the action mapped to this id is not a two-axis
 				// action.
@@ -92,7 +194,7 @@ namespace SELRENEX.Unity.Game
 			{
 				// Throws KeyNotFoundException if a default binding names an action id with no
 				// mapped action.
-				AddBinding(mMapIdToPlayerAction[defaultBinding.Action.Target.ToInt()], defaultBinding.PCControl, defaultBinding.Mouse, defaultBinding.Keyboard, true);
+				AddBinding(mMapIdToPlayerAction[defaultBinding.Action.ActionId], defaultBinding.PCControl, defaultBinding.Mouse, defaultBinding.Keyboard, true);
 			}
 		}
 
@@ -101,7 +203,7 @@ namespace SELRENEX.Unity.Game
 		{
 			foreach (var loadedBinding in mLoadedBindings)
 			{
-				AddBinding(mMapIdToPlayerAction[loadedBinding.Action.Target.ToInt()], loadedBinding.PCControl, loadedBinding.Mouse, loadedBinding.Keyboard, false);
+				AddBinding(mMapIdToPlayerAction[loadedBinding.Action.ActionId], loadedBinding.PCControl, loadedBinding.Mouse, loadedBinding.Keyboard, false);
 			}
 			// Clearing after applying means a second call does not append the same aliases again.
 			// An exception partway through leaves the list uncleared.
