@@ -120,6 +120,12 @@ namespace UnityEngine
         public void RemoveCommandBuffer(CameraEvent evt, CommandBuffer buffer) { }
     }
 
+    /// <summary>A wind source; its main strength is kept for the scripts that read it.</summary>
+    public class WindZone : Component
+    {
+        public float windMain { get; set; } = 1f;
+    }
+
     public class Light : Behaviour
     {
         public LightType type { get; set; } = LightType.Point;
