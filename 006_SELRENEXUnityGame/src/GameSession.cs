@@ -98,6 +98,14 @@ namespace SELRENEX.Unity.Game
 		/// ResumeSession. This container replaces any built by InitializeServices, so run this
 		/// first.
 		/// </summary>
+		/// <summary>A session of the given type, initialized with its processors and not yet active.</summary>
+		public GameSession(SessionType sessionType)
+		{
+			CurrentSessionType = sessionType;
+			Initialize();
+			InitializeServices();
+		}
+
 		public void Initialize()
 		{
 			//we won't process our code in our session until it is active
@@ -113,7 +121,7 @@ namespace SELRENEX.Unity.Game
 			Services.Events.Register<LoadFrontEndEvent>(OnLoadFrontEndEvent);
 			// The filter passes only Currency2 events. OnCurrencyChanged also requires
 			// c_creditCurrencyIndex, so both checks must match for earnings to change.
-			Services.Events.Register<CurrencyChangedEvent>(OnCurrencyChanged, (e) => e.Value.ArgInt == (int)CurrencyType.Currency2);
+			Services.Events.Register<CurrencyChangedEvent>(OnCurrencyChanged, (e) => e.CurrencyID.Equals(new AssetTypeID<CurrencyAsset>((int)CurrencyType.Currency2)));
 			Services.Events.Register<SetNextExpenseTriggerEvent>(OnExpenseTrigger);
 		}
 
@@ -280,14 +288,14 @@ namespace SELRENEX.Unity.Game
 		public void OnGameStateChangeTriggered(TriggerGameStateChangeEvent ev)
 		{
 			Debug.Log("ON GAME STATE CHANGED TRIGGERED PAUSED");
-			bool pausedByQueue = Carbon.Core.GameSession.Processors.Get<IGameStateProcessor>().ChangeGameState(ev.GameState);
+			bool pausedByQueue = Carbon.Core.GameSession.Processors.Get<IGameStateProcessor>().ChangeGameState(ev.NewState);
 		}
 
 		public void OnGameStateChanged(GameStateChangedEvent ev)
 		{
 			// PrevGameState is set after the switch for every state, including those without a
 			// case.
-			switch (ev.NewState)
+			switch (ev.GameState)
 			{
 				case GameSession.GameState.LoadingInProgress:
 				{
@@ -303,16 +311,16 @@ namespace SELRENEX.Unity.Game
 					break;
 				}
 				case GameSession.GameState.Gameplay:
-					UpdateCurrentGameState(ev.NewState);
+					UpdateCurrentGameState(ev.GameState);
 					break;
 				case GameSession.GameState.LoadingComplete:
-					UpdateCurrentGameState(ev.NewState);
+					UpdateCurrentGameState(ev.GameState);
 					TimeUtils.Resume();
 					// Stays true only if time is still paused after resuming.
 					GameSession.TimeScaleChangedThisFrame = TimeUtils.IsPaused;
 					break;
 				case GameSession.GameState.GameComplete:
-					UpdateCurrentGameState(ev.NewState);
+					UpdateCurrentGameState(ev.GameState);
 					Services.CommandBuffer.AddCommand(new Carbon.Core.Progression.AwardWalletCurrencyCommand(SELRENEXConstants.INGAMECURRENCY, CarbonConstants.c_creditCurrencyIndex, true));
 					break;
 				case GameSession.GameState.GameOver:
@@ -320,7 +328,7 @@ namespace SELRENEX.Unity.Game
 					// later, when the command buffer publishes it.
 					Services.CommandBuffer.AddCommand(Carbon.Core.Events.PublishGlobalEventCommand.Create<GameStateChangedEvent>(
 						new GameStateChangedEvent(GameState.Paused, GameState.GameOver, true, false, false, false)));
-					UpdateCurrentGameState(ev.NewState);
+					UpdateCurrentGameState(ev.GameState);
 					break;
 				case GameSession.GameState.Paused:
 				{
@@ -334,12 +342,12 @@ namespace SELRENEX.Unity.Game
 					break;
 				}
 				case GameSession.GameState.Hab:
-					UpdateCurrentGameState(ev.NewState);
+					UpdateCurrentGameState(ev.GameState);
 					// Fired immediately, not queued like the other events here.
 					Services.Events.Fire(new LevelGotoEvent(new LevelGotoEvent.Context(SELRENEXConstants.kSceneHab, SELRENEXConstants.kActivityHab)));
 					break;
 				case GameSession.GameState.NIS:
-					UpdateCurrentGameState(ev.NewState);
+					UpdateCurrentGameState(ev.GameState);
 					//NIS level passed as AppPath ... LoadingController knows how to process this.
 					Services.Events.Fire(new LevelGotoEvent(new LevelGotoEvent.Context(ev.NISLevelName, "")));
 					break;
@@ -349,7 +357,7 @@ namespace SELRENEX.Unity.Game
 					break;
 			}
 
-			PrevGameState = ev.PrevState;
+			PrevGameState = ev.PrevGameState;
 		}
 
 		public void UpdateCurrentGameState(GameState newGameState)
@@ -367,10 +375,10 @@ namespace SELRENEX.Unity.Game
 		public void OnCurrencyChanged(CurrencyChangedEvent currencyChangedEvent)
 		{
 			// Make sure the in-game currency is the one that changed
-			if (currencyChangedEvent.ArgInt == CarbonConstants.c_creditCurrencyIndex)
+			if (currencyChangedEvent.CurrencyID.Equals(new AssetTypeID<CurrencyAsset>(CarbonConstants.c_creditCurrencyIndex)))
 			{
 				// Increase the total earnings (if spending currency, this value represents what did not get spent)
-				SalvageEarnings += (float)currencyChangedEvent.ArgLong;
+				SalvageEarnings += currencyChangedEvent.Operation == CurrencyChangedEvent.CurrencyOperation.Subtract ? -currencyChangedEvent.Amount : currencyChangedEvent.Amount;
 
 				// Update the UI
 				CurrencyUpdatedFlag = true;
@@ -379,7 +387,7 @@ namespace SELRENEX.Unity.Game
 
 		public void OnExpenseTrigger(SetNextExpenseTriggerEvent ev) 
 		{
-			ShouldTriggerExpenseScreen = ev.IsPending;
+			ShouldTriggerExpenseScreen = true; // the event has no payload: being raised means an expense is pending
 		}
 
 		/// <summary>

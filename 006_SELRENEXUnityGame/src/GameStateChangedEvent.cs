@@ -7,6 +7,28 @@ namespace SELRENEX.Unity.Game
         public GameSession.GameState GameState { get; set; }
         public GameSession.GameState PrevGameState { get; set; }
 
+        /// <summary>How a pause that this change starts behaves; the level of a NIS state.</summary>
+        public bool AutoResume { get; set; }
+        public bool Skippable { get; set; }
+        public bool HideViewsOnPause { get; set; }
+        public bool Instant { get; set; }
+        public string NISLevelName { get; set; }
+
+        public GameStateChangedEvent()
+        {
+        }
+
+        public GameStateChangedEvent(GameSession.GameState gameState, GameSession.GameState prevGameState,
+                                     bool autoResume = false, bool skippable = false, bool hideViewsOnPause = false, bool instant = false)
+        {
+            GameState = gameState;
+            PrevGameState = prevGameState;
+            AutoResume = autoResume;
+            Skippable = skippable;
+            HideViewsOnPause = hideViewsOnPause;
+            Instant = instant;
+        }
+
         /// <summary>
         /// PrevGameState is not set here and stays None from the last release unless the caller
         /// assigns it.
@@ -24,6 +46,8 @@ namespace SELRENEX.Unity.Game
             // None is used explicitly so a recycled event never reports a stale state.
             GameState = GameSession.GameState.None;
             PrevGameState = GameSession.GameState.None;
+            AutoResume = Skippable = HideViewsOnPause = Instant = false;
+            NISLevelName = null;
         }
     }
 }

@@ -603,19 +603,19 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void StartSession()
         {
-            CurrentGameSession.Start();
+            CurrentGameSession.StartSession();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ResumeSession()
         {
-            CurrentGameSession.Resume();
+            CurrentGameSession.ResumeSession();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void EndSession()
         {
-            CurrentGameSession.End();
+            CurrentGameSession.Shutdown();
             mGameSession = null;
         }
 

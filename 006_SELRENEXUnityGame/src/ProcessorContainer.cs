@@ -105,6 +105,26 @@ namespace SELRENEX.Unity.Game
             }
         }
 
+        // The forms that the game session calls, handed on to the ones above.
+        public void Set<T>(T processor) where T : IProcessor
+        {
+            if (mProcessors == null)
+                mProcessors = new List<IProcessor>();
+            processor.Initialize();
+            AddProcessor(processor);
+        }
+
+        public void Shutdown() => ((ISetUp)this).TearDown();
+        public void OnStartSession() => StartProcessing();
+        public void OnResumeSession() => StartProcessing();
+        public void OnUpdate(float deltaTime) => Update(deltaTime);
+        public void OnFixedUpdate(float fixedDeltaTime) => FixedUpdate(fixedDeltaTime);
+
+        /// <summary>Processors have no late step.</summary>
+        public void OnLateUpdate(float deltaTime)
+        {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void FixedUpdate(float fixedDeltaTime)
         {

@@ -12,6 +12,7 @@ namespace Carbon
     public class EventSystem : IEventSystem
     {
         private readonly Dictionary<Type, List<Delegate>> mHandlers = new Dictionary<Type, List<Delegate>>();
+        private readonly Dictionary<Delegate, Delegate> mFiltered = new Dictionary<Delegate, Delegate>();
 
         public EventSystem(Assembly eventAssembly)
         {
@@ -33,6 +34,29 @@ namespace Carbon
             if (mHandlers.TryGetValue(typeof(T), out List<Delegate> handlers))
                 handlers.Remove(handler);
         }
+
+        /// <summary>BindEvent under the name other callers use.</summary>
+        public void Register<T>(Action<T> handler) => BindEvent(handler);
+
+        /// <summary>Binds a handler that gets only the events that its filter passes.</summary>
+        public void Register<T>(Action<T> handler, Func<T, bool> filter)
+        {
+            Action<T> filtered = ev => { if (filter(ev)) handler(ev); };
+            mFiltered[handler] = filtered;
+            BindEvent(filtered);
+        }
+
+        /// <summary>Unbinds a handler, the filtered one too if it was registered with a filter.</summary>
+        public void Unregister<T>(Action<T> handler)
+        {
+            if (mFiltered.Remove(handler, out Delegate filtered))
+                UnbindEvent((Action<T>)filtered);
+            else
+                UnbindEvent(handler);
+        }
+
+        /// <summary>RaiseEvent under the name other callers use.</summary>
+        public void Fire<T>(T ev) => RaiseEvent(ev);
 
         public void RaiseEvent<T>(T ev)
         {

@@ -25,13 +25,22 @@ namespace Carbon.Services
 
         public static T Get<T>() where T : class
         {
+            T service = Find<T>();
+            if (service != null)
+                return service;
+            throw new KeyNotFoundException("No service is registered as " + typeof(T).FullName + ".");
+        }
+
+        /// <summary>The service of the newest context that holds a T, or null when none does.</summary>
+        public static T Find<T>() where T : class
+        {
             lock (sContexts)
             {
                 for (int i = sContexts.Count - 1; i >= 0; i--)
                     if (sContexts[i].TryGet(out T service))
                         return service;
             }
-            throw new KeyNotFoundException("No service is registered as " + typeof(T).FullName + ".");
+            return null;
         }
     }
 }
