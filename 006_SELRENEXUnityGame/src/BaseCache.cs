@@ -32,8 +32,13 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool TryGet(object key, Action itemDelegate, out TItem result, bool skipValidation = false)
         {
-            result = default;
-            return default;
+            if (GetValidKey(key, out result) || (skipValidation && mCache.ContainsKey(key)))
+            {
+                result = mCache[key].Item;
+                return true;
+            }
+            itemDelegate?.Invoke();
+            return false;
         }
 
         /// <summary>
@@ -42,8 +47,18 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetValidKey(object key, out TItem result)
         {
-            result = default;
-            return default;
+            bool valid = mCache.TryGetValue(key, out CacheEntry<TItem> entry) && ValidateOption(entry.Option);
+            result = valid ? entry.Item : default;
+            return valid;
+        }
+
+        /// <summary>
+        /// The item under key while it is valid, else the default.
+        /// </summary>
+        public TItem GetItem(object key)
+        {
+            GetValidKey(key, out TItem result);
+            return result;
         }
 
         /// <summary>
@@ -52,6 +67,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddEntry(object key, CacheOptions newOption, TItem item = default)
         {
+            mCache[key] = new CacheEntry<TItem> { Item = item, Option = newOption };
         }
     }
 }

@@ -25,11 +25,13 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetStat(int statValue)
         {
+            mCurrentStat = statValue;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetExpiry(DateTime expired)
         {
+            mExpiredTime = expired;
         }
     }
 }

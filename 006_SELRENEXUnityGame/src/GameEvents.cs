@@ -9,5 +9,8 @@ namespace SELRENEX.Unity.Game
         public class PreServiceUpdateEvents
         {
         }
+
+        /// <summary>Raised when a server answers a request with an error.</summary>
+        public static System.Action<ServerConstants.EServers, ErrorResult> OnServerErrorReceived = delegate { };
     }
 }

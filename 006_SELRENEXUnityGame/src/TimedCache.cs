@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.CompilerServices;
 
 namespace SELRENEX.Unity.Game
@@ -15,6 +16,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TimedCache(float timeOutInSec)
         {
+            mTimeOutInSec = timeOutInSec;
         }
 
         /// <summary>
@@ -24,12 +26,20 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void UpdateCache(object key, TItem item = default)
         {
+            CacheOptions option = new CacheOptions();
+            option.SetExpiry(DateTime.UtcNow.AddSeconds(mTimeOutInSec));
+            if (item == null && mCache.TryGetValue(key, out CacheEntry<TItem> entry))
+            {
+                entry.Option = option;
+                return;
+            }
+            AddEntry(key, option, item);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool ValidateOption(CacheOptions cache)
         {
-            return default;
+            return DateTime.UtcNow < cache.ExpiredTime;
         }
     }
 }

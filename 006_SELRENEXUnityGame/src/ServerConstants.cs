@@ -1,0 +1,13 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The game's servers, as server errors name them.
+    /// </summary>
+    public static class ServerConstants
+    {
+        public enum EServers
+        {
+            COUNT
+        }
+    }
+}

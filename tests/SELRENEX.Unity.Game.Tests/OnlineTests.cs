@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    public class OnlineTests
+    {
+        static LeaderboardResult Board(int entries)
+        {
+            var board = new LeaderboardResult { Leaderboard = new List<LeaderboardEntry>() };
+            for (int i = 0; i < entries; ++i)
+                board.Leaderboard.Add(new LeaderboardEntry { DisplayName = "P" + i, Position = i, StatValue = 100 - i });
+            return board;
+        }
+
+        /// <summary>
+        /// The friend board is answered from its timed cache while the cached board is valid and holds
+        /// the player and the friends asked for; otherwise the request fails as a server error.
+        /// </summary>
+        [Fact]
+        public void FriendLeaderboardIsAnsweredFromItsTimedCacheOnlyWhileValidAndLongEnough()
+        {
+            var friends = new FriendLeaderboardComponents { mTimedCache = new TimedCache<LeaderboardResult>(60f) };
+            LeaderboardResult board = Board(3);
+            friends.mTimedCache.UpdateCache("Standard", board);
+            LeaderboardResult shown = null;
+            int errors = 0, serverErrors = 0;
+            System.Action<ServerConstants.EServers, ErrorResult> onServerError = (server, error) => serverErrors++;
+            GameEvents.OnServerErrorReceived += onServerError;
+            try
+            {
+                friends.FetchFriendLeaderboard(r => shown = r, e => errors++, true, 2, "Standard");
+                Assert.Same(board, shown);
+                Assert.Equal(0, errors);
+
+                // Three entries are the player and two friends, one short of three friends.
+                friends.FetchFriendLeaderboard(r => shown = null, e => errors++, true, 3, "Standard");
+                Assert.Same(board, shown);
+                Assert.Equal(1, errors);
+                Assert.Equal(1, serverErrors);
+
+                var expired = new FriendLeaderboardComponents { mTimedCache = new TimedCache<LeaderboardResult>(0f) };
+                expired.mTimedCache.UpdateCache("Standard", board);
+                expired.FetchFriendLeaderboard(r => shown = null, e => errors++, true, 1, "Standard");
+                Assert.Same(board, shown);
+                Assert.Equal(2, errors);
+                Assert.Equal(2, serverErrors);
+            }
+            finally
+            {
+                GameEvents.OnServerErrorReceived -= onServerError;
+            }
+        }
+    }
+}
