@@ -211,6 +211,30 @@ namespace SELRENEX.Unity.Game
 			mSessionProcessors = processors;
 		}
 
+		/// <summary>
+		/// The player action sets that the session pushed on top of the default controls, newest on
+		/// top; a set that is on top already is not pushed again.
+		/// </summary>
+		public System.Collections.Generic.Stack<LynxControls.PlayerActionSetTypes> mPlayerActionSets = new System.Collections.Generic.Stack<LynxControls.PlayerActionSetTypes>();
+
+		public bool TryPushPlayerActionSet(LynxControls.PlayerActionSetTypes actionSet)
+		{
+			if (mPlayerActionSets.Count > 0 && mPlayerActionSets.Peek() == actionSet)
+				return false;
+			mPlayerActionSets.Push(actionSet);
+			return true;
+		}
+
+		public bool TryPopPlayerActionSet(out LynxControls.PlayerActionSetTypes actionSet)
+		{
+			return mPlayerActionSets.TryPop(out actionSet);
+		}
+
+		public void ClearPlayerActionSetStack()
+		{
+			mPlayerActionSets.Clear();
+		}
+
 		public ProcessorContainer GetProcessors()
 		{
 			return mSessionProcessors;

@@ -6,12 +6,19 @@ namespace SELRENEX.Unity.Game
 {
     /// <summary>
     /// The game's services that code reaches from anywhere: the global events, the command buffer
-    /// whose commands run at the end of a frame, and the coroutines of code that has no script.
+    /// whose commands run at the end of a frame, the coroutines of code that has no script, and the
+    /// services of the running service contexts.
     /// </summary>
     public static class Services
     {
         public static readonly CoroutineTracker Coroutines = new CoroutineTracker();
         public static readonly Carbon.EventSystem Events = new Carbon.EventSystem(Carbon.TypeCache.GetSystemAssembly(typeof(IEventSystem)));
         public static readonly CommandBuffer CommandBuffer = new CommandBuffer(Events, Coroutines);
+
+        /// <summary>Whether a running service context holds a T.</summary>
+        public static bool Exists<T>() where T : class => Carbon.Services.ServiceManager.Find<T>() != null;
+
+        /// <summary>The T of the newest running service context that holds one.</summary>
+        public static T Get<T>() where T : class => Carbon.Services.ServiceManager.Get<T>();
     }
 }

@@ -4,6 +4,7 @@ using Carbon.Core;
 using Carbon.Core.Services;
 using Carbon.Localization.Core;
 using Doozy.Engine;
+using SELRENEX.Unity.Game.Scenarios;
 using Sirenix.OdinInspector;
 using TMPro;
 using Unity.Entities;
@@ -34,7 +35,7 @@ namespace SELRENEX.Unity.Game
             = new ProfilerMarker($"{nameof(SessionSystem)}/UpdateWatcher");
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void OnCreate()
+        public override void OnCreate()
         {
             base.OnCreate();
 
@@ -42,12 +43,12 @@ namespace SELRENEX.Unity.Game
             mWatcherQuery = GetEntityQuery(ComponentType.ReadOnly<TextWatcher>(), ComponentType.ReadWrite<CachedText>());
         }
         
-        protected override void OnDestroy()
+        public override void OnDestroy()
         {
             base.OnDestroy();
             // Pauses any session timer when the system is destroyed so the clock stops instead of
             // running while no system owns it.
-            Entities.With(mGameSessionTimerQuery).ForEach((ref GameSessionTimerData data) => data.Paused = true);
+            Entities.With(mGameSessionTimerQuery).ForEach((ref GameSessionTimerData data) => data.IsActive = false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -57,9 +58,9 @@ namespace SELRENEX.Unity.Game
             {
                 // The clock text is rebuilt at most once per second of session time;
                 // TimeAccumulator stores whole seconds.
-                if (watcher.UsesSessionTimer && (gameSessionTimerData.SessionTime - watcher.TimeAccumulator) > 1.0f)
+                if (watcher.UsesSessionTimer && (gameSessionTimerData.CurrentTime - watcher.TimeAccumulator) > 1.0f)
                 {
-                    watcher.TimeAccumulator = (int) gameSessionTimerData.SessionTime;
+                    watcher.TimeAccumulator = (int) gameSessionTimerData.CurrentTime;
                     
                     var timespan = TimeSpan.FromSeconds(watcher.TimeAccumulator);
                     // Hours are shown only when non-zero: 125 s gives "2:05", 3725 s gives
@@ -83,7 +84,7 @@ namespace SELRENEX.Unity.Game
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void OnUpdate()
+        public override void OnUpdate()
         {
             using var profileScope = k_ProfileGatherTypes.Auto();
             // GetSingleton throws unless exactly one GameSessionTimerData entity exists.
