@@ -10,11 +10,10 @@ namespace SELRENEX.Unity.Game
 {
 
     /// <summary>
-    /// Ordered after probe initialization and between the begin and end room buffers, so
+    /// Ordered between the begin and end room buffers, so
     /// notifications added here are played back at the end of the room update.
     /// </summary>
     [UpdateInGroup (typeof (RoomUpdateSystemGroup))]
-    [UpdateAfter (typeof (RoomProbeInitializeSystem))]
     [UpdateAfter (typeof (BeginRoomUpdateEntityCommandBufferSystem))]
     [UpdateBefore (typeof (EndRoomUpdateEntityCommandBufferSystem))]
     public class AirPressureChangeNotificationQueueSystem : JobComponentSystem

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LynxAddressables;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Mathematics;

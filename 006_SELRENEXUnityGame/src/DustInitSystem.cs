@@ -6,7 +6,6 @@ using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Rendering;
 using Random = UnityEngine.Random;
-using Carbon.Core.Mathematics;
 
 namespace SELRENEX.Unity.Game
 {

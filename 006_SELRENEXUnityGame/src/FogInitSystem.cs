@@ -1,5 +1,4 @@
 using SELRENEX.Unity.Game;
-using Carbon.Core.Mathematics;
 using Cinemachine;
 using UnityEngine;
 using Unity.Collections;

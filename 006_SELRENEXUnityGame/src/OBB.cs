@@ -157,7 +157,7 @@ namespace SELRENEX.Unity.Game
             unscaleRotation[1] = math.normalize(unscaleRotation[1]);
             unscaleRotation[2] = math.normalize(unscaleRotation[2]);
 
-            var transformMatrix = Math.CreateFromMatrix(unscaleRotation, obb.Position, rigidTransform);
+            var transformMatrix = math.mul(new float4x4(rigidTransform), new float4x4(unscaleRotation, obb.Position));
             // Multiplying the origin (w = 1) picks out the translation, which is the box's new
             // center.
             var boxTransform    = math.mul(transformMatrix, new float4(0, 0, 0, 1));

@@ -419,15 +419,5 @@ namespace SELRENEX.Unity.Game
     public struct ShipMemberComponent : IComponentData
     {
         public Entity ManifestEntity;
-        /// <summary>
-        /// ShipManifest is a managed lookup, so this property is excluded from Burst and can only
-        /// be read from managed code.
-        /// </summary>
-        [BurstDiscard]
-        public ShipManifest ShipManifest
-        {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => ManifestEntity.ShipManifest();
-        }
     }
 }

@@ -40,7 +40,7 @@ namespace SELRENEX.Unity.Game
             /// copy holds its own Random state.
             /// </summary>
             [ReadOnly] public float DeltaTime;
-            [ReadOnly] public Unity.Mathematics.Random Random;
+            [ReadOnly] public global::Unity.Mathematics.Random Random;
             [ReadOnly] public EntityTypeHandle EntityType;
             [ReadOnly] public ComponentTypeHandle<HauntingThreshold> HauntingThresholdsRO;
             public ComponentTypeHandle<HauntingThresholdMet> HauntingThresholdMetRW;

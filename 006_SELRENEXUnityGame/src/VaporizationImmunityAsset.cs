@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LynxAddressables;
 using Sirenix.OdinInspector;
 using Unity.Entities;
 using UnityEngine;
