@@ -28,6 +28,14 @@ namespace SELRENEX.Unity.Game
       ThemesManager.SetProperty(this.m_ThemeTarget, this.m_TargetPropertyName);
     }
 
+    /// <summary>
+    /// Applies the property to the target for the button or state changer that holds this mod.
+    /// </summary>
+    public void Apply(UnityEngine.Object holder = null)
+    {
+      ApplyPropertyToTarget();
+    }
+
     public void ResetTargetProperty()
     {
       // Reset to nothing...

@@ -32,5 +32,17 @@ namespace SELRENEX.Unity.Game
         {
             LocalizeDropdown();
         }
+
+        /// <summary>
+        /// Shows each option as the text of its localization ID, in the loaded language.
+        /// </summary>
+        public void LocalizeDropdown()
+        {
+            for (int i = 0; i < m_DropdownOptions.Count && i < mLeaderboardStatDropdown.options.Count; ++i)
+            {
+                mLeaderboardStatDropdown.options[i].text = Carbon.Localization.Loc.Get(m_DropdownOptions[i]);
+            }
+            mLeaderboardStatDropdown.RefreshShownValue();
+        }
     }
 }

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using System.IO;
+using Carbon.Localization.Core;
+using TMPro;
+using UnityEngine;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    public class UiWidgetTests
+    {
+        static string GameDataFolder([System.Runtime.CompilerServices.CallerFilePath] string here = "")
+        {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", "006_SELRENEXUnityGame"));
+        }
+
+        [Fact]
+        public void LocalizedDropdownShowsItsOptionsInTheLoadedLanguageWhenEnabled()
+        {
+            using (new EngineWorld())
+            {
+                Application.dataPath = GameDataFolder();
+                var localization = new LocalizationService(null, null);
+                localization.SetEnabledMode(LocalizationMode.Enabled);
+                localization.SetLanguage("en");
+
+                var go = new GameObject("StatDropdown");
+                go.SetActive(false);
+                var dropdown = go.AddComponent<TMP_Dropdown>();
+                dropdown.captionText = new GameObject("Caption").AddComponent<TextMeshProUGUI>();
+                dropdown.AddOptions(new List<string> { "first", "second" });
+                var localizer = go.AddComponent<LocalizedTextMeshProDropdown>();
+                localizer.m_DropdownOptions = new List<string> { "~NOT_IN_THE_DATABASE~", "~LYNX_ECS_ARCHETYPE_REPORT~" };
+                dropdown.SetValueWithoutNotify(1);
+                go.SetActive(true);
+
+                Assert.Equal("~NOT_IN_THE_DATABASE~", dropdown.options[0].text);
+                Assert.Equal("ECS archetype report", dropdown.options[1].text);
+                Assert.Equal("ECS archetype report", dropdown.captionText.text);
+            }
+        }
+    }
+}
