@@ -12,7 +12,7 @@ namespace SELRENEX.Unity.Game
 		#region Inspector Variables
 
 		[SerializeField] public TextMeshProUGUI					m_StatValueText = null;
-		[SerializeField] public OnlineConstants.StatisticNameTags m_OnlineStatTag = OnlineConstants.StatisticNameTags.Unknown;
+		[SerializeField] public OnlineConstants.StatisticNameTags m_OnlineStatTag = OnlineConstants.StatisticNameTags.NONE;
 
 		#endregion
 
