@@ -33,7 +33,7 @@ namespace SELRENEX.Unity.Game
             var hash = a.m_raw;
             // Copies the hash and mixes in b, leaving a unchanged; adding the same values in the
             // same order always gives the same seed.
-            hash.Update(b);
+            hash.Add((uint) b);
             return new SeedHash(hash);
         }
         

@@ -1,0 +1,42 @@
+using System;
+using UnityEngine.Events;
+
+// The events that the scripting actions raise, as the inspector wires them.
+
+public partial class DelayAction
+{
+    /// <summary>Raised once the delay has run out.</summary>
+    [Serializable]
+    public class OnDelayCompleteEvent : UnityEvent { }
+}
+
+public partial class DistanceCheck
+{
+    /// <summary>Raised by Check with the distance between the two transforms.</summary>
+    [Serializable]
+    public class OnCheckEvent : UnityEvent<float> { }
+}
+
+public partial class OutputFloatValue
+{
+    /// <summary>Raised with the current value.</summary>
+    [Serializable]
+    public class OutputValueEvent : UnityEvent<float> { }
+}
+
+public partial class RandomRangeAction
+{
+    /// <summary>Raised with the value drawn between the minimum and the maximum.</summary>
+    [Serializable]
+    public class OutputRandomValueEvent : UnityEvent<float> { }
+}
+
+namespace SELRENEX.Unity.Game.Gameplay
+{
+    public partial class RemapValueAction
+    {
+        /// <summary>Raised with the remapped value.</summary>
+        [Serializable]
+        public class OnValueRemappedEvent : UnityEvent<float> { }
+    }
+}
