@@ -3,7 +3,6 @@ using SELRENEX.Core.Data;
 using Carbon.Audio;
 using Carbon.Core.Events;
 using Carbon.Core.Pooling;
-using Carbon.Core.Unity.Events;
 
 namespace SELRENEX.Unity.Game
 {

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using Carbon.Audio;
 using Carbon.Core.Events;
 using Carbon.Core.Pooling;
-using Carbon.Core.Unity.Events;
 
 namespace SELRENEX.Unity.Game
 {

@@ -14,6 +14,7 @@ namespace SELRENEX.Unity.Game
         public static Action<TriggerableCancelSpeakerEvent> TriggerableCancelSpeakerEvent = delegate { };
         public static Action<RemapCharacterSpeechEvent> RemapCharacterSpeechEvent = delegate { };
         public static Action<ApplyDeathScreenVFXEvent> ApplyDeathScreenVFXEvent = delegate { };
+        public static Action<HabPauseEvent> HabPauseEvent = delegate { };
         public static Action<DemoChargeInstantiatedEvent> DemoChargeInstantiatedEvent = delegate { };
     }
 }

@@ -13,6 +13,8 @@ namespace SELRENEX.Unity.Game
 
         public override void OnEventReleased()
         {
+            // Listeners are invoked here, when the event is released, before the state is reset.
+            CarbonEvents.HabPauseEvent(this);
             mPause = false;
         }
     }

@@ -36,8 +36,8 @@ namespace SELRENEX.Unity.Game
         public void OnHabPauseEvent(HabPauseEvent ev)
         {
             // Exactly one of the two event lists runs for each notification, depending on
-            // IsPaused.
-            if (ev.IsPaused)
+            // Pause.
+            if (ev.Pause)
             {
                 m_OnHabPauseEvents?.Invoke();
             }

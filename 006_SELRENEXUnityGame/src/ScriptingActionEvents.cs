@@ -10,6 +10,13 @@ public partial class DelayAction
     public class OnDelayCompleteEvent : UnityEvent { }
 }
 
+public partial class CompareFloatValue
+{
+    /// <summary>Raised when a comparison comes out true, or false, as wired.</summary>
+    [Serializable]
+    public class OnCompareEvent : UnityEvent { }
+}
+
 public partial class DistanceCheck
 {
     /// <summary>Raised by Check with the distance between the two transforms.</summary>
