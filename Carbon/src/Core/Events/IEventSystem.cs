@@ -10,5 +10,12 @@ namespace Carbon.Core.Events
         void BindEvent<T>(Action<T> handler);
         void UnbindEvent<T>(Action<T> handler);
         void RaiseEvent<T>(T ev);
+
+        // The same under the names other callers use; a filtered handler gets only the events
+        // that its filter passes.
+        void Register<T>(Action<T> handler);
+        void Register<T>(Action<T> handler, Func<T, bool> filter);
+        void Unregister<T>(Action<T> handler);
+        void Fire<T>(T ev);
     }
 }
