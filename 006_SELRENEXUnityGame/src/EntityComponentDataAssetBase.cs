@@ -18,7 +18,7 @@ namespace SELRENEX.Unity.Game
 
         public abstract void SetComponentData(EntityManager entityManager, Entity entity);
 
-        public abstract void Initialize(EntityManager entityManager, Entity entity);
+        public virtual void Initialize(EntityManager entityManager, Entity entity) { }
 
         /// <summary>
         /// Checks against the whole blueprint and the game object; the default always passes with
