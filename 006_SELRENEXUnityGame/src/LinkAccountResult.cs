@@ -6,5 +6,17 @@ namespace SELRENEX.Unity.Game
         /// Message from the link request.
         /// </summary>
         public string Message;
+
+        public LoginResultCallbackUtil.TypeTags Type;
+        public AccountManager.AccountConfigUtil.LoginTag LoginTag;
+        /// <summary>The online service's own answer to the link request.</summary>
+        public object Response;
+
+        public LinkAccountResult(LoginResultCallbackUtil.TypeTags type, AccountManager.AccountConfigUtil.LoginTag loginTag, object response)
+        {
+            Type = type;
+            LoginTag = loginTag;
+            Response = response;
+        }
     }
 }

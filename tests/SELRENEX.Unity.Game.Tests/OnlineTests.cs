@@ -1,10 +1,51 @@
+using System;
 using System.Collections.Generic;
+using PlayFab;
+using PlayFab.ClientModels;
 using Xunit;
 
 namespace SELRENEX.Unity.Game.Tests
 {
     public class OnlineTests
     {
+        static void SignIn(string customId)
+        {
+            PlayFabClientAPI.LoginWithCustomID(new LoginWithCustomIDRequest { CustomId = customId, CreateAccount = true }, r => { }, e => throw new InvalidOperationException(e.ErrorMessage));
+        }
+
+        /// <summary>
+        /// A custom ID links to the signed-in player through the online service; another player's link of
+        /// the same ID is refused, and the refusal reaches the caller as an ErrorResult.
+        /// </summary>
+        [Fact]
+        public void AccountLinkerLinksTheCustomIdOnceAndReportsTheServiceRefusalToAnotherPlayer()
+        {
+            string shared = "shared-" + Guid.NewGuid().ToString("N");
+            LinkAccountResult linked = null;
+            ErrorResult refused = null;
+            try
+            {
+                SignIn("first-" + Guid.NewGuid().ToString("N"));
+                new PlayfabAccountLinker { mCustomId = shared }.LinkAccount(r => linked = r, e => refused = e);
+                Assert.NotNull(linked);
+                Assert.Null(refused);
+                Assert.Equal(LoginResultCallbackUtil.TypeTags.SELRENEX, linked.Type);
+                Assert.IsType<LinkCustomIDResult>(linked.Response);
+
+                linked = null;
+                SignIn("second-" + Guid.NewGuid().ToString("N"));
+                new PlayfabAccountLinker { mCustomId = shared }.LinkAccount(r => linked = r, e => refused = e);
+                Assert.Null(linked);
+                Assert.Equal("/Client/LinkCustomID", refused.ApiEndpoint);
+                Assert.Equal(400, refused.HttpCode);
+                Assert.False(string.IsNullOrEmpty(refused.ErrorMessage));
+            }
+            finally
+            {
+                PlayFabAuthService.Instance.SignOut();
+            }
+        }
+
         static LeaderboardResult Board(int entries)
         {
             var board = new LeaderboardResult { Leaderboard = new List<LeaderboardEntry>() };
