@@ -21,7 +21,7 @@ public class DrawUICameraCustomPass : CustomPass
     public Camera mUICamera;
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public override void Setup(ScriptableRenderContext renderContext, CommandBuffer cmd)
+    protected override void Setup(ScriptableRenderContext renderContext, CommandBuffer cmd)
     {
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -29,7 +29,7 @@ public class DrawUICameraCustomPass : CustomPass
     {
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public override void Cleanup()
+    protected override void Cleanup()
     {
     }
 }

@@ -19,11 +19,11 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
-        /// Resets to null and -1, so a released instance never reads as a real level such as 0.
+        /// Resets to the default category and -1, so a released instance never reads as a real level such as 0.
         /// </summary>
         public override void OnEventReleased()
         {
-            EquipType = null;
+            EquipType = default;
             UpgradeLevel = -1;
         }
     }

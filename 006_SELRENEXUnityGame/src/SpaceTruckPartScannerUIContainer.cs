@@ -1,4 +1,3 @@
-using Kriptos;
 using UnityEngine;
 using UnityEngine.Events;
 
