@@ -42,7 +42,7 @@ public class uDelayAction : BBIuScriptLogicBase
         else Begin(Duration, SingleFrame);
     }
 
-    /// <summary>Advances the wait by one frame; false once there is nothing left to drive.</summary>
+    /// <summary>Advances the wait by one frame; true while driven, including the frame the wait ends (AfterDelay), false after it.</summary>
     public bool DrivenDelay(out float Duration)
     {
         Duration = mDuration;
@@ -54,7 +54,6 @@ public class uDelayAction : BBIuScriptLogicBase
         {
             mRunning = false;
             AfterDelay = true;
-            return false;
         }
         return true;
     }

@@ -9,6 +9,7 @@ using SELRENEX.Game.Commands;
 using SELRENEX.Game.Simulation;
 using UnityEngine;
 using SELRENEX.Core.Utility.FixedPoint;
+using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;
 using Log = SELRENEX.Core.Utility.Log;
 

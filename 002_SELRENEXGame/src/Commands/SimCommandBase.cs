@@ -13,6 +13,7 @@ namespace SELRENEX.Game.Commands
     public abstract class SimCommandBase
     {
         private const byte kUnitGoalCommand = 1;
+        private const byte kTeleportEntityCommand = 2;
 
         protected SimCommandBase(CommanderID owner)
         {
@@ -26,11 +27,11 @@ namespace SELRENEX.Game.Commands
 
         public void Write(BinaryStreamWriter writer)
         {
-            if (!(this is UnitGoalCommand))
+            if (!(this is UnitGoalCommand) && !(this is TeleportEntityCommand))
             {
                 throw new NotSupportedException("No wire format for " + GetType().Name);
             }
-            writer.Write(kUnitGoalCommand);
+            writer.Write(this is UnitGoalCommand ? kUnitGoalCommand : kTeleportEntityCommand);
             writer.Write(Owner.ID);
             WriteContent(writer);
         }
@@ -38,11 +39,15 @@ namespace SELRENEX.Game.Commands
         public static SimCommandBase ReadCommand(BinaryStreamReader reader)
         {
             byte kind = reader.ReadByte();
-            if (kind != kUnitGoalCommand)
+            if (kind != kUnitGoalCommand && kind != kTeleportEntityCommand)
             {
                 throw new NotSupportedException("Unknown command kind " + kind);
             }
             CommanderID owner = new CommanderID(reader.ReadInt32());
+            if (kind == kTeleportEntityCommand)
+            {
+                return TeleportEntityCommand.ReadContent(owner, reader);
+            }
             return UnitGoalCommand.ReadContent(owner, reader);
         }
 

@@ -1,5 +1,7 @@
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Utility;
+using SELRENEX.Core.Utility.FixedPoint;
+using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Game.Commands
@@ -13,19 +15,80 @@ namespace SELRENEX.Game.Commands
         /// <summary>Moves the units to the position, each on its own path.</summary>
         public static SimCommandBase CreateScriptedGroupMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted)
         {
-            return new UnitGoalCommand(owner, GoalType.MoveTo, entities, null, position, null);
+            return Goal(owner, GoalType.MoveTo, entities, position, additive, null, default(FormationPatternType));
+        }
+
+        /// <summary>Moves the units to the position, each on its own path, and turns them to the orientation there.</summary>
+        public static SimCommandBase CreateScriptedGroupMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, Orientation2 orientation)
+        {
+            return Goal(owner, GoalType.MoveTo, entities, position, additive, orientation, default(FormationPatternType));
         }
 
         /// <summary>Moves the units to the position, engaging the enemies they meet on the way.</summary>
         public static SimCommandBase CreateScriptedGroupAttackMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted)
         {
-            return new UnitGoalCommand(owner, GoalType.AttackMove, entities, null, position, null);
+            return Goal(owner, GoalType.AttackMove, entities, position, additive, null, default(FormationPatternType));
+        }
+
+        /// <summary>Attack-moves the units to the position and turns them to the orientation there.</summary>
+        public static SimCommandBase CreateScriptedGroupAttackMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, Orientation2 orientation)
+        {
+            return Goal(owner, GoalType.AttackMove, entities, position, additive, orientation, default(FormationPatternType));
         }
 
         /// <summary>Sends the units against the target.</summary>
         public static SimCommandBase CreateScriptedGroupAttackMoveToCommand(CommanderID owner, Entity[] entities, Entity target, bool additive, bool scripted)
         {
-            return new UnitGoalCommand(owner, GoalType.Attack, entities, new Entity[] { target }, Vector2r.Zero, null);
+            return new UnitGoalCommand(owner, GoalType.Attack, entities, new Entity[] { target }, Vector2r.Zero, null) { Additive = additive };
+        }
+
+        public static SimCommandBase CreateScriptedGroupAttackMoveToCommand(CommanderID owner, Entity[] entities, Entity target, bool additive, bool scripted, Orientation2 orientation)
+        {
+            return new UnitGoalCommand(owner, GoalType.Attack, entities, new Entity[] { target }, Vector2r.Zero, null) { Additive = additive, TargetOrientation = orientation };
+        }
+
+        /// <summary>Gathers the units in a formation of the pattern and moves it to the position.</summary>
+        public static SimCommandBase CreateScriptedFormationMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, FormationPatternType pattern)
+        {
+            return Goal(owner, GoalType.MoveAndEndInFormation, entities, position, additive, null, pattern);
+        }
+
+        public static SimCommandBase CreateScriptedFormationMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, FormationPatternType pattern, Orientation2 orientation)
+        {
+            return Goal(owner, GoalType.MoveAndEndInFormation, entities, position, additive, orientation, pattern);
+        }
+
+        /// <summary>Sends the units against the target, the target being the formation's target.</summary>
+        public static SimCommandBase CreateScriptedFormationAttackMoveToCommand(CommanderID owner, Entity[] entities, Entity target, bool additive, bool scripted, FormationPatternType pattern)
+        {
+            return new UnitGoalCommand(owner, GoalType.Attack, entities, new Entity[] { target }, Vector2r.Zero, null) { Additive = additive, FormationPattern = pattern };
+        }
+
+        public static SimCommandBase CreateScriptedFormationAttackMoveToCommand(CommanderID owner, Entity[] entities, Entity target, bool additive, bool scripted, FormationPatternType pattern, Orientation2 orientation)
+        {
+            return new UnitGoalCommand(owner, GoalType.Attack, entities, new Entity[] { target }, Vector2r.Zero, null) { Additive = additive, FormationPattern = pattern, TargetOrientation = orientation };
+        }
+
+        /// <summary>Gathers the units in a formation of the pattern and attack-moves it to the position.</summary>
+        public static SimCommandBase CreateScriptedFormationAttackMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, FormationPatternType pattern)
+        {
+            return Goal(owner, GoalType.AttackMove, entities, position, additive, null, pattern);
+        }
+
+        public static SimCommandBase CreateScriptedFormationAttackMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, FormationPatternType pattern, Orientation2 orientation)
+        {
+            return Goal(owner, GoalType.AttackMove, entities, position, additive, orientation, pattern);
+        }
+
+        /// <summary>Puts the units at the position, facing the orientation, moving at the fraction (0 to 1) of their top speed.</summary>
+        public static SimCommandBase CreateTeleportEntityCommand(CommanderID owner, Entity[] entities, Vector2r position, Orientation2 orientation, Fixed64 initialSpeedFactor)
+        {
+            return new TeleportEntityCommand(owner, entities, position, orientation, initialSpeedFactor);
+        }
+
+        private static UnitGoalCommand Goal(CommanderID owner, GoalType goalType, Entity[] entities, Vector2r position, bool additive, Orientation2? orientation, FormationPatternType pattern)
+        {
+            return new UnitGoalCommand(owner, goalType, entities, null, position, null) { Additive = additive, TargetOrientation = orientation, FormationPattern = pattern };
         }
     }
 }

@@ -1,6 +1,7 @@
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.IO.Streams;
 using SELRENEX.Core.Utility;
+using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Game.Commands
@@ -27,6 +28,15 @@ namespace SELRENEX.Game.Commands
         public Vector2r TargetPosition { get; private set; }
         public string AbilityTypeName { get; private set; }
 
+        /// <summary>False replaces the units' current orders; true queues the goal after them.</summary>
+        public bool Additive { get; internal set; }
+
+        /// <summary>The way the units face at the goal's end; null leaves it to their path.</summary>
+        public Orientation2? TargetOrientation { get; internal set; }
+
+        /// <summary>The pattern of the formation that a formation goal gathers the units in.</summary>
+        public FormationPatternType FormationPattern { get; internal set; }
+
         protected override void WriteContent(BinaryStreamWriter writer)
         {
             writer.Write((int)GoalType);
@@ -34,6 +44,10 @@ namespace SELRENEX.Game.Commands
             WriteEntities(writer, TargetEntities);
             writer.WriteVector2r(TargetPosition);
             writer.Write(AbilityTypeName ?? string.Empty);
+            writer.Write(Additive);
+            writer.Write(TargetOrientation.HasValue);
+            writer.WriteVector2r(TargetOrientation.HasValue ? TargetOrientation.Value.Forward : Vector2r.Zero);
+            writer.Write((int)FormationPattern);
         }
 
         internal static UnitGoalCommand ReadContent(CommanderID owner, BinaryStreamReader reader)
@@ -43,10 +57,16 @@ namespace SELRENEX.Game.Commands
             Entity[] targets = ReadEntities(reader);
             Vector2r position = reader.ReadVector2r();
             string ability = reader.ReadString();
-            return new UnitGoalCommand(owner, goalType, entities, targets, position, ability.Length == 0 ? null : ability);
+            UnitGoalCommand command = new UnitGoalCommand(owner, goalType, entities, targets, position, ability.Length == 0 ? null : ability);
+            command.Additive = reader.ReadBoolean();
+            bool oriented = reader.ReadBoolean();
+            Vector2r forward = reader.ReadVector2r();
+            if (oriented) command.TargetOrientation = Orientation2.FromDirection(forward);
+            command.FormationPattern = (FormationPatternType)reader.ReadInt32();
+            return command;
         }
 
-        private static void WriteEntities(BinaryStreamWriter writer, Entity[] entities)
+        internal static void WriteEntities(BinaryStreamWriter writer, Entity[] entities)
         {
             writer.Write(entities.Length);
             foreach (Entity entity in entities)
@@ -59,7 +79,7 @@ namespace SELRENEX.Game.Commands
         /// Each reference is looked up in the running simulation; one that is gone reads as
         /// Entity.None.
         /// </summary>
-        private static Entity[] ReadEntities(BinaryStreamReader reader)
+        internal static Entity[] ReadEntities(BinaryStreamReader reader)
         {
             Entity[] entities = new Entity[reader.ReadInt32()];
             for (int i = 0; i < entities.Length; ++i)

@@ -187,8 +187,10 @@ namespace SELRENEX.Game.Simulation
         NotStarted = Pending,
         InProgress,
         Succeeded,
+        Completed = Succeeded,
         Failed,
-        Removed
+        Removed,
+        Stopped = Removed
     }
 
     /// <summary>
@@ -199,6 +201,7 @@ namespace SELRENEX.Game.Simulation
     {
         Idle,
         MoveTo,
+        Move = MoveTo,
         AttackMove,
         UseWeaponAbility,
         ProduceUnitAbility,
@@ -209,6 +212,7 @@ namespace SELRENEX.Game.Simulation
         Guard,
         Follow,
         Formation,
+        MoveAndEndInFormation = Formation,
         SelfDestruct,
         Repair,
         SalvageCollectible,
