@@ -69,6 +69,40 @@ namespace SELRENEX.Tests
             Assert.True(playerCamera.enabled);
         }
         [Fact]
+        public void ShadowBiasAndDistanceFollowTheCamerasDistanceToItsTargetWithinTheQualityLevelsRange()
+        {
+            float qualityDistance = QualitySettings.shadowDistance;
+            try
+            {
+                QualitySettings.shadowDistance = 500f;
+                Light sun = new GameObject("Sun").AddComponent<Light>();
+                GameObject go = new GameObject("MainCamera");
+                go.AddComponent<Camera>();
+                go.AddComponent<UserCamera>();
+                go.transform.rotation = Quaternion.Euler(90f, 0f, 0f);
+                go.transform.position = new Vector3(0f, 1000f, 0f);
+                ShadowController shadows = go.AddComponent<ShadowController>();
+                // the scene's curves: bias and shadow distance by the camera's distance to its target
+                JsonUtility.FromJsonOverwrite("{\"m_BiasCurve\":{\"m_Keys\":[{\"time\":150,\"value\":0.1},{\"time\":1000,\"value\":1}]}," +
+                    "\"m_ShadowDistanceToDistanceToTarget\":{\"m_Keys\":[{\"time\":150,\"value\":50},{\"time\":1000,\"value\":900}]}}", shadows);
+
+                EngineLoop.Frame(0.1f);
+                Assert.Equal(1f, sun.shadowBias, 3);
+                Assert.Equal(500f, QualitySettings.shadowDistance, 3);
+
+                // closer than the nearest distance the curves are read at, and below the least shadow distance
+                go.transform.position = new Vector3(0f, 100f, 0f);
+                EngineLoop.Frame(0.1f);
+                Assert.Equal(0.1f, sun.shadowBias, 3);
+                Assert.Equal(100f, QualitySettings.shadowDistance, 3);
+            }
+            finally
+            {
+                QualitySettings.shadowDistance = qualityDistance;
+            }
+        }
+
+        [Fact]
         public void IntelSequenceHoldsTheCameraInTheSensorsViewOverItsAnchorAndGivesItBack()
         {
             GameObject go = new GameObject("MainCamera");
