@@ -103,6 +103,35 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void TerrainMarkerSitsAtItsOffsetOnTheTerrainPointTheCameraLooksAtAndStaysWhenItLooksAway()
+        {
+            GameObject terrain = new GameObject("Terrain");
+            terrain.layer = 8;
+            BoxCollider ground = terrain.AddComponent<BoxCollider>();
+            ground.size = new Vector3(10000f, 10f, 10000f);
+            ground.center = new Vector3(0f, -5f, 0f);
+            // a collider off the terrain layer between the camera and the ground is not hit
+            GameObject cloud = new GameObject("Cloud");
+            cloud.transform.position = new Vector3(0f, 200f, 0f);
+            cloud.AddComponent<BoxCollider>().size = new Vector3(1000f, 10f, 1000f);
+            GameObject cam = new GameObject("Camera");
+            cam.tag = "MainCamera";
+            cam.AddComponent<Camera>();
+            cam.transform.rotation = Quaternion.Euler(90f, 0f, 0f);
+            cam.transform.position = new Vector3(20f, 500f, 30f);
+            GameObject marker = new GameObject("Marker");
+            marker.AddComponent<TerrainContact>().contactOffset = new Vector3(0f, 2f, 0f);
+
+            EngineLoop.Frame(0.1f);
+            Assert.True(Vector3.Distance(new Vector3(20f, 2f, 30f), marker.transform.position) < 0.01f);
+
+            cam.transform.rotation = Quaternion.Euler(-90f, 0f, 0f);
+            cam.transform.position = new Vector3(-300f, 500f, 0f);
+            EngineLoop.Frame(0.1f);
+            Assert.True(Vector3.Distance(new Vector3(20f, 2f, 30f), marker.transform.position) < 0.01f);
+        }
+
+        [Fact]
         public void IntelSequenceHoldsTheCameraInTheSensorsViewOverItsAnchorAndGivesItBack()
         {
             GameObject go = new GameObject("MainCamera");
