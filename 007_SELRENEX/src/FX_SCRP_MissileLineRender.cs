@@ -453,7 +453,7 @@ public class FX_SCRP_MissileLineRender : MonoBehaviour
     private object GetPropertyValue(string MemberName, Type type, Component c)
     {
         return type.InvokeMember(MemberName,
-            BindingFlags.InvokeMethod | BindingFlags.Instance,
+            BindingFlags.InvokeMethod | BindingFlags.Instance | BindingFlags.Public,
             null, c, null);
     }
 #endregion

@@ -402,7 +402,7 @@ public class FX_SCRP_NIS_MissileLineRender : MonoBehaviour
     #region Reflection
     private object GetPropertyValue(string MemberName, Type type, Component c)
     {
-        return type.InvokeMember(MemberName, BindingFlags.InvokeMethod | BindingFlags.Instance, null, c, null);
+        return type.InvokeMember(MemberName, BindingFlags.InvokeMethod | BindingFlags.Instance | BindingFlags.Public, null, c, null);
     }
     #endregion
 }

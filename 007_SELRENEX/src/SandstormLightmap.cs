@@ -18,7 +18,7 @@ public class SandstormLightmap : MonoBehaviour {
     {
         // The wind strength is read through reflection by calling the property getter by name on
         // the component.
-        return type.InvokeMember(MemberName, BindingFlags.Instance | BindingFlags.InvokeMethod, null, c, null);
+        return type.InvokeMember(MemberName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, c, null);
     }
 
 	// Use this for initialization
