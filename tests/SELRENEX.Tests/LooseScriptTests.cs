@@ -69,6 +69,69 @@ namespace SELRENEX.Tests
             Assert.True(playerCamera.enabled);
         }
         [Fact]
+        public void ShadowBiasAndDistanceFollowTheCamerasDistanceToItsTargetWithinTheQualityLevelsRange()
+        {
+            float qualityDistance = QualitySettings.shadowDistance;
+            try
+            {
+                QualitySettings.shadowDistance = 500f;
+                Light sun = new GameObject("Sun").AddComponent<Light>();
+                GameObject go = new GameObject("MainCamera");
+                go.AddComponent<Camera>();
+                go.AddComponent<UserCamera>();
+                go.transform.rotation = Quaternion.Euler(90f, 0f, 0f);
+                go.transform.position = new Vector3(0f, 1000f, 0f);
+                ShadowController shadows = go.AddComponent<ShadowController>();
+                // the scene's curves: bias and shadow distance by the camera's distance to its target
+                JsonUtility.FromJsonOverwrite("{\"m_BiasCurve\":{\"m_Keys\":[{\"time\":150,\"value\":0.1},{\"time\":1000,\"value\":1}]}," +
+                    "\"m_ShadowDistanceToDistanceToTarget\":{\"m_Keys\":[{\"time\":150,\"value\":50},{\"time\":1000,\"value\":900}]}}", shadows);
+
+                EngineLoop.Frame(0.1f);
+                Assert.Equal(1f, sun.shadowBias, 3);
+                Assert.Equal(500f, QualitySettings.shadowDistance, 3);
+
+                // closer than the nearest distance the curves are read at, and below the least shadow distance
+                go.transform.position = new Vector3(0f, 100f, 0f);
+                EngineLoop.Frame(0.1f);
+                Assert.Equal(0.1f, sun.shadowBias, 3);
+                Assert.Equal(100f, QualitySettings.shadowDistance, 3);
+            }
+            finally
+            {
+                QualitySettings.shadowDistance = qualityDistance;
+            }
+        }
+
+        [Fact]
+        public void TerrainMarkerSitsAtItsOffsetOnTheTerrainPointTheCameraLooksAtAndStaysWhenItLooksAway()
+        {
+            GameObject terrain = new GameObject("Terrain");
+            terrain.layer = 8;
+            BoxCollider ground = terrain.AddComponent<BoxCollider>();
+            ground.size = new Vector3(10000f, 10f, 10000f);
+            ground.center = new Vector3(0f, -5f, 0f);
+            // a collider off the terrain layer between the camera and the ground is not hit
+            GameObject cloud = new GameObject("Cloud");
+            cloud.transform.position = new Vector3(0f, 200f, 0f);
+            cloud.AddComponent<BoxCollider>().size = new Vector3(1000f, 10f, 1000f);
+            GameObject cam = new GameObject("Camera");
+            cam.tag = "MainCamera";
+            cam.AddComponent<Camera>();
+            cam.transform.rotation = Quaternion.Euler(90f, 0f, 0f);
+            cam.transform.position = new Vector3(20f, 500f, 30f);
+            GameObject marker = new GameObject("Marker");
+            marker.AddComponent<TerrainContact>().contactOffset = new Vector3(0f, 2f, 0f);
+
+            EngineLoop.Frame(0.1f);
+            Assert.True(Vector3.Distance(new Vector3(20f, 2f, 30f), marker.transform.position) < 0.01f);
+
+            cam.transform.rotation = Quaternion.Euler(-90f, 0f, 0f);
+            cam.transform.position = new Vector3(-300f, 500f, 0f);
+            EngineLoop.Frame(0.1f);
+            Assert.True(Vector3.Distance(new Vector3(20f, 2f, 30f), marker.transform.position) < 0.01f);
+        }
+
+        [Fact]
         public void IntelSequenceHoldsTheCameraInTheSensorsViewOverItsAnchorAndGivesItBack()
         {
             GameObject go = new GameObject("MainCamera");
