@@ -1,6 +1,7 @@
 // Stand-in for the online service (PlayFab) itself: the title's players, their linked accounts, its news, and the
 // cloud-script functions, held in this process. Statistics that are posted are kept and read back by the leaderboard
-// and statistic functions; a function that the title does not hold answers CloudScriptNotFound.
+// and statistic functions; FetchBuildInfo compares the client's version with the live build the title publishes; a
+// function that the title does not hold answers CloudScriptNotFound.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,6 +24,9 @@ namespace PlayFab
         /// <summary>The build information that the title publishes, by platform (GetCurrentBuildInfo).</summary>
         public static readonly Dictionary<string, object> Builds = new Dictionary<string, object>();
 
+        /// <summary>The version of the live client build that the title publishes (FetchBuildInfo); null while it publishes none.</summary>
+        public static string LiveBuildVersion;
+
         /// <summary>The events that UpdatePlayerEvent and UpdateTitleEvent have written, oldest first.</summary>
         public static readonly List<JsonObject> Events = new List<JsonObject>();
 
@@ -35,6 +39,7 @@ namespace PlayFab
             s_Functions["GetPlayerTitleData"] = GetPlayerTitleData;
             s_Functions["UpdatePlayerEvent"] = p => WriteEvent("player", p);
             s_Functions["UpdateTitleEvent"] = p => WriteEvent("title", p);
+            s_Functions["FetchBuildInfo"] = FetchBuildInfo;
         }
 
         /// <summary>Adds or replaces a cloud-script function of the title.</summary>
@@ -181,6 +186,21 @@ namespace PlayFab
             JsonObject data;
             s_TitleData.TryGetValue(Player, out data);
             return new { PlayerTitleData = data };
+        }
+
+        /// <summary>Version: the client's build; answers the live build, the server's time and whether the client is older.</summary>
+        private static object FetchBuildInfo(JsonObject parameter)
+        {
+            string client = Get(parameter, "Version") as string;
+            bool outOfDate = false;
+            if (LiveBuildVersion != null && client != null)
+            {
+                Version clientVersion, liveVersion;
+                outOfDate = Version.TryParse(client, out clientVersion) && Version.TryParse(LiveBuildVersion, out liveVersion)
+                    ? clientVersion < liveVersion
+                    : string.CompareOrdinal(client, LiveBuildVersion) < 0;
+            }
+            return new { BuildData = new { LiveBuildVersion = LiveBuildVersion, ServerTimeUTC = DateTime.UtcNow.ToString("o"), ClientIsOutOfDate = outOfDate } };
         }
 
         private static object WriteEvent(string entityType, JsonObject parameter)

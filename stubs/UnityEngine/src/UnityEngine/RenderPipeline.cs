@@ -139,7 +139,7 @@ namespace UnityEngine.Rendering
         public bool HasInstantiatedProfile() { return m_Instance != null; }
     }
 
-    public interface IPostProcessComponent { bool IsActive(); bool IsTileCompatible(); }
+    public interface IPostProcessComponent { bool IsActive(); bool IsTileCompatible() { return false; } }
 
     public static class CoreUtils
     {
