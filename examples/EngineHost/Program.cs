@@ -4,7 +4,8 @@
 // GameObject with its serialized values from 006's Serialized/<ClassName>.json if there is one (the engine calls
 // Awake and OnEnable then); an ECS system is created in the default world; any other script (a logic graph) is
 // attached to a new GameObject. Then each frame calls Start once, FixedUpdate, Update, LateUpdate and the
-// coroutines, and advances Time. Application.dataPath is part 006's folder, where the game's Data/ lies.
+// coroutines, and advances Time. Application.dataPath is part 006's folder, where the game's Data/ lies. After the
+// frames it prints the script's service contexts (the services that came up).
 // Exit code: 0 when the frames ran without an exception, 1 when a script threw, 2 when the class is not in the build or is abstract.
 using System;
 using System.Collections.Generic;
@@ -64,6 +65,10 @@ namespace EngineHost
                 EngineLoop.Frame(dt);
                 Flush("frame " + frame + " (t=" + Time.time.ToString("0.000", CultureInfo.InvariantCulture) + ")", calls);
             }
+            // the services the script brought up (its fields of the framework's service-context type)
+            foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                if (field.FieldType.FullName == "Carbon.Core.Services.ServiceContext")
+                    Console.WriteLine("Host: " + field.Name + ": " + (field.IsStatic || script != null ? field.GetValue(field.IsStatic ? null : script) ?? "null" : "null"));
             Console.WriteLine("Host: " + (frame - 1) + " frame(s) ran" + (EngineLoop.QuitRequested ? ", the game asked to quit" : "") +
                 ", " + exceptions + " exception(s); " + type.Name + (script is UnityEngine.Object && (UnityEngine.Object)script == null ? " was destroyed" : " is alive"));
             return exceptions == 0 ? 0 : 1;
