@@ -49,6 +49,15 @@ namespace Carbon.Core.Services
                 setUp.SetUp();
         }
 
+        /// <summary>The services held, as "type: class", in the order added.</summary>
+        public override string ToString()
+        {
+            List<string> entries = new List<string>();
+            foreach (KeyValuePair<Type, object> held in mServices)
+                entries.Add(held.Key.Name + ": " + held.Value.GetType().Name);
+            return string.Join(", ", entries);
+        }
+
         public T Get<T>() where T : class
         {
             if (TryGet(out T service))
