@@ -93,11 +93,6 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public static bool ShouldTriggerExpenseScreen { get; set; } = false;
 
-		/// <summary>
-		/// Leaves the session inactive, so the update methods do nothing until StartSession or
-		/// ResumeSession. This container replaces any built by InitializeServices, so run this
-		/// first.
-		/// </summary>
 		/// <summary>A session of the given type, initialized with its processors and not yet active.</summary>
 		public GameSession(SessionType sessionType)
 		{
@@ -106,6 +101,11 @@ namespace SELRENEX.Unity.Game
 			InitializeServices();
 		}
 
+		/// <summary>
+		/// Leaves the session inactive, so the update methods do nothing until StartSession or
+		/// ResumeSession. This container replaces any built by InitializeServices, so run this
+		/// first.
+		/// </summary>
 		public void Initialize()
 		{
 			//we won't process our code in our session until it is active
@@ -411,7 +411,7 @@ namespace SELRENEX.Unity.Game
 
 		public void OnExpenseTrigger(SetNextExpenseTriggerEvent ev) 
 		{
-			ShouldTriggerExpenseScreen = true; // the event has no payload: being raised means an expense is pending
+			ShouldTriggerExpenseScreen = ev.IsPending;
 		}
 
 		/// <summary>

@@ -4,10 +4,12 @@ using Carbon.Core.Events;
 namespace SELRENEX.Unity.Game
 {
 	/// <summary>
-	/// Synchronous event with no payload; listeners react only to its being raised.
+	/// Synchronous event that tells whether the expense screen is to be shown at the next trigger.
 	/// </summary>
 	public class SetNextExpenseTriggerEvent : SynchronousEvent<SetNextExpenseTriggerEvent>
 	{
+		public bool IsPending { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static SetNextExpenseTriggerEvent GetEvent()
         {
@@ -17,7 +19,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnEventReleased()
         {
-
+	        IsPending = false;
         }
 	}
 }

@@ -86,6 +86,12 @@ namespace SELRENEX.Start.Tests
             public override void OnEventReleased() { Count = 0; }
         }
 
+        class SelfReleasingEvent : SynchronousEvent<SelfReleasingEvent>
+        {
+            public static SelfReleasingEvent Make() => _Pool.Allocate();
+            public override void OnEventReleased() { _Pool.Release(this); }
+        }
+
         [Fact]
         public void ReleasedEventIsResetAndHandedOutAgainOnlyOnce()
         {
@@ -97,6 +103,12 @@ namespace SELRENEX.Start.Tests
             Assert.Equal(0, ev.Count);
             Assert.Same(ev, CountEvent.GetEvent());
             Assert.NotSame(ev, CountEvent.GetPooledInstance());
+
+            // An event that gives itself back to the pool while it is being released goes back once.
+            SelfReleasingEvent self = SelfReleasingEvent.Make();
+            self.Release();
+            Assert.Same(self, SelfReleasingEvent.Make());
+            Assert.NotSame(self, SelfReleasingEvent.Make());
         }
 
         class Counter : IUpdatable

@@ -1,4 +1,5 @@
 using System;
+using UnityEngine;
 
 namespace Carbon.Audio.Unity
 {
@@ -10,6 +11,12 @@ namespace Carbon.Audio.Unity
     {
         public WwiseShortID Data => Get();
         public WwiseShortID Id => Get();
+
+        /// <summary>Posts the wrapped event on the sound engine, on no object (globally).</summary>
+        public uint Post() => AkSoundEngine.PostEvent(mID, null);
+
+        /// <summary>Posts the wrapped event on the given object.</summary>
+        public uint PostEventClient(GameObject gameObject) => AkSoundEngine.PostEvent(mID, gameObject);
 
         /// <summary>An unset field (null) is no id.</summary>
         public static implicit operator WwiseShortID(UnityWwiseObjectIDWrapper wrapper) => wrapper == null ? default : wrapper.Get();

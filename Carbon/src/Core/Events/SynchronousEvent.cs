@@ -46,10 +46,23 @@ namespace Carbon.Core.Events
             if (mIsReleased)
                 return;
 
+            mIsReleased = true;
             OnEventReleased();
             AutoRelease = false;
-            mIsReleased = true;
             sPool.Push((T)this);
+        }
+
+        /// <summary>
+        /// The pool as the events name it: Allocate hands out an instance, Release gives one back
+        /// (an event that is being released already is left as it is).
+        /// </summary>
+        protected static readonly EventPool _Pool = new EventPool();
+
+        protected sealed class EventPool
+        {
+            public T Allocate() => Get();
+
+            public void Release(T ev) => ev.Release();
         }
 
         /// <summary>Resets the event's fields before it goes back to the pool.</summary>
