@@ -1,4 +1,3 @@
-using SELRENEX.MB.Extensions;
 using Carbon.Core.Events;
 using Unity.Mathematics;
 
