@@ -19,6 +19,18 @@ namespace SELRENEX.Unity.Game
             mTimeOutInSec = timeOutInSec;
         }
 
+        public TimedCache()
+        {
+        }
+
+        /// <summary>
+        /// Records the latest loaded item for the cache's window.
+        /// </summary>
+        public void RecordLoadedCache(TItem item)
+        {
+            UpdateCache(typeof(TItem), item);
+        }
+
         /// <summary>
         /// Per the class summary, an update attempted before the window ends renews the entry's
         /// timestamp.
