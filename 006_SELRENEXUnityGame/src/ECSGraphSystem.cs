@@ -1,13 +1,13 @@
 namespace SELRENEX.Unity.Game
 {
-    using Unity.Entities;
-    using Unity.Collections;
-    using Unity.Mathematics;
-    using Unity.Jobs;
-    using Unity.Burst.Intrinsics;
+    using global::Unity.Entities;
+    using global::Unity.Collections;
+    using global::Unity.Mathematics;
+    using global::Unity.Jobs;
+    using global::Unity.Burst.Intrinsics;
     using System.Runtime.CompilerServices;
 
-    using Unity.Profiling;
+    using global::Unity.Profiling;
 
     /// <summary>
     /// A collection of keys assigned to Node and Edge Entities. Represents a graph structure.

@@ -1,14 +1,14 @@
 namespace SELRENEX.Unity.Game
 {
-    using Unity.Entities;
-    using Unity.Collections;
-    using Unity.Mathematics;
-    using Unity.Jobs;
-    using Unity.Burst;
-    using Unity.Burst.Intrinsics;
+    using global::Unity.Entities;
+    using global::Unity.Collections;
+    using global::Unity.Mathematics;
+    using global::Unity.Jobs;
+    using global::Unity.Burst;
+    using global::Unity.Burst.Intrinsics;
     using System.Runtime.CompilerServices;
 
-    using Unity.Profiling;
+    using global::Unity.Profiling;
 
     public abstract partial class ECSGraphSystem<TNodeComponent, TEdgeComponent> : JobComponentSystem
     {
