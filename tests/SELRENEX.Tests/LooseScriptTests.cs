@@ -132,6 +132,28 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void SandstormDriftsAlongItsWindZoneAtTheWindsStrengthAndStaysStillWithoutAWindZone()
+        {
+            GameObject wind = new GameObject("Wind");
+            wind.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+            wind.AddComponent<WindZone>().windMain = 4f;
+            GameObject storm = new GameObject("Sandstorm");
+            storm.transform.position = new Vector3(1f, 2f, 3f);
+            SandstormLightmap drift = storm.AddComponent<SandstormLightmap>();
+            drift.windObject = wind;
+            drift.forceMultiplier = 2.5f;
+            GameObject calm = new GameObject("Calm");
+            SandstormLightmap still = calm.AddComponent<SandstormLightmap>();
+            still.windObject = new GameObject("NoWind");
+
+            for (int i = 0; i < 5; i++) EngineLoop.Frame(0.1f);
+
+            Assert.True(Vector3.Distance(new Vector3(6f, 2f, 3f), storm.transform.position) < 0.01f);
+            Assert.False(still.enabled);
+            Assert.Equal(Vector3.zero, calm.transform.position);
+        }
+
+        [Fact]
         public void IntelSequenceHoldsTheCameraInTheSensorsViewOverItsAnchorAndGivesItBack()
         {
             GameObject go = new GameObject("MainCamera");
