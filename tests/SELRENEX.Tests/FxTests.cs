@@ -202,6 +202,37 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void MissileTrailLeavesAPointEachIntervalThatDriftsWithTheTaggedWindZoneWhileItsHeadFollowsTheMissile()
+        {
+            GameObject wind = new GameObject("Wind");
+            wind.tag = "WIND_OBJ";
+            wind.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+            wind.AddComponent<WindZone>().windMain = 10f;
+            GameObject prefab = new GameObject("SmokeTrail");
+            prefab.AddComponent<LineRenderer>();
+            FX_SCRP_MissileLineRender settings = prefab.AddComponent<FX_SCRP_MissileLineRender>();
+            settings.NewPointRate = 10f;
+            settings.EnableTurbulence = false;
+            settings.EnableHelix = false;
+            settings.Bouyancy = 0f;
+            settings.DespawnOnStop = false;
+
+            Transform missile = FXElement.Spawn(prefab.transform, Vector3.zero, Quaternion.identity, null);
+            for (int i = 1; i <= 10; i++)
+            {
+                missile.position = new Vector3(0f, 0f, 5f * i);
+                EngineLoop.Frame(0.1f);
+            }
+
+            // one point a tenth of a second, each carried 1 along the wind's x for every frame since it was left
+            LineRenderer line = missile.GetComponent<LineRenderer>();
+            Assert.Equal(11, line.positionCount);
+            Assert.True(Vector3.Distance(new Vector3(10f, 0f, 0f), line.GetPosition(0)) < 0.01f);
+            Assert.True(Vector3.Distance(new Vector3(6f, 0f, 20f), line.GetPosition(4)) < 0.01f);
+            Assert.Equal(missile.position, line.GetPosition(10));
+        }
+
+        [Fact]
         public void IntelCameraGraphFindsTheCarrierThenPutsTheLookAtOnItAndTheCameraPointAtItsOffset()
         {
             GameObject carrier = new GameObject("Unit_C_Carrier(Clone)001");
