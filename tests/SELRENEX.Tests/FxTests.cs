@@ -82,6 +82,37 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void LightDimsAndShrinksBetweenItsFadeDistancesFromAMainCameraThatAppearsLater()
+        {
+            GameObject go = new GameObject("Beacon");
+            Light light = go.AddComponent<Light>();
+            light.color = Color.white;
+            light.range = 100f;
+            FX_SCRP_LightFade_Distance fade = go.AddComponent<FX_SCRP_LightFade_Distance>();
+            fade.endFadeAmount = 0f;
+            fade.endRangeScalar = 0.5f;
+            Run(1, 0.1f);
+
+            GameObject cam = new GameObject("Camera");
+            cam.tag = "MainCamera";
+            cam.AddComponent<Camera>();
+            cam.transform.position = new Vector3(0f, 0f, 3500f);
+            Run(2, 0.1f);
+            Assert.Equal(0.5f, light.color.r, 3);
+            Assert.Equal(75f, light.range, 3);
+
+            cam.transform.position = new Vector3(0f, 0f, 1000f);
+            Run(1, 0.1f);
+            Assert.Equal(1f, light.color.r, 3);
+            Assert.Equal(100f, light.range, 3);
+
+            cam.transform.position = new Vector3(0f, 9000f, 0f);
+            Run(1, 0.1f);
+            Assert.Equal(0f, light.color.r, 3);
+            Assert.Equal(50f, light.range, 3);
+        }
+
+        [Fact]
         public void RingEmitterSpawnsItsStartBurstAndThenItsRateOnItsRing()
         {
             GameObject go = new GameObject("Explosion");
