@@ -113,6 +113,42 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void FlickeringLightVariesOverTimeBetweenItsLeastAndGreatestShareOfItsFirstIntensity()
+        {
+            GameObject go = new GameObject("Lamp");
+            Light light = go.AddComponent<Light>();
+            light.intensity = 2f;
+            FX_SCRP_LightFlicker flicker = go.AddComponent<FX_SCRP_LightFlicker>();
+            flicker.minIntensity = 0.25f;
+            flicker.maxIntensity = 1f;
+
+            System.Collections.Generic.HashSet<float> seen = new System.Collections.Generic.HashSet<float>();
+            for (int i = 0; i < 30; i++)
+            {
+                Run(1, 0.1f);
+                Assert.InRange(light.intensity, 0.5f, 2f);
+                seen.Add(light.intensity);
+            }
+            Assert.True(seen.Count > 10);
+        }
+
+        [Fact]
+        public void LayerSortingPutsTheParticlesRendererOnItsLayerAndOrder()
+        {
+            GameObject go = new GameObject("Glow");
+            go.AddComponent<ParticleSystem>();
+            Renderer renderer = go.AddComponent<ParticleSystemRenderer>();
+            FX_SCRP_LayerSorting sorting = go.AddComponent<FX_SCRP_LayerSorting>();
+            sorting.sortLayer = FX_SCRP_LayerSorting.SortLayers.FX_Foreground;
+            sorting.sortingOrder = 3;
+
+            Run(1, 0.1f);
+
+            Assert.Equal("FX_Foreground", renderer.sortingLayerName);
+            Assert.Equal(3, renderer.sortingOrder);
+        }
+
+        [Fact]
         public void RingEmitterSpawnsItsStartBurstAndThenItsRateOnItsRing()
         {
             GameObject go = new GameObject("Explosion");
