@@ -82,6 +82,73 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void LightDimsAndShrinksBetweenItsFadeDistancesFromAMainCameraThatAppearsLater()
+        {
+            GameObject go = new GameObject("Beacon");
+            Light light = go.AddComponent<Light>();
+            light.color = Color.white;
+            light.range = 100f;
+            FX_SCRP_LightFade_Distance fade = go.AddComponent<FX_SCRP_LightFade_Distance>();
+            fade.endFadeAmount = 0f;
+            fade.endRangeScalar = 0.5f;
+            Run(1, 0.1f);
+
+            GameObject cam = new GameObject("Camera");
+            cam.tag = "MainCamera";
+            cam.AddComponent<Camera>();
+            cam.transform.position = new Vector3(0f, 0f, 3500f);
+            Run(2, 0.1f);
+            Assert.Equal(0.5f, light.color.r, 3);
+            Assert.Equal(75f, light.range, 3);
+
+            cam.transform.position = new Vector3(0f, 0f, 1000f);
+            Run(1, 0.1f);
+            Assert.Equal(1f, light.color.r, 3);
+            Assert.Equal(100f, light.range, 3);
+
+            cam.transform.position = new Vector3(0f, 9000f, 0f);
+            Run(1, 0.1f);
+            Assert.Equal(0f, light.color.r, 3);
+            Assert.Equal(50f, light.range, 3);
+        }
+
+        [Fact]
+        public void FlickeringLightVariesOverTimeBetweenItsLeastAndGreatestShareOfItsFirstIntensity()
+        {
+            GameObject go = new GameObject("Lamp");
+            Light light = go.AddComponent<Light>();
+            light.intensity = 2f;
+            FX_SCRP_LightFlicker flicker = go.AddComponent<FX_SCRP_LightFlicker>();
+            flicker.minIntensity = 0.25f;
+            flicker.maxIntensity = 1f;
+
+            System.Collections.Generic.HashSet<float> seen = new System.Collections.Generic.HashSet<float>();
+            for (int i = 0; i < 30; i++)
+            {
+                Run(1, 0.1f);
+                Assert.InRange(light.intensity, 0.5f, 2f);
+                seen.Add(light.intensity);
+            }
+            Assert.True(seen.Count > 10);
+        }
+
+        [Fact]
+        public void LayerSortingPutsTheParticlesRendererOnItsLayerAndOrder()
+        {
+            GameObject go = new GameObject("Glow");
+            go.AddComponent<ParticleSystem>();
+            Renderer renderer = go.AddComponent<ParticleSystemRenderer>();
+            FX_SCRP_LayerSorting sorting = go.AddComponent<FX_SCRP_LayerSorting>();
+            sorting.sortLayer = FX_SCRP_LayerSorting.SortLayers.FX_Foreground;
+            sorting.sortingOrder = 3;
+
+            Run(1, 0.1f);
+
+            Assert.Equal("FX_Foreground", renderer.sortingLayerName);
+            Assert.Equal(3, renderer.sortingOrder);
+        }
+
+        [Fact]
         public void RingEmitterSpawnsItsStartBurstAndThenItsRateOnItsRing()
         {
             GameObject go = new GameObject("Explosion");
@@ -199,6 +266,37 @@ namespace SELRENEX.Tests
             Assert.Equal(go.transform.position, spawned.position);
             Assert.Equal(0f, Quaternion.Angle(Quaternion.identity, spawned.rotation), 3);
             Assert.False(randomize.enabled);
+        }
+
+        [Fact]
+        public void MissileTrailLeavesAPointEachIntervalThatDriftsWithTheTaggedWindZoneWhileItsHeadFollowsTheMissile()
+        {
+            GameObject wind = new GameObject("Wind");
+            wind.tag = "WIND_OBJ";
+            wind.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+            wind.AddComponent<WindZone>().windMain = 10f;
+            GameObject prefab = new GameObject("SmokeTrail");
+            prefab.AddComponent<LineRenderer>();
+            FX_SCRP_MissileLineRender settings = prefab.AddComponent<FX_SCRP_MissileLineRender>();
+            settings.NewPointRate = 10f;
+            settings.EnableTurbulence = false;
+            settings.EnableHelix = false;
+            settings.Bouyancy = 0f;
+            settings.DespawnOnStop = false;
+
+            Transform missile = FXElement.Spawn(prefab.transform, Vector3.zero, Quaternion.identity, null);
+            for (int i = 1; i <= 10; i++)
+            {
+                missile.position = new Vector3(0f, 0f, 5f * i);
+                EngineLoop.Frame(0.1f);
+            }
+
+            // one point a tenth of a second, each carried 1 along the wind's x for every frame since it was left
+            LineRenderer line = missile.GetComponent<LineRenderer>();
+            Assert.Equal(11, line.positionCount);
+            Assert.True(Vector3.Distance(new Vector3(10f, 0f, 0f), line.GetPosition(0)) < 0.01f);
+            Assert.True(Vector3.Distance(new Vector3(6f, 0f, 20f), line.GetPosition(4)) < 0.01f);
+            Assert.Equal(missile.position, line.GetPosition(10));
         }
 
         [Fact]
