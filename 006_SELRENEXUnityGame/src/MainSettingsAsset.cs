@@ -12,6 +12,29 @@ namespace SELRENEX.Unity.Game
         public MainSettings General => Value;
     }
 
+    // The settings assets that MainSettings references and whose settings come in with it.
+    public class AudioDebugSettingsAsset : BaseSettingsAsset<AudioDebugSettings> { }
+    public class BreakableSettingsAsset : BaseSettingsAsset<BreakableSettings> { }
+    public class CareerLevelSettingsAsset : BaseSettingsAsset<CareerLevelSettings> { }
+    public class CertificationSettingsAsset : BaseSettingsAsset<CertificationSettings> { }
+    public class DifficultyModeSettingsAsset : BaseSettingsAsset<DifficultyModeSettings> { }
+    public class HabSettingsAsset : BaseSettingsAsset<HabSettings> { }
+    public class HauntingSettingsAsset : BaseSettingsAsset<HauntingSettings> { }
+    public class HierarchySettingsAsset : BaseSettingsAsset<HierarchySettings> { }
+    public class NarrativeSettingsAsset : BaseSettingsAsset<NarrativeSettings> { }
+    public class PlayerSettingsAsset : BaseSettingsAsset<PlayerSettings> { }
+    public class SalvageSettingsAsset : BaseSettingsAsset<SalvageSettings> { }
+    public class SaveLoadSettingsAsset : BaseSettingsAsset<SaveLoadSettings> { }
+    public class SpeechSettingsAsset : BaseSettingsAsset<SpeechSettings> { }
+    public class StickerSettingsAsset : BaseSettingsAsset<StickerSettings> { }
+    public class TutorialSettingsAsset : BaseSettingsAsset<TutorialSettings> { }
+    public class UpgradeSettingsAsset : BaseSettingsAsset<UpgradeSettings> { }
+    public class VaporizationSettingsAsset : BaseSettingsAsset<SELRENEX.Unity.VaporizationSettings> { }
+    public class WorkOrderSettingsAsset : BaseSettingsAsset<WorkOrderSettings> { }
+
+    /// <summary>The space truck's asset is the settings asset itself; MainSettings returns it as it is.</summary>
+    public class SpaceTruckSettingsAsset : SpaceTruckAsset { }
+
     [Serializable]
     public class AssetReferenceMainSettingsAsset : AssetReferenceT<MainSettingsAsset>
     {
