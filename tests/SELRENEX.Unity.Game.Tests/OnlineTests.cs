@@ -14,6 +14,35 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         /// <summary>
+        /// The build information that the service publishes reaches the caller as a BuildInfoResult,
+        /// telling an older client that it is out of date.
+        /// </summary>
+        [Fact]
+        public void BuildInfoFetchTellsAnOlderClientThatItIsOutOfDate()
+        {
+            string published = PlayFabTitle.LiveBuildVersion;
+            try
+            {
+                PlayFabTitle.LiveBuildVersion = "1.2.0";
+                SignIn("build-" + Guid.NewGuid().ToString("N"));
+                var buildInfo = new BuildInfoComponents { mFetchBuildInfoInProgress = true };
+                BuildInfoResult fetched = null;
+                ErrorResult failed = null;
+                buildInfo.FetchBuildInfo(r => fetched = r, e => failed = e, "1.1.5");
+
+                Assert.Null(failed);
+                Assert.Equal("1.2.0", fetched.LiveBuildVersion);
+                Assert.True(fetched.ClientIsOutOfDate);
+                Assert.False(buildInfo.mFetchBuildInfoInProgress);
+            }
+            finally
+            {
+                PlayFabTitle.LiveBuildVersion = published;
+                PlayFabAuthService.Instance.SignOut();
+            }
+        }
+
+        /// <summary>
         /// A custom ID links to the signed-in player through the online service; another player's link of
         /// the same ID is refused, and the refusal reaches the caller as an ErrorResult.
         /// </summary>
