@@ -43,6 +43,32 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         /// <summary>
+        /// A player event is written by the online service with its body, and the written event's id
+        /// comes back to the caller.
+        /// </summary>
+        [Fact]
+        public void PlayerEventIsWrittenWithItsBodyAndItsIdReturned()
+        {
+            new Carbon.Core.Services.ServiceContext().Add<ISerializerPlugin>(PluginManager.GetPlugin<ISerializerPlugin>(PluginContract.PlayFab_Serializer));
+            try
+            {
+                SignIn("events-" + Guid.NewGuid().ToString("N"));
+                WriteEventResult written = null;
+                ErrorResult failed = null;
+                new PlaystreamComponents().UpdatePlayerEvent(r => written = r, e => failed = e, new Dictionary<string, object> { { "ShiftsCompleted", 3 } }, "ShiftEnded");
+
+                Assert.Null(failed);
+                Assert.False(string.IsNullOrEmpty(written.EventId));
+                PlayFab.Json.JsonObject stored = PlayFabTitle.Events.Find(e => (string)e["EventId"] == written.EventId);
+                Assert.Equal(3L, Convert.ToInt64(((PlayFab.Json.JsonObject)stored["Body"])["ShiftsCompleted"]));
+            }
+            finally
+            {
+                PlayFabAuthService.Instance.SignOut();
+            }
+        }
+
+        /// <summary>
         /// A custom ID links to the signed-in player through the online service; another player's link of
         /// the same ID is refused, and the refusal reaches the caller as an ErrorResult.
         /// </summary>
