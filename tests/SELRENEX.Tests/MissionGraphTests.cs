@@ -6,6 +6,8 @@ using SELRENEX.Core.Utility;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Data.Queries;
+using SELRENEX.Game.Data.Scripting;
+using SELRENEX.Game.Events;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
@@ -90,6 +92,38 @@ namespace SELRENEX.Tests
             UnitGoalCommand move = Assert.IsType<UnitGoalCommand>(commands[1]);
             Assert.Equal(new[] { rachel }, move.Entities);
             Assert.Equal(new Vector2(30f, 40f).UnityVector2ToSimVector2(), move.TargetPosition);
+        }
+
+        [Fact]
+        public void SpawnNodeReportsItsUnitsOnceTheSimulationSpawnedThemAndEachIsReadyToShow()
+        {
+            Entity first = Unit("First"), second = Unit("Second"), stranger = Unit("Stranger");
+            uSpawnUnitInWorld2 node = new uSpawnUnitInWorld2();
+            node.Out += (sender, args) => { };
+            int ready = 0;
+            node.OnAllUnitsReady += (sender, args) => ready++;
+            UnitSpawnWaveData wave = new UnitSpawnWaveData { UnitsToSpawn = new[] { new WaveUnit { TypeID = "Frigate", QuantityMedium = 2 } } };
+            List<Entity> spawned;
+
+            node.In(wave, 1f, 1, new string[] { "Escort" }, new GameObject[0], null, new Vector3(5f, 0f, 6f), 0, false, out spawned);
+            SpawnUnitsCommand command = Assert.IsType<SpawnUnitsCommand>(Assert.Single(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(8))));
+            Assert.Equal(new[] { "Frigate", "Frigate" }, command.UnitTypes);
+            Assert.Contains("Escort", command.Tags);
+            Assert.Equal(new Vector3(5f, 0f, 6f).UnityVector3ToSimVector2(), command.Position);
+
+            // another node's spawn is not this node's
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new UnitSpawnCommandFeedbackEvent(SimCommandFactory.CreateSpawnUnitsCommand(new CommanderID(1), new[] { "Frigate" }, new[] { "Other" }, Vector2r.Zero, Orientation2.LocalForward), true, new[] { stranger }));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new UnitSpawnCommandFeedbackEvent(command, true, new[] { first, second }));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            ShipbreakersMain.PresentationEventSystem.Post(new PresUnitReadyEvent(first, PresUnitReadyEvent.PresUnitReadyState.ReadyInWorld));
+            ShipbreakersMain.PresentationEventSystem.Post(new PresUnitReadyEvent(stranger, PresUnitReadyEvent.PresUnitReadyState.ReadyInWorld));
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(0, ready);
+
+            ShipbreakersMain.PresentationEventSystem.Post(new PresUnitReadyEvent(second, PresUnitReadyEvent.PresUnitReadyState.ReadyInWorld));
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(1, ready);
+            Assert.Equal(new[] { first, second }, spawned);
         }
     }
 }

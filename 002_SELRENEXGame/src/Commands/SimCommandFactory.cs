@@ -86,6 +86,36 @@ namespace SELRENEX.Game.Commands
             return new TeleportEntityCommand(owner, entities, position, orientation, initialSpeedFactor);
         }
 
+        /// <summary>Spawns units of the types (one per entry) for the owner at the position, facing the orientation, with the tags.</summary>
+        public static SimCommandBase CreateSpawnUnitsCommand(CommanderID owner, string[] unitTypes, string[] tags, Vector2r position, Orientation2 orientation)
+        {
+            return new SpawnUnitsCommand(owner, unitTypes, tags, Entity.None, position, orientation);
+        }
+
+        /// <summary>Spawns units of the types (one per entry) for the owner at the hangar entity, offset from it, with the tags.</summary>
+        public static SimCommandBase CreateSpawnUnitsCommand(CommanderID owner, string[] unitTypes, string[] tags, Entity hangarEntity, Vector2r offset)
+        {
+            return new SpawnUnitsCommand(owner, unitTypes, tags, hangarEntity, offset, Orientation2.LocalForward);
+        }
+
+        /// <summary>Suspends the entities or releases their suspension.</summary>
+        public static SimCommandBase CreateSetSuspendedComponentCommand(CommanderID owner, Entity[] entities, bool isSuspended)
+        {
+            return new SetSuspendedComponentCommand(owner, entities, isSuspended);
+        }
+
+        /// <summary>Destroys the units.</summary>
+        public static SimCommandBase CreateDestroyUnitsCommand(CommanderID owner, Entity[] entities)
+        {
+            return new RemoveUnitsCommand(owner, entities, UnitRemoveReason.Destroy);
+        }
+
+        /// <summary>Takes the units out of the game without destroying them.</summary>
+        public static SimCommandBase CreateRemoveUnitsCommand(CommanderID owner, Entity[] entities)
+        {
+            return new RemoveUnitsCommand(owner, entities, UnitRemoveReason.Despawn);
+        }
+
         private static UnitGoalCommand Goal(CommanderID owner, GoalType goalType, Entity[] entities, Vector2r position, bool additive, Orientation2? orientation, FormationPatternType pattern)
         {
             return new UnitGoalCommand(owner, goalType, entities, null, position, null) { Additive = additive, TargetOrientation = orientation, FormationPattern = pattern };

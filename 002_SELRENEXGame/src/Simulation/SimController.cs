@@ -33,5 +33,16 @@ namespace SELRENEX.Game.Simulation
                 return CommanderID.None;
             }
         }
+
+        /// <summary>The unit's position, orientation and motion in the running simulation; false when it is not there or does not move.</summary>
+        public static bool TryGetUnitDynamicState(SELRENEX.Core.ComponentModel.Entity entity, out UnitDynamicState state)
+        {
+            state = default(UnitDynamicState);
+            if (!entity.IsValid() || Sim.Instance == null || !Sim.Instance.EntitySystem.ContainsEntity(entity)) return false;
+            Maneuvering maneuvering = entity.GetComponent<Maneuvering>(ComponentType.Maneuvering);
+            if (maneuvering == null) return false;
+            state = maneuvering.DynamicState;
+            return true;
+        }
     }
 }

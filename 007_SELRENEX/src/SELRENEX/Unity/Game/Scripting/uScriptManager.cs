@@ -20,6 +20,7 @@ namespace SELRENEX.Unity.Game.Scripting
         readonly List<Entity> mTempList = new List<Entity>();
         readonly SimCommandScheduler mCommandScheduler;
         bool mTempListInUse;
+        int mSpawnTagCount;
 
         uScriptManager()
         {
@@ -91,6 +92,22 @@ namespace SELRENEX.Unity.Game.Scripting
         {
             state = FindObjectStateForCurrentFrame<UnitState>(entity);
             return state != null;
+        }
+
+        /// <summary>The unit's position, orientation and motion in the running simulation; false when it is not there or does not move.</summary>
+        public bool GetMostRecentUnitDynamicState(Entity entity, ref UnitDynamicState state)
+        {
+            UnitDynamicState found;
+            if (!SimController.TryGetUnitDynamicState(entity, out found)) return false;
+            state = found;
+            return true;
+        }
+
+        /// <summary>A tag that no other spawn of this session carries, by which a spawn node knows the units of its command.</summary>
+        public string GetSpawnTag()
+        {
+            mSpawnTagCount++;
+            return "ScriptSpawn" + mSpawnTagCount;
         }
 
         /// <summary>The entities that the running simulation still holds, in their order; invalid and removed ones are left out.</summary>
