@@ -10,6 +10,7 @@ using SELRENEX.Game.Data.Scripting;
 using SELRENEX.Game.Events;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
 using UnityEngine;
@@ -38,6 +39,7 @@ namespace SELRENEX.Tests
             mEntities.Setup(16, ComponentType.Count);
             CommanderManager commanders = new CommanderManager();
             commanders.AddCommander(new Commander(new CommanderID(1), new TeamID(1), "player", new Director(PlayerType.Human)), null);
+            commanders.AddCommander(new Commander(new CommanderID(4), new TeamID(1), "support", new Director(PlayerType.AI)), null);
             commanders.LocalCommanderID = new CommanderID(1);
             new Sim(mEntities, commanders);
             ShipbreakersMain.CurrentSimFrame = new SimStateFrame(new SimFrameNumber(7), new Checksum());
@@ -62,6 +64,12 @@ namespace SELRENEX.Tests
             marker.transform.position = new Vector3(x, 0f, z);
         }
 
+        static void StartSession()
+        {
+            ShipbreakersMain.PresentationEventSystem.Post(new GameSessionStateChangedEvent(GameSessionStateChangedEvent.ChangedTo.Starting, SessionChangeReason.MissedTransition, GameMode.SinglePlayer));
+            ShipbreakersMain.PresentationEventSystem.Update();
+        }
+
         [Fact]
         public void NisGraphTeleportsItsUnitToTheStartMarkerThenMovesItToTheWaypointOnItsRemoteEvent()
         {
@@ -74,8 +82,7 @@ namespace SELRENEX.Tests
             graph.Rachel = new QueryContainer { Entities = new List<Entity> { rachel } };
             EngineLoop.Frame(0.1f);
 
-            ShipbreakersMain.PresentationEventSystem.Post(new GameSessionStateChangedEvent(GameSessionStateChangedEvent.ChangedTo.Starting, SessionChangeReason.MissedTransition, GameMode.SinglePlayer));
-            ShipbreakersMain.PresentationEventSystem.Update();
+            StartSession();
             uSendRemoteEventAction send = new uSendRemoteEventAction();
             send.SetParent(host);
             // the graph arms its remote event one second after the session starts
@@ -125,6 +132,41 @@ namespace SELRENEX.Tests
             Assert.Equal(1, ready);
             Assert.Equal(new[] { first, second }, spawned);
         }
+
+        [Fact]
+        public void StagingGraphSpawnsTheSupportCruiserAMinuteIntoTheSessionAndBuffsItOnceItIsReady()
+        {
+            new GameObject("uScript").AddComponent<uScript_MasterComponent>().Awake();
+            At("CruiserSpawn", 50f, 60f);
+            GameObject host = new GameObject("Tutorial_Staging");
+            Tutorial_Staging graph = (Tutorial_Staging)EngineLoop.Create(typeof(Tutorial_Staging), host);
+            graph.SupportCruiser = new UnitSpawnWaveData { UnitsToSpawn = new[] { new WaveUnit { TypeID = "SupportCruiser" } } };
+            graph.Buff_NoVision = new AttributeBuffSetData();
+            EngineLoop.Frame(0.25f);
+            SimFrameNumber next = new SimFrameNumber(8);
+
+            StartSession();
+            for (int i = 0; i < 236; i++) EngineLoop.Frame(0.25f);
+            Assert.Empty(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(next));
+            for (int i = 0; i < 8; i++) EngineLoop.Frame(0.25f);
+            SpawnUnitsCommand spawn = Assert.IsType<SpawnUnitsCommand>(Assert.Single(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(next)));
+            Assert.Equal(new CommanderID(4), spawn.Owner);
+            Assert.Equal(new[] { "SupportCruiser" }, spawn.UnitTypes);
+            Assert.Equal(new Vector3(50f, 0f, 60f).UnityVector3ToSimVector2(), spawn.Position);
+
+            Entity cruiser = mEntities.CreateEntity("Cruiser");
+            cruiser.AddComponent(ComponentType.Unit, new Unit(cruiser, new CommanderID(4), null));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new UnitSpawnCommandFeedbackEvent(spawn, true, new[] { cruiser }));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            ShipbreakersMain.PresentationEventSystem.Post(new PresUnitReadyEvent(cruiser, PresUnitReadyEvent.PresUnitReadyState.ReadyInWorld));
+            ShipbreakersMain.PresentationEventSystem.Update();
+
+            ModifyEntityBuffCommand buff = Assert.IsType<ModifyEntityBuffCommand>(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(next)[1]);
+            Assert.Equal(new[] { cruiser }, buff.Entities);
+            Assert.Same(graph.Buff_NoVision, buff.BuffSet);
+            Assert.True(buff.Add);
+        }
     }
 }
+
 

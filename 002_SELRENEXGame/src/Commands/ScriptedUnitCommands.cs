@@ -1,5 +1,6 @@
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.IO.Streams;
+using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Game.Commands
@@ -35,6 +36,59 @@ namespace SELRENEX.Game.Commands
 
         public Entity[] Entities { get; private set; }
         public UnitRemoveReason Reason { get; private set; }
+
+        protected override void WriteContent(BinaryStreamWriter writer)
+        {
+            throw new System.NotSupportedException("No wire format for " + GetType().Name);
+        }
+    }
+
+    /// <summary>Adds a buff set to the entities or takes it off; a scripted command of this machine.</summary>
+    internal sealed class ModifyEntityBuffCommand : SimCommandBase
+    {
+        public ModifyEntityBuffCommand(CommanderID owner, Entity[] entities, AttributeBuffSet buffSet, bool add)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+            BuffSet = buffSet;
+            Add = add;
+        }
+
+        public Entity[] Entities { get; private set; }
+        public AttributeBuffSet BuffSet { get; private set; }
+        public bool Add { get; private set; }
+
+        protected override void WriteContent(BinaryStreamWriter writer)
+        {
+            throw new System.NotSupportedException("No wire format for " + GetType().Name);
+        }
+    }
+
+    /// <summary>
+    /// Adds a buff set to the unit types of a commander or takes it off: the types named by UnitType (exactly, or
+    /// as a prefix) whose class matches UnitClass under FlagOperator; a scripted command of this machine.
+    /// </summary>
+    internal sealed class ModifyEntityTypeBuffCommand : SimCommandBase
+    {
+        public ModifyEntityTypeBuffCommand(CommanderID owner, CommanderID target, string unitType, bool useAsPrefix, UnitClass unitClass, FlagOperator flagOperator, AttributeBuffSet buffSet, bool add)
+            : base(owner)
+        {
+            Target = target;
+            UnitType = unitType ?? string.Empty;
+            UseAsPrefix = useAsPrefix;
+            UnitClass = unitClass;
+            FlagOperator = flagOperator;
+            BuffSet = buffSet;
+            Add = add;
+        }
+
+        public CommanderID Target { get; private set; }
+        public string UnitType { get; private set; }
+        public bool UseAsPrefix { get; private set; }
+        public UnitClass UnitClass { get; private set; }
+        public FlagOperator FlagOperator { get; private set; }
+        public AttributeBuffSet BuffSet { get; private set; }
+        public bool Add { get; private set; }
 
         protected override void WriteContent(BinaryStreamWriter writer)
         {

@@ -116,6 +116,18 @@ namespace SELRENEX.Game.Commands
             return new RemoveUnitsCommand(owner, entities, UnitRemoveReason.Despawn);
         }
 
+        /// <summary>Adds the buff set to the entities, or takes it off.</summary>
+        public static SimCommandBase CreateModifyEntityBuffCommand(CommanderID owner, Entity[] entities, AttributeBuffSet buffSet, bool add)
+        {
+            return new ModifyEntityBuffCommand(owner, entities, buffSet, add);
+        }
+
+        /// <summary>Adds the buff set to the target commander's unit types that match, or takes it off.</summary>
+        public static SimCommandBase CreateModifyEntityTypeBuffCommand(CommanderID owner, CommanderID target, string unitType, bool useAsPrefix, UnitClass unitClass, FlagOperator flagOperator, AttributeBuffSet buffSet, bool add)
+        {
+            return new ModifyEntityTypeBuffCommand(owner, target, unitType, useAsPrefix, unitClass, flagOperator, buffSet, add);
+        }
+
         private static UnitGoalCommand Goal(CommanderID owner, GoalType goalType, Entity[] entities, Vector2r position, bool additive, Orientation2? orientation, FormationPatternType pattern)
         {
             return new UnitGoalCommand(owner, goalType, entities, null, position, null) { Additive = additive, TargetOrientation = orientation, FormationPattern = pattern };
