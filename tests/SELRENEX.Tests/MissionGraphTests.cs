@@ -166,6 +166,28 @@ namespace SELRENEX.Tests
             Assert.Same(graph.Buff_NoVision, buff.BuffSet);
             Assert.True(buff.Add);
         }
+
+        [Fact]
+        public void WaitNodeHearsOnlyItsOwnObjectiveAndFiresWhenTheUpdateNodeCompletesIt()
+        {
+            uWaitForObjective wait = new uWaitForObjective();
+            int complete = 0, failed = 0;
+            wait.OnObjectiveComplete += (sender, args) => complete++;
+            wait.OnObjectiveFailed += (sender, args) => failed++;
+            uUpdateObjectiveAction2 update = new uUpdateObjectiveAction2();
+
+            wait.In("EscortTheCruiser");
+            update.UpdateState("DefendTheBase", ObjectiveState.Complete, ObjectiveType.Exclusive, null, null);
+            update.UpdateState("EscortTheCruiser", ObjectiveState.Active, ObjectiveType.Exclusive, null, null);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(0, complete);
+
+            update.UpdateState("EscortTheCruiser", ObjectiveState.Complete, ObjectiveType.Exclusive, null, null);
+            update.UpdateState("EscortTheCruiser", ObjectiveState.Failed, ObjectiveType.Exclusive, null, null);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(1, complete);
+            Assert.Equal(0, failed);
+        }
     }
 }
 
