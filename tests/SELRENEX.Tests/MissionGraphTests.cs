@@ -6,8 +6,11 @@ using SELRENEX.Core.Utility;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Data.Queries;
+using SELRENEX.Game.Data.Scripting;
+using SELRENEX.Game.Events;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
 using UnityEngine;
@@ -36,6 +39,7 @@ namespace SELRENEX.Tests
             mEntities.Setup(16, ComponentType.Count);
             CommanderManager commanders = new CommanderManager();
             commanders.AddCommander(new Commander(new CommanderID(1), new TeamID(1), "player", new Director(PlayerType.Human)), null);
+            commanders.AddCommander(new Commander(new CommanderID(4), new TeamID(1), "support", new Director(PlayerType.AI)), null);
             commanders.LocalCommanderID = new CommanderID(1);
             new Sim(mEntities, commanders);
             ShipbreakersMain.CurrentSimFrame = new SimStateFrame(new SimFrameNumber(7), new Checksum());
@@ -60,6 +64,12 @@ namespace SELRENEX.Tests
             marker.transform.position = new Vector3(x, 0f, z);
         }
 
+        static void StartSession()
+        {
+            ShipbreakersMain.PresentationEventSystem.Post(new GameSessionStateChangedEvent(GameSessionStateChangedEvent.ChangedTo.Starting, SessionChangeReason.MissedTransition, GameMode.SinglePlayer));
+            ShipbreakersMain.PresentationEventSystem.Update();
+        }
+
         [Fact]
         public void NisGraphTeleportsItsUnitToTheStartMarkerThenMovesItToTheWaypointOnItsRemoteEvent()
         {
@@ -72,8 +82,7 @@ namespace SELRENEX.Tests
             graph.Rachel = new QueryContainer { Entities = new List<Entity> { rachel } };
             EngineLoop.Frame(0.1f);
 
-            ShipbreakersMain.PresentationEventSystem.Post(new GameSessionStateChangedEvent(GameSessionStateChangedEvent.ChangedTo.Starting, SessionChangeReason.MissedTransition, GameMode.SinglePlayer));
-            ShipbreakersMain.PresentationEventSystem.Update();
+            StartSession();
             uSendRemoteEventAction send = new uSendRemoteEventAction();
             send.SetParent(host);
             // the graph arms its remote event one second after the session starts
@@ -91,6 +100,95 @@ namespace SELRENEX.Tests
             Assert.Equal(new[] { rachel }, move.Entities);
             Assert.Equal(new Vector2(30f, 40f).UnityVector2ToSimVector2(), move.TargetPosition);
         }
+
+        [Fact]
+        public void SpawnNodeReportsItsUnitsOnceTheSimulationSpawnedThemAndEachIsReadyToShow()
+        {
+            Entity first = Unit("First"), second = Unit("Second"), stranger = Unit("Stranger");
+            uSpawnUnitInWorld2 node = new uSpawnUnitInWorld2();
+            node.Out += (sender, args) => { };
+            int ready = 0;
+            node.OnAllUnitsReady += (sender, args) => ready++;
+            UnitSpawnWaveData wave = new UnitSpawnWaveData { UnitsToSpawn = new[] { new WaveUnit { TypeID = "Frigate", QuantityMedium = 2 } } };
+            List<Entity> spawned;
+
+            node.In(wave, 1f, 1, new string[] { "Escort" }, new GameObject[0], null, new Vector3(5f, 0f, 6f), 0, false, out spawned);
+            SpawnUnitsCommand command = Assert.IsType<SpawnUnitsCommand>(Assert.Single(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(8))));
+            Assert.Equal(new[] { "Frigate", "Frigate" }, command.UnitTypes);
+            Assert.Contains("Escort", command.Tags);
+            Assert.Equal(new Vector3(5f, 0f, 6f).UnityVector3ToSimVector2(), command.Position);
+
+            // another node's spawn is not this node's
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new UnitSpawnCommandFeedbackEvent(SimCommandFactory.CreateSpawnUnitsCommand(new CommanderID(1), new[] { "Frigate" }, new[] { "Other" }, Vector2r.Zero, Orientation2.LocalForward), true, new[] { stranger }));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new UnitSpawnCommandFeedbackEvent(command, true, new[] { first, second }));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            ShipbreakersMain.PresentationEventSystem.Post(new PresUnitReadyEvent(first, PresUnitReadyEvent.PresUnitReadyState.ReadyInWorld));
+            ShipbreakersMain.PresentationEventSystem.Post(new PresUnitReadyEvent(stranger, PresUnitReadyEvent.PresUnitReadyState.ReadyInWorld));
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(0, ready);
+
+            ShipbreakersMain.PresentationEventSystem.Post(new PresUnitReadyEvent(second, PresUnitReadyEvent.PresUnitReadyState.ReadyInWorld));
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(1, ready);
+            Assert.Equal(new[] { first, second }, spawned);
+        }
+
+        [Fact]
+        public void StagingGraphSpawnsTheSupportCruiserAMinuteIntoTheSessionAndBuffsItOnceItIsReady()
+        {
+            new GameObject("uScript").AddComponent<uScript_MasterComponent>().Awake();
+            At("CruiserSpawn", 50f, 60f);
+            GameObject host = new GameObject("Tutorial_Staging");
+            Tutorial_Staging graph = (Tutorial_Staging)EngineLoop.Create(typeof(Tutorial_Staging), host);
+            graph.SupportCruiser = new UnitSpawnWaveData { UnitsToSpawn = new[] { new WaveUnit { TypeID = "SupportCruiser" } } };
+            graph.Buff_NoVision = new AttributeBuffSetData();
+            EngineLoop.Frame(0.25f);
+            SimFrameNumber next = new SimFrameNumber(8);
+
+            StartSession();
+            for (int i = 0; i < 236; i++) EngineLoop.Frame(0.25f);
+            Assert.Empty(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(next));
+            for (int i = 0; i < 8; i++) EngineLoop.Frame(0.25f);
+            SpawnUnitsCommand spawn = Assert.IsType<SpawnUnitsCommand>(Assert.Single(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(next)));
+            Assert.Equal(new CommanderID(4), spawn.Owner);
+            Assert.Equal(new[] { "SupportCruiser" }, spawn.UnitTypes);
+            Assert.Equal(new Vector3(50f, 0f, 60f).UnityVector3ToSimVector2(), spawn.Position);
+
+            Entity cruiser = mEntities.CreateEntity("Cruiser");
+            cruiser.AddComponent(ComponentType.Unit, new Unit(cruiser, new CommanderID(4), null));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new UnitSpawnCommandFeedbackEvent(spawn, true, new[] { cruiser }));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            ShipbreakersMain.PresentationEventSystem.Post(new PresUnitReadyEvent(cruiser, PresUnitReadyEvent.PresUnitReadyState.ReadyInWorld));
+            ShipbreakersMain.PresentationEventSystem.Update();
+
+            ModifyEntityBuffCommand buff = Assert.IsType<ModifyEntityBuffCommand>(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(next)[1]);
+            Assert.Equal(new[] { cruiser }, buff.Entities);
+            Assert.Same(graph.Buff_NoVision, buff.BuffSet);
+            Assert.True(buff.Add);
+        }
+
+        [Fact]
+        public void WaitNodeHearsOnlyItsOwnObjectiveAndFiresWhenTheUpdateNodeCompletesIt()
+        {
+            uWaitForObjective wait = new uWaitForObjective();
+            int complete = 0, failed = 0;
+            wait.OnObjectiveComplete += (sender, args) => complete++;
+            wait.OnObjectiveFailed += (sender, args) => failed++;
+            uUpdateObjectiveAction2 update = new uUpdateObjectiveAction2();
+
+            wait.In("EscortTheCruiser");
+            update.UpdateState("DefendTheBase", ObjectiveState.Complete, ObjectiveType.Exclusive, null, null);
+            update.UpdateState("EscortTheCruiser", ObjectiveState.Active, ObjectiveType.Exclusive, null, null);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(0, complete);
+
+            update.UpdateState("EscortTheCruiser", ObjectiveState.Complete, ObjectiveType.Exclusive, null, null);
+            update.UpdateState("EscortTheCruiser", ObjectiveState.Failed, ObjectiveType.Exclusive, null, null);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(1, complete);
+            Assert.Equal(0, failed);
+        }
     }
 }
+
 
