@@ -14,6 +14,7 @@ namespace SELRENEX.Game.Data
         Multiplayer,
         AISkirmish,
         SP_Campaign = SinglePlayer,
+        Campaign = SinglePlayer,
         MP_Live = Multiplayer,
         SP_Skirmish = AISkirmish,
     }

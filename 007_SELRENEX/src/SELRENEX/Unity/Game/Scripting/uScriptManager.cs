@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Localization;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
@@ -19,6 +20,7 @@ namespace SELRENEX.Unity.Game.Scripting
         readonly HashSet<string> mSavedScriptFlags = new HashSet<string>();
         readonly List<Entity> mTempList = new List<Entity>();
         readonly SimCommandScheduler mCommandScheduler;
+        uScriptGlobalNodeSettings mGlobalNodeSettings;
         bool mTempListInUse;
         int mSpawnTagCount;
 
@@ -44,6 +46,21 @@ namespace SELRENEX.Unity.Game.Scripting
 
         /// <summary>The game's levels and the one being played; set by the game when it starts.</summary>
         public LevelManager LevelManager { get; set; }
+
+        /// <summary>The game's localized texts (a failed mission's reason); set by the game when its localization loads.</summary>
+        public ILocalizationManager LocalizationManager { get; set; }
+
+        /// <summary>The settings the nodes share (resource "uScriptGlobalNodeSettings"); null when the game ships none,
+        /// and the nodes then use their own values.</summary>
+        public uScriptGlobalNodeSettings GetGlobalNodeSettings
+        {
+            get
+            {
+                if (mGlobalNodeSettings == null) mGlobalNodeSettings = UnityEngine.Resources.Load<uScriptGlobalNodeSettings>("uScriptGlobalNodeSettings");
+                return mGlobalNodeSettings;
+            }
+            set { mGlobalNodeSettings = value; }
+        }
 
         /// <summary>The difficulty of the level being played; Difficulty.None when no level is loaded.</summary>
         public Difficulty GetLevelDifficulty()

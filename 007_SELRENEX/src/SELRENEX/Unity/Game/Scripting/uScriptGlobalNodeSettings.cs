@@ -1,0 +1,14 @@
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game.Scripting
+{
+    /// <summary>
+    /// The settings that the scripting nodes share unless a node is told to use its own values (a resource of this
+    /// name, which uScriptManager.GetGlobalNodeSettings loads).
+    /// </summary>
+    public class uScriptGlobalNodeSettings : ScriptableObject
+    {
+        /// <summary>Seconds between a mission transition node's input and the end-of-mission event it posts.</summary>
+        public float MissionTransitionNodeDelaySeconds = 5f;
+    }
+}
