@@ -3,7 +3,6 @@ using System.Linq;
 using UnityEngine;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Game.Scripting;
-using FriendlyNameAttribute = SELRENEX.Unity.Game.FriendlyNameAttribute;
 
 
 [FriendlyName("SELRENEX Print Text", "Prints localized text to the screen, making use of SELRENEX font")]

@@ -10,5 +10,8 @@ namespace SELRENEX.Unity.Game.Scripting
     {
         /// <summary>Seconds between a mission transition node's input and the end-of-mission event it posts.</summary>
         public float MissionTransitionNodeDelaySeconds = 5f;
+
+        /// <summary>The print text node's padding and font size.</summary>
+        public uSELRENEXPrintTextGlobalSettings SELRENEXPrintText = new uSELRENEXPrintTextGlobalSettings();
     }
 }
