@@ -1,6 +1,9 @@
 // Stand-in for the visual-scripting runtime (uScript): the base of every graph and node, and the base of event nodes.
 using UnityEngine;
 
+/// <summary>The handler of a nested graph's output events (a graph used as a node raises them to its parent graph).</summary>
+public delegate void uScriptEventHandler(object sender, System.EventArgs args);
+
 /// <summary>Base of every graph and node; the graph hands each node its owner GameObject through SetParent.</summary>
 public class uScriptLogic : ScriptableObject
 {
