@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
@@ -457,7 +458,7 @@ namespace SELRENEX.Unity.Game
 			mLastInputType = obj;
 			mLastInputTypeChangedEvent?.Invoke(obj);
 
-			Debug.Log($"last device Type {LastInputType}");
+			Logger.Log($"last device Type {LastInputType}");
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -511,18 +512,17 @@ namespace SELRENEX.Unity.Game
 
 				// No api to get the first keyboard, so iterate.
 				KeyboardDevice keyboardDevice = null;
-				InputDevice mouseDevice = null;
 
 				foreach (var device in _)
 				{
-					if (device.DeviceClass == InputDeviceClass.Mouse && mouseDevice == null)
-						mouseDevice = device;
-					if (device is KeyboardDevice keyboard && keyboardDevice == null)
+					if (device is KeyboardDevice keyboard)
 					{
 						keyboardDevice = keyboard; 
+						break;
 					}
 				}
 				
+				InputDevice mouseDevice = _.FirstOrDefault(device => device.DeviceClass == InputDeviceClass.Mouse);
 				if (mouseDevice != null)
 				{
 					m_NISActions.AddDevice(mouseDevice);
