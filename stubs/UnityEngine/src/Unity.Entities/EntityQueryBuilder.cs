@@ -63,6 +63,8 @@ namespace Unity.Entities
     {
         public ForEachRun WithoutBurst() { return this; }
         public void Run() { }
+        /// <summary>The job form: the work is done, so the dependency is handed on.</summary>
+        public Unity.Jobs.JobHandle Schedule(Unity.Jobs.JobHandle dependsOn) { return dependsOn; }
     }
 
     public class EntityQueryBuilder

@@ -245,6 +245,10 @@ namespace Unity.Entities
 
     public abstract class JobComponentSystem : ComponentSystemBase
     {
+        /// <summary>The lambda jobs of the system: they run on the main thread when ForEach is called, so the
+        /// handle that Schedule hands back is already complete.</summary>
+        public EntityQueryBuilder Entities { get { return new EntityQueryBuilder(this); } }
+
         public abstract JobHandle OnUpdate(JobHandle inputDeps);
         public override void Update()
         {
