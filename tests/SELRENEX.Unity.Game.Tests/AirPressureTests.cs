@@ -36,5 +36,34 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(em.HasComponent<AirPressureStateNotification>(destroyed));
             }
         }
+
+        [Fact]
+        public void RoomDropsItsConnectionsToOpeningsThatAreDestroyedOrBeingDestroyed()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity room = em.CreateEntity();
+                Entity open = em.CreateEntity();
+                Entity dying = em.CreateEntity();
+                Entity gone = em.CreateEntity();
+                foreach (Entity opening in new[] { open, dying })
+                    em.AddBuffer<RoomConnection>(opening).Add(new RoomConnection { Value = room });
+                em.AddComponentData(dying, new DestroyEntityTag());
+                DynamicBuffer<OpeningConnection> openings = em.AddBuffer<OpeningConnection>(room);
+                openings.Add(new OpeningConnection { Value = open });
+                openings.Add(new OpeningConnection { Value = dying });
+                openings.Add(new OpeningConnection { Value = gone });
+                em.DestroyEntity(gone);
+                engine.World.GetOrCreateSystem<RemoveDeadConnectionSystem>();
+
+                engine.Frames(1);
+
+                // Only the opening that still stands stays connected to the room.
+                DynamicBuffer<OpeningConnection> left = em.GetBuffer<OpeningConnection>(room);
+                Assert.Equal(1, left.Length);
+                Assert.Equal(open, left[0].Value);
+            }
+        }
     }
 }
