@@ -65,5 +65,31 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(open, left[0].Value);
             }
         }
+
+        [Fact]
+        public void GateThatIsNoDoorDropsItsLinksToDoorClones()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity door = em.CreateEntity();
+                em.AddComponentData(door, new Door());
+                Entity doorClone = em.CreateEntity();
+                em.AddComponentData(doorClone, new Door());
+                em.AddComponentData(doorClone, new OpeningClone { OriginalOpeningEntity = door });
+                Entity gate = em.CreateEntity();
+                DynamicBuffer<DoorGateConnection> links = em.AddBuffer<DoorGateConnection>(gate);
+                links.Add(new DoorGateConnection { Value = door });
+                links.Add(new DoorGateConnection { Value = doorClone });
+                engine.World.GetOrCreateSystem<CleanInvalidDoorGatesSystem>();
+
+                engine.Frames(1);
+
+                // The link to the clone is gone; the link to the door itself stays.
+                DynamicBuffer<DoorGateConnection> left = em.GetBuffer<DoorGateConnection>(gate);
+                Assert.Equal(1, left.Length);
+                Assert.Equal(door, left[0].Value);
+            }
+        }
     }
 }
