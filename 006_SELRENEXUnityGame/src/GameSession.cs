@@ -93,11 +93,6 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public static bool ShouldTriggerExpenseScreen { get; set; } = false;
 
-		/// <summary>
-		/// Leaves the session inactive, so the update methods do nothing until StartSession or
-		/// ResumeSession. This container replaces any built by InitializeServices, so run this
-		/// first.
-		/// </summary>
 		/// <summary>A session of the given type, initialized with its processors and not yet active.</summary>
 		public GameSession(SessionType sessionType)
 		{
@@ -106,6 +101,11 @@ namespace SELRENEX.Unity.Game
 			InitializeServices();
 		}
 
+		/// <summary>
+		/// Leaves the session inactive, so the update methods do nothing until StartSession or
+		/// ResumeSession. This container replaces any built by InitializeServices, so run this
+		/// first.
+		/// </summary>
 		public void Initialize()
 		{
 			//we won't process our code in our session until it is active
@@ -209,6 +209,30 @@ namespace SELRENEX.Unity.Game
 			processors.Set(new SessionInfoProcessor(servicesExclusiveToSession));
 
 			mSessionProcessors = processors;
+		}
+
+		/// <summary>
+		/// The player action sets that the session pushed on top of the default controls, newest on
+		/// top; a set that is on top already is not pushed again.
+		/// </summary>
+		public System.Collections.Generic.Stack<LynxControls.PlayerActionSetTypes> mPlayerActionSets = new System.Collections.Generic.Stack<LynxControls.PlayerActionSetTypes>();
+
+		public bool TryPushPlayerActionSet(LynxControls.PlayerActionSetTypes actionSet)
+		{
+			if (mPlayerActionSets.Count > 0 && mPlayerActionSets.Peek() == actionSet)
+				return false;
+			mPlayerActionSets.Push(actionSet);
+			return true;
+		}
+
+		public bool TryPopPlayerActionSet(out LynxControls.PlayerActionSetTypes actionSet)
+		{
+			return mPlayerActionSets.TryPop(out actionSet);
+		}
+
+		public void ClearPlayerActionSetStack()
+		{
+			mPlayerActionSets.Clear();
 		}
 
 		public ProcessorContainer GetProcessors()
@@ -387,7 +411,7 @@ namespace SELRENEX.Unity.Game
 
 		public void OnExpenseTrigger(SetNextExpenseTriggerEvent ev) 
 		{
-			ShouldTriggerExpenseScreen = true; // the event has no payload: being raised means an expense is pending
+			ShouldTriggerExpenseScreen = ev.IsPending;
 		}
 
 		/// <summary>
