@@ -53,5 +53,18 @@ namespace SELRENEX.Unity.Game
 		public static ProfilerMarker s_InitializeMarker;
 
 		public static ProfilerMarker s_ResetComponentsMarker;
+
+		public Entity Entity => mEntity;
+
+		public EntityManager EntityManager => mEntityManager;
+
+		/// <summary>
+		/// False until the blueprint's entity has been spawned, and again once it is destroyed.
+		/// </summary>
+		public bool TryGetEntity(out Entity entity)
+		{
+			entity = mEntity;
+			return entity != Entity.Null && mEntityManager != null && mEntityManager.Exists(entity);
+		}
 	}
 }
