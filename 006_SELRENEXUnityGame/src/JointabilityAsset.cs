@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
-using UI.Wheels;
 using Debug = UnityEngine.Debug;
 
 namespace SELRENEX.Unity.Game
