@@ -86,6 +86,48 @@ namespace SELRENEX.Game.Commands
             return new TeleportEntityCommand(owner, entities, position, orientation, initialSpeedFactor);
         }
 
+        /// <summary>Spawns units of the types (one per entry) for the owner at the position, facing the orientation, with the tags.</summary>
+        public static SimCommandBase CreateSpawnUnitsCommand(CommanderID owner, string[] unitTypes, string[] tags, Vector2r position, Orientation2 orientation)
+        {
+            return new SpawnUnitsCommand(owner, unitTypes, tags, Entity.None, position, orientation);
+        }
+
+        /// <summary>Spawns units of the types (one per entry) for the owner at the hangar entity, offset from it, with the tags.</summary>
+        public static SimCommandBase CreateSpawnUnitsCommand(CommanderID owner, string[] unitTypes, string[] tags, Entity hangarEntity, Vector2r offset)
+        {
+            return new SpawnUnitsCommand(owner, unitTypes, tags, hangarEntity, offset, Orientation2.LocalForward);
+        }
+
+        /// <summary>Suspends the entities or releases their suspension.</summary>
+        public static SimCommandBase CreateSetSuspendedComponentCommand(CommanderID owner, Entity[] entities, bool isSuspended)
+        {
+            return new SetSuspendedComponentCommand(owner, entities, isSuspended);
+        }
+
+        /// <summary>Destroys the units.</summary>
+        public static SimCommandBase CreateDestroyUnitsCommand(CommanderID owner, Entity[] entities)
+        {
+            return new RemoveUnitsCommand(owner, entities, UnitRemoveReason.Destroy);
+        }
+
+        /// <summary>Takes the units out of the game without destroying them.</summary>
+        public static SimCommandBase CreateRemoveUnitsCommand(CommanderID owner, Entity[] entities)
+        {
+            return new RemoveUnitsCommand(owner, entities, UnitRemoveReason.Despawn);
+        }
+
+        /// <summary>Adds the buff set to the entities, or takes it off.</summary>
+        public static SimCommandBase CreateModifyEntityBuffCommand(CommanderID owner, Entity[] entities, AttributeBuffSet buffSet, bool add)
+        {
+            return new ModifyEntityBuffCommand(owner, entities, buffSet, add);
+        }
+
+        /// <summary>Adds the buff set to the target commander's unit types that match, or takes it off.</summary>
+        public static SimCommandBase CreateModifyEntityTypeBuffCommand(CommanderID owner, CommanderID target, string unitType, bool useAsPrefix, UnitClass unitClass, FlagOperator flagOperator, AttributeBuffSet buffSet, bool add)
+        {
+            return new ModifyEntityTypeBuffCommand(owner, target, unitType, useAsPrefix, unitClass, flagOperator, buffSet, add);
+        }
+
         private static UnitGoalCommand Goal(CommanderID owner, GoalType goalType, Entity[] entities, Vector2r position, bool additive, Orientation2? orientation, FormationPatternType pattern)
         {
             return new UnitGoalCommand(owner, goalType, entities, null, position, null) { Additive = additive, TargetOrientation = orientation, FormationPattern = pattern };
