@@ -20,5 +20,12 @@ namespace Carbon.Audio
         public uint GetValue() => mID;
 
         public bool IsValid() => mID != 0;
+
+        /// <summary>The id when one is set.</summary>
+        public bool TryResolve(out uint id)
+        {
+            id = mID;
+            return IsValid();
+        }
     }
 }
