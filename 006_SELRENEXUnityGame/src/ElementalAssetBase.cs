@@ -1,18 +1,13 @@
-using Carbon.Core.ECS;
-using Carbon.Core.Persistence;
 using Carbon.Core.Unity;
 using System;
 using SELRENEX.Unity.Core;
 using Carbon.Audio.Unity;
-using Carbon.Physics;
-using Carbon.Physics.Unity;
 using Unity.Entities;
 using Unity.Mathematics;
 using Unity.Rendering;
 using Unity.Transforms;
 using UnityEngine;
 using UnityEngine.Serialization;
-using Carbon.Player.Unity;
 
 namespace SELRENEX.Unity.Game
 {
