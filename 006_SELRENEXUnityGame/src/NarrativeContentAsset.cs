@@ -1,7 +1,6 @@
 using UnityEngine;
 using SELRENEX.Unity.Core;
 using Carbon.Localization.Core;
-using Carbon.Localization.Unity;
 using Carbon.Audio;
 using UnityEngine.Video;
 using Carbon.Audio.Unity;
