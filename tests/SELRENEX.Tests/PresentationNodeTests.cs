@@ -13,7 +13,7 @@ using Assert = Xunit.Assert;
 
 namespace SELRENEX.Tests
 {
-    /// <summary>Nodes that tell the presentation what to show: the end of a mission, a text on the screen.</summary>
+    /// <summary>Nodes that tell the presentation what to show: the end of a mission, a text on the screen, a progress bar.</summary>
     [Collection("Engine")]
     public class PresentationNodeTests
     {
@@ -66,6 +66,40 @@ namespace SELRENEX.Tests
                 ShipbreakersMain.CurrentSimFrame = null;
             }
         }
+        [Fact]
+        public void ProgressBarPostsItsStateOnceAndMovesItInPlaceUntilItIsHidden()
+        {
+            List<ProgressBarEvent> posted = new List<ProgressBarEvent>();
+            SELRENEX.Core.Events.EventHandler<ProgressBarEvent> handler = posted.Add;
+            ShipbreakersMain.PresentationEventSystem.AddHandler(handler);
+            uProgressBarAction2 node = new uProgressBarAction2();
+            node.Out += (sender, args) => { };
+            node.OnActivate += (sender, args) => { };
+            node.OnDeactivate += (sender, args) => { };
+            try
+            {
+                node.ActivateProgressBar("ID_SALVAGE", null, "Hulk", ProgressBarEvent.ProgressBarSkin.Squares, 0.25f, ProgressBarEvent.ProgressBarType.MainProgress);
+                node.UpdateProgressBarValue(null, null, null, ProgressBarEvent.ProgressBarSkin.Default, 0.75f, ProgressBarEvent.ProgressBarType.Objective);
+                ShipbreakersMain.PresentationEventSystem.Update();
+                ProgressBarEvent.ObjectiveProgressBarState shown = Assert.Single(posted).State;
+                Assert.True(shown.Show);
+                Assert.Equal(0.75f, shown.ProgressBarValue);
+                Assert.Equal(new object[] { "Hulk" }, shown.Context);
+                Assert.Equal(ProgressBarEvent.ProgressBarType.MainProgress, shown.Type);
+
+                node.DeactivateProgresBar(null, null, null, ProgressBarEvent.ProgressBarSkin.Default, 0f, ProgressBarEvent.ProgressBarType.MainProgress);
+                node.UpdateProgressBarValue(null, null, null, ProgressBarEvent.ProgressBarSkin.Default, 1f, ProgressBarEvent.ProgressBarType.MainProgress);
+                ShipbreakersMain.PresentationEventSystem.Update();
+                Assert.Equal(2, posted.Count);
+                Assert.False(posted[1].State.Show);
+                Assert.Equal(0.75f, shown.ProgressBarValue);
+            }
+            finally
+            {
+                ShipbreakersMain.PresentationEventSystem.RemoveHandler(handler);
+            }
+        }
+
         [Fact]
         public void TransitionWaitsTheSharedDelayThenAsksForTheDebriefAndPostsAgainWhenItIsDone()
         {
