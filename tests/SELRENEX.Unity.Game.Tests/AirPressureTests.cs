@@ -91,5 +91,33 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(door, left[0].Value);
             }
         }
+
+        [Fact]
+        public void DoorGateBeingDestroyedLosesItsGateAndCloneRoles()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity door = em.CreateEntity();
+                em.AddComponentData(door, new Door());
+                Entity dying = em.CreateEntity();
+                Entity standing = em.CreateEntity();
+                foreach (Entity gate in new[] { dying, standing })
+                {
+                    em.AddBuffer<DoorGateConnection>(gate).Add(new DoorGateConnection { Value = door });
+                    em.AddComponentData(gate, new DoorGate());
+                    em.AddComponentData(gate, new OpeningClone { OriginalOpeningEntity = door });
+                }
+                em.AddComponentData(dying, new DestroyEntityTag());
+                engine.World.GetOrCreateSystem<ValidateDoorGateConnectionsOnDoorsSystem>();
+
+                engine.Frames(1);
+
+                Assert.False(em.HasComponent<DoorGate>(dying));
+                Assert.False(em.HasComponent<OpeningClone>(dying));
+                Assert.True(em.HasComponent<DoorGate>(standing));
+                Assert.True(em.HasComponent<OpeningClone>(standing));
+            }
+        }
     }
 }
