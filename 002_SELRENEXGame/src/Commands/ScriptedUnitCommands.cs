@@ -1,5 +1,4 @@
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.IO.Streams;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 
@@ -17,11 +16,6 @@ namespace SELRENEX.Game.Commands
 
         public Entity[] Entities { get; private set; }
         public bool IsSuspended { get; private set; }
-
-        protected override void WriteContent(BinaryStreamWriter writer)
-        {
-            throw new System.NotSupportedException("No wire format for " + GetType().Name);
-        }
     }
 
     /// <summary>Takes units out of the game: destroyed (they die) or removed (they leave it without dying); a scripted command of this machine.</summary>
@@ -36,11 +30,6 @@ namespace SELRENEX.Game.Commands
 
         public Entity[] Entities { get; private set; }
         public UnitRemoveReason Reason { get; private set; }
-
-        protected override void WriteContent(BinaryStreamWriter writer)
-        {
-            throw new System.NotSupportedException("No wire format for " + GetType().Name);
-        }
     }
 
     /// <summary>Adds a buff set to the entities or takes it off; a scripted command of this machine.</summary>
@@ -57,11 +46,6 @@ namespace SELRENEX.Game.Commands
         public Entity[] Entities { get; private set; }
         public AttributeBuffSet BuffSet { get; private set; }
         public bool Add { get; private set; }
-
-        protected override void WriteContent(BinaryStreamWriter writer)
-        {
-            throw new System.NotSupportedException("No wire format for " + GetType().Name);
-        }
     }
 
     /// <summary>
@@ -89,10 +73,5 @@ namespace SELRENEX.Game.Commands
         public FlagOperator FlagOperator { get; private set; }
         public AttributeBuffSet BuffSet { get; private set; }
         public bool Add { get; private set; }
-
-        protected override void WriteContent(BinaryStreamWriter writer)
-        {
-            throw new System.NotSupportedException("No wire format for " + GetType().Name);
-        }
     }
 }

@@ -51,6 +51,10 @@ namespace SELRENEX.Game.Commands
             return UnitGoalCommand.ReadContent(owner, reader);
         }
 
-        protected abstract void WriteContent(BinaryStreamWriter writer);
+        /// <summary>Writes what follows the kind and the owner; only the commands that Write lets through have a wire format.</summary>
+        protected virtual void WriteContent(BinaryStreamWriter writer)
+        {
+            throw new NotSupportedException("No wire format for " + GetType().Name);
+        }
     }
 }

@@ -1,5 +1,4 @@
 using SELRENEX.Core.ComponentModel;
-using SELRENEX.Core.IO.Streams;
 using SELRENEX.Core.Utility;
 using SELRENEX.Game.Simulation;
 
@@ -28,10 +27,5 @@ namespace SELRENEX.Game.Commands
         public Entity HangarEntity { get; private set; }
         public Vector2r Position { get; private set; }
         public Orientation2 Orientation { get; private set; }
-
-        protected override void WriteContent(BinaryStreamWriter writer)
-        {
-            throw new System.NotSupportedException("No wire format for " + GetType().Name);
-        }
     }
 }
