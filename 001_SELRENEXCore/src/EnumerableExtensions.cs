@@ -19,6 +19,33 @@ namespace SELRENEX.Core
             return !IsNullOrEmpty(items);
         }
 
+        /// <summary>Whether any item matches; false for a null sequence.</summary>
+        public static bool IsAny<T>(this IEnumerable<T> items, System.Func<T, bool> predicate)
+        {
+            if (items == null)
+                return false;
+            foreach (T item in items)
+            {
+                if (predicate(item))
+                    return true;
+            }
+            return false;
+        }
+
+        private static readonly System.Random sRandom = new System.Random();
+
+        /// <summary>One of the matching items, picked at random; default when none matches.</summary>
+        public static T RandomWhere<T>(this IEnumerable<T> items, System.Func<T, bool> predicate)
+        {
+            var matches = new List<T>();
+            foreach (T item in items)
+            {
+                if (predicate(item))
+                    matches.Add(item);
+            }
+            return matches.Count == 0 ? default(T) : matches[sRandom.Next(matches.Count)];
+        }
+
         /// <summary>Throws InvalidOperationException for an empty sequence.</summary>
         public static T First<T>(IEnumerable<T> items)
         {

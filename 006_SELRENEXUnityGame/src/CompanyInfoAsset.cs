@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using LynxAddressables;
+using SELRENEX.Core;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
-using UI.Wheels;
 using Debug = UnityEngine.Debug;
 
 namespace SELRENEX.Unity.Game {
@@ -71,7 +70,7 @@ namespace SELRENEX.Unity.Game {
             }
 
             if (TryGetValidShipNameElement(m_PossibleShipNames, nameModuleProperties, random, out var shipNameAsset) == false) {
-                Debug.LogError($"Company asset: {m_TypeID} has a null shipNameAsset field, please add some shipname strings. This is typically in the shipNameAsest file that contains\n" +
+                Debug.LogError($"Company asset: {m_ID} has a null shipNameAsset field, please add some shipname strings. This is typically in the shipNameAsest file that contains\n" +
                                $"Make sure you have a valid ship name element type. \n");
                 return "NO STRING DEFINED";
             }
@@ -208,19 +207,19 @@ namespace SELRENEX.Unity.Game {
             }
 
             using (var scope = new LynxAddressables.ScopedLoadAssetAsync<CompanyInfoAsset>(companyInfoAssetRef)) {
-                await scope.LoadAssetAsync( false );
+                await scope.Wait( false );
                 // This will release automatically whenever the job is done (e.g when we exit this "using")
 
-                if (scope.Asset == null) {
+                if (scope.Value == null) {
                     Debug.LogError($"Cannot find company asset for asset ref: {companyInfoAssetRef.RuntimeKey}");
                     return null;
                 }
         
-                scope.Asset.GetRandomShipName( random, affixes, out string shipName );
+                scope.Value.GetRandomShipName( random, affixes, out string shipName );
                 
                 data.ShipName = shipName;
-                data.ShortName = scope.Asset.ShortName;
-                data.FullName = scope.Asset.FullName;
+                data.ShortName = scope.Value.ShortName;
+                data.FullName = scope.Value.FullName;
             }
             
             return data;

@@ -1,5 +1,4 @@
 using System;
-using UI.Wheels;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game {

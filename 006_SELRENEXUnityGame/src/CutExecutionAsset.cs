@@ -16,65 +16,80 @@ namespace SELRENEX.Unity.Game
         public class CutExecutionData : ICutExecutionData, IBaseData
         {
             [Header("Cuts"), SerializeField] public List<CutLineAsset> m_CutLines;
-            [MethodImpl(MethodImplOptions.NoInlining)] public List<CutLineAsset> CutLines => throw null;
-            [MethodImpl(MethodImplOptions.NoInlining)] public List<CutLineBuffableData> BuffableCutLines => throw null;
+            public List<CutLineAsset> CutLines { [MethodImpl(MethodImplOptions.NoInlining)] get => m_CutLines; }
+            [System.NonSerialized] public List<CutLineBuffableData> mBuffableCutLines;
+            /// <summary>A buffable view of each cut line, in the order of CutLines, made on first use.</summary>
+            public List<CutLineBuffableData> BuffableCutLines
+            {
+                [MethodImpl(MethodImplOptions.NoInlining)]
+                get
+                {
+                    if (mBuffableCutLines == null)
+                    {
+                        mBuffableCutLines = new List<CutLineBuffableData>(m_CutLines.Count);
+                        foreach (CutLineAsset cutLine in m_CutLines)
+                            mBuffableCutLines.Add(new CutLineBuffableData { mData = cutLine.Data });
+                    }
+                    return mBuffableCutLines;
+                }
+            }
 
             [Header("Power Rating"), SerializeField] public int m_PowerRating;
-            [MethodImpl(MethodImplOptions.NoInlining)] public int PowerRating => throw null;
+            public int PowerRating { [MethodImpl(MethodImplOptions.NoInlining)] get => m_PowerRating; }
             [Header("Targeting"), SerializeField] public float m_Range;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float Range => throw null;
+            public float Range { [MethodImpl(MethodImplOptions.NoInlining)] get => m_Range; }
             [SerializeField] public string[] m_ExcludeTags;
-            [MethodImpl(MethodImplOptions.NoInlining)] public string[] ExcludeTags => throw null;
+            public string[] ExcludeTags { [MethodImpl(MethodImplOptions.NoInlining)] get => m_ExcludeTags; }
             [Header("Vibration"), SerializeField] public float m_GunShakeMagnitude;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float GunShakeMagnitude => throw null;
+            public float GunShakeMagnitude { [MethodImpl(MethodImplOptions.NoInlining)] get => m_GunShakeMagnitude; }
             [SerializeField] public float m_GunShakeFrequency;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float GunShakeFrequency => throw null;
+            public float GunShakeFrequency { [MethodImpl(MethodImplOptions.NoInlining)] get => m_GunShakeFrequency; }
             [SerializeField] public RangeDefinition m_ControllerVibrationIntensity;
-            [MethodImpl(MethodImplOptions.NoInlining)] public RangeDefinition ControllerVibrationIntensity => throw null;
+            public RangeDefinition ControllerVibrationIntensity { [MethodImpl(MethodImplOptions.NoInlining)] get => m_ControllerVibrationIntensity; }
             [SerializeField] public CameraShakeController.ShakeSettings m_CuttingCameraShakeSettings;
-            [MethodImpl(MethodImplOptions.NoInlining)] public CameraShakeController.ShakeSettings CuttingCameraShakeSettings => throw null;
+            public CameraShakeController.ShakeSettings CuttingCameraShakeSettings { [MethodImpl(MethodImplOptions.NoInlining)] get => m_CuttingCameraShakeSettings; }
             [Header("Timing"), SerializeField] public float m_RateOfFire;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float RateOfFire => throw null;
+            public float RateOfFire { [MethodImpl(MethodImplOptions.NoInlining)] get => m_RateOfFire; }
             [SerializeField] public float m_SplitDelay;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float SplitDelay => throw null;
+            public float SplitDelay { [MethodImpl(MethodImplOptions.NoInlining)] get => m_SplitDelay; }
             [Header("Animation"), SerializeField] public string m_FireAnimationTrigger;
-            [MethodImpl(MethodImplOptions.NoInlining)] public string FireAnimationTrigger => throw null;
+            public string FireAnimationTrigger { [MethodImpl(MethodImplOptions.NoInlining)] get => m_FireAnimationTrigger; }
             [SerializeField] public string m_PassiveRechargeAnimationTrigger;
-            [MethodImpl(MethodImplOptions.NoInlining)] public string PassiveRechargeAnimationTrigger => throw null;
+            public string PassiveRechargeAnimationTrigger { [MethodImpl(MethodImplOptions.NoInlining)] get => m_PassiveRechargeAnimationTrigger; }
             [SerializeField] public string m_FullRechargeStartAnimationTrigger;
-            [MethodImpl(MethodImplOptions.NoInlining)] public string FullRechargeStartAnimationTrigger => throw null;
+            public string FullRechargeStartAnimationTrigger { [MethodImpl(MethodImplOptions.NoInlining)] get => m_FullRechargeStartAnimationTrigger; }
             [SerializeField] public string m_FullRechargeEndAnimationTrigger;
-            [MethodImpl(MethodImplOptions.NoInlining)] public string FullRechargeEndAnimationTrigger => throw null;
+            public string FullRechargeEndAnimationTrigger { [MethodImpl(MethodImplOptions.NoInlining)] get => m_FullRechargeEndAnimationTrigger; }
             [SerializeField] public string m_MissAnimationTrigger;
-            [MethodImpl(MethodImplOptions.NoInlining)] public string MissAnimationTrigger => throw null;
+            public string MissAnimationTrigger { [MethodImpl(MethodImplOptions.NoInlining)] get => m_MissAnimationTrigger; }
             [Header("FX Visualization"), SerializeField, Range(0, 1)] public float m_ImpactFXRotationAmount;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float ImpactFXRotationAmount => throw null;
+            public float ImpactFXRotationAmount { [MethodImpl(MethodImplOptions.NoInlining)] get => m_ImpactFXRotationAmount; }
             [Header("Line Renderers"), SerializeField] public float m_CuttingBeamStartWidth;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float CuttingBeamStartWidth => throw null;
+            public float CuttingBeamStartWidth { [MethodImpl(MethodImplOptions.NoInlining)] get => m_CuttingBeamStartWidth; }
             [SerializeField] public float m_CuttingBeamEndWidth;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float CuttingBeamEndWidth => throw null;
+            public float CuttingBeamEndWidth { [MethodImpl(MethodImplOptions.NoInlining)] get => m_CuttingBeamEndWidth; }
             [SerializeField] public Material m_CuttingBeamMaterial;
-            [MethodImpl(MethodImplOptions.NoInlining)] public Material CuttingBeamMaterial => throw null;
+            public Material CuttingBeamMaterial { [MethodImpl(MethodImplOptions.NoInlining)] get => m_CuttingBeamMaterial; }
             [SerializeField] public float m_MissBeamStartWidth;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float MissBeamStartWidth => throw null;
+            public float MissBeamStartWidth { [MethodImpl(MethodImplOptions.NoInlining)] get => m_MissBeamStartWidth; }
             [SerializeField] public float m_MissBeamEndWidth;
-            [MethodImpl(MethodImplOptions.NoInlining)] public float MissBeamEndWidth => throw null;
+            public float MissBeamEndWidth { [MethodImpl(MethodImplOptions.NoInlining)] get => m_MissBeamEndWidth; }
             [SerializeField] public Material m_MissBeamMaterial;
-            [MethodImpl(MethodImplOptions.NoInlining)] public Material MissBeamMaterial => throw null;
+            public Material MissBeamMaterial { [MethodImpl(MethodImplOptions.NoInlining)] get => m_MissBeamMaterial; }
             [SerializeField] public AnimationCurve m_MissDissolveCurve;
-            [MethodImpl(MethodImplOptions.NoInlining)] public AnimationCurve MissDissolveCurve => throw null;
+            public AnimationCurve MissDissolveCurve { [MethodImpl(MethodImplOptions.NoInlining)] get => m_MissDissolveCurve; }
             [Header("FX"), SerializeField] public FXElement m_GunDischargeFX;
-            [MethodImpl(MethodImplOptions.NoInlining)] public FXElement GunDischargeFX => throw null;
+            public FXElement GunDischargeFX { [MethodImpl(MethodImplOptions.NoInlining)] get => m_GunDischargeFX; }
             [SerializeField] public FXElement m_CuttingBeamImpactFX;
-            [MethodImpl(MethodImplOptions.NoInlining)] public FXElement CuttingBeamImpactFX => throw null;
+            public FXElement CuttingBeamImpactFX { [MethodImpl(MethodImplOptions.NoInlining)] get => m_CuttingBeamImpactFX; }
             [SerializeField] public FXElement m_UnderPoweredImpactFX;
-            [MethodImpl(MethodImplOptions.NoInlining)] public FXElement UnderPoweredImpactFX => throw null;
+            public FXElement UnderPoweredImpactFX { [MethodImpl(MethodImplOptions.NoInlining)] get => m_UnderPoweredImpactFX; }
             [SerializeField] public FXElement m_UncuttableImpactFX;
-            [MethodImpl(MethodImplOptions.NoInlining)] public FXElement UncuttableImpactFX => throw null;
+            public FXElement UncuttableImpactFX { [MethodImpl(MethodImplOptions.NoInlining)] get => m_UncuttableImpactFX; }
             [Header("Audio"), SerializeField, WWiseObjectIDSelector(WwiseGuidType.Event, true)] public UnityWwiseObjectIDWrapper m_CutStartAudioEvent;
-            [MethodImpl(MethodImplOptions.NoInlining)] public WwiseShortID CutStartAudioEvent => throw null;
+            public WwiseShortID CutStartAudioEvent { [MethodImpl(MethodImplOptions.NoInlining)] get => m_CutStartAudioEvent; }
             [SerializeField, WWiseObjectIDSelector(WwiseGuidType.Event, true)] public UnityWwiseObjectIDWrapper m_CutEndAudioEvent;
-            [MethodImpl(MethodImplOptions.NoInlining)] public WwiseShortID CutEndAudioEvent => throw null;
+            public WwiseShortID CutEndAudioEvent { [MethodImpl(MethodImplOptions.NoInlining)] get => m_CutEndAudioEvent; }
         }
     }
 }

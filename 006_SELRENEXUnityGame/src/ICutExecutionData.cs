@@ -16,6 +16,10 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         List<CutLineAsset> CutLines { get; }
         /// <summary>
+        /// A buffable view of each of CutLines, in the same order.
+        /// </summary>
+        List<CutLineBuffableData> BuffableCutLines { get; }
+        /// <summary>
         /// Compared with a target's strength; a target that is too strong gets the under-powered
         /// impact effect.
         /// </summary>

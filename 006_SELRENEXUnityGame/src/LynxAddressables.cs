@@ -463,6 +463,16 @@ namespace SELRENEX.Unity.Game
 
             public AsyncOperationHandle<T> RawHandle { [MethodImpl(MethodImplOptions.NoInlining)] get { return mHandle; } [MethodImpl(MethodImplOptions.NoInlining)] set { mHandle = value; } }
 
+            /// <summary>
+            /// Starts loading the asset at key (an asset reference, a guid or an address); a scope, when given,
+            /// takes over the release (CompanyInfoAsset, CertificationService).
+            /// </summary>
+            public ScopedLoadAssetAsync(object key, LoadAssetScope scope = null)
+            {
+                mHandle = Addressables.LoadAssetAsync<T>(key);
+                mScope = scope;
+            }
+
             public T Value
             {
                 [MethodImpl(MethodImplOptions.NoInlining)]

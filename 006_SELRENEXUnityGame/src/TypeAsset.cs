@@ -11,6 +11,8 @@ namespace SELRENEX.Unity.Game
         public AssetTypeID<T>   m_ID;
         public AssetTypeID<T> ID => m_ID;
         public AssetTypeID<T> AssetTypeID => m_ID;
+        /// <summary>An addressable reference to this asset, by its GUID (ModuleConstructionAsset.ShipAudioSizeRef).</summary>
+        public UnityEngine.AddressableAssets.AssetReferenceT<T> AssetReference => new UnityEngine.AddressableAssets.AssetReferenceT<T>(AssetGUID);
         public virtual bool AssetEquals(UnityEngine.AddressableAssets.AssetReferenceT<T> assetRef)
         {
             LynxAsset<T> lynxAsset = assetRef;

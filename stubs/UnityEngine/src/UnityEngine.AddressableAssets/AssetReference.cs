@@ -20,6 +20,8 @@ namespace UnityEngine.AddressableAssets
         public virtual string SubObjectName { get { return m_SubObjectName; } set { m_SubObjectName = value; } }
         public AsyncOperationHandle OperationHandle { get { return m_Operation; } }
         public virtual Object Asset { get { return m_Operation.IsValid() ? m_Operation.Result as Object : null; } }
+        /// <summary>The asset as the editor sees it; there is no editor here, so null (ModuleConstructionAsset.ShipModelName).</summary>
+        public virtual Object editorAsset { get { return null; } }
         public bool IsDone { get { return m_Operation.IsValid(); } }
         public bool IsValid() { return m_Operation.IsValid(); }
         public virtual bool RuntimeKeyIsValid() { return !string.IsNullOrEmpty(m_AssetGUID); }

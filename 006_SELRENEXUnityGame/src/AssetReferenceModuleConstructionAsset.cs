@@ -1,0 +1,14 @@
+using System;
+using UnityEngine.AddressableAssets;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Addressable reference to a ModuleConstructionAsset (ShipClassAsset, ShipPreview, WeeklyShipAsset, LevelAsset, TutorialSettings ...).
+    /// </summary>
+    [Serializable]
+    public class AssetReferenceModuleConstructionAsset : AssetReferenceT<ModuleConstructionAsset>
+    {
+        public AssetReferenceModuleConstructionAsset(string guid) : base(guid) { }
+    }
+}
