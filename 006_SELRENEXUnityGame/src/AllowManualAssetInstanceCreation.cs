@@ -11,6 +11,11 @@ namespace SELRENEX.Unity.Game
     {
         public bool mAllow;
 
+        public AllowManualAssetInstanceCreation(bool allow)
+        {
+            mAllow = allow;
+        }
+
         public bool Allow
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

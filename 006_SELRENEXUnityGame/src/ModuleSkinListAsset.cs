@@ -103,9 +103,9 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static LynxAsyncHandle<IResourceLocation> FindAndLoadRandomSkinAsync(Random random, ShipArchetypeAsset shipArchetype, PropertyContainer properties)
         {
-            return LynxAsyncHandle<IResourceLocation>.CreateHandle(async (opHandle) =>
+            return LynxAsyncHandle<IResourceLocation>.Start(async (opHandle) =>
             {
-                AssetLabelReference skinLabel = properties?.Module?.Data.AssetLabelReference ?? shipArchetype.Data.ModuleSkinLabel;
+                AssetLabelReference skinLabel = properties?.Module?.Data.AssetLabelReference ?? shipArchetype.AssetLabelReference;
 
                 HashSet<AssetLabelReference> requiredLabels = new HashSet<AssetLabelReference>();
 
@@ -153,7 +153,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public LynxAsyncHandle<IResourceLocation> GetRandomSkin(Random random, ShipArchetypeAsset shipArchetype, PropertyContainer properties)
         {
-            return LynxAsyncHandle<IResourceLocation>.CreateHandle(async (opHandle) =>
+            return LynxAsyncHandle<IResourceLocation>.Start(async (opHandle) =>
             {
                 // Handle filtering all skins by property.
                 List<SkinEntry> entries = Pool<List<SkinEntry>>.Get();
@@ -163,21 +163,11 @@ namespace SELRENEX.Unity.Game
                     // With no properties, only entries that need no property qualify. Duplicate
                     // properties within an entry can make Intersect fall short of Length, which
                     // rejects the entry.
-                    bool entryIsValid = properties == null ? skinEntry.Properties.Length == 0 : skinEntry.Properties.Intersect(properties.AsEnumerable()).Count() == skinEntry.Properties.Length;
+                    bool entryIsValid = properties == null ? skinEntry.Properties.Length == 0 : skinEntry.Properties.Intersect(properties.AllProperties).Count() == skinEntry.Properties.Length;
 
                     if (entryIsValid)
                     {
                         entries.Add(skinEntry);
-                    }
-
-                    if (properties != null)
-                    {
-                        if (skinEntry.Properties.Length > 0)
-                        {
-                            // Each entry's properties are released whether or not the entry is
-                            // picked.
-                            properties.Release(skinEntry.Properties);
-                        }
                     }
                 }
 
@@ -202,7 +192,7 @@ namespace SELRENEX.Unity.Game
                 }
                 else
                 {
-                    float randomSample = random.NextFloat(totalWeights);
+                    float randomSample = (float)random.NextDouble() * totalWeights;
                     float currentWeight = 0f;
                     for (int i = 0; i < entries.Count; i++)
                     {

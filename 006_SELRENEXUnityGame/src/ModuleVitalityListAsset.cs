@@ -126,7 +126,7 @@ namespace SELRENEX.Unity.Game
 						ModulePropertyAsset propertyAsset = selectedVitalityEntry.Properties[i];
 						if (propertyAsset != null)
 						{
-							propertyAsset.Property.AddSelfToContainer(ref properties);
+							properties.mAffixesRef.AddOrUpdateAffix(propertyAsset.AssetGUID, PropertyContainer.CreateAssetRefFromAsset(propertyAsset));
 						}
 					}
 				}

@@ -10,7 +10,6 @@ using SELRENEX.Unity.Core;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Carbon.Core.Collections;
 using UnityEngine;
 
 using UnityEngine.Rendering.VirtualTexturing;

@@ -5,11 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading.Tasks;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Availability;
-using SELRENEX.Unity.Core.Character;
-using SELRENEX.Unity.Core.Room;
-using DQ.Basic.Util;
-using DQ.Collections.Shims;
 using Sirenix.OdinInspector;
 using Unity.Mathematics;
 using UnityEngine;
@@ -87,13 +82,13 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetPropertyDisplayName(PropertyContainer container, Property e)
         {
-            return container.GetPropertyAsset(e).displayName;
+            return container.GetPropertyAsset(e).Data.DisplayName;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetPropertyShortHand(PropertyContainer container, Property e)
         {
-            return container.GetPropertyAsset(e).Shorthand;
+            return container.GetPropertyAsset(e).Data.NameShorthand;
         }
 
         public AssetReferenceT<ModulePropertyAsset>[] mAssetReferences;
@@ -103,6 +98,20 @@ namespace SELRENEX.Unity.Game
         public List<AsyncOperationHandle<ModulePropertyAsset>> mAffixesHandle;
 
         public bool mIsLoaded;
+
+        /// <summary>A reference that names an asset (not null, with a guid).</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool IsAssetReferenceValid(AssetReference assetRef)
+        {
+            return assetRef != null && assetRef.RuntimeKeyIsValid();
+        }
+
+        /// <summary>The loaded property that ranks highest by priority (ModuleSkinListAsset takes its skin label).</summary>
+        public ModulePropertyAsset Module
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return TryGetHighestPriorityProperty(out var property) ? property : null; }
+        }
 
         public bool IsLoaded
         {
@@ -268,10 +277,7 @@ namespace SELRENEX.Unity.Game
         {
             foreach (var assetHandle in GetAllHandles(properties))
             {
-                foreach (var propertyData in assetHandle.Result.mModulePropertyData)
-                {
-                    yield return propertyData;
-                }
+                yield return assetHandle.Result.Data;
             }
         }
 
@@ -394,7 +400,7 @@ namespace SELRENEX.Unity.Game
         {
             foreach (var data in GetAllPropertyData(properties))
             {
-                yield return data.GetLabelReference(data.unlockableType);
+                yield return data.AssetLabelReference;
             }
         }
 
@@ -417,18 +423,11 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void EvaluatePropertyPriority(ModulePropertyAsset property, ref int highestPriority, ref ModulePropertyAsset priorityProperty)
         {
-            for (var i = 0; i < property.mModulePropertyData.Count; i++)
-            {
-                var propertyData = property.mModulePropertyData[i];
-                if ((propertyData.unlockableType != ModuleUnlockData.UnlockableType.PropertyPriority))
-                    continue;
+            if (property.Data.Priority < highestPriority)
+                return;
 
-                if (propertyData.editorAssetFlags.Length < highestPriority)
-                    continue;
-
-                highestPriority = propertyData.editorAssetFlags.Length;
-                priorityProperty = property;
-            }
+            highestPriority = property.Data.Priority;
+            priorityProperty = property;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -441,21 +440,12 @@ namespace SELRENEX.Unity.Game
                 var assetHandle = mAssetHandles[i];
                 if (!assetHandle.IsValid())
                     continue;
-                var propertyAsset = assetHandle.Result;
-                for (var j = 0; j < propertyAsset.mModulePropertyData.Count; j++)
-                {
-                    var propertyData = propertyAsset.mModulePropertyData[j];
-                    if ((propertyData.unlockableType != ModuleUnlockData.UnlockableType.PlayerActionTrackerAsset))
-                        continue;
+                var propertyData = assetHandle.Result.Data;
+                if (propertyData.PAT == null || propertyData.Priority < highestPriority)
+                    continue;
 
-                    var locateAsset = AddressablesManager.LoadAssetDirectly<PlayerActionTrackerAsset>(propertyData.GetLabelReference(propertyData.unlockableType).labelString);
-
-                    if (locateAsset.mNotifPriority < highestPriority)
-                        continue;
-
-                    highestPriority = locateAsset.mNotifPriority;
-                    pat = locateAsset;
-                }
+                highestPriority = propertyData.Priority;
+                pat = propertyData.PAT;
             }
 
             return pat != null;
@@ -486,51 +476,23 @@ namespace SELRENEX.Unity.Game
 
             if (assetHandle.Result == null)
             {
-                Log.Error($"Failed to Load Property AssetReference<{assetRef.AssetGUID}>");
+                Debug.LogError($"Failed to Load Property AssetReference<{assetRef.AssetGUID}>");
                 return;
             }
 
             var propertyAsset = assetHandle.Result;
 
             IsLoaded = true;
-            for (var j = 0; j < propertyAsset.mModulePropertyData.Count; j++)
-            {
-                var propertyData = propertyAsset.mModulePropertyData[j];
-                var labelReference = propertyData.GetLabelReference(propertyData.unlockableType);
+            var labelReference = propertyAsset.Data.AssetLabelReference;
 
-                if (!labelReference.RuntimeKeyIsValid())
-                    continue;
+            if (labelReference == null || !labelReference.RuntimeKeyIsValid())
+                return;
 
-                var locateAssetHandle = AddressablesManager.Instance.Addressables.LoadResourceLocationsAsync(labelReference.labelString);
-                var results = locateAssetHandle.WaitForCompletion();
+            var locateAssetHandle = Addressables.LoadResourceLocationsAsync(labelReference.labelString);
+            var results = locateAssetHandle.WaitForCompletion();
 
-                if (results.Count <= 0)
-                {
-                    Log.Error($"Property id {assetRef.AssetGUID} - {propertyAsset} \n Asset for {propertyData.unlockableType} cannot be located. Please investigate.");
-                    continue;
-                }
-
-                switch (propertyData.unlockableType)
-                {
-#if UNITY_EDITOR
-                    case ModuleUnlockData.UnlockableType.AtmosphereAsset:
-                        propertyData.AtmosphereAsset = AddressablesManager.LoadAssetDirectly<AtmosphereAsset>(labelReference.labelString);
-                        break;
-
-                    case ModuleUnlockData.UnlockableType.RoomConditionAsset:
-                        propertyData.RoomConditionAsset = AddressablesManager.LoadAssetDirectly<RoomConditionAsset>(labelReference.labelString);
-                        break;
-
-                    case ModuleUnlockData.UnlockableType.RoomThemeAsset:
-                        propertyData.RoomThemeAsset = AddressablesManager.LoadAssetDirectly<RoomThemeAsset>(labelReference.labelString);
-                        break;
-
-#endif
-                    default:
-                        propertyData.AffixAsset = AddressablesManager.LoadAssetDirectly<AffixAsset>(labelReference.labelString);
-                        break;
-                }
-            }
+            if (results.Count <= 0)
+                Debug.LogError($"Property id {assetRef.AssetGUID} - {propertyAsset} \n Assets labelled {labelReference.labelString} cannot be located. Please investigate.");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -572,7 +534,7 @@ namespace SELRENEX.Unity.Game
                 if (a.Result != null)
                     continue;
 
-                PlayerFlowIssuesManager.LogLoadAssetError(a);
+                Debug.LogError($"Failed to load {a.DebugName}");
                 a.Release();
             }
         }
@@ -606,12 +568,6 @@ namespace SELRENEX.Unity.Game
                 if (!propertyAssets.IsValid())
                     continue;
 
-                var operation = propertyAssets.Result;
-                foreach (var moduleProperties in operation.mModulePropertyData)
-                {
-                    moduleProperties.DestroyModuleData();
-                }
-
                 propertyAssets.Release();
             }
         }
@@ -624,7 +580,7 @@ namespace SELRENEX.Unity.Game
                 mAssetReferences = (AssetReferenceT<ModulePropertyAsset>[])other.mAssetReferences.Clone()
             };
 
-            if (!other.mAffixesRef.IsNullOrEmpty())
+            if (!SELRENEX.Core.EnumerableExtensions.IsNullOrEmpty(other.mAffixesRef))
             {
                 newContainer.mAffixesRef = other.mAffixesRef.ToList();
             }
@@ -644,11 +600,11 @@ namespace SELRENEX.Unity.Game
         {
             if(!assetRef.IsDone)
             {
-                Log.Codex(assetRef.OperationHandle, "Module Property Asset", $"The ModulePropertyAsset asset with guid {assetRef.AssetGUID} was not loaded through addressables.");
+                Debug.LogWarning($"The ModulePropertyAsset asset with guid {assetRef.AssetGUID} was not loaded through addressables.");
             }
             else if(assetRef.Asset == null)
             {
-                Log.Codex(assetRef.OperationHandle, "Module Property Asset", $"The ModulePropertyAsset asset with guid {assetRef.AssetGUID} was not loaded.");
+                Debug.LogWarning($"The ModulePropertyAsset asset with guid {assetRef.AssetGUID} was not loaded.");
             }
         }
 
@@ -657,11 +613,11 @@ namespace SELRENEX.Unity.Game
         {
             if (assetHandle.Result == null)
             {
-                Log.Codex(assetHandle, "Module Property Asset", $"The ModulePropertyAsset asset handle failed to load since it is null. Please address this issue asap.");
+                Debug.LogWarning($"The ModulePropertyAsset asset handle failed to load since it is null. Please address this issue asap.");
             }
             else if (!assetHandle.IsDone)
             {
-                Log.Codex(assetHandle, "Module Property Asset", $"The ModulePropertyAsset asset is not loaded.");
+                Debug.LogWarning($"The ModulePropertyAsset asset is not loaded.");
             }
         }
 
@@ -721,8 +677,8 @@ namespace SELRENEX.Unity.Game
                     continue;
                 }
 
-                var asset = AddressablesManager.LoadAssetDirectly<ModulePropertyAsset>(assetReference.AssetGUID);
-                format = $"{((Property)i).GetEnumNiceName()}:{asset.displayName}";
+                var asset = Addressables.LoadAssetAsync<ModulePropertyAsset>(assetReference.AssetGUID).WaitForCompletion();
+                format = $"{(Property)i}:{asset.Data.DisplayName}";
 
                 if (!first) sb.Append(kComma);
                 sb.Append(format);
@@ -741,8 +697,8 @@ namespace SELRENEX.Unity.Game
                     continue;
                 }
 
-                var asset = AddressablesManager.LoadAssetDirectly<ModulePropertyAsset>(assetReference.AssetGUID);
-                var displayName = asset.displayName;
+                var asset = Addressables.LoadAssetAsync<ModulePropertyAsset>(assetReference.AssetGUID).WaitForCompletion();
+                var displayName = asset.Data.DisplayName;
 
                 if (affixSB.ToString().Contains(displayName))
                     continue;
@@ -770,45 +726,45 @@ namespace SELRENEX.Unity.Game
             {
                 var array = new AssetReferenceT<ModulePropertyAsset>[count];
                 // Theme
-                array[0] = TryGetExclusiveProperty(pcAsset.themes, ref container, ref rand);
+                array[0] = TryGetExclusiveProperty(pcAsset.Theme, ref container, ref rand);
 
                 // Condition
-                array[1] = TryGetExclusiveProperty(pcAsset.conditions, ref container, ref rand);
+                array[1] = TryGetExclusiveProperty(pcAsset.Condition, ref container, ref rand);
 
                 // Difficulty
-                array[2] = TryGetExclusiveProperty(pcAsset.difficulties, ref container, ref rand);
+                array[2] = TryGetExclusiveProperty(pcAsset.Difficulty, ref container, ref rand);
 
                 // LightLevel
-                array[3] = TryGetExclusiveProperty(pcAsset.lightLevels, ref container, ref rand);
+                array[3] = TryGetExclusiveProperty(pcAsset.LightLevel, ref container, ref rand);
 
                 // ValueRange
-                array[4] = TryGetExclusiveProperty(pcAsset.valueRanges, ref container, ref rand);
+                array[4] = TryGetExclusiveProperty(pcAsset.ValueRange, ref container, ref rand);
 
                 // Atmosphere
-                array[5] = TryGetExclusiveProperty(pcAsset.atmospheres, ref container, ref rand);
+                array[5] = TryGetExclusiveProperty(pcAsset.Atmosphere, ref container, ref rand);
 
                 // RoomType
-                array[6] = TryGetExclusiveProperty(pcAsset.roomTypes, ref container, ref rand);
+                array[6] = TryGetExclusiveProperty(pcAsset.RoomType, ref container, ref rand);
 
                 // Size
-                array[7] = TryGetExclusiveProperty(pcAsset.sizes, ref container, ref rand);
+                array[7] = TryGetExclusiveProperty(pcAsset.Size, ref container, ref rand);
 
                 // Company
-                array[8] = TryGetExclusiveProperty(pcAsset.companies, ref container, ref rand);
+                array[8] = TryGetExclusiveProperty(pcAsset.Company, ref container, ref rand);
 
                 // Role
-                array[9] = TryGetExclusiveProperty(pcAsset.characterRoles, ref container, ref rand);
+                array[9] = TryGetExclusiveProperty(pcAsset.Role, ref container, ref rand);
 
-                // AudioSize
-                array[10] = TryGetExclusiveProperty(pcAsset.audioSizes, ref container, ref rand);
+                // AudioSize: the asset has no list of audio sizes (ModuleConstructionAsset.ShipAudioSizeRef names it)
+                array[10] = null;
 
                 container.mAssetReferences = array;
             }
 
             catch (Exception e)
             {
-                Log.Exception(e);
-                Log.Info(Log.Category.AssetSpawning, $"Property Container failed on creation.");
+                Debug.LogException(e);
+                Debug.Log($"Property Container failed on creation.");
                 container.mAssetReferences = new AssetReferenceT<ModulePropertyAsset>[count];
             }
 
@@ -838,11 +794,11 @@ namespace SELRENEX.Unity.Game
 
             foreach (var x in properties)
             {
-                accumWeight += x.weight;
+                accumWeight += x.Weight;
                 if (weightValue > accumWeight)
                     continue;
 
-                assetRef = x.assetReference;
+                assetRef = CreateAssetRefFromAsset(x.Asset);
                 return true;
             }
 
@@ -854,7 +810,7 @@ namespace SELRENEX.Unity.Game
         {
             var totalWeight = 0f;
             foreach (var a in properties)
-                totalWeight += a.weight;
+                totalWeight += a.Weight;
 
             return totalWeight;
         }
@@ -870,8 +826,10 @@ namespace SELRENEX.Unity.Game
         public static PropertyContainer ReadPropertyContainer(LynxBinaryReader reader)
         {
             var container = new PropertyContainer();
-            var assetChunk = reader.ReadDuplexArrayInChunks();
-            var affixChunk = reader.ReadDuplexArrayInChunks();
+            container.mAssetReferences = new AssetReferenceT<ModulePropertyAsset>[BaseCapacity];
+            container.mAffixesRef = new List<AssetReferenceT<ModulePropertyAsset>>();
+            var assetChunk = reader.ReadArray(reader.ReadString, false);
+            var affixChunk = reader.ReadArray(reader.ReadString, false);
 
             foreach (var asset in assetChunk)
             {
@@ -891,7 +849,7 @@ namespace SELRENEX.Unity.Game
         {
             var mAssetReferences = propertyContainer.mAssetReferences;
 
-            writer.WriteDuplexArrayInChunks(mAssetReferences, x =>
+            writer.Write(mAssetReferences, x =>
             {
                 if (x != null)
                 {
@@ -899,10 +857,10 @@ namespace SELRENEX.Unity.Game
                     return;
                 }
 
-                writer.Write(default(UnityEngine.Hash128));
+                writer.Write(string.Empty);
             });
 
-            writer.WriteDuplexArrayInChunks(propertyContainer.mAffixesRef.Distinct().ToArray(), x =>
+            writer.Write(propertyContainer.mAffixesRef.Distinct().ToArray(), x =>
             {
                 if (x != null)
                 {
@@ -910,7 +868,7 @@ namespace SELRENEX.Unity.Game
                     return;
                 }
 
-                writer.Write(default(UnityEngine.Hash128));
+                writer.Write(string.Empty);
             });
         }
     }

@@ -149,6 +149,14 @@ namespace SELRENEX.Unity.Game {
 		/// <summary>
 		/// Computes the percent values for each property group.
 		/// </summary>
+		/// <summary>
+		/// The percent text as the inspector shows it: a group whose weights are all zero reads 0, not NaN.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string SanitizeString(string text) {
+			return text.Replace("NaN", "0");
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetPercentValues(ModuleProperty[] properties) {
 			if(properties == null) {

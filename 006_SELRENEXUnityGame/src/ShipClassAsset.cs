@@ -1,5 +1,3 @@
-using SELRENEX.Core.Utilities;
-using SELRENEX.Unity.Core.Utilities;
 using Sirenix.OdinInspector;
 using System;
 using System.Collections.Generic;

@@ -79,7 +79,7 @@ namespace SELRENEX.Unity.Game
 			if (rewardsAsset == null)
 			{
 				// shipClass being null here throws a NullReferenceException instead.
-				throw new Exception($"Failed to find reward info for shipClass: {shipClass.AssetName}");
+				throw new Exception($"Failed to find reward info for shipClass: {shipClass.name}");
 			}
 
 			var rewardsList = rewardsAsset.GenerateRewards();

@@ -124,6 +124,8 @@ namespace UnityEngine.ResourceManagement
     public class ResourceManager
     {
         public Action<AsyncOperations.AsyncOperationHandle, Exception> ExceptionHandler { get; set; }
+        /// <summary>Keeps a loaded handle or location alive for its caller; the stand-in counts no references, so there is nothing to do.</summary>
+        public void Acquire(object handleOrLocation) { }
         public AsyncOperations.AsyncOperationHandle<T> CreateCompletedOperation<T>(T result, string errorMsg)
         {
             return string.IsNullOrEmpty(errorMsg) ? AsyncOperations.AsyncOperationHandle<T>.Succeeded(result, "CompletedOperation") : AsyncOperations.AsyncOperationHandle<T>.Failed(new Exception(errorMsg), "CompletedOperation");
