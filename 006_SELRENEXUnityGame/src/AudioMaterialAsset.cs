@@ -125,11 +125,10 @@ namespace SELRENEX.Unity.Game
                     {
                         // Requires the default injection world and its begin-initialization buffer
                         // system to exist; nothing here guards a null result.
-                        EntityCommandBufferSystem entityCommandBufferSystem = World.DefaultGameObjectInjectionWorld.GetExistingSystem<BeginInitializationEntityCommandBufferSystem>();
+                        EntityCommandBufferSystem entityCommandBufferSystem = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<BeginInitializationEntityCommandBufferSystem>();
                         EntityCommandBuffer commandBuffer = entityCommandBufferSystem.CreateCommandBuffer();
-                        // The entity is created with the ECSAudioInfo archetype and its data is
-                        // filled in below, before the component is added.
-                        Entity audioInfo = commandBuffer.CreateEntity(ECSAudioInfo.Archetype);
+                        // The entity's ECSAudioInfo data is filled in below, before the component is added.
+                        Entity audioInfo = commandBuffer.CreateEntity();
                         ECSAudioInfo aInfo = new ECSAudioInfo();
                         aInfo.AudioEvent = Tag;
                         aInfo.CollisionPosition = collisionPoint;
@@ -139,9 +138,9 @@ namespace SELRENEX.Unity.Game
                         if (isGrappled)
                         {
                             aInfo.GrapplePersistentRTPC = grappleCollisionRTPC;
-                            aInfo.MagnitudeRTPC = AudioMaterialCurveAsset.Tag.VelocityCurve;
+                            aInfo.MagnitudeRTPC = CollisionForceRTPC;
                             aInfo.MagnitudeRaw = normalizedForce;
-                            aInfo.MassRTPC = AudioMaterialCurveAsset.Tag.MassCurve;
+                            aInfo.MassRTPC = MassRTPC;
                             aInfo.MassRaw = mass;
                         }
 

@@ -79,10 +79,10 @@ namespace SELRENEX.Unity.Game
 		/// <summary>
 		/// The Wwise IDs are read through their wrappers on every access. Nothing is cached here.
 		/// </summary>
-		public WwiseShortID      CrushStartAudioEvent        => m_CrushStartAudioEvent.Value;
-		public WwiseShortID      CrushEndAudioEvent          => m_CrushEndAudioEvent.Value;
-		public WwiseShortID      CrushingDistanceAudioParameter => m_CrushingDistanceAudioParameter.Value;
-		public WwiseShortID      CrushingMassAudioParameter  => m_CrushingMassAudioParameter.Value;
-		public WwiseShortID      CrushingSpeedAudioParameter => m_CrushingSpeedAudioParameter.Value;
+		public WwiseShortID      CrushStartAudioEvent        => m_CrushStartAudioEvent.Get();
+		public WwiseShortID      CrushEndAudioEvent          => m_CrushEndAudioEvent.Get();
+		public WwiseShortID      CrushingDistanceAudioParameter => m_CrushingDistanceAudioParameter.Get();
+		public WwiseShortID      CrushingMassAudioParameter  => m_CrushingMassAudioParameter.Get();
+		public WwiseShortID      CrushingSpeedAudioParameter => m_CrushingSpeedAudioParameter.Get();
 	}
 }

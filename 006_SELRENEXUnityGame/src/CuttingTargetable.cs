@@ -21,6 +21,7 @@ public class CuttingTargetable
 		MegaCut = 0x4,
 		Scalpel = 0x8,
 		DemoCharge = 0x10,
+		MeltingScalpel = 0x20,
 	}
 
 	public CuttingTargetableAsset mTargetableAsset;

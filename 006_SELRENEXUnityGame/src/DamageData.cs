@@ -54,8 +54,8 @@ namespace SELRENEX.Unity.Game
             public VitalityModification(VitalityTypeAsset vitalityType, float amount)
             {
                 this.m_VitalityType = vitalityType;
-                this.m_ModificationType = VitalityData.ModType.Subtractive;
-                this.m_AmountType = VitalityData.AmountType.Value;
+                this.m_ModificationType = VitalityData.ModType.Relative;
+                this.m_AmountType = VitalityData.AmountType.Constant;
                 this.m_Amount = amount;
                 this.m_RangeAmount = null;
             }
@@ -68,8 +68,8 @@ namespace SELRENEX.Unity.Game
             public VitalityModification(VitalityTypeAsset vitalityType, RangeDefinition rangeAmount)
             {
                 this.m_VitalityType = vitalityType;
-                this.m_ModificationType = VitalityData.ModType.Subtractive;
-                this.m_AmountType = VitalityData.AmountType.Value;
+                this.m_ModificationType = VitalityData.ModType.Relative;
+                this.m_AmountType = VitalityData.AmountType.Constant;
                 this.m_Amount = 0f;
                 this.m_RangeAmount = rangeAmount;
             }
@@ -81,7 +81,7 @@ namespace SELRENEX.Unity.Game
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsRange()
             {
-                if (!RangeDefinition.IsNullOrEmpty(m_RangeAmount))
+                if (m_RangeAmount != null && m_RangeAmount.m_Type == RangeDefinition.RangeType.Used)
                 {
                     return true;
                 }

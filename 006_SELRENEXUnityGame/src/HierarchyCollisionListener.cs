@@ -15,7 +15,7 @@ namespace SELRENEX.Unity.Game
   /// its mass and GameObject.
   /// </summary>
   [DisallowMultipleComponent, RequireComponent(typeof(Rigidbody))]
-  public class HierarchyCollisionListener : MonoBehaviour
+  public partial class HierarchyCollisionListener : MonoBehaviour
   {
     /// <summary>
     /// Squared so it can be compared against sqrMagnitude without a square root; 40 * 40 = 1600
@@ -25,15 +25,6 @@ namespace SELRENEX.Unity.Game
 
 
 
-    public enum AudioOptions
-    {
-      None = 0,
-      Heavier,
-      Lighter,
-      Either,
-      Global,
-      Both
-    }
 
 
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Audio;
 using Carbon.Audio;
 using Carbon.Core;
 using Carbon.Core.Pooling;

@@ -52,10 +52,9 @@ namespace SELRENEX.Unity.Game
 		public float m_MinDestroyTriggerMass;
 
 		/// <summary>
-		/// Ranks are read in list order; the element type is a nested type declared in another part
-		/// of this partial class.
+		/// Ranks are read in list order.
 		/// </summary>
-		[Header("Ranks")] [SerializeField] public List<SalvageSettings.RangeDefinitionRank> m_RankDefinitions;
+		[Header("Ranks")] [SerializeField] public List<RankData> m_RankDefinitions;
 
 		[Header("Salvage Quality")] [SerializeField]
 		public List<SalvageQualityData> m_QualityRanges;
@@ -139,7 +138,7 @@ namespace SELRENEX.Unity.Game
 			get { return m_MinDestroyTriggerMass; }
 		}
 
-		public List<SalvageSettings.RangeDefinitionRank> RankDefinitions
+		public List<RankData> RankDefinitions
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get { return m_RankDefinitions; }

@@ -1,5 +1,4 @@
 using System;
-using SELRENEX.Unity.Core.DataManagement;
 using Unity.Entities;
 using UnityEngine;
 

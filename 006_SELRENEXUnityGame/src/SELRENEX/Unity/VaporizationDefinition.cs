@@ -153,49 +153,69 @@ namespace SELRENEX.Unity
         public WwiseShortID VaporizationAudioEventID
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return m_VaporizationAudioEvent; }
         }
         
         public WwiseShortID GenericSizeExtraSmallAudioEventID
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return m_GenericSizeExtraSmallAudioEvent; }
         }
         
         public WwiseShortID GenericSizeSmallAudioEventID
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return m_GenericSizeSmallAudioEvent; }
         }
         
         public WwiseShortID GenericSizeMediumAudioEventID
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return m_GenericSizeMediumAudioEvent; }
         }
         
         public WwiseShortID GenericSizeLargeAudioEventID
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return m_GenericSizeLargeAudioEvent; }
         }
         
         public WwiseShortID GenericSizeExtraLargeAudioEventID
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return m_GenericSizeExtraLargeAudioEvent; }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WwiseShortID GetContextualVaporizationAudioEvent(AudioMaterialAsset audioAsset, float volume)
         {
-            return default;
+            // A material that asks for its own vaporization sounds gives its size event, if it has one for
+            // this size; otherwise the generic event of the size.
+            if (audioAsset != null && audioAsset.Data != null && audioAsset.Data.UseVaporizationAudioEventsForDissolve)
+            {
+                WwiseShortID materialEvent = audioAsset.Data.DetermineAudioEventBySize(volume);
+                if (materialEvent.IsValid)
+                    return materialEvent;
+            }
+
+            return DetermineAudioEventBySize(volume);
         }
         
+        /// <summary>
+        /// The generic event of the object's size class (ObjectSizeAudioConstants), bounds inclusive.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WwiseShortID DetermineAudioEventBySize(float volume)
         {
-            return default;
+            if (volume <= ObjectSizeAudioConstants.kExtraSmallSizeThresholdVolume)
+                return GenericSizeExtraSmallAudioEventID;
+            if (volume <= ObjectSizeAudioConstants.kSmallSizeThresholdVolume)
+                return GenericSizeSmallAudioEventID;
+            if (volume <= ObjectSizeAudioConstants.kMediumSizeThresholdVolume)
+                return GenericSizeMediumAudioEventID;
+            if (volume <= ObjectSizeAudioConstants.kLargeSizeThresholdVolume)
+                return GenericSizeLargeAudioEventID;
+            return GenericSizeExtraLargeAudioEventID;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -39,10 +39,13 @@ namespace SELRENEX.Unity
         public bool TryGetVaporizationDefinition(VaporizationType vaporizationType,
             out VaporizationDefinition vaporizationDefinition)
         {
-            // The out value is always default and the result always false, so callers must handle
-            // the no-definition path.
-            vaporizationDefinition = default;
-            return false;
+            // The list is laid out in VaporizationType order (EnumeratedArray); a type without an entry has
+            // no definition.
+            int index = (int)vaporizationType;
+            vaporizationDefinition = m_VaporizationDefinitions != null && index >= 0 && index < m_VaporizationDefinitions.Count
+                ? m_VaporizationDefinitions[index]
+                : null;
+            return vaporizationDefinition != null;
         }
     }
 }
