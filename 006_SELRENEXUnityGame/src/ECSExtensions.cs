@@ -172,6 +172,15 @@ namespace SELRENEX.Unity.Game
             entityManager.AddSharedComponentData(entity, componentData);
         }
 
+        /// <summary>
+        /// Whether the entity is a real one (not Entity.Null) that the manager still holds.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool ExistsIntegrityCheck(this EntityManager entityManager, Entity entity)
+        {
+          return entity != Entity.Null && entityManager.Exists(entity);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool TryAddComponent<TComponent>(this EntityManager entityManager, Entity entity) where TComponent : struct, IComponentData
         {

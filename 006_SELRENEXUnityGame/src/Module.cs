@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using LynxAddressables;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
@@ -16,7 +15,7 @@ namespace SELRENEX.Unity.Game
     [Serializable]
     public class Module : IDisposable
     {
-        public bool IsValid => ModulePrefabRef?.RuntimeKeyIsValid() == true && ModuleDefinition.IsValid;
+        public bool IsValid => ModulePrefabRef?.RuntimeKeyIsValid() == true && ModuleDefinition != null && ModuleDefinition.IsValid;
         public AssetReferenceGameObject ModulePrefabRef;
         public RigidTransform           RigidTransform;
         public HashFNV1a64              ShipMemberID;
@@ -25,8 +24,8 @@ namespace SELRENEX.Unity.Game
         public PropertyContainer AllProperties;
 
         /// <summary>
-        /// Built lazily from the prefab ref and layout override, so after Dispose clears it, the
-        /// next read creates a fresh instance.
+        /// Read lazily from the prefab the ref names, so after Dispose clears it, the next read takes it
+        /// from the prefab again.
         /// </summary>
         public ModuleDefinition ModuleDefinition
         {
@@ -34,8 +33,7 @@ namespace SELRENEX.Unity.Game
             get {
                 if (moduleDefinition == null)
                 {
-                    moduleDefinition = ScriptableObject.CreateInstance<ModuleDefinition>();
-                    moduleDefinition.Init(ModulePrefabRef, LayoutPropertyOverride);  // Use our serialized variant to initialize the asset
+                    moduleDefinition = new ShipSpawnStash().GetModuleDefinition(ModulePrefabRef);  // Use our serialized variant: the prefab's own definition
                 }
                 return moduleDefinition;
             }
@@ -60,45 +58,44 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>
         /// Resolves the definition through the spawn stash, then instantiates under the ship
-        /// object. The handle yields the module only if the prefab load succeeded. It is tied to
-        /// the ship lifetime token.
+        /// object. The handle yields the module only if the prefab load succeeded.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static LynxAsyncHandle<Module> CreateAndLoadAsync(ShipSpawnParams spawnParams, AssetReferenceGameObject modulePrefabRef, RigidTransform rigidTransform, [System.Runtime.CompilerServices.CallerMemberName] string memberName = "", [System.Runtime.CompilerServices.CallerFilePath] string fileName = "", [System.Runtime.CompilerServices.CallerLineNumber] int sourceLineNumber = 0)
         {
-            return LynxAsyncOp<Module>.Load(
+            return LynxAsyncHandle<Module>.Start(
                 async (opHandle) =>
                 {
                     Module newModule = Module.CreateFromModuleDefinition(spawnParams.ShipSpawnStashHandle.ReferenceTable.GetModuleDefinition(modulePrefabRef), rigidTransform);
                     LynxAsyncHandle<GameObject> prefabLoadOp = newModule.InstantiateAsync(rigidTransform, spawnParams.ShipObject.transform);
-                    await prefabLoadOp.Task;
-                    if (prefabLoadOp.HandleIsValidAndOpSucceeded()) {
-                        opHandle.SetResult(newModule);
+                    await prefabLoadOp.WaitForCompletion();
+                    if (prefabLoadOp.mStatus == AsyncOperationStatus.Succeeded) {
+                        opHandle.Result = newModule;
                         return AsyncOperationStatus.Succeeded;
                     }
                     return AsyncOperationStatus.Failed;
                 },
-                spawnParams.ShipLifetimeToken
+                memberName, fileName, sourceLineNumber
             );
         }
         
         /// <summary>
         /// The handle is stored before awaiting so that UnloadAssets can destroy the instance
-        /// later. The wrapper is tied to the app lifetime, not the ship lifetime.
+        /// later.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public LynxAsyncHandle<GameObject> InstantiateAsync(RigidTransform rigidTransform, Transform parentTransform = null)
         {
             AsyncOperationHandle<GameObject> modulePrefabHandle = ModulePrefabRef.InstantiateAsync(rigidTransform.pos, rigidTransform.rot, parentTransform);
             ModulePrefabHandle = modulePrefabHandle;
-            return LynxAsyncOp<GameObject>.Load(
+            return LynxAsyncHandle<GameObject>.Start(
                 async (opHandle) =>
                 {
                     await modulePrefabHandle.Task;
-                    opHandle.DependsOn(modulePrefabHandle);
+                    opHandle.AddDependency(modulePrefabHandle);
+                    opHandle.Result = modulePrefabHandle.Result;
                     return AsyncOperationStatus.Succeeded;
-                },
-                AppLifetime.Token
+                }
             );
         }
 
@@ -135,11 +132,11 @@ namespace SELRENEX.Unity.Game
         public static Module ReadModule(this LynxBinaryReader reader)
         {
             Module          module                    = new Module();
-            AssetReferenceGameObject modulePrefabRef  = reader.ReadObject(() => reader.ReadString(), x => new AssetReferenceGameObject(x));
-            RigidTransform  rigidTransform            = reader.ReadObject(() => reader.ReadRigidTransform());
-            HashFNV1a64     shipMemberID              = reader.ReadObject(() => reader.ReadHashFNV1a64());
-            PropertyContainer layoutPropertyOverride  = reader.ReadObject(null, reader);
-            PropertyContainer allProperties           = reader.ReadObject(null, reader);
+            AssetReferenceGameObject modulePrefabRef  = new AssetReferenceGameObject(reader.ReadString());
+            RigidTransform  rigidTransform            = reader.ReadRigidTransform();
+            HashFNV1a64     shipMemberID              = reader.ReadHashFNV1a64();
+            PropertyContainer layoutPropertyOverride  = reader.ReadPropertyContainer();
+            PropertyContainer allProperties           = reader.ReadPropertyContainer();
 
             module.ModulePrefabRef              = modulePrefabRef;
             module.RigidTransform               = rigidTransform;
@@ -156,8 +153,8 @@ namespace SELRENEX.Unity.Game
             writer.Write(module.ModulePrefabRef.AssetGUID);
             writer.Write(module.RigidTransform);
             writer.Write(module.ShipMemberID);
-            module.LayoutPropertyOverride.Serialize(writer);
-            module.AllProperties.Serialize(writer);
+            writer.Write(module.LayoutPropertyOverride);
+            writer.Write(module.AllProperties);
         }
     }
 }

@@ -1,13 +1,10 @@
-using SELRENEX.Unity.Core.Marching;
-using SELRENEX.Unity.Game.Procedural;
 using System.Collections.Generic;
 using Unity.Entities;
 using Unity.Mathematics;
 using UnityEngine;
+using UnityEngine.AddressableAssets;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Serialization;
 using SELRENEX.Unity.Core.Utility;
-using Carbon.PerSpectrum;
 
 namespace SELRENEX.Unity.Game
 {
@@ -65,21 +62,28 @@ namespace SELRENEX.Unity.Game
     public ModuleRotationSettings  RotationSettings              { [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return m_RotationSettings; } }
 
     /// <summary>
-    /// Each axis draws from its own range in the transform property group when the module is
-    /// placed.
+    /// Each axis draws from its own range when the module is placed.
     /// </summary>
     [SerializeField]
-    public RangeDefinition         m_RandomXRotation             = new RangeDefinition { GroupName = PSNames.TransformGroup };
+    public RangeDefinition         m_RandomXRotation             = new RangeDefinition();
     public RangeDefinition         RandomXRotation               { [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return m_RandomXRotation; } }
 
     [SerializeField]
-    public RangeDefinition         m_RandomYRotation             = new RangeDefinition { GroupName = PSNames.TransformGroup };
+    public RangeDefinition         m_RandomYRotation             = new RangeDefinition();
     public RangeDefinition         RandomYRotation               { [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return m_RandomYRotation; } }
 
     [SerializeField]
-    public RangeDefinition         m_RandomZRotation             = new RangeDefinition { GroupName = PSNames.TransformGroup };
+    public RangeDefinition         m_RandomZRotation             = new RangeDefinition();
     public RangeDefinition         RandomZRotation               { [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return m_RandomZRotation; } }
 
     #endregion
+
+    /// <summary>
+    /// The addressable prefab this definition sits on (set when a ship spawn loads it); a definition
+    /// without one cannot be placed.
+    /// </summary>
+    public AssetReferenceGameObject ModulePrefabRef { get; set; }
+
+    public bool IsValid => ModulePrefabRef != null && ModulePrefabRef.RuntimeKeyIsValid();
   }
 }

@@ -52,9 +52,9 @@ namespace SELRENEX.Unity.Game {
 					continue;
 				}
 
-				// The match test is delegated to the reference itself, checking each non-null
-				// element until the first hit.
-				if(val.Contains(curr)) {
+				// A reference matches an element with its GUID, checking each non-null element until
+				// the first hit.
+				if(val.AssetGUID == curr.AssetGUID) {
 					return true;
 				}
 			}
@@ -83,7 +83,7 @@ namespace SELRENEX.Unity.Game {
 					var reference = container[i];
 					// Duplicates are detected by comparing the stored reference GUID with the
 					// source's GUID.
-					if(reference != null && reference.AssetGUID == curr.GUID) {
+					if(reference != null && reference.AssetGUID == curr.AssetGUID) {
 						alreadyContained = true;
 						break;
 					}
@@ -95,7 +95,7 @@ namespace SELRENEX.Unity.Game {
 
 				// A fresh reference is built from the GUID alone, so the container never holds the
 				// source object itself.
-				container.Add(new AssetReferenceT<TType>(curr.GUID));
+				container.Add(new AssetReferenceT<TType>(curr.AssetGUID));
 			}
 		}
 
@@ -128,49 +128,8 @@ namespace SELRENEX.Unity.Game {
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static PropertyContainer ReadPropertyContainer(this LynxBinaryReader reader) {
-			// All fields are assigned before return, so the value is fully defined without a
-			// constructor.
-			PropertyContainer value;
-
-			// The read order must match Write exactly: ten GUID and weight pairs in this group
-			// order, then starting chance, diminish rate and affixes. Reordering either side
-			// corrupts every later field.
-			value.Theme.GUID = reader.ReadGUID();
-			value.Theme.Weight = reader.ReadSingle();
-
-			value.Condition.GUID = reader.ReadGUID();
-			value.Condition.Weight = reader.ReadSingle();
-
-			value.Difficulty.GUID = reader.ReadGUID();
-			value.Difficulty.Weight = reader.ReadSingle();
-
-			value.LightLevel.GUID = reader.ReadGUID();
-			value.LightLevel.Weight = reader.ReadSingle();
-
-			value.ValueRange.GUID = reader.ReadGUID();
-			value.ValueRange.Weight = reader.ReadSingle();
-
-			value.Atmosphere.GUID = reader.ReadGUID();
-			value.Atmosphere.Weight = reader.ReadSingle();
-
-			value.RoomType.GUID = reader.ReadGUID();
-			value.RoomType.Weight = reader.ReadSingle();
-
-			value.Company.GUID = reader.ReadGUID();
-			value.Company.Weight = reader.ReadSingle();
-
-			value.Role.GUID = reader.ReadGUID();
-			value.Role.Weight = reader.ReadSingle();
-
-			value.Size.GUID = reader.ReadGUID();
-			value.Size.Weight = reader.ReadSingle();
-
-			value.StartingChance = reader.ReadSingle();
-			value.DiminishRate = reader.ReadSingle();
-
-			value.Affixes = reader.ReadGUIDArray();
-
-			return value;
+			// The container's own format: its property slots, then its affixes.
+			return PropertyContainer.ReadPropertyContainer(reader);
 		}
 
 		/// <summary>
@@ -178,42 +137,8 @@ namespace SELRENEX.Unity.Game {
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void Write(this LynxBinaryWriter writer, PropertyContainer propertyContainer) {
-			// The field order here is the file format and must stay in step with
-			// ReadPropertyContainer.
-			writer.Write(propertyContainer.Theme.GUID);
-			writer.Write(propertyContainer.Theme.Weight);
-
-			writer.Write(propertyContainer.Condition.GUID);
-			writer.Write(propertyContainer.Condition.Weight);
-
-			writer.Write(propertyContainer.Difficulty.GUID);
-			writer.Write(propertyContainer.Difficulty.Weight);
-
-			writer.Write(propertyContainer.LightLevel.GUID);
-			writer.Write(propertyContainer.LightLevel.Weight);
-
-			writer.Write(propertyContainer.ValueRange.GUID);
-			writer.Write(propertyContainer.ValueRange.Weight);
-
-			writer.Write(propertyContainer.Atmosphere.GUID);
-			writer.Write(propertyContainer.Atmosphere.Weight);
-
-			writer.Write(propertyContainer.RoomType.GUID);
-			writer.Write(propertyContainer.RoomType.Weight);
-
-			writer.Write(propertyContainer.Company.GUID);
-			writer.Write(propertyContainer.Company.Weight);
-
-			writer.Write(propertyContainer.Role.GUID);
-			writer.Write(propertyContainer.Role.Weight);
-
-			writer.Write(propertyContainer.Size.GUID);
-			writer.Write(propertyContainer.Size.Weight);
-
-			writer.Write(propertyContainer.StartingChance);
-			writer.Write(propertyContainer.DiminishRate);
-
-			writer.Write(propertyContainer.Affixes);
+			// Must stay in step with ReadPropertyContainer.
+			PropertyContainer.WritePropertyContainer(writer, propertyContainer);
 		}
 	}
 }

@@ -28,7 +28,7 @@ namespace SELRENEX.Unity.Game
       {
         // Only the default GameObject injection world is searched; systems in other worlds are
         // never found.
-        var lWorld = World.DefaultGameObjectInjectionWorld;
+        var lWorld = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
         if (lWorld != null)
         {
           system = lWorld.GetExistingSystem<SingletonUtilSystem>();
