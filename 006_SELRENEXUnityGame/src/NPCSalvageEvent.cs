@@ -34,4 +34,9 @@ namespace SELRENEX.Unity.Game
             CarbonEvents.NPCSalvageEvent(this);
         }
     }
+
+    public static partial class CarbonEvents
+    {
+        public static System.Action<NPCSalvageEvent> NPCSalvageEvent = delegate { };
+    }
 }

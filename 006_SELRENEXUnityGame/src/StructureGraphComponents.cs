@@ -19,6 +19,12 @@ namespace SELRENEX.Unity.Game
 			get => GraphData_Exposed;
 			set => GraphData_Exposed = value;
 		}
+
+		public int GraphKey
+		{
+			get => GraphData.GraphKey;
+			set => GraphData = new ECSGraphNodeCommonData(value);
+		}
 	}
 	
 	public struct StructureGraphEdgeComponent : IECSGraphEdgeComponent, ISystemStateComponentData
@@ -28,6 +34,18 @@ namespace SELRENEX.Unity.Game
 		{
 			get => GraphData_Exposed;
 			set => GraphData_Exposed = value;
+		}
+
+		public Entity NodeEntity1
+		{
+			get => GraphData.Node1;
+			set => GraphData = new ECSGraphEdgeCommonData(value, GraphData.Node2);
+		}
+
+		public Entity NodeEntity2
+		{
+			get => GraphData.Node2;
+			set => GraphData = new ECSGraphEdgeCommonData(GraphData.Node1, value);
 		}
 	}
 
@@ -50,15 +68,15 @@ namespace SELRENEX.Unity.Game
 		public BlittableBool CompoundJoint;
 
 		/// <summary>
-		/// Converts the serialized joint into runtime transforms, copying translation, rotation,
-		/// scale and parent ID for both ends.
+		/// Converts the serialized joint into its runtime component, copying both ends' joint
+		/// transforms.
 		/// </summary>
 		public static StructureGraphJointDataComponent FromHierarchyJointData(HierarchyJointData jointData)
 		{
 			return new StructureGraphJointDataComponent(
 				jointData.IntegrityRatio, jointData.StartingArea,
-				new JointHelper.JointTransform(jointData.JointTo1.Translation.Vec3, jointData.JointTo1.Rotation.Quat, jointData.JointTo1.Scale.Vec3, jointData.JointTo1.ParentID),
-				new JointHelper.JointTransform(jointData.JointTo2.Translation.Vec3, jointData.JointTo2.Rotation.Quat, jointData.JointTo2.Scale.Vec3, jointData.JointTo2.ParentID),
+				jointData.JointTransformTo1,
+				jointData.JointTransformTo2,
 				jointData.CompoundJoint); 
 		}
 

@@ -2,19 +2,6 @@ using UnityEngine;
 
 namespace SELRENEX.Core.Utility {
     /// <summary>
-    /// Abstract, so it only supplies the two debug toggles to subclasses. HideInInspector hides
-    /// them but Unity still serializes them.
-    /// </summary>
-    public abstract class DebuggableMonoBehaviour : MonoBehaviour {
-        [HideInInspector]
-        public bool DebugInfoEnabled;
-        [HideInInspector]
-        public bool DebugGizmosEnabled;
-    }
-}
-
-namespace SELRENEX.Core.Utility {
-    /// <summary>
     /// A plain class, not a component, so it gets no Unity update or GUI callbacks of its own.
     /// </summary>
     public class ObjectInfoDebugger {
