@@ -77,12 +77,12 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public global::Unity.Mathematics.RigidTransform ReadRigidTransform()
 		{
-			// The rotation comes first, then the translation, so a writer must store the
-			// quaternion before the position.
-			var rot = ReadQuaternion();
+			// The translation comes first, then the rotation, as LynxBinaryWriter.Write(RigidTransform)
+			// stores them.
 			var x = ReadSingle();
 			var y = ReadSingle();
 			var z = ReadSingle();
+			var rot = ReadQuaternion();
 			return new RigidTransform(rot, new float3(x, y ,z));
 		}
 
