@@ -6,5 +6,10 @@ namespace SELRENEX.Unity.Game {
     public class AuthenticationResult
     {
         public string PlatformUserId;
+
+        public AuthenticationResult(string platformUserId)
+        {
+            PlatformUserId = platformUserId;
+        }
     }
 }

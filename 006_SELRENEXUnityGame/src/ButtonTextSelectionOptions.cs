@@ -144,6 +144,21 @@ namespace SELRENEX.Unity.Game
             m_Activated = true;
         }
 
+        /// <summary>Activates the button and gives it the selected look, which it keeps until SetStandard.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SetBold()
+        {
+            Activate();
+            OnSelect(null);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SetStandard()
+        {
+            m_Activated = false;
+            ResetColor();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ResetColor()
         {

@@ -6,5 +6,18 @@ namespace SELRENEX.Unity.Game {
     public class CloudScriptResult
     {
         public object FunctionResult;
+
+        /// <summary>The error that the script reported itself, or null when it ran through.</summary>
+        public string Error;
+
+        public bool HasError()
+        {
+            return !string.IsNullOrEmpty(Error);
+        }
+
+        public string GetError()
+        {
+            return Error;
+        }
     }
 }

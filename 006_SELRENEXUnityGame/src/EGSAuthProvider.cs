@@ -23,7 +23,7 @@ namespace SELRENEX.Unity.Game
 		}
 		public PlayfabOnlineService.AuthenticationProvider GetAuthenticationProvider()
 		{
-			return PlayfabOnlineService.AuthenticationProvider.EpicGames;
+			return PlayfabOnlineService.AuthenticationProvider.EGS;
 		}
 
 		public bool IsAuthenticated()

@@ -10,5 +10,36 @@ namespace SELRENEX.Unity.Game {
         public int HttpCode;
         public string HttpStatus;
         public string ErrorMessage;
+        public PlayFab.PlayFabErrorCode Error;
+        public string ErrorDetails;
+        public object CustomData;
+
+        public ErrorResult()
+        {
+        }
+
+        public ErrorResult(PlayFab.PlayFabError error)
+        {
+            ApiEndpoint = error.ApiEndpoint;
+            HttpCode = error.HttpCode;
+            HttpStatus = error.HttpStatus;
+            ErrorMessage = error.ErrorMessage;
+            Error = error.Error;
+            ErrorDetails = error.GenerateErrorReport();
+            CustomData = error.CustomData;
+        }
+
+        public ErrorResult(PlayFab.PlayFabErrorCode error, string errorMessage, string errorDetails, object customData = null)
+        {
+            Error = error;
+            ErrorMessage = errorMessage;
+            ErrorDetails = errorDetails;
+            CustomData = customData;
+        }
+
+        public ErrorResult(PlayFab.PlayFabErrorCode error, string errorMessage, System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<string>> errorDetails)
+            : this(error, errorMessage, errorDetails == null ? null : string.Join("; ", System.Linq.Enumerable.Select(errorDetails, d => d.Key + ": " + string.Join(", ", d.Value))))
+        {
+        }
     }
 }

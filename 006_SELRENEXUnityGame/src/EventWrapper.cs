@@ -63,13 +63,13 @@ namespace SELRENEX.Unity.Game
                 {
                     // Each Open enqueues the same event instance, so the event must remain valid
                     // for the wrapper's whole lifetime.
-                    m_openEvent.EnqueueOn(World.DefaultGameObjectInjectionWorld);
+                    m_openEvent.EnqueueOn(global::Unity.Entities.World.DefaultGameObjectInjectionWorld);
                     m_onceLock.IsLocked = true;
                 }
             }
             else if (m_bOpen is false)
             {
-                m_openEvent.EnqueueOn(World.DefaultGameObjectInjectionWorld);
+                m_openEvent.EnqueueOn(global::Unity.Entities.World.DefaultGameObjectInjectionWorld);
                 m_bOpen = true;
             }
         }
@@ -83,13 +83,13 @@ namespace SELRENEX.Unity.Game
                 // events.
                 if (m_onceLock.IsLocked is true)
                 {
-                    m_closeEvent.EnqueueOn(World.DefaultGameObjectInjectionWorld);
+                    m_closeEvent.EnqueueOn(global::Unity.Entities.World.DefaultGameObjectInjectionWorld);
                     m_onceLock.IsLocked = false;
                 }
             }
             else if (m_bOpen is true)
             {
-                m_closeEvent.EnqueueOn(World.DefaultGameObjectInjectionWorld);
+                m_closeEvent.EnqueueOn(global::Unity.Entities.World.DefaultGameObjectInjectionWorld);
                 m_bOpen = false;
             }
         }

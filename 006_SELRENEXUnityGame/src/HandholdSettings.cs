@@ -139,6 +139,15 @@ namespace SELRENEX.Unity.Game
 
 			public bool mIsGrabbed = false;
 
+			[MethodImpl( MethodImplOptions.NoInlining )]
+			public HandholdData( HandholdSettings parentSettings, Vector3 localPosition, Vector3 localNormal, Vector3 localVertical )
+			{
+				mParentSettings = parentSettings;
+				m_LocalPosition = localPosition;
+				m_LocalNormal = localNormal;
+				m_LocalVertical = localVertical;
+			}
+
 			public HandholdSettings ParentSettings { [MethodImpl( MethodImplOptions.NoInlining )] get { return mParentSettings; } }
 			/// <summary>
 			/// Unscaled transforms keep handhold offsets independent of the parent's scale.

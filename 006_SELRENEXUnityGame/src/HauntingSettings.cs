@@ -1,3 +1,4 @@
+using Carbon.Audio;
 using Carbon.Audio.Unity;
 using System;
 using System.Runtime.CompilerServices;
@@ -101,11 +102,12 @@ namespace SELRENEX.Unity.Game
             // can leave 0..1 near the edges because the result is not clamped.
             return new HauntingThreshold
             {
-                Threshold = m_RandomizeHauntingThreshold
+                Value = m_RandomizeHauntingThreshold
                         ? RandomUtility.Range(m_ElectricalHauntingThreshold - m_MaxRandomizedThresholdDeviation,
                             m_ElectricalHauntingThreshold + m_MaxRandomizedThresholdDeviation)
                         : m_ElectricalHauntingThreshold,
-                RandomDelayRange = new global::Unity.Mathematics.float2(m_MinTimeBetweenElectricalHauntingActions, m_MaxTimeBetweenElectricalHauntingActions)
+                MinIntervalBetweenHauntingActions = m_MinTimeBetweenElectricalHauntingActions,
+                MaxIntervalBetweenHauntingActions = m_MaxTimeBetweenElectricalHauntingActions
             };
         }
 

@@ -17,5 +17,9 @@ namespace SELRENEX.Unity.Game
         /// Writes an event scoped to the title, not to a player.
         /// </summary>
         void UpdateTitleEvent(Action<WriteEventResult> result, Action<ErrorResult> error, Dictionary<string, object> eventBody, string eventName);
+        /// <summary>
+        /// The player signed in under another authentication ID (none given: the platform's own sign-in).
+        /// </summary>
+        void OnAuthenticationIDChanged(string authenticationID = null);
     }
 }

@@ -46,11 +46,11 @@ namespace SELRENEX.Unity.Game
 		public CrushState PrevState { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		public CrushingThreatPair ThreatPair { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		/// <summary>
-		/// A null ThreatPair reads as CrushState.NoThreats, so clearing the pair reports that the
+		/// A null ThreatPair reads as CrushState.None, so clearing the pair reports that the
 		/// threats ended.
 		/// </summary>
 		public CrushState NewState
-			{ [MethodImpl(MethodImplOptions.NoInlining)] get => ThreatPair != null ? ThreatPair.CrushState : CrushState.NoThreats; }
+			{ [MethodImpl(MethodImplOptions.NoInlining)] get => ThreatPair != null ? ThreatPair.State : CrushState.None; }
 	}
 
 	public class LevelUpEvent : SynchronousEvent<LevelUpEvent>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Carbon.Presentation;
 using UnityEngine.UI;
 
 namespace SELRENEX.Unity.Game

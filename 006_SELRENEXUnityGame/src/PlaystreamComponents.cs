@@ -19,6 +19,17 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public PlayFab.ISerializerPlugin mSerializer = Carbon.Core.Services.ServiceProvider.GetService<PlayFab.ISerializerPlugin>();
         public TimedCache<WriteEventResult> mFetchTimedCache = new TimedCache<WriteEventResult>();
+        /// <summary>
+        /// The authentication ID that the player's events are written under; null while the platform's own
+        /// sign-in names the player.
+        /// </summary>
+        public string mAuthenticationID;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnAuthenticationIDChanged(string authenticationID = null)
+        {
+            mAuthenticationID = authenticationID;
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdatePlayerEvent(Action<WriteEventResult> result, Action<ErrorResult> error, Dictionary<string, object> eventBody, string eventName)

@@ -11,5 +11,14 @@ namespace Carbon.Core.Events
         internal virtual void ReleaseToPool()
         {
         }
+
+        /// <summary>
+        /// Enqueues the event on the world whose systems handle it. The worlds here process their events in
+        /// the frame that sends them, so the event is handed on at once: released, which runs its handlers.
+        /// </summary>
+        public void EnqueueOn(global::Unity.Entities.World world)
+        {
+            ReleaseToPool();
+        }
     }
 }

@@ -1,0 +1,26 @@
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Transforms between a transform's local space and the world, leaving its scale out, so offsets keep their
+    /// length whatever the object's scale.
+    /// </summary>
+    public static class TransformExtensions
+    {
+        public static Vector3 TransformPointUnscaled(this Transform transform, Vector3 localPoint)
+        {
+            return transform.position + transform.rotation * localPoint;
+        }
+
+        public static Vector3 InverseTransformPointUnscaled(this Transform transform, Vector3 worldPoint)
+        {
+            return Quaternion.Inverse(transform.rotation) * (worldPoint - transform.position);
+        }
+
+        public static Vector3 TransformVectorUnscaled(this Transform transform, Vector3 localVector)
+        {
+            return transform.rotation * localVector;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Carbon.Core
+{
+    /// <summary>
+    /// The framework's view of the machine it runs on; UserPath is the signed-in user's folder as
+    /// "Users\name", so its second part names the user.
+    /// </summary>
+    public class Framework
+    {
+        public static Framework Instance { get; } = new Framework();
+
+        public string UserPath => "Users\\" + Environment.UserName;
+    }
+}
