@@ -106,6 +106,21 @@ namespace SELRENEX.Unity.Game
 		/// Any extra tracking data that the handle wants to include.
 		/// </summary>
 		ILynxAsyncHandleAuxData AuxData { get; }
+
+		/// <summary>
+		/// Has the operation and its completion callbacks finished?
+		/// </summary>
+		bool IsCompleted { get; }
+
+		/// <summary>
+		/// Were handles joined to this one while it loads?
+		/// </summary>
+		bool HasLoadingSubHandles { get; }
+
+		/// <summary>
+		/// The handles joined to this one; their results belong to its results.
+		/// </summary>
+		List<ILynxAsyncHandle> LoadingSubHandles { get; }
 	}
 
 

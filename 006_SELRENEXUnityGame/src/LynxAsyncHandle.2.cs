@@ -148,6 +148,12 @@ namespace SELRENEX.Unity.Game
 			set => ThisResult = value;
 		}
 
+		/// <summary>
+		/// Sets the result that the operation produced; the work started on the handle calls it.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetResult(TObject result) => Result = result;
+
 		public override object ResultTypeless
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -219,7 +225,7 @@ namespace SELRENEX.Unity.Game
 			{
 				try
 				{
-					await completed(this);
+					await completed.InvokeAsync(this);
 				}
 				catch (Exception ex)
 				{

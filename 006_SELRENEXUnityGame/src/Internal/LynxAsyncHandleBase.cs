@@ -39,6 +39,109 @@ namespace SELRENEX.Unity.Game.Internal
 
         public bool DebugEnabled { get; set; }
 
+        /// <summary>Set once the operation and its completion callbacks have run.</summary>
+        public bool isCompleted;
+
+        /// <summary>The object that the operation concerns, named in its warnings.</summary>
+        public UnityEngine.Object Owner { get; set; }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected LynxAsyncHandleBase()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected LynxAsyncHandleBase(string memberName, string fileName, int sourceLineNumber)
+        {
+            InternalStart(memberName, fileName, sourceLineNumber);
+        }
+
+        public bool IsCompleted
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return isCompleted; }
+        }
+
+        /// <summary>The sub-handles, under the name the joined handles use.</summary>
+        public List<ILynxAsyncHandle> LoadingSubHandles
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return mSubHandleList ??= new List<ILynxAsyncHandle>(); }
+        }
+
+        public bool HasLoadingSubHandles
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return SubHandleCount > 0; }
+        }
+
+        /// <summary>
+        /// Joins the handle to the parent as a sub-handle; a handle that already holds the parent, or is the
+        /// parent, would make the parent wait on itself, so that throws.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void AddSubHandleAndCheckCycle(LynxAsyncHandleBase parent, ILynxAsyncHandle handle)
+        {
+            if (Holds(handle, parent))
+                throw new InvalidOperationException("Joining " + handle + " to " + parent + " makes a cycle of handles.");
+            parent.LoadingSubHandles.Add(handle);
+
+            static bool Holds(ILynxAsyncHandle holder, ILynxAsyncHandle held)
+            {
+                if (ReferenceEquals(holder, held))
+                    return true;
+                if (holder == null || !holder.HasLoadingSubHandles)
+                    return false;
+                foreach (ILynxAsyncHandle sub in holder.LoadingSubHandles)
+                {
+                    if (Holds(sub, held))
+                        return true;
+                }
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Sets the status the operation ended with, then waits on the sub-handles and dependencies, runs the
+        /// completion callbacks and marks the handle completed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SetResultStatus(AsyncOperationStatus status)
+        {
+            mStatus = status;
+            _ = Complete();
+
+            async Task Complete()
+            {
+                try
+                {
+                    await BackgroundTask(false);
+                }
+                catch (Exception exception)
+                {
+                    ApplyExceptionResponse(exception);
+                }
+                isCompleted = true;
+                InvokeSubHandleCallbacksIfPossible();
+                mCompletionSource?.TrySetResult(mStatus);
+            }
+        }
+
+        /// <summary>
+        /// Runs the callbacks that were added to finished sub-handles after those completed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InvokeSubHandleCallbacksIfPossible()
+        {
+            if (mSubHandleList == null)
+                return;
+            foreach (ILynxAsyncHandle handle in mSubHandleList.ToArray())
+            {
+                if (handle is LynxAsyncHandleBase sub && sub.IsCompleted && sub.HasCompletions())
+                    _ = sub.InvokeCompletions();
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InternalStart(string memberName, string fileName, int sourceLineNumber)
         {

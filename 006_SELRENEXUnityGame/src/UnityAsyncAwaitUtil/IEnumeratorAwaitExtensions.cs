@@ -12,6 +12,21 @@ public static class IEnumeratorAwaitExtensions
 {
     public static SimpleCoroutineAwaiter GetAwaiter(this WaitWhile instruction)
     {
+        return Run(instruction);
+    }
+
+    public static SimpleCoroutineAwaiter GetAwaiter(this WaitUntil instruction)
+    {
+        return Run(instruction);
+    }
+
+    public static SimpleCoroutineAwaiter GetAwaiter(this WaitForSeconds instruction)
+    {
+        return Run(instruction);
+    }
+
+    static SimpleCoroutineAwaiter Run(object instruction)
+    {
         SimpleCoroutineAwaiter awaiter = new SimpleCoroutineAwaiter();
         if (AsyncCoroutineRunner._instance == null)
         {
