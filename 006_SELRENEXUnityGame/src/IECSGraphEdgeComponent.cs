@@ -9,5 +9,9 @@ namespace SELRENEX.Unity.Game
     public interface IECSGraphEdgeComponent : ISystemStateComponentData
     {
         ECSGraphEdgeCommonData GraphData { get; set; }
+
+        /// <summary>The two nodes that the edge joins (GraphData's nodes).</summary>
+        Entity NodeEntity1 { get; set; }
+        Entity NodeEntity2 { get; set; }
     }
 }

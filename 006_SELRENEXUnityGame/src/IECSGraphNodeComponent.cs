@@ -9,5 +9,8 @@ namespace SELRENEX.Unity.Game
     public interface IECSGraphNodeComponent : ISystemStateComponentData
     {
         ECSGraphNodeCommonData GraphData { get; set; }
+
+        /// <summary>The key of the graph that the node belongs to (GraphData's key).</summary>
+        int GraphKey { get; set; }
     }
 }

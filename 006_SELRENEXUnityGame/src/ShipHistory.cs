@@ -54,6 +54,9 @@ namespace SELRENEX.Unity.Game
 			Debug.Assert(Node1 != Node2, "Identity constraint between Node1 and Node2 is not respected.");
 		}
 
+		public Entity NodeEntity1 => Node1;
+		public Entity NodeEntity2 => Node2;
+
 		public bool ContainsNode(Entity node)
 		{
 			return Node1 == node || Node2 == node;

@@ -54,6 +54,7 @@ namespace Unity.Collections
             set { Check(index); Unsafe.Write((byte*)m_Store.Buffer + (long)index * Unsafe.SizeOf<T>(), value); }
         }
         void Check(int index) { if ((uint)index >= (uint)S.Length) throw new IndexOutOfRangeException("Index " + index + " is out of range in NativeList of '" + m_Store.Length + "' Length."); }
+        public ref T ElementAt(int index) { Check(index); return ref Unsafe.AsRef<T>((byte*)m_Store.Buffer + (long)index * Unsafe.SizeOf<T>()); }
 
         public void Add(T value) { Store s = S; if (s.Length == s.Capacity) Grow(s, s.Capacity * 2); s.Length++; this[s.Length - 1] = value; }
         public void AddNoResize(T value) { Add(value); }
@@ -228,6 +229,7 @@ namespace Unity.Collections
         public bool IsCreated { get { return m_Set != null; } }
         public bool IsEmpty { get { return S.Count == 0; } }
         public int Count() { return S.Count; }
+        public int Capacity { get { return S.Count; } set { S.EnsureCapacity(value); } }
         public bool Add(T item) { return S.Add(item); }
         public bool Remove(T item) { return S.Remove(item); }
         public bool Contains(T item) { return S.Contains(item); }
