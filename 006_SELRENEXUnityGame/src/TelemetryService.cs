@@ -20,7 +20,7 @@ using PlayFab.ClientModels;
 
 namespace SELRENEX.Unity.Game
 {
-    public partial class TelemetryService : ISetUp, IUse<IEventSystem>, IUse<IPlayerTitleData>, IUse<IAuthProvider>, IUse<IOnlinePlayerProfile>
+    public partial class TelemetryService : ITelemetryProvider, ISetUp, IUse<IEventSystem>, IUse<IPlayerTitleData>, IUse<IAuthProvider>, IUse<IOnlinePlayerProfile>
     {
         #region constant - [[ vars ]]
 
