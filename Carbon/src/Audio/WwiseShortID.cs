@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 
 namespace Carbon.Audio
 {
@@ -31,9 +32,17 @@ namespace Carbon.Audio
 
         public static readonly WwiseShortID None = default;
 
+        // The names that ids were made from, so that an id can be read back as its name.
+        private static readonly ConcurrentDictionary<uint, string> sNames = new ConcurrentDictionary<uint, string>();
+
         public uint Value => mValue;
 
         public bool IsValid => mValue != 0;
+
+        public int IntValue => (int)mValue;
+
+        /// <summary>The name the id was made from, or its number written out when no name made it.</summary>
+        public string StringValue => sNames.TryGetValue(mValue, out string name) ? name : mValue.ToString();
 
         public static WwiseShortID Create(string name)
         {
@@ -46,6 +55,7 @@ namespace Carbon.Audio
                 hash *= 16777619;
                 hash ^= (byte)c;
             }
+            sNames.TryAdd(hash, name);
             return new WwiseShortID(hash);
         }
 

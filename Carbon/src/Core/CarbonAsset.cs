@@ -28,7 +28,7 @@ namespace Carbon.Core
             if (kept.Count == references.Count)
                 return references;
 
-            Debug.LogWarning($"{listName}: dropped {references.Count - kept.Count} empty or repeated references");
+            UnityEngine.Debug.LogWarning($"{listName}: dropped {references.Count - kept.Count} empty or repeated references");
             return kept;
         }
     }
