@@ -554,6 +554,7 @@ namespace SELRENEX.Unity.Game
         public void LateUpdate()
         {
             UpdateServices();
+            EventSystem.RaiseQueuedEvents();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -13,6 +13,7 @@ namespace Carbon
     {
         private readonly Dictionary<Type, List<Delegate>> mHandlers = new Dictionary<Type, List<Delegate>>();
         private readonly Dictionary<Delegate, Delegate> mFiltered = new Dictionary<Delegate, Delegate>();
+        private readonly List<Action> mQueued = new List<Action>();
 
         public EventSystem(Assembly eventAssembly)
         {
@@ -57,6 +58,23 @@ namespace Carbon
 
         /// <summary>RaiseEvent under the name other callers use.</summary>
         public void Fire<T>(T ev) => RaiseEvent(ev);
+
+        public void QueueEvent<T>(T ev)
+        {
+            mQueued.Add(() => RaiseEvent(ev));
+        }
+
+        /// <summary>
+        /// Raises the queued events in the order they were queued; events queued meanwhile wait for the next
+        /// call.
+        /// </summary>
+        public void RaiseQueuedEvents()
+        {
+            Action[] queued = mQueued.ToArray();
+            mQueued.Clear();
+            foreach (Action raise in queued)
+                raise();
+        }
 
         public void RaiseEvent<T>(T ev)
         {

@@ -17,5 +17,9 @@ namespace Carbon.Core.Events
         void Register<T>(Action<T> handler, Func<T, bool> filter);
         void Unregister<T>(Action<T> handler);
         void Fire<T>(T ev);
+
+        // Raises the event later, when the queued events are raised at the end of the frame.
+        void QueueEvent<T>(T ev);
+        void RaiseQueuedEvents();
     }
 }
