@@ -272,7 +272,7 @@ namespace SELRENEX.Unity.Game
         {
             // An empty truck list makes this -1, so the clamp and the indexing below would fail;
             // the list must hold at least one entry.
-            int maxTruckUpgradeLevel = ProgressionService.SafeGetAssetLibrary().spaceTruckList.Value.Count - 1;
+            int maxTruckUpgradeLevel = Main.Instance.MainSettings.SpaceTruckSettings.Data.SpaceTruckLevels.Count - 1;
             CurrentSpaceTruckLevel = Mathf.Clamp(newTruckLevel, 0, maxTruckUpgradeLevel);
             // The level in progress is never allowed to fall below the current level, so buying an
             // upgrade drags the in-progress target up with it.
@@ -280,8 +280,8 @@ namespace SELRENEX.Unity.Game
             // Clamping to the last index keeps both list lookups below in range; with a 5-entry
             // truck list, a request for level 7 becomes level 4 and a request for -2 becomes level
             // 0.
-            CurrentSpaceTruckLevelAsset = ProgressionService.SafeGetAssetLibrary().spaceTruckList.Value[CurrentSpaceTruckLevel];
-            SpaceTruckLevelInProgressAsset = ProgressionService.SafeGetAssetLibrary().spaceTruckList.Value[SpaceTruckLevelInProgress];
+            CurrentSpaceTruckLevelAsset = Main.Instance.MainSettings.SpaceTruckSettings.Data.SpaceTruckLevels[CurrentSpaceTruckLevel];
+            SpaceTruckLevelInProgressAsset = Main.Instance.MainSettings.SpaceTruckSettings.Data.SpaceTruckLevels[SpaceTruckLevelInProgress];
         }
 
         /// <returns>
