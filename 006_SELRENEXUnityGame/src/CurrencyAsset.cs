@@ -10,6 +10,17 @@ namespace SELRENEX.Unity.Game {
     public class CurrencyAsset : TypeAsset<CurrencyAsset>
     {
         public CurrencyData Data;
+        public CurrencyMetadata Metadata;
+
+        public string DisplayName => Data.Name;
+        public float PlayerMaxCurrency => Data.Range.Max;
+
+        /// <summary>ProhibitedActions: flags of what the player may not do with this currency.</summary>
+        [Serializable]
+        public struct CurrencyMetadata
+        {
+            public int ProhibitedActions;
+        }
         [Serializable]
         public struct CurrencyData
         {

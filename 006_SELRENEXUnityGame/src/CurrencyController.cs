@@ -110,11 +110,16 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void ApplyCurrencyChanges(List<TriggerableCurrencyChange.CurrencyChange> changes)
         {
-            // Each change becomes an AddCurrencyEvent; changes and each CurrencyAsset must be
+            // Each change becomes a CurrencyChangedEvent; changes and each Currency must be
             // non-null.
             foreach (TriggerableCurrencyChange.CurrencyChange currencyChange in changes)
             {
-                EventSystem.Send(new AddCurrencyEvent(currencyChange.CurrencyAsset.ID, currencyChange.Amount, currencyChange.Collectable));
+                var ev = CurrencyChangedEvent.Get();
+                ev.Operation = currencyChange.Operation;
+                ev.CurrencyID = currencyChange.Currency.ID;
+                ev.Amount = currencyChange.Amount;
+                ev.DetailGeneral = CurrencyChangedEvent.CurrencyChangedDetailGeneral.Triggerable;
+                Services.Events.RaiseEvent(ev);
             }
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using CodeStage.AntiCheat.ObscuredTypes;
-using Ext;
 using UnityEngine;
 using SELRENEX.Unity.Core.Utility;
 
@@ -17,7 +16,7 @@ namespace SELRENEX.Unity.Game
 
         public string Name => mName;
 
-        public float Amount => mValue;
+        public float Amount { get => mValue; set => mValue = value; }
         public float SpentAmount => mSpentValue;
 
         public float Percent => Range.Percent(mValue);
@@ -27,7 +26,7 @@ namespace SELRENEX.Unity.Game
             {
                 // A lower bound of zero shows the whole amount; otherwise it shows the amount and
                 // a floored percent of the range. For example, 37.8 at 0.456 shows "37 % 45".
-                if(mRange.Lower == 0)
+                if(mRange.Min == 0)
                     return Mathf.FloorToInt(mValue).ToString();
                 else
                     return $"{Mathf.FloorToInt(mValue)} % {Mathf.FloorToInt(mRange.Percent(mValue) * 100)}";
@@ -42,6 +41,13 @@ namespace SELRENEX.Unity.Game
         public ObscuredFloat mSpentValue = 0f;
         public RangeDefinition mRange;        
         public bool mRoundToInt = false;
+        public bool IncreaseWarningTriggered;
+
+        public CurrencyInstance(AssetTypeID<CurrencyAsset> currencyAssetID, float amount)
+        {
+            mCurrencyAssetID = currencyAssetID;
+            mValue = amount;
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Add(float amount)

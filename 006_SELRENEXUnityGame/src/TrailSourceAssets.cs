@@ -25,7 +25,7 @@ namespace SELRENEX.Unity.Game
         /// The GUID is packed into an int4 so the unmanaged component can refer to the addressable
         /// prefab.
         /// </summary>
-        public int4 FXContainerPrefabGuid => m_FXContainerPrefabRef.AssetGUID.ToInt4();
+        public int4 FXContainerPrefabGuid => m_FXContainerPrefabRef.AssetGUID.ToInt4GUIDFromString();
         public float DispersionTime => m_DispersionTime;
         public float Radius => m_Radius;
     }

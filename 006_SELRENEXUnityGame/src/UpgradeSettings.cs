@@ -1,4 +1,3 @@
-using SELRENEX.Unity.Utility;
 using Unity.Burst;
 using Unity.Entities;
 using Unity.Transforms;

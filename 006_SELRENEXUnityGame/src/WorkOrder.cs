@@ -7,7 +7,6 @@ using UnityEngine;
 using Carbon.Core;
 
 using static Unity.Mathematics.math;
-using static SELRENEX.Unity.Game.BBUtility;
 
 namespace SELRENEX.Unity.Game
 {

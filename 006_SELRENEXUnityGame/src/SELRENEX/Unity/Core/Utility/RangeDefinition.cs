@@ -47,6 +47,12 @@ namespace SELRENEX.Unity.Core.Utility
 
         public float Clamp(float value) => Mathf.Clamp(value, m_Min, m_Max);
 
+        /// <summary>Where the value stands in the range, 0 at Min and 1 at Max.</summary>
+        public float Percent(float value) => m_Max == m_Min ? 0f : (value - m_Min) / (m_Max - m_Min);
+
+        /// <summary>Whether the range is used and bounds anything.</summary>
+        public bool IsValid() => m_Type == RangeType.Used && m_Max >= m_Min;
+
         public bool Contains(float value) => m_Type == RangeType.NotUsed || (value >= m_Min && value <= m_Max);
     }
 

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The settings of one piece of equipment (UpgradeSettings lists them).
+    /// </summary>
+    public class EquipmentInfoSettingsAsset : ScriptableObject
+    {
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>A stat of the space truck that its parts and levels raise.</summary>
+    [Serializable]
+    public class SpaceTruckStatAsset : ScriptableObject
+    {
+    }
+
+    /// <summary>A level of the space truck and the stat values it sets.</summary>
+    [Serializable]
+    public class SpaceTruckLevelAsset : ScriptableObject
+    {
+        public int SpaceTruckLevel;
+        public Dictionary<SpaceTruckStatAsset, float> StatUpgrades;
+    }
+
+    /// <summary>The player's space truck: its current stat values.</summary>
+    [Serializable]
+    public class SpaceTruckState
+    {
+        public SpaceTruckAsset Asset;
+        public Dictionary<SpaceTruckStatAsset, float> CurrentStats = new Dictionary<SpaceTruckStatAsset, float>();
+
+        public SpaceTruckState(SpaceTruckAsset asset)
+        {
+            Asset = asset;
+        }
+    }
+}
