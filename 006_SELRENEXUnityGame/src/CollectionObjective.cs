@@ -26,6 +26,25 @@ namespace SELRENEX.Unity.Game
       #region Public Properties
       public Dictionary<ModulePropertyAsset, TEntry> DifficultyMap => mDifficultyMap;
       #endregion
+
+      /// <summary>
+      /// Picks at random one of the entries made for the difficulty; false when there is none.
+      /// </summary>
+      public bool PickRandomDifficultyEntry(ModulePropertyAsset difficulty, System.Random random, out DifficultyEntry entry)
+      {
+         var candidates = new List<TEntry>();
+         if (m_DifficultyEntries != null)
+         {
+            foreach (var candidate in m_DifficultyEntries)
+            {
+               if (candidate != null && candidate.DifficultyAsset == difficulty)
+                  candidates.Add(candidate);
+            }
+         }
+
+         entry = candidates.Count > 0 ? candidates[random.Next(0, candidates.Count)] : null;
+         return entry != null;
+      }
    }
 
    /// <summary>

@@ -44,22 +44,27 @@ namespace SELRENEX.Unity.Game
 
         public bool TryCreateObjective(ModulePropertyAsset difficulty, List<GameplayActions.GameplayActionSet> target, bool shipScoped, System.Random random, out Entity objective)
         {
-            // Ship scoped objectives use the difficulty settings count; all others replace it with
-            // the not ship scoped entry. For example, a count of 4 with a 1.5 buff rounds to 6.
-            int numberOfActions = Mathf.RoundToInt(m_Difficulty.NumberOfActions * difficulty.GetBuffValue(ModulePropertyAsset.BuffData.RatingCategory.NumberOfActions));
-            if(!shipScoped)
+            // Ship scoped objectives take the entry of the difficulty from the settings; all others
+            // use the not ship scoped entry. No entry for the difficulty means no objective.
+            ControlActionDifficultyEntry entry = m_NotShipScopedDifficultyEntry;
+            if (shipScoped)
             {
-                numberOfActions = Mathf.RoundToInt(m_NotShipScopedDifficultyEntry.m_NumberOfActions * difficulty.GetBuffValue(ModulePropertyAsset.BuffData.RatingCategory.NumberOfActions));
+                if (!m_Difficulty.PickRandomDifficultyEntry(difficulty, random, out DifficultyEntry picked))
+                {
+                    objective = Entity.Null;
+                    return false;
+                }
+                entry = (ControlActionDifficultyEntry)picked;
             }
 
-            var ratioReward = m_Rewards;
+            int numberOfActions = entry.ActionAmount;
+            var ratioReward = entry.DifficultyRewards;
 
-            // The requesting company is picked at random, or left null when none is listed. The
-            // creator reads company.AssetTypeID, so the list must not be empty.
+            // The requesting company is picked at random, or left null when none is listed.
             ObjectiveUtils.CreateControlActionObjective(m_ObjectiveName, target, numberOfActions, ratioReward,
-             shipScoped, ObjectiveDisplayScope ,m_Priority, m_RequestedBy.Length > 0 ? m_RequestedBy[random.Next(0, m_RequestedBy.Length)] : null,
-             GetAssetTypeID(), m_CompletedPAT, m_RequiresHold, m_MinAxisValue, out objective);
-            // Always returns true, because the creator has no failure path.
+             shipScoped, ObjDisplayScope ,m_Priority, m_RequestedBy.Length > 0 ? m_RequestedBy[random.Next(0, m_RequestedBy.Length)] : null,
+             AssetTypeID, m_ObjectiveCompletePAT, m_RequiresHold, m_MinAxisValue, out objective);
+            // True once an entry was found, because the creator has no failure path.
             return true;
         }
     }

@@ -17,7 +17,7 @@ namespace SELRENEX.Unity.Game
         /// <summary>
         /// Throws if no category asset is assigned.
         /// </summary>
-        public override string TargetName => m_CategoryAsset.DisplayName;
+        public override string TargetName => m_CategoryAsset.CategoryName;
 
         /// <summary>
         /// Forwards to the base overload with the configured category as target.

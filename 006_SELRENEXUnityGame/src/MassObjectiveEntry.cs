@@ -35,10 +35,10 @@ namespace SELRENEX.Unity.Game
                 if (entry is TimeDifficultyEntry timeEntry)
                 {
                     int completionTime = timeEntry.CompletionTime;
-                    // Only the first element of DamageValues is used, so that array must hold at
-                    // least one value.
-                    objective = TimeObjective.Create(timeEntry.DamageValues[0], timeEntry.DamageRate, timeEntry.DamageDelay, completionTime,
-                        shipScoped, ConvertRewards(timeEntry.DifficultyRewards, completionTime), target);
+                    // A timed objective: its target is the completion time of the entry.
+                    ObjectiveUtils.CreateMassObjective(TargetName, target.ID, completionTime, timeEntry.DifficultyRewards, shipScoped,
+                        ObjDisplayScope, m_Priority, m_RequestedBy != null && m_RequestedBy.Length > 0 ? m_RequestedBy[random.Next(0, m_RequestedBy.Length)] : null,
+                        AssetTypeID, m_ObjectiveCompletePAT, out objective);
                     return true;
                 }
             }

@@ -60,7 +60,7 @@ namespace SELRENEX.Unity.Game
                 for (int i = 0; i < m_Categories.Length; i++)
                 {
                     CategoryAsset category = m_Categories[i];
-                    if (category.CategoryID == ID)
+                    if (category.ID == ID)
                     {
                         return i;
                     }

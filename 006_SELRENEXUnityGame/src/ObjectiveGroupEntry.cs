@@ -62,8 +62,9 @@ namespace SELRENEX.Unity.Game
       {
          foreach(var entry in m_PATObjectives)
          {
-            // The first match ends the scan, so duplicate scopes cost nothing extra.
-            if (entry.Scope == scope)
+            // The first match ends the scan, so duplicate scopes cost nothing extra. Scopes are bit
+            // flags, so Everywhere matches both Bay and Hab.
+            if ((entry.ObjDisplayScope & scope) != 0)
                return true;
          }
 

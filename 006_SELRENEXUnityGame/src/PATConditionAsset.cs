@@ -56,6 +56,18 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
+        /// Whether the counter's tracker has the count it asks for: any count above zero when the
+        /// count is irrelevant, else its specific count, exactly or at least.
+        /// </summary>
+        public static bool VerifyPATCounter(PATCounter counter)
+        {
+            int count = counter.PAT.NumTimesReceived;
+            if (counter.CountIrrelevant)
+                return count > 0;
+            return counter.SpecificCountOrGreater ? count >= counter.SpecificCount : count == counter.SpecificCount;
+        }
+
+        /// <summary>
         /// Every counter will have at minimum a target PAT. Secondary criteria for validation are also defined. If count irrelevant is true then the
         /// function will return true if every specific count value is met, assuming count irrelenance. If count irrelevant is false then the target count must
         /// be met exactly.

@@ -55,22 +55,27 @@ namespace SELRENEX.Unity.Game
 
         public override bool TryCreateObjective(ModulePropertyAsset difficulty, bool shipScoped, System.Random random, out Entity objective)
         {
-            // Ship scoped objectives use the default amount; others use the not ship scoped entry.
-            // Both are scaled by the NumberOfActions buff and rounded.
-            int amount = Mathf.RoundToInt(m_PATDifficulty.DefaultAmount * difficulty.GetBuffValue(ModulePropertyAsset.BuffData.RatingCategory.NumberOfActions));
-            if(!shipScoped)
+            // Ship scoped objectives take the entry of the difficulty from the settings; others use
+            // the not ship scoped entry. No entry for the difficulty means no objective.
+            PATDifficultyEntry entry = m_NotShipScopedDifficultyEntry;
+            if (shipScoped)
             {
-                amount = Mathf.RoundToInt(m_NotShipScopedDifficultyEntry.DefaultAmount * difficulty.GetBuffValue(ModulePropertyAsset.BuffData.RatingCategory.NumberOfActions));
+                if (!m_PATDifficulty.PickRandomDifficultyEntry(difficulty, random, out DifficultyEntry picked))
+                {
+                    objective = Entity.Null;
+                    return false;
+                }
+                entry = (PATDifficultyEntry)picked;
             }
 
-            var ratioReward = m_Rewards;
+            int amount = entry.ActionAmount;
+            var ratioReward = entry.DifficultyRewards;
 
-            // The objective, fail and completed trackers are all dereferenced by the creator, so
-            // each one must be assigned. The company is null when RequestedBy is empty, and the
-            // creator also reads its AssetTypeID.
+            // The objective tracker must be assigned; the fail and completed trackers and the
+            // company (null when RequestedBy is empty) may be missing.
             ObjectiveUtils.CreatePATObjective(m_ObjectiveName, amount, ratioReward, shipScoped,
-            ObjectiveDisplayScope, m_Priority, m_RequestedBy.Length > 0 ? m_RequestedBy[random.Next(0, m_RequestedBy.Length)] : null,
-            GetAssetTypeID(), m_CompletedPAT, m_ObjectivePAT, m_CheckPATHistoryForCompletion, 
+            ObjDisplayScope, m_Priority, m_RequestedBy.Length > 0 ? m_RequestedBy[random.Next(0, m_RequestedBy.Length)] : null,
+            AssetTypeID, m_ObjectiveCompletePAT, m_ObjectivePAT, m_CheckPATHistoryForCompletion, 
             m_ObjectiveFailPAT, m_CheckPATHistoryForFailure, m_TriggersReloadOnFail, out objective);
             return true;
         }

@@ -17,6 +17,11 @@ namespace SELRENEX.Unity.Game
         public Type mElementBaseType;
         public string mDisplayName;
 
+        public PolymorphicContainer(Type elementBaseType)
+        {
+            mElementBaseType = elementBaseType;
+        }
+
         public Type ElementBaseType
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

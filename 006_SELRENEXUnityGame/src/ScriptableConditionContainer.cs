@@ -16,8 +16,8 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public bool Evaluate()
 		{
-			// Calls the shared condition asset and returns its result.
-			return SharedObject.Evaluate();
+			// Calls the held condition asset and returns its result.
+			return m_Data[0].Evaluate();
 		}
 	}
 }

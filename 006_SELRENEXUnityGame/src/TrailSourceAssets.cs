@@ -189,6 +189,20 @@ namespace SELRENEX.Unity.Game
         public int StepNumber => m_StepNumber;
         public bool UnlockAchievement => m_UnlockAchievement;
         public AchievementAsset AchievementAsset => m_AchievementAsset;
+
+        /// <summary>Whether a Set of this tracker resets its tracking (PlayerActionTrackerEvent.IsResetAction).</summary>
+        [SerializeField] public bool m_DoesResetTracking;
+        public bool DoesResetTracking => m_DoesResetTracking;
+
+        /// <summary>How many times the action was performed this run.</summary>
+        public int NumTimesReceived { get; set; }
+
+        /// <summary>Counts the action by amount and tells the game's listeners.</summary>
+        public void Increment(double amount)
+        {
+            NumTimesReceived += (int)amount;
+            Services.Events.RaiseEvent(PlayerActionTrackerEvent.GetEvent(this, MathUtility.OperationType.Add, (int)amount));
+        }
         
         [Serializable]
         public class PlayerActionEvent

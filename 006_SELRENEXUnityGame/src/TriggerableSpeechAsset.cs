@@ -11,34 +11,17 @@ namespace SELRENEX.Unity.Game
 		public TriggerableSpeechData Data;
 		public float SpeechLength;
 
+		/// <summary>The speech line's ID in the script document; blank when none is set.</summary>
+		public string m_DocID;
+
 		/// <summary>
-		/// Creates a new entity in the default world that carries a speech trigger and the queue
-		/// for this asset.
+		/// Raises the speech event of this asset's speech queries from the source object; the speech
+		/// controller turns it into a speech request.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static void SendSpeechEvent(TriggerableSpeechAsset speechAsset, GameObject sourceObject)
 		{
-			var sourceGameObject = sourceObject;
-
-			// Needs the default world to exist; the source object is not checked for a world.
-			var defaultGameWorld = World.DefaultGameObjectInjectionWorld;
-			var entityManager = defaultGameWorld.EntityManager;
-			var entity = entityManager.CreateEntity();
-			var triggerComponent = new Game.Components.IsSpeechTrigger();
-
-			// With a null source, or one that has no GameObjectEntity, the trigger's entity is
-			// left at its default.
-			if (sourceGameObject != null)
-			{
-				if (entityManager.HasComponent<GameObjectEntity>(sourceGameObject.GetEntity()))
-				{
-					triggerComponent.m_Entity = sourceGameObject.GetEntity();
-				}
-			}
-
-			// The trigger must be added before InitSpeechQueue runs on the entity.
-			entityManager.AddComponentData(entity, triggerComponent);
-			IsSpeechTriggerUtility.InitSpeechQueue(entityManager, entity, speechAsset);
+			Services.Events.RaiseEvent(TriggerableSpeechEvent.GetEvent(sourceObject, speechAsset.Data.TriggeredSpeech));
 		}
 		
 		[Serializable]
