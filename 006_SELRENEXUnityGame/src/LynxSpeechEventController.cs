@@ -108,6 +108,15 @@ namespace SELRENEX.Unity.Game
 
         public IAudioService mAudioService;
 
+        public LynxSpeechEventController()
+        {
+            mQuery = new AudioTagCollection();
+            mSpeechViewComponentsToCancel = new List<LynxSpeechViewComponent>();
+            mLynxSpeechSequenceControllers = new List<LynxSpeechSequenceController>();
+            mSpeechObjectMap = new Dictionary<WwiseShortID, GameObject>();
+            mCharacterIDRemapping = new Dictionary<WwiseShortID, WwiseShortID>();
+        }
+
         void ISetUp.SetUp()
         {
             if (DebugOptions.DebugAudio)
@@ -188,9 +197,8 @@ namespace SELRENEX.Unity.Game
             // Reset on every spawn event, so suppression lasts only until the next one.
             mSuppressSalvageSpeech = false;
 
-            // Suppression applies only when a pending scene loads into a system other than the
-            // current one.
-            if (ev.IsSpawning && ev.LoadPendingScene && ev.Remapping.DestinationSystem != ev.CurrentSystem.ID)
+            // Suppression applies while a ship is spawning, until its spawn completes.
+            if (ev.State == ShipAllSpawnWrapperEvent.SpawnState.Start)
             {
                 mSuppressSalvageSpeech = true;
             }
@@ -198,7 +206,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnSetMasterGlobalSpeechObject(SetMasterGlobalSpeechObjectEvent ev)
         {
-            mMasterSpeechObject = ev.TargetObject == null ? null : ev.TargetObject.gameObject;
+            mMasterSpeechObject = ev.NewMasterSpeechObject;
 
             if (DebugOptions.DebugAudio)
             {
@@ -208,149 +216,80 @@ namespace SELRENEX.Unity.Game
 
         public void OnRemapCharacterSpeech(RemapCharacterSpeechEvent ev)
         {
-            // Dictionary.Add throws if OldID has already been remapped.
-            mCharacterIDRemapping.Add(ev.OldID, ev.NewID);
+            // A clearing event drops the remapping; Dictionary.Add throws if the character has
+            // already been remapped.
+            if (ev.mShouldClearRemapping)
+            {
+                mCharacterIDRemapping.Remove(ev.mFromCharacterID);
+                return;
+            }
+
+            mCharacterIDRemapping.Add(ev.mFromCharacterID, ev.mToCharacterID);
         }
 
         public void OnSalvageableChangedEvent(SalvageableChangedEvent ev)
         {
-            if (ev.IsSpecialSalvageCandidate)
+            // Each category of the salvaged object gets its own speaker, made once.
+            if (ev.Categories == null)
             {
-                // The category string is turned into a character ID, which gives each special
-                // salvage category its own speaker.
-                SpawnSpeechObject(WwiseShortID.Create(ev.SpecialItemCategory));
+                return;
+            }
+
+            foreach (var category in ev.Categories)
+            {
+                var characterID = WwiseShortID.Create(category.CategoryName);
+                if (GetSpeechObject(characterID) == null)
+                {
+                    SpawnSpeechObject(characterID);
+                }
             }
         }
 
         public void OnGenericExplosionEvent(GenericExplosionEvent ev)
         {
-            var generic = Game.CreateAudioQuery();
+            var generic = new AudioTagCollection();
             // The Generic/Event pair selects the generic event path, and the switch pair added
             // below chooses which explosion sound plays.
             generic.Add((AudioSymbols.sGenID, AudioSymbols.sEventID));
             generic.Add((WwiseEncoding.kParameterID, AudioSymbols.sGeneralExplosionID));
 
-            WwiseShortID explosionType;
-            switch (ev.ExplosionType)
-            {
-                case ExplosionTypes.Furnace:
-                    explosionType = AudioSymbols.sFurnaceDepositID;
-                    break;
-                case ExplosionTypes.SalvageDestroyed:
-                    explosionType = AudioSymbols.sSalvageDestroyedID;
-                    break;
-                case ExplosionTypes.BargeDeposit:
-                    explosionType = AudioSymbols.sBargeDepositID;
-                    break;
-                // NOTE: Using same as general explosion case for now
-                case ExplosionTypes.ProcessorDepositMinor:
-                // The processor deposit tiers and any unknown type all use the general explosion
-                // sound.
-                case ExplosionTypes.ProcessorDepositMajor:
-                case ExplosionTypes.ProcessorDepositEpic:
-                default:
-                    explosionType = AudioSymbols.sGeneralExplosionID;
-                    break;
-            }
+            // Every explosion uses the general explosion sound.
+            WwiseShortID explosionType = AudioSymbols.sGeneralExplosionID;
 
             generic.Add((WwiseEncoding.kSwitchGroupID, AudioSymbols.sEventID), (WwiseEncoding.kSwitchStateID, explosionType));
 
-            // This posts a sound only; the salvage message below is raised separately.
-            mAudioService.PostEvent(AudioEvent.Generic, ev.Source,null, null, generic);
-
-            var eventManager = Game.EventManager;
-            var message = ev as MessageEvent;
-            if (message != null && eventManager != null)
-            {
-                // The salvage event is chained to the explosion message so that listeners get it
-                // as a child of that message.
-                eventManager.QueueEvent(message.ApplyChildMessage(new SalvageDestroyedEvent(ev.Audio, ev.Source) { Sender = ev.Sender }));
-            }
+            // This posts a sound only.
+            mAudioService.PostEvent(AudioEvent.Generic, ev.SourceObject, null, null, generic);
         }
 
         public void OnTriggeredSpeechEvent(TriggerableSpeechEvent ev)
         {
             if (DebugOptions.DebugAudio)
             {
-                Debug.Log($"<color=orange>[Audio Debug]</color> Received speech event {ev.SpeechEvent}");
+                Debug.Log($"<color=orange>[Audio Debug]</color> Received speech event from {ev.SourceObject}");
             }
 
-            // Events without a source are dropped before any query is built.
-            if (ev.Source == null)
+            // Events without a source or speech are dropped before any query is built.
+            if (ev.SourceObject == null || ev.TriggeredSpeech == null)
             {
                 return;
             }
 
-            // && binds tighter than ||, so zoning suppression needs both the event's flag and
-            // mSuppressSalvageSpeech to be set.
-            if (ev.SpeechEvent == AudioSymbols.sCharacterID || 
-                ev.SuppressSpeechOnZoningToOtherShip && mSuppressSalvageSpeech ||
-                ev.ImmediatelyFail)
+            // The query holds the trigger's key and value pairs; a remapped character speaks for
+            // the one that was asked for.
+            var query = new AudioTagCollection();
+            foreach (var pair in ev.TriggeredSpeech)
             {
-                return;
+                var value = pair.Value;
+                if (pair.Key == AudioSymbols.sCharacterID && mCharacterIDRemapping.TryGetValue(value, out var remapped))
+                {
+                    value = remapped;
+                }
+
+                query.Set(pair.Key, value);
             }
 
-            var query = Game.CreateAudioQuery();
-            
-            // The group and switch group both start as the speech event; the cases below overwrite
-            // the switch group, apart from Concierge, which keeps it.
-            query.Set(WwiseEncoding.kGroupID, ev.SpeechEvent);
-            query.Set(WwiseEncoding.kSwitchGroupID, ev.SpeechEvent);
-            query.Set("Speaker_Species", ev.Sender.GetCarbonWwiseID<SpeciesData>().ID);
-            query.Set("LynxCharacter_Prefix", ev.Sender.GetCarbonWwiseID<CharacterData>().ID);
-            query.Set("LynxCharacter_ID", ev.Character.StringValue);
-            query.Set("LynxSpeechValue", ev.SpeechValue);
-
-            var target = ev.TargetOverride == null ? null : ev.TargetOverride.gameObject;
-            
-            // Matched on the event's string name, so renaming the Wwise symbol changes which
-            // branch runs.
-            switch (ev.SpeechEvent.StringValue)
-            {
-                case "Control":
-                {
-                    query.Set(AudioSymbols.sGenID, AudioSymbols.sEventID);
-                    // For Control the switch group becomes the character, so the character ID
-                    // lands under the switch group key instead of under sCharacterID.
-                    query.Set(WwiseEncoding.kSwitchGroupID, ev.Character);
-                    query.Set(WwiseEncoding.kSwitchStateID, AudioSymbols.sCharacterControlID);
-                    
-                    var speechObject = GetSpeechObject(ev.Character);
-
-                    if (speechObject != null)
-                    {
-                        query.Set(WwiseEncoding.kAuxiliaryDataID, speechObject.gameObject.GetCarbonWwiseID<SpeechObject>().ID);
-
-                        // The character's speech object is queued for cancellation before new
-                        // control speech is requested.
-                        MarkForInitiateCancellation(FindSpeechView(speechObject));
-                    }
-
-                    break;
-                }
-                case "Concierge":
-                {
-                    query.Set(WwiseEncoding.kSwitchGroupID, ev.SpeechEvent);
-                    query.Set(WwiseEncoding.kSwitchStateID, AudioSymbols.sConciergeHabID);
-                    break;
-                }
-                case "VoiceLog":
-                {
-                    query.Set(AudioSymbols.sGenID, AudioSymbols.sEventID);
-                    query.Set(WwiseEncoding.kSwitchGroupID, ev.SpeechEvent);
-                    query.Set(WwiseEncoding.kSwitchStateID, AudioSymbols.sVoiceLogID);
-                    break;
-                }
-                default:
-                {
-                    query.Set(WwiseEncoding.kSwitchGroupID, ev.SpeechEvent);
-                    query.Set(WwiseEncoding.kSwitchStateID, ev.Character);
-                    query.Set("LynxSpeechTriggered", WwiseEncoding.kTrueShort);
-                    break;
-                }
-            }
-
-            // This overrides any auxiliary data set in the switch above.
+            // This overrides any auxiliary data set by the trigger.
             if (mMasterSpeechObject != null)
             {
                 query.Set(WwiseEncoding.kAuxiliaryDataID, mMasterSpeechObject.gameObject.GetCarbonWwiseID<SpeechObject>().ID);
@@ -358,44 +297,41 @@ namespace SELRENEX.Unity.Game
                         
             // RequestSpeech adds mQuery and drops the request if it has no Character switch group
             // or the character is filtered for the current state.
-            RequestSpeech(query, ev.Source, target);
+            RequestSpeech(query, ev.SourceObject, null, ev.EventStartedCallback, ev.EventEndedCallback);
         }
 
         public void OnTriggeredCancelSpeechEvent(TriggerableCancelSpeechEvent ev)
         {
-            if (ev.Source == null)
-            {
-                return;
-            }
-
-            // A null target cancels all speech, not just the speech for one object.
-            CancelSpeech(ev.TargetOverride == null ? null : ev.TargetOverride.gameObject);
+            // Cancelling all speech passes no target; otherwise the source's speech is cancelled.
+            CancelSpeech(ev.CancelAllSpeech ? null : ev.SourceObject);
         }
 
         public void OnTriggeredCancelSpeakerEvent(TriggerableCancelSpeakerEvent ev)
         {
-            if (ev.Source == null)
+            // The speaker is the character's speech object; a character without one has nothing
+            // to cancel.
+            var speaker = GetSpeechObject(ev.CharacterID);
+            if (speaker == null)
             {
                 return;
             }
 
-            // Passing null when no speaker is given leaves MarkForInitiateCancellation to decide
-            // what null means.
-            MarkForInitiateCancellation(ev.Speaker == null 
-                ? null : ev.Speaker.GetComponentInChildren<LynxSpeechViewComponent>());
+            MarkForInitiateCancellation(speaker.GetComponentInChildren<LynxSpeechViewComponent>());
         }
 
         public void OnGameStateChanged(GameStateChangedEvent ev)
         {
-            // Fires only on the step from Constructing to Playing, not on other entries into
-            // Playing.
-            if (ev.NextState == GameSession.GameState.Playing && ev.PreviousState == GameSession.GameState.Constructing)
+            // Fires only on the step from loading to gameplay, not on other entries into
+            // gameplay.
+            if (ev.GameState == GameSession.GameState.Gameplay && ev.PrevGameState == GameSession.GameState.LoadingInProgress)
             {
                 try
                 {
                     // FindGameObjectWithTag can throw if the tag is not defined; the error is
                     // logged so the state change can still finish.
-                    RequestSpeech(Game.CreateAudioQuery((AudioSymbols.sEventID, AudioSymbols.sEventID)), GameObject.FindGameObjectWithTag(TagEnum.BrunnerLynx), null);
+                    var query = new AudioTagCollection();
+                    query.Add((AudioSymbols.sEventID, AudioSymbols.sEventID));
+                    RequestSpeech(query, GameObject.FindGameObjectWithTag("BrunnerLynx"), null);
                 }
                 catch(Exception e)
                 {
@@ -490,7 +426,7 @@ namespace SELRENEX.Unity.Game
 
             query.AddRange(mQuery.Collection);
 
-            var speechViewController = Game.CreateController<LynxSpeechViewController>();
+            var speechViewController = Services.Get<LynxSpeechViewController>();
 
             // A speech request is valid only if it names a character under the Character switch
             // group.
@@ -525,7 +461,7 @@ namespace SELRENEX.Unity.Game
 
             eventQuery.AddRange(mQuery.Collection);
 
-            var speechViewController = Game.CreateController<LynxSpeechViewController>();
+            var speechViewController = Services.Get<LynxSpeechViewController>();
 
             var hasCharacterID = eventQuery.TryGetValue((WwiseEncoding.kSwitchGroupID, AudioSymbols.sCharacterID.IntValue), out var characterID);
 
@@ -579,6 +515,15 @@ namespace SELRENEX.Unity.Game
                 // mSpeechService is cleared on unbind, so cancelling after teardown does nothing.
                 mSpeechService.CancelSpeech(new CancelSpeechEvent(this, target, preserveSubtitles));
             }
+        }
+
+        /// <summary>
+        /// Cancels the speech of the speaker that the view component belongs to; with no
+        /// component, all speech.
+        /// </summary>
+        public void MarkForInitiateCancellation(LynxSpeechViewComponent speechView)
+        {
+            CancelSpeech(speechView == null ? null : speechView.gameObject);
         }
 
         #region Event Helpers

@@ -54,10 +54,10 @@ namespace SELRENEX.Unity.Game
         {
             // Each component starts with a fresh, empty tag collection; OnDestroy cancels only if
             // tags were added later.
-            Tags = Game.CreateAudioQuery();
+            Tags = new AudioTagCollection();
             SpeechObject = speechObject;
             
-            var controller = Game.CreateController<LynxSpeechEventController>();
+            var controller = Services.Get<LynxSpeechEventController>();
 
             // The component registers itself with the event controller so it can be cancelled, and
             // overwrites any map entry for the same character.
@@ -67,7 +67,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            var controller = Game.CreateController<LynxSpeechEventController>();
+            var controller = Services.Get<LynxSpeechEventController>();
 
             // The controller may already be gone during shutdown, and then there is nothing to
             // deregister.
@@ -79,7 +79,8 @@ namespace SELRENEX.Unity.Game
             controller.mSpeechObjectMap.Remove(mSpeechObject.CharacterId);
             controller.mSpeechViewComponentsToCancel.Remove(this);
 
-            if (Game.TryGetController(out LynxSpeechViewController viewController))
+            var viewController = Services.Get<LynxSpeechViewController>();
+            if (viewController != null)
                 viewController.mSpeechFilters.Remove(mSpeechObject.CharacterId);
 
             // Cancellation is requested only when tags were attached, and only after the component

@@ -52,6 +52,14 @@ namespace SELRENEX.Unity.Game
 
         public SubtitleService mSubtitleService;
 
+        public LynxSpeechViewController()
+        {
+            mQuery = new AudioTagCollection();
+            mEventPropertiesQuery = new AudioTagCollection();
+            mFilesQuery = new AudioTagCollection();
+            mSpeechFilters = new Dictionary<WwiseShortID, HashSet<GameSession.GameState>>();
+        }
+
         void ISetUp.SetUp()
         {
             if (DebugOptions.DebugAudio)
@@ -142,7 +150,7 @@ namespace SELRENEX.Unity.Game
             // Reads the session state at call time, so a request can pass now and be blocked after
             // the state changes.
             return !mSpeechFilters.TryGetValue(characterID, out var requiredState) || 
-                   requiredState.Contains(Game.GameModel.Session.State);
+                   requiredState.Contains(GameSession.CurrentGameState);
         }
 
         public AudioTag TryFindTag(WwiseShortID tagKey, GameObjectSpeechContext speechContext)
@@ -256,7 +264,7 @@ namespace SELRENEX.Unity.Game
             var sender = eventTags.Get(WwiseEncoding.kTransactionSenderID).ObjectValue as GameObject;
 
             // Finds the game object speech context for the sender and filters out all the tags that are not necessary for speech. 
-            if (!PopulateQueryForDefinition(Game.ExpressionDatabase.SpeechDB, sender, receiver, fileTags))
+            if (!PopulateQueryForDefinition(mSpeechService.SpeechDB, sender, receiver, fileTags))
                 return SpeechService.SpeechRequestResult.FailedToLocate;
 
             var request = new SpeechRequest() 
@@ -328,7 +336,7 @@ namespace SELRENEX.Unity.Game
                 }
             };
 
-            var speechController = Game.CreateController<LynxSpeechSequenceController>();
+            var speechController = new LynxSpeechSequenceController();
 
             speechController.mIsSpeechServiceSequence = true;
             // The event tags are copied, then the switch pair is forced to Event/Speech.
@@ -409,7 +417,7 @@ namespace SELRENEX.Unity.Game
                 }
             };
 
-            var speechController = Game.CreateController<LynxSpeechSequenceController>();
+            var speechController = new LynxSpeechSequenceController();
 
             speechController.mIsSpeechServiceSequence = true;
             speechController.mEventQuery.AddRange(request.QueryInput);

@@ -84,6 +84,8 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool Block;
         public LynxControls.ActionSetAndId ActionSetAndId;
+        /// <summary>Frames over which the blocked input transitions out.</summary>
+        public int FrameDuration;
 
         public static ActionBlockerEvent GetEvent(bool block, LynxControls.ActionSetAndId actionSetAndId)
         {
@@ -105,6 +107,8 @@ namespace SELRENEX.Unity.Game
     public class ActionBlockerAnyAndAllInputEvent : Carbon.Core.Events.SynchronousEvent<ActionBlockerAnyAndAllInputEvent>
     {
         public bool Block;
+        /// <summary>Frames over which the blocked input transitions out.</summary>
+        public int FrameDuration;
 
         public static ActionBlockerAnyAndAllInputEvent GetEvent(bool block)
         {
