@@ -1,6 +1,5 @@
 using Unity.Entities;
 using Unity.Collections;
-using LynxControls;
 
 namespace SELRENEX.Unity.Game
 {
@@ -14,9 +13,9 @@ namespace SELRENEX.Unity.Game
 
         public bool IsComplete(BaseObjectiveData baseObjectiveData)
         {
-            // Completion follows the live control action state for the objective ID; RequiresHold
-            // and MinAxisValue are not read here.
-            return LynxControls.CDIControllerInput.GetControlAction(baseObjectiveData.ID);
+            // Complete once the actions counted for it reach the target; RequiresHold and
+            // MinAxisValue are read where the actions are counted.
+            return baseObjectiveData.QuantityCompleted >= baseObjectiveData.TargetQuantity;
         }
 
         public bool IsFailable(BaseObjectiveData baseObjectiveData)

@@ -36,19 +36,14 @@ namespace SELRENEX.Unity.Game
         {
             // set star count based on hazard type
             numObjects = 0;
-            foreach (var entry in preview.mCoreSystems)
+            foreach (var entry in preview.CoreSystemList)
             {
-                if (!entry.mIsHazard)
-                {
-                    continue;
-                }
-
-                // The two hazard enums are mapped by hand. None never matches, and a new hazard
-                // type needs a clause added here.
-                if ((m_HazardType == HazardType.Electricity && entry.mHazardType == CoreSystemInfo.HazardType.Electricity)
-                    || (m_HazardType == HazardType.Fuel && entry.mHazardType == CoreSystemInfo.HazardType.Fuel)
-                    || (m_HazardType == HazardType.Cryo && entry.mHazardType == CoreSystemInfo.HazardType.Cryogenic)
-                    || (m_HazardType == HazardType.Explosion && entry.mHazardType == CoreSystemInfo.HazardType.Explosive))
+                // The hazard type of this entry is mapped by hand to the core system's hazard
+                // flags. None never matches, and a new hazard type needs a clause added here.
+                if ((m_HazardType == HazardType.Electricity && entry.IsElectric)
+                    || (m_HazardType == HazardType.Fuel && entry.IsFuel)
+                    || (m_HazardType == HazardType.Cryo && entry.IsCryo)
+                    || (m_HazardType == HazardType.Explosion && entry.IsExplosive))
                 {
                     numObjects++;
                 }

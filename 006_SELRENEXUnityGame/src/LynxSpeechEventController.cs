@@ -143,7 +143,9 @@ namespace SELRENEX.Unity.Game
             {
                 // The local transform is reset before parenting, and worldPositionStays false
                 // keeps the object at the container's origin.
-                go.transform.ClearContainerRelativeTransform();
+                go.transform.localPosition = Vector3.zero;
+                go.transform.localRotation = Quaternion.identity;
+                go.transform.localScale = Vector3.one;
                 go.transform.SetParent(mSpeechObjectContainer, worldPositionStays: false);
             }
 

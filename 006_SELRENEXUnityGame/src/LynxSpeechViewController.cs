@@ -88,17 +88,27 @@ namespace SELRENEX.Unity.Game
 
         public void OnSpeechFileIDRequestEvent(LynxSpeechFileIDRequestEvent ev)
         {
-            RequestSpeechByFileID(ev.Source, ev.Target, ev.SpeechTags, ev.FileID);
+            RequestSpeechByFileID(ev.Sender, ev.Receiver, ev.EventTags, ev.FileID, ev.EventStartedCallback, ev.EventEndedCallback);
         }
 
         public void OnSpeechCancelEvent(LynxSpeechCancelEvent ev)
         {
             if (DebugOptions.DebugAudio)
             {
-                Debug.Log($"<color=orange>[Audio Debug]</color> Received speech cancel event {ev.Target}");
+                Debug.Log($"<color=orange>[Audio Debug]</color> Received speech cancel event (all: {ev.IsCancelAll})");
             }
 
-            mSpeechService.CancelSpeech(new CancelSpeechEvent(this, ev.Target));
+            // Cancelling all speech passes no target; otherwise each receiver's speech is cancelled.
+            if (ev.IsCancelAll || ev.Receivers == null)
+            {
+                mSpeechService.CancelSpeech(new CancelSpeechEvent(this, null, ev.PreserveSubtitles));
+                return;
+            }
+
+            foreach (var receiver in ev.Receivers)
+            {
+                mSpeechService.CancelSpeech(new CancelSpeechEvent(this, receiver.gameObject, ev.PreserveSubtitles));
+            }
         }
 
         /// <summary>

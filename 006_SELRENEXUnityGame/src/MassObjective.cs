@@ -11,36 +11,29 @@ namespace SELRENEX.Unity.Game
 
         public bool IsComplete(BaseObjectiveData baseObjectiveData)
         {
-            int currentMassCollected = GameManager.Instance.LevelManager.GetMassCollectedForCategory(CategoryID);
-            // Completion compares the objective's CurrentValue against the mass currently
-            // collected for CategoryID, so the check passes once the stored value reaches the live
-            // collected figure.
-            return (baseObjectiveData.CurrentValue >= currentMassCollected);
+            // Complete once the mass collected for the category reaches the target.
+            return (baseObjectiveData.QuantityCompleted >= baseObjectiveData.TargetQuantity);
         }
 
         public bool IsFailable(BaseObjectiveData baseObjectiveData)
         {
-            BaseObjectiveHistoryData baseObjectiveHistory = GameManager.Instance.Player.ObjectiveTrackSystem.ObjectiveHistory[baseObjectiveData.ID];
-            // The largest reachable target is the objective's own target plus both avoidable and
-            // unavoidable counts kept in this objective's history entry.
-            int maxPossibleTargetCount = baseObjectiveData.TargetCount + baseObjectiveHistory.AvoidableTargetCount + baseObjectiveHistory.UnavoidableTargetCount;
-            int currentPossibleMassCollect = GameManager.Instance.LevelManager.GetMassPossibleForCategory(CategoryID);
-            // Example: targets 10+2+3 = 15 with 12 still possible gives 3; the objective can fail
-            // once that gap reaches MaxFailableValue.
-            int cachedMassAmountFailThreshold = maxPossibleTargetCount - currentPossibleMassCollect;
-            return (cachedMassAmountFailThreshold >= baseObjectiveData.MaxFailableValue);
+            // Mass objectives can fail: the ship may run out of the category's mass.
+            return true;
         }
 
         public bool IsFailed(BaseObjectiveData baseObjectiveData)
         {
-            BaseObjectiveHistoryData baseObjectiveHistory = GameManager.Instance.Player.ObjectiveTrackSystem.ObjectiveHistory[baseObjectiveData.ID];
-            // Fails once newly failed unavoidable mass reaches TargetCount - MaxFailableValue + 1,
-            // e.g. 10 - 3 + 1 = 8.
-            int cachedMassAmountFailThreshold = baseObjectiveData.TargetCount - baseObjectiveData.MaxFailableValue + 1;
-            // Unavoidable failures already counted in history are subtracted so only failures
-            // since the history snapshot count.
-            int numNewlyFailedMass = GameManager.Instance.LevelManager.GetNumUnavoidableMassFailedForCategory(CategoryID) - baseObjectiveHistory.UnavoidableTargetCount;
-            return (cachedMassAmountFailThreshold <= numNewlyFailedMass);
+            // Failed once the mass collected and the mass of the category still on the ship
+            // together fall short of the target. Without the object tracker nothing is known to
+            // be lost.
+            var world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
+            var tracker = world == null ? null : world.GetExistingSystem<ObjectTrackerSystem>();
+            if (tracker == null || !tracker.GetCategoryMass(CategoryID, out float remainingMass))
+            {
+                return false;
+            }
+
+            return (baseObjectiveData.QuantityCompleted + remainingMass < baseObjectiveData.TargetQuantity);
         }
     }
 }

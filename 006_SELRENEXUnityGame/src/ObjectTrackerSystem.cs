@@ -1,5 +1,4 @@
 using SELRENEX.Core.Data;
-using SELRENEX.Unity.Core.Snap;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
 using Unity.Assertions;

@@ -24,16 +24,9 @@ namespace SELRENEX.Unity.Game
                 return false;
             }
 
-            //if a historical query then check the history instead. These PATs are stored per completion run, so we can query this data safely.
-            if (CheckPATHistoryForCompletion)
-            {
-                BaseObjectiveHistoryData baseObjectiveHistory = GameManager.Instance.Player.ObjectiveTrackSystem.ObjectiveHistory[baseObjectiveData.ID];
-                // The historical count replaces the live count, so the live lookup above only
-                // decides whether the id is valid.
-                currentPATCount = baseObjectiveHistory.TargetCount;
-            }
-
-            return (baseObjectiveData.CurrentValue >= currentPATCount);
+            // The tracker's count is kept for the whole run, so a historical query reads the same
+            // count as a live one.
+            return (currentPATCount >= baseObjectiveData.TargetQuantity);
         }
 
         /// <summary>
@@ -53,16 +46,9 @@ namespace SELRENEX.Unity.Game
                 return false;
             }
 
-            //if a historical query then check the history instead. These PATs are stored per completion run, so we can query this data safely.
-            if (CheckPATHistoryForFailure)
-            {
-                BaseObjectiveHistoryData baseObjectiveHistory = GameManager.Instance.Player.ObjectiveTrackSystem.ObjectiveHistory[baseObjectiveData.ID];
-                currentPATFailCount = baseObjectiveHistory.FailedTargetCount;
-            }
-
-            // Failed once the fail count reaches MaxFailableValue; a MaxFailableValue of zero
+            // Failed once the fail count reaches TargetFailQuantity; a TargetFailQuantity of zero
             // fails as soon as the tracker id resolves.
-            return (currentPATFailCount >= baseObjectiveData.MaxFailableValue);
+            return (currentPATFailCount >= baseObjectiveData.TargetFailQuantity);
         }
 
         /// <summary>
@@ -70,7 +56,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool TryGetPATCountFromID(AssetTypeID<PlayerActionTrackerAsset> assetTypeID, out int patCount)
         {
-            patCount = GameManager.Instance.PlayerActionTracker.GetPATCountFromID(assetTypeID);
+            patCount = PlayerActionTrackerAsset.GetPATCountFromID(assetTypeID);
             return (patCount >= 0);
         }
     }

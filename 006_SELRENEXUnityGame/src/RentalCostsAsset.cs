@@ -49,10 +49,9 @@ namespace SELRENEX.Unity.Game
                 // A blank upgrade means the cost always applies.
                 if(requiredUpgrade != null)
                 {
-                    var capability = VehicleUpgradeTracker.Instance.GetCurrentCapability(requiredUpgrade.Capability);
-                    // Needs an equipped upgrade of the same variant in that capability slot; a
-                    // different variant of the same capability does not count.
-                    bool unlocked = capability.EquippedUpgradeExists && capability.EquippedUpgradeAsset.VariantID == requiredUpgrade.VariantID;
+                    // Needs the upgrade among the loaded profile's owned upgrades.
+                    var profileService = PlayerProfileService.Instance;
+                    bool unlocked = profileService != null && profileService.Profile != null && profileService.Profile.Upgrades.Contains(requiredUpgrade);
                     if(!unlocked)
                     {
                         continue;

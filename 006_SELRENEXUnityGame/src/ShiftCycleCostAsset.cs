@@ -34,14 +34,14 @@ namespace SELRENEX.Unity.Game
         #region Public Methods
 
         /// <summary>
-        /// True only when RemoveCostID includes the Unlocked flag; the ID is always returned, even
-        /// when false.
+        /// True only when RemoveCostID is one of the rental-cost abilities (the 300 block), which
+        /// remove the cost once unlocked; the ID is always returned, even when false.
         /// </summary>
         public bool HasRemoveCost(out UnlockAbilityID removeCostID)
         {
             removeCostID = Data.RemoveCostID;
 
-            return removeCostID.HasFlag(UnlockAbilityID.Unlocked);
+            return removeCostID >= UnlockAbilityID.GrappleRentalCost && removeCostID <= UnlockAbilityID.DemoChargeRentalCost;
         }
 
         #endregion // Public Methods

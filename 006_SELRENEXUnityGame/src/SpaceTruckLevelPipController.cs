@@ -49,19 +49,19 @@ namespace SELRENEX.Unity.Game
                 case LevelState.Reached:
                     foreach (DoozyThemePropertyMod mod in m_ReachedThemePropertyMods)
                     {
-                        mod.ApplyPreferredState(ThemeUtil.ThemeInfo.PrimaryState);
+                        mod.Apply(this);
                     }
                     break;
                 case LevelState.InProgress:
                     foreach (DoozyThemePropertyMod mod in m_InProgressThemePropertyMods)
                     {
-                        mod.ApplyPreferredState(ThemeUtil.ThemeInfo.PrimaryState);
+                        mod.Apply(this);
                     }
                     break;
                 case LevelState.NotReached:
                     foreach (DoozyThemePropertyMod mod in m_NotReachedThemePropertyMods)
                     {
-                        mod.ApplyPreferredState(ThemeUtil.ThemeInfo.SecondaryState);
+                        mod.Apply(this);
                     }
                     break;
             }

@@ -194,8 +194,21 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public bool m_DoesResetTracking;
         public bool DoesResetTracking => m_DoesResetTracking;
 
+        /// <summary>The counts of the trackers, by ID, as Increment counts them.</summary>
+        public static readonly Dictionary<AssetTypeID<PlayerActionTrackerAsset>, int> sCounts = new Dictionary<AssetTypeID<PlayerActionTrackerAsset>, int>();
+
         /// <summary>How many times the action was performed this run.</summary>
-        public int NumTimesReceived { get; set; }
+        public int NumTimesReceived
+        {
+            get => sCounts.TryGetValue(ID, out int count) ? count : 0;
+            set => sCounts[ID] = value;
+        }
+
+        /// <summary>The count of the tracker with the ID; -1 for a tracker never counted.</summary>
+        public static int GetPATCountFromID(AssetTypeID<PlayerActionTrackerAsset> id)
+        {
+            return sCounts.TryGetValue(id, out int count) ? count : -1;
+        }
 
         /// <summary>Counts the action by amount and tells the game's listeners.</summary>
         public void Increment(double amount)

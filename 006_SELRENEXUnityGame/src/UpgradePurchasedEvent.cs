@@ -13,7 +13,9 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static UpgradePurchasedEvent GetEvent(UpgradeAsset asset)
         {
-	        return null;
+	        var ev = GetEvent();
+	        ev.UpgradeAsset = asset;
+	        return ev;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
