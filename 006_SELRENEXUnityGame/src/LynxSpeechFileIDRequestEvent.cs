@@ -2,8 +2,6 @@ using System.Runtime.CompilerServices;
 using Carbon.Audio;
 using Carbon.Core.Events;
 using Carbon.Core.Pooling;
-using Carbon.Core.Unity.Events;
-using Carbon.Core.Unity.Responses;
 using Carbon.Localization.Core;
 using UnityEngine;
 

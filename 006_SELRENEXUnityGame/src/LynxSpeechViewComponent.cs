@@ -3,8 +3,6 @@ using Carbon.Audio.Unity;
 using Carbon.Core.Events;
 using Carbon.Core.Services;
 using Carbon.Core.Unity;
-using Carbon.Presentation;
-using Carbon.Presentation.Unity;
 
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using SELRENEX.Unity.Core;
 using Carbon.Core;
 using Carbon.Localization.Core;
-using Carbon.StoreAndGarage.Core;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game

@@ -133,7 +133,7 @@ namespace SELRENEX.Unity.Game
             return;
          }
 
-         World world = World.DefaultGameObjectInjectionWorld;
+         global::Unity.Entities.World world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
 
          // If the objective entity no longer exists, the entry drops its init flag and stops
          // updating until Initialize is called again.
@@ -274,7 +274,7 @@ namespace SELRENEX.Unity.Game
          // entries sort last.
          int forced = (int)ObjectiveUIPriorityOrder.Normal;
 
-         World world = World.DefaultGameObjectInjectionWorld;
+         global::Unity.Entities.World world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
          BaseObjectiveData d = world.EntityManager.GetComponentData<BaseObjectiveData>(mObjective);
 
          if (Controller.ObjectiveGroup != null && Controller.ObjectiveGroup.ForceToTop)

@@ -165,7 +165,7 @@ namespace SELRENEX.Unity.Game
 		{
 			IsTierActive = true;
 			mSalvageIndicatorController = salvageIndicatorController;
-			mEntityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+			mEntityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 			mBarWidth = barTransform.rect.width;
 			mBarPercent = tierPercent;
 			mNewBarWidth = tierPercent * mBarWidth;

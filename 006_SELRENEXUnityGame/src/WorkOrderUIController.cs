@@ -1,6 +1,5 @@
 using Carbon.Audio;
 using Carbon.Audio.Unity;
-using Carbon.InputActions;
 using Carbon.Localization.Core;
 using Doozy.Engine.UI;
 using System;
@@ -139,9 +138,9 @@ namespace SELRENEX.Unity.Game
          //and building the UI from there. Have fun.
          if (WorkOrderCategoryManager.AllCategories.Count == 0)
          {
-            if(World.DefaultGameObjectInjectionWorld != null)
+            if(global::Unity.Entities.World.DefaultGameObjectInjectionWorld != null)
             {
-               WorkOrderCategoryManager.GetAllCategoriesFromDefaultECSWorld(World.DefaultGameObjectInjectionWorld.EntityManager);
+               WorkOrderCategoryManager.GetAllCategoriesFromDefaultECSWorld(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager);
             }
          }
 
@@ -169,17 +168,17 @@ namespace SELRENEX.Unity.Game
 #pragma warning restore CS0162 // Unreachable code detected
          // initializedFromECS is always false here, so every frame with a world clears the
          // entries, refetches the categories and builds a new placeholder entry.
-         if (!initializedFromECS && World.DefaultGameObjectInjectionWorld != null)
+         if (!initializedFromECS && global::Unity.Entities.World.DefaultGameObjectInjectionWorld != null)
          {
             Clear();
-            WorkOrderCategoryManager.GetAllCategoriesFromDefaultECSWorld(World.DefaultGameObjectInjectionWorld.EntityManager);
+            WorkOrderCategoryManager.GetAllCategoriesFromDefaultECSWorld(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager);
             Initialize();
          }
 
          //Close on Work Order Done
          if (IsWorkOrderScreenVisible && InProgressObjectives.Count == 0)
          {
-            PlayerInputStack stack = World.DefaultGameObjectInjectionWorld.GetExistingSystem<PlayerInputSystem>().InputStack;
+            PlayerInputStack stack = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<PlayerInputSystem>().InputStack;
             
             if(stack != null)
             {
@@ -206,8 +205,8 @@ namespace SELRENEX.Unity.Game
             else if(mButtonHoldTime >= 2f && mInteractionInProgress && !mNextReleaseBlocked)
             {
                mNextReleaseBlocked = true;
-               WorkOrderCategoryManager.SetSlotCount(World.DefaultGameObjectInjectionWorld.EntityManager, 2);
-               WorkOrderCategoryManager.SetDynamicEntityRespawnTime(World.DefaultGameObjectInjectionWorld.EntityManager, 0.1f);
+               WorkOrderCategoryManager.SetSlotCount(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager, 2);
+               WorkOrderCategoryManager.SetDynamicEntityRespawnTime(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager, 0.1f);
             }
          }
 
@@ -239,7 +238,7 @@ namespace SELRENEX.Unity.Game
       /// </summary>
       public void ToggleWorkOrderUI()
       {
-         World world = World.DefaultGameObjectInjectionWorld;
+         global::Unity.Entities.World world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
 
          if (DynamicObjective.DynamicObjectivesExist(world.EntityManager, out Entity firstDynamicEntity))
          {
@@ -393,7 +392,7 @@ namespace SELRENEX.Unity.Game
       {
          if(ev.toggleValue)
          {
-            World world = World.DefaultGameObjectInjectionWorld;
+            global::Unity.Entities.World world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
             // Starting an interaction creates an objective in category 0 and lays the entries out
             // again.
             WorkOrderCategoryManager.CreateObjective(world.EntityManager, 0);
@@ -451,7 +450,7 @@ namespace SELRENEX.Unity.Game
       /// </summary>
       public void Initialize()
       {
-         World world = World.DefaultGameObjectInjectionWorld;
+         global::Unity.Entities.World world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
 
          Entity issuingObjectiveGroup = Entity.Null;
 
@@ -488,7 +487,7 @@ namespace SELRENEX.Unity.Game
 
       public void UpdateObjectiveUIState(ObjectiveUIController objectiveUI, BaseObjectiveData objectiveData)
       {
-         World world = World.DefaultGameObjectInjectionWorld;
+         global::Unity.Entities.World world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
 
          // Only an entry with no objective bound gets bound here and re-filed into exactly one
          // list, according to its completed, failed or in-progress state. An entry that is already
