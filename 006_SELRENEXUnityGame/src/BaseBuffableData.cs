@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using SELRENEX.Unity.Core.Utility;
-using MathUtility;
+using static MathUtility;
 using Unity.Entities;
 using Unity.Mathematics;
 
@@ -17,7 +17,7 @@ namespace SELRENEX.Unity.Game
 		
 		public Dictionary<int, BuffableAttribute> mBuffedAttributes;
 		
-		public virtual BuffableCategory Category => BuffableCategory.Base;
+		public virtual BuffableCategory Category => BuffableCategory.None;
 		public BuffableCategory BuffCategory => Category;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -28,13 +28,12 @@ namespace SELRENEX.Unity.Game
 		}
 		
 		/// <summary>
-		/// An event that is neither add nor remove is ignored.
+		/// Applies or removes the event's buff as its action says.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ProcessBuffEvent(BuffEvent ev)
 		{
-			if (ev.IsAdd) AddBuff(ev.Buff);
-			else if (ev.IsRemove) RemoveBuff(ev.Buff);
+			ApplyBuff(ev.BuffAction, ev.Data);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,33 +50,25 @@ namespace SELRENEX.Unity.Game
 		
 		/// <summary>
 		/// A new attribute entry starts from whatever new BuffableAttribute() holds, not from
-		/// ClearBuff's identity values, so the first Add sums onto that starting state.
+		/// ClearBuff's identity values, so the first Add sums onto that starting state. The buff's
+		/// operation picks the term it changes; removing undoes it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ApplyBuff(BuffEvent.Action action, BuffableAttributeAsset.BuffData buffData)
 		{
-			for (var i = 0; i < buffData.Length; i++)
+			mBuffedAttributes.TryAdd(buffData.BuffID, new BuffableAttribute());
+
+			var buff = mBuffedAttributes[buffData.BuffID];
+			var value = action == BuffEvent.Action.Add ? buffData.Value : -buffData.Value;
+			switch (buffData.Operation)
 			{
-				var buffAttr = buffData[i];
-				mBuffedAttributes.TryAdd(buffAttr.TargetAttribute, new BuffableAttribute());
-				
-				var buff = mBuffedAttributes.GetValueByRef(buffAttr.TargetAttribute);
-				switch (action)
-				{
-					case BuffEvent.Action.Add:
-						buff.mBaseMultiplier += buffAttr.BaseMultiplier;
-						buff.mScalar += buffAttr.ScalarMultiplier;
-						buff.mAddend += buffAttr.FlatAddend;
-						break;
-					// Removal clamps at the identity floor: scalar and base multiplier never drop
-					// below 1 and the addend never drops below 0. So buffs that pushed values
-					// below identity, for example a negative addend, are not undone symmetrically.
-					case BuffEvent.Action.Remove:
-						buff.mBaseMultiplier = math.max(1f, buff.mBaseMultiplier - buffAttr.BaseMultiplier);
-						buff.mScalar = math.max(1f, buff.mScalar - buffAttr.ScalarMultiplier);
-						buff.mAddend = math.max(0f, buff.mAddend - buffAttr.FlatAddend);
-						break;
-				}
+				case BuffableAttributeAsset.BuffOperation.AddToBaseMultiplier: buff.mBaseMultiplier += value; break;
+				case BuffableAttributeAsset.BuffOperation.SubtractFromBaseMultiplier: buff.mBaseMultiplier -= value; break;
+				case BuffableAttributeAsset.BuffOperation.AddToAddend: buff.mAddend += value; break;
+				case BuffableAttributeAsset.BuffOperation.SubtractFromAddend: buff.mAddend -= value; break;
+				case BuffableAttributeAsset.BuffOperation.AddToScalar: buff.mScalar += value; break;
+				case BuffableAttributeAsset.BuffOperation.SubtractFromScalar: buff.mScalar -= value; break;
+				case BuffableAttributeAsset.BuffOperation.Clear: buff.ClearBuff(); break;
 			}
 		}
 		

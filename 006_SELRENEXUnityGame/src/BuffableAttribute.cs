@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using SELRENEX.Unity.Core.Utility;
-using MathUtility;
+using static MathUtility;
 using Unity.Entities;
 using UnityEngine;
 
@@ -54,30 +54,26 @@ namespace SELRENEX.Unity.Game
 		}
 
 		/// <summary>
-		/// Horizontal and Vertical go through the float overload; Reverse is passed through
-		/// unbuffed.
+		/// Each axis direction goes through the float overload.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public AxisSensitivities GetBuff(AxisSensitivities originalValue)
 		{
-			return new AxisSensitivities(GetBuff(originalValue.Horizontal), GetBuff(originalValue.Vertical), originalValue.Reverse);
+			return new AxisSensitivities
+			{
+				PositiveX = GetBuff(originalValue.PositiveX), NegativeX = GetBuff(originalValue.NegativeX),
+				PositiveY = GetBuff(originalValue.PositiveY), NegativeY = GetBuff(originalValue.NegativeY),
+				PositiveZ = GetBuff(originalValue.PositiveZ), NegativeZ = GetBuff(originalValue.NegativeZ)
+			};
 		}
 
 		/// <summary>
-		/// Every force setting field gets the same scalar and addend.
+		/// The force gets the scalar and addend; its mode is kept.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ForceInfo GetBuff(ForceInfo originalValue)
         {
-			return new ForceInfo(new ForceSettingData
-            {
-				delay = GetBuff(originalValue.forceSetting.Data.delay),
-				damping = GetBuff(originalValue.forceSetting.Data.damping),
-				torqueAmplitude = GetBuff(originalValue.forceSetting.Data.torqueAmplitude),
-				frequency = GetBuff(originalValue.forceSetting.Data.frequency),
-				quickness = GetBuff(originalValue.forceSetting.Data.quickness),
-				timeWindow = GetBuff(originalValue.forceSetting.Data.timeWindow)
-			});
+			return new ForceInfo(GetBuff(originalValue.Force), originalValue.ForceMode);
         }
 	}
 }

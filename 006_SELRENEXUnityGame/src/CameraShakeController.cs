@@ -1,3 +1,4 @@
+using Carbon.Audio;
 using Carbon.Audio.Unity;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Core.Buffables;
 using Carbon.Audio;
 using Carbon.Core.Unity;
 using UnityEngine;
@@ -17,21 +16,21 @@ namespace SELRENEX.Unity.Game
         /// <summary>
         /// Read per line, so different lines of one execution may behave differently.
         /// </summary>
-        public bool CutAllObjectsOnLine  => _interfaceData.CutAllObjectsOnLine;
-        public float CutLineWidth  => _interfaceData.CutLineWidth;
-        public Vector2 PositionOffset  => _interfaceData.PositionOffset;
-        public float RotationOffset  => _interfaceData.RotationOffset;
-        public float Delay  => _interfaceData.Delay;
-        public float SplitGap  => _interfaceData.SplitGap;
+        public bool CutAllObjectsOnLine  => mData.CutAllObjectsOnLine;
+        public float CutLineWidth  => mData.CutLineWidth;
+        public Vector2 PositionOffset  => mData.PositionOffset;
+        public float RotationOffset  => mData.RotationOffset;
+        public float Delay  => mData.Delay;
+        public float SplitGap  => mData.SplitGap;
         /// <summary>
         /// Split, impact and recoil forces are separate ForceInfo values per line.
         /// </summary>
-        public ForceInfo SplitForce  => _interfaceData.SplitForce;
-        public ForceInfo ImpactForce  => _interfaceData.ImpactForce;
-        public ForceInfo RecoilForce  => _interfaceData.RecoilForce;
-        public float LookRecoilForce  => _interfaceData.LookRecoilForce;
-        public WwiseShortID CutAudioEvent  => _interfaceData.CutAudioEvent;
-        public FXElement MuzzleFlashFX  => _interfaceData.MuzzleFlashFX;
-        public FXElement CutFX  => _interfaceData.CutFX;
+        public ForceInfo SplitForce  => mData.SplitForce;
+        public ForceInfo ImpactForce  => mData.ImpactForce;
+        public ForceInfo RecoilForce  => mData.RecoilForce;
+        public float LookRecoilForce  => mData.LookRecoilForce;
+        public WwiseShortID CutAudioEvent  => mData.CutAudioEvent;
+        public FXElement MuzzleFlashFX  => mData.MuzzleFlashFX;
+        public FXElement CutFX  => mData.CutFX;
     }
 }

@@ -1,7 +1,6 @@
 #region Using Statements
 
 using System.Collections.Generic;
-using SELRENEX.Unity.Core.Engine;
 using SELRENEX.Unity.Core.Utility;
 using Carbon.Audio;
 using Carbon.Audio.Unity;

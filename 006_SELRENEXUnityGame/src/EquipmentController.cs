@@ -1,10 +1,7 @@
-using SELRENEX.Unity.Game.Interactables;
-using SELRENEX.Unity.Game.Achievements;
 using UnityEngine;
 using Sirenix.OdinInspector;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
-using Carbon.Core.Systems;
 using System;
 using Carbon.Core;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Carbon.Core.Unity;
 using SELRENEX.Unity.Core.Utility;
-using SELRENEX.Unity.Core.Logging;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game

@@ -9,13 +9,10 @@ using Carbon.Audio.Unity;
 using Carbon.Core;
 using Carbon.Core.Unity;
 using Carbon.Localization;
-using Carbon.Core.Unity.Attributes;
 using Sirenix.OdinInspector;
 using Unity.Entities;
 using System;
-using Carbon.Core.Unity.UX;
 using Unity.Mathematics;
-using Carbon.Core.Unity.GameStates;
 
 #if UNITY_GAMECORE || SELRENEX_SERVER_NDA_BUILD
 using XGamingRuntime;

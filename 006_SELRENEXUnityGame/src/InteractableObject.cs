@@ -1,18 +1,14 @@
-using SELRENEX.Unity.Game.DataStore;
 using System;
 using System.Collections.Generic;
 using Carbon.Core;
 using Carbon.Core.Unity;
-using Carbon.Physics.Unity;
 
 using UnityEngine;
 using Unity.Entities;
 using Unity.Transforms;
 using Unity.Mathematics;
 using SELRENEX.Core.Utility;
-using Carbon.Stats;
 using Wwise.Unity;
-using SELRENEX.Unity.Game.StateResolvers.Unity;
 
 namespace SELRENEX.Unity.Game
 {

@@ -1,5 +1,4 @@
 using SELRENEX.Core.Utility;
-using SELRENEX.Unity.Core.Framework;
 using SELRENEX.Unity.Core.Utility;
 using Carbon.Audio;
 using Carbon.Audio.Unity;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Sirenix.OdinInspector;
 using System.Linq;
 using SELRENEX.Unity.Game.Utility;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core.Utility;
 
 namespace SELRENEX.Unity.Game

@@ -1,11 +1,9 @@
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core.Utility;
-using SELRENEX.Unity.Utilities;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
 using Carbon.Core;
 using Carbon.Core.Unity;
-using Carbon.Input;
 using Cinemachine;
 using System;
 using System.Collections.Generic;

@@ -1,9 +1,5 @@
-using SELRENEX.Unity.Audio;
 using SELRENEX.Core.Utility;
-using SELRENEX.Unity.Input;
 using Carbon.Core;
-using Carbon.Core.Inventory;
-using Carbon.Presentation.Actions;
 using UnityEngine;
 
 using PublishGlobalEventCommand = Carbon.Core.Events.PublishGlobalEventCommand;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using SELRENEX.Core.Utility;
-using SELRENEX.Game.AnimationTools;
 using SELRENEX.Game.Data;
 using Unity.Collections;
 using Unity.Entities;

@@ -1,6 +1,5 @@
 using SELRENEX.Game.Data;
 using Carbon.Core.Unity;
-using Carbon.Input;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

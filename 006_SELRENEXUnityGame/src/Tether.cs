@@ -1,13 +1,10 @@
 using System;
-using SELRENEX.Core.Utility.PlayFab;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core.Utility;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
 using Carbon.Core;
-using Carbon.Core.AssetManagement;
 using Carbon.Core.Unity;
-using Carbon.Core.Utilities;
 using Unity.Entities;
 using UnityEngine;
 using UnityEngine.Assertions;

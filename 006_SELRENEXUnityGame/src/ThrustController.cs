@@ -1,8 +1,6 @@
 using System;
-using SELRENEX.Unity.Game.Player;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
-using Carbon.Log;
 using UnityEngine;
 using InControl;
 using SELRENEX.Core.Utility;

@@ -1,4 +1,3 @@
-using Carbon.Log;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Mathematics;
@@ -97,8 +96,8 @@ namespace SELRENEX.Unity.Game
 					// 1.0.
 					result.Add(new DamageResistance
 					{
-						TypeID = resistanceList[i].GenerateTypeID(),
-						Value = 0.5f
+						DamageType = resistanceList[i].ID,
+						Multiplier = 0.5f
 					});
 				}
 			}
@@ -110,8 +109,8 @@ namespace SELRENEX.Unity.Game
 				{
 					result.Add(new DamageResistance
 					{
-						TypeID = immuneList[i].GenerateTypeID(),
-						Value = 1.0f
+						DamageType = immuneList[i].ID,
+						Multiplier = 1.0f
 					});
 				}
 			}

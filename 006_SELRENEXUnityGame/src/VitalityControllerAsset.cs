@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using UnityEngine;
 using UnityEngine.Assertions;
-using SELRENEX.Unity.Core.Common;
 using SELRENEX.Unity.Core.Utility;
-using SELRENEX.Unity.Core.DataManagement;
 using Carbon.Audio;
 using Carbon.Core;
 
@@ -19,6 +17,11 @@ namespace SELRENEX.Unity.Game
 	public class VitalityControllerAsset : ScriptableObject
 	{
 		public VitalityControllerData Data;
+
+		/// <summary>
+		/// The vitalities that the actor tracks, one per definition.
+		/// </summary>
+		public VitalityDefinition[] GetVitalityIDs() => Data.VitalityType;
 
 		// ==== VitalityControllerData ============================================
 
@@ -185,19 +188,27 @@ namespace SELRENEX.Unity.Game
         {
             [SerializeField, WWiseObjectIDSelector(WwiseGuidType.Event, true)]
             private Carbon.Audio.Unity.UnityWwiseObjectIDWrapper m_AudioEnterAboveEvent;
-            public WwiseShortID AudioEnterAboveEvent { get { return 0; } }
+            public WwiseShortID AudioEnterAboveEvent { get { return default; } }
             
             [SerializeField, WWiseObjectIDSelector(WwiseGuidType.Event, true)]
             private Carbon.Audio.Unity.UnityWwiseObjectIDWrapper m_AudioEnterBelowEvent;
-            public WwiseShortID AudioEnterBelowEvent { get { return 0; } }
+            public WwiseShortID AudioEnterBelowEvent { get { return default; } }
 
             [SerializeField, WWiseObjectIDSelector(WwiseGuidType.Event, true)]
             private Carbon.Audio.Unity.UnityWwiseObjectIDWrapper m_AudioExitAboveEvent;
-            public WwiseShortID AudioExitAboveEvent { get { return 0; } }
+            public WwiseShortID AudioExitAboveEvent { get { return default; } }
 
             [SerializeField, WWiseObjectIDSelector(WwiseGuidType.Event, true)]
             private Carbon.Audio.Unity.UnityWwiseObjectIDWrapper m_AudioExitBelowEvent;
-            public WwiseShortID AudioExitBelowEvent { get { return 0; } }
+            public WwiseShortID AudioExitBelowEvent { get { return default; } }
+        }
+
+        /// <summary>
+        /// A range of the vitality with the cues that play when it is crossed.
+        /// </summary>
+        [Serializable]
+        public class RangeDefinitionValue : VitalityRangeDefinition<VitalityRangeData>
+        {
         }
 
         /// <summary>
@@ -241,11 +252,11 @@ namespace SELRENEX.Unity.Game
             /// <summary>
             /// All the audio ID accessors return 0 as written.
             /// </summary>
-            public WwiseShortID AudioStartDepleteEvent { get { return 0; } }
-            public WwiseShortID AudioStartRegenerateEvent { get { return 0; } }
-            public WwiseShortID AudioEmptyEvent { get { return 0; } }
-            public WwiseShortID AudioFullEvent { get { return 0; } }
-            public WwiseShortID AudioRTPC { get { return 0; } }
+            public WwiseShortID AudioStartDepleteEvent { get { return default; } }
+            public WwiseShortID AudioStartRegenerateEvent { get { return default; } }
+            public WwiseShortID AudioEmptyEvent { get { return default; } }
+            public WwiseShortID AudioFullEvent { get { return default; } }
+            public WwiseShortID AudioRTPC { get { return default; } }
             public bool RTPCUseFloatValue { get { return m_RTPCUseFloatValue; } }
         }
 

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// The base of the prefabs that an inventory item swaps in (a helmet container, for example).
+	/// </summary>
+	public class ObjectContainerBase : MonoBehaviour
+	{
+	}
+}
