@@ -16,5 +16,6 @@ namespace SELRENEX.Unity.Game
         public static Action<ApplyDeathScreenVFXEvent> ApplyDeathScreenVFXEvent = delegate { };
         public static Action<HabPauseEvent> HabPauseEvent = delegate { };
         public static Action<DemoChargeInstantiatedEvent> DemoChargeInstantiatedEvent = delegate { };
+        public static Action<HUDRebootEvent> HUDRebootEvent = delegate { };
     }
 }

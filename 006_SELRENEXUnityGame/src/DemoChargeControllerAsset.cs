@@ -183,6 +183,36 @@ namespace SELRENEX.Unity.Game
       /// </summary>
       [SerializeField]
       public float m_DetonationFailedCooldown;
+
+      public float RaycastDistance => m_RaycastDistance;
+      public LayerMask RaycastLayerMask => m_RaycastLayerMask;
+      public float PlaceSpawnDelay => m_PlaceSpawnDelay;
+      public float ThrowSpawnDelay => m_ThrowSpawnDelay;
+      public float PlacementCooldown => m_PlacementCooldown;
+      public int MaxCarryAmount => m_MaxCarryAmount;
+      public int InWorldLimit => m_InWorldLimit;
+      public float DetonationSequenceDelay => m_DetonationSequenceDelay;
+      public float DetonationSequenceIntervalDelay => m_DetonationSequenceIntervalDelay;
+      public float SafeZoneMultiplier => m_SafeZoneMultiplier;
+      public int PrimaryPrefabIndex => m_PrimaryPrefabIndex;
+      public List<GameObject> PrimaryDemoChargePrefabs => m_PrimaryDemoChargePrefabs;
+      public WwiseShortID DemoChargePlacement => m_DemoChargePlace;
+      public WwiseShortID DemoChargeEquip => m_DemoChargeEquip;
+      public WwiseShortID DemoChargeDequip => m_DemoChargeDequip;
+      public WwiseShortID DemoChargeOutOfAmmo => m_DemoChargeOutOfAmmo;
+      public WwiseShortID DemoChargeThrown => m_DemoChargeThrown;
+      public WwiseShortID DetonatorEquip => m_DetonatorEquip;
+      public WwiseShortID DetonatorDequip => m_DetonatorDequip;
+      public WwiseShortID DetonateWithPlaced => m_DetonateWithPlaced;
+      public WwiseShortID DetonateWithoutPlaced => m_DetonateWithoutPlaced;
+      public WwiseShortID RecoverSuccess => m_RecoverSucess;
+      public WwiseShortID FloatingChargeJointed => m_FloatingChargeJointed;
+      public WwiseShortID OverlapBlockedPlacement => m_OverlapBlockedPlacement;
+      public WwiseShortID CutPlaneRotated => m_CutPlaneRotated;
+      public WwiseShortID DetonationFailed => m_DetonationFailed;
+      public PlayerActionTrackerAsset DetonatorEquippedPAT => m_DetonatorEquippedPAT;
+      public float PercentDamageTakenBeforeFX => m_PercentDamageTakenBeforeFX;
+      public float DetonationFailedCooldown => m_DetonationFailedCooldown;
     }
   }
 }

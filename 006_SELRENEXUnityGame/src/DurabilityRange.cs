@@ -58,7 +58,7 @@ namespace SELRENEX.Unity.Game
         public WwiseShortID AudioEvent
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return m_AudioEvent.ID; }
+            get { return m_AudioEvent.Id; }
         }
         public string VFXEvent
         {

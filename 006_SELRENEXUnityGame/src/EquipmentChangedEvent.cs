@@ -18,12 +18,11 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
-        /// Clears the reference so the pool does not keep the released equipment alive between
-        /// uses.
+        /// Resets the equipment so a reused instance starts from the default.
         /// </summary>
         public override void OnEventReleased()
         {
-            Equipment = null;
+            Equipment = default;
         }
     }
 }

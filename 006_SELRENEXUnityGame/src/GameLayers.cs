@@ -12,5 +12,8 @@ namespace SELRENEX.Unity.Game
 		public static LayerMask GrappleRaycast => LayerMask.GetMask("GrappleRaycast");
 		public static LayerMask GrapplePushRaycast => LayerMask.GetMask("GrapplePushRaycast");
 		public static LayerMask Grapplable => LayerMask.GetMask("Grapplable");
+		public static LayerMask InteractRaycast => LayerMask.GetMask("InteractRaycast");
+		public static LayerMask Daemon => LayerMask.GetMask("Daemon");
+		public static LayerMask InteractableThings => LayerMask.GetMask("InteractableThings");
 	}
 }

@@ -147,16 +147,13 @@ public class HUDMarker : MonoBehaviour
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void Awake()
     {
-        EventService.Instance.AddListener<HUDRebootEvent>(OnHUDReboot);
+        CarbonEvents.HUDRebootEvent += OnHUDReboot;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnDestroy()
     {
-        if (EventService.Instance != null)
-        {
-            EventService.Instance.RemoveListener<HUDRebootEvent>(OnHUDReboot);
-        }
+        CarbonEvents.HUDRebootEvent -= OnHUDReboot;
         
     }
 

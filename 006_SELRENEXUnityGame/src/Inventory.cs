@@ -147,7 +147,7 @@ namespace SELRENEX.Unity.Game
 			bool wasAdded = false;
 			// The indexer throws KeyNotFoundException when the item's type has no slot. The Try
 			// methods below use TryGetValue instead.
-			var item = mInventories[itemAsset.mType];
+			var item = mInventories[itemAsset.m_Type];
 
 			wasAdded = item.AddItem(itemAsset, equip);
 
@@ -165,7 +165,7 @@ namespace SELRENEX.Unity.Game
 		{
 			bool wasRemoved = false;
 
-			var item = mInventories[itemAsset.mType];
+			var item = mInventories[itemAsset.m_Type];
 
 			wasRemoved = item.RemoveItem(itemAsset);
 
@@ -184,7 +184,7 @@ namespace SELRENEX.Unity.Game
 		{
 			bool contains = false;
 
-			var item = mInventories[itemAsset.mType];
+			var item = mInventories[itemAsset.m_Type];
 
 			contains = item.ContainsItem(itemAsset);
 
@@ -230,11 +230,11 @@ namespace SELRENEX.Unity.Game
 				{
 					continue;
 				}
-				foreach (var buffAttributeData in item.mBuffedAttributes)
+				foreach (var buffData in item.m_Properties.Data.m_Buffs)
 				{
-					if (buffAttributeData.mCategory == category)
+					if (buffData.Category == category)
 					{
-						yield return buffAttributeData.m_Buffs;
+						yield return buffData;
 					}
 				}
 			}
@@ -271,7 +271,7 @@ namespace SELRENEX.Unity.Game
 			}
 
 			bool canEquip = false;
-			var slot = mInventories[item.mType];
+			var slot = mInventories[item.m_Type];
 
 			if (slot.EquipItem(item))
 			{
@@ -293,7 +293,7 @@ namespace SELRENEX.Unity.Game
 				return false;
 			}
 
-			var slot = mInventories[item.mType];
+			var slot = mInventories[item.m_Type];
 			// Repeats TryGetEquippedItem's clamp, so both agree on which item is equipped.
 			if (slot.mEquippedIndex >= 0 && slot.mItems.Count > 0)
 			{

@@ -147,21 +147,13 @@ namespace SELRENEX.Unity.Game
         {
             switch (limitType)
             {
-                // Applies both bounds with the same value, which runs the Min and Max rules below
-                // in turn.
-                case AudioParameterLimitEvent.LimitChangeType.SetValueWithLimits:
-                    {
-                        ChangeLimits(AudioParameterLimitEvent.LimitChangeType.SetMinimum, limitValue);
-                        ChangeLimits(AudioParameterLimitEvent.LimitChangeType.SetMaximum, limitValue);
-                        break;
-                    }
-                case AudioParameterLimitEvent.LimitChangeType.SetMaximum:
+                case AudioParameterLimitEvent.LimitChangeType.SetMax:
                     {
                         // Max can only widen here: a limit lower than the current Max is ignored.
                         mCurrentRange.Max = Mathf.Max(limitValue, mCurrentRange.Max);
                         break;
                     }
-                case AudioParameterLimitEvent.LimitChangeType.SetMinimum:
+                case AudioParameterLimitEvent.LimitChangeType.SetMin:
                     {
                         // Min can only widen here: a limit higher than the current Min is ignored.
                         mCurrentRange.Min = Mathf.Min(limitValue, mCurrentRange.Min);
@@ -179,6 +171,16 @@ namespace SELRENEX.Unity.Game
 
             for (int i = 0; i < mCurrentValues.Count; i++)
                 mCurrentValues[i] = mCurrentRange.Bound(mCurrentValues[i]);
+        }
+
+        /// <summary>
+        /// The settings' ramp read at the camera's distance over the range, scaled to the maximum
+        /// value.
+        /// </summary>
+        public float GetEvaluatedProximity(AudioProximityObject proximityObject, AudioProximityData settings, Vector3 cameraPosition)
+        {
+            float distance = Vector3.Distance(proximityObject.transform.position, cameraPosition);
+            return settings.ProximityRamp.Evaluate(Mathf.Clamp01(distance / settings.Range)) * settings.MaxValue;
         }
 
         /// <summary>
@@ -204,7 +206,7 @@ namespace SELRENEX.Unity.Game
                 var proximitySettings = audioProxObj.ProximitySettings;
 
                 // No need performing any math if the curve is empty;
-                if (proximitySettings.Curve.length > 0)
+                if (proximitySettings.ProximityRamp.length > 0)
                 {
                     // The value is stored per object; nothing here combines them into
                     // mCurrentValue.

@@ -31,8 +31,8 @@ namespace SELRENEX.Unity.Game
             [SerializeField] public bool m_DestroyOnOxygenEmpty;
 
             public bool HasAudio => m_HasAudio;
-            public WwiseShortID EnterRoomSystemEvent => m_EnterRoomSystemEvent.ShortID;
-            public WwiseShortID ExitRoomSystemEvent =>  m_ExitRoomSystemEvent.ShortID;
+            public WwiseShortID EnterRoomSystemEvent => m_EnterRoomSystemEvent.Id;
+            public WwiseShortID ExitRoomSystemEvent =>  m_ExitRoomSystemEvent.Id;
             public bool DestroyOnHealthEmpty => m_DestroyOnHealthEmpty;
             public bool DestroyOnSuitEmpty => m_DestroyOnSuitEmpty;
             public bool DestroyOnOxygenEmpty => m_DestroyOnOxygenEmpty;
@@ -65,8 +65,8 @@ namespace SELRENEX.Unity.Game
             entityManager.SetComponentData( entity , new PlayerComponentData());
             // Without audio, a read-only empty ID is stored instead of the selected event, so the
             // configured Wwise event is ignored.
-            entityManager.SetComponentData( entity , new EnterRoomSystemEventComponent(){ Value =  Data.HasAudio? Data.EnterRoomSystemEvent: WwiseShortID.CreateReadOnly()  });
-            entityManager.SetComponentData( entity , new ExitRoomSystemEventComponent(){ Value =  Data.HasAudio? Data.ExitRoomSystemEvent: WwiseShortID.CreateReadOnly()  });
+            entityManager.SetComponentData( entity , new EnterRoomSystemEventComponent(){ Value =  Data.HasAudio? Data.EnterRoomSystemEvent: WwiseShortID.None  });
+            entityManager.SetComponentData( entity , new ExitRoomSystemEventComponent(){ Value =  Data.HasAudio? Data.ExitRoomSystemEvent: WwiseShortID.None  });
         }
     }
 }

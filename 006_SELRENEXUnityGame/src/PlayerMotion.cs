@@ -46,7 +46,7 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public GrabController              m_GrabController;
         [SerializeField] public GrapplingHook               m_GrapplingHook;
         [SerializeField] public ThrustController            m_ThrustController;
-        [SerializeField] public Player                      m_Player;
+        [SerializeField] public PlayerController            m_Player;
 
         [Header("Impact Damage")]
         [SerializeField] public VitalityTypeAsset	m_SuitVitality;

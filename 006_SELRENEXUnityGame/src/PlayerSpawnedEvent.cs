@@ -7,6 +7,6 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// Set only at construction because it is readonly.
     /// </summary>
-    public readonly Player ForPlayer;
+    public readonly PlayerController ForPlayer;
   }
 }

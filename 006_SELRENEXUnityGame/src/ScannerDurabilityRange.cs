@@ -1,0 +1,13 @@
+using System;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// One durability stage of the scanner, with the effects it turns on; tool shake and VFX keep the
+    /// base defaults.
+    /// </summary>
+    [Serializable]
+    public class ScannerDurabilityRange : DurabilityRange<ScannerDurabilityEffect>
+    {
+    }
+}
