@@ -57,6 +57,109 @@ namespace SELRENEX.Unity.Game
 
 		public OnVitalityDepleted mVitalityDepleted;
 
+		public EntityManager mEntityManager;
+		public Entity mEntity;
+		public Transform mTransform;
+		public float mVitalityScale = 1f;
+
+		/// <summary>
+		/// Whether a health marker may show this controller's integrity; ForceVisible shows it even
+		/// while the integrity is full.
+		/// </summary>
+		public bool AllowHealthUI { get; set; }
+		public bool ForceVisible { get; set; }
+
+		public VitalityController()
+		{
+		}
+
+		/// <summary>
+		/// A controller for an entity that is made without a blueprint component.
+		/// </summary>
+		public VitalityController(VitalityControllerAsset asset, EntityManager entityManager, Entity entity, Transform transform, OnVitalityDepleted vitalityDepleted)
+		{
+			m_Asset = asset;
+			mEntityManager = entityManager;
+			mEntity = entity;
+			mTransform = transform;
+			mVitalityDepleted = vitalityDepleted;
+		}
+
+		/// <summary>
+		/// The blueprint's own controller when it has one (addComponent false), else a new one for
+		/// its entity that the caller still has to attach (addComponent true); none without an asset.
+		/// </summary>
+		public static void TryCreate(VitalityControllerAsset asset, EntityBlueprintComponent ebc, OnVitalityDepleted vitalityDepleted, out VitalityController vitalityController, out bool addComponent)
+		{
+			vitalityController = null;
+			addComponent = false;
+			if (asset == null || ebc == null)
+			{
+				return;
+			}
+
+			vitalityController = ebc.GetComponent<VitalityController>();
+			if (vitalityController == null)
+			{
+				vitalityController = new VitalityController(asset, ebc.EntityManager, ebc.Entity, ebc.transform, vitalityDepleted);
+				addComponent = true;
+			}
+			else
+			{
+				vitalityController.VitalityDepleted += vitalityDepleted;
+			}
+			vitalityController.mEntityBlueprintComponent = ebc;
+		}
+
+		public OnVitalityDepleted VitalityDepletedCallback
+		{
+			get { return mVitalityDepleted; }
+			set { mVitalityDepleted = value; }
+		}
+
+		public void ModifyVitalityScale(float scale)
+		{
+			mVitalityScale = scale;
+		}
+
+		/// <summary>
+		/// The entity's object integrity as a fraction of its range; 1 (whole) while it has none.
+		/// </summary>
+		public float Integrity
+		{
+			get
+			{
+				if (mEntityManager == default(EntityManager) || !mEntityManager.Exists(mEntity) || !mEntityManager.HasComponent<ObjectIntegrityComponent>(mEntity))
+				{
+					return 1f;
+				}
+				var integrity = mEntityManager.GetComponentData<ObjectIntegrityComponent>(mEntity);
+				float range = integrity.ValueMax - integrity.ValueMin;
+				return range > 0f ? (integrity.Value - integrity.ValueMin) / range : 1f;
+			}
+		}
+
+		/// <summary>
+		/// Hooks the controller to its blueprint's initialization once (again), so the entity's
+		/// vitalities are filled in when the blueprint makes its entity.
+		/// </summary>
+		public void ReregisterOnInitializedDelegate()
+		{
+			if (mEntityBlueprintComponent == null)
+			{
+				return;
+			}
+			mEntityBlueprintComponent.OnInitialized -= OnBlueprintInitialized;
+			mEntityBlueprintComponent.OnInitialized += OnBlueprintInitialized;
+		}
+
+		public void OnBlueprintInitialized(EntityBlueprintComponent ebc)
+		{
+			mEntityManager = ebc.EntityManager;
+			mEntity = ebc.Entity;
+			InitializeECSData(mEntityManager, mEntity);
+		}
+
 		public EntityBlueprintComponent EntityBlueprintComponent
 		{
 			get { return mEntityBlueprintComponent; }

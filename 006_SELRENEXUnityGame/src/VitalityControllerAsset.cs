@@ -23,6 +23,20 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public VitalityDefinition[] GetVitalityIDs() => Data.VitalityType;
 
+		/// <summary>
+		/// The scale that a part's controller applies to its vitalities.
+		/// </summary>
+		[SerializeField]
+		private float m_VitalityScale = 1f;
+		public float VitalityScale => m_VitalityScale;
+
+		/// <summary>
+		/// Whether the part shows a health marker.
+		/// </summary>
+		[SerializeField]
+		private bool m_AllowHealthUi;
+		public bool AllowHealthUi => m_AllowHealthUi;
+
 		// ==== VitalityControllerData ============================================
 
 		[Serializable]
