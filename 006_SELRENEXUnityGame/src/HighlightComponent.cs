@@ -52,5 +52,49 @@ namespace SELRENEX.Unity.Game
         public MaterialPropertyBlock mPropertyBlock;
 
         public bool mIsInitialized;
+
+        /// <summary>
+        /// The renderers that the highlight recolours (its asset picks them).
+        /// </summary>
+        public MeshRenderer[] HighlightRenderers { get; set; }
+
+        public HighlightComponent()
+        {
+        }
+
+        public HighlightComponent(HighlightComponentAsset highlightData)
+        {
+            m_HighlightData = highlightData;
+        }
+
+        /// <summary>
+        /// Captures each highlight renderer's own materials and enabled state, so that they can be
+        /// put back once the highlight is removed.
+        /// </summary>
+        public void OnHighlightInitialized()
+        {
+            mMaterialData = new List<MaterialData>();
+            if (HighlightRenderers != null)
+            {
+                foreach (MeshRenderer renderer in HighlightRenderers)
+                {
+                    if (renderer == null)
+                    {
+                        continue;
+                    }
+                    mMaterialData.Add(new MaterialData
+                    {
+                        MeshRenderer = renderer,
+                        StructurePart = renderer.GetComponentInParent<StructurePart>(),
+                        LODGroup = renderer.GetComponentInParent<LODGroup>(),
+                        OriginalMaterials = renderer.sharedMaterials,
+                        WasRendererEnabled = renderer.enabled
+                    });
+                }
+            }
+            mPropertyBlock = new MaterialPropertyBlock();
+            mHighlightMaterialIsApplied = false;
+            mIsInitialized = true;
+        }
     }
 }
