@@ -17,5 +17,6 @@ namespace SELRENEX.Unity.Game
         public static Action<HabPauseEvent> HabPauseEvent = delegate { };
         public static Action<DemoChargeInstantiatedEvent> DemoChargeInstantiatedEvent = delegate { };
         public static Action<HUDRebootEvent> HUDRebootEvent = delegate { };
+        public static Action<NPCSalvageEvent> NPCSalvageEvent = delegate { };
     }
 }
