@@ -23,4 +23,9 @@ namespace SELRENEX.Unity.Game
             CarbonEvents.HUDRebootEvent(this);
         }
     }
+
+    public static partial class CarbonEvents
+    {
+        public static System.Action<HUDRebootEvent> HUDRebootEvent = delegate { };
+    }
 }
