@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Game.Simulation;
+using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.World;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+namespace SELRENEX.Tests
+{
+    /// <summary>The nested graphs of 007 that are no mission graph, run through the engine stand-in's loop.</summary>
+    [Collection("Engine")]
+    public class ScriptGraphTests : IDisposable
+    {
+        public ScriptGraphTests()
+        {
+            EngineLoop.Reset();
+        }
+
+        public void Dispose()
+        {
+            ShipbreakersMain.CurrentSimFrame = null;
+            EngineLoop.Reset();
+        }
+
+        static UserCamera PlayerCamera()
+        {
+            GameObject go = new GameObject("PlayerCamera");
+            go.tag = "MainCamera";
+            go.AddComponent<Camera>();
+            return go.AddComponent<UserCamera>();
+        }
+
+        static List<bool> Watch(GameObject target, int frames)
+        {
+            List<bool> seen = new List<bool>();
+            for (int i = 0; i < frames; i++)
+            {
+                EngineLoop.Frame(0.1f);
+                seen.Add(target.activeSelf);
+            }
+            return seen;
+        }
+
+        [Fact]
+        public void ResourceBlinkerBlinksItsResourcesInTheSensorsViewAndKeepsThemHiddenOutsideIt()
+        {
+            UserCamera camera = PlayerCamera();
+            camera.ToggleSensorsManager();
+            GameObject resource = new GameObject("Crystal");
+            ResourceBlinker blinker = (ResourceBlinker)EngineLoop.Create(typeof(ResourceBlinker), new GameObject("Blinker"));
+            EngineLoop.Frame(0.1f);
+
+            blinker.In(0.5f, 0.5f, 0f, new[] { resource });
+            List<bool> inSensors = Watch(resource, 60);
+            int changes = 0;
+            for (int i = 1; i < inSensors.Count; i++) if (inSensors[i] != inSensors[i - 1]) changes++;
+            Assert.True(changes >= 4, "blinks in the sensors view: " + changes);
+
+            camera.ToggleSensorsManager();
+            Watch(resource, 20);
+            Assert.DoesNotContain(true, Watch(resource, 40));
+        }
+
+        static void Hitpoints(uint frame, Entity unit, int hitpoints)
+        {
+            SimStateFrame state = new SimStateFrame(new SimFrameNumber(frame), new Checksum());
+            state.AddObject(unit.ID, new UnitState(hitpoints, 1000));
+            ShipbreakersMain.CurrentSimFrame = state;
+        }
+
+        [Fact]
+        public void UnderAttackNotifierPingsWhenTheHealthFallsAndStaysQuietUntilItsTimeoutHasPassed()
+        {
+            EntitySystem entities = new EntitySystem("underattack");
+            entities.Setup(16, ComponentType.Count);
+            Entity carrier = entities.CreateEntity("Carrier");
+            Hitpoints(1, carrier, 1000);
+            UnderAttackNotifier notifier = (UnderAttackNotifier)EngineLoop.Create(typeof(UnderAttackNotifier), new GameObject("Notifier"));
+            int pings = 0;
+            notifier.Under_Attack += (sender, args) => pings++;
+
+            notifier._Start(new[] { carrier }, 1f, 5f);
+            for (int i = 0; i < 15; i++) EngineLoop.Frame(0.1f);
+            Assert.Equal(0, pings);
+
+            Hitpoints(2, carrier, 900);
+            for (int i = 0; i < 15; i++) EngineLoop.Frame(0.1f);
+            Assert.Equal(1, pings);
+
+            Hitpoints(3, carrier, 800);
+            for (int i = 0; i < 15; i++) EngineLoop.Frame(0.1f);
+            Assert.Equal(1, pings);
+
+            for (int i = 0; i < 40; i++) EngineLoop.Frame(0.1f);
+            Hitpoints(4, carrier, 700);
+            for (int i = 0; i < 15; i++) EngineLoop.Frame(0.1f);
+            Assert.Equal(2, pings);
+        }
+    }
+}
