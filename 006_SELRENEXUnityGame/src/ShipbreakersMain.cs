@@ -2,6 +2,8 @@ using SELRENEX.Core.Events;
 using SELRENEX.Core.Network;
 using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game.Simulation;
+using SELRENEX.Unity.Core.Input;
+using SELRENEX.Unity.Game.HUD;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -42,6 +44,37 @@ namespace SELRENEX.Unity.Game
         /// Runs the cutscenes' shots and hands them the scenes loaded.
         /// </summary>
         public static readonly TheatricsManager TheatricsManager = new TheatricsManager();
+
+        /// <summary>
+        /// The HUD, its panels and highlights, and the player's camera.
+        /// </summary>
+        public static readonly HUDSystem HUD = new HUDSystem();
+
+        /// <summary>
+        /// What input the player may give (blocked during cinematic sequences).
+        /// </summary>
+        public static readonly InputSystem InputSystem = new InputSystem();
+
+        /// <summary>
+        /// The audio event whose presets mix the game's sound (the dynamic mixer).
+        /// </summary>
+        public const string FabricDynamicMixer = "DynamicMixer";
+
+        /// <summary>
+        /// Shows or hides the HUD.
+        /// </summary>
+        public static void SetHUDVisible(bool visible)
+        {
+            HUD.Visible = visible;
+        }
+
+        /// <summary>
+        /// Shows or hides the HUD's control strip (the prompts for the player's controls).
+        /// </summary>
+        public static void SetControlStripVisible(bool visible)
+        {
+            HUD.ControlStripVisible = visible;
+        }
 
         /// <summary>
         /// The last simulated frame, set by what advances the simulation; null before the first.

@@ -1,6 +1,5 @@
 using System;
 using SELRENEX.Core;
-using SELRENEX.Core.Generic;
 using SELRENEX.Unity.Core.Utility;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
@@ -17,13 +16,7 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility;
 using SELRENEX.Unity.Game.Events;
-using it.unifi.htl;
-using it.unifi.htl.geometry;
-using Rand = SELRENEX.Core.Utility.Rand;
-using ShuffledIterator = SELRENEX.Core.Generic.ShuffledIterator;
-using Tag = SELRENEX.Unity.Game.Tag;
 using Vector3 = UnityEngine.Vector3;
-using Obb2D = it.unifi.htl.geometry.Obb2D;
 
 
 

@@ -14,9 +14,8 @@ using SELRENEX.Game.Simulation;
 using SELRENEX.Game.Commands;
 using static SELRENEX.Unity.Game.World.UserCamera;
 using SELRENEX.Unity.Game.Data;
-using ReactorDictionary = System.Collections.Generic.Dictionary<int, Reaktor.ReaktorReactor>;
 using SELRENEX.Unity.Game.Scripting;
-using uScriptLogicAttribute = PropertyAttribute;
+using uScriptLogicAttribute = UnityEngine.PropertyAttribute;
 
 /// <summary>
 /// The Finish Intel Sequence Node that must be used in all Key Moment Intel cameras after BeginIntelSequence

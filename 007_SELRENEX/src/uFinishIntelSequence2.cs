@@ -16,7 +16,7 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Game.Events;
 using SELRENEX.Core.Events;
 using SELRENEX.Unity.Game.Scripting;
-using uScriptLogicAttribute = PropertyAttribute;
+using uScriptLogicAttribute = UnityEngine.PropertyAttribute;
 
 /// <summary>
 /// The Finish Intel Sequence Node that must be used in all Key Moment Intel cameras after BeginIntelSequence

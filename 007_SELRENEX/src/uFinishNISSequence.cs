@@ -10,7 +10,6 @@ using SELRENEX.Game.Events;
 using SELRENEX.Unity.Game.Data;
 using UnityEngine; // Required for Socket Attributes
 using System.Linq;
-using SerializedMember = SELRENEX.Core.Events.SerializedMemberAttribute; // Required for event serialization.
 
 ///<summary>
 /// Node to be placed at the end of a Non Interactive Sequence cinematic (or NISs with camera transitions) that will handle all exit cleanup.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel; // Used for default values
 using SELRENEX.Unity.Game.Scripting;
-using ReactorDictionary = System.Collections.Generic.Dictionary<int, Reaktor.ReaktorReactor>;
 
 using System.Linq;
 using SELRENEX.Unity.Game;
@@ -12,7 +11,6 @@ using SELRENEX.Game.Events;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.UI;
 using UnityEngine; // Required for Socket Attributes
-using SerializedMember = SELRENEX.Core.Events.SerializedMemberAttribute; // Required for event serialization.
 
 ///<summary>
 /// Node to be placed at the end of a Non Interactive Sequence cinematic (or NISs with camera transitions) that will handle all exit cleanup.

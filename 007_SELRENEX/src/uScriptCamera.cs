@@ -14,13 +14,7 @@ using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Unity.Game.World;
 using Fabric;
-using it.unifi.htl;
-using it.unifi.htl.geometry;
-using Rand = SELRENEX.Core.Utility.Rand;
-using ShuffledIterator = SELRENEX.Core.Generic.ShuffledIterator;
-using Tag = SELRENEX.Unity.Game.Tag;
 using Vector3 = UnityEngine.Vector3;
-using Obb2D = it.unifi.htl.geometry.Obb2D;
 using UnityEngine;
 
 /// <summary>

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game.Data
@@ -38,5 +39,8 @@ namespace SELRENEX.Unity.Game.Data
             IntelCamMoveOutShortPanel,
             AnimationCurvesForIntelMomentsMap,
         }
+
+        /// <summary>The curve of each named transition; a name with no curve here has none to give.</summary>
+        public Dictionary<IntelAnimationCurves, AnimationCurve> AnimationCurvesForIntelMomentsMap = new Dictionary<IntelAnimationCurves, AnimationCurve>();
     }
 }

@@ -66,6 +66,7 @@ namespace SELRENEX.Unity.Game.World
             private readonly UserCamera mCamera;
             private readonly Action mBeginSequence;
             private readonly Action mEndSequence;
+            private readonly Action mCancelSequence;
             private bool mStarted;
             private bool mEnded;
 
@@ -85,11 +86,13 @@ namespace SELRENEX.Unity.Game.World
             {
             }
 
-            internal CinematicControllerToken(UserCamera camera, Action beginSequence, Action endSequence)
+            internal CinematicControllerToken(UserCamera camera, Action beginSequence, Action endSequence, Action cancelSequence, CameraMotionTypes allowedCameraMotion)
             {
                 mCamera = camera;
                 mBeginSequence = beginSequence;
                 mEndSequence = endSequence;
+                mCancelSequence = cancelSequence;
+                AllowedCameraMotion = allowedCameraMotion;
                 OriginallyInSensors = camera.SensorsManagerActive;
                 OriginalPosition = camera.AnchorPoint;
                 OriginalDistanceToTarget = camera.DistanceToTargetMeters;
@@ -114,7 +117,8 @@ namespace SELRENEX.Unity.Game.World
             }
 
             /// <summary>
-            /// Runs the end callback of a started sequence and gives the camera back.
+            /// Runs the end callback of a started sequence (the cancel callback of one never started)
+            /// and gives the camera back.
             /// </summary>
             public void EndCinematicSequence()
             {
@@ -127,6 +131,10 @@ namespace SELRENEX.Unity.Game.World
                 {
                     mEndSequence();
                 }
+                else if (!mStarted && mCancelSequence != null)
+                {
+                    mCancelSequence();
+                }
                 mCamera.ReleaseToken(this);
             }
         }
@@ -134,6 +142,13 @@ namespace SELRENEX.Unity.Game.World
         public CameraMotionValues MotionValues = new CameraMotionValues();
         public CameraThresholds Thresholds = new CameraThresholds();
         public bool AllowSensorManagerMode = true;
+
+        /// <summary>
+        /// Where a scripted camera move puts the camera relative to its focus, in the sensors view and
+        /// in the gameplay view.
+        /// </summary>
+        public Vector3 CamMoveToOffsetForSM = new Vector3(0f, 4000f, -1500f);
+        public Vector3 CamMoveToOffsetForNotSM = new Vector3(0f, 450f, -260f);
 
         private CinematicControllerToken mCinematicToken;
 
@@ -145,6 +160,26 @@ namespace SELRENEX.Unity.Game.World
         public static bool IsSensorsModeActive { get; private set; }
 
         public bool IntelMomentActive { get; set; }
+
+        /// <summary>
+        /// Whether the camera takes the default pitch for its distance as it zooms.
+        /// </summary>
+        public bool AutoPitchEnabled { get; private set; } = true;
+
+        /// <summary>
+        /// Whether the camera's distortion effect is on.
+        /// </summary>
+        public bool CameraDistortionEnabled { get; private set; }
+
+        public Vector3 Position
+        {
+            get { return transform.position; }
+        }
+
+        public Quaternion Rotation
+        {
+            get { return transform.rotation; }
+        }
 
         /// <summary>
         /// Lets the camera go further from its anchor than the view's furthest distance.
@@ -207,12 +242,41 @@ namespace SELRENEX.Unity.Game.World
         /// </summary>
         public CinematicControllerToken BeginCinematicSequence(Action beginSequence, Action endSequence)
         {
+            return BeginCinematicSequence(beginSequence, endSequence, null, CameraMotionTypes.All);
+        }
+
+        /// <summary>
+        /// Takes the camera for a sequence that leaves the player the given motion; cancelSequence
+        /// runs if the token is given back without the sequence having started.
+        /// </summary>
+        public CinematicControllerToken BeginCinematicSequence(Action beginSequence, Action endSequence, Action cancelSequence, CameraMotionTypes allowedCameraMotion)
+        {
             if (IsCinematicMode)
             {
                 return null;
             }
-            mCinematicToken = new CinematicControllerToken(this, beginSequence, endSequence);
+            mCinematicToken = new CinematicControllerToken(this, beginSequence, endSequence, cancelSequence, allowedCameraMotion);
             return mCinematicToken;
+        }
+
+        /// <summary>
+        /// Puts the camera at once at the given position and rotation.
+        /// </summary>
+        public void TeleportTo(Vector3 position, Quaternion rotation)
+        {
+            transform.position = position;
+            transform.rotation = rotation;
+            UpdateZoomDataRelativeToCameraPosition();
+        }
+
+        public void SetAutoPitch(bool enabled)
+        {
+            AutoPitchEnabled = enabled;
+        }
+
+        public void ToggleCameraDistortion(bool enabled)
+        {
+            CameraDistortionEnabled = enabled;
         }
 
         private void ReleaseToken(CinematicControllerToken token)

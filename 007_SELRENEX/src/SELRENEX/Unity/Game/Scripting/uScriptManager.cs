@@ -38,6 +38,12 @@ namespace SELRENEX.Unity.Game.Scripting
             }
         }
 
+        /// <summary>The HUD and the player's camera, which the camera, intel and highlight nodes drive.</summary>
+        public SELRENEX.Unity.Game.HUD.HUDSystem HUD { get { return ShipbreakersMain.HUD; } }
+
+        /// <summary>The player's input, which the cinematic nodes block and free.</summary>
+        public SELRENEX.Unity.Core.Input.InputSystem InputSystem { get { return ShipbreakersMain.InputSystem; } }
+
         /// <summary>Raised when a session ends, so that nodes drop what they kept for it.</summary>
         public static event Action ResetSession;
 

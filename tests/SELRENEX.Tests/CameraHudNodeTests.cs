@@ -1,0 +1,154 @@
+using System;
+using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.Events;
+using SELRENEX.Unity.Game.HUD;
+using SELRENEX.Unity.Game.UI;
+using SELRENEX.Unity.Game.World;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+using Assert = Xunit.Assert;
+
+namespace SELRENEX.Tests
+{
+    /// <summary>The letterbox, HUD, highlight and camera nodes, reaching the HUD and the player's camera through the presentation's events and the engine's frames.</summary>
+    [Collection("Engine")]
+    public class CameraHudNodeTests : IDisposable
+    {
+        public CameraHudNodeTests()
+        {
+            EngineLoop.Reset();
+        }
+
+        public void Dispose()
+        {
+            ShipbreakersMain.HUD.ActiveUserCamera = null;
+            EngineLoop.Reset();
+        }
+
+        static void Run(float seconds)
+        {
+            for (float t = 0f; t < seconds - 0.001f; t += 0.25f) EngineLoop.Frame(0.25f);
+        }
+
+        static UserCamera MainCamera()
+        {
+            GameObject cam = new GameObject("Main Camera");
+            cam.tag = "MainCamera";
+            cam.AddComponent<Camera>();
+            return cam.AddComponent<UserCamera>();
+        }
+
+        [Fact]
+        public void LetterboxNodeBringsTheBarsInOverTheDefaultTimeAndAnInstantOneTakesThemOutAtOnce()
+        {
+            LetterboxController letterbox = (LetterboxController)EngineLoop.Create(typeof(LetterboxController), new GameObject("HUD"));
+            uLetterboxAction3 node = new uLetterboxAction3();
+            int outs = 0;
+            node.Out += (sender, args) => outs++;
+
+            node.In(true, uLetterboxAction3.TransitionMode.Default);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Run(LetterboxController.DefaultAnimationTime / 2f);
+            Assert.Equal(0.5f, letterbox.Coverage, 3);
+            Run(LetterboxController.DefaultAnimationTime / 2f);
+            Assert.Equal(1f, letterbox.Coverage);
+
+            node.In(false, uLetterboxAction3.TransitionMode.Instant);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(0f, letterbox.Coverage);
+            Assert.False(letterbox.Active);
+            Assert.Equal(2, outs);
+        }
+
+        [Fact]
+        public void PanelNodesHideOnlyTheNamedPanelsAndHighlightOneUntilTurnedOff()
+        {
+            HUDSystem hud = ShipbreakersMain.HUD;
+            try
+            {
+                new uToggleHUDPanelAction().In(false, UIPanelToToggle.Radar | UIPanelToToggle.HotkeyMap);
+                new uHighlightPanelAction().In(true, UIPanelToHighlight.Resource);
+                ShipbreakersMain.PresentationEventSystem.Update();
+                Assert.False(hud.IsPanelShown(UIPanelToToggle.Radar));
+                Assert.False(hud.IsPanelShown(UIPanelToToggle.HotkeyMap));
+                Assert.True(hud.IsPanelShown(UIPanelToToggle.AbilityBar));
+                Assert.True(hud.IsPanelHighlighted(UIPanelToHighlight.Resource));
+                Assert.False(hud.IsPanelHighlighted(UIPanelToHighlight.PopCap));
+
+                new uHighlightPanelAction().In(false, UIPanelToHighlight.Resource);
+                ShipbreakersMain.PresentationEventSystem.Update();
+                Assert.False(hud.IsPanelHighlighted(UIPanelToHighlight.Resource));
+            }
+            finally
+            {
+                new uToggleHUDPanelAction().In(true, UIPanelToToggle.All);
+                ShipbreakersMain.PresentationEventSystem.Update();
+            }
+            Assert.True(hud.IsPanelShown(UIPanelToToggle.Radar));
+        }
+
+        [Fact]
+        public void TriggerVolumeHighlightTakesTheHudsColourAndTheCustomScaleAndEndsWithOutWhenItsTimeIsUp()
+        {
+            GameObject volume = new GameObject("Volume");
+            uHighlightTriggerVolumeAction node = new uHighlightTriggerVolumeAction();
+            int outs = 0;
+            node.Out += (sender, args) => outs++;
+
+            node.In(new[] { volume, null }, 1f, true, false, Color.red, true, true, new Vector3(1.1f, 1.1f, 1.1f));
+            HUDSystem.HighlightEffect effect = ShipbreakersMain.HUD.GetHighlight(volume);
+            Assert.Equal(ShipbreakersMain.HUD.DefaultHighlightColour, effect.Colour);
+            Assert.Equal(new Vector3(1.1f, 1.1f, 1.1f), effect.ScaleFactor);
+            Run(0.75f);
+            Assert.True(node.Run());
+            Run(0.5f);
+            Assert.False(node.Run());
+            Assert.Equal(1, outs);
+            Assert.Null(ShipbreakersMain.HUD.GetHighlight(volume));
+            Assert.False(node.Run());
+            Assert.Equal(1, outs);
+        }
+
+        [Fact]
+        public void CameraLockHoldsTheMainCameraSoASecondLockFailsUntilItIsUnlocked()
+        {
+            UserCamera camera = MainCamera();
+            uCameraLock2 first = new uCameraLock2();
+            uCameraLock2 second = new uCameraLock2();
+            int locked = 0, unlocked = 0;
+            first.Locked += (sender, args) => locked++;
+            second.Locked += (sender, args) => locked++;
+            first.Unlocked += (sender, args) => unlocked++;
+
+            first.Lock(new[] { UserCamera.CameraMotionTypes.None });
+            second.Lock(new[] { UserCamera.CameraMotionTypes.All });
+            Assert.Equal(1, locked);
+            Assert.True(camera.IsCinematicMode);
+
+            first.UnLock(null);
+            Assert.Equal(1, unlocked);
+            Assert.False(camera.IsCinematicMode);
+            second.Lock(null);
+            Assert.Equal(2, locked);
+        }
+
+        [Fact]
+        public void SetCameraMovesOnlyWhatItIsToldAndKeepsTheRest()
+        {
+            UserCamera camera = MainCamera();
+            camera.transform.position = new Vector3(0f, 300f, -200f);
+            camera.transform.rotation = Quaternion.Euler(50f, 0f, 0f);
+            uSetCamera node = new uSetCamera();
+            node.Out += (sender, args) => { };
+
+            node.In(true, new Vector3(100f, 400f, 0f), false, Vector3.zero);
+            Assert.Equal(new Vector3(100f, 400f, 0f), camera.Position);
+            Assert.Equal(50f, camera.Rotation.eulerAngles.x, 2);
+
+            node.In(false, Vector3.zero, true, new Vector3(60f, 90f, 0f));
+            Assert.Equal(new Vector3(100f, 400f, 0f), camera.Position);
+            Assert.Equal(90f, camera.Rotation.eulerAngles.y, 2);
+        }
+    }
+}
