@@ -16,6 +16,20 @@ namespace SELRENEX.Unity.Game
         [AllowNull] public readonly Dictionary<AssetTypeID<CurrencyAsset>, CurrencyAsset> mCurrencyAssets;
         public readonly Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance> mActiveCurrencies = new Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance>();
 
+        /// <summary>
+        /// A controller that accepts the given currencies (the player settings list them), with
+        /// no balances yet.
+        /// </summary>
+        public CurrencyController(CurrencyAsset creditsAsset, IEnumerable<CurrencyAsset> currencyAssets)
+        {
+            mCreditsAsset = creditsAsset;
+            mCurrencyAssets = new Dictionary<AssetTypeID<CurrencyAsset>, CurrencyAsset>();
+            foreach (CurrencyAsset currencyAsset in currencyAssets)
+            {
+                mCurrencyAssets[currencyAsset.ID] = currencyAsset;
+            }
+        }
+
         public CurrencyAsset CreditsAsset
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

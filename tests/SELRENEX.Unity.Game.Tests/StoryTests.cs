@@ -111,6 +111,26 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void CurrencyChangesStayWithinThePlayersMaximum()
+        {
+            var credits = Asset<CurrencyAsset>(40);
+            credits.Data.Range = new SELRENEX.Unity.Core.Utility.RangeDefinition(0f, 100f);
+            var controller = new CurrencyController(credits, new[] { credits });
+
+            controller.ChangeCurrency(credits.ID, 90f, true);
+            controller.ChangeCurrency(credits.ID, 30f, true);
+            Assert.Equal(100f, controller.GetCurrency(credits.ID).Amount);
+            Assert.False(controller.InRange(credits.ID, 1f, true));
+            controller.ChangeCurrency(credits.ID, 40f, false);
+            Assert.Equal(60f, controller.GetCurrency(credits.ID).Amount);
+
+            // A currency the controller was not given is ignored.
+            var other = Asset<CurrencyAsset>(41);
+            controller.ChangeCurrency(other.ID, 5f, true);
+            Assert.Null(controller.GetCurrency(other.ID));
+        }
+
+        [Fact]
         public void SpeechTriggerReachesTheSpeechController()
         {
             var controller = new LynxSpeechEventController();
