@@ -143,8 +143,8 @@ namespace SELRENEX.Unity.Game
         public string ElapsedTimeString => CurrentTime.ToString("F1");
 
         /// <summary>
-        /// The timer is enabled when any entry of levelData.useTimer is nonzero. The difficulty
-        /// mode is not read, and the times stay zero.
+        /// The timer is enabled when the level has a completion time. The difficulty mode is not
+        /// read, and the times stay zero.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [BurstDiscard]
@@ -154,14 +154,10 @@ namespace SELRENEX.Unity.Game
         {
             GameSessionTimerData componentData = new GameSessionTimerData();
 
-            for (int i = 0; i < levelData.useTimer.Length; ++i)
+            if (levelData.CompletionTimeInSeconds > 0)
             {
-                if (levelData.useTimer[i] != 0)
-                {
-                    // This assignment replaces every other bit, so only the Enabled bit is set.
-                    componentData.Flags = EnabledFlag;
-                    break;
-                }
+                // This assignment replaces every other bit, so only the Enabled bit is set.
+                componentData.Flags = EnabledFlag;
             }
 
             return componentData;
