@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using SELRENEX.Game.Core;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
 using UnityEngine;
@@ -59,7 +58,7 @@ namespace SELRENEX.Unity.Game
         public WwiseShortID AudioEvent
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return m_AudioEvent.ID; }
+            get { return m_AudioEvent.Id; }
         }
         public string VFXEvent
         {

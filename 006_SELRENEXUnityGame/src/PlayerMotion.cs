@@ -1,11 +1,9 @@
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core.Utility;
-using SELRENEX.Unity.Utilities;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
 using Carbon.Core;
 using Carbon.Core.Unity;
-using Carbon.Input;
 using Cinemachine;
 using System;
 using System.Collections.Generic;
@@ -48,7 +46,7 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public GrabController              m_GrabController;
         [SerializeField] public GrapplingHook               m_GrapplingHook;
         [SerializeField] public ThrustController            m_ThrustController;
-        [SerializeField] public Player                      m_Player;
+        [SerializeField] public PlayerController            m_Player;
 
         [Header("Impact Damage")]
         [SerializeField] public VitalityTypeAsset	m_SuitVitality;
