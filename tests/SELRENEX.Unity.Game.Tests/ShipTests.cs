@@ -4,6 +4,7 @@ using Carbon.Audio.Unity;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
+using UnityEngine.ResourceManagement.AsyncOperations;
 using Xunit;
 
 namespace SELRENEX.Unity.Game.Tests
@@ -63,6 +64,37 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal("pristine", loaded.AllProperties.mAssetReferences[(int)PropertyContainer.Property.Condition].AssetGUID);
                 Assert.NotEqual((ulong)module.ShipMemberID, (ulong)ShipSpawnParams.NewShipMemberID());
             }
+        }
+
+        [Fact]
+        public void OverridingAShipsPropertiesKeepsTheBaseWhereTheOverrideHasNoneAndTakesItsAffixesOnce()
+        {
+            var baseProperties = new PropertyContainer
+            {
+                mAssetReferences = new AssetReferenceT<ModulePropertyAsset>[PropertyContainer.BaseCapacity],
+                mAssetHandles = new AsyncOperationHandle<ModulePropertyAsset>[PropertyContainer.BaseCapacity],
+                mAffixesRef = new List<AssetReferenceT<ModulePropertyAsset>>(),
+            };
+            var overrides = new PropertyContainer
+            {
+                mAssetReferences = new AssetReferenceT<ModulePropertyAsset>[PropertyContainer.BaseCapacity],
+                mAssetHandles = new AsyncOperationHandle<ModulePropertyAsset>[PropertyContainer.BaseCapacity],
+                mAffixesRef = new List<AssetReferenceT<ModulePropertyAsset>>
+                {
+                    new AssetReferenceT<ModulePropertyAsset>("haunted"),
+                    new AssetReferenceT<ModulePropertyAsset>("haunted"),
+                },
+            };
+            baseProperties.AssignPropertyReference(PropertyContainer.Property.Theme, new AssetReferenceT<ModulePropertyAsset>("industrial"));
+            baseProperties.AssignPropertyReference(PropertyContainer.Property.Size, new AssetReferenceT<ModulePropertyAsset>("small"));
+            overrides.AssignPropertyReference(PropertyContainer.Property.Size, new AssetReferenceT<ModulePropertyAsset>("large"));
+
+            PropertyContainer merged = PropertyContainer.OverrideContainer(baseProperties, overrides);
+
+            Assert.Equal("industrial", merged.mAssetReferences[(int)PropertyContainer.Property.Theme].AssetGUID);
+            Assert.Equal("large", merged.mAssetReferences[(int)PropertyContainer.Property.Size].AssetGUID);
+            Assert.Null(merged.mAssetReferences[(int)PropertyContainer.Property.Role]);
+            Assert.Single(merged.mAffixesRef);
         }
 
         [Fact]
