@@ -3,7 +3,7 @@ using UnityEngine;
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// Keeps the dynamic light assets' colour settings valid when they are edited (their OnValidate).
+    /// Keeps the dynamic light assets' colour and flicker settings valid when they are edited (their OnValidate).
     /// </summary>
     public static class ColorConversion
     {
@@ -12,6 +12,13 @@ namespace SELRENEX.Unity.Game
         {
             if (colors != null)
                 WeightedValue<LightColorSetting>.UpdatePercents(colors);
+        }
+
+        /// <summary>Refreshes each flicker state's share of the total weight, as the inspector shows it.</summary>
+        public static void OnValidateWeightedFlicker(WeightedFlicker[] flickers)
+        {
+            if (flickers != null)
+                WeightedValue<DynamicLightFlickerAsset.FlickerState>.UpdatePercents(flickers);
         }
 
         /// <summary>The light colour takes no HDR values: its channels are kept within 0 to 1.</summary>
