@@ -75,4 +75,9 @@ namespace SELRENEX.Unity.Game
             CarbonEvents.ApplySurfaceDamageEvent(this);
         }
     }
+
+    public static partial class CarbonEvents
+    {
+        public static System.Action<ApplySurfaceDamageEvent> ApplySurfaceDamageEvent = delegate { };
+    }
 }

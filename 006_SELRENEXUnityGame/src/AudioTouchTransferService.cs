@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Carbon.Audio;
-using Carbon.Audio.Unity.BehaviorUnits;
 using Carbon.Core;
 using Carbon.Core.Events;
 using Carbon.Core.Services;

@@ -1,7 +1,6 @@
 namespace SELRENEX.Unity.Game
 {
     using Carbon.Core.Events;
-    using Carbon.Core.Narrative;
 
     /// <summary>
     /// Send this event when an audio log has been advanced to, or opened by the

@@ -1,6 +1,5 @@
 using SELRENEX.Core;
 using SELRENEX.Unity.Core;
-using Carbon.BehaviorTree;
 using Carbon.Core;
 using Sirenix.OdinInspector;
 using System;
