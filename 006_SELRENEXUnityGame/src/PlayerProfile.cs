@@ -43,6 +43,13 @@ namespace SELRENEX.Unity.Game
             // Capacity 2 matches the most entries the rank-up code ever adds, one index per
             // branch.
             mFixedSizeList_adjacentShipRankIndices = new FixedSizeList<int>(2);
+
+            // The profile's currencies are the ones that the player settings name.
+            PlayerSettings playerSettings = Main.Instance != null ? Main.Instance.MainSettings?.PlayerSettings : null;
+            if (playerSettings?.CurrencyAssets != null)
+            {
+                CurrencyController = new CurrencyController(playerSettings.CreditsCurrencyAsset, playerSettings.CurrencyAssets);
+            }
         }
 
         public string ProfileName { get; set; }
