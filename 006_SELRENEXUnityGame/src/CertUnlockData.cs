@@ -1,5 +1,4 @@
 using SELRENEX.Unity.Game;
-using Lynx;
 using System.Collections.Generic;
 using UnityEngine;
 namespace SELRENEX.Unity.Game {

@@ -1,5 +1,4 @@
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Utilities;
 using Unity.Collections;
 using Unity.Entities;
 

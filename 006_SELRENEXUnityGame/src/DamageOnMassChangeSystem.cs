@@ -1,6 +1,5 @@
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Math;
 using Unity.Collections;
 using Unity.Entities;
 

@@ -1,6 +1,5 @@
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Snap;
 using Unity.Entities;
 using Unity.Physics;
 using Unity.Transforms;

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Unity.Entities;
-using SELRENEX.Core.Random;
 
 namespace SELRENEX.Unity.Game
 {

@@ -1,4 +1,3 @@
-using SELRENEX.Core.Unity;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SELRENEX.Unity.Core.DataManagement;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game

@@ -3,7 +3,6 @@ using Carbon.Audio;
 using Carbon.Audio.Unity;
 using Carbon.Localization.Core;
 using Doozy.Engine.UI;
-using LynxControls;
 using System;
 using System.Runtime.CompilerServices;
 using TMPro;

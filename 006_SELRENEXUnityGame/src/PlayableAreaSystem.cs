@@ -1,7 +1,5 @@
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Math;
-using SELRENEX.Unity.Core.Snap;
 using SELRENEX.Unity.Game.Data;
 using Unity.Burst;
 using Unity.Collections;

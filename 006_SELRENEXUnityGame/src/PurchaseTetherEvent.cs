@@ -1,5 +1,3 @@
-using SELRENEX.Core.Simulation;
-using FixedPointy;
 
 namespace SELRENEX.Unity.Game
 {

@@ -1,7 +1,5 @@
-using SELRENEX.Unity.Game.Procedural;
 using UnityEngine;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Serialization;
 
 namespace SELRENEX.Unity.Game
 {

@@ -1,4 +1,3 @@
-using SELRENEX.Game.AnimationTools;
 using SELRENEX.Game.Data;
 using Unity.Entities;
 using ColorUtility = UnityEngine.ColorUtility;

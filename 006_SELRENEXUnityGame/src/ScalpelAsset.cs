@@ -1,6 +1,5 @@
 #region Using Statements
 
-using SELRENEX.Unity.Core.Engine;
 using SELRENEX.Unity.Core.Utility;
 using Carbon.Core.Unity;
 using UnityEngine;

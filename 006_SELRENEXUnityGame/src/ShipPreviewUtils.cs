@@ -1,7 +1,4 @@
-using SELRENEX.DataRepresentation;
-using SELRENEX.Unity.Core.Structures;
 using SELRENEX.Unity.Game.Data;
-using SELRENEX.Unity.Game.Structures;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game

@@ -1,6 +1,5 @@
 using SELRENEX.Core;
 using SELRENEX.Core.Utility;
-using SELRENEX.Unity.Game.ModuleInventory;
 using Carbon.Core.Unity;
 using System.Collections.Generic;
 using Unity.Mathematics;

@@ -1,5 +1,4 @@
 using SELRENEX.Core;
-using SELRENEX.Core.Attributes;
 using SELRENEX.Core.Utility;
 using Carbon.Core.Unity;
 using System;

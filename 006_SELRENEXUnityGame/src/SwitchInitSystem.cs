@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using SELRENEX.Core.Transform;
 using SELRENEX.Unity.Game.Data;
 using Unity.Entities;
 using Unity.Mathematics;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using SELRENEX.Game.Data;
-using SELRENEX.Game.UserData;
 using PlayFab.ClientModels;
 
 namespace SELRENEX.Unity.Game
