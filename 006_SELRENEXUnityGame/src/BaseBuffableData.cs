@@ -14,6 +14,7 @@ namespace SELRENEX.Unity.Game
 	public class BaseBuffableData<T> : IBaseBuffableData where T : IBaseData
 	{
 		public T mData;
+		public T Data => mData;
 		
 		public Dictionary<int, BuffableAttribute> mBuffedAttributes;
 		

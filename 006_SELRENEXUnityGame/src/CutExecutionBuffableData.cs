@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Core.Buffables;
 using SELRENEX.Unity.Core.Utility;
 using Carbon.Audio;
 using UnityEngine;
@@ -19,51 +18,51 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public override BuffableCategory Category => BuffableCategory.Cutter;
 
-        public List<CutLineAsset> CutLines  => _interfaceData.CutLines;
+        public List<CutLineAsset> CutLines  => mData.CutLines;
         /// <summary>
         /// Exposes the nested cut line wrappers alongside the raw CutLines assets; both come from
         /// the same backing data, so their counts and order are only as consistent as that data
         /// keeps them.
         /// </summary>
-        public List<CutLineBuffableData> BuffableCutLines  => _interfaceData.BuffableCutLines;
-        public int PowerRating  => _interfaceData.PowerRating;
-        public float CuttingBeamStartWidth  => _interfaceData.CuttingBeamStartWidth;
-        public float CuttingBeamEndWidth  => _interfaceData.CuttingBeamEndWidth;
-        public Material CuttingBeamMaterial  => _interfaceData.CuttingBeamMaterial;
-        public float MissBeamStartWidth  => _interfaceData.MissBeamStartWidth;
-        public float MissBeamEndWidth  => _interfaceData.MissBeamEndWidth;
-        public Material MissBeamMaterial  => _interfaceData.MissBeamMaterial;
-        public AnimationCurve MissDissolveCurve => _interfaceData.MissDissolveCurve;
+        public List<CutLineBuffableData> BuffableCutLines  => mData.BuffableCutLines;
+        public int PowerRating  => mData.PowerRating;
+        public float CuttingBeamStartWidth  => mData.CuttingBeamStartWidth;
+        public float CuttingBeamEndWidth  => mData.CuttingBeamEndWidth;
+        public Material CuttingBeamMaterial  => mData.CuttingBeamMaterial;
+        public float MissBeamStartWidth  => mData.MissBeamStartWidth;
+        public float MissBeamEndWidth  => mData.MissBeamEndWidth;
+        public Material MissBeamMaterial  => mData.MissBeamMaterial;
+        public AnimationCurve MissDissolveCurve => mData.MissDissolveCurve;
        
-        public float Range  => _interfaceData.Range;
-        public string[] ExcludeTags => _interfaceData.ExcludeTags;
+        public float Range  => mData.Range;
+        public string[] ExcludeTags => mData.ExcludeTags;
         /// <summary>
         /// No conversion happens here, so callers get the underlying units unchanged.
         /// </summary>
-        public float RateOfFire  => _interfaceData.RateOfFire;
-        public float SplitDelay  => _interfaceData.SplitDelay;
-        public string FireAnimationTrigger  => _interfaceData.FireAnimationTrigger;
-        public string PassiveRechargeAnimationTrigger  => _interfaceData.PassiveRechargeAnimationTrigger;
-        public string FullRechargeStartAnimationTrigger  => _interfaceData.FullRechargeStartAnimationTrigger;
-        public string FullRechargeEndAnimationTrigger  => _interfaceData.FullRechargeEndAnimationTrigger;
-        public string MissAnimationTrigger  => _interfaceData.MissAnimationTrigger;
-        public float GunShakeMagnitude  => _interfaceData.GunShakeMagnitude;
-        public float GunShakeFrequency  => _interfaceData.GunShakeFrequency;
+        public float RateOfFire  => mData.RateOfFire;
+        public float SplitDelay  => mData.SplitDelay;
+        public string FireAnimationTrigger  => mData.FireAnimationTrigger;
+        public string PassiveRechargeAnimationTrigger  => mData.PassiveRechargeAnimationTrigger;
+        public string FullRechargeStartAnimationTrigger  => mData.FullRechargeStartAnimationTrigger;
+        public string FullRechargeEndAnimationTrigger  => mData.FullRechargeEndAnimationTrigger;
+        public string MissAnimationTrigger  => mData.MissAnimationTrigger;
+        public float GunShakeMagnitude  => mData.GunShakeMagnitude;
+        public float GunShakeFrequency  => mData.GunShakeFrequency;
         /// <summary>
         /// Vibration intensity is a range rather than a single value, passed through as is.
         /// </summary>
-        public RangeDefinition ControllerVibrationIntensity  => _interfaceData.ControllerVibrationIntensity;
-        public CameraShakeController.ShakeSettings CuttingCameraShakeSettings  => _interfaceData.CuttingCameraShakeSettings;
-        public float ImpactFXRotationAmount => _interfaceData.ImpactFXRotationAmount;
-        public Carbon.Core.Unity.FXElement GunDischargeFX  => _interfaceData.GunDischargeFX;
-        public Carbon.Core.Unity.FXElement CuttingBeamImpactFX  => _interfaceData.CuttingBeamImpactFX;
-        public Carbon.Core.Unity.FXElement UnderPoweredImpactFX  => _interfaceData.UnderPoweredImpactFX;
-        public Carbon.Core.Unity.FXElement UncuttableImpactFX  => _interfaceData.UncuttableImpactFX;
+        public RangeDefinition ControllerVibrationIntensity  => mData.ControllerVibrationIntensity;
+        public CameraShakeController.ShakeSettings CuttingCameraShakeSettings  => mData.CuttingCameraShakeSettings;
+        public float ImpactFXRotationAmount => mData.ImpactFXRotationAmount;
+        public Carbon.Core.Unity.FXElement GunDischargeFX  => mData.GunDischargeFX;
+        public Carbon.Core.Unity.FXElement CuttingBeamImpactFX  => mData.CuttingBeamImpactFX;
+        public Carbon.Core.Unity.FXElement UnderPoweredImpactFX  => mData.UnderPoweredImpactFX;
+        public Carbon.Core.Unity.FXElement UncuttableImpactFX  => mData.UncuttableImpactFX;
         /// <summary>
         /// Start and end audio events are separate IDs; both come from the backing data untouched.
         /// </summary>
-        public WwiseShortID CutStartAudioEvent  => _interfaceData.CutStartAudioEvent;
-        public WwiseShortID CutEndAudioEvent  => _interfaceData.CutEndAudioEvent;
+        public WwiseShortID CutStartAudioEvent  => mData.CutStartAudioEvent;
+        public WwiseShortID CutEndAudioEvent  => mData.CutEndAudioEvent;
 
     }
 }

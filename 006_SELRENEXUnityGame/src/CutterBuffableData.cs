@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Core.Buffables;
 using Carbon.Audio;
 using UnityEngine;
 
@@ -13,38 +12,38 @@ namespace SELRENEX.Unity.Game
     {
         public override BuffableCategory Category => BuffableCategory.Cutter;
 
-        public VaporizationAsset VaporizationAsset  => _interfaceData.VaporizationAsset;
-        public LayerMask RaycastLayerMask  => _interfaceData.RaycastLayerMask;
-        public LayerMask ValidSurfaceLayerMask  => _interfaceData.ValidSurfaceLayerMask;
+        public VaporizationAsset VaporizationAsset  => mData.VaporizationAsset;
+        public LayerMask RaycastLayerMask  => mData.RaycastLayerMask;
+        public LayerMask ValidSurfaceLayerMask  => mData.ValidSurfaceLayerMask;
         /// <summary>
         /// Density values forward unchanged; this wrapper enforces no positive or nonzero minimum.
         /// </summary>
-        public float RaycastScreenWidthDensity  => _interfaceData.RaycastScreenWidthDensity;
-        public float EdgeDetectionPointDensity  => _interfaceData.EdgeDetectionPointDensity;
-        public float CutTravelDuration  => _interfaceData.CutTravelDuration;
-        public bool AutoAlternate  => _interfaceData.AutoAlternate;
-        public Carbon.Core.Unity.FXElement MissedMuzzleFlashFX  => _interfaceData.MissedMuzzleFlashFX;
-        public Carbon.Core.Unity.FXElement MissedCutFX  => _interfaceData.MissedCutFX;
-        public Carbon.Core.Unity.FXElement OverchargedMuzzleFlashFX  => _interfaceData.OverchargedMuzzleFlashFX;
-        public Carbon.Core.Unity.FXElement OverchargedFX  => _interfaceData.OverchargedFX;
-        public float BeamFXBufferRange  => _interfaceData.BeamFXBufferRange;
-        public bool ShowBeamOnMiss  => _interfaceData.ShowBeamOnMiss;
-        public Carbon.Core.Unity.FXElement BarrelChargeFX  => _interfaceData.BarrelChargeFX;
-        public float ToolPositionSpring  => _interfaceData.ToolPositionSpring;
-        public float ToolRestingRotationSpring  => _interfaceData.ToolRestingRotationSpring;
-        public float RailRotationSpring  => _interfaceData.RailRotationSpring;
-        public float CutScreenFlashTime  => _interfaceData.CutScreenFlashTime;
-        public Color CutScreenFlashColor  => _interfaceData.CutScreenFlashColor;
-        public Sprite CutScreenFlashSpriteOverride  => _interfaceData.CutScreenFlashSpriteOverride;
-        public WwiseShortID OrientationChangeAudioEvent  => _interfaceData.OrientationChangeAudioEvent;
-        public WwiseShortID MissedCutStartAudioEvent  => _interfaceData.MissedCutStartAudioEvent;
-        public WwiseShortID MissedCutEndAudioEvent  => _interfaceData.MissedCutEndAudioEvent;
-        public WwiseShortID MissedCutAudioEvent  => _interfaceData.MissedCutAudioEvent;
+        public float RaycastScreenWidthDensity  => mData.RaycastScreenWidthDensity;
+        public float EdgeDetectionPointDensity  => mData.EdgeDetectionPointDensity;
+        public float CutTravelDuration  => mData.CutTravelDuration;
+        public bool AutoAlternate  => mData.AutoAlternate;
+        public Carbon.Core.Unity.FXElement MissedMuzzleFlashFX  => mData.MissedMuzzleFlashFX;
+        public Carbon.Core.Unity.FXElement MissedCutFX  => mData.MissedCutFX;
+        public Carbon.Core.Unity.FXElement OverchargedMuzzleFlashFX  => mData.OverchargedMuzzleFlashFX;
+        public Carbon.Core.Unity.FXElement OverchargedFX  => mData.OverchargedFX;
+        public float BeamFXBufferRange  => mData.BeamFXBufferRange;
+        public bool ShowBeamOnMiss  => mData.ShowBeamOnMiss;
+        public Carbon.Core.Unity.FXElement BarrelChargeFX  => mData.BarrelChargeFX;
+        public float ToolPositionSpring  => mData.ToolPositionSpring;
+        public float ToolRestingRotationSpring  => mData.ToolRestingRotationSpring;
+        public float RailRotationSpring  => mData.RailRotationSpring;
+        public float CutScreenFlashTime  => mData.CutScreenFlashTime;
+        public Color CutScreenFlashColor  => mData.CutScreenFlashColor;
+        public Sprite CutScreenFlashSpriteOverride  => mData.CutScreenFlashSpriteOverride;
+        public WwiseShortID OrientationChangeAudioEvent  => mData.OrientationChangeAudioEvent;
+        public WwiseShortID MissedCutStartAudioEvent  => mData.MissedCutStartAudioEvent;
+        public WwiseShortID MissedCutEndAudioEvent  => mData.MissedCutEndAudioEvent;
+        public WwiseShortID MissedCutAudioEvent  => mData.MissedCutAudioEvent;
         /// <summary>
         /// Both the raw execution asset and a buffable execution view are exposed; they are
         /// separate members of the backing data, so neither is derived from the other here.
         /// </summary>
-        public CutExecutionAsset CutExecutionAsset  => _interfaceData.CutExecutionAsset;
-        public ICutExecutionData BuffableCutExecution  => _interfaceData.BuffableCutExecution;
+        public CutExecutionAsset CutExecutionAsset  => mData.CutExecutionAsset;
+        public ICutExecutionData BuffableCutExecution  => mData.BuffableCutExecution;
     }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Core.Buffables;
 using SELRENEX.Unity.Core.Utility;
 
 namespace SELRENEX.Unity.Game
@@ -11,38 +10,38 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class GrabBuffableData : BaseBuffableData<IGrabData>, IGrabData
     {
-        public override BuffableCategory Category => BuffableCategory.Grabber;
+        public override BuffableCategory Category => BuffableCategory.Grab;
 
         // Light holding
-        public bool HoldLightObjects  => _interfaceData.HoldLightObjects;
-        public bool TranslucentLightObjects  => _interfaceData.TranslucentLightObjects;
+        public bool HoldLightObjects  => mData.HoldLightObjects;
+        public bool TranslucentLightObjects  => mData.TranslucentLightObjects;
 
         // Mass
-        public RangeDefinition RawGrabbedMassRange  => _interfaceData.RawGrabbedMassRange;
+        public RangeDefinition RawGrabbedMassRange  => mData.RawGrabbedMassRange;
 
         // Swing
-        public float SwingScalarLeft  => _interfaceData.SwingScalarLeft;
+        public float SwingScalarLeft  => mData.SwingScalarLeft;
         /// <summary>
         /// Each swing direction has its own scalar, so left and right or up and down can differ.
         /// </summary>
-        public float SwingScalarRight  => _interfaceData.SwingScalarRight;
-        public float SwingScalarUp  => _interfaceData.SwingScalarUp;
-        public float SwingScalarDown  => _interfaceData.SwingScalarDown;
-        public float SwingLerpSpeed  => _interfaceData.SwingLerpSpeed;
-        public float SwingSlerpSpeed  => _interfaceData.SwingSlerpSpeed;
+        public float SwingScalarRight  => mData.SwingScalarRight;
+        public float SwingScalarUp  => mData.SwingScalarUp;
+        public float SwingScalarDown  => mData.SwingScalarDown;
+        public float SwingLerpSpeed  => mData.SwingLerpSpeed;
+        public float SwingSlerpSpeed  => mData.SwingSlerpSpeed;
 
         // Carry behavior
-        public float GrabPrecisionMod  => _interfaceData.GrabPrecisionMod;
+        public float GrabPrecisionMod  => mData.GrabPrecisionMod;
         /// <summary>
         /// Carry distance forwards unchanged; no range limit is applied in this wrapper.
         /// </summary>
-        public float MaxDistance  => _interfaceData.MaxDistance;
-        public float GrabBufferTime  => _interfaceData.GrabBufferTime;
+        public float MaxDistance  => mData.MaxDistance;
+        public float GrabBufferTime  => mData.GrabBufferTime;
 
         // StickyGrab
-        public GrabController.StickyGrabActivationType StickyGrabActivationType  => _interfaceData.StickyGrabActivationType;
+        public GrabController.StickyGrabActivationType StickyGrabActivationType  => mData.StickyGrabActivationType;
 
         // DamageType animations
-        public List<DamageTypeAsset> DamageAnimations => _interfaceData.DamageAnimations;
+        public List<DamageTypeAsset> DamageAnimations => mData.DamageAnimations;
     }
 }

@@ -1,4 +1,3 @@
-using SELRENEX.Unity.Core.Gameplay;
 using SELRENEX.Unity.Game.Data;
 using Carbon.Audio;
 using UnityEngine;
@@ -13,7 +12,7 @@ namespace SELRENEX.Unity.Game
     {
         public override BuffableCategory Category
         {
-            get { return BuffableCategory.PushToBoost; }
+            get { return BuffableCategory.PushOff; }
         }
 
         public float PushForce => Data.PushForce;

@@ -1,4 +1,3 @@
-using SELRENEX.Unity.Core.Gameplay;
 using SELRENEX.Unity.Game.Data;
 using Carbon.Audio;
 using System.Collections.Generic;
