@@ -4,7 +4,8 @@ namespace SELRENEX.Unity.Game
 {
     /// <summary>
     /// The player rig's root: its camera, head and body, set in the inspector. The one that is
-    /// awake is Instance (HUD markers place themselves from its camera and head).
+    /// awake is Instance (HUD markers place themselves from its camera and head; the XP tracker reads
+    /// its level).
     /// </summary>
     public class PlayerController : MonoBehaviour
     {
@@ -14,9 +15,18 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public GameObject m_PlayerHead;
         [SerializeField] public GameObject m_PlayerBody;
 
+        /// <summary>
+        /// The player's level, an index into the player level table, and the XP multiplier that
+        /// goes with it.
+        /// </summary>
+        [SerializeField] public int m_Level;
+        [SerializeField] public float m_XPMultiplier = 1f;
+
         public Camera PlayerCamera => m_PlayerCamera;
         public GameObject PlayerHead => m_PlayerHead;
         public GameObject PlayerBody => m_PlayerBody;
+        public int Level { get => m_Level; set => m_Level = value; }
+        public float XPMultiplier { get => m_XPMultiplier; set => m_XPMultiplier = value; }
 
         public void Awake()
         {
