@@ -101,7 +101,7 @@ namespace SELRENEX.Unity.Game
         /// Flags an equip made this frame, so Update can tell a fresh equip apart from a held one.
         /// </summary>
         public bool mEquippedThisFrame;
-        public CuttingState mState = CuttingState.Equipped;
+        public CuttingState mState = CuttingState.Ready;
         public CutterDurabilityHandler mDurabilityHandler;
 
         /// <summary>
