@@ -139,7 +139,7 @@ namespace SELRENEX.Unity.Game
 			mClosestInteractable = null;
 
             // GetOrCreate means the raycast system exists even if no other code made it first.
-            mRaycastSystem = World.DefaultGameObjectInjectionWorld.GetOrCreateSystem<InteractRaycastSystem>();
+            mRaycastSystem = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetOrCreateSystem<InteractRaycastSystem>();
 
             mMaxInteractionDistanceSqr = m_MaxInteractionDistance * m_MaxInteractionDistance;
         }
@@ -182,7 +182,7 @@ namespace SELRENEX.Unity.Game
 
 			if (mEntityManager == null)
 			{
-				mEntityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+				mEntityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 			}
 
             // Raycast results are only requested when an interaction could start or one just
@@ -347,9 +347,9 @@ namespace SELRENEX.Unity.Game
                 playerCapsule.m_DetectionRegion = region;
 
                 SphereCastRaycastSystem raycastSystem;
-                if (World.DefaultGameObjectInjectionWorld.GetExistingSystem<SphereCastRaycastSystem>() != null)
+                if (global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<SphereCastRaycastSystem>() != null)
                 {
-                    raycastSystem = World.DefaultGameObjectInjectionWorld.GetExistingSystem<SphereCastRaycastSystem>();
+                    raycastSystem = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<SphereCastRaycastSystem>();
                 }
                 else
                 {
