@@ -52,6 +52,14 @@ namespace SELRENEX.Unity.Game
             public HandholdSettings.HandholdData hitOverride;
             public Rigidbody hitRigidbody;
 
+            public bool IsValid => hitTransform != null;
+            /// <summary>Across the view, from -1 (left edge) to 1 (right edge).</summary>
+            public float LateralPosition => viewportPoint.x * 2f - 1f;
+            public Vector3 LocalHitPos => hitTransform != null ? hitTransform.InverseTransformPoint(point) : point;
+            public Vector3 ContactLocal => hitTransform != null ? hitTransform.InverseTransformDirection(normal) : normal;
+            public Vector3 WorldHitNormalPos => point + normal;
+            public InteractableObject Interactable => hitTransform != null ? hitTransform.GetComponentInParent<InteractableObject>() : null;
+
             public void Clear()
             {
                 viewportPoint = point = Vector3.zero;
@@ -106,14 +114,20 @@ namespace SELRENEX.Unity.Game
 
         public GrabRaycastSystem mRaycastSystem;
 
-        public enum StickyGrabActivationType
-        {
-            None,
-            ToggleButton,
-            OnGrab,
-            OnProximity,
-            MaintainDoubleGrab,
-        }
+        [SerializeField]
+        public Renderer m_GrabbedRenderer;
+        [SerializeField]
+        public Transform m_GrabDetectionPositionTransform;
+        [SerializeField]
+        public RangeDefinition m_RawGrabbedMassRange;
+
+        public HandPositionJoint mPlayerHandJoint;
+        public HandPositionJoint mInteractableJoint;
+        public float m_MaxGrabDistance;
+        public HandGrab[] m_StickyHands = new HandGrab[2];
+        public Vector3 mVelocityBuffer;
+        public bool m_ForceReleaseFlag;
+        public float m_TransformGrabDelay;
 
         public bool mWaitingToHelmetKnock;
         public float mHelmentKnockCurrentWaitedTime;
@@ -124,15 +138,15 @@ namespace SELRENEX.Unity.Game
             m_StickyHands[1] = null;
             if (m_LeftHand != null)
             {
-                m_LeftHand.Setup(m_RawGrabbedMassRange);
-                m_LeftHand.mGrabController = this;
-                m_LeftHand.m_CurrentEquipment = EquipmentController.Equipment.None;
+                m_LeftHand.m_GrabController = this;
+                m_LeftHand.Initialize(HandGrab.PlayerHand.Left, m_HandSettings, m_PlayerRigidbodyReference);
+                m_LeftHand.mCurrentEquipmentType = EquipmentController.Equipment.None;
             }
             if (m_RightHand != null)
             {
-                m_RightHand.Setup(m_RawGrabbedMassRange);
-                m_RightHand.mGrabController = this;
-                m_RightHand.m_CurrentEquipment = EquipmentController.Equipment.None;
+                m_RightHand.m_GrabController = this;
+                m_RightHand.Initialize(HandGrab.PlayerHand.Right, m_HandSettings, m_PlayerRigidbodyReference);
+                m_RightHand.mCurrentEquipmentType = EquipmentController.Equipment.None;
             }
             m_Animation.Initialize();
 
@@ -431,7 +445,7 @@ namespace SELRENEX.Unity.Game
                     hitInfo.hitOverride = new HandholdSettings.HandholdData();
                 }
 
-                hitInfo.hitOverride.handholdIndex = m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.IceMachine ? EquipmentController.Equipment.IceMachine : (EquipmentController.Equipment)m_LeftHand.m_GrabHandholdSettings.handholdIndex;
+                hitInfo.hitOverride.handholdIndex = m_LeftHand.mCurrentEquipmentType == EquipmentController.Equipment.IceMachine ? EquipmentController.Equipment.IceMachine : (EquipmentController.Equipment)m_LeftHand.m_GrabHandholdSettings.handholdIndex;
                 
                 mCurrentLeadTransform = hitInfo.hitTransform;
             }
@@ -606,14 +620,14 @@ namespace SELRENEX.Unity.Game
                         });
                     }
 
-                    if (handGrab.m_CurrentEquipment == EquipmentController.Equipment.GravityGun && (m_ForceReleaseFlag || m_MaintainDoubleGrabSetting.maintainDoubleGrab == false))
+                    if (handGrab.mCurrentEquipmentType == EquipmentController.Equipment.GravityGun && (m_ForceReleaseFlag || m_MaintainDoubleGrabSetting.maintainDoubleGrab == false))
                     {
                         var mygo = Instantiate(GameQuerySystem.Instance.PrefabContainer.prefabs[closestHit.hitOverride.transformedHandholdType], UIManager.Instance.mBioContainer);
-                        state.FinishTransformation(handGrab.mType, mygo);
+                        state.FinishTransformation(handGrab.Hand, mygo);
                     }
                     else
                     {
-                        state.FinishTransformation(handGrab.mType);
+                        state.FinishTransformation(handGrab.Hand);
                     }
                     
                 }
@@ -622,7 +636,7 @@ namespace SELRENEX.Unity.Game
             var effectsSystem = RenderSystem.Instance.EffectsSystem;
             
             // Inform effects system that our raycast is changing!
-            effectsSystem.OnGrabBegin(mData, handGrab.mType);
+            effectsSystem.OnGrabBegin(mData, handGrab.Hand);
             
             handGrab.StartGrab(mData);
         }
@@ -653,7 +667,7 @@ namespace SELRENEX.Unity.Game
             mReleaseGrabCallback(handGrab);
 
             var effectsSystem = RenderSystem.Instance.EffectsSystem;
-            effectsSystem.OnGrabEnd(handGrab.mType);
+            effectsSystem.OnGrabEnd(handGrab.Hand);
         }
 
         public void SwapStickyHands(HandGrab handGrab)
@@ -682,12 +696,12 @@ namespace SELRENEX.Unity.Game
             m_StickyHands[1] = null;
             if (m_ForceReleaseFlag || m_MaintainDoubleGrabSetting.maintainDoubleGrab == false)
             {
-                if (mStickyActivated == false && m_LeftHand.m_CurrentEquipment != EquipmentController.Equipment.GravityGun)
+                if (mStickyActivated == false && m_LeftHand.mCurrentEquipmentType != EquipmentController.Equipment.GravityGun)
                 {
                     ReleaseGrab(m_LeftHand);
                 }
 
-                if (mStickyActivated == false && m_RightHand.m_CurrentEquipment != EquipmentController.Equipment.GravityGun)
+                if (mStickyActivated == false && m_RightHand.mCurrentEquipmentType != EquipmentController.Equipment.GravityGun)
                 {
                     ReleaseGrab(m_RightHand);
                 }
@@ -704,56 +718,56 @@ namespace SELRENEX.Unity.Game
         public HandGrab GetOtherHand(HandGrab handGrab)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            return handGrab.mType == HandType.Left ? m_RightHand : m_LeftHand;
+            return handGrab.Hand == HandGrab.PlayerHand.Left ? m_RightHand : m_LeftHand;
         }
 
         public void SetSuffocating(bool isSuffocating)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            m_LeftHand.m_Animator.SetAnimatorBool("oxygenNull",isSuffocating);
-            m_RightHand.m_Animator.SetAnimatorBool("oxygenNull",isSuffocating);
+            m_LeftHand.mHandSettings.HandAnimationController.SetBool("oxygenNull",isSuffocating);
+            m_RightHand.mHandSettings.HandAnimationController.SetBool("oxygenNull",isSuffocating);
         }
 
         public bool IsCurrentlyEquiped(EquipmentController.Equipment currentEquipment)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            return m_LeftHand.m_CurrentEquipment == currentEquipment ||
-                   m_RightHand.m_CurrentEquipment == currentEquipment;
+            return m_LeftHand.mCurrentEquipmentType == currentEquipment ||
+                   m_RightHand.mCurrentEquipmentType == currentEquipment;
         }
 
         public bool IsCurrentlyEquiped(EquipmentController.Equipment currentEquipment, HandGrab hand)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            return hand.m_CurrentEquipment == currentEquipment;
+            return hand.mCurrentEquipmentType == currentEquipment;
         }
 
         public bool CanEquip()
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            return  m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.None ||
-                    m_RightHand.m_CurrentEquipment == EquipmentController.Equipment.None ||
-                    m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.IceMachine ||
-                    m_RightHand.m_CurrentEquipment == EquipmentController.Equipment.IceMachine ||
-                    m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.ChargedIceMachine ||
-                    m_RightHand.m_CurrentEquipment == EquipmentController.Equipment.ChargedIceMachine;
+            return  m_LeftHand.mCurrentEquipmentType == EquipmentController.Equipment.None ||
+                    m_RightHand.mCurrentEquipmentType == EquipmentController.Equipment.None ||
+                    m_LeftHand.mCurrentEquipmentType == EquipmentController.Equipment.IceMachine ||
+                    m_RightHand.mCurrentEquipmentType == EquipmentController.Equipment.IceMachine ||
+                    m_LeftHand.mCurrentEquipmentType == EquipmentController.Equipment.ChargedIceMachine ||
+                    m_RightHand.mCurrentEquipmentType == EquipmentController.Equipment.ChargedIceMachine;
         }
 
         public bool CanEquip(HandGrab currhand)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            if(m_LeftHand.mType != currhand.mType && m_RightHand.mType != currhand.mType)
+            if(m_LeftHand.Hand != currhand.Hand && m_RightHand.Hand != currhand.Hand)
                 return false;
 
             var handOne = currhand;
-            var handTwo = m_LeftHand.mType != currhand.mType ? m_LeftHand : m_RightHand;
+            var handTwo = m_LeftHand.Hand != currhand.Hand ? m_LeftHand : m_RightHand;
 
-            var bothHandsEmpty = handOne.m_CurrentEquipment == EquipmentController.Equipment.None &&
-                                 handTwo.m_CurrentEquipment == EquipmentController.Equipment.None;
+            var bothHandsEmpty = handOne.mCurrentEquipmentType == EquipmentController.Equipment.None &&
+                                 handTwo.mCurrentEquipmentType == EquipmentController.Equipment.None;
 
             var toolInAnyHand = handOne.mIsToolInHand || handTwo.mIsToolInHand;
 
             //Shield : Empty | EmptyHand :   Empty | BothType  : !!Empty                                    
-            var item = EquipmentController.GetHandEquipmentFromEquipment(currhand.m_EquipmentController.GetEquipmentFromAssetName());
+            var item = EquipmentController.GetHandEquipmentFromEquipment(currhand.mHandSettings.EquipmentController.GetEquipmentFromAssetName());
             if (item == HandEquipment.Shield && (!bothHandsEmpty || toolInAnyHand))
             {
                 if (m_GrabController != null)
@@ -800,22 +814,22 @@ namespace SELRENEX.Unity.Game
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
             var item = EquipmentController.GetHandEquipmentFromEquipment(equipmentType);
             
-            if (m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.None || m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.IceMachine || m_LeftHand.m_CurrentEquipment == EquipmentController.Equipment.ChargedIceMachine)
+            if (m_LeftHand.mCurrentEquipmentType == EquipmentController.Equipment.None || m_LeftHand.mCurrentEquipmentType == EquipmentController.Equipment.IceMachine || m_LeftHand.mCurrentEquipmentType == EquipmentController.Equipment.ChargedIceMachine)
             {
                 if (item == HandEquipment.Tool)
                     m_LeftHand.mIsToolInHand = true;
             
-                m_LeftHand.m_CurrentEquipment = equipmentType;
+                m_LeftHand.mCurrentEquipmentType = equipmentType;
                 var transform = m_LeftHand.GetHandPositionTransform(item);
                 return transform;
             }
             
-            if (m_RightHand.m_CurrentEquipment == EquipmentController.Equipment.None || m_RightHand.m_CurrentEquipment == EquipmentController.Equipment.IceMachine || m_RightHand.m_CurrentEquipment == EquipmentController.Equipment.ChargedIceMachine)
+            if (m_RightHand.mCurrentEquipmentType == EquipmentController.Equipment.None || m_RightHand.mCurrentEquipmentType == EquipmentController.Equipment.IceMachine || m_RightHand.mCurrentEquipmentType == EquipmentController.Equipment.ChargedIceMachine)
             {
                 if (item == HandEquipment.Tool)
                     m_RightHand.mIsToolInHand = true;
             
-                m_RightHand.m_CurrentEquipment = equipmentType;
+                m_RightHand.mCurrentEquipmentType = equipmentType;
                 var transform = m_RightHand.GetHandPositionTransform(item);
                 return transform;
             }
@@ -826,14 +840,14 @@ namespace SELRENEX.Unity.Game
         public void ReleaseEquipmentHand(EquipmentController.Equipment equipmentType)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            if (m_LeftHand.m_CurrentEquipment == equipmentType)
+            if (m_LeftHand.mCurrentEquipmentType == equipmentType)
             { 
-                m_LeftHand.m_CurrentEquipment = EquipmentController.Equipment.None;
+                m_LeftHand.mCurrentEquipmentType = EquipmentController.Equipment.None;
                 m_LeftHand.mIsToolInHand = false;
             }
-            if (m_RightHand.m_CurrentEquipment == equipmentType)
+            if (m_RightHand.mCurrentEquipmentType == equipmentType)
             {
-                m_RightHand.m_CurrentEquipment = EquipmentController.Equipment.None;
+                m_RightHand.mCurrentEquipmentType = EquipmentController.Equipment.None;
                 m_RightHand.mIsToolInHand = false;
             }
         }

@@ -41,12 +41,6 @@ namespace SELRENEX.Unity.Game
         [SerializeField]
         public GunMode m_CurrentGunMode;
 
-        public enum GunMode
-        {
-            Grapple,
-            Magnet
-        }
-
         [EnumeratedArray(typeof(GunMode))]
         [SerializeField]
         public List<EquipmentController.EquipmentChangeAudioEvents> m_EquipmentChangeAudioEvents;

@@ -243,6 +243,15 @@ namespace SELRENEX.Unity.Game
 		}
 
 
+        /// <summary>True while the hand holds what it grabbed.</summary>
+        public bool IsGrabbing => mHandState == HandState.Success;
+
+        /// <summary>A tool is held in this hand (set and cleared as equipment is taken and put away).</summary>
+        public bool mIsToolInHand;
+
+        /// <summary>While set, the grab controller does not release this hand on its own.</summary>
+        public bool mPreventReleases;
+
         public bool mHoldingLightObject = false;
 
 		public Material[] mOriginalMaterials;
@@ -688,9 +697,9 @@ namespace SELRENEX.Unity.Game
 						}
 						else
 						{
-							mGrabbedObjectInfo.GrabbedTransform = leadInfo.HitGameObj.transform;
-							mGrabbedObjectInfo.GrabbedRigidbody = leadInfo.HitGameObj.GetComponent<Rigidbody>();
-							mGrabbedObjectInfo.GrabbedStructurePart = leadInfo.HitGameObj.GetComponent<StructurePart>();
+							mGrabbedObjectInfo.GrabbedTransform = leadInfo.hitTransform;
+							mGrabbedObjectInfo.GrabbedRigidbody = leadInfo.hitTransform.GetComponent<Rigidbody>();
+							mGrabbedObjectInfo.GrabbedStructurePart = leadInfo.hitTransform.GetComponent<StructurePart>();
 							flag = true;
 							tryGrab(this);
 						}
@@ -742,7 +751,7 @@ namespace SELRENEX.Unity.Game
 		{
 			if (otherHand.mHandState == HandState.Success)
 			{
-				if (otherHand.mGrabbedObjectInfo.GrabbedTransform == leadInfo.HitGameObj.transform)
+				if (otherHand.mGrabbedObjectInfo.GrabbedTransform == leadInfo.hitTransform)
 				{
 					if (ForcedGrab)
 					{
@@ -933,9 +942,9 @@ namespace SELRENEX.Unity.Game
 			}
 			else
 			{
-				mGrabbedObjectInfo.GrabbedTransform = hitInfo.HitGameObj.transform;
-				mGrabbedObjectInfo.GrabbedRigidbody = hitInfo.HitGameObj.GetComponent<Rigidbody>();
-				mGrabbedObjectInfo.GrabbedStructurePart = hitInfo.HitGameObj.GetComponent<StructurePart>();
+				mGrabbedObjectInfo.GrabbedTransform = hitInfo.hitTransform;
+				mGrabbedObjectInfo.GrabbedRigidbody = hitInfo.hitTransform.GetComponent<Rigidbody>();
+				mGrabbedObjectInfo.GrabbedStructurePart = hitInfo.hitTransform.GetComponent<StructurePart>();
 			}
 			SetGrabPosition(hitInfo, hitInfo.LocalHitPos, mGrabbedObjectInfo.GrabbedRigidbody != null);
 			interactable.StartInteraction(this, interactable);
@@ -977,14 +986,14 @@ namespace SELRENEX.Unity.Game
 			}
 			// A zero normal falls back to the local hit position, so SetGrabPosition still has a
 			// direction to orient along.
-			if (hitInfo.Normal == Vector3.zero)
+			if (hitInfo.normal == Vector3.zero)
 			{
-				hitInfo.Normal = hitInfo.LocalHitPos;
+				hitInfo.normal = hitInfo.LocalHitPos;
 			}
 			SetGrabPosition(hitInfo, hitInfo.LocalHitPos, mGrabbedObjectInfo.GrabbedRigidbody != null);
 			// Static holds, and hits more than 0.5 below the player, get no joint constraints so
 			// they do not drag the player.
-			if (mGrabbedObjectInfo.IsStatic || hitInfo.HitPos.y < mPlayerRigidbody.position.y - 0.5f)
+			if (mGrabbedObjectInfo.IsStatic || hitInfo.point.y < mPlayerRigidbody.position.y - 0.5f)
 			{
 				m_GrabController.mPlayerHandJoint.m_EnableHandAndPositionDistanceConstraints = false;
 				m_GrabController.mInteractableJoint.m_EnableHandAndPositionDistanceConstraints = false;
@@ -1120,7 +1129,7 @@ namespace SELRENEX.Unity.Game
 				}
 				// Reach distance is padded by 5%. During the tutorial, or while waiting for the
 				// button to be released, the lateral radius is used instead.
-				float num = ((!GrabMeFreeTutorialController.HandDisconnectTutorialActive && mAwaitingButtonRelease == false) ? (Vector3.Distance(m_GrabController.HitInfo.HitPos, m_RestingTargetTransform.position) * 1.05f) : mHandSettings.LateralMoveRadius);
+				float num = ((!GrabMeFreeTutorialController.HandDisconnectTutorialActive && mAwaitingButtonRelease == false) ? (Vector3.Distance(m_GrabController.mClosestHitInfo.point, m_RestingTargetTransform.position) * 1.05f) : mHandSettings.LateralMoveRadius);
 				if (ForcedGrab && mHandState > HandState.Leading && mHandState != HandState.Missed)
 				{
 					if (m_GrabController.mInteractableJoint.anchor.z != mHandSettings.ConnectedAnchorZOffset)
@@ -1194,7 +1203,7 @@ namespace SELRENEX.Unity.Game
 					// stay.
 					Vector3 position = NearestPointOnEllipsoid(5f, 0.5f, 2f, Vector3.back, m_GrabController.m_GrabDetectionPositionTransform.transform.localPosition);
 					mHandTargetDestination = new GameObject("HandTemp").transform;
-					mHandTargetDestination.position = m_GrabController.HitInfo.WorldHitPos;
+					mHandTargetDestination.position = m_GrabController.mClosestHitInfo.point;
 					mHandTargetDestination.localPosition = position;
 					mHandTargetDestination.parent = m_RestingTargetTransform.parent;
 					GameObject e = m_HandTarget.gameObject;
@@ -1261,7 +1270,7 @@ namespace SELRENEX.Unity.Game
 			if (velocityTract != null)
 			{
 				float magnitude = velocityTract.TargetVelocity.magnitude;
-				float num = (leadInfo.IsValid == true ? leadInfo.HitInfo.distance : 0.5f);
+				float num = (leadInfo.IsValid == true ? Vector3.Distance(leadInfo.point, m_GrabController.m_PlayerCamera.transform.position) : 0.5f);
 				Vector3 targetVelocity = velocityTract.TargetVelocity;
 				vector += num * mHandSettings.GrabLeadingNormalOffset * (magnitude * targetVelocity.normalized);
 			}

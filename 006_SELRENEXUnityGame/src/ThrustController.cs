@@ -17,15 +17,6 @@ namespace SELRENEX.Unity.Game
 
 		public bool mPassedXAxisDownwardThreshold;
 
-		public enum ChargeState
-		{
-			None,
-			Draining,
-			CompleteDrainDelay,
-			Recharging,
-			Disabled,
-		}
-
 		[SerializeField]
 		public ThrustersAsset m_ThrusterAsset;
 
