@@ -572,7 +572,7 @@ namespace SELRENEX.Unity.Game
                 if (mInteractionInProgress == false)
                 {
                     // Handle Rope state
-                    switch (m_GrapplingRope.CurrentState)
+                    switch (m_GrapplingRope.mRopeState)
                     {
                         case LaserRope.RopeState.Retracted:
                         {
@@ -700,7 +700,7 @@ namespace SELRENEX.Unity.Game
             // Update direction to raycast
             UpdateClosestGrapplePoint();
 
-            if (mClosestGrapplePoint.collider != null && m_GrapplingRope.CurrentState == LaserRope.RopeState.Retracted)
+            if (mClosestGrapplePoint.collider != null && m_GrapplingRope.mRopeState == LaserRope.RopeState.Retracted)
             {
                 mInteractionsBlocked = true;
             }
@@ -742,7 +742,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnGrappleReleased()
         {
-            if (m_GrapplingRope.CurrentState == LaserRope.RopeState.Spooling)
+            if (m_GrapplingRope.mRopeState == LaserRope.RopeState.Spooling)
                 m_GrapplingRope.BreakLaser(LaserRope.RopeReleaseType.ManualRetract);
 
             DespawnGrappleGunAuraFX();

@@ -1483,6 +1483,18 @@ namespace SELRENEX.Unity.Game
         public Vector3 mEndAnchorDeltaAngularVelocity;
         public Vector3 mEndAnchorRotationForce;
 
+        /// <summary>Height in world units between two lines of the debug text.</summary>
+        public const float lineOffset = 0.1f;
+
+        /// <summary>The camera that projects the debug text; the main camera when none is set.</summary>
+        public Camera mCamera;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void DrawVector(Vector3 origin, Vector3 vector, Color color)
+        {
+            Debug.DrawRay(origin, vector, color);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void DrawDebugInfo()
         {

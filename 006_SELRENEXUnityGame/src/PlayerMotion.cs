@@ -294,7 +294,7 @@ namespace SELRENEX.Unity.Game
         {
             mLastVelocity = mVelocity;
 
-            mGravityMod = (m_CustomGravity.Evaluate(mGrabController.WeightRatioLimited) * m_GravityController.CustomGravityMod);
+            mGravityMod = (m_CustomGravity.Evaluate(m_GrabController.WeightRatioLimited) * m_GravityController.CustomGravityMod);
             ApplyCustomGravity(mGravityMod);
 
             if (m_GrapplingHook.IsGrabbed)
@@ -302,7 +302,7 @@ namespace SELRENEX.Unity.Game
 
             // Exiting Heavy Gravity Zones Smoothing out player motion
             if (m_ApplyStopThrustPerFrame)
-                mRigidBody.AddForce(mStopPower, ForceMode.Impulse);
+                mRigidbody.AddForce(mStopPower, ForceMode.Impulse);
 
             mCameraTransform = Camera.main.transform;
             Vector2 moveInput = InputManager.GetLeftStick(0);
@@ -328,34 +328,34 @@ namespace SELRENEX.Unity.Game
                 {
                     MaintainVelocity = true;
                 }
-                mRigidBody.useGravity = !m_UseCustomGravity;
+                mRigidbody.useGravity = !m_UseCustomGravity;
                 TiltThrusters(accel);
 
                 Vector3 forwardVector = hasVertInput ? mThrusterTransform.forward : mThrusterTransform.right;
-                float dotForward = Vector3.Dot(forwardVector, mRigidBody.velocity.normalized);
+                float dotForward = Vector3.Dot(forwardVector, mRigidbody.velocity.normalized);
                 float dotMomentumMod = Mathf.Max(0.0f, dotForward * m_MomentumMod);
                 dotMomentumMod *= dotMomentumMod;
 
-                mMass = mGrabController.GrabBodyMass + RigidBodyMass;
+                mMass = m_GrabController.GrabBodyMass + RigidBodyMass;
                 float mass = ScaleMassValue(mMass);
 
                 Vector3 forwardPower = forwardVector * accel.magnitude * m_ForwardPowerReductionCurve.Evaluate(dotMomentumMod);
-                Vector2 forwardReduction = mGrabController.ForwardReductionFromGrabbed;
+                Vector2 forwardReduction = m_GrabController.ForwardReductionFromGrabbed;
                 float forwardReductionMax = Mathf.Max(forwardReduction.x, forwardReduction.y);
                 forwardPower *= (1.0f - forwardReductionMax);
 
                 Vector3 sidewaysVector = hasVertInput ? mThrusterTransform.right : mThrusterTransform.forward;
 
                 Vector3 sidewaysPower = (sidewaysVector * accel.x) / (1.0f + Mathf.Abs(dotForward));
-                Vector2 sidewaysReduction = mGrabController.SideReductionFromGrabbed;
+                Vector2 sidewaysReduction = m_GrabController.SideReductionFromGrabbed;
                 float sidewaysReductionMax = Mathf.Max(sidewaysReduction.x, sidewaysReduction.y);
                 sidewaysPower *= (1.0f - sidewaysReductionMax);
 
-                mRigidBody.AddForce(forwardPower * mass, ForceMode.Impulse);
-                mRigidBody.AddForce(sidewaysPower * mass, ForceMode.Impulse);
+                mRigidbody.AddForce(forwardPower * mass, ForceMode.Impulse);
+                mRigidbody.AddForce(sidewaysPower * mass, ForceMode.Impulse);
 
-                mThrusterController.ApplyThrust(forwardVector, (Mathf.Abs(accel.y) - forwardReductionMax) * 0.5f);
-                mThrusterController.ApplyThrust(sidewaysVector, (Mathf.Abs(accel.x) - sidewaysReductionMax) * 0.5f);
+                m_ThrustController.ApplyThrust(forwardVector, (Mathf.Abs(accel.y) - forwardReductionMax) * 0.5f);
+                m_ThrustController.ApplyThrust(sidewaysVector, (Mathf.Abs(accel.x) - sidewaysReductionMax) * 0.5f);
             }
         }
 
@@ -377,7 +377,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void HandleVelocityAudioEvents()
         {
-            float velocityReduction  = mGrabController.VelocityReductionFromPlayer;
+            float velocityReduction  = m_GrabController.VelocityReductionFromPlayer;
 
             if (m_AudioCollisionAsset == null)
                 return; 
@@ -402,7 +402,7 @@ namespace SELRENEX.Unity.Game
                 return;
 
             // Update colliders
-            int numColliders = Physics.OverlapSphereNonAlloc(mRigidBody.position, 1.5f, mColliderBuffer);
+            int numColliders = Physics.OverlapSphereNonAlloc(mRigidbody.position, 1.5f, mColliderBuffer);
             for (int i = 0; i < numColliders; ++i)
             {
                 Collider collider  = mColliderBuffer[i];
@@ -425,7 +425,7 @@ namespace SELRENEX.Unity.Game
                     else if (body.TryGetComponent(out DespawnableObject despawnObject) && despawnObject.EntityDefinition.m_EntityGroup == StructureData.kFodderEntityID)
                     {
 
-                        Vector3 dir = body.worldCenterOfMass - mRigidBody.position;
+                        Vector3 dir = body.worldCenterOfMass - mRigidbody.position;
                         dir.Normalize();
                         body.AddForce(dir * (100.0f + (mVelocity2 * 50.0f)), ForceMode.Impulse);
 
@@ -441,7 +441,7 @@ namespace SELRENEX.Unity.Game
             }
 
             GameHandle.Get<IPlayerDataProvider>().Get<PlayerData>().SetSquishyCollideFlag(true);
-            GameHandle.Get<IPlayerDataProvider>().Get<WorkerData>().UpdateSquishyCollideSettings(mRigidBody.position, m_SquishyCollideRange);
+            GameHandle.Get<IPlayerDataProvider>().Get<WorkerData>().UpdateSquishyCollideSettings(mRigidbody.position, m_SquishyCollideRange);
             System.Collections.Generic.Dictionary<int, CollisionsSystem.HitData> hitInfo = GameHandle.Get<IPlayerDataProvider>().Get<WorkerData>().HitInfo;
 
             bool squishedAWorker = false;
@@ -456,7 +456,7 @@ namespace SELRENEX.Unity.Game
 
                     if (squishedAWorker)
                     {
-                        GameHandle.Get<IPlayerDataProvider>().Get<PhysicsData>().RayCastWorldToPool(PhysicsSelectionIterator.CollisionSquishy(), mRigidBody.position + (-mRigidBody.transform.forward * 0.5f), mRigidBody.position + (-mRigidBody.transform.forward * 15.0f));
+                        GameHandle.Get<IPlayerDataProvider>().Get<PhysicsData>().RayCastWorldToPool(PhysicsSelectionIterator.CollisionSquishy(), mRigidbody.position + (-mRigidbody.transform.forward * 0.5f), mRigidbody.position + (-mRigidbody.transform.forward * 15.0f));
                     }
 
                     mEntityManager.SetComponentData<WorkerOwner>(workerEntityClone, new WorkerOwner()
@@ -498,14 +498,14 @@ namespace SELRENEX.Unity.Game
             bool hasInput              = moveInput.magnitude > 0.0f;
             bool isGrounded            = IsGrounded();
             bool shouldApplyAutoBreake = (!isGrounded && !isThrusting && !m_GrapplingHook.AttractionInProgress && !hasInput && IsMoving && mAutoBreakDelayTimer <= 0.0f);
-            float breakMultiplier      = 1.0f - Mathf.Clamp01(mGrabController.VelocityReductionFromPlayer);
+            float breakMultiplier      = 1.0f - Mathf.Clamp01(m_GrabController.VelocityReductionFromPlayer);
 
             if (breakMultiplier > 0.0f && shouldApplyAutoBreake)
             {
-                mMass = mGrabController.GrabBodyMass + RigidBodyMass;
+                mMass = m_GrabController.GrabBodyMass + RigidBodyMass;
                 float mass = ScaleMassValue(mMass);
 
-                mRigidBody.AddForce(-mRigidBody.velocity.normalized * m_AutoBrakingForce * mass * breakMultiplier, ForceMode.Impulse);
+                mRigidbody.AddForce(-mRigidbody.velocity.normalized * m_AutoBrakingForce * mass * breakMultiplier, ForceMode.Impulse);
             }
 
             // Auto Break Delay Timer 
@@ -522,7 +522,7 @@ namespace SELRENEX.Unity.Game
             if (mCurrentElemState == ElementalType.Frozen && m_CrushingSettings.m_EnabledWhileFrozen == false)
                 return;
 
-            Quaternion searchRot           = Quaternion.Inverse(Quaternion.Euler(0.0f, mRigidBody.rotation.y, 0.0f));
+            Quaternion searchRot           = Quaternion.Inverse(Quaternion.Euler(0.0f, mRigidbody.rotation.y, 0.0f));
             QueryContext queryContext      = QueryContext.DynamicPhysicsQuery();
             queryContext.collectErrors     = false;
             float mag                      = Mathf.Abs(mVelocity);
@@ -570,7 +570,7 @@ namespace SELRENEX.Unity.Game
                         Collider c = kvp.Value.HitObject.GetComponent<Collider>();
                         if (c != null)
                         {
-                            if (CanCrushPlayer(c, mRigidBody.position, out CrushingThreat threat))
+                            if (CanCrushPlayer(c, mRigidbody.position, out CrushingThreat threat))
                             {
                                 mThreatPairs.Add(new CrushingThreatPair(threat, kvp.Value, queryContext.lastHitFromQuery.fraction));
                             }
