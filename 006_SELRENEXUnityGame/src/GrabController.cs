@@ -91,21 +91,21 @@ namespace SELRENEX.Unity.Game
 
         public bool IsReleasingGrab => mIsReleasingGrab;
 
-        public bool HoldLightObjects => m_HandSettings.holdLightObjects;
-        public bool MakeLightObjectsTranslucent => m_HandSettings.makeCarriedLightObjectsTranslucent;
+        public bool HoldLightObjects => m_GrabAsset.Data.HoldLightObjects;
+        public bool MakeLightObjectsTranslucent => m_GrabAsset.Data.TranslucentLightObjects;
 
-        public float SwingScalarLeft => m_HandSettings.swingScalarLeft;
-        public float SwingScalarRight => m_HandSettings.swingScalarRight;
-        public float SwingScalarUp => m_HandSettings.swingScalarUp;
-        public float SwingScalarDown => m_HandSettings.swingScalarDown;
+        public float SwingScalarLeft => m_GrabAsset.Data.SwingScalarLeft;
+        public float SwingScalarRight => m_GrabAsset.Data.SwingScalarRight;
+        public float SwingScalarUp => m_GrabAsset.Data.SwingScalarUp;
+        public float SwingScalarDown => m_GrabAsset.Data.SwingScalarDown;
 
-        public float SwingLerpSpeed => m_HandSettings.lerpSpeed;
-        public float SwingSlerpSpeed => m_HandSettings.slerpSpeed;
+        public float SwingLerpSpeed => m_GrabAsset.Data.SwingLerpSpeed;
+        public float SwingSlerpSpeed => m_GrabAsset.Data.SwingSlerpSpeed;
         public bool IsSwinging => m_HandSettings.isSwinging;
 
         public Transform PositionOverrideTransform => m_HandSettings.positionOverrideTransform;
 
-        public RangeDefinition RawGrabbedMassRange => m_RawGrabbedMassRange;
+        public RangeDefinition RawGrabbedMassRange => m_GrabAsset.Data.RawGrabbedMassRange;
 
         public IGrabData mData;
         public HandGrab.GrabCallback mReleaseGrabCallback;
@@ -118,8 +118,39 @@ namespace SELRENEX.Unity.Game
         public Renderer m_GrabbedRenderer;
         [SerializeField]
         public Transform m_GrabDetectionPositionTransform;
+
+        [System.Serializable]
+        public class MaintainDoubleGrabSetting
+        {
+            /// <summary>Both hands keep their grab while set (a force release still lets go).</summary>
+            public bool maintainDoubleGrab;
+            public Vector3 maintainDoubleGrabStickyPosition;
+        }
+
+        [System.Serializable]
+        public class AntiGravityInformation
+        {
+            /// <summary>The share of gravity that a grab cancels on the player's body.</summary>
+            public float antiGravityRatio;
+        }
+
         [SerializeField]
-        public RangeDefinition m_RawGrabbedMassRange;
+        public MaintainDoubleGrabSetting m_MaintainDoubleGrabSetting = new MaintainDoubleGrabSetting();
+        [SerializeField]
+        public AntiGravityInformation m_AntiGravityInformation = new AntiGravityInformation();
+        [SerializeField]
+        public bool m_ReleaseStickyOnGrab;
+        [SerializeField]
+        public bool m_ReleaseAllStickyOnSwap;
+
+        /// <summary>The flags of the events that force the hands to let go.</summary>
+        public static HashSet<string> sForceReleaseFlags;
+
+        public float mSwingSpeedLeft;
+        public float mSwingSpeedRight;
+        public float mSwingSpeedUp;
+        public float mSwingSpeedDown;
+        public float mAccumulatingGrabDistance;
 
         public HandPositionJoint mPlayerHandJoint;
         public HandPositionJoint mInteractableJoint;
@@ -372,7 +403,7 @@ namespace SELRENEX.Unity.Game
             }
             else if (leadingInfoExists)
             {
-                var stickyActivationType = m_StickyGrabSetting.stickyGrabActivationType;
+                var stickyActivationType = m_GrabAsset.Data.StickyGrabActivationType;
 
                 switch (stickyActivationType)
                 {
@@ -579,7 +610,7 @@ namespace SELRENEX.Unity.Game
                 }
             }
             
-            mStickyActivated = m_StickyGrabSetting.stickyGrabActivationType == StickyGrabActivationType.ToggleButton;
+            mStickyActivated = m_GrabAsset.Data.StickyGrabActivationType == StickyGrabActivationType.ToggleButton;
             
             if(m_ReleaseStickyOnGrab)
             {

@@ -1207,7 +1207,7 @@ namespace SELRENEX.Unity.Game
 					mHandTargetDestination.localPosition = position;
 					mHandTargetDestination.parent = m_RestingTargetTransform.parent;
 					GameObject e = m_HandTarget.gameObject;
-					e.m_Destroy();
+					UnityEngine.Object.Destroy(e);
 					break;
 				}
 				case HandState.Resting:
@@ -1218,7 +1218,7 @@ namespace SELRENEX.Unity.Game
 					if (mHandTargetDestination != null)
 					{
 						GameObject e = mHandTargetDestination.gameObject;
-						e.m_Destroy();
+						UnityEngine.Object.Destroy(e);
 						mHandTargetDestination = null;
 					}
 					// The resting transform is stored as the destination. Later destroy paths
@@ -1244,7 +1244,7 @@ namespace SELRENEX.Unity.Game
 					if (mHandTargetDestination != null)
 					{
 						GameObject e = mHandTargetDestination.gameObject;
-						e.m_Destroy();
+						UnityEngine.Object.Destroy(e);
 						mHandTargetDestination = null;
 					}
 					mHandTargetDestination = m_RestingTargetTransform;
@@ -1382,7 +1382,7 @@ namespace SELRENEX.Unity.Game
 				if (mHandTargetDestination != null)
 				{
 					GameObject gameObject = mHandTargetDestination.gameObject;
-					gameObject.m_Destroy();
+					UnityEngine.Object.Destroy(gameObject);
 					mHandTargetDestination = null;
 				}
 				mHandLerpTimer = 0f;

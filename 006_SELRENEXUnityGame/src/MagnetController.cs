@@ -28,6 +28,11 @@ namespace SELRENEX.Unity.Game
 		public List<GameObject> mMagnetIndicators;
 		public List<GameObject> mFixedMagnets;
 		public List<Rigidbody> mCurrentMagnets;
+		/// <summary>How far ahead of the aim an indicator floats when nothing is hit.</summary>
+		[SerializeField] public float m_ForwardOffset;
+		/// <summary>The aim: magnets are cast along its forward axis and pulled to its position.</summary>
+		public Transform mTargetMagnetTransform;
+		public RaycastHit[] mMagnetHitInfoBuffer = new RaycastHit[1];
 
 		public float LaunchRange
 		{
@@ -53,11 +58,30 @@ namespace SELRENEX.Unity.Game
 			}
 		}
 
+		/// <summary>The gun switched to the magnet: its indicators come up.</summary>
+		public void EquipGun()
+		{
+			Activate();
+		}
+
+		/// <summary>The gun is put away: held bodies are let go and the indicators removed.</summary>
+		public void PutAwayGun()
+		{
+			if (mCurrentMagnets != null)
+			{
+				RemoveMagnets();
+			}
+			if (mMagnetIndicators != null)
+			{
+				Deactivate();
+			}
+		}
+
 		public void Deactivate()
 		{
 			foreach (GameObject mMagnetIndicator in mMagnetIndicators)
 			{
-				mMagnetIndicator.m_Destroy();
+				UnityEngine.Object.Destroy(mMagnetIndicator);
 			}
 			mMagnetIndicators.Clear();
 		}
@@ -69,7 +93,7 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public void UpdateMagnet()
 		{
-			m_CurrentMagnetsText.text = LogUtils.BuildString("MAGNETS: ", mCurrentMagnets.Count, "/", m_MaxMagnets);
+			m_CurrentMagnetsText.text = string.Concat("MAGNETS: ", mCurrentMagnets.Count, "/", m_MaxMagnets);
 			if (mFixedMagnets.Count > m_MaxMagnets)
 			{
 				GameObject gameObject = mFixedMagnets[0];

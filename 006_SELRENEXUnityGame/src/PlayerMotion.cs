@@ -105,6 +105,19 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public float m_MagnitudeShakeMod;
         [SerializeField] public bool m_SquishyCollideShakeCorrection;
         [SerializeField] public float m_SquishyCollideVelocityCutoffSquared;
+
+        [Header("Thrust")]
+        [SerializeField] public float m_AccelSpeed;
+        [SerializeField] public float m_MomentumMod;
+        [SerializeField] public AnimationCurve m_ForwardPowerReductionCurve;
+        [SerializeField] public float m_MaintainVelocityTime;
+        [SerializeField] public float m_MinGrabMass;
+        [SerializeField] public float m_MaxGrabMass;
+
+        [Header("Gravity")]
+        [SerializeField] public bool m_UseCustomGravity;
+        [SerializeField] public AnimationCurve m_CustomGravity;
+        [SerializeField] public bool m_ApplyStopThrustPerFrame;
         #endregion
 
         #region Private 
@@ -129,6 +142,23 @@ namespace SELRENEX.Unity.Game
         public ElementalType mCurrentElemState;
 
         public EntityManager mEntityManager; // Physics Stuff 
+
+        public Transform mCameraTransform;
+        public Transform mThrusterTransform;
+        public bool mLeftThrust;
+        public bool mRightThrust;
+        public bool MaintainVelocity;
+        public float mMass;
+        public float mGravityMod;
+        public float mAutoBreakDelayTimer;
+        /// <summary>The impulse applied each physics step while m_ApplyStopThrustPerFrame is set.</summary>
+        public Vector3 mStopPower;
+
+        public float mVelocity => mRigidbody != null ? mRigidbody.velocity.magnitude : 0f;
+        public float mVelocity2 => mRigidbody != null ? mRigidbody.velocity.sqrMagnitude : 0f;
+        public float RigidBodyMass => mRigidbody != null ? mRigidbody.mass : 0f;
+        /// <summary>Faster than the auto-braking's minimum velocity.</summary>
+        public bool IsMoving => mVelocity > m_MinVelocity;
 
         #endregion
 

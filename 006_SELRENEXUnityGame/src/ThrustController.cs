@@ -1,6 +1,7 @@
 using System;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
+using Carbon.Core;
 using UnityEngine;
 using InControl;
 using SELRENEX.Core.Utility;
