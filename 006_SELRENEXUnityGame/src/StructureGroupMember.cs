@@ -12,17 +12,17 @@ namespace SELRENEX.Unity.Game
 		public Entity GroupEntity;
 
 		/// <summary>
-		/// Null when the group entity is gone, lacks Translation, or has no StructureGroup
-		/// behaviour.
+		/// The StructureGroup on the group entity's companion GameObject; null when the group entity
+		/// is gone, lacks Translation, or has no StructureGroup behaviour.
 		/// </summary>
-		[BurstDiscard] public StructureGroup GroupMonoBehaviour => GroupIsValid ? EntityManager.World.GetOrCreateSystem<GroupConverterSystem>().GetTransformGameObject(GroupEntity)?.GetComponent<StructureGroup>() : null;
+		[BurstDiscard] public StructureGroup GroupMonoBehaviour => GroupIsValid ? EntityManager.GetComponentObject<Transform>(GroupEntity)?.GetComponent<StructureGroup>() : null;
 
 		[BurstDiscard] public bool GroupIsValid => EntityManager.Exists(GroupEntity) && EntityManager.HasComponent<Translation>(GroupEntity);
 
 		/// <summary>
-		/// Reads the shared EntityManager, so these members work only outside Burst.
+		/// Reads the default world's EntityManager, so these members work only outside Burst.
 		/// </summary>
-		[BurstDiscard] public static EntityManager EntityManager => ECSConversionPump.EntityManager;
+		[BurstDiscard] public static EntityManager EntityManager => global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 
 		public static StructureGroupMember None => default;
 
