@@ -68,9 +68,9 @@ namespace SELRENEX.Unity.Game
                 {
                     Module newModule = Module.CreateFromModuleDefinition(spawnParams.ShipSpawnStashHandle.ReferenceTable.GetModuleDefinition(modulePrefabRef), rigidTransform);
                     LynxAsyncHandle<GameObject> prefabLoadOp = newModule.InstantiateAsync(rigidTransform, spawnParams.ShipObject.transform);
-                    await prefabLoadOp.WaitForCompletion();
+                    await prefabLoadOp.Task;
                     if (prefabLoadOp.mStatus == AsyncOperationStatus.Succeeded) {
-                        opHandle.Result = newModule;
+                        opHandle.SetResult(newModule);
                         return AsyncOperationStatus.Succeeded;
                     }
                     return AsyncOperationStatus.Failed;
@@ -93,7 +93,7 @@ namespace SELRENEX.Unity.Game
                 {
                     await modulePrefabHandle.Task;
                     opHandle.AddDependency(modulePrefabHandle);
-                    opHandle.Result = modulePrefabHandle.Result;
+                    opHandle.SetResult(modulePrefabHandle.Result);
                     return AsyncOperationStatus.Succeeded;
                 }
             );
