@@ -295,7 +295,7 @@ public class M01_BaseUnits : uScriptLogic
    private System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_12 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
    
    
-   private SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_12 = SELRENEX.Game.Simulation.UnitRemoveReason.Removed;
+   private SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_12 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
    private SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_12 = default(SELRENEX.Game.Data.Queries.QueryContainer);
    
    private void RemoteEventNested_RemoteEvent_11(object o, RemoteEventNested.LogicEventArgs e)
@@ -364,15 +364,15 @@ public class M01_BaseUnits : uScriptLogic
    private SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_20 = default(SELRENEX.Unity.Game.Scripting.PathDataComponent);
    private System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_20 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
    /// <summary>
-   /// All four moves use Direct movement, Individual grouping, no random offset and Auto
+   /// All four moves use plain Move movement, Individual grouping, no random offset and computed
    /// orientation. Each unit heads on its own for the single destination object.
    /// </summary>
-   private uMoveToAction6.MoveType logic_uMoveToAction6_type_20 = global::uMoveToAction6.MoveType.Direct;
+   private uMoveToAction6.MoveType logic_uMoveToAction6_type_20 = global::uMoveToAction6.MoveType.Move;
    private uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_20 = global::uMoveToAction6.GroupBehavior.Individual;
    private SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_20 = default(SELRENEX.Game.Data.FormationPatternType);
    private float logic_uMoveToAction6_randomOffset_20 = (float) 0;
    private UnityEngine.GameObject[] logic_uMoveToAction6_gameObjects_20 = new UnityEngine.GameObject[]{};
-   private uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_20 = global::uMoveToAction6.OrientationBehavior.Auto;
+   private uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_20 = global::uMoveToAction6.OrientationBehavior.ComputeOrientation;
    private float logic_uMoveToAction6_degrees_20 = (float) 0;
    
    private void Instance_OnAny_15(object o, System.EventArgs e)
@@ -435,12 +435,12 @@ public class M01_BaseUnits : uScriptLogic
    private UnityEngine.Vector2[] logic_uMoveToAction6_waypoints_23 = new UnityEngine.Vector2[]{};
    private SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_23 = default(SELRENEX.Unity.Game.Scripting.PathDataComponent);
    private System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_23 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
-   private uMoveToAction6.MoveType logic_uMoveToAction6_type_23 = global::uMoveToAction6.MoveType.Direct;
+   private uMoveToAction6.MoveType logic_uMoveToAction6_type_23 = global::uMoveToAction6.MoveType.Move;
    private uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_23 = global::uMoveToAction6.GroupBehavior.Individual;
    private SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_23 = default(SELRENEX.Game.Data.FormationPatternType);
    private float logic_uMoveToAction6_randomOffset_23 = (float) 0;
    private UnityEngine.GameObject[] logic_uMoveToAction6_gameObjects_23 = new UnityEngine.GameObject[]{};
-   private uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_23 = global::uMoveToAction6.OrientationBehavior.Auto;
+   private uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_23 = global::uMoveToAction6.OrientationBehavior.ComputeOrientation;
    private float logic_uMoveToAction6_degrees_23 = (float) 0;
    
    private void uMoveToAction6_Out_23(object o, System.EventArgs e)
@@ -528,12 +528,12 @@ public class M01_BaseUnits : uScriptLogic
    private UnityEngine.Vector2[] logic_uMoveToAction6_waypoints_42 = new UnityEngine.Vector2[]{};
    private SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_42 = default(SELRENEX.Unity.Game.Scripting.PathDataComponent);
    private System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_42 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
-   private uMoveToAction6.MoveType logic_uMoveToAction6_type_42 = global::uMoveToAction6.MoveType.Direct;
+   private uMoveToAction6.MoveType logic_uMoveToAction6_type_42 = global::uMoveToAction6.MoveType.Move;
    private uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_42 = global::uMoveToAction6.GroupBehavior.Individual;
    private SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_42 = default(SELRENEX.Game.Data.FormationPatternType);
    private float logic_uMoveToAction6_randomOffset_42 = (float) 0;
    private UnityEngine.GameObject[] logic_uMoveToAction6_gameObjects_42 = new UnityEngine.GameObject[]{};
-   private uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_42 = global::uMoveToAction6.OrientationBehavior.Auto;
+   private uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_42 = global::uMoveToAction6.OrientationBehavior.ComputeOrientation;
    private float logic_uMoveToAction6_degrees_42 = (float) 0;
    
    private void uMoveToAction6_Out_42(object o, System.EventArgs e)
@@ -553,12 +553,12 @@ public class M01_BaseUnits : uScriptLogic
    private UnityEngine.Vector2[] logic_uMoveToAction6_waypoints_44 = new UnityEngine.Vector2[]{};
    private SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_44 = default(SELRENEX.Unity.Game.Scripting.PathDataComponent);
    private System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_44 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
-   private uMoveToAction6.MoveType logic_uMoveToAction6_type_44 = global::uMoveToAction6.MoveType.Direct;
+   private uMoveToAction6.MoveType logic_uMoveToAction6_type_44 = global::uMoveToAction6.MoveType.Move;
    private uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_44 = global::uMoveToAction6.GroupBehavior.Individual;
    private SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_44 = default(SELRENEX.Game.Data.FormationPatternType);
    private float logic_uMoveToAction6_randomOffset_44 = (float) 0;
    private UnityEngine.GameObject[] logic_uMoveToAction6_gameObjects_44 = new UnityEngine.GameObject[]{};
-   private uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_44 = global::uMoveToAction6.OrientationBehavior.Auto;
+   private uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_44 = global::uMoveToAction6.OrientationBehavior.ComputeOrientation;
    private float logic_uMoveToAction6_degrees_44 = (float) 0;
    
    private void uMoveToAction6_Out_44(object o, System.EventArgs e)
@@ -880,7 +880,7 @@ public class M01_BaseUnits : uScriptLogic
       // The removal works on whatever QueryBaseUnits returns at this moment, not on the four
       // stored spawn lists. So it reaches units however they ended up in the query.
       logic_uRemoveUnitAction_entities_12 = QueryBaseUnits;
-      // The reason is UnitRemoveReason.Removed, and no container is passed, so container_12 stays
+      // The reason is UnitRemoveReason.Despawn, and no container is passed, so container_12 stays
       // at its default.
       logic_uRemoveUnitAction_uRemoveUnitAction_12.In(logic_uRemoveUnitAction_entities_12, logic_uRemoveUnitAction_reason_12, logic_uRemoveUnitAction_container_12);
    }

@@ -204,57 +204,57 @@ public partial class M04_NIS_03 : uScriptLogic
     /// </summary>
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_141;
     /// <summary>
-    /// Every removal set, from 141 through 155, uses the same reason, CinematicExit. Changing the
+    /// Every removal set, from 141 through 155, uses the same reason, Despawn. Changing the
     /// reason on one set makes only those units leave differently from the rest. The entities and
     /// container fields in each set stay null until assigned.
     /// </summary>
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_141 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_141 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     /// <summary>
     /// The query container for each remove set starts null, just like its entity list. Both must be
     /// filled for the set to name anything.
     /// </summary>
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_141;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_142;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_142 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_142 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_142;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_143;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_143 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_143 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_143;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_144;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_144 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_144 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_144;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_145;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_145 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_145 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_145;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_146;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_146 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_146 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_146;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_147;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_147 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_147 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_147;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_148;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_148 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_148 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_148;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_149;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_149 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_149 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_149;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_150;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_150 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_150 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_150;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_151;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_151 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_151 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_151;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_152;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_152 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_152 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_152;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_153;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_153 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_153 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_153;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_154;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_154 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_154 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_154;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uRemoveUnitAction_entities_155;
-    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_155 = SELRENEX.Game.Simulation.UnitRemoveReason.CinematicExit;
+    SELRENEX.Game.Simulation.UnitRemoveReason logic_uRemoveUnitAction_reason_155 = SELRENEX.Game.Simulation.UnitRemoveReason.Despawn;
     SELRENEX.Game.Data.Queries.QueryContainer logic_uRemoveUnitAction_container_155;
     /// <summary>
     /// The wave to spawn for each spawn set starts null. It is not linked to the three public wave
@@ -373,276 +373,276 @@ public partial class M04_NIS_03 : uScriptLogic
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_318;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_318;
     /// <summary>
-    /// All 30 move sets use MoveType.ATime. The related fields for each set (entities, path,
+    /// All 30 move sets use MoveType.Move. The related fields for each set (entities, path,
     /// targets, grouping, randomOffset, orientation, degrees) are tied together only by their
     /// shared numeric suffix. Renumbering one field without the others splits the set.
     /// </summary>
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_318 = uMoveToAction6.MoveType.ATime;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_318 = uMoveToAction6.MoveType.Move;
     uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_318 = uMoveToAction6.GroupBehavior.Formation;
     /// <summary>
     /// Six move sets use GroupBehavior.Formation with
-    /// FormationPatternType.OpenGroupUnimportantRank: 318, 320, 328, 332, 338 and 393. Only those
+    /// FormationPatternType.Rectangular: 318, 320, 328, 332, 338 and 393. Only those
     /// six declare a formationType field. Switching a set to Formation without adding that field
     /// leaves it with no pattern of its own to use.
     /// </summary>
-    SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_318 = SELRENEX.Game.Data.FormationPatternType.OpenGroupUnimportantRank;
+    SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_318 = SELRENEX.Game.Data.FormationPatternType.Rectangular;
     /// <summary>
-    /// Every move set starts with a randomOffset of 1.0f and OrientationBehavior.Face. The explicit
+    /// Every move set starts with a randomOffset of 1.0f and OrientationBehavior.UseSpecifiedOrientation. The explicit
     /// float cast gives the same value as the literal 1f.
     /// </summary>
     float logic_uMoveToAction6_randomOffset_318 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_318 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_318 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     /// <summary>
-    /// Every move set starts with degrees at 0 alongside Face orientation. Changing it on one set
+    /// Every move set starts with degrees at 0 alongside the specified orientation. Changing it on one set
     /// does not change the others.
     /// </summary>
     float logic_uMoveToAction6_degrees_318 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_320;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_320;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_320;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_320 = uMoveToAction6.MoveType.ATime;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_320 = uMoveToAction6.MoveType.Move;
     uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_320 = uMoveToAction6.GroupBehavior.Formation;
-    SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_320 = SELRENEX.Game.Data.FormationPatternType.OpenGroupUnimportantRank;
+    SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_320 = SELRENEX.Game.Data.FormationPatternType.Rectangular;
     float logic_uMoveToAction6_randomOffset_320 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_320 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_320 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_320 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_328;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_328;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_328;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_328 = uMoveToAction6.MoveType.ATime;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_328 = uMoveToAction6.MoveType.Move;
     uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_328 = uMoveToAction6.GroupBehavior.Formation;
-    SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_328 = SELRENEX.Game.Data.FormationPatternType.OpenGroupUnimportantRank;
+    SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_328 = SELRENEX.Game.Data.FormationPatternType.Rectangular;
     float logic_uMoveToAction6_randomOffset_328 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_328 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_328 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_328 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_332;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_332;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_332;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_332 = uMoveToAction6.MoveType.ATime;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_332 = uMoveToAction6.MoveType.Move;
     uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_332 = uMoveToAction6.GroupBehavior.Formation;
-    SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_332 = SELRENEX.Game.Data.FormationPatternType.OpenGroupUnimportantRank;
+    SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_332 = SELRENEX.Game.Data.FormationPatternType.Rectangular;
     float logic_uMoveToAction6_randomOffset_332 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_332 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_332 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_332 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_338;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_338;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_338;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_338 = uMoveToAction6.MoveType.ATime;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_338 = uMoveToAction6.MoveType.Move;
     uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_338 = uMoveToAction6.GroupBehavior.Formation;
-    SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_338 = SELRENEX.Game.Data.FormationPatternType.OpenGroupUnimportantRank;
+    SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_338 = SELRENEX.Game.Data.FormationPatternType.Rectangular;
     float logic_uMoveToAction6_randomOffset_338 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_338 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_338 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_338 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_343;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_343;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_343;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_343 = uMoveToAction6.MoveType.ATime;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_343 = uMoveToAction6.MoveType.Move;
     /// <summary>
-    /// From here on, every move set except 393 uses GroupBehavior.None and declares no
+    /// From here on, every move set except 393 uses GroupBehavior.Individual and declares no
     /// formationType field. That is 24 of the 30 move sets. To give one of them a formation, add a
     /// formationType field with the matching numeric suffix.
     /// </summary>
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_343 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_343 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_343 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_343 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_343 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_343 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_348;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_348;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_348;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_348 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_348 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_348 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_348 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_348 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_348 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_348 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_348 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_353;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_353;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_353;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_353 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_353 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_353 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_353 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_353 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_353 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_353 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_353 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_358;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_358;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_358;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_358 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_358 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_358 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_358 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_358 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_358 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_358 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_358 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_363;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_363;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_363;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_363 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_363 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_363 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_363 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_363 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_363 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_363 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_363 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_368;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_368;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_368;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_368 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_368 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_368 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_368 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_368 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_368 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_368 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_368 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_373;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_373;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_373;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_373 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_373 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_373 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_373 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_373 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_373 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_373 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     /// <summary>
     /// This is the sixth and last Formation move set. Unlike the first five, it comes after the run
-    /// of GroupBehavior.None sets, so its place in the sequence does not mark the start of a new
+    /// of GroupBehavior.Individual sets, so its place in the sequence does not mark the start of a new
     /// group.
     /// </summary>
     float logic_uMoveToAction6_degrees_373 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_378;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_378;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_378;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_378 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_378 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_378 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_378 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_378 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_378 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_378 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_378 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_383;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_383;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_383;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_383 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_383 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_383 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_383 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_383 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_383 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_383 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_383 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_388;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_388;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_388;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_388 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_388 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_388 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_388 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_388 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_388 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_388 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_388 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_393;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_393;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_393;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_393 = uMoveToAction6.MoveType.ATime;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_393 = uMoveToAction6.MoveType.Move;
     uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_393 = uMoveToAction6.GroupBehavior.Formation;
-    SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_393 = SELRENEX.Game.Data.FormationPatternType.OpenGroupUnimportantRank;
+    SELRENEX.Game.Data.FormationPatternType logic_uMoveToAction6_formationType_393 = SELRENEX.Game.Data.FormationPatternType.Rectangular;
     float logic_uMoveToAction6_randomOffset_393 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_393 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_393 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_393 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_397;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_397;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_397;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_397 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_397 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_397 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_397 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_397 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_397 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_397 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_397 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_402;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_402;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_402;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_402 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_402 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_402 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_402 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_402 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_402 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_402 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_402 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_406;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_406;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_406;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_406 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_406 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_406 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_406 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_406 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_406 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_406 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_406 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_411;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_411;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_411;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_411 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_411 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_411 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_411 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_411 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_411 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_411 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_411 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_415;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_415;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_415;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_415 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_415 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_415 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_415 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_415 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_415 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_415 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_415 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_419;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_419;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_419;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_419 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_419 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_419 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_419 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_419 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_419 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_419 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_419 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_424;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_424;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_424;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_424 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_424 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_424 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_424 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_424 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_424 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_424 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_424 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_428;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_428;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_428;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_428 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_428 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_428 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_428 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_428 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_428 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_428 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_428 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_433;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_433;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_433;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_433 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_433 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_433 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_433 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_433 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_433 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_433 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_433 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_437;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_437;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_437;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_437 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_437 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_437 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_437 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_437 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_437 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_437 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_437 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_441;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_441;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_441;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_441 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_441 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_441 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_441 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_441 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_441 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_441 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_441 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_446;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_446;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_446;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_446 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_446 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_446 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_446 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_446 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_446 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_446 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_446 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_450;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_450;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_450;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_450 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_450 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_450 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_450 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_450 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_450 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_450 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_450 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_entities_455;
     SELRENEX.Unity.Game.Scripting.PathDataComponent logic_uMoveToAction6_path_455;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uMoveToAction6_targets_455;
-    uMoveToAction6.MoveType logic_uMoveToAction6_type_455 = uMoveToAction6.MoveType.ATime;
-    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_455 = uMoveToAction6.GroupBehavior.None;
+    uMoveToAction6.MoveType logic_uMoveToAction6_type_455 = uMoveToAction6.MoveType.Move;
+    uMoveToAction6.GroupBehavior logic_uMoveToAction6_grouping_455 = uMoveToAction6.GroupBehavior.Individual;
     float logic_uMoveToAction6_randomOffset_455 = (float)1;
-    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_455 = uMoveToAction6.OrientationBehavior.Face;
+    uMoveToAction6.OrientationBehavior logic_uMoveToAction6_orientationBehaviour_455 = uMoveToAction6.OrientationBehavior.UseSpecifiedOrientation;
     float logic_uMoveToAction6_degrees_455 = (float)0;
     /// <summary>
     /// Each event has an Instance field; only some also have a Sender field. Both kinds start null
