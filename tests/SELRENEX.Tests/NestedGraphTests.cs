@@ -2,6 +2,7 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game.Simulation;
+using SELRENEX.Unity.Game;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -59,6 +60,50 @@ namespace SELRENEX.Tests
             MoveTo(carrier, 0, 0);
             Seconds(3f);
             Assert.Equal(2, entered);
+            EngineLoop.Reset();
+        }
+
+        [Fact]
+        public void HealthShareGraphFiresTheShareOfTheUnitsHitpointsInTheShownFrame()
+        {
+            EntitySystem entities = new EntitySystem("share");
+            entities.Setup(16, ComponentType.Count);
+            Entity cruiser = entities.CreateEntity("Cruiser");
+            SimStateFrame frame = new SimStateFrame(new SimFrameNumber(1), new Checksum());
+            frame.AddObject(cruiser.ID, new UnitState(150, 200));
+            ShipbreakersMain.CurrentSimFrame = frame;
+            GetPecentEntityHealth graph = new GetPecentEntityHealth();
+            float share = -1f;
+            int whole = -1;
+            graph.Out += (sender, args) => { share = args.HP_Value_Float; whole = args.HP_Value_Int; };
+
+            graph.In(new[] { cruiser }, 0.15f);
+            ShipbreakersMain.CurrentSimFrame = null;
+
+            Assert.Equal(22.5f, share, 3);
+            Assert.Equal(22, whole);
+        }
+
+        [Fact]
+        public void LiftGraphPlacesTheEntitysGroundPositionAtTheSourceObjectsHeight()
+        {
+            EntitySystem entities = new EntitySystem("lift");
+            entities.Setup(16, ComponentType.Count);
+            new Sim(entities, new CommanderManager());
+            Entity carrier = entities.CreateEntity("Carrier");
+            carrier.AddComponent(ComponentType.Position, new Position(Vector2r.Zero));
+            MoveTo(carrier, 40, -12);
+            GameObject source = new GameObject("Height");
+            source.transform.position = new Vector3(5f, 220f, 5f);
+            Vector2toVector3 graph = new Vector2toVector3();
+            Vector3 result = Vector3.zero;
+            graph.Out += (sender, args) => result = args.Result_V3;
+
+            graph.In(new Vector2(1f, 2f), new[] { carrier }, 750f, source);
+            Assert.Equal(new Vector3(40f, 220f, -12f), result);
+
+            graph.In(new Vector2(1f, 2f), null, 750f, null);
+            Assert.Equal(new Vector3(1f, 750f, 2f), result);
             EngineLoop.Reset();
         }
     }
