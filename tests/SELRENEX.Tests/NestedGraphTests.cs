@@ -106,5 +106,43 @@ namespace SELRENEX.Tests
             Assert.Equal(new Vector3(1f, 750f, 2f), result);
             EngineLoop.Reset();
         }
+    
+        [Fact]
+        public void AllowThroughLetsOneFlowPassWhileTheFlagIsUpAndLowersIt()
+        {
+            AllowThrough graph = new AllowThrough();
+            int ready = 0;
+            bool stored = true;
+            graph.Ready += (sender, args) => { ready++; stored = args.Bool; };
+
+            bool flag = true;
+            graph.In(ref flag);
+            Assert.Equal(1, ready);
+            Assert.False(flag);
+            Assert.False(stored);
+
+            graph.In(ref flag);
+            Assert.Equal(1, ready);
+        }
+
+        [Fact]
+        public void TitleCardShowsItsBackingForItsTimeThenCompletes()
+        {
+            EngineLoop.Reset();
+            GameObject backing = new GameObject("Card");
+            backing.SetActive(false);
+            NIScard graph = (NIScard)EngineLoop.Create(typeof(NIScard), new GameObject("Graph"));
+            int complete = 0;
+            graph.Complete += (sender, args) => complete++;
+
+            graph.In("Orbital", new object[] { "Day", 3 }, 2f, new[] { backing });
+            Assert.True(backing.activeSelf);
+            Seconds(1.5f);
+            Assert.Equal(0, complete);
+            Seconds(1f);
+            Assert.Equal(1, complete);
+            Assert.False(backing.activeSelf);
+            EngineLoop.Reset();
+        }
     }
 }
