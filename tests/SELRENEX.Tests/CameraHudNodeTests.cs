@@ -150,5 +150,26 @@ namespace SELRENEX.Tests
             Assert.Equal(new Vector3(100f, 400f, 0f), camera.Position);
             Assert.Equal(90f, camera.Rotation.eulerAngles.y, 2);
         }
+    
+
+        [Fact]
+        public void SensorsNodeSwitchesTheMainCameraIntoTheSensorsViewOnceAndBack()
+        {
+            UserCamera camera = MainCamera();
+            camera.transform.position = new Vector3(0f, 400f, -300f);
+            camera.transform.rotation = Quaternion.Euler(50f, 0f, 0f);
+            SELRENEX.Unity.Game.Scripting.uChangeSensorsManagerAction2 node = new SELRENEX.Unity.Game.Scripting.uChangeSensorsManagerAction2();
+            int outs = 0;
+            node.Out += (sender, args) => outs++;
+
+            node.On(false);
+            node.On(false);
+            Assert.True(camera.SensorsManagerActive);
+            Assert.Equal(camera.MotionValues.DefaultSensorsView.FinalDistanceToTarget, camera.DistanceToTargetMeters, 1);
+            node.Off(true);
+            Assert.False(camera.SensorsManagerActive);
+            Assert.Equal(camera.MotionValues.DefaultView.FinalDistanceToTarget, camera.DistanceToTargetMeters, 1);
+            Assert.Equal(3, outs);
+        }
     }
 }
