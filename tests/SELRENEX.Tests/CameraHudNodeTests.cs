@@ -171,5 +171,26 @@ namespace SELRENEX.Tests
             Assert.Equal(camera.MotionValues.DefaultView.FinalDistanceToTarget, camera.DistanceToTargetMeters, 1);
             Assert.Equal(3, outs);
         }
+    
+
+        [Fact]
+        public void PortraitNodeShowsItsLineForTheDisplayTimeAndFinishesOnceAfterTheBreathe()
+        {
+            PortraitController portraits = (PortraitController)EngineLoop.Create(typeof(PortraitController), new GameObject("HUD"));
+            uPortraitAction2 node = new uPortraitAction2();
+
+            node.In("ID_LINE", 1f, 0.5f);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            EngineLoop.Frame(0.25f);
+            Assert.Equal("ID_LINE", portraits.ShownLocalizationID);
+            Run(1f);
+            Assert.Null(portraits.ShownLocalizationID);
+            Assert.False(node.OnFinished);
+            Run(0.5f);
+            Assert.True(node.OnFinished);
+            Assert.True(node.Drive());
+            Assert.False(node.Drive());
+            Assert.False(node.OnFinished);
+        }
     }
 }
