@@ -5,6 +5,7 @@ using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Core.Events;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Utility;
+using SELRENEX.Unity.Game.Events;
 using UnityEngine; // Required for Socket Attributes
 
 /// <summary>

@@ -192,5 +192,28 @@ namespace SELRENEX.Tests
             Assert.False(node.Drive());
             Assert.False(node.OnFinished);
         }
+    
+
+        [Fact]
+        public void FadeNodeFadesTheScreenToBlackOverItsTimeAndClearsItAtOnceWithNoTime()
+        {
+            SELRENEX.Unity.Game.Utility.Fade fade = (SELRENEX.Unity.Game.Utility.Fade)EngineLoop.Create(typeof(SELRENEX.Unity.Game.Utility.Fade), new GameObject("Fade"));
+            UITexture black = new GameObject("Black").AddComponent<UITexture>();
+            typeof(SELRENEX.Unity.Game.Utility.Fade).GetField("m_FadeTexture", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(fade, black);
+            uFadeAction2 node = new uFadeAction2();
+
+            node.In(true, 1f);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.True(black.gameObject.activeSelf);
+            Run(0.5f);
+            Assert.Equal(0.5f, black.alpha, 3);
+            Run(0.5f);
+            Assert.Equal(1f, black.alpha);
+
+            node.In(false, 0f);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(0f, black.alpha);
+            Assert.False(black.gameObject.activeSelf);
+        }
     }
 }
