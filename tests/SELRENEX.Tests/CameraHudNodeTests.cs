@@ -215,5 +215,33 @@ namespace SELRENEX.Tests
             Assert.Equal(0f, black.alpha);
             Assert.False(black.gameObject.activeSelf);
         }
+    
+
+        [Fact]
+        public void MapMarkerNodesPutAMarkerOnTheMapAtTheObjectAndTakingItOffEndsItsHighlight()
+        {
+            GameObject wreck = new GameObject("Wreck");
+            wreck.transform.position = new Vector3(10f, 0f, 20f);
+            uSpawnMapMarkerAction3 spawn = new uSpawnMapMarkerAction3();
+            spawn.Out += (sender, args) => { };
+            uHighlightMapMarkerAction highlight = new uHighlightMapMarkerAction();
+            int outs = 0;
+            highlight.Out += (sender, args) => outs++;
+
+            spawn.In("Marker1", "Objective", null, wreck, Vector3.zero, Quaternion.identity, "Wreck", VisibilityOptionsForMapMarkers.FogOfWar, true);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(new Vector3(10f, 0f, 20f), ShipbreakersMain.HUD.GetMapMarker("Marker1").Position);
+            highlight.In(new[] { "Marker1" }, 0f, true, true, Color.red, false, false, Vector3.one);
+            Assert.Equal(Color.red, ShipbreakersMain.HUD.GetHighlight("Marker1").Colour);
+            Assert.Null(ShipbreakersMain.HUD.GetHighlight("Marker1").ScaleFactor);
+            Run(1f);
+            Assert.True(highlight.Run());
+
+            new uDespawnMapMarkerAction().In("Marker1");
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Null(ShipbreakersMain.HUD.GetMapMarker("Marker1"));
+            Assert.False(highlight.Run());
+            Assert.Equal(1, outs);
+        }
     }
 }

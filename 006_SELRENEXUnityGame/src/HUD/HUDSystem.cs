@@ -11,7 +11,8 @@ namespace SELRENEX.Unity.Game.HUD
     /// The game's HUD as the mission graphs and the presentation see it: the player's camera, whether the HUD and
     /// its control strip are shown, which panels are hidden or highlighted (from the UITogglePanelEvents and
     /// UIHighlightPanelEvents posted on the presentation's event system), which text notifications are switched off,
-    /// how its map shows the fog of war (HUDMapSettingsEvents), the highlights put on ability buttons, entities, map
+    /// how its map shows the fog of war (HUDMapSettingsEvents), the map markers on it (SpawnMapMarkerEvent and
+    /// DespawnMapMarkerEvent, by instance id; taking a marker off ends its highlight), the highlights put on ability buttons, entities, map
     /// markers and trigger volumes, and the mouse cursor's lock during cinematic shots (NISShotStartEvent and
     /// NISFinishedEvent). A timed highlight ends when its duration is up (0 or less: when it is stopped).
     /// </summary>
@@ -34,6 +35,7 @@ namespace SELRENEX.Unity.Game.HUD
         private readonly HashSet<UIPanelToHighlight> mHighlightedPanels = new HashSet<UIPanelToHighlight>();
         private readonly HashSet<NotificationType> mDisabledNotifications = new HashSet<NotificationType>();
         private readonly Dictionary<object, HighlightEffect> mHighlights = new Dictionary<object, HighlightEffect>();
+        private readonly Dictionary<string, SpawnMapMarkerEvent> mMapMarkers = new Dictionary<string, SpawnMapMarkerEvent>();
         private UIPanelToToggle mHiddenPanels;
 
         public HUDSystem()
@@ -44,6 +46,8 @@ namespace SELRENEX.Unity.Game.HUD
             ShipbreakersMain.PresentationEventSystem.AddHandler<UIHighlightPanelEvent>(OnHighlightPanel);
             ShipbreakersMain.PresentationEventSystem.AddHandler<ToggleTextNotificationEvent>(OnToggleTextNotification);
             ShipbreakersMain.PresentationEventSystem.AddHandler<HUDMapSettingsEvent>(OnMapSettings);
+            ShipbreakersMain.PresentationEventSystem.AddHandler<SpawnMapMarkerEvent>(OnSpawnMapMarker);
+            ShipbreakersMain.PresentationEventSystem.AddHandler<DespawnMapMarkerEvent>(OnDespawnMapMarker);
             ShipbreakersMain.PresentationEventSystem.AddHandler<NISShotStartEvent>(OnNISShotStart);
             ShipbreakersMain.PresentationEventSystem.AddHandler<NISFinishedEvent>(OnNISFinished);
         }
@@ -173,6 +177,24 @@ namespace SELRENEX.Unity.Game.HUD
             {
                 mHighlightedPanels.Remove(ev.PanelToHighlight);
             }
+        }
+
+        /// <summary>The map marker of the instance id, as it was spawned; null when there is none.</summary>
+        public SpawnMapMarkerEvent GetMapMarker(string instanceID)
+        {
+            SpawnMapMarkerEvent marker;
+            return instanceID != null && mMapMarkers.TryGetValue(instanceID, out marker) ? marker : null;
+        }
+
+        private void OnSpawnMapMarker(SpawnMapMarkerEvent ev)
+        {
+            mMapMarkers[ev.InstanceID] = ev;
+        }
+
+        private void OnDespawnMapMarker(DespawnMapMarkerEvent ev)
+        {
+            mMapMarkers.Remove(ev.InstanceID);
+            mHighlights.Remove(ev.InstanceID);
         }
 
         private void OnMapSettings(HUDMapSettingsEvent ev)

@@ -11,6 +11,10 @@ namespace SELRENEX.Unity.Game.HUD
         /// Equals ShowIn3D | ShowInSensors, so test individual bits rather than comparing against
         /// this value.
         /// </summary>
-        ShowIn3DAndSensor = 0x03
+        ShowIn3DAndSensor = 0x03,
+        /// <summary>
+        /// Shown only where the fog of war lets the player see.
+        /// </summary>
+        FogOfWar = 0x04
     }
 }
