@@ -243,5 +243,32 @@ namespace SELRENEX.Tests
             Assert.False(highlight.Run());
             Assert.Equal(1, outs);
         }
+    
+
+        [Fact]
+        public void CountdownNodeStartsTheHudTimerWhichCallsOutThenExpiresAndHidesItself()
+        {
+            ObjectiveTimerController timers = (ObjectiveTimerController)EngineLoop.Create(typeof(ObjectiveTimerController), new GameObject("HUD"));
+            uCountdownAction node = new uCountdownAction();
+            System.Collections.Generic.List<string> heard = new System.Collections.Generic.List<string>();
+            node.Out += (sender, args) => { };
+            node.TimerStarted += (sender, args) => heard.Add("started");
+            node.TimerCalloutStarted += (sender, args) => heard.Add("callout");
+            node.TimerExpired += (sender, args) => heard.Add("expired");
+            node.TimerStopped += (sender, args) => heard.Add("stopped");
+
+            node.StartTimer("{2:D2}:{1:D2}", "Escape", 2f, 1f, false, false, false, true, false, true);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Run(1f);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(new[] { "started", "callout" }, heard);
+            Run(1f);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(new[] { "started", "callout", "expired" }, heard);
+            ObjectiveTimerController.Timer timer = timers.GetTimer("Escape");
+            Assert.Equal(0f, timer.SecondsLeft);
+            Assert.Equal((SELRENEX.Unity.Game.HUD.ObjectiveTimerFlags)0, timer.Flags & (SELRENEX.Unity.Game.HUD.ObjectiveTimerFlags.Running | SELRENEX.Unity.Game.HUD.ObjectiveTimerFlags.Visible));
+        }
     }
 }

@@ -19,5 +19,11 @@ namespace SELRENEX.Unity.Game.HUD
         /// Only matters once Running clears at zero; without it a finished timer stays on screen.
         /// </summary>
         HideOnComplete = 0x08,  // hide the timer from view when done counting
+
+        // the names the countdown node sets them by
+        SetRunning = Running,
+        SetVisible = Visible,
+        SetCallingOut = Callout,
+        HideOnCompleted = HideOnComplete,
     }
 }
