@@ -216,6 +216,8 @@ namespace SELRENEX.Game.Data
     public enum FormationPatternType
     {
         Rectangular,
+        Game = Rectangular,
+        FormationPhalanx = Rectangular,
         Triangle,
         DeltaRanks,
         Dock,
@@ -223,6 +225,7 @@ namespace SELRENEX.Game.Data
         Delta,
         Broad,
         Box,
+        FormationBoxFill = Box,
         ReverseDelta,
     }
 

@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using SELRENEX.Unity.Game.Scripting;
 using System.Collections.Generic;
+using System.Linq;
 
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;

@@ -12,6 +12,7 @@ using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;
 using System.Linq;
+using SELRENEX.Core.ComponentModel;
 
 /// <summary>
 /// Superseded by uMoveToAction2.

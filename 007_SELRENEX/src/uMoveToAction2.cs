@@ -87,7 +87,7 @@ public class uMoveToAction2 : BBIuScriptLogicBase
                         if ( !target.GetSimPosition( out targetPosition ) )  //not really possible at this point, but assert nonetheless
                             continue;
 
-                        float currentTargetSqrDistance = Vector2r.SqrDistance(entitySimPos,targetPosition).UnsafeFloatValue();
+                        float currentTargetSqrDistance = SELRENEX.Core.Utility.FixedPoint.Fixed64.UnsafeFloatValue(Vector2r.SqrDistance(entitySimPos,targetPosition));
                         // The flag makes the first target with a position win regardless of
                         // distance, so the zero start value never counts as a real distance.
                         if ( !foundValidTarget || currentTargetSqrDistance < nearestDistanceSqr)

@@ -89,7 +89,7 @@ public class uMoveToAction3 : BBIuScriptLogicBase
                         if ( !target.GetSimPosition( out targetPosition ) )  //not really possible at this point, but assert nonetheless
                             continue;
 
-                        float currentTargetSqrDistance = Vector2r.SqrDistance(entitySimPos,targetPosition).UnsafeFloatValue();
+                        float currentTargetSqrDistance = SELRENEX.Core.Utility.FixedPoint.Fixed64.UnsafeFloatValue(Vector2r.SqrDistance(entitySimPos,targetPosition));
                         // The flag makes the first target with a position win, so the zero start
                         // value never counts as a real distance.
                         if ( !foundValidTarget || currentTargetSqrDistance < nearestTargetSqrDistance)

@@ -166,7 +166,7 @@ public class uMoveToAction4 : BBIuScriptLogicBase
                         if ( !target.GetSimPosition( out targetPosition ) )  //not really possible at this point, but assert nonetheless
                             continue;
 
-                        float currentTargetSqrDistance = Vector2r.SqrDistance(entitySimPos,targetPosition).UnsafeFloatValue();
+                        float currentTargetSqrDistance = SELRENEX.Core.Utility.FixedPoint.Fixed64.UnsafeFloatValue(Vector2r.SqrDistance(entitySimPos,targetPosition));
 
                         if (currentTargetSqrDistance < nearestTargetSqrDistance)
                         {

@@ -91,7 +91,7 @@ public class uSpawnUnitAtHangar : BBIuScriptLogicBase
     /// Base offset from the hangar in sim units: zero on one axis, -350 on the other, rotated
     /// before use.
     /// </summary>
-    private static readonly Vector2r defaultSpawnOffset = new Vector2r(FixedPoint.Fixed64.Zero, FixedPoint.Fixed64.FromInt(-350));
+    private static readonly Vector2r defaultSpawnOffset = new Vector2r(SELRENEX.Core.Utility.FixedPoint.Fixed64.Zero, SELRENEX.Core.Utility.FixedPoint.Fixed64.FromInt(-350));
 
     /// <summary>
     /// Handlers are dropped before state is overwritten so that the flags restored by the load
@@ -253,7 +253,7 @@ public class uSpawnUnitAtHangar : BBIuScriptLogicBase
         // count per difficulty.
         foreach (WaveUnit waveUnit in waveToSpawn.UnitsToSpawn)
         {
-            DifficultyLevel difficulty = uScriptManager.Instance.GetLevelDifficulty();
+            SELRENEX.Game.Data.Difficulty difficulty = uScriptManager.Instance.GetLevelDifficulty();
             int unitsOfType = waveUnit.GetQuantityVersusDifficulty(difficulty);
             for (int iUnit = 0; iUnit < unitsOfType; iUnit++)
             {

@@ -127,7 +127,7 @@ public class uSpawnUnitAtHangar2 : SELRENEXSpawnNodeLogicBase
         List<string> unitsToSpawn = new List<string>();
         foreach (WaveUnit waveUnit in waveToSpawn.UnitsToSpawn)
         {
-            DifficultyLevel difficulty = uScriptManager.Instance.GetLevelDifficulty();
+            SELRENEX.Game.Data.Difficulty difficulty = uScriptManager.Instance.GetLevelDifficulty();
             // Truncates toward zero: 3 units with multiplier 1.5 give 4, and with 0.2 give 0.
             int unitsOfType = (int)(waveUnit.GetQuantityVersusDifficulty(difficulty) * multiplier);
             for (int iUnit = 0; iUnit < unitsOfType; iUnit++)

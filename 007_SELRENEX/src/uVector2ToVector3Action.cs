@@ -1,5 +1,6 @@
 using UnityEngine;
 using SELRENEX.Core.Data;
+using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;
 
 [NodePath("SELRENEX/Actions")]

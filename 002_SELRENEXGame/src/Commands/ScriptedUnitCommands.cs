@@ -1,5 +1,6 @@
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
+using SELRENEX.Game.Events;
 using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Game.Commands
@@ -30,6 +31,54 @@ namespace SELRENEX.Game.Commands
 
         public Entity[] Entities { get; private set; }
         public UnitRemoveReason Reason { get; private set; }
+
+        /// <summary>Takes each unit still in the game out of it; a destroyed one dies first (UnitDestroyedEvent).</summary>
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                if (!entity.IsValid() || !sim.EntitySystem.ContainsEntity(entity)) continue;
+                if (Reason == UnitRemoveReason.Destroy)
+                {
+                    Health health = entity.GetComponent<Health>(ComponentType.Health);
+                    if (health != null) health.CurrentHealth = 0;
+                    Sim.PostEvent(new UnitDestroyedEvent(entity, Entity.None));
+                }
+                Sim.DestroyEntity(entity);
+            }
+        }
+    }
+
+    /// <summary>Tags the entities with the names to add and takes off the names to remove; a scripted command of this machine.</summary>
+    internal sealed class ChangeEntityTagsCommand : SimCommandBase
+    {
+        public ChangeEntityTagsCommand(CommanderID owner, Entity[] entities, string[] tagsToAdd, string[] tagsToRemove)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+            TagsToAdd = tagsToAdd ?? new string[0];
+            TagsToRemove = tagsToRemove ?? new string[0];
+        }
+
+        public Entity[] Entities { get; private set; }
+        public string[] TagsToAdd { get; private set; }
+        public string[] TagsToRemove { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                if (!entity.IsValid() || !sim.EntitySystem.ContainsEntity(entity)) continue;
+                Tags tags = entity.GetComponent<Tags>(ComponentType.Tags);
+                if (tags == null)
+                {
+                    tags = new Tags(null);
+                    entity.AddComponent(ComponentType.Tags, tags);
+                }
+                tags.Add(TagsToAdd);
+                tags.Remove(TagsToRemove);
+            }
+        }
     }
 
     /// <summary>Adds a buff set to the entities or takes it off; a scripted command of this machine.</summary>

@@ -51,6 +51,14 @@ namespace SELRENEX.Game.Commands
             return UnitGoalCommand.ReadContent(owner, reader);
         }
 
+        /// <summary>
+        /// Carries the command out in the simulation, on the frame it was scheduled for (Sim.RunFrame). The unit
+        /// orders take effect through the units' goals; this base carries out nothing.
+        /// </summary>
+        internal virtual void Execute(Sim sim)
+        {
+        }
+
         /// <summary>Writes what follows the kind and the owner; only the commands that Write lets through have a wire format.</summary>
         protected virtual void WriteContent(BinaryStreamWriter writer)
         {

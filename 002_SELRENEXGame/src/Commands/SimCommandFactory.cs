@@ -116,6 +116,12 @@ namespace SELRENEX.Game.Commands
             return new RemoveUnitsCommand(owner, entities, UnitRemoveReason.Despawn);
         }
 
+        /// <summary>Tags the entities with the names to add and takes off the names to remove (either may be null).</summary>
+        public static SimCommandBase CreateChangeEntityTagsCommand(CommanderID owner, Entity[] entities, string[] tagsToAdd, string[] tagsToRemove)
+        {
+            return new ChangeEntityTagsCommand(owner, entities, tagsToAdd, tagsToRemove);
+        }
+
         /// <summary>Adds the buff set to the entities, or takes it off.</summary>
         public static SimCommandBase CreateModifyEntityBuffCommand(CommanderID owner, Entity[] entities, AttributeBuffSet buffSet, bool add)
         {

@@ -1,5 +1,9 @@
+using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Data;
 using SELRENEX.Core.Utility;
+using SELRENEX.Game.Data;
+using SELRENEX.Game.Events;
 using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Game.Commands
@@ -27,5 +31,40 @@ namespace SELRENEX.Game.Commands
         public Entity HangarEntity { get; private set; }
         public Vector2r Position { get; private set; }
         public Orientation2 Orientation { get; private set; }
+
+        /// <summary>
+        /// Creates one unit per type that the simulation knows, at Position or at the hangar offset by Position, with
+        /// the type's health, and answers with the units spawned (none when the hangar is gone or no type is known).
+        /// </summary>
+        internal override void Execute(Sim sim)
+        {
+            List<Entity> spawned = new List<Entity>();
+            Vector2r position = Position;
+            bool placed = true;
+            if (HangarEntity != Entity.None)
+            {
+                Position hangarPosition = Sim.IsEntityDead(HangarEntity) ? null : HangarEntity.GetComponent<Position>(ComponentType.Position);
+                placed = hangarPosition != null;
+                if (placed) position = hangarPosition.Position2D + Position;
+            }
+            foreach (string unitType in placed ? UnitTypes : new string[0])
+            {
+                EntityTypeAttributes entityType = sim.EntityTypes.GetEntityType(unitType);
+                UnitAttributes attributes = entityType != null ? entityType.Get<UnitAttributes>() : null;
+                if (attributes == null)
+                {
+                    Log.Warn(Log.Channel.Gameplay, "Cannot spawn unknown unit type {0}", unitType);
+                    continue;
+                }
+                EntitySystem store = sim.EntitySystem as EntitySystem;
+                Entity entity = store != null ? store.CreateEntity(unitType, entityType) : sim.EntitySystem.CreateEntity(unitType);
+                entity.AddComponent(ComponentType.Unit, new Unit(entity, Owner, attributes));
+                entity.AddComponent(ComponentType.Position, new Position(position));
+                entity.AddComponent(ComponentType.Health, new Health(attributes.MaxHealth));
+                entity.AddComponent(ComponentType.Tags, new Tags(Tags));
+                spawned.Add(entity);
+            }
+            Sim.PostEvent(new UnitSpawnCommandFeedbackEvent(this, spawned.Count > 0, spawned.ToArray()));
+        }
     }
 }

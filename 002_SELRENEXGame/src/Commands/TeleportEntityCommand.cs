@@ -26,6 +26,16 @@ namespace SELRENEX.Game.Commands
         public Orientation2 Orientation { get; private set; }
         public Fixed64 InitialSpeedFactor { get; private set; }
 
+        /// <summary>Puts each living unit at the position.</summary>
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                Position position = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Position>(ComponentType.Position);
+                if (position != null) position.Position2D = Position;
+            }
+        }
+
         protected override void WriteContent(BinaryStreamWriter writer)
         {
             UnitGoalCommand.WriteEntities(writer, Entities);

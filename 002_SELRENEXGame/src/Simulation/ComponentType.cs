@@ -37,11 +37,12 @@ namespace SELRENEX.Game.Simulation
         public const int WeaponFireOperation = 24;
         public const int Wreck = 25;
         public const int Abilities = 26;
+        public const int Tags = 27;
 
         /// <summary>
         /// Number of component slots an entity has.
         /// </summary>
-        public const int Count = 27;
+        public const int Count = 28;
 
         private static readonly Dictionary<Type, int> sIDsByType = new Dictionary<Type, int>();
 
@@ -97,5 +98,6 @@ namespace SELRENEX.Game.Simulation
         public const int kFormation = ComponentType.Formation;
         public const int kManeuvering = ComponentType.Maneuvering;
         public const int kTargetContainer = ComponentType.Targets;
+        public const int Tags = ComponentType.Tags;
     }
 }

@@ -39,6 +39,14 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
+        /// The entity's type (see Entity.GetTypeAttributes&lt;T&gt; for one kind of its attributes); null for an untyped one.
+        /// </summary>
+        public static SELRENEX.Core.Data.EntityTypeAttributes GetTypeAttributes(this Entity entity)
+        {
+            return entity.GetEntityType();
+        }
+
+        /// <summary>
         /// True for an entity that no longer exists or whose health has run out.
         /// </summary>
         public static bool IsEntityDead(this Entity entity)

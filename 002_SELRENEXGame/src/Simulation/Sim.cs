@@ -171,6 +171,50 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
+        /// Runs the frame: carries out its commands in the order they were scheduled, then records the state the
+        /// frame ends with: each unit's health and owner, and each commander's carriers, stored resources and pop cap.
+        /// </summary>
+        public SimStateFrame RunFrame(SimFrameNumber frameNumber, IEnumerable<SELRENEX.Game.Commands.SimCommandBase> commands)
+        {
+            foreach (SELRENEX.Game.Commands.SimCommandBase command in commands)
+            {
+                command.Execute(this);
+            }
+
+            SimStateFrame frame = new SimStateFrame(frameNumber, new Checksum());
+            Dictionary<CommanderID, int> popCapUsage = new Dictionary<CommanderID, int>();
+            foreach (Entity entity in EntitySystem)
+            {
+                Unit unit = entity.GetComponent<Unit>(ComponentType.Unit);
+                if (unit == null)
+                {
+                    continue;
+                }
+                Health health = entity.GetComponent<Health>(ComponentType.Health);
+                int maxHitpoints = health != null ? health.MaxHealth : unit.Attributes != null ? unit.Attributes.MaxHealth : 0;
+                UnitState state = new UnitState(health != null ? health.CurrentHealth : maxHitpoints, maxHitpoints);
+                state.OwnerCommander = unit.CommanderID;
+                frame.AddObject(entity.ID, state);
+                if (unit.Attributes != null && !IsEntityDead(entity))
+                {
+                    int usage;
+                    popCapUsage.TryGetValue(unit.CommanderID, out usage);
+                    popCapUsage[unit.CommanderID] = usage + unit.Attributes.PopCapCost;
+                }
+            }
+            foreach (Commander commander in CommanderManager.Commanders)
+            {
+                int usage;
+                popCapUsage.TryGetValue(commander.ID, out usage);
+                Storage storage = commander.Storage;
+                int popCap = commander.CommanderAttributes != null ? commander.CommanderAttributes.StartingPopCap : 0;
+                frame.AddCommanderState(new CommanderState(commander.ID, commander.Carriers.ToArray(), commander.Carrier,
+                    storage != null ? storage.Snapshot() : null, popCap, usage));
+            }
+            return frame;
+        }
+
+        /// <summary>
         /// Hands over the events posted so far and forgets them.
         /// </summary>
         public List<EventBase> TakePostedEvents()

@@ -60,5 +60,34 @@ namespace SELRENEX.Game.Simulation
         {
             return FindObject<T>(entity.ID);
         }
+
+        private readonly Dictionary<CommanderID, CommanderState> mCommanderStates = new Dictionary<CommanderID, CommanderState>();
+
+        /// <summary>
+        /// Records the commander's state in this frame.
+        /// </summary>
+        public void AddCommanderState(CommanderState state)
+        {
+            mCommanderStates[state.ID] = state;
+        }
+
+        /// <summary>
+        /// The commander's state in this frame, or null for a commander the frame does not know.
+        /// </summary>
+        public CommanderState FindCommanderState(CommanderID commanderID)
+        {
+            CommanderState state;
+            mCommanderStates.TryGetValue(commanderID, out state);
+            return state;
+        }
+
+        /// <summary>
+        /// The commander that owned the unit in this frame; CommanderID.None for an entity that was no unit in it.
+        /// </summary>
+        public CommanderID FindEntityCommanderID(Entity entity)
+        {
+            UnitState state = FindObject<UnitState>(entity);
+            return state != null ? state.OwnerCommander : CommanderID.None;
+        }
     }
 }

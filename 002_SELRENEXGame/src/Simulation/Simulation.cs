@@ -188,9 +188,11 @@ namespace SELRENEX.Game.Simulation
         InProgress,
         Succeeded,
         Completed = Succeeded,
+        Complete = Succeeded,
         Failed,
         Removed,
-        Stopped = Removed
+        Stopped = Removed,
+        Reset = Removed
     }
 
     /// <summary>
@@ -203,6 +205,7 @@ namespace SELRENEX.Game.Simulation
         MoveTo,
         Move = MoveTo,
         AttackMove,
+        AttackMoveTo = AttackMove,
         UseWeaponAbility,
         ProduceUnitAbility,
         SalvageResource,
@@ -213,6 +216,8 @@ namespace SELRENEX.Game.Simulation
         Follow,
         Formation,
         MoveAndEndInFormation = Formation,
+        FormationMoving = Formation,
+        AgentFormDisperse = Formation,
         SelfDestruct,
         Repair,
         SalvageCollectible,

@@ -29,6 +29,19 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
+        /// A copy of the amounts held now, which later changes leave alone (a frame's record keeps it).
+        /// </summary>
+        internal Storage Snapshot()
+        {
+            Storage copy = new Storage();
+            foreach (KeyValuePair<string, int> amount in mAmounts)
+            {
+                copy.mAmounts.Add(amount.Key, amount.Value);
+            }
+            return copy;
+        }
+
+        /// <summary>
         /// Gives back the share (0 to 1) of the cost in the resource, rounded down.
         /// </summary>
         public void RefundResource(int cost, ResourceType resourceType, Fixed64 percentage)

@@ -9,10 +9,14 @@ namespace SELRENEX.Game.Simulation
         {
             Hitpoints = hitpoints;
             MaxHitpoints = maxHitpoints;
+            OwnerCommander = CommanderID.None;
         }
 
         public int Hitpoints { get; private set; }
         public int MaxHitpoints { get; private set; }
+
+        /// <summary>The commander that owned the unit in the frame; CommanderID.None when the record does not say.</summary>
+        public CommanderID OwnerCommander { get; set; }
 
         /// <summary>True once the unit has no hitpoints left.</summary>
         public bool UnitIsDead { get { return Hitpoints <= 0; } }

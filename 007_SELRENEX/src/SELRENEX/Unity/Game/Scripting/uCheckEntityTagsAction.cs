@@ -50,6 +50,22 @@ namespace SELRENEX.Unity.Game.Scripting {
 		}
 
 		/// <summary>
+		/// Checks each entity's tags by the tag match type, then the entities by the entity match type: all of them,
+		/// any of them or none of them must pass.
+		/// </summary>
+		private bool TagCheck(IEnumerable<Entity> entities, List<string> tags, EqualityCheckType tagMatchType, EqualityCheckType entityMatchType) {
+			System.Func<Entity, bool> passes = entity =>
+				tagMatchType == EqualityCheckType.All ? CheckAll(entity, tags)
+				: tagMatchType == EqualityCheckType.Any ? CheckAny(entity, tags)
+				: CheckNone(entity, tags);
+			switch (entityMatchType) {
+				case EqualityCheckType.All: return entities.All(passes);
+				case EqualityCheckType.Any: return entities.Any(passes);
+				default: return !entities.Any(passes);
+			}
+		}
+
+		/// <summary>
 		/// True when the entity has every listed tag; an entity without a Tags component fails.
 		/// </summary>
 		private bool CheckAll(Entity entity, List<string> tags) {

@@ -120,6 +120,13 @@ namespace SELRENEX.Unity.Game.Scripting
             return true;
         }
 
+        /// <summary>The commander's state in the frame the game shows now; null when there is no frame or it does not know the commander.</summary>
+        public CommanderState GetMostRecentCommanderState(CommanderID commanderID)
+        {
+            SimStateFrame frame = MostRecentFrame;
+            return frame != null ? frame.FindCommanderState(commanderID) : null;
+        }
+
         /// <summary>A tag that no other spawn of this session carries, by which a spawn node knows the units of its command.</summary>
         public string GetSpawnTag()
         {

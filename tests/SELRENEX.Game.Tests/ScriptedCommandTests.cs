@@ -1,0 +1,94 @@
+using System.Collections.Generic;
+using System.Linq;
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Events;
+using SELRENEX.Core.Utility;
+using SELRENEX.Core.Utility.FixedPoint;
+using SELRENEX.Game.Commands;
+using SELRENEX.Game.Data;
+using SELRENEX.Game.Events;
+using SELRENEX.Game.Simulation;
+using Xunit;
+using Assert = Xunit.Assert;
+
+namespace SELRENEX.Game.Tests
+{
+    /// <summary>The scripts' commands, scheduled for the next frame, carried out when the simulation runs it.</summary>
+    public class ScriptedCommandTests
+    {
+        private readonly TestWorld mWorld = new TestWorld();
+
+        [Fact]
+        public void ScheduledSpawnRunsOnItsFrameAndTheUnitExistsForItsOwnerTaggedAndRecordedInTheFrame()
+        {
+            Commander owner = mWorld.AddCommander(2, 1);
+            var frigate = new SELRENEX.Core.Data.EntityTypeAttributes("Frigate");
+            frigate.Add(Attributes.Make<UnitAttributes>(new Dictionary<string, object> { { "MaxHealth", 80 }, { "PopCapCost", 3 } }));
+            mWorld.Sim.EntityTypes.Add(frigate);
+            SimStateFrame last = new SimStateFrame(new SimFrameNumber(4), new Checksum());
+            SimCommandScheduler scheduler = new SimCommandScheduler(() => last);
+            Vector2r at = new Vector2r(Fixed64.FromInt(7), Fixed64.FromInt(9));
+            SimCommandBase spawn = SimCommandFactory.CreateSpawnUnitsCommand(owner.ID, new[] { "Frigate", "Unknown" }, new[] { "Escort" }, at, Orientation2.LocalForward);
+
+            Assert.True(scheduler.ScheduleCommand(spawn));
+            mWorld.Sim.RunFrame(new SimFrameNumber(4), scheduler.GetCommandsForFrame(new SimFrameNumber(4)));
+            Assert.Empty(mWorld.Entities.Cast<Entity>());
+            SimStateFrame frame = mWorld.Sim.RunFrame(new SimFrameNumber(5), scheduler.GetCommandsForFrame(new SimFrameNumber(5)));
+
+            Entity unit = Assert.Single(mWorld.Entities.Cast<Entity>());
+            Assert.Equal(owner.ID, Sim.GetEntityCommanderID(unit));
+            Assert.Equal(at, unit.GetComponent<Position>().Position2D);
+            Assert.Equal(new[] { "Escort" }, unit.GetComponent<Tags>().Values);
+            UnitSpawnCommandFeedbackEvent feedback = Assert.IsType<UnitSpawnCommandFeedbackEvent>(Assert.Single(mWorld.Sim.TakePostedEvents()));
+            Assert.Same(spawn, feedback.Command);
+            Assert.Equal(new[] { unit }, feedback.TargetEntityIDs);
+            Assert.Equal(owner.ID, frame.FindEntityCommanderID(unit));
+            Assert.Equal(80, frame.FindObject<UnitState>(unit).Hitpoints);
+            Assert.Equal(3, frame.FindCommanderState(owner.ID).CurrentPopCapUsage);
+        }
+
+        [Fact]
+        public void SpawnAtAHangarThatIsGoneSpawnsNothingAndSaysSo()
+        {
+            Commander owner = mWorld.AddCommander(2, 1);
+            Entity hangar = mWorld.AddUnit(owner, 0, 0);
+            var frigate = new SELRENEX.Core.Data.EntityTypeAttributes("Frigate");
+            frigate.Add(Attributes.Make<UnitAttributes>(new Dictionary<string, object> { { "MaxHealth", 80 } }));
+            mWorld.Sim.EntityTypes.Add(frigate);
+            Sim.DestroyEntity(hangar);
+
+            mWorld.Sim.RunFrame(new SimFrameNumber(1), new[] { SimCommandFactory.CreateSpawnUnitsCommand(owner.ID, new[] { "Frigate" }, null, hangar, Vector2r.Zero) });
+
+            Assert.Empty(mWorld.Entities.Cast<Entity>());
+            Assert.False(Assert.IsType<UnitSpawnCommandFeedbackEvent>(Assert.Single(mWorld.Sim.TakePostedEvents())).WasRun);
+        }
+
+        [Fact]
+        public void FrameKeepsTheCommandersStoredResourcesAsTheyWereAndDestroyedUnitsLeaveTheGame()
+        {
+            Commander owner = mWorld.AddCommander(1, 1);
+            Entity carrier = mWorld.AddUnit(owner, 0, 0);
+            Entity escort = mWorld.AddUnit(owner, 3, 3);
+            owner.Carriers.Add(carrier);
+            Storage storage = new Storage();
+            storage.SetCurrentAmount(ResourceType.Resource1.ToString(), 300);
+            carrier.AddComponent(ComponentType.Storage, storage);
+
+            SimStateFrame frame = mWorld.Sim.RunFrame(new SimFrameNumber(1), new[]
+            {
+                SimCommandFactory.CreateDestroyUnitsCommand(owner.ID, new[] { escort }),
+                SimCommandFactory.CreateTeleportEntityCommand(owner.ID, new[] { carrier }, new Vector2r(Fixed64.FromInt(20), Fixed64.Zero), Orientation2.LocalForward, Fixed64.Zero)
+            });
+            storage.SetCurrentAmount(ResourceType.Resource1.ToString(), 0);
+
+            CommanderState state = frame.FindCommanderState(owner.ID);
+            Assert.Equal(carrier, state.Carrier);
+            Assert.Equal(300, state.Storage.GetCurrentAmount(ResourceType.Resource1.ToString()));
+            Assert.Null(frame.FindCommanderState(new CommanderID(9)));
+            Assert.False(mWorld.Entities.ContainsEntity(escort));
+            Assert.Equal(escort, Assert.IsType<UnitDestroyedEvent>(Assert.Single(mWorld.Sim.TakePostedEvents())).DestroyedEntity);
+            Assert.Equal(CommanderID.None, frame.FindEntityCommanderID(escort));
+            Assert.Equal(Fixed64.FromInt(20), carrier.GetComponent<Position>().Position2D.X);
+        }
+    }
+}

@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Network;
+using SELRENEX.Core.Utility;
+using SELRENEX.Game.Commands;
+using SELRENEX.Game.Data;
+using SELRENEX.Game.Simulation;
+using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.Scripting;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+using Assert = Xunit.Assert;
+
+namespace SELRENEX.Tests
+{
+    /// <summary>The nodes that ask the simulation through the bridge and give it commands, on frames the simulation ran.</summary>
+    [Collection("Engine")]
+    public class SimNodeTests : IDisposable
+    {
+        sealed class Director : CommanderDirectorAttributes
+        {
+            public NetworkPlayerID PlayerID { get { return new NetworkPlayerID(0); } }
+            public PlayerType PlayerType { get { return PlayerType.Human; } }
+        }
+
+        readonly EntitySystem mEntities = new EntitySystem("simnodes");
+        readonly Sim mSim;
+        readonly Commander mPlayer = new Commander(new CommanderID(1), new TeamID(1), "player", new Director());
+        uint mFrame = 7;
+
+        public SimNodeTests()
+        {
+            EngineLoop.Reset();
+            mEntities.Setup(16, ComponentType.Count);
+            CommanderManager commanders = new CommanderManager();
+            commanders.AddCommander(mPlayer, null);
+            mSim = new Sim(mEntities, commanders);
+            RunFrame();
+        }
+
+        public void Dispose()
+        {
+            ShipbreakersMain.CurrentSimFrame = null;
+            EngineLoop.Reset();
+        }
+
+        /// <summary>Runs the frame the nodes scheduled their commands for, and shows it.</summary>
+        void RunFrame()
+        {
+            SimFrameNumber number = new SimFrameNumber(mFrame++);
+            ShipbreakersMain.CurrentSimFrame = mSim.RunFrame(number, uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(number));
+        }
+
+        Entity Unit(string name, int x, int y)
+        {
+            Entity unit = mEntities.CreateEntity(name);
+            unit.AddComponent(ComponentType.Unit, new Unit(unit, mPlayer.ID, null));
+            unit.AddComponent(ComponentType.Position, new Position(new Vector2(x, y).UnityVector2ToSimVector2()));
+            return unit;
+        }
+
+        [Fact]
+        public void CommanderNodesReadTheCarriersAndResourcesOfTheFrameShownNotTheLiveOnes()
+        {
+            Entity carrier = Unit("Carrier", 0, 0);
+            mPlayer.Carriers.Add(carrier);
+            Storage storage = new Storage();
+            storage.SetCurrentAmount(ResourceType.Resource1.ToString(), 250);
+            storage.SetCurrentAmount(ResourceType.Resource2.ToString(), 40);
+            carrier.AddComponent(ComponentType.Storage, storage);
+            IEnumerable<Entity> carriers;
+            int resource1, resource2;
+
+            new uGetCommanderCarriers().In(1, out carriers);
+            Assert.Empty(carriers);
+            RunFrame();
+            storage.SetCurrentAmount(ResourceType.Resource1.ToString(), 0);
+            new uGetCommanderCarriers().In(1, out carriers);
+            new uGetCommanderResources().In(1, out resource1, out resource2);
+
+            Assert.Equal(new[] { carrier }, carriers);
+            Assert.Equal(250, resource1);
+            Assert.Equal(40, resource2);
+            new uGetCommanderResources().In(3, out resource1, out resource2);
+            Assert.Equal(0, resource1);
+        }
+
+        [Fact]
+        public void TagNodeTagsTheUnitsOnTheNextFrameAndTheCheckNodeSeesTheTags()
+        {
+            Entity first = Unit("First", 0, 0), second = Unit("Second", 5, 5);
+            uCheckEntityTagsAction check = new uCheckEntityTagsAction();
+            List<string> escort = new List<string> { "Escort" };
+
+            new uTagEntitiesAction().In(new[] { "Escort", "Wing" }, null, new[] { first, second });
+            check.In(escort, EqualityCheckType.Any, EqualityCheckType.All, new[] { first, second });
+            Assert.False(check.OnTrue);
+            RunFrame();
+            check.In(escort, EqualityCheckType.All, EqualityCheckType.All, new[] { first, second });
+            Assert.True(check.OnTrue);
+
+            new uTagEntitiesAction().In(null, new[] { "Escort" }, new[] { second });
+            RunFrame();
+            check.In(escort, EqualityCheckType.All, EqualityCheckType.All, new[] { first, second });
+            Assert.False(check.OnTrue);
+            check.In(escort, EqualityCheckType.Any, EqualityCheckType.All, new[] { first, second });
+            Assert.True(check.OnTrue);
+        }
+
+        [Fact]
+        public void MoveNodeOrdersTheUnitsForTheirOwnerInTheFrameAndQueuesTheLaterWaypoints()
+        {
+            Entity unit = Unit("Frigate", 0, 0);
+            RunFrame();
+
+            new uMoveToAction().In(new[] { unit }, new[] { new Vector2(10f, 20f), new Vector2(30f, 40f) }, null, null, 0f, null);
+
+            IList<SimCommandBase> commands = uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(mFrame));
+            Assert.Equal(2, commands.Count);
+            UnitGoalCommand first = Assert.IsType<UnitGoalCommand>(commands[0]);
+            UnitGoalCommand second = Assert.IsType<UnitGoalCommand>(commands[1]);
+            Assert.Equal(mPlayer.ID, first.Owner);
+            Assert.Equal(new[] { unit }, first.Entities);
+            Assert.Equal(new Vector2(10f, 20f).UnityVector2ToSimVector2(), first.TargetPosition);
+            Assert.False(first.Additive);
+            Assert.Equal(new Vector2(30f, 40f).UnityVector2ToSimVector2(), second.TargetPosition);
+            Assert.True(second.Additive);
+        }
+    }
+}
