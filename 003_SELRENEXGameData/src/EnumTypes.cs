@@ -274,6 +274,7 @@ namespace SELRENEX.Game.Data
     public enum GodModeType
     {
         Off,
+        None = Off,
 
         /// <summary>
         /// Doesn't die.  Shield takes full damage.  Shields do not regenerate
@@ -284,6 +285,26 @@ namespace SELRENEX.Game.Data
         /// Doesn't die.  Shield takes no damage from targeting systems.  Shields recharge
         /// </summary>
         Invulnerable = 1 << 1,
+
+        /// <summary>
+        /// Neither dies nor takes damage.
+        /// </summary>
+        Indestructible = Immortal | Invulnerable,
+
+        /// <summary>
+        /// The protection of an intel moment: the units take no damage while it lasts.
+        /// </summary>
+        IntelMoment = 1 << 2,
+
+        /// <summary>
+        /// The commander sees the whole map, as if fog of war were off.
+        /// </summary>
+        FogToggle = 1 << 3,
+
+        /// <summary>
+        /// What an intel sequence turns on at its start; its finish turns each part off.
+        /// </summary>
+        Full = IntelMoment | FogToggle,
     }
 
     public enum ProjectileType

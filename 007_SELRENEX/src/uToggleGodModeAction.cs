@@ -4,6 +4,7 @@ using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
+using SELRENEX.Game.Simulation;
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;

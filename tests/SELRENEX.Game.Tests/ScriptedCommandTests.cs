@@ -90,5 +90,41 @@ namespace SELRENEX.Game.Tests
             Assert.Equal(CommanderID.None, frame.FindEntityCommanderID(escort));
             Assert.Equal(Fixed64.FromInt(20), carrier.GetComponent<Position>().Position2D.X);
         }
+
+        [Fact]
+        public void DamageSparesWhatGodModeGuardsAndKillsTheRestReportingTheLoss()
+        {
+            Commander owner = mWorld.AddCommander(1, 1);
+            Entity guarded = mWorld.AddUnit(owner, 0, 0, health: 50);
+            Entity immortal = mWorld.AddUnit(owner, 1, 0, health: 50);
+            Entity plain = mWorld.AddUnit(owner, 2, 0, health: 50);
+            Entity[] all = { guarded, immortal, plain };
+
+            mWorld.Sim.RunFrame(new SimFrameNumber(1), new[]
+            {
+                SimCommandFactory.CreateToggleGodModeCommand(owner.ID, GodModeType.Full, true),
+                SimCommandFactory.CreateDamageEntityCommand(owner.ID, all, 20)
+            });
+            Assert.All(all, unit => Assert.Equal(50, unit.GetComponent<Health>().CurrentHealth));
+
+            mWorld.Sim.RunFrame(new SimFrameNumber(2), new[]
+            {
+                SimCommandFactory.CreateToggleGodModeCommand(owner.ID, GodModeType.IntelMoment, false),
+                SimCommandFactory.CreateToggleGodModeCommand(owner.ID, new[] { guarded }, GodModeType.Indestructible, true),
+                SimCommandFactory.CreateToggleGodModeCommand(owner.ID, new[] { immortal }, GodModeType.Immortal, true),
+                SimCommandFactory.CreateDamageEntityCommand(owner.ID, all, 60)
+            });
+
+            Assert.Equal(GodModeType.FogToggle, owner.GodMode);
+            Assert.Equal(50, guarded.GetComponent<Health>().CurrentHealth);
+            Assert.Equal(1, immortal.GetComponent<Health>().CurrentHealth);
+            Assert.False(mWorld.Entities.ContainsEntity(plain));
+            List<EventBase> events = mWorld.Sim.TakePostedEvents();
+            UnitHealthModifiedEvent hurt = Assert.IsType<UnitHealthModifiedEvent>(events[0]);
+            Assert.Equal(immortal, hurt.TargetEntity);
+            Assert.Equal(-49, hurt.TargetHealthDelta);
+            Assert.Equal(-50, Assert.IsType<UnitHealthModifiedEvent>(events[1]).TargetHealthDelta);
+            Assert.Equal(plain, Assert.IsType<UnitDestroyedEvent>(events[2]).DestroyedEntity);
+        }
     }
 }

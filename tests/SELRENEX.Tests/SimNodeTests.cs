@@ -129,5 +129,25 @@ namespace SELRENEX.Tests
             Assert.Equal(new Vector2(30f, 40f).UnityVector2ToSimVector2(), second.TargetPosition);
             Assert.True(second.Additive);
         }
+
+        [Fact]
+        public void DamageNodeHurtsTheUnitOnlyOnceTheGodModeNodeTookItsProtectionOff()
+        {
+            Entity unit = Unit("Frigate", 0, 0);
+            unit.AddComponent(ComponentType.Health, new Health(100));
+            uToggleGodModeAction3 godMode = new uToggleGodModeAction3();
+            godMode.Out += (sender, args) => { };
+
+            godMode.In(GodModeType.Invulnerable, true, new[] { unit });
+            new uDamageEntityAction().In(30, new[] { unit });
+            RunFrame();
+            Assert.Equal(100, unit.GetComponent<Health>().CurrentHealth);
+
+            godMode.In(GodModeType.Invulnerable, false, new[] { unit });
+            new uDamageEntityAction().In(30, new[] { unit });
+            RunFrame();
+            Assert.Equal(70, unit.GetComponent<Health>().CurrentHealth);
+            Assert.Equal(70, ShipbreakersMain.CurrentSimFrame.FindObject<UnitState>(unit).Hitpoints);
+        }
     }
 }

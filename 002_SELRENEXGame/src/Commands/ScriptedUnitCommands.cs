@@ -81,6 +81,111 @@ namespace SELRENEX.Game.Commands
         }
     }
 
+    /// <summary>
+    /// Turns the god mode flags on or off for the entities, or for all the owner's units when it names no entities; a
+    /// scripted command of this machine.
+    /// </summary>
+    internal sealed class ToggleGodModeCommand : SimCommandBase
+    {
+        public ToggleGodModeCommand(CommanderID owner, Entity[] entities, GodModeType mode, bool enable)
+            : base(owner)
+        {
+            Entities = entities;
+            Mode = mode;
+            Enable = enable;
+        }
+
+        /// <summary>Null for the whole commander.</summary>
+        public Entity[] Entities { get; private set; }
+        public GodModeType Mode { get; private set; }
+        public bool Enable { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            if (Entities == null)
+            {
+                Commander commander = sim.CommanderManager.GetCommanderFromID(Owner);
+                if (commander != null) commander.GodMode = Toggle(commander.GodMode);
+                return;
+            }
+            foreach (Entity entity in Entities)
+            {
+                Unit unit = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Unit>(ComponentType.Unit);
+                if (unit != null) unit.GodMode = Toggle(unit.GodMode);
+            }
+        }
+
+        private GodModeType Toggle(GodModeType current)
+        {
+            return Enable ? current | Mode : current & ~Mode;
+        }
+    }
+
+    /// <summary>Turns fog of war off (or back on) for the owner; a scripted command of this machine.</summary>
+    internal sealed class ToggleFogOfWarCommand : SimCommandBase
+    {
+        public ToggleFogOfWarCommand(CommanderID owner, bool disable)
+            : base(owner)
+        {
+            Disable = disable;
+        }
+
+        public bool Disable { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            Commander commander = sim.CommanderManager.GetCommanderFromID(Owner);
+            if (commander != null) commander.FogOfWarDisabled = Disable;
+        }
+    }
+
+    /// <summary>
+    /// Takes the amount off each unit's health, as far as its god mode and its commander's let it: no damage while
+    /// invulnerable or in an intel moment, never below one while immortal. A unit left with none dies
+    /// (UnitDestroyedEvent) and leaves the game. A scripted command of this machine.
+    /// </summary>
+    internal sealed class DamageEntityCommand : SimCommandBase
+    {
+        public DamageEntityCommand(CommanderID owner, Entity[] entities, int amount)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+            Amount = amount;
+        }
+
+        public Entity[] Entities { get; private set; }
+        public int Amount { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                Health health = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Health>(ComponentType.Health);
+                if (health == null) continue;
+                Unit unit = entity.GetComponent<Unit>(ComponentType.Unit);
+                GodModeType mode = GodModeType.Off;
+                if (unit != null)
+                {
+                    Commander commander = sim.CommanderManager.GetCommanderFromID(unit.CommanderID);
+                    mode = unit.GodMode | (commander != null ? commander.GodMode : GodModeType.Off);
+                }
+                if ((mode & (GodModeType.Invulnerable | GodModeType.IntelMoment)) != 0) continue;
+                int before = health.CurrentHealth;
+                int remaining = before - Amount;
+                health.CurrentHealth = (mode & GodModeType.Immortal) != 0 ? System.Math.Max(1, remaining) : remaining;
+                if (health.CurrentHealth != before)
+                {
+                    Sim.PostEvent(new UnitHealthModifiedEvent(entity, health.CurrentHealth - before, health.CurrentHealthPercentage, null, null));
+                }
+                if (health.CurrentHealth == 0)
+                {
+                    Sim.PostEvent(new UnitDestroyedEvent(entity, Entity.None));
+                    Sim.DestroyEntity(entity);
+                }
+            }
+        }
+    }
+
     /// <summary>Adds a buff set to the entities or takes it off; a scripted command of this machine.</summary>
     internal sealed class ModifyEntityBuffCommand : SimCommandBase
     {

@@ -122,6 +122,30 @@ namespace SELRENEX.Game.Commands
             return new ChangeEntityTagsCommand(owner, entities, tagsToAdd, tagsToRemove);
         }
 
+        /// <summary>Turns the god mode flags on or off for all the commander's units.</summary>
+        public static SimCommandBase CreateToggleGodModeCommand(CommanderID commander, GodModeType mode, bool enable)
+        {
+            return new ToggleGodModeCommand(commander, null, mode, enable);
+        }
+
+        /// <summary>Turns the god mode flags on or off for the entities.</summary>
+        public static SimCommandBase CreateToggleGodModeCommand(CommanderID commander, Entity[] entities, GodModeType mode, bool enable)
+        {
+            return new ToggleGodModeCommand(commander, entities ?? new Entity[0], mode, enable);
+        }
+
+        /// <summary>Turns fog of war off for the commander (disable), or back on.</summary>
+        public static SimCommandBase CreateToggleFogOfWarCommand(CommanderID commander, bool disable)
+        {
+            return new ToggleFogOfWarCommand(commander, disable);
+        }
+
+        /// <summary>Takes the amount off the entities' health.</summary>
+        public static SimCommandBase CreateDamageEntityCommand(CommanderID owner, Entity[] entities, int amount)
+        {
+            return new DamageEntityCommand(owner, entities, amount);
+        }
+
         /// <summary>Adds the buff set to the entities, or takes it off.</summary>
         public static SimCommandBase CreateModifyEntityBuffCommand(CommanderID owner, Entity[] entities, AttributeBuffSet buffSet, bool add)
         {

@@ -30,6 +30,16 @@ namespace SELRENEX.Game.Simulation
         public bool HasSurrendered { get; set; }
 
         /// <summary>
+        /// The god mode that scripts gave all the commander's units (GodModeType flags); Off by default.
+        /// </summary>
+        public GodModeType GodMode { get; set; }
+
+        /// <summary>
+        /// True while scripts have turned fog of war off for the commander.
+        /// </summary>
+        public bool FogOfWarDisabled { get; set; }
+
+        /// <summary>
         /// The commander's rules (alerts, refunds ...), from the commander's data.
         /// </summary>
         public CommanderAttributes CommanderAttributes { get; set; }

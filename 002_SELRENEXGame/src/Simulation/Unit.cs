@@ -29,6 +29,11 @@ namespace SELRENEX.Game.Simulation
         public bool PresentationOnly { get; set; }
 
         /// <summary>
+        /// The god mode that scripts gave this unit (GodModeType flags), besides its commander's.
+        /// </summary>
+        public GodModeType GodMode { get; set; }
+
+        /// <summary>
         /// The units that guard this one, made when the first starts to.
         /// </summary>
         internal EntityGuardGroup EntityGuardGroup { get; set; }
