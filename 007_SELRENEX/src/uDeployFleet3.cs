@@ -5,6 +5,7 @@ using SELRENEX.Core.Data;
 using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility;
 using SELRENEX.Game.Commands;
+using SELRENEX.Game.Events;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
@@ -55,14 +56,14 @@ public class uDeployFleet3 : BBIuScriptLogicBase
 	{
 		// Handlers are removed before loading and re-added after, from the saved flags, so a load
 		// never leaves duplicates or stale handlers.
-		BBIuScriptLogicBase.SafeRemoveHandler(ShipbreakersMain.SimToPresentationEventSystem, OnDeployUntrackedUnitsFeedbackEvent, mOnDeployUntrackedUnitsFeedbackHandler);
-		BBIuScriptLogicBase.SafeRemoveHandler(ShipbreakersMain.PresentationEventSystem, OnUnitControllableEvent, mOnUnitControllableHandler);
+		BBIuScriptLogicBase.SafeRemoveHandler<DeployUntrackedUnitsFeedbackEvent>(ShipbreakersMain.SimToPresentationEventSystem, OnDeployUntrackedUnitsFeedbackEvent, mOnDeployUntrackedUnitsFeedbackHandler);
+		BBIuScriptLogicBase.SafeRemoveHandler<UnitControllableEvent>(ShipbreakersMain.PresentationEventSystem, OnUnitControllableEvent, mOnUnitControllableHandler);
 	}
 
 	protected override void OnScriptDataLoad()
 	{
-		BBIuScriptLogicBase.SyncHandlerState(ShipbreakersMain.SimToPresentationEventSystem, OnDeployUntrackedUnitsFeedbackEvent, mOnDeployUntrackedUnitsFeedbackHandler);
-		BBIuScriptLogicBase.SyncHandlerState(ShipbreakersMain.PresentationEventSystem, OnUnitControllableEvent, mOnUnitControllableHandler);
+		BBIuScriptLogicBase.SyncHandlerState<DeployUntrackedUnitsFeedbackEvent>(ShipbreakersMain.SimToPresentationEventSystem, OnDeployUntrackedUnitsFeedbackEvent, mOnDeployUntrackedUnitsFeedbackHandler);
+		BBIuScriptLogicBase.SyncHandlerState<UnitControllableEvent>(ShipbreakersMain.PresentationEventSystem, OnUnitControllableEvent, mOnUnitControllableHandler);
 	}
 
 	public void In([FriendlyName("Unit Types to Deploy", "If left empty all unit types will be deployed from the carrier. Otherwise only the unit types that are specified in the array are deployed.")]

@@ -15,6 +15,8 @@ using SELRENEX.Core.Data;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Core.Utility;
+using SELRENEX.Core;
+using SELRENEX.Game.Data;
 
 /// <summary>
 /// This node spawns entities on the map.
@@ -63,18 +65,18 @@ public class uSpawnUnitAction : BBIuScriptLogicBase
 	{
 		// Handlers registered before the load are detached according to the saved flags, so the
 		// reload cannot leave duplicates behind.
-		SafeRemoveHandler(ShipbreakersMain.SimToPresentationEventSystem, new EventHandler<UnitSpawnCommandFeedbackEvent>(OnUnitSpawnInSim), mCommandFeedbackHandler);
-		SafeRemoveHandler(ShipbreakersMain.PresentationEventSystem, new EventHandler<PresUnitReadyEvent>(OnPresUnitReadyEvent), mPresUnitReadyHandler);
-		SafeRemoveHandler(ShipbreakersMain.SimToPresentationEventSystem, new EventHandler<UnitDestroyedEvent>(OnUnitDestroyed), mUnitRemoveHandlerActive);
+		SafeRemoveHandler(ShipbreakersMain.SimToPresentationEventSystem, new SELRENEX.Core.Events.EventHandler<UnitSpawnCommandFeedbackEvent>(OnUnitSpawnInSim), mCommandFeedbackHandler);
+		SafeRemoveHandler(ShipbreakersMain.PresentationEventSystem, new SELRENEX.Core.Events.EventHandler<PresUnitReadyEvent>(OnPresUnitReadyEvent), mPresUnitReadyHandler);
+		SafeRemoveHandler(ShipbreakersMain.SimToPresentationEventSystem, new SELRENEX.Core.Events.EventHandler<UnitDestroyedEvent>(OnUnitDestroyed), mUnitRemoveHandlerActive);
 	}
 
 	protected override void OnScriptDataLoad()
 	{
 		// Handlers are re-attached according to the loaded flags, so the subscriptions match the
 		// saved state.
-		SyncHandlerState(ShipbreakersMain.SimToPresentationEventSystem, new EventHandler<UnitSpawnCommandFeedbackEvent>(OnUnitSpawnInSim), mCommandFeedbackHandler);
-		SyncHandlerState(ShipbreakersMain.PresentationEventSystem, new EventHandler<PresUnitReadyEvent>(OnPresUnitReadyEvent), mPresUnitReadyHandler);
-		SyncHandlerState(ShipbreakersMain.SimToPresentationEventSystem, new EventHandler<UnitDestroyedEvent>(OnUnitDestroyed), mUnitRemoveHandlerActive);
+		SyncHandlerState(ShipbreakersMain.SimToPresentationEventSystem, new SELRENEX.Core.Events.EventHandler<UnitSpawnCommandFeedbackEvent>(OnUnitSpawnInSim), mCommandFeedbackHandler);
+		SyncHandlerState(ShipbreakersMain.PresentationEventSystem, new SELRENEX.Core.Events.EventHandler<PresUnitReadyEvent>(OnPresUnitReadyEvent), mPresUnitReadyHandler);
+		SyncHandlerState(ShipbreakersMain.SimToPresentationEventSystem, new SELRENEX.Core.Events.EventHandler<UnitDestroyedEvent>(OnUnitDestroyed), mUnitRemoveHandlerActive);
 	}
 
 	#region Sockets
@@ -150,13 +152,13 @@ public class uSpawnUnitAction : BBIuScriptLogicBase
 		// Only the first entity is used. If its state can't be read, the socket position stays.
 		if (!entities.IsNullOrEmpty())
 		{
-			UnitDynamicState state;
-			if (uScriptManager.Instance.GetMostRecentUnitDynamicState(entities.First(), out state))
+			UnitDynamicState state = default(UnitDynamicState);
+			if (uScriptManager.Instance.GetMostRecentUnitDynamicState(entities.First(), ref state))
 			{
-				posToUse = state.Position.ToVector3();
+				posToUse = state.Position.SimVector2ToUnityVector3();
 				if (waveToSpawn.UseLocalOffset)
 				{
-					posToUse = posToUse + (state.Orientation.Right.ToVector3() * waveToSpawn.LocalOffsetX) + (state.Orientation.Forward.ToVector3() * waveToSpawn.LocalOffsetZ);
+					posToUse = posToUse + (state.Orientation.Right.SimVector2ToUnityVector3() * waveToSpawn.LocalOffsetX) + (state.Orientation.Forward.SimVector2ToUnityVector3() * waveToSpawn.LocalOffsetZ);
 				}
 			}
 		}
@@ -181,7 +183,7 @@ public class uSpawnUnitAction : BBIuScriptLogicBase
 			// Rotation is in degrees, so 90 becomes about 1.5708 radians before the fixed-point
 			// conversion.
 			double radians = rotation * SELRENEXMath.Deg2Rad;
-			FixedPoint.Fixed64 fpMath = FixedPoint.Fixed64.UnsafeFromDouble(radians);
+			SELRENEX.Core.Utility.FixedPoint.Fixed64 fpMath = SELRENEX.Core.Utility.FixedPoint.Fixed64.UnsafeFromDouble(radians);
 			orientation = Orientation2.LocalForward.RotatedBy(fpMath);
 		}
 

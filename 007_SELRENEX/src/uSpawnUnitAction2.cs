@@ -14,6 +14,7 @@ using SELRENEX.Game.Data.Scripting;
 using SELRENEX.Game.Events;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Game.Simulation;
+using SELRENEX.Unity.Game;
 using System;
 
 [FriendlyName("Spawn Units Action")]
@@ -75,16 +76,16 @@ public class uSpawnUnitAction2 : BBIuScriptLogicBase {
 	/// </summary>
 	protected override void OnScriptDataLoadStart()
 	{
-		BBIuScriptLogicBase.SafeRemoveHandler( ShipbreakersMain.SimToPresentationEventSystem , this.OnUnitSpawnInSim , mCommandFeedbackHandler );
-		BBIuScriptLogicBase.SafeRemoveHandler( ShipbreakersMain.PresentationEventSystem , this.OnPresUnitReadyEvent , mPresUnitReadyHandler );
-		BBIuScriptLogicBase.SafeRemoveHandler( ShipbreakersMain.SimToPresentationEventSystem , this.OnUnitDestroyed , mUnitRemoveHandlerActive );
+		BBIuScriptLogicBase.SafeRemoveHandler<UnitSpawnCommandFeedbackEvent>( ShipbreakersMain.SimToPresentationEventSystem , this.OnUnitSpawnInSim , mCommandFeedbackHandler );
+		BBIuScriptLogicBase.SafeRemoveHandler<PresUnitReadyEvent>( ShipbreakersMain.PresentationEventSystem , this.OnPresUnitReadyEvent , mPresUnitReadyHandler );
+		BBIuScriptLogicBase.SafeRemoveHandler<UnitDestroyedEvent>( ShipbreakersMain.SimToPresentationEventSystem , this.OnUnitDestroyed , mUnitRemoveHandlerActive );
 	}
 
 	protected override void OnScriptDataLoad()
 	{
-		BBIuScriptLogicBase.SyncHandlerState( ShipbreakersMain.SimToPresentationEventSystem , this.OnUnitSpawnInSim , mCommandFeedbackHandler );
-		BBIuScriptLogicBase.SyncHandlerState( ShipbreakersMain.PresentationEventSystem , this.OnPresUnitReadyEvent , mPresUnitReadyHandler );
-		BBIuScriptLogicBase.SyncHandlerState( ShipbreakersMain.SimToPresentationEventSystem , this.OnUnitDestroyed , mUnitRemoveHandlerActive );
+		BBIuScriptLogicBase.SyncHandlerState<UnitSpawnCommandFeedbackEvent>( ShipbreakersMain.SimToPresentationEventSystem , this.OnUnitSpawnInSim , mCommandFeedbackHandler );
+		BBIuScriptLogicBase.SyncHandlerState<PresUnitReadyEvent>( ShipbreakersMain.PresentationEventSystem , this.OnPresUnitReadyEvent , mPresUnitReadyHandler );
+		BBIuScriptLogicBase.SyncHandlerState<UnitDestroyedEvent>( ShipbreakersMain.SimToPresentationEventSystem , this.OnUnitDestroyed , mUnitRemoveHandlerActive );
 	}
 
 	public bool Out { get { return mOut; } }

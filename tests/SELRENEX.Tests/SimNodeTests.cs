@@ -149,5 +149,85 @@ namespace SELRENEX.Tests
             Assert.Equal(70, unit.GetComponent<Health>().CurrentHealth);
             Assert.Equal(70, ShipbreakersMain.CurrentSimFrame.FindObject<UnitState>(unit).Hitpoints);
         }
+
+        [Fact]
+        public void DeployNodeLaunchesTheDockedUnitsOfItsTypesAndCompletesOnceEachIsControllable()
+        {
+            mSim.CommanderManager.LocalCommanderID = mPlayer.ID;
+            Entity carrier = Unit("Carrier", 4, 8);
+            Entity fighter = mEntities.CreateEntity("Fighter", new SELRENEX.Core.Data.EntityTypeAttributes("Fighter"));
+            Entity bomber = mEntities.CreateEntity("Bomber", new SELRENEX.Core.Data.EntityTypeAttributes("Bomber"));
+            UnitHangar hangar = new UnitHangar();
+            hangar.Dock(fighter, UnitHangar.HangarOccupancyState.OccupiedReady);
+            hangar.Dock(bomber, UnitHangar.HangarOccupancyState.OccupiedCooling);
+            carrier.AddComponent(ComponentType.UnitHangar, hangar);
+            mPlayer.Carriers.Add(carrier);
+            RunFrame();
+            uDeployFleet3 node = new uDeployFleet3();
+            int complete = 0;
+            node.Out += (sender, args) => { };
+            node.DeployComplete += (sender, args) => complete++;
+
+            node.In(new[] { "Fighter" }, false);
+            RunFrame();
+            foreach (SELRENEX.Core.Events.EventBase ev in mSim.TakePostedEvents()) ShipbreakersMain.SimToPresentationEventSystem.Post(ev);
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+
+            Assert.Equal(new[] { bomber }, hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedCooling));
+            Assert.Empty(hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedReady));
+            Assert.Equal(carrier.GetComponent<Position>().Position2D, fighter.GetComponent<Position>().Position2D);
+            Assert.Equal(0, complete);
+            ShipbreakersMain.PresentationEventSystem.Post(new SELRENEX.Game.Events.UnitControllableEvent(fighter));
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(1, complete);
+        }
+
+        /// <summary>An attribute interface answering the given values and defaults for the rest.</summary>
+        public class TypeAttributes : System.Reflection.DispatchProxy
+        {
+            Dictionary<string, object> mValues;
+
+            public static T Make<T>(Dictionary<string, object> values)
+            {
+                T proxy = Create<T, TypeAttributes>();
+                ((TypeAttributes)(object)proxy).mValues = values;
+                return proxy;
+            }
+
+            protected override object Invoke(System.Reflection.MethodInfo method, object[] args)
+            {
+                object value;
+                if (method.Name.StartsWith("get_") && mValues.TryGetValue(method.Name.Substring(4), out value)) return value;
+                return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+            }
+        }
+
+        [Fact]
+        public void SpawnNodeSchedulesTheWaveAndTheUnitsExistTaggedForTheirCommanderOnceTheFrameRan()
+        {
+            SELRENEX.Core.Data.EntityTypeAttributes frigate = new SELRENEX.Core.Data.EntityTypeAttributes("Frigate");
+            frigate.Add(TypeAttributes.Make<UnitAttributes>(new Dictionary<string, object> { { "MaxHealth", 90 } }));
+            mSim.EntityTypes.Add(frigate);
+            SELRENEX.Game.Data.Scripting.UnitSpawnWaveData wave = new SELRENEX.Game.Data.Scripting.UnitSpawnWaveData
+            {
+                UnitsToSpawn = new[] { new SELRENEX.Game.Data.Scripting.WaveUnit { TypeID = "Frigate", QuantityMedium = 2 } }
+            };
+            List<Entity> spawned;
+            IEnumerable<Entity> spawnedEnumerable;
+
+            new uSpawnUnitAction2().In(wave, new Vector3(5f, 0f, 6f), 0, out spawned, out spawnedEnumerable, null, new GameObject[0], false, new[] { "Escort" }, 1);
+            Assert.Empty(mEntities.Cast<Entity>());
+            RunFrame();
+
+            Entity[] units = mEntities.Cast<Entity>().ToArray();
+            Assert.Equal(2, units.Length);
+            Assert.All(units, unit =>
+            {
+                Assert.Equal(mPlayer.ID, ShipbreakersMain.CurrentSimFrame.FindEntityCommanderID(unit));
+                Assert.Equal(new[] { "Escort" }, unit.GetComponent<Tags>().Values.Where(tag => tag == "Escort"));
+                Assert.Equal(new Vector3(5f, 0f, 6f).UnityVector3ToSimVector2(), unit.GetComponent<Position>().Position2D);
+                Assert.Equal(90, ShipbreakersMain.CurrentSimFrame.FindObject<UnitState>(unit).Hitpoints);
+            });
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Events;
@@ -183,6 +184,54 @@ namespace SELRENEX.Game.Commands
                     Sim.DestroyEntity(entity);
                 }
             }
+        }
+    }
+
+    /// <summary>
+    /// Launches the units docked in the carriers' hangars (only those of the given types, all when none are given),
+    /// putting them at their carrier, and answers with a DeployUntrackedUnitsFeedbackEvent naming them; a scripted
+    /// command of this machine.
+    /// </summary>
+    internal sealed class DeployUntrackedUnitsCommand : SimCommandBase
+    {
+        public DeployUntrackedUnitsCommand(CommanderID owner, Entity[] carriers, string[] unitTypes, bool deployInFormation)
+            : base(owner)
+        {
+            Carriers = carriers ?? new Entity[0];
+            UnitTypes = unitTypes ?? new string[0];
+            DeployInFormation = deployInFormation;
+        }
+
+        public Entity[] Carriers { get; private set; }
+        public string[] UnitTypes { get; private set; }
+        public bool DeployInFormation { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            List<Entity> deployed = new List<Entity>();
+            bool ran = false;
+            foreach (Entity carrier in Carriers)
+            {
+                UnitHangar hangar = Sim.IsEntityDead(carrier) ? null : carrier.GetComponent<UnitHangar>(ComponentType.UnitHangar);
+                if (hangar == null) continue;
+                ran = true;
+                Position carrierPosition = carrier.GetComponent<Position>(ComponentType.Position);
+                List<Entity> docked = new List<Entity>(hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedReady));
+                docked.AddRange(hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedCooling));
+                foreach (Entity unit in docked)
+                {
+                    if (UnitTypes.Length > 0 && System.Array.IndexOf(UnitTypes, unit.GetTypeName()) < 0) continue;
+                    hangar.Undock(unit);
+                    if (carrierPosition != null)
+                    {
+                        Position position = unit.GetComponent<Position>(ComponentType.Position);
+                        if (position == null) unit.AddComponent(ComponentType.Position, new Position(carrierPosition.Position2D));
+                        else position.Position2D = carrierPosition.Position2D;
+                    }
+                    deployed.Add(unit);
+                }
+            }
+            Sim.PostEvent(new DeployUntrackedUnitsFeedbackEvent(this, ran, deployed.ToArray()));
         }
     }
 

@@ -146,6 +146,12 @@ namespace SELRENEX.Game.Commands
             return new DamageEntityCommand(owner, entities, amount);
         }
 
+        /// <summary>Launches the units docked in the carriers, those of the unit types only (all for none).</summary>
+        public static SimCommandBase CreateDeployUntrackedUnitsCommand(CommanderID owner, Entity[] carriers, string[] unitTypes, bool deployInFormation)
+        {
+            return new DeployUntrackedUnitsCommand(owner, carriers, unitTypes, deployInFormation);
+        }
+
         /// <summary>Adds the buff set to the entities, or takes it off.</summary>
         public static SimCommandBase CreateModifyEntityBuffCommand(CommanderID owner, Entity[] entities, AttributeBuffSet buffSet, bool add)
         {

@@ -28,6 +28,21 @@ namespace SELRENEX.Game.Simulation
             mOccupancy.Add(occupancy);
         }
 
+        /// <summary>
+        /// Takes the unit out of its slot; false if it was not docked here.
+        /// </summary>
+        public bool Undock(Entity entity)
+        {
+            int slot = mStoredEntities.IndexOf(entity);
+            if (slot < 0)
+            {
+                return false;
+            }
+            mStoredEntities.RemoveAt(slot);
+            mOccupancy.RemoveAt(slot);
+            return true;
+        }
+
         public IEnumerable<Entity> DockedUnitsOfState(HangarOccupancyState occupancy)
         {
             for (int i = 0; i < mStoredEntities.Count; ++i)
