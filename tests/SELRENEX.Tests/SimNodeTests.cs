@@ -1,0 +1,233 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Network;
+using SELRENEX.Core.Utility;
+using SELRENEX.Game.Commands;
+using SELRENEX.Game.Data;
+using SELRENEX.Game.Simulation;
+using SELRENEX.Unity.Game;
+using SELRENEX.Unity.Game.Scripting;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+using Assert = Xunit.Assert;
+
+namespace SELRENEX.Tests
+{
+    /// <summary>The nodes that ask the simulation through the bridge and give it commands, on frames the simulation ran.</summary>
+    [Collection("Engine")]
+    public class SimNodeTests : IDisposable
+    {
+        sealed class Director : CommanderDirectorAttributes
+        {
+            public NetworkPlayerID PlayerID { get { return new NetworkPlayerID(0); } }
+            public PlayerType PlayerType { get { return PlayerType.Human; } }
+        }
+
+        readonly EntitySystem mEntities = new EntitySystem("simnodes");
+        readonly Sim mSim;
+        readonly Commander mPlayer = new Commander(new CommanderID(1), new TeamID(1), "player", new Director());
+        uint mFrame = 7;
+
+        public SimNodeTests()
+        {
+            EngineLoop.Reset();
+            mEntities.Setup(16, ComponentType.Count);
+            CommanderManager commanders = new CommanderManager();
+            commanders.AddCommander(mPlayer, null);
+            mSim = new Sim(mEntities, commanders);
+            RunFrame();
+        }
+
+        public void Dispose()
+        {
+            ShipbreakersMain.CurrentSimFrame = null;
+            EngineLoop.Reset();
+        }
+
+        /// <summary>Runs the frame the nodes scheduled their commands for, and shows it.</summary>
+        void RunFrame()
+        {
+            SimFrameNumber number = new SimFrameNumber(mFrame++);
+            ShipbreakersMain.CurrentSimFrame = mSim.RunFrame(number, uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(number));
+        }
+
+        Entity Unit(string name, int x, int y)
+        {
+            Entity unit = mEntities.CreateEntity(name);
+            unit.AddComponent(ComponentType.Unit, new Unit(unit, mPlayer.ID, null));
+            unit.AddComponent(ComponentType.Position, new Position(new Vector2(x, y).UnityVector2ToSimVector2()));
+            return unit;
+        }
+
+        [Fact]
+        public void CommanderNodesReadTheCarriersAndResourcesOfTheFrameShownNotTheLiveOnes()
+        {
+            Entity carrier = Unit("Carrier", 0, 0);
+            mPlayer.Carriers.Add(carrier);
+            Storage storage = new Storage();
+            storage.SetCurrentAmount(ResourceType.Resource1.ToString(), 250);
+            storage.SetCurrentAmount(ResourceType.Resource2.ToString(), 40);
+            carrier.AddComponent(ComponentType.Storage, storage);
+            IEnumerable<Entity> carriers;
+            int resource1, resource2;
+
+            new uGetCommanderCarriers().In(1, out carriers);
+            Assert.Empty(carriers);
+            RunFrame();
+            storage.SetCurrentAmount(ResourceType.Resource1.ToString(), 0);
+            new uGetCommanderCarriers().In(1, out carriers);
+            new uGetCommanderResources().In(1, out resource1, out resource2);
+
+            Assert.Equal(new[] { carrier }, carriers);
+            Assert.Equal(250, resource1);
+            Assert.Equal(40, resource2);
+            new uGetCommanderResources().In(3, out resource1, out resource2);
+            Assert.Equal(0, resource1);
+        }
+
+        [Fact]
+        public void TagNodeTagsTheUnitsOnTheNextFrameAndTheCheckNodeSeesTheTags()
+        {
+            Entity first = Unit("First", 0, 0), second = Unit("Second", 5, 5);
+            uCheckEntityTagsAction check = new uCheckEntityTagsAction();
+            List<string> escort = new List<string> { "Escort" };
+
+            new uTagEntitiesAction().In(new[] { "Escort", "Wing" }, null, new[] { first, second });
+            check.In(escort, EqualityCheckType.Any, EqualityCheckType.All, new[] { first, second });
+            Assert.False(check.OnTrue);
+            RunFrame();
+            check.In(escort, EqualityCheckType.All, EqualityCheckType.All, new[] { first, second });
+            Assert.True(check.OnTrue);
+
+            new uTagEntitiesAction().In(null, new[] { "Escort" }, new[] { second });
+            RunFrame();
+            check.In(escort, EqualityCheckType.All, EqualityCheckType.All, new[] { first, second });
+            Assert.False(check.OnTrue);
+            check.In(escort, EqualityCheckType.Any, EqualityCheckType.All, new[] { first, second });
+            Assert.True(check.OnTrue);
+        }
+
+        [Fact]
+        public void MoveNodeOrdersTheUnitsForTheirOwnerInTheFrameAndQueuesTheLaterWaypoints()
+        {
+            Entity unit = Unit("Frigate", 0, 0);
+            RunFrame();
+
+            new uMoveToAction().In(new[] { unit }, new[] { new Vector2(10f, 20f), new Vector2(30f, 40f) }, null, null, 0f, null);
+
+            IList<SimCommandBase> commands = uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(mFrame));
+            Assert.Equal(2, commands.Count);
+            UnitGoalCommand first = Assert.IsType<UnitGoalCommand>(commands[0]);
+            UnitGoalCommand second = Assert.IsType<UnitGoalCommand>(commands[1]);
+            Assert.Equal(mPlayer.ID, first.Owner);
+            Assert.Equal(new[] { unit }, first.Entities);
+            Assert.Equal(new Vector2(10f, 20f).UnityVector2ToSimVector2(), first.TargetPosition);
+            Assert.False(first.Additive);
+            Assert.Equal(new Vector2(30f, 40f).UnityVector2ToSimVector2(), second.TargetPosition);
+            Assert.True(second.Additive);
+        }
+
+        [Fact]
+        public void DamageNodeHurtsTheUnitOnlyOnceTheGodModeNodeTookItsProtectionOff()
+        {
+            Entity unit = Unit("Frigate", 0, 0);
+            unit.AddComponent(ComponentType.Health, new Health(100));
+            uToggleGodModeAction3 godMode = new uToggleGodModeAction3();
+            godMode.Out += (sender, args) => { };
+
+            godMode.In(GodModeType.Invulnerable, true, new[] { unit });
+            new uDamageEntityAction().In(30, new[] { unit });
+            RunFrame();
+            Assert.Equal(100, unit.GetComponent<Health>().CurrentHealth);
+
+            godMode.In(GodModeType.Invulnerable, false, new[] { unit });
+            new uDamageEntityAction().In(30, new[] { unit });
+            RunFrame();
+            Assert.Equal(70, unit.GetComponent<Health>().CurrentHealth);
+            Assert.Equal(70, ShipbreakersMain.CurrentSimFrame.FindObject<UnitState>(unit).Hitpoints);
+        }
+
+        [Fact]
+        public void DeployNodeLaunchesTheDockedUnitsOfItsTypesAndCompletesOnceEachIsControllable()
+        {
+            mSim.CommanderManager.LocalCommanderID = mPlayer.ID;
+            Entity carrier = Unit("Carrier", 4, 8);
+            Entity fighter = mEntities.CreateEntity("Fighter", new SELRENEX.Core.Data.EntityTypeAttributes("Fighter"));
+            Entity bomber = mEntities.CreateEntity("Bomber", new SELRENEX.Core.Data.EntityTypeAttributes("Bomber"));
+            UnitHangar hangar = new UnitHangar();
+            hangar.Dock(fighter, UnitHangar.HangarOccupancyState.OccupiedReady);
+            hangar.Dock(bomber, UnitHangar.HangarOccupancyState.OccupiedCooling);
+            carrier.AddComponent(ComponentType.UnitHangar, hangar);
+            mPlayer.Carriers.Add(carrier);
+            RunFrame();
+            uDeployFleet3 node = new uDeployFleet3();
+            int complete = 0;
+            node.Out += (sender, args) => { };
+            node.DeployComplete += (sender, args) => complete++;
+
+            node.In(new[] { "Fighter" }, false);
+            RunFrame();
+            foreach (SELRENEX.Core.Events.EventBase ev in mSim.TakePostedEvents()) ShipbreakersMain.SimToPresentationEventSystem.Post(ev);
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+
+            Assert.Equal(new[] { bomber }, hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedCooling));
+            Assert.Empty(hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedReady));
+            Assert.Equal(carrier.GetComponent<Position>().Position2D, fighter.GetComponent<Position>().Position2D);
+            Assert.Equal(0, complete);
+            ShipbreakersMain.PresentationEventSystem.Post(new SELRENEX.Game.Events.UnitControllableEvent(fighter));
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(1, complete);
+        }
+
+        /// <summary>An attribute interface answering the given values and defaults for the rest.</summary>
+        public class TypeAttributes : System.Reflection.DispatchProxy
+        {
+            Dictionary<string, object> mValues;
+
+            public static T Make<T>(Dictionary<string, object> values)
+            {
+                T proxy = Create<T, TypeAttributes>();
+                ((TypeAttributes)(object)proxy).mValues = values;
+                return proxy;
+            }
+
+            protected override object Invoke(System.Reflection.MethodInfo method, object[] args)
+            {
+                object value;
+                if (method.Name.StartsWith("get_") && mValues.TryGetValue(method.Name.Substring(4), out value)) return value;
+                return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+            }
+        }
+
+        [Fact]
+        public void SpawnNodeSchedulesTheWaveAndTheUnitsExistTaggedForTheirCommanderOnceTheFrameRan()
+        {
+            SELRENEX.Core.Data.EntityTypeAttributes frigate = new SELRENEX.Core.Data.EntityTypeAttributes("Frigate");
+            frigate.Add(TypeAttributes.Make<UnitAttributes>(new Dictionary<string, object> { { "MaxHealth", 90 } }));
+            mSim.EntityTypes.Add(frigate);
+            SELRENEX.Game.Data.Scripting.UnitSpawnWaveData wave = new SELRENEX.Game.Data.Scripting.UnitSpawnWaveData
+            {
+                UnitsToSpawn = new[] { new SELRENEX.Game.Data.Scripting.WaveUnit { TypeID = "Frigate", QuantityMedium = 2 } }
+            };
+            List<Entity> spawned;
+            IEnumerable<Entity> spawnedEnumerable;
+
+            new uSpawnUnitAction2().In(wave, new Vector3(5f, 0f, 6f), 0, out spawned, out spawnedEnumerable, null, new GameObject[0], false, new[] { "Escort" }, 1);
+            Assert.Empty(mEntities.Cast<Entity>());
+            RunFrame();
+
+            Entity[] units = mEntities.Cast<Entity>().ToArray();
+            Assert.Equal(2, units.Length);
+            Assert.All(units, unit =>
+            {
+                Assert.Equal(mPlayer.ID, ShipbreakersMain.CurrentSimFrame.FindEntityCommanderID(unit));
+                Assert.Equal(new[] { "Escort" }, unit.GetComponent<Tags>().Values.Where(tag => tag == "Escort"));
+                Assert.Equal(new Vector3(5f, 0f, 6f).UnityVector3ToSimVector2(), unit.GetComponent<Position>().Position2D);
+                Assert.Equal(90, ShipbreakersMain.CurrentSimFrame.FindObject<UnitState>(unit).Hitpoints);
+            });
+        }
+    }
+}
