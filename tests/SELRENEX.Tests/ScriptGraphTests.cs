@@ -99,5 +99,25 @@ namespace SELRENEX.Tests
             for (int i = 0; i < 15; i++) EngineLoop.Frame(0.1f);
             Assert.Equal(2, pings);
         }
+
+        [Fact]
+        public void IntelMomentLineFiresImmediateOutAfterItsShowTimeAndPostDelayOutAfterTheAddedDelay()
+        {
+            IntelMomentLine line = (IntelMomentLine)EngineLoop.Create(typeof(IntelMomentLine), new GameObject("Line"));
+            float immediate = -1f, post = -1f, now = 0f;
+            line.Immediate_Out += (sender, args) => immediate = now;
+            line.Post_Delay_Out += (sender, args) => post = now;
+
+            line.In_Intel(2f, "INTEL", 1f, new object[] { "Move out." });
+            for (int i = 1; i <= 50; i++)
+            {
+                now = i * 0.1f;
+                EngineLoop.Frame(0.1f);
+            }
+
+            Assert.InRange(immediate, 1.95f, 2.05f);
+            // the post delay starts in the frame the show time ends, which already counts towards it
+            Assert.InRange(post, 2.85f, 3.05f);
+        }
     }
 }
