@@ -4,8 +4,8 @@ using UnityEngine;
 
 /// <summary>
 /// Nested graph: reports whether the sensors manager (the sensors view of the player's camera, the
-/// UserCamera on the main camera) is active. Once checks at once; Repeat checks at once and then on
-/// every frame until Stop. Nothing fires while no main camera holds a UserCamera.
+/// HUD's active UserCamera) is active. Once checks at once; Repeat checks at once and then on every
+/// frame until Stop. Nothing fires while there is no such camera.
 /// </summary>
 [NodePath("Graphs")]
 [FriendlyName("SM Check By Name", "Fires Is in SM or Not in SM after the state of the sensors manager.")]
@@ -61,8 +61,7 @@ public class SMCheckByName : uScriptLogic
 
     void Check()
     {
-        Camera camera = Camera.main;
-        UserCamera userCamera = camera != null ? camera.GetComponent<UserCamera>() : null;
+        UserCamera userCamera = SELRENEX.Unity.Game.Scripting.uScriptManager.Instance.HUD.ActiveUserCamera;
         if (userCamera == null) return;
         uScriptEventHandler output = userCamera.SensorsManagerActive ? Is_in_SM : Not_in_SM;
         if (output != null) output(this, new LogicEventArgs());

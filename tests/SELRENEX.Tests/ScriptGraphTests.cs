@@ -22,6 +22,8 @@ namespace SELRENEX.Tests
         public void Dispose()
         {
             ShipbreakersMain.CurrentSimFrame = null;
+            ShipbreakersMain.HUD.ActiveUserCamera = null;
+            ShipbreakersMain.SetHUDVisible(true);
             EngineLoop.Reset();
         }
 
@@ -118,6 +120,26 @@ namespace SELRENEX.Tests
             Assert.InRange(immediate, 1.95f, 2.05f);
             // the post delay starts in the frame the show time ends, which already counts towards it
             Assert.InRange(post, 2.85f, 3.05f);
+        }
+
+        [Fact]
+        public void GlassModeOnceEnabledShowsTheHiddenHudWhenThePlayerEntersTheSensorsViewAndCancelShowsItAnyway()
+        {
+            UserCamera camera = PlayerCamera();
+            GlassMode glass = (GlassMode)EngineLoop.Create(typeof(GlassMode), new GameObject("Glass"));
+            ShipbreakersMain.SetHUDVisible(false);
+
+            glass.Enable();
+            for (int i = 0; i < 5; i++) EngineLoop.Frame(0.1f);
+            Assert.False(ShipbreakersMain.HUD.Visible);
+            camera.ToggleSensorsManager();
+            EngineLoop.Frame(0.1f);
+            Assert.True(ShipbreakersMain.HUD.Visible);
+
+            camera.ToggleSensorsManager();
+            ShipbreakersMain.SetHUDVisible(false);
+            glass.Cancel();
+            Assert.True(ShipbreakersMain.HUD.Visible);
         }
     }
 }
