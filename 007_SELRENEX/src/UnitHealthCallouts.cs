@@ -1,3 +1,5 @@
+using CinemaDirector;
+
 /// <summary>
 /// Graph node that watches one entity's health and plays one portrait callout per threshold (75%,
 /// 50% and 25%). Each callout re-arms on repair. On death, the node starts the death cutscene,
