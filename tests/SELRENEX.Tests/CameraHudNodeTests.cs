@@ -150,5 +150,125 @@ namespace SELRENEX.Tests
             Assert.Equal(new Vector3(100f, 400f, 0f), camera.Position);
             Assert.Equal(90f, camera.Rotation.eulerAngles.y, 2);
         }
+    
+
+        [Fact]
+        public void SensorsNodeSwitchesTheMainCameraIntoTheSensorsViewOnceAndBack()
+        {
+            UserCamera camera = MainCamera();
+            camera.transform.position = new Vector3(0f, 400f, -300f);
+            camera.transform.rotation = Quaternion.Euler(50f, 0f, 0f);
+            SELRENEX.Unity.Game.Scripting.uChangeSensorsManagerAction2 node = new SELRENEX.Unity.Game.Scripting.uChangeSensorsManagerAction2();
+            int outs = 0;
+            node.Out += (sender, args) => outs++;
+
+            node.On(false);
+            node.On(false);
+            Assert.True(camera.SensorsManagerActive);
+            Assert.Equal(camera.MotionValues.DefaultSensorsView.FinalDistanceToTarget, camera.DistanceToTargetMeters, 1);
+            node.Off(true);
+            Assert.False(camera.SensorsManagerActive);
+            Assert.Equal(camera.MotionValues.DefaultView.FinalDistanceToTarget, camera.DistanceToTargetMeters, 1);
+            Assert.Equal(3, outs);
+        }
+    
+
+        [Fact]
+        public void PortraitNodeShowsItsLineForTheDisplayTimeAndFinishesOnceAfterTheBreathe()
+        {
+            PortraitController portraits = (PortraitController)EngineLoop.Create(typeof(PortraitController), new GameObject("HUD"));
+            uPortraitAction2 node = new uPortraitAction2();
+
+            node.In("ID_LINE", 1f, 0.5f);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            EngineLoop.Frame(0.25f);
+            Assert.Equal("ID_LINE", portraits.ShownLocalizationID);
+            Run(1f);
+            Assert.Null(portraits.ShownLocalizationID);
+            Assert.False(node.OnFinished);
+            Run(0.5f);
+            Assert.True(node.OnFinished);
+            Assert.True(node.Drive());
+            Assert.False(node.Drive());
+            Assert.False(node.OnFinished);
+        }
+    
+
+        [Fact]
+        public void FadeNodeFadesTheScreenToBlackOverItsTimeAndClearsItAtOnceWithNoTime()
+        {
+            SELRENEX.Unity.Game.Utility.Fade fade = (SELRENEX.Unity.Game.Utility.Fade)EngineLoop.Create(typeof(SELRENEX.Unity.Game.Utility.Fade), new GameObject("Fade"));
+            UITexture black = new GameObject("Black").AddComponent<UITexture>();
+            typeof(SELRENEX.Unity.Game.Utility.Fade).GetField("m_FadeTexture", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(fade, black);
+            uFadeAction2 node = new uFadeAction2();
+
+            node.In(true, 1f);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.True(black.gameObject.activeSelf);
+            Run(0.5f);
+            Assert.Equal(0.5f, black.alpha, 3);
+            Run(0.5f);
+            Assert.Equal(1f, black.alpha);
+
+            node.In(false, 0f);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(0f, black.alpha);
+            Assert.False(black.gameObject.activeSelf);
+        }
+    
+
+        [Fact]
+        public void MapMarkerNodesPutAMarkerOnTheMapAtTheObjectAndTakingItOffEndsItsHighlight()
+        {
+            GameObject wreck = new GameObject("Wreck");
+            wreck.transform.position = new Vector3(10f, 0f, 20f);
+            uSpawnMapMarkerAction3 spawn = new uSpawnMapMarkerAction3();
+            spawn.Out += (sender, args) => { };
+            uHighlightMapMarkerAction highlight = new uHighlightMapMarkerAction();
+            int outs = 0;
+            highlight.Out += (sender, args) => outs++;
+
+            spawn.In("Marker1", "Objective", null, wreck, Vector3.zero, Quaternion.identity, "Wreck", VisibilityOptionsForMapMarkers.FogOfWar, true);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(new Vector3(10f, 0f, 20f), ShipbreakersMain.HUD.GetMapMarker("Marker1").Position);
+            highlight.In(new[] { "Marker1" }, 0f, true, true, Color.red, false, false, Vector3.one);
+            Assert.Equal(Color.red, ShipbreakersMain.HUD.GetHighlight("Marker1").Colour);
+            Assert.Null(ShipbreakersMain.HUD.GetHighlight("Marker1").ScaleFactor);
+            Run(1f);
+            Assert.True(highlight.Run());
+
+            new uDespawnMapMarkerAction().In("Marker1");
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Null(ShipbreakersMain.HUD.GetMapMarker("Marker1"));
+            Assert.False(highlight.Run());
+            Assert.Equal(1, outs);
+        }
+    
+
+        [Fact]
+        public void CountdownNodeStartsTheHudTimerWhichCallsOutThenExpiresAndHidesItself()
+        {
+            ObjectiveTimerController timers = (ObjectiveTimerController)EngineLoop.Create(typeof(ObjectiveTimerController), new GameObject("HUD"));
+            uCountdownAction node = new uCountdownAction();
+            System.Collections.Generic.List<string> heard = new System.Collections.Generic.List<string>();
+            node.Out += (sender, args) => { };
+            node.TimerStarted += (sender, args) => heard.Add("started");
+            node.TimerCalloutStarted += (sender, args) => heard.Add("callout");
+            node.TimerExpired += (sender, args) => heard.Add("expired");
+            node.TimerStopped += (sender, args) => heard.Add("stopped");
+
+            node.StartTimer("{2:D2}:{1:D2}", "Escape", 2f, 1f, false, false, false, true, false, true);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Run(1f);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(new[] { "started", "callout" }, heard);
+            Run(1f);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(new[] { "started", "callout", "expired" }, heard);
+            ObjectiveTimerController.Timer timer = timers.GetTimer("Escape");
+            Assert.Equal(0f, timer.SecondsLeft);
+            Assert.Equal((SELRENEX.Unity.Game.HUD.ObjectiveTimerFlags)0, timer.Flags & (SELRENEX.Unity.Game.HUD.ObjectiveTimerFlags.Running | SELRENEX.Unity.Game.HUD.ObjectiveTimerFlags.Visible));
+        }
     }
 }

@@ -2,6 +2,7 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game.Simulation;
+using SELRENEX.Unity.Game;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -59,6 +60,88 @@ namespace SELRENEX.Tests
             MoveTo(carrier, 0, 0);
             Seconds(3f);
             Assert.Equal(2, entered);
+            EngineLoop.Reset();
+        }
+
+        [Fact]
+        public void HealthShareGraphFiresTheShareOfTheUnitsHitpointsInTheShownFrame()
+        {
+            EntitySystem entities = new EntitySystem("share");
+            entities.Setup(16, ComponentType.Count);
+            Entity cruiser = entities.CreateEntity("Cruiser");
+            SimStateFrame frame = new SimStateFrame(new SimFrameNumber(1), new Checksum());
+            frame.AddObject(cruiser.ID, new UnitState(150, 200));
+            ShipbreakersMain.CurrentSimFrame = frame;
+            GetPecentEntityHealth graph = new GetPecentEntityHealth();
+            float share = -1f;
+            int whole = -1;
+            graph.Out += (sender, args) => { share = args.HP_Value_Float; whole = args.HP_Value_Int; };
+
+            graph.In(new[] { cruiser }, 0.15f);
+            ShipbreakersMain.CurrentSimFrame = null;
+
+            Assert.Equal(22.5f, share, 3);
+            Assert.Equal(22, whole);
+        }
+
+        [Fact]
+        public void LiftGraphPlacesTheEntitysGroundPositionAtTheSourceObjectsHeight()
+        {
+            EntitySystem entities = new EntitySystem("lift");
+            entities.Setup(16, ComponentType.Count);
+            new Sim(entities, new CommanderManager());
+            Entity carrier = entities.CreateEntity("Carrier");
+            carrier.AddComponent(ComponentType.Position, new Position(Vector2r.Zero));
+            MoveTo(carrier, 40, -12);
+            GameObject source = new GameObject("Height");
+            source.transform.position = new Vector3(5f, 220f, 5f);
+            Vector2toVector3 graph = new Vector2toVector3();
+            Vector3 result = Vector3.zero;
+            graph.Out += (sender, args) => result = args.Result_V3;
+
+            graph.In(new Vector2(1f, 2f), new[] { carrier }, 750f, source);
+            Assert.Equal(new Vector3(40f, 220f, -12f), result);
+
+            graph.In(new Vector2(1f, 2f), null, 750f, null);
+            Assert.Equal(new Vector3(1f, 750f, 2f), result);
+            EngineLoop.Reset();
+        }
+    
+        [Fact]
+        public void AllowThroughLetsOneFlowPassWhileTheFlagIsUpAndLowersIt()
+        {
+            AllowThrough graph = new AllowThrough();
+            int ready = 0;
+            bool stored = true;
+            graph.Ready += (sender, args) => { ready++; stored = args.Bool; };
+
+            bool flag = true;
+            graph.In(ref flag);
+            Assert.Equal(1, ready);
+            Assert.False(flag);
+            Assert.False(stored);
+
+            graph.In(ref flag);
+            Assert.Equal(1, ready);
+        }
+
+        [Fact]
+        public void TitleCardShowsItsBackingForItsTimeThenCompletes()
+        {
+            EngineLoop.Reset();
+            GameObject backing = new GameObject("Card");
+            backing.SetActive(false);
+            NIScard graph = (NIScard)EngineLoop.Create(typeof(NIScard), new GameObject("Graph"));
+            int complete = 0;
+            graph.Complete += (sender, args) => complete++;
+
+            graph.In("Orbital", new object[] { "Day", 3 }, 2f, new[] { backing });
+            Assert.True(backing.activeSelf);
+            Seconds(1.5f);
+            Assert.Equal(0, complete);
+            Seconds(1f);
+            Assert.Equal(1, complete);
+            Assert.False(backing.activeSelf);
             EngineLoop.Reset();
         }
     }
