@@ -40,7 +40,7 @@ namespace SELRENEX.Unity.Game
 		{
 			var ebc = GetComponent<EntityBlueprintComponent>();
 
-			ebc.AddOnEntityBlueprintInitialized(OnEntityBlueprintInitialized);
+			ebc.OnInitialized += OnEntityBlueprintInitialized;
 		}
 
 #if UNITY_EDITOR
