@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using SELRENEX.Unity.Game.Data;
 using Unity.Entities;
 using UnityEngine;
@@ -11,5 +13,15 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         [SerializeField]
         public float m_HauntingAmount;
+
+        public override IEnumerable<Type> GetTypes()
+        {
+            yield return typeof(HauntingCauser);
+        }
+
+        public override void SetComponentData(EntityManager entityManager, Entity entity)
+        {
+            entityManager.SetComponentData(entity, new HauntingCauser { HauntingAmount = m_HauntingAmount });
+        }
     }
 }
