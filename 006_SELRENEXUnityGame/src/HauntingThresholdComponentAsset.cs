@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using SELRENEX.Unity.Game.Data;
 using Unity.Entities;
 using UnityEngine;
@@ -30,5 +31,26 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public float m_MaxTimeBetweenHauntingActions;
+
+        public override IEnumerable<Type> GetTypes()
+        {
+            yield return typeof(HauntingThreshold);
+        }
+
+        /// <summary>
+        /// A randomized threshold is drawn again for each entity, within the deviation around the set
+        /// threshold (as HauntingSettings does for electrical haunting).
+        /// </summary>
+        public override void SetComponentData(EntityManager entityManager, Entity entity)
+        {
+            entityManager.SetComponentData(entity, new HauntingThreshold
+            {
+                Value = m_RandomizeHauntingThreshold
+                    ? RandomUtility.Range(m_HauntingThreshold - m_MaxRandomizedThresholdDeviation, m_HauntingThreshold + m_MaxRandomizedThresholdDeviation)
+                    : m_HauntingThreshold,
+                MinIntervalBetweenHauntingActions = m_MinTimeBetweenHauntingActions,
+                MaxIntervalBetweenHauntingActions = m_MaxTimeBetweenHauntingActions
+            });
+        }
     }
 }
