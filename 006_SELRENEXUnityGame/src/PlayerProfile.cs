@@ -74,7 +74,7 @@ namespace SELRENEX.Unity.Game
             Vegetarian,
             Entomotarian
         }
-        public Player mPlayerController;
+        public PlayerController mPlayerController;
         // the infrequent case that our player doesn't haver a valid Entity
         public Entity PlayerEntity { get; private set; } = Entity.Null;
         public CurrencyController CurrencyController { get; }
@@ -203,7 +203,7 @@ namespace SELRENEX.Unity.Game
             }
         }
 
-        public void RegisterPlayer(Player player)
+        public void RegisterPlayer(PlayerController player)
         {
             if (player != null) {
                 PlayerEntity = player.Entity;
