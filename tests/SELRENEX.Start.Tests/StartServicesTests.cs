@@ -80,6 +80,21 @@ namespace SELRENEX.Start.Tests
             Assert.Equal(new[] { "first", "second", "second" }, seen);
         }
 
+        [Fact]
+        public void QueuedEventWaitsForTheEndOfTheFrameAndOneQueuedMeanwhileForTheNext()
+        {
+            EventSystem events = new EventSystem(TypeCache.GetSystemAssembly(typeof(IEventSystem)));
+            List<int> seen = new List<int>();
+            events.BindEvent<int>(n => { seen.Add(n); if (n == 1) events.QueueEvent(2); });
+
+            events.QueueEvent(1);
+            Assert.Empty(seen);
+            events.RaiseQueuedEvents();
+            Assert.Equal(new[] { 1 }, seen);
+            events.RaiseQueuedEvents();
+            Assert.Equal(new[] { 1, 2 }, seen);
+        }
+
         class CountEvent : SynchronousEvent<CountEvent>
         {
             public int Count;
