@@ -64,6 +64,9 @@ namespace Carbon.Audio
         public override int GetHashCode() => (int)mValue;
         public override string ToString() => mValue.ToString();
 
+        /// <summary>The id of a sound-project object given by its number.</summary>
+        public static implicit operator WwiseShortID(uint value) => new WwiseShortID(value);
+
         public static bool operator ==(WwiseShortID a, WwiseShortID b) => a.mValue == b.mValue;
         public static bool operator !=(WwiseShortID a, WwiseShortID b) => a.mValue != b.mValue;
     }
