@@ -51,7 +51,7 @@ namespace SELRENEX.Unity.Game
             // With a source texture set, a missing material throws on every rendered frame.
             if ( material == null )
             {
-                throw new SELRENEX.Core.Exception( "No Material." );
+                throw new System.Exception( "No Material." );
             }
 
             material.SetTexture("overlayTexture", m_SourceTexture);

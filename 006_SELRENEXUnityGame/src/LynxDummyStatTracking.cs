@@ -2,6 +2,7 @@ using CodeStage.AntiCheat.ObscuredTypes;
 using PlayFab.ClientModels;
 using System;
 using System.Runtime.CompilerServices;
+using Carbon.Core.Services;
 
 namespace SELRENEX.Unity.Game
 {

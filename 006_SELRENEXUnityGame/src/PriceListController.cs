@@ -55,7 +55,7 @@ namespace SELRENEX.Unity.Game
             mCurrentList = new List<GameObject>();
             for (int i = 0; i < mPrices.Length; i++)
             {
-                GameObject _newPriceLabel = DUnityEngine.Instantiate(m_PriceLabelPrefab, transform);
+                GameObject _newPriceLabel = Instantiate(m_PriceLabelPrefab, transform);
                 UpgradePriceLabel _priceLabel = _newPriceLabel.GetComponent<UpgradePriceLabel>();
                 _priceLabel.Price = mPrices[i];
                 mCurrentList.Add(_newPriceLabel);
