@@ -41,6 +41,8 @@ namespace Carbon.Core.Events
 
         public static T Reserve() => Get();
 
+        public static T Retain() => Get();
+
         public void Release()
         {
             if (mIsReleased)
