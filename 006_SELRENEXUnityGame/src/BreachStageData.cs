@@ -43,8 +43,8 @@ namespace SELRENEX.Unity.Game
         {
             return new BreachStageData
             {
-                TimeMin = breachStage.TimeMin,
-                TimeMax = breachStage.TimeMax,
+                TimeMin = breachStage.TimeRange.Min,
+                TimeMax = breachStage.TimeRange.Max,
                 BreachForce = breachStage.BreachForce
             };
         }
