@@ -13,5 +13,8 @@ namespace SELRENEX.Unity.Game {
     public struct CameraFollowOffset : IComponentData
     {
         public float3 Value;
+
+        /// <summary>No offset: the camera sits on what it follows.</summary>
+        public static CameraFollowOffset Default => new CameraFollowOffset { Value = float3.zero };
     }
 }

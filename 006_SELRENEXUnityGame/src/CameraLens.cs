@@ -17,5 +17,8 @@ namespace SELRENEX.Unity.Game
         public float FieldOfView;
         public float NearClipPlane;
         public float FarClipPlane;
+
+        /// <summary>The lens of an engine camera as it is made: 60 degrees, clipping from 0.3 to 1000.</summary>
+        public static CameraLens Default => new CameraLens { FieldOfView = 60f, NearClipPlane = 0.3f, FarClipPlane = 1000f };
     }
 }
