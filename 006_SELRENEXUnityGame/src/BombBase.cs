@@ -33,6 +33,23 @@ namespace SELRENEX.Unity.Game
             Restore();
         }
 
+        /// <summary>
+        /// Puts the bomb back as it was before it went off (a pooled bomb is re-spawned from a clean slate):
+        /// not detonated, not detached, its detonations untriggered from the first one.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Restore()
+        {
+            mCurrentDetonation = 0;
+            mDetonated = false;
+            mDetached = false;
+            if (m_Detonations != null)
+            {
+                foreach (DetonationBase detonation in m_Detonations)
+                    detonation?.OnEnable();
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Detonate()
         {
