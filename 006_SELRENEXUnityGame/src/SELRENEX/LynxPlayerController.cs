@@ -4,8 +4,6 @@ using Carbon.Audio;
 using UnityEngine.UI;
 using Carbon.Audio.Unity;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Camera;
-using SELRENEX.Unity.Game.LynxControls;
 
 namespace SELRENEX {
     /// <summary>
