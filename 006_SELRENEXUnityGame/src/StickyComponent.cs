@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Events;
-using static SELRENEX.Unity.Game.HandHelper;
 
 namespace SELRENEX.Unity.Game
 {
