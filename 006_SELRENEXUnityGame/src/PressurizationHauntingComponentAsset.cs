@@ -21,5 +21,20 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public float m_MaxIntervalBetweenHauntingActions;
+
+        public override System.Collections.Generic.IEnumerable<Type> GetTypes()
+        {
+            yield return typeof(HauntingThreshold);
+        }
+
+        public override void SetComponentData(EntityManager entityManager, Entity entity)
+        {
+            entityManager.SetComponentData(entity, new HauntingThreshold
+            {
+                Value = m_HauntingThreshold,
+                MinIntervalBetweenHauntingActions = m_MinIntervalBetweenHauntingActions,
+                MaxIntervalBetweenHauntingActions = m_MaxIntervalBetweenHauntingActions
+            });
+        }
     }
 }
