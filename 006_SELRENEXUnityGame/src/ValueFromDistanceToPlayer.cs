@@ -10,6 +10,17 @@ public partial class ValueFromDistanceToPlayer : ScriptingAction
 	[SerializeField][Tooltip("Y-Axis: Values to output, X-Axis: Keep at 0 to 1")] public AnimationCurve m_ValueCurve;
 	[SerializeField] public OnEvaluateEvent m_OnEvaluate;
 
+	/// <summary>The value that the curve gives for the player's distance.</summary>
+	[System.Serializable]
+	public class OnEvaluateEvent : UnityEvent<float> { }
+
+	/// <summary>Where the player is: its body, or this object itself while no player is up.</summary>
+	public Vector3 GetTargetPosition()
+	{
+		SELRENEX.Unity.Game.PlayerController player = SELRENEX.Unity.Game.PlayerController.Instance;
+		return player != null && player.PlayerBody != null ? player.PlayerBody.transform.position : m_Transform.position;
+	}
+
 	public void Start()
 	{
 		m_Transform = gameObject.transform;
