@@ -4,8 +4,7 @@ using UnityEngine.UI;
 using SELRENEX.Core.Utility;
 using SELRENEX.Unity.Game;
 using Carbon.Audio;
-using SELRENEX.Unity.Game.Camera;
-using SELRENEX.Unity.Game.LynxControls;
+using static SELRENEX.Unity.Game.LynxControls;
 using SELRENEX.Unity.Core.Utility;
 using Carbon.Audio.Unity;
 

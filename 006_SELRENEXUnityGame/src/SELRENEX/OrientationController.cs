@@ -3,8 +3,7 @@ using UnityEngine;
 using SELRENEX.Unity.Core.Utility;
 using Carbon.Audio;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Camera;
-using SELRENEX.Unity.Game.LynxControls;
+using static SELRENEX.Unity.Game.LynxControls;
 using Carbon.Audio.Unity;
 using Unity.Physics;
 
