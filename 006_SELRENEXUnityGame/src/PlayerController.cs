@@ -1,3 +1,4 @@
+using Unity.Entities;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -27,6 +28,18 @@ namespace SELRENEX.Unity.Game
         public GameObject PlayerBody => m_PlayerBody;
         public int Level { get => m_Level; set => m_Level = value; }
         public float XPMultiplier { get => m_XPMultiplier; set => m_XPMultiplier = value; }
+
+        /// <summary>
+        /// The player's entity, made by the blueprint component on the rig; Null until then.
+        /// </summary>
+        public Entity Entity
+        {
+            get
+            {
+                var blueprint = GetComponent<EntityBlueprintComponent>();
+                return blueprint != null ? blueprint.Entity : Entity.Null;
+            }
+        }
 
         public void Awake()
         {
