@@ -82,6 +82,12 @@ namespace SELRENEX.Unity.Game
         public Transform mCurrentLeadTransform;
         public Transform mSteeringPositionTransform;
 
+        /// <summary>The hand on that side; the right hand for any other handedness.</summary>
+        public HandGrab GetHand(GrabHandedness handedness)
+        {
+            return handedness == GrabHandedness.Left ? m_LeftHand : m_RightHand;
+        }
+
         public HandGrab LeftHand => m_LeftHand;
         public HandGrab RightHand => m_RightHand;
 
@@ -151,6 +157,17 @@ namespace SELRENEX.Unity.Game
         public float mSwingSpeedUp;
         public float mSwingSpeedDown;
         public float mAccumulatingGrabDistance;
+
+        /// <summary>What the grapple is doing with a grabbed body this frame (pull, push, box launch, throw).</summary>
+        public bool mDebugIsPulling;
+        public bool mDebugIsPushing;
+        public bool mDebugIsLaunchingBox;
+        public bool mDebugIsThrowing;
+        public bool IsPullingPushing => mDebugIsPulling || mDebugIsPushing;
+        /// <summary>The force of a heavy throw, scaled down by the grappled body's mass ratio.</summary>
+        public float mHeavyThrowForce;
+        /// <summary>The player's collider that a launched box must not hit.</summary>
+        public Collider mIgnoreCollider;
 
         public HandPositionJoint mPlayerHandJoint;
         public HandPositionJoint mInteractableJoint;
@@ -506,7 +523,7 @@ namespace SELRENEX.Unity.Game
                 var knockAsset = ResourceSystem.Instance.audioAssets.helmetKnock;
                 int i = Random.Range(0, knockAsset.Length);
                 AudioManager.Instance.playOneShot(knockAsset[i], true);
-                m_HelmetKnockAudioEventTrigger.PostEvent(m_PlayerCamera.gameObject);
+                m_HelmetKnockAudioEventTrigger.PostEventClient(m_PlayerCamera.gameObject);
                 UIManager.Instance.UpdateHelmetMalfunctionTimer(kHelmetKnockAudioDuration);
                 UIManager.Instance.ShowHelmetMalfunction(true);
                 StartCoroutine(TurnOffHelmetMalfucntionUI());

@@ -203,11 +203,11 @@ namespace SELRENEX.Unity.Game
 
 		public HandState mHandState;
 
-		public WwiseShortID HandGrabSuccessAudioEvent { get { return m_HandGrabSuccessAudioEvent.ID; } }
+		public WwiseShortID HandGrabSuccessAudioEvent { get { return m_HandGrabSuccessAudioEvent.Id; } }
 
-		public WwiseShortID HandGrabReachAudioEvent { get { return m_HandGrabReachAudioEvent.ID; } }
+		public WwiseShortID HandGrabReachAudioEvent { get { return m_HandGrabReachAudioEvent.Id; } }
 
-		public WwiseShortID HandGrabRetractAudioEvent { get { return m_HandGrabRetractAudioEvent.ID; } }
+		public WwiseShortID HandGrabRetractAudioEvent { get { return m_HandGrabRetractAudioEvent.Id; } }
 		
 		public HandState CurrentHandState { get { return mHandState; } }
 
@@ -564,6 +564,8 @@ namespace SELRENEX.Unity.Game
 		}
 
 		public PlayerHand Hand { get; set; }
+
+		public GrabHandedness Handedness => Hand == PlayerHand.Left ? GrabHandedness.Left : GrabHandedness.Right;
 
 
         public bool mOverrideGrabAnimations = false;

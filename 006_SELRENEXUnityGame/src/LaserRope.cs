@@ -449,6 +449,12 @@ namespace SELRENEX.Unity.Game
             get { return mRopeState == RopeState.Traveling; }
         }
 
+        /// <summary> True while the rope is neither traveling nor retracting. </summary>
+        public bool IsIdle()
+        {
+            return mRopeState == RopeState.None;
+        }
+
         public Action OnRopeAttached { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public Action<RopeReleaseType, Vector3> OnRopeBreak { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 

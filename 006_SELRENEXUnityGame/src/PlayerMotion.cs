@@ -29,12 +29,12 @@ namespace SELRENEX.Unity.Game
     {
         #region Public 
 
-        public WwiseShortID ImpactAudioEvent => m_ImpactAudioEvent.WWiseObjectReference.ShortId;
-        public WwiseShortID SquishyCollideAudioEvent => m_SquishyCollideAudioEvent.WWiseObjectReference.ShortId;
-        public WwiseShortID ImpactMagnitudeAudioParameter => m_ImpactMagnitudeAudioParameter.WWiseRTPCReference.ShortId;
-        public WwiseShortID VelocityAudioParameter => m_VelocityAudioParameter.WWiseRTPCReference.ShortId;
-        public WwiseShortID VelocityUpwardAudioEvent => m_VelocityUpwardAudioEvent.WWiseObjectReference.ShortId;
-        public WwiseShortID VelocityDownwardAudioEvent => m_VelocityDownwardAudioEvent.WWiseObjectReference.ShortId;
+        public WwiseShortID ImpactAudioEvent => m_ImpactAudioEvent.Id;
+        public WwiseShortID SquishyCollideAudioEvent => m_SquishyCollideAudioEvent.Id;
+        public WwiseShortID ImpactMagnitudeAudioParameter => m_ImpactMagnitudeAudioParameter.Id;
+        public WwiseShortID VelocityAudioParameter => m_VelocityAudioParameter.Id;
+        public WwiseShortID VelocityUpwardAudioEvent => m_VelocityUpwardAudioEvent.Id;
+        public WwiseShortID VelocityDownwardAudioEvent => m_VelocityDownwardAudioEvent.Id;
 
         public AudioCollisionAsset AudioCollisionAsset => m_AudioCollisionAsset;
         public float LastVelocity => mLastVelocity;

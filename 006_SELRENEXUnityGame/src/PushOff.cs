@@ -104,7 +104,7 @@ namespace SELRENEX.Unity.Game
 
 		public IPushOffData mData;
 
-		public float PushRange { get { return m_PushOffAsset.PushRange; } }
+		public float PushRange { get { return m_PushOffAsset.Data.PushRange; } }
 
 		public bool IsPushLunging { get { return m_PushOffAsset.IsPushLunging; } }
 
@@ -353,8 +353,8 @@ namespace SELRENEX.Unity.Game
 			pushMod = 1;
 			if (mData.GrabHand == GrabHandedness.TwoHand)
 			{
-				RaycastHit leftHit = m_GrabController.LineCastNearest(GrabHandedness.Left, m_PushOffAsset.PushRange, out Vector3 _);
-				RaycastHit rightHit = m_GrabController.LineCastNearest(GrabHandedness.Right, m_PushOffAsset.PushRange, out Vector3 _);
+				RaycastHit leftHit = m_GrabController.LineCastNearest(GrabHandedness.Left, m_PushOffAsset.Data.PushRange, out Vector3 _);
+				RaycastHit rightHit = m_GrabController.LineCastNearest(GrabHandedness.Right, m_PushOffAsset.Data.PushRange, out Vector3 _);
 				bool hitLeft = leftHit.collider != null;
 				bool hitRight = rightHit.collider != null;
 				float massRatio = 1f;

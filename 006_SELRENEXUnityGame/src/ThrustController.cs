@@ -112,7 +112,7 @@ namespace SELRENEX.Unity.Game
 		{
 			get
 			{
-				return m_XAxisUpwardAudioEvent.Value;
+				return m_XAxisUpwardAudioEvent.Id;
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace SELRENEX.Unity.Game
 		{
 			get
 			{
-				return m_XAxisDownwardAudioEvent.Value;
+				return m_XAxisDownwardAudioEvent.Id;
 			}
 		}
 		
@@ -266,7 +266,7 @@ namespace SELRENEX.Unity.Game
 			if (ev.ChargeState == ChargeState.CompleteDrainDelay)
 			{
 				ClosePiecesWhenDoneFizzlingEffect.ms_DrainingThrusters = true;
-				ClosePiecesWhenDoneFizzlingEffect.ms_Charge = ev.Charge;
+				ClosePiecesWhenDoneFizzlingEffect.ms_Charge = ev.NewCharge;
 				ClosePiecesWhenDoneFizzlingEffect.ms_ThrustVector = ev.ThrustVector;
 				ClosePiecesWhenDoneFizzlingEffect.ms_ThrustCategory = ev.ThrustCategory;
 			}
@@ -274,7 +274,7 @@ namespace SELRENEX.Unity.Game
 			{
 				// Refresh the elemental state so the HUD event carries the current one.
 				mCurrentElemState = GameplayManager.Instance.GetPlayerElementalState();
-				ServiceLocator.Get<CarbonEventManager>().Publish(new UpdateThrusterHUDEvent(mCurrentElemState, ev.Charge, ev.ThrustVector, ev.ThrustCategory, ev.ChargeState));
+				ServiceLocator.Get<CarbonEventManager>().Publish(new UpdateThrusterHUDEvent(mCurrentElemState, ev.NewCharge, ev.ThrustVector, ev.ThrustCategory, ev.ChargeState));
 			}
 		}
 		
@@ -441,7 +441,7 @@ namespace SELRENEX.Unity.Game
 				{
 					// Rolling scales the rate. Example: 10 per second, 0.02 s frame, multiplier
 					// 0.5 gives 0.1 per frame.
-					Charge += Time.deltaTime * mData.InstanceAssets.RechargePerSecond * 
+					Charge += Time.deltaTime * mData.ChargePerSecond * 
 						(m_PlayerMotion.Action != PlayerMotion.ActionType.Rolling ? 1.0f : mData.InstanceAssets.RollRechargeMultiplier);
 					// Clamped to MaxCharge, after which the thruster idles.
 					if (Charge >= MaxCharge)
