@@ -88,6 +88,19 @@ namespace SELRENEX.Unity.Game
             return handedness == GrabHandedness.Left ? m_LeftHand : m_RightHand;
         }
 
+        /// <summary>Logs the interactions that grabs start (read by the interaction controller).</summary>
+        [SerializeField]
+        public bool m_IsDebugLogging;
+
+        public bool IsLeftObjectHeld => m_LeftHand != null && m_LeftHand.IsGrabbing;
+        public bool IsRightObjectHeld => m_RightHand != null && m_RightHand.IsGrabbing;
+
+        /// <summary>Lets go with both hands (equipment taken out, the tool menu opened).</summary>
+        public void CancelGrab()
+        {
+            ReleaseHands();
+        }
+
         public HandGrab LeftHand => m_LeftHand;
         public HandGrab RightHand => m_RightHand;
 

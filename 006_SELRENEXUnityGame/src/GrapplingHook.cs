@@ -86,6 +86,9 @@ namespace SELRENEX.Unity.Game
             set;
         }
 
+        /// <summary>The grappled body is heavy: it takes the heavy rope (mass ratio 1.5 or more).</summary>
+        public bool IsGrapplingHeavy => GrappledMassRatio >= 1.5f;
+
         public Transform HitTransform
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -328,7 +331,7 @@ namespace SELRENEX.Unity.Game
         public float PushChargeAmount
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => mPushChargeTime / m_GrapplingHookAsset.PushChargeDuration;
+            get => mPushChargeTime / m_GrapplingHookAsset.Data.MaxChargeTime;
         }
 
         public float PushChargeTime
@@ -457,7 +460,7 @@ namespace SELRENEX.Unity.Game
         public void Update() {
 
             // Check player is out of bounds and reposition them
-            if (SnapIfOutOfBounds)
+            if (m_GrapplingHookAsset.Data.SnapIfOutOfBounds)
             {
                 CheckIfObjectInBounds();
             }
@@ -1134,15 +1137,15 @@ namespace SELRENEX.Unity.Game
 
             if (GrappledMassRatio >= 1.5f)
             {
-                mCurrentRopeData = m_GrapplingHookAsset.GetGrapplingHeavyRopeData();
+                mCurrentRopeData = m_GrapplingHookAsset.Data.BuffedHeavyRope;
             }
             else if (GrappledMassRatio >= 1.0f)
             {
-                mCurrentRopeData = m_GrapplingHookAsset.GetGrapplingMediumRopeData();
+                mCurrentRopeData = m_GrapplingHookAsset.Data.BuffedMediumRope;
             }
             else
             {
-                mCurrentRopeData = m_GrapplingHookAsset.GetGrapplingLightRopeData();
+                mCurrentRopeData = m_GrapplingHookAsset.Data.BuffedLightRope;
             }
 
             mLastGrappledMass = GrappledMassRatio;
