@@ -101,6 +101,35 @@ namespace SELRENEX.Unity.Game
             ReleaseHands();
         }
 
+        /// <summary>The mass that the hands hold: each held, moving body once (a static hold weighs nothing).</summary>
+        public float GrabBodyMass
+        {
+            get
+            {
+                Rigidbody left = HeldBody(m_LeftHand);
+                Rigidbody right = HeldBody(m_RightHand);
+                float mass = left != null ? left.mass : 0f;
+                if (right != null && right != left)
+                {
+                    mass += right.mass;
+                }
+                return mass;
+            }
+        }
+
+        /// <summary>The held mass as a share of the grabbed mass range, from 0 to 1.</summary>
+        public float WeightRatioLimited => Mathf.Clamp01(m_GrabAsset.Data.RawGrabbedMassRange.Percent(GrabBodyMass));
+
+        public static Rigidbody HeldBody(HandGrab hand)
+        {
+            if (hand == null || !hand.IsGrabbing || hand.mGrabbedObjectInfo.IsStatic)
+            {
+                return null;
+            }
+            Rigidbody body = hand.GrabbedRigidbody;
+            return body != null && !body.isKinematic ? body : null;
+        }
+
         public HandGrab LeftHand => m_LeftHand;
         public HandGrab RightHand => m_RightHand;
 
