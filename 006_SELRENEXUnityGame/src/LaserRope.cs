@@ -342,7 +342,12 @@ namespace SELRENEX.Unity.Game
             LetGo,
             Throw,
             Intersect,
-            OutOfBounds
+            OutOfBounds,
+            ForceRelease,
+            ManualRetract,
+            Cut,
+            Floating,
+            Destructive
         }
 
         [Serializable]

@@ -328,7 +328,7 @@ namespace SELRENEX.Unity.Game
 		public void OnHUDReboot(HUDRebootEvent ev)
 		{
 			// Only the Start phase sets the flag; nothing here clears it.
-			if (ev.RebootState == PlayerMotion.RebootState.Start)
+			if (ev.RebootState == HUDRebootController.RebootState.ShuttingDown)
 			{
 				mRebootShutdown = true;
 			}
