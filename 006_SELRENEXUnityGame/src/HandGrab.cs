@@ -237,6 +237,41 @@ namespace SELRENEX.Unity.Game
 		}
 
 
+        /// <summary>
+        /// Shows the grabbed renderer with the translucent material on every slot; the originals are kept
+        /// (once, however often this runs) for RestoreOriginalMaterials.
+        /// </summary>
+        public void ApplyTranslucentMaterial()
+        {
+            mGrabbedRenderer = m_GrabController.m_GrabbedRenderer;
+            if (mGrabbedRenderer == null)
+            {
+                return;
+            }
+            if (!mWasGrabbingTranslucent)
+            {
+                mOriginalMaterials = mGrabbedRenderer.materials;
+            }
+            Material[] translucent = new Material[mOriginalMaterials.Length];
+            for (int i = 0; i < translucent.Length; i++)
+            {
+                translucent[i] = m_TranslucentMaterial;
+            }
+            mGrabbedRenderer.materials = translucent;
+            mWasGrabbingTranslucent = true;
+        }
+
+        /// <summary>Puts the grabbed renderer's own materials back and forgets the translucent object.</summary>
+        public void RestoreOriginalMaterials()
+        {
+            if (mWasGrabbingTranslucent && mGrabbedRenderer != null && mOriginalMaterials != null)
+            {
+                mGrabbedRenderer.materials = mOriginalMaterials;
+            }
+            mWasGrabbingTranslucent = false;
+            mTranslucentTransform = null;
+        }
+
         public bool CurrentlyHoldingEquipment(EquipmentController.Equipment equipmentType)
 		{
 			return mHandState == HandState.Equipped && mCurrentEquipmentType == equipmentType;
@@ -613,7 +648,7 @@ namespace SELRENEX.Unity.Game
 		{
 			Hand = playerHand;
 			mHandSettings = handSettings;
-			m_EquipmentHandTargetTransforms = m_EquipmentHandTargetTransforms.IsValid() ? m_EquipmentHandTargetTransforms : EnumUtils.GetValues<EquipmentController.Equipment>().ConvertAll(equipment => m_RestingTargetTransform);
+			m_EquipmentHandTargetTransforms = m_EquipmentHandTargetTransforms.IsValid() ? m_EquipmentHandTargetTransforms : new List<EquipmentController.Equipment>((EquipmentController.Equipment[])Enum.GetValues(typeof(EquipmentController.Equipment))).ConvertAll(equipment => m_RestingTargetTransform);
 			mPlayerRigidbody = playerRigidbody;
 			mOriginalMaterials = ((m_GrabController.m_GrabbedRenderer != null) ? m_GrabController.m_GrabbedRenderer.materials : null);
 			mGrabbedRenderer = m_GrabController.m_GrabbedRenderer;
