@@ -342,12 +342,7 @@ namespace SELRENEX.Unity.Game
             LetGo,
             Throw,
             Intersect,
-            OutOfBounds,
-            ForceRelease,
-            ManualRetract,
-            Cut,
-            Floating,
-            Destructive
+            OutOfBounds
         }
 
         [Serializable]
@@ -600,7 +595,7 @@ namespace SELRENEX.Unity.Game
             // far plane. In either case the visual travel below snaps to the full length.
             bool wasCulled = mIsIntersecting || Vector3.Distance(playerMainCamera.transform.position, StartAnchorData.WorldAttachPoint) > playerMainCamera.farClipPlane;
 
-            EntityCommandBuffer commandBuffer = World.DefaultGameObjectInjectionWorld
+            EntityCommandBuffer commandBuffer = global::Unity.Entities.World.DefaultGameObjectInjectionWorld
                 .GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>().CreateCommandBuffer();
 
             // Forces are queued into this entity command buffer and applied when the
