@@ -242,6 +242,16 @@ namespace SELRENEX.Unity.Game
 
             m_MaintainDoubleGrabSetting.maintainDoubleGrab = false;
 
+            Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Register<ObjectiveGroupCompletedEvent>(OnObjectiveGroupComplete);
+            Services.Events.Register<WorkOrderCompleteEvent>(OnWorkOrderComplete);
+            Services.Events.Register<RewardTierStateChangedEvent>(OnSalvageTierStateChanged);
+            Services.Events.Register<GrappleEvent>(OnGrappleEvent);
+            Services.Events.Register<ForceReleaseEvent>(OnForceRelease);
+            Services.Events.Register<PlayerDeathEvent>(OnDeath);
+            Services.Events.Register<CrushStateChangedEvent>(OnCrushStateChanged);
+            Services.Events.Register<RespawnEvent>(OnRespawn);
+
             if (sForceReleaseFlags == null)
             {
                 var names = new string[] { nameof(ForceReleaseEvent) };
@@ -266,17 +276,17 @@ namespace SELRENEX.Unity.Game
             StopAllCoroutines();
 
             DataEventHandler<SFXPlayedEvent, MasterSFXEvent>.RemoveListener<GrabController>(OnSFXPlayed, this);
-            DataEventHandler<GameStateChangedEvent, PauseMenuController>.RemoveListener<GrabController>(OnGameStateChanged, this);
-            EventHandler<ObjectiveGroupCompletedEvent>.RemoveListener(OnObjectiveGroupComplete);
-            EventHandler<WorkOrderCompleteEvent>.RemoveListener(OnWorkOrderComplete);
-            DataEventHandler<RewardTierStateChangedEvent, RewardStateSystem>.RemoveListener<GrabController>(OnSalvageTierStateChanged, this);
-            DataEventHandler<GrappleEvent, GrapplingHook>.RemoveListener<GrabController>(OnGrappleEvent, this);
-            DataEventHandler<ForceReleaseEvent, GrabController>.RemoveListener<GrabController>(OnForceRelease, this);
+            Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Unregister<ObjectiveGroupCompletedEvent>(OnObjectiveGroupComplete);
+            Services.Events.Unregister<WorkOrderCompleteEvent>(OnWorkOrderComplete);
+            Services.Events.Unregister<RewardTierStateChangedEvent>(OnSalvageTierStateChanged);
+            Services.Events.Unregister<GrappleEvent>(OnGrappleEvent);
+            Services.Events.Unregister<ForceReleaseEvent>(OnForceRelease);
             DataEventHandler<SteeringStateChangedEvent, RowingSystem>.RemoveListener<GrabController>(OnSteeringStateChangedEvent, this);
-            DataEventHandler<PlayerDeathEvent, PlayerHealthSystem>.RemoveListener<GrabController>(OnDeath, this);
-            EventHandler<CrushStateChangedEvent, RaycastResultsReadyEvent>.RemoveListener(OnCrushStateChanged);
+            Services.Events.Unregister<PlayerDeathEvent>(OnDeath);
+            Services.Events.Unregister<CrushStateChangedEvent>(OnCrushStateChanged);
 
-            DataEventHandler<RespawnEvent, RespawnSystem>.RemoveListener<GrabController>(OnRespawn, this);
+            Services.Events.Unregister<RespawnEvent>(OnRespawn);
 
             Carbon.Core.Singleton<CinematicMessageSystem>.Instance.TryRemoveListener<ExitPlayerGrappleControlCinematicMessage>(OnCinematicEndForceRelease);
         }
@@ -289,7 +299,7 @@ namespace SELRENEX.Unity.Game
         public void OnGameStateChanged(GameStateChangedEvent ev)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            if (ev.previousState.IsGameState(GameState.InGame) && ev.newState.IsInMenu())
+            if (ev.PrevGameState == GameSession.GameState.Gameplay && ev.GameState == GameSession.GameState.Paused)
             {
                 ReleaseHands();
             }
@@ -321,7 +331,7 @@ namespace SELRENEX.Unity.Game
         public void OnGrappleEvent(GrappleEvent ev)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            if (ev.eventType == GrappleEvent.EventType.StartGrapple)
+            if (ev.State == GrappleEvent.GrappleState.Grapple)
             {
                 ReleaseHands();
             }
@@ -376,7 +386,7 @@ namespace SELRENEX.Unity.Game
         public void OnCrushStateChanged(CrushStateChangedEvent ev)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            if (ev.isCrushed)
+            if (ev.NewState == CrushState.Death)
             {
                 mStickyActivated = false;
                 mReleaseStickyFromGrapple = true;
