@@ -472,13 +472,13 @@ namespace SELRENEX.Unity.Game
 
             AudioManager audioManager = AudioManager.Instance;
 
-            if (GameStateManager.IsPaused || (!m_GrabController.IsPullingPushing && !mInteractionInProgress))
+            if (GameSession.CurrentGameState == GameSession.GameState.Paused || (!m_GrabController.IsPullingPushing && !mInteractionInProgress))
             {                
                 bool checkRaycast = false;
                 GrappleAttachmentState attachState = GrappleAttachmentState.NotAiming;
-                if (GameStateManager.IsPaused || (m_GrapplingRope.IsIdle() && mInteractionInProgress == false))
+                if (GameSession.CurrentGameState == GameSession.GameState.Paused || (m_GrapplingRope.IsIdle() && mInteractionInProgress == false))
                 {
-                    if (!GameStateManager.IsPaused)
+                    if (GameSession.CurrentGameState != GameSession.GameState.Paused)
                     {
                         attachState = m_GrapplingRope.GrappleAttachmentState;
 
@@ -499,7 +499,7 @@ namespace SELRENEX.Unity.Game
 
                                 // Tell the crosshair about the state of whether we can grapple to the world or not
                                 ThrowInteractAimingEvent aimEvent = new ThrowInteractAimingEvent(attachState == GrappleAttachmentState.Attachable, null);
-                                EventBus.Publish(aimEvent);
+                                Services.Events.RaiseEvent(aimEvent);
                             }
                         }
                         else
@@ -519,7 +519,7 @@ namespace SELRENEX.Unity.Game
                             mGrappleRaycastSystem.EnableRaycast(true);
 
                             GrappleAimEvent aimEvent = new GrappleAimEvent(mGrappleRaycastSystem);
-                            EventBus.Publish(aimEvent);
+                            Services.Events.RaiseEvent(aimEvent);
                         }
                         else if (attachState != GrappleAttachmentState.GrappleToGround && 
                             ((mGrappleRaycastSystem != null && mGrappleRaycastSystem.RaycastType == ColliderRaycastTypes.Hintable) || mInteractionInProgress == true))
@@ -527,7 +527,7 @@ namespace SELRENEX.Unity.Game
                             mGrappleRaycastSystem.RaycastType = ColliderRaycastTypes.None;
 
                             GrappleStopEvent stopEvent = new GrappleStopEvent(mGrappleRaycastSystem);
-                            EventBus.Publish(stopEvent);
+                            Services.Events.RaiseEvent(stopEvent);
                         }
                     }                        
                 }
@@ -615,7 +615,7 @@ namespace SELRENEX.Unity.Game
             else
             {
                 GrappleStopEvent stopEvent = new GrappleStopEvent(mGrappleRaycastSystem);
-                EventBus.Publish(stopEvent);
+                Services.Events.RaiseEvent(stopEvent);
 
                 if (m_GrabController.mDebugIsPulling)
                 {
@@ -885,7 +885,7 @@ namespace SELRENEX.Unity.Game
 
                 // Tell the interaction system to cancel our current interaction
                 InteractionEvent interactionEvent = new InteractionEvent(InteractionEventType.Grapple_Cancel);
-                EventBus.Publish<InteractionEvent>(interactionEvent);
+                Services.Events.RaiseEvent(interactionEvent);
             }
         }
 
@@ -945,7 +945,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void FixedUpdate()
         {
-            if (GameStateManager.IsPaused || m_GrabController.IsPullingPushing == false || !GrappledRigidbody)
+            if (GameSession.CurrentGameState == GameSession.GameState.Paused || m_GrabController.IsPullingPushing == false || !GrappledRigidbody)
                 return;
 
             Profiler.BeginSample("GrapplingHook:FixedUpdate");
@@ -1121,7 +1121,7 @@ namespace SELRENEX.Unity.Game
             LaserRopeConnectedEvent laserRopeConnectedEvent = new LaserRopeConnectedEvent();
             laserRopeConnectedEvent.mIsConnected = true;
             laserRopeConnectedEvent.mAttachable = true;
-            EventBus.Publish<LaserRopeConnectedEvent>(laserRopeConnectedEvent);
+            Services.Events.RaiseEvent(laserRopeConnectedEvent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1183,7 +1183,7 @@ namespace SELRENEX.Unity.Game
             LaserRopeConnectedEvent laserRopeConnectedEvent = new LaserRopeConnectedEvent();
             laserRopeConnectedEvent.mIsConnected = false;
             laserRopeConnectedEvent.mAttachable = false;
-            EventBus.Publish<LaserRopeConnectedEvent>(laserRopeConnectedEvent);
+            Services.Events.RaiseEvent(laserRopeConnectedEvent);
         }
 
         // Change this to change the weight of grapple objects

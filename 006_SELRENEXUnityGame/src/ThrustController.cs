@@ -237,13 +237,13 @@ namespace SELRENEX.Unity.Game
 			mLastThrustVector = m_Rigidbody.transform.forward;
 			Restore();
 			
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<ThrustChargeChangedEvent>(OnThrustChargeChanged);
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<SteeringStateChangedEvent>(OnSteeringStateChangedEvent);
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<UpdateThrusterChargeEvent>(OnThrustChargeUpdated);
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<GameStateChangedEvent>(OnGameStateChanged);
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<EnableThrusterDrainEvent>(OnThrusterDrainToggled);
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<HUDRebootEvent>( OnHUDReboot );
+			Services.Events.Register<ThrustChargeChangedEvent>(OnThrustChargeChanged);
+			Services.Events.Register<SteeringStateChangedEvent>(OnSteeringStateChangedEvent);
+			Services.Events.Register<UpdateThrusterChargeEvent>(OnThrustChargeUpdated);
+			Services.Events.Register<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
+			Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
+			Services.Events.Register<EnableThrusterDrainEvent>(OnThrusterDrainToggled);
+			Services.Events.Register<HUDRebootEvent>(OnHUDReboot);
 			
 			// ShouldContinueToDamageOverTime calls this delegate, so it must not be used before
 			// Initialize has run.
@@ -298,12 +298,12 @@ namespace SELRENEX.Unity.Game
 
 		public void OnPlayerElementalStateChanged(PlayerElementalStateChangedEvent ev)
 		{
-			mCurrentElemState = ev.PlayerElementalState;
+			mCurrentElemState = ev.NewState;
 		}
 
 		public void OnThrusterDrainToggled(EnableThrusterDrainEvent eventReceived)
 		{			
-			mIgnoreThrusterDrain = eventReceived.IgnoreChargeDrain;
+			mIgnoreThrusterDrain = !eventReceived.EnableThrusterDrain;
 			// Turning drain back on leaves the charge where it is; only turning it off refills to
 			// max.
 			if(mIgnoreThrusterDrain == true)
@@ -314,11 +314,8 @@ namespace SELRENEX.Unity.Game
 
 		public void OnGameStateChanged(GameStateChangedEvent ev)
 		{
-			// All four game-over states end braking and release the steering audio latches.
-			if (ServiceLocator.Get<GameStateManager>().CurrentState == GameStateManager.GameState.GameOver_Start ||
-				ServiceLocator.Get<GameStateManager>().CurrentState == GameStateManager.GameState.GameOver_Vehicle ||
-				ServiceLocator.Get<GameStateManager>().CurrentState == GameStateManager.GameState.GameOver_FromMap ||
-				ServiceLocator.Get<GameStateManager>().CurrentState == GameStateManager.GameState.GameOver_Wreaked)
+			// Game over ends braking and releases the steering audio latches.
+			if (ev.GameState == GameSession.GameState.GameOver)
 			{
 				mBraking = false;
 				ResetXAxisThresholds();
