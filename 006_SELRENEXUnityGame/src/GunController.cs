@@ -67,19 +67,20 @@ namespace SELRENEX.Unity.Game
         public void Awake()
         {
             sGunModeCount = System.Enum.GetValues(typeof(GunMode)).Length;
+            Services.Events.Register<ToolShakeEvent>(OnToolShakeEvent);
         }
 
         public void OnDestroy()
         {
-            EventHandler<ToolShakeEvent>.RemoveListener<GunController>(OnToolShakeEvent, this);
+            Services.Events.Unregister<ToolShakeEvent>(OnToolShakeEvent);
         }
 
         public void OnToolShakeEvent(ToolShakeEvent ev)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
             mToolShaking = true;
-            mCurrentToolShakeSettings = ev.toolShakeSettings;
-            mToolShakeTime = ev.toolShakeDuration;
+            mCurrentToolShakeSettings = ev.Settings;
+            mToolShakeTime = ev.Settings.Duration;
         }
 
         public void Update()
@@ -135,7 +136,7 @@ namespace SELRENEX.Unity.Game
                         m_MagnetController.EquipGun();
                                         
                     if (postEquipmentChangedEvent)
-                        EventSystem.PostEvent(new EquipmentChangedEvent(EquipmentController.Equipment.GravityGun, true));
+                        Services.Events.RaiseEvent(new EquipmentChangedEvent(EquipmentController.Equipment.GravityGun, true));
 
                     PlayEquipmentChangeAudioEvents(true);
                 }
@@ -143,7 +144,7 @@ namespace SELRENEX.Unity.Game
                 {
                     // Equipping was refused, so the HUD is told to keep the current button
                     // instead.
-                    EventSystem.PostEvent(new EquipmentStateEvent(EquipmentController.Equipment.GravityGun, ShowHideState.Hidden).SetCommand(EquipmentStateEvent.Command.LockToCurrentButton));
+                    Services.Events.RaiseEvent(new EquipmentStateEvent(EquipmentController.Equipment.GravityGun, ShowHideState.Hidden).SetCommand(EquipmentStateEvent.Command.LockToCurrentButton));
                 }
             }
         }
@@ -163,13 +164,13 @@ namespace SELRENEX.Unity.Game
                     ReleaseGun();
                     m_MagnetController.PutAwayGun();
 
-                    EventSystem.PostEvent(new EquipmentChangedEvent(EquipmentController.Equipment.GravityGun, false));
+                    Services.Events.RaiseEvent(new EquipmentChangedEvent(EquipmentController.Equipment.GravityGun, false));
 
                     PlayEquipmentChangeAudioEvents(false);
                 }
                 else
                 {
-                    EventSystem.PostEvent(new EquipmentStateEvent(EquipmentController.Equipment.GravityGun, ShowHideState.Hidden).SetCommand(EquipmentStateEvent.Command.LockToCurrentButton));
+                    Services.Events.RaiseEvent(new EquipmentStateEvent(EquipmentController.Equipment.GravityGun, ShowHideState.Hidden).SetCommand(EquipmentStateEvent.Command.LockToCurrentButton));
                 }
             }
         }
@@ -213,7 +214,7 @@ namespace SELRENEX.Unity.Game
                 false);
 
             var stateChanged = new CrosshairPlayerState.StateChanged(typeof(CrosshairPlayerState), data);
-            EventSystem.PostEvent(stateChanged);
+            Services.Events.RaiseEvent(stateChanged);
         }
 
         /// <summary>
@@ -225,7 +226,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public GunMode GetNextGunMode(GunMode currentMode)
         {
-            EventSystem.PostEvent(new ModuleUnavailableMessageEvent(ModuleUnavailableMessageEvent.ModuleType.MagnetGun));
+            Services.Events.RaiseEvent(new ModuleUnavailableMessageEvent(ModuleUnavailableMessageEvent.ModuleType.MagnetGun));
             
             GunMode mode = currentMode;
             while(true)

@@ -185,20 +185,20 @@ namespace SELRENEX.Unity.Game
             GameWwiseUtils.SetGlobalSwitch(GameWwiseUtils.kGlobalSwitchFrozen, GameWwiseUtils.kValueFrozenNo);
             SetSafeAudioEvents();
 
-            mEntityManager	= World.DefaultGameObjectInjectionWorld.EntityManager;
+            mEntityManager	= global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 
 
-            GameEventRouter.AddListener<RespawnEvent>(OnRespawn);
-            GameEventRouter.AddListener<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
-            GameEventRouter.AddListener<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Register<RespawnEvent>(OnRespawn);
+            Services.Events.Register<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
+            Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
-            GameEventRouter.RemoveListener<RespawnEvent>(OnRespawn);
-            GameEventRouter.RemoveListener<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
-            GameEventRouter.RemoveListener<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Unregister<RespawnEvent>(OnRespawn);
+            Services.Events.Unregister<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
+            Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
