@@ -204,11 +204,11 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnGameStateChanged(GameStateChangedEvent ev)
         {
-            GameState current = ev.CurrentState;
+            GameSession.GameState current = ev.GameState;
 
             switch (current) 
             {
-                case GameState.Gameplay:
+                case GameSession.GameState.Gameplay:
                 {
                     // Resume
                     SetEnabled(true);
@@ -253,6 +253,12 @@ namespace SELRENEX.Unity.Game
         {
             if (GameHandle.Get<IGameDataProvider>().Get<PlayerData>().CurrentElemState == ElementalType.Scorched)
                 ElementalCollision(CollisionTagType.Intense_Cold);
+        }
+
+        /// <summary>Turns the player's motion (this script's updates) on or off.</summary>
+        public void SetEnabled(bool isEnabled)
+        {
+            enabled = isEnabled;
         }
 
         public void SetSquishyCollide(bool isEnabled)
