@@ -186,11 +186,10 @@ namespace SELRENEX.Unity.Game
 		{
 			if (m_ThrusterAsset == null)
 			{
-				Error("Cannot use ThrustController without a valid assigned ThrusterAsset!");
+				Debug.LogError("Cannot use ThrustController without a valid assigned ThrusterAsset!");
 				return;
 			}
-			mData = CarbonUserProfile.Instance.GetThrusterProfileData( m_ThrusterAsset, 
-			                                                           GameplayManager.Instance.AlchemistProfileInterface );
+			mData = m_ThrusterAsset.Data;
 
 			if (mDurabilityHandler != null)
 			{
@@ -208,7 +207,7 @@ namespace SELRENEX.Unity.Game
 				mDurabilityHandler.OnDurabilityRepaired += OnRepairedDurability;
 			}
 
-			mCharge = mData.CurrentCharge;
+			mCharge = mData.StartingCharge;
 
 			ThrusterDataAsset.Data currentThrusterData = mData.InstanceAssets.CurrentThruster;
 			ThrusterDataModifier modifier = null;
@@ -251,6 +250,19 @@ namespace SELRENEX.Unity.Game
 			
 			mIsInitialized = true;
 
+		}
+
+		/// <summary>
+		/// Back to a working thruster: not braking, not shut down by a reboot or the emergency brake, no
+		/// charge state and no drain delay running. The charge stays as it is.
+		/// </summary>
+		public void Restore()
+		{
+			mBraking = false;
+			mRebootShutdown = false;
+			mShutDownEmergencyBrake = false;
+			mChargeState = ChargeState.None;
+			mCompleteDrainDelayTimer = 0f;
 		}
 
 		public void OnThrustChargeChanged(ThrustChargeChangedEvent ev)
