@@ -135,7 +135,7 @@ namespace SELRENEX.Unity.Game
 
         public bool IsGrabbing => RightHand.IsGrabbing && LeftHand.IsGrabbing;
 
-        public bool IsGrabPreventingThrust => m_GrapplingHook.mGrappleActive || m_GrappleRef.mIsProspectingOutro || m_GrappleRef.mIsInMission || m_GrappleRef.mIsSpawnABotExit;
+        public bool IsGrabPreventingThrust => !m_GrapplingHook.IsNotGrappling() || m_GrappleRef.mIsProspectingOutro || m_GrappleRef.mIsInMission || m_GrappleRef.mIsSpawnABotExit;
 
         public bool IsReleasingGrab => mIsReleasingGrab;
 
@@ -456,7 +456,7 @@ namespace SELRENEX.Unity.Game
                 mCurrentLeadTransform = null;
             }
 
-            if (m_GrapplingHook.mGrappleActive || m_GrappleRef.mIsProspectingOutro || m_GrappleRef.mIsInMission || m_GrappleRef.mIsSpawnABotExit)
+            if (!m_GrapplingHook.IsNotGrappling() || m_GrappleRef.mIsProspectingOutro || m_GrappleRef.mIsInMission || m_GrappleRef.mIsSpawnABotExit)
             {
                 ReleaseGrab(m_LeftHand);
                 ReleaseGrab(m_RightHand);
