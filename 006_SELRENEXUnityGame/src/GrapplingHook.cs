@@ -400,15 +400,15 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnUpgradeUnlocked(UnlockAbilityEvent ev)
         {
-            if (ev.mAbility == Ability.Tether)
+            if (ev.Ability == UnlockAbilityID.GrappleTethers)
             {
                 mShakeStartTime = -1.0f; //skip
             }
-            else if (ev.mAbility == Ability.GrapplePush)
+            else if (ev.Ability == UnlockAbilityID.GrapplePush)
             {
                 mPushUnlocked = true;
             }
-            else if (ev.mAbility == Ability.HoldPush)
+            else if (ev.Ability == UnlockAbilityID.GrappleChargedPush)
             {
                 mChargedPushUnlocked = true;
             }
@@ -417,9 +417,9 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnEquipmentUpgraded(EquipmentUpgradeEvent ev)
         {
-            if (ev.mController == m_EquipmentController)
+            if (ev.EquipType == BuffableCategory.GrapplingHook)
             {
-                mCurrentUpgradeLevel = ev.mUpgradeLevel;
+                mCurrentUpgradeLevel = ev.UpgradeLevel;
                 GunUpgradeSettings upgradeSettings = m_GrappleUpgradesVFX.GunUpgradeSettings[mCurrentUpgradeLevel];
 
                 //gun mesh
@@ -442,7 +442,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnToggleInteractionBlock(ToggleInteractionBlockEvent ev)
         {
-            mInteractionsBlocked = ev.Blocked;
+            mInteractionsBlocked = ev.BlockInteractions;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

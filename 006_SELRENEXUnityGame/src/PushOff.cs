@@ -157,7 +157,7 @@ namespace SELRENEX.Unity.Game
 
 		public void OnToggleInteractionBlock(ToggleInteractionBlockEvent ev)
 		{
-			mInteractionInProgress = ev.InteractionInProgress;
+			mInteractionInProgress = ev.BlockInteractions;
 		}
 
 		public void Update()
