@@ -448,7 +448,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnInteractionEvent(InteractionEvent ev)
         {
-            switch (ev.mInteractionEventType)
+            switch (ev.Interaction)
             {
                 default:
                     mInteractionInProgress = false;
@@ -884,7 +884,7 @@ namespace SELRENEX.Unity.Game
                 DespawnGrabbledObjectAuraFX();
 
                 // Tell the interaction system to cancel our current interaction
-                InteractionEvent interactionEvent = new InteractionEvent(InteractionEventType.Grapple_Cancel);
+                InteractionEvent interactionEvent = InteractionEvent.GetEvent(InteractionEvent.InteractionType.Cancel, null);
                 Services.Events.RaiseEvent(interactionEvent);
             }
         }
