@@ -720,7 +720,7 @@ namespace SELRENEX.Unity.Game
                         });
                     }
 
-                    if (handGrab.mCurrentEquipmentType == EquipmentController.Equipment.GravityGun && (m_ForceReleaseFlag || m_MaintainDoubleGrabSetting.maintainDoubleGrab == false))
+                    if (handGrab.mCurrentEquipmentType == EquipmentController.Equipment.GrappleHook && (m_ForceReleaseFlag || m_MaintainDoubleGrabSetting.maintainDoubleGrab == false))
                     {
                         var mygo = Instantiate(GameQuerySystem.Instance.PrefabContainer.prefabs[closestHit.hitOverride.transformedHandholdType], UIManager.Instance.mBioContainer);
                         state.FinishTransformation(handGrab.Hand, mygo);
@@ -796,12 +796,12 @@ namespace SELRENEX.Unity.Game
             m_StickyHands[1] = null;
             if (m_ForceReleaseFlag || m_MaintainDoubleGrabSetting.maintainDoubleGrab == false)
             {
-                if (mStickyActivated == false && m_LeftHand.mCurrentEquipmentType != EquipmentController.Equipment.GravityGun)
+                if (mStickyActivated == false && m_LeftHand.mCurrentEquipmentType != EquipmentController.Equipment.GrappleHook)
                 {
                     ReleaseGrab(m_LeftHand);
                 }
 
-                if (mStickyActivated == false && m_RightHand.mCurrentEquipmentType != EquipmentController.Equipment.GravityGun)
+                if (mStickyActivated == false && m_RightHand.mCurrentEquipmentType != EquipmentController.Equipment.GrappleHook)
                 {
                     ReleaseGrab(m_RightHand);
                 }

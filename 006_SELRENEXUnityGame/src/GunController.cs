@@ -128,7 +128,7 @@ namespace SELRENEX.Unity.Game
                 if (m_GrabController.CanEquip())
                 {
                     m_GrapplingGun.gameObject.SetActive(true);
-                    m_EquipmentController.Equip(EquipmentController.Equipment.GravityGun);
+                    m_EquipmentController.Equip(EquipmentController.Equipment.GrappleHook);
 
                     // The magnet is only set up when the saved mode is already Magnet. Grapple
                     // needs no extra step.
@@ -136,7 +136,7 @@ namespace SELRENEX.Unity.Game
                         m_MagnetController.EquipGun();
                                         
                     if (postEquipmentChangedEvent)
-                        Services.Events.RaiseEvent(new EquipmentChangedEvent(EquipmentController.Equipment.GravityGun, true));
+                        Services.Events.RaiseEvent(new EquipmentChangedEvent(EquipmentController.Equipment.GrappleHook, true));
 
                     PlayEquipmentChangeAudioEvents(true);
                 }
@@ -144,7 +144,7 @@ namespace SELRENEX.Unity.Game
                 {
                     // Equipping was refused, so the HUD is told to keep the current button
                     // instead.
-                    Services.Events.RaiseEvent(new EquipmentStateEvent(EquipmentController.Equipment.GravityGun, ShowHideState.Hidden).SetCommand(EquipmentStateEvent.Command.LockToCurrentButton));
+                    Services.Events.RaiseEvent(new EquipmentStateEvent(EquipmentController.Equipment.GrappleHook, ShowHideState.Hidden).SetCommand(EquipmentStateEvent.Command.LockToCurrentButton));
                 }
             }
         }
@@ -164,13 +164,13 @@ namespace SELRENEX.Unity.Game
                     ReleaseGun();
                     m_MagnetController.PutAwayGun();
 
-                    Services.Events.RaiseEvent(new EquipmentChangedEvent(EquipmentController.Equipment.GravityGun, false));
+                    Services.Events.RaiseEvent(new EquipmentChangedEvent(EquipmentController.Equipment.GrappleHook, false));
 
                     PlayEquipmentChangeAudioEvents(false);
                 }
                 else
                 {
-                    Services.Events.RaiseEvent(new EquipmentStateEvent(EquipmentController.Equipment.GravityGun, ShowHideState.Hidden).SetCommand(EquipmentStateEvent.Command.LockToCurrentButton));
+                    Services.Events.RaiseEvent(new EquipmentStateEvent(EquipmentController.Equipment.GrappleHook, ShowHideState.Hidden).SetCommand(EquipmentStateEvent.Command.LockToCurrentButton));
                 }
             }
         }

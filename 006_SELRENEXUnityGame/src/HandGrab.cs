@@ -711,7 +711,7 @@ namespace SELRENEX.Unity.Game
                         // go through the ordinary interactable branch below instead.
                         if (Time.time - mEquipmentTypeChangeTime > 0.25f && leadInfo.Interactable != null && leadInfo.Interactable.AlwaysActive && leadInfo.Interactable.DefaultInteractionAnimation == InteractableObject.InteractionAnimation.HAND)
 						{
-							mCurrentEquipmentType = EquipmentController.Equipment.DEFAULT;
+							mCurrentEquipmentType = EquipmentController.Equipment.None;
 							InteractionGrab(leadInfo, leadInfo.Interactable);
 						}
 						else if (leadInfo.Interactable != null && leadInfo.Interactable.IsActive && leadInfo.Interactable.ValidDefaultInteractionAnimation)
@@ -728,7 +728,7 @@ namespace SELRENEX.Unity.Game
 							}
 							else
 							{
-								mCurrentEquipmentType = EquipmentController.Equipment.DEFAULT;
+								mCurrentEquipmentType = EquipmentController.Equipment.None;
 								InteractionGrab(leadInfo, leadInfo.Interactable);
 							}
 						}
@@ -960,7 +960,7 @@ namespace SELRENEX.Unity.Game
 		{
 			if (mHandState != HandState.Success && mHandState != HandState.Equipped)
 			{
-				mCurrentEquipmentType = EquipmentController.Equipment.DEFAULT;
+				mCurrentEquipmentType = EquipmentController.Equipment.None;
 			}
 			if (m_GrabController.m_GrabbedRenderer != null)
 			{
@@ -997,7 +997,7 @@ namespace SELRENEX.Unity.Game
 			mForcedGrab = true;
 			mAutoReleaseDelay = autoReleaseDelay;
 			mEquipmentTypeChanged = false;
-			mCurrentEquipmentType = EquipmentController.Equipment.DEFAULT;
+			mCurrentEquipmentType = EquipmentController.Equipment.None;
 			if (mHandState == HandState.Reacting)
 			{
 				StartGrab(hitInfo);
@@ -1222,7 +1222,7 @@ namespace SELRENEX.Unity.Game
 			{
 				if(mHandState == HandState.Equipped && newState != HandState.Resting)
 				{
-					mCurrentEquipmentType = EquipmentController.Equipment.DEFAULT;
+					mCurrentEquipmentType = EquipmentController.Equipment.None;
 				}
 				if (mIsSuffocating && mHandState == HandState.Missed)
 				{
