@@ -10,4 +10,9 @@ public class SingleUnityLayer
 {
     [SerializeField]
     public int m_LayerIndex = default;
+
+    /// <summary>The mask of this one layer.</summary>
+    public LayerMask Mask => 1 << m_LayerIndex;
+
+    public LayerMask GetLayerMask() => Mask;
 }
