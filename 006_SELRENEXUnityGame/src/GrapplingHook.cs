@@ -684,7 +684,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnGrapplePressed()
         {
-            if (m_EquipmentController.IsEquipped == false)
+            if (m_EquipmentController.CurrentEquipment == EquipmentController.Equipment.None)
             {
                 return;
             }
@@ -757,7 +757,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnThrowPressed(EntityCommandBuffer commandBuffer)
         {
-            if (m_EquipmentController.IsEquipped == false)
+            if (m_EquipmentController.CurrentEquipment == EquipmentController.Equipment.None)
             {
                 return;
             }
@@ -803,7 +803,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnRangedThrowPressed(EntityCommandBuffer commandBuffer)
         {
-            if (m_EquipmentController.IsEquipped == false)
+            if (m_EquipmentController.CurrentEquipment == EquipmentController.Equipment.None)
             {
                 return;
             }

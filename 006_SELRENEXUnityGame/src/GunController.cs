@@ -128,7 +128,7 @@ namespace SELRENEX.Unity.Game
                 if (m_GrabController.CanEquip())
                 {
                     m_GrapplingGun.gameObject.SetActive(true);
-                    m_EquipmentController.Equip(EquipmentController.Equipment.GrappleHook);
+                    m_EquipmentController.EquipEquipment(EquipmentController.Equipment.GrappleHook);
 
                     // The magnet is only set up when the saved mode is already Magnet. Grapple
                     // needs no extra step.
@@ -154,10 +154,10 @@ namespace SELRENEX.Unity.Game
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
             if (m_GrapplingGun.gameObject.activeInHierarchy)
             {
-                if (m_EquipmentController.CanPutAwayEquipment())
+                if (m_EquipmentController.CanUnequipCurrentEquipment())
                 {
                     m_GrapplingGun.gameObject.SetActive(false);
-                    m_EquipmentController.PutAwayEquipment();
+                    m_EquipmentController.UnequipEquipment(m_EquipmentController.CurrentEquipment);
 
                     // The hook is retracted and the magnet put away only after the equipment
                     // controller has accepted the put-away.
@@ -268,21 +268,16 @@ namespace SELRENEX.Unity.Game
 
         public void PlayEquipmentChangeAudioEvents(bool equipped)
         {
-            // Sounds are chosen by the current mode. Each entry must have sound arrays, or Length
-            // throws.
-            var soundsToPlay = m_EquipmentChangeAudioEvents[(int)m_CurrentGunMode].equipSounds;
+            // Sounds are chosen by the current mode.
+            var soundToPlay = m_EquipmentChangeAudioEvents[(int)m_CurrentGunMode].m_EquipAudioEvent;
             var trigger = m_GrapplingGun.gameObject;
 
             if (!equipped)
             {
-                soundsToPlay = m_EquipmentChangeAudioEvents[(int)m_CurrentGunMode].unequipSounds;
+                soundToPlay = m_EquipmentChangeAudioEvents[(int)m_CurrentGunMode].m_UnequipAudioEvent;
             }
 
-            for (int i = 0; i < soundsToPlay.Length; ++i)
-            {
-                var sound = soundsToPlay[i];
-                sound.PostEventToGameObject(trigger);
-            }
+            soundToPlay.PostEventClient(trigger);
         }
     }
 }
