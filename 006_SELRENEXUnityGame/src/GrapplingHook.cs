@@ -580,7 +580,7 @@ namespace SELRENEX.Unity.Game
                         case LaserRope.RopeState.Retracted:
                         {
                             GrapplingDetachEvent grapplingDetachEvent = new GrapplingDetachEvent(null);
-                            commandBuffer.AddComponent(m_EquipmentController.mPlayerEntity, grapplingDetachEvent);
+                            commandBuffer.AddComponent(PlayerController.Instance.Entity, grapplingDetachEvent);
                         }
                         break;
                     }
@@ -636,9 +636,9 @@ namespace SELRENEX.Unity.Game
 
                     ImpactFXSwitchEvent impactEvent = new ImpactFXSwitchEvent();
                     impactEvent.mImpactFXSurfaceType = m_GrabController.mBlockedObjectImpactFXSurface;
-                    impactEvent.mReceiverEntity = m_EquipmentController.mPlayerEntity;
+                    impactEvent.mReceiverEntity = PlayerController.Instance.Entity;
 
-                    commandBuffer.AddComponent(m_EquipmentController.mPlayerEntity, impactEvent);
+                    commandBuffer.AddComponent(PlayerController.Instance.Entity, impactEvent);
 
                     m_GrabController.mDebugIsLaunchingBox = false;
                 }
@@ -659,7 +659,7 @@ namespace SELRENEX.Unity.Game
         public void DoPush(EntityCommandBuffer commandBuffer)
         {
             mGrapplePushRaycastSystem.mRaycastReadyEvent.mTargetGameObject = null;
-            commandBuffer.AddComponent(m_EquipmentController.mPlayerEntity, mGrapplePushRaycastSystem.mRaycastReadyEvent);
+            commandBuffer.AddComponent(PlayerController.Instance.Entity, mGrapplePushRaycastSystem.mRaycastReadyEvent);
             mGrapplePushRaycastSystem.EnableRaycast(false);
         }
 
@@ -771,7 +771,7 @@ namespace SELRENEX.Unity.Game
             if (GrappledRigidbody != null)
             {
                 ThrowGrabbedEvent throwEvent = new ThrowGrabbedEvent(m_GrabController, mInteractController);
-                commandBuffer.AddComponent(m_EquipmentController.mPlayerEntity, throwEvent);
+                commandBuffer.AddComponent(PlayerController.Instance.Entity, throwEvent);
             }
             else 
             {
@@ -817,7 +817,7 @@ namespace SELRENEX.Unity.Game
             if (GrappledRigidbody != null)
             {
                 ThrowGrabbedEvent throwEvent = new ThrowGrabbedEvent(m_GrabController, mInteractController);
-                commandBuffer.AddComponent(m_EquipmentController.mPlayerEntity, throwEvent);
+                commandBuffer.AddComponent(PlayerController.Instance.Entity, throwEvent);
             }
         }
 
