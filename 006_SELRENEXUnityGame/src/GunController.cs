@@ -136,7 +136,7 @@ namespace SELRENEX.Unity.Game
                         m_MagnetController.EquipGun();
                                         
                     if (postEquipmentChangedEvent)
-                        Services.Events.RaiseEvent(new EquipmentChangedEvent(EquipmentController.Equipment.GrappleHook, true));
+                        Services.Events.RaiseEvent(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.GrappleHook));
 
                     PlayEquipmentChangeAudioEvents(true);
                 }
@@ -164,7 +164,7 @@ namespace SELRENEX.Unity.Game
                     ReleaseGun();
                     m_MagnetController.PutAwayGun();
 
-                    Services.Events.RaiseEvent(new EquipmentChangedEvent(EquipmentController.Equipment.GrappleHook, false));
+                    Services.Events.RaiseEvent(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.None));
 
                     PlayEquipmentChangeAudioEvents(false);
                 }
