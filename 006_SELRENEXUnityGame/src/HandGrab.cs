@@ -851,7 +851,7 @@ namespace SELRENEX.Unity.Game
 			mHoldingLightObject = false;
 			switch (state)
 			{
-			case CrushState.WARNING:
+			case CrushState.Warning:
                 mHandSettings.HandAnimationController.SetBool(IsWarningHandAnimString, true);
 				mHandSettings.HandAnimationController.SetBool(IsSuffocatingAnimString, false);
 				break;
@@ -859,7 +859,7 @@ namespace SELRENEX.Unity.Game
                 mHandSettings.HandAnimationController.SetBool(IsSuffocatingAnimString, true);
 				mHandSettings.HandAnimationController.SetBool(IsWarningHandAnimString, false);
 				break;
-			case CrushState.CRUSHED:
+			case CrushState.Death:
                 mHandSettings.HandAnimationController.SetBool(IsWarningHandAnimString, false);
 				mHandSettings.HandAnimationController.SetBool(IsSuffocatingAnimString, false);
 				break;

@@ -630,7 +630,7 @@ namespace SELRENEX.Unity.Game
 
                 GameHandle.Get<IPlayerDataProvider>().Get<CrushData>().SetTrackerData(pair.m_Threat.Normal, pair.m_Threat.Point);
 
-                if (mCrushState != CrushState.Dangered)
+                if (mCrushState != CrushState.Warning)
                 {
                     SetWarningAudioEvents(pair, true);
                 }
@@ -761,7 +761,7 @@ namespace SELRENEX.Unity.Game
 
             averageNormal /= totalNormals;
 
-            mCrushState      = CrushState.Dangered;
+            mCrushState      = CrushState.Warning;
             mThrustDirection = new ThrustDirection(CollisionEvents.CrushedTag, averageNormal, Vector3.zero, Vector3.zero, -pair.m_Threat.Normal);
         }
 
