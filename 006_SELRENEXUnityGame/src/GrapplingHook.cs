@@ -351,7 +351,7 @@ namespace SELRENEX.Unity.Game
             RotationWorldSpace = true
         };
 
-        public RangeDefinition mRawGrabbedMassRange = RangeDefinition.Create(0.0f, 0.0f);
+        public RangeDefinition mRawGrabbedMassRange = new RangeDefinition(0.0f, 0.0f);
 
         public bool mInteractionInProgress = false;
         public bool mInteractionsBlocked = false;
@@ -380,7 +380,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnRegisterInteractionController(RegisterEvent<InteractionController> ev)
         {
-            mInteractController = ev.Asset;
+            mInteractController = ev.Component;
             mGrappleRaycastSystem = new GrappleRaycastSystem(mInteractController);
         }
 
