@@ -359,6 +359,33 @@ namespace SELRENEX.Unity.Game
 
         public int mUpdateFrames;
 
+        /// <summary>The grapple's handlers listen to the game's events while it exists.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Awake()
+        {
+            Services.Events.Register<ForceReleaseEvent>(OnForceRelease);
+            Services.Events.Register<HierarchyJointReparentedEvent>(OnHierarchyJointReparented);
+            Services.Events.Register<RegisterEvent<InteractionController>>(OnRegisterInteractionController);
+            Services.Events.Register<RaycastResultsReadyEvent>(OnRaycastResultsReady);
+            Services.Events.Register<UnlockAbilityEvent>(OnUpgradeUnlocked);
+            Services.Events.Register<EquipmentUpgradeEvent>(OnEquipmentUpgraded);
+            Services.Events.Register<ToggleInteractionBlockEvent>(OnToggleInteractionBlock);
+            Services.Events.Register<InteractionEvent>(OnInteractionEvent);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnDestroy()
+        {
+            Services.Events.Unregister<ForceReleaseEvent>(OnForceRelease);
+            Services.Events.Unregister<HierarchyJointReparentedEvent>(OnHierarchyJointReparented);
+            Services.Events.Unregister<RegisterEvent<InteractionController>>(OnRegisterInteractionController);
+            Services.Events.Unregister<RaycastResultsReadyEvent>(OnRaycastResultsReady);
+            Services.Events.Unregister<UnlockAbilityEvent>(OnUpgradeUnlocked);
+            Services.Events.Unregister<EquipmentUpgradeEvent>(OnEquipmentUpgraded);
+            Services.Events.Unregister<ToggleInteractionBlockEvent>(OnToggleInteractionBlock);
+            Services.Events.Unregister<InteractionEvent>(OnInteractionEvent);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnForceRelease(ForceReleaseEvent ev)
         {
