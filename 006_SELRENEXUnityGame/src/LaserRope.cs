@@ -449,6 +449,12 @@ namespace SELRENEX.Unity.Game
             get { return mRopeState == RopeState.Traveling; }
         }
 
+        /// <summary> True while the rope is neither traveling nor retracting. </summary>
+        public bool IsIdle()
+        {
+            return mRopeState == RopeState.None;
+        }
+
         public Action OnRopeAttached { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public Action<RopeReleaseType, Vector3> OnRopeBreak { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
@@ -589,7 +595,7 @@ namespace SELRENEX.Unity.Game
             // far plane. In either case the visual travel below snaps to the full length.
             bool wasCulled = mIsIntersecting || Vector3.Distance(playerMainCamera.transform.position, StartAnchorData.WorldAttachPoint) > playerMainCamera.farClipPlane;
 
-            EntityCommandBuffer commandBuffer = World.DefaultGameObjectInjectionWorld
+            EntityCommandBuffer commandBuffer = global::Unity.Entities.World.DefaultGameObjectInjectionWorld
                 .GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>().CreateCommandBuffer();
 
             // Forces are queued into this entity command buffer and applied when the
