@@ -1,4 +1,7 @@
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Network;
+using SELRENEX.Game.Data;
+using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game.Simulation;
@@ -143,6 +146,48 @@ namespace SELRENEX.Tests
             Assert.Equal(1, complete);
             Assert.False(backing.activeSelf);
             EngineLoop.Reset();
+        }
+    
+        sealed class Director : CommanderDirectorAttributes
+        {
+            public NetworkPlayerID PlayerID { get { return new NetworkPlayerID(0); } }
+            public PlayerType PlayerType { get { return PlayerType.Human; } }
+        }
+
+        [Fact]
+        public void PercentageDamageGraphTakesItsShareOfTheFullHitpointsEachTime()
+        {
+            EngineLoop.Reset();
+            EntitySystem entities = new EntitySystem("percent");
+            entities.Setup(16, ComponentType.Count);
+            Commander player = new Commander(new CommanderID(1), new TeamID(1), "player", new Director());
+            CommanderManager commanders = new CommanderManager();
+            commanders.AddCommander(player, null);
+            Sim sim = new Sim(entities, commanders);
+            uint number = 3;
+            System.Action runFrame = () =>
+            {
+                SimFrameNumber frame = new SimFrameNumber(number++);
+                ShipbreakersMain.CurrentSimFrame = sim.RunFrame(frame, uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(frame));
+            };
+            Entity cruiser = entities.CreateEntity("Cruiser");
+            cruiser.AddComponent(ComponentType.Unit, new Unit(cruiser, player.ID, null));
+            cruiser.AddComponent(ComponentType.Position, new Position(Vector2r.Zero));
+            cruiser.AddComponent(ComponentType.Health, new Health(200));
+            runFrame();
+            DamageByPercentage graph = new DamageByPercentage();
+            int done = 0;
+            graph.Out += (sender, args) => done++;
+
+            graph.Go(new[] { cruiser }, new[] { 34 });
+            runFrame();
+            Assert.Equal(132, cruiser.GetComponent<Health>(ComponentType.Health).CurrentHealth);
+
+            graph.Go(new[] { cruiser }, new[] { 30, 4 });
+            runFrame();
+            Assert.Equal(64, cruiser.GetComponent<Health>(ComponentType.Health).CurrentHealth);
+            Assert.Equal(2, done);
+            ShipbreakersMain.CurrentSimFrame = null;
         }
     }
 }
