@@ -1,4 +1,5 @@
 using System.Linq;
+using CinemaDirector;
 using System.Collections.Generic;
 using SELRENEX.Game.Data;
 using UnityEngine;

@@ -1,4 +1,5 @@
 using UnityEngine;
+using CinemaDirector;
 using System.Collections.Generic;
 public partial class M02_NIS : uScriptLogic
 {

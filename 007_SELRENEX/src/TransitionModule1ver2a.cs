@@ -1,4 +1,5 @@
 using System;
+using CinemaDirector;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Collections;

@@ -1,4 +1,5 @@
 using System;
+using CinemaDirector;
 using UnityEngine;
 using SELRENEX.Core;
 using SELRENEX.Game.Data;

@@ -1,4 +1,5 @@
 using UnityEngine;
+using CinemaDirector;
 using System;
 using System.Collections.Generic;
 using SELRENEX.Unity.Game.Scripting;

@@ -1,4 +1,5 @@
 using UnityEngine;
+using CinemaDirector;
 using System.Collections;
 using System.Collections.Generic;
 
