@@ -13,7 +13,7 @@ public class TriggerEventArgs : System.EventArgs
 	private List<Entity> entities = new List<Entity>();
 
 	[ObjectConstructor(new string[] { })]
-	private TriggerEventArgs()
+	public TriggerEventArgs()
 	{
 	}
 

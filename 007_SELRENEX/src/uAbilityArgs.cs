@@ -15,12 +15,11 @@ public class uAbilityArgs : EventArgs
 	public readonly Vector2r    TargetPosition;
 
     /// <summary>
-    /// Parameterless constructor for the script data system only; it leaves every field at its
-    /// default.
+    /// Parameterless constructor for the script data system and for the graphs' empty node
+    /// variables; it leaves every field at its default.
     /// </summary>
     [ObjectConstructor]
-    //do not call
-    private uAbilityArgs() { }
+    public uAbilityArgs() { }
     public uAbilityArgs( Entity[] sourceEntities, Entity[] targetEntities, Vector2r targetPosition, string type )
     {
         // The arrays are stored as given, not copied, so later changes by the caller show through

@@ -15,7 +15,7 @@ public class uEntityArgs : System.EventArgs
 	public readonly List<Entity> Targets = new List<Entity>();
 
 	[ObjectConstructor(new string[] { })]
-	private uEntityArgs()
+	public uEntityArgs()
 	{
 	}
 

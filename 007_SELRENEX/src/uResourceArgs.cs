@@ -21,7 +21,7 @@ public class uResourceArgs : System.EventArgs
 	public readonly ResourceType Resource;
 
 	[ObjectConstructor(new string[] { })]
-	private uResourceArgs()
+	public uResourceArgs()
 	{
 	}
 
