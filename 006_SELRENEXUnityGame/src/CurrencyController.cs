@@ -16,6 +16,20 @@ namespace SELRENEX.Unity.Game
         [AllowNull] public readonly Dictionary<AssetTypeID<CurrencyAsset>, CurrencyAsset> mCurrencyAssets;
         public readonly Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance> mActiveCurrencies = new Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance>();
 
+        /// <summary>
+        /// A controller that accepts the given currencies (the player settings list them), with
+        /// no balances yet.
+        /// </summary>
+        public CurrencyController(CurrencyAsset creditsAsset, IEnumerable<CurrencyAsset> currencyAssets)
+        {
+            mCreditsAsset = creditsAsset;
+            mCurrencyAssets = new Dictionary<AssetTypeID<CurrencyAsset>, CurrencyAsset>();
+            foreach (CurrencyAsset currencyAsset in currencyAssets)
+            {
+                mCurrencyAssets[currencyAsset.ID] = currencyAsset;
+            }
+        }
+
         public CurrencyAsset CreditsAsset
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -110,11 +124,16 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void ApplyCurrencyChanges(List<TriggerableCurrencyChange.CurrencyChange> changes)
         {
-            // Each change becomes an AddCurrencyEvent; changes and each CurrencyAsset must be
+            // Each change becomes a CurrencyChangedEvent; changes and each Currency must be
             // non-null.
             foreach (TriggerableCurrencyChange.CurrencyChange currencyChange in changes)
             {
-                EventSystem.Send(new AddCurrencyEvent(currencyChange.CurrencyAsset.ID, currencyChange.Amount, currencyChange.Collectable));
+                var ev = CurrencyChangedEvent.Get();
+                ev.Operation = currencyChange.Operation;
+                ev.CurrencyID = currencyChange.Currency.ID;
+                ev.Amount = currencyChange.Amount;
+                ev.DetailGeneral = CurrencyChangedEvent.CurrencyChangedDetailGeneral.Triggerable;
+                Services.Events.RaiseEvent(ev);
             }
         }
 

@@ -9,13 +9,10 @@ using Carbon.Audio.Unity;
 using Carbon.Core;
 using Carbon.Core.Unity;
 using Carbon.Localization;
-using Carbon.Core.Unity.Attributes;
 using Sirenix.OdinInspector;
 using Unity.Entities;
 using System;
-using Carbon.Core.Unity.UX;
 using Unity.Mathematics;
-using Carbon.Core.Unity.GameStates;
 
 #if UNITY_GAMECORE || SELRENEX_SERVER_NDA_BUILD
 using XGamingRuntime;
@@ -575,7 +572,7 @@ namespace SELRENEX.Unity.Game
                 if (mInteractionInProgress == false)
                 {
                     // Handle Rope state
-                    switch (m_GrapplingRope.CurrentState)
+                    switch (m_GrapplingRope.mRopeState)
                     {
                         case LaserRope.RopeState.Retracted:
                         {
@@ -703,7 +700,7 @@ namespace SELRENEX.Unity.Game
             // Update direction to raycast
             UpdateClosestGrapplePoint();
 
-            if (mClosestGrapplePoint.collider != null && m_GrapplingRope.CurrentState == LaserRope.RopeState.Retracted)
+            if (mClosestGrapplePoint.collider != null && m_GrapplingRope.mRopeState == LaserRope.RopeState.Retracted)
             {
                 mInteractionsBlocked = true;
             }
@@ -745,7 +742,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnGrappleReleased()
         {
-            if (m_GrapplingRope.CurrentState == LaserRope.RopeState.Spooling)
+            if (m_GrapplingRope.mRopeState == LaserRope.RopeState.Spooling)
                 m_GrapplingRope.BreakLaser(LaserRope.RopeReleaseType.ManualRetract);
 
             DespawnGrappleGunAuraFX();
