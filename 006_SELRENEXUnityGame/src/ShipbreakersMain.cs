@@ -56,6 +56,11 @@ namespace SELRENEX.Unity.Game
         public static readonly InputSystem InputSystem = new InputSystem();
 
         /// <summary>
+        /// The player's unit selection.
+        /// </summary>
+        public static readonly UnitInterfaceController UnitInterfaceController = new UnitInterfaceController();
+
+        /// <summary>
         /// The audio event whose presets mix the game's sound (the dynamic mixer).
         /// </summary>
         public const string FabricDynamicMixer = "DynamicMixer";

@@ -270,5 +270,33 @@ namespace SELRENEX.Tests
             Assert.Equal(0f, timer.SecondsLeft);
             Assert.Equal((SELRENEX.Unity.Game.HUD.ObjectiveTimerFlags)0, timer.Flags & (SELRENEX.Unity.Game.HUD.ObjectiveTimerFlags.Running | SELRENEX.Unity.Game.HUD.ObjectiveTimerFlags.Visible));
         }
+    
+
+        [Fact]
+        public void SelectNodeReplacesAddsToAndTakesFromThePlayersSelection()
+        {
+            SELRENEX.Core.ComponentModel.EntitySystem entities = new SELRENEX.Core.ComponentModel.EntitySystem("selection");
+            entities.Setup(8, SELRENEX.Game.Simulation.ComponentType.Count);
+            SELRENEX.Core.ComponentModel.Entity a = entities.CreateEntity("A"), b = entities.CreateEntity("B"), c = entities.CreateEntity("C");
+            System.Collections.Generic.List<SELRENEX.Core.ComponentModel.Entity> selection = ShipbreakersMain.UnitInterfaceController.SelectedUnits;
+            uSelectUnitAction node = new uSelectUnitAction();
+            try
+            {
+                node.In(SELRENEX.Game.Simulation.SelectedUnitManager.AddMode.NewSet, new[] { a, b });
+                node.In(SELRENEX.Game.Simulation.SelectedUnitManager.AddMode.Add, new[] { b, c });
+                ShipbreakersMain.PresentationEventSystem.Update();
+                Assert.Equal(new[] { a, b, c }, selection);
+                node.In(SELRENEX.Game.Simulation.SelectedUnitManager.AddMode.Subtract, new[] { a });
+                ShipbreakersMain.PresentationEventSystem.Update();
+                Assert.Equal(new[] { b, c }, selection);
+                node.In(SELRENEX.Game.Simulation.SelectedUnitManager.AddMode.NewSet, new[] { c });
+                ShipbreakersMain.PresentationEventSystem.Update();
+                Assert.Equal(new[] { c }, selection);
+            }
+            finally
+            {
+                selection.Clear();
+            }
+        }
     }
 }

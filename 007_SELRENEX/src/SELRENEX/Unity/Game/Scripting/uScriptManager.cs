@@ -44,6 +44,9 @@ namespace SELRENEX.Unity.Game.Scripting
         /// <summary>The player's input, which the cinematic nodes block and free.</summary>
         public SELRENEX.Unity.Core.Input.InputSystem InputSystem { get { return ShipbreakersMain.InputSystem; } }
 
+        /// <summary>The player's unit selection, which the selection nodes read.</summary>
+        public UnitInterfaceController UnitInterfaceController { get { return ShipbreakersMain.UnitInterfaceController; } }
+
         /// <summary>Raised when a session ends, so that nodes drop what they kept for it.</summary>
         public static event Action ResetSession;
 
