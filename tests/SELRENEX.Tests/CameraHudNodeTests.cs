@@ -1,4 +1,6 @@
 using System;
+using SELRENEX.Core.Utility;
+using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.HUD;
@@ -15,6 +17,13 @@ namespace SELRENEX.Tests
     [Collection("Engine")]
     public class CameraHudNodeTests : IDisposable
     {
+        sealed class Director : CommanderDirectorAttributes
+        {
+            public Director(PlayerType type) { PlayerType = type; PlayerID = new SELRENEX.Core.Network.NetworkPlayerID(0); }
+            public SELRENEX.Core.Network.NetworkPlayerID PlayerID { get; private set; }
+            public PlayerType PlayerType { get; private set; }
+        }
+
         public CameraHudNodeTests()
         {
             EngineLoop.Reset();
@@ -297,6 +306,75 @@ namespace SELRENEX.Tests
             {
                 selection.Clear();
             }
+        }
+    
+
+        [Fact]
+        public void IntelBeginTakesTheCameraFramesTheTargetAndHoldsThenFinishingGivesTheCameraBack()
+        {
+            SELRENEX.Core.ComponentModel.EntitySystem entities = new SELRENEX.Core.ComponentModel.EntitySystem("intel");
+            entities.Setup(8, SELRENEX.Game.Simulation.ComponentType.Count);
+            SELRENEX.Game.Simulation.CommanderManager commanders = new SELRENEX.Game.Simulation.CommanderManager();
+            commanders.AddCommander(new SELRENEX.Game.Simulation.Commander(new SELRENEX.Game.Simulation.CommanderID(1), new SELRENEX.Game.Simulation.TeamID(1), "player", new Director(PlayerType.Human)), null);
+            commanders.LocalCommanderID = new SELRENEX.Game.Simulation.CommanderID(1);
+            new SELRENEX.Game.Simulation.Sim(entities, commanders);
+            ShipbreakersMain.CurrentSimFrame = new SELRENEX.Game.Simulation.SimStateFrame(new SELRENEX.Game.Simulation.SimFrameNumber(4), new SELRENEX.Game.Simulation.Checksum());
+            UserCamera camera = MainCamera();
+            camera.transform.position = new Vector3(0f, 400f, -300f);
+            camera.transform.rotation = Quaternion.Euler(50f, 0f, 0f);
+            uIntelCamBegin2 begin = new uIntelCamBegin2();
+            int arrived = 0, held = 0;
+            begin.OnAfterCameraMovement += (sender, args) => arrived++;
+            begin.OnAfterDuration += (sender, args) => held++;
+            UserCamera.CinematicControllerToken token = null;
+            try
+            {
+                begin.BeginIntel(null, new Vector3(1000f, 0f, 500f), 300f, true, 1f, true, true, 0.5f, true, false, ref token);
+                Assert.NotNull(token);
+                Assert.True(camera.IsCinematicMode);
+                Assert.False(ShipbreakersMain.HUD.ControlStripVisible);
+                Assert.Single(SELRENEX.Unity.Game.Scripting.uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SELRENEX.Game.Simulation.SimFrameNumber(5)));
+                Run(1.5f);
+                Assert.Equal(1, arrived);
+                Assert.Equal(0, held);
+                Assert.Equal(1000f, camera.AnchorPoint.x, 0);
+                Assert.Equal(500f, camera.AnchorPoint.z, 0);
+                Run(1f);
+                Assert.Equal(1, held);
+
+                uFinishIntelSequence2 finish = new uFinishIntelSequence2();
+                finish.Out += (sender, args) => { };
+                finish.FinishIntel(token, true, SELRENEX.Unity.Game.Data.uIntelCamFinishGlobalSettings.ReturnOptionsFromIntel.MatchIntelStart);
+                Assert.False(camera.IsCinematicMode);
+                Assert.False(camera.IntelMomentActive);
+                Assert.True(ShipbreakersMain.HUD.ControlStripVisible);
+            }
+            finally
+            {
+                ShipbreakersMain.CurrentSimFrame = null;
+                ShipbreakersMain.HUD.ControlStripVisible = true;
+            }
+        }
+
+        [Fact]
+        public void BlockInputBlocksTheCameraAndHotkeysAndTheNisFinishFreesAllInput()
+        {
+            SELRENEX.Unity.Core.Input.InputSystem input = ShipbreakersMain.InputSystem;
+            uBlockInput node = new uBlockInput();
+            node.Block();
+            Assert.True(input.IsInputBlocked(SELRENEX.Unity.Core.Input.InputSystem.InputControlFlags.Camera));
+            Assert.False(input.IsInputBlocked(SELRENEX.Unity.Core.Input.InputSystem.InputControlFlags.Controls));
+            Assert.True(input.BlockHotkeys);
+
+            input.SetBlockInput(true, SELRENEX.Unity.Core.Input.InputSystem.InputControlFlags.Controls);
+            node.Unblock();
+            Assert.True(input.IsInputBlocked(SELRENEX.Unity.Core.Input.InputSystem.InputControlFlags.Controls));
+            Assert.False(input.BlockHotkeys);
+
+            uFinishNISSequence2 finish = new uFinishNISSequence2();
+            finish.Out += (sender, args) => { };
+            finish.In(true, true, false, false, false, false, false);
+            Assert.False(input.IsInputBlocked(SELRENEX.Unity.Core.Input.InputSystem.InputControlFlags.All));
         }
     }
 }

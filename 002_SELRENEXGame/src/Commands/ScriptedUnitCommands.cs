@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
+using SELRENEX.Game.Events;
 using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Game.Commands
@@ -30,6 +32,207 @@ namespace SELRENEX.Game.Commands
 
         public Entity[] Entities { get; private set; }
         public UnitRemoveReason Reason { get; private set; }
+
+        /// <summary>Takes each unit still in the game out of it; a destroyed one dies first (UnitDestroyedEvent).</summary>
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                if (!entity.IsValid() || !sim.EntitySystem.ContainsEntity(entity)) continue;
+                if (Reason == UnitRemoveReason.Destroy)
+                {
+                    Health health = entity.GetComponent<Health>(ComponentType.Health);
+                    if (health != null) health.CurrentHealth = 0;
+                    Sim.PostEvent(new UnitDestroyedEvent(entity, Entity.None));
+                }
+                Sim.DestroyEntity(entity);
+            }
+        }
+    }
+
+    /// <summary>Tags the entities with the names to add and takes off the names to remove; a scripted command of this machine.</summary>
+    internal sealed class ChangeEntityTagsCommand : SimCommandBase
+    {
+        public ChangeEntityTagsCommand(CommanderID owner, Entity[] entities, string[] tagsToAdd, string[] tagsToRemove)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+            TagsToAdd = tagsToAdd ?? new string[0];
+            TagsToRemove = tagsToRemove ?? new string[0];
+        }
+
+        public Entity[] Entities { get; private set; }
+        public string[] TagsToAdd { get; private set; }
+        public string[] TagsToRemove { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                if (!entity.IsValid() || !sim.EntitySystem.ContainsEntity(entity)) continue;
+                Tags tags = entity.GetComponent<Tags>(ComponentType.Tags);
+                if (tags == null)
+                {
+                    tags = new Tags(null);
+                    entity.AddComponent(ComponentType.Tags, tags);
+                }
+                tags.Add(TagsToAdd);
+                tags.Remove(TagsToRemove);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Turns the god mode flags on or off for the entities, or for all the owner's units when it names no entities; a
+    /// scripted command of this machine.
+    /// </summary>
+    internal sealed class ToggleGodModeCommand : SimCommandBase
+    {
+        public ToggleGodModeCommand(CommanderID owner, Entity[] entities, GodModeType mode, bool enable)
+            : base(owner)
+        {
+            Entities = entities;
+            Mode = mode;
+            Enable = enable;
+        }
+
+        /// <summary>Null for the whole commander.</summary>
+        public Entity[] Entities { get; private set; }
+        public GodModeType Mode { get; private set; }
+        public bool Enable { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            if (Entities == null)
+            {
+                Commander commander = sim.CommanderManager.GetCommanderFromID(Owner);
+                if (commander != null) commander.GodMode = Toggle(commander.GodMode);
+                return;
+            }
+            foreach (Entity entity in Entities)
+            {
+                Unit unit = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Unit>(ComponentType.Unit);
+                if (unit != null) unit.GodMode = Toggle(unit.GodMode);
+            }
+        }
+
+        private GodModeType Toggle(GodModeType current)
+        {
+            return Enable ? current | Mode : current & ~Mode;
+        }
+    }
+
+    /// <summary>Turns fog of war off (or back on) for the owner; a scripted command of this machine.</summary>
+    internal sealed class ToggleFogOfWarCommand : SimCommandBase
+    {
+        public ToggleFogOfWarCommand(CommanderID owner, bool disable)
+            : base(owner)
+        {
+            Disable = disable;
+        }
+
+        public bool Disable { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            Commander commander = sim.CommanderManager.GetCommanderFromID(Owner);
+            if (commander != null) commander.FogOfWarDisabled = Disable;
+        }
+    }
+
+    /// <summary>
+    /// Takes the amount off each unit's health, as far as its god mode and its commander's let it: no damage while
+    /// invulnerable or in an intel moment, never below one while immortal. A unit left with none dies
+    /// (UnitDestroyedEvent) and leaves the game. A scripted command of this machine.
+    /// </summary>
+    internal sealed class DamageEntityCommand : SimCommandBase
+    {
+        public DamageEntityCommand(CommanderID owner, Entity[] entities, int amount)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+            Amount = amount;
+        }
+
+        public Entity[] Entities { get; private set; }
+        public int Amount { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                Health health = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Health>(ComponentType.Health);
+                if (health == null) continue;
+                Unit unit = entity.GetComponent<Unit>(ComponentType.Unit);
+                GodModeType mode = GodModeType.Off;
+                if (unit != null)
+                {
+                    Commander commander = sim.CommanderManager.GetCommanderFromID(unit.CommanderID);
+                    mode = unit.GodMode | (commander != null ? commander.GodMode : GodModeType.Off);
+                }
+                if ((mode & (GodModeType.Invulnerable | GodModeType.IntelMoment)) != 0) continue;
+                int before = health.CurrentHealth;
+                int remaining = before - Amount;
+                health.CurrentHealth = (mode & GodModeType.Immortal) != 0 ? System.Math.Max(1, remaining) : remaining;
+                if (health.CurrentHealth != before)
+                {
+                    Sim.PostEvent(new UnitHealthModifiedEvent(entity, health.CurrentHealth - before, health.CurrentHealthPercentage, null, null));
+                }
+                if (health.CurrentHealth == 0)
+                {
+                    Sim.PostEvent(new UnitDestroyedEvent(entity, Entity.None));
+                    Sim.DestroyEntity(entity);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Launches the units docked in the carriers' hangars (only those of the given types, all when none are given),
+    /// putting them at their carrier, and answers with a DeployUntrackedUnitsFeedbackEvent naming them; a scripted
+    /// command of this machine.
+    /// </summary>
+    internal sealed class DeployUntrackedUnitsCommand : SimCommandBase
+    {
+        public DeployUntrackedUnitsCommand(CommanderID owner, Entity[] carriers, string[] unitTypes, bool deployInFormation)
+            : base(owner)
+        {
+            Carriers = carriers ?? new Entity[0];
+            UnitTypes = unitTypes ?? new string[0];
+            DeployInFormation = deployInFormation;
+        }
+
+        public Entity[] Carriers { get; private set; }
+        public string[] UnitTypes { get; private set; }
+        public bool DeployInFormation { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            List<Entity> deployed = new List<Entity>();
+            bool ran = false;
+            foreach (Entity carrier in Carriers)
+            {
+                UnitHangar hangar = Sim.IsEntityDead(carrier) ? null : carrier.GetComponent<UnitHangar>(ComponentType.UnitHangar);
+                if (hangar == null) continue;
+                ran = true;
+                Position carrierPosition = carrier.GetComponent<Position>(ComponentType.Position);
+                List<Entity> docked = new List<Entity>(hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedReady));
+                docked.AddRange(hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedCooling));
+                foreach (Entity unit in docked)
+                {
+                    if (UnitTypes.Length > 0 && System.Array.IndexOf(UnitTypes, unit.GetTypeName()) < 0) continue;
+                    hangar.Undock(unit);
+                    if (carrierPosition != null)
+                    {
+                        Position position = unit.GetComponent<Position>(ComponentType.Position);
+                        if (position == null) unit.AddComponent(ComponentType.Position, new Position(carrierPosition.Position2D));
+                        else position.Position2D = carrierPosition.Position2D;
+                    }
+                    deployed.Add(unit);
+                }
+            }
+            Sim.PostEvent(new DeployUntrackedUnitsFeedbackEvent(this, ran, deployed.ToArray()));
+        }
     }
 
     /// <summary>Adds a buff set to the entities or takes it off; a scripted command of this machine.</summary>

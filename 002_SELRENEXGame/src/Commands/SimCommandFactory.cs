@@ -116,6 +116,42 @@ namespace SELRENEX.Game.Commands
             return new RemoveUnitsCommand(owner, entities, UnitRemoveReason.Despawn);
         }
 
+        /// <summary>Tags the entities with the names to add and takes off the names to remove (either may be null).</summary>
+        public static SimCommandBase CreateChangeEntityTagsCommand(CommanderID owner, Entity[] entities, string[] tagsToAdd, string[] tagsToRemove)
+        {
+            return new ChangeEntityTagsCommand(owner, entities, tagsToAdd, tagsToRemove);
+        }
+
+        /// <summary>Turns the god mode flags on or off for all the commander's units.</summary>
+        public static SimCommandBase CreateToggleGodModeCommand(CommanderID commander, GodModeType mode, bool enable)
+        {
+            return new ToggleGodModeCommand(commander, null, mode, enable);
+        }
+
+        /// <summary>Turns the god mode flags on or off for the entities.</summary>
+        public static SimCommandBase CreateToggleGodModeCommand(CommanderID commander, Entity[] entities, GodModeType mode, bool enable)
+        {
+            return new ToggleGodModeCommand(commander, entities ?? new Entity[0], mode, enable);
+        }
+
+        /// <summary>Turns fog of war off for the commander (disable), or back on.</summary>
+        public static SimCommandBase CreateToggleFogOfWarCommand(CommanderID commander, bool disable)
+        {
+            return new ToggleFogOfWarCommand(commander, disable);
+        }
+
+        /// <summary>Takes the amount off the entities' health.</summary>
+        public static SimCommandBase CreateDamageEntityCommand(CommanderID owner, Entity[] entities, int amount)
+        {
+            return new DamageEntityCommand(owner, entities, amount);
+        }
+
+        /// <summary>Launches the units docked in the carriers, those of the unit types only (all for none).</summary>
+        public static SimCommandBase CreateDeployUntrackedUnitsCommand(CommanderID owner, Entity[] carriers, string[] unitTypes, bool deployInFormation)
+        {
+            return new DeployUntrackedUnitsCommand(owner, carriers, unitTypes, deployInFormation);
+        }
+
         /// <summary>Adds the buff set to the entities, or takes it off.</summary>
         public static SimCommandBase CreateModifyEntityBuffCommand(CommanderID owner, Entity[] entities, AttributeBuffSet buffSet, bool add)
         {
