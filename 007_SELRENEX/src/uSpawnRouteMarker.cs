@@ -8,7 +8,6 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
 using UnityEngine;
-using ComponentAccessExtensionMethods = SELRENEX.Game.Simulation.ComponentAccessExtensionMethods;
 
 /// <summary>
 /// The route arrow nodes post presentation events. Despawn removes a route arrow by its instance ID

@@ -376,5 +376,27 @@ namespace SELRENEX.Tests
             finish.In(true, true, false, false, false, false, false);
             Assert.False(input.IsInputBlocked(SELRENEX.Unity.Core.Input.InputSystem.InputControlFlags.All));
         }
+    
+
+        [Fact]
+        public void RouteMarkerNodePointsAnArrowFromTheObjectToTheTargetUntilDespawned()
+        {
+            GameObject start = new GameObject("Start");
+            start.transform.position = new Vector3(5f, 0f, 5f);
+            GameObject goal = new GameObject("Goal");
+            uSpawnRouteMarker node = new uSpawnRouteMarker();
+            node.Out += (sender, args) => { };
+
+            node.Spawn("Route1", SpawnRouteMarkerEvent.RouteMarkerType.NorthStar, start, Vector3.zero, 2f, 10, null, SpawnRouteMarkerEvent.VisibilityOptions.Both);
+            node.Spawn("Route1", SpawnRouteMarkerEvent.RouteMarkerType.NorthStar, start, Vector3.zero, 2f, 10, goal, SpawnRouteMarkerEvent.VisibilityOptions.Both);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            SpawnRouteMarkerEvent marker = ShipbreakersMain.HUD.GetRouteMarker("Route1");
+            Assert.Equal(new Vector3(5f, 0f, 5f), marker.Position);
+            Assert.Same(goal, marker.Target);
+
+            node.Despawn("Route1", SpawnRouteMarkerEvent.RouteMarkerType.NorthStar, null, Vector3.zero, 0f, 0, null, SpawnRouteMarkerEvent.VisibilityOptions.Both);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Null(ShipbreakersMain.HUD.GetRouteMarker("Route1"));
+        }
     }
 }

@@ -12,7 +12,8 @@ namespace SELRENEX.Unity.Game.HUD
     /// its control strip are shown, which panels are hidden or highlighted (from the UITogglePanelEvents and
     /// UIHighlightPanelEvents posted on the presentation's event system), which text notifications are switched off,
     /// how its map shows the fog of war (HUDMapSettingsEvents), the map markers on it (SpawnMapMarkerEvent and
-    /// DespawnMapMarkerEvent, by instance id; taking a marker off ends its highlight), the highlights put on ability buttons, entities, map
+    /// DespawnMapMarkerEvent, by instance id; taking a marker off ends its highlight), its route markers
+    /// (SpawnRouteMarkerEvent and DespawnRouteMarkerEvent), the highlights put on ability buttons, entities, map
     /// markers and trigger volumes, and the mouse cursor's lock during cinematic shots (NISShotStartEvent and
     /// NISFinishedEvent). A timed highlight ends when its duration is up (0 or less: when it is stopped).
     /// </summary>
@@ -36,6 +37,7 @@ namespace SELRENEX.Unity.Game.HUD
         private readonly HashSet<NotificationType> mDisabledNotifications = new HashSet<NotificationType>();
         private readonly Dictionary<object, HighlightEffect> mHighlights = new Dictionary<object, HighlightEffect>();
         private readonly Dictionary<string, SpawnMapMarkerEvent> mMapMarkers = new Dictionary<string, SpawnMapMarkerEvent>();
+        private readonly Dictionary<string, SpawnRouteMarkerEvent> mRouteMarkers = new Dictionary<string, SpawnRouteMarkerEvent>();
         private UIPanelToToggle mHiddenPanels;
 
         public HUDSystem()
@@ -48,6 +50,8 @@ namespace SELRENEX.Unity.Game.HUD
             ShipbreakersMain.PresentationEventSystem.AddHandler<HUDMapSettingsEvent>(OnMapSettings);
             ShipbreakersMain.PresentationEventSystem.AddHandler<SpawnMapMarkerEvent>(OnSpawnMapMarker);
             ShipbreakersMain.PresentationEventSystem.AddHandler<DespawnMapMarkerEvent>(OnDespawnMapMarker);
+            ShipbreakersMain.PresentationEventSystem.AddHandler<SpawnRouteMarkerEvent>(OnSpawnRouteMarker);
+            ShipbreakersMain.PresentationEventSystem.AddHandler<DespawnRouteMarkerEvent>(OnDespawnRouteMarker);
             ShipbreakersMain.PresentationEventSystem.AddHandler<NISShotStartEvent>(OnNISShotStart);
             ShipbreakersMain.PresentationEventSystem.AddHandler<NISFinishedEvent>(OnNISFinished);
         }
@@ -184,6 +188,23 @@ namespace SELRENEX.Unity.Game.HUD
         {
             SpawnMapMarkerEvent marker;
             return instanceID != null && mMapMarkers.TryGetValue(instanceID, out marker) ? marker : null;
+        }
+
+        /// <summary>The route marker of the instance id, as it was spawned; null when there is none.</summary>
+        public SpawnRouteMarkerEvent GetRouteMarker(string instanceID)
+        {
+            SpawnRouteMarkerEvent marker;
+            return instanceID != null && mRouteMarkers.TryGetValue(instanceID, out marker) ? marker : null;
+        }
+
+        private void OnSpawnRouteMarker(SpawnRouteMarkerEvent ev)
+        {
+            mRouteMarkers[ev.InstanceID] = ev;
+        }
+
+        private void OnDespawnRouteMarker(DespawnRouteMarkerEvent ev)
+        {
+            mRouteMarkers.Remove(ev.InstanceID);
         }
 
         private void OnSpawnMapMarker(SpawnMapMarkerEvent ev)
