@@ -398,5 +398,28 @@ namespace SELRENEX.Tests
             ShipbreakersMain.PresentationEventSystem.Update();
             Assert.Null(ShipbreakersMain.HUD.GetRouteMarker("Route1"));
         }
+    
+
+        [Fact]
+        public void LaunchCarrierNodeShowsTheButtonAndFiresOnceWhenItIsPressedThenHidesIt()
+        {
+            uLaunchCarrierButtonAction node = new uLaunchCarrierButtonAction();
+            int pressed = 0;
+            node.ButtonPressed += (sender, args) => pressed++;
+            ShipbreakersMain.HUD.PressCarrierLaunchButton();
+            node.Activate();
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.True(ShipbreakersMain.HUD.CarrierLaunchButtonShown);
+            Assert.Equal(0, pressed);
+
+            ShipbreakersMain.HUD.PressCarrierLaunchButton();
+            ShipbreakersMain.PresentationEventSystem.Update();
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(1, pressed);
+            Assert.False(ShipbreakersMain.HUD.CarrierLaunchButtonShown);
+            ShipbreakersMain.HUD.PressCarrierLaunchButton();
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(1, pressed);
+        }
     }
 }

@@ -13,7 +13,8 @@ namespace SELRENEX.Unity.Game.HUD
     /// UIHighlightPanelEvents posted on the presentation's event system), which text notifications are switched off,
     /// how its map shows the fog of war (HUDMapSettingsEvents), the map markers on it (SpawnMapMarkerEvent and
     /// DespawnMapMarkerEvent, by instance id; taking a marker off ends its highlight), its route markers
-    /// (SpawnRouteMarkerEvent and DespawnRouteMarkerEvent), the highlights put on ability buttons, entities, map
+    /// (SpawnRouteMarkerEvent and DespawnRouteMarkerEvent), its carrier launch button (UIToggleCarrierLaunchButton; a press
+    /// of the shown button posts UILaunchCarrierButtonPressedEvent), the highlights put on ability buttons, entities, map
     /// markers and trigger volumes, and the mouse cursor's lock during cinematic shots (NISShotStartEvent and
     /// NISFinishedEvent). A timed highlight ends when its duration is up (0 or less: when it is stopped).
     /// </summary>
@@ -51,6 +52,7 @@ namespace SELRENEX.Unity.Game.HUD
             ShipbreakersMain.PresentationEventSystem.AddHandler<SpawnMapMarkerEvent>(OnSpawnMapMarker);
             ShipbreakersMain.PresentationEventSystem.AddHandler<DespawnMapMarkerEvent>(OnDespawnMapMarker);
             ShipbreakersMain.PresentationEventSystem.AddHandler<SpawnRouteMarkerEvent>(OnSpawnRouteMarker);
+            ShipbreakersMain.PresentationEventSystem.AddHandler<UIToggleCarrierLaunchButton>(OnToggleCarrierLaunchButton);
             ShipbreakersMain.PresentationEventSystem.AddHandler<DespawnRouteMarkerEvent>(OnDespawnRouteMarker);
             ShipbreakersMain.PresentationEventSystem.AddHandler<NISShotStartEvent>(OnNISShotStart);
             ShipbreakersMain.PresentationEventSystem.AddHandler<NISFinishedEvent>(OnNISFinished);
@@ -75,6 +77,17 @@ namespace SELRENEX.Unity.Game.HUD
         public bool ControlStripVisible { get; set; }
 
         public bool FogOfWarEnabled { get; private set; } = true;
+
+        public bool CarrierLaunchButtonShown { get; private set; }
+
+        /// <summary>The player presses the carrier launch button; nothing happens while it is hidden.</summary>
+        public void PressCarrierLaunchButton()
+        {
+            if (CarrierLaunchButtonShown)
+            {
+                ShipbreakersMain.PresentationEventSystem.Post(new UILaunchCarrierButtonPressedEvent());
+            }
+        }
 
         /// <summary>How much of the map shows while the fog of war is off.</summary>
         public HUDMapSettingsEvent.FOWToggleMode FogOfWarMode { get; private set; }
@@ -195,6 +208,11 @@ namespace SELRENEX.Unity.Game.HUD
         {
             SpawnRouteMarkerEvent marker;
             return instanceID != null && mRouteMarkers.TryGetValue(instanceID, out marker) ? marker : null;
+        }
+
+        private void OnToggleCarrierLaunchButton(UIToggleCarrierLaunchButton ev)
+        {
+            CarrierLaunchButtonShown = ev.Show;
         }
 
         private void OnSpawnRouteMarker(SpawnRouteMarkerEvent ev)
