@@ -128,3 +128,33 @@ namespace SELRENEX.Game.Tests
         }
     }
 }
+
+namespace SELRENEX.Game.Tests
+{
+    /// <summary>The simulation's events that the scripts' event nodes listen to.</summary>
+    public class SimEventTests
+    {
+        private readonly TestWorld mWorld = new TestWorld();
+
+        [Fact]
+        public void ShuntingASignalledSystemReportsWhatTheChangeDidAndAnUnsignalledOneStaysQuiet()
+        {
+            Entity carrier = mWorld.AddUnit(mWorld.AddCommander(1, 1), 0, 0);
+            PowerSystemAttributes weapons = Attributes.Make<PowerSystemAttributes>(new Dictionary<string, object> { { "PowerSystemType", PowerSystemType.PowerSystem2 } });
+            PowerShunt shunt = new PowerShunt(Attributes.Make<PowerShuntAttributes>(new Dictionary<string, object> { { "PowerSystems", new[] { weapons } } }), 20);
+            PowerSystem system = new PowerSystem(PowerSystemType.PowerSystem2, 5, 4);
+            shunt.AddPowerSystem(system);
+
+            PowerShuntProcessor.SetCurrentPowerLevelInEffect(carrier, shunt, system, 2, false);
+            Assert.Empty(mWorld.Sim.TakePostedEvents());
+            PowerShuntProcessor.SetCurrentPowerLevelInEffect(carrier, shunt, system, 9, true);
+            PowerShuntProcessor.SetCurrentPowerLevelInEffect(carrier, shunt, system, 0, true);
+
+            PowerShuntEvent[] events = mWorld.Sim.TakePostedEvents().Cast<PowerShuntEvent>().ToArray();
+            Assert.Equal(new[] { PowerShuntEvent.EventType.MaxPowerReached, PowerShuntEvent.EventType.WentOffline }, events.Select(e => e.Action));
+            Assert.Equal(4, events[0].CurrentPowerLevelInEffectIndex);
+            Assert.Same(weapons, events[0].PowerSystemAttributes);
+            Assert.Equal(carrier, events[1].Entity);
+        }
+    }
+}

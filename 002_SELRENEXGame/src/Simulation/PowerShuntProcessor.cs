@@ -1,4 +1,6 @@
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Game.Data;
+using SELRENEX.Game.Events;
 
 namespace SELRENEX.Game.Simulation
 {
@@ -24,6 +26,30 @@ namespace SELRENEX.Game.Simulation
             }
 
             powerShunt.CurrentHeat += target - previous;
+
+            if (signalChargeChange)
+            {
+                Sim.PostEvent(new PowerShuntEvent(entity, FindAttributes(powerShunt, powerSystem.PowerSystemType), Action(previous, target, powerSystem.MaxPowerLevelIndex),
+                    target, powerSystem.MaxPowerLevelIndex));
+            }
+        }
+
+        private static PowerShuntEvent.EventType Action(int previous, int target, int max)
+        {
+            if (target == previous) return target > 0 ? PowerShuntEvent.EventType.MaintainingPower : PowerShuntEvent.EventType.MaintainingNoPower;
+            if (target < previous) return target == 0 ? PowerShuntEvent.EventType.WentOffline : PowerShuntEvent.EventType.PowerLevelDecreased;
+            if (previous == 0) return PowerShuntEvent.EventType.WentOnline;
+            return target == max ? PowerShuntEvent.EventType.MaxPowerReached : PowerShuntEvent.EventType.PowerLevelIncreased;
+        }
+
+        private static PowerSystemAttributes FindAttributes(PowerShunt powerShunt, PowerSystemType powerSystemType)
+        {
+            if (powerShunt.Attributes == null || powerShunt.Attributes.PowerSystems == null) return null;
+            foreach (PowerSystemAttributes attributes in powerShunt.Attributes.PowerSystems)
+            {
+                if (attributes != null && attributes.PowerSystemType == powerSystemType) return attributes;
+            }
+            return null;
         }
     }
 }
