@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.ComponentModel;

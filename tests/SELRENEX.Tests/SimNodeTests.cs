@@ -47,11 +47,13 @@ namespace SELRENEX.Tests
             EngineLoop.Reset();
         }
 
-        /// <summary>Runs the frame the nodes scheduled their commands for, and shows it.</summary>
+        /// <summary>Runs the frame the nodes scheduled their commands for, shows it and hands its events to the presentation.</summary>
         void RunFrame()
         {
             SimFrameNumber number = new SimFrameNumber(mFrame++);
             ShipbreakersMain.CurrentSimFrame = mSim.RunFrame(number, uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(number));
+            foreach (SELRENEX.Core.Events.EventBase ev in mSim.TakePostedEvents()) ShipbreakersMain.SimToPresentationEventSystem.Post(ev);
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
         }
 
         Entity Unit(string name, int x, int y)
@@ -170,8 +172,6 @@ namespace SELRENEX.Tests
 
             node.In(new[] { "Fighter" }, false);
             RunFrame();
-            foreach (SELRENEX.Core.Events.EventBase ev in mSim.TakePostedEvents()) ShipbreakersMain.SimToPresentationEventSystem.Post(ev);
-            ShipbreakersMain.SimToPresentationEventSystem.Update();
 
             Assert.Equal(new[] { bomber }, hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedCooling));
             Assert.Empty(hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedReady));
@@ -180,6 +180,44 @@ namespace SELRENEX.Tests
             ShipbreakersMain.PresentationEventSystem.Post(new SELRENEX.Game.Events.UnitControllableEvent(fighter));
             ShipbreakersMain.PresentationEventSystem.Update();
             Assert.Equal(1, complete);
+        }
+
+        [Fact]
+        public void TriggerVolumeNodeHearsUnitsEnterItsVolumeOnlyWhileTheToggleNodeLeavesItEnabled()
+        {
+            Entity volume = mEntities.CreateEntity("Gate");
+            volume.AddComponent(ComponentType.Position, new Position(Vector2r.Zero));
+            volume.AddComponent(ComponentType.TriggerVolume, new TriggerVolume(SELRENEX.Core.Utility.FixedPoint.Fixed64.FromInt(10)));
+            volume.AddComponent(ComponentType.Tags, new Tags(new[] { "Gate" }));
+            GameObject gate = new GameObject("Gate");
+            gate.AddComponent<SELRENEX.Unity.Game.World.TriggerCircleEntity>().EntityID = volume;
+            Entity unit = Unit("Scout", 50, 50);
+            uTriggerVolumeAction trigger = new uTriggerVolumeAction();
+            int entered = 0, left = 0;
+            trigger.OnTriggerEnter += (sender, args) => entered++;
+            trigger.OnTriggerExit += (sender, args) => left++;
+            List<Entity> who;
+            trigger.Activate(-1, -1, gate, out who);
+            Action<int> moveTo = x => uScriptManager.Instance.CommandScheduler.ScheduleCommand(SimCommandFactory.CreateTeleportEntityCommand(mPlayer.ID, new[] { unit },
+                new Vector2(x, 0f).UnityVector2ToSimVector2(), Orientation2.LocalForward, SELRENEX.Core.Utility.FixedPoint.Fixed64.Zero));
+
+            RunFrame();
+            Assert.Equal(0, entered);
+            moveTo(3);
+            RunFrame();
+            Assert.Equal(1, entered);
+            Assert.Equal(new[] { unit }, who);
+
+            uToggleTriggerVolumeAction toggle = new uToggleTriggerVolumeAction();
+            toggle.Disable(new[] { gate });
+            RunFrame();
+            moveTo(40);
+            RunFrame();
+            Assert.Equal(0, left);
+            toggle.Enable(new[] { gate });
+            moveTo(0);
+            RunFrame();
+            Assert.Equal(2, entered);
         }
 
         /// <summary>An attribute interface answering the given values and defaults for the rest.</summary>

@@ -235,6 +235,29 @@ namespace SELRENEX.Game.Commands
         }
     }
 
+    /// <summary>Enables or disables the trigger volumes; a scripted command of this machine.</summary>
+    internal sealed class ToggleTriggerVolumeCommand : SimCommandBase
+    {
+        public ToggleTriggerVolumeCommand(CommanderID owner, Entity[] volumes, bool enable)
+            : base(owner)
+        {
+            Volumes = volumes ?? new Entity[0];
+            Enable = enable;
+        }
+
+        public Entity[] Volumes { get; private set; }
+        public bool Enable { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Volumes)
+            {
+                TriggerVolume volume = entity.IsValid() && sim.EntitySystem.ContainsEntity(entity) ? entity.GetComponent<TriggerVolume>(ComponentType.TriggerVolume) : null;
+                if (volume != null) volume.Enabled = Enable;
+            }
+        }
+    }
+
     /// <summary>Adds a buff set to the entities or takes it off; a scripted command of this machine.</summary>
     internal sealed class ModifyEntityBuffCommand : SimCommandBase
     {

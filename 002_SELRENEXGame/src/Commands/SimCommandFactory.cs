@@ -152,6 +152,12 @@ namespace SELRENEX.Game.Commands
             return new DeployUntrackedUnitsCommand(owner, carriers, unitTypes, deployInFormation);
         }
 
+        /// <summary>Enables or disables the trigger volumes.</summary>
+        public static SimCommandBase CreateToggleTriggerVolumeCommand(CommanderID owner, Entity[] volumes, bool enable)
+        {
+            return new ToggleTriggerVolumeCommand(owner, volumes, enable);
+        }
+
         /// <summary>Adds the buff set to the entities, or takes it off.</summary>
         public static SimCommandBase CreateModifyEntityBuffCommand(CommanderID owner, Entity[] entities, AttributeBuffSet buffSet, bool add)
         {

@@ -38,11 +38,12 @@ namespace SELRENEX.Game.Simulation
         public const int Wreck = 25;
         public const int Abilities = 26;
         public const int Tags = 27;
+        public const int TriggerVolume = 28;
 
         /// <summary>
         /// Number of component slots an entity has.
         /// </summary>
-        public const int Count = 28;
+        public const int Count = 29;
 
         private static readonly Dictionary<Type, int> sIDsByType = new Dictionary<Type, int>();
 

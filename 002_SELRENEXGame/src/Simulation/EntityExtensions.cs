@@ -39,6 +39,19 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
+        /// The component in the slot given as a filter id (see SimFilter).
+        /// </summary>
+        public static T GetComponent<T>(this Entity entity, uint id)
+        {
+            return entity.GetComponent<T>((int)id);
+        }
+
+        public static bool HasComponent(this Entity entity, uint id)
+        {
+            return entity.HasComponent((int)id);
+        }
+
+        /// <summary>
         /// The entity's type (see Entity.GetTypeAttributes&lt;T&gt; for one kind of its attributes); null for an untyped one.
         /// </summary>
         public static SELRENEX.Core.Data.EntityTypeAttributes GetTypeAttributes(this Entity entity)

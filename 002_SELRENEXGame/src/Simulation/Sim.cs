@@ -172,13 +172,21 @@ namespace SELRENEX.Game.Simulation
 
         /// <summary>
         /// Runs the frame: carries out its commands in the order they were scheduled, then records the state the
-        /// frame ends with: each unit's health and owner, and each commander's carriers, stored resources and pop cap.
+        /// frame ends with (the trigger volumes tell who entered and left them): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
         /// </summary>
         public SimStateFrame RunFrame(SimFrameNumber frameNumber, IEnumerable<SELRENEX.Game.Commands.SimCommandBase> commands)
         {
             foreach (SELRENEX.Game.Commands.SimCommandBase command in commands)
             {
                 command.Execute(this);
+            }
+            foreach (Entity entity in EntitySystem)
+            {
+                TriggerVolume volume = entity.GetComponent<TriggerVolume>(ComponentType.TriggerVolume);
+                if (volume != null)
+                {
+                    volume.Update(entity, EntitySystem);
+                }
             }
 
             SimStateFrame frame = new SimStateFrame(frameNumber, new Checksum());

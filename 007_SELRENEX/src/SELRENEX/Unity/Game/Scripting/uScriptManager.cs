@@ -133,6 +133,43 @@ namespace SELRENEX.Unity.Game.Scripting
             return frame != null ? frame.FindCommanderState(commanderID) : null;
         }
 
+        readonly Dictionary<Entity, List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent>>> mTriggerVolumeHandlers =
+            new Dictionary<Entity, List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent>>>();
+
+        /// <summary>Hands the handler each TriggerVolumeEvent of the volume that the simulation posts, until it is removed.</summary>
+        public void AddTriggerVolumeHandler(Entity volume, SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent> handler)
+        {
+            if (mTriggerVolumeHandlers.Count == 0)
+            {
+                ShipbreakersMain.SimToPresentationEventSystem.AddHandler<SELRENEX.Game.Events.TriggerVolumeEvent>(OnTriggerVolumeEvent);
+            }
+            List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent>> handlers;
+            if (!mTriggerVolumeHandlers.TryGetValue(volume, out handlers))
+            {
+                handlers = new List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent>>();
+                mTriggerVolumeHandlers.Add(volume, handlers);
+            }
+            handlers.Add(handler);
+        }
+
+        public void RemoveTriggerVolumeHandler(Entity volume, SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent> handler)
+        {
+            List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent>> handlers;
+            if (!mTriggerVolumeHandlers.TryGetValue(volume, out handlers) || !handlers.Remove(handler)) return;
+            if (handlers.Count == 0) mTriggerVolumeHandlers.Remove(volume);
+            if (mTriggerVolumeHandlers.Count == 0)
+            {
+                ShipbreakersMain.SimToPresentationEventSystem.RemoveHandler<SELRENEX.Game.Events.TriggerVolumeEvent>(OnTriggerVolumeEvent);
+            }
+        }
+
+        void OnTriggerVolumeEvent(SELRENEX.Game.Events.TriggerVolumeEvent ev)
+        {
+            List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent>> handlers;
+            if (!mTriggerVolumeHandlers.TryGetValue(ev.VolumeEntity, out handlers)) return;
+            foreach (SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent> handler in handlers.ToArray()) handler(ev);
+        }
+
         /// <summary>A tag that no other spawn of this session carries, by which a spawn node knows the units of its command.</summary>
         public string GetSpawnTag()
         {
