@@ -37,6 +37,7 @@ namespace SELRENEX.Tests
             mEntities.Setup(16, ComponentType.Count);
             CommanderManager commanders = new CommanderManager();
             commanders.AddCommander(mPlayer, null);
+            commanders.LocalCommanderID = mPlayer.ID;
             mSim = new Sim(mEntities, commanders);
             RunFrame();
         }
@@ -155,7 +156,6 @@ namespace SELRENEX.Tests
         [Fact]
         public void DeployNodeLaunchesTheDockedUnitsOfItsTypesAndCompletesOnceEachIsControllable()
         {
-            mSim.CommanderManager.LocalCommanderID = mPlayer.ID;
             Entity carrier = Unit("Carrier", 4, 8);
             Entity fighter = mEntities.CreateEntity("Fighter", new SELRENEX.Core.Data.EntityTypeAttributes("Fighter"));
             Entity bomber = mEntities.CreateEntity("Bomber", new SELRENEX.Core.Data.EntityTypeAttributes("Bomber"));
@@ -218,6 +218,45 @@ namespace SELRENEX.Tests
             moveTo(0);
             RunFrame();
             Assert.Equal(2, entered);
+        }
+
+        [Fact]
+        public void StorageNodeAddsToTheStoredResourceAndTransferNodeHandsTheUnitToAnotherCommander()
+        {
+            mSim.CommanderManager.AddCommander(new Commander(new CommanderID(2), new TeamID(2), "ally", new Director()), null);
+            Entity carrier = Unit("Carrier", 0, 0), escort = Unit("Escort", 3, 3);
+            mPlayer.Carriers.Add(carrier);
+            Storage storage = new Storage();
+            storage.SetCurrentAmount(ResourceType.Resource1.ToString(), 20);
+            carrier.AddComponent(ComponentType.Storage, storage);
+            int resource1, resource2;
+
+            new uSetStorageResourceAction().In(100, ResourceType.Resource1, new[] { carrier, escort }, ResourceCommandAction.Add);
+            new uTransferUnitAction().In(2, new[] { escort });
+            new uTransferUnitAction().In(7, new[] { carrier });
+            RunFrame();
+
+            new uGetCommanderResources().In(1, out resource1, out resource2);
+            Assert.Equal(120, resource1);
+            Assert.Equal(new CommanderID(2), ShipbreakersMain.CurrentSimFrame.FindEntityCommanderID(escort));
+            Assert.Equal(mPlayer.ID, ShipbreakersMain.CurrentSimFrame.FindEntityCommanderID(carrier));
+        }
+
+        [Fact]
+        public void OrientationNodeOrdersTheUnitsToTheFirstOnesPlaceFacingTheGivenWay()
+        {
+            Entity lead = Unit("Lead", 6, 2), wing = Unit("Wing", 9, 9);
+            uChangeUnitOrientation node = new uChangeUnitOrientation();
+            node.Out += (sender, args) => { };
+
+            node.In(new[] { lead, wing }, 0f);
+
+            UnitGoalCommand move = Assert.IsType<UnitGoalCommand>(Assert.Single(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(mFrame))));
+            Assert.Equal(GoalType.MoveTo, move.GoalType);
+            Assert.Equal(new[] { lead, wing }, move.Entities);
+            Assert.Equal(lead.GetComponent<Position>().Position2D, move.TargetPosition);
+            Assert.Equal(Orientation2.FromDirection(Vector2r.Right), move.TargetOrientation);
+            Assert.False(move.Additive);
         }
 
         /// <summary>An attribute interface answering the given values and defaults for the rest.</summary>

@@ -258,6 +258,61 @@ namespace SELRENEX.Game.Commands
         }
     }
 
+    /// <summary>Changes the amount of a resource that the entities store; a scripted command of this machine.</summary>
+    internal sealed class ModifyResourceCommand : SimCommandBase
+    {
+        public ModifyResourceCommand(CommanderID owner, Entity[] entities, ResourceType resourceType, int amount, ResourceCommandAction action)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+            ResourceType = resourceType;
+            Amount = amount;
+            Action = action;
+        }
+
+        public Entity[] Entities { get; private set; }
+        public ResourceType ResourceType { get; private set; }
+        public int Amount { get; private set; }
+        public ResourceCommandAction Action { get; private set; }
+
+        /// <summary>Adds the amount to each living entity's storage (an entity without storage gets none).</summary>
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                Storage storage = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Storage>(ComponentType.Storage);
+                if (storage == null) continue;
+                string resource = ResourceType.ToString();
+                storage.SetCurrentAmount(resource, storage.GetCurrentAmount(resource) + Amount);
+            }
+        }
+    }
+
+    /// <summary>Hands the units over to another commander; a scripted command of this machine.</summary>
+    internal sealed class TransferUnitCommand : SimCommandBase
+    {
+        public TransferUnitCommand(CommanderID owner, Entity[] entities, CommanderID newOwner)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+            NewOwner = newOwner;
+        }
+
+        public Entity[] Entities { get; private set; }
+        public CommanderID NewOwner { get; private set; }
+
+        /// <summary>Each living unit belongs to the new owner from now on, if the game knows that commander.</summary>
+        internal override void Execute(Sim sim)
+        {
+            if (sim.CommanderManager.GetCommanderFromID(NewOwner) == null) return;
+            foreach (Entity entity in Entities)
+            {
+                Unit unit = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Unit>(ComponentType.Unit);
+                if (unit != null) unit.CommanderID = NewOwner;
+            }
+        }
+    }
+
     /// <summary>Adds a buff set to the entities or takes it off; a scripted command of this machine.</summary>
     internal sealed class ModifyEntityBuffCommand : SimCommandBase
     {

@@ -24,6 +24,12 @@ namespace SELRENEX.Game.Commands
             return Goal(owner, GoalType.MoveTo, entities, position, additive, orientation, default(FormationPatternType));
         }
 
+        /// <summary>Moves the units to the position and turns them to the orientation there (a unit order of its own, not a group's).</summary>
+        public static SimCommandBase CreateUnitMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, Orientation2 orientation, bool additive)
+        {
+            return Goal(owner, GoalType.MoveTo, entities, position, additive, orientation, default(FormationPatternType));
+        }
+
         /// <summary>Moves the units to the position, engaging the enemies they meet on the way.</summary>
         public static SimCommandBase CreateScriptedGroupAttackMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted)
         {
@@ -156,6 +162,18 @@ namespace SELRENEX.Game.Commands
         public static SimCommandBase CreateToggleTriggerVolumeCommand(CommanderID owner, Entity[] volumes, bool enable)
         {
             return new ToggleTriggerVolumeCommand(owner, volumes, enable);
+        }
+
+        /// <summary>Changes the amount of the resource that the entities store, as the action says.</summary>
+        public static SimCommandBase CreateModifyResourceCommand(CommanderID owner, Entity[] entities, ResourceType resourceType, int amount, ResourceCommandAction action)
+        {
+            return new ModifyResourceCommand(owner, entities, resourceType, amount, action);
+        }
+
+        /// <summary>Hands the units over to the new owner.</summary>
+        public static SimCommandBase CreateTransferUnitCommand(CommanderID owner, Entity[] entities, CommanderID newOwner)
+        {
+            return new TransferUnitCommand(owner, entities, newOwner);
         }
 
         /// <summary>Adds the buff set to the entities, or takes it off.</summary>
