@@ -44,6 +44,7 @@ namespace SELRENEX.Tests
 
         public void Dispose()
         {
+            uScriptManager.Instance.EndSession();
             ShipbreakersMain.CurrentSimFrame = null;
             EngineLoop.Reset();
         }
@@ -257,6 +258,47 @@ namespace SELRENEX.Tests
             Assert.Equal(lead.GetComponent<Position>().Position2D, move.TargetPosition);
             Assert.Equal(Orientation2.FromDirection(Vector2r.Right), move.TargetOrientation);
             Assert.False(move.Additive);
+        }
+
+        [Fact]
+        public void WreckEventNodePassesTheSalvageStepsOnWithTheHarvestersCommanderFromTheFrame()
+        {
+            Entity harvester = Unit("Harvester", 0, 0), wreck = mEntities.CreateEntity("Wreck");
+            RunFrame();
+            uSalvageWreckEvent3 node = (uSalvageWreckEvent3)EngineLoop.Create(typeof(uSalvageWreckEvent3), new GameObject("Events"));
+            EngineLoop.Frame(0.1f);
+            List<string> steps = new List<string>();
+            node.WreckBegun += (sender, args) => steps.Add("begun " + args.Commander);
+            node.SalvageEnd += (sender, args) => steps.Add("end " + args.WreckEntity.Single().ToString());
+            uScriptManager.Instance.StartSession();
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.SalvageWreckProgressEvent(SELRENEX.Game.Events.SalvageWreckProgressEvent.ProgressType.WreckStart, harvester, wreck, Entity.None));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.SalvageWreckProgressEvent(SELRENEX.Game.Events.SalvageWreckProgressEvent.ProgressType.SectionComplete, harvester, wreck, Entity.None));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.SalvageWreckProgressEvent(SELRENEX.Game.Events.SalvageWreckProgressEvent.ProgressType.Cancel, harvester, wreck, Entity.None));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+
+            Assert.Equal(new[] { "begun 1", "end " + wreck }, steps);
+        }
+
+        [Fact]
+        public void ResearchEventNodeTellsStartedCompletedAndDeniedResearchApart()
+        {
+            uResearchEvent node = (uResearchEvent)EngineLoop.Create(typeof(uResearchEvent), new GameObject("Events"));
+            EngineLoop.Frame(0.1f);
+            List<string> heard = new List<string>();
+            node.ResearchStarted += (sender, args) => heard.Add("started");
+            node.ResearchCancelled += (sender, args) => heard.Add("cancelled");
+            node.ResearchCompleted += (sender, args) => heard.Add("completed");
+            node.ResearchDenied += (sender, args) => heard.Add("denied");
+            uScriptManager.Instance.StartSession();
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResearchEvent(mPlayer.ID, null, SELRENEX.Game.Events.ResearchEvent.EventReason.Started));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResearchEvent(mPlayer.ID, null, SELRENEX.Game.Events.ResearchEvent.EventReason.Completed));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            ShipbreakersMain.PresentationEventSystem.Post(new SELRENEX.Game.Events.ResearchDeniedEvent(mPlayer.ID, "Armor"));
+            ShipbreakersMain.PresentationEventSystem.Update();
+
+            Assert.Equal(new[] { "started", "completed", "denied" }, heard);
         }
 
         /// <summary>An attribute interface answering the given values and defaults for the rest.</summary>
