@@ -301,6 +301,36 @@ namespace SELRENEX.Tests
             Assert.Equal(new[] { "started", "completed", "denied" }, heard);
         }
 
+        [Fact]
+        public void DepletedNodeHearsOnlyItsOwnResourcePointRunDryAndTheToggleNodeStopsItsHarvesting()
+        {
+            Entity point = mEntities.CreateEntity("Point"), other = mEntities.CreateEntity("Other"), harvester = Unit("Harvester", 0, 0);
+            Resource resource = new Resource(ResourceType.Resource1, 50);
+            point.AddComponent(ComponentType.Resource, resource);
+            GameObject pointObject = new GameObject("Point");
+            pointObject.AddComponent<SELRENEX.Unity.Game.World.SceneResourceEntity>().EntityID = point;
+            uResourceDepletedEvent node = (uResourceDepletedEvent)EngineLoop.Create(typeof(uResourceDepletedEvent), pointObject);
+            EngineLoop.Frame(0.1f);
+            List<Entity> depleted = new List<Entity>();
+            node.OnResourceDepleted += (sender, args) => depleted.AddRange(args.Targets);
+            uScriptManager.Instance.StartSession();
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResourceGatheredEvent(point, harvester, ResourceType.Resource1, 45, 5));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResourceGatheredEvent(other, harvester, ResourceType.Resource1, 10, 0));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            Assert.Empty(depleted);
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResourceGatheredEvent(point, harvester, ResourceType.Resource1, 5, 0));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            Assert.Equal(new[] { point, harvester }, depleted);
+
+            uToggleResourcePointAction2 toggle = new uToggleResourcePointAction2();
+            toggle.Out += (sender, args) => { };
+            toggle.Set(new[] { pointObject }, true, false);
+            Assert.False(resource.Disabled);
+            RunFrame();
+            Assert.True(resource.Disabled);
+        }
+
         /// <summary>An attribute interface answering the given values and defaults for the rest.</summary>
         public class TypeAttributes : System.Reflection.DispatchProxy
         {

@@ -313,6 +313,34 @@ namespace SELRENEX.Game.Commands
         }
     }
 
+    /// <summary>
+    /// Lets harvesters gather from the resource points again, or stops them; whether a point's geometry shows is the
+    /// presentation's. A scripted command of this machine.
+    /// </summary>
+    internal sealed class ToggleResourceCommand : SimCommandBase
+    {
+        public ToggleResourceCommand(CommanderID owner, Entity[] resources, bool harvestingEnabled, bool geometryEnabled)
+            : base(owner)
+        {
+            Resources = resources ?? new Entity[0];
+            HarvestingEnabled = harvestingEnabled;
+            GeometryEnabled = geometryEnabled;
+        }
+
+        public Entity[] Resources { get; private set; }
+        public bool HarvestingEnabled { get; private set; }
+        public bool GeometryEnabled { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Resources)
+            {
+                Resource resource = entity.IsValid() && sim.EntitySystem.ContainsEntity(entity) ? entity.GetComponent<Resource>(ComponentType.Resource) : null;
+                if (resource != null) resource.Disabled = !HarvestingEnabled;
+            }
+        }
+    }
+
     /// <summary>Adds a buff set to the entities or takes it off; a scripted command of this machine.</summary>
     internal sealed class ModifyEntityBuffCommand : SimCommandBase
     {

@@ -176,6 +176,12 @@ namespace SELRENEX.Game.Commands
             return new TransferUnitCommand(owner, entities, newOwner);
         }
 
+        /// <summary>Lets harvesters gather from the resource points or stops them, and shows or hides their geometry.</summary>
+        public static SimCommandBase CreateToggleResourceCommand(CommanderID owner, Entity[] resources, bool harvestingEnabled, bool geometryEnabled)
+        {
+            return new ToggleResourceCommand(owner, resources, harvestingEnabled, geometryEnabled);
+        }
+
         /// <summary>Adds the buff set to the entities, or takes it off.</summary>
         public static SimCommandBase CreateModifyEntityBuffCommand(CommanderID owner, Entity[] entities, AttributeBuffSet buffSet, bool add)
         {

@@ -170,6 +170,43 @@ namespace SELRENEX.Unity.Game.Scripting
             foreach (SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent> handler in handlers.ToArray()) handler(ev);
         }
 
+        readonly Dictionary<Entity, List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent>>> mResourceGatheredHandlers =
+            new Dictionary<Entity, List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent>>>();
+
+        /// <summary>Hands the handler each ResourceGatheredEvent of the resource point that the simulation posts, until it is removed.</summary>
+        public void AddResourceGatheredHandler(Entity resource, SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent> handler)
+        {
+            if (mResourceGatheredHandlers.Count == 0)
+            {
+                ShipbreakersMain.SimToPresentationEventSystem.AddHandler<SELRENEX.Game.Events.ResourceGatheredEvent>(OnResourceGatheredEvent);
+            }
+            List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent>> handlers;
+            if (!mResourceGatheredHandlers.TryGetValue(resource, out handlers))
+            {
+                handlers = new List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent>>();
+                mResourceGatheredHandlers.Add(resource, handlers);
+            }
+            handlers.Add(handler);
+        }
+
+        public void RemoveResourceGatheredHandler(Entity resource, SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent> handler)
+        {
+            List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent>> handlers;
+            if (!mResourceGatheredHandlers.TryGetValue(resource, out handlers) || !handlers.Remove(handler)) return;
+            if (handlers.Count == 0) mResourceGatheredHandlers.Remove(resource);
+            if (mResourceGatheredHandlers.Count == 0)
+            {
+                ShipbreakersMain.SimToPresentationEventSystem.RemoveHandler<SELRENEX.Game.Events.ResourceGatheredEvent>(OnResourceGatheredEvent);
+            }
+        }
+
+        void OnResourceGatheredEvent(SELRENEX.Game.Events.ResourceGatheredEvent ev)
+        {
+            List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent>> handlers;
+            if (!mResourceGatheredHandlers.TryGetValue(ev.ResourceEntity, out handlers)) return;
+            foreach (SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent> handler in handlers.ToArray()) handler(ev);
+        }
+
         /// <summary>A tag that no other spawn of this session carries, by which a spawn node knows the units of its command.</summary>
         public string GetSpawnTag()
         {
