@@ -331,6 +331,62 @@ namespace SELRENEX.Tests
             Assert.True(resource.Disabled);
         }
 
+        [Fact]
+        public void BankDepositNodeReportsDepositsIntoLinkedStoresWithTheStoresOwnerFromTheFrame()
+        {
+            Entity store = Unit("Store", 0, 0), courier = Unit("Courier", 2, 2);
+            RunFrame();
+            uOnBankDeposit2 node = (uOnBankDeposit2)EngineLoop.Create(typeof(uOnBankDeposit2), new GameObject("Events"));
+            EngineLoop.Frame(0.1f);
+            List<string> deposits = new List<string>();
+            node.OnBankDeposit += (sender, args) => deposits.Add(args.BankOwner.ID + ":" + args.AmountDeposited + ":" + args.Depositer.Single().ToString());
+            uScriptManager.Instance.StartSession();
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResourceStoredEvent(courier, store, ResourceType.Resource1, 30, false));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResourceStoredEvent(courier, store, ResourceType.Resource1, 40, true));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+
+            Assert.Equal(new[] { "1:40:" + courier }, deposits);
+        }
+
+        [Fact]
+        public void VisibilityNodeTellsAContactFromSensingApartFromOneFromHiding()
+        {
+            Entity unit = mEntities.CreateEntity("Contact");
+            uUnitVisibilityChanged node = (uUnitVisibilityChanged)EngineLoop.Create(typeof(uUnitVisibilityChanged), new GameObject("Events"));
+            EngineLoop.Frame(0.1f);
+            List<string> heard = new List<string>();
+            node.OnUnitVisibilityChanged += (sender, args) => heard.Add("changed");
+            node.OnUnitContactedFromSensed += (sender, args) => heard.Add("from sensed");
+            node.OnUnitContactedFromHidden += (sender, args) => heard.Add("from hidden");
+            node.OnUnitSensed += (sender, args) => heard.Add("sensed");
+            node.OnUnitHidden += (sender, args) => heard.Add("hidden");
+            uScriptManager.Instance.StartSession();
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.VisibilityChangedEvent(unit, DetectionState.Hidden, DetectionState.Contacted));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.VisibilityChangedEvent(unit, DetectionState.Contacted, DetectionState.Contacted));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.VisibilityChangedEvent(unit, DetectionState.Sensed, DetectionState.Contacted));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+
+            Assert.Equal(new[] { "changed", "from hidden", "changed", "from sensed" }, heard);
+        }
+
+        [Fact]
+        public void FleetSpawnNodeHandsOnTheSpawnedUnits()
+        {
+            Entity first = mEntities.CreateEntity("First"), second = mEntities.CreateEntity("Second");
+            uFleetSpawnEvent node = (uFleetSpawnEvent)EngineLoop.Create(typeof(uFleetSpawnEvent), new GameObject("Events"));
+            EngineLoop.Frame(0.1f);
+            List<Entity> spawned = new List<Entity>();
+            node.OnUnitSpawn += (sender, args) => spawned.AddRange(args.Targets);
+            uScriptManager.Instance.StartSession();
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.FleetSpawnEvent(new[] { first, second }));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+
+            Assert.Equal(new[] { first, second }, spawned);
+        }
+
         /// <summary>An attribute interface answering the given values and defaults for the rest.</summary>
         public class TypeAttributes : System.Reflection.DispatchProxy
         {
