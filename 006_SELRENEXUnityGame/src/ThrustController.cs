@@ -1,8 +1,7 @@
 using System;
-using SELRENEX.Unity.Game.Player;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
-using Carbon.Log;
+using Carbon.Core;
 using UnityEngine;
 using InControl;
 using SELRENEX.Core.Utility;
@@ -18,15 +17,6 @@ namespace SELRENEX.Unity.Game
 
 
 		public bool mPassedXAxisDownwardThreshold;
-
-		public enum ChargeState
-		{
-			None,
-			Draining,
-			CompleteDrainDelay,
-			Recharging,
-			Disabled,
-		}
 
 		[SerializeField]
 		public ThrustersAsset m_ThrusterAsset;
