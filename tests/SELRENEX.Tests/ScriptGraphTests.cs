@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Utility.FixedPoint;
+using SELRENEX.Game.Events;
+using SELRENEX.Unity.Game.Events;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.World;
@@ -140,6 +143,45 @@ namespace SELRENEX.Tests
             ShipbreakersMain.SetHUDVisible(false);
             glass.Cancel();
             Assert.True(ShipbreakersMain.HUD.Visible);
+        }
+
+        [Fact]
+        public void UnitHealthCalloutsPlayEachThresholdsPortraitOnceAsTheHealthFallsAndAgainAfterARepairWellAboveIt()
+        {
+            EntitySystem entities = new EntitySystem("callouts");
+            entities.Setup(16, ComponentType.Count);
+            Entity carrier = entities.CreateEntity("Carrier");
+            UnitHealthCallouts callouts = (UnitHealthCallouts)EngineLoop.Create(typeof(UnitHealthCallouts), new GameObject("Callouts"));
+            List<string> portraits = new List<string>();
+            SELRENEX.Core.Events.EventHandler<PortraitEvent> heard = e => portraits.Add(e.LocalizationID);
+            ShipbreakersMain.PresentationEventSystem.AddHandler(heard);
+            Action<int, float> health = (delta, share) =>
+            {
+                ShipbreakersMain.SimToPresentationEventSystem.Post(new UnitHealthModifiedEvent(carrier, delta, Fixed64.UnsafeFromFloat(share), new Entity[0], new Entity[0]));
+                ShipbreakersMain.SimToPresentationEventSystem.Update();
+                EngineLoop.Frame(0.1f);
+                ShipbreakersMain.PresentationEventSystem.Update();
+            };
+            try
+            {
+                callouts.In(new[] { carrier }, true, "Hull75", "Hull50", "Hull25", null);
+                health(-300, 0.7f);
+                health(-50, 0.65f);
+                Assert.Equal(new[] { "Hull75" }, portraits);
+
+                // a repair re-arms the callout only at 0.8 or more, so health hovering near 0.75 does not replay it
+                health(130, 0.78f);
+                health(-80, 0.7f);
+                Assert.Equal(new[] { "Hull75" }, portraits);
+                health(150, 0.85f);
+                health(-150, 0.7f);
+                health(-250, 0.45f);
+                Assert.Equal(new[] { "Hull75", "Hull75", "Hull50" }, portraits);
+            }
+            finally
+            {
+                ShipbreakersMain.PresentationEventSystem.RemoveHandler(heard);
+            }
         }
     }
 }
