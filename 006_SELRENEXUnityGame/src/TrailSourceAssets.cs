@@ -25,7 +25,7 @@ namespace SELRENEX.Unity.Game
         /// The GUID is packed into an int4 so the unmanaged component can refer to the addressable
         /// prefab.
         /// </summary>
-        public int4 FXContainerPrefabGuid => m_FXContainerPrefabRef.AssetGUID.ToInt4();
+        public int4 FXContainerPrefabGuid => m_FXContainerPrefabRef.AssetGUID.ToInt4GUIDFromString();
         public float DispersionTime => m_DispersionTime;
         public float Radius => m_Radius;
     }
@@ -189,6 +189,33 @@ namespace SELRENEX.Unity.Game
         public int StepNumber => m_StepNumber;
         public bool UnlockAchievement => m_UnlockAchievement;
         public AchievementAsset AchievementAsset => m_AchievementAsset;
+
+        /// <summary>Whether a Set of this tracker resets its tracking (PlayerActionTrackerEvent.IsResetAction).</summary>
+        [SerializeField] public bool m_DoesResetTracking;
+        public bool DoesResetTracking => m_DoesResetTracking;
+
+        /// <summary>The counts of the trackers, by ID, as Increment counts them.</summary>
+        public static readonly Dictionary<AssetTypeID<PlayerActionTrackerAsset>, int> sCounts = new Dictionary<AssetTypeID<PlayerActionTrackerAsset>, int>();
+
+        /// <summary>How many times the action was performed this run.</summary>
+        public int NumTimesReceived
+        {
+            get => sCounts.TryGetValue(ID, out int count) ? count : 0;
+            set => sCounts[ID] = value;
+        }
+
+        /// <summary>The count of the tracker with the ID; -1 for a tracker never counted.</summary>
+        public static int GetPATCountFromID(AssetTypeID<PlayerActionTrackerAsset> id)
+        {
+            return sCounts.TryGetValue(id, out int count) ? count : -1;
+        }
+
+        /// <summary>Counts the action by amount and tells the game's listeners.</summary>
+        public void Increment(double amount)
+        {
+            NumTimesReceived += (int)amount;
+            Services.Events.RaiseEvent(PlayerActionTrackerEvent.GetEvent(this, MathUtility.OperationType.Add, (int)amount));
+        }
         
         [Serializable]
         public class PlayerActionEvent
