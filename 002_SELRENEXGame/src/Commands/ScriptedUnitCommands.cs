@@ -235,6 +235,112 @@ namespace SELRENEX.Game.Commands
         }
     }
 
+    /// <summary>Enables or disables the trigger volumes; a scripted command of this machine.</summary>
+    internal sealed class ToggleTriggerVolumeCommand : SimCommandBase
+    {
+        public ToggleTriggerVolumeCommand(CommanderID owner, Entity[] volumes, bool enable)
+            : base(owner)
+        {
+            Volumes = volumes ?? new Entity[0];
+            Enable = enable;
+        }
+
+        public Entity[] Volumes { get; private set; }
+        public bool Enable { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Volumes)
+            {
+                TriggerVolume volume = entity.IsValid() && sim.EntitySystem.ContainsEntity(entity) ? entity.GetComponent<TriggerVolume>(ComponentType.TriggerVolume) : null;
+                if (volume != null) volume.Enabled = Enable;
+            }
+        }
+    }
+
+    /// <summary>Changes the amount of a resource that the entities store; a scripted command of this machine.</summary>
+    internal sealed class ModifyResourceCommand : SimCommandBase
+    {
+        public ModifyResourceCommand(CommanderID owner, Entity[] entities, ResourceType resourceType, int amount, ResourceCommandAction action)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+            ResourceType = resourceType;
+            Amount = amount;
+            Action = action;
+        }
+
+        public Entity[] Entities { get; private set; }
+        public ResourceType ResourceType { get; private set; }
+        public int Amount { get; private set; }
+        public ResourceCommandAction Action { get; private set; }
+
+        /// <summary>Adds the amount to each living entity's storage (an entity without storage gets none).</summary>
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                Storage storage = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Storage>(ComponentType.Storage);
+                if (storage == null) continue;
+                string resource = ResourceType.ToString();
+                storage.SetCurrentAmount(resource, storage.GetCurrentAmount(resource) + Amount);
+            }
+        }
+    }
+
+    /// <summary>Hands the units over to another commander; a scripted command of this machine.</summary>
+    internal sealed class TransferUnitCommand : SimCommandBase
+    {
+        public TransferUnitCommand(CommanderID owner, Entity[] entities, CommanderID newOwner)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+            NewOwner = newOwner;
+        }
+
+        public Entity[] Entities { get; private set; }
+        public CommanderID NewOwner { get; private set; }
+
+        /// <summary>Each living unit belongs to the new owner from now on, if the game knows that commander.</summary>
+        internal override void Execute(Sim sim)
+        {
+            if (sim.CommanderManager.GetCommanderFromID(NewOwner) == null) return;
+            foreach (Entity entity in Entities)
+            {
+                Unit unit = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Unit>(ComponentType.Unit);
+                if (unit != null) unit.CommanderID = NewOwner;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Lets harvesters gather from the resource points again, or stops them; whether a point's geometry shows is the
+    /// presentation's. A scripted command of this machine.
+    /// </summary>
+    internal sealed class ToggleResourceCommand : SimCommandBase
+    {
+        public ToggleResourceCommand(CommanderID owner, Entity[] resources, bool harvestingEnabled, bool geometryEnabled)
+            : base(owner)
+        {
+            Resources = resources ?? new Entity[0];
+            HarvestingEnabled = harvestingEnabled;
+            GeometryEnabled = geometryEnabled;
+        }
+
+        public Entity[] Resources { get; private set; }
+        public bool HarvestingEnabled { get; private set; }
+        public bool GeometryEnabled { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Resources)
+            {
+                Resource resource = entity.IsValid() && sim.EntitySystem.ContainsEntity(entity) ? entity.GetComponent<Resource>(ComponentType.Resource) : null;
+                if (resource != null) resource.Disabled = !HarvestingEnabled;
+            }
+        }
+    }
+
     /// <summary>Adds a buff set to the entities or takes it off; a scripted command of this machine.</summary>
     internal sealed class ModifyEntityBuffCommand : SimCommandBase
     {
