@@ -203,11 +203,11 @@ namespace SELRENEX.Unity.Game
 
 		public HandState mHandState;
 
-		public WwiseShortID HandGrabSuccessAudioEvent { get { return m_HandGrabSuccessAudioEvent.ID; } }
+		public WwiseShortID HandGrabSuccessAudioEvent { get { return m_HandGrabSuccessAudioEvent.Id; } }
 
-		public WwiseShortID HandGrabReachAudioEvent { get { return m_HandGrabReachAudioEvent.ID; } }
+		public WwiseShortID HandGrabReachAudioEvent { get { return m_HandGrabReachAudioEvent.Id; } }
 
-		public WwiseShortID HandGrabRetractAudioEvent { get { return m_HandGrabRetractAudioEvent.ID; } }
+		public WwiseShortID HandGrabRetractAudioEvent { get { return m_HandGrabRetractAudioEvent.Id; } }
 		
 		public HandState CurrentHandState { get { return mHandState; } }
 
@@ -236,6 +236,41 @@ namespace SELRENEX.Unity.Game
             }
 		}
 
+
+        /// <summary>
+        /// Shows the grabbed renderer with the translucent material on every slot; the originals are kept
+        /// (once, however often this runs) for RestoreOriginalMaterials.
+        /// </summary>
+        public void ApplyTranslucentMaterial()
+        {
+            mGrabbedRenderer = m_GrabController.m_GrabbedRenderer;
+            if (mGrabbedRenderer == null)
+            {
+                return;
+            }
+            if (!mWasGrabbingTranslucent)
+            {
+                mOriginalMaterials = mGrabbedRenderer.materials;
+            }
+            Material[] translucent = new Material[mOriginalMaterials.Length];
+            for (int i = 0; i < translucent.Length; i++)
+            {
+                translucent[i] = m_TranslucentMaterial;
+            }
+            mGrabbedRenderer.materials = translucent;
+            mWasGrabbingTranslucent = true;
+        }
+
+        /// <summary>Puts the grabbed renderer's own materials back and forgets the translucent object.</summary>
+        public void RestoreOriginalMaterials()
+        {
+            if (mWasGrabbingTranslucent && mGrabbedRenderer != null && mOriginalMaterials != null)
+            {
+                mGrabbedRenderer.materials = mOriginalMaterials;
+            }
+            mWasGrabbingTranslucent = false;
+            mTranslucentTransform = null;
+        }
 
         public bool CurrentlyHoldingEquipment(EquipmentController.Equipment equipmentType)
 		{
@@ -565,6 +600,8 @@ namespace SELRENEX.Unity.Game
 
 		public PlayerHand Hand { get; set; }
 
+		public GrabHandedness Handedness => Hand == PlayerHand.Left ? GrabHandedness.Left : GrabHandedness.Right;
+
 
         public bool mOverrideGrabAnimations = false;
 
@@ -611,7 +648,7 @@ namespace SELRENEX.Unity.Game
 		{
 			Hand = playerHand;
 			mHandSettings = handSettings;
-			m_EquipmentHandTargetTransforms = m_EquipmentHandTargetTransforms.IsValid() ? m_EquipmentHandTargetTransforms : EnumUtils.GetValues<EquipmentController.Equipment>().ConvertAll(equipment => m_RestingTargetTransform);
+			m_EquipmentHandTargetTransforms = m_EquipmentHandTargetTransforms.IsValid() ? m_EquipmentHandTargetTransforms : new List<EquipmentController.Equipment>((EquipmentController.Equipment[])Enum.GetValues(typeof(EquipmentController.Equipment))).ConvertAll(equipment => m_RestingTargetTransform);
 			mPlayerRigidbody = playerRigidbody;
 			mOriginalMaterials = ((m_GrabController.m_GrabbedRenderer != null) ? m_GrabController.m_GrabbedRenderer.materials : null);
 			mGrabbedRenderer = m_GrabController.m_GrabbedRenderer;
@@ -674,7 +711,7 @@ namespace SELRENEX.Unity.Game
                         // go through the ordinary interactable branch below instead.
                         if (Time.time - mEquipmentTypeChangeTime > 0.25f && leadInfo.Interactable != null && leadInfo.Interactable.AlwaysActive && leadInfo.Interactable.DefaultInteractionAnimation == InteractableObject.InteractionAnimation.HAND)
 						{
-							mCurrentEquipmentType = EquipmentController.Equipment.DEFAULT;
+							mCurrentEquipmentType = EquipmentController.Equipment.None;
 							InteractionGrab(leadInfo, leadInfo.Interactable);
 						}
 						else if (leadInfo.Interactable != null && leadInfo.Interactable.IsActive && leadInfo.Interactable.ValidDefaultInteractionAnimation)
@@ -691,7 +728,7 @@ namespace SELRENEX.Unity.Game
 							}
 							else
 							{
-								mCurrentEquipmentType = EquipmentController.Equipment.DEFAULT;
+								mCurrentEquipmentType = EquipmentController.Equipment.None;
 								InteractionGrab(leadInfo, leadInfo.Interactable);
 							}
 						}
@@ -814,7 +851,7 @@ namespace SELRENEX.Unity.Game
 			mHoldingLightObject = false;
 			switch (state)
 			{
-			case CrushState.WARNING:
+			case CrushState.Warning:
                 mHandSettings.HandAnimationController.SetBool(IsWarningHandAnimString, true);
 				mHandSettings.HandAnimationController.SetBool(IsSuffocatingAnimString, false);
 				break;
@@ -822,7 +859,7 @@ namespace SELRENEX.Unity.Game
                 mHandSettings.HandAnimationController.SetBool(IsSuffocatingAnimString, true);
 				mHandSettings.HandAnimationController.SetBool(IsWarningHandAnimString, false);
 				break;
-			case CrushState.CRUSHED:
+			case CrushState.Death:
                 mHandSettings.HandAnimationController.SetBool(IsWarningHandAnimString, false);
 				mHandSettings.HandAnimationController.SetBool(IsSuffocatingAnimString, false);
 				break;
@@ -923,7 +960,7 @@ namespace SELRENEX.Unity.Game
 		{
 			if (mHandState != HandState.Success && mHandState != HandState.Equipped)
 			{
-				mCurrentEquipmentType = EquipmentController.Equipment.DEFAULT;
+				mCurrentEquipmentType = EquipmentController.Equipment.None;
 			}
 			if (m_GrabController.m_GrabbedRenderer != null)
 			{
@@ -960,7 +997,7 @@ namespace SELRENEX.Unity.Game
 			mForcedGrab = true;
 			mAutoReleaseDelay = autoReleaseDelay;
 			mEquipmentTypeChanged = false;
-			mCurrentEquipmentType = EquipmentController.Equipment.DEFAULT;
+			mCurrentEquipmentType = EquipmentController.Equipment.None;
 			if (mHandState == HandState.Reacting)
 			{
 				StartGrab(hitInfo);
@@ -1185,7 +1222,7 @@ namespace SELRENEX.Unity.Game
 			{
 				if(mHandState == HandState.Equipped && newState != HandState.Resting)
 				{
-					mCurrentEquipmentType = EquipmentController.Equipment.DEFAULT;
+					mCurrentEquipmentType = EquipmentController.Equipment.None;
 				}
 				if (mIsSuffocating && mHandState == HandState.Missed)
 				{
