@@ -15,10 +15,10 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>Refreshes each flicker state's share of the total weight, as the inspector shows it.</summary>
-        public static void OnValidateWeightedFlicker(WeightedFlicker[] flickers)
+        public static void OnValidateWeightedFlicker<TFlicker>(WeightedValue<TFlicker>[] flickers)
         {
             if (flickers != null)
-                WeightedValue<DynamicLightFlickerAsset.FlickerState>.UpdatePercents(flickers);
+                WeightedValue<TFlicker>.UpdatePercents(flickers);
         }
 
         /// <summary>The light colour takes no HDR values: its channels are kept within 0 to 1.</summary>
