@@ -29,12 +29,12 @@ namespace SELRENEX.Unity.Game
     {
         #region Public 
 
-        public WwiseShortID ImpactAudioEvent => m_ImpactAudioEvent.WWiseObjectReference.ShortId;
-        public WwiseShortID SquishyCollideAudioEvent => m_SquishyCollideAudioEvent.WWiseObjectReference.ShortId;
-        public WwiseShortID ImpactMagnitudeAudioParameter => m_ImpactMagnitudeAudioParameter.WWiseRTPCReference.ShortId;
-        public WwiseShortID VelocityAudioParameter => m_VelocityAudioParameter.WWiseRTPCReference.ShortId;
-        public WwiseShortID VelocityUpwardAudioEvent => m_VelocityUpwardAudioEvent.WWiseObjectReference.ShortId;
-        public WwiseShortID VelocityDownwardAudioEvent => m_VelocityDownwardAudioEvent.WWiseObjectReference.ShortId;
+        public WwiseShortID ImpactAudioEvent => m_ImpactAudioEvent.Id;
+        public WwiseShortID SquishyCollideAudioEvent => m_SquishyCollideAudioEvent.Id;
+        public WwiseShortID ImpactMagnitudeAudioParameter => m_ImpactMagnitudeAudioParameter.Id;
+        public WwiseShortID VelocityAudioParameter => m_VelocityAudioParameter.Id;
+        public WwiseShortID VelocityUpwardAudioEvent => m_VelocityUpwardAudioEvent.Id;
+        public WwiseShortID VelocityDownwardAudioEvent => m_VelocityDownwardAudioEvent.Id;
 
         public AudioCollisionAsset AudioCollisionAsset => m_AudioCollisionAsset;
         public float LastVelocity => mLastVelocity;
@@ -185,30 +185,30 @@ namespace SELRENEX.Unity.Game
             GameWwiseUtils.SetGlobalSwitch(GameWwiseUtils.kGlobalSwitchFrozen, GameWwiseUtils.kValueFrozenNo);
             SetSafeAudioEvents();
 
-            mEntityManager	= World.DefaultGameObjectInjectionWorld.EntityManager;
+            mEntityManager	= global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 
 
-            GameEventRouter.AddListener<RespawnEvent>(OnRespawn);
-            GameEventRouter.AddListener<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
-            GameEventRouter.AddListener<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Register<RespawnEvent>(OnRespawn);
+            Services.Events.Register<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
+            Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
-            GameEventRouter.RemoveListener<RespawnEvent>(OnRespawn);
-            GameEventRouter.RemoveListener<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
-            GameEventRouter.RemoveListener<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Unregister<RespawnEvent>(OnRespawn);
+            Services.Events.Unregister<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
+            Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnGameStateChanged(GameStateChangedEvent ev)
         {
-            GameState current = ev.CurrentState;
+            GameSession.GameState current = ev.GameState;
 
             switch (current) 
             {
-                case GameState.Gameplay:
+                case GameSession.GameState.Gameplay:
                 {
                     // Resume
                     SetEnabled(true);
@@ -253,6 +253,12 @@ namespace SELRENEX.Unity.Game
         {
             if (GameHandle.Get<IGameDataProvider>().Get<PlayerData>().CurrentElemState == ElementalType.Scorched)
                 ElementalCollision(CollisionTagType.Intense_Cold);
+        }
+
+        /// <summary>Turns the player's motion (this script's updates) on or off.</summary>
+        public void SetEnabled(bool isEnabled)
+        {
+            enabled = isEnabled;
         }
 
         public void SetSquishyCollide(bool isEnabled)
@@ -624,7 +630,7 @@ namespace SELRENEX.Unity.Game
 
                 GameHandle.Get<IPlayerDataProvider>().Get<CrushData>().SetTrackerData(pair.m_Threat.Normal, pair.m_Threat.Point);
 
-                if (mCrushState != CrushState.Dangered)
+                if (mCrushState != CrushState.Warning)
                 {
                     SetWarningAudioEvents(pair, true);
                 }
@@ -755,7 +761,7 @@ namespace SELRENEX.Unity.Game
 
             averageNormal /= totalNormals;
 
-            mCrushState      = CrushState.Dangered;
+            mCrushState      = CrushState.Warning;
             mThrustDirection = new ThrustDirection(CollisionEvents.CrushedTag, averageNormal, Vector3.zero, Vector3.zero, -pair.m_Threat.Normal);
         }
 

@@ -112,7 +112,7 @@ namespace SELRENEX.Unity.Game
 		{
 			get
 			{
-				return m_XAxisUpwardAudioEvent.Value;
+				return m_XAxisUpwardAudioEvent.Id;
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace SELRENEX.Unity.Game
 		{
 			get
 			{
-				return m_XAxisDownwardAudioEvent.Value;
+				return m_XAxisDownwardAudioEvent.Id;
 			}
 		}
 		
@@ -186,11 +186,10 @@ namespace SELRENEX.Unity.Game
 		{
 			if (m_ThrusterAsset == null)
 			{
-				Error("Cannot use ThrustController without a valid assigned ThrusterAsset!");
+				Debug.LogError("Cannot use ThrustController without a valid assigned ThrusterAsset!");
 				return;
 			}
-			mData = CarbonUserProfile.Instance.GetThrusterProfileData( m_ThrusterAsset, 
-			                                                           GameplayManager.Instance.AlchemistProfileInterface );
+			mData = m_ThrusterAsset.Data;
 
 			if (mDurabilityHandler != null)
 			{
@@ -208,7 +207,7 @@ namespace SELRENEX.Unity.Game
 				mDurabilityHandler.OnDurabilityRepaired += OnRepairedDurability;
 			}
 
-			mCharge = mData.CurrentCharge;
+			mCharge = mData.StartingCharge;
 
 			ThrusterDataAsset.Data currentThrusterData = mData.InstanceAssets.CurrentThruster;
 			ThrusterDataModifier modifier = null;
@@ -237,13 +236,13 @@ namespace SELRENEX.Unity.Game
 			mLastThrustVector = m_Rigidbody.transform.forward;
 			Restore();
 			
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<ThrustChargeChangedEvent>(OnThrustChargeChanged);
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<SteeringStateChangedEvent>(OnSteeringStateChangedEvent);
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<UpdateThrusterChargeEvent>(OnThrustChargeUpdated);
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<GameStateChangedEvent>(OnGameStateChanged);
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<EnableThrusterDrainEvent>(OnThrusterDrainToggled);
-			ServiceLocator.Get<CarbonEventManager>().Subscribe<HUDRebootEvent>( OnHUDReboot );
+			Services.Events.Register<ThrustChargeChangedEvent>(OnThrustChargeChanged);
+			Services.Events.Register<SteeringStateChangedEvent>(OnSteeringStateChangedEvent);
+			Services.Events.Register<UpdateThrusterChargeEvent>(OnThrustChargeUpdated);
+			Services.Events.Register<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
+			Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
+			Services.Events.Register<EnableThrusterDrainEvent>(OnThrusterDrainToggled);
+			Services.Events.Register<HUDRebootEvent>(OnHUDReboot);
 			
 			// ShouldContinueToDamageOverTime calls this delegate, so it must not be used before
 			// Initialize has run.
@@ -251,6 +250,19 @@ namespace SELRENEX.Unity.Game
 			
 			mIsInitialized = true;
 
+		}
+
+		/// <summary>
+		/// Back to a working thruster: not braking, not shut down by a reboot or the emergency brake, no
+		/// charge state and no drain delay running. The charge stays as it is.
+		/// </summary>
+		public void Restore()
+		{
+			mBraking = false;
+			mRebootShutdown = false;
+			mShutDownEmergencyBrake = false;
+			mChargeState = ChargeState.None;
+			mCompleteDrainDelayTimer = 0f;
 		}
 
 		public void OnThrustChargeChanged(ThrustChargeChangedEvent ev)
@@ -266,7 +278,7 @@ namespace SELRENEX.Unity.Game
 			if (ev.ChargeState == ChargeState.CompleteDrainDelay)
 			{
 				ClosePiecesWhenDoneFizzlingEffect.ms_DrainingThrusters = true;
-				ClosePiecesWhenDoneFizzlingEffect.ms_Charge = ev.Charge;
+				ClosePiecesWhenDoneFizzlingEffect.ms_Charge = ev.NewCharge;
 				ClosePiecesWhenDoneFizzlingEffect.ms_ThrustVector = ev.ThrustVector;
 				ClosePiecesWhenDoneFizzlingEffect.ms_ThrustCategory = ev.ThrustCategory;
 			}
@@ -274,7 +286,7 @@ namespace SELRENEX.Unity.Game
 			{
 				// Refresh the elemental state so the HUD event carries the current one.
 				mCurrentElemState = GameplayManager.Instance.GetPlayerElementalState();
-				ServiceLocator.Get<CarbonEventManager>().Publish(new UpdateThrusterHUDEvent(mCurrentElemState, ev.Charge, ev.ThrustVector, ev.ThrustCategory, ev.ChargeState));
+				ServiceLocator.Get<CarbonEventManager>().Publish(new UpdateThrusterHUDEvent(mCurrentElemState, ev.NewCharge, ev.ThrustVector, ev.ThrustCategory, ev.ChargeState));
 			}
 		}
 		
@@ -298,12 +310,12 @@ namespace SELRENEX.Unity.Game
 
 		public void OnPlayerElementalStateChanged(PlayerElementalStateChangedEvent ev)
 		{
-			mCurrentElemState = ev.PlayerElementalState;
+			mCurrentElemState = ev.NewState;
 		}
 
 		public void OnThrusterDrainToggled(EnableThrusterDrainEvent eventReceived)
 		{			
-			mIgnoreThrusterDrain = eventReceived.IgnoreChargeDrain;
+			mIgnoreThrusterDrain = !eventReceived.EnableThrusterDrain;
 			// Turning drain back on leaves the charge where it is; only turning it off refills to
 			// max.
 			if(mIgnoreThrusterDrain == true)
@@ -314,11 +326,8 @@ namespace SELRENEX.Unity.Game
 
 		public void OnGameStateChanged(GameStateChangedEvent ev)
 		{
-			// All four game-over states end braking and release the steering audio latches.
-			if (ServiceLocator.Get<GameStateManager>().CurrentState == GameStateManager.GameState.GameOver_Start ||
-				ServiceLocator.Get<GameStateManager>().CurrentState == GameStateManager.GameState.GameOver_Vehicle ||
-				ServiceLocator.Get<GameStateManager>().CurrentState == GameStateManager.GameState.GameOver_FromMap ||
-				ServiceLocator.Get<GameStateManager>().CurrentState == GameStateManager.GameState.GameOver_Wreaked)
+			// Game over ends braking and releases the steering audio latches.
+			if (ev.GameState == GameSession.GameState.GameOver)
 			{
 				mBraking = false;
 				ResetXAxisThresholds();
@@ -328,7 +337,7 @@ namespace SELRENEX.Unity.Game
 		public void OnHUDReboot(HUDRebootEvent ev)
 		{
 			// Only the Start phase sets the flag; nothing here clears it.
-			if (ev.RebootState == PlayerMotion.RebootState.Start)
+			if (ev.RebootState == HUDRebootController.RebootState.ShuttingDown)
 			{
 				mRebootShutdown = true;
 			}
@@ -441,7 +450,7 @@ namespace SELRENEX.Unity.Game
 				{
 					// Rolling scales the rate. Example: 10 per second, 0.02 s frame, multiplier
 					// 0.5 gives 0.1 per frame.
-					Charge += Time.deltaTime * mData.InstanceAssets.RechargePerSecond * 
+					Charge += Time.deltaTime * mData.ChargePerSecond * 
 						(m_PlayerMotion.Action != PlayerMotion.ActionType.Rolling ? 1.0f : mData.InstanceAssets.RollRechargeMultiplier);
 					// Clamped to MaxCharge, after which the thruster idles.
 					if (Charge >= MaxCharge)

@@ -37,21 +37,25 @@ namespace SELRENEX.Tests
             mEntities.Setup(16, ComponentType.Count);
             CommanderManager commanders = new CommanderManager();
             commanders.AddCommander(mPlayer, null);
+            commanders.LocalCommanderID = mPlayer.ID;
             mSim = new Sim(mEntities, commanders);
             RunFrame();
         }
 
         public void Dispose()
         {
+            uScriptManager.Instance.EndSession();
             ShipbreakersMain.CurrentSimFrame = null;
             EngineLoop.Reset();
         }
 
-        /// <summary>Runs the frame the nodes scheduled their commands for, and shows it.</summary>
+        /// <summary>Runs the frame the nodes scheduled their commands for, shows it and hands its events to the presentation.</summary>
         void RunFrame()
         {
             SimFrameNumber number = new SimFrameNumber(mFrame++);
             ShipbreakersMain.CurrentSimFrame = mSim.RunFrame(number, uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(number));
+            foreach (SELRENEX.Core.Events.EventBase ev in mSim.TakePostedEvents()) ShipbreakersMain.SimToPresentationEventSystem.Post(ev);
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
         }
 
         Entity Unit(string name, int x, int y)
@@ -153,7 +157,6 @@ namespace SELRENEX.Tests
         [Fact]
         public void DeployNodeLaunchesTheDockedUnitsOfItsTypesAndCompletesOnceEachIsControllable()
         {
-            mSim.CommanderManager.LocalCommanderID = mPlayer.ID;
             Entity carrier = Unit("Carrier", 4, 8);
             Entity fighter = mEntities.CreateEntity("Fighter", new SELRENEX.Core.Data.EntityTypeAttributes("Fighter"));
             Entity bomber = mEntities.CreateEntity("Bomber", new SELRENEX.Core.Data.EntityTypeAttributes("Bomber"));
@@ -170,8 +173,6 @@ namespace SELRENEX.Tests
 
             node.In(new[] { "Fighter" }, false);
             RunFrame();
-            foreach (SELRENEX.Core.Events.EventBase ev in mSim.TakePostedEvents()) ShipbreakersMain.SimToPresentationEventSystem.Post(ev);
-            ShipbreakersMain.SimToPresentationEventSystem.Update();
 
             Assert.Equal(new[] { bomber }, hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedCooling));
             Assert.Empty(hangar.DockedUnitsOfState(UnitHangar.HangarOccupancyState.OccupiedReady));
@@ -180,6 +181,210 @@ namespace SELRENEX.Tests
             ShipbreakersMain.PresentationEventSystem.Post(new SELRENEX.Game.Events.UnitControllableEvent(fighter));
             ShipbreakersMain.PresentationEventSystem.Update();
             Assert.Equal(1, complete);
+        }
+
+        [Fact]
+        public void TriggerVolumeNodeHearsUnitsEnterItsVolumeOnlyWhileTheToggleNodeLeavesItEnabled()
+        {
+            Entity volume = mEntities.CreateEntity("Gate");
+            volume.AddComponent(ComponentType.Position, new Position(Vector2r.Zero));
+            volume.AddComponent(ComponentType.TriggerVolume, new TriggerVolume(SELRENEX.Core.Utility.FixedPoint.Fixed64.FromInt(10)));
+            volume.AddComponent(ComponentType.Tags, new Tags(new[] { "Gate" }));
+            GameObject gate = new GameObject("Gate");
+            gate.AddComponent<SELRENEX.Unity.Game.World.TriggerCircleEntity>().EntityID = volume;
+            Entity unit = Unit("Scout", 50, 50);
+            uTriggerVolumeAction trigger = new uTriggerVolumeAction();
+            int entered = 0, left = 0;
+            trigger.OnTriggerEnter += (sender, args) => entered++;
+            trigger.OnTriggerExit += (sender, args) => left++;
+            List<Entity> who;
+            trigger.Activate(-1, -1, gate, out who);
+            Action<int> moveTo = x => uScriptManager.Instance.CommandScheduler.ScheduleCommand(SimCommandFactory.CreateTeleportEntityCommand(mPlayer.ID, new[] { unit },
+                new Vector2(x, 0f).UnityVector2ToSimVector2(), Orientation2.LocalForward, SELRENEX.Core.Utility.FixedPoint.Fixed64.Zero));
+
+            RunFrame();
+            Assert.Equal(0, entered);
+            moveTo(3);
+            RunFrame();
+            Assert.Equal(1, entered);
+            Assert.Equal(new[] { unit }, who);
+
+            uToggleTriggerVolumeAction toggle = new uToggleTriggerVolumeAction();
+            toggle.Disable(new[] { gate });
+            RunFrame();
+            moveTo(40);
+            RunFrame();
+            Assert.Equal(0, left);
+            toggle.Enable(new[] { gate });
+            moveTo(0);
+            RunFrame();
+            Assert.Equal(2, entered);
+        }
+
+        [Fact]
+        public void StorageNodeAddsToTheStoredResourceAndTransferNodeHandsTheUnitToAnotherCommander()
+        {
+            mSim.CommanderManager.AddCommander(new Commander(new CommanderID(2), new TeamID(2), "ally", new Director()), null);
+            Entity carrier = Unit("Carrier", 0, 0), escort = Unit("Escort", 3, 3);
+            mPlayer.Carriers.Add(carrier);
+            Storage storage = new Storage();
+            storage.SetCurrentAmount(ResourceType.Resource1.ToString(), 20);
+            carrier.AddComponent(ComponentType.Storage, storage);
+            int resource1, resource2;
+
+            new uSetStorageResourceAction().In(100, ResourceType.Resource1, new[] { carrier, escort }, ResourceCommandAction.Add);
+            new uTransferUnitAction().In(2, new[] { escort });
+            new uTransferUnitAction().In(7, new[] { carrier });
+            RunFrame();
+
+            new uGetCommanderResources().In(1, out resource1, out resource2);
+            Assert.Equal(120, resource1);
+            Assert.Equal(new CommanderID(2), ShipbreakersMain.CurrentSimFrame.FindEntityCommanderID(escort));
+            Assert.Equal(mPlayer.ID, ShipbreakersMain.CurrentSimFrame.FindEntityCommanderID(carrier));
+        }
+
+        [Fact]
+        public void OrientationNodeOrdersTheUnitsToTheFirstOnesPlaceFacingTheGivenWay()
+        {
+            Entity lead = Unit("Lead", 6, 2), wing = Unit("Wing", 9, 9);
+            uChangeUnitOrientation node = new uChangeUnitOrientation();
+            node.Out += (sender, args) => { };
+
+            node.In(new[] { lead, wing }, 0f);
+
+            UnitGoalCommand move = Assert.IsType<UnitGoalCommand>(Assert.Single(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(mFrame))));
+            Assert.Equal(GoalType.MoveTo, move.GoalType);
+            Assert.Equal(new[] { lead, wing }, move.Entities);
+            Assert.Equal(lead.GetComponent<Position>().Position2D, move.TargetPosition);
+            Assert.Equal(Orientation2.FromDirection(Vector2r.Right), move.TargetOrientation);
+            Assert.False(move.Additive);
+        }
+
+        [Fact]
+        public void WreckEventNodePassesTheSalvageStepsOnWithTheHarvestersCommanderFromTheFrame()
+        {
+            Entity harvester = Unit("Harvester", 0, 0), wreck = mEntities.CreateEntity("Wreck");
+            RunFrame();
+            uSalvageWreckEvent3 node = (uSalvageWreckEvent3)EngineLoop.Create(typeof(uSalvageWreckEvent3), new GameObject("Events"));
+            EngineLoop.Frame(0.1f);
+            List<string> steps = new List<string>();
+            node.WreckBegun += (sender, args) => steps.Add("begun " + args.Commander);
+            node.SalvageEnd += (sender, args) => steps.Add("end " + args.WreckEntity.Single().ToString());
+            uScriptManager.Instance.StartSession();
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.SalvageWreckProgressEvent(SELRENEX.Game.Events.SalvageWreckProgressEvent.ProgressType.WreckStart, harvester, wreck, Entity.None));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.SalvageWreckProgressEvent(SELRENEX.Game.Events.SalvageWreckProgressEvent.ProgressType.SectionComplete, harvester, wreck, Entity.None));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.SalvageWreckProgressEvent(SELRENEX.Game.Events.SalvageWreckProgressEvent.ProgressType.Cancel, harvester, wreck, Entity.None));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+
+            Assert.Equal(new[] { "begun 1", "end " + wreck }, steps);
+        }
+
+        [Fact]
+        public void ResearchEventNodeTellsStartedCompletedAndDeniedResearchApart()
+        {
+            uResearchEvent node = (uResearchEvent)EngineLoop.Create(typeof(uResearchEvent), new GameObject("Events"));
+            EngineLoop.Frame(0.1f);
+            List<string> heard = new List<string>();
+            node.ResearchStarted += (sender, args) => heard.Add("started");
+            node.ResearchCancelled += (sender, args) => heard.Add("cancelled");
+            node.ResearchCompleted += (sender, args) => heard.Add("completed");
+            node.ResearchDenied += (sender, args) => heard.Add("denied");
+            uScriptManager.Instance.StartSession();
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResearchEvent(mPlayer.ID, null, SELRENEX.Game.Events.ResearchEvent.EventReason.Started));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResearchEvent(mPlayer.ID, null, SELRENEX.Game.Events.ResearchEvent.EventReason.Completed));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            ShipbreakersMain.PresentationEventSystem.Post(new SELRENEX.Game.Events.ResearchDeniedEvent(mPlayer.ID, "Armor"));
+            ShipbreakersMain.PresentationEventSystem.Update();
+
+            Assert.Equal(new[] { "started", "completed", "denied" }, heard);
+        }
+
+        [Fact]
+        public void DepletedNodeHearsOnlyItsOwnResourcePointRunDryAndTheToggleNodeStopsItsHarvesting()
+        {
+            Entity point = mEntities.CreateEntity("Point"), other = mEntities.CreateEntity("Other"), harvester = Unit("Harvester", 0, 0);
+            Resource resource = new Resource(ResourceType.Resource1, 50);
+            point.AddComponent(ComponentType.Resource, resource);
+            GameObject pointObject = new GameObject("Point");
+            pointObject.AddComponent<SELRENEX.Unity.Game.World.SceneResourceEntity>().EntityID = point;
+            uResourceDepletedEvent node = (uResourceDepletedEvent)EngineLoop.Create(typeof(uResourceDepletedEvent), pointObject);
+            EngineLoop.Frame(0.1f);
+            List<Entity> depleted = new List<Entity>();
+            node.OnResourceDepleted += (sender, args) => depleted.AddRange(args.Targets);
+            uScriptManager.Instance.StartSession();
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResourceGatheredEvent(point, harvester, ResourceType.Resource1, 45, 5));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResourceGatheredEvent(other, harvester, ResourceType.Resource1, 10, 0));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            Assert.Empty(depleted);
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResourceGatheredEvent(point, harvester, ResourceType.Resource1, 5, 0));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            Assert.Equal(new[] { point, harvester }, depleted);
+
+            uToggleResourcePointAction2 toggle = new uToggleResourcePointAction2();
+            toggle.Out += (sender, args) => { };
+            toggle.Set(new[] { pointObject }, true, false);
+            Assert.False(resource.Disabled);
+            RunFrame();
+            Assert.True(resource.Disabled);
+        }
+
+        [Fact]
+        public void BankDepositNodeReportsDepositsIntoLinkedStoresWithTheStoresOwnerFromTheFrame()
+        {
+            Entity store = Unit("Store", 0, 0), courier = Unit("Courier", 2, 2);
+            RunFrame();
+            uOnBankDeposit2 node = (uOnBankDeposit2)EngineLoop.Create(typeof(uOnBankDeposit2), new GameObject("Events"));
+            EngineLoop.Frame(0.1f);
+            List<string> deposits = new List<string>();
+            node.OnBankDeposit += (sender, args) => deposits.Add(args.BankOwner.ID + ":" + args.AmountDeposited + ":" + args.Depositer.Single().ToString());
+            uScriptManager.Instance.StartSession();
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResourceStoredEvent(courier, store, ResourceType.Resource1, 30, false));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResourceStoredEvent(courier, store, ResourceType.Resource1, 40, true));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+
+            Assert.Equal(new[] { "1:40:" + courier }, deposits);
+        }
+
+        [Fact]
+        public void VisibilityNodeTellsAContactFromSensingApartFromOneFromHiding()
+        {
+            Entity unit = mEntities.CreateEntity("Contact");
+            uUnitVisibilityChanged node = (uUnitVisibilityChanged)EngineLoop.Create(typeof(uUnitVisibilityChanged), new GameObject("Events"));
+            EngineLoop.Frame(0.1f);
+            List<string> heard = new List<string>();
+            node.OnUnitVisibilityChanged += (sender, args) => heard.Add("changed");
+            node.OnUnitContactedFromSensed += (sender, args) => heard.Add("from sensed");
+            node.OnUnitContactedFromHidden += (sender, args) => heard.Add("from hidden");
+            node.OnUnitSensed += (sender, args) => heard.Add("sensed");
+            node.OnUnitHidden += (sender, args) => heard.Add("hidden");
+            uScriptManager.Instance.StartSession();
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.VisibilityChangedEvent(unit, DetectionState.Hidden, DetectionState.Contacted));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.VisibilityChangedEvent(unit, DetectionState.Contacted, DetectionState.Contacted));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.VisibilityChangedEvent(unit, DetectionState.Sensed, DetectionState.Contacted));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+
+            Assert.Equal(new[] { "changed", "from hidden", "changed", "from sensed" }, heard);
+        }
+
+        [Fact]
+        public void FleetSpawnNodeHandsOnTheSpawnedUnits()
+        {
+            Entity first = mEntities.CreateEntity("First"), second = mEntities.CreateEntity("Second");
+            uFleetSpawnEvent node = (uFleetSpawnEvent)EngineLoop.Create(typeof(uFleetSpawnEvent), new GameObject("Events"));
+            EngineLoop.Frame(0.1f);
+            List<Entity> spawned = new List<Entity>();
+            node.OnUnitSpawn += (sender, args) => spawned.AddRange(args.Targets);
+            uScriptManager.Instance.StartSession();
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.FleetSpawnEvent(new[] { first, second }));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+
+            Assert.Equal(new[] { first, second }, spawned);
         }
 
         /// <summary>An attribute interface answering the given values and defaults for the rest.</summary>
