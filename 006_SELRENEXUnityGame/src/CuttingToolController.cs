@@ -16,8 +16,17 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// Manages the cut grade/level, data, and state of player's cutting tool
     /// </summary>
-    public partial class CuttingToolController : DebuggableMonoBehaviour
+    public class CuttingToolController : DebuggableMonoBehaviour
     {
+        /// <summary>
+        /// Modes are cycled in declaration order; sCutterModeCount holds the number of modes.
+        /// </summary>
+        public enum CutterMode
+        {
+            Cutter,
+            Scalpel,
+        }
+
         [SerializeField]
         public CuttingToolAsset m_CuttingToolAsset;
 

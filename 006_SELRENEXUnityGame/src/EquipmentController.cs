@@ -72,6 +72,25 @@ namespace SELRENEX.Unity.Game
         public UnityWwiseObjectIDWrapper m_ToolEquippedRTPC = null;
 
         /// <summary>
+        /// Equip and unequip Wwise events for a single tool, exposed as short IDs.
+        /// </summary>
+        [Serializable]
+        public struct EquipmentChangeAudioEvents
+        {
+            [SerializeField]
+            [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+            public UnityWwiseObjectIDWrapper m_EquipAudioEvent;
+
+            [SerializeField]
+            [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+            public UnityWwiseObjectIDWrapper m_UnequipAudioEvent;
+
+            public WwiseShortID EquipAudioEvent { get { return m_EquipAudioEvent.ToShortID(); } }
+            public WwiseShortID UnequipAudioEvent { get { return m_UnequipAudioEvent.ToShortID(); } }
+        }
+
+
+        /// <summary>
         /// Hold time in seconds on an equip input. Once any tool's counter reaches this,
         /// UnequipEquipment closes the tool menu with a swap instead of without one.
         /// </summary>
@@ -98,7 +117,22 @@ namespace SELRENEX.Unity.Game
 
         public bool mForceUnequipDurationLock = false;
 
-        public WwiseShortID ToolEquippedRTPC => m_ToolEquippedRTPC.Id;
+        /// <summary>
+        /// The integer values are used as indexes into m_Loadout and the editor Loadout list, and
+        /// the RTPC value is the enum value plus one. Reordering or inserting entries shifts every
+        /// one of those.
+        /// </summary>
+        [Serializable]
+        public enum Equipment
+        {
+            None,
+            GrappleHook,
+            CuttingTool,
+            Scanner,
+            DemoCharge
+        }
+
+        public WwiseShortID ToolEquippedRTPC => m_ToolEquippedRTPC.ToShortID();
 
         public static bool due = false;
 

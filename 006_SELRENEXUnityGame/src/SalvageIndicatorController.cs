@@ -874,5 +874,31 @@ namespace SELRENEX.Unity.Game
             // The en-CA format is kept, but money always shows with a plain "$" sign.
             kEngCanCulture.NumberFormat.CurrencySymbol = "$";
         }
+
+        public enum ContainingScreen
+        {
+            HUD,
+            Pause,
+            PostMission,
+            HAB,
+        }
+
+        public enum IndicatorMode
+        {
+            ClaimedShip,
+            ClaimedShipPreview,
+            Preview,
+            NPC,
+        }
+
+        public enum NPCSalvageID
+        {
+            None,
+            Deedee,
+            Kaito,
+            Lou,
+            Weaver,
+            Rhodes
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace SELRENEX.Unity.Game
     /// Drives the scanner's open and closed state, picks the scan mode from input and ranks the
     /// salvageable part the camera ray lands on.
     /// </summary>
-    public partial class Scanner : MonoBehaviour
+    public class Scanner : MonoBehaviour
     {
         public bool CanBeUnequipped { get; set; }
 
@@ -91,6 +91,12 @@ namespace SELRENEX.Unity.Game
         public bool                  dun;
 
         public int                   mNumUnlockedModes;
+
+        public enum ScannerState
+        {
+            Deactivated,
+            Activated
+        }
 
         /// <summary>
         /// Size of mRaycastBuffer. A single scan ray reports at most this many hits, and any
