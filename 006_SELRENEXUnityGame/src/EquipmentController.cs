@@ -85,8 +85,8 @@ namespace SELRENEX.Unity.Game
             [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
             public UnityWwiseObjectIDWrapper m_UnequipAudioEvent;
 
-            public WwiseShortID EquipAudioEvent { get { return m_EquipAudioEvent.ToShortID(); } }
-            public WwiseShortID UnequipAudioEvent { get { return m_UnequipAudioEvent.ToShortID(); } }
+            public WwiseShortID EquipAudioEvent { get { return m_EquipAudioEvent.Id; } }
+            public WwiseShortID UnequipAudioEvent { get { return m_UnequipAudioEvent.Id; } }
         }
 
 
@@ -132,7 +132,7 @@ namespace SELRENEX.Unity.Game
             DemoCharge
         }
 
-        public WwiseShortID ToolEquippedRTPC => m_ToolEquippedRTPC.ToShortID();
+        public WwiseShortID ToolEquippedRTPC => m_ToolEquippedRTPC.Id;
 
         public static bool due = false;
 
