@@ -18,6 +18,11 @@ namespace Carbon.Audio.Unity
         /// <summary>Posts the wrapped event on the given object.</summary>
         public uint PostEventClient(GameObject gameObject) => AkSoundEngine.PostEvent(mID, gameObject);
 
+        /// <summary>Posts the wrapped event on the given object, which the sound follows.</summary>
+        public uint Post(GameObject gameObject) => AkSoundEngine.PostEvent(mID, gameObject);
+
+        public uint PostAttached(GameObject gameObject) => Post(gameObject);
+
         /// <summary>An unset field (null) is no id.</summary>
         public static implicit operator WwiseShortID(UnityWwiseObjectIDWrapper wrapper) => wrapper == null ? default : wrapper.Get();
     }
