@@ -67,19 +67,20 @@ namespace SELRENEX.Unity.Game
         public void Awake()
         {
             sGunModeCount = System.Enum.GetValues(typeof(GunMode)).Length;
+            Services.Events.Register<ToolShakeEvent>(OnToolShakeEvent);
         }
 
         public void OnDestroy()
         {
-            EventHandler<ToolShakeEvent>.RemoveListener<GunController>(OnToolShakeEvent, this);
+            Services.Events.Unregister<ToolShakeEvent>(OnToolShakeEvent);
         }
 
         public void OnToolShakeEvent(ToolShakeEvent ev)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
             mToolShaking = true;
-            mCurrentToolShakeSettings = ev.toolShakeSettings;
-            mToolShakeTime = ev.toolShakeDuration;
+            mCurrentToolShakeSettings = ev.Settings;
+            mToolShakeTime = ev.Settings.Duration;
         }
 
         public void Update()
@@ -127,7 +128,7 @@ namespace SELRENEX.Unity.Game
                 if (m_GrabController.CanEquip())
                 {
                     m_GrapplingGun.gameObject.SetActive(true);
-                    m_EquipmentController.Equip(EquipmentController.Equipment.GravityGun);
+                    m_EquipmentController.EquipEquipment(EquipmentController.Equipment.GrappleHook);
 
                     // The magnet is only set up when the saved mode is already Magnet. Grapple
                     // needs no extra step.
@@ -135,7 +136,7 @@ namespace SELRENEX.Unity.Game
                         m_MagnetController.EquipGun();
                                         
                     if (postEquipmentChangedEvent)
-                        EventSystem.PostEvent(new EquipmentChangedEvent(EquipmentController.Equipment.GravityGun, true));
+                        Services.Events.RaiseEvent(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.GrappleHook));
 
                     PlayEquipmentChangeAudioEvents(true);
                 }
@@ -143,7 +144,7 @@ namespace SELRENEX.Unity.Game
                 {
                     // Equipping was refused, so the HUD is told to keep the current button
                     // instead.
-                    EventSystem.PostEvent(new EquipmentStateEvent(EquipmentController.Equipment.GravityGun, ShowHideState.Hidden).SetCommand(EquipmentStateEvent.Command.LockToCurrentButton));
+                    Services.Events.RaiseEvent(new EquipmentStateEvent(EquipmentController.Equipment.GrappleHook, ShowHideState.Hidden).SetCommand(EquipmentStateEvent.Command.LockToCurrentButton));
                 }
             }
         }
@@ -153,23 +154,23 @@ namespace SELRENEX.Unity.Game
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
             if (m_GrapplingGun.gameObject.activeInHierarchy)
             {
-                if (m_EquipmentController.CanPutAwayEquipment())
+                if (m_EquipmentController.CanUnequipCurrentEquipment())
                 {
                     m_GrapplingGun.gameObject.SetActive(false);
-                    m_EquipmentController.PutAwayEquipment();
+                    m_EquipmentController.UnequipEquipment(m_EquipmentController.CurrentEquipment);
 
                     // The hook is retracted and the magnet put away only after the equipment
                     // controller has accepted the put-away.
                     ReleaseGun();
                     m_MagnetController.PutAwayGun();
 
-                    EventSystem.PostEvent(new EquipmentChangedEvent(EquipmentController.Equipment.GravityGun, false));
+                    Services.Events.RaiseEvent(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.None));
 
                     PlayEquipmentChangeAudioEvents(false);
                 }
                 else
                 {
-                    EventSystem.PostEvent(new EquipmentStateEvent(EquipmentController.Equipment.GravityGun, ShowHideState.Hidden).SetCommand(EquipmentStateEvent.Command.LockToCurrentButton));
+                    Services.Events.RaiseEvent(new EquipmentStateEvent(EquipmentController.Equipment.GrappleHook, ShowHideState.Hidden).SetCommand(EquipmentStateEvent.Command.LockToCurrentButton));
                 }
             }
         }
@@ -213,7 +214,7 @@ namespace SELRENEX.Unity.Game
                 false);
 
             var stateChanged = new CrosshairPlayerState.StateChanged(typeof(CrosshairPlayerState), data);
-            EventSystem.PostEvent(stateChanged);
+            Services.Events.RaiseEvent(stateChanged);
         }
 
         /// <summary>
@@ -225,7 +226,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public GunMode GetNextGunMode(GunMode currentMode)
         {
-            EventSystem.PostEvent(new ModuleUnavailableMessageEvent(ModuleUnavailableMessageEvent.ModuleType.MagnetGun));
+            Services.Events.RaiseEvent(new ModuleUnavailableMessageEvent(ModuleUnavailableMessageEvent.ModuleType.MagnetGun));
             
             GunMode mode = currentMode;
             while(true)
@@ -267,21 +268,16 @@ namespace SELRENEX.Unity.Game
 
         public void PlayEquipmentChangeAudioEvents(bool equipped)
         {
-            // Sounds are chosen by the current mode. Each entry must have sound arrays, or Length
-            // throws.
-            var soundsToPlay = m_EquipmentChangeAudioEvents[(int)m_CurrentGunMode].equipSounds;
+            // Sounds are chosen by the current mode.
+            var soundToPlay = m_EquipmentChangeAudioEvents[(int)m_CurrentGunMode].m_EquipAudioEvent;
             var trigger = m_GrapplingGun.gameObject;
 
             if (!equipped)
             {
-                soundsToPlay = m_EquipmentChangeAudioEvents[(int)m_CurrentGunMode].unequipSounds;
+                soundToPlay = m_EquipmentChangeAudioEvents[(int)m_CurrentGunMode].m_UnequipAudioEvent;
             }
 
-            for (int i = 0; i < soundsToPlay.Length; ++i)
-            {
-                var sound = soundsToPlay[i];
-                sound.PostEventToGameObject(trigger);
-            }
+            soundToPlay.PostEventClient(trigger);
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using SELRENEX.Core.Utility;
+using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.HUD;
@@ -15,6 +17,13 @@ namespace SELRENEX.Tests
     [Collection("Engine")]
     public class CameraHudNodeTests : IDisposable
     {
+        sealed class Director : CommanderDirectorAttributes
+        {
+            public Director(PlayerType type) { PlayerType = type; PlayerID = new SELRENEX.Core.Network.NetworkPlayerID(0); }
+            public SELRENEX.Core.Network.NetworkPlayerID PlayerID { get; private set; }
+            public PlayerType PlayerType { get; private set; }
+        }
+
         public CameraHudNodeTests()
         {
             EngineLoop.Reset();
@@ -269,6 +278,148 @@ namespace SELRENEX.Tests
             ObjectiveTimerController.Timer timer = timers.GetTimer("Escape");
             Assert.Equal(0f, timer.SecondsLeft);
             Assert.Equal((SELRENEX.Unity.Game.HUD.ObjectiveTimerFlags)0, timer.Flags & (SELRENEX.Unity.Game.HUD.ObjectiveTimerFlags.Running | SELRENEX.Unity.Game.HUD.ObjectiveTimerFlags.Visible));
+        }
+    
+
+        [Fact]
+        public void SelectNodeReplacesAddsToAndTakesFromThePlayersSelection()
+        {
+            SELRENEX.Core.ComponentModel.EntitySystem entities = new SELRENEX.Core.ComponentModel.EntitySystem("selection");
+            entities.Setup(8, SELRENEX.Game.Simulation.ComponentType.Count);
+            SELRENEX.Core.ComponentModel.Entity a = entities.CreateEntity("A"), b = entities.CreateEntity("B"), c = entities.CreateEntity("C");
+            System.Collections.Generic.List<SELRENEX.Core.ComponentModel.Entity> selection = ShipbreakersMain.UnitInterfaceController.SelectedUnits;
+            uSelectUnitAction node = new uSelectUnitAction();
+            try
+            {
+                node.In(SELRENEX.Game.Simulation.SelectedUnitManager.AddMode.NewSet, new[] { a, b });
+                node.In(SELRENEX.Game.Simulation.SelectedUnitManager.AddMode.Add, new[] { b, c });
+                ShipbreakersMain.PresentationEventSystem.Update();
+                Assert.Equal(new[] { a, b, c }, selection);
+                node.In(SELRENEX.Game.Simulation.SelectedUnitManager.AddMode.Subtract, new[] { a });
+                ShipbreakersMain.PresentationEventSystem.Update();
+                Assert.Equal(new[] { b, c }, selection);
+                node.In(SELRENEX.Game.Simulation.SelectedUnitManager.AddMode.NewSet, new[] { c });
+                ShipbreakersMain.PresentationEventSystem.Update();
+                Assert.Equal(new[] { c }, selection);
+            }
+            finally
+            {
+                selection.Clear();
+            }
+        }
+    
+
+        [Fact]
+        public void IntelBeginTakesTheCameraFramesTheTargetAndHoldsThenFinishingGivesTheCameraBack()
+        {
+            SELRENEX.Core.ComponentModel.EntitySystem entities = new SELRENEX.Core.ComponentModel.EntitySystem("intel");
+            entities.Setup(8, SELRENEX.Game.Simulation.ComponentType.Count);
+            SELRENEX.Game.Simulation.CommanderManager commanders = new SELRENEX.Game.Simulation.CommanderManager();
+            commanders.AddCommander(new SELRENEX.Game.Simulation.Commander(new SELRENEX.Game.Simulation.CommanderID(1), new SELRENEX.Game.Simulation.TeamID(1), "player", new Director(PlayerType.Human)), null);
+            commanders.LocalCommanderID = new SELRENEX.Game.Simulation.CommanderID(1);
+            new SELRENEX.Game.Simulation.Sim(entities, commanders);
+            ShipbreakersMain.CurrentSimFrame = new SELRENEX.Game.Simulation.SimStateFrame(new SELRENEX.Game.Simulation.SimFrameNumber(4), new SELRENEX.Game.Simulation.Checksum());
+            UserCamera camera = MainCamera();
+            camera.transform.position = new Vector3(0f, 400f, -300f);
+            camera.transform.rotation = Quaternion.Euler(50f, 0f, 0f);
+            uIntelCamBegin2 begin = new uIntelCamBegin2();
+            int arrived = 0, held = 0;
+            begin.OnAfterCameraMovement += (sender, args) => arrived++;
+            begin.OnAfterDuration += (sender, args) => held++;
+            UserCamera.CinematicControllerToken token = null;
+            try
+            {
+                begin.BeginIntel(null, new Vector3(1000f, 0f, 500f), 300f, true, 1f, true, true, 0.5f, true, false, ref token);
+                Assert.NotNull(token);
+                Assert.True(camera.IsCinematicMode);
+                Assert.False(ShipbreakersMain.HUD.ControlStripVisible);
+                Assert.Single(SELRENEX.Unity.Game.Scripting.uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SELRENEX.Game.Simulation.SimFrameNumber(5)));
+                Run(1.5f);
+                Assert.Equal(1, arrived);
+                Assert.Equal(0, held);
+                Assert.Equal(1000f, camera.AnchorPoint.x, 0);
+                Assert.Equal(500f, camera.AnchorPoint.z, 0);
+                Run(1f);
+                Assert.Equal(1, held);
+
+                uFinishIntelSequence2 finish = new uFinishIntelSequence2();
+                finish.Out += (sender, args) => { };
+                finish.FinishIntel(token, true, SELRENEX.Unity.Game.Data.uIntelCamFinishGlobalSettings.ReturnOptionsFromIntel.MatchIntelStart);
+                Assert.False(camera.IsCinematicMode);
+                Assert.False(camera.IntelMomentActive);
+                Assert.True(ShipbreakersMain.HUD.ControlStripVisible);
+            }
+            finally
+            {
+                ShipbreakersMain.CurrentSimFrame = null;
+                ShipbreakersMain.HUD.ControlStripVisible = true;
+            }
+        }
+
+        [Fact]
+        public void BlockInputBlocksTheCameraAndHotkeysAndTheNisFinishFreesAllInput()
+        {
+            SELRENEX.Unity.Core.Input.InputSystem input = ShipbreakersMain.InputSystem;
+            uBlockInput node = new uBlockInput();
+            node.Block();
+            Assert.True(input.IsInputBlocked(SELRENEX.Unity.Core.Input.InputSystem.InputControlFlags.Camera));
+            Assert.False(input.IsInputBlocked(SELRENEX.Unity.Core.Input.InputSystem.InputControlFlags.Controls));
+            Assert.True(input.BlockHotkeys);
+
+            input.SetBlockInput(true, SELRENEX.Unity.Core.Input.InputSystem.InputControlFlags.Controls);
+            node.Unblock();
+            Assert.True(input.IsInputBlocked(SELRENEX.Unity.Core.Input.InputSystem.InputControlFlags.Controls));
+            Assert.False(input.BlockHotkeys);
+
+            uFinishNISSequence2 finish = new uFinishNISSequence2();
+            finish.Out += (sender, args) => { };
+            finish.In(true, true, false, false, false, false, false);
+            Assert.False(input.IsInputBlocked(SELRENEX.Unity.Core.Input.InputSystem.InputControlFlags.All));
+        }
+    
+
+        [Fact]
+        public void RouteMarkerNodePointsAnArrowFromTheObjectToTheTargetUntilDespawned()
+        {
+            GameObject start = new GameObject("Start");
+            start.transform.position = new Vector3(5f, 0f, 5f);
+            GameObject goal = new GameObject("Goal");
+            uSpawnRouteMarker node = new uSpawnRouteMarker();
+            node.Out += (sender, args) => { };
+
+            node.Spawn("Route1", SpawnRouteMarkerEvent.RouteMarkerType.NorthStar, start, Vector3.zero, 2f, 10, null, SpawnRouteMarkerEvent.VisibilityOptions.Both);
+            node.Spawn("Route1", SpawnRouteMarkerEvent.RouteMarkerType.NorthStar, start, Vector3.zero, 2f, 10, goal, SpawnRouteMarkerEvent.VisibilityOptions.Both);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            SpawnRouteMarkerEvent marker = ShipbreakersMain.HUD.GetRouteMarker("Route1");
+            Assert.Equal(new Vector3(5f, 0f, 5f), marker.Position);
+            Assert.Same(goal, marker.Target);
+
+            node.Despawn("Route1", SpawnRouteMarkerEvent.RouteMarkerType.NorthStar, null, Vector3.zero, 0f, 0, null, SpawnRouteMarkerEvent.VisibilityOptions.Both);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Null(ShipbreakersMain.HUD.GetRouteMarker("Route1"));
+        }
+    
+
+        [Fact]
+        public void LaunchCarrierNodeShowsTheButtonAndFiresOnceWhenItIsPressedThenHidesIt()
+        {
+            uLaunchCarrierButtonAction node = new uLaunchCarrierButtonAction();
+            int pressed = 0;
+            node.ButtonPressed += (sender, args) => pressed++;
+            ShipbreakersMain.HUD.PressCarrierLaunchButton();
+            node.Activate();
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.True(ShipbreakersMain.HUD.CarrierLaunchButtonShown);
+            Assert.Equal(0, pressed);
+
+            ShipbreakersMain.HUD.PressCarrierLaunchButton();
+            ShipbreakersMain.PresentationEventSystem.Update();
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(1, pressed);
+            Assert.False(ShipbreakersMain.HUD.CarrierLaunchButtonShown);
+            ShipbreakersMain.HUD.PressCarrierLaunchButton();
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(1, pressed);
         }
     }
 }

@@ -44,6 +44,9 @@ namespace SELRENEX.Unity.Game.Scripting
         /// <summary>The player's input, which the cinematic nodes block and free.</summary>
         public SELRENEX.Unity.Core.Input.InputSystem InputSystem { get { return ShipbreakersMain.InputSystem; } }
 
+        /// <summary>The player's unit selection, which the selection nodes read.</summary>
+        public UnitInterfaceController UnitInterfaceController { get { return ShipbreakersMain.UnitInterfaceController; } }
+
         /// <summary>Raised when a session ends, so that nodes drop what they kept for it.</summary>
         public static event Action ResetSession;
 
@@ -131,6 +134,80 @@ namespace SELRENEX.Unity.Game.Scripting
         {
             SimStateFrame frame = MostRecentFrame;
             return frame != null ? frame.FindCommanderState(commanderID) : null;
+        }
+
+        readonly Dictionary<Entity, List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent>>> mTriggerVolumeHandlers =
+            new Dictionary<Entity, List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent>>>();
+
+        /// <summary>Hands the handler each TriggerVolumeEvent of the volume that the simulation posts, until it is removed.</summary>
+        public void AddTriggerVolumeHandler(Entity volume, SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent> handler)
+        {
+            if (mTriggerVolumeHandlers.Count == 0)
+            {
+                ShipbreakersMain.SimToPresentationEventSystem.AddHandler<SELRENEX.Game.Events.TriggerVolumeEvent>(OnTriggerVolumeEvent);
+            }
+            List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent>> handlers;
+            if (!mTriggerVolumeHandlers.TryGetValue(volume, out handlers))
+            {
+                handlers = new List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent>>();
+                mTriggerVolumeHandlers.Add(volume, handlers);
+            }
+            handlers.Add(handler);
+        }
+
+        public void RemoveTriggerVolumeHandler(Entity volume, SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent> handler)
+        {
+            List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent>> handlers;
+            if (!mTriggerVolumeHandlers.TryGetValue(volume, out handlers) || !handlers.Remove(handler)) return;
+            if (handlers.Count == 0) mTriggerVolumeHandlers.Remove(volume);
+            if (mTriggerVolumeHandlers.Count == 0)
+            {
+                ShipbreakersMain.SimToPresentationEventSystem.RemoveHandler<SELRENEX.Game.Events.TriggerVolumeEvent>(OnTriggerVolumeEvent);
+            }
+        }
+
+        void OnTriggerVolumeEvent(SELRENEX.Game.Events.TriggerVolumeEvent ev)
+        {
+            List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent>> handlers;
+            if (!mTriggerVolumeHandlers.TryGetValue(ev.VolumeEntity, out handlers)) return;
+            foreach (SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.TriggerVolumeEvent> handler in handlers.ToArray()) handler(ev);
+        }
+
+        readonly Dictionary<Entity, List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent>>> mResourceGatheredHandlers =
+            new Dictionary<Entity, List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent>>>();
+
+        /// <summary>Hands the handler each ResourceGatheredEvent of the resource point that the simulation posts, until it is removed.</summary>
+        public void AddResourceGatheredHandler(Entity resource, SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent> handler)
+        {
+            if (mResourceGatheredHandlers.Count == 0)
+            {
+                ShipbreakersMain.SimToPresentationEventSystem.AddHandler<SELRENEX.Game.Events.ResourceGatheredEvent>(OnResourceGatheredEvent);
+            }
+            List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent>> handlers;
+            if (!mResourceGatheredHandlers.TryGetValue(resource, out handlers))
+            {
+                handlers = new List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent>>();
+                mResourceGatheredHandlers.Add(resource, handlers);
+            }
+            handlers.Add(handler);
+        }
+
+        public void RemoveResourceGatheredHandler(Entity resource, SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent> handler)
+        {
+            List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent>> handlers;
+            if (!mResourceGatheredHandlers.TryGetValue(resource, out handlers) || !handlers.Remove(handler)) return;
+            if (handlers.Count == 0) mResourceGatheredHandlers.Remove(resource);
+            if (mResourceGatheredHandlers.Count == 0)
+            {
+                ShipbreakersMain.SimToPresentationEventSystem.RemoveHandler<SELRENEX.Game.Events.ResourceGatheredEvent>(OnResourceGatheredEvent);
+            }
+        }
+
+        void OnResourceGatheredEvent(SELRENEX.Game.Events.ResourceGatheredEvent ev)
+        {
+            List<SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent>> handlers;
+            if (!mResourceGatheredHandlers.TryGetValue(ev.ResourceEntity, out handlers)) return;
+            foreach (SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.ResourceGatheredEvent> handler in handlers.ToArray()) handler(ev);
         }
 
         /// <summary>A tag that no other spawn of this session carries, by which a spawn node knows the units of its command.</summary>
