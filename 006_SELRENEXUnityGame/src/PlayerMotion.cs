@@ -244,7 +244,7 @@ namespace SELRENEX.Unity.Game
                 }
                 else if (ev.NewState == ElementalType.Intense_Cold)
                     GameWwiseUtils.SetGlobalSwitch(GameWwiseUtils.kGlobalSwitchPowerup, GameWwiseUtils.kValuePowerupFrozen);
-                else if (ev.NewState == ElementalType.Normal)
+                else if (ev.NewState == ElementalType.None)
                     GameWwiseUtils.SetGlobalSwitch(GameWwiseUtils.kGlobalSwitchPowerup, GameWwiseUtils.kValueNone);
             }
         }
