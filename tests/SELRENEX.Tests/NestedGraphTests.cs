@@ -189,5 +189,85 @@ namespace SELRENEX.Tests
             Assert.Equal(2, done);
             ShipbreakersMain.CurrentSimFrame = null;
         }
+    
+        sealed class Texts : SELRENEX.Core.Localization.ILocalizationManager
+        {
+            public event SELRENEX.Core.Localization.LanguageChangedHandler LanguageChanged { add { } remove { } }
+            public System.Collections.Generic.IEnumerable<SELRENEX.Core.Localization.Language> AvailableLanguages { get { return new[] { SELRENEX.Core.Localization.Language.English }; } }
+            public SELRENEX.Core.Localization.Language CurrentLanguage { get { return SELRENEX.Core.Localization.Language.English; } }
+            public void SetLanguage(SELRENEX.Core.Localization.Language language) { }
+            public string GetText(string stringId) { return stringId; }
+            public string Format(string stringId, params object[] args) { return stringId; }
+            public string Format(string stringId, System.Collections.Generic.IEnumerable<object> sources) { return stringId; }
+        }
+
+        [Fact]
+        public void FailureModuleLocksOnTheLossOfItsUnitsThenPlaysTheNISIntoTheDebriefAndTheFail()
+        {
+            EngineLoop.Reset();
+            GameObject cam = new GameObject("Main Camera");
+            cam.tag = "MainCamera";
+            cam.AddComponent<Camera>();
+            ShipbreakersMain.HUD.ActiveUserCamera = cam.AddComponent<SELRENEX.Unity.Game.World.UserCamera>();
+            uScriptManager.Instance.LocalizationManager = new Texts();
+            EntitySystem entities = new EntitySystem("failure");
+            entities.Setup(16, ComponentType.Count);
+            Commander player = new Commander(new CommanderID(1), new TeamID(1), "player", new Director());
+            CommanderManager commanders = new CommanderManager();
+            commanders.AddCommander(player, null);
+            Sim sim = new Sim(entities, commanders);
+            uint number = 3;
+            System.Action<uint> runFrame = (skip) =>
+            {
+                number += skip;
+                SimFrameNumber frame = new SimFrameNumber(number++);
+                ShipbreakersMain.CurrentSimFrame = sim.RunFrame(frame, uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(frame));
+            };
+            Entity carrier = entities.CreateEntity("Carrier");
+            carrier.AddComponent(ComponentType.Unit, new Unit(carrier, player.ID, null));
+            carrier.AddComponent(ComponentType.Position, new Position(Vector2r.Zero));
+            carrier.AddComponent(ComponentType.Health, new Health(100));
+            Entity[] keep = { carrier };
+            runFrame(0);
+            GameObject master = new GameObject("Master");
+            master.AddComponent<uScript_MasterComponent>();
+            GameObject nis = new GameObject("NIS_CarrierLost");
+            TransitionModule4v4 graph = (TransitionModule4v4)EngineLoop.Create(typeof(TransitionModule4v4), new GameObject("Graph"));
+            System.Collections.Generic.List<string> fired = new System.Collections.Generic.List<string>();
+            graph.ExecutionLock += (sender, args) => fired.Add("lock");
+            graph.NIS_complete += (sender, args) => fired.Add("nis");
+            graph.Start_Debrief += (sender, args) => fired.Add("debrief");
+            graph.Sequence_Complete += (sender, args) => fired.Add("complete");
+            try
+            {
+                graph.UnitSpawned(nis, new GameObject[0], keep, keep, "ID_CARRIER_LOST", keep);
+                Seconds(2f);
+                Assert.Empty(fired);
+                new uDamageEntityAction().In(100, keep);
+                runFrame(0);
+                Seconds(1.5f);
+                Assert.Equal(new[] { "lock" }, fired);
+
+                graph.Start_NIS(nis, new GameObject[0], keep, keep, "ID_CARRIER_LOST", keep);
+                uScriptCustomEvent.BroadcastCustomEvent("CutsceneDone", "NIS_Other", master);
+                Assert.Equal(new[] { "lock" }, fired);
+                uScriptCustomEvent.BroadcastCustomEvent("CutsceneDone", "NIS_CarrierLost", master);
+                Assert.Equal(new[] { "lock", "nis" }, fired);
+                runFrame(100);
+                Seconds(0.2f);
+                Assert.Equal(new[] { "lock", "nis", "debrief" }, fired);
+
+                graph.Finish_Debrief(nis, new GameObject[0], keep, keep, "ID_CARRIER_LOST", keep);
+                Seconds(0.2f);
+                Assert.Equal(new[] { "lock", "nis", "debrief", "complete" }, fired);
+            }
+            finally
+            {
+                uScriptManager.Instance.LocalizationManager = null;
+                ShipbreakersMain.HUD.ActiveUserCamera = null;
+                ShipbreakersMain.CurrentSimFrame = null;
+                EngineLoop.Reset();
+            }
+        }
     }
 }
