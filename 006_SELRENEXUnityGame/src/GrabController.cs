@@ -82,12 +82,60 @@ namespace SELRENEX.Unity.Game
         public Transform mCurrentLeadTransform;
         public Transform mSteeringPositionTransform;
 
+        /// <summary>The hand on that side; the right hand for any other handedness.</summary>
+        public HandGrab GetHand(GrabHandedness handedness)
+        {
+            return handedness == GrabHandedness.Left ? m_LeftHand : m_RightHand;
+        }
+
+        /// <summary>Logs the interactions that grabs start (read by the interaction controller).</summary>
+        [SerializeField]
+        public bool m_IsDebugLogging;
+
+        public bool IsLeftObjectHeld => m_LeftHand != null && m_LeftHand.IsGrabbing;
+        public bool IsRightObjectHeld => m_RightHand != null && m_RightHand.IsGrabbing;
+
+        /// <summary>Lets go with both hands (equipment taken out, the tool menu opened).</summary>
+        public void CancelGrab()
+        {
+            ReleaseHands();
+        }
+
+        /// <summary>The mass that the hands hold: each held, moving body once (a static hold weighs nothing).</summary>
+        public float GrabBodyMass
+        {
+            get
+            {
+                Rigidbody left = HeldBody(m_LeftHand);
+                Rigidbody right = HeldBody(m_RightHand);
+                float mass = left != null ? left.mass : 0f;
+                if (right != null && right != left)
+                {
+                    mass += right.mass;
+                }
+                return mass;
+            }
+        }
+
+        /// <summary>The held mass as a share of the grabbed mass range, from 0 to 1.</summary>
+        public float WeightRatioLimited => Mathf.Clamp01(m_GrabAsset.Data.RawGrabbedMassRange.Percent(GrabBodyMass));
+
+        public static Rigidbody HeldBody(HandGrab hand)
+        {
+            if (hand == null || !hand.IsGrabbing || hand.mGrabbedObjectInfo.IsStatic)
+            {
+                return null;
+            }
+            Rigidbody body = hand.GrabbedRigidbody;
+            return body != null && !body.isKinematic ? body : null;
+        }
+
         public HandGrab LeftHand => m_LeftHand;
         public HandGrab RightHand => m_RightHand;
 
         public bool IsGrabbing => RightHand.IsGrabbing && LeftHand.IsGrabbing;
 
-        public bool IsGrabPreventingThrust => m_GrapplingHook.mGrappleActive || m_GrappleRef.mIsProspectingOutro || m_GrappleRef.mIsInMission || m_GrappleRef.mIsSpawnABotExit;
+        public bool IsGrabPreventingThrust => !m_GrapplingHook.IsNotGrappling() || m_GrappleRef.mIsProspectingOutro || m_GrappleRef.mIsInMission || m_GrappleRef.mIsSpawnABotExit;
 
         public bool IsReleasingGrab => mIsReleasingGrab;
 
@@ -152,6 +200,17 @@ namespace SELRENEX.Unity.Game
         public float mSwingSpeedDown;
         public float mAccumulatingGrabDistance;
 
+        /// <summary>What the grapple is doing with a grabbed body this frame (pull, push, box launch, throw).</summary>
+        public bool mDebugIsPulling;
+        public bool mDebugIsPushing;
+        public bool mDebugIsLaunchingBox;
+        public bool mDebugIsThrowing;
+        public bool IsPullingPushing => mDebugIsPulling || mDebugIsPushing;
+        /// <summary>The force of a heavy throw, scaled down by the grappled body's mass ratio.</summary>
+        public float mHeavyThrowForce;
+        /// <summary>The player's collider that a launched box must not hit.</summary>
+        public Collider mIgnoreCollider;
+
         public HandPositionJoint mPlayerHandJoint;
         public HandPositionJoint mInteractableJoint;
         public float m_MaxGrabDistance;
@@ -183,6 +242,16 @@ namespace SELRENEX.Unity.Game
 
             m_MaintainDoubleGrabSetting.maintainDoubleGrab = false;
 
+            Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Register<ObjectiveGroupCompletedEvent>(OnObjectiveGroupComplete);
+            Services.Events.Register<WorkOrderCompleteEvent>(OnWorkOrderComplete);
+            Services.Events.Register<RewardTierStateChangedEvent>(OnSalvageTierStateChanged);
+            Services.Events.Register<GrappleEvent>(OnGrappleEvent);
+            Services.Events.Register<ForceReleaseEvent>(OnForceRelease);
+            Services.Events.Register<PlayerDeathEvent>(OnDeath);
+            Services.Events.Register<CrushStateChangedEvent>(OnCrushStateChanged);
+            Services.Events.Register<RespawnEvent>(OnRespawn);
+
             if (sForceReleaseFlags == null)
             {
                 var names = new string[] { nameof(ForceReleaseEvent) };
@@ -207,17 +276,17 @@ namespace SELRENEX.Unity.Game
             StopAllCoroutines();
 
             DataEventHandler<SFXPlayedEvent, MasterSFXEvent>.RemoveListener<GrabController>(OnSFXPlayed, this);
-            DataEventHandler<GameStateChangedEvent, PauseMenuController>.RemoveListener<GrabController>(OnGameStateChanged, this);
-            EventHandler<ObjectiveGroupCompletedEvent>.RemoveListener(OnObjectiveGroupComplete);
-            EventHandler<WorkOrderCompleteEvent>.RemoveListener(OnWorkOrderComplete);
-            DataEventHandler<RewardTierStateChangedEvent, RewardStateSystem>.RemoveListener<GrabController>(OnSalvageTierStateChanged, this);
-            DataEventHandler<GrappleEvent, GrapplingHook>.RemoveListener<GrabController>(OnGrappleEvent, this);
-            DataEventHandler<ForceReleaseEvent, GrabController>.RemoveListener<GrabController>(OnForceRelease, this);
+            Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Unregister<ObjectiveGroupCompletedEvent>(OnObjectiveGroupComplete);
+            Services.Events.Unregister<WorkOrderCompleteEvent>(OnWorkOrderComplete);
+            Services.Events.Unregister<RewardTierStateChangedEvent>(OnSalvageTierStateChanged);
+            Services.Events.Unregister<GrappleEvent>(OnGrappleEvent);
+            Services.Events.Unregister<ForceReleaseEvent>(OnForceRelease);
             DataEventHandler<SteeringStateChangedEvent, RowingSystem>.RemoveListener<GrabController>(OnSteeringStateChangedEvent, this);
-            DataEventHandler<PlayerDeathEvent, PlayerHealthSystem>.RemoveListener<GrabController>(OnDeath, this);
-            EventHandler<CrushStateChangedEvent, RaycastResultsReadyEvent>.RemoveListener(OnCrushStateChanged);
+            Services.Events.Unregister<PlayerDeathEvent>(OnDeath);
+            Services.Events.Unregister<CrushStateChangedEvent>(OnCrushStateChanged);
 
-            DataEventHandler<RespawnEvent, RespawnSystem>.RemoveListener<GrabController>(OnRespawn, this);
+            Services.Events.Unregister<RespawnEvent>(OnRespawn);
 
             Carbon.Core.Singleton<CinematicMessageSystem>.Instance.TryRemoveListener<ExitPlayerGrappleControlCinematicMessage>(OnCinematicEndForceRelease);
         }
@@ -230,7 +299,7 @@ namespace SELRENEX.Unity.Game
         public void OnGameStateChanged(GameStateChangedEvent ev)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            if (ev.previousState.IsGameState(GameState.InGame) && ev.newState.IsInMenu())
+            if (ev.PrevGameState == GameSession.GameState.Gameplay && ev.GameState == GameSession.GameState.Paused)
             {
                 ReleaseHands();
             }
@@ -262,7 +331,7 @@ namespace SELRENEX.Unity.Game
         public void OnGrappleEvent(GrappleEvent ev)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            if (ev.eventType == GrappleEvent.EventType.StartGrapple)
+            if (ev.State == GrappleEvent.GrappleState.Grapple)
             {
                 ReleaseHands();
             }
@@ -317,7 +386,7 @@ namespace SELRENEX.Unity.Game
         public void OnCrushStateChanged(CrushStateChangedEvent ev)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            if (ev.isCrushed)
+            if (ev.NewState == CrushState.Death)
             {
                 mStickyActivated = false;
                 mReleaseStickyFromGrapple = true;
@@ -387,7 +456,7 @@ namespace SELRENEX.Unity.Game
                 mCurrentLeadTransform = null;
             }
 
-            if (m_GrapplingHook.mGrappleActive || m_GrappleRef.mIsProspectingOutro || m_GrappleRef.mIsInMission || m_GrappleRef.mIsSpawnABotExit)
+            if (!m_GrapplingHook.IsNotGrappling() || m_GrappleRef.mIsProspectingOutro || m_GrappleRef.mIsInMission || m_GrappleRef.mIsSpawnABotExit)
             {
                 ReleaseGrab(m_LeftHand);
                 ReleaseGrab(m_RightHand);
@@ -506,7 +575,7 @@ namespace SELRENEX.Unity.Game
                 var knockAsset = ResourceSystem.Instance.audioAssets.helmetKnock;
                 int i = Random.Range(0, knockAsset.Length);
                 AudioManager.Instance.playOneShot(knockAsset[i], true);
-                m_HelmetKnockAudioEventTrigger.PostEvent(m_PlayerCamera.gameObject);
+                m_HelmetKnockAudioEventTrigger.PostEventClient(m_PlayerCamera.gameObject);
                 UIManager.Instance.UpdateHelmetMalfunctionTimer(kHelmetKnockAudioDuration);
                 UIManager.Instance.ShowHelmetMalfunction(true);
                 StartCoroutine(TurnOffHelmetMalfucntionUI());
@@ -651,7 +720,7 @@ namespace SELRENEX.Unity.Game
                         });
                     }
 
-                    if (handGrab.mCurrentEquipmentType == EquipmentController.Equipment.GravityGun && (m_ForceReleaseFlag || m_MaintainDoubleGrabSetting.maintainDoubleGrab == false))
+                    if (handGrab.mCurrentEquipmentType == EquipmentController.Equipment.GrappleHook && (m_ForceReleaseFlag || m_MaintainDoubleGrabSetting.maintainDoubleGrab == false))
                     {
                         var mygo = Instantiate(GameQuerySystem.Instance.PrefabContainer.prefabs[closestHit.hitOverride.transformedHandholdType], UIManager.Instance.mBioContainer);
                         state.FinishTransformation(handGrab.Hand, mygo);
@@ -727,12 +796,12 @@ namespace SELRENEX.Unity.Game
             m_StickyHands[1] = null;
             if (m_ForceReleaseFlag || m_MaintainDoubleGrabSetting.maintainDoubleGrab == false)
             {
-                if (mStickyActivated == false && m_LeftHand.mCurrentEquipmentType != EquipmentController.Equipment.GravityGun)
+                if (mStickyActivated == false && m_LeftHand.mCurrentEquipmentType != EquipmentController.Equipment.GrappleHook)
                 {
                     ReleaseGrab(m_LeftHand);
                 }
 
-                if (mStickyActivated == false && m_RightHand.mCurrentEquipmentType != EquipmentController.Equipment.GravityGun)
+                if (mStickyActivated == false && m_RightHand.mCurrentEquipmentType != EquipmentController.Equipment.GrappleHook)
                 {
                     ReleaseGrab(m_RightHand);
                 }
