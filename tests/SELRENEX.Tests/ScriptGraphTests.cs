@@ -183,5 +183,36 @@ namespace SELRENEX.Tests
                 ShipbreakersMain.PresentationEventSystem.RemoveHandler(heard);
             }
         }
+
+        [Fact]
+        public void VolumeCyclerSwitchesItsFiveVolumesOnAndOffInTurnThenReportsDone()
+        {
+            VolumeCycler cycler = (VolumeCycler)EngineLoop.Create(typeof(VolumeCycler), new GameObject("Cycler"));
+            GameObject[] volumes = new GameObject[5];
+            for (int v = 0; v < 5; v++) volumes[v] = new GameObject("Volume" + (v + 1));
+            float done = -1f;
+            List<int> switchedOn = new List<int>();
+            bool[] was = new bool[5];
+            cycler.Done += (sender, args) => done = Time.time;
+
+            cycler.Prime(new[] { volumes[0] }, new[] { volumes[1] }, new[] { volumes[2] }, new[] { volumes[3] }, new[] { volumes[4] });
+            for (int v = 0; v < 5; v++) was[v] = volumes[v].activeSelf;
+            cycler.In(new[] { volumes[0] }, new[] { volumes[1] }, new[] { volumes[2] }, new[] { volumes[3] }, new[] { volumes[4] });
+            for (int i = 0; i < 400 && done < 0f; i++)
+            {
+                for (int v = 0; v < 5; v++)
+                    if (volumes[v].activeSelf != was[v])
+                    {
+                        was[v] = volumes[v].activeSelf;
+                        if (was[v]) switchedOn.Add(v + 1);
+                    }
+                EngineLoop.Frame(0.1f);
+            }
+            // Prime switches them all off; In runs a wave through the first four volumes every few seconds, each
+            // switched off again shortly after the next one comes on, and the fifth comes on with the first wave
+            Assert.Equal(new[] { 1, 2, 3, 4, 5, 1, 2, 3, 4, 1, 2, 3, 4, 1, 2, 3, 4 }, switchedOn);
+            Assert.False(volumes[0].activeSelf || volumes[3].activeSelf);
+            Assert.InRange(done, 25f, 28f);
+        }
     }
 }
