@@ -214,5 +214,33 @@ namespace SELRENEX.Tests
             Assert.False(volumes[0].activeSelf || volumes[3].activeSelf);
             Assert.InRange(done, 25f, 28f);
         }
+
+        [Fact]
+        public void WreckSiteIsClickableAndHighlightsUnderTheTooltipOnlyInTheSensorsView()
+        {
+            UserCamera camera = PlayerCamera();
+            GameObject wreck = new GameObject("Wreck");
+            MeshCollider collider = wreck.AddComponent<MeshCollider>();
+            Material material = new Material((Shader)null);
+            material.color = new Color(0.2f, 0.2f, 0.2f, 1f);
+            wreck.AddComponent<MeshRenderer>().material = material;
+            LooseWreckSiteComponent site = wreck.AddComponent<LooseWreckSiteComponent>();
+            EngineLoop.Frame(0.1f);
+            Assert.False(collider.enabled);
+
+            camera.ToggleSensorsManager();
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.True(collider.enabled);
+            EngineLoop.CallMethod(site, "OnTooltip", true);
+            Assert.Equal(0.72f, material.color.r, 3);
+            EngineLoop.CallMethod(site, "OnTooltip", false);
+            Assert.Equal(0.2f, material.color.r, 3);
+
+            camera.ToggleSensorsManager();
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.False(collider.enabled);
+            EngineLoop.CallMethod(site, "OnTooltip", true);
+            Assert.Equal(0.2f, material.color.r, 3);
+        }
     }
 }
