@@ -13,7 +13,7 @@ using Xunit;
 
 namespace SELRENEX.Tests
 {
-    /// <summary>The nested graphs of 007 that are no mission graph, run through the engine stand-in's loop.</summary>
+    /// <summary>The nested graphs of 007 that are no mission graph, and the loose scripts that follow the sensors view, run through the engine stand-in's loop.</summary>
     [Collection("Engine")]
     public class ScriptGraphTests : IDisposable
     {
