@@ -387,6 +387,21 @@ namespace SELRENEX.Tests
             Assert.Equal(new[] { first, second }, spawned);
         }
 
+        [Fact]
+        public void UnlockNodeLetsTheLocalPlayerResearchTheNamedItemsOnTheNextFrame()
+        {
+            mPlayer.LockedTech.Add("Armor");
+            mPlayer.LockedTech.Add("Engines");
+            uUnlockResearch node = new uUnlockResearch();
+            node.Out += (sender, args) => { };
+
+            node.In(new[] { "Armor", "Sensors" });
+            Assert.Equal(2, mPlayer.LockedTech.Count);
+            RunFrame();
+
+            Assert.Equal(new[] { "Engines" }, mPlayer.LockedTech);
+        }
+
         /// <summary>An attribute interface answering the given values and defaults for the rest.</summary>
         public class TypeAttributes : System.Reflection.DispatchProxy
         {

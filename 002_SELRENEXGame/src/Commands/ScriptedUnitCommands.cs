@@ -341,6 +341,28 @@ namespace SELRENEX.Game.Commands
         }
     }
 
+    /// <summary>Lets the owner research the named items that were locked to it; a scripted command of this machine.</summary>
+    internal sealed class UnlockResearchCommand : SimCommandBase
+    {
+        public UnlockResearchCommand(CommanderID owner, string[] researchItems)
+            : base(owner)
+        {
+            ResearchItems = researchItems ?? new string[0];
+        }
+
+        public string[] ResearchItems { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            Commander commander = sim.CommanderManager.GetCommanderFromID(Owner);
+            if (commander == null) return;
+            foreach (string item in ResearchItems)
+            {
+                commander.LockedTech.Remove(item);
+            }
+        }
+    }
+
     /// <summary>Adds a buff set to the entities or takes it off; a scripted command of this machine.</summary>
     internal sealed class ModifyEntityBuffCommand : SimCommandBase
     {

@@ -182,6 +182,12 @@ namespace SELRENEX.Game.Commands
             return new ToggleResourceCommand(owner, resources, harvestingEnabled, geometryEnabled);
         }
 
+        /// <summary>Lets the commander research the named items that were locked to it.</summary>
+        public static SimCommandBase CreateUnlockResearchCommand(CommanderID owner, string[] researchItems)
+        {
+            return new UnlockResearchCommand(owner, researchItems);
+        }
+
         /// <summary>Adds the buff set to the entities, or takes it off.</summary>
         public static SimCommandBase CreateModifyEntityBuffCommand(CommanderID owner, Entity[] entities, AttributeBuffSet buffSet, bool add)
         {

@@ -40,6 +40,11 @@ namespace SELRENEX.Game.Simulation
         public bool FogOfWarDisabled { get; set; }
 
         /// <summary>
+        /// The research items that the commander may not research until scripts unlock them (saved as LockedTech).
+        /// </summary>
+        public HashSet<string> LockedTech { get; } = new HashSet<string>();
+
+        /// <summary>
         /// The commander's rules (alerts, refunds ...), from the commander's data.
         /// </summary>
         public CommanderAttributes CommanderAttributes { get; set; }
