@@ -402,6 +402,30 @@ namespace SELRENEX.Tests
             Assert.Equal(new[] { "Engines" }, mPlayer.LockedTech);
         }
 
+        [Fact]
+        public void PingSpamNodeAsksForItsPingsOncePerPeriodOfAtLeastASecondUntilStopped()
+        {
+            List<string> posted = new List<string>();
+            SELRENEX.Core.Events.EventHandler<ContactPingSpamEvent> heard = ev => posted.Add(ev.Type + ":" + ev.NumberOfPings);
+            ShipbreakersMain.PresentationEventSystem.AddHandler(heard);
+            uContactPingSpamAction node = new uContactPingSpamAction();
+            node.Out += (sender, args) => { };
+
+            node.In(true, 0.25f, 0);
+            for (int i = 0; i < 8; i++)
+            {
+                EngineLoop.Frame(0.3f);
+                node.Run();
+            }
+            node.Stop(true, 1f, 1);
+            EngineLoop.Frame(2f);
+            Assert.False(node.Run());
+            ShipbreakersMain.PresentationEventSystem.Update();
+            ShipbreakersMain.PresentationEventSystem.RemoveHandler(heard);
+
+            Assert.Equal(new[] { "ModeChange:0", "CreateContactPings:1", "CreateContactPings:1", "SingleSpam:0" }, posted);
+        }
+
         /// <summary>An attribute interface answering the given values and defaults for the rest.</summary>
         public class TypeAttributes : System.Reflection.DispatchProxy
         {

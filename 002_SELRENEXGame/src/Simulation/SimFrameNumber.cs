@@ -23,6 +23,12 @@ namespace SELRENEX.Game.Simulation
             get { return mValue; }
         }
 
+        /// <summary>The number as a tick count, for comparing with the ticks that scripts count in (ShipbreakersMain.GetFutureFrameTick).</summary>
+        public int FrameNumber
+        {
+            get { return (int)mValue; }
+        }
+
         public static SimFrameNumber operator +(SimFrameNumber frame, uint offset)
         {
             return new SimFrameNumber(frame.mValue + offset);

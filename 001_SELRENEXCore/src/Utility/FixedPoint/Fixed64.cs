@@ -187,6 +187,7 @@ namespace SELRENEX.Core.Utility.FixedPoint
         public static Fixed64 Min(Fixed64 a, Fixed64 b) { return a.RawValue <= b.RawValue ? a : b; }
         public static Fixed64 Max(Fixed64 a, Fixed64 b) { return a.RawValue >= b.RawValue ? a : b; }
         public static Fixed64 Clamp(Fixed64 value, Fixed64 min, Fixed64 max) { return Max(min, Min(max, value)); }
+        public static int Clamp(int value, int min, int max) { return System.Math.Max(min, System.Math.Min(max, value)); }
 
         public static Fixed64 Clamp01(Fixed64 value) { return Clamp(value, Zero, One); }
 
