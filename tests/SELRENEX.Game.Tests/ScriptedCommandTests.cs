@@ -4,6 +4,8 @@ using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Events;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
+using SELRENEX.Game.AI;
+using SELRENEX.Game.AI.Jobs;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Events;
@@ -155,6 +157,27 @@ namespace SELRENEX.Game.Tests
             Assert.Equal(4, events[0].CurrentPowerLevelInEffectIndex);
             Assert.Same(weapons, events[0].PowerSystemAttributes);
             Assert.Equal(carrier, events[1].Entity);
+        }
+
+        [Fact]
+        public void AnAIJobTellsWhenItStartsAndHowItEnds()
+        {
+            Commander ai = mWorld.AddCommander(1, 1);
+            Entity attacker = mWorld.AddUnit(ai, 0, 0);
+            Entity target = mWorld.AddUnit(mWorld.AddCommander(2, 2), 50, 0);
+            AICommander commander = new AICommander(ai.ID, new AISettings(), mWorld.Schedule);
+            AttackJob job = new AttackJob(commander, new AIJobAttributes { Name = "Raid" });
+            job.AddSquad(new AISquad(commander, new[] { attacker }));
+            job.SetTargets(new[] { target });
+            commander.AddJob(job);
+
+            commander.Update();
+            mWorld.Entities.DestroyEntity(target);
+            commander.Update();
+
+            AIJobEvent[] events = mWorld.Sim.TakePostedEvents().Cast<AIJobEvent>().ToArray();
+            Assert.Equal(new[] { JobAction.Started, JobAction.Complete }, events.Select(e => e.JobAction));
+            Assert.All(events, e => Assert.Equal("AttackJob/Raid/" + ai.ID, e.Job + "/" + e.JobName + "/" + e.CommanderID));
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
+using SELRENEX.Game.Events;
 using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Game.AI
@@ -93,6 +94,7 @@ namespace SELRENEX.Game.AI
             {
                 ExecuteJob(squad);
             }
+            PostJobEvent(JobAction.Started);
             return true;
         }
 
@@ -145,6 +147,13 @@ namespace SELRENEX.Game.AI
         internal virtual void EndJob(bool jobSucceeded)
         {
             mState = jobSucceeded ? AIJobState.Succeeded : AIJobState.Failed;
+            PostJobEvent(jobSucceeded ? JobAction.Complete : JobAction.Failed);
+        }
+
+        /// <summary>Tells the scripts (AIJobEvent) what happened to the job.</summary>
+        private void PostJobEvent(JobAction action)
+        {
+            Sim.PostEvent(new AIJobEvent(mAICommander.MyCommanderID, GetType().Name, mAIJobAttributes != null ? mAIJobAttributes.Name : string.Empty, action));
         }
     }
 }
