@@ -87,6 +87,11 @@ namespace SELRENEX.Unity.Game
         public static SimStateFrame CurrentSimFrame { get; set; }
 
         /// <summary>
+        /// The last simulated frame's number; Zero before the first.
+        /// </summary>
+        public static SimFrameNumber CurrentSimFrameNumber => CurrentSimFrame != null ? CurrentSimFrame.FrameNumber : SimFrameNumber.Zero;
+
+        /// <summary>
         /// The number of the last simulated frame; 0 before the first.
         /// </summary>
         public static int CurrentSimTick => CurrentSimFrame != null ? (int)CurrentSimFrame.FrameNumber.Value : 0;
