@@ -86,6 +86,9 @@ namespace SELRENEX.Unity.Game
             set;
         }
 
+        /// <summary>The grappled body is heavy: it takes the heavy rope (mass ratio 1.5 or more).</summary>
+        public bool IsGrapplingHeavy => GrappledMassRatio >= 1.5f;
+
         public Transform HitTransform
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -328,7 +331,7 @@ namespace SELRENEX.Unity.Game
         public float PushChargeAmount
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => mPushChargeTime / m_GrapplingHookAsset.PushChargeDuration;
+            get => mPushChargeTime / m_GrapplingHookAsset.Data.MaxChargeTime;
         }
 
         public float PushChargeTime
@@ -348,13 +351,40 @@ namespace SELRENEX.Unity.Game
             RotationWorldSpace = true
         };
 
-        public RangeDefinition mRawGrabbedMassRange = RangeDefinition.Create(0.0f, 0.0f);
+        public RangeDefinition mRawGrabbedMassRange = new RangeDefinition(0.0f, 0.0f);
 
         public bool mInteractionInProgress = false;
         public bool mInteractionsBlocked = false;
         public bool mNextReleaseBlocked = false;
 
         public int mUpdateFrames;
+
+        /// <summary>The grapple's handlers listen to the game's events while it exists.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Awake()
+        {
+            Services.Events.Register<ForceReleaseEvent>(OnForceRelease);
+            Services.Events.Register<HierarchyJointReparentedEvent>(OnHierarchyJointReparented);
+            Services.Events.Register<RegisterEvent<InteractionController>>(OnRegisterInteractionController);
+            Services.Events.Register<RaycastResultsReadyEvent>(OnRaycastResultsReady);
+            Services.Events.Register<UnlockAbilityEvent>(OnUpgradeUnlocked);
+            Services.Events.Register<EquipmentUpgradeEvent>(OnEquipmentUpgraded);
+            Services.Events.Register<ToggleInteractionBlockEvent>(OnToggleInteractionBlock);
+            Services.Events.Register<InteractionEvent>(OnInteractionEvent);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnDestroy()
+        {
+            Services.Events.Unregister<ForceReleaseEvent>(OnForceRelease);
+            Services.Events.Unregister<HierarchyJointReparentedEvent>(OnHierarchyJointReparented);
+            Services.Events.Unregister<RegisterEvent<InteractionController>>(OnRegisterInteractionController);
+            Services.Events.Unregister<RaycastResultsReadyEvent>(OnRaycastResultsReady);
+            Services.Events.Unregister<UnlockAbilityEvent>(OnUpgradeUnlocked);
+            Services.Events.Unregister<EquipmentUpgradeEvent>(OnEquipmentUpgraded);
+            Services.Events.Unregister<ToggleInteractionBlockEvent>(OnToggleInteractionBlock);
+            Services.Events.Unregister<InteractionEvent>(OnInteractionEvent);
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnForceRelease(ForceReleaseEvent ev)
@@ -377,7 +407,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnRegisterInteractionController(RegisterEvent<InteractionController> ev)
         {
-            mInteractController = ev.Asset;
+            mInteractController = ev.Component;
             mGrappleRaycastSystem = new GrappleRaycastSystem(mInteractController);
         }
 
@@ -397,15 +427,15 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnUpgradeUnlocked(UnlockAbilityEvent ev)
         {
-            if (ev.mAbility == Ability.Tether)
+            if (ev.Ability == UnlockAbilityID.GrappleTethers)
             {
                 mShakeStartTime = -1.0f; //skip
             }
-            else if (ev.mAbility == Ability.GrapplePush)
+            else if (ev.Ability == UnlockAbilityID.GrapplePush)
             {
                 mPushUnlocked = true;
             }
-            else if (ev.mAbility == Ability.HoldPush)
+            else if (ev.Ability == UnlockAbilityID.GrappleChargedPush)
             {
                 mChargedPushUnlocked = true;
             }
@@ -414,9 +444,9 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnEquipmentUpgraded(EquipmentUpgradeEvent ev)
         {
-            if (ev.mController == m_EquipmentController)
+            if (ev.EquipType == BuffableCategory.GrapplingHook)
             {
-                mCurrentUpgradeLevel = ev.mUpgradeLevel;
+                mCurrentUpgradeLevel = ev.UpgradeLevel;
                 GunUpgradeSettings upgradeSettings = m_GrappleUpgradesVFX.GunUpgradeSettings[mCurrentUpgradeLevel];
 
                 //gun mesh
@@ -439,13 +469,13 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnToggleInteractionBlock(ToggleInteractionBlockEvent ev)
         {
-            mInteractionsBlocked = ev.Blocked;
+            mInteractionsBlocked = ev.BlockInteractions;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnInteractionEvent(InteractionEvent ev)
         {
-            switch (ev.mInteractionEventType)
+            switch (ev.Interaction)
             {
                 default:
                     mInteractionInProgress = false;
@@ -457,7 +487,7 @@ namespace SELRENEX.Unity.Game
         public void Update() {
 
             // Check player is out of bounds and reposition them
-            if (SnapIfOutOfBounds)
+            if (m_GrapplingHookAsset.Data.SnapIfOutOfBounds)
             {
                 CheckIfObjectInBounds();
             }
@@ -469,13 +499,13 @@ namespace SELRENEX.Unity.Game
 
             AudioManager audioManager = AudioManager.Instance;
 
-            if (GameStateManager.IsPaused || (!m_GrabController.IsPullingPushing && !mInteractionInProgress))
+            if (GameSession.CurrentGameState == GameSession.GameState.Paused || (!m_GrabController.IsPullingPushing && !mInteractionInProgress))
             {                
                 bool checkRaycast = false;
                 GrappleAttachmentState attachState = GrappleAttachmentState.NotAiming;
-                if (GameStateManager.IsPaused || (m_GrapplingRope.IsIdle() && mInteractionInProgress == false))
+                if (GameSession.CurrentGameState == GameSession.GameState.Paused || (m_GrapplingRope.IsIdle() && mInteractionInProgress == false))
                 {
-                    if (!GameStateManager.IsPaused)
+                    if (GameSession.CurrentGameState != GameSession.GameState.Paused)
                     {
                         attachState = m_GrapplingRope.GrappleAttachmentState;
 
@@ -496,7 +526,7 @@ namespace SELRENEX.Unity.Game
 
                                 // Tell the crosshair about the state of whether we can grapple to the world or not
                                 ThrowInteractAimingEvent aimEvent = new ThrowInteractAimingEvent(attachState == GrappleAttachmentState.Attachable, null);
-                                EventBus.Publish(aimEvent);
+                                Services.Events.RaiseEvent(aimEvent);
                             }
                         }
                         else
@@ -516,7 +546,7 @@ namespace SELRENEX.Unity.Game
                             mGrappleRaycastSystem.EnableRaycast(true);
 
                             GrappleAimEvent aimEvent = new GrappleAimEvent(mGrappleRaycastSystem);
-                            EventBus.Publish(aimEvent);
+                            Services.Events.RaiseEvent(aimEvent);
                         }
                         else if (attachState != GrappleAttachmentState.GrappleToGround && 
                             ((mGrappleRaycastSystem != null && mGrappleRaycastSystem.RaycastType == ColliderRaycastTypes.Hintable) || mInteractionInProgress == true))
@@ -524,7 +554,7 @@ namespace SELRENEX.Unity.Game
                             mGrappleRaycastSystem.RaycastType = ColliderRaycastTypes.None;
 
                             GrappleStopEvent stopEvent = new GrappleStopEvent(mGrappleRaycastSystem);
-                            EventBus.Publish(stopEvent);
+                            Services.Events.RaiseEvent(stopEvent);
                         }
                     }                        
                 }
@@ -577,7 +607,7 @@ namespace SELRENEX.Unity.Game
                         case LaserRope.RopeState.Retracted:
                         {
                             GrapplingDetachEvent grapplingDetachEvent = new GrapplingDetachEvent(null);
-                            commandBuffer.AddComponent(m_EquipmentController.mPlayerEntity, grapplingDetachEvent);
+                            commandBuffer.AddComponent(PlayerController.Instance.Entity, grapplingDetachEvent);
                         }
                         break;
                     }
@@ -612,7 +642,7 @@ namespace SELRENEX.Unity.Game
             else
             {
                 GrappleStopEvent stopEvent = new GrappleStopEvent(mGrappleRaycastSystem);
-                EventBus.Publish(stopEvent);
+                Services.Events.RaiseEvent(stopEvent);
 
                 if (m_GrabController.mDebugIsPulling)
                 {
@@ -633,9 +663,9 @@ namespace SELRENEX.Unity.Game
 
                     ImpactFXSwitchEvent impactEvent = new ImpactFXSwitchEvent();
                     impactEvent.mImpactFXSurfaceType = m_GrabController.mBlockedObjectImpactFXSurface;
-                    impactEvent.mReceiverEntity = m_EquipmentController.mPlayerEntity;
+                    impactEvent.mReceiverEntity = PlayerController.Instance.Entity;
 
-                    commandBuffer.AddComponent(m_EquipmentController.mPlayerEntity, impactEvent);
+                    commandBuffer.AddComponent(PlayerController.Instance.Entity, impactEvent);
 
                     m_GrabController.mDebugIsLaunchingBox = false;
                 }
@@ -656,7 +686,7 @@ namespace SELRENEX.Unity.Game
         public void DoPush(EntityCommandBuffer commandBuffer)
         {
             mGrapplePushRaycastSystem.mRaycastReadyEvent.mTargetGameObject = null;
-            commandBuffer.AddComponent(m_EquipmentController.mPlayerEntity, mGrapplePushRaycastSystem.mRaycastReadyEvent);
+            commandBuffer.AddComponent(PlayerController.Instance.Entity, mGrapplePushRaycastSystem.mRaycastReadyEvent);
             mGrapplePushRaycastSystem.EnableRaycast(false);
         }
 
@@ -681,7 +711,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnGrapplePressed()
         {
-            if (m_EquipmentController.IsEquipped == false)
+            if (m_EquipmentController.CurrentEquipment == EquipmentController.Equipment.None)
             {
                 return;
             }
@@ -754,7 +784,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnThrowPressed(EntityCommandBuffer commandBuffer)
         {
-            if (m_EquipmentController.IsEquipped == false)
+            if (m_EquipmentController.CurrentEquipment == EquipmentController.Equipment.None)
             {
                 return;
             }
@@ -768,7 +798,7 @@ namespace SELRENEX.Unity.Game
             if (GrappledRigidbody != null)
             {
                 ThrowGrabbedEvent throwEvent = new ThrowGrabbedEvent(m_GrabController, mInteractController);
-                commandBuffer.AddComponent(m_EquipmentController.mPlayerEntity, throwEvent);
+                commandBuffer.AddComponent(PlayerController.Instance.Entity, throwEvent);
             }
             else 
             {
@@ -800,7 +830,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnRangedThrowPressed(EntityCommandBuffer commandBuffer)
         {
-            if (m_EquipmentController.IsEquipped == false)
+            if (m_EquipmentController.CurrentEquipment == EquipmentController.Equipment.None)
             {
                 return;
             }
@@ -814,7 +844,7 @@ namespace SELRENEX.Unity.Game
             if (GrappledRigidbody != null)
             {
                 ThrowGrabbedEvent throwEvent = new ThrowGrabbedEvent(m_GrabController, mInteractController);
-                commandBuffer.AddComponent(m_EquipmentController.mPlayerEntity, throwEvent);
+                commandBuffer.AddComponent(PlayerController.Instance.Entity, throwEvent);
             }
         }
 
@@ -881,8 +911,8 @@ namespace SELRENEX.Unity.Game
                 DespawnGrabbledObjectAuraFX();
 
                 // Tell the interaction system to cancel our current interaction
-                InteractionEvent interactionEvent = new InteractionEvent(InteractionEventType.Grapple_Cancel);
-                EventBus.Publish<InteractionEvent>(interactionEvent);
+                InteractionEvent interactionEvent = InteractionEvent.GetEvent(InteractionEvent.InteractionType.Cancel, null);
+                Services.Events.RaiseEvent(interactionEvent);
             }
         }
 
@@ -942,7 +972,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void FixedUpdate()
         {
-            if (GameStateManager.IsPaused || m_GrabController.IsPullingPushing == false || !GrappledRigidbody)
+            if (GameSession.CurrentGameState == GameSession.GameState.Paused || m_GrabController.IsPullingPushing == false || !GrappledRigidbody)
                 return;
 
             Profiler.BeginSample("GrapplingHook:FixedUpdate");
@@ -1118,7 +1148,7 @@ namespace SELRENEX.Unity.Game
             LaserRopeConnectedEvent laserRopeConnectedEvent = new LaserRopeConnectedEvent();
             laserRopeConnectedEvent.mIsConnected = true;
             laserRopeConnectedEvent.mAttachable = true;
-            EventBus.Publish<LaserRopeConnectedEvent>(laserRopeConnectedEvent);
+            Services.Events.RaiseEvent(laserRopeConnectedEvent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1134,15 +1164,15 @@ namespace SELRENEX.Unity.Game
 
             if (GrappledMassRatio >= 1.5f)
             {
-                mCurrentRopeData = m_GrapplingHookAsset.GetGrapplingHeavyRopeData();
+                mCurrentRopeData = m_GrapplingHookAsset.Data.BuffedHeavyRope;
             }
             else if (GrappledMassRatio >= 1.0f)
             {
-                mCurrentRopeData = m_GrapplingHookAsset.GetGrapplingMediumRopeData();
+                mCurrentRopeData = m_GrapplingHookAsset.Data.BuffedMediumRope;
             }
             else
             {
-                mCurrentRopeData = m_GrapplingHookAsset.GetGrapplingLightRopeData();
+                mCurrentRopeData = m_GrapplingHookAsset.Data.BuffedLightRope;
             }
 
             mLastGrappledMass = GrappledMassRatio;
@@ -1180,7 +1210,7 @@ namespace SELRENEX.Unity.Game
             LaserRopeConnectedEvent laserRopeConnectedEvent = new LaserRopeConnectedEvent();
             laserRopeConnectedEvent.mIsConnected = false;
             laserRopeConnectedEvent.mAttachable = false;
-            EventBus.Publish<LaserRopeConnectedEvent>(laserRopeConnectedEvent);
+            Services.Events.RaiseEvent(laserRopeConnectedEvent);
         }
 
         // Change this to change the weight of grapple objects
