@@ -18,7 +18,7 @@ namespace SELRENEX.Unity.Game
         public void SetLocId(string locID)
         {
             // The given value is written directly as text, not as a localization key.
-            m_ItemLocText.text = locID;
+            m_ItemLocText.TMProText.text = locID;
         }
 
         public void SetComplete(bool complete)

@@ -28,7 +28,7 @@ namespace SELRENEX.Unity.Game.Gameplay
 
         public void OnToggleUpdated(bool isOn)
 		{
-			OnFieldUpdated(isOn);
+			SetFilledIn(isOn);
 		}
     }
 }
