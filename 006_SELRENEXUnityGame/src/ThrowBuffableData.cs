@@ -14,7 +14,7 @@ namespace SELRENEX.Unity.Game
 		/// <summary>
 		/// The BuffableCategory of the data
 		/// </summary>
-		public override BuffableCategory Category { get; protected set; } = BuffableCategory.ThrowData;
+		public override BuffableCategory Category { get; } = BuffableCategory.Throw;
 
 		/// <summary>
 		/// A LayerMask defining what the Player(s) can raycast against to grab/push off
