@@ -146,6 +146,11 @@ namespace SELRENEX.Unity.Game
 
         public EquipmentController EquipementController => default;
 
+        /// <summary>The look of the cutter's model, refreshed when its mode changes.</summary>
+        [SerializeField]
+        public ToolSettings m_ToolSettings;
+        public ToolSettings ToolSettings => m_ToolSettings;
+
         #region Action Blockers
         public bool mIsCutterFireActionBlocked = false;
         public bool IsCutterFireActionBlocked => default;

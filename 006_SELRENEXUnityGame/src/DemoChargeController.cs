@@ -91,7 +91,7 @@ namespace SELRENEX.Unity.Game
       {
 				if (IsProfileValid)
 				{
-					return PlayerProfileService.Instance.CurrentPlayerProfile.CanDemochargesBeUnequipped;
+					return PlayerProfileService.Instance.Profile.CanDemochargesBeUnequipped;
 				}
 				else
 				{
@@ -102,7 +102,7 @@ namespace SELRENEX.Unity.Game
       {
 				if (IsProfileValid)
 				{
-					PlayerProfileService.Instance.CurrentPlayerProfile.CanDemochargesBeUnequipped = value;
+					PlayerProfileService.Instance.Profile.CanDemochargesBeUnequipped = value;
 				}
       }
     }
@@ -113,7 +113,7 @@ namespace SELRENEX.Unity.Game
       {
 				if (IsProfileValid)
 				{
-					return PlayerProfileService.Instance.CurrentPlayerProfile.DemoChargeAbilityUnlocked;
+					return PlayerProfileService.Instance.Profile.DemoChargeAbilityUnlocked;
 				}
 				else
 				{
@@ -124,7 +124,7 @@ namespace SELRENEX.Unity.Game
       {
 				if (IsProfileValid)
 				{
-					PlayerProfileService.Instance.CurrentPlayerProfile.DemoChargeAbilityUnlocked = value;
+					PlayerProfileService.Instance.Profile.DemoChargeAbilityUnlocked = value;
 				}
       }
     }
@@ -135,7 +135,7 @@ namespace SELRENEX.Unity.Game
       {
 				if (IsProfileValid)
 				{
-					return PlayerProfileService.Instance.CurrentPlayerProfile.RemovableDemoChargeMountUnlocked;
+					return PlayerProfileService.Instance.Profile.RemovableDemoChargeMountUnlocked;
 				}
 				else
 				{
@@ -146,7 +146,7 @@ namespace SELRENEX.Unity.Game
       {
 				if (IsProfileValid)
 				{
-					PlayerProfileService.Instance.CurrentPlayerProfile.RemovableDemoChargeMountUnlocked = value;
+					PlayerProfileService.Instance.Profile.RemovableDemoChargeMountUnlocked = value;
 				}
       }
     }
@@ -157,7 +157,7 @@ namespace SELRENEX.Unity.Game
       {
 				if (IsProfileValid)
 				{
-					return PlayerProfileService.Instance.CurrentPlayerProfile.AutoDeployUnlocked;
+					return PlayerProfileService.Instance.Profile.AutoDeployUnlocked;
 				}
 				else
 				{
@@ -168,7 +168,7 @@ namespace SELRENEX.Unity.Game
       {
 				if (IsProfileValid)
 				{
-					PlayerProfileService.Instance.CurrentPlayerProfile.AutoDeployUnlocked = value;
+					PlayerProfileService.Instance.Profile.AutoDeployUnlocked = value;
 				}
       }
     }
@@ -189,7 +189,7 @@ namespace SELRENEX.Unity.Game
     {
       get
       {
-        return PlayerProfileService.Instance != null && PlayerProfileService.Instance.CurrentPlayerProfile != null;
+        return PlayerProfileService.Instance != null && PlayerProfileService.Instance.Profile != null;
       }
     }
 
@@ -245,12 +245,12 @@ namespace SELRENEX.Unity.Game
     public void Awake()
     {
       // Each listener added here is removed in OnDestroy, so keep both lists matched.
-      EquipmentEvent.Instance.AddListener<EquipmentChangedEvent>(OnEquipmentChanged);
-      DemoChargedEntityEvent.Instance.AddListener<DemoChargeDeployedEvent>(OnDemoChargedDeployed);
-      EnableUnlimitedDemoChargesEvent.Instance.AddListener<EnableUnlimitedDemoChargesEvent>(OnEnableUnlimitedDemoCharges);
-      GameStateChangedEvent.Instance.AddListener<GameStateChangedEvent>(OnGameStateChanged);
-      UnlockAbilityEvent.Instance.AddListener<UnlockAbilityEvent>(OnDemoChargeUnlocked);
-      PurchaseDemoChargesEvent.Instance.AddListener<PurchaseDemoChargesEvent>(OnDemoChargesPurchased);
+      Services.Events.Register<EquipmentChangedEvent>(OnEquipmentChanged);
+      Services.Events.Register<DemoChargeDeployedEvent>(OnDemoChargedDeployed);
+      Services.Events.Register<EnableUnlimitedDemoChargesEvent>(OnEnableUnlimitedDemoCharges);
+      Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
+      Services.Events.Register<UnlockAbilityEvent>(OnDemoChargeUnlocked);
+      Services.Events.Register<PurchaseDemoChargesEvent>(OnDemoChargesPurchased);
     }
 
     public void Start()
@@ -268,11 +268,11 @@ namespace SELRENEX.Unity.Game
       }
       else
       {
-        mData = m_Data;
+        mData = m_Data.Data;
       }
 
       // The state resets before the profile check, so it is Unequipped even without a profile.
-      SetState(DemoChargeState.Unequipped);
+      SetState(DemoChargeState.None);
 
       if (!IsProfileValid)
       {
@@ -296,29 +296,29 @@ namespace SELRENEX.Unity.Game
 
     public void OnDestroy()
     {
-      if (EquipmentEvent.Instance != null)
+      if (Services.Events != null)
       {
-        EquipmentEvent.Instance.TryRemoveListener<EquipmentChangedEvent>(OnEquipmentChanged);
+        Services.Events.Unregister<EquipmentChangedEvent>(OnEquipmentChanged);
       }
 
-      DemoChargedEntityEvent.Instance.TryRemoveListener<DemoChargeDeployedEvent>(OnDemoChargedDeployed);
-      EnableUnlimitedDemoChargesEvent.Instance.TryRemoveListener<EnableUnlimitedDemoChargesEvent>(OnEnableUnlimitedDemoCharges);
-      GameStateChangedEvent.Instance.TryRemoveListener<GameStateChangedEvent>(OnGameStateChanged);
-      UnlockAbilityEvent.Instance.TryRemoveListener<UnlockAbilityEvent>(OnDemoChargeUnlocked);
-      PurchaseDemoChargesEvent.Instance.TryRemoveListener<PurchaseDemoChargesEvent>(OnDemoChargesPurchased);
+      Services.Events.Unregister<DemoChargeDeployedEvent>(OnDemoChargedDeployed);
+      Services.Events.Unregister<EnableUnlimitedDemoChargesEvent>(OnEnableUnlimitedDemoCharges);
+      Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
+      Services.Events.Unregister<UnlockAbilityEvent>(OnDemoChargeUnlocked);
+      Services.Events.Unregister<PurchaseDemoChargesEvent>(OnDemoChargesPurchased);
       ShutdownECS();
     }
 
     public void OnDemoChargesPurchased(PurchaseDemoChargesEvent ev)
     {
       // Updates the local count and the inventory but raises no DemoChargeCountChangedEvent.
-      mAvailableDemoCharges += ev.AmountToPurchase;
-      PlayerInventory.AddDemoCharges(ev.AmountToPurchase);
+      mAvailableDemoCharges += ev.AmountPurchased;
+      PlayerInventory.AddDemoCharges(ev.AmountPurchased);
     }
 
     public void OnDemoChargeUnlocked(UnlockAbilityEvent ev)
     {
-      if(ev.Ability == UnlockAbilityEvent.Type.DemoChargeDeployAbility)
+      if(ev.Ability == UnlockAbilityID.DemoCharge)
       {
         m_Data.PlayerEquipment.EquipEquipmentSilently(EquipmentController.Equipment.DemoCharge);
       }
@@ -326,7 +326,7 @@ namespace SELRENEX.Unity.Game
 
     public void OnEquipmentChanged(EquipmentChangedEvent ev)
     {
-      mCurrentEquipment = ev.CurrentEquipment;
+      mCurrentEquipment = ev.Equipment;
       mIsEquipped = mCurrentEquipment == EquipmentController.Equipment.DemoCharge;
 
       if (mIsEquipped)
@@ -376,7 +376,7 @@ namespace SELRENEX.Unity.Game
         if(mAvailableDemoCharges != answer)
         {
           mAvailableDemoCharges = answer;
-          DemoChargeCountChangedEvent.Instance.Trigger(mAvailableDemoCharges);
+          Services.Events.Fire(DemoChargeCountChangedEvent.GetEvent(mAvailableDemoCharges));
         }
       }
 
@@ -395,7 +395,7 @@ namespace SELRENEX.Unity.Game
       // states poll every frame until their update changes mState.
       switch (mState)
       {
-        case DemoChargeState.Unequipped:
+        case DemoChargeState.None:
           break;
 
         case DemoChargeState.EnteringPlacementLoop:
@@ -512,12 +512,12 @@ namespace SELRENEX.Unity.Game
       if (postEquipmentChangedEvent && mIsEquipped != true)
       {
         EquipmentChangedEvent ev = new EquipmentChangedEvent();
-        ev.EquipmentChanging = EquipmentController.Equipment.DemoCharge;
+        ev.Equipment = EquipmentController.Equipment.DemoCharge;
         ev.NewEquipment = EquipmentController.Equipment.None;
         ev.OldEquipment = EquipmentController.Equipment.None;
         mEquippedThisFrame = true;
         m_Data.PlayerEquipment.ActiveEquipment = EquipmentController.Equipment.DemoCharge;
-        EquipmentEvent.Instance.Trigger(ev);
+        Services.Events.Fire(ev);
       }
       else
       {
@@ -602,7 +602,7 @@ namespace SELRENEX.Unity.Game
       {
         // The exit warning shows only while the hit is within the profile's
         // ExplosiveProximityTolerance, so a profile must be loaded here.
-        if(mPlacementHitInfo.distance <= PlayerProfileService.Instance.CurrentPlayerProfile.ExplosiveProximityTolerance)
+        if(mPlacementHitInfo.distance <= PlayerProfileService.Instance.Profile.ExplosiveProximityTolerance)
         {
           mCachedJSA.CloseToExitMessage.SetActive(true);
         }
@@ -650,7 +650,7 @@ namespace SELRENEX.Unity.Game
         // transform position. Either this or the exit proximity check is enough to pass the space
         // check.
         bool closeToHull = Vector3.Distance(mPlacementHitInfo.point, mPlacementTarget.transform.position) > Capsule.BlastWaveFXDistance;
-        bool closeToExit = null != mCachedJSA && mPlacementHitInfo.distance <= PlayerProfileService.Instance.CurrentPlayerProfile.ExplosiveProximityTolerance;
+        bool closeToExit = null != mCachedJSA && mPlacementHitInfo.distance <= PlayerProfileService.Instance.Profile.ExplosiveProximityTolerance;
         bool spaceSafetyCheck = closeToHull || closeToExit;
         global::Unity.Physics.CollisionFilter detectionFilterWithoutSelf = JointSetupAsset.GetCollisionFilterForDetection (mPlacementTarget.gameObject);
         bool spaceSealSafetyCheck = CheckIfCanBeDeployed (detectionFilterWithoutSelf);
@@ -855,9 +855,9 @@ namespace SELRENEX.Unity.Game
     public void InWorldLimitReached()
     {
       ShortTermNotification notification = new ShortTermNotification();
-      notification.LocalizedName = GameContent.Get("DEMOCHARGE_LIMIT_MESSAGE_TITLE", "LOCALIZE");
-      notification.LocalizedShortDescription = GameContent.Get("DEMOCHARGE_LIMIT_MESSAGE_BODY", "LOCALIZE");
-      notification.LocalizedDescription = GameContent.Get("DEMOCHARGE_LIMIT_MESSAGE_BODY", "LOCALIZE");
+      notification.LocalizedName = Loc.Get("DEMOCHARGE_LIMIT_MESSAGE_TITLE");
+      notification.LocalizedShortDescription = Loc.Get("DEMOCHARGE_LIMIT_MESSAGE_BODY");
+      notification.LocalizedDescription = Loc.Get("DEMOCHARGE_LIMIT_MESSAGE_BODY");
       notification.Icon = null;
       NotificationService.Instance.AddShortTermNotification(notification);
     }
@@ -897,7 +897,7 @@ namespace SELRENEX.Unity.Game
             cause.PlayerVelocity = PlayerCharacterEntityService.Instance.PlayerCharacterEntity.PhysicsMover.Velocity;
             cause.AssociatedPhysicsCollider = mPlacementHitInfo.collider != null ? mPlacementHitInfo.collider : null;
 
-            PlayerDemochargeInterruptionEvent.Instance.Trigger (cause);
+            Services.Events.Fire(PlayerDemochargeInterruptionEvent.GetEvent(cause));
           }
         }
 
@@ -1096,7 +1096,7 @@ namespace SELRENEX.Unity.Game
       // durability drain and only ShutdownECS unblocks it, so the two calls should stay paired.
       ShutdownECS();
       BlockDurabilityDrain();
-      mEntityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+      mEntityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
       mDemoChargeQuery = mEntityManager.CreateEntityQuery(
         new ComponentType[]
         {
@@ -1239,7 +1239,7 @@ namespace SELRENEX.Unity.Game
       SetupDemoChargeSaveWithCurrentShip (demoGO);
       // OnDemoChargedDeployed on this controller listens to this event. It plays ApexCut and runs
       // ShutdownECS before the lines below execute.
-      DemoChargeDeployedEvent.Instance.Trigger();
+      Services.Events.Fire(DemoChargeDeployedEvent.GetEvent(demoGO, false));
 
       // Configure CausesChargeInterruptionTracker
       StructurePart sp = demoGO.GetComponent<StructurePart>();
@@ -1270,7 +1270,7 @@ namespace SELRENEX.Unity.Game
       FacilityBuilderMetaInformation demoChargeSave = demoChargeGO.GetComponent<FacilityBuilderMetaInformation>();
       demoChargeSave.mIsPlayerFacility = true;
       // A fresh GUID is generated on every placement.
-      demoChargeSave.mGUID = GUID.Generate ();
+      demoChargeSave.mGUID = System.Guid.NewGuid ();
 
 			Hull currentBeaconSHull = null;
 			var playerBeacon = ShipEngineTransform.Instance.gameObject.GetComponentInParent<Beacon>();

@@ -13,6 +13,71 @@ namespace SELRENEX.Unity.Game
   public class DemoChargeControllerAsset : ScriptableObject
   {
     public DemoChargeControllerAsset.DemoChargeControllerData Data;
+
+    /// <summary>
+    /// The player the controller works for and the state of its input, set at run time: the mode
+    /// and the held or latched buttons are kept here between frames.
+    /// </summary>
+    [Header("Player")]
+    [SerializeField]
+    public EquipmentController m_PlayerEquipment;
+    [SerializeField]
+    public PlayerCharacter m_PlayerCharacter;
+    [SerializeField]
+    public Transform m_PlayerTransform;
+    [SerializeField]
+    public Transform m_PlayerCharacterBaseTransform;
+    /// <summary>The targeting ray in the player base's local space.</summary>
+    [SerializeField]
+    public Ray m_TargetingRay;
+    [SerializeField]
+    public LayerMask m_PotentialTargetLayers;
+    /// <summary>Seconds that the swap button is held before the preview updates.</summary>
+    [SerializeField]
+    public float m_SwapModeDelay = kDefaultSwapModeDelay;
+    public const float kDefaultSwapModeDelay = 0.25f;
+
+    public EquipmentController PlayerEquipment => m_PlayerEquipment;
+    public PlayerCharacter PlayerCharacter => m_PlayerCharacter;
+    public Transform PlayerTransform => m_PlayerTransform;
+    public Transform PlayerCharacterBaseTransform => m_PlayerCharacterBaseTransform;
+    public Ray TargetingRay => m_TargetingRay;
+    public LayerMask PotentialTargetLayers => m_PotentialTargetLayers;
+    public float SwapModeDelay => m_SwapModeDelay;
+    public float SafeZoneMultiplier => Data.SafeZoneMultiplier;
+
+    public DemoChargeMode Mode { get; set; } = DemoChargeMode.Placement;
+    public bool SwapModePressed { get; set; }
+    public bool TriggeredPlaceMode { get; set; }
+    public bool ToggleCutRotationPressed { get; set; }
+    public bool DevelopmentConsoleActive { get; set; }
+    public bool SlotButtonHeld { get; set; }
+    public PlayerCharacter.PlayerActionState PlayerActionState => m_PlayerCharacter != null ? m_PlayerCharacter.ActionState : PlayerCharacter.PlayerActionState.PlayerAlive;
+    public Exterior PlayerSkinFace { get; set; }
+    public Interior PlayerSkinInterior { get; set; }
+    /// <summary>The hand's placement matrix of the frame before, that placing compares against.</summary>
+    public Matrix4x4 PriorMatrix { get; set; } = Matrix4x4.identity;
+
+    /// <summary>Whether the primary button was let go since it was last held.</summary>
+    public bool PrimaryButtonHeld { get; private set; }
+    public bool HasPrimaryButtonBeenReleased { get; private set; } = true;
+
+    public void SetPrimaryButtonHeld(bool held)
+    {
+        if (PrimaryButtonHeld && !held)
+            HasPrimaryButtonBeenReleased = true;
+        else if (held)
+            HasPrimaryButtonBeenReleased = false;
+
+        PrimaryButtonHeld = held;
+    }
+
+    /// <summary>The settings are usable when they are set and name a prefab at their index.</summary>
+    public bool IsDataVaild()
+    {
+        return Data != null && Data.PrimaryDemoChargePrefabs != null
+            && Data.PrimaryPrefabIndex >= 0 && Data.PrimaryPrefabIndex < Data.PrimaryDemoChargePrefabs.Count;
+    }
     [System.Serializable]
     public class DemoChargeControllerData : IDemoChargeControllerData, IBaseData
     {

@@ -5,6 +5,9 @@ namespace SELRENEX.Unity.Game {
     public enum DemoChargeMode
     {
         Placement = 0,
-        Detonation = 1
+        Detonation = 1,
+        /// <summary>Throwing the charge instead of placing it, while the swap button is held.</summary>
+        Throwing = 2,
+        Unknown = -1
     }
 }

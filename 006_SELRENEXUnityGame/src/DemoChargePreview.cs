@@ -26,7 +26,7 @@ namespace SELRENEX.Unity.Game
                 // Blocked states stop placement. ExtentsNotSet and InvalidAttachTarget are not
                 // counted as blocked.
                 return mState == DemoChargePreviewState.OutOfRange
-                    || mState == DemoChargePreviewState.OverlappedByOtherDemoCharge
+                    || mState == DemoChargePreviewState.InRangeBlocked
                     || mState == DemoChargePreviewState.InvalidPartToAttachTo
                     || mState == DemoChargePreviewState.MissingJointSetupAsset;
             } 
@@ -40,7 +40,7 @@ namespace SELRENEX.Unity.Game
         public Vector3 BoxPosition { get { return transform.TransformPoint(m_Extents / 2); } }
 
         public bool mActive                 = false;
-        public DemoChargePreviewState mState = DemoChargePreviewState.Default;
+        public DemoChargePreviewState mState = DemoChargePreviewState.None;
 
         /// <summary>
         /// The overlap buffer holds up to 30 colliders from the box cast.
@@ -65,7 +65,7 @@ namespace SELRENEX.Unity.Game
 
                 // Checks run only after new target data or from the Default state, in priority
                 // order. The first failing check sets the state.
-                if ((mRefreshState || mState == DemoChargePreviewState.Default))
+                if ((mRefreshState || mState == DemoChargePreviewState.None))
                 {
                     if (mDemoChargeJSA == null)
                     {
@@ -85,7 +85,7 @@ namespace SELRENEX.Unity.Game
                     }
                     else if (PhysicsFunctions.BoxCastAll(BoxPosition, HalfExtents, transform.forward * range, transform.rotation, Mathf.Infinity, mLayerMask, QueryTriggerInteraction.UseGlobal, mOverlapBuffer) > 0)
                     {
-                        SetState(DemoChargePreviewState.OverlappedByOtherDemoCharge);
+                        SetState(DemoChargePreviewState.InRangeBlocked);
                     }
                     else if ((mTargetPart != null && mTargetPart.CanHaveItemsBeAttachedToIt == false) 
                         || mTargetCol.GetComponentInParent<ICanHaveDemoChargesPlaced>() == null)
@@ -95,7 +95,7 @@ namespace SELRENEX.Unity.Game
                     }
                     else
                     {
-                        SetState(DemoChargePreviewState.Ready);
+                        SetState(DemoChargePreviewState.InRangeUnblocked);
                     }
 
                     mRefreshState = false;
@@ -133,7 +133,7 @@ namespace SELRENEX.Unity.Game
 
                 switch (newState)
                 {
-                    case DemoChargePreviewState.Ready:
+                    case DemoChargePreviewState.InRangeUnblocked:
                         m_GoodPreview.SetActive(true);
                         break;
                     default:

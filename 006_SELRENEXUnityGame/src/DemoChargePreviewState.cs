@@ -9,6 +9,11 @@ namespace SELRENEX.Unity.Game {
         None = 0,
         OutOfRange = 1,
         InRangeBlocked = 2,
-        InRangeUnblocked = 3
+        InRangeUnblocked = 3,
+        /// <summary>Why a charge cannot be placed where the preview is.</summary>
+        InvalidPartToAttachTo = 4,
+        MissingJointSetupAsset = 5,
+        ExtentsNotSet = 6,
+        InvalidAttachTarget = 7
     }
 }

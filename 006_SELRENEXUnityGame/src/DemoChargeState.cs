@@ -14,6 +14,16 @@ namespace SELRENEX.Unity.Game {
         Cooldown = 4,
         Detonation = 5,
         Detonating = 6,
-        DetonationFailed = 7
+        DetonationFailed = 7,
+        /// <summary>
+        /// The controller's loop: entering placement arms the charge, then placing or throwing goes
+        /// on until the hand is withdrawn; the sequence state lasts while the charges go off.
+        /// </summary>
+        EnteringPlacementLoop = 8,
+        EquippedAndPlacing = 9,
+        EnteringThrowingLoop = 10,
+        EquippedAndThrowing = 11,
+        ExitingThrowingLoop = 12,
+        DetonationSequenceActive = 13
     }
 }

@@ -5,6 +5,8 @@ namespace SELRENEX.Unity.Game
     public class EquipmentChangedEvent : SynchronousEvent<EquipmentChangedEvent>
     {
         public EquipmentController.Equipment Equipment { get; set; }
+        public EquipmentController.Equipment NewEquipment { get; set; }
+        public EquipmentController.Equipment OldEquipment { get; set; }
 
         /// <summary>
         /// Pooled instances are reused, so this sets Equipment and returns the shared object rather
@@ -23,6 +25,8 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
             Equipment = default;
+            NewEquipment = default;
+            OldEquipment = default;
         }
     }
 }

@@ -4,6 +4,7 @@ using Carbon.Audio;
 using Carbon.Audio.Unity;
 using System;
 using Carbon.Core;
+using SELRENEX.Unity.Game.Achievements;
 
 namespace SELRENEX.Unity.Game
 {
@@ -199,9 +200,9 @@ namespace SELRENEX.Unity.Game
                     {
                         // Order matters here: the old tool is torn down first, then the RTPC is
                         // set, then the new tool is brought up.
-                        DeactivateCurrentTool(mPrevEquipment);
+                        UnequipEquipment(mPrevEquipment);
                         SetToolEquippedRTPC(mCurrentEquipment);
-                        ActivateCurrentTool(mCurrentEquipment);
+                        EquipEquipment(mCurrentEquipment);
                     }
 
 
@@ -225,14 +226,14 @@ namespace SELRENEX.Unity.Game
 
         public void Start()
         {
-            EventManager.Get().RegisterListener<PlayerDeathEvent>(OnDeath);
-            EventManager.Get().RegisterListener<RespawnEvent>(OnRespawn);
-            EventManager.Get().RegisterListener<GameStateChangedEvent>(OnGameStateChanged);
-            EventManager.Get().RegisterListener<ForceEquipEvent>(OnForceEquipEvent);
-            EventManager.Get().RegisterListener<ChangeEquipmentLoadoutEvent>(OnLoadoutChanged);
+            Services.Events.Register<PlayerDeathEvent>(OnDeath);
+            Services.Events.Register<RespawnEvent>(OnRespawn);
+            Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Register<ForceEquipEvent>(OnForceEquipEvent);
+            Services.Events.Register<ChangeEquipmentLoadoutEvent>(OnLoadoutChanged);
 
-            EventManager.Get().RegisterListener<CutterModeChangedEvent>(OnCutterModeChanged);
-            EventManager.Get().RegisterListener<ChangeEquipmentEvent>(OnChangeEquipment);
+            Services.Events.Register<CutterModeChangedEvent>(OnCutterModeChanged);
+            Services.Events.Register<ChangeEquipmentEvent>(OnChangeEquipment);
 
             // A null saved loadout falls back to every tool allowed, with sEquipmentCount entries.
             // If sEquipmentCount is 0 the list is empty.
@@ -298,7 +299,7 @@ namespace SELRENEX.Unity.Game
 
             if ( m_EquipOnStart )
             {
-                ActivateCurrentTool( CurrentEquipment );
+                EquipEquipment( CurrentEquipment );
                 SetToolEquippedRTPC( CurrentEquipment );
                 mNothingEquipped = false;
             }
@@ -306,15 +307,15 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            if (EventManager.IsInit )
+            if (Services.Events != null )
             {
-                EventManager.Get().UnregisterListener<PlayerDeathEvent>(OnDeath);
-                EventManager.Get().UnregisterListener<RespawnEvent>(OnRespawn);
-                EventManager.Get().UnregisterListener<GameStateChangedEvent>(OnGameStateChanged);
-                EventManager.Get().UnregisterListener<ForceEquipEvent>(OnForceEquipEvent);
-                EventManager.Get().UnregisterListener<ChangeEquipmentLoadoutEvent>(OnLoadoutChanged);
-                EventManager.Get().UnregisterListener<ChangeEquipmentEvent>(OnChangeEquipment);
-                EventManager.Get().UnregisterListener<CutterModeChangedEvent>(OnCutterModeChanged);
+                Services.Events.Unregister<PlayerDeathEvent>(OnDeath);
+                Services.Events.Unregister<RespawnEvent>(OnRespawn);
+                Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
+                Services.Events.Unregister<ForceEquipEvent>(OnForceEquipEvent);
+                Services.Events.Unregister<ChangeEquipmentLoadoutEvent>(OnLoadoutChanged);
+                Services.Events.Unregister<ChangeEquipmentEvent>(OnChangeEquipment);
+                Services.Events.Unregister<CutterModeChangedEvent>(OnCutterModeChanged);
             }
         }
 
@@ -322,7 +323,7 @@ namespace SELRENEX.Unity.Game
         {
             // The event's list replaces m_Loadout. Its length must cover every Equipment index
             // that is later used to read it.
-            m_Loadout = ev.Loadout.tools;
+            m_Loadout[(int)ev.Equipment] = ev.Enabled;
 
             if (m_GunController)
                 m_GunController.SetAvailableModes(m_Loadout[(int)Equipment.CuttingTool]);
@@ -343,15 +344,15 @@ namespace SELRENEX.Unity.Game
             // This lock is cleared only when the game state enters InFlight.
             mForceUnequipDurationLock = true;
 
-            SetEquipment(ev.TargetEquipment);
+            SetEquipment(ev.EquipmentToEquip);
         }
 
         public void OnGameStateChanged(GameStateChangedEvent ev)
         {
-            if (ev.NewState == GameState.InFlight ||
-                ev.NewState == GameState.RMBokeh)
+            if (ev.GameState == GameSession.GameState.Gameplay ||
+                ev.GameState == GameSession.GameState.NIS)
             {
-                if(ev.NewState == GameState.InFlight)
+                if(ev.GameState == GameSession.GameState.Gameplay)
                     mForceUnequipDurationLock = false;
 
                 // InFlight and RMBokeh both unequip, but only InFlight releases the forced-equip
@@ -400,8 +401,8 @@ namespace SELRENEX.Unity.Game
 
             UXManager.Get().OnToolMenuOpened();
 
-            if (EventManager.IsInit)
-                EventManager.Get().TriggerEvent(new ToolEquipMenuOpenedEvent());
+            if (Services.Events != null)
+                Services.Events.Fire(new ToolEquipMenuOpenedEvent());
         }
 
         public void CloseToolSelectMenu(bool closeWithoutSwap = false)
@@ -427,7 +428,7 @@ namespace SELRENEX.Unity.Game
                     SetEquipment(EquipmentController.Equipment.None);
             }
 
-            Carbon.Inputs.InputManager.Get().OnToolMenuClosed();
+            Carbon.Core.InputManager.Instance.OnToolMenuClosed();
         }
 
         public void Update()
@@ -451,23 +452,23 @@ namespace SELRENEX.Unity.Game
                 {
                     // The hotkeys are checked in order without else, so several pressed in one
                     // frame call SetEquipment several times in a row.
-                    if (Carbon.Inputs.InputManager.Get().GetKeyDown(KeyCode.Alpha2) ||
-                        Carbon.Inputs.InputManager.Get().GetButtonDown((int)PlayerInput.BUTTON.CONTROLLER_EQUIP_CUTTINGTOOL))
+                    if (Carbon.Core.InputManager.Instance.GetKeyDown(KeyCode.Alpha2) ||
+                        Carbon.Core.InputManager.Instance.GetButtonDown((int)PlayerInput.BUTTON.CONTROLLER_EQUIP_CUTTINGTOOL))
                     {
                         SetEquipment(m_CuttingTool);
                     }
-                    if (Carbon.Inputs.InputManager.Get().GetKeyDown(KeyCode.Alpha3) ||
-                        Carbon.Inputs.InputManager.Get().GetButtonDown((int)PlayerInput.BUTTON.CONTROLLER_EQUIP_GRAPPLEHOOK))
+                    if (Carbon.Core.InputManager.Instance.GetKeyDown(KeyCode.Alpha3) ||
+                        Carbon.Core.InputManager.Instance.GetButtonDown((int)PlayerInput.BUTTON.CONTROLLER_EQUIP_GRAPPLEHOOK))
                     {
                         SetEquipment(m_GrappleHook);
                     }
-                    if (Carbon.Inputs.InputManager.Get().GetKeyDown(KeyCode.Alpha4) ||
-                        Carbon.Inputs.InputManager.Get().GetButtonDown((int)PlayerInput.BUTTON.CONTROLLER_EQUIP_SCANNERTOOL))
+                    if (Carbon.Core.InputManager.Instance.GetKeyDown(KeyCode.Alpha4) ||
+                        Carbon.Core.InputManager.Instance.GetButtonDown((int)PlayerInput.BUTTON.CONTROLLER_EQUIP_SCANNERTOOL))
                     {
                         SetEquipment(m_Scanner);
                     }
-                    if (Carbon.Inputs.InputManager.Get().GetKeyDown(KeyCode.Alpha5) ||
-                        Carbon.Inputs.InputManager.Get().GetButtonDown((int)PlayerInput.BUTTON.CONTROLLER_EQUIP_DEMOCHARGE))
+                    if (Carbon.Core.InputManager.Instance.GetKeyDown(KeyCode.Alpha5) ||
+                        Carbon.Core.InputManager.Instance.GetButtonDown((int)PlayerInput.BUTTON.CONTROLLER_EQUIP_DEMOCHARGE))
                     {
                         SetEquipment(m_DemoCharge);
                     }
@@ -579,11 +580,11 @@ namespace SELRENEX.Unity.Game
                     CameraController.Get().SwitchAimingCamera(CameraController.CameraBlendStyle.GRAPPLING_HOOK);
                     PlayMeleeVFX( 1 );
 
-                    EventManager.Get().TriggerEvent(new ChangeReticleEvent(ReticleController.Reticle.GRAPPLING_HOOK));
+                    Services.Events.Fire(new ChangeReticleEvent(ReticleController.Reticle.GRAPPLING_HOOK));
 
                     m_GunController.PlantGrapplingHook();
 
-                    EventManager.Get().TriggerEvent(new EquipGrappleHookEvent());
+                    Services.Events.Fire(new EquipGrappleHookEvent());
                     break;
 
                 case EquipmentController.Equipment.CuttingTool:
@@ -591,12 +592,12 @@ namespace SELRENEX.Unity.Game
 
                     PlayMeleeVFX( 2 );
 
-                    EventManager.Get().TriggerEvent(new ChangeReticleEvent(ReticleController.Reticle.STINGER_GUN));
+                    Services.Events.Fire(new ChangeReticleEvent(ReticleController.Reticle.STINGER_GUN));
 
                     m_GunController.PlantSplitSawVisual();
 
-                    EventManager.Get().TriggerEvent(new EquipCutterEvent());
-                    EventManager.Get().TriggerEvent(new SplitsawWindupStartedEvent());
+                    Services.Events.Fire(new EquipCutterEvent());
+                    Services.Events.Fire(new SplitsawWindupStartedEvent());
 
                     AchievementTracker.Get().Unlock(AchievementData.AchievementType.PUPPETMASTER);
                     break;
@@ -606,9 +607,9 @@ namespace SELRENEX.Unity.Game
 
                     PlayMeleeVFX( 3 );
 
-                    EventManager.Get().TriggerEvent(new ChangeReticleEvent(ReticleController.Reticle.SCANNER));
+                    Services.Events.Fire(new ChangeReticleEvent(ReticleController.Reticle.SCANNER));
 
-                    EventManager.Get().TriggerEvent(new EquipScannerEvent());
+                    Services.Events.Fire(new EquipScannerEvent());
                     m_GunController.PlantScannerVisual();
                     break;
 
@@ -616,9 +617,9 @@ namespace SELRENEX.Unity.Game
                     CameraController.Get().SwitchAimingCamera(CameraController.CameraBlendStyle.DEMO_CHARGE);
                     PlayMeleeVFX( 4 );
 
-                    EventManager.Get().TriggerEvent(new ChangeReticleEvent(ReticleController.Reticle.DEMO_CHARGE));
+                    Services.Events.Fire(new ChangeReticleEvent(ReticleController.Reticle.DEMO_CHARGE));
 
-                    EventManager.Get().TriggerEvent(new EquipDemoChargeEvent());
+                    Services.Events.Fire(new EquipDemoChargeEvent());
                     if ( Achievements.AchievementTracker.Get() != null )
                     {
                         Achievements.AchievementTracker.Get().Unlock( Achievements.AchievementData.AchievementType.DIRTY_BOMB );
@@ -636,7 +637,7 @@ namespace SELRENEX.Unity.Game
 
                     m_GunController.UnplantGrapplingHook();
                     AudioManager.Get().UnregisterSoundEmitter(m_GunController.mSoundEmitterObj);
-                    EventManager.Get().TriggerEvent(new UnequipGrappleHookEvent());
+                    Services.Events.Fire(new UnequipGrappleHookEvent());
                     PlayMeleeVFX( 0 );
                     CameraController.Get().SwitchBackToPreviousCamera();
                     break;
@@ -646,7 +647,7 @@ namespace SELRENEX.Unity.Game
                     m_GunController.UnplantSplitSawVisual();
                     AudioManager.Get().UnregisterSoundEmitter(m_GunController.mSoundEmitterObj);
                     CameraController.Get().SwitchBackToPreviousCamera();
-                    EventManager.Get().TriggerEvent(new UnequipCutterEvent());
+                    Services.Events.Fire(new UnequipCutterEvent());
                     break;
 
                 case EquipmentController.Equipment.Scanner:
@@ -654,14 +655,14 @@ namespace SELRENEX.Unity.Game
 
                     PlayMeleeVFX( 0 );
                     m_GunController.UnplantScannerVisual();
-                    EventManager.Get().TriggerEvent(new UnequipScannerEvent());
+                    Services.Events.Fire(new UnequipScannerEvent());
                     CameraController.Get().SwitchBackToPreviousCamera();
                     break;
 
                 case EquipmentController.Equipment.DemoCharge:
                     PlayMeleeVFX( 0 );
                     CameraController.Get().SwitchBackToPreviousCamera();
-                    EventManager.Get().TriggerEvent(new UnequipDemoChargeEvent());
+                    Services.Events.Fire(new UnequipDemoChargeEvent());
                     break;
             }
 
@@ -675,7 +676,7 @@ namespace SELRENEX.Unity.Game
 
         public void PlayUnequipAudio(EquipmentController.Equipment equipmentType)
         {
-            if (!EventManager.IsInit)
+            if (Services.Events == null)
                 return;
 
             SetToolEquippedRTPC(equipmentType);
@@ -683,7 +684,7 @@ namespace SELRENEX.Unity.Game
 
         public void PlayEquipAudio(EquipmentController.Equipment equipmentType)
         {
-            if (!EventManager.IsInit)
+            if (Services.Events == null)
                 return;
 
             SetToolEquippedRTPC(equipmentType);
@@ -698,10 +699,10 @@ namespace SELRENEX.Unity.Game
             switch( equipmentType )
             {
                 case EquipmentController.Equipment.GrappleHook:
-                    return m_GunController.CanUnequipRailgun();
+                    return m_GunController.CanBeUnequipped();
 
                 case EquipmentController.Equipment.DemoCharge:
-                    return m_DemoChargeController.CanUnequipDemoCharge();
+                    return m_DemoChargeController.CanBeUnequipped;
 
                 default: 
                     return true;
@@ -730,7 +731,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnGameStateChangedEvent(GameStateChangedEvent ev)
         {
-            if (ev.NewState == GameState.InFlight)
+            if (ev.GameState == GameSession.GameState.Gameplay)
             {
                 StateInFlight();
             }

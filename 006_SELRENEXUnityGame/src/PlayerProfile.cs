@@ -155,6 +155,14 @@ namespace SELRENEX.Unity.Game
         public bool PendingFuelRefill { get; set; }
         public bool PendingTetherRefill { get; set; }
         public bool PendingDemoChargeRefill { get; set; }
+        /// <summary>Whether the demo charge may be put away while in hand.</summary>
+        public bool CanDemochargesBeUnequipped { get; set; } = true;
+        /// <summary>Distance from a hit within which a placed charge counts as close to an exit.</summary>
+        public float ExplosiveProximityTolerance { get; set; }
+        /// <summary>The demo charge abilities, kept with the other unlocked abilities.</summary>
+        public bool DemoChargeAbilityUnlocked { get => IsAbilityUnlocked(UnlockAbilityID.DemoCharge); set => UnlockedAbilities[UnlockAbilityID.DemoCharge] = value; }
+        public bool RemovableDemoChargeMountUnlocked { get => IsAbilityUnlocked(UnlockAbilityID.DemoChargeRemovableGrip); set => UnlockedAbilities[UnlockAbilityID.DemoChargeRemovableGrip] = value; }
+        public bool AutoDeployUnlocked { get => IsAbilityUnlocked(UnlockAbilityID.DemoChargeAutoDeploy); set => UnlockedAbilities[UnlockAbilityID.DemoChargeAutoDeploy] = value; }
         public int NumberOfDeaths { get; private set; }
         public int NumberOfShifts { get; private set; }
         public int NumberOfSalvageGoals { get; private set; }

@@ -10,3 +10,14 @@ namespace Carbon.Core
         public static T Instance => sInstance ??= new T();
     }
 }
+
+namespace Carbon.Core
+{
+    /// <summary>
+    /// The shared instance of any class, asked for by its type.
+    /// </summary>
+    public static class Singleton
+    {
+        public static T Get<T>() where T : class, new() => Singleton<T>.Instance;
+    }
+}
