@@ -6,6 +6,14 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// A buff the grapple gains or loses from wear. BuffValue is applied using BuffOperation.
     /// </summary>
+    /// <summary>One of the grapple's mesh renderers, by index, with the damage blend that an effect gives it.</summary>
+    [Serializable]
+    public class GrappleMeshRendererIdentifier
+    {
+        public int mIndex;
+        public float mNormalizedDamageValue;
+    }
+
     [Serializable]
     public class GrappleDurabilityEffect : IDurabilityEffect
     {
@@ -39,6 +47,9 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool mIsBuffType;
         public string mErrorString;
+        /// <summary>The grapple's mesh renderers (by index) that this effect blends to a damage value.</summary>
+        [SerializeField]
+        public System.Collections.Generic.List<GrappleMeshRendererIdentifier> mMeshRendererIDs = new System.Collections.Generic.List<GrappleMeshRendererIdentifier>();
 
         //*************************************************************************************************************
         // Properties

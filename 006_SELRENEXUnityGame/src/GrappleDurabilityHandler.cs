@@ -28,8 +28,12 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public const float kCalculationsCoroutineUpdateIntervalSeconds = 1f;
 
+        /// <summary>The grapple's durability as a share of its maximum, from the last modification.</summary>
+        public float DurabilityFraction => mPreviousNormalizedDurability;
+
         public override void OnDurabilityModified(DurabilityComponent currentDurability)
         {
+            mPreviousNormalizedDurability = currentDurability.MaxDurability > 0f ? currentDurability.CurrentDurability / currentDurability.MaxDurability : 0f;
         }
 
         public override void SetFXValues(DurabilityComponent currentDurability)

@@ -359,6 +359,9 @@ namespace SELRENEX.Unity.Game
 
         public int mUpdateFrames;
 
+        /// <summary>Set by the gun (put away, mode change): the hook lets go of what it holds on the next update.</summary>
+        public bool mForceRetract = false;
+
         /// <summary>The grapple's handlers listen to the game's events while it exists.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Awake()
@@ -397,10 +400,11 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnHierarchyJointReparented(HierarchyJointReparentedEvent ev)
         {
-            if (GrappledRigidbody != null && ev.OriginalPart == GrappledStructurePart && mNewParent == null)
+            if (GrappledRigidbody != null && GrappledStructurePart != null && ev.ReparentedInfo != null &&
+                ev.ReparentedInfo.TryGetValue(GrappledStructurePart, out var reparentInfo) && mNewParent == null)
             {
                 mGrappledStructureReparented = true;
-                mNewParent = ev.NewParentPart.Rigidbody;
+                mNewParent = reparentInfo.NewHierarchyParentRigidbody;
             }
         }
 
@@ -496,6 +500,21 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateGrapplingHook(EntityCommandBuffer commandBuffer) {
             mUpdateFrames++;
+
+            if (mForceRetract)
+            {
+                mForceRetract = false;
+                if (GrappledRigidbody != null)
+                {
+                    RemoveHookPoint(LaserRope.RopeReleaseType.ForceRelease);
+                }
+                m_GrapplingRope.ReleaseRope(LaserRope.RopeReleaseType.ForceRelease);
+            }
+
+            if (m_GrapplingRope.IsIdle())
+            {
+                UpdateClosestGrapplePoint();
+            }
 
             AudioManager audioManager = AudioManager.Instance;
 
@@ -604,7 +623,7 @@ namespace SELRENEX.Unity.Game
                     // Handle Rope state
                     switch (m_GrapplingRope.mRopeState)
                     {
-                        case LaserRope.RopeState.Retracted:
+                        case LaserRope.RopeState.None:
                         {
                             GrapplingDetachEvent grapplingDetachEvent = new GrapplingDetachEvent(null);
                             commandBuffer.AddComponent(PlayerController.Instance.Entity, grapplingDetachEvent);
@@ -730,7 +749,7 @@ namespace SELRENEX.Unity.Game
             // Update direction to raycast
             UpdateClosestGrapplePoint();
 
-            if (mClosestGrapplePoint.collider != null && m_GrapplingRope.mRopeState == LaserRope.RopeState.Retracted)
+            if (mClosestGrapplePoint.collider != null && m_GrapplingRope.mRopeState == LaserRope.RopeState.None)
             {
                 mInteractionsBlocked = true;
             }
@@ -772,8 +791,8 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnGrappleReleased()
         {
-            if (m_GrapplingRope.mRopeState == LaserRope.RopeState.Spooling)
-                m_GrapplingRope.BreakLaser(LaserRope.RopeReleaseType.ManualRetract);
+            if (m_GrapplingRope.mRopeState == LaserRope.RopeState.Traveling)
+                m_GrapplingRope.ReleaseRope(LaserRope.RopeReleaseType.LetGo);
 
             DespawnGrappleGunAuraFX();
             mInteractionInProgress = false;
@@ -875,7 +894,7 @@ namespace SELRENEX.Unity.Game
                 m_ReticleObject.SetActive(false);
 
                 // Hide
-                RemoveHookPoint(LaserRope.RopeReleaseType.ManualRetract);
+                RemoveHookPoint(LaserRope.RopeReleaseType.LetGo);
             }
         }
 
@@ -991,7 +1010,7 @@ namespace SELRENEX.Unity.Game
                 Profiler.BeginSample("GrapplingHook:FixedUpdate:LaunchingBox");
 
                 if (m_GrabController.mIgnoreCollider != null)
-                    Physics.IgnoreCollision(m_GrabController.mIgnoreCollider, m_GrapplingRope.Rope.GetComponent<Collider>());
+                    Physics.IgnoreCollision(m_GrabController.mIgnoreCollider, m_GrapplingRope.mLineRendererParent.GetComponent<Collider>());
 
                 Vector3 launchVector = rigidbodyKeyHitPoint - transform.position;
                 launchVector.Normalize();
@@ -1098,7 +1117,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetHookPoint(Vector3 hookPoint, Rigidbody attachedRigidbody, StructurePart attachedStructurePart)
         {
-            mHookFX = m_GrapplingHookAsset.HookEffect.Spawn(hookPoint);
+            mHookFX = Poolvention.Spawn(m_GrapplingHookAsset.Data.HookFXPrefab, hookPoint);
             if (mHookFX) { mHookTrails = mHookFX.GetComponentsInChildren<TrailRenderer>(true); }
 
             GrappledRigidbody = attachedRigidbody;
@@ -1274,6 +1293,135 @@ namespace SELRENEX.Unity.Game
             float modifiedCharge = PushChargeTime * chargeModifier;
 
             return modifiedCharge;
+        }
+
+        /// <summary>
+        /// Casts from the middle of the view up to the grapple's reach: the closest grapplable point and
+        /// what it belongs to become the hit, and the rope learns what the grapple aims at (ground, a
+        /// body it can attach to, or nothing).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void UpdateClosestGrapplePoint()
+        {
+            Ray ray = m_PlayerCamera.ViewportPointToRay(new Vector3(0.5f, 0.5f, 0f));
+            float maxDistance = m_GrapplingHookAsset.Data.MaxDistance + mMaxDistanceMod;
+            if (Physics.Raycast(ray, out RaycastHit hit, maxDistance, GameLayers.Grapplable))
+            {
+                mClosestGrapplePoint = hit;
+                HitPoint = hit.point;
+                HitNormal = hit.normal;
+                HitTransform = hit.transform;
+                HitRigidbody = hit.rigidbody;
+                HitStructurePart = hit.collider != null ? hit.collider.GetComponentInParent<StructurePart>() : null;
+                LocalHitPoint = transform.InverseTransformPoint(hit.point);
+                m_GrapplingRope.GrappleAttachmentState = hit.rigidbody != null && !hit.rigidbody.isKinematic
+                    ? GrappleAttachmentState.Attachable
+                    : GrappleAttachmentState.GrappleToGround;
+            }
+            else
+            {
+                mClosestGrapplePoint = new RaycastHit();
+                HitTransform = null;
+                HitRigidbody = null;
+                HitStructurePart = null;
+                m_GrapplingRope.GrappleAttachmentState = GrappleAttachmentState.NotAiming;
+            }
+        }
+
+        /// <summary>
+        /// A grappled body that stays beyond the grapple's reach longer than the asset allows is let go.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CheckIfObjectInBounds()
+        {
+            if (GrappledRigidbody == null)
+            {
+                mOutOfBoundsTimer = 0.0f;
+                return;
+            }
+
+            float distance = Vector3.Distance(m_GrapplingGunBarrel.position, GrappledRigidbodyHitPoint);
+            if (distance <= m_GrapplingHookAsset.Data.MaxDistance + mMaxDistanceMod + m_GrapplingHookAsset.Data.GrappleSnapRadius)
+            {
+                mOutOfBoundsTimer = 0.0f;
+                return;
+            }
+
+            mOutOfBoundsTimer += Time.deltaTime;
+            if (mOutOfBoundsTimer >= m_GrapplingHookAsset.Data.MaxOutOfBoundsTime)
+            {
+                mOutOfBoundsTimer = 0.0f;
+                m_GrapplingRope.ReleaseRope(LaserRope.RopeReleaseType.OutOfBounds);
+                RemoveHookPoint(LaserRope.RopeReleaseType.OutOfBounds);
+            }
+        }
+
+        /// <summary>The grappled body's mass against the player's: 1 or more is medium, 1.5 or more heavy.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public float GetMassRatio(Rigidbody grappledRigidbody)
+        {
+            return grappledRigidbody.mass / Mathf.Max(m_PlayerRigidbody.mass, 0.0001f);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SpawnGrappleGunAuraFX()
+        {
+            if (mAuraFX != null)
+            {
+                return;
+            }
+            mAuraFX = Poolvention.Spawn(m_GrapplingHookAsset.Data.GrappleGunAuraFX, m_GrapplingGunBarrel.position, m_GrapplingGunBarrel.rotation, m_GrapplingGunBarrel);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void DespawnGrappleGunAuraFX()
+        {
+            Poolvention.Despawn(mAuraFX);
+            mAuraFX = null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SpawnGrabbledObjectAuraFX()
+        {
+            if (GrappledRigidbody == null)
+            {
+                return;
+            }
+            Quaternion rotation = GrappledRigidbodyNormal != Vector3.zero ? Quaternion.LookRotation(GrappledRigidbodyNormal) : Quaternion.identity;
+            FXElement aura = Poolvention.Spawn(m_GrapplingHookAsset.Data.GrappledObjectAuraFX, GrappledRigidbodyHitPoint, rotation, GrappledRigidbody.transform);
+            if (aura != null)
+            {
+                mGrappledObjectAuras.Add(aura);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void DespawnGrabbledObjectAuraFX()
+        {
+            foreach (FXElement aura in mGrappledObjectAuras)
+            {
+                Poolvention.Despawn(aura);
+            }
+            mGrappledObjectAuras.Clear();
+        }
+
+        /// <summary>The hook lets go at the point: the hook effect goes and the hook's explosion plays there.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SpawnHookFX(Vector3 position, Vector3 normal)
+        {
+            DespawnHookFX(null, normal);
+            FXElement explosion = Poolvention.Spawn(m_GrapplingHookAsset.Data.HookExplosionFXPrefab, position,
+                normal != Vector3.zero ? Quaternion.LookRotation(normal) : Quaternion.identity, null);
+            Poolvention.Despawn(explosion, 5f);
+        }
+
+        /// <summary>Returns the hook effect (and its trails) to the pool.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void DespawnHookFX(Rigidbody attachedRigidbody, Vector3 normal)
+        {
+            Poolvention.Despawn(mHookFX);
+            mHookFX = null;
+            mHookTrails = null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -16,6 +16,16 @@ namespace SELRENEX.Unity.Game
         /// asset after play stops.
         /// </summary>
         public GrapplingHookData Data;
+
+        /// <summary>How far away the aiming reticle is shown at its base size; the location indicator shows within it.</summary>
+        [SerializeField]
+        public float m_ReticleMetersAway;
+        public float ReticleMetersAway => m_ReticleMetersAway;
+
+        /// <summary>The push impact effect (Data.PushImpactFX), spawned from its pool.</summary>
+        public PoolReference PushImpactFXEffectReference => mPushImpactFXEffectReference ??= new PoolReference(Data.PushImpactFX != null ? Data.PushImpactFX.gameObject : null);
+        [System.NonSerialized]
+        public PoolReference mPushImpactFXEffectReference;
         
         #region SERIALIZED_DATA
         /// <summary>

@@ -249,6 +249,12 @@ namespace SELRENEX.Unity.Game
             return m_AvailableGunModes[(int)gunMode];
         }
 
+        /// <summary>The gun holds something with its hook, or its hook is still reeling back in.</summary>
+        public bool IsInUse()
+        {
+            return !m_GrapplingHook.IsNotGrappling() || m_GrapplingHook.IsRetracting;
+        }
+
         public bool CanBeUnequipped()
         {
             // We only want to stop the cycle when the gun is in use.

@@ -21,7 +21,7 @@ namespace SELRENEX.Unity.Game
 
         /////////////////////////////////////////////////////////////////////
         // Fields
-        public static int sReleaseTypeCount = 4;
+        public static int sReleaseTypeCount = 8;
         public static readonly int sLevel1ID = FXHelper.GetCustomParameter("Level1");
         public static readonly int sLevel2ID = FXHelper.GetCustomParameter("Level2");
         public static readonly int sLevel3ID = FXHelper.GetCustomParameter("Level3");
@@ -342,7 +342,11 @@ namespace SELRENEX.Unity.Game
             LetGo,
             Throw,
             Intersect,
-            OutOfBounds
+            OutOfBounds,
+            ForceRelease,
+            Destructive,
+            Floating,
+            Cut
         }
 
         [Serializable]
@@ -500,6 +504,24 @@ namespace SELRENEX.Unity.Game
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return mRopeState; }
         }
+
+        /// <summary>
+        /// What the grapple can do: an initialized rope is attached; otherwise the grapple's aim (set by the
+        /// grapple each frame) tells whether it aims at ground, at an attachable body or at nothing.
+        /// </summary>
+        public GrappleAttachmentState GrappleAttachmentState
+        {
+            get { return IsInitialized ? GrappleAttachmentState.RopeAttached : mAimAttachmentState; }
+            set { mAimAttachmentState = value; }
+        }
+        public GrappleAttachmentState mAimAttachmentState = GrappleAttachmentState.NotAiming;
+
+        /// <summary>The time the last laser was shot; a launched box is thrown over 0.7 s from then.</summary>
+        public float mCurrentReelToGrappleTime;
+
+        /// <summary>Whether the rope has pulled on an anchor since it was attached.</summary>
+        public bool HasAnyForceBeenApplied => mAnyForceApplied;
+        public bool mAnyForceApplied;
         /////////////////////////////////////////////////////////////////////
         // Methods
 
@@ -589,6 +611,7 @@ namespace SELRENEX.Unity.Game
 
             mStartForceMod = startForceMod;
             mEndForceMod = endForceMod;
+            mAnyForceApplied |= startForceMod > kEpsilon || endForceMod > kEpsilon;
 
             var playerMainCamera = PlayerControllerManager.MainPlayerController.PlayerCamera.CameraComponent;
             // A rope counts as culled when it is blocked or when its start lies beyond the camera
@@ -667,6 +690,7 @@ namespace SELRENEX.Unity.Game
             }
 
             mTetherForceCurve = tetherForceCurve;
+            mAnyForceApplied = false;
             mTetherRetractSpeedCurve = tetherRetractSpeedCurve;
             mTetherMassRange = tetherMassRange;
 
@@ -738,6 +762,37 @@ namespace SELRENEX.Unity.Game
             mInitalizedThisFrame = true;
 
             return true;
+        }
+
+        /// <summary>
+        /// Shoots the laser along the ray from the start anchor: it attaches to the grappled body (or the
+        /// body that the hit belongs to) at the hit point; with no body hit the rope stays idle. Answers
+        /// whether the rope attached.
+        /// </summary>
+        public bool StartLaser(Ray ray, Vector3 hitPoint, Rigidbody grappledRigidbody, RaycastHit hit,
+            InteractionController interactionController, GrappleRaycastSystem raycastSystem, bool isThrow = false)
+        {
+            mCurrentReelToGrappleTime = Time.time;
+
+            Rigidbody endAnchor = grappledRigidbody != null ? grappledRigidbody : hit.rigidbody;
+            if (m_StartAnchor == null || endAnchor == null || hit.collider == null)
+            {
+                return false;
+            }
+
+            Vector3 endPoint = hit.collider != null ? hit.point : hitPoint;
+            return InitializeRope(m_StartAnchor, endAnchor, null, endAnchor.GetComponentInParent<StructurePart>(),
+                m_StartAnchor.position, endPoint, false, false, m_MassRange, -ray.direction, hit.normal);
+        }
+
+        /// <summary>Moves the rope's ends to the given local points and normals of its two anchors.</summary>
+        public void SetEndpoints(Transform startAnchor, Vector3 localStartPoint, Vector3 localStartNormal,
+            Transform endAnchor, Vector3 localEndPoint, Vector3 localEndNormal)
+        {
+            mStartAnchorData.LocalAttachPoint = startAnchor.InverseTransformVector(startAnchor.TransformPoint(localStartPoint) - startAnchor.position);
+            mStartAnchorData.LocalAttachNormal = localStartNormal;
+            mEndAnchorData.LocalAttachPoint = endAnchor.InverseTransformVector(endAnchor.TransformPoint(localEndPoint) - endAnchor.position);
+            mEndAnchorData.LocalAttachNormal = localEndNormal;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -198,7 +198,7 @@ namespace SELRENEX.Unity.Game
             get
             {
                 Assert.IsNotNull( m_Rope );
-                return m_Rope.NumBezierPoints;
+                return m_Rope.BezierPoints;
             }
         }
         /// <summary>
@@ -298,7 +298,7 @@ namespace SELRENEX.Unity.Game
             mEndFX = Poolvention.Spawn( m_TetherEndPrefab, endAnchor.transform.TransformPoint( endAnchorAttachPoint ), Quaternion.LookRotation( endAttachNormal ), null );
             SpawnAuraFX( startAnchor, startAnchorPart, out mStartAuraFX );
             SpawnAuraFX( endAnchor, endAnchorPart, out mEndAuraFX );
-            m_Rope.SpawnRope( startAnchor, endAnchor, startAnchorPart, endAnchorPart, startAnchorAttachPoint, endAnchorAttachPoint, startManipulator, endManipulator, massRange, startAttachNormal, endAttachNormal, maxRopeLength, forceCurve, retractSpeedCurve );
+            m_Rope.InitializeRope( startAnchor, endAnchor, startAnchorPart, endAnchorPart, rayOriginStart, rayOriginEnd, startManipulator, endManipulator, massRange, startAttachNormal, endAttachNormal, forceCurve, retractSpeedCurve );
 
             mStartAnchor = startAnchor;
             mEndAnchor = endAnchor;
@@ -322,7 +322,7 @@ namespace SELRENEX.Unity.Game
         {
             AkSoundEngine.PostEvent( m_DespawnedAudioEvent.GetValue(), gameObject );
 
-            m_Rope.DespawnRope();
+            m_Rope.ReleaseRope( LaserRope.RopeReleaseType.LetGo );
             DespawnHookFX();
             Poolvention.Despawn( mEndFX );
             DespawnAuraFX();
@@ -367,7 +367,7 @@ namespace SELRENEX.Unity.Game
                 if ( m_AutoRetract )
                 {
                     // Uses Time.deltaTime rather than the step passed to Process.
-                    m_Rope.RetractAt( 1f, Time.deltaTime );
+                    m_Rope.ChangeRopeLength( m_Rope.RetractSpeed * 1f * Time.deltaTime );
                 }
             }
         }
@@ -443,8 +443,8 @@ namespace SELRENEX.Unity.Game
             // While the rope is slack the hooks sit on the raw anchor points; once it is at full
             // length they are pushed along the rope by the bezier slope scalars.
             var bezierAnchorSlope = m_Rope.TotalLength < mMaxLength ? Vector3.zero : ( mEndAnchor.transform.TransformPoint( mLocalEndAttachPoint ) - mStartAnchor.transform.TransformPoint( mLocalStartAttachPoint ) ).normalized;
-            var startPosition = mStartAnchor.transform.TransformPoint( m_Rope.StartAnchor0 + m_Rope.FirstBezierSlopeScalar * bezierAnchorSlope );
-            var endPosition = mEndAnchor.transform.TransformPoint( m_Rope.EndAnchor0 - m_Rope.LastBezierSlopeScalar * bezierAnchorSlope );
+            var startPosition = mStartAnchor.transform.TransformPoint( m_Rope.StartAnchorData.LocalAttachPoint + m_Rope.StartAnchorBezierFactor * bezierAnchorSlope );
+            var endPosition = mEndAnchor.transform.TransformPoint( m_Rope.EndAnchorData.LocalAttachPoint - m_Rope.EndAnchorBezierFactor * bezierAnchorSlope );
             mStartHook.transform.position = startPosition;
             mEndFX.transform.position = endPosition;
             // The auras follow the hooks, so this must run after the hooks are moved.
@@ -511,7 +511,7 @@ namespace SELRENEX.Unity.Game
             m_LineRenderer.enabled = false;
             // The line is disabled before release, so the Process loop stops even if the release
             // callback runs later.
-            m_Rope.ReleaseEndpoints( LaserRope.RopeReleaseType.Cut );
+            m_Rope.ReleaseRope( LaserRope.RopeReleaseType.Cut );
 
             return true;
         }
@@ -520,7 +520,7 @@ namespace SELRENEX.Unity.Game
             if ( ev.Contains( mStartAnchor.GetInstanceID() ) || ev.Contains( mEndAnchor.GetInstanceID() ) )
             {
                 m_LineRenderer.enabled = false;
-                m_Rope.ReleaseEndpoints( LaserRope.RopeReleaseType.Cut );
+                m_Rope.ReleaseRope( LaserRope.RopeReleaseType.Cut );
 
                 return true;
             }
@@ -532,19 +532,24 @@ namespace SELRENEX.Unity.Game
         {
             // The start anchor is checked first; if both anchors share the same chain root, only
             // the start is rebound.
-            if ( ev.TargetJointChainRootId == mStartAnchor.GetInstanceID() )
+            if ( ev.ReparentedInfo == null )
+                return false;
+            foreach ( var info in ev.ReparentedInfo.Values )
             {
-                mStartAnchor = ev.NewHierarchyAnchor;
-                m_Rope.UpdateStartRigidbody( ev.NewHierarchyAnchor );
-                m_Rope.UpdateMaterial();
-                return true;
-            }
-            if ( ev.TargetJointChainRootId == mEndAnchor.GetInstanceID() )
-            {
-                mEndAnchor = ev.NewHierarchyAnchor;
-                m_Rope.UpdateEndRigidbody( ev.NewHierarchyAnchor );
-                m_Rope.UpdateMaterial();
-                return true;
+                if ( info.OldHierarchyParentRigidbody == mStartAnchor )
+                {
+                    mStartAnchor = info.NewHierarchyParentRigidbody;
+                    m_Rope.SetStartAnchor( info.NewHierarchyParentRigidbody );
+                    m_Rope.SetRopeMaterial( false );
+                    return true;
+                }
+                if ( info.OldHierarchyParentRigidbody == mEndAnchor )
+                {
+                    mEndAnchor = info.NewHierarchyParentRigidbody;
+                    m_Rope.SetEndAnchor( info.NewHierarchyParentRigidbody );
+                    m_Rope.SetRopeMaterial( false );
+                    return true;
+                }
             }
 
             return false;
@@ -556,7 +561,7 @@ namespace SELRENEX.Unity.Game
                 case ForceReleaseEvent.ReleaseState.Tether:
                 case ForceReleaseEvent.ReleaseState.All:
                     m_LineRenderer.enabled = false;
-                    m_Rope.ReleaseEndpoints( LaserRope.RopeReleaseType.Cut );
+                    m_Rope.ReleaseRope( LaserRope.RopeReleaseType.Cut );
                     break;
             }
         }

@@ -1,4 +1,4 @@
-// Stand-in for the game engine's geometry values (UnityEngine.Rect, Bounds, Ray, Plane, LayerMask), computed for real.
+// Stand-in for the game engine's geometry values (UnityEngine.Rect, Bounds, Ray, Pose, Plane, LayerMask), computed for real.
 using System;
 
 namespace UnityEngine
@@ -84,6 +84,16 @@ namespace UnityEngine
         public Vector3 direction { get { return m_Direction; } set { m_Direction = value.normalized; } }
         public Vector3 GetPoint(float distance) { return m_Origin + m_Direction * distance; }
         public override string ToString() { return "Origin: " + m_Origin + ", Dir: " + m_Direction; }
+    }
+
+    /// <summary>A position and a rotation (GrapplingHook.SpawnPushImpactFX).</summary>
+    [Serializable]
+    public struct Pose
+    {
+        public Vector3 position;
+        public Quaternion rotation;
+        public Pose(Vector3 position, Quaternion rotation) { this.position = position; this.rotation = rotation; }
+        public static Pose identity { get { return new Pose(Vector3.zero, Quaternion.identity); } }
     }
 
     public struct Plane

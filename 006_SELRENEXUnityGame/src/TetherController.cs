@@ -1,0 +1,31 @@
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The gun's tether: the one tether that the gun is working with, which a change back to the
+    /// grapple mode resets, and which stops the gun being put away while it reels in.
+    /// </summary>
+    public class TetherController : MonoBehaviour
+    {
+        [SerializeField]
+        public Tether m_CurrentTether;
+
+        /// <summary>Despawns the current tether's rope if it is live and lets the tether go.</summary>
+        public void ResetTether()
+        {
+            if (m_CurrentTether != null && m_CurrentTether.m_LineRenderer.enabled)
+            {
+                m_CurrentTether.DespawnRope();
+                m_CurrentTether.m_LineRenderer.enabled = false;
+            }
+            m_CurrentTether = null;
+        }
+
+        /// <summary>The current tether's rope is live and retracts on its own, reeling its ends in.</summary>
+        public bool IsBeingReeled()
+        {
+            return m_CurrentTether != null && m_CurrentTether.m_LineRenderer.enabled && m_CurrentTether.m_AutoRetract;
+        }
+    }
+}
