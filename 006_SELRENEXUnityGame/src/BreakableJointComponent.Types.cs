@@ -45,6 +45,7 @@ namespace SELRENEX.Unity.Game
             Grapple,
             GrappleThrow,
             Decompression,
+            CuttingBeam,
         }
         #endregion
     }

@@ -359,6 +359,28 @@ namespace SELRENEX.Unity.Game
             component = default;
             return false;
         }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static TComponent GetSingleton<TComponent>(this EntityManager entityManager) where TComponent : struct, IComponentData
+        {
+            // Throws unless exactly one entity of the manager's world carries the component.
+            return entityManager.CreateEntityQuery(ComponentType.ReadOnly<TComponent>()).GetSingleton<TComponent>();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static NativeArray<TBuffer> GetBufferAsNativeArray<TBuffer>(this EntityManager entityManager, Entity entity) where TBuffer : struct, IBufferElementData
+        {
+            return entityManager.GetBuffer<TBuffer>(entity).AsNativeArray();
+        }
+
+        /// <summary>
+        /// True once the world is torn down, as it is when the game quits.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool IsQuittingGame(this global::Unity.Entities.World world)
+        {
+            return world == null || !world.IsCreated;
+        }
         #endregion
 
         //Remove If Exists

@@ -203,6 +203,7 @@ namespace SELRENEX.Unity.Game
 			ServiceContext servicesExclusiveToSession = new ServiceContext();
 			servicesExclusiveToSession.Set<IPauseStateProcessor>(new PauseStateProcessor());
 			servicesExclusiveToSession.Set<IGameStateProcessor>(new GameStateProcessor());
+			servicesExclusiveToSession.Set<IGameState>(new GameState());
 			
 			servicesExclusiveToSession.Set<ICoroutineUpdateProcessor>(new CoroutineUpdateProcessor());
 			processors.Set(new LoadingInProgressProcessor(servicesExclusiveToSession));

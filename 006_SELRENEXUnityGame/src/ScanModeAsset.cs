@@ -17,8 +17,17 @@ namespace SELRENEX.Unity.Game
             None        = 0,
             Structure   = 1 << 0,
             Object      = 1 << 1,
-            Systems     = 1 << 2
+            Systems     = 1 << 2,
+            HazardDetector  = 1 << 3,
+            FloatingObjects = 1 << 4
         }
+
+        /// <summary>
+        /// A trigger mode scans whole structure groups; the hologram it projects takes this colour.
+        /// </summary>
+        public bool TriggerMode => m_TriggerMode;
+        [SerializeField] public bool m_TriggerMode;
+        [SerializeField] public Color mHoloEmitterColor = Color.white;
 
         public ScannerMode ModeType => m_ModeType;
         public WwiseShortID AudioStateGroup => m_AudioStateGroup.GetWwiseShortId();

@@ -91,5 +91,34 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public ScannerComponentData m_Data;
+
+        /// <summary>
+        /// The speech event that a scan of the object raises.
+        /// </summary>
+        [Serializable]
+        public class ScannerSpeechEvent
+        {
+            public string Identifier;
+        }
+
+        /// <summary>
+        /// Whether scanning the object triggers speech, and after how many scans it stops (-1: never).
+        /// </summary>
+        [SerializeField] public bool m_TriggerSpeech;
+        [SerializeField] public int m_NumberOfScansNeededForTrigger = -1;
+        [SerializeField] public ScannerSpeechEvent m_SpeechEvent = new ScannerSpeechEvent();
+        /// <summary>
+        /// What the object counts as when scanned and salvaged.
+        /// </summary>
+        [SerializeField] public ScanType m_ScanType;
+        [SerializeField] public int m_ObjectID;
+        [SerializeField] public ScanModeAsset m_ScanMode;
+
+        public bool TriggerSpeech => m_TriggerSpeech;
+        public int NumberOfScansNeededForTrigger => m_NumberOfScansNeededForTrigger;
+        public ScannerSpeechEvent SpeechEvent => m_SpeechEvent;
+        public ScanType ScanType => m_ScanType;
+        public int ObjectID => m_ObjectID;
+        public ScanModeAsset ScanMode => m_ScanMode;
     }
 }

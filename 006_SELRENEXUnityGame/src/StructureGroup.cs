@@ -1,5 +1,6 @@
 using Unity.Entities;
 using Unity.Collections;
+using Unity.Transforms;
 using UnityEngine;
 using System.Linq;
 using Unity.Mathematics;
@@ -161,7 +162,7 @@ namespace SELRENEX.Unity.Game
             }
             else
             {
-                EntityBlueprintComponent.onEntityBlueprintInitialized += OnEntityBlueprintInitialized;
+                EntityBlueprintComponent.OnInitialized += OnEntityBlueprintInitialized;
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -204,7 +205,7 @@ namespace SELRENEX.Unity.Game
                     for (var j = 0; j < childEntities.Length; j++)
                     {
                         Entity childEntity = childEntities[j].ChildEntity;
-                        finalMass += entityManager.GetComponentData<Mass>(childEntity).Value;
+                        finalMass += entityManager.GetComponentData<MassComponent>(childEntity).Value;
                     }
                 }
 
@@ -251,7 +252,7 @@ namespace SELRENEX.Unity.Game
                         var structurePart = structureParts[i];
                         if (STDestroySystem.TryPostDestroyEntityEvents(commandBuffer, em, structurePart.mStructurePart, false))
                         {
-                            commandBuffer.AddComponent(structurePart.mStructurePart, Destroyed.Value);
+                            commandBuffer.AddComponent(structurePart.mStructurePart, new DestroyedStructurePartComponent());
                             commandBuffer.AddComponent<CopyTransformToGameObject>(structurePart.mStructurePart);
                         }
                     }
@@ -432,7 +433,7 @@ namespace SELRENEX.Unity.Game
             {
                 for (int i = 0; i < partConnections.Length; i++)
                 {
-                    if (partConnections[i].mOther == entity)
+                    if (partConnections[i].Value == entity)
                         return true;
                 }
             }

@@ -206,8 +206,8 @@ namespace SELRENEX.Unity.Game
             // hit, so just let it bypass this check
 
             if (!scanMode.TriggerMode &&
-                scanMode.ModeType != ScanModeType.HazardDetector &&
-                scanMode.ModeType != ScanModeType.FloatingObjects)
+                scanMode.ModeType != ScanModeAsset.ScannerMode.HazardDetector &&
+                scanMode.ModeType != ScanModeAsset.ScannerMode.FloatingObjects)
             {
                 return true;
             }

@@ -1,5 +1,6 @@
 using Unity.Entities;
 using Unity.Mathematics;
+using Unity.Transforms;
 using UnityEngine;
 using Carbon;
 using static Unity.Mathematics.math;
@@ -56,13 +57,13 @@ namespace SELRENEX.Unity.Game
                 {
                     // When a GameObject carries several blueprint components, the one whose
                     // blueprint GUID matches this part's asset key is chosen.
-                    var assetID = m_StructurePartAsset == null ? default : m_StructurePartAsset.RuntimeKeyAsUint;
+                    var assetID = m_StructurePartAsset == null ? null : m_StructurePartAsset.Data.m_MigrationEntityBlueprint;
                     var numEntityBlueprintComponents = this.GetComponents<EntityBlueprintComponent>().Length;
                     if (numEntityBlueprintComponents > 1)
                     {
                         foreach (var ebc in this.GetComponents<EntityBlueprintComponent>())
                         {
-                            if (ebc.mBlueprintToSpawn.AssetGUID == assetID)
+                            if (ebc.m_BlueprintAsset == assetID)
                             {
                                 mEntityBlueprintComponent = ebc;
                                 return mEntityBlueprintComponent;
@@ -232,7 +233,7 @@ namespace SELRENEX.Unity.Game
             {
                 var initializedTryGetEntity = TryGetEntity(out var em, out var entity);
                 Debug.Assert(initializedTryGetEntity, "Failed to initialize and get entity for world center of mass");
-                return initializedTryGetEntity ? em.GetComponentData<CenterOfMass>(entity).Value : default;
+                return initializedTryGetEntity ? em.GetComponentData<WorldCenterOfMass>(entity).Value : default;
             }
         }
         
@@ -243,7 +244,7 @@ namespace SELRENEX.Unity.Game
             {
                 var initializedTryGetEntity = TryGetEntity(out var em, out var entity);
                 Debug.Assert(initializedTryGetEntity, "Failed to initialize and get entity for world center of mass for hierarchy");
-                return initializedTryGetEntity ? em.GetComponentData<CenterOfMass>(em.GetComponentData<HierarchyMember>(entity).HierarchyMemberParent).Value : default;
+                return initializedTryGetEntity ? em.GetComponentData<WorldCenterOfMass>(em.GetComponentData<HierarchyMember>(entity).Parent).Value : default;
             }
         }
 
@@ -254,7 +255,7 @@ namespace SELRENEX.Unity.Game
             {
                 if (mCuttingTargetable == null && StructurePartAsset != null)
                 {
-                    var asset = StructurePartAsset.CuttingTargetableAsset;
+                    var asset = StructurePartAsset.Data.m_CuttingTargetableAsset;
                     if (asset != null)
                     {
                         StructureHelpers.TryAddCuttingTargetable(asset, this, out mCuttingTargetable);
@@ -386,7 +387,7 @@ namespace SELRENEX.Unity.Game
             // Runs immediately in case the entity already exists, and also subscribes to
             // initialization; with a null entity InitializeMonobehaviors does nothing.
             InitializeMonobehaviors(IsPartOfGroup, EntityManager, entity, true);
-            EntityBlueprintComponent.onEntityBlueprintInitialized += OnEntityBlueprintInitialized;
+            EntityBlueprintComponent.OnInitialized += OnEntityBlueprintInitialized;
 
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -426,13 +427,13 @@ namespace SELRENEX.Unity.Game
                 // line throws.
                 if (mVitalityController == null)
                 {
-                    StructureHelpers.TryAddVitalityController(entityManager, entity, m_StructurePartAsset.VitalityControllerAsset, gameObject, OnVitalityDepleted, out mVitalityController);
+                    StructureHelpers.TryAddVitalityController(entityManager, entity, m_StructurePartAsset.Data.m_VitalityControllerAsset, gameObject, OnVitalityDepleted, out mVitalityController);
                     mVitalityController.AddChangeCallback(m_StructurePartAsset.OnVitalityChanged);
                 }
 
                 mVitalityController.ReregisterOnInitializedDelegate();
 
-                StructureHelpers.TryAddHightlight(StructurePartAsset.HighlightAsset, gameObject, out mHighlight);
+                StructureHelpers.TryAddHightlight(StructurePartAsset.Data.m_HighlightAsset, gameObject, out mHighlight);
                 if (mHighlight != null)
                 {
                     mHighlight.OnHighlightInitialized();
@@ -441,7 +442,7 @@ namespace SELRENEX.Unity.Game
                 mBreakableJoint = null;
                 // Space truck parts pass a null rigidbody asset, leaving rigidbody creation to
                 // TryCreateAddRigidbodyComponent's handling of null.
-                var virtualRigidBodyAsset = IsSpaceTruckPart ? null : StructurePartAsset.RigibodyAsset;
+                var virtualRigidBodyAsset = IsSpaceTruckPart ? null : StructurePartAsset.Data.m_IRigidbodyAsset;
                 StructureHelpers.TryAddVirtualRigibody(virtualRigidBodyAsset, gameObject, entityManager, entity, isFirstGeneration, out mVirtualRigidbody);
                 if (entityManager.HasComponent<EdgeCollidersComponent>(entity) && entityManager.GetComponentData<EdgeCollidersComponent>(entity).Value)
                 {
@@ -456,17 +457,17 @@ namespace SELRENEX.Unity.Game
 
                 if (!isPartOfGroup)
                 {
-                    StructureHelpers.TryAddBreakableJoint(StructurePartAsset.BreakableJointAsset, StructurePartAsset.RigibodyAsset, m_BreakableJointFXOffset, gameObject, out mBreakableJoint);
+                    StructureHelpers.TryAddBreakableJoint(StructurePartAsset.Data.m_BreakableJointAsset, StructurePartAsset.Data.m_IRigidbodyAsset, m_BreakableJointFXOffset, gameObject, out mBreakableJoint);
                 }
                 else if(IsSpaceTruckPart && !StructurePartAsset.ApplyScannerToSingleStructureGroup)
                 {
-                    StructureHelpers.TryAddBreakableJoint(StructurePartAsset.BreakableJointAsset, StructurePartAsset.RigibodyAsset, m_BreakableJointFXOffset, gameObject, out mBreakableJoint);
+                    StructureHelpers.TryAddBreakableJoint(StructurePartAsset.Data.m_BreakableJointAsset, StructurePartAsset.Data.m_IRigidbodyAsset, m_BreakableJointFXOffset, gameObject, out mBreakableJoint);
                     // Setup is called without a null check, so on this path the asset must provide
                     // both a breakable joint asset and a rigidbody asset.
                     mBreakableJoint.Setup(entityManager, entity);
                 }
 
-                this.mShatterable = new ShatterableComponent(this.mMeshCache, this.m_StructurePartAsset.ShatterableComponentAsset, this.gameObject);
+                this.mShatterable = new ShatterableComponent(this.mMeshCache, this.m_StructurePartAsset.Data.m_ShatterableComponentAsset, this.gameObject);
             }
         }
 
@@ -519,7 +520,7 @@ namespace SELRENEX.Unity.Game
                 m_StructurePartAsset = partAsset;
                 // This writes to the cached field directly, so the EntityBlueprintComponent getter
                 // must already have run at least once.
-                mEntityBlueprintComponent.mBlueprintToSpawn = m_StructurePartAsset;
+                mEntityBlueprintComponent.m_BlueprintAsset = m_StructurePartAsset.Data.m_MigrationEntityBlueprint;
                 this.EntityBlueprintComponent.TryGetEntity(out Entity entity);
                 EntityManager entitytManager = this.EntityManager;
 
@@ -549,7 +550,7 @@ namespace SELRENEX.Unity.Game
                 float worldChunkScale = 50;
                 // Chunks whose hierarchy parent is a space truck and that are scanned as
                 // SpaceTruck get a scale of 50 * 20 = 1000.
-                if (em.HasComponent<SpaceTruckComponentData>(em.GetComponentData<HierarchyMember>(entity).HierarchyMemberParent) &&
+                if (em.HasComponent<SpaceTruckComponentData>(em.GetComponentData<HierarchyMember>(entity).Parent) &&
                     (mScannerInfo.ScanType == ScanType.SpaceTruck))
                 {
                     worldChunkScale *= 20;
@@ -614,7 +615,7 @@ namespace SELRENEX.Unity.Game
         {
             mass = default;
             return TryGetEntity(out var entityManager, out var entity) &&
-                   (mass = entityManager.GetComponentData<Mass>(entity).Value) > 0;
+                   (mass = entityManager.GetComponentData<MassComponent>(entity).Value) > 0;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool TryGetPartInitialMass(out float initialMass)
@@ -650,7 +651,7 @@ namespace SELRENEX.Unity.Game
 
                 // Set highlight entity if needed
                 var hierarchyMember = em.GetComponentData<HierarchyMember>(entity);
-                var sourceEntity = hierarchyMember.HierarchyMemberParent;
+                var sourceEntity = hierarchyMember.Parent;
                 var primaryHighlight = em.GetComponentData<HighlightedData>(sourceEntity).mPrimaryHighlight;
                 var parentEntity = em.GetComponentData<Parent>(primaryHighlight).Value;
                 var childEntities = em.GetBuffer<ChildEntityBufferElement>(parentEntity);
@@ -675,9 +676,9 @@ namespace SELRENEX.Unity.Game
 
                 TryGetEntity(out var em, out var entity);
                 var hierarchyMember = em.GetComponentData<HierarchyMember>(entity);
-                var sourceEntity = hierarchyMember.HierarchyMemberParent;
+                var sourceEntity = hierarchyMember.Parent;
                 var toggleStatusIcons = !em.HasComponent<SpaceTruckEngineComponentData>(sourceEntity);
-                var childEntity = hierarchyMember.HierarchyMemberParent;
+                var childEntity = hierarchyMember.Parent;
                 if (em.HasComponent<ProgrammaticBlock>(childEntity))
                 {
                     var programmaticBlockAsset = em.GetComponentData<ProgrammaticBlock>(childEntity).BlockAsset;

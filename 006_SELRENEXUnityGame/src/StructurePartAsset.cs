@@ -13,6 +13,22 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public StructurePartData Data = new StructurePartData();
 
+        /// <summary>
+        /// The speech event raised when a part of this asset is destroyed; empty for none.
+        /// </summary>
+        [SerializeField] public string m_SpeechEventName = string.Empty;
+
+        public bool ApplyScannerToSingleStructureGroup => Data.m_ApplyScannerToSingleStructureGroup;
+        public ProgrammaticBlockAsset ProgrammaticBlockAsset => Data.m_ProgrammaticBlockAsset;
+
+        /// <summary>
+        /// A part of this asset lets the health UI show its vitality only when the asset displays info.
+        /// </summary>
+        public void OnVitalityChanged(VitalityController vitalityController, float integrity)
+        {
+            vitalityController.AllowHealthUI = Data.m_DisplaysInfo;
+        }
+
         #endregion
 
         #region Public Classes
@@ -64,6 +80,12 @@ namespace SELRENEX.Unity.Game
             /// Blueprint used for migration; null by default.
             /// </summary>
             [SerializeField] public EntityBlueprintAsset m_MigrationEntityBlueprint = null;
+            /// <summary>
+            /// Whether the scanner treats the part's whole structure group as one object, and the blocks that code
+            /// builds the part's mesh from.
+            /// </summary>
+            [SerializeField] public bool m_ApplyScannerToSingleStructureGroup = false;
+            [SerializeField] public ProgrammaticBlockAsset m_ProgrammaticBlockAsset = null;
         }
 
         #endregion

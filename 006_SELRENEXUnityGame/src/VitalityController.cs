@@ -120,6 +120,25 @@ namespace SELRENEX.Unity.Game
 		public void ModifyVitalityScale(float scale)
 		{
 			mVitalityScale = scale;
+			NotifyVitalityChanged();
+		}
+
+		public delegate void OnVitalityChanged(VitalityController vitalityController, float integrity);
+
+		public OnVitalityChanged mVitalityChanged;
+
+		/// <summary>
+		/// Adds a callback told the integrity whenever the vitality changes; a callback is added only once.
+		/// </summary>
+		public void AddChangeCallback(OnVitalityChanged callback)
+		{
+			mVitalityChanged -= callback;
+			mVitalityChanged += callback;
+		}
+
+		public void NotifyVitalityChanged()
+		{
+			mVitalityChanged?.Invoke(this, Integrity);
 		}
 
 		/// <summary>
