@@ -614,5 +614,62 @@ namespace SELRENEX.Unity.Game
             foreach (var value in container)
                 valueWriter(value);
         }
+
+        /// <summary>
+        /// Writes one item of a list to the given writer (ShipPreview's generated data).
+        /// </summary>
+        public delegate void WriteItem<TValue>(LynxBinaryWriter writer, TValue value);
+
+        /// <summary>
+        /// The count as a 4-byte int, then each item through itemWriter; a null list is written as empty.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void WriteList<TValue>(IReadOnlyCollection<TValue> list, WriteItem<TValue> itemWriter)
+        {
+            Write(list?.Count ?? 0);
+            if (list == null)
+                return;
+            foreach (var value in list)
+                itemWriter(this, value);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void WriteList(IReadOnlyCollection<string> list)
+        {
+            WriteList(list, (writer, value) => writer.Write(value));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void WriteEnum<TEnum>(TEnum value) where TEnum : Enum
+        {
+            Write(Convert.ToInt32(value));
+        }
+
+        /// <summary>
+        /// Writes the raw bytes of a plain value type; LynxBinaryReader.ReadGenericType reads it back.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public unsafe void WriteGenericType<TValue>(TValue value) where TValue : unmanaged
+        {
+            Write(new ReadOnlySpan<byte>(&value, sizeof(TValue)));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Write(global::Unity.Collections.FixedString64 value)
+        {
+            WriteGenericType(value);
+        }
+
+        /// <summary>
+        /// Logs and returns true when this writer can no longer write (its stream was closed).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool LogCodeIfError(string context)
+        {
+            if (OutStream.CanWrite)
+                return false;
+            Debug.LogError(context + ": the stream of the writer is closed");
+            return true;
+        }
     }
 }

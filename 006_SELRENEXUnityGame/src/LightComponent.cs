@@ -1,5 +1,6 @@
 using System;
 using Unity.Entities;
+using Unity.Mathematics;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -25,6 +26,20 @@ namespace SELRENEX.Unity.Game
 		public Color LightColor;
 		[ColorUsage(true, true)]
 		public Color EmissiveColor;
+		/// <summary>
+		/// Strength and direction of a ship's light for one pairing of room property and light colour
+		/// (ShipManifest.LightColorMap).
+		/// </summary>
+		public float Intensity;
+		public float3 Direction;
+
+		public LightColorSetting() { }
+
+		public LightColorSetting(float intensity, float3 direction)
+		{
+			Intensity = intensity;
+			Direction = direction;
+		}
 	}
 
 	/// <summary>

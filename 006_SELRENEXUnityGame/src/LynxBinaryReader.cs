@@ -152,6 +152,25 @@ namespace SELRENEX.Unity.Game
 			return new Plane(new Vector3(x, y, z), w);
 		}
 
+		/// <summary>
+		/// Reads the raw bytes of a plain value type written by LynxBinaryWriter.WriteGenericType.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public unsafe TValue ReadGenericType<TValue>() where TValue : unmanaged
+		{
+			byte[] bytes = ReadBytes(sizeof(TValue));
+			if (bytes.Length < sizeof(TValue))
+				throw new EndOfStreamException();
+			fixed (byte* p = bytes)
+				return *(TValue*)p;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public global::Unity.Collections.FixedString64 ReadFixedString64()
+		{
+			return ReadGenericType<global::Unity.Collections.FixedString64>();
+		}
+
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public TAssetReference ReadAssetReference<TAssetReference>(Func<string, TAssetReference> constructionFunc)
 			where TAssetReference : AssetReference

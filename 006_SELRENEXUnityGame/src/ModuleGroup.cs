@@ -86,7 +86,7 @@ namespace SELRENEX.Unity.Game
             ModuleGroup moduleGroup = new ModuleGroup
             {
                 RootModule = ModuleSerializationExtensions.ReadModule(reader),
-                ModuleDictionary = reader.ReadDictionary(new Dictionary<string, List<Module>>(), () => reader.ReadString(), () => reader.ReadList(null, () => reader.ReadModule()))
+                ModuleDictionary = reader.ReadDictionary(() => reader.ReadString(), () => reader.ReadList(() => reader.ReadModule(), false), false)
             };
             return moduleGroup;
         }
@@ -214,7 +214,7 @@ namespace SELRENEX.Unity.Game
             ModuleGroup moduleGroup = new ModuleGroup
             {
                 RootModule = reader.ReadModule(),
-                ModuleDictionary = reader.ReadDictionary(new Dictionary<string, List<Module>>(), () => reader.ReadString(), () => reader.ReadList(null, () => reader.ReadModule()))
+                ModuleDictionary = reader.ReadDictionary(() => reader.ReadString(), () => reader.ReadList(() => reader.ReadModule(), false), false)
             };
             return moduleGroup;
         }

@@ -495,7 +495,7 @@ namespace SELRENEX.Unity.Game
             {
                 // This only logs when the framework or default world isn't ready. It does not stop
                 // the value from being computed.
-                if (!Carbon.Core.Framework.HasInitialized || World.DefaultGameObjectInjectionWorld == null)
+                if (!Carbon.Core.Framework.HasInitialized || global::Unity.Entities.World.DefaultGameObjectInjectionWorld == null)
                 {
                     Debug.Log("Died here");
                 }
@@ -953,7 +953,7 @@ namespace SELRENEX.Unity.Game
         {
             // Uses the default world's EntityManager, so this only works for entities in that
             // world.
-            var entityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+            var entityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 
             if (entityManager.HasComponent<StructurePartComponent>(entity))
             {

@@ -1,5 +1,5 @@
 using Unity.Collections;
-using LynxAddressables;
+using static SELRENEX.Unity.Game.LynxAddressables;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -450,7 +450,7 @@ namespace SELRENEX.Unity.Game
 		public ModuleConstructionAsset ConstructionAsset
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get => ConstructionAssetHandle?.Obj;
+			get => ConstructionAssetHandle?.Value;
 		}
 
 		public string ConstructionAssetName
@@ -464,7 +464,7 @@ namespace SELRENEX.Unity.Game
 		public PropertyContainerAsset PropertyOverridesAsset
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get => PropertyOverridesAssetHandle?.Obj;
+			get => PropertyOverridesAssetHandle?.Value;
 		}
 
 		public bool IsManifestValid
@@ -547,7 +547,7 @@ namespace SELRENEX.Unity.Game
 			// The handle itself is dereferenced here, so a preview whose handle was set to null by
 			// UnloadModuleAssets throws instead of reaching the error log; the log covers a handle
 			// whose asset is missing or of another type.
-			if (mConstructionAssetHandle.Obj is not ModuleConstructionAsset moduleConstructionAsset)
+			if (mConstructionAssetHandle.Value is not ModuleConstructionAsset moduleConstructionAsset)
 			{
 				Debug.LogError("Cannot generate: this ship preview has not properly loaded the construction asset, or has unloaded it");
 				return;
@@ -566,7 +566,7 @@ namespace SELRENEX.Unity.Game
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void GenerateProperties(System.Random random)
 		{
-			if (mConstructionAssetHandle.Obj is not ModuleConstructionAsset moduleConstructionAsset)
+			if (mConstructionAssetHandle.Value is not ModuleConstructionAsset moduleConstructionAsset)
 			{
 				Debug.LogError("Cannot generate: this ship preview has not properly loaded the construction asset, or has unloaded it");
 				return;
@@ -578,7 +578,7 @@ namespace SELRENEX.Unity.Game
 
 			// Overrides are applied after generation with overwrite, so an override value always
 			// wins over the generated one for the same property.
-			if (mPropertyOverridesAssetHandle.Obj is PropertyContainerAsset propertyOverridesAsset)
+			if (mPropertyOverridesAssetHandle.Value is PropertyContainerAsset propertyOverridesAsset)
 			{
 				Properties.MergeWith(propertyOverridesAsset.Properties, PropertyContainer.MergeOperation.COPY_AND_OVERWRITE_EXISTING);
 			}
@@ -591,7 +591,7 @@ namespace SELRENEX.Unity.Game
 			mShipClassAsset = optionalParams?.ShipClassAsset;
 
 			//Definition
-			if (mConstructionAssetHandle.Obj is not ModuleConstructionAsset moduleConstructionAsset)
+			if (mConstructionAssetHandle.Value is not ModuleConstructionAsset moduleConstructionAsset)
 			{
 				Debug.LogError("Cannot generate: this ship preview has not properly loaded the construction asset, or has unloaded it");
 				return;
@@ -869,14 +869,14 @@ namespace SELRENEX.Unity.Game
 				CoreSystemInfo coreSystemInfo = default;
 				// The leading flag is read only to keep the stream aligned with Write, which
 				// always writes true first.
-				bool bSave = reader.ReadBool();
+				bool bSave = reader.ReadBoolean();
 				coreSystemInfo.AssetID = reader.ReadGenericType<AssetTypeID<ObjectInfoAsset>>();
 				coreSystemInfo.ObjectName = reader.ReadFixedString64();
-				coreSystemInfo.ObjectCount = reader.ReadInt();
-				coreSystemInfo.IsFuel = reader.ReadBool();
-				coreSystemInfo.IsElectric = reader.ReadBool();
-				coreSystemInfo.IsCryo = reader.ReadBool();
-				coreSystemInfo.IsExplosive = reader.ReadBool();
+				coreSystemInfo.ObjectCount = reader.ReadInt32();
+				coreSystemInfo.IsFuel = reader.ReadBoolean();
+				coreSystemInfo.IsElectric = reader.ReadBoolean();
+				coreSystemInfo.IsCryo = reader.ReadBoolean();
+				coreSystemInfo.IsExplosive = reader.ReadBoolean();
 				return coreSystemInfo;
 			}
 
@@ -906,7 +906,7 @@ namespace SELRENEX.Unity.Game
 			{
 				CategoryMassInfo categoryMassInfo = default;
 				categoryMassInfo.AssetID = reader.ReadGenericType<AssetTypeID<CategoryAsset>>();
-				categoryMassInfo.Mass = reader.ReadFloat();
+				categoryMassInfo.Mass = reader.ReadSingle();
 				return categoryMassInfo;
 			}
 
@@ -1019,7 +1019,7 @@ namespace SELRENEX.Unity.Game
 				return mSpawnedManifest;
 			}
 
-			EntityManager entityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+			EntityManager entityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 			using (EntityQuery entityQuery = entityManager.CreateEntityQuery(ComponentType.ReadOnly<ShipManifest>(), ComponentType.ReadOnly<ShipManifestMemberInfo>()))
 			{
 				// The array is disposed on both exit paths; any new return inside the loop must

@@ -10,6 +10,9 @@ namespace Carbon.Core
     {
         public static Framework Instance { get; } = new Framework();
 
+        /// <summary>True once the program's start has brought the framework's services up.</summary>
+        public static bool HasInitialized { get; set; }
+
         public string UserPath => "Users\\" + Environment.UserName;
     }
 }
