@@ -18,7 +18,7 @@ namespace SELRENEX.Unity.Game
             public bool Finished;
         }
 
-        /// <summary>Set when the speech service, not a caller, runs the sequence.</summary>
+        /// <summary>Set when the speech service, not a caller, runs the sequence: Request hands it to the service.</summary>
         public bool mIsSpeechServiceSequence;
 
         public readonly AudioTagCollection mEventQuery = new AudioTagCollection();
@@ -38,6 +38,10 @@ namespace SELRENEX.Unity.Game
             mReceiver = receiver;
             mEventStartedCallback = eventStartedCallback;
             mEventEndedCallback = eventEndedCallback;
+
+            // A sequence of the speech service plays the line that the service accepted for it.
+            if (mIsSpeechServiceSequence)
+                Carbon.Services.ServiceManager.Find<SpeechService>()?.StartSequence(this);
         }
 
         /// <summary>Posts the line's event on the sender and tells the requester it started.</summary>

@@ -7,6 +7,8 @@ namespace Carbon.Audio.Unity
     /// </summary>
     public interface IAudioObject
     {
+        /// <summary>The tags that the object's sounds are looked up with.</summary>
+        AudioTagCollection Tags { get; }
     }
 
     /// <summary>
@@ -40,5 +42,7 @@ namespace Carbon.Audio.Unity
         }
 
         public UnityAudioEvent Event { get; }
+
+        public AudioTagCollection Tags { get; } = new AudioTagCollection();
     }
 }
