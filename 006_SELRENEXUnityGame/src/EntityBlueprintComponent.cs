@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Unity.Entities;
 using Unity.Profiling;
 using UnityEngine;
@@ -65,6 +66,74 @@ namespace SELRENEX.Unity.Game
 		{
 			entity = mEntity;
 			return entity != Entity.Null && mEntityManager != null && mEntityManager.Exists(entity);
+		}
+
+		/// <summary>The triggerables that fire on events about this GameObject.</summary>
+		public readonly List<global::TriggerableComponent> mTriggers = new List<global::TriggerableComponent>();
+
+		/// <summary>
+		/// Hands the trigger the events of its kind that are about this GameObject (level-ups and
+		/// decompressions about any).
+		/// </summary>
+		public void AddTrigger(global::TriggerableComponent trigger)
+		{
+			mTriggers.Add(trigger);
+			var events = Services.Events;
+			switch (trigger.TriggerOn)
+			{
+				case global::TriggerableComponent.TriggerType.OnInteractStart:
+				case global::TriggerableComponent.TriggerType.OnInteractComplete:
+				case global::TriggerableComponent.TriggerType.OnInteractEnd:
+				case global::TriggerableComponent.TriggerType.OnInteractProgressChange:
+					events.Register<InteractionEvent>(e => OnInteraction(trigger, e), e => trigger != null && IsMine(e.InteractableObject));
+					break;
+				case global::TriggerableComponent.TriggerType.OnGrabbed:
+					events.Register<GrabEvent>(e => trigger.OnGrabEvent(e), e => trigger != null && e.GrabbedHierarchyObject == gameObject);
+					break;
+				case global::TriggerableComponent.TriggerType.OnGrappled:
+					events.Register<GrappleEvent>(e => trigger.OnGrappleEvent(e), e => trigger != null && e.GrappledObject == gameObject);
+					break;
+				case global::TriggerableComponent.TriggerType.OnPushedOff:
+					events.Register<PushEvent>(e => trigger.OnPushEvent(e), e => trigger != null && e.Target == gameObject);
+					break;
+				case global::TriggerableComponent.TriggerType.OnThrown:
+					events.Register<ThrowEvent>(e => trigger.OnThrowEvent(e), e => trigger != null && e.Target == gameObject);
+					break;
+				case global::TriggerableComponent.TriggerType.OnObjectScanned:
+					events.Register<ScannerStateChangedEvent>(e => trigger.OnObjectScannedEvent(e), e => trigger != null && e.Sender == gameObject);
+					break;
+				case global::TriggerableComponent.TriggerType.OnObjectTethered:
+					events.Register<ObjectTetheredEvent>(e => trigger.OnObjectTethered(e), e => trigger != null && e.Object == gameObject);
+					break;
+				case global::TriggerableComponent.TriggerType.OnRoomDecompressed:
+					events.Register<RoomDecompressedEvent>(e => trigger.OnRoomDecompressed(e), e => trigger != null);
+					break;
+				case global::TriggerableComponent.TriggerType.OnJointBroken:
+					events.Register<BreakableJointEvent>(e => trigger.OnJointBroken(e), e => trigger != null);
+					break;
+				case global::TriggerableComponent.TriggerType.OnGroupDejointedEvent:
+					events.Register<GroupDejointedEvent>(e => trigger.OnGroupDejointed(e), e => trigger != null && e.DetachedGameObject == gameObject);
+					break;
+				case global::TriggerableComponent.TriggerType.OnCut:
+					events.Register<ObjectCutEvent>(e => trigger.OnObjectCut(e), e => trigger != null && IsMine(e.Part));
+					break;
+				case global::TriggerableComponent.TriggerType.OnLevelUp:
+					events.Register<LevelUpEvent>(e => trigger.OnLevelUp(e), e => trigger != null);
+					break;
+			}
+		}
+
+		private bool IsMine(Component component) => component != null && component.gameObject == gameObject;
+
+		private static void OnInteraction(global::TriggerableComponent trigger, InteractionEvent e)
+		{
+			switch (e.Interaction)
+			{
+				case InteractionEvent.InteractionType.ProgressStart: trigger.OnInteractStart(); break;
+				case InteractionEvent.InteractionType.ProgressComplete: trigger.OnInteractComplete(); break;
+				case InteractionEvent.InteractionType.End: trigger.OnInteractEnd(); break;
+				case InteractionEvent.InteractionType.ProgressChange: trigger.OnInteractionEvent(e); break;
+			}
 		}
 	}
 }

@@ -22,6 +22,8 @@ namespace SELRENEX.Unity.Game
 		}
 		
 		public SalvageableState m_State;
+		/// <summary>The state before the change; None when the sender did not know it.</summary>
+		public SalvageableState m_OldState;
 		public Entity m_SalvagedEntity;
 		public ProcessedSalvageableInfo m_SalvageableInfo;
 		public float m_Mass;

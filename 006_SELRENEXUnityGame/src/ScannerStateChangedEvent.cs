@@ -9,6 +9,9 @@ namespace SELRENEX.Unity.Game
     public class ScannerStateChangedEvent : SynchronousEvent<ScannerStateChangedEvent>
     {
         public Scanner.ScannerState State { [MethodImpl( MethodImplOptions.AggressiveInlining )] get; [MethodImpl( MethodImplOptions.AggressiveInlining )] set; }
+        /// <summary>The scanned object, and the state that the scan put it in.</summary>
+        public UnityEngine.GameObject Sender { get; set; }
+        public Scanner.ScanState NewState { get; set; }
         public ScanModeAsset ScanMode { [MethodImpl( MethodImplOptions.AggressiveInlining )] get; [MethodImpl( MethodImplOptions.AggressiveInlining )] set; }
 
         [MethodImpl( MethodImplOptions.AggressiveInlining )]
@@ -26,6 +29,8 @@ namespace SELRENEX.Unity.Game
         {
             State = default;
             ScanMode = default;
+            Sender = default;
+            NewState = default;
         }
     }
 }

@@ -85,13 +85,12 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 
 	public void InvokeTrigger()
 	{
-		var gameSession = SELRENEX.Unity.Game.GameSession.Instance;
+		var player = SELRENEX.Unity.Game.PlayerController.Instance;
 
-		// With no session or game state the level gate passes and the trigger still fires.
+		// With no player the level gate passes and the trigger still fires.
 		if (m_RequiredLevel >= 0 
-			&& gameSession != null
-			&& gameSession.m_GameState != null
-			&& gameSession.m_GameState.Level != m_RequiredLevel)
+			&& player != null
+			&& player.Level != m_RequiredLevel)
 		{ 
 			return;
 		}
@@ -131,15 +130,15 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 				var globalMessage = new ComponentTriggeredMessage();
 				globalMessage.Source = this.gameObject;
 				globalMessage.DestroyAfterPublishing = true;
-				CarbonMessage.Publish(globalMessage);
+				SELRENEX.Unity.Game.Services.Events.RaiseEvent(globalMessage);
 				
-				if(TriggeredAudio != WwiseShortID.InvalidID)
+				if(TriggeredAudio != WwiseShortID.None)
 				{
 					var worldPosition = gameObject.transform.position;
-					ShipSoundManagerHelpers.PostGlobalAudioMessage(m_TriggeredAudio, worldPosition);
+					m_TriggeredAudio.PostEventClient(gameObject);
 				}
 
-				m_GameStateWhenTriggered = SELRENEX.Unity.Game.GameSession.Instance.m_GameState;
+				m_GameStateWhenTriggered = SELRENEX.Unity.Game.GameSession.CurrentGameState;
 			}
 		}
 	}
@@ -158,11 +157,10 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 	/// </summary>
 	public void ForceTrigger()
 	{
-		var gameSession = SELRENEX.Unity.Game.GameSession.Instance;
+		var player = SELRENEX.Unity.Game.PlayerController.Instance;
 		if (m_RequiredLevel >= 0 
-		    && gameSession != null
-		    && gameSession.m_GameState != null
-		    && gameSession.m_GameState.Level != m_RequiredLevel)
+		    && player != null
+			&& player.Level != m_RequiredLevel)
 		{ 
 			return;
 		}
@@ -175,10 +173,10 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 		OnTrigger();
 		m_OnTriggered?.Invoke();
 
-		if (TriggeredAudio != WwiseShortID.InvalidID)
+		if (TriggeredAudio != WwiseShortID.None)
 		{
 			var worldPosition = gameObject.transform.position;
-			ShipSoundManagerHelpers.PostGlobalAudioMessage(m_TriggeredAudio, worldPosition);
+			m_TriggeredAudio.PostEventClient(gameObject);
 		}
 		
 		m_HasBeenTriggered = true;
@@ -186,9 +184,9 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 		var globalMessage = new ComponentTriggeredMessage();
 		globalMessage.Source = this.gameObject;
 		globalMessage.DestroyAfterPublishing = true;
-		CarbonMessage.Publish(globalMessage);
+		SELRENEX.Unity.Game.Services.Events.RaiseEvent(globalMessage);
 		
-		m_GameStateWhenTriggered = SELRENEX.Unity.Game.GameSession.Instance.m_GameState;
+		m_GameStateWhenTriggered = SELRENEX.Unity.Game.GameSession.CurrentGameState;
 	}
 	
 	/// <summary>
@@ -197,11 +195,10 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 	/// </summary>
 	public void ForceTriggerIgnoreDelay()
 	{ 
-		var gameSession = SELRENEX.Unity.Game.GameSession.Instance;
+		var player = SELRENEX.Unity.Game.PlayerController.Instance;
 		if (m_RequiredLevel >= 0 
-			&& gameSession != null
-			&& gameSession.m_GameState != null
-			&& gameSession.m_GameState.Level != m_RequiredLevel)
+			&& player != null
+			&& player.Level != m_RequiredLevel)
 		{ 
 			return;
 		}
@@ -217,15 +214,15 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 		var globalMessage = new ComponentTriggeredMessage();
 		globalMessage.Source = this.gameObject;
 		globalMessage.DestroyAfterPublishing = true;
-		CarbonMessage.Publish(globalMessage);
+		SELRENEX.Unity.Game.Services.Events.RaiseEvent(globalMessage);
 		
-		if (TriggeredAudio != WwiseShortID.InvalidID)
+		if (TriggeredAudio != WwiseShortID.None)
 		{
 			var worldPosition = gameObject.transform.position;
-			ShipSoundManagerHelpers.PostGlobalAudioMessage(m_TriggeredAudio, worldPosition);
+			m_TriggeredAudio.PostEventClient(gameObject);
 		}
 
-		m_GameStateWhenTriggered = SELRENEX.Unity.Game.GameSession.Instance.m_GameState;
+		m_GameStateWhenTriggered = SELRENEX.Unity.Game.GameSession.CurrentGameState;
 		m_HasBeenTriggered = true;
 	}
 
@@ -252,9 +249,7 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 	{
 		// OnAwake and the event-driven types are wired up only when this message arrives, not in
 		// Awake itself. The handler runs for every such message received.
-		Messages.Build<SELRENEX.Unity.Game.EntityBlueprintInitializedMessage>()
-			.ThenCall(msg => OnEntityBlueprintInitialized(msg.Source))
-			.Receive();
+		SELRENEX.Unity.Game.Services.Events.Register<SELRENEX.Unity.Game.EntityBlueprintInitializedMessage>(msg => OnEntityBlueprintInitialized(msg.Source));
 
 		// Subclasses returning true get an EntityBlueprintComponent added when the GameObject has
 		// none.
@@ -332,7 +327,7 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 	
 	public void OnDestroy()
 	{
-		if (SELRENEX.Unity.Game.GameSession.Instance == null)
+		if (SELRENEX.Unity.Game.GameSession.CurrentGameState == SELRENEX.Unity.Game.GameSession.GameState.None)
 		{
 			// Some triggers may attempt to process when the session is being destroyed and they
 			// will end up with null references. Early out in those cases
@@ -343,7 +338,7 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 		{
 			// Destroy triggers do not fire while the session is loading, so unloading a scene does
 			// not run them.
-			if (!SELRENEX.Unity.Game.GameSession.Instance.IsLoading)
+			if (SELRENEX.Unity.Game.GameSession.CurrentGameState != SELRENEX.Unity.Game.GameSession.GameState.LoadingInProgress)
 			{
 				OnTrigger();
 			}				
@@ -368,7 +363,7 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 		{
 			// PlayerManager must be on the same GameObject as the entering collider, because
 			// GetComponent does not search parents.
-			if (!m_OnlyPlayerTriggerCollision || other.gameObject.GetComponent<SELRENEX.Unity.Game.PlayerManager>() != null)
+			if (!m_OnlyPlayerTriggerCollision || other.gameObject.GetComponent<SELRENEX.Unity.Game.PlayerController>() != null)
 			{
 				InvokeTrigger();
 			}
@@ -379,7 +374,7 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 	{
 		if (ShouldTrigger(TriggerType.TriggerExit))
 		{
-			if (!m_OnlyPlayerTriggerCollision || other.gameObject.GetComponent<SELRENEX.Unity.Game.PlayerManager>() != null)
+			if (!m_OnlyPlayerTriggerCollision || other.gameObject.GetComponent<SELRENEX.Unity.Game.PlayerController>() != null)
 			{
 				InvokeTrigger();
 			}
@@ -394,7 +389,7 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 	{ 
 		if (ShouldTrigger(TriggerType.CollisionEnter))
 		{
-			if (!m_OnlyPlayerTriggerCollision || other.gameObject.GetComponent<SELRENEX.Unity.Game.PlayerManager>() != null)
+			if (!m_OnlyPlayerTriggerCollision || other.gameObject.GetComponent<SELRENEX.Unity.Game.PlayerController>() != null)
 			{
 				InvokeTrigger();
 			}
@@ -405,7 +400,7 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 	{
 		if (ShouldTrigger(TriggerType.CollisionExit))
 		{
-			if (!m_OnlyPlayerTriggerCollision || other.gameObject.GetComponent<SELRENEX.Unity.Game.PlayerManager>() != null)
+			if (!m_OnlyPlayerTriggerCollision || other.gameObject.GetComponent<SELRENEX.Unity.Game.PlayerController>() != null)
 			{
 				InvokeTrigger();
 			}
@@ -446,12 +441,12 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 
 	/// <summary>
 	/// Requires an exact type match. Unlike the gate in InvokeTrigger, a required level fails here
-	/// when there is no session or game state.
+	/// when there is no player.
 	/// </summary>
 	public bool ShouldTrigger(TriggerType typeCheck)
 	{
-		var gameSession = SELRENEX.Unity.Game.GameSession.Instance;
-		return m_TriggerOn == typeCheck && (m_RequiredLevel < 0 || (gameSession != null && gameSession.m_GameState != null && gameSession.m_GameState.Level == m_RequiredLevel));
+		var player = SELRENEX.Unity.Game.PlayerController.Instance;
+		return m_TriggerOn == typeCheck && (m_RequiredLevel < 0 || (player != null && player.Level == m_RequiredLevel));
 	}
 
 	/// <summary>
@@ -466,7 +461,7 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
     {
         // Each handler records the event target's blueprint component before the type check, so
         // EntityBlueprintComponent follows the latest event even when nothing fires.
-        _EntityBlueprintComponent = evt.Target.GetComponent<SELRENEX.Unity.Game.EntityBlueprintComponent>();
+        _EntityBlueprintComponent = evt.InteractableObject.GetComponent<SELRENEX.Unity.Game.EntityBlueprintComponent>();
         if (ShouldTrigger(TriggerType.OnInteractProgressChange))
         {
             // With an InteractStateEvaluator present, only state-changed events whose state it
@@ -490,7 +485,7 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 
     public void OnGrabEvent(SELRENEX.Unity.Game.GrabEvent ev)
     {
-        _EntityBlueprintComponent = ev.Target.GetComponent<SELRENEX.Unity.Game.EntityBlueprintComponent>();
+        _EntityBlueprintComponent = ev.GrabbedHierarchyObject.GetComponent<SELRENEX.Unity.Game.EntityBlueprintComponent>();
         if (ShouldTrigger(TriggerType.OnGrabbed))
         {
             InvokeTrigger();
@@ -498,7 +493,7 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
     }
     public void OnGrappleEvent(SELRENEX.Unity.Game.GrappleEvent ev)
     {
-        _EntityBlueprintComponent = ev.Target.GetComponent<SELRENEX.Unity.Game.EntityBlueprintComponent>();
+        _EntityBlueprintComponent = ev.GrappledObject.GetComponent<SELRENEX.Unity.Game.EntityBlueprintComponent>();
         if (ShouldTrigger(TriggerType.OnGrappled))
         {
 			UnityEngine.Debug.Log("Trying to Receive Grapple Trigger - QRT");
@@ -561,7 +556,7 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 
 	public void OnObjectTethered(SELRENEX.Unity.Game.ObjectTetheredEvent evt)
 	{
-		_EntityBlueprintComponent = evt.TetheredObject.GetComponent<SELRENEX.Unity.Game.EntityBlueprintComponent>();
+		_EntityBlueprintComponent = evt.Object.GetComponent<SELRENEX.Unity.Game.EntityBlueprintComponent>();
 
 		if(ShouldTrigger(TriggerType.OnObjectTethered))
 		{
@@ -583,7 +578,7 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 		// OnObjectDestoyed below fires only on the transition into Destroyed.
 		if (ShouldTrigger(TriggerType.OnObjectProcessed))
 		{
-			if (ev.ChangedTo == SELRENEX.Unity.Game.SalvageGrinder.ObjectState.Destroyed)
+			if (ev.m_State == SELRENEX.Unity.Game.SalvageableChangedEvent.SalvageableState.Destroyed)
 			{ 
 				InvokeTrigger();
 			}
@@ -591,8 +586,8 @@ public class TriggerableComponent : ScriptingAction, SELRENEX.Unity.Game.ITrigge
 		
 		if (ShouldTrigger(TriggerType.OnObjectDestoyed))
 		{
-			if (ev.OldState != SELRENEX.Unity.Game.SalvageGrinder.ObjectState.Destroyed 
-				&& ev.ChangedTo == SELRENEX.Unity.Game.SalvageGrinder.ObjectState.Destroyed)
+			if (ev.m_OldState != SELRENEX.Unity.Game.SalvageableChangedEvent.SalvageableState.Destroyed 
+				&& ev.m_State == SELRENEX.Unity.Game.SalvageableChangedEvent.SalvageableState.Destroyed)
 			{ 
 				InvokeTrigger();
 			}
