@@ -8,5 +8,13 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class CuttingController : MonoBehaviour
     {
+        /// <summary>
+        /// One point of the cut edge shown on screen: where it is and whether a cut may pass it.
+        /// </summary>
+        public struct EdgeDetectionPoint
+        {
+            public Vector3 ScreenPosition;
+            public bool IsValid;
+        }
     }
 }

@@ -19,7 +19,7 @@ namespace SELRENEX.Unity.Game
 		{
 			base.OnCreate();
 
-			mElectrifiedTimersQuery = GetOrCreateQueryBuilder().ForEach((ref ElectrifiedTimerComponent timer, in ElectrifiableAuthoring electrifiable) =>
+			mElectrifiedTimersQuery = GetOrCreateQueryBuilder().ForEach((ref ElectrifiedTimerComponent timer, in ElectrifiableComponent electrifiable) =>
 			{
 				return;
 			}).WithName("ElectrifiedTimers").WithNone<MovingComponent>().Build(this);

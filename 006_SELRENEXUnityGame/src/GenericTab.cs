@@ -61,13 +61,13 @@ namespace SELRENEX.Unity.Game
         public void SelectTab()
         {
             m_ButtonImage.enabled  = true;
-            m_SelectedTextColorTheme.ApplyThemeProperty();
+            m_SelectedTextColorTheme.ApplyPropertyToTarget();
         }
 
         public void DeselectTab()
         {
             m_ButtonImage.enabled  = false;
-            m_DeselectedTextColorTheme.ApplyThemeProperty();
+            m_DeselectedTextColorTheme.ApplyPropertyToTarget();
         }
     }
 }

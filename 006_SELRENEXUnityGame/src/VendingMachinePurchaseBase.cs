@@ -22,5 +22,17 @@ namespace SELRENEX.Unity.Game
         }
 
         public abstract void TryPurchase( PurchaseCallback callback );
+
+        /// <summary>
+        /// The purchase goes through when no condition is given or the condition holds; then the
+        /// trigger, if any, fires. The callback hears whether it went through.
+        /// </summary>
+        public void PlayPurchaseInteraction( TriggerableComponent trigger, System.Func<bool> condition, PurchaseCallback callback )
+        {
+            bool canPurchase = condition == null || condition();
+            if ( canPurchase && trigger != null )
+                trigger.ForceTrigger();
+            callback?.Invoke( canPurchase );
+        }
     }
 }
