@@ -36,7 +36,7 @@ namespace SELRENEX.Unity.Game
         {
             // SetComponentData requires the component to exist already, so GetTypes must keep
             // yielding AirPressureOxygenMutator.
-            entityManager.SetComponentData( entity , new AirPressureOxygenMutator{ OxygenRefillRateRate = Data.OxygenRefillRateRate , OxygenDrainRate = Data.OxygenDrainRate});
+            entityManager.SetComponentData( entity , new AirPressureOxygenMutator{ Accretion = Data.OxygenRefillRateRate , Depletion = Data.OxygenDrainRate});
         }
     }
 }

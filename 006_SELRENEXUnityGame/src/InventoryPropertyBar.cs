@@ -12,10 +12,10 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Initialize(DisplayPropertyData data)
         {
-            m_Text.text = data.Label;
+            m_Text.text = data.Name;
             // The fill goes to the y scale with x fixed at 1; z becomes 0 with this two-argument
             // constructor.
-            m_Bar.transform.localScale = new Vector3(1f, data.TargetFill);
+            m_Bar.transform.localScale = new Vector3(1f, data.Percent);
 
             gameObject.SetActive(true);
         }

@@ -13,13 +13,13 @@ namespace SELRENEX.Unity.Game
     {        
         public override System.Collections.Generic.IEnumerable<System.Type> GetTypes()
         {
-            yield return typeof(RoomTracker);
+            yield return typeof(RoomOccupancy);
         }
         public override void SetComponentData(EntityManager entityManager, Entity entity)
         {
             // Starts from a default RoomTracker; SetComponentData would fail if GetTypes stopped
             // yielding it.
-            entityManager.SetComponentData(  entity , new RoomTracker());
+            entityManager.SetComponentData(  entity , RoomOccupancy.None);
         }
     }
 }
