@@ -256,7 +256,7 @@ namespace SELRENEX.Unity.Game
     public void Start()
     {
       Initialize();
-      PlayerInventory.SetDemochargeAbilityUnlocked();
+      IsUnlocked = true;
     }
 
     public void Initialize ()
@@ -280,7 +280,7 @@ namespace SELRENEX.Unity.Game
       }
 
       mUnlimitedDemoCharge = false;
-      mAvailableDemoCharges = PlayerInventory.PurchasedDemoChargesAmount();
+      mAvailableDemoCharges = PlayerProfileService.Instance.Profile.DemoCharges;
 
       // With no purchased charges, the tool starts unequipped and the preview hidden.
       if (mAvailableDemoCharges <= 0)
@@ -313,7 +313,7 @@ namespace SELRENEX.Unity.Game
     {
       // Updates the local count and the inventory but raises no DemoChargeCountChangedEvent.
       mAvailableDemoCharges += ev.AmountPurchased;
-      PlayerInventory.AddDemoCharges(ev.AmountPurchased);
+      PlayerProfileService.Instance.Profile.DemoCharges += ev.AmountPurchased;
     }
 
     public void OnDemoChargeUnlocked(UnlockAbilityEvent ev)
@@ -1002,7 +1002,7 @@ namespace SELRENEX.Unity.Game
                                                                         ) * mTargetInfo.Target.transform.rotation * Vector3.back;
       }
 
-      Singleton.Get<AudioManager>().Post(Singleton.Get<SoundLibrary_Controls>().AbilityUseDemoChargeThrow, m_ThrowOffset);
+      AudioManager.Instance.PostAudioEvent(Singleton.Get<SoundLibrary_Controls>().AbilityUseDemoChargeThrow.Value, m_ThrowOffset.gameObject);
       m_HandAnimatorController.SetTrigger("Throw");
 
       Rigidbody detCopy = Instantiate(
@@ -1180,7 +1180,7 @@ namespace SELRENEX.Unity.Game
 
     public void PlayAudioEvent(WwiseShortID audioEvent)
     {
-      Singleton.Get<AudioManager>().Post(audioEvent, m_ThrowOffset);
+      AudioManager.Instance.PostAudioEvent(audioEvent.Value, m_ThrowOffset.gameObject);
     }
 
     public void RestoreDemoChargeForEntity (EntityManager entityManager, Entity loadedDemoChargeEntity)
@@ -1321,7 +1321,7 @@ namespace SELRENEX.Unity.Game
 
     public void ShutdownDurability()
     {
-      mDurabilityHandler.mDurabilitySliderUI.Refresh();
+      mDurabilityHandler.mDurabilitySliderUI.ForceUpdateProgress();
     }
   }
 }

@@ -44,6 +44,26 @@ namespace SELRENEX.Unity.Game
 
         public string mErrorString;
 
+        /// <summary>
+        /// What the effect changes while its range is active: the tools' attributes that it buffs
+        /// (under mBaseIndex as the buff id) and the damage blend of the detonator's renderers.
+        /// </summary>
+        [System.Serializable]
+        public class DemoChargePropertyIdentifier
+        {
+            [UnityEngine.SerializeField]
+            public System.Collections.Generic.List<ToolType> mToolData = new System.Collections.Generic.List<ToolType>();
+        }
+
+        [UnityEngine.SerializeReference]
+        public System.Collections.Generic.List<DemoChargePropertyIdentifier> mPropertyIdentifiers = new System.Collections.Generic.List<DemoChargePropertyIdentifier>();
+
+        [UnityEngine.SerializeField]
+        public int mBaseIndex;
+
+        [UnityEngine.SerializeField]
+        public System.Collections.Generic.List<DemoChargeMeshRendererIdentifier> mMeshRendererIDs = new System.Collections.Generic.List<DemoChargeMeshRendererIdentifier>();
+
         #endregion
 
         #region Public Properties

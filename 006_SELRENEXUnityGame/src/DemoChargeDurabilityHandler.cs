@@ -33,6 +33,78 @@ namespace SELRENEX.Unity.Game
         public DemoChargeDurabilityEffect mChanceOfDemoChargeFailureEffect;
         public int mConsecutiveFails;
 
+        public DemoChargeController mController;
+        public GameObject mDetonatorMeshRoot;
+
+        /// <summary>The durability bar of the demo charge on the HUD, found when the handler starts.</summary>
+        public DurabilityProgressBar mDurabilitySliderUI;
+
+        public DemoChargeDurabilityHandler(DemoChargeController controller, VisualEffect durabilityDamageFX, GameObject detonatorMeshRoot)
+        {
+            mController = controller;
+            mDurabilityDamageFX = durabilityDamageFX;
+            mDetonatorMeshRoot = detonatorMeshRoot;
+            mDurabilityDamageDefsToHandle = new Dictionary<DurabilityDamageDef.DurabilityDamageType, DemoChargeDurabilityDamageDef>();
+            mMeshRenderers = detonatorMeshRoot != null ? detonatorMeshRoot.GetComponentsInChildren<MeshRenderer>() : new MeshRenderer[0];
+            mPropertyBlock = new MaterialPropertyBlock();
+            mRandom = new Random();
+        }
+
+        /// <summary>
+        /// Starts the handler for a new life of the tool: no failure streak, the effect threshold from
+        /// the controller's settings, and the HUD's demo charge durability bar.
+        /// </summary>
+        public void Initialize()
+        {
+            mConsecutiveFails = 0;
+            mPercentDamageBeforeFX = mController.mData != null ? mController.mData.PercentDamageTakenBeforeFX : 0f;
+
+            foreach (DurabilityProgressBar bar in UnityEngine.Object.FindObjectsOfType<DurabilityProgressBar>())
+            {
+                if (bar.m_DurabilityToolType == ToolType.DemoCharge)
+                {
+                    mDurabilitySliderUI = bar;
+                }
+            }
+        }
+
+        /// <summary>Holds off (or lets go on) the drain of the demo charge entities' durability.</summary>
+        public void BlockDurabilityDrain()
+        {
+            SetDrainBlocked(true);
+        }
+
+        public void UnblockDurabilityDrain()
+        {
+            SetDrainBlocked(false);
+        }
+
+        public void SetDrainBlocked(bool blocked)
+        {
+            global::Unity.Entities.EntityManager entityManager = mController.mEntityManager;
+            if (!entityManager.IsCreated)
+            {
+                return;
+            }
+
+            global::Unity.Entities.EntityQuery query = entityManager.CreateEntityQuery(typeof(DemoChargeDurabilityComponent));
+            foreach (global::Unity.Entities.Entity entity in query.ToEntityArray(global::Unity.Collections.Allocator.Temp))
+            {
+                entityManager.SetComponentData(entity, new DemoChargeDurabilityComponent { Blocked = blocked });
+            }
+        }
+
+        /// <summary>Destroys the demo charge durability entities of the world, when it still runs.</summary>
+        public void ShutdownAndDestroyAllECS(global::Unity.Entities.EntityManager entityManager)
+        {
+            if (!entityManager.IsCreated)
+            {
+                return;
+            }
+
+            entityManager.DestroyEntity(entityManager.CreateEntityQuery(typeof(DemoChargeDurabilityComponent)));
+        }
+
         public override void OnDurabilityModified(DurabilityComponent currentDurability)
         {
             SetFXValues(currentDurability);
@@ -122,14 +194,14 @@ namespace SELRENEX.Unity.Game
                     // Buffs apply only when the identifier's tool data includes the current
                     // demolition charge tool. Identifiers of other types are skipped by the cast
                     // check.
-                    if (id.mToolData.Contains(DemoChargeDurabilitySystem.Tool))
+                    if (id.mToolData.Contains(ToolType.DemoCharge))
                     {
                         DemoChargeAssetPropertyIdentifier asset = id as DemoChargeAssetPropertyIdentifier;
                         if (asset != null)
                         {
                             // The effect's base index serves as the buff ID, so removal in the
                             // branch below finds the same modifier.
-                            ApplyBuff(activate, BuffableCategory.DetonationStruments, effect.mBaseIndex, asset.mAttributeType.mOperation, asset.mValue);
+                            ApplyBuff(activate, BuffableCategory.DemoCharge, effect.mBaseIndex, asset.mAttributeType.mOperation, asset.mValue);
                         }
                     }
                 }
@@ -144,14 +216,14 @@ namespace SELRENEX.Unity.Game
             {
                 foreach (DemoChargeDurabilityEffect.DemoChargePropertyIdentifier id in effect.mPropertyIdentifiers)
                 {
-                    if (id.mToolData.Contains(DemoChargeDurabilitySystem.Tool))
+                    if (id.mToolData.Contains(ToolType.DemoCharge))
                     {
                         DemoChargeAssetPropertyIdentifier asset = id as DemoChargeAssetPropertyIdentifier;
                         if (asset != null)
                         {
                             // Same call with activate false, so ApplyBuff removes the modifier for
                             // this base index.
-                            ApplyBuff(activate, BuffableCategory.DetonationStruments, effect.mBaseIndex, asset.mAttributeType.mOperation, asset.mValue);
+                            ApplyBuff(activate, BuffableCategory.DemoCharge, effect.mBaseIndex, asset.mAttributeType.mOperation, asset.mValue);
                         }
                     }
                 }
@@ -177,13 +249,13 @@ namespace SELRENEX.Unity.Game
                 // A fail needs a roll in 0 to 100 at or below the failure chance and fewer
                 // consecutive fails than mMaxFailsInRow. With a chance of 25, a roll of 20.0
                 // fails. A cap of 0 never allows a fail.
-                if (randomValue <= mChanceOfDemoChargeFailureEffect.mFloatValue && mConsecutiveFails < mChanceOfDemoChargeFailureEffect.mMaxFailsInRow)
+                if (randomValue <= mChanceOfDemoChargeFailureEffect.PercentChance * 100f && mConsecutiveFails < mChanceOfDemoChargeFailureEffect.MaxConsecutiveFails)
                 {
                     fail = true;
 
                     // mConsecutiveFails is never reset in this method, so after the cap is reached
                     // every later call returns false.
-                    if (mChanceOfDemoChargeFailureEffect.mMaxFailsInRow > 0)
+                    if (mChanceOfDemoChargeFailureEffect.MaxConsecutiveFails > 0)
                     {
                         ++mConsecutiveFails;
                     }

@@ -160,7 +160,7 @@ namespace SELRENEX.Unity.Game
             mRefreshState = true;
             mTargetCol = null;
             mActive = false;
-            Extensions.SetActive(gameObject, false);
+            gameObject.SetActive(false);
         }
 
         public void SetTargetData(Vector3 position, Quaternion rotation, Collider targetCol, LayerMask layerMask, StructurePart targetPart, JointSetupAsset demoChargeJSA)
@@ -181,7 +181,72 @@ namespace SELRENEX.Unity.Game
             mRefreshState = true;
             mTargetCol = null;
             mActive = false;
-            Extensions.SetActive(gameObject, false);
+            gameObject.SetActive(false);
+        }
+
+        /// <summary>
+        /// What a throw starts from: the aim input, the player's velocity and the forward of the
+        /// target, and the body thrown.
+        /// </summary>
+        [System.Serializable]
+        public class ThrowingParameters
+        {
+            [SerializeField] public Rigidbody m_ThrowingPrefab;
+            public Vector3 mThrowingInput;
+            public Vector3 mInitialPlayerVelocity;
+            public Vector3 mInitialTargetForwardRotation;
+        }
+
+        /// <summary>The skins that a placed charge may wear.</summary>
+        [System.Serializable]
+        public class StructureSkins
+        {
+            [SerializeField] public System.Collections.Generic.List<SkinAsset> Skins = new System.Collections.Generic.List<SkinAsset>();
+        }
+
+        /// <summary>What a placed charge is made as.</summary>
+        [System.Serializable]
+        public class PlacementParameters
+        {
+            [SerializeField] public StructureSkins m_Structure = new StructureSkins();
+        }
+
+        public static readonly int ShaderPropertyID_IsValid = Shader.PropertyToID("_IsValid");
+
+        [SerializeField] public ThrowingParameters mThrowingParameters = new ThrowingParameters();
+        [SerializeField] public PlacementParameters mPlacementParameters = new PlacementParameters();
+        [SerializeField] public Renderer m_PreviewRenderer;
+        [SerializeField] public GameObject m_DemoTrail;
+
+        /// <summary>The material of the preview's renderer, shared by the controller's settings.</summary>
+        public Material mMat => m_PreviewRenderer != null ? m_PreviewRenderer.material : null;
+
+        /// <summary>Shows the good preview for a valid placement, the bad one otherwise.</summary>
+        public void SetDemoChargeValid(bool valid)
+        {
+            SetState(valid ? DemoChargePreviewState.InRangeUnblocked : DemoChargePreviewState.InRangeBlocked);
+        }
+
+        public void RefreshValidityMaterials(RaycastHit hit, bool valid)
+        {
+            mMat?.SetFloat(ShaderPropertyID_IsValid, valid ? 1f : 0f);
+        }
+
+        /// <summary>Puts the preview on the hit, facing out of the surface; nothing changes without a hit.</summary>
+        public void ShowDemoChargePreview(RaycastHit hit)
+        {
+            if (hit.collider == null)
+                return;
+
+            SetTargetData(hit.point, Quaternion.LookRotation(hit.normal), hit.collider, mLayerMask,
+                hit.collider.GetComponentInParent<StructurePart>(), hit.collider.GetComponentInParent<JointSetupAsset>());
+            mActive = true;
+        }
+
+        public void DisableDemoTrail()
+        {
+            if (m_DemoTrail != null)
+                m_DemoTrail.SetActive(false);
         }
 
         public void OnDrawGizmos()

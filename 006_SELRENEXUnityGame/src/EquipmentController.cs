@@ -130,7 +130,9 @@ namespace SELRENEX.Unity.Game
             GrappleHook,
             CuttingTool,
             Scanner,
-            DemoCharge
+            DemoCharge,
+            IceMachine,
+            ChargedIceMachine
         }
 
         public WwiseShortID ToolEquippedRTPC => m_ToolEquippedRTPC.Id;
@@ -222,6 +224,7 @@ namespace SELRENEX.Unity.Game
 
         public void Awake()
         {
+            SingletonInstance = this;
         }
 
         public void Start()
@@ -307,6 +310,9 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
+            if (SingletonInstance == this)
+                SingletonInstance = null;
+
             if (Services.Events != null )
             {
                 Services.Events.Unregister<PlayerDeathEvent>(OnDeath);
@@ -636,7 +642,7 @@ namespace SELRENEX.Unity.Game
                     m_GunController.UnplantRailgunModel();
 
                     m_GunController.UnplantGrapplingHook();
-                    AudioManager.Get().UnregisterSoundEmitter(m_GunController.mSoundEmitterObj);
+                    AudioManager.Instance.UnregisterSoundEmitter(m_GunController.mSoundEmitterObj);
                     Services.Events.Fire(new UnequipGrappleHookEvent());
                     PlayMeleeVFX( 0 );
                     CameraController.Get().SwitchBackToPreviousCamera();
@@ -645,13 +651,13 @@ namespace SELRENEX.Unity.Game
                 case EquipmentController.Equipment.CuttingTool:
                     PlayMeleeVFX( 0 );
                     m_GunController.UnplantSplitSawVisual();
-                    AudioManager.Get().UnregisterSoundEmitter(m_GunController.mSoundEmitterObj);
+                    AudioManager.Instance.UnregisterSoundEmitter(m_GunController.mSoundEmitterObj);
                     CameraController.Get().SwitchBackToPreviousCamera();
                     Services.Events.Fire(new UnequipCutterEvent());
                     break;
 
                 case EquipmentController.Equipment.Scanner:
-                    AudioManager.Get().UnregisterSoundEmitter(ScanManager.Get().mSoundEmitterObj);
+                    AudioManager.Instance.UnregisterSoundEmitter(ScanManager.Get().mSoundEmitterObj);
 
                     PlayMeleeVFX( 0 );
                     m_GunController.UnplantScannerVisual();

@@ -78,6 +78,7 @@ namespace UnityEngine
             }
         }
         public void SetLookAtWeight(float weight) { }
+        public void SetLookAtWeight(float weight, float bodyWeight, float headWeight, float eyesWeight, float clampWeight) { }
         public void SetLookAtPosition(Vector3 lookAtPosition) { }
         public void Rebind() { m_Params.Clear(); m_State = 0; }
         public void Update(float deltaTime) { }
