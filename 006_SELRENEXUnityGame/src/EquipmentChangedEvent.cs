@@ -7,6 +7,8 @@ namespace SELRENEX.Unity.Game
         public EquipmentController.Equipment Equipment { get; set; }
         public EquipmentController.Equipment NewEquipment { get; set; }
         public EquipmentController.Equipment OldEquipment { get; set; }
+        /// <summary>The slot whose equipment changed; the hands' tool unless set.</summary>
+        public EquipmentController.EquipmentSlot Slot { get; set; }
 
         /// <summary>
         /// Pooled instances are reused, so this sets Equipment and returns the shared object rather
@@ -27,6 +29,7 @@ namespace SELRENEX.Unity.Game
             Equipment = default;
             NewEquipment = default;
             OldEquipment = default;
+            Slot = default;
         }
     }
 }

@@ -132,7 +132,19 @@ namespace SELRENEX.Unity.Game
             Scanner,
             DemoCharge,
             IceMachine,
-            ChargedIceMachine
+            ChargedIceMachine,
+            Scalpel,
+            BoneSaw,
+            Spotlight,
+            GravityGrapple,
+            WorkGlove
+        }
+
+        /// <summary>Where a piece of equipment is held: the hands' tool, or the helmet's light.</summary>
+        public enum EquipmentSlot
+        {
+            Primary,
+            Helmet
         }
 
         public WwiseShortID ToolEquippedRTPC => m_ToolEquippedRTPC.Id;

@@ -374,5 +374,104 @@ namespace SELRENEX.Unity.Game
             RemainingShiftsTillBoardRefresh = ProgressionService.SafeGetShipManifold().ShiftsBeforeBoardRefresh;
         }
 
+        #region Tutorial, scenes, HUD and registered ships
+
+        public enum TutorialState
+        {
+            AwaitingNewObjective,
+            StartedNewObjectiveContext,
+            AwaitingNewMission,
+            CompletedAllTutorials
+        }
+
+        public enum PlayerState
+        {
+            FreeMode_InBase
+        }
+
+        public enum SceneContext
+        {
+            MainGame
+        }
+
+        public TutorialState CurrentTutorialPlayerState { get; set; }
+        public TutorialState CurrentFreemodeTutorialState { get; set; }
+        public PlayerState CurrentPlayerState { get; set; }
+        public bool SkipTutorial { get; set; }
+
+        // The scenes loaded last, last of the main game and furthest of the main game, by index.
+        public int mLastSceneLoaded;
+        public int mLastMainSceneLoaded;
+        public int mLargestMainSceneLoaded;
+
+        public float mCredits;
+
+        public PlayerAssetOverrides AssetOverrides { get; set; } = new PlayerAssetOverrides();
+        public PlayerUnlockState PlayerUnlockState { get; set; } = new PlayerUnlockState();
+        /// <summary>Null until the difficulty modes have been set.</summary>
+        public Dictionary<AssetTypeID<DifficultyModeAsset>, DifficultyModeInfo> UnlockedDifficultyModes { get; set; }
+
+        public readonly Dictionary<SceneContext, HUDInputContext> mHUDInputContexts = new Dictionary<SceneContext, HUDInputContext>();
+        public readonly List<ShipRegistration> mRegisteredShips = new List<ShipRegistration>();
+        public readonly HashSet<AssetTypeID<PlayerActionTrackerAsset>> mUnlockedEntities = new HashSet<AssetTypeID<PlayerActionTrackerAsset>>();
+
+        /// <summary>What the HUD allows in the context, one kept per context.</summary>
+        public HUDInputContext GetHUDInputContext(SceneContext context)
+        {
+            if (!mHUDInputContexts.TryGetValue(context, out HUDInputContext inputContext))
+            {
+                inputContext = new HUDInputContext();
+                mHUDInputContexts[context] = inputContext;
+            }
+
+            return inputContext;
+        }
+
+        public bool IsPlayerShipRegistered(ShipPreview ship)
+        {
+            return mRegisteredShips.Exists(registration => registration.Ship == ship);
+        }
+
+        /// <summary>The registration of the ship, taken out of the profile; null when it was not registered.</summary>
+        public ShipRegistration RemovePlayerShip(ShipPreview ship)
+        {
+            ShipRegistration registration = mRegisteredShips.Find(r => r.Ship == ship);
+            if (registration != null)
+            {
+                mRegisteredShips.Remove(registration);
+            }
+
+            return registration;
+        }
+
+        /// <summary>PlayerUnlocked: whether the tracker is in the profile's unlocked set.</summary>
+        public bool GetEntityBoolean(SharedEntityType type, AssetTypeID<PlayerActionTrackerAsset> id)
+        {
+            return type == SharedEntityType.PlayerUnlocked && mUnlockedEntities.Contains(id);
+        }
+
+        /// <summary>Takes the other profile's data that lives outside the entities: progress, choices and settings.</summary>
+        public void CopyNonEntityData(PlayerProfile other)
+        {
+            ProfileName = other.ProfileName;
+            TutorialCompleted = other.TutorialCompleted;
+            DebtPaidOff = other.DebtPaidOff;
+            VoiceIndex = other.VoiceIndex;
+            FoodChoice = other.FoodChoice;
+            CurrentTutorialPlayerState = other.CurrentTutorialPlayerState;
+            CurrentFreemodeTutorialState = other.CurrentFreemodeTutorialState;
+            CurrentPlayerState = other.CurrentPlayerState;
+            SkipTutorial = other.SkipTutorial;
+            mLastSceneLoaded = other.mLastSceneLoaded;
+            mLastMainSceneLoaded = other.mLastMainSceneLoaded;
+            mLargestMainSceneLoaded = other.mLargestMainSceneLoaded;
+            mCredits = other.mCredits;
+            AssetOverrides = other.AssetOverrides;
+            PlayerUnlockState = other.PlayerUnlockState;
+            UnlockedDifficultyModes = other.UnlockedDifficultyModes;
+        }
+
+        #endregion
+
     }
 }
