@@ -8,6 +8,12 @@ namespace SELRENEX.Unity.Game
         /// <summary>The player's equipment controller, set in Awake and cleared in OnDestroy.</summary>
         public static EquipmentController SingletonInstance;
 
+        /// <summary>The live controller, as the equipment screens and actions name it.</summary>
+        public static EquipmentController Instance => SingletonInstance;
+
+        /// <summary>The equipment the player has unlocked; whether it is in the loadout is kept apart.</summary>
+        public readonly System.Collections.Generic.HashSet<Equipment> mUnlockedEquipment = new System.Collections.Generic.HashSet<Equipment>();
+
         /// <summary>
         /// The swing effect played as a tool comes out, one per tool, indexed as PlayMeleeVFX is
         /// called: 1 grapple, 2 cutter, 3 scanner, 4 demo charge; 0 plays none.
@@ -53,6 +59,26 @@ namespace SELRENEX.Unity.Game
         {
             mForceUnequipDurationLock = false;
             SetEquipment(Equipment.None);
+        }
+
+        public void AddUnlockedEquipment(Equipment equipment)
+        {
+            mUnlockedEquipment.Add(equipment);
+        }
+
+        /// <summary>Puts the equipment in the loadout or takes it out.</summary>
+        public void SetEquipmentEnabled(Equipment equipment, bool enabled)
+        {
+            m_Loadout[(int)equipment] = enabled;
+        }
+
+        /// <summary>Opens the tool menu, or closes it without a swap.</summary>
+        public void ToggleEquipmentMenu(bool open)
+        {
+            if (open)
+                OpenToolSelectMenu();
+            else
+                CloseToolSelectMenu(true);
         }
 
         /// <summary>Null while no tool is in hand.</summary>

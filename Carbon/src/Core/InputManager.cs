@@ -32,5 +32,30 @@ namespace Carbon.Core
         {
             mMenuClosedFrame = UnityEngine.Time.frameCount;
         }
+
+        /// <summary>Whether the control (an InControl.InputControlType) of the player's device is held.</summary>
+        public static bool GetButton(int player, int button)
+        {
+            InControl.InputDevice device = Device(player);
+            return device != null && device.GetControl((InControl.InputControlType)button).IsPressed;
+        }
+
+        /// <summary>The left stick of the player's device, x right and y up; zero without a device.</summary>
+        public static UnityEngine.Vector2 GetLeftStick(int player)
+        {
+            InControl.InputDevice device = Device(player);
+            if (device == null)
+                return UnityEngine.Vector2.zero;
+
+            return new UnityEngine.Vector2(device.GetControl(InControl.InputControlType.LeftStickX).Value,
+                                           device.GetControl(InControl.InputControlType.LeftStickY).Value);
+        }
+
+        /// <summary>The player's device: the attached device at the player's index, null when there is none.</summary>
+        private static InControl.InputDevice Device(int player)
+        {
+            var devices = InControl.InputManager.Devices;
+            return player >= 0 && player < devices.Count ? devices[player] : null;
+        }
     }
 }
