@@ -25,8 +25,6 @@ namespace SELRENEX.Unity.Game
         public CameraBlendStyle mCurrentCamera = CameraBlendStyle.DEFAULT;
         public readonly Stack<CameraBlendStyle> mPreviousCameras = new Stack<CameraBlendStyle>();
 
-        public CameraBlendStyle CurrentCamera => mCurrentCamera;
-
         public void SwitchAimingCamera(CameraBlendStyle style)
         {
             if (style == mCurrentCamera)

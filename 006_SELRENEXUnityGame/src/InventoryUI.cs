@@ -1,29 +1,12 @@
-using UnityEngine;
-
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// The inventory screen; mInventoryIsShowing is true while it is open.
+    /// The inventory screen's state: mInventoryIsShowing is true while it is open.
     /// </summary>
-    public class InventoryUI : MonoBehaviour
+    public class InventoryUI
     {
-        public static InventoryUI Instance;
+        public static InventoryUI Instance = new InventoryUI();
 
         public bool mInventoryIsShowing;
-
-        public void Awake()
-        {
-            Instance = this;
-        }
-
-        public void OnEnable()
-        {
-            mInventoryIsShowing = true;
-        }
-
-        public void OnDisable()
-        {
-            mInventoryIsShowing = false;
-        }
     }
 }

@@ -22,8 +22,6 @@ namespace SELRENEX.Unity.Game
 
         public Reticle mCurrentReticle = Reticle.NONE;
 
-        public Reticle CurrentReticle => mCurrentReticle;
-
         public void OnEnable()
         {
             Services.Events.Register<ChangeReticleEvent>(OnChangeReticle);

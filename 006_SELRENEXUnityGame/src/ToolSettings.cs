@@ -17,8 +17,6 @@ namespace SELRENEX.Unity.Game
 
         public Material mMaterialInst;
 
-        public Material MaterialInst => mMaterialInst;
-
         public void UpdateMaterialInst()
         {
             if (m_BaseMaterial == null)

@@ -22,7 +22,5 @@ namespace SELRENEX.Unity.Game
         {
             mShown[indicator] = show;
         }
-
-        public bool IsShown(ControlIndicators indicator) => mShown.TryGetValue(indicator, out bool shown) && shown;
     }
 }

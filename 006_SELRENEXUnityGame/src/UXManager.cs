@@ -12,11 +12,11 @@ namespace SELRENEX.Unity.Game
 
         public SimpleMenu.Type CurrentSimpleMenu { get; set; } = SimpleMenu.Type.NONE;
 
-        public bool ToolMenuShown { get; private set; }
+        public bool mToolMenuOpened;
 
         public void OnToolMenuOpened()
         {
-            ToolMenuShown = true;
+            mToolMenuOpened = true;
         }
     }
 }

@@ -18,7 +18,5 @@ namespace SELRENEX.Unity.Game.Achievements
         {
             return mUnlocked.Add(achievement);
         }
-
-        public bool IsUnlocked(AchievementData.AchievementType achievement) => mUnlocked.Contains(achievement);
     }
 }
