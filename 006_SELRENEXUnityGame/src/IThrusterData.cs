@@ -69,5 +69,10 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         float ThrusterLoadMin { get; }
         float ThrusterLoadMax { get; }
+
+        /// <summary>The thrusters the player owns and the one in use, with their charge settings.</summary>
+        ThrusterInstanceAssets InstanceAssets { get; }
+        /// <summary>The player's runtime state of those thrusters, flushed to the profile when changed.</summary>
+        ThrusterInstanceData InstanceData { get; }
     }
 }

@@ -8,6 +8,9 @@ namespace SELRENEX.Unity.Game
         public float ChargeDelta { get; set; }
         public ThrustController.ChargeState ChargeState { get; set; }
         public float MaxCharge { get; set; }
+        /// <summary>The direction the thrusters pushed in, and its category.</summary>
+        public UnityEngine.Vector3 ThrustVector { get; set; }
+        public ThrustController.ThrustCategory ThrustCategory { get; set; }
 
         /// <summary>
         /// Both the new value and the delta are passed in and stored as given; nothing here derives
@@ -33,6 +36,8 @@ namespace SELRENEX.Unity.Game
             ChargeDelta = default;
             ChargeState = default;
             MaxCharge = default;
+            ThrustVector = default;
+            ThrustCategory = default;
         }
     }
 }

@@ -108,6 +108,15 @@ namespace SELRENEX.Unity.Game
 
 		public bool mShutDownEmergencyBrake;
 
+		/// <summary>The last x-axis value that HandleXAxisAudioEvents was given.</summary>
+		public float mXAxisInput;
+
+		/// <summary>The id of the debug list the thrusters file their lines under.</summary>
+		public const int NameChipTreeListID = 0;
+
+		/// <summary>The velocity the debug page shows as the thrusters' maximum.</summary>
+		public const float THRUSTER_MAX_CHARGE = 100f;
+
 		public WwiseShortID XAxisUpwardAudioEvent
 		{
 			get
@@ -286,7 +295,7 @@ namespace SELRENEX.Unity.Game
 			{
 				// Refresh the elemental state so the HUD event carries the current one.
 				mCurrentElemState = GameplayManager.Instance.GetPlayerElementalState();
-				ServiceLocator.Get<CarbonEventManager>().Publish(new UpdateThrusterHUDEvent(mCurrentElemState, ev.NewCharge, ev.ThrustVector, ev.ThrustCategory, ev.ChargeState));
+				Services.Events.Fire(new UpdateThrusterHUDEvent(mCurrentElemState, ev.NewCharge, ev.ThrustVector, ev.ThrustCategory, ev.ChargeState));
 			}
 		}
 		
@@ -304,7 +313,7 @@ namespace SELRENEX.Unity.Game
 			if (Mathf.Abs(Charge - ev.InitialCharge) < 0.001f)
 			{
 				// Should not exceed the max charge.
-				Charge = Mathf.Min(Charge + ev.ChargeStep, MaxCharge);
+				Charge = Mathf.Min(Charge + ev.ChargeAmount, MaxCharge);
 			}
 		}
 
@@ -345,7 +354,7 @@ namespace SELRENEX.Unity.Game
 		
 		public void Update()
 		{
-			if (ev_Pause.Value != true)
+			if (Carbon.Core.Utils.TimeUtils.IsPaused != true)
 			{
 				// Drain the charge from velocity.
 				float thrustMagnitude = mVelocity.magnitude;
@@ -472,7 +481,7 @@ namespace SELRENEX.Unity.Game
 				if (mChargeState != ThrustController.ChargeState.Disabled && !enableCharge)
 				{
 					mChargeState = ThrustController.ChargeState.Disabled;
-					ServiceLocator.Get<CarbonEventManager>().Publish( new UpdateThrusterHUDEvent( mCurrentElemState, 
+					Services.Events.Fire( new UpdateThrusterHUDEvent( mCurrentElemState, 
 					                                                                              Charge, 
 					                                                                              mVelocity, 
 					                                                                              FindThrustCategory( mVelocity ), 
@@ -523,6 +532,7 @@ namespace SELRENEX.Unity.Game
 
 		public void HandleXAxisAudioEvents(float xValue)
 		{
+			mXAxisInput = xValue;
 			// At most one cue per crossing. Both latches must be clear, so a new cue waits until
 			// ResetXAxisThresholds releases the set one.
 			if(xValue >= m_AudioXAxisDownwardThreshold && mPassedXAxisUpwardThreshold == false && mPassedXAxisDownwardThreshold == false)
@@ -543,14 +553,14 @@ namespace SELRENEX.Unity.Game
 			// checked per call.
 			if(mPassedXAxisUpwardThreshold == true)
 			{
-				if(ev_ThrustLeft.Value < m_AudioXAxisDownwardThreshold)
+				if(mXAxisInput < m_AudioXAxisDownwardThreshold)
 				{
 					mPassedXAxisUpwardThreshold = false;
 				}
 			}
 			else if(mPassedXAxisDownwardThreshold == true)
 			{
-				if(ev_ThrustLeft.Value > m_AudioXAxisUpwardThreshold)
+				if(mXAxisInput > m_AudioXAxisUpwardThreshold)
 				{
 					mPassedXAxisDownwardThreshold = false;
 				}
@@ -625,6 +635,66 @@ namespace SELRENEX.Unity.Game
 		public bool ShouldContinueToDamageOverTime()
 		{
 			return mDamageOverTimeCondition();
+		}
+
+		/// <summary>
+		/// Burns this frame's charge for thrust along thrustVector, by the drain per second of the
+		/// axis it points along. An empty thruster waits CompleteDrainDelay before recharging.
+		/// </summary>
+		public void DrainCharge(Vector3 thrustVector)
+		{
+			mLastThrustVector = thrustVector;
+			Vector3 local = OrientationTransform.InverseTransformDirection(thrustVector);
+			MathUtility.AxisSensitivities drain = mData.DrainPerSecond;
+			float perSecond = Mathf.Abs(local.x) * (local.x >= 0f ? drain.PositiveX : drain.NegativeX)
+				+ Mathf.Abs(local.y) * (local.y >= 0f ? drain.PositiveY : drain.NegativeY)
+				+ Mathf.Abs(local.z) * (local.z >= 0f ? drain.PositiveZ : drain.NegativeZ);
+			float previous = Charge;
+			Charge = Mathf.Max(0f, Charge - perSecond * Time.deltaTime);
+
+			if (Charge <= 0f)
+			{
+				mChargeState = ChargeState.CompleteDrainDelay;
+				mCompleteDrainDelayTimer = mData.CompleteDrainDelay;
+			}
+			else
+			{
+				mChargeState = ChargeState.Draining;
+			}
+
+			ThrustChargeChangedEvent ev = ThrustChargeChangedEvent.GetEvent(Charge, Charge - previous, mChargeState, MaxCharge);
+			ev.ThrustVector = thrustVector;
+			ev.ThrustCategory = FindThrustCategory(thrustVector);
+			Services.Events.Fire(ev);
+		}
+
+		/// <summary>The direction, relative to the player, that a thrust vector points along most.</summary>
+		public ThrustCategory FindThrustCategory(Vector3 thrustVector)
+		{
+			if (thrustVector.sqrMagnitude < kEpsilon * kEpsilon)
+				return ThrustCategory.None;
+
+			Vector3 local = OrientationTransform.InverseTransformDirection(thrustVector);
+			float x = Mathf.Abs(local.x), y = Mathf.Abs(local.y), z = Mathf.Abs(local.z);
+			if (z >= x && z >= y)
+				return local.z >= 0f ? ThrustCategory.Forward : ThrustCategory.Backward;
+			if (x >= y)
+				return local.x >= 0f ? ThrustCategory.Right : ThrustCategory.Left;
+			return local.y >= 0f ? ThrustCategory.Up : ThrustCategory.Down;
+		}
+
+		/// <summary>A thruster came back: works the max charge out again from the new thruster.</summary>
+		public void OnGainedNewThruster()
+		{
+			mMaxCharge = mData.InstanceData.OverrideMaxCharge ? mData.InstanceData.MaxChargeOverrideValue : mData.InstanceAssets.MaximumCharge;
+			GodMode.Instance.ThrusterMaxCharge = mMaxCharge;
+			Charge = Mathf.Min(Charge, mMaxCharge);
+		}
+
+		/// <summary>The thrusters were repaired: back to a working thruster.</summary>
+		public void OnRepairedDurability()
+		{
+			Restore();
 		}
 	}
 }

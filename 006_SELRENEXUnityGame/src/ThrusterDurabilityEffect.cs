@@ -42,6 +42,10 @@ namespace SELRENEX.Unity.Game
 		[SerializeField]
 		public CameraShakeController.ShakeSettings m_CameraShakeSettings;
 
+		/// <summary>The thruster trail shown while this effect's stage is current.</summary>
+		[SerializeField]
+		public GameObject mTrailFX;
+
 		//--------------------------------------------------------------------------
 
 		public bool mIsBuffType;

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -17,11 +18,91 @@ namespace SELRENEX.Unity.Game
 
         public CameraShakeController.ShakeSettings mShakeSettings;
 
+        /// <summary>Wear is applied to the thrusters once per this many seconds of thrust.</summary>
+        public const float kWearInterval = 1f;
+
+        [SerializeField] public List<ThrusterDurabilityRange> mDurabilityRangesToHandle = new List<ThrusterDurabilityRange>();
+        /// <summary>Whether the debug text reports the current stage and durability.</summary>
+        public bool mReportInfoText;
+        public string DEV_InfoText;
+        /// <summary>Set when the thruster's durability has run out.</summary>
+        public bool mIsDestroyed;
+        public AudioSource mAudioSource;
+
+        public List<ThrusterDirectionalResistanceAsset> mThrusters;
+        public Action<int, ThrusterDirectionalResistanceAsset> mOnThrusterDurabilityChanged;
+        /// <summary>Wear gathered since it was last applied, and the time gathered.</summary>
+        public float mPendingWear;
+        public float mPendingWearTime;
+
+        /// <summary>Raised when a worn-out thruster works again, and when a thruster is repaired.</summary>
+        public event Action OnRegainedThruster;
+        public event Action OnDurabilityRepaired;
+
+        /// <summary>The index of the current stage in the stages handled.</summary>
+        public int CurrentDurabilityRangeIndex => Mathf.Max(0, DurabilityRangesToHandle.IndexOf(CurrentDurabilityRange));
+
+        /// <summary>
+        /// Takes the thrusters to wear and the call that stores a thruster's durability whenever it
+        /// changes.
+        /// </summary>
+        public void Initialize(List<ThrusterDirectionalResistanceAsset> thrusters, Action<int, ThrusterDirectionalResistanceAsset> onThrusterDurabilityChanged)
+        {
+            mThrusters = thrusters;
+            mOnThrusterDurabilityChanged = onThrusterDurabilityChanged;
+            CancelInvoke();
+        }
+
+        /// <summary>
+        /// Gathers the wear of this frame's thrust (its change of magnitude) and, once per
+        /// kWearInterval, applies it to every thruster by its resistance and stores the result.
+        /// </summary>
+        public void Update(float thrustMagnitude, float thrustDelta)
+        {
+            if (mThrusters == null || thrustMagnitude <= 0f)
+                return;
+
+            mPendingWear += Mathf.Abs(thrustDelta);
+            mPendingWearTime += Time.deltaTime;
+            if (mPendingWearTime < kWearInterval)
+                return;
+
+            for (int i = 0; i < mThrusters.Count; ++i)
+            {
+                ThrusterDirectionalResistanceAsset thruster = mThrusters[i];
+                if (thruster == null)
+                    continue;
+                thruster.DurabilityState -= mPendingWear * thruster.WearPerThrust;
+                mOnThrusterDurabilityChanged?.Invoke(i, thruster);
+            }
+            CancelInvoke();
+        }
+
+        /// <summary>Drops the wear gathered and not applied yet, so none lands on a stage just left.</summary>
+        public void CancelInvoke()
+        {
+            mPendingWear = 0f;
+            mPendingWearTime = 0f;
+        }
+
+        /// <summary>Sets a thruster's durability back up and stores it.</summary>
+        public void Repair(int index, float durabilityState)
+        {
+            ThrusterDirectionalResistanceAsset thruster = mThrusters[index];
+            bool wasWorking = thruster.DurabilityState > 0f;
+            thruster.DurabilityState = durabilityState;
+            mOnThrusterDurabilityChanged?.Invoke(index, thruster);
+            OnDurabilityRepaired?.Invoke();
+            if (!wasWorking && thruster.DurabilityState > 0f)
+                OnRegainedThruster?.Invoke();
+        }
+
         public override void OnDurabilityModified(DurabilityComponent currentDurability)
         {
             // Base runs first so CurrentDurabilityRangeIndex and mIsDestroyed are up to date
             // before the effect values are read.
             base.OnDurabilityModified(currentDurability);
+            mIsDestroyed = currentDurability.CurrentDurability <= 0f;
             SetFXValues(currentDurability);
         }
 
@@ -37,11 +118,11 @@ namespace SELRENEX.Unity.Game
             ThrusterDurabilityRange range = DurabilityRangesToHandle[CurrentDurabilityRangeIndex];            
             // The shake settings are read through ShakeSettings, so they follow whichever range is
             // current.
-            mShakeSettings = range.mEffect.mShakeParams;            
+            mShakeSettings = range.mEffect.CameraShakeSettings;            
 
             if (mReportInfoText)
             {
-                float durability = currentDurability.DurabilityAmount;
+                float durability = currentDurability.CurrentDurability;
                 // Durability is treated as a 0 to 1 fraction and truncated, so 0.876 shows as
                 // "87%".
                 DEV_InfoText = range.mRangeName + " " + (int)(durability * 100) + "%";                

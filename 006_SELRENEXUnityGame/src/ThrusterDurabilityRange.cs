@@ -9,5 +9,9 @@ namespace SELRENEX.Unity.Game
     [Serializable]
     public class ThrusterDurabilityRange : DurabilityRange<ThrusterDurabilityEffect>
     {
+        /// <summary>The name the debug text shows for this stage.</summary>
+        [UnityEngine.SerializeField] public string mRangeName;
+        /// <summary>The trail and camera shake of this stage.</summary>
+        [UnityEngine.SerializeField] public ThrusterDurabilityEffect mEffect = new ThrusterDurabilityEffect();
     }
 }

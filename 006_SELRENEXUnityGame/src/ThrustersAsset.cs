@@ -167,6 +167,12 @@ namespace SELRENEX.Unity.Game
 
 			[SerializeField, Range(0f, 100f)] public float m_ThrusterLoadMax;
 			public float ThrusterLoadMax { get { return m_ThrusterLoadMax; } }
+
+			[SerializeField] public ThrusterInstanceAssets m_InstanceAssets = new ThrusterInstanceAssets();
+			public ThrusterInstanceAssets InstanceAssets { get { return m_InstanceAssets; } }
+
+			/// <summary>The player's thruster state, which the user profile keeps.</summary>
+			public ThrusterInstanceData InstanceData { get { return CarbonUserProfile.Instance.ThrusterData; } }
 		}
 	}
 }

@@ -4,7 +4,8 @@ using System.Runtime.CompilerServices;
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// Synchronous event that carries a thruster charge amount bought from a vending machine.
+    /// Synchronous event that carries a thruster charge amount bought from a vending machine, and
+    /// the charge it was bought at.
     /// </summary>
     public class UpdateThrusterChargeEvent : SynchronousEvent<UpdateThrusterChargeEvent>
     {
@@ -15,17 +16,25 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public VendingMachinePurchaseBase.PurchaseCallback m_PurchaseCallback;
         public float ChargeAmount { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ChargeAmount; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_ChargeAmount = value; } }
+        /// <summary>The thrusters' charge when the amount was bought; a thruster whose charge differs ignores it.</summary>
+        public float InitialCharge { get; set; }
         public VendingMachinePurchaseBase.PurchaseCallback PurchaseCallback { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_PurchaseCallback; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_PurchaseCallback = value; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static UpdateThrusterChargeEvent GetEvent(float chargeAmount, VendingMachinePurchaseBase.PurchaseCallback callback)
         {
-            return null;
+            UpdateThrusterChargeEvent ev = Get();
+            ev.m_ChargeAmount = chargeAmount;
+            ev.m_PurchaseCallback = callback;
+            return ev;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnEventReleased()
         {
+            m_ChargeAmount = default;
+            m_PurchaseCallback = null;
+            InitialCharge = default;
         }
     }
 }

@@ -1,0 +1,33 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The state of the game flow that the tools check: while catching up (the game replays the
+    /// frames it missed), the thrusters take no charge unless normal movement is on.
+    /// </summary>
+    public class GameStateManager
+    {
+        public bool IsCatchUp { get; set; }
+    }
+
+    /// <summary>
+    /// The player's vehicle control: whether normal movement is on, which the thrusters allow
+    /// even while the game catches up.
+    /// </summary>
+    public static class PlayerCarController
+    {
+        public static bool NormalMoveEnabled = true;
+    }
+
+    /// <summary>
+    /// The game's combat readiness: the emergency-brake shutdown of the thrusters holds until
+    /// the game is combat ready again.
+    /// </summary>
+    public class GameManager
+    {
+        public static GameManager sInstance;
+
+        public static GameManager Instance => sInstance ??= new GameManager();
+
+        public bool CombatReady { get; set; } = true;
+    }
+}

@@ -1,0 +1,33 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Keeps the gameplay state that the tools ask for: the player's elemental state, as the last
+    /// PlayerElementalStateChangedEvent set it, and the profile that the game plays on.
+    /// </summary>
+    public class GameplayManager
+    {
+        public static GameplayManager sInstance;
+
+        public static GameplayManager Instance => sInstance ??= new GameplayManager();
+
+        public ElementalType mPlayerElementalState = ElementalType.None;
+
+        /// <summary>The name of the profile that the game plays on.</summary>
+        public string AlchemistProfileInterface { get; set; } = string.Empty;
+
+        public GameplayManager()
+        {
+            Services.Events.Register<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
+        }
+
+        public void OnPlayerElementalStateChanged(PlayerElementalStateChangedEvent ev)
+        {
+            mPlayerElementalState = ev.NewState;
+        }
+
+        public ElementalType GetPlayerElementalState()
+        {
+            return mPlayerElementalState;
+        }
+    }
+}
