@@ -47,7 +47,7 @@ namespace SELRENEX.Unity.Game
 			Right = 1
 		}
 
-		public delegate void GrabCallback(HandGrab hand);
+		public delegate void GrabCallback(Component grabber, RaycastHit? hitInfo = null);
 
 		[Serializable]
 		public class HandSettings
@@ -78,6 +78,10 @@ namespace SELRENEX.Unity.Game
 			public float GrabLeadingNormalOffset;
 			public float GrabLeadingShoulderOffset;
 			public float GrabLeadingToRestPointMod;
+
+			/// <summary>Whether the held body swings on the hand, and the transform that places the hand instead of the grab.</summary>
+			public bool isSwinging;
+			public Transform positionOverrideTransform;
 		}
 
 		/// <summary>
@@ -638,6 +642,24 @@ namespace SELRENEX.Unity.Game
 		public bool mSuccessAudioFlag = false;
 
 		public Vector3 mLateralOffset;
+
+		/// <summary>The handhold this hand grabs by: its index is the equipment the hand holds.</summary>
+		[SerializeField] public HandholdSettings.HandholdData m_GrabHandholdSettings;
+
+		/// <summary>Whether this grab was made by the grapple rather than the hand.</summary>
+		public bool IsGrappleGrab { get; set; }
+
+		/// <summary>The hand's lateral move along its grab goes back to none.</summary>
+		public void ResetGrabAxis()
+		{
+			mLateralOffset = Vector3.zero;
+		}
+
+		/// <summary>Where the hand is placed: at the target of its equipment when it holds a tool, else at its grab position.</summary>
+		public Transform GetHandPositionTransform(HandEquipment item)
+		{
+			return item == HandEquipment.Tool ? m_EquipmentHandTargetTransforms[(int)mCurrentEquipmentType] : m_GrabPositionTransform;
+		}
 		
 		/// <summary>
 		/// The equipment target list falls back to the resting transform for every equipment value,
@@ -719,7 +741,7 @@ namespace SELRENEX.Unity.Game
 							// A releasable interactable is grabbed like a handhold unless the
 							// other hand holds a crowbar or this grab is forced. The grabbed info
 							// is cleared first so tryGrab starts with nothing held.
-							if (leadInfo.Interactable.IsReleasable && !otherHandState.AssignableHandState(mCurrentEquipmentType, EquipmentController.Equipment.CROWBAR) && ForcedGrab == false)
+							if (leadInfo.Interactable.IsReleasable && !otherHandState.AssignableHandState(mCurrentEquipmentType, EquipmentController.Equipment.CuttingTool) && ForcedGrab == false)
 							{
 								mGrabbedObjectInfo.GrabbedTransform = null;
 								mGrabbedObjectInfo.GrabbedRigidbody = null;
@@ -1311,7 +1333,7 @@ namespace SELRENEX.Unity.Game
 				Vector3 targetVelocity = velocityTract.TargetVelocity;
 				vector += num * mHandSettings.GrabLeadingNormalOffset * (magnitude * targetVelocity.normalized);
 			}
-			if (otherHandState.AssignableHandState(mCurrentEquipmentType, EquipmentController.Equipment.WEAPON))
+			if (otherHandState.AssignableHandState(mCurrentEquipmentType, EquipmentController.Equipment.GrappleHook))
 			{
 				vector += mHandSettings.GrabLeadingShoulderOffset * m_ShoulderMod * Vector3.up;
 			}

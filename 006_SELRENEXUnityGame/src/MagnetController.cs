@@ -34,6 +34,9 @@ namespace SELRENEX.Unity.Game
 		public Transform mTargetMagnetTransform;
 		public RaycastHit[] mMagnetHitInfoBuffer = new RaycastHit[1];
 
+		/// <summary>The magnet's sound state: active while it holds bodies.</summary>
+		public Audio.Magnet.MagnetState MagnetState => mCurrentMagnets != null && mCurrentMagnets.Count > 0 ? Audio.Magnet.MagnetState.Active : Audio.Magnet.MagnetState.Passive;
+
 		public float LaunchRange
 		{
 			get

@@ -1,4 +1,5 @@
 using System;
+using UnityEngine;
 
 namespace SELRENEX.Unity.Game
 {
@@ -12,5 +13,15 @@ namespace SELRENEX.Unity.Game
         public float Spring;
         public float Damper;
         public float Limit;
+
+        /// <summary>The settings in the engine's terms.</summary>
+        public SoftJointLimitSpringData Semantic => this;
+
+        /// <summary>The engine's joint limit of these settings; false when they allow no distance.</summary>
+        public bool ConvertScalars(out SoftJointLimit linearLimit)
+        {
+            linearLimit = new SoftJointLimit { limit = Limit };
+            return Limit > 0f;
+        }
     }
 }

@@ -508,6 +508,8 @@ namespace UnityEngine
 
     public class TextMesh : Component
     {
+        /// <summary>Whether the text is drawn (MagnetController.cs shows its magnet count).</summary>
+        public bool enabled { get; set; } = true;
         public string text { get; set; } = string.Empty;
         public Color color { get; set; } = Color.white;
         public int fontSize { get; set; }

@@ -53,6 +53,16 @@ namespace SELRENEX.Unity.Core.Utility
         /// <summary>Whether the range is used and bounds anything.</summary>
         public bool IsValid() => m_Type == RangeType.Used && m_Max >= m_Min;
 
+        /// <summary>
+        /// Maps the value from [fromMin, fromMax] to [toMin, toMax] and keeps the result inside this
+        /// range.
+        /// </summary>
+        public float Rescale(float value, float fromMin, float fromMax, float toMin, float toMax)
+        {
+            float t = fromMax == fromMin ? 0f : (value - fromMin) / (fromMax - fromMin);
+            return Bound(toMin + t * (toMax - toMin));
+        }
+
         public bool Contains(float value) => m_Type == RangeType.NotUsed || (value >= m_Min && value <= m_Max);
     }
 
