@@ -9,6 +9,7 @@ namespace SELRENEX.Unity.Game {
         None = 0,
         Safe = 1,
         Warning = 2,
-        Death = 3
+        Death = 3,
+        SUFFOCATING = 4
     }
 }

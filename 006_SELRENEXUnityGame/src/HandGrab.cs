@@ -47,7 +47,7 @@ namespace SELRENEX.Unity.Game
 			Right = 1
 		}
 
-		public delegate void GrabCallback(Component grabber, RaycastHit? hitInfo = null);
+		public delegate void GrabCallback(object grabber, RaycastHit? hitInfo = null);
 
 		[Serializable]
 		public class HandSettings

@@ -51,5 +51,9 @@ namespace SELRENEX.Unity.Game
         WwiseShortID PushStopAudioEvent { get; }
         WwiseShortID LungeStopAudioEvent { get; }
         WwiseShortID PushForceAudioParameter { get; }
+
+        /// <summary>The direction of the push lunge in play, and the hand or hands that push.</summary>
+        PushOff.PushDirection PushDirection { get; set; }
+        GrabHandedness GrabHand { get; set; }
     }
 }

@@ -160,6 +160,29 @@ namespace SELRENEX.Unity.Game
         /// <summary>Faster than the auto-braking's minimum velocity.</summary>
         public bool IsMoving => mVelocity > m_MinVelocity;
 
+        /// <summary>What the player is busy with, which the thrusters charge by.</summary>
+        public enum ActionType
+        {
+            None,
+            Rolling,
+            Reboot
+        }
+
+        /// <summary>Where the suit's reboot stands: shutting down, turning back on, or over.</summary>
+        public enum RebootState
+        {
+            None,
+            ShuttingDown,
+            TurningOn,
+            End
+        }
+
+        public ActionType Action;
+        public RebootState rebootState;
+
+        /// <summary>The player was crushed.</summary>
+        public bool IsCrashed => mCrushState == CrushState.Death;
+
         #endregion
 
         #region Methods 
@@ -191,6 +214,7 @@ namespace SELRENEX.Unity.Game
             Services.Events.Register<RespawnEvent>(OnRespawn);
             Services.Events.Register<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
             Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Register<HUDRebootEvent>(OnHUDReboot);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -199,6 +223,28 @@ namespace SELRENEX.Unity.Game
             Services.Events.Unregister<RespawnEvent>(OnRespawn);
             Services.Events.Unregister<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged);
             Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Unregister<HUDRebootEvent>(OnHUDReboot);
+        }
+
+        /// <summary>The suit's reboot: the player is busy rebooting from its shutdown until it is on again.</summary>
+        public void OnHUDReboot(HUDRebootEvent ev)
+        {
+            switch (ev.RebootState)
+            {
+                case HUDRebootController.RebootState.ShuttingDown:
+                case HUDRebootController.RebootState.Off:
+                    Action = ActionType.Reboot;
+                    rebootState = RebootState.ShuttingDown;
+                    break;
+                case HUDRebootController.RebootState.Rebooting:
+                    Action = ActionType.Reboot;
+                    rebootState = RebootState.TurningOn;
+                    break;
+                case HUDRebootController.RebootState.On:
+                    Action = ActionType.None;
+                    rebootState = RebootState.End;
+                    break;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

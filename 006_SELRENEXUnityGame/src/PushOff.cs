@@ -131,6 +131,7 @@ namespace SELRENEX.Unity.Game
 
 		public void Awake()
 		{
+			mData = m_PushOffAsset.Data;
 			Services.Events.Register<SteeringStateChangedEvent>(OnSteeringStateChangedEvent);
 			Services.Events.Register<ToggleInteractionBlockEvent>(OnToggleInteractionBlock);
 		}
@@ -261,6 +262,7 @@ namespace SELRENEX.Unity.Game
 		public void OnStartPushLunge(PushDirection direction)
 		{
 			mCurrentPushDirection = direction;
+			mData.PushDirection = direction;
 			m_PushOffAsset.StartPushLunge(mData.GrabHand == GrabHandedness.TwoHand);
 			if (mData.GrabHand == GrabHandedness.TwoHand)
 			{

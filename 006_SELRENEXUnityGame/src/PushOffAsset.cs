@@ -48,6 +48,12 @@ namespace SELRENEX.Unity.Game
             /// Wwise game parameter and not an event, used to pass push force to audio.
             /// </summary>
             public WwiseShortID PushForceAudioParameter { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_PushForceAudioParameter.GetWwiseShortId(); } }
+            public PushOff.PushDirection PushDirection { get { return mPushDirection; } set { mPushDirection = value; } }
+            public GrabHandedness GrabHand { get { return m_GrabHand; } set { m_GrabHand = value; } }
+
+            [NonSerialized] public PushOff.PushDirection mPushDirection;
+            /// <summary>The hand or hands that push; both unless set.</summary>
+            [SerializeField] public GrabHandedness m_GrabHand = GrabHandedness.TwoHand;
 
             /// <summary>
             /// PushForceCurve and LungeForceCurve are AnimationCurves; they are null until assigned
@@ -126,5 +132,81 @@ namespace SELRENEX.Unity.Game
         /// data object.
         /// </summary>
         public PushOffData Data;
+
+        /// <summary>Each hand's push is scaled by its side's multiplier; a backward push by the backward modifier too.</summary>
+        public const float kPushOffLeftHandSideMultiplier = 1f;
+        public const float kPushOffRightHandSideMultiplier = 1f;
+        public const float kPushOffSidesBackwardModifier = 0.5f;
+
+        /// <summary>
+        /// The reach of a one-hand push toward the hand's own side (Viking) and across the body
+        /// (Ramen), and the push's scale while steering an object or a thrustable one.
+        /// </summary>
+        [SerializeField] public float m_VikingPushRange = 1.5f;
+        [SerializeField] public float m_RamenPushRange = 1f;
+        [SerializeField] public float m_SteeringPushMod = 1f;
+        [SerializeField] public float m_ThrustPushMod = 1f;
+
+        public float VikingPushRange => m_VikingPushRange;
+        public float RamenPushRange => m_RamenPushRange;
+        public float SteeringPushMod => m_SteeringPushMod;
+        public float ThrustPushMod => m_ThrustPushMod;
+        public float PushLungeRumbleStrength => Data.VibrationIntensityMod;
+
+        /// <summary>The lunge in play: whether one runs, when it began, whether two hands push it, and whether the press that began it fired its push.</summary>
+        [NonSerialized] public bool mIsPushLunging;
+        [NonSerialized] public float mPushLungeStartTime;
+        [NonSerialized] public bool mTwoHandLunge;
+        [NonSerialized] public bool mPushFiredForCurrentInput;
+
+        public bool IsPushLunging => mIsPushLunging;
+
+        /// <summary>How long a lunge lasts, or a plain push.</summary>
+        public float GetPushOffDuration(bool isPushLunging)
+        {
+            return isPushLunging ? Data.MaxLungeTime : Data.MaxPushTime;
+        }
+
+        /// <summary>Each hand's push impulse; two hands share it when their force is normalized.</summary>
+        public float GetPushStrength(GrabHandedness grabHand)
+        {
+            return grabHand == GrabHandedness.TwoHand && Data.NormalizeTwoHandForce ? Data.PushForce * 0.5f : Data.PushForce;
+        }
+
+        /// <summary>
+        /// The lunge's acceleration now: LungeForce along the lunge curve over its duration, doubled
+        /// for two hands unless their force is normalized.
+        /// </summary>
+        public float CalculatePushLungeForceScalar(bool twoHand)
+        {
+            float t = Data.MaxLungeTime > 0f ? Mathf.Clamp01((Time.time - mPushLungeStartTime) / Data.MaxLungeTime) : 1f;
+            float force = Data.LungeForce * (Data.LungeForceCurve != null ? Data.LungeForceCurve.Evaluate(t) : 1f);
+            return twoHand && !Data.NormalizeTwoHandForce ? force * 2f : force;
+        }
+
+        public void StartPushLunge(bool twoHand)
+        {
+            mIsPushLunging = true;
+            mTwoHandLunge = twoHand;
+            mPushLungeStartTime = Time.time;
+            mPushFiredForCurrentInput = true;
+        }
+
+        public void StopPushLunge()
+        {
+            mIsPushLunging = false;
+            mPushFiredForCurrentInput = false;
+        }
+
+        public bool HasPushBeenFiredForCurrentInput()
+        {
+            return mPushFiredForCurrentInput;
+        }
+
+        /// <summary>The rumble of a lunge lasts as long as the lunge.</summary>
+        public float GetRumbleTime()
+        {
+            return Data.MaxLungeTime;
+        }
     }
 }

@@ -7,13 +7,16 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// The game's services that code reaches from anywhere: the global events, the command buffer
     /// whose commands run at the end of a frame, the coroutines of code that has no script, and the
-    /// services of the running service contexts.
+    /// services of the running service contexts, and the player's input and the game's clock as the
+    /// tools read them.
     /// </summary>
     public static class Services
     {
         public static readonly CoroutineTracker Coroutines = new CoroutineTracker();
         public static readonly Carbon.EventSystem Events = new Carbon.EventSystem(Carbon.TypeCache.GetSystemAssembly(typeof(IEventSystem)));
         public static readonly CommandBuffer CommandBuffer = new CommandBuffer(Events, Coroutines);
+        public static readonly InputService Input = new InputService();
+        public static readonly TimeService Time = new TimeService();
 
         /// <summary>Whether a running service context holds a T.</summary>
         public static bool Exists<T>() where T : class => Carbon.Services.ServiceManager.Find<T>() != null;

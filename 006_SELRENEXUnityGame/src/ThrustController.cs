@@ -166,6 +166,51 @@ namespace SELRENEX.Unity.Game
 
 		public Transform OrientationTransform { get { return m_Rigidbody.gameObject.transform; } }
 
+		/// <summary>The thrusters' force limits: the speed they push up to.</summary>
+		[Serializable]
+		public class ForceConfiguration
+		{
+			public float m_SpeedCap;
+		}
+
+		public ForceConfiguration mForceConfig = new ForceConfiguration();
+
+		/// <summary>The force limits of the free (ungrappled) thrusters.</summary>
+		public ForceConfiguration ForceConfig
+		{
+			get
+			{
+				mForceConfig.m_SpeedCap = mData != null ? mData.MaxThrustSpeedFree : 0f;
+				return mForceConfig;
+			}
+		}
+
+		/// <summary>Whether thrusting wears the thrusters' durability.</summary>
+		public bool EnableThrusterDurabilityDamage
+		{
+			get { return mDurabilityHandler != null && mDurabilityHandler.mWearEnabled; }
+			set { if (mDurabilityHandler != null) mDurabilityHandler.mWearEnabled = value; }
+		}
+
+		/// <summary>
+		/// The player's motion thrusts along direction with amount (0 to 1) of the thrusters' power:
+		/// the thrusters' load goes to the sound engine and a real thrust becomes the last thrust
+		/// direction.
+		/// </summary>
+		public void ApplyThrust(Vector3 direction, float amount)
+		{
+			if (mData == null)
+				return;
+			float load = Mathf.Lerp(mData.ThrusterLoadMin, mData.ThrusterLoadMax, Mathf.Clamp01(amount));
+			if (!Mathf.Approximately(load, mPrevThrusterLoad))
+			{
+				mPrevThrusterLoad = load;
+				AkSoundEngine.SetRTPCValue(mData.ThrusterLoadParameter.Value, load, m_Rigidbody.gameObject);
+			}
+			if (amount > 0f && direction.sqrMagnitude > kEpsilon * kEpsilon)
+				mLastThrustVector = direction.normalized;
+		}
+
 		public void Awake()
 		{
 			ServiceLocator.Get<GameDebug>().RegisterDebug(this);

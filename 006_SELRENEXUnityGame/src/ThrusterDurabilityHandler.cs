@@ -29,6 +29,8 @@ namespace SELRENEX.Unity.Game
         public bool mIsDestroyed;
         public AudioSource mAudioSource;
 
+        /// <summary>Whether thrust wears the thrusters.</summary>
+        public bool mWearEnabled = true;
         public List<ThrusterDirectionalResistanceAsset> mThrusters;
         public Action<int, ThrusterDirectionalResistanceAsset> mOnThrusterDurabilityChanged;
         /// <summary>Wear gathered since it was last applied, and the time gathered.</summary>
@@ -59,7 +61,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void Update(float thrustMagnitude, float thrustDelta)
         {
-            if (mThrusters == null || thrustMagnitude <= 0f)
+            if (mThrusters == null || !mWearEnabled || thrustMagnitude <= 0f)
                 return;
 
             mPendingWear += Mathf.Abs(thrustDelta);
