@@ -22,6 +22,15 @@ namespace SELRENEX.Unity.Game
 		public Vector3 PointToPlayer;
 		public Transform Transform;
 		public Rigidbody Parent;
+		/// <summary>The nearest point of the threat, the direction it closes in along, its distance
+		/// as a share of the search reach, its mass relative to the player's (at most 1), what it is
+		/// and whether the player cannot avoid it.</summary>
+		public Vector3 Point;
+		public Vector3 Normal;
+		public float DistanceRatio;
+		public float RelativeMassRatio;
+		public EntityType EntityType;
+		public bool Unavoidable;
 		/// <summary>
 		/// A single shared instance. Anything written to it is seen by every user of None.
 		/// </summary>

@@ -21,6 +21,25 @@ namespace SELRENEX.Unity.Game
 		/// A single shared instance, so fields written to it are seen by every user of Safe.
 		/// </summary>
 		public static CrushingThreatPair Safe = new CrushingThreatPair();
+		/// <summary>A threat that the player's crush search found, the hit that found it and how far into the search it lies.</summary>
+		public CrushingThreat m_Threat = CrushingThreat.None;
+		public CollisionsSystem.HitData m_Hit;
+		public float m_Fraction;
+
+		public CrushingThreat Threat => m_Threat;
+		public CollisionsSystem.HitData Hit => m_Hit;
+
+		public CrushingThreatPair()
+		{
+		}
+
+		public CrushingThreatPair(CrushingThreat threat, CollisionsSystem.HitData hit, float fraction)
+		{
+			m_Threat = threat;
+			m_Hit = hit;
+			m_Fraction = fraction;
+			DistComparer = threat.DistanceRatio;
+		}
 
 		//*********************************************************************************************************
 		//* IComparable

@@ -12,6 +12,9 @@ namespace SELRENEX.Unity.Game
     {
         public static PlayerController Instance { get; private set; }
 
+        /// <summary>Whether the player may double jump: not while a crush is closing in.</summary>
+        public static bool CanDoubleJump = true;
+
         [SerializeField] public Camera m_PlayerCamera;
         [SerializeField] public GameObject m_PlayerHead;
         [SerializeField] public GameObject m_PlayerBody;

@@ -14,13 +14,15 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static PlayerDamagedByImpactEvent GetEvent(float magnitude)
         {
-	        return null;
+	        PlayerDamagedByImpactEvent ev = Get();
+	        ev.Magnitude = magnitude;
+	        return ev;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnEventReleased()
         {
-
+	        Magnitude = default;
         }
 	}
 }

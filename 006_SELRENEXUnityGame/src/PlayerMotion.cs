@@ -114,7 +114,10 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public float m_MinGrabMass;
         [SerializeField] public float m_MaxGrabMass;
 
+        [SerializeField] public ThrusterDirectionCurve m_ThruxDirection = new ThrusterDirectionCurve();
+
         [Header("Gravity")]
+        [SerializeField] public GravityController m_GravityController;
         [SerializeField] public bool m_UseCustomGravity;
         [SerializeField] public AnimationCurve m_CustomGravity;
         [SerializeField] public bool m_ApplyStopThrustPerFrame;
@@ -151,6 +154,8 @@ namespace SELRENEX.Unity.Game
         public float mMass;
         public float mGravityMod;
         public float mAutoBreakDelayTimer;
+        /// <summary>The direction the last crush pushes the player away in.</summary>
+        public ThrustDirection mThrustDirection;
         /// <summary>The impulse applied each physics step while m_ApplyStopThrustPerFrame is set.</summary>
         public Vector3 mStopPower;
 
@@ -200,7 +205,7 @@ namespace SELRENEX.Unity.Game
             mGrabMassRange   = new RangeDefinition(m_MinGrabMass, m_MaxGrabMass);
             mThreatPairs     = new List<CrushingThreatPair>();
             mColliderBuffer  = new Collider[Constants.kMaxCollisionsPerFrame];
-            mVelocityPATs    = GameHandle.Get<IGameDataProvider>().Get<PlayerData>().WorkOrderSettings.VelocityReached;
+            mVelocityPATs    = GameHandle.Get<IGameDataProvider>().Get<WorkOrderSettings>().VelocityPATs;
             mCrushState      = CrushState.None;
 
             m_ThrustController.EnableThrusterDurabilityDamage = true;
@@ -281,14 +286,14 @@ namespace SELRENEX.Unity.Game
             }
             else
             {
-                if (ev.NewState == ElementalType.Frozen)
+                if (ev.NewState == ElementalType.Coolant)
                 { 
                     GameWwiseUtils.SetGlobalSwitch(GameWwiseUtils.kGlobalSwitchPowerup, GameWwiseUtils.kValuePowerupFrozen);
 
                     if (m_ShatterHelmetWhenFrozen)
                         ImpactDirectional(Vector3.zero, m_HelmetShatterDamage, false, true);
                 }
-                else if (ev.NewState == ElementalType.Intense_Cold)
+                else if (ev.NewState == ElementalType.Coolant)
                     GameWwiseUtils.SetGlobalSwitch(GameWwiseUtils.kGlobalSwitchPowerup, GameWwiseUtils.kValuePowerupFrozen);
                 else if (ev.NewState == ElementalType.None)
                     GameWwiseUtils.SetGlobalSwitch(GameWwiseUtils.kGlobalSwitchPowerup, GameWwiseUtils.kValueNone);
@@ -297,7 +302,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnRespawn(RespawnEvent ev)
         {
-            if (GameHandle.Get<IGameDataProvider>().Get<PlayerData>().CurrentElemState == ElementalType.Scorched)
+            if (mCurrentElemState == ElementalType.Fire)
                 ElementalCollision(CollisionTagType.Intense_Cold);
         }
 
@@ -601,7 +606,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void HandleCrushing()
         {
-            if (mCurrentElemState == ElementalType.Frozen && m_CrushingSettings.m_EnabledWhileFrozen == false)
+            if (mCurrentElemState == ElementalType.Coolant && m_CrushingSettings.m_EnabledWhileFrozen == false)
                 return;
 
             Quaternion searchRot           = Quaternion.Inverse(Quaternion.Euler(0.0f, mRigidbody.rotation.y, 0.0f));
@@ -674,6 +679,7 @@ namespace SELRENEX.Unity.Game
                     }
                 }
 
+                GameHandle.Get<IPlayerDataProvider>().Get<CrushData>().PairData = pair;
                 GameHandle.Get<IPlayerDataProvider>().Get<CrushData>().SetTrackerData(pair.m_Threat.Normal, pair.m_Threat.Point);
 
                 if (mCrushState != CrushState.Warning)
@@ -768,7 +774,7 @@ namespace SELRENEX.Unity.Game
 
                     CapsuleCollider bestCapsule = capsuleColliders[minCapsuleIndex];
                     threat.EntityType = bestCapsule.gameObject.GetComponentInParent<Enemy>().Entity.EntityType;
-                    threat.Unavoidable = (threat.EntityType == EntityType.Stalker && bestCapsule.gameObject.GetComponentInParent<Stalker>().ElementalType == ElementalType.Normal);
+                    threat.Unavoidable = (threat.EntityType == EntityType.Stalker && bestCapsule.gameObject.GetComponentInParent<Stalker>().ElementalType == ElementalType.None);
                     threat.DistanceRatio = distance / m_CrushingSettings.m_SearchRadius;
                     threat.Normal = (localPoint1 - localPoint0).normalized;
                     threat.Point = localPoint1;
@@ -809,6 +815,89 @@ namespace SELRENEX.Unity.Game
 
             mCrushState      = CrushState.Warning;
             mThrustDirection = new ThrustDirection(CollisionEvents.CrushedTag, averageNormal, Vector3.zero, Vector3.zero, -pair.m_Threat.Normal);
+        }
+
+        /// <summary>How far below the player the ground counts as under its feet.</summary>
+        public const float kGroundedDistance = 1.1f;
+        /// <summary>The most the thrusters tilt, in degrees, at full input.</summary>
+        public const float kMaxThrusterTilt = 15f;
+
+        /// <summary>
+        /// An impact on the player from a direction: the suit's vibration starts, the impact is
+        /// reported to the durability handlers, and a helmet-shattering one posts its damage to the
+        /// suit's vitality.
+        /// </summary>
+        public void ImpactDirectional(Vector3 direction, DamageAsset damage, bool playAudio, bool shatterHelmet)
+        {
+            mVibrationTimer = m_ImpactVibrationDuration;
+            float magnitude = direction.magnitude;
+            Services.Events.Fire(PlayerDamagedByImpactEvent.GetEvent(magnitude));
+            if (playAudio && m_ImpactAudioEvent != null && m_ImpactAudioEvent.IsValid())
+                AkSoundEngine.PostEvent(ImpactAudioEvent.Value, gameObject);
+            if (shatterHelmet && damage != null)
+                FatalCollision(true, CollisionEvents.CrushedTag);
+        }
+
+        /// <summary>An elemental collision puts the player in the elemental state it brings.</summary>
+        public void ElementalCollision(CollisionTagType tag)
+        {
+            ElementalType state = tag == CollisionTagType.Intense_Cold ? ElementalType.Coolant
+                : tag == CollisionTagType.Scorched ? ElementalType.Fire
+                : tag == CollisionTagType.Electrified ? ElementalType.Electricity
+                : ElementalType.None;
+            Services.Events.Fire(PlayerElementalStateChangedEvent.GetEvent(state));
+        }
+
+        /// <summary>
+        /// A body hit the player: the impact sound plays with its magnitude, and a hard enough one
+        /// shakes the suit.
+        /// </summary>
+        public void HandleRigidbodyImpact(Collision collision)
+        {
+            float magnitude = collision.relativeVelocity.magnitude;
+            if (m_AudioCollisionAsset != null && magnitude < m_AudioCollisionAsset.MinRequiredVelocity)
+                return;
+            if (m_ImpactMagnitudeAudioParameter != null && m_ImpactMagnitudeAudioParameter.IsValid())
+                AkSoundEngine.SetRTPCValue(ImpactMagnitudeAudioParameter.Value, m_MaxAudioImpactMagnitude > 0f ? Mathf.Clamp01(magnitude / m_MaxAudioImpactMagnitude) * 100f : 0f, gameObject);
+            if (m_ImpactAudioEvent != null && m_ImpactAudioEvent.IsValid())
+                AkSoundEngine.PostEvent(ImpactAudioEvent.Value, gameObject);
+            mVibrationTimer = Mathf.Max(mVibrationTimer, m_ImpactVibrationDuration * (m_MaxAudioImpactMagnitude > 0f ? Mathf.Clamp01(magnitude / m_MaxAudioImpactMagnitude) : 1f));
+        }
+
+        /// <summary>A collision that kills: the player is crushed, and the helmet cracks when asked.</summary>
+        public void FatalCollision(bool crackHelmet, string collisionTag)
+        {
+            mCrushState = CrushState.Death;
+            mThrustDirection = new ThrustDirection(collisionTag, Vector3.zero, Vector3.zero, Vector3.zero, Vector3.zero);
+            if (crackHelmet)
+                GameWwiseUtils.SetGlobalSwitch(GameWwiseUtils.kGlobalSwitchCrushType, GameWwiseUtils.kValueHazard);
+        }
+
+        /// <summary>The custom gravity, scaled, pulls the player while it is on.</summary>
+        public void ApplyCustomGravity(float gravityMod)
+        {
+            if (m_UseCustomGravity && mRigidbody != null)
+                mRigidbody.AddForce(Physics.gravity * gravityMod, ForceMode.Acceleration);
+        }
+
+        /// <summary>The thrusters tilt with the input: forward input pitches them, sideways input rolls them.</summary>
+        public void TiltThrusters(Vector2 input)
+        {
+            float pitch = Mathf.Clamp(input.y, -1f, 1f) * kMaxThrusterTilt;
+            float roll = -Mathf.Clamp(input.x, -1f, 1f) * kMaxThrusterTilt;
+            mThrusterTransform.localRotation = mThrusterTransform.localRotation * Quaternion.Euler(pitch, 0f, roll);
+        }
+
+        /// <summary>The mass that the thrust is scaled by: the player and what it holds, kept inside the grab mass range.</summary>
+        public float ScaleMassValue(float mass)
+        {
+            return mGrabMassRange != null ? mGrabMassRange.Clamp(mass) : mass;
+        }
+
+        /// <summary>Whether ground is right under the player.</summary>
+        public bool IsGrounded()
+        {
+            return mRigidbody != null && Physics.Raycast(mRigidbody.position, Vector3.down, kGroundedDistance);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -219,6 +219,28 @@ namespace Unity.Collections
         public bool TryGetFirstValue(TKey key, out TValue item, out NativeMultiHashMapIterator<TKey> it) { return m_Map.TryGetFirstValue(key, out item, out it); }
         public bool TryGetNextValue(out TValue item, ref NativeMultiHashMapIterator<TKey> it) { return m_Map.TryGetNextValue(out item, ref it); }
         public void Dispose() { m_Map.Dispose(); }
+        // the player's crush and squish hit pools (PlayerMotion.cs, PhysicsData.cs): add, count and walk every key/value pair
+        public bool TryAdd(TKey key, TValue item) { m_Map.Add(key, item); return true; }
+        public int Length { get { return m_Map.Count(); } }
+        public Enumerator GetEnumerator() { return new Enumerator(m_Map); }
+
+        public struct Enumerator : IEnumerator<KeyValuePair<TKey, TValue>>
+        {
+            readonly List<KeyValuePair<TKey, TValue>> m_Items;
+            int m_Index;
+            internal Enumerator(NativeMultiHashMap<TKey, TValue> map)
+            {
+                m_Items = new List<KeyValuePair<TKey, TValue>>();
+                foreach (KeyValuePair<TKey, List<TValue>> entry in map.m_Map)
+                    foreach (TValue value in entry.Value) m_Items.Add(new KeyValuePair<TKey, TValue>(entry.Key, value));
+                m_Index = -1;
+            }
+            public KeyValuePair<TKey, TValue> Current { get { return m_Items[m_Index]; } }
+            object IEnumerator.Current { get { return Current; } }
+            public bool MoveNext() { return ++m_Index < m_Items.Count; }
+            public void Reset() { m_Index = -1; }
+            public void Dispose() { }
+        }
     }
 
     public struct NativeHashSet<T> : IDisposable, IEnumerable<T> where T : struct, IEquatable<T>
