@@ -3,7 +3,7 @@ using Carbon.Audio;
 using Carbon.Audio.Unity;
 using Carbon.Core;
 using Carbon.Core.Unity;
-using LynxControls;
+using static SELRENEX.Unity.Game.LynxControls;
 using Sirenix.OdinInspector;
 using System;
 using System.Collections.Generic;
@@ -648,6 +648,30 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>Whether this grab was made by the grapple rather than the hand.</summary>
 		public bool IsGrappleGrab { get; set; }
+
+		/// <summary>
+		/// Whether a grab press is a real one: the stick was not nudged this frame (the nudge that
+		/// keeps the hand awake), the lateral offset is inside the lateral radius, there is a lead to
+		/// grab, and the other hand is not dead.
+		/// </summary>
+		public bool IsRealRelease(Vector3 lateralOffset, float stickNudged, GrabController.HitInfo leadInfo, HandState otherHandState)
+		{
+			return stickNudged <= 0f && lateralOffset.magnitude <= mHandSettings.LateralMoveRadius && leadInfo.IsValid && otherHandState != HandState.Death;
+		}
+
+		/// <summary>
+		/// The point of the ellipsoid with the given radii around center that lies toward point (the
+		/// point itself scaled onto the surface).
+		/// </summary>
+		public Vector3 NearestPointOnEllipsoid(float radiusX, float radiusY, float radiusZ, Vector3 center, Vector3 point)
+		{
+			Vector3 offset = point - center;
+			Vector3 scaled = new Vector3(offset.x / radiusX, offset.y / radiusY, offset.z / radiusZ);
+			float length = scaled.magnitude;
+			if (length <= 0f)
+				return center + new Vector3(0f, 0f, radiusZ);
+			return center + offset / length;
+		}
 
 		/// <summary>The hand's lateral move along its grab goes back to none.</summary>
 		public void ResetGrabAxis()

@@ -15,4 +15,10 @@ public class SingleUnityLayer
     public LayerMask Mask => 1 << m_LayerIndex;
 
     public LayerMask GetLayerMask() => Mask;
+
+    /// <summary>The rotation from up to the normal that surfaces on this layer are grabbed along.</summary>
+    [SerializeField]
+    public Vector3 m_NormalEulerAngles = default;
+
+    public Quaternion GetNormalRotation() => Quaternion.Euler(m_NormalEulerAngles);
 }
