@@ -19,14 +19,17 @@ namespace SELRENEX.Unity.Game
     }
 
     /// <summary>
-    /// The game's combat readiness: the emergency-brake shutdown of the thrusters holds until
-    /// the game is combat ready again.
+    /// The game's combat readiness (the emergency-brake shutdown of the thrusters holds until the
+    /// game is combat ready again) and whether gameplay is running.
     /// </summary>
     public class GameManager
     {
         public static GameManager sInstance;
 
         public static GameManager Instance => sInstance ??= new GameManager();
+        public static GameManager instance => Instance;
+
+        public bool IsPlaying => GameSession.CurrentGameState == GameSession.GameState.Gameplay;
 
         public bool CombatReady { get; set; } = true;
     }

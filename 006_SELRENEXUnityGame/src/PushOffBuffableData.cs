@@ -54,5 +54,7 @@ namespace SELRENEX.Unity.Game
         /// This is a Wwise parameter ID rather than an event, unlike the four IDs above it.
         /// </summary>
         public WwiseShortID PushForceAudioParameter => Data.PushForceAudioParameter;
+        public PushOff.PushDirection PushDirection { get => Data.PushDirection; set => Data.PushDirection = value; }
+        public GrabHandedness GrabHand { get => Data.GrabHand; set => Data.GrabHand = value; }
     }
 }
