@@ -358,7 +358,7 @@ namespace SELRENEX.Unity.Game
 			if (Mathf.Abs(Charge - ev.InitialCharge) < 0.001f)
 			{
 				// Should not exceed the max charge.
-				Charge = Mathf.Min(Charge + ev.ChargeAmount, MaxCharge);
+				Charge = Mathf.Min(Charge + ev.ChargeStep, MaxCharge);
 			}
 		}
 

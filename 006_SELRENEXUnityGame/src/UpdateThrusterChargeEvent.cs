@@ -18,6 +18,8 @@ namespace SELRENEX.Unity.Game
         public float ChargeAmount { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ChargeAmount; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_ChargeAmount = value; } }
         /// <summary>The thrusters' charge when the amount was bought; a thruster whose charge differs ignores it.</summary>
         public float InitialCharge { get; set; }
+        /// <summary>The charge a thruster adds for this event: the amount bought.</summary>
+        public float ChargeStep { get { return m_ChargeAmount; } set { m_ChargeAmount = value; } }
         public VendingMachinePurchaseBase.PurchaseCallback PurchaseCallback { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_PurchaseCallback; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_PurchaseCallback = value; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
