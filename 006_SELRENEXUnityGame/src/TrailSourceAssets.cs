@@ -216,6 +216,37 @@ namespace SELRENEX.Unity.Game
             NumTimesReceived += (int)amount;
             Services.Events.RaiseEvent(PlayerActionTrackerEvent.GetEvent(this, MathUtility.OperationType.Add, (int)amount));
         }
+
+        /// <summary>A timed action of this tracker is under way (started and not finished yet).</summary>
+        [NonSerialized]
+        public bool mActionInProgress;
+
+        /// <summary>Starts a timed action (a grapple shot, a throw); only a started action can be counted.</summary>
+        public void RequestStart()
+        {
+            mActionInProgress = true;
+        }
+
+        /// <summary>The started action succeeded: it is counted once.</summary>
+        public void RequestFinishSuccess()
+        {
+            if (!mActionInProgress)
+                return;
+            mActionInProgress = false;
+            Increment(1);
+        }
+
+        /// <summary>The started action failed: it ends uncounted.</summary>
+        public void RequestFinishFailure()
+        {
+            mActionInProgress = false;
+        }
+
+        /// <summary>The started action was called off: it ends uncounted.</summary>
+        public void RequestFinishCanceled()
+        {
+            mActionInProgress = false;
+        }
         
         [Serializable]
         public class PlayerActionEvent
