@@ -13,6 +13,33 @@ namespace SELRENEX.Unity.Game
 	{
 		public GrabData Data;
 
+		/// <summary>
+		/// A button of the grab, by its input name: consumed while the grab holds it down, down on the
+		/// frame it is pressed.
+		/// </summary>
+		[Serializable]
+		public class GrabButton
+		{
+			[SerializeField] public string m_InputName;
+
+			public bool consumed => !string.IsNullOrEmpty(m_InputName) && Input.GetButton(m_InputName);
+			public bool down => !string.IsNullOrEmpty(m_InputName) && Input.GetButtonDown(m_InputName);
+		}
+
+		[Header("Buttons")]
+		[SerializeField] public GrabButton leftButton = new GrabButton();
+		[SerializeField] public GrabButton rightButton = new GrabButton();
+		[SerializeField] public GrabButton shortPress = new GrabButton();
+		[SerializeField] public GrabButton stickyGrabButton = new GrabButton();
+		[SerializeField] public GrabButton pushButton = new GrabButton();
+		[SerializeField] public GrabButton throwButton = new GrabButton();
+
+		/// <summary>Grab A is the left hand's button, grab B the right hand's.</summary>
+		public bool grabAIsDown => leftButton.down;
+		public bool grabBIsDown => rightButton.down;
+		public bool grabAIsHeld => leftButton.consumed;
+		public bool IsStickyGrabPressed => stickyGrabButton.consumed;
+
 		[Serializable]
 		public class GrabData : IGrabData, IBaseData
 		{

@@ -155,7 +155,7 @@ namespace SELRENEX.Unity.Game
 
         public RangeDefinition RawGrabbedMassRange => m_GrabAsset.Data.RawGrabbedMassRange;
 
-        public IGrabData mData;
+        public GrabRequestData mData;
         public HandGrab.GrabCallback mReleaseGrabCallback;
         public HandGrab.GrabCallback mTryGrabCallback;
         public HitInfo mClosestHitInfo;
@@ -222,6 +222,126 @@ namespace SELRENEX.Unity.Game
         public bool mWaitingToHelmetKnock;
         public float mHelmentKnockCurrentWaitedTime;
 
+        /// <summary>States of the grapple that keep the hands from grabbing (a prospecting outro, a mission, a bot's exit).</summary>
+        [System.Serializable]
+        public class GrappleRefState
+        {
+            public bool mIsProspectingOutro;
+            public bool mIsInMission;
+            public bool mIsSpawnABotExit;
+        }
+
+        public GrappleRefState m_GrappleRef = new GrappleRefState();
+        public HandAnimation m_Animation = new HandAnimation();
+        /// <summary>Grabs an interactable object, at the hit if there is one (set by the hands' owner like the other callbacks).</summary>
+        public System.Action<InteractableObject, RaycastHit?> mTryInteractGrabCallback;
+        public GrabFlags mGrabFlags = GrabFlags.None;
+        /// <summary>The impact effect surface that a blocked box launch shows.</summary>
+        [SerializeField]
+        public int mBlockedObjectImpactFXSurface;
+
+        [Header("Grapple Audio")]
+        [SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_ToolEquippedAudioEvent;
+        [SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_ToolReelingAudioEvent;
+        [SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_PullHeavyAudioEvent;
+        [SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_PushImpactAudioEvent;
+        [SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_GrappleLockoutBlockedAudioEvent;
+        [SerializeField]
+        public AudioGameObject m_ChildAudioObjectController;
+        /// <summary>The objects that push impacts sound on, one more for each object pushed at once.</summary>
+        [SerializeField]
+        public AudioGameObject[] m_PushImpactAudioObjectPool;
+
+        public uint mToolEquippedWwiseObjectId => m_ToolEquippedAudioEvent != null ? m_ToolEquippedAudioEvent.GetValue() : 0;
+        public uint mToolReelingWwiseObjectId => m_ToolReelingAudioEvent != null ? m_ToolReelingAudioEvent.GetValue() : 0;
+        public uint mPullHeavyWwiseObjectId => m_PullHeavyAudioEvent != null ? m_PullHeavyAudioEvent.GetValue() : 0;
+        public uint mPushImpactWwiseObjectId => m_PushImpactAudioEvent != null ? m_PushImpactAudioEvent.GetValue() : 0;
+        public uint mGrappleLockoutBlockedWwiseObjectId => m_GrappleLockoutBlockedAudioEvent != null ? m_GrappleLockoutBlockedAudioEvent.GetValue() : 0;
+        public AudioGameObject ChildAudioObjectController => m_ChildAudioObjectController;
+        public AudioGameObject[] PushImpactAudioObjectPool => m_PushImpactAudioObjectPool;
+        public int mPushImpactWwiseObjectPoolCount => m_PushImpactAudioObjectPool != null ? m_PushImpactAudioObjectPool.Length : 0;
+
+        public bool IsPushPressed()
+        {
+            return m_GrabAsset.pushButton.consumed;
+        }
+
+        public bool IsThrowPressed()
+        {
+            return m_GrabAsset.throwButton.consumed;
+        }
+
+        /// <summary>The throw force of the grapple's throw, set for the grappled body once it is known.</summary>
+        public void SetPEMsForMassIfNeeded()
+        {
+            if (m_GrapplingHook == null || m_GrapplingHook.GrappledRigidbody == null)
+            {
+                return;
+            }
+            float throwForce = m_GrapplingHook.m_GrapplingHookAsset.Data.ThrowForce;
+            if (mHeavyThrowForce != throwForce)
+            {
+                mHeavyThrowForce = throwForce;
+            }
+        }
+
+        /// <summary>Clears the throw force and the grab's flags after a throw that went nowhere.</summary>
+        public void ResetPemState()
+        {
+            mHeavyThrowForce = 0.0f;
+            mGrabFlags = GrabFlags.None;
+        }
+
+        /// <summary>The swing speeds settle back to rest at the swing's lerp speed.</summary>
+        public void UpdateSwing()
+        {
+            float t = Mathf.Clamp01(SwingLerpSpeed * Time.fixedDeltaTime);
+            mSwingSpeedLeft = Mathf.Lerp(mSwingSpeedLeft, 0.0f, t);
+            mSwingSpeedRight = Mathf.Lerp(mSwingSpeedRight, 0.0f, t);
+            mSwingSpeedUp = Mathf.Lerp(mSwingSpeedUp, 0.0f, t);
+            mSwingSpeedDown = Mathf.Lerp(mSwingSpeedDown, 0.0f, t);
+        }
+
+        /// <summary>The grapple lets go of what it holds on its next update.</summary>
+        public void QueueGrappleRelease()
+        {
+            if (m_GrapplingHook != null)
+            {
+                m_GrapplingHook.mForceRetract = true;
+            }
+        }
+
+        public HandAnimationState AddAnimation(int index, HandAnimationInfo info)
+        {
+            return m_Animation.AddAnimation(index, info);
+        }
+
+        public void OnCinematicEndForceRelease(ExitPlayerGrappleControlCinematicMessage message)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            ReleaseHands();
+        }
+
+        /// <summary>While it runs (the hand's cooldown), the hands may not take the item out.</summary>
+        public bool mCannotRemove;
+
+        public IEnumerator StartCannotRemoveCoroutine()
+        {
+            mCannotRemove = true;
+            yield return new WaitForSeconds(m_HandCooldown);
+            mCannotRemove = false;
+        }
+
         public void Awake()
         {
             m_StickyHands[0] = null;
@@ -251,6 +371,8 @@ namespace SELRENEX.Unity.Game
             Services.Events.Register<PlayerDeathEvent>(OnDeath);
             Services.Events.Register<CrushStateChangedEvent>(OnCrushStateChanged);
             Services.Events.Register<RespawnEvent>(OnRespawn);
+            DataEventHandler<SFXPlayedEvent, MasterSFXEvent>.AddListener<GrabController>(OnSFXPlayed, this);
+            Carbon.Core.Singleton<CinematicMessageSystem>.Instance.AddListener<ExitPlayerGrappleControlCinematicMessage>(OnCinematicEndForceRelease);
 
             if (sForceReleaseFlags == null)
             {
@@ -411,7 +533,7 @@ namespace SELRENEX.Unity.Game
         public void OnRaycastResultsReady(RaycastResultsReadyEvent ev)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            if (ev.requestData is IGrabData requestData)
+            if (ev.requestData is GrabRequestData requestData)
             {
                 mData = requestData;
 
@@ -738,7 +860,7 @@ namespace SELRENEX.Unity.Game
             // Inform effects system that our raycast is changing!
             effectsSystem.OnGrabBegin(mData, handGrab.Hand);
             
-            handGrab.StartGrab(mData);
+            handGrab.StartGrab(closestHit);
         }
 
         public void StartInteractGrab(InteractableObject interactable, RaycastHit? hitInfo)
@@ -758,7 +880,7 @@ namespace SELRENEX.Unity.Game
                     mVelocityBuffer.y = 0.0f;
                 }
             }
-            mTryGrabCallback(interactable, hitInfo);
+            mTryInteractGrabCallback(interactable, hitInfo);
         }
 
         public void ReleaseGrab(HandGrab handGrab)
@@ -870,9 +992,9 @@ namespace SELRENEX.Unity.Game
             var item = EquipmentController.GetHandEquipmentFromEquipment(currhand.mHandSettings.EquipmentController.GetEquipmentFromAssetName());
             if (item == HandEquipment.Shield && (!bothHandsEmpty || toolInAnyHand))
             {
-                if (m_GrabController != null)
+                if (this != null)
                 {
-                    m_GrabController.StartCoroutine(StartCannotRemoveCoroutine());
+                    StartCoroutine(StartCannotRemoveCoroutine());
                 }
                 else
                 {

@@ -18,6 +18,8 @@ namespace SELRENEX.Unity.Game
         public int Tier { get { return mTier; } set { mTier = value; } }
         public TierIndicatorController.TierState State { get { return mState; } set { mState = value; } }
         public List<RewardTiersAsset.SelectedRewards.DataPair> Rewards { get { return mRewards; } set { mRewards = value; } }
+        /// <summary>The reward state that the tier's change ends (e.g. choosing an augment).</summary>
+        public RewardStateSystem.RewardTierState previousState;
 
         /// <summary>
         /// Tier resets to 0 and State to its default enum value, so a listener cannot tell an unset
@@ -28,6 +30,7 @@ namespace SELRENEX.Unity.Game
             mTier = 0;
             mState = default(TierIndicatorController.TierState);
             mRewards = null;
+            previousState = default(RewardStateSystem.RewardTierState);
         }
     }
 }

@@ -12,5 +12,11 @@ namespace Carbon.Core.Utility
             if (Debugger.IsAttached)
                 Debugger.Break();
         }
+
+        /// <summary>Writes a debugging message to the log.</summary>
+        public static void DebugLog(string message)
+        {
+            UnityEngine.Debug.Log(message);
+        }
     }
 }
