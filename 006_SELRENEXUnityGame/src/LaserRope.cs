@@ -209,7 +209,7 @@ namespace SELRENEX.Unity.Game
                     breakableJointObject = anchor.gameObject;
                 }
 
-                BreakableJointReference = breakableJointObject.GetAddComponent<BreakableJointComponent>();
+                BreakableJointReference = breakableJointObject.GetComponent<BreakableJointComponent>() ?? breakableJointObject.AddComponent<BreakableJointComponent>();
                 BreakableJointReference.ForceSource = forceSource;
 
                 LocalAttachUp = attachUp;
@@ -240,8 +240,8 @@ namespace SELRENEX.Unity.Game
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return IsManipulator ? CastUtility.ToVector3(VirtualAnchor.Transform.transformPoint(CastUtility.ToFloat3(LocalAttachPoint)))
-                        : Anchor.transform.TransformVector(LocalAttachPoint).WithAddedPosition(Anchor.transform.position);
+                    return IsManipulator ? (Vector3)VirtualAnchor.Transform.transformPoint((float3)LocalAttachPoint)
+                        : Anchor.transform.TransformVector(LocalAttachPoint) + Anchor.transform.position;
                 }
             }
 
@@ -613,7 +613,7 @@ namespace SELRENEX.Unity.Game
             mEndForceMod = endForceMod;
             mAnyForceApplied |= startForceMod > kEpsilon || endForceMod > kEpsilon;
 
-            var playerMainCamera = PlayerControllerManager.MainPlayerController.PlayerCamera.CameraComponent;
+            var playerMainCamera = PlayerController.Instance.PlayerCamera;
             // A rope counts as culled when it is blocked or when its start lies beyond the camera
             // far plane. In either case the visual travel below snaps to the full length.
             bool wasCulled = mIsIntersecting || Vector3.Distance(playerMainCamera.transform.position, StartAnchorData.WorldAttachPoint) > playerMainCamera.farClipPlane;
@@ -1448,7 +1448,7 @@ namespace SELRENEX.Unity.Game
             }
 
             GrappleLineSettingsAsset settings = mRopeInstance[mCurrentRopeLevel];
-            Material material = shouldSetBreaking ? settings.BreakingMaterial : settings.DefaultMaterial;
+            Material material = shouldSetBreaking ? settings.BreakingMaterial : settings.ActiveMaterial;
 
             foreach (LineRenderer renderer in mLineRenderers)
             {

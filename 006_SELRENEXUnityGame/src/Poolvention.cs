@@ -10,16 +10,16 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public static class Poolvention
     {
-        public static readonly Dictionary<Object, Stack<Component>> sFree = new Dictionary<Object, Stack<Component>>();
-        public static readonly Dictionary<Component, Object> sPrefabOf = new Dictionary<Component, Object>();
-        public static readonly List<KeyValuePair<Component, float>> sPendingDespawns = new List<KeyValuePair<Component, float>>();
+        public static readonly Dictionary<Object, Stack<Object>> sFree = new Dictionary<Object, Stack<Object>>();
+        public static readonly Dictionary<Object, Object> sPrefabOf = new Dictionary<Object, Object>();
+        public static readonly List<KeyValuePair<Object, float>> sPendingDespawns = new List<KeyValuePair<Object, float>>();
 
-        public static T Spawn<T>(T prefab, Vector3 position) where T : Component
+        public static T Spawn<T>(T prefab, Vector3 position) where T : Object
         {
             return Spawn(prefab, position, Quaternion.identity, null);
         }
 
-        public static T Spawn<T>(T prefab, Vector3 position, Quaternion rotation, Transform parent) where T : Component
+        public static T Spawn<T>(T prefab, Vector3 position, Quaternion rotation, Transform parent) where T : Object
         {
             ProcessPendingDespawns();
             if (prefab == null)
@@ -39,20 +39,21 @@ namespace SELRENEX.Unity.Game
             }
             else
             {
-                instance.transform.SetParent(parent, true);
-                instance.transform.position = position;
-                instance.transform.rotation = rotation;
+                Transform transform = GameObjectOf(instance).transform;
+                transform.SetParent(parent, true);
+                transform.position = position;
+                transform.rotation = rotation;
             }
-            instance.gameObject.SetActive(true);
+            GameObjectOf(instance).SetActive(true);
             return instance;
         }
 
-        public static void Despawn<T>(T instance) where T : Component
+        public static void Despawn<T>(T instance) where T : Object
         {
             Despawn(instance, 0f);
         }
 
-        public static void Despawn<T>(T instance, float delay) where T : Component
+        public static void Despawn<T>(T instance, float delay) where T : Object
         {
             ProcessPendingDespawns();
             if (instance == null)
@@ -60,7 +61,7 @@ namespace SELRENEX.Unity.Game
 
             if (delay > 0f)
             {
-                sPendingDespawns.Add(new KeyValuePair<Component, float>(instance, Time.time + delay));
+                sPendingDespawns.Add(new KeyValuePair<Object, float>(instance, Time.time + delay));
                 return;
             }
             Release(instance);
@@ -79,21 +80,28 @@ namespace SELRENEX.Unity.Game
             }
         }
 
-        public static void Release(Component instance)
+        /// <summary>The game object of a pooled instance (a game object or a component).</summary>
+        public static GameObject GameObjectOf(Object instance)
+        {
+            return instance as GameObject ?? ((Component)instance).gameObject;
+        }
+
+        public static void Release(Object instance)
         {
             if (instance == null)
                 return;
 
-            instance.gameObject.SetActive(false);
-            instance.transform.SetParent(null, true);
+            GameObject gameObject = GameObjectOf(instance);
+            gameObject.SetActive(false);
+            gameObject.transform.SetParent(null, true);
             if (!sPrefabOf.TryGetValue(instance, out var prefab))
             {
-                Object.Destroy(instance.gameObject);
+                Object.Destroy(gameObject);
                 return;
             }
             if (!sFree.TryGetValue(prefab, out var free))
             {
-                free = new Stack<Component>();
+                free = new Stack<Object>();
                 sFree[prefab] = free;
             }
             if (!free.Contains(instance))

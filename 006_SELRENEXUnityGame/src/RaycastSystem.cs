@@ -30,6 +30,14 @@ namespace SELRENEX.Unity.Game
 
         public bool mInitialized = false;
 
+        /// <summary>Set when the hands' targets were cleared (the scene moves on); the hands grab nothing until a new aim.</summary>
+        public static bool sHandsSetToNull;
+
+        public static void HandsSetToNull()
+        {
+            sHandsSetToNull = true;
+        }
+
         public bool DistancesSet = false;
         public float mMaxDistance = 100000.0f;
         public float mMinDistance = 0.0f;

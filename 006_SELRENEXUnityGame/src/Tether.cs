@@ -231,9 +231,9 @@ namespace SELRENEX.Unity.Game
         public void OnEnable()
         {
             EventBus.Register( this );
-            // The upgrade refresh reads avatar stats from GameEntitiesManager, so it is skipped
-            // when the component is enabled before that manager exists.
-            if ( GameEntitiesManager.Instance != null )
+            // The upgrade refresh applies the last tether upgrade, so it is skipped while no
+            // upgrade has been made.
+            if ( sTetherUpgradeLevel > 0 )
             {
                 OnEquipmentUpgraded( null );
             }
@@ -242,25 +242,32 @@ namespace SELRENEX.Unity.Game
         {
             EventBus.Unregister( this );
         }
+        /// <summary>The level of the last tether upgrade, which every tether shows.</summary>
+        public static int sTetherUpgradeLevel;
+
         /// <summary>
-        /// The event argument is ignored, which is why OnEnable can pass null; the level is always
-        /// re-read from the avatar stats.
+        /// A tether upgrade sets the level; OnEnable passes null to apply the last level again.
         /// </summary>
         public void OnEquipmentUpgraded( EquipmentUpgradeEvent ev )
         {
-            Assert.IsNotNull( GameEntitiesManager.Instance );
-            var m_TetherUpgradeLevel = PlayfabAvatarEntitlementUtility.GetTetheringData( GameEntitiesManager.Instance.AvatarStats,
-                out DefaultGrappleStatsData m_GrappleBaseStatsData );
+            if ( ev != null && ev.EquipType == BuffableCategory.Tethers )
+            {
+                sTetherUpgradeLevel = ev.UpgradeLevel;
+            }
+            var m_TetherUpgradeLevel = sTetherUpgradeLevel;
 
             // Clamped so the level - 1 lookups in the aura lists stay in range; the cap comes from
             // StartAnchorHookSizeLevels, so the other upgrade lists need at least as many entries.
             m_BaseTetherUpgradeVFXLevel = System.Math.Min( m_GrappleUpgradesVFX.StartAnchorHookSizeLevels.Count - 1, m_TetherUpgradeLevel );
         }
 
+        /// <summary>The hits of the line-of-sight test between a new tether's attach points.</summary>
+        public static readonly RaycastHit[] sScratchRayHitBuffer = new RaycastHit[32];
+
         public void SpawnRope( Rigidbody startAnchor, Rigidbody endAnchor, StructurePart startAnchorPart, StructurePart endAnchorPart, Vector3 startAnchorAttachPoint, Vector3 endAnchorAttachPoint, bool startManipulator, bool endManipulator, RangeDefinition massRange, Vector3 startAttachNormal, Vector3 endAttachNormal, float maxRopeLength, AnimationCurve forceCurve, AnimationCurve retractSpeedCurve, float lifetime )
         {
             var obstructionCount = 0;
-            var hits = Utility.ScratchRayHitBuffer;
+            var hits = sScratchRayHitBuffer;
             var rayOriginStart = startAnchor.transform.TransformPoint( startAnchorAttachPoint );
             var rayOriginEnd = endAnchor.transform.TransformPoint( endAnchorAttachPoint );
             // A line-of-sight test between the two attach points, run before anything is spawned.
@@ -274,15 +281,11 @@ namespace SELRENEX.Unity.Game
                 if ( hit.collider == null || hit.rigidbody == null || hit.rigidbody == startAnchor || hit.rigidbody == endAnchor )
                     continue;
 
-                FlecsRigidbodyConversionMapItem conversion;
-                if ( FlecsRigidbodyConversionSystemGameObjectCallback.Instance.RigidbodyConversionMap.TryGetValue( hit.rigidbody, out conversion ) )
+                // Only static (kinematic) bodies block the tether; moving bodies in between are
+                // allowed.
+                if ( hit.rigidbody.isKinematic )
                 {
-                    // Only bodies flagged static in the conversion map block the tether; moving
-                    // bodies in between are allowed.
-                    if ( conversion.IsStatic )
-                    {
-                        ++obstructionCount;
-                    }
+                    ++obstructionCount;
                 }
             }
             if ( obstructionCount > 0 )
@@ -293,7 +296,7 @@ namespace SELRENEX.Unity.Game
             m_LineRenderer.endColor = mOriginalEndColor;
             // A per-tether copy of the material, so the degrade and upgrade colours set later do
             // not touch the shared asset.
-            m_LineRenderer.sharedMaterial = Instantiate( m_Asset.TetherRopeMaterial );
+            m_LineRenderer.sharedMaterial = Instantiate( m_Asset.Data.RopeMaterial );
 
             mEndFX = Poolvention.Spawn( m_TetherEndPrefab, endAnchor.transform.TransformPoint( endAnchorAttachPoint ), Quaternion.LookRotation( endAttachNormal ), null );
             SpawnAuraFX( startAnchor, startAnchorPart, out mStartAuraFX );
@@ -500,10 +503,11 @@ namespace SELRENEX.Unity.Game
                     break;
             }
         }
-        public bool OnRigidbodyCut( RigidbodyCutEvent ev )
+        public bool OnRigidbodyCut( ObjectCutEvent ev )
         {
             // Returns true for any cut, not only cuts that touch this tether's anchors.
-            if ( ev.ObjectId != mStartAnchor.GetInstanceID() && ev.ObjectId != mEndAnchor.GetInstanceID() )
+            var cutBody = ev.Part != null ? ev.Part.GetComponentInParent<Rigidbody>() : null;
+            if ( cutBody != mStartAnchor && cutBody != mEndAnchor )
             {
                 return true;
             }

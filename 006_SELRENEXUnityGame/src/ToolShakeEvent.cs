@@ -9,6 +9,9 @@ namespace SELRENEX.Unity.Game
         public float Magnitude;
         public float Frequency;
         public float Duration;
+        /// <summary>The tool's offset over the shake (sampled from the duration down to 0), scaled by Strength.</summary>
+        public UnityEngine.AnimationCurve AnimationCurve;
+        public UnityEngine.Vector3 Strength;
         /// <summary>
         /// None is an all-zero setting; the static constructor gives it the same value a default
         /// struct would have.

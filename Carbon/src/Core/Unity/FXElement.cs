@@ -1,11 +1,57 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace Carbon.Core.Unity
 {
     /// <summary>
-    /// An effect prefab's root component.
+    /// An effect prefab's root component: the effect's object (this one unless another is set), its
+    /// custom parameters by id, and copies of it instantiated into the world.
     /// </summary>
     public class FXElement : MonoBehaviour
     {
+        public GameObject mFXObject;
+        public readonly Dictionary<int, float> CustomParameters = new Dictionary<int, float>();
+
+        public GameObject FXObject => mFXObject != null ? mFXObject : gameObject;
+
+        public Vector3 WorldPosition
+        {
+            get => FXObject.transform.position;
+            set => FXObject.transform.position = value;
+        }
+
+        public void SetFXObject(GameObject fxObject)
+        {
+            mFXObject = fxObject;
+        }
+
+        /// <summary>Makes the element ready for a new use: its own object, no custom parameters.</summary>
+        public void InitializeFXElement()
+        {
+            mFXObject = null;
+            CustomParameters.Clear();
+        }
+
+        /// <summary>A copy of the effect at its own place, turned by the rotation; attached under this effect if asked, inactive if asked.</summary>
+        public FXElement InstantiateFX(Quaternion rotation, bool attachToThis, bool localRotation, bool startInactive)
+        {
+            FXElement instance = Instantiate(this, transform.position, localRotation ? transform.rotation * rotation : rotation, attachToThis ? transform : null);
+            if (startInactive)
+                instance.gameObject.SetActive(false);
+            return instance;
+        }
+
+        /// <summary>A copy of the effect at the position and rotation; attached under this effect if asked.</summary>
+        public FXElement InstantiateFX(Vector3 position, Quaternion rotation, bool attachToThis)
+        {
+            return Instantiate(this, position, rotation, attachToThis ? transform : null);
+        }
+
+        /// <summary>Swaps the emission colour of the effect's materials.</summary>
+        public void SetMaterialSwapping(Color emissionColor)
+        {
+            foreach (Renderer renderer in FXObject.GetComponentsInChildren<Renderer>(true))
+                renderer.material.SetColor("_EmissionColor", emissionColor);
+        }
     }
 }
