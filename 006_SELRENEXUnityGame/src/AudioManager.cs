@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Carbon.Audio.Unity;
 using UnityEngine;
 
@@ -12,9 +13,28 @@ namespace SELRENEX.Unity.Game
         public static AudioManager Instance { get; } = new AudioManager();
 
         /// <summary>Posts the event on the object (globally for no object).</summary>
+        /// <summary>The events posted on each object of the scene (its sound emitter) since it was registered.</summary>
+        public readonly Dictionary<GameObject, HashSet<uint>> mEmitterEvents = new Dictionary<GameObject, HashSet<uint>>();
+
         public uint PostAudioEvent(uint eventId, GameObject gameObject)
         {
+            if (gameObject != null && eventId != 0)
+            {
+                if (!mEmitterEvents.TryGetValue(gameObject, out HashSet<uint> events))
+                    mEmitterEvents[gameObject] = events = new HashSet<uint>();
+                events.Add(eventId);
+            }
             return AkSoundEngine.PostEvent(eventId, gameObject);
+        }
+
+        /// <summary>The object stops being a sound emitter: the events posted on it stop and are forgotten.</summary>
+        public void UnregisterSoundEmitter(GameObject emitter)
+        {
+            if (emitter == null || !mEmitterEvents.TryGetValue(emitter, out HashSet<uint> events))
+                return;
+            mEmitterEvents.Remove(emitter);
+            foreach (uint eventId in events)
+                AkSoundEngine.ExecuteActionOnEvent(eventId, AkActionOnEventType.AkActionOnEventType_Stop);
         }
 
         /// <summary>Plays the event once: globally, or on the listener's object when not global.</summary>

@@ -332,6 +332,163 @@ namespace SELRENEX.Unity.Game
             ReleaseHands();
         }
 
+        /// <summary>The player brakes at once (set by the thrusters' emergency brake).</summary>
+        public static bool EmergencyBrake { get; set; }
+
+        /// <summary>The joint of the current grab; null when the hands hold nothing.</summary>
+        public HandPositionJoint GrabJoint => (IsLeftObjectHeld || IsRightObjectHeld) ? mPlayerHandJoint : null;
+
+        /// <summary>Whether the removable grip is on the hand.</summary>
+        public bool RemoveGrip;
+
+        /// <summary>How long a grab button has been held down, in seconds (0 while none is).</summary>
+        public float DurationAboveThreshold => mDurationAboveThreshold;
+        public float mDurationAboveThreshold;
+
+        /// <summary>A grab button is held, so a hand may take what it reaches.</summary>
+        public bool GrabTriggerAvailable => mDurationAboveThreshold > 0.0f;
+
+        /// <summary>The grab controller's place as of the last update, which hand targets are measured from.</summary>
+        public Matrix4x4 mLastLocalToWorld = Matrix4x4.identity;
+
+        /// <summary>Seconds and strength of the rumble left on each controller hand.</summary>
+        public readonly Dictionary<ControllerHand, Vector2> mHandRumbles = new Dictionary<ControllerHand, Vector2>();
+
+        /// <summary>A hand holds something fixed (static or kinematic) that the player can push off from.</summary>
+        public bool IsGrabbedHandPushOffActive()
+        {
+            return (m_LeftHand.IsGrabbing && HeldBody(m_LeftHand) == null) || (m_RightHand.IsGrabbing && HeldBody(m_RightHand) == null);
+        }
+
+        /// <summary>The hands of a handedness (both for TwoHand, the right one for Default).</summary>
+        public IEnumerable<HandGrab> HandsOf(GrabHandedness handedness)
+        {
+            if (handedness == GrabHandedness.Left || handedness == GrabHandedness.TwoHand)
+                yield return m_LeftHand;
+            if (handedness != GrabHandedness.Left)
+                yield return m_RightHand;
+        }
+
+        /// <summary>
+        /// Each hand of the handedness that is not grabbing takes what its line cast reaches within the
+        /// grab distance; answers whether every one of those hands now grabs. The device is the one whose
+        /// button asks for the grab.
+        /// </summary>
+        public bool TryToGrabNearby(InControl.InputDevice device, GrabHandedness handedness)
+        {
+            bool allGrab = true;
+            foreach (HandGrab hand in HandsOf(handedness))
+            {
+                if (hand.IsGrabbing)
+                    continue;
+
+                RaycastHit hit = LineCastHandTransform(hand.Handedness, m_MaxGrabDistance);
+                if (hit.collider == null)
+                {
+                    allGrab = false;
+                    continue;
+                }
+
+                var hitInfo = new HitInfo();
+                hitInfo.Clear();
+                hitInfo.point = hit.point;
+                hitInfo.normal = hit.normal;
+                hitInfo.hitTransform = hit.transform;
+                hitInfo.hitRigidbody = hit.rigidbody;
+                hitInfo.viewportPoint = m_PlayerCamera != null ? m_PlayerCamera.WorldToViewportPoint(hit.point) : Vector3.zero;
+                hand.StartGrab(hitInfo);
+                allGrab &= hand.IsGrabbing;
+            }
+            return allGrab;
+        }
+
+        public void TryToReleaseGrab(GrabHandedness handedness)
+        {
+            foreach (HandGrab hand in HandsOf(handedness))
+            {
+                if (hand.IsGrabbing)
+                    ReleaseGrab(hand);
+            }
+        }
+
+        /// <summary>The hands that a push lunge grabbed with let go.</summary>
+        public void HandsReleasePushToNoGrab()
+        {
+            TryToReleaseGrab(GrabHandedness.TwoHand);
+        }
+
+        public void StartHandRumble(ControllerHand hand, float seconds, float strength)
+        {
+            mHandRumbles[hand] = new Vector2(seconds, strength);
+        }
+
+        /// <summary>The nearest hit of the hands' line casts within the range (both hands for TwoHand); its point too.</summary>
+        public RaycastHit LineCastNearest(GrabHandedness handedness, float range, out Vector3 point)
+        {
+            RaycastHit nearest = new RaycastHit();
+            foreach (HandGrab hand in HandsOf(handedness))
+            {
+                RaycastHit hit = LineCastHandTransform(hand.Handedness, range);
+                if (hit.collider != null && (nearest.collider == null || hit.distance < nearest.distance))
+                    nearest = hit;
+            }
+            point = nearest.collider != null ? nearest.point : Vector3.zero;
+            return nearest;
+        }
+
+        /// <summary>Casts from the hand forward (the hand's target) up to the range; an empty hit when nothing is reached.</summary>
+        public RaycastHit LineCastHandTransform(GrabHandedness handedness, float range)
+        {
+            LineCastHandTransform(handedness, range, out RaycastHit hit, Vector3.zero, Color.clear);
+            return hit;
+        }
+
+        public void LineCastHandTransform(GrabHandedness handedness, float range, out RaycastHit hit, Vector3 offset, Color debugColor)
+        {
+            HandGrab hand = GetHand(handedness);
+            Transform handTransform = hand != null ? hand.HandPositionTransform : null;
+            if (handTransform == null)
+            {
+                hit = new RaycastHit();
+                return;
+            }
+
+            Vector3 origin = handTransform.position + offset;
+            Vector3 direction = handTransform.forward;
+            if (debugColor.a > 0.0f)
+                Debug.DrawRay(origin, direction * range, debugColor);
+            if (!Physics.Raycast(origin, direction, out hit, range))
+                hit = new RaycastHit();
+        }
+
+        /// <summary>How much each hand's held body (x left, y right) holds back moving forward: its share of the grabbed mass range.</summary>
+        public Vector2 ForwardReductionFromGrabbed => new Vector2(HeldMassShare(m_LeftHand), HeldMassShare(m_RightHand));
+
+        /// <summary>How much each hand's held body (x left, y right) holds back moving sideways.</summary>
+        public Vector2 SideReductionFromGrabbed => ForwardReductionFromGrabbed;
+
+        /// <summary>How much what the player holds slows the player down, from 0 to 1.</summary>
+        public float VelocityReductionFromPlayer => WeightRatioLimited;
+
+        public float HeldMassShare(HandGrab hand)
+        {
+            Rigidbody body = HeldBody(hand);
+            return body != null ? Mathf.Clamp01(m_GrabAsset.Data.RawGrabbedMassRange.Percent(body.mass)) : 0.0f;
+        }
+
+        /// <summary>A hand took hold: the grab is no longer being released.</summary>
+        public void StartGrab()
+        {
+            mIsReleasingGrab = false;
+            mAccumulatingGrabDistance = 0.0f;
+        }
+
+        /// <summary>The point, given in the grab controller's space, where it was as of the last update.</summary>
+        public Vector3 LastTransformPoint(Vector3 localPosition)
+        {
+            return mLastLocalToWorld.MultiplyPoint3x4(localPosition);
+        }
+
         /// <summary>While it runs (the hand's cooldown), the hands may not take the item out.</summary>
         public bool mCannotRemove;
 
@@ -673,6 +830,10 @@ namespace SELRENEX.Unity.Game
             }
 
             m_ForceReleaseFlag = false;
+
+            bool grabButtonHeld = m_GrabAsset.leftButton.consumed || m_GrabAsset.rightButton.consumed;
+            mDurationAboveThreshold = grabButtonHeld ? mDurationAboveThreshold + Time.deltaTime : 0.0f;
+            mLastLocalToWorld = transform.localToWorldMatrix;
         }
 
         public IEnumerator TurnOffHelmetMalfucntionUI()

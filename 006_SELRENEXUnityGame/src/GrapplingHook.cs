@@ -359,6 +359,34 @@ namespace SELRENEX.Unity.Game
 
         public int mUpdateFrames;
 
+        /// <summary>The hook holds something.</summary>
+        public bool IsGrabbed => GrappledRigidbody != null;
+
+        /// <summary>The player is being drawn to the hooked point.</summary>
+        public bool AttractionInProgress => mAttractionInProgress;
+        public bool mAttractionInProgress = false;
+
+        /// <summary>
+        /// Draws the player to the hooked point at the rope's retract speed, until the player is within the
+        /// grapple's snap radius of it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void AttractToSnagTarget()
+        {
+            if (GrappledRigidbody == null || mCurrentRopeData == null)
+            {
+                mAttractionInProgress = false;
+                return;
+            }
+
+            Vector3 toTarget = GrappledRigidbodyHitPoint - m_PlayerRigidbody.position;
+            mAttractionInProgress = toTarget.magnitude > m_GrapplingHookAsset.Data.GrappleSnapRadius;
+            if (mAttractionInProgress)
+            {
+                m_PlayerRigidbody.velocity = toTarget.normalized * mCurrentRopeData.RetractSpeed;
+            }
+        }
+
         /// <summary>Set by the gun (put away, mode change): the hook lets go of what it holds on the next update.</summary>
         public bool mForceRetract = false;
 

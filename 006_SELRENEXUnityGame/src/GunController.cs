@@ -64,14 +64,77 @@ namespace SELRENEX.Unity.Game
         public bool HasMultipleModes => sGunModeCount > 1;
         public GunMode CurrentGunMode => m_CurrentGunMode;
 
+        [Header("Tool Visuals")]
+        [SerializeField]
+        public GameObject m_GrapplingHookVisual;
+        [SerializeField]
+        public GameObject m_SplitSawVisual;
+        [SerializeField]
+        public GameObject m_ScannerVisual;
+        [SerializeField]
+        public GameObject m_RailgunModel;
+        [SerializeField]
+        public GameObject m_ChargedShotBeam;
+        /// <summary>The object that the gun's tool sounds are posted on.</summary>
+        [SerializeField]
+        public GameObject mSoundEmitterObj;
+
+        /// <summary>The gun is firing a charged shot (its beam is on).</summary>
+        public bool IsFiringRailgunCharge;
+
+        public static GunController sInstance;
+
+        /// <summary>The player's gun; null when there is none.</summary>
+        public static GunController Get()
+        {
+            return sInstance;
+        }
+
+        /// <summary>
+        /// The gun's modes depend only on whether the cutting tool is in the loadout: the grapple is always
+        /// there, the magnet only with the cutting tool.
+        /// </summary>
+        public void SetAvailableModes(bool cutterAllowed)
+        {
+            while (m_AvailableGunModes.Count < sGunModeCount)
+                m_AvailableGunModes.Add(false);
+            m_AvailableGunModes[(int)GunMode.Grapple] = true;
+            m_AvailableGunModes[(int)GunMode.Magnet] = cutterAllowed;
+            if (!CanUseMode(m_CurrentGunMode))
+                m_CurrentGunMode = GunMode.Grapple;
+        }
+
+        public void DeactivateChargedShotBeam()
+        {
+            IsFiringRailgunCharge = false;
+            SetVisual(m_ChargedShotBeam, false);
+        }
+
+        public void PlantGrapplingHook() => SetVisual(m_GrapplingHookVisual, true);
+        public void UnplantGrapplingHook() => SetVisual(m_GrapplingHookVisual, false);
+        public void PlantSplitSawVisual() => SetVisual(m_SplitSawVisual, true);
+        public void UnplantSplitSawVisual() => SetVisual(m_SplitSawVisual, false);
+        public void PlantScannerVisual() => SetVisual(m_ScannerVisual, true);
+        public void UnplantScannerVisual() => SetVisual(m_ScannerVisual, false);
+        public void UnplantRailgunModel() => SetVisual(m_RailgunModel, false);
+
+        public static void SetVisual(GameObject visual, bool shown)
+        {
+            if (visual != null)
+                visual.SetActive(shown);
+        }
+
         public void Awake()
         {
+            sInstance = this;
             sGunModeCount = System.Enum.GetValues(typeof(GunMode)).Length;
             Services.Events.Register<ToolShakeEvent>(OnToolShakeEvent);
         }
 
         public void OnDestroy()
         {
+            if (sInstance == this)
+                sInstance = null;
             Services.Events.Unregister<ToolShakeEvent>(OnToolShakeEvent);
         }
 

@@ -1,3 +1,5 @@
+using UnityEngine;
+
 namespace SELRENEX.Unity.Game
 {
     /// <summary>The grab's hand animations by index: damage animations and handholds are listed by the same index.</summary>
@@ -7,7 +9,8 @@ namespace SELRENEX.Unity.Game
         public enum OverrideType
         {
             None,
-            TransformToHandhold
+            TransformToHandhold,
+            PERMANENT
         }
 
         /// <summary>The damage type that the hand animation at the index plays for.</summary>
@@ -31,6 +34,14 @@ namespace SELRENEX.Unity.Game
             public OverrideType overrideType;
             /// <summary>The handhold (prefab index) that the grabbed object turns into.</summary>
             public int transformedHandholdType;
+
+            /// <summary>The body that a grab of this hold holds instead of the one hit.</summary>
+            public Rigidbody RigidbodyOverride;
+
+            /// <summary>The handhold settings that the hold belongs to.</summary>
+            public HandholdSettings HandholdReference => mParentSettings;
+
+            public OverrideType OverrideType { get => overrideType; set => overrideType = value; }
 
             public HandholdData()
             {

@@ -217,6 +217,12 @@ namespace SELRENEX.Unity.Game
             Services.Events.RaiseEvent(PlayerActionTrackerEvent.GetEvent(this, MathUtility.OperationType.Add, (int)amount));
         }
 
+        /// <summary>The action was performed (by the source object): it is counted once.</summary>
+        public void Fire(GameObject source)
+        {
+            Increment(1);
+        }
+
         /// <summary>A timed action of this tracker is under way (started and not finished yet).</summary>
         [NonSerialized]
         public bool mActionInProgress;
