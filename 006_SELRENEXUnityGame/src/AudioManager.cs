@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Carbon.Audio;
 using Carbon.Audio.Unity;
 using UnityEngine;
 
@@ -25,6 +26,18 @@ namespace SELRENEX.Unity.Game
                 events.Add(eventId);
             }
             return AkSoundEngine.PostEvent(eventId, gameObject);
+        }
+
+        /// <summary>Posts the event on the object (ThrustController's axis sounds).</summary>
+        public uint PostEvent(WwiseShortID eventId, GameObject gameObject)
+        {
+            return PostAudioEvent(eventId.Value, gameObject);
+        }
+
+        /// <summary>Sets the game parameter's global value (HierarchyCollisionListener's grapple collision).</summary>
+        public void SetRTPC(WwiseShortID rtpc, float value)
+        {
+            AkSoundEngine.SetRTPCValue(rtpc.Value, value, null);
         }
 
         /// <summary>The object stops being a sound emitter: the events posted on it stop and are forgotten.</summary>
