@@ -152,7 +152,7 @@ namespace SELRENEX.Unity.Game
         public bool mIsPlayer;
         public int mCurrentTensionRTPC = -1;
 
-        public BreakableJointComponent.ForceAppliedBy mForceSource = BreakableJointComponent.ForceAppliedBy.None;
+        public BreakableJointComponent.ForceAppliedBy mForceSource = BreakableJointComponent.ForceAppliedBy.Generic;
 
         #endregion
 
@@ -704,17 +704,17 @@ namespace SELRENEX.Unity.Game
 
             mIsPlayer = startManipulator;
 
-            // Each anchor's force source is Player when the opposite anchor is kinematic, and
-            // World otherwise.
+            // Each anchor's force source is the grapple when the opposite anchor is kinematic, and
+            // a tether otherwise.
             mStartAnchorData = new AnchorData(startAnchor, startAnchorPart, startAnchorAttachPoint, d, startManipulator,
                 startAttachNormal, d.normalized, mEndAnchorData.WorldAttachPoint - mStartAnchorData.WorldAttachPoint,
-                mEndAnchorData.IsKinematic ? BreakableJointComponent.ForceAppliedBy.Player : BreakableJointComponent.ForceAppliedBy.World);
+                mEndAnchorData.IsKinematic ? BreakableJointComponent.ForceAppliedBy.Grapple : BreakableJointComponent.ForceAppliedBy.Tether);
 
             // The end data is built after the start data, so it reads the start anchor's new
             // attach point, not the previous one.
             mEndAnchorData = new AnchorData(endAnchor, endAnchorPart, endAnchorAttachPoint, -d, endManipulator,
                 endAttachNormal, -d.normalized, mStartAnchorData.WorldAttachPoint - mEndAnchorData.WorldAttachPoint,
-                mStartAnchorData.IsKinematic ? BreakableJointComponent.ForceAppliedBy.Player : BreakableJointComponent.ForceAppliedBy.World);
+                mStartAnchorData.IsKinematic ? BreakableJointComponent.ForceAppliedBy.Grapple : BreakableJointComponent.ForceAppliedBy.Tether);
 
             if (this.mStartAnchorVisualOffset)
             {
