@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -34,6 +35,9 @@ namespace SELRENEX.Unity.Game
         public BuffableAttributeAsset.BuffOperation m_BuffOperation;
         [SerializeField]
         public float m_BuffValue;
+        /// <summary>The cutter's mesh renderers that show this wear, each with its damage blend.</summary>
+        [SerializeField]
+        public List<CutterMeshRendererIdentifier> mMeshRendererIDs = new List<CutterMeshRendererIdentifier>();
         /// <summary>
         /// These two fields are not marked SerializeField, but Unity still serializes public
         /// fields.

@@ -10,7 +10,7 @@ namespace SELRENEX.Unity.Game
     /// durability and switches that range's effects on death, respawn, equipment change and
     /// elemental state changes.
     /// </summary>
-    public abstract class DurabilityHandler<TDurabilityDamageDef, TDurabilityRange, TDurabilityEffect> : IDisposable where TDurabilityDamageDef : DurabilityDamageDef where TDurabilityRange : DurabilityRange<TDurabilityEffect> where TDurabilityEffect : IDurabilityEffect
+    public abstract class DurabilityHandler<TDurabilityDamageDef, TDurabilityRange, TDurabilityEffect> : IDisposable, IDurabilityStateValues where TDurabilityDamageDef : DurabilityDamageDef where TDurabilityRange : DurabilityRange<TDurabilityEffect> where TDurabilityEffect : IDurabilityEffect
     {
         public readonly int ShaderPropertyID_BlendAmount = Shader.PropertyToID("_BlendAmount");
         public bool mPlayerAlive = false;
@@ -22,6 +22,11 @@ namespace SELRENEX.Unity.Game
         public abstract List<TDurabilityRange> DurabilityRangesToHandle { get; }
 
         public IToolDurabilityData mData;
+
+        public ToolType ToolType => mData != null ? mData.ToolType : ToolType.None;
+        public int DemoChargesInUse { get; set; } = -1;
+        public float CurrentPlayerVelocity { get; set; }
+        public Occlusion.AbilityLib.Downed.DownReason DropReason { get; set; }
 
         public ToolDurabilityAsset mAsset;
 
@@ -124,12 +129,12 @@ namespace SELRENEX.Unity.Game
             // 100 maps to none.
             foreach (TDurabilityRange range in DurabilityRangesToHandle)
             {
-                if (durabilityValue < range.MinDurability)
+                if (durabilityValue < range.Min)
                 {
                     continue;
                 }
 
-                if (durabilityValue >= range.MaxDurability)
+                if (durabilityValue >= range.Max)
                 {
                     continue;
                 }
@@ -138,6 +143,15 @@ namespace SELRENEX.Unity.Game
             }
 
             return null;
+        }
+
+        /// <summary>Brings the tool's durability back to its maximum.</summary>
+        public void RestoreDurability()
+        {
+            if (DurabilitySystem != null)
+            {
+                DurabilitySystem.mDurability.CurrentDurability = DurabilitySystem.mDurability.MaxDurability;
+            }
         }
 
         public void HandleDurabilityDamageOfType(DurabilityDamageDef.DurabilityDamageType damageType, Func<bool> damageOverTimeCondition = null)
@@ -156,16 +170,16 @@ namespace SELRENEX.Unity.Game
 
         public IEnumerator DamageEverySecond(TDurabilityDamageDef damageDef, Func<bool> damageOverTimeCondition)
         {
-            double target = TimeManager.RealTime + 1.0;
+            double target = Time.realtimeSinceStartup + 1.0;
 
             // The condition is checked every frame and damage is dealt at most once per real-time
             // second. The first tick comes one second after start, and the loop ends as soon as
             // the condition is false.
             while (damageOverTimeCondition())
             {
-                if (TimeManager.RealTime >= target)
+                if (Time.realtimeSinceStartup >= target)
                 {
-                    target = TimeManager.RealTime + 1.0;
+                    target = Time.realtimeSinceStartup + 1.0;
                     DamageOneOff(damageDef);
                 }
                 yield return null;
@@ -177,7 +191,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool IsToolEquipped(EquipmentController.Equipment equipment = EquipmentController.Equipment.None)
         {
-            return equipment == EquipmentController.SingletonInstance.mEquipped;
+            return equipment == EquipmentController.SingletonInstance.CurrentEquipment;
         }
 
         public void ApplyBuff(bool activate, BuffableCategory category, int buffID, BuffableAttributeAsset.BuffOperation operation, float value)
@@ -193,7 +207,7 @@ namespace SELRENEX.Unity.Game
 
                 switch (operation)
                 {
-                    case BuffableAttributeAsset.BuffOperation.Add:
+                    case BuffableAttributeAsset.BuffOperation.AddToAddend:
                         {
                             ToolDurabilityController.SingletonInstance.mCurrentDurabilityCalculator.AddModifier(category, buffID, value);
                             if (ToolDurabilityController.SingletonInstance.IsSubscribedToUpdate)
@@ -203,7 +217,7 @@ namespace SELRENEX.Unity.Game
                         }
                         break;
 
-                    case BuffableAttributeAsset.BuffOperation.Subtract:
+                    case BuffableAttributeAsset.BuffOperation.SubtractFromAddend:
                         {
                             ToolDurabilityController.SingletonInstance.mCurrentDurabilityCalculator.AddModifier(category, buffID, value);
                             if (ToolDurabilityController.SingletonInstance.IsSubscribedToUpdate)
@@ -213,7 +227,7 @@ namespace SELRENEX.Unity.Game
                         }
                         break;
 
-                    case BuffableAttributeAsset.BuffOperation.Multiply:
+                    case BuffableAttributeAsset.BuffOperation.AddToBaseMultiplier:
                         {
                             ToolDurabilityController.SingletonInstance.mCurrentDurabilityCalculator.AddModifier(category, buffID, value);
                             if (ToolDurabilityController.SingletonInstance.IsSubscribedToUpdate)
@@ -223,7 +237,7 @@ namespace SELRENEX.Unity.Game
                         }
                         break;
 
-                    case BuffableAttributeAsset.BuffOperation.Divide:
+                    case BuffableAttributeAsset.BuffOperation.SubtractFromBaseMultiplier:
                         {
                             ToolDurabilityController.SingletonInstance.mCurrentDurabilityCalculator.AddModifier(category, buffID, value);
                             if (ToolDurabilityController.SingletonInstance.IsSubscribedToUpdate)
@@ -285,7 +299,7 @@ namespace SELRENEX.Unity.Game
             {
                 DeactivateEffectsForRange(PreviousDurabilityRange);
 
-                mCurrentPlayerElementalState = ev.mCurrentElement;
+                mCurrentPlayerElementalState = ev.NewState;
 
                 if (mToolEquipped)
                 {
@@ -317,7 +331,7 @@ namespace SELRENEX.Unity.Game
 
             DurabilityComponent demoChargeDurabilityComponent = DurabilitySystem.GetDurability();
 
-            if (GetType() == typeof(DemoChargeDurabilityHandler) && demoChargeDurabilityComponent.mToolType != DurabilityComponent.ToolType.DemoCharge)
+            if (GetType() == typeof(DemoChargeDurabilityHandler) && demoChargeDurabilityComponent.ToolType != ToolType.DemoCharge)
             {
                 return;
             }
@@ -326,18 +340,18 @@ namespace SELRENEX.Unity.Game
             // drives several tools.
             if (GetType() == DurabilitySystem.mConfig.DSV.GetType())
             {
-                if (DurabilitySystem.GetDurability().mToolType == DurabilitySystem.mConfig.DSV.ToolType)
+                if (DurabilitySystem.GetDurability().ToolType == DurabilitySystem.mConfig.DSV.ToolType)
                 {
                     OnDurabilityModified(demoChargeDurabilityComponent);
 
                     // Here the bounds are tested as Min exclusive and Max inclusive, unlike
                     // GetDurabilityRangeForValue. A value equal to MinDurability therefore
                     // triggers a new lookup even though it lies inside the range.
-                    if (CurrentDurabilityRange == null || (ev.durabilitySystem.GetDurability().mCurrentDurability <= CurrentDurabilityRange.MinDurability ||
-                    ev.durabilitySystem.GetDurability().mCurrentDurability > CurrentDurabilityRange.MaxDurability))
+                    if (CurrentDurabilityRange == null || (ev.durabilitySystem.GetDurability().CurrentDurability <= CurrentDurabilityRange.Min ||
+                    ev.durabilitySystem.GetDurability().CurrentDurability > CurrentDurabilityRange.Max))
                     {
                         PreviousDurabilityRange = CurrentDurabilityRange;
-                        CurrentDurabilityRange = GetDurabilityRangeForValue(ev.durabilitySystem.GetDurability().mCurrentDurability);
+                        CurrentDurabilityRange = GetDurabilityRangeForValue(ev.durabilitySystem.GetDurability().CurrentDurability);
                         OnDurabilityRangeChanged();
                     }
                     else
@@ -350,17 +364,17 @@ namespace SELRENEX.Unity.Game
 
         public void OnPlayerDamagedByImpactEvent(PlayerDamagedByImpactEvent ev)
         {
-            DurabilitySystem.mConfig.DSV.CurrentPlayerVelocity = ev.damage;
+            DurabilitySystem.mConfig.DSV.CurrentPlayerVelocity = ev.Magnitude;
             DurabilitySystem.mConfig.DSV.DropReason = Occlusion.AbilityLib.Downed.DownReason.Fall;
 
-            HandleDurabilityDamageOfType(DurabilityDamageDef.DurabilityDamageType.Custom);
+            HandleDurabilityDamageOfType(DurabilityDamageDef.DurabilityDamageType.PlayerImpact);
         }
 
         public void OnEquipmentChanged(EquipmentChangedEvent ev)
         {
             // Any handler counts as equipped only for DemoChargeRetrieval equipment, whatever its
             // own tool.
-            mToolEquipped = (ev.currentEquipment == EquipmentController.Equipment.DemoChargeRetrieval);
+            mToolEquipped = (ev.Equipment == EquipmentController.Equipment.DemoCharge);
 
             if (mToolEquipped)
             {

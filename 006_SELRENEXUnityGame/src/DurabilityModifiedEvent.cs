@@ -6,6 +6,9 @@ namespace SELRENEX.Unity.Game
     {
         public DurabilityComponent ModifiedDurabilityComponent { get; set; }
 
+        /// <summary>The durability of the tool that changed, with the handler state that drives it.</summary>
+        public DurabilitySystem durabilitySystem { get; set; }
+
         /// <summary>
         /// Holds a copy of the changed component as it was when the event was made.
         /// </summary>
@@ -22,6 +25,7 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
             ModifiedDurabilityComponent = default;
+            durabilitySystem = null;
         }
     }
 }

@@ -34,5 +34,14 @@ namespace SELRENEX.Unity.Game
         WwiseShortID ScannerEndAudioEvent { get; }
         WwiseShortID ScanNewObjectAudioEvent { get; }
         WwiseShortID ScanModeChangedAudioEvent { get; }
+
+        // SCAN STATE
+        ScanVisualizer ScanVisualizer { get; }
+        ScanModeAsset CurrentScanMode { get; }
+        int DetectionCount { get; set; }
+        void AddDetectionEvent(DetectionEvent detectionEvent);
+        void AddBlurryScanMaskID(int colliderInstanceID);
+        void AddNotSoBlurryScanMaskID(int colliderInstanceID);
+        void Reset(Scanner scanner);
     }
 }

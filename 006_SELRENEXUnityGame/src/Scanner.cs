@@ -6,6 +6,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
+using InControl;
 
 namespace SELRENEX.Unity.Game
 {
@@ -26,8 +27,8 @@ namespace SELRENEX.Unity.Game
 
         public StructurePart HighestPriorityPart => mHightestPriorityObject;
 
-        public float MainGlitchAmount => GameHandle.Get<IPlayerDataProvider>().Get<MainGlitchFXData>().Amount;
-        public float HUDGlitchAmount => GameHandle.Get<IPlayerDataProvider>().Get<HUDGlitchFXData>().Amount;
+        public float MainGlitchAmount => m_ScannerAsset.Data.MainGlitchAmount;
+        public float HUDGlitchAmount => m_ScannerAsset.Data.HUDGlitchAmount;
 
         public ScanModeAsset[] UnlockedModes => mUnlockedModes;
 
@@ -122,7 +123,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void OnDestroy()
         {
-            GameEventRouter.RemoveListener<UnlockAbilityEvent>(OnScannerModeUnlocked);
+            Services.Events.Unregister<UnlockAbilityEvent>(OnScannerModeUnlocked);
         }
 
         public void OnScannerModeUnlocked(UnlockAbilityEvent ev)
@@ -133,14 +134,14 @@ namespace SELRENEX.Unity.Game
             mNumUnlockedModes         = data.NumberOfUnlockedScanModes;
 
             // Unlock the visualizer mode 
-            mData.ScanVisualizer.EnableScannerMode(ev.UnlockedMode);
+            mData.ScanVisualizer.EnableScannerMode(ev.Ability);
         }
 
         public void OnHUDReboot(HUDRebootEvent ev)
         {
             // While the HUD reboots, the scanner is marked active and its mode is shut down. When
             // the reboot ends it falls back to Deactivated and the Primary mode.
-            if (ev.Rebooting)
+            if (ev.RebootState != HUDRebootController.RebootState.On)
             {
                 // Cache the current state    
                 State = ScannerState.Activated;
@@ -163,7 +164,7 @@ namespace SELRENEX.Unity.Game
             ScanModeAsset.ScannerMode requestedMode = ScanModeAsset.ScannerMode.Primary;
 
             // Any scanner input is ignored for the whole reboot.
-            bool HUDRebooted = GameHandle.Get<IPlayerDataProvider>().Get<HUDRebootData>().Rebooting;
+            bool HUDRebooted = mRebootShutdown;
             if (HUDRebooted)
             {
                 return;
@@ -174,7 +175,7 @@ namespace SELRENEX.Unity.Game
                 {
                     case ScannerState.Deactivated:
                     {
-                        if (PlayerController.Type.IsToolType(InformationType.Scanner))
+                        if (EquipmentController.SingletonInstance.CurrentEquipment == EquipmentController.Equipment.Scanner)
                         {
                             if (GameHandle.Get<IPlayerDataProvider>().Get<InputData>().IsButtonPressed("ScanMode"))
                             {
@@ -208,7 +209,7 @@ namespace SELRENEX.Unity.Game
 
                             // Activate The Scanner Performance
                             mDurabilityHandler.RestoreDurability();
-                            GameEventRouter.SendEvent(EquipmentChangedEvent.Create(Constants.kScanModeEquipmentKeyValuePair.Key));
+                            Services.Events.Fire(EquipmentChangedEvent.GetEvent(Constants.kScanModeEquipmentKeyValuePair.Key));
                         }
                         break;
                     }
@@ -216,7 +217,7 @@ namespace SELRENEX.Unity.Game
                     case ScannerState.Activated:
                     {
                         // Tool Mode Scan Cycle
-                        if (m_ScanCycleWithToolMode && PlayerController.Type == InformationType.Scanner && InputManager.Device.Action5.WasPressed)
+                        if (m_ScanCycleWithToolMode && EquipmentController.SingletonInstance.CurrentEquipment == EquipmentController.Equipment.Scanner && InputManager.ActiveDevice.GetControl(InputControlType.Action5).WasPressed)
                             mCurrentScanMode = (mCurrentScanMode == (int)ScanModeAsset.ScannerMode.Primary && TryUnlockScannerMode(ScanModeAsset.ScannerMode.Secondary)) ? (int)ScanModeAsset.ScannerMode.Secondary : (int)ScanModeAsset.ScannerMode.Primary;
 
                         // Early Out
@@ -240,15 +241,15 @@ namespace SELRENEX.Unity.Game
             switch (mCurrentScanMode)
             {
                 case (int)ScanModeAsset.ScannerMode.Primary:
-                    GameEventRouter.SendEvent(ToolScanPrimaryModeChangedEvent.Create(TryGetScanMode()));
+                    Services.Events.Fire(ToolScanPrimaryModeChangedEvent.Create(TryGetScanMode()));
                     break;
                 case (int)ScanModeAsset.ScannerMode.Secondary:
-                    GameEventRouter.SendEvent(ToolScanUtilityModeChangedEvent.Create(TryGetScanMode()));
+                    Services.Events.Fire(ToolScanUtilityModeChangedEvent.Create(TryGetScanMode()));
                     break;
             }
             if (postEquipmentChangedEvent)
             {
-                GameEventRouter.SendEvent(EquipmentChangedEvent.Create(Constants.kScanModeEquipmentKeyValuePair.Key));
+                Services.Events.Fire(EquipmentChangedEvent.GetEvent(Constants.kScanModeEquipmentKeyValuePair.Key));
             }
         }
 
@@ -260,7 +261,7 @@ namespace SELRENEX.Unity.Game
                 GameEventEquipmentContext gameEventEquipmentContext = GameEventEquipmentContext.Create(Constants.kScanModeEquipmentKeyValuePair.Key);
                 gameEventEquipmentContext.NothingEquipped = false;
 
-                GameEventRouter.SendEvent(EquipmentChangedEvent.Create(gameEventEquipmentContext));
+                Services.Events.Fire(EquipmentChangedEvent.GetEvent(gameEventEquipmentContext.Equipment));
             }
         }
 
@@ -275,10 +276,10 @@ namespace SELRENEX.Unity.Game
             }
 
             float scanRange = GameHandle.Get<IPlayerDataProvider>().Get<ScannerData>().Range.z;
-            Vector3 origin = PlayerController.MainCamera.transform.position;
+            Vector3 origin = PlayerController.Instance.PlayerCamera.transform.position;
             // The ray starts 3 units ahead of the camera along its view, which keeps close
             // geometry out of the hits.
-            Ray cameraRay = new Ray(origin + PlayerController.MainCamera.transform.rotation * new Vector3(0.0f, 0.0f, 3.0f), PlayerController.MainCamera.transform.forward);
+            Ray cameraRay = new Ray(origin + PlayerController.Instance.PlayerCamera.transform.rotation * new Vector3(0.0f, 0.0f, 3.0f), PlayerController.Instance.PlayerCamera.transform.forward);
 
             int hits = Physics.RaycastNonAlloc(cameraRay, mRaycastBuffer, scanRange, GameHandle.Get<IPlayerDataProvider>().Get<ScannerData>().LayersToScan, QueryTriggerInteraction.Ignore);
             mData.DetectionCount = 0;
@@ -299,7 +300,7 @@ namespace SELRENEX.Unity.Game
                     {
                         if (projectile.ProximityWarning(hit.collider.transform.position, out Vector3 localBounds, out Texture backgroundTexture))
                         {
-                            GameEventRouter.SendEvent(DetectionEvent.Create(nearnessFactor, origin, hit.collider.transform.position + projectile.transform.rotation * localBounds, localBounds, backgroundTexture, "Warning!"));
+                            Services.Events.Fire(DetectionEvent.Create(nearnessFactor, origin, hit.collider.transform.position + projectile.transform.rotation * localBounds, localBounds, backgroundTexture, "Warning!"));
                         }
                         // A projectile hit stops the whole scan pass, whether or not it raised a
                         // warning. Hits behind it are not processed.
@@ -348,7 +349,7 @@ namespace SELRENEX.Unity.Game
                         
                         mData.AddBlurryScanMaskID(backgroundId);
                         mData.AddNotSoBlurryScanMaskID(id);
-                        IStructure structure = hit.collider.gameObject.GetComponentInParent<IStructure>();
+                        StructurePart structure = hit.collider.gameObject.GetComponentInParent<StructurePart>();
 
                         if (structure != null)
                             TryGetHighestPrioritySalvageable(hits, origin);
@@ -407,7 +408,7 @@ namespace SELRENEX.Unity.Game
                             {
                                 if (mCurrentScanTime > scannerData.Range.z)
                                 {
-                                    GameEventRouter.SendEvent(PlayerEvent.Create(PlayerEventType.ScannerRefinerFailure));
+                                    Services.Events.Fire(PlayerEvent.Create(PlayerEventType.ScannerRefinerFailure));
                                     UnequipScanner(false);
                                 }
                                 mCurrentScanTime += Time.deltaTime;                                
@@ -424,7 +425,7 @@ namespace SELRENEX.Unity.Game
             // afterwards, so a later call can fire it again.
             if (mCurrentScanTime > duration)
             {
-                GameEventRouter.SendEvent(PlayerEvent.Create(PlayerEventType.ScannerFailure));
+                Services.Events.Fire(PlayerEvent.Create(PlayerEventType.ScannerFailure));
                 UnequipScanner(false);
             }
             mCurrentScanTime += Time.deltaTime;
@@ -492,14 +493,14 @@ namespace SELRENEX.Unity.Game
 
             // A mode counts as unlocked only when its index is within the unlocked count, the
             // asset is flagged Unlocked, and its Type matches the requested mode.
-            return (index < PlayerController.Data.CommonData.NumberOfUnlockedScanModes) ? (mUnlockedModes[index].Unlocked && mUnlockedModes[index].Type == type) : false;
+            return (index < mNumUnlockedModes) ? (mUnlockedModes[index].Unlocked && mUnlockedModes[index].Type == type) : false;
         }
 
         public bool duo()
         {
             // Primary opens the scanner only while the Scanner tool is held. Secondary opens it
             // with any tool.
-            return ((PlayerController.Device.GetAction((int)Actions.Primary).WasPressed && PlayerController.Type == InformationType.Scanner) || PlayerController.Device.GetAction((int)Actions.Secondary).WasPressed);
+            return ((InputManager.ActiveDevice.GetControl((InputControlType)Actions.Primary).WasPressed && EquipmentController.SingletonInstance.CurrentEquipment == EquipmentController.Equipment.Scanner) || InputManager.ActiveDevice.GetControl((InputControlType)Actions.Secondary).WasPressed);
         }
     }
 }

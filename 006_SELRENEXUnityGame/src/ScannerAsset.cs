@@ -37,6 +37,37 @@ namespace SELRENEX.Unity.Game
             public WwiseShortID ScanNewObjectAudioEvent => m_ScanNewObjectAudioEvent.GetWwiseShortId();
             public WwiseShortID ScanModeChangedAudioEvent => m_ScanModeChangedAudioEvent.GetWwiseShortId();
 
+            /// <summary>
+            /// The state of the running scan: the mode in use, what the ray detected this pass and
+            /// the colliders drawn blurred or sharp in the scan view. Reset starts a new scan.
+            /// </summary>
+            public ScanVisualizer ScanVisualizer => mScanVisualizer;
+            public ScanModeAsset CurrentScanMode => mCurrentScanMode;
+            public int DetectionCount { get; set; }
+            public readonly ScanVisualizer mScanVisualizer = new ScanVisualizer();
+            public ScanModeAsset mCurrentScanMode;
+            public readonly List<DetectionEvent> mDetectionEvents = new List<DetectionEvent>();
+            public readonly List<int> mBlurryScanMaskIDs = new List<int>();
+            public readonly List<int> mNotSoBlurryScanMaskIDs = new List<int>();
+
+            public void AddDetectionEvent(DetectionEvent detectionEvent)
+            {
+                mDetectionEvents.Add(detectionEvent);
+                DetectionCount++;
+            }
+
+            public void AddBlurryScanMaskID(int colliderInstanceID) => mBlurryScanMaskIDs.Add(colliderInstanceID);
+            public void AddNotSoBlurryScanMaskID(int colliderInstanceID) => mNotSoBlurryScanMaskIDs.Add(colliderInstanceID);
+
+            public void Reset(Scanner scanner)
+            {
+                mDetectionEvents.Clear();
+                mBlurryScanMaskIDs.Clear();
+                mNotSoBlurryScanMaskIDs.Clear();
+                DetectionCount = 0;
+                mCurrentScanMode = scanner.TryGetScanMode();
+            }
+
             [Header("Scan Modes")]
             [SerializeField]
             public List<ScanModeAsset> m_ScanModes;

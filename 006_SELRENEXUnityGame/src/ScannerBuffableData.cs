@@ -39,5 +39,13 @@ namespace SELRENEX.Unity.Game
         public WwiseShortID ScannerEndAudioEvent => Data.ScannerEndAudioEvent;
         public WwiseShortID ScanNewObjectAudioEvent => Data.ScanNewObjectAudioEvent;
         public WwiseShortID ScanModeChangedAudioEvent => Data.ScanModeChangedAudioEvent;
+
+        public ScanVisualizer ScanVisualizer => Data.ScanVisualizer;
+        public ScanModeAsset CurrentScanMode => Data.CurrentScanMode;
+        public int DetectionCount { get => Data.DetectionCount; set => Data.DetectionCount = value; }
+        public void AddDetectionEvent(DetectionEvent detectionEvent) => Data.AddDetectionEvent(detectionEvent);
+        public void AddBlurryScanMaskID(int colliderInstanceID) => Data.AddBlurryScanMaskID(colliderInstanceID);
+        public void AddNotSoBlurryScanMaskID(int colliderInstanceID) => Data.AddNotSoBlurryScanMaskID(colliderInstanceID);
+        public void Reset(Scanner scanner) => Data.Reset(scanner);
     }
 }

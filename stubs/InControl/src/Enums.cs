@@ -15,7 +15,8 @@ namespace InControl
     {
         None, LeftStickX, LeftStickY, RightStickX, RightStickY, DPadUp, DPadDown, DPadLeft, DPadRight,
         Action1, Action2, Action3, Action4, LeftBumper, RightBumper, LeftTrigger, RightTrigger,
-        LeftStickButton, RightStickButton, Start, Back, Menu, Options, View
+        LeftStickButton, RightStickButton, Start, Back, Menu, Options, View,
+        Action5 // the fifth face action: Scanner.cs cycles the scan mode with it
     }
 
     public enum Key
