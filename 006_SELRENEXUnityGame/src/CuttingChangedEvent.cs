@@ -17,6 +17,7 @@ namespace SELRENEX.Unity.Game
         }
 
         public CutState State { [MethodImpl( MethodImplOptions.AggressiveInlining )] get; [MethodImpl( MethodImplOptions.AggressiveInlining )] set; }
+        public bool IsCutting => State == CutState.Cutting;
         public ICutLineData Data { [MethodImpl( MethodImplOptions.AggressiveInlining )] get; [MethodImpl( MethodImplOptions.AggressiveInlining )] set; }
 
         [MethodImpl( MethodImplOptions.AggressiveInlining )]

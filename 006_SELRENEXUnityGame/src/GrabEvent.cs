@@ -22,6 +22,9 @@ namespace SELRENEX.Unity.Game
         public StructurePart GrabbedPart { get; set; }
         public Transform GrabbedTransform { get; set; }
 
+        /// <summary>The interactable let go of by a Release, null for other states.</summary>
+        public InteractableObject ReleasedObject => State == GrabState.Release && GrabbedHierarchyObject != null ? GrabbedHierarchyObject.GetComponent<InteractableObject>() : null;
+
         public static GrabEvent GetEvent(GrabState state, GameObject grabbedHierarchyObject, StructurePart grabbedPart, Transform grabbedTransform)
         {
             var grabEvent = Get();

@@ -19,5 +19,49 @@ namespace SELRENEX.Unity.Game
 
         public override LayerMask BaseLayerMask => GameLayers.InteractRaycast;
         public override LayerMask ValidLayerMask => GameLayers.Daemon | GameLayers.InteractableThings;
+
+        /// <summary>
+        /// Results are handed out on request: after the update that follows a request, the best
+        /// scored ray's interactable (the nearest InteractableObject up its hierarchy) is sent in a
+        /// RaycastResultsReadyEvent and m_ResultsReady is set until the next request.
+        /// </summary>
+        public bool m_ResultsReady;
+        public bool mResultsRequested;
+
+        public void RequestRaycastResults()
+        {
+            mResultsRequested = true;
+            m_ResultsReady = false;
+        }
+
+        public override void OnUpdate()
+        {
+            base.OnUpdate();
+
+            if (!mResultsRequested || !mInitialized)
+            {
+                return;
+            }
+            mResultsRequested = false;
+
+            InteractableObject closest = null;
+            RaycastHit? hitInfo = null;
+            for (int i = 0; i < RaycastScoreList.Length && closest == null; ++i)
+            {
+                ScreenRaycastScore score = RaycastScoreList[i];
+                RaycastHit hit = ValidRaycastHits[score.Index];
+                if (score.IsValid && hit.collider != null)
+                {
+                    closest = hit.collider.GetComponentInParent<InteractableObject>();
+                    hitInfo = closest != null ? hit : (RaycastHit?)null;
+                }
+            }
+
+            m_ResultsReady = true;
+            RaycastResultsReadyEvent ev = RaycastResultsReadyEvent.Get();
+            ev.InteractableObject = closest;
+            ev.HitInfo = hitInfo;
+            Services.Events.Fire(ev);
+        }
     }
 }

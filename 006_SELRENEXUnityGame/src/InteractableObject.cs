@@ -97,5 +97,113 @@ namespace SELRENEX.Unity.Game
         public bool mWaitForGrab;
 
         public StructurePart mStructurePartParent;
+
+        // Interaction with the player (InteractionController)
+        /// <summary>Who runs the current interaction; null while none runs.</summary>
+        public GameObject Interactor { get; set; }
+        public bool IsSelectionTarget { get; set; }
+        public bool IsOutlined { get; set; }
+        public Camera mLineOfSightCamera;
+
+        /// <summary>Where hands and distances aim: the hand target when one is set, the object otherwise.</summary>
+        public Transform InteractionTarget => m_HandTarget != null ? m_HandTarget : transform;
+
+        /// <summary>An object activated by line of sight starts by itself once the player is close enough.</summary>
+        public bool IsAutoInteract => m_Asset != null && m_Asset.Data.ActivationType == InteractionActivationType.LineOfSight;
+
+        public float InteractionTime => m_Asset != null ? m_Asset.Data.InteractionTime : 0.0f;
+
+        public bool CanInteract(GameObject interactor, RaycastHit? hitInfo, InteractionActivationType activationType)
+        {
+            if (!mConditionsValid || (IsInteracting && Interactor != interactor))
+            {
+                return false;
+            }
+            return m_Asset == null || m_Asset.Data.ActivationType == activationType;
+        }
+
+        public void Activate(GameObject interactor)
+        {
+            Interactor = interactor;
+            IsInteracting = true;
+            HasStartedProgress = false;
+            mCurrentInteractionTime = 0.0f;
+            Services.Events.Fire(InteractionEvent.GetEvent(InteractionEvent.InteractionType.Init, this));
+        }
+
+        public void Deactivate(GameObject interactor)
+        {
+            if (Interactor != interactor)
+            {
+                return;
+            }
+            IsInteracting = false;
+            Interactor = null;
+            Services.Events.Fire(InteractionEvent.GetEvent(InteractionEvent.InteractionType.End, this));
+        }
+
+        public void InterruptInteraction()
+        {
+            IsInteracting = false;
+            mCurrentInteractionTime = 0.0f;
+            Services.Events.Fire(InteractionEvent.GetEvent(InteractionEvent.InteractionType.Cancel, this));
+        }
+
+        /// <summary>
+        /// Advances the interaction by a frame; true once it has run its interaction time (then it
+        /// completes), false while it still runs.
+        /// </summary>
+        public bool DoInteract()
+        {
+            if (!HasStartedProgress)
+            {
+                HasStartedProgress = true;
+                Services.Events.Fire(InteractionEvent.GetEvent(InteractionEvent.InteractionType.ProgressStart, this));
+            }
+
+            mCurrentInteractionTime += Time.deltaTime;
+            if (mCurrentInteractionTime < InteractionTime)
+            {
+                Services.Events.Fire(InteractionEvent.GetEvent(InteractionEvent.InteractionType.ProgressChange, this));
+                return false;
+            }
+
+            mLastCompletionTime = Time.time;
+            Services.Events.Fire(InteractionEvent.GetEvent(InteractionEvent.InteractionType.ProgressComplete, this));
+            return true;
+        }
+
+        /// <summary>The player looks at the object through this camera.</summary>
+        public void LineOfSightActivated(Camera camera)
+        {
+            mLineOfSightCamera = camera;
+        }
+
+        /// <summary>Starts the interaction of an auto-interact object for the camera's player.</summary>
+        public void AutoInteractTrigger(Camera camera)
+        {
+            mLineOfSightCamera = camera;
+            if (!IsInteracting)
+            {
+                Activate(camera.gameObject);
+            }
+        }
+
+        public void EnableSelectionTarget(GameObject selector)
+        {
+            IsSelectionTarget = true;
+            IsOutlined = true;
+        }
+
+        public void DisableSelectionTarget()
+        {
+            IsSelectionTarget = false;
+            IsOutlined = false;
+        }
+
+        public void ResetOutline()
+        {
+            IsOutlined = false;
+        }
     }
 }

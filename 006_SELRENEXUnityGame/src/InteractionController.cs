@@ -118,6 +118,18 @@ namespace SELRENEX.Unity.Game
 
         public bool mIsCutting = false;
 
+        /// <summary>The HUD marker that the grapple places over the point its aim hits.</summary>
+        [SerializeField]
+        public GameObject m_HitLocationHUDIndicator;
+        public GameObject HitLocationHUDIndicator => m_HitLocationHUDIndicator;
+
+        /// <summary>The grapple holds on to something without a rigid body (a fixed joint).</summary>
+        public bool IsStickyJoint { get; set; }
+
+        /// <summary>The player's rigid body and its drag, as first seen by ApplyCachedDrag.</summary>
+        public Rigidbody mCachedDragBody;
+        public float mCachedDrag;
+
 		#endregion
 
 
@@ -129,12 +141,12 @@ namespace SELRENEX.Unity.Game
 		{
 			// Subscribed in Awake and removed in OnDestroy. Each subscription must be paired
 			// there, or the event system keeps calling into a destroyed component.
-			EventSystem.Subscribe<InteractionEvent>(OnInteractionEvent);
-			EventSystem.Subscribe<GrabEvent>(OnGrabEvent);
-			EventSystem.Subscribe<SteeringStateChangedEvent>(OnSteeringStateChangedEvent);
-			EventSystem.Subscribe<RaycastResultsReadyEvent>(OnRaycastResultsReady);
-			EventSystem.Subscribe<CuttingChangedEvent>(OnCuttingStateChanged);
-			EventSystem.Subscribe<ToggleInteractionBlockEvent>(OnToggleInteractionBlock);
+			Services.Events.Register<InteractionEvent>(OnInteractionEvent);
+			Services.Events.Register<GrabEvent>(OnGrabEvent);
+			Services.Events.Register<SteeringStateChangedEvent>(OnSteeringStateChangedEvent);
+			Services.Events.Register<RaycastResultsReadyEvent>(OnRaycastResultsReady);
+			Services.Events.Register<CuttingChangedEvent>(OnCuttingStateChanged);
+			Services.Events.Register<ToggleInteractionBlockEvent>(OnToggleInteractionBlock);
 
 			mClosestInteractable = null;
 
@@ -146,12 +158,12 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-			EventSystem.Unsubscribe<InteractionEvent>(OnInteractionEvent);
-			EventSystem.Unsubscribe<GrabEvent>(OnGrabEvent);
-			EventSystem.Unsubscribe<SteeringStateChangedEvent>(OnSteeringStateChangedEvent);
-            EventSystem.Unsubscribe<RaycastResultsReadyEvent>(OnRaycastResultsReady);
-            EventSystem.Unsubscribe<CuttingChangedEvent>(OnCuttingStateChanged);
-            EventSystem.Unsubscribe<ToggleInteractionBlockEvent>(OnToggleInteractionBlock);
+			Services.Events.Unregister<InteractionEvent>(OnInteractionEvent);
+			Services.Events.Unregister<GrabEvent>(OnGrabEvent);
+			Services.Events.Unregister<SteeringStateChangedEvent>(OnSteeringStateChangedEvent);
+            Services.Events.Unregister<RaycastResultsReadyEvent>(OnRaycastResultsReady);
+            Services.Events.Unregister<CuttingChangedEvent>(OnCuttingStateChanged);
+            Services.Events.Unregister<ToggleInteractionBlockEvent>(OnToggleInteractionBlock);
 
             // The lists are created lazily in Update, so they may never have been allocated.
             // IsCreated guards against disposing an uncreated list.
@@ -256,7 +268,7 @@ namespace SELRENEX.Unity.Game
 				{
 					if (mCurrentInteractable.Interactor == m_PlayerCamera.gameObject)
 					{
-						EventSystem.Dispatch(new ProgressInteractionEvent(m_PlayerCamera.gameObject));
+						Services.Events.Fire(new ProgressInteractionEvent(m_PlayerCamera.gameObject));
 					}
 
 					return;
@@ -268,7 +280,7 @@ namespace SELRENEX.Unity.Game
                 {
                     if (mClosestInteractable.Interactor == m_PlayerCamera.gameObject)
                     {
-                        EventSystem.Dispatch(new ProgressInteractionEvent(m_PlayerCamera.gameObject));
+                        Services.Events.Fire(new ProgressInteractionEvent(m_PlayerCamera.gameObject));
                     }
 
                     return;
@@ -283,16 +295,16 @@ namespace SELRENEX.Unity.Game
         public void OnInteractionEvent(InteractionEvent ev)
         {
             // UI_* events are meant for the HUD and must not change interaction state here.
-            if (ev.Type == InteractionEvent.EventType.UI_Start ||
-                ev.Type == InteractionEvent.EventType.UI_End ||
-                ev.Type == InteractionEvent.EventType.UI_Complete)
+            if (ev.Interaction == InteractionEvent.InteractionType.UI_Start ||
+                ev.Interaction == InteractionEvent.InteractionType.UI_End ||
+                ev.Interaction == InteractionEvent.InteractionType.UI_Complete)
             {
                 return;
             }
 
-            switch (ev.Type)
+            switch (ev.Interaction)
             {
-                case InteractionEvent.EventType.Start:
+                case InteractionEvent.InteractionType.Init:
                     // A Start event is adopted only for the target this controller considers
                     // closest. Starts for other objects are ignored.
                     if (mClosestInteractable == ev.InteractableObject)
@@ -303,9 +315,9 @@ namespace SELRENEX.Unity.Game
                         mLastInteractionEnded = false;
                     }
                     break;
-                case InteractionEvent.EventType.Interrupted:
-                case InteractionEvent.EventType.Success:
-                    if (ev.Type == InteractionEvent.EventType.Success && ev.InteractableObject is IContextSwappable)
+                case InteractionEvent.InteractionType.Cancel:
+                case InteractionEvent.InteractionType.ProgressComplete:
+                    if (ev.Interaction == InteractionEvent.InteractionType.ProgressComplete && ev.InteractableObject is IContextSwappable)
                     {
                         // The coroutine casts mCurrentInteractable to IContextSwappable on its
                         // first step, which runs before EndInteraction below clears it.
@@ -458,11 +470,29 @@ namespace SELRENEX.Unity.Game
             }
         }
 
+        /// <summary>
+        /// Puts the player's drag back to the value cached when it was first applied (grabbing and
+        /// grappling change it meanwhile).
+        /// </summary>
+        public void ApplyCachedDrag()
+        {
+            if (mCachedDragBody == null)
+            {
+                mCachedDragBody = m_PlayerCamera != null ? m_PlayerCamera.GetComponentInParent<Rigidbody>() : null;
+                if (mCachedDragBody == null)
+                {
+                    return;
+                }
+                mCachedDrag = mCachedDragBody.drag;
+            }
+            mCachedDragBody.drag = mCachedDrag;
+        }
+
         public void StartAudio()
         {
             if(m_InteractionStartAudioEvent.IsValid())
             {
-                AkSoundEngine.PostEvent(m_InteractionStartAudioEvent.mWwiseObjectReference.mKey, gameObject);
+                AkSoundEngine.PostEvent(m_InteractionStartAudioEvent.mID, gameObject);
             }
         }
 
@@ -470,7 +500,7 @@ namespace SELRENEX.Unity.Game
         {
             if(m_InteractionEndAudioEvent.IsValid())
             {
-                AkSoundEngine.PostEvent(m_InteractionEndAudioEvent.mWwiseObjectReference.mKey, gameObject);
+                AkSoundEngine.PostEvent(m_InteractionEndAudioEvent.mID, gameObject);
             }
         }
 

@@ -11,7 +11,11 @@ namespace SELRENEX.Unity.Game
             ProgressComplete,
             ProgressStart,
             ProgressChange,
-            Cancel
+            Cancel,
+            /// <summary>The HUD's side of an interaction: shown, hidden, completed.</summary>
+            UI_Start,
+            UI_End,
+            UI_Complete
         }
 
         public InteractionType Interaction { get; set; }

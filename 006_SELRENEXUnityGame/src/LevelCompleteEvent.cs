@@ -3,10 +3,15 @@ using System.Runtime.CompilerServices;
 namespace SELRENEX.Unity.Game
 {
 	/// <summary>
-	/// Payload-free event; the event type alone signals completion.
+	/// A level ended: its session results (null when there are none), whether the suit was
+	/// rebooting, and which NPC salvager the results are compared with.
 	/// </summary>
 	public class LevelCompleteEvent : Carbon.Core.Events.SynchronousEvent<LevelCompleteEvent>
 	{
+		public SessionResults SessionResults { get; set; }
+		public bool IsRebooting { get; set; }
+		public SalvageIndicatorController.NPCSalvageID NPCSalvageID { get; set; }
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static LevelCompleteEvent GetEvent()
 		{
@@ -16,6 +21,9 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void OnEventReleased()
 		{
+			SessionResults = null;
+			IsRebooting = false;
+			NPCSalvageID = default;
 		}
 	}
 }

@@ -12,6 +12,10 @@ namespace SELRENEX.Unity.Game
 	{
 		public EntityCommandBuffer CommandBuffer { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
+		/// <summary>The closest interactable the rays found (null when none) and the hit on it.</summary>
+		public InteractableObject InteractableObject { get; set; }
+		public UnityEngine.RaycastHit? HitInfo { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static RaycastResultsReadyEvent GetEvent(EntityCommandBuffer commandBuffer)
         {
@@ -21,7 +25,8 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnEventReleased()
         {
-
+	        InteractableObject = null;
+	        HitInfo = null;
         }
 	}
 }

@@ -143,6 +143,20 @@ namespace SELRENEX.Unity.Game
         public SpawnState State { get; set; }
         public SpawnType Type { get; set; }
         public ShipPreview ShipPreview { get; set; }
+        /// <summary>The world the ship was spawned in and its manifest entity.</summary>
+        public global::Unity.Entities.World World { get; set; }
+        public global::Unity.Entities.Entity ShipEntity { get; set; }
+
+        public ShipAllSpawnWrapperEvent()
+        {
+        }
+
+        /// <summary>An event about a ship already in its world.</summary>
+        public ShipAllSpawnWrapperEvent(global::Unity.Entities.World world, global::Unity.Entities.Entity shipEntity)
+        {
+            World = world;
+            ShipEntity = shipEntity;
+        }
 
         /// <summary>
         /// The six named factories cover every State and Type combination. Raise a Start and a
@@ -196,6 +210,8 @@ namespace SELRENEX.Unity.Game
             State = default;
             Type = default;
             ShipPreview = default;
+            World = default;
+            ShipEntity = default;
         }
     }
 

@@ -73,7 +73,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            EventBank.instance.RemoveEventListener<LevelCompleteEvent>(OnLevelComplete);
+            Services.Events.Unregister<LevelCompleteEvent>(OnLevelComplete);
         }
 
         public void Start()
@@ -82,7 +82,7 @@ namespace SELRENEX.Unity.Game
             if(m_SalvageIndicatorController.m_ContainingScreen == SalvageIndicatorController.ContainingScreen.PostMission
                && (m_ChecksTierReached || m_ChecksTierComplete))
             {
-                EventBank.instance.AddEventListener<LevelCompleteEvent>(OnLevelComplete);
+                Services.Events.Register<LevelCompleteEvent>(OnLevelComplete);
             }
         }
 

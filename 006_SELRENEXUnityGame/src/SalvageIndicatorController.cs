@@ -14,11 +14,9 @@ using UnityEngine.Serialization;
 using Debug = UnityEngine.Debug;
 using Vector3 = UnityEngine.Vector3;
 using Carbon.Localization.Core;
-using AspectUtility;
 using Carbon.Core;
 using Carbon.Core.Unity;
 using TMPro;
-using TauCetiClient;
 
 namespace SELRENEX.Unity.Game
 {
@@ -123,6 +121,13 @@ namespace SELRENEX.Unity.Game
         //True when salvage numbers have been updated, but not actually rendered yet, to "age" the animations naturally.
         public bool mSalvageDisplayIsDirty = false;
 
+        /// <summary>How the salvaged share last moved: up, down, or draining back after it overfilled the bar.</summary>
+        public AccumulationState mCachedAccumulationState = AccumulationState.None;
+
+        /// <summary>The salvaged share fills the whole bar.</summary>
+        public bool IsBarFilled => mCurrentSalvageProgress != null && mCurrentSalvageProgress.TotalCreditValue > 0 &&
+                                   mCurrentSalvageProgress.CurrentSalvagedCreditValue >= mCurrentSalvageProgress.TotalCreditValue;
+
         #region Public properties
         public IndicatorMode CurrentIndicatorMode { get { return m_IndicatorMode; } }
         public bool ShowsRewardPreview { get { return m_ShowsRewardPreview && m_IndicatorMode == IndicatorMode.Preview; } }
@@ -167,14 +172,14 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            Carbon.Core.Backend.Get().UnRegisterLanguageChangedHandler(OnLanguageChanged);
+            Services.Events.Unregister<LanguageChangedEvent>(OnLanguageChanged);
 
-            EventBank.instance.RemoveEventListener<GameStateChangedEvent>(OnGameStateChanged);
-            EventBank.instance.RemoveEventListener<ShipAllSpawnWrapperEvent>(OnShipSpawnEvent);
-            EventBank.instance.RemoveEventListener<NPCSalvageEvent>(OnNPCSalvageEvent);
-            EventBank.instance.RemoveEventListener<SalvageableChangedEvent>(OnSalvageableChangedEvent);
-            EventBank.instance.RemoveEventListener<LanguageChangedEvent>(OnLanguageChanged);
-            EventBank.instance.RemoveEventListener<TotalSalvageValueCalculatedEvent>(OnTotalSalvageValueCalculated);
+            Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Unregister<ShipAllSpawnWrapperEvent>(OnShipSpawnEvent);
+            Services.Events.Unregister<NPCSalvageEvent>(OnNPCSalvageEvent);
+            Services.Events.Unregister<SalvageableChangedEvent>(OnSalvageableChangedEvent);
+            Services.Events.Unregister<LanguageChangedEvent>(OnLanguageChanged);
+            Services.Events.Unregister<TotalSalvageValueCalculatedEvent>(OnTotalSalvageValueCalculated);
         }
 
         public void LateUpdate()
@@ -219,13 +224,13 @@ namespace SELRENEX.Unity.Game
             {
                 // Both fields become fractions of the maximum value. A MaxSalvageValue of 0 gives
                 // a non-finite result here.
-                mNPCSalvageProgress.SalvageValue = (float)(mNPCSalvageProgress.SalvagedValue / mNPCSalvageProgress.MaxSalvageValue);
+                mNPCSalvageProgress.SalvageValue = (float)(mNPCSalvageProgress.CurrentSalvagedCreditValue / mNPCSalvageProgress.TotalCreditValue);
                 // Example: salvaged 0.4 and destroyed 0.1 leave 0.5 remaining.
-                mNPCSalvageProgress.RemainingValue = (float)(1.0 - mNPCSalvageProgress.DestroyedValue - mNPCSalvageProgress.SalvageValue);
+                mNPCSalvageProgress.RemainingValue = (float)(1.0 - mNPCSalvageProgress.CurrentDestroyedCreditValue - mNPCSalvageProgress.SalvageValue);
             }
 
             // Tier checks run on the salvaged fraction only, marked as NPC tier state.
-            var newPercentage = (float) ((mNPCSalvageProgress.SalvagedValue) / mNPCSalvageProgress.MaxSalvageValue);
+            var newPercentage = (float) ((mNPCSalvageProgress.CurrentSalvagedCreditValue) / mNPCSalvageProgress.TotalCreditValue);
             
             UpdateTierCheck(newPercentage, TierIndicatorController.TierState.NpcTier);
             UpdateTierCheckComplete(newPercentage, TierIndicatorController.TierState.NpcTier);
@@ -247,7 +252,7 @@ namespace SELRENEX.Unity.Game
         {
             // Only these two states rescan the world for ships. Each ship found is replayed
             // through the spawn handler.
-            if (ev.GameState == GameState.MAINMENU || ev.GameState == GameState.LEVEL_TRANSITION)
+            if (ev.GameState == GameSession.GameState.Hab || ev.GameState == GameSession.GameState.LoadingInProgress)
             {
                 // on MainMenu, there is no level, graceful early return
                 if (mEntityManager.World == null || !mEntityManager.World.IsCreated || mEntityManager.World.Unmanaged == null)
@@ -267,7 +272,7 @@ namespace SELRENEX.Unity.Game
                     for (int i = 0; i < shipsEn.Length; ++i)
                     {
                         var shipEn = shipsEn[i];
-                        OnShipSpawnEvent(new ShipAllSpawnWrapperEvent(EntityExtensions.GetEntityWorld(mEntityManager.World), shipEn));
+                        OnShipSpawnEvent(new ShipAllSpawnWrapperEvent(mEntityManager.World, shipEn));
                     }
                 }
             }
@@ -296,8 +301,8 @@ namespace SELRENEX.Unity.Game
 
             // These fractions are taken before the delta is applied, and the tier checks below use
             // this old salvaged value.
-            var salvagedPercentage = (float)(mCurrentSalvageProgress.SalvagedValue / mCurrentSalvageProgress.MaxSalvageValue);
-            var destroyedPercentage = (float) (mCurrentSalvageProgress.DestroyedValue / mCurrentSalvageProgress.MaxSalvageValue);
+            var salvagedPercentage = (float)(mCurrentSalvageProgress.CurrentSalvagedCreditValue / mCurrentSalvageProgress.TotalCreditValue);
+            var destroyedPercentage = (float) (mCurrentSalvageProgress.CurrentDestroyedCreditValue / mCurrentSalvageProgress.TotalCreditValue);
 
             // The sign picks the bucket: a positive delta adds to destroyed value, a negative one
             // is negated and adds to salvaged value.
@@ -310,8 +315,8 @@ namespace SELRENEX.Unity.Game
                 Game.Util.ModifySalvagedValue(ref mCurrentSalvageProgress, (ulong)(-ev.ValueDelta));
             }
 
-            var newSalvageValue = (float)(mCurrentSalvageProgress.SalvagedValue / mCurrentSalvageProgress.MaxSalvageValue);
-            var newPreviouslyDestroyedValue = (float) (mCurrentSalvageProgress.DestroyedValue / mCurrentSalvageProgress.MaxSalvageValue);
+            var newSalvageValue = (float)(mCurrentSalvageProgress.CurrentSalvagedCreditValue / mCurrentSalvageProgress.TotalCreditValue);
+            var newPreviouslyDestroyedValue = (float) (mCurrentSalvageProgress.CurrentDestroyedCreditValue / mCurrentSalvageProgress.TotalCreditValue);
 
             // Only queues the text refresh; the fields are written on the next LateUpdate.
             UpdateSalvageValuesDisplay(mCurrentSalvageProgress);
@@ -396,27 +401,27 @@ namespace SELRENEX.Unity.Game
                 m_ShipNameDivider.SetActive(false);
             }
 
-            m_ShipHazardLevelLocScript.ResetText();
+            m_ShipHazardLevelLocScript.RefreshText();
 
             // Archetype and role text are checked before reset, so a blank field stays hidden
             // together with its divider.
-            if (string.IsNullOrWhiteSpace(m_ShipArchetypeLocScript.Text))
+            if (string.IsNullOrWhiteSpace(m_ShipArchetypeLocScript.TMProText.text))
             {
                 m_ShipArchetypeLocScript.gameObject.SetActive(false);
                 m_ShipArchetypeDivider.SetActive(false);
             } else
             {
-                m_ShipArchetypeLocScript.ResetText();
+                m_ShipArchetypeLocScript.RefreshText();
             }
 
-            if (string.IsNullOrWhiteSpace(m_ShipRoleLocScript.Text))
+            if (string.IsNullOrWhiteSpace(m_ShipRoleLocScript.TMProText.text))
             {
                 m_ShipRoleLocScript.gameObject.SetActive(false);
                 m_ShipRoleDivider.SetActive(false);
             }
             else
             {
-                m_ShipRoleLocScript.ResetText();
+                m_ShipRoleLocScript.RefreshText();
             }
         }
 
@@ -452,7 +457,7 @@ namespace SELRENEX.Unity.Game
                 mCurrentSalvageProgress = currentProgress;
                 mNPCSalvageProgress = currentProgress;
 
-                var newPercentage = (float)(mCurrentSalvageProgress.SalvagedValue / mCurrentSalvageProgress.MaxSalvageValue);
+                var newPercentage = (float)(mCurrentSalvageProgress.CurrentSalvagedCreditValue / mCurrentSalvageProgress.TotalCreditValue);
                 UpdateTierCheck(newPercentage, TierIndicatorController.TierState.Default);
                 UpdateTierCheckComplete(newPercentage, TierIndicatorController.TierState.Default);
 
@@ -464,8 +469,8 @@ namespace SELRENEX.Unity.Game
                 m_BarOutline.GetComponent<FramedImage>().SetHealthColor(Game.Util.DifficultyIndexToHealthColor(manifest.DifficultyLevelIndex));
 
                 //Set Pre-existing Salvage
-                var salvagedPercentage = (float)(mCurrentSalvageProgress.SalvagedValue / mCurrentSalvageProgress.MaxSalvageValue);
-                var destroyedPercentage = (float)(mCurrentSalvageProgress.DestroyedValue / mCurrentSalvageProgress.MaxSalvageValue);
+                var salvagedPercentage = (float)(mCurrentSalvageProgress.CurrentSalvagedCreditValue / mCurrentSalvageProgress.TotalCreditValue);
+                var destroyedPercentage = (float)(mCurrentSalvageProgress.CurrentDestroyedCreditValue / mCurrentSalvageProgress.TotalCreditValue);
 
                 // Session bars start empty; the previously and new bars both begin at the stored
                 // fractions, so later changes grow from there.
@@ -496,7 +501,7 @@ namespace SELRENEX.Unity.Game
                 mCurrentSalvageProgress = newProgress;
                 mNPCSalvageProgress = newProgress;
 
-                var newPercentage = (float)(mCurrentSalvageProgress.SalvagedValue / mCurrentSalvageProgress.MaxSalvageValue);
+                var newPercentage = (float)(mCurrentSalvageProgress.CurrentSalvagedCreditValue / mCurrentSalvageProgress.TotalCreditValue);
                 UpdateTierCheck(newPercentage, TierIndicatorController.TierState.Default);
                 UpdateTierCheckComplete(newPercentage, TierIndicatorController.TierState.Default);
 
@@ -511,8 +516,8 @@ namespace SELRENEX.Unity.Game
                 }
 
                 //Set Pre-existing Salvage
-                var salvagedPercentage = (float)(mCurrentSalvageProgress.SalvagedValue / mCurrentSalvageProgress.MaxSalvageValue);
-                var destroyedPercentage = (float)(mCurrentSalvageProgress.DestroyedValue / mCurrentSalvageProgress.MaxSalvageValue);
+                var salvagedPercentage = (float)(mCurrentSalvageProgress.CurrentSalvagedCreditValue / mCurrentSalvageProgress.TotalCreditValue);
+                var destroyedPercentage = (float)(mCurrentSalvageProgress.CurrentDestroyedCreditValue / mCurrentSalvageProgress.TotalCreditValue);
 
                 m_InnerBarSalvagedThisSession.SetFillAmount(0f, false);
                 m_InnerBarDestroyedThisSession.SetFillAmount(0f, false);
@@ -727,17 +732,17 @@ namespace SELRENEX.Unity.Game
                 return;
             }
 
-            var maxValue = mCurrentSalvageProgress.MaxSalvageValue;
+            var maxValue = mCurrentSalvageProgress.TotalCreditValue;
 
-            var salvagedValue = (float)mCurrentSalvageProgress.SalvagedValue;
+            var salvagedValue = (float)mCurrentSalvageProgress.CurrentSalvagedCreditValue;
             var salvagedPercentage = (float)(salvagedValue / (float)maxValue);
 
-            var previouslyDestroyedValue = (float)mCurrentSalvageProgress.DestroyedValue;
+            var previouslyDestroyedValue = (float)mCurrentSalvageProgress.CurrentDestroyedCreditValue;
             var previouslyDestroyedPercentage = (float)(previouslyDestroyedValue / (float)maxValue);
 
             // Remaining value also takes out body units at the base particle price, so it can be
             // less than max minus salvaged minus destroyed.
-            var remainingValue = (float)mCurrentSalvageProgress.MaxSalvageValue - salvagedValue - previouslyDestroyedValue - mCurrentSalvageProgress.BodyUnits * Game.Util.kParticleBasePrice;
+            var remainingValue = (float)mCurrentSalvageProgress.TotalCreditValue - salvagedValue - previouslyDestroyedValue - mCurrentSalvageProgress.BodyUnits * Game.Util.kParticleBasePrice;
 
             var remainingPercentage = 0.0f;
             // When the maximum is 0 or less, remaining shows 0% rather than a division by zero.
@@ -824,10 +829,10 @@ namespace SELRENEX.Unity.Game
             var previewShipName = TemplateVariables.ExpandLocalizedStringBlobAssetByKey(shipToPreview.Title, string.Empty);
             var previewShipRole = TemplateVariables.ExpandLocalizedStringBlobAssetByKey(shipToPreview.Role, string.Empty);
 
-            m_ShipArchetypeLocScript.Text = "";
-            m_ShipRoleLocScript.ReplaceArg("0", previewShipRole);
+            m_ShipArchetypeLocScript.TMProText.text = "";
+            m_ShipRoleLocScript.ChangeFieldValueByFormattedLocID(m_ShipRoleLocScript.LocalizationID, previewShipRole);
 
-            if (Backend.Get().TryGetLocalizedString(SELRENEX.Game.Data.Keys.kTerm_Ship_Name, out string shipName))
+            if (Carbon.Localization.LocalizationManager.Strings.TryGetValue(SELRENEX.Game.Data.Keys.kTerm_Ship_Name, out string shipName))
             {
                 m_ShipNameTextComponent.text = TemplateVariables.ExpandString(shipName, (shipName, previewShipName));
             }
@@ -869,10 +874,53 @@ namespace SELRENEX.Unity.Game
         }
         #endregion
         
+        /// <summary>Colours the bar's frame after the ship's hazard level.</summary>
+        public void UpdateFrameHealthColor(int hazardLevelIndex)
+        {
+            m_BarOutline.GetComponent<FramedImage>().SetHealthColor(Game.Util.DifficultyIndexToHealthColor(hazardLevelIndex));
+        }
+
+        /// <summary>Shows a previewed ship's name and role instead of a spawned ship's manifest.</summary>
+        public void ConfigureShipInfoShipPreview(ShipPreview shipPreview)
+        {
+            m_ShipNameTextComponent.text = TemplateVariables.ExpandLocalizedStringBlobAssetByKey(shipPreview.Title, string.Empty).Get().Replace("\\n", " ");
+            m_ShipNameTextComponent.gameObject.SetActive(!string.IsNullOrWhiteSpace(m_ShipNameTextComponent.text));
+            m_ShipNameDivider.SetActive(m_ShipNameTextComponent.gameObject.activeSelf);
+            m_ShipRoleLocScript.ChangeFieldValueByFormattedLocID(m_ShipRoleLocScript.LocalizationID, TemplateVariables.ExpandLocalizedStringBlobAssetByKey(shipPreview.Role, string.Empty).Get());
+        }
+
+        /// <summary>The tiers a ship's selected rewards span: its top tier, counted from 1.</summary>
+        public int GetTierCount(RewardTiersAsset.SelectedRewards selectedRewards)
+        {
+            return selectedRewards == null ? 0 : selectedRewards.Tier + 1;
+        }
+
+        /// <summary>
+        /// The salvaged and destroyed bars of the whole ship share one bar: the destroyed part is cut
+        /// back so the two never fill more than all of it.
+        /// </summary>
+        public void ClampOuterBarFills()
+        {
+            float salvaged = Mathf.Clamp01(m_InnerBarSalvagedNew.mAmountFillTarget);
+            if (salvaged + m_InnerBarDestroyedNew.mAmountFillTarget > 1.0f)
+            {
+                m_InnerBarDestroyedNew.SetFillAmount(1.0f - salvaged);
+            }
+        }
+
         static SalvageIndicatorController()
         {
             // The en-CA format is kept, but money always shows with a plain "$" sign.
             kEngCanCulture.NumberFormat.CurrencySymbol = "$";
+        }
+
+        public enum AccumulationState
+        {
+            None,
+            Increase,
+            Decrease,
+            OverfillDraining,
+            OverfillDrained
         }
 
         public enum ContainingScreen

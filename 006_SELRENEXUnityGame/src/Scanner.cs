@@ -99,6 +99,16 @@ namespace SELRENEX.Unity.Game
             Activated
         }
 
+        /// <summary>What became of a scanned object: scanned, or (in older data) processed or destroyed.</summary>
+        public enum ScanState
+        {
+            Scanned,
+            [Obsolete("Scanned objects are no longer processed.")]
+            Processed,
+            [Obsolete("Scanned objects are no longer destroyed.")]
+            Destroyed
+        }
+
         /// <summary>
         /// Size of mRaycastBuffer. A single scan ray reports at most this many hits, and any
         /// further ones are dropped.
@@ -379,7 +389,7 @@ namespace SELRENEX.Unity.Game
 
             if (mHightestPriorityObject != null)
             {
-                switch (mHightestPriorityObject.Type)
+                switch (mHightestPriorityObject.SalvageableType)
                 {
                     case SalvageableType.Generator:
                     {

@@ -9,6 +9,8 @@ namespace SELRENEX.Unity.Game
     {
         public float mPartsValue;
         public float mGroupsValue;
+        /// <summary>The ship whose value was calculated.</summary>
+        public global::Unity.Entities.Entity ShipEntity { get; set; }
         public float PartsValue { get { return mPartsValue; } set { mPartsValue = value; } }
         public float GroupsValue { get { return mGroupsValue; } set { mGroupsValue = value; } }
 
@@ -22,6 +24,7 @@ namespace SELRENEX.Unity.Game
         {
             mPartsValue = 0f;
             mGroupsValue = 0f;
+            ShipEntity = default;
         }
     }
 }

@@ -217,6 +217,13 @@ namespace Unity.Entities
         public void RemoveComponent(EntityQuery query, ComponentTypes types) { foreach (Entity e in query.Matching()) RemoveComponent(e, types); }
         public void RemoveComponent<T>(EntityQuery query) { RemoveComponent(query, typeof(T)); }
         public T GetComponentData<T>(Entity entity) { return (T)m_Store.Get(entity, typeof(T)); }
+        /// <summary>The component when the entity has one (SalvageIndicatorController.cs reads the ship's rewards so).</summary>
+        public bool TryGetComponentData<T>(Entity entity, out T componentData)
+        {
+            bool has = m_Store.Record(entity) != null && HasComponent<T>(entity);
+            componentData = has ? GetComponentData<T>(entity) : default(T);
+            return has;
+        }
         public void SetComponentData<T>(Entity entity, T componentData) { m_Store.Set(entity, typeof(T), componentData); }
         public bool IsComponentEnabled<T>(Entity entity) { return !m_Store.Require(entity).DisabledComponents.Contains(typeof(T)); }
         public void SetComponentEnabled<T>(Entity entity, bool value)

@@ -29,6 +29,19 @@ namespace Unity.Entities
     [AttributeUsage(AttributeTargets.Class)]
     public class AlwaysSynchronizeSystemAttribute : Attribute { }
 
+    /// <summary>The unmanaged side of a world: equal for the same world.</summary>
+    public struct WorldUnmanaged : IEquatable<WorldUnmanaged>
+    {
+        readonly World m_World;
+        internal WorldUnmanaged(World world) { m_World = world; }
+        public bool IsCreated { get { return m_World != null && m_World.IsCreated; } }
+        public bool Equals(WorldUnmanaged other) { return m_World == other.m_World; }
+        public override bool Equals(object obj) { return obj is WorldUnmanaged other && Equals(other); }
+        public override int GetHashCode() { return m_World != null ? m_World.GetHashCode() : 0; }
+        public static bool operator ==(WorldUnmanaged a, WorldUnmanaged b) { return a.Equals(b); }
+        public static bool operator !=(WorldUnmanaged a, WorldUnmanaged b) { return !a.Equals(b); }
+    }
+
     public class World : IDisposable
     {
         static readonly List<World> s_All = new List<World>();
@@ -53,6 +66,8 @@ namespace Unity.Entities
         public bool IsCreated { get; private set; }
         public ulong SequenceNumber { get { return (ulong)s_All.IndexOf(this); } }
         public EntityManager EntityManager { get { return new EntityManager(m_Store); } }
+        /// <summary>The world's unmanaged side (SalvageIndicatorController.cs checks it).</summary>
+        public WorldUnmanaged Unmanaged { get { return new WorldUnmanaged(this); } }
         public TimeData Time { get; private set; }
         public IReadOnlyList<ComponentSystemBase> Systems { get { return m_Order; } }
         public void SetTime(TimeData newTimeData) { Time = newTimeData; }
