@@ -27,10 +27,12 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool m_ResultsReady;
         public bool mResultsRequested;
+        public object mRequestData;
 
-        public void RequestRaycastResults()
+        public void RequestRaycastResults(object requestData = null)
         {
             mResultsRequested = true;
+            mRequestData = requestData;
             m_ResultsReady = false;
         }
 
@@ -61,6 +63,8 @@ namespace SELRENEX.Unity.Game
             RaycastResultsReadyEvent ev = RaycastResultsReadyEvent.Get();
             ev.InteractableObject = closest;
             ev.HitInfo = hitInfo;
+            ev.requestData = mRequestData;
+            mRequestData = null;
             Services.Events.Fire(ev);
         }
     }

@@ -98,6 +98,42 @@ namespace SELRENEX.Unity.Game
 
         public StructurePart mStructurePartParent;
 
+        // Hand grabs (HandGrab)
+        public enum InteractionAnimation
+        {
+            NONE,
+            HAND
+        }
+
+        [SerializeField]
+        public bool m_AlwaysActive;
+        [SerializeField]
+        public InteractionAnimation m_DefaultInteractionAnimation = InteractionAnimation.NONE;
+        [SerializeField]
+        public bool m_IsReleasable = true;
+        [SerializeField]
+        public bool m_OverrideGrabAnimation;
+        [SerializeField]
+        public bool m_OverrideGrabPhysics;
+
+        public bool AlwaysActive => m_AlwaysActive;
+        public InteractionAnimation DefaultInteractionAnimation => m_DefaultInteractionAnimation;
+        public bool ValidDefaultInteractionAnimation => m_DefaultInteractionAnimation != InteractionAnimation.NONE;
+        public bool IsActive => enabled && gameObject.activeInHierarchy && mConditionsValid;
+        public bool IsReleasable => m_IsReleasable;
+        /// <summary>A hand grabbing the object holds it at its contact position rather than where it hit.</summary>
+        public bool OverrideGrabAnimation => m_OverrideGrabAnimation;
+        /// <summary>Whether the grabbed body turns kinematic while held.</summary>
+        public bool OverrideGrabPhysics => m_OverrideGrabPhysics;
+        public Transform ContactPosition => InteractionTarget;
+        public Rigidbody Rigidbody => GetComponentInParent<Rigidbody>();
+
+        /// <summary>A hand took hold of the object: the interaction starts, its interactor the hand's grab controller.</summary>
+        public void StartInteraction(HandGrab hand, InteractableObject interactable)
+        {
+            interactable.Activate(hand.m_GrabController != null ? hand.m_GrabController.gameObject : null);
+        }
+
         // Interaction with the player (InteractionController)
         /// <summary>Who runs the current interaction; null while none runs.</summary>
         public GameObject Interactor { get; set; }

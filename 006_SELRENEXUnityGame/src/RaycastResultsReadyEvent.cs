@@ -15,6 +15,8 @@ namespace SELRENEX.Unity.Game
 		/// <summary>The closest interactable the rays found (null when none) and the hit on it.</summary>
 		public InteractableObject InteractableObject { get; set; }
 		public UnityEngine.RaycastHit? HitInfo { get; set; }
+		/// <summary>What the requester handed in with its request (e.g. a grab's data).</summary>
+		public object requestData { get; set; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static RaycastResultsReadyEvent GetEvent(EntityCommandBuffer commandBuffer)
@@ -27,6 +29,7 @@ namespace SELRENEX.Unity.Game
         {
 	        InteractableObject = null;
 	        HitInfo = null;
+	        requestData = null;
         }
 	}
 }

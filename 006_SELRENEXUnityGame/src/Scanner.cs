@@ -89,6 +89,9 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public UnityEvent            m_OnScanModeChanged;
+        /// <summary>The hologram the scanner projects; hidden when the player changes tool.</summary>
+        [SerializeField]
+        public GameObject            m_ScannerHologram;
         public bool                  dun;
 
         public int                   mNumUnlockedModes;
@@ -469,6 +472,20 @@ namespace SELRENEX.Unity.Game
             }
 
             mHightestPriorityObject = currentPriority;
+        }
+
+        public void HideScannerHologram()
+        {
+            if (m_ScannerHologram != null)
+            {
+                m_ScannerHologram.SetActive(false);
+            }
+        }
+
+        /// <summary>Forgets the part the last scan ranked highest.</summary>
+        public void ClearLastHitEntry()
+        {
+            mHightestPriorityObject = null;
         }
 
         public void PostStateChange()
