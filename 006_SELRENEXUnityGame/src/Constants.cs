@@ -14,5 +14,18 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The most colliders the player's overlap checks read in one frame.</summary>
         public const int kMaxCollisionsPerFrame = 32;
+
+        /// <summary>The parameters of the player's collision audio, by index.</summary>
+        public enum FW_CollisionAudioParms
+        {
+            VelocityPercent
+        }
+
+        /// <summary>The physics layers the player moves objects to while phasing through them.</summary>
+        public enum Layers
+        {
+            Phase = 20,
+            Environment_Phase = 21
+        }
     }
 }

@@ -23,5 +23,13 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The parts in reach, one list per scan mode (indexed by the mode's slot).</summary>
         public List<ObjectInReach>[] ObjectsInReach = { new List<ObjectInReach>(), new List<ObjectInReach>() };
+
+        /// <summary>Whether the player squishes through workers this frame.</summary>
+        public bool SquishyCollide { get; private set; }
+
+        public void SetSquishyCollideFlag(bool squishyCollide)
+        {
+            SquishyCollide = squishyCollide;
+        }
     }
 }

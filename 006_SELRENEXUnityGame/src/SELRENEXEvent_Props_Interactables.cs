@@ -106,7 +106,8 @@ namespace SELRENEX.Unity.Game
     public class PlayerElementalStateChangedEvent : SynchronousEvent<PlayerElementalStateChangedEvent>
     {
         public ElementalType NewState { get; set; }
-        
+        /// <summary>The player is inside a power-up zone (the state came from the zone).</summary>
+        public bool InPowerUpZone { get; set; }
 
         public static PlayerElementalStateChangedEvent GetEvent(ElementalType newState)
         {
@@ -118,6 +119,7 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
             NewState = default;
+            InPowerUpZone = default;
         }
     }
 
@@ -417,6 +419,36 @@ namespace SELRENEX.Unity.Game
         /// matching lengths.
         /// </summary>
         public bool[] IsConnected { get; set; }
+
+        /// <summary>Whether the old part or one of the new parts is the object with this instance id (its game object or its rigid body).</summary>
+        public bool Contains(int instanceId)
+        {
+            if (IsPart(OldPart, instanceId))
+            {
+                return true;
+            }
+            if (NewParts != null)
+            {
+                foreach (StructurePart part in NewParts)
+                {
+                    if (IsPart(part, instanceId))
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+        private static bool IsPart(StructurePart part, int instanceId)
+        {
+            if (part == null)
+            {
+                return false;
+            }
+            Rigidbody body = part.GetComponent<Rigidbody>();
+            return part.gameObject.GetInstanceID() == instanceId || (body != null && body.GetInstanceID() == instanceId);
+        }
 
         public static HierarchySplitCompleteEvent GetEvent(StructurePart oldPart, StructurePart[] newParts, SplitInfo splitInfo, bool[] isConnected)
         {
