@@ -121,6 +121,32 @@ namespace SELRENEX.Unity.Game
             = new ProfilerMarker($"BreakableJointComponent.FilterConnections");  
         #endregion
         
+        public BreakableJointComponent()
+        {
+        }
+
+        /// <summary>
+        /// A joint of the given asset whose effects play at the given offset.
+        /// </summary>
+        public BreakableJointComponent(BreakableJointComponentAsset asset, IRigidbodyAsset rigidbodyAsset, Transform fxOffset)
+        {
+            m_Asset = asset;
+            m_FXOffsetTransform = fxOffset;
+        }
+
+        /// <summary>
+        /// Sets the joint up on its part's entity: the part is the joint's callback part, and its connections are
+        /// looked up again at the next break.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Setup(EntityManager entityManager, Entity entity)
+        {
+            StructurePart = GetComponent<StructurePart>();
+            mEntityBlueprintComponent = gameObject.GetComponent<EntityBlueprintComponent>();
+            mCallbackPartEntity = entity;
+            mConnectionsDirty = true;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Awake()
         {
@@ -210,7 +236,7 @@ namespace SELRENEX.Unity.Game
             }
 
             // Call break sfx
-            if(m_Asset.Breakable.BreakSFX.UseSFX)
+            if(m_Asset.Data.BreakSuccess.mValue != 0)
             {
                 StartCoroutine(BreakSFXCoroutine());
             }
@@ -220,7 +246,7 @@ namespace SELRENEX.Unity.Game
         public void SetDecompressionForceScale()
         {
             // Only warns; the values are not changed.
-            if(Mathf.Approximately(m_Asset.Decompression.DecompressionForceRandomRangeMin, m_Asset.Decompression.DecompressionForceRandomRangeMax) == false)
+            if(Mathf.Approximately(m_Asset.Data.m_DecompressionForceScaleRange.Min, m_Asset.Data.m_DecompressionForceScaleRange.Max) == false)
                 Debug.LogWarning("Decompression Range Min and Max are different You'll break shit!");
         }
 
@@ -230,12 +256,12 @@ namespace SELRENEX.Unity.Game
             // Cleared first so a failed lookup leaves no stale connections behind.
             mConnections.Clear();
 
-            if (World.DefaultGameObjectInjectionWorld == null)
+            if (global::Unity.Entities.World.DefaultGameObjectInjectionWorld == null)
                 return false;
             
             using var profileScope = k_ProfileFillConnectionsOf.Auto();
 
-            var entityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+            var entityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 
             // Without a live entity for this object there are no joints to match against.
             if (gameObject.TryGetComponent<GameObjectEntity>(out var goe) == false ||
@@ -248,7 +274,6 @@ namespace SELRENEX.Unity.Game
             
             // Scans every joint in the world, so the cost grows with the total joint count.
             var jointQuery = entityManager.CreateEntityQuery(
-                ComponentType.ReadOnly<PhysicsConstrainedBodyPair>(),
                 ComponentType.ReadOnly<PhysicsJoint>());
 
             var jointEntities = jointQuery.ToEntityArray(Allocator.Temp);
@@ -266,7 +291,7 @@ namespace SELRENEX.Unity.Game
             {
                 for (var jointId = 0; jointId < jointEntities.Length; ++jointId)
                 {
-                    var bodyPair = entityManager.GetComponentData<PhysicsConstrainedBodyPair>(jointEntities[jointId]);
+                    var bodyPair = entityManager.GetComponentData<PhysicsJoint>(jointEntities[jointId]);
 
                     var doesEntityAHaveConnection = goe.Entity == bodyPair.EntityA;
                     var doesEntityBHaveConnection = goe.Entity == bodyPair.EntityB;
@@ -309,7 +334,7 @@ namespace SELRENEX.Unity.Game
 
             var mass = entityManager.GetComponentData<PhysicsMass>(entityToCheck);
             // A zero mass has InverseMass 0, and 1 / 0 would be infinity.
-            if (mass.Equals(PhysicsMass.Zero))
+            if (mass.InverseMass == 0)
                 return false;
 
             // InverseMass 0.5 gives a mass of 2.
@@ -355,10 +380,10 @@ namespace SELRENEX.Unity.Game
 
             var brokenSFX = new SoundArgs
             {
-                eventName = m_Asset.Breakable.BreakSFX.SFXID,
+                eventName = m_Asset.Data.BreakSuccess,
                 position = transform,
                 follow = transform,
-                notificationFlags = CAkCallbackType.AK_EndOfEvent
+                notificationFlags = AkCallbackType.AK_EndOfEvent
             };
 
             Services.Get<IAudioManager>().QueueEvent(brokenSFX);
@@ -371,7 +396,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnPlayerActionTrackerEvent(PlayerActionTrackerEvent ev)
         {
-            if (ev.actionType != TracableAction.BodySlam)
+            if (ev.TrackingAsset != m_Asset.Data.YankLockPAT)
                 return;
         }
 
@@ -380,21 +405,21 @@ namespace SELRENEX.Unity.Game
         {
             // Nothing to draw without an asset, or when neither the breakable offset nor any
             // stagger is set.
-            if (m_Asset == null || m_Asset.Breakable.FXLocalPositionOffset == Vector3.zero &&
-                m_Asset.Staggers.Count == 0)
+            if (m_Asset == null || m_Asset.Data.BreakLocalPositionOffset == Vector3.zero &&
+                m_Asset.Data.Thresholds.Count == 0)
                 return;
 
-            if (m_Asset != null && m_Asset.Breakable.FXLocalPositionOffset != Vector3.zero)
+            if (m_Asset != null && m_Asset.Data.BreakLocalPositionOffset != Vector3.zero)
             {
                 // Draw the breakable visual.
-                DrawFXGizmos(Color.magenta, m_Asset.Breakable.FXLocalPositionOffset);
+                DrawFXGizmos(Color.magenta, m_Asset.Data.BreakLocalPositionOffset);
             }
 
             if (m_Asset != null)
             {
-                for (var thresholdIndex = 0; thresholdIndex < m_Asset.Staggers.Count; thresholdIndex++)
+                for (var thresholdIndex = 0; thresholdIndex < m_Asset.Data.Thresholds.Count; thresholdIndex++)
                 {
-                    var threshold = m_Asset.Staggers[thresholdIndex];
+                    var threshold = m_Asset.Data.Thresholds[thresholdIndex];
 
                     if (threshold.FXLocalPositionOffset == Vector3.zero)
                         continue;

@@ -27,6 +27,16 @@ public class CuttingTargetable
 	public CuttingTargetableAsset mTargetableAsset;
 	public StructurePart mStructurePart;
 
+	public CuttingTargetable()
+	{
+	}
+
+	public CuttingTargetable(CuttingTargetableAsset targetableAsset, StructurePart structurePart)
+	{
+		mTargetableAsset = targetableAsset;
+		mStructurePart = structurePart;
+	}
+
 
 	public CuttingTargetableAsset TargetableAsset { get; }
 	public int PowerRating { get; }

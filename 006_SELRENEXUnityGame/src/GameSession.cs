@@ -204,6 +204,7 @@ namespace SELRENEX.Unity.Game
 			servicesExclusiveToSession.Set<IPauseStateProcessor>(new PauseStateProcessor());
 			servicesExclusiveToSession.Set<IGameStateProcessor>(new GameStateProcessor());
 			servicesExclusiveToSession.Set<IGameState>(new GameState());
+			servicesExclusiveToSession.Set(new ComponentRegistrar());
 			
 			servicesExclusiveToSession.Set<ICoroutineUpdateProcessor>(new CoroutineUpdateProcessor());
 			processors.Set(new LoadingInProgressProcessor(servicesExclusiveToSession));

@@ -52,6 +52,15 @@ namespace SELRENEX.Unity.Game
         /// <summary>
         /// Data is a struct, so edits to the returned value never reach m_Data.
         /// </summary>
+        /// <summary>
+        /// The renderers that a highlight of this asset recolours on the object: its children's too when the asset
+        /// groups child renderers.
+        /// </summary>
+        public MeshRenderer[] Renderers(Transform root)
+        {
+            return m_Data.GroupChildRenderers ? root.GetComponentsInChildren<MeshRenderer>() : root.GetComponents<MeshRenderer>();
+        }
+
         public HighlightComponentData Data
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

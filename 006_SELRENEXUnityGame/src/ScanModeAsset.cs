@@ -15,6 +15,8 @@ namespace SELRENEX.Unity.Game
         public enum ScannerMode 
         {
             None        = 0,
+            Primary     = 0,
+            Secondary   = 1,
             Structure   = 1 << 0,
             Object      = 1 << 1,
             Systems     = 1 << 2,

@@ -78,7 +78,7 @@ namespace SELRENEX.Unity.Game
             VitalityController.TryCreate(vitalityControllerAsset, ebc, vitalityDepleted, out vitalityController, out bool addComponent);
             if (addComponent && vitalityController != null)
             {
-                ebc.AddComponentObject(vitalityController);
+                ebc.EntityManager.AddComponentObject(ebc.Entity, vitalityController);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -176,7 +176,7 @@ namespace SELRENEX.Unity.Game
             {
                 value = MathUtils.CalculateSalvageValue(
                     entityManager.GetComponentData<InitialMass>(entity).Value,
-                    entityManager.GetComponentData<Mass>(entity).Value,
+                    entityManager.GetComponentData<MassComponent>(entity).Value,
                     entityManager.GetComponentData<VitalityData>(entity),
                     part: true
                 ).ToString(format);
@@ -216,7 +216,7 @@ namespace SELRENEX.Unity.Game
                 part.TryGetEntity(out EntityManager entityManager, out var entity);
                 // This reads HierarchyMember without checking TryGetEntity's result, so the part
                 // must already have a live entity.
-                return entityManager.GetComponentData<HighlightedData>(entityManager.GetComponentData<HierarchyMember>(entity).HierarchyMemberParent).mPrimaryHighlight == part.Entity;
+                return entityManager.GetComponentData<HighlightedData>(entityManager.GetComponentData<HierarchyMember>(entity).Parent).mPrimaryHighlight == part.Entity;
             }
         }
 

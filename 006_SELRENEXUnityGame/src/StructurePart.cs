@@ -15,7 +15,7 @@ namespace SELRENEX.Unity.Game
     /// Component that contains references to gameplay logic concering a structure, references to components here shouldnt be accesssed directly
     /// </summary>
     [DisallowMultipleComponent]
-    public class StructurePart : MonoBehaviour
+    public partial class StructurePart : MonoBehaviour
     {
         [SerializeField]
         public StructurePartAsset m_StructurePartAsset;
