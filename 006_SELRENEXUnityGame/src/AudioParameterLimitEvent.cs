@@ -21,11 +21,16 @@ namespace SELRENEX.Unity.Game
 			ClearMax,
 			ClearAll,
 			SetMinIfGreater,
-			SetMaxIfLessThan
+			SetMaxIfLessThan,
+			SetValueWithLimits
 		}
 
 		public WwiseShortID ParameterID { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		public LimitChangeType LimitType { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		public float LimitValue { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+		/// <summary>
+		/// The object whose parameter is limited.
+		/// </summary>
+		public GameObject Target { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 	}
 }

@@ -7,5 +7,13 @@ namespace SELRENEX.Unity.Game {
     public class AudioProximityAsset : ScriptableObject
     {
         public AudioProximityData Data;
+
+        /// <summary>
+        /// The settings that the proximity objects of this asset read.
+        /// </summary>
+        public AudioProximityData GetSettingsReference()
+        {
+            return Data;
+        }
     }
 }

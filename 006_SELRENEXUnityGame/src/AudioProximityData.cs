@@ -24,6 +24,16 @@ namespace SELRENEX.Unity.Game
 		[SerializeField] public float m_Range;
 		public float Range { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_Range; } }
 
+		/// <summary>
+		/// The distances the parameter is limited to: from MinDistance up to the range. With ClampOutput each limit
+		/// pins the value to its distance.
+		/// </summary>
+		[SerializeField] public float m_MinDistance;
+		public float MinDistance { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_MinDistance; } }
+		public float MaxDistance { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_Range; } }
+		[SerializeField] public bool m_ClampOutput;
+		public bool ClampOutput { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ClampOutput; } }
+
 		[SerializeField] public float m_MaxValue;
 		public float MaxValue { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_MaxValue; } }
 

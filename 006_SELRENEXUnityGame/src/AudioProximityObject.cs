@@ -2,6 +2,7 @@ using Carbon.Audio;
 using Carbon.Core.Events;
 using Carbon.Core.Unity;
 
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using SELRENEX.Unity.Core.Utility;
@@ -105,19 +106,19 @@ namespace SELRENEX.Unity.Game
             var proxSettings = new AudioParameterLimitEvent();
             // When ClampOutput is set, each event pins the value to one distance; otherwise the
             // first only widens the maximum and the second only widens the minimum.
-            proxSettings.LimitType = settingsReference.ClampOutput ? AudioParameterLimitEvent.LimitChangeType.SetValueWithLimits : AudioParameterLimitEvent.LimitChangeType.SetMaximum;
+            proxSettings.LimitType = settingsReference.ClampOutput ? AudioParameterLimitEvent.LimitChangeType.SetValueWithLimits : AudioParameterLimitEvent.LimitChangeType.SetMax;
             proxSettings.ParameterID = settingsReference.ParameterID;
-            proxSettings.Target = (AudioBankLoadData)gameObject.GetCarbonWwiseID(typeof(AudioBankLoadData));
+            proxSettings.Target = gameObject;
             proxSettings.LimitValue = settingsReference.MaxDistance;
 
-            EventManager.Core.QueueEvent(proxSettings);
+            Services.Events.QueueEvent(proxSettings);
 
             // The same event object is reused for the minimum; whether the first queued event sees
             // this change depends on how QueueEvent stores it.
-            proxSettings.LimitType = settingsReference.ClampOutput ? AudioParameterLimitEvent.LimitChangeType.SetValueWithLimits : AudioParameterLimitEvent.LimitChangeType.SetMinimum;
+            proxSettings.LimitType = settingsReference.ClampOutput ? AudioParameterLimitEvent.LimitChangeType.SetValueWithLimits : AudioParameterLimitEvent.LimitChangeType.SetMin;
             proxSettings.LimitValue = settingsReference.MinDistance;
 
-            EventManager.Core.QueueEvent(proxSettings);
+            Services.Events.QueueEvent(proxSettings);
 
             // Each object registers its own modifier and starts at 0 within the 0–1 range.
             var modifier = new ParameterModifier();
@@ -132,11 +133,34 @@ namespace SELRENEX.Unity.Game
             mInitialized = true;
         }
 
+        /// <summary>
+        /// The modifier of each audio parameter that proximity objects drive.
+        /// </summary>
+        public static readonly Dictionary<WwiseShortID, ParameterModifier> sParameterModifiers = new Dictionary<WwiseShortID, ParameterModifier>();
+
+        public static void AddParameterModifier(WwiseShortID parameterID, ParameterModifier modifier)
+        {
+            sParameterModifiers[parameterID] = modifier;
+        }
+
+        /// <summary>
+        /// Takes the parameter's modifier out of the registry and hands it back; null when it has none.
+        /// </summary>
+        public static ParameterModifier RemoveParameterModifier(WwiseShortID parameterID)
+        {
+            if (sParameterModifiers.TryGetValue(parameterID, out var modifier))
+            {
+                sParameterModifiers.Remove(parameterID);
+                return modifier;
+            }
+            return null;
+        }
+
         public void Shutdown()
         {
-            // Nothing is unregistered while the audio manager is missing, but mInitialized is
-            // cleared anyway.
-            if (Game.AudioManager != null)
+            // Nothing is unregistered while no modifier is registered for the parameter, but
+            // mInitialized is cleared anyway.
+            if (sParameterModifiers.ContainsKey(m_ProximitySettingsAsset.GetSettingsReference().ParameterID))
             {
                 var modifier = RemoveParameterModifier(m_ProximitySettingsAsset.GetSettingsReference().ParameterID);
 

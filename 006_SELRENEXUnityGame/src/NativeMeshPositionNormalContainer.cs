@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.Scripting;
+using Unity.Entities;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Mathematics;
@@ -26,7 +27,7 @@ namespace SELRENEX.Unity.Game
 		public NativeMeshPositionNormalContainer(Mesh mesh, Allocator allocator, int vertexBufferIndex = 0)
 			: this(mesh.vertexCount, allocator)
 		{
-			mesh.GetVertexBuffer(vertexBufferIndex).CopyVertexPositionsNormalsTo(this);
+			CopyVertexPositionsNormalsTo(mesh, vertexBufferIndex, ref this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -56,6 +57,44 @@ namespace SELRENEX.Unity.Game
 				}
 			}
 		}
+
+		/// <summary>
+		/// Copies the positions and normals of the mesh's vertex stream into the container; the stand-in mesh holds
+		/// one stream, 0.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void CopyVertexPositionsNormalsTo(Mesh mesh, int vertexBufferIndex, ref NativeMeshPositionNormalContainer container)
+		{
+			if (vertexBufferIndex != 0)
+			{
+				throw new ArgumentOutOfRangeException(nameof(vertexBufferIndex));
+			}
+			container.Set(mesh.vertices, mesh.normals);
+		}
+
+		/// <summary>
+		/// Holds the given positions and normals as its vertices; a missing normal is zero.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[WriteAccessRequired]
+		public void Set(Vector3[] positions, Vector3[] normals)
+		{
+			if (positions.Length > Capacity)
+			{
+				throw new IndexOutOfRangeException($"length too long");
+			}
+			m_Length = positions.Length;
+			for (var i = 0; i < positions.Length; i++)
+			{
+				var normal = normals != null && i < normals.Length ? normals[i] : Vector3.zero;
+				this[i] = new Vertex(new float3(positions[i].x, positions[i].y, positions[i].z), new float3(normal.x, normal.y, normal.z));
+			}
+		}
+
+		/// <summary>
+		/// The number of vertices the container was last set to.
+		/// </summary>
+		public int AllocatedVertexCount => m_Length;
 
 		public int Length
 		{

@@ -33,14 +33,14 @@ namespace SELRENEX.Unity.Game
         /// <summary>
         /// A list of all <see cref="AudioProximityObject" />s that are applying proximity modification to this parameter;
         /// </summary>
-        public List<AudioProximityObject> mProximityObjects;
+        public List<AudioProximityObject> mProximityObjects = new List<AudioProximityObject>();
         
         /// <summary>
         /// Holds one entry per proximity object, in the same order as mProximityObjects;
         /// UpdateModifier writes index i of both lists together, so the two must be added to and
         /// removed from in step.
         /// </summary>
-        public List<float> mCurrentValues;
+        public List<float> mCurrentValues = new List<float>();
 
         /// <summary>
         /// Used for slightly more efficient tracking between updates

@@ -52,6 +52,32 @@ namespace SELRENEX.Unity.Game
         public EntityBlueprintComponent mEntityBlueprintComponent;
         public CutParticleTransferComponent mCutParticleTransferComponent;
 
+        public ShatterableComponent()
+        {
+        }
+
+        /// <summary>
+        /// A shatterable of the given asset on the object, cutting the object's own mesh.
+        /// </summary>
+        public ShatterableComponent(ShatterableComponentAsset asset, GameObject gameObject)
+        {
+            m_Asset = asset;
+            mMeshFilter = gameObject.GetComponent<MeshFilter>();
+            mMeshCollider = gameObject.GetComponent<MeshCollider>();
+            mRigidbody = gameObject.GetComponent<Rigidbody>();
+            mEntityBlueprintComponent = gameObject.GetComponent<EntityBlueprintComponent>();
+        }
+
+        /// <summary>
+        /// A shatterable that cuts the mesh of the part's mesh cache.
+        /// </summary>
+        public ShatterableComponent(MeshCache meshCache, ShatterableComponentAsset asset, GameObject gameObject) : this(asset, gameObject)
+        {
+            mMeshCache = meshCache;
+        }
+
+        public MeshCache mMeshCache;
+
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         public Mesh GetMesh()
         {

@@ -15,6 +15,17 @@ namespace SELRENEX.Unity.Game
     {
         public StatusEffectData Data = new StatusEffectData();
 
+        /// <summary>
+        /// The hazards that a status effect stands for.
+        /// </summary>
+        public enum HazardType
+        {
+            None,
+            Gravity,
+            Wind,
+            Webbing
+        }
+
         [Serializable]
         public class StatusEffectData
         {

@@ -175,6 +175,20 @@ namespace SELRENEX.Unity.Game
     }
 
     /// <summary>
+    /// Marks an object being vaporized by a gravity hazard: it spins as it goes.
+    /// </summary>
+    public struct VaporizeAndSpinComponentData : IComponentData
+    {
+    }
+
+    /// <summary>
+    /// Marks an object being vaporized by a wind hazard: it is carried along a path as it goes.
+    /// </summary>
+    public struct VaporizeAndPathComponentData : IComponentData
+    {
+    }
+
+    /// <summary>
     /// Lookups over the structure buffers of a part or group.
     /// </summary>
     public static class StructureEntityExtensions

@@ -221,37 +221,37 @@ namespace SELRENEX.Unity.Game
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void TryVaporizePart(VaporizationType vaporizationType, StructurePart part)
+        public static void TryVaporizePart(VaporizationDefinition vaporizationType, StructurePart part)
         {
             if (part.TryGetEntity(out var em, out var entity))
             {
                 AddVaporizeComponent(vaporizationType, ref em, ref entity);
 
-                FXCollection.TryAddFXToHierarchy(vaporizationType.VaporizeFX, em, entity, true, false);
-                SoundCollection.TryPlaySoundAtLocation(vaporizationType.VaporizeSound, part.mScannerInfo?.ScanMode.mHoloEmitterColor ?? Color.white, part.transform);
+                FXCollection.TryAddFXToHierarchy(vaporizationType.m_VaporizationFX, em, entity, true, false);
+                SoundCollection.TryPlaySoundAtLocation(vaporizationType.m_VaporizationAudioEvent, part.mScannerInfo?.ScanMode.mHoloEmitterColor ?? Color.white, part.transform);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void TryVaporizeGroup(VaporizationType vaporizationType, StructureGroup group)
+        public static void TryVaporizeGroup(VaporizationDefinition vaporizationType, StructureGroup group)
         {
             if (group.TryGetEntity(out var em, out var entity))
             {
                 AddVaporizeComponent(vaporizationType, ref em, ref entity);
 
-                FXCollection.TryAddFXToHierarchy(vaporizationType.VaporizeFX, em, entity, true, false);
+                FXCollection.TryAddFXToHierarchy(vaporizationType.m_VaporizationFX, em, entity, true, false);
                 // The sound is placed at the first child entity, so the group needs at least one
                 // ChildEntityBufferElement.
-                SoundCollection.TryPlaySoundAtLocation(vaporizationType.VaporizeSound, group.mScannerAsset?.ScanMode.mHoloEmitterColor ?? Color.white, em.GetBufferAsNativeArray<ChildEntityBufferElement>(entity)[0].ChildEntity, em);
+                SoundCollection.TryPlaySoundAtLocation(vaporizationType.m_VaporizationAudioEvent, group.mScannerAsset?.ScanMode.mHoloEmitterColor ?? Color.white, em.GetBufferAsNativeArray<ChildEntityBufferElement>(entity)[0].ChildEntity, em);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void AddVaporizeComponent(VaporizationType vaporizationType, ref EntityManager entityManager, ref Entity entity)
+        public static void AddVaporizeComponent(VaporizationDefinition vaporizationType, ref EntityManager entityManager, ref Entity entity)
         {
             // Only gravity and wind hazards add a vaporize component; None, webbing and any other
             // hazard type add nothing.
-            switch (vaporizationType.hazardType)
+            switch (vaporizationType.m_HazardType)
             {
                 case StatusEffectAsset.HazardType.None:
                     break;

@@ -59,6 +59,12 @@ namespace SELRENEX.Unity
         [Header("FX")]
         [SerializeField]
         public FXElement m_VaporizationFX; 
+
+        /// <summary>
+        /// The hazard that carries a vaporized object off: gravity spins it, wind moves it along a path.
+        /// </summary>
+        [SerializeField]
+        public StatusEffectAsset.HazardType m_HazardType = StatusEffectAsset.HazardType.None;
         
         [SerializeField]
         public bool m_UseVFXEvent;

@@ -272,6 +272,7 @@ namespace Unity.Mathematics
         public static RigidTransform mul(RigidTransform a, RigidTransform b) { return new RigidTransform(mul(a.rot, b.rot), transform(a, b.pos)); }
         public static float3 transform(float4x4 m, float3 p) { return (m.c0 * p.x + m.c1 * p.y + m.c2 * p.z + m.c3).xyz; }
         public static float3 transform(RigidTransform t, float3 p) { return rotate(t.rot, p) + t.pos; }
+        public static float3 rotate(RigidTransform t, float3 dir) { return rotate(t.rot, dir); }
         public static quaternion conjugate(quaternion q) { return new quaternion(-q.value.x, -q.value.y, -q.value.z, q.value.w); }
         public static quaternion inverse(quaternion q) { float4 v = q.value; return new quaternion(new float4(-v.x, -v.y, -v.z, v.w) / dot(v, v)); }
         public static RigidTransform inverse(RigidTransform t) { quaternion r = inverse(t.rot); return new RigidTransform(r, -rotate(r, t.pos)); }
