@@ -28,5 +28,11 @@ namespace SELRENEX.Unity.Game
         public float DamageAnimationDuration => m_DamageAnimationDuration;
         public OnlineConstants.StatisticNameTags OnlineEventNameTag => m_OnlineEventNameTag;
         public OnlineConstants.StatisticTagTypes OnlineTypeTag => m_OnlineTypeTag;
+
+        /// <summary>
+        /// The curve that damage of this type follows over its area when no other curve is given.
+        /// </summary>
+        [SerializeField] public AnimationCurve m_DefaultDamageCurve = AnimationCurve.Linear(0f, 1f, 1f, 0f);
+        public DefaultDamageCurveEntityComponent DefaultDamageCurveEntityComponent => new DefaultDamageCurveEntityComponent { Curve = m_DefaultDamageCurve };
     }
 }

@@ -205,6 +205,7 @@ namespace SELRENEX.Unity.Game
 			servicesExclusiveToSession.Set<IGameStateProcessor>(new GameStateProcessor());
 			servicesExclusiveToSession.Set<IGameState>(new GameState());
 			servicesExclusiveToSession.Set(new ComponentRegistrar());
+			servicesExclusiveToSession.Set<IAudioManager>(new AudioEventManager());
 			
 			servicesExclusiveToSession.Set<ICoroutineUpdateProcessor>(new CoroutineUpdateProcessor());
 			processors.Set(new LoadingInProgressProcessor(servicesExclusiveToSession));

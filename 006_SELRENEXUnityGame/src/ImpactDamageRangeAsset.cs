@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using SELRENEX.Core.Utility;
 using SELRENEX.Unity.Core.Utility;
-using Carbon.Core.Unity.CarbonEvent;
-using Carbon.Core.Unity.CarbonEvent.Extra;
 using Unity.Entities;
 using UnityEngine;
 
@@ -39,7 +37,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool CanDamageEntity(ImpactDamageRangeEntry data, float mass, float velocity)
         {
-            if (mass >= data.MinMass && data.VelocityRange.ContainsValue(velocity) && data.DamageRange.MinValue > 0f)
+            if (mass >= data.MinMass && data.VelocityRange.Contains(velocity) && data.DamageRange.Min > 0f)
             {
                 return true;
             }
@@ -131,12 +129,12 @@ namespace SELRENEX.Unity.Game
                             SharedDamageEventGeneration.GenerateDamageEventForEntity(
                                 victim: victim,
                                 destructionSourcePosition: point,
-                                vitalityType: Data.DamageRanges[0].VitalityType.Owner,
+                                vitalityType: Data.DamageRanges[0].VitalityType.ID,
                                 hitDirection: Vector3.Normalize(damageDirection),
                                 hitPosition: point,
                                 instigatorEntity: instigator,
-                                damageType: Data.DamageRanges[0].DamageType.Owner,
-                                damageArea: Data.DamageRanges[0].DamageType.Owner,
+                                damageType: Data.DamageRanges[0].DamageType.ID,
+                                damageArea: Data.DamageRanges[0].DamageType.ID,
                                 DestructibleColliderUtility.DetermineScreenSpaceSize(proxyCenter),
                                 useDefaultDamageCurve: true,
                                 damageCurveAsText: null,
