@@ -9,6 +9,21 @@ namespace SELRENEX.Unity.Game
     public static class MathUtils
     {
         /// <summary>
+        /// The value after a change: mod itself when set or loading the initial amount, else current less mod (a
+        /// use spends mod); at most max when max is above 0. A negative answer is handed back as it is, for the
+        /// caller to refuse.
+        /// </summary>
+        public static int ModifyValueAndClamp(bool set, bool loadInitialAmount, int mod, int current, int max)
+        {
+            int value = set || loadInitialAmount ? mod : current - mod;
+            if (max > 0 && value > max)
+            {
+                value = max;
+            }
+            return value;
+        }
+
+        /// <summary>
         /// The salvage value of an object: its mass, for a part scaled by the share of its initial mass that is
         /// left, and by the condition its vitality starts its integrity at (whole when it sets none).
         /// </summary>

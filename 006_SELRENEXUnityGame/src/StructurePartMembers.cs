@@ -11,6 +11,24 @@ namespace SELRENEX.Unity.Game
         public StructureType m_Type = StructureType.None;
         [SerializeField]
         public SalvageableType m_SalvageableType;
+        [SerializeField]
+        public bool m_CanHaveItemsBeAttachedToIt = true;
+
+        /// <summary>
+        /// Whether tools may attach items (such as demo charges) to the part.
+        /// </summary>
+        public bool CanHaveItemsBeAttachedToIt => m_CanHaveItemsBeAttachedToIt;
+
+        /// <summary>
+        /// The profiles the part carries; an item placed on a part takes the part's profiles.
+        /// </summary>
+        public System.Collections.Generic.List<ScriptableObject> mProfiles;
+
+        /// <summary>
+        /// The player character that placed the part (a placed item), and the mesh that takes its damage.
+        /// </summary>
+        public PlayerCharacterEntity mOwningPlayerCharacterEntity;
+        public DamageableMesh mDamageableMesh;
 
         /// <summary>
         /// What the part is; a shattered part takes the type its asset names for its pieces.
