@@ -27,6 +27,46 @@ namespace SELRENEX.Unity.Game
         public AnimationCurve VelocityCurve => m_VelocityCurve;
         public HierarchyCollisionListener.AudioOptions AudioPlayOptions => m_AudioPlayOptions;
 
+        /// <summary>
+        /// Whether listeners use the asset; an unexposed asset counts as unassigned.
+        /// </summary>
+        [SerializeField] public bool m_ExposeAsset = true;
+        public bool ExposeAsset => m_ExposeAsset;
+
+        /// <summary>
+        /// The collision sound events, one of which plays per collision.
+        /// </summary>
+        [SerializeField] public UnityWwiseObjectIDWrapper[] m_Events = new UnityWwiseObjectIDWrapper[0];
+        public UnityWwiseObjectIDWrapper[] Events => m_Events;
+
+        /// <summary>
+        /// Whether a collision with the other part drives the grapple collision parameter instead of playing a
+        /// sound: it does when the other part hangs on the grapple (it has a grapple action set).
+        /// </summary>
+        [SerializeField] public bool m_PlayCollisionRTPCWithGrappledParts = true;
+
+        /// <summary>
+        /// The speed a collision needs for its sound.
+        /// </summary>
+        public float VelocityThreshold => m_MinRequiredVelocity;
+        public float GetVelocityThreshold() => m_MinRequiredVelocity;
+
+        /// <summary>
+        /// The force of a collision at the speed: the minimum mass's momentum, shaped by the velocity curve when
+        /// there is one.
+        /// </summary>
+        public float GetForceFromVelocity(float velocity)
+        {
+            float force = m_MinRequiredMass * velocity;
+            return m_VelocityCurve != null && m_VelocityCurve.length > 0 ? force * m_VelocityCurve.Evaluate(velocity) : force;
+        }
+
+        public bool ShouldPlayCollisionRTPC(StructurePart otherStructurePart)
+        {
+            return m_PlayCollisionRTPCWithGrappledParts && otherStructurePart != null && otherStructurePart.StructurePartAsset != null
+                && otherStructurePart.StructurePartAsset.Data.m_ObjectGrappledAction != null;
+        }
+
 
         /// <summary>
         /// Left empty; the editor calls it whenever a value changes in the inspector.

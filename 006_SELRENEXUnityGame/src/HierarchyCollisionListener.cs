@@ -85,7 +85,7 @@ namespace SELRENEX.Unity.Game
       // Only logs; the component stays active on static objects.
       if (gameObject.isStatic)
       {
-        SELRENEX.Debug.LogError("A HierarchyCollisionListener is assigned to StaticObj:" + gameObject.FullName());
+        Debug.LogError("A HierarchyCollisionListener is assigned to StaticObj:" + gameObject.FullName());
       }
     }
 
@@ -352,7 +352,7 @@ namespace SELRENEX.Unity.Game
         var damageRelative = (minForce > force) ? 0f : Mathf.Pow(Mathf.Clamp01(force / 30), 1.5f);
         var audioData = new AudioMultiRaycast(hit, damageRelative);
 
-        Debug.LogIf(!playAudio, nameof(HierarchyCollisionListener) + " skipping SFX because " + timeSinceLastSFX + " is not at least " + spawnCollisionEffectLimits.minTime,this);
+        if (!playAudio) Debug.Log(nameof(HierarchyCollisionListener) + " skipping SFX because " + timeSinceLastSFX + " is not at least " + spawnCollisionEffectLimits.minTime,this);
         if (playAudio && AudioManager.Instance.IsValid())
         {
           bool shouldPlayCollisionRTPC    = audioCollisionAsset.ShouldPlayCollisionRTPC(otherStructurePart);
@@ -360,7 +360,7 @@ namespace SELRENEX.Unity.Game
 
           if (shouldPlayCollisionRTPC && !hasAudioReloadParam)
           {
-            SELRENEX.Debug.LogError($"{gameObject.FullName()}'s Structure Material must have an Audio Reload Parameter");
+            Debug.LogError($"{gameObject.FullName()}'s Structure Material must have an Audio Reload Parameter");
           }
 
           float shipAudioReloadScalar = 0f;
@@ -488,7 +488,7 @@ namespace SELRENEX.Unity.Game
       if (float.IsNaN(averageContactPoint.x))
       {
         averageContactPoint = collision.impulse;
-        SELRENEX.Debug.LogError(nameof(HierarchyCollisionListener) + ": The placeholder Impulse is improperly calculated, this should not happen and needs to be investigated further from the owners of " + collision.collider.gameObject.FullName());
+        Debug.LogError(nameof(HierarchyCollisionListener) + ": The placeholder Impulse is improperly calculated, this should not happen and needs to be investigated further from the owners of " + collision.collider.gameObject.FullName());
       }
 
       

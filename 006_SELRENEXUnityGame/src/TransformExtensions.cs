@@ -22,5 +22,29 @@ namespace SELRENEX.Unity.Game
         {
             return transform.rotation * localVector;
         }
+
+        /// <summary>
+        /// Every transform below this one, depth first; the transform itself leads when includeSelf.
+        /// </summary>
+        public static Transform[] GetAllChildrenRecursive(this Transform transform, bool includeSelf = false)
+        {
+            var result = new System.Collections.Generic.List<Transform>();
+            if (includeSelf)
+            {
+                result.Add(transform);
+            }
+            AddChildren(transform, result);
+            return result.ToArray();
+        }
+
+        public static void AddChildren(Transform transform, System.Collections.Generic.List<Transform> result)
+        {
+            for (int i = 0; i < transform.childCount; i++)
+            {
+                var child = transform.GetChild(i);
+                result.Add(child);
+                AddChildren(child, result);
+            }
+        }
     }
 }
