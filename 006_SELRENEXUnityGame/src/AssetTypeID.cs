@@ -18,6 +18,10 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool IsValid { [MethodImpl(MethodImplOptions.NoInlining)] get => !AssetID.Equals(default); }
         public string AssetGUID { [MethodImpl(MethodImplOptions.NoInlining)] get => AssetID.ToStringGUIDRegular(); }
+        /// <summary>
+        /// The id of an asset made from an int (the first lane), as saved by SimulatedCurrencyValue.
+        /// </summary>
+        public int Value { [MethodImpl(MethodImplOptions.NoInlining)] get => AssetID.x; }
         public static AssetTypeID<T> None { [MethodImpl(MethodImplOptions.NoInlining)] get => new AssetTypeID<T>(default(int4)); }
 
         

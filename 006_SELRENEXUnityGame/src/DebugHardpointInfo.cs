@@ -10,6 +10,18 @@ namespace SELRENEX.Unity.Game {
         public float Roll;
         public float TotalWeight;
         public List<DebugModuleEntry> Entries;
+
+        public DebugHardpointInfo() { }
+
+        /// <summary>
+        /// A copy of other with its own list of entries (HardpointNode.SetDetailedResults).
+        /// </summary>
+        public DebugHardpointInfo(DebugHardpointInfo other)
+        {
+            Roll = other.Roll;
+            TotalWeight = other.TotalWeight;
+            Entries = other.Entries != null ? new List<DebugModuleEntry>(other.Entries) : null;
+        }
     }
     /// <summary>
     /// One candidate module, with its spawn result and its bounds.

@@ -224,5 +224,99 @@ namespace SELRENEX.Unity.Game
 		}
 		
 		public ModuleConstructionData		Data = new ModuleConstructionData();
+
+		/// <summary>
+		/// A module group built ahead of time and saved with the asset; a preview of a ship with one
+		/// keeps its seed (ShipPreview.FinalizeSeed).
+		/// </summary>
+		[System.Serializable]
+		public class PrebuiltModuleGroupData
+		{
+			public byte[] m_ModuleGroupBytes;
+			public bool IsValid => m_ModuleGroupBytes != null && m_ModuleGroupBytes.Length > 0;
+		}
+
+		/// <summary>
+		/// A room of the ship and the functional role it is placed for.
+		/// </summary>
+		[System.Serializable]
+		public class RoomEntry
+		{
+			public FunctionalPlacement FunctionalPlacementEntry = new FunctionalPlacement();
+		}
+
+		[System.Serializable]
+		public class FunctionalPlacement
+		{
+			public ModulePropertyAsset m_Role;
+
+			/// <summary>
+			/// The role's name, or its shorthand; "None" without a role.
+			/// </summary>
+			public string AsFunctionalRole(bool bShortHand)
+			{
+				if (m_Role == null)
+					return ShipPreview.kNoProperties;
+				return bShortHand ? m_Role.Data.NameShorthand : m_Role.name;
+			}
+		}
+
+		/// <summary>
+		/// What a ship's modules are worth per currency, for one evaluation of its properties.
+		/// </summary>
+		public class ModuleStateValues
+		{
+			public Dictionary<CurrencyAsset, float> CurrencyValues = new Dictionary<CurrencyAsset, float>();
+
+			/// <summary>
+			/// One value per currency asked for: from stateValues when it holds the currency, else the
+			/// module credit value of the properties for the placement currency, else the value the
+			/// properties hold under the currency's name, else 0.
+			/// </summary>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public static List<SimulatedCurrencyValue> CollectCurrencyValues(ModuleStateValues stateValues, List<CurrencyAsset> currencies, PropertyContainer properties)
+			{
+				var values = new List<SimulatedCurrencyValue>();
+				if (currencies == null)
+					return values;
+
+				CurrencyAsset placementCurrency = ISingleton<HabShipBuildConstsAsset>.SingletonAsset?.PlacementReceivedCurrency;
+				foreach (CurrencyAsset currency in currencies)
+				{
+					float value = 0.0f;
+					if (stateValues != null && stateValues.CurrencyValues.TryGetValue(currency, out float stateValue))
+						value = stateValue;
+					else if (currency == placementCurrency && properties.TryGetValue(PropertyContainer.ModuleCreditValue, out float creditValue))
+						value = creditValue;
+					else if (properties.TryGetValue(currency.name, out float namedValue))
+						value = namedValue;
+					values.Add(new SimulatedCurrencyValue { Currency = new AssetTypeID<CurrencyAsset>(currency), Value = value });
+				}
+				return values;
+			}
+		}
+
+		[SerializeField] public PrebuiltModuleGroupData m_ModuleGroupBuildData = new PrebuiltModuleGroupData();
+		public PrebuiltModuleGroupData ModuleGroupBuildData => m_ModuleGroupBuildData;
+
+		[SerializeField] public List<RoomEntry> m_RoomEntries = new List<RoomEntry>();
+		public List<RoomEntry> RoomEntries => m_RoomEntries;
+
+		/// <summary>
+		/// The entries of the ship that are built from other construction assets.
+		/// </summary>
+		[SerializeField] public List<ModuleConstructionEntry> m_Entries = new List<ModuleConstructionEntry>();
+		public List<ModuleConstructionEntry> Entries => m_Entries;
+
+		public string uniqueId => AssetGUID;
+
+		/// <summary>
+		/// Picks the ship's properties from the asset's property data with the given random source.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void GenerateConstructionPropertyContainer(System.Random random, out PropertyContainer properties)
+		{
+			properties = PropertyContainer.CreateFromAsset(Data.PropertyData, random);
+		}
 	}
 }

@@ -16,6 +16,16 @@ namespace SELRENEX.Unity.Game
         public Module RootModule { get; set; }
         public Dictionary<string, List<Module>> ModuleDictionary;
         public int UniqueModuleCount { get => ModuleDictionary.Count; }
+        /// <summary>
+        /// The construction assets the group's ship was built from (ShipPreview.WriteSpawnedData).
+        /// </summary>
+        public List<ModuleConstructionAsset> ModuleConstructionAssets = new List<ModuleConstructionAsset>();
+
+        /// <summary>
+        /// The structure parts and groups of the whole group, collected afresh on each read.
+        /// </summary>
+        public List<StructurePart> Parts { get { GenerateSummary(out var summary); return summary.Parts; } }
+        public List<StructureGroup> Groups { get { GenerateSummary(out var summary); return summary.Groups; } }
         
         /// <summary>
         /// Generates a summary about this module and its children.
@@ -25,6 +35,7 @@ namespace SELRENEX.Unity.Game
         public void GenerateSummary(out ModuleGroupSummary moduleGroupSummary)
         {
             // The out struct must be assigned before use; lists are fresh on every call.
+            moduleGroupSummary = default;
             moduleGroupSummary.Parts = new List<StructurePart>();
             moduleGroupSummary.Groups = new List<StructureGroup>();
 

@@ -13,5 +13,31 @@ namespace SELRENEX.Unity.Game
 		/// One summary per module in the group.
 		/// </summary>
 		public ModuleSummary[] moduleSummaries;
+
+		/// <summary>
+		/// The structure parts and groups of the whole group (ModuleGroup.GenerateSummary).
+		/// </summary>
+		public System.Collections.Generic.List<StructurePart> Parts;
+		public System.Collections.Generic.List<StructureGroup> Groups;
+
+		public HabShipBuildConstsAsset HabShipBuildConstsAsset => ISingleton<HabShipBuildConstsAsset>.SingletonAsset;
+
+		/// <summary>
+		/// What the parts and groups are worth in the currency that placing them pays.
+		/// </summary>
+		public ModuleConstructionAsset.ModuleStateValues GenerateModuleStateValues(PropertyContainer properties)
+		{
+			var stateValues = new ModuleConstructionAsset.ModuleStateValues();
+			CurrencyAsset currency = HabShipBuildConstsAsset?.PlacementReceivedCurrency;
+			if (currency == null || Parts == null || Groups == null)
+				return stateValues;
+
+			SalvageableUtility.GetTotalMassAndSimulatedValueForStructures(new System.Collections.Generic.List<CurrencyAsset> { currency }, Parts, Groups, out _, out var values);
+			float total = 0.0f;
+			foreach (SimulatedCurrencyValue value in values)
+				total += value.Value;
+			stateValues.CurrencyValues[currency] = total;
+			return stateValues;
+		}
 	}
 }

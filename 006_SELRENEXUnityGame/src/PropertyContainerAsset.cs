@@ -36,6 +36,11 @@ namespace SELRENEX.Unity.Game {
 		[SerializeField] public List<PlayerActionTrackerAsset> m_ShipTierLostPATs = null;
 
 		#region Accessors
+		/// <summary>
+		/// The properties this asset sets, picked with a fixed seed so every read gives the same ones.
+		/// </summary>
+		public PropertyContainer Properties => PropertyContainer.CreateFromAsset(this, new System.Random(0));
+
 		public ModuleProperty[] Theme {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {

@@ -55,6 +55,40 @@ namespace SELRENEX.Unity.Game
 			public int Tier;
 			public float TierPercent;
 			public List<DataPair> RewardData;
+			/// <summary>
+			/// The position of this selection among the simulated ones, and its rewards with the
+			/// quantity given (after multipliers) and the quantity asked (ShipPreview.GenerateRewards).
+			/// </summary>
+			public int RewardType;
+			public List<RewardAndQuantity> Rewards = new List<RewardAndQuantity>();
+
+			public class RewardAndQuantity
+			{
+				public float QuantityGiven;
+				public RewardTypeWeightsAsset.RewardType RewardAsset;
+				public float QuantityAsked;
+
+				public RewardAndQuantity(float quantityGiven, RewardTypeWeightsAsset.RewardType rewardAsset, float quantityAsked)
+				{
+					QuantityGiven = quantityGiven;
+					RewardAsset = rewardAsset;
+					QuantityAsked = quantityAsked;
+				}
+			}
+
+			public SelectedRewards Copy()
+			{
+				var copy = new SelectedRewards
+				{
+					Tier = Tier,
+					TierPercent = TierPercent,
+					RewardType = RewardType,
+					RewardData = RewardData != null ? new List<DataPair>(RewardData) : null
+				};
+				foreach (var reward in Rewards)
+					copy.Rewards.Add(new RewardAndQuantity(reward.QuantityGiven, reward.RewardAsset, reward.QuantityAsked));
+				return copy;
+			}
 
 			/// <summary>
 			/// Binary layout: the type as an int32, then the amount as a single; Read and Write
@@ -115,6 +149,29 @@ namespace SELRENEX.Unity.Game
 				// expects.
 				selectedRewards.RewardData.ForEach(v => { writer.Write(v); });
 			}
+		}
+
+		/// <summary>
+		/// Rolls the tiers as GenerateRewards does, then gives each rolled reward its quantity times
+		/// the reward quantity factors of the multipliers (none: unchanged).
+		/// </summary>
+		public List<SelectedRewards> SimulateRewards(PropertyContainer properties, bool bApplyMultipliers, List<RewardTypeMultiplier> multipliers)
+		{
+			float quantityFactor = 1.0f;
+			if (bApplyMultipliers && multipliers != null)
+			{
+				foreach (var multiplier in multipliers)
+					quantityFactor *= multiplier.RewardQuantityMultiplier;
+			}
+
+			List<SelectedRewards> rewards = GenerateRewards();
+			for (int i = 0; i < rewards.Count; i++)
+			{
+				rewards[i].RewardType = i;
+				foreach (var data in rewards[i].RewardData)
+					rewards[i].Rewards.Add(new SelectedRewards.RewardAndQuantity(data.Amount * quantityFactor, data.Type, data.Amount));
+			}
+			return rewards;
 		}
 
 		/// <summary>

@@ -99,7 +99,7 @@ namespace SELRENEX.Unity.Game
 		/// The sentinel is the FNV offset basis, the state of a hash before any input is added, so
 		/// it never equals a hash computed from real data fed through Compute.
 		/// </summary>
-		public static ShipMemberID None => new ShipMemberID( HashFNV1a64.kFNVOffsetBasis );
+		public static ShipMemberID None => new ShipMemberID( HashFNV1a64.kOffsetBasis );
 
 		[MethodImpl( MethodImplOptions.NoInlining )]
 		public bool IsValid() => IsValid( this );
@@ -117,13 +117,13 @@ namespace SELRENEX.Unity.Game
 		{
 			// The preview name is hashed first and then salted through CreateShipObjectHash, so an
 			// ID from a preview never equals the plain hash of the same name.
-			return CreateShipObjectHash( HashFNV1a64.Compute( (string)shipPreview.name ) );
+			return CreateShipObjectHash( HashFNV1a64.Hash( (string)shipPreview.ShipName ) );
 		}
 
 		[MethodImpl( MethodImplOptions.NoInlining )]
 		public static HashFNV1a64 CreateShipObjectHash( HashFNV1a64 objectParentHash, uint differentiator = 1337u )
 		{
-			HashFNV1a64 hash = HashFNV1a64.Compute( objectParentHash );
+			HashFNV1a64 hash = HashFNV1a64.Hash( (ulong)objectParentHash );
 			hash.Add( differentiator );
 			return hash;
 		}
@@ -383,7 +383,7 @@ namespace SELRENEX.Unity.Game
 	/// Enables or disables the AudioProximityObject of entities carrying a SetAudioProximityObjectEnabled component.
 	/// </summary>
 	[UpdateInGroup( typeof( LateSimulationSystemGroup ) )]
-	[UpdateAfter( typeof( RoomBreachSystem ) )]
+	[UpdateAfter( typeof( UpdateRoomGroupSystem ) )]
 	public class SetAudioProximityObjectEnabledSystem : ComponentSystem
 	{
 		public EntityQuery mSetEnableQuery = default;

@@ -12,6 +12,11 @@ namespace SELRENEX.Unity.Game
     public class ShipManifest : MonoBehaviour
     {
         /// <summary>
+        /// The ship root this manifest belongs to (ShipPreview.FindManifest).
+        /// </summary>
+        public int ShipRootID;
+
+        /// <summary>
         /// Backing store for LightColorMap; stays null until the property getter first runs, so
         /// read through the property rather than this field.
         /// </summary>

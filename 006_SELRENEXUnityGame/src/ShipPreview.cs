@@ -456,7 +456,7 @@ namespace SELRENEX.Unity.Game
 		public string ConstructionAssetName
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get => ConstructionAsset?.Name;
+			get => ConstructionAsset?.name;
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set => mConstructionAssetName = value;
 		}
@@ -498,6 +498,23 @@ namespace SELRENEX.Unity.Game
 				File.Delete(text);
 			}
 			File.Move(filename, text);
+		}
+
+		/// <summary>
+		/// The prefab reference of the first module of this preview's group whose definition has the
+		/// given name, or null (ModuleDefinitionNode.StoreModuleDefNode).
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public AssetReferenceGameObject GetModuleDefRef(string moduleDefName)
+		{
+			if (mModuleGroup == null)
+				return null;
+			foreach (Module module in mModuleGroup.AllModules)
+			{
+				if (module?.ModuleDefinition != null && module.ModuleDefinition.name == moduleDefName)
+					return module.ModulePrefabRef;
+			}
+			return null;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -640,7 +657,7 @@ namespace SELRENEX.Unity.Game
 			AssetTypeID<CurrencyAsset> assetTypeID = new AssetTypeID<CurrencyAsset>(currencyAsset);
 			for (int i = 0; i < mSimulatedCurrencyValues.Count; ++i)
 			{
-				if (mSimulatedCurrencyValues[i].AssetID == assetTypeID)
+				if (mSimulatedCurrencyValues[i].Currency == assetTypeID)
 				{
 					return i;
 				}
@@ -706,7 +723,7 @@ namespace SELRENEX.Unity.Game
 				SimulatedCurrencyValue currencyValue = mSimulatedCurrencyValues[i];
 				// Credit currency entries are summed separately, so several credit entries add up
 				// rather than only the largest counting.
-				if (currencyValue.AssetID == new AssetTypeID<CurrencyAsset>(moduleGroupSummary.HabShipBuildConstsAsset.CreditsCurrency))
+				if (currencyValue.Currency == new AssetTypeID<CurrencyAsset>(moduleGroupSummary.HabShipBuildConstsAsset.CreditsCurrency))
 				{
 					totalCreditCurrency += currencyValue.Value;
 				}
@@ -1069,7 +1086,7 @@ namespace SELRENEX.Unity.Game
 			writer.WriteList(mSpaceTruckPartsInShip);
 			writer.Write(mSelectedRewards.Count);
 			{
-				LynxBinaryWriter.WriteItem<RewardTiersAsset.SelectedRewards> writeSelectedRewards = (itemWriter, value) => RewardTiersAsset.SelectedRewards.Write(value, itemWriter);
+				LynxBinaryWriter.WriteItem<RewardTiersAsset.SelectedRewards> writeSelectedRewards = (itemWriter, value) => RewardTiersAsset.SelectedRewards.Write(itemWriter, value);
 				writer.WriteList(mSelectedRewards, writeSelectedRewards);
 			}
 

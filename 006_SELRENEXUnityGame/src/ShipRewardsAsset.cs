@@ -13,6 +13,27 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public RewardTypeWeightsAsset.RewardType RewardType;
 		public float Multiplier;
+		/// <summary>
+		/// The quality these factors belong to (none for a ship's overall factors), and the factors
+		/// for experience, reward quantity and loot crates (ShipPreview.GenerateRewards).
+		/// </summary>
+		public ItemQualityTypeAsset QualityAsset;
+		public float ExperienceMultiplier = 1.0f;
+		public float RewardQuantityMultiplier = 1.0f;
+		public float LootCrateMultiplier = 1.0f;
+
+		public RewardTypeMultiplier() { }
+
+		public RewardTypeMultiplier(float experienceMultiplier, float rewardQuantityMultiplier, float lootCrateMultiplier)
+			: this(null, experienceMultiplier, rewardQuantityMultiplier, lootCrateMultiplier) { }
+
+		public RewardTypeMultiplier(ItemQualityTypeAsset qualityAsset, float experienceMultiplier, float rewardQuantityMultiplier, float lootCrateMultiplier)
+		{
+			QualityAsset = qualityAsset;
+			ExperienceMultiplier = experienceMultiplier;
+			RewardQuantityMultiplier = rewardQuantityMultiplier;
+			LootCrateMultiplier = lootCrateMultiplier;
+		}
 
 		public static RewardTypeMultiplier Read(LynxBinaryReader reader)
 		{

@@ -22,6 +22,8 @@ namespace UnityEngine.AddressableAssets
         public virtual Object Asset { get { return m_Operation.IsValid() ? m_Operation.Result as Object : null; } }
         /// <summary>The asset as the editor sees it; there is no editor here, so null (ModuleConstructionAsset.ShipModelName).</summary>
         public virtual Object editorAsset { get { return null; } }
+        /// <summary>Points the reference at an asset in the editor; there is no editor here, so nothing is set (ShipNodeTypes).</summary>
+        public virtual bool SetEditorAsset(Object value) { return false; }
         public bool IsDone { get { return m_Operation.IsValid(); } }
         public bool IsValid() { return m_Operation.IsValid(); }
         public virtual bool RuntimeKeyIsValid() { return !string.IsNullOrEmpty(m_AssetGUID); }

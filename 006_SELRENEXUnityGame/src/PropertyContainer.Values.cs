@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using UnityEngine.AddressableAssets;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The named values a ship preview keeps beside its property assets (difficulty text, earned
+    /// experience and credits, module credit value, condition and days remaining), and merging one
+    /// container into another.
+    /// </summary>
+    public partial class PropertyContainer
+    {
+        public enum MergeOperation
+        {
+            /// <summary>Every property set in the other container replaces this one's.</summary>
+            COPY_AND_OVERWRITE_EXISTING
+        }
+
+        public const string DifficultyDisplayText = "DifficultyDisplayText";
+        public const string LocalExperienceEarned = "LocalExperienceEarned";
+        public const string LocalClaimCreditsEarned = "LocalClaimCreditsEarned";
+        public const string ModuleCreditValue = "ModuleCreditValue";
+        public const string ModuleCondition = "ModuleCondition";
+        public const string DaysRemaining = "DaysRemaining";
+
+        public Dictionary<string, object> mValues = new Dictionary<string, object>();
+
+        public PropertyContainer()
+        {
+        }
+
+        /// <summary>
+        /// A copy of other: its property references, affixes and named values.
+        /// </summary>
+        public PropertyContainer(ref PropertyContainer other)
+        {
+            mAssetReferences = (AssetReferenceT<ModulePropertyAsset>[])other.mAssetReferences?.Clone();
+            mAffixesRef = other.mAffixesRef?.ToList();
+            mValues = new Dictionary<string, object>(other.mValues);
+        }
+
+        /// <summary>
+        /// The value named key; when it has none yet, value is stored and returned.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public object GetOrAdd(string key, object value = null)
+        {
+            if (mValues.TryGetValue(key, out object existing))
+                return existing;
+            mValues.Add(key, value);
+            return value;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SetValue(string key, object value)
+        {
+            mValues[key] = value;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool TryGetValue<TValue>(string key, out TValue value)
+        {
+            if (mValues.TryGetValue(key, out object stored) && stored is TValue typed)
+            {
+                value = typed;
+                return true;
+            }
+            value = default;
+            return false;
+        }
+
+        /// <summary>
+        /// Drops the named values set by earlier evaluations, so they do not stack.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ResetModifiers()
+        {
+            mValues.Clear();
+        }
+
+        /// <summary>
+        /// Makes sure the condition and the days remaining are present: a condition without days
+        /// remaining gets the days of the condition's decay (HabShipDecayConstsAsset), else none.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CheckProperties()
+        {
+            GetOrAdd(ModuleCondition, string.Empty);
+            if (!mValues.ContainsKey(DaysRemaining))
+            {
+                HabShipDecayConstsAsset decay = ISingleton<HabShipDecayConstsAsset>.SingletonAsset;
+                GetOrAdd(DaysRemaining, decay != null ? decay.GetDaysRemaining(mValues[ModuleCondition] as string) : 0);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void MergeWith(PropertyContainer other, MergeOperation operation)
+        {
+            if (other == null)
+                return;
+
+            if (other.mAssetReferences != null)
+            {
+                if (mAssetReferences == null)
+                    mAssetReferences = new AssetReferenceT<ModulePropertyAsset>[other.mAssetReferences.Length];
+                for (int i = 0; i < mAssetReferences.Length && i < other.mAssetReferences.Length; i++)
+                    mAssetReferences[i] = PickAndClone(mAssetReferences[i], other.mAssetReferences[i]);
+            }
+
+            if (other.mAffixesRef != null)
+            {
+                if (mAffixesRef == null)
+                    mAffixesRef = new List<AssetReferenceT<ModulePropertyAsset>>();
+                foreach (var affix in other.mAffixesRef)
+                    ModulePropertyAssetExtensions.AddOrUpdateAffix(mAffixesRef, affix.AssetGUID, affix);
+            }
+
+            foreach (var pair in other.mValues)
+                mValues[pair.Key] = pair.Value;
+        }
+    }
+}
