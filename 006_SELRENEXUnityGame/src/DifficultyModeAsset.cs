@@ -84,5 +84,40 @@ namespace SELRENEX.Unity.Game
         public OnlineConstants.ModeTagTypes OnlineTag => m_OnlineTag;
         public bool TimerCountsUp => m_TimerCountsUp;
         public bool AllowsOxygenDrainToBeIgnored => m_AllowsOxygenDrainToBeIgnored;
+
+        /// <summary>
+        /// The level a new profile of this mode starts at, and the scene that level loads
+        /// (PlayerProfileService).
+        /// </summary>
+        [SerializeField]
+        public int m_StartingLevel;
+        [SerializeField]
+        public string m_SceneName;
+        public int StartingLevel => m_StartingLevel;
+        public string SceneName => m_SceneName;
+
+        public Rules DifficultyRules => new Rules(this);
+
+        /// <summary>
+        /// The rule assets of a mode (rental costs, debt interest, clone costs); a mode read from a
+        /// profile must have them all.
+        /// </summary>
+        public readonly struct Rules
+        {
+            public readonly DifficultyModeAsset Mode;
+
+            public Rules(DifficultyModeAsset mode)
+            {
+                Mode = mode;
+            }
+
+            public bool VerifyIsFullyLoaded()
+            {
+                bool loaded = Mode.m_ShiftCycleRentalCostAssets != null && Mode.m_DebtInterestAsset != null && Mode.m_ClonesCostAsset != null;
+                if (!loaded)
+                    Debug.LogError("DifficultyModeAsset " + Mode.name + ": its rule assets are not all loaded");
+                return loaded;
+            }
+        }
     }
 }

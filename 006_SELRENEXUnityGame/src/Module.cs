@@ -20,6 +20,9 @@ namespace SELRENEX.Unity.Game
         public RigidTransform           RigidTransform;
         public HashFNV1a64              ShipMemberID;
 
+        /// <summary>The group this module was added to (ModuleGroup.AddModule).</summary>
+        public ModuleGroup ModuleGroup;
+
         public PropertyContainer LayoutPropertyOverride;
         public PropertyContainer AllProperties;
 

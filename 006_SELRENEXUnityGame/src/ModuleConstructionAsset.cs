@@ -311,6 +311,12 @@ namespace SELRENEX.Unity.Game
 		public string uniqueId => AssetGUID;
 
 		/// <summary>
+		/// The downloadable content this ship type belongs to (none: the base game).
+		/// </summary>
+		[SerializeField] public DLCAsset m_DLCAsset;
+		public DLCAsset DLCAsset => m_DLCAsset;
+
+		/// <summary>
 		/// Picks the ship's properties from the asset's property data with the given random source.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -85,5 +85,32 @@ namespace SELRENEX.Unity.Game
     public AssetReferenceGameObject ModulePrefabRef { get; set; }
 
     public bool IsValid => ModulePrefabRef != null && ModulePrefabRef.RuntimeKeyIsValid();
+
+    /// <summary>
+    /// Modules made from the same prefab share this id (ModuleGroup's dictionary).
+    /// </summary>
+    public string ModuleID => ModulePrefabRef != null ? ModulePrefabRef.AssetGUID : name;
+
+    /// <summary>
+    /// The structure properties laid out on this module (null when it has none).
+    /// </summary>
+    [SerializeField]
+    public ModuleLayoutProperties m_LayoutProperties;
+    public ModuleLayoutProperties LayoutProperties => m_LayoutProperties;
+
+    /// <summary>
+    /// The definitions of the sub-modules attached to this module, by the property descriptor of
+    /// their slot.
+    /// </summary>
+    public Dictionary<global::Unity.Collections.FixedString64Bytes, ModuleDefinition> SubModuleProperties = new Dictionary<global::Unity.Collections.FixedString64Bytes, ModuleDefinition>();
+
+    /// <summary>
+    /// The module last made from this definition and added to a group (ModuleGroup.AddModule).
+    /// </summary>
+    public Module Instance { get; set; }
+
+    [SerializeField]
+    public ModuleAsset m_Asset;
+    public ModuleAsset Asset => m_Asset;
   }
 }

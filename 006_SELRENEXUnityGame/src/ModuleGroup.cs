@@ -60,6 +60,8 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddModule(Module module)
         {
+            module.ModuleGroup = this;
+            module.ModuleDefinition.Instance = module;
             if (ModuleDictionary.TryGetValue(module.ModuleDefinition.ModuleID, out List<Module> sameModules))
             {
                 sameModules.Add(module);

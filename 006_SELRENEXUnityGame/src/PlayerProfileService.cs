@@ -171,7 +171,7 @@ namespace SELRENEX.Unity.Game
 
             mProfile.CurrentTutorialPlayerState = PlayerProfile.TutorialState.AwaitingNewObjective;
             mProfile.ProfileName = newProfileName;
-            mProfile.DifficultyMode = difficultyMode;
+            mProfile.SetDifficulty(difficultyMode);
             // difficultyMode must be non-null; its starting level becomes the first scene to load.
             mProfile.mLastSceneLoaded = mProfile.DifficultyMode.StartingLevel;
 
@@ -179,7 +179,7 @@ namespace SELRENEX.Unity.Game
             {
                 // The load event carries the path of the file just written, so listeners read the
                 // saved copy.
-                mEventSystem.Send(new LoadPlayerProfileEvent(ProfileChecker.GetJustSavedProfileFilePath()));
+                mEventSystem.RaiseEvent(new LoadPlayerProfileEvent(ProfileChecker.GetJustSavedProfileFilePath()));
                 return true;
             }
 
@@ -265,12 +265,12 @@ namespace SELRENEX.Unity.Game
                     // new one.
                     mProfile = profile;
 
-                    mEventSystem.Send(new LoadPlayerProfileEvent(filePath));
+                    mEventSystem.RaiseEvent(new LoadPlayerProfileEvent(filePath));
 
                     // This can go negative for early levels: min 1 gives 1 - 2 = -1.
                     int oldestMissionLevelToLoad = Mathf.Min(profile.mLastMainSceneLoaded, profile.mLargestMainSceneLoaded) - kPreviousLevelOffset;
                     Debug.LogError($"PUNCH ME HARD LEVEL ...oldestMissionLevelToLoad={oldestMissionLevelToLoad}");
-                    mEventSystem.Send(new LoadPreviouslyCompletedPlayerActionMissionsEvent(oldestMissionLevelToLoad: oldestMissionLevelToLoad));
+                    mEventSystem.RaiseEvent(new LoadPreviouslyCompletedPlayerActionMissionsEvent(oldestMissionLevelToLoad: oldestMissionLevelToLoad));
 
                     return true;
                 }
@@ -344,17 +344,17 @@ namespace SELRENEX.Unity.Game
                 // Credits live in the profile's mCredits field, outside the currency controller.
                 // Other currencies go through ChangeCurrency, which ignores IDs missing from its
                 // asset table.
-                if (mProfile.UnlockablesController.Credits.AssetId == ev.CurrencyAssetId)
+                if (mProfile.CurrencyController.CreditsAsset.ID == ev.CurrencyID)
                 {
-                    mProfile.mCredits += ev.DeltaAmount;
+                    mProfile.mCredits += ev.Amount;
                 }
                 else
                 {
-                    CurrencyInstance currencyInstance = mProfile.UnlockablesController.GetCurrency(ev.CurrencyAssetId);
+                    CurrencyInstance currencyInstance = mProfile.CurrencyController.GetCurrency(ev.CurrencyID);
                     if (currencyInstance != null)
-                        mProfile.UnlockablesController.ChangeCurrency(ev.CurrencyAssetId, currencyInstance.Amount + ev.DeltaAmount, true);
+                        mProfile.CurrencyController.ChangeCurrency(ev.CurrencyID, currencyInstance.Amount + ev.Amount, true);
                     else
-                        mProfile.UnlockablesController.ChangeCurrency(ev.CurrencyAssetId, ev.DeltaAmount, true);
+                        mProfile.CurrencyController.ChangeCurrency(ev.CurrencyID, ev.Amount, true);
 
 
                 }
@@ -431,7 +431,7 @@ namespace SELRENEX.Unity.Game
 
             // Tutorial missions are included, and startingLevel is used directly as the oldest
             // level, without kPreviousLevelOffset.
-            mEventSystem.Send(new LoadPreviouslyCompletedPlayerActionMissionsEvent(includeTutorialMissions: true,
+            mEventSystem.RaiseEvent(new LoadPreviouslyCompletedPlayerActionMissionsEvent(includeTutorialMissions: true,
                                                                                    oldestMissionLevelToLoad: startingLevel));
 
 
@@ -480,7 +480,7 @@ namespace SELRENEX.Unity.Game
                 mAttemptResetOnlineStats = true;
                 Debug.Log("OnlineBounties --- ResetBounties!");
                 PlayerProfileService.Instance.ResetToDefaultProfile();
-                PlayerProfileService.Instance.mProfile.UnlockablesController.ResetCurrenciesAfterOnlineBounties();
+                PlayerProfileService.Instance.mProfile.CurrencyController.ClearCurrency();
                 PlayerProfileService.Instance.TrySavePlayerProfile(out var _);
             }
         }

@@ -461,6 +461,12 @@ namespace SELRENEX.Unity.Game
 			set => mConstructionAssetName = value;
 		}
 
+		public DLCAsset DLCAsset
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get => ConstructionAsset?.DLCAsset;
+		}
+
 		public PropertyContainerAsset PropertyOverridesAsset
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
