@@ -10,6 +10,11 @@ namespace SELRENEX.Unity.Game {
     public class CurrencyAsset : TypeAsset<CurrencyAsset>
     {
         public CurrencyData Data;
+        /// <summary>
+        /// How the value of a salvageable paying this currency follows the fraction of its mass left.
+        /// </summary>
+        [SerializeField] public CurveAsset m_SalvageableMassToValueCurve;
+        public CurveAsset SalvageableMassToValueCurve => m_SalvageableMassToValueCurve;
         public CurrencyMetadata Metadata;
 
         public string DisplayName => Data.Name;

@@ -28,5 +28,13 @@ namespace SELRENEX.Unity.Game
         // Properties
 
         public CurveData Data => m_Data;
+
+        /// <summary>
+        /// The keys of the curve (none without a curve).
+        /// </summary>
+        public Keyframe[] GetKeyframes()
+        {
+            return m_Data.m_Curve != null ? m_Data.m_Curve.keys : new Keyframe[0];
+        }
     }
 }

@@ -31,6 +31,9 @@ namespace SELRENEX.Unity.Game
 		public float Value;
 		public float InTangent;
 		public float OutTangent;
+		public float InWeight;
+		public float OutWeight;
+		public WeightedMode WeightedMode;
 
 		/// <summary>
 		/// Uses exact float comparison, so values that differ only by rounding count as unequal,

@@ -23,5 +23,11 @@ namespace SELRENEX.Unity.Game
     /// Used only when ShouldSnapRotation is set; a zero quaternion is not a valid rotation.
     /// </summary>
     public quaternion NewRotation;
+    /// <summary>
+    /// The collider of the mover that takes the object, which the object's colliders ignore during
+    /// the move, and the object's registry of child bodies (SalvageableUtility.MarkAsSalvaged).
+    /// </summary>
+    public UnityEngine.Collider Collider;
+    public ChildRigidbodyRegistry ChildRigidbodyRegistry;
   }
 }

@@ -55,6 +55,65 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public SalvageableData m_Data;
         public SalvageableData Data => m_Data;
 
+        /// <summary>
+        /// What the object is called once destroyed, and the salvageable it becomes.
+        /// </summary>
+        [SerializeField] public ObjectInfoAsset m_ObjectInfo;
+        [SerializeField] public SalvageableComponentAsset m_DestroyedSalvageableVersion;
+        public ObjectInfoAsset ObjectInfo => m_ObjectInfo;
+        public SalvageableComponentAsset DestroyedSalvageableVersion => m_DestroyedSalvageableVersion;
+
+        /// <summary>
+        /// The currencies awarded, as rewards paying their highest value before mass is counted.
+        /// </summary>
+        public ReadOnlyReplicatableBuffer<SalvageableReward> Rewards
+        {
+            get
+            {
+                var blocks = m_Data.m_AwardedCurrencies ?? new SalvageableCurrencyBlock[0];
+                var rewards = new SalvageableReward[blocks.Length];
+                for (int i = 0; i < blocks.Length; i++)
+                {
+                    rewards[i] = new SalvageableReward
+                    {
+                        Currency = blocks[i].CurrencyType,
+                        MinInitialValue = blocks[i].MinInitialValue,
+                        MaxInitialValue = blocks[i].MaxInitialValue,
+                        InitialValue = blocks[i].MaxInitialValue,
+                        MassBasedValue = blocks[i].MassBasedValue
+                    };
+                }
+                return new ReadOnlyReplicatableBuffer<SalvageableReward>(rewards);
+            }
+        }
+
+        /// <summary>
+        /// The keys of the mass-to-value curves of the mass based rewards, one row per key, the rows of
+        /// a curve side by side.
+        /// </summary>
+        public ReadOnlyReplicatableBuffer<SalvageableMassToValueCurveBuffer> MassToValueCurves
+        {
+            get
+            {
+                var rows = new List<SalvageableMassToValueCurveBuffer>();
+                foreach (SalvageableReward reward in Rewards.Array)
+                {
+                    CurveAsset curve = reward.MassBasedValue && reward.Currency != null ? reward.Currency.SalvageableMassToValueCurve : null;
+                    if (curve == null)
+                        continue;
+                    foreach (Keyframe key in curve.GetKeyframes())
+                    {
+                        rows.Add(new SalvageableMassToValueCurveBuffer
+                        {
+                            CurveAssetID = curve.AssetTypeID,
+                            CurveBufferData = new SerializableKeyframe { Time = key.time, Value = key.value, InTangent = key.inTangent, OutTangent = key.outTangent, InWeight = key.inWeight, OutWeight = key.outWeight, WeightedMode = key.weightedMode }
+                        });
+                    }
+                }
+                return new ReadOnlyReplicatableBuffer<SalvageableMassToValueCurveBuffer>(rows.ToArray());
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override IEnumerable<Type> GetTypes()
         {

@@ -47,6 +47,8 @@ namespace SELRENEX.Unity.Game
 	public struct DestroyedStructurePartComponent : IComponentData
 	{
 		public bool WasScrapped;
+		/// <summary>The salvageable component the part had (SalvageableUtility.TryGetSalvageableComponent).</summary>
+		public SalvageableComponentRef SalvageableAssetID;
 	}
 
 	/// <summary>
@@ -55,5 +57,7 @@ namespace SELRENEX.Unity.Game
 	public struct DestroyedStructureGroupComponent : IComponentData
 	{
 		public bool WasScrapped;
+		/// <summary>The salvageable component the group had.</summary>
+		public SalvageableComponentRef SalvageableAssetID;
 	}
 }

@@ -7,12 +7,17 @@ namespace UnityEngine
 {
     public enum WrapMode { Once = 1, Loop = 2, PingPong = 4, Default = 0, ClampForever = 8, Clamp = 1 }
 
+    public enum WeightedMode { None = 0, In = 1, Out = 2, Both = 3 }
+
     [Serializable]
     public struct Keyframe
     {
         public float time, value, inTangent, outTangent;
-        public Keyframe(float time, float value) { this.time = time; this.value = value; inTangent = 0f; outTangent = 0f; }
-        public Keyframe(float time, float value, float inTangent, float outTangent) { this.time = time; this.value = value; this.inTangent = inTangent; this.outTangent = outTangent; }
+        /// <summary>Tangent weights, kept with the key (Salvageable's curve buffers copy them).</summary>
+        public float inWeight, outWeight;
+        public WeightedMode weightedMode;
+        public Keyframe(float time, float value) : this() { this.time = time; this.value = value; inTangent = 0f; outTangent = 0f; }
+        public Keyframe(float time, float value, float inTangent, float outTangent) : this() { this.time = time; this.value = value; this.inTangent = inTangent; this.outTangent = outTangent; }
     }
 
     [Serializable]
