@@ -10,5 +10,14 @@ namespace SELRENEX.Unity.Game
         /// Skin data applied to modules.
         /// </summary>
         public SkinData Data;
+
+        /// <summary>
+        /// The gradient the skin's colours run through (none: fixed colours) and its base map
+        /// (none: white).
+        /// </summary>
+        public EvaluatedGradientScene m_GradientScene;
+        public LynxAssetReferenceTexture2D m_BaseMapRef;
+        public EvaluatedGradientScene GradientScene => m_GradientScene;
+        public LynxAssetReferenceTexture2D BaseMapRef => m_BaseMapRef;
     }
 }

@@ -1132,10 +1132,9 @@ namespace SELRENEX.Unity.Game
                     continue;
                 }
 
-                // Parts and groups whose Asset is null throw here, because .ObjectInfo is read
-                // from it without a check.
-                float mass = GetMassForStructure(salvageableComponent.Asset.ObjectInfo, part.gameObject);
-                GetSimulatedValuesForStructure(currencies, salvageableComponent.Asset, part.gameObject, mass, simulatedCurrencyValues);
+                // The mass and values come from the part's own structure asset.
+                float mass = GetMassForStructure(part.StructurePartAsset, part.gameObject);
+                GetSimulatedValuesForStructure(currencies, part.StructurePartAsset, part.gameObject, mass, simulatedCurrencyValues);
 
                 totalMass += mass;
             }
@@ -1149,8 +1148,8 @@ namespace SELRENEX.Unity.Game
                     continue;
                 }
 
-                float mass = GetMassForStructure(salvageableComponent.Asset.ObjectInfo, group.gameObject);
-                GetSimulatedValuesForStructure(currencies, salvageableComponent.Asset, group.gameObject, mass, simulatedCurrencyValues);
+                float mass = GetMassForStructure(group.StructurePartAsset, group.gameObject);
+                GetSimulatedValuesForStructure(currencies, group.StructurePartAsset, group.gameObject, mass, simulatedCurrencyValues);
 
                 totalMass += mass;
             }
@@ -1217,7 +1216,7 @@ namespace SELRENEX.Unity.Game
             {
                 if (reward.Currency.SalvageableMassToValueCurve != null)
                 {
-                    valueMultiplier = CalculateMassMultiplier(currentMass, initialMass, reward.Currency.SalvageableMassToValueCurve);
+                    valueMultiplier = CalculateMassMultiplier(currentMass, initialMass, reward.Currency.SalvageableMassToValueCurve.Data.Curve);
                 }
             }
 

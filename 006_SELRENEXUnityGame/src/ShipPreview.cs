@@ -461,6 +461,51 @@ namespace SELRENEX.Unity.Game
 			set => mConstructionAssetName = value;
 		}
 
+		/// <summary>
+		/// The hazard level of the ship: the priority of its difficulty property (0 without one).
+		/// </summary>
+		public int HazardLevelIndex
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get => mProperties?.GetPropertyAsset(PropertyContainer.Property.Difficulty)?.GetPriority() ?? 0;
+		}
+
+		/// <summary>
+		/// The title of the ship: its name, else the name of its construction asset.
+		/// </summary>
+		public string Title
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get => string.IsNullOrEmpty(mShipName) ? ConstructionAssetName : mShipName;
+		}
+
+		/// <summary>
+		/// What the ship's structures are worth in credits, as last worked out by RefreshSalvagedValue.
+		/// </summary>
+		public float mTotalSalvageableValue;
+		public float TotalSalvageableValue
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get => mTotalSalvageableValue;
+		}
+
+		/// <summary>
+		/// Works the credit value of the ship's structure parts and groups out again (0 without a module
+		/// group or credits currency).
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void RefreshSalvagedValue()
+		{
+			mTotalSalvageableValue = 0.0f;
+			CurrencyAsset credits = ISingleton<HabShipBuildConstsAsset>.SingletonAsset?.CreditsCurrency;
+			if (mModuleGroup == null || credits == null)
+				return;
+
+			SalvageableUtility.GetTotalMassAndSimulatedValueForModuleGroup(new List<CurrencyAsset> { credits }, mModuleGroup, out _, out List<SimulatedCurrencyValue> values);
+			foreach (SimulatedCurrencyValue value in values)
+				mTotalSalvageableValue += value.Value;
+		}
+
 		public DLCAsset DLCAsset
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,13 +1,11 @@
 using System;
 using System.Threading.Tasks;
 using Shaders.Gradient;
-using Shaders.Source;
 using static SELRENEX.Unity.Game.SkinData;
 using UnityEngine;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using AsyncOperationStatus = UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus;
 using UnityEngine.AddressableAssets;
-using ShaderGroup = Shaders.Source.ShaderGroup;
 
 namespace SELRENEX.Unity.Game
 {
@@ -47,7 +45,7 @@ namespace SELRENEX.Unity.Game
 
             if (needsRelease)
             {
-                LynxAsyncHandles.ReleaseHandle(mModuleSkinAssetHandle);
+                Addressables.Release(mModuleSkinAssetHandle);
             }
 
             // Reset so a second Dispose returns early instead of releasing twice.
@@ -93,7 +91,7 @@ namespace SELRENEX.Unity.Game
                 Debug.LogError($"Attempting to load null skin handle. {skinHandle.LogString()}");
                 return default;
             }
-            return LynxAsyncOperationMgr.Request<SkinContainer>(async (opHandle) =>
+            return LynxAsyncHandle<SkinContainer>.Start(async (opHandle) =>
                 {
                     // Waits for the skin load; a failed load ends in Failed and no container is
                     // made.
@@ -137,7 +135,7 @@ namespace SELRENEX.Unity.Game
 
                     skinContainer.SkinData = new SkinData(skinAsset, projector, tileScale, gradientPhaseOffset, default, gradientHandle);
                     
-                    opHandle.Complete(skinContainer, true);
+                    opHandle.SetResult(skinContainer);
                     return AsyncOperationStatus.Succeeded;
                 });
         }

@@ -21,6 +21,43 @@ namespace SELRENEX.Unity.Game
             UV3 = 3,
         }
 
+        /// <summary>
+        /// The colour ramp of a skin's gradient, as a texture for the shaders.
+        /// </summary>
+        public class SkinColorGradient
+        {
+            public UnityEngine.Gradient Gradient;
+            public Texture2D Texture;
+        }
+
+        public SkinData() { }
+
+        /// <summary>
+        /// The skin of the asset as placed on one object: its projection, tiling, offset, where it
+        /// starts on the gradient (-1: no gradient) and the gradient's texture.
+        /// </summary>
+        public SkinData(ModuleSkinAsset skinAsset, Vector3 projector, Vector2 tile, float gradientPhaseOffset, Vector3 offset, UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<SkinColorGradient> gradientHandle)
+        {
+            SkinData source = skinAsset.Data;
+            if (source != null)
+            {
+                m_UVChannel = source.m_UVChannel;
+                m_IncludeShaderGroup = source.m_IncludeShaderGroup;
+                m_ColorProperties = source.m_ColorProperties;
+                m_FloatProperties = source.m_FloatProperties;
+                m_TextureProperties = source.m_TextureProperties;
+                m_VectorProperties = source.m_VectorProperties;
+            }
+            m_Projector = projector;
+            m_Tile = tile;
+            m_Offset = offset;
+            GradientPhaseOffset = gradientPhaseOffset;
+            GradientHandle = gradientHandle;
+        }
+
+        public float GradientPhaseOffset;
+        public UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<SkinColorGradient> GradientHandle;
+
         [SerializeField]
         private TargetUV m_UVChannel;
         [SerializeField]
