@@ -456,9 +456,60 @@ namespace SELRENEX.Unity.Game
 		public string ConstructionAssetName
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get => ConstructionAsset?.Name;
+			get => ConstructionAsset?.name;
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set => mConstructionAssetName = value;
+		}
+
+		/// <summary>
+		/// The hazard level of the ship: the priority of its difficulty property (0 without one).
+		/// </summary>
+		public int HazardLevelIndex
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get => mProperties?.GetPropertyAsset(PropertyContainer.Property.Difficulty)?.GetPriority() ?? 0;
+		}
+
+		/// <summary>
+		/// The title of the ship: its name, else the name of its construction asset.
+		/// </summary>
+		public string Title
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get => string.IsNullOrEmpty(mShipName) ? ConstructionAssetName : mShipName;
+		}
+
+		/// <summary>
+		/// What the ship's structures are worth in credits, as last worked out by RefreshSalvagedValue.
+		/// </summary>
+		public float mTotalSalvageableValue;
+		public float TotalSalvageableValue
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get => mTotalSalvageableValue;
+		}
+
+		/// <summary>
+		/// Works the credit value of the ship's structure parts and groups out again (0 without a module
+		/// group or credits currency).
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void RefreshSalvagedValue()
+		{
+			mTotalSalvageableValue = 0.0f;
+			CurrencyAsset credits = ISingleton<HabShipBuildConstsAsset>.SingletonAsset?.CreditsCurrency;
+			if (mModuleGroup == null || credits == null)
+				return;
+
+			SalvageableUtility.GetTotalMassAndSimulatedValueForModuleGroup(new List<CurrencyAsset> { credits }, mModuleGroup, out _, out List<SimulatedCurrencyValue> values);
+			foreach (SimulatedCurrencyValue value in values)
+				mTotalSalvageableValue += value.Value;
+		}
+
+		public DLCAsset DLCAsset
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get => ConstructionAsset?.DLCAsset;
 		}
 
 		public PropertyContainerAsset PropertyOverridesAsset
@@ -498,6 +549,23 @@ namespace SELRENEX.Unity.Game
 				File.Delete(text);
 			}
 			File.Move(filename, text);
+		}
+
+		/// <summary>
+		/// The prefab reference of the first module of this preview's group whose definition has the
+		/// given name, or null (ModuleDefinitionNode.StoreModuleDefNode).
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public AssetReferenceGameObject GetModuleDefRef(string moduleDefName)
+		{
+			if (mModuleGroup == null)
+				return null;
+			foreach (Module module in mModuleGroup.AllModules)
+			{
+				if (module?.ModuleDefinition != null && module.ModuleDefinition.name == moduleDefName)
+					return module.ModulePrefabRef;
+			}
+			return null;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -640,7 +708,7 @@ namespace SELRENEX.Unity.Game
 			AssetTypeID<CurrencyAsset> assetTypeID = new AssetTypeID<CurrencyAsset>(currencyAsset);
 			for (int i = 0; i < mSimulatedCurrencyValues.Count; ++i)
 			{
-				if (mSimulatedCurrencyValues[i].AssetID == assetTypeID)
+				if (mSimulatedCurrencyValues[i].Currency == assetTypeID)
 				{
 					return i;
 				}
@@ -706,7 +774,7 @@ namespace SELRENEX.Unity.Game
 				SimulatedCurrencyValue currencyValue = mSimulatedCurrencyValues[i];
 				// Credit currency entries are summed separately, so several credit entries add up
 				// rather than only the largest counting.
-				if (currencyValue.AssetID == new AssetTypeID<CurrencyAsset>(moduleGroupSummary.HabShipBuildConstsAsset.CreditsCurrency))
+				if (currencyValue.Currency == new AssetTypeID<CurrencyAsset>(moduleGroupSummary.HabShipBuildConstsAsset.CreditsCurrency))
 				{
 					totalCreditCurrency += currencyValue.Value;
 				}
@@ -1069,7 +1137,7 @@ namespace SELRENEX.Unity.Game
 			writer.WriteList(mSpaceTruckPartsInShip);
 			writer.Write(mSelectedRewards.Count);
 			{
-				LynxBinaryWriter.WriteItem<RewardTiersAsset.SelectedRewards> writeSelectedRewards = (itemWriter, value) => RewardTiersAsset.SelectedRewards.Write(value, itemWriter);
+				LynxBinaryWriter.WriteItem<RewardTiersAsset.SelectedRewards> writeSelectedRewards = (itemWriter, value) => RewardTiersAsset.SelectedRewards.Write(itemWriter, value);
 				writer.WriteList(mSelectedRewards, writeSelectedRewards);
 			}
 
