@@ -37,5 +37,23 @@ namespace SELRENEX.Unity.Game
         public AssetTypeID<PlayerActionTrackerAsset> CompletedPATID { get; set; }
 
         public int DisplayScope { get; set; }
+
+        /// <summary>The objective's own entity, set where the objective is made.</summary>
+        public global::Unity.Entities.Entity Entity { get; set; }
+
+        /// <summary>Whether the player is told when the objective progresses, and when it completes.</summary>
+        public BlittableBool NotifyUserOfProgress { get; set; }
+
+        public BlittableBool NotifyUserOfCompletion { get; set; }
+
+        /// <summary>The seconds left to complete the objective; 0 when it has no time limit.</summary>
+        public float TimeRemaining { get; set; }
+
+        public float QuantityNeeded => (float)TargetQuantity;
+
+        public double QuantityRemaining => System.Math.Max(0d, TargetQuantity - QuantityCompleted);
+
+        /// <summary>Not started: neither complete nor failed, and nothing done towards it yet.</summary>
+        public bool IsPending(global::Unity.Entities.EntityManager entityManager) => !IsComplete && !IsFailed && QuantityCompleted <= 0d;
     }
 }

@@ -57,5 +57,10 @@ namespace SELRENEX.Unity.Game
 
 		[SerializeField]
 		public List<MassObjectiveDifficultyEntry> m_DifficultyBasedMassObjectives;
+
+		/// <summary>Counted when a work order objective completes.</summary>
+		[SerializeField]
+		public PlayerActionTrackerAsset m_DynamicObjectivesPAT;
+		public PlayerActionTrackerAsset DynamicObjectivesPAT => m_DynamicObjectivesPAT;
 	}
 }

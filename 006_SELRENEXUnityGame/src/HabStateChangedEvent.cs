@@ -13,7 +13,12 @@ namespace SELRENEX.Unity.Game
         {
             None,
             Navigation3D,
-            NavigableScreen
+            NavigableScreen,
+            Normal,
+            Transitioning,
+            Open,
+            Close,
+            Destroyed
         }
 
         public HabState          m_State;

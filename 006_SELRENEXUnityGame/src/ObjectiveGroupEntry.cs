@@ -21,6 +21,9 @@ namespace SELRENEX.Unity.Game
       [SerializeField] public List<ControlActionObjectiveEntry> m_ControlActionObjectives;
 
       [SerializeField] public bool m_ScopedToNextShip;
+      /// <summary>Its objectives are listed above all others in the work order.</summary>
+      [SerializeField] public bool m_ForceToTop;
+      public bool ForceToTop => m_ForceToTop;
 
       /// <summary>
       /// The override data is read only through OverrideData, and this flag says whether it

@@ -73,10 +73,13 @@ namespace SELRENEX.Unity.Game
 
       public Entity Objective => mObjective;
 
+      /// <summary>The work order that shows this entry.</summary>
+      public WorkOrderUIController Controller => mWorkOrderController;
+
       public void Awake()
       {
-         m_ObjectiveCompleteTracker = ObjectivesAsset<WorkOrderSettings>.Instance.m_DynamicObjectives.DynamicObjectivesPAT;
-         m_ObjectiveGiver.GetComponent<LocalizedTextMeshProUGUI>().text = "Work Order";
+         m_ObjectiveCompleteTracker = Main.Instance.MainSettings.WorkOrderSettings.m_DynamicObjectives.DynamicObjectivesPAT;
+         m_ObjectiveGiver.GetComponent<LocalizedTextMeshProUGUI>().TMProText.text = "Work Order";
 
          // Every field used here must carry a Text component, because UpdateUI recolours every
          // item in this list.
@@ -108,7 +111,7 @@ namespace SELRENEX.Unity.Game
       {
          if(mObjective != Entity.Null)
          {
-            OSDDebug.Post("LOC-Something Not Null", "\"mObjective\" was not Entity.Null when this was called.", OSD.Corner.Middle, 15);
+            Debug.LogWarning("LOC-Something Not Null: \"mObjective\" was not Entity.Null when this was called.");
          }
          mObjective = objective;
          mWorkOrderController = workOrderController;
@@ -118,7 +121,7 @@ namespace SELRENEX.Unity.Game
 
       public void ObjectiveChangedEventHandler(ObjectiveChangedEvent ev)
       {
-         if (!ev.IsEntity(mObjective))
+         if (ev.ChangedObjective != mObjective)
          {
             return;
          }
@@ -161,18 +164,18 @@ namespace SELRENEX.Unity.Game
          // failed, so an in-progress entry never keeps a stale completion mark.
          SetCompletionGroupVisibility(false);
 
-         if (objectiveData.IsComplete(world.EntityManager))
+         if (objectiveData.IsComplete)
          {
-            m_StatusText.text = "";
+            m_StatusText.TMProText.text = "";
             SetCompletionGroupVisibility(true);
             m_CompletedFill.SetActive(true);
             m_FailedCross.SetActive(false);
 
             UpdateNotifications(objectiveData);
          }
-         else if (objectiveData.IsFailed(world.EntityManager))
+         else if (objectiveData.IsFailed)
          {
-            m_StatusText.text = "";
+            m_StatusText.TMProText.text = "";
             SetCompletionGroupVisibility(true);
             m_CompletedFill.SetActive(false);
             m_FailedCross.SetActive(true);
@@ -197,7 +200,7 @@ namespace SELRENEX.Unity.Game
       public void UpdateProgress(BaseObjectiveData objectiveData, EntityManager entityManager)
       {
          string amountString = "";
-         DynamicObjective workOrderData = entityManager.GetComponentData<DynamicObjective>(objectiveData.Entity);
+         DynamicObjective workOrderData = entityManager.GetComponentData<DynamicObjective>(mObjective);
          amountString = workOrderData.Name;
          
          // Completed divided by needed. Example: 3 of 4 gives 0.75, which displays as "75%". When
@@ -225,15 +228,15 @@ namespace SELRENEX.Unity.Game
                m_LTAmount.text = "np";
             }
 
-            m_StatusText.text = ObjectiveGiverSystem.Instance.ObjectivePendingText(objectiveData.Entity);
+            m_StatusText.TMProText.text = ObjectiveGiverSystem.Instance.ObjectivePendingText(mObjective);
          }
-         else if (objectiveData.IsFailed(entityManager))
+         else if (objectiveData.IsFailed)
          {
             if (m_LTAmount != null)
             {
                m_LTAmount.text = "f";
             }
-            m_StatusText.text = ObjectiveGiverSystem.Instance.ObjectiveCompletedText(objectiveData.Entity);
+            m_StatusText.TMProText.text = ObjectiveGiverSystem.Instance.ObjectiveCompletedText(mObjective);
          }
          else
          {

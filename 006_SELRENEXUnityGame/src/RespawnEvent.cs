@@ -8,5 +8,20 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class RespawnEvent : SynchronousEvent<RespawnEvent>
     {
+        public enum RespawnState
+        {
+            Started,
+            Finished
+        }
+
+        /// <summary>Where the respawn is, and whether the work order screen follows it (closed while it runs, opened after).</summary>
+        public RespawnState State { get; set; }
+        public bool ToggleWorkOrderUIOpen { get; set; }
+
+        public override void OnEventReleased()
+        {
+            State = default;
+            ToggleWorkOrderUIOpen = default;
+        }
     }
 }

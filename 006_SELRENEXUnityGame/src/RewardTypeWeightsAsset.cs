@@ -19,7 +19,29 @@ namespace SELRENEX.Unity.Game
 			RepairKits,
 			DemoCharges,
 			Tethers,
-			Credits
+			Credits,
+			Any,
+			Whip,
+			RPG,
+			BMP,
+			LMG_SMG,
+			AR,
+			SCATTER_SHOTGUN,
+			SHOTGUN,
+			SNIPER,
+			PISTOL,
+			FHC,
+			Divider,
+			MoveSpeed_Plus,
+			MoveSpeed_Minus,
+			Credits_Plus,
+			Credits_Minus,
+			MilitaryPoints_Plus,
+			MilitaryPoints_Minus,
+			IntrusionGauge_Plus,
+			IntrusionGauge_Minus,
+			SalvageValue_Plus,
+			SalvageValue_Minus
 		}
 
 		[System.Serializable]

@@ -65,7 +65,15 @@ namespace SELRENEX.Unity.Game
 		{
 			Default = 0,
 			Reached = 1,
-			Lost = 2
+			Lost = 2,
+			Close,
+			NpcTier,
+			ReachedPreviously,
+			NotReached,
+			NotReachedPrevious,
+			LostPrevious,
+			Complete,
+			Off
 		}
 
 		public List<RewardTiersAsset.SelectedRewards.DataPair> RewardsList { get; set; }
@@ -200,8 +208,8 @@ namespace SELRENEX.Unity.Game
 		}
 
 		/// <summary>
-		/// Only SpaceTruckCurrency values are rounded to whole numbers, so 12.5 becomes 12 under
-		/// banker's rounding and 13.5 becomes 14; other currencies pass through unchanged.
+		/// Only LT values are rounded to whole numbers, so 12.5 becomes 12 under
+		/// banker's rounding and 13.5 becomes 14; other rewards pass through unchanged.
 		/// </summary>
 		public List<RewardTiersAsset.SelectedRewards.DataPair> RoundRewards(List<RewardTiersAsset.SelectedRewards.DataPair> rawRewards)
 		{
@@ -212,15 +220,15 @@ namespace SELRENEX.Unity.Game
 			{
 				var roundedReward = new RewardTiersAsset.SelectedRewards.DataPair();
 
-				roundedReward.Currency = reward.Currency;
+				roundedReward.Type = reward.Type;
 
-				if (reward.Currency.CurrencyType == Currency.CurrencyTypes.SpaceTruckCurrency)
+				if (reward.Type == RewardTypeWeightsAsset.RewardType.LT)
 				{
-					roundedReward.Value = (uint)Math.Round(reward.Value);
+					roundedReward.Amount = (uint)Math.Round(reward.Amount);
 				}
 				else
 				{
-					roundedReward.Value = reward.Value;
+					roundedReward.Amount = reward.Amount;
 				}
 
 				roundedRewards.Add(roundedReward);
@@ -428,14 +436,14 @@ namespace SELRENEX.Unity.Game
 					tierReachedEvents.Events.Invoke();
 					foreach (var PAT in tierReachedEvents.Pats)
 					{
-						PAT.LogTask(PAT.mData.mMessageFormat);
+						PAT.Increment(1);
 					}
 					break;
 				case TierState.Lost:
 					tierLostEvents.Events.Invoke();
 					foreach (var PAT in tierLostEvents.Pats)
 					{
-						PAT.LogTask(PAT.mData.mMessageFormat);
+						PAT.Increment(1);
 					}
 				break;
 			}

@@ -8,6 +8,9 @@ namespace SELRENEX.Unity.Game
 	/// </summary>
 	public class WorkOrderChangedEvent : SynchronousEvent<WorkOrderChangedEvent>
 	{
+		/// <summary>The objective in each work order slot; Entity.Null for an empty slot.</summary>
+		public global::Unity.Entities.Entity[] Slots { get; set; } = new global::Unity.Entities.Entity[0];
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static WorkOrderChangedEvent GetEvent()
         {
@@ -18,6 +21,17 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
 
+		}
+	}
+
+	/// <summary>Shows or hides the work order slots.</summary>
+	public class ToggleWorkOrderSlotsEvent : SynchronousEvent<ToggleWorkOrderSlotsEvent>
+	{
+		public bool Show { get; set; }
+
+		public override void OnEventReleased()
+		{
+			Show = default;
 		}
 	}
 }

@@ -107,6 +107,24 @@ namespace SELRENEX.Unity.Game
             }
          }
       }
+      /// <summary>The objective group that was initialized last: the one this work order shows.</summary>
+      public ObjectiveGroupEntry ObjectiveGroup => mLastInitObjectiveGroup;
+
+      /// <summary>Shows the work order screen when the hab opens.</summary>
+      public void OpenHabFeedback()
+      {
+         IsWorkOrderScreenVisible = true;
+      }
+
+      /// <summary>Hides the work order screen when the hab closes, unless an interaction holds it open; says whether it was hidden.</summary>
+      public bool TryCloseHabFeedback()
+      {
+         if (mInteractionInProgress || !IsWorkOrderScreenVisible)
+            return false;
+         IsWorkOrderScreenVisible = false;
+         return true;
+      }
+
       public CanvasGroup mWorkOrderScreenCanvasGroup;
 
       public float mButtonHoldTime = 0.0f;
@@ -294,26 +312,26 @@ namespace SELRENEX.Unity.Game
 
       public void OnGameStateChangedEvent(GameStateChangedEvent ev)
       {
-         switch (ev.ToState)
+         switch (ev.GameState)
          {
-            case GameStateChangedEvent.State.Running:
-            case GameStateChangedEvent.State.MainMenu:
-            case GameStateChangedEvent.State.LoadGame:
-            case GameStateChangedEvent.State.FirstTimeLoad:
-            case GameStateChangedEvent.State.FirstTimeMenu:
-            case GameStateChangedEvent.State.NewGameFromMenu:
+            case GameSession.GameState.Gameplay:
+            case GameSession.GameState.None:
+            case GameSession.GameState.LoadingInProgress:
+            case GameSession.GameState.LoadingComplete:
+            case GameSession.GameState.Hab:
+            case GameSession.GameState.NIS:
                break;
          }
       }
 
       public void OnCreateObjectiveUIEvent(CreateObjectiveUIEvent ev)
       {
-         CreateUIForObjective(ev.objective);
+         CreateUIForObjective(ev.Objective);
       }
 
       public void OnObjectiveGroupInit(ObjectiveGroupInitEvent ev)
       {
-         mLastInitObjectiveGroup = ev.objectiveGroup;
+         mLastInitObjectiveGroup = ev.GroupEntry;
       }
 
       public void OnWorkOrderChanged(WorkOrderChangedEvent ev)
@@ -344,9 +362,9 @@ namespace SELRENEX.Unity.Game
          // Transitioning states are ignored. Open and Close requests made while the hab is
          // Destroyed are dropped; otherwise they are reserved and replayed once the state returns
          // to Normal.
-         if (ev.CurrentHabState != HabStateChangedEvent.HabState.Transitioning)
+         if (ev.State != HabStateChangedEvent.HabState.Transitioning)
          {
-            switch (ev.CurrentHabState)
+            switch (ev.State)
             {
                case HabStateChangedEvent.HabState.Open:
                   if (mCurrentHabState != HabStateChangedEvent.HabState.Destroyed)
@@ -390,7 +408,7 @@ namespace SELRENEX.Unity.Game
 
       public void OnToggleInteractionBlock(ToggleInteractionBlockEvent ev)
       {
-         if(ev.toggleValue)
+         if(ev.BlockInteractions)
          {
             global::Unity.Entities.World world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
             // Starting an interaction creates an objective in category 0 and lays the entries out
@@ -398,7 +416,7 @@ namespace SELRENEX.Unity.Game
             WorkOrderCategoryManager.CreateObjective(world.EntityManager, 0);
             UpdateLocationOfUIGameObjects();
          }
-         mInteractionInProgress = ev.toggleValue;
+         mInteractionInProgress = ev.BlockInteractions;
       }
       #endregion
 
@@ -477,8 +495,8 @@ namespace SELRENEX.Unity.Game
             DynamicObjective.SendCompleteNotification(entry);
 
             //always trigger perfect right now
-            m_PerfectWorkOrderCompleteAudio.SubmitPostNotificationAction();
-            m_PerfectWorkOrderCompleteSpeech.Trigger(); 
+            m_PerfectWorkOrderCompleteAudio.Post();
+            TriggerableSpeechAsset.SendSpeechEvent(m_PerfectWorkOrderCompleteSpeech, gameObject); 
          }
          // Passing false only hides the completion object. Passing true also sends the completion
          // notification and always plays the perfect audio and speech cues.
@@ -515,11 +533,11 @@ namespace SELRENEX.Unity.Game
                FailedObjectives.Remove(objectiveUI);
             }
 
-            if (objectiveData.IsComplete(world.EntityManager))
+            if (objectiveData.IsComplete)
             {
                CompletedObjectives.Add(objectiveUI);
             }
-            else if (objectiveData.IsFailed(world.EntityManager))
+            else if (objectiveData.IsFailed)
             {
                FailedObjectives.Add(objectiveUI);
             }
