@@ -95,9 +95,84 @@ namespace SELRENEX.Unity.Game
 		public bool mRewardsLost = false;
 		public bool mCycleForward = true;
 
+		/// <summary>
+		/// The animation of a state change: Still when none runs, Delayed while it waits to start,
+		/// Animating while the new state fades in.
+		/// </summary>
+		public enum TierAnimState
+		{
+			Still,
+			Delayed,
+			Animating
+		}
+
+		public TierAnimState mCurrentAnimState = TierAnimState.Still;
+		public float mStateAnimDelay = 0.0f;
+		public float mStateAnimTime = 0.0f;
+		public float mStateAnimDuration = 1.0f;
+
+		/// <summary>The tier's state, as the salvage indicator reads and sets it.</summary>
+		public TierState mCurrentTierState { get => mTierState; set => mTierState = value; }
+
+		/// <summary>The tier's threshold as a share (0 to 1) of the salvage bar.</summary>
+		public float NPCTierSF { get; set; }
+
+		/// <summary>The credit and MP multipliers that reaching the tier gives.</summary>
+		public float CreditIndicatorTF { get; set; }
+		public float MPIndicatorTF { get; set; }
+
+		/// <summary>Moves to the state; animated, the change waits the delay and then fades in.</summary>
+		public void SetState(TierState state, bool animate = false, float delay = 0f)
+		{
+			mTierState = state;
+			mStateAnimDelay = delay;
+			mStateAnimTime = 0.0f;
+			mCurrentAnimState = !animate ? TierAnimState.Still : delay > 0f ? TierAnimState.Delayed : TierAnimState.Animating;
+			Refresh();
+			OnStateChanged();
+		}
+
+		/// <summary>Places the marker at the share of the bar.</summary>
+		public void UpdateIndicatorPosition(float barShare)
+		{
+			mNewBarPercent = barShare;
+			mNewBarWidth = barShare * mBarWidth;
+			Vector3 newPosition = m_TierIndicatorTransform.localPosition;
+			newPosition.x = mNewBarWidth;
+			m_TierIndicatorTransform.localPosition = newPosition;
+		}
+
+		/// <summary>Shows the state's colour on the icon.</summary>
+		public void Refresh()
+		{
+			m_TierIconBackground.color = mTierState == TierState.Reached || mTierState == TierState.Complete ? m_TierReachedColor
+				: mTierState == TierState.Lost ? m_TierLostColor : m_TierDefaultColor;
+		}
+
+		/// <summary>A previewed tier becomes completed, fading in over the duration.</summary>
+		public void FadePreviewedIntoCompleted(float duration)
+		{
+			mStateAnimDuration = duration;
+			SetState(TierState.Complete, true);
+		}
+
+		public void AdvanceStateAnimation(float deltaTime)
+		{
+			if (mCurrentAnimState == TierAnimState.Delayed && (mStateAnimDelay -= deltaTime) <= 0f)
+			{
+				mCurrentAnimState = TierAnimState.Animating;
+			}
+			else if (mCurrentAnimState == TierAnimState.Animating && (mStateAnimTime += deltaTime) >= mStateAnimDuration)
+			{
+				mCurrentAnimState = TierAnimState.Still;
+			}
+		}
+
 		// Update for animation color
 		public void Update()
 		{
+			AdvanceStateAnimation(Time.deltaTime);
+
 			if (m_ImageToAnimate == null || !m_Animates)
 			{
 				return;
