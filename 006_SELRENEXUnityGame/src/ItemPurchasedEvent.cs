@@ -6,6 +6,9 @@ namespace SELRENEX.Unity.Game
     {
         public VendingMachineItemData ItemData { get; set; }
 
+        /// <summary>How many of the item were bought; one unless the sender says otherwise.</summary>
+        public int PurchaseQuantity { get; set; } = 1;
+
         /// <summary>
         /// Wraps the purchased item data by reference.
         /// </summary>
@@ -22,6 +25,7 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
             ItemData = null;
+            PurchaseQuantity = 1;
         }
     }
 }

@@ -18,12 +18,15 @@ namespace SELRENEX.Unity.Game
 		{
 			None,
 			Destroyed,
-			Processed
+			Processed,
+			Detected
 		}
 		
 		public SalvageableState m_State;
 		/// <summary>The state before the change; None when the sender did not know it.</summary>
 		public SalvageableState m_OldState;
+		/// <summary>For Detected: what the player detected.</summary>
+		public DetectedSalvageable salvageable;
 		public Entity m_SalvagedEntity;
 		public ProcessedSalvageableInfo m_SalvageableInfo;
 		public float m_Mass;

@@ -125,6 +125,15 @@ namespace SELRENEX.Unity.Game
         public string ShipType => GameFlowManager.Instance.ShipType;
         public int ShipSeed => GameFlowManager.Instance.mCurrentShipSeed;
         public float PercentShipSalvaged => StatTracker.Instance.mPercentMassExtractedFromShip;
+        /// <summary>The stock ship's statistics, by table and entry.</summary>
+        public Dictionary<(StockShipDictionaryType, StockShipDictionaryEntryType), float> mStockShipValues = new Dictionary<(StockShipDictionaryType, StockShipDictionaryEntryType), float>();
+
+        /// <summary>The statistic of the table's entry; 0 before it is set.</summary>
+        public float GetDictionaryValue(StockShipDictionaryType type, StockShipDictionaryEntryType entry)
+        {
+            return mStockShipValues.TryGetValue((type, entry), out float value) ? value : 0f;
+        }
+
         public InteractableObject mLatestInterableObject;
         public Dictionary<string, BaseObjectiveData> mObjectiveDataList;
 
@@ -154,30 +163,30 @@ namespace SELRENEX.Unity.Game
 
         public void OnGameStateChanged(GameStateChangedEvent eventReceived)
         {
-            switch (eventReceived.newState)
+            switch (eventReceived.GameState)
             {
-                case GameState.InGamePlaying:
+                case GameSession.GameState.Gameplay:
                     // Only the fade-in into play starts a shift, so returning from pause does not
                     // reset the start time or extracted mass.
-                    if (eventReceived.oldState == GameState.ScreenFadingIn)
+                    if (eventReceived.PrevGameState == GameSession.GameState.LoadingInProgress)
                     {
                         mShiftStartTime = DateTime.Now;
                         StatTracker.Instance.mPercentMassExtractedFromShip = 0;
                     }
                     break;
 
-                case GameState.MissionCompleteScreen:
+                case GameSession.GameState.GameComplete:
                     OnShiftEnd();
                     break;
 
-                case GameState.MainMenu:
+                case GameSession.GameState.None:
                     // Coming back from unloading clears stats without logging, while leaving from
                     // pause ends the shift and logs it.
-                    if (eventReceived.oldState == GameState.Unloading)
+                    if (eventReceived.PrevGameState == GameSession.GameState.LoadingComplete)
                     {
                         ResetPlaystreamStats();
                     }
-                    else if (eventReceived.oldState == GameState.PauseMenu)
+                    else if (eventReceived.PrevGameState == GameSession.GameState.Paused)
                     {
                         //Player cannot return to the titlescreen from the pause menu without
                         //the current shift ending
@@ -321,9 +330,9 @@ namespace SELRENEX.Unity.Game
         {
             //Going to enable this so playtime isn't misrepresented if the player
             //equips their flashy toy
-            if (eventRecieved.slot == EquipmentController.EquipmentSlot.Helmet)
+            if (eventRecieved.Slot == EquipmentController.EquipmentSlot.Helmet)
             {
-                switch (eventRecieved.current)
+                switch (eventRecieved.Equipment)
                 {
                     case EquipmentController.Equipment.None:
                         // Unequipping closes the running spotlight span; equipping starts a new
@@ -346,12 +355,12 @@ namespace SELRENEX.Unity.Game
                 return;
             }
             // Every slot other than Helmet and Primary is ignored.
-            if (eventRecieved.slot != EquipmentController.EquipmentSlot.Primary)
+            if (eventRecieved.Slot != EquipmentController.EquipmentSlot.Primary)
             {
                 return;
             }
 
-            switch (eventRecieved.current)
+            switch (eventRecieved.Equipment)
             {
                 case EquipmentController.Equipment.Scalpel:
                     // Requires an earlier equip time; with mCurrentEquipmentEquipTime null,
@@ -359,14 +368,14 @@ namespace SELRENEX.Unity.Game
                     mScalpelEquipTime = mScalpelEquipTime.Add(new TimeSpan(DateTime.Now.Ticks - mCurrentEquipmentEquipTime.Value.Ticks));
                     // Switching cutter resets the mode to Primary, matching the mode the new tool
                     // starts in.
-                    mCurrentCutterMode = CuttingToolController.CutterMode.Primary;
+                    mCurrentCutterMode = CuttingToolController.CutterMode.Cutter;
                     mLastEquippedTool = EquipmentController.Equipment.Scalpel;
                     mCurrentEquipmentEquipTime = DateTime.Now;
                     break;
 
                 case EquipmentController.Equipment.BoneSaw:
                     mBonesawEquipTime = mBonesawEquipTime.Add(new TimeSpan(DateTime.Now.Ticks - mCurrentEquipmentEquipTime.Value.Ticks));
-                    mCurrentCutterMode = CuttingToolController.CutterMode.Primary;
+                    mCurrentCutterMode = CuttingToolController.CutterMode.Cutter;
                     mLastEquippedTool = EquipmentController.Equipment.BoneSaw;
                     mCurrentEquipmentEquipTime = DateTime.Now;
                     break;
@@ -391,7 +400,7 @@ namespace SELRENEX.Unity.Game
         public void OnCutterModeChanged(CutterModeChangedEvent eventRecieved)
         {
             // A change to the same mode is ignored so the running span is not split.
-            if (mCurrentCutterMode != eventRecieved.current)
+            if (mCurrentCutterMode != eventRecieved.Mode)
             {
                 switch (mLastEquippedTool)
                 {
@@ -405,7 +414,7 @@ namespace SELRENEX.Unity.Game
                         mBonesawEquipTime = mBonesawEquipTime.Add(new TimeSpan(DateTime.Now.Ticks - mCurrentEquipmentEquipTime.Value.Ticks));
                         break;
                 }
-                mCurrentCutterMode = eventRecieved.current;
+                mCurrentCutterMode = eventRecieved.Mode;
                 mCurrentEquipmentEquipTime = DateTime.Now;
             }
         }
@@ -431,7 +440,7 @@ namespace SELRENEX.Unity.Game
         public void OnBonesawChanged(CuttingChangedEvent eventRecieved)
         {
             // Each activation counts as a cut; a stop with no recorded start adds nothing.
-            if (eventRecieved.activeState == true)
+            if (eventRecieved.State == CuttingChangedEvent.CutState.Cutting)
             {
                 mBonesawCuts++;
                 mBonesawCutStart = DateTime.Now;
@@ -455,7 +464,7 @@ namespace SELRENEX.Unity.Game
         public void OnTetherChange(TetherChangedEvent eventReceived)
         {
             // Refilling after running out counts as a recall and closes the depleted span.
-            if (eventReceived.tethersRemaining > 0)
+            if (eventReceived.NumTethers > 0)
             {
                 if (mDepletedTethersStart.HasValue)
                 {
@@ -485,16 +494,16 @@ namespace SELRENEX.Unity.Game
             //to ensure we don't get an inflated toggle count
             if (!mIsPlayerDead)
             {
-                if (eventReceived.scanningEnabled)
+                if (eventReceived.State == Scanner.ScannerState.Activated)
                 {
                     // A default scan counts once until scanning is turned off.
-                    if (eventReceived.type == RenderTechniqueAsset.RenderTechnique.Default
+                    if ((eventReceived.ScanMode == null || eventReceived.ScanMode.ModeType == ScanModeAsset.ScannerMode.None)
                         && !mScannerToggled)
                     {
                         mScannerToggleCount++;
                         mScannerToggled = true;
                     }
-                    else if (eventReceived.type == RenderTechniqueAsset.RenderTechnique.Outlines)
+                    else if (eventReceived.ScanMode.ModeType == ScanModeAsset.ScannerMode.Object)
                     {
                         if (!mObjectScannerToggled)
                         {
@@ -507,7 +516,7 @@ namespace SELRENEX.Unity.Game
                         mStructureScannerToggled = false;
                         mSystemScannerToggled = false;
                     }
-                    else if (eventReceived.type == RenderTechniqueAsset.RenderTechnique.StructureHighlighting)
+                    else if (eventReceived.ScanMode.ModeType == ScanModeAsset.ScannerMode.Structure)
                     {
                         if (!mStructureScannerToggled)
                         {
@@ -518,7 +527,7 @@ namespace SELRENEX.Unity.Game
                         mObjectScannerToggled = false;
                         mSystemScannerToggled = false;
                     }
-                    else if (eventReceived.type == RenderTechniqueAsset.RenderTechnique.SystemsHighlighting)
+                    else if (eventReceived.ScanMode.ModeType == ScanModeAsset.ScannerMode.Systems)
                     {
                         if (!mSystemScannerToggled)
                         {
@@ -568,7 +577,7 @@ namespace SELRENEX.Unity.Game
         public void OnNarrativeItemPlayed(NarrativeEntryPlayedEvent eventReceived)
         {
             const string kPlayerTelemetryPrefix = "PlayerNarrative";
-            var narrativeItemID = eventReceived.narrativeItemID;
+            var narrativeItemID = eventReceived.Entry.name;
             // Strips the telemetry prefix from the item ID before logging, e.g. "PlayerNarrativeX"
             // becomes "X".
             narrativeItemID = narrativeItemID.Replace(kPlayerTelemetryPrefix, string.Empty);
@@ -628,19 +637,19 @@ namespace SELRENEX.Unity.Game
         /// Overwrites rather than adds, so a later purchase of the same item replaces the earlier
         /// quantity.
         /// </summary>
-        public void OnItemPurchased(ItemPurchasedEvent eventReceived) => mItemsPurchased[eventReceived.name] = eventReceived.purchaseQuantity;
+        public void OnItemPurchased(ItemPurchasedEvent eventReceived) => mItemsPurchased[eventReceived.ItemData.Name] = eventReceived.PurchaseQuantity;
 
         public void OnThrusterChargeUpdated(
             UpdateThrusterChargeEvent eventReceived)
         {
             // A zero previous charge is skipped so the first reading, or one after empty, counts
             // no use; only drops count, e.g. 0.8 to 0.5.
-            if (mFuelPrevCharge != 0.0F && mFuelPrevCharge > eventReceived.currentCharge)
+            if (mFuelPrevCharge != 0.0F && mFuelPrevCharge > eventReceived.m_ChargeAmount)
             {
                 ++mThrusterChargesUsed;
             }
 
-            mFuelPrevCharge = eventReceived.currentCharge;
+            mFuelPrevCharge = eventReceived.m_ChargeAmount;
 
             // Any charge update ends a depleted-fuel span.
             if (mDepletedFuelStart.HasValue)
@@ -662,7 +671,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnSalvageableChanged(SalvageableChangedEvent eventReceived)
         {
-            if (eventReceived.newState == SalvageableChangedEvent.SalvageableState.Detected)
+            if (eventReceived.m_State == SalvageableChangedEvent.SalvageableState.Detected)
             {
                 // Salvageables with a visible vitality bar use the object ID; others use the
                 // narrative ID with the partial flag.

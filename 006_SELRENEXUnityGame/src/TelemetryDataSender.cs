@@ -26,6 +26,34 @@ namespace SELRENEX.Unity.Game
             mLoggingEnabled = enabled;
         }
 
+        /// <summary>The status of each work order of the shift, by name.</summary>
+        public Dictionary<string, string> mWorkOrders = new Dictionary<string, string>();
+
+        public void SetWorkOrderStatus(string workOrderName, string status)
+        {
+            mWorkOrders[workOrderName] = status;
+        }
+
+        /// <summary>Every work order not complete gets the status given (the shift ended before it was done).</summary>
+        public void UpdateUncompleteWorkOrdersFailure(string failStatus)
+        {
+            foreach (string name in new List<string>(mWorkOrders.Keys))
+            {
+                if (mWorkOrders[name] != ShiftTelemetryLogger.kWorkOrderCompleteStatus)
+                    mWorkOrders[name] = failStatus;
+            }
+        }
+
+        /// <summary>Queues the shift's work orders with their status, then starts the next shift's list.</summary>
+        public void SendWorkOrders()
+        {
+            var loggingData = new Dictionary<string, object>();
+            foreach (KeyValuePair<string, string> workOrder in mWorkOrders)
+                loggingData[workOrder.Key] = workOrder.Value;
+            Log("Work_Orders", loggingData);
+            mWorkOrders.Clear();
+        }
+
         public void SendPlayerUpgrades()
         {
             var loggingData = new Dictionary<string, object>

@@ -9,6 +9,11 @@ namespace SELRENEX.Unity.Game
 	/// </summary>
 	public class TriggerableVitalityEvent : SynchronousEvent<TriggerableVitalityEvent>
 	{
+		/// <summary>Whether a triggerable made the change, and the remaining vitality before and after it.</summary>
+		public bool triggerable;
+		public float cachedRemainingVitality;
+		public float remainingVitality;
+
 		public VitalityData.ModType ModType { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		public VitalityTypeAsset Asset { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		[MethodImpl(MethodImplOptions.NoInlining)]
