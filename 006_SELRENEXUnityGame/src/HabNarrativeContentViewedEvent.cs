@@ -6,6 +6,11 @@ namespace SELRENEX.Unity.Game
     {
         public NarrativeContentAsset Asset { get; set; }
 
+        /// <summary>The name of the viewed entry, and how long it was viewed in seconds.</summary>
+        public string EntryName => Asset != null ? Asset.name : null;
+
+        public float Duration { get; set; }
+
         /// <summary>
         /// Holds the viewed asset by reference only; the event does not copy its content.
         /// </summary>
@@ -22,6 +27,7 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
             Asset = null;
+            Duration = 0f;
         }
     }
 }

@@ -13,6 +13,18 @@ namespace SELRENEX.Unity.Game
             set;
         }
 
+        /// <summary>The objective group entry that the finished group was made from (None when the default world lacks the group).</summary>
+        public AssetTypeID<ObjectiveGroupEntry> Objective
+        {
+            get
+            {
+                global::Unity.Entities.World world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
+                return world != null && world.EntityManager.Exists(CompletedObjectiveGroup) && world.EntityManager.HasComponent<ObjectiveGroup>(CompletedObjectiveGroup)
+                    ? world.EntityManager.GetComponentData<ObjectiveGroup>(CompletedObjectiveGroup).EntryCreatedFrom
+                    : AssetTypeID<ObjectiveGroupEntry>.None;
+            }
+        }
+
         public static ObjectiveGroupCompletedEvent GetEvent(Entity completedObjectiveGroup)
         {
             ObjectiveGroupCompletedEvent Changedevent = Get();

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Timers;
 using Carbon.Core;
@@ -16,7 +17,7 @@ namespace SELRENEX.Unity.Game
         public const int kFiveMinutes = 300000;
         public Timer mTimer;
 
-        public Queue<UnityAnalyticsDataContainer> mUnityAnalyticsLogQueue;
+        public Queue<UnityAnalyticsDataContainer> mUnityAnalyticsLogQueue = new Queue<UnityAnalyticsDataContainer>();
         public AnalyticsResult mLastLogResult;
 
         public bool mLoggingEnabled;
@@ -60,6 +61,152 @@ namespace SELRENEX.Unity.Game
             {
             };
             Log("User_Upgrades", loggingData);
+        }
+
+        /// <summary>When the sender was made: the session's playtime counts from here.</summary>
+        public DateTime mSessionStart = DateTime.Now;
+
+        /// <summary>The named values that the telemetry reads back (playtime, balances ...).</summary>
+        public Dictionary<string, object> mValues = new Dictionary<string, object>();
+
+        public Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance> mCurrencyBalances = new Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance>();
+
+        public void SetValue(string name, object value) => mValues[name] = value;
+
+        /// <summary>The named value; for the playtime, the whole seconds of this session when none was set.</summary>
+        public T getValue<T>(string name)
+        {
+            if (mValues.TryGetValue(name, out object value) && value is T typed)
+                return typed;
+            if (name == TelemetryService.kPlaytime && typeof(T) == typeof(int))
+                return (T)(object)(int)(DateTime.Now - mSessionStart).TotalSeconds;
+            return default;
+        }
+
+        public PlaytimeStats getPlaytimeStats()
+        {
+            int seconds = getValue<int>(TelemetryService.kPlaytime);
+            return new PlaytimeStats
+            {
+                totalPlaytimeSec = seconds,
+                totalPlaytimeMin = seconds / 60,
+                LTs = getValue<float>(TelemetryService.kLTInventory),
+                lifeTimePlaytimeName = TelemetryService.kLifeTimePlaytimeName
+            };
+        }
+
+        public Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance> getCurrencyBalances() => mCurrencyBalances;
+
+        /// <summary>The title data to write for the player: the seconds played from the start time to the end.</summary>
+        public PlayerTitleDataUpdates GetPlayerTitleData(DateTime gameStartTime, DateTime now)
+        {
+            var updates = new PlayerTitleDataUpdates();
+            updates.intData[TelemetryService.kLifeTimePlaytimeName] = ((int)(now - gameStartTime).TotalSeconds).ToString();
+            updates.intData[TelemetryService.kLastLoginDateTimeName] = ((int)(now - TelemetryService.kUnixEpoch).TotalSeconds).ToString();
+            return updates;
+        }
+
+        public void SendPlayerUpgrades(Action<string> result, Action<string> error,
+            Dictionary<UpgradeAsset, CompositeUpgradeInstance> allUpgrades, List<UpgradeAsset> purchasedUpgrades, List<CurrencyInstance> currencyBalances,
+            Dictionary<AssetTypeID<CurrencyAsset>, string> currencyNames, string upgradesName, string inventoryName, string installDateName,
+            string firstInstallVersionName, string activeDayCountName, string lastLoginName, string certRankName, string certRank)
+        {
+            var data = new Dictionary<string, object>
+            {
+                { upgradesName, purchasedUpgrades.ConvertAll(upgrade => upgrade.UpgradeName) },
+                { certRankName, certRank }
+            };
+            foreach (CurrencyInstance balance in currencyBalances)
+                data[inventoryName + " " + (currencyNames != null && currencyNames.TryGetValue(balance.CurrencyAssetID, out string name) ? name : balance.Name)] = balance.Amount;
+            foreach (string name in new[] { installDateName, firstInstallVersionName, activeDayCountName, lastLoginName })
+            {
+                if (mValues.TryGetValue(name, out object value))
+                    data[name] = value;
+            }
+            Send("User_Upgrades", data, result);
+        }
+
+        public void SendUpgradeData(Action<string> result, Action<string> error, UpgradeAsset upgrade, string name)
+        {
+            Send("Upgrade_Purchased", new Dictionary<string, object> { { name, upgrade.UpgradeName } }, result);
+        }
+
+        public void SendScreenViewStats(string name, string totalName, int totalViews, Dictionary<string, TimeSpan> viewTimes, Action<string> result, Action<string> error,
+            Func<KeyValuePair<string, TimeSpan>, string> screenName, Func<KeyValuePair<string, TimeSpan>, double> screenMilliseconds)
+        {
+            var data = new Dictionary<string, object> { { totalName, totalViews } };
+            foreach (KeyValuePair<string, TimeSpan> view in viewTimes)
+                data[screenName(view)] = screenMilliseconds(view);
+            Send(name, data, result);
+        }
+
+        public void SendNarrativeInteractionStats(string name, Dictionary<string, int> interactions, Action<string> result, Action<string> error,
+            Func<KeyValuePair<string, int>, string> entryName, Func<KeyValuePair<string, int>, int> entryCount)
+        {
+            var data = new Dictionary<string, object>();
+            foreach (KeyValuePair<string, int> entry in interactions)
+                data[entryName(entry)] = entryCount(entry);
+            Send(name, data, result);
+        }
+
+        public void SendTutorialNarrativeBut(string entryName, float duration, int tutorialStep) => SendNarrative("Tutorial_Narrative", entryName, duration, tutorialStep);
+
+        public void SendNarrativeBut(string entryName, float duration, int tutorialStep) => SendNarrative("Narrative", entryName, duration, tutorialStep);
+
+        public void SendObjectiveCompleted(object objectiveAssetID, string name, int tutorialStep)
+        {
+            Log("Objective_Completed", new Dictionary<string, object> { { name, objectiveAssetID.ToString() }, { "TutorialStep", tutorialStep } });
+        }
+
+        public void SendMilestone5() => SendMilestoneReached(5);
+        public void SendMilestone10() => SendMilestoneReached(10);
+        public void SendMilestone15() => SendMilestoneReached(15);
+        public void SendMilestone20() => SendMilestoneReached(20);
+        public void SendMilestone30() => SendMilestoneReached(30);
+        public void SendMilestone45() => SendMilestoneReached(45);
+        public void SendMilestone60() => SendMilestoneReached(60);
+        public void SendMilestone75() => SendMilestoneReached(75);
+        public void SendMilestone90() => SendMilestoneReached(90);
+        public void SendMilestone105() => SendMilestoneReached(105);
+        public void SendMilestone120() => SendMilestoneReached(120);
+
+        public void SendMilestone(Action<string> result, Action<string> error, int playTime, int totalPlaytimeMin, int totalPlaytimeSec, float lts, string lifeTimePlaytimeName,
+            Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance> balances, Dictionary<AssetTypeID<CurrencyAsset>, string> currencyNames,
+            string playtimeName, string secondsName, string milestoneName, string inventoryName)
+        {
+            var data = new Dictionary<string, object>
+            {
+                { playtimeName, playTime },
+                { secondsName, totalPlaytimeSec },
+                { milestoneName, totalPlaytimeMin },
+                { lifeTimePlaytimeName, totalPlaytimeSec },
+                { inventoryName, lts }
+            };
+            foreach (KeyValuePair<AssetTypeID<CurrencyAsset>, CurrencyInstance> balance in balances)
+                data[inventoryName + " " + (currencyNames != null && currencyNames.TryGetValue(balance.Key, out string name) ? name : balance.Value.Name)] = balance.Value.Amount;
+            Send("Milestone", data, result);
+        }
+
+        public void SendPlaytimeStats(Action<string> result, Action<string> error, int totalPlaytimeMin, int totalPlaytimeSec, float lts, string lifeTimePlaytimeName, string playtimeName)
+        {
+            Send("Playtime", new Dictionary<string, object> { { playtimeName, totalPlaytimeMin }, { lifeTimePlaytimeName, totalPlaytimeSec }, { TelemetryService.kLTInventory, lts } }, result);
+        }
+
+        public void SendMilestoneReached(int minutes)
+        {
+            Log("Milestone_" + minutes, new Dictionary<string, object> { { TelemetryService.kMilestoneReached, minutes } });
+        }
+
+        public void SendNarrative(string eventName, string entryName, float duration, int tutorialStep)
+        {
+            Log(eventName, new Dictionary<string, object> { { "Entry", entryName }, { "Duration", duration }, { "TutorialStep", tutorialStep } });
+        }
+
+        /// <summary>Queues the event and tells the caller it was taken.</summary>
+        public void Send(string eventName, Dictionary<string, object> data, Action<string> result)
+        {
+            Log(eventName, data);
+            result?.Invoke(eventName);
         }
 
         /// <summary>
@@ -122,5 +269,20 @@ namespace SELRENEX.Unity.Game
 
             public AnalyticsResult TrySendData() => AnalyticsResult.Ok;
         }
+    }
+
+    /// <summary>The playtime of the session, in minutes and seconds, and the LT held.</summary>
+    public struct PlaytimeStats
+    {
+        public int totalPlaytimeMin;
+        public int totalPlaytimeSec;
+        public float LTs;
+        public string lifeTimePlaytimeName;
+    }
+
+    /// <summary>The player title data to write: integer values, written out, by name.</summary>
+    public class PlayerTitleDataUpdates
+    {
+        public Dictionary<string, string> intData = new Dictionary<string, string>();
     }
 }

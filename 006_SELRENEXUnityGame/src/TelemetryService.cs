@@ -182,7 +182,7 @@ namespace SELRENEX.Unity.Game
                 }
 
                 ranking2k23.Gradebook gradebook = null;
-                if (Services.TryGet(out ICertificationCareer cert))
+                if (Carbon.Services.ServiceManager.Find<ICertificationCareer>() is ICertificationCareer cert)
                 {
                     if (cert.TryGetCertSubsystem(ArkTimelineCertificationData.eSubsystemName.Ranking.AsString(), out CertificationSubsystemData subsystemData))
                     {
@@ -220,7 +220,7 @@ namespace SELRENEX.Unity.Game
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                if (Services.TryGet<ISaveDataCacheService>(out ISaveDataCacheService saveDataService))
+                if (Carbon.Services.ServiceManager.Find<ISaveDataCacheService>() is ISaveDataCacheService saveDataService)
                 {
                     return DateTime.Now - TimeSpan.FromSeconds(saveDataService.GetScalarValue<uint>(SaveableValueID.SVID_TelemetryTotalPlaytimeSec));
                 }
@@ -300,6 +300,41 @@ namespace SELRENEX.Unity.Game
 
         #region Game Events
 
+        /// <summary>The player's data collection choice turns the sending of logs on or off.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnDataCollectionSet(SetDataCollectionEvent eventReceived)
+        {
+            this.mTelemetryEnabled = eventReceived.SetDataCollection;
+            this.mTelemetryDataSender?.ToggleLogging(eventReceived.SetDataCollection);
+        }
+
+        /// <summary>Debug time added to the gameplay counts towards the milestones.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnDebugTimeIncreased(DebugGameplayTimeIncreasedEvent eventReceived)
+        {
+            this.mTotalGameplayTime += eventReceived.GameplayTime;
+            this.SendCompletedMilestones();
+        }
+
+        /// <summary>Counts the profiles made in this session.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnPlayerProfileCreated(PlayerProfileCreatedEvent eventReceived)
+        {
+            if (this.mProfileCreateCount.Length == 0)
+            {
+                this.mProfileCreateCount = new int[1];
+            }
+            ++this.mProfileCreateCount[0];
+            this.mTelemetryDataSender?.SetValue(TelemetryService.kProfileCreateCountName, this.mProfileCreateCount[0]);
+        }
+
+        /// <summary>The server time of the build info is the last login time.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnPlayfabBuildInfoFetched(PlayfabBuildInfoFetchSucessEvent eventReceived)
+        {
+            this.mTelemetryDataSender?.SetValue(TelemetryService.kLastLoginDateTimeName, (int)(eventReceived.ServerTime - TelemetryService.kUnixEpoch).TotalSeconds);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnQuit()
         {
@@ -312,10 +347,10 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SendPlayerUpgrades()
         {
-            Dictionary<AssetTypeID<UpgradeAsset>, CompositeUpgradeInstance> allUpgrades = Services.Get<Attribute2022>()?.Upgrades.mResolver.Upgrades;
+            Dictionary<UpgradeAsset, CompositeUpgradeInstance> allUpgrades = Services.Get<Attribute2022>()?.Upgrades.mResolver.Upgrades;
             List<UpgradeAsset> purchasedUpgrades = new List<UpgradeAsset>();
 
-            foreach (KeyValuePair<AssetTypeID<UpgradeAsset>, CompositeUpgradeInstance> upgrade in allUpgrades)
+            foreach (KeyValuePair<UpgradeAsset, CompositeUpgradeInstance> upgrade in allUpgrades)
             {
                 foreach (SimpleUpgradeInstance upgradeInstance in upgrade.Value.UpgradeInstances)
                 {
@@ -327,7 +362,7 @@ namespace SELRENEX.Unity.Game
             }
 
             List<CurrencyInstance> allCurrencyBalances = Services.Get<Attribute>()?.GetAllCurrencyBalances();
-            allCurrencyBalances.RemoveAll(currency => { return currency.Id == CurrencyAsset.GetID(CurrencyType.MissionXP).Value; });
+            allCurrencyBalances.RemoveAll(currency => { return currency.CurrencyAssetID.Equals(new AssetTypeID<CurrencyAsset>((int)CurrencyType.MissionXP)); });
 
             this.mTelemetryDataSender.SendPlayerUpgrades((@result) =>
             {
@@ -355,14 +390,14 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnGameStateChanged(GameStateChangedEvent eventReceived)
         {
-            if (this.mLastGameState != eventReceived.mLastState)
+            if (this.mLastGameState != eventReceived.PrevGameState)
             {
-                if (eventReceived.mLastState == GameSession.GameState.Playing)
+                if (eventReceived.PrevGameState == GameSession.GameState.Gameplay)
                 {
                     this.mTotalGameplayTime += Time.time - this.mGameplayStartTime;
                 }
 
-                if (eventReceived.mLastState == GameSession.GameState.Loading && MainMenuView.IsInitialized == false)
+                if (eventReceived.PrevGameState == GameSession.GameState.LoadingInProgress && MainMenuView.IsInitialized == false)
                 {
                     MainMenuView.IsInitialized = true;
                     if (this.mOnlinePlayerProfileData != default(IOnlinePlayerProfile))
@@ -371,10 +406,10 @@ namespace SELRENEX.Unity.Game
                     }
                 }
 
-                this.mLastGameState = eventReceived.mLastState;
+                this.mLastGameState = eventReceived.PrevGameState;
             }
 
-            if (eventReceived.mNextState == GameSession.GameState.Playing)
+            if (eventReceived.GameState == GameSession.GameState.Gameplay)
             {
                 this.mGameplayStartTime = Time.time;
             }
@@ -383,9 +418,9 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnUpgradePurchased(UpgradePurchasedEvent eventReceived)
         {
-            UpgradeAsset containedUpgradeAsset = Services.Get<IAttribute>()?.GetUpgradeAsset(eventReceived.mAssetId);
+            UpgradeAsset containedUpgradeAsset = eventReceived.UpgradeAsset;
 
-            if (containedUpgradeAsset != null && containedUpgradeAsset.Level == 1)
+            if (containedUpgradeAsset != null && containedUpgradeAsset.m_VFXUpgradeLevel == 1)
             {
                 this.mTelemetryDataSender.SendUpgradeData((@result) =>
                 {
@@ -433,7 +468,7 @@ namespace SELRENEX.Unity.Game
             }
 
             this.mLastUIViewStartTime = DateTime.UtcNow;
-            this.mLastUIViewName = eventReceived.PreviousView.GetType().ToString().Replace("SELRENEX.Unity.Game", "");
+            this.mLastUIViewName = eventReceived.View.GetType().ToString().Replace("SELRENEX.Unity.Game", "");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -571,9 +606,9 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnObjectiveGroupCompleted(ObjectiveGroupCompletedEvent ev)
         {
-            ObjectiveCompletedEvent objectiveCompleted = ev as ObjectiveCompletedEvent;
+            ObjectiveGroupCompletedEvent objectiveCompleted = ev;
 
-            if (objectiveCompleted == default(ObjectiveCompletedEvent))
+            if (objectiveCompleted == default(ObjectiveGroupCompletedEvent))
                 return;
             
             this.mTelemetryDataSender.SendObjectiveCompleted(objectiveCompleted.Objective.AssetID, TelemetryService.kObjectiveAssetId, this.mTutorialStep);
@@ -728,7 +763,7 @@ namespace SELRENEX.Unity.Game
                 IOnlinePlayerProfile onlinePlayerProfile = Services.Get<IOnlinePlayerProfile>();
                 if (onlinePlayerProfile != null)
                 {
-                    onlinePlayerProfile.mTelemetryEnabled = true;
+                    this.mTelemetryEnabled = true;
                 }
 
                 PlayerTitleDataUpdates playerTitleDataUpdates = this.mTelemetryDataSender.GetPlayerTitleData(
@@ -736,8 +771,6 @@ namespace SELRENEX.Unity.Game
                     DateTime.Now);
 
                 this.mPlayerTitleData.UpdatePlayerTitleData(
-                    playerTitleDataUpdates.intData,
-                    null,
                     (@result) =>
                     {
 #if UNITY_EDITOR
@@ -749,7 +782,8 @@ namespace SELRENEX.Unity.Game
 #if UNITY_EDITOR
                         Debug.Log("LifeTime Playtime Send Failed");
 #endif
-                    });
+                    },
+                    playerTitleDataUpdates.intData);
             }
         }
 

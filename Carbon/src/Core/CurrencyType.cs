@@ -4,6 +4,7 @@ namespace Carbon.Core
     public enum CurrencyType
     {
         Currency1,
-        Currency2
+        Currency2,
+        MissionXP
     }
 }
