@@ -252,8 +252,9 @@ namespace SELRENEX.Unity.Game
             Assert.IsNotNull(sender);
             Assert.IsNotNull(tags);
             
-            // sender becomes the file tags and is not passed as the sender; the sender is read
-            // back from the transaction sender tag.
+            // sender's tags become the file tags; the sender itself is handed on in the transaction
+            // sender tag, which is where the request reads it back.
+            tags.Set(WwiseEncoding.kTransactionSenderID, sender);
             RequestSpeech(tags, sender.GetUnityAudioObject().Tags, receiver, eventStartedCallback, eventEndedCallback);
         }
 
@@ -262,8 +263,8 @@ namespace SELRENEX.Unity.Game
             Assert.IsNotNull(sender);
             Assert.IsNotNull(eventTags);
 
-            // sender is checked but not passed on; the sender comes from the transaction sender
-            // tag in eventTags.
+            // The sender is handed on in the transaction sender tag of eventTags.
+            eventTags.Set(WwiseEncoding.kTransactionSenderID, sender);
             RequestSpeechByFileID(fileID, eventTags, receiver, eventStartedCallback, eventEndedCallback);
         }
 

@@ -54,6 +54,7 @@ namespace SELRENEX.Unity.Game
         public SpeechEventProperties mCurrent;
         public LynxSpeechSequenceController mCurrentSequence;
         public SpeechEventProperties mAccepted;
+        public SpeechEventProperties mReceived;
         public float mTime;
         public System.Random mRandom = new System.Random();
         public IEventSystem mEventSystem;
@@ -81,6 +82,7 @@ namespace SELRENEX.Unity.Game
                 if (best.mQueueLifetime <= 0f || mCurrent.mPriority < best.mQueueWhilePriorityGreaterOrEqualTo)
                     return SpeechRequestResult.Pending;
                 futureRequest.Output = best;
+                mReceived = best;
                 return SpeechRequestResult.Received;
             }
 
@@ -114,7 +116,10 @@ namespace SELRENEX.Unity.Game
         public void AddToFutureQueue(SpeechRequest request, LynxSpeechViewController requester,
             LynxSpeechEventCallback.EventStartedCallback eventStartedCallback, LynxSpeechEventCallback.EventEndedCallback eventEndedCallback)
         {
-            float lifetime = request.Output != null ? request.Output.mQueueLifetime : 0f;
+            // The requester hands on a copy without output; the lifetime is that of the line received last.
+            SpeechEventProperties line = request.Output ?? mReceived;
+            mReceived = null;
+            float lifetime = line != null ? line.mQueueLifetime : 0f;
             mFutureQueue.Add(new QueuedSpeechRequest
             {
                 Request = request,

@@ -1,0 +1,216 @@
+using System.Collections.Generic;
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using Carbon.Core.Events;
+using Carbon.Core.Services;
+using UnityEngine;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    /// <summary>
+    /// Speech requested through the view controller, matched in the speech database and played,
+    /// queued or cooled down; the query tags; a triggerable fired by the events about its object.
+    /// </summary>
+    public class SpeechAndTriggerTests
+    {
+        private static readonly WwiseShortID kHello = WwiseShortID.Create("Ev_Hello");
+        private static readonly WwiseShortID kControl = WwiseShortID.Create("Control");
+        private static readonly WwiseShortID kSpeechQuery = WwiseShortID.Create("SpeechQuery");
+
+        private sealed class Speech
+        {
+            public readonly SpeechService Service = new SpeechService();
+            public readonly LynxSpeechViewController View = new LynxSpeechViewController();
+            public readonly GameObject Sender = new GameObject("speaker");
+            public readonly List<WwiseShortID> Started = new List<WwiseShortID>();
+            public readonly List<WwiseShortID> Ended = new List<WwiseShortID>();
+
+            public Speech()
+            {
+                var context = new ServiceContext();
+                context.Add<IEventSystem>(Services.Events);
+                context.Add(Service);
+                context.Add(View);
+
+                // The query definition takes the speaker's state from the sender.
+                var definition = new AudioDatabaseQueryDefinition();
+                definition.mSenderKeys.Add(SpeechService.sState1ID);
+                Service.SpeechDB.AddQueryDefinition(kSpeechQuery, definition);
+
+                UnityAudioObject audio = Sender.AddComponent<UnityAudioObject>();
+                audio.Tags.Set(WwiseEncoding.kSwitchGroupID, kSpeechQuery);
+                audio.Tags.Set(SpeechService.sState1ID, WwiseShortID.Create("Calm"));
+                Sender.AddComponent<LynxAudioViewComponent>().SetupComponent(audio);
+            }
+
+            public SpeechEventProperties Line(string wwiseEvent, int priority)
+            {
+                var line = new SpeechEventProperties(kHello)
+                {
+                    mCharacterID = kControl,
+                    mState1ID = WwiseShortID.Create("Calm"),
+                    mWwiseEvent = WwiseShortID.Create(wwiseEvent),
+                    mPriority = priority
+                };
+                Service.SpeechDB.Add(line);
+                return line;
+            }
+
+            public void Request()
+            {
+                var query = new AudioTagCollection();
+                query.Set(AudioSymbols.sEventID, kHello);
+                query.Set(AudioSymbols.sCharacterID, kControl);
+                View.RequestSpeech(Sender, null, query, (id, speaker) => Started.Add(id), (id, speaker) => Ended.Add(id));
+            }
+        }
+
+        [Fact]
+        public void RequestedSpeechPlaysTheSendersLineUntilItIsCancelled()
+        {
+            using (new EngineWorld())
+            {
+                var speech = new Speech();
+                speech.Line("Play_Hello", 1);
+
+                speech.Request();
+
+                WwiseShortID playing = Assert.Single(speech.Started);
+                Assert.True(speech.Service.TryGetWwiseObject(playing, out LynxSpeechSequenceController sequence));
+                Assert.Same(speech.Sender, sequence.mSender);
+                Assert.Equal(WwiseShortID.Create("Play_Hello"), sequence.mChildren[0].EventID);
+
+                speech.Service.CancelSpeech(new CancelSpeechEvent(this, speech.Sender, false));
+                Assert.Equal(playing, Assert.Single(speech.Ended));
+                Assert.Null(speech.Service.mCurrent);
+            }
+        }
+
+        [Fact]
+        public void LineOfAnotherStateOrCoolingDownIsNotPlayed()
+        {
+            using (new EngineWorld())
+            {
+                var speech = new Speech();
+                SpeechEventProperties line = speech.Line("Play_Hello", 1);
+                line.mCooldown = 10f;
+                speech.Sender.GetUnityAudioObject().Tags.Set(SpeechService.sState1ID, WwiseShortID.Create("Angry"));
+
+                speech.Request();
+                Assert.Empty(speech.Started);
+
+                speech.Sender.GetUnityAudioObject().Tags.Set(SpeechService.sState1ID, WwiseShortID.Create("Calm"));
+                speech.Request();
+                speech.Service.CancelSpeech(new CancelSpeechEvent(this, null, false));
+                speech.Request();
+                Assert.Single(speech.Started);
+
+                speech.Service.OnUpdate(11f, 11f);
+                speech.Request();
+                Assert.Equal(2, speech.Started.Count);
+            }
+        }
+
+        [Fact]
+        public void QueuedRequestPlaysWhenTheLineEndsAndIsDroppedAfterItsLifetime()
+        {
+            using (new EngineWorld())
+            {
+                var speech = new Speech();
+                SpeechEventProperties line = speech.Line("Play_Hello", 1);
+                line.mQueueLifetime = 5f;
+                line.mQueueWhilePriorityGreaterOrEqualTo = 1;
+
+                speech.Request();
+                line.mCooldown = 0f;
+                speech.Request();
+                Assert.Single(speech.Started);
+                Assert.Single(speech.Service.mFutureQueue);
+
+                // The line ends; the waiting request plays on the next update.
+                speech.Service.CancelSpeech(new CancelSpeechEvent(speech.Started[0]));
+                speech.Service.OnUpdate(1f, 1f);
+                Assert.Equal(2, speech.Started.Count);
+
+                // One that waits past its lifetime is dropped.
+                speech.Request();
+                Assert.Single(speech.Service.mFutureQueue);
+                speech.Service.OnUpdate(6f, 6f);
+                Assert.Empty(speech.Service.mFutureQueue);
+            }
+        }
+
+        [Fact]
+        public void TagsOfASwitchAreFoundByTheirGroupNameAndSetReplaces()
+        {
+            var tags = new AudioTagCollection();
+            tags.Add((WwiseEncoding.kSwitchGroupID, AudioSymbols.sCharacterID), (WwiseEncoding.kSwitchStateID, kControl));
+            tags.Add((AudioSymbols.sGenID, AudioSymbols.sEventID));
+            tags.Add((AudioSymbols.sGenID, AudioSymbols.sOutcomeID));
+
+            Assert.True(tags.TryGetValue((WwiseEncoding.kSwitchGroupID, AudioSymbols.sCharacterID.IntValue), out AudioTag character));
+            Assert.Equal(kControl, (WwiseShortID)character);
+            Assert.Equal(3, tags.Count);
+            Assert.True(tags.Get(AudioSymbols.sGenID).Is(AudioSymbols.sEventID));
+            Assert.False(tags.Get((WwiseEncoding.kParameterID, "StepData")).IsValid);
+
+            tags.Set(AudioSymbols.sGenID, AudioSymbols.sOutcomeID);
+            Assert.Equal(2, tags.Count);
+            Assert.True(tags.Get(AudioSymbols.sGenID).Is(AudioSymbols.sOutcomeID));
+        }
+
+        private sealed class CountingTrigger : TriggerableComponent
+        {
+            public int Count;
+
+            public override void OnTrigger()
+            {
+                ++Count;
+            }
+        }
+
+        [Fact]
+        public void TriggerFiresOnceForEventsAboutItsObjectOnly()
+        {
+            using (new EngineWorld())
+            {
+                var target = new GameObject("target");
+                var other = new GameObject("other");
+                EntityBlueprintComponent blueprint = target.AddComponent<EntityBlueprintComponent>();
+                CountingTrigger trigger = target.AddComponent<CountingTrigger>();
+                trigger.m_TriggerOn = TriggerableComponent.TriggerType.OnGrabbed;
+                trigger.m_OnlyTriggersOnce = true;
+                trigger.OnEntityBlueprintInitialized(blueprint);
+
+                Services.Events.RaiseEvent(GrabEvent.GetEvent(GrabEvent.GrabState.Grab, other, null, other.transform));
+                Assert.Equal(0, trigger.Count);
+
+                Services.Events.RaiseEvent(GrabEvent.GetEvent(GrabEvent.GrabState.Grab, target, null, target.transform));
+                Services.Events.RaiseEvent(GrabEvent.GetEvent(GrabEvent.GrabState.Grab, target, null, target.transform));
+                Assert.Equal(1, trigger.Count);
+            }
+        }
+
+        [Fact]
+        public void DelayedTriggerFiresAfterItsDelay()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var target = new GameObject("target");
+                CountingTrigger trigger = target.AddComponent<CountingTrigger>();
+                trigger.m_TriggerOn = TriggerableComponent.TriggerType.TriggerEnter;
+                trigger.m_TriggerDelay = 1f;
+
+                trigger.InvokeTrigger();
+                trigger.InvokeTrigger();
+                engine.Frames(2, 0.25f);
+                Assert.Equal(0, trigger.Count);
+
+                engine.Frames(3, 0.25f);
+                Assert.Equal(1, trigger.Count);
+                Assert.Null(target.GetComponent<TriggerableDelay>());
+            }
+        }
+    }
+}
