@@ -28,6 +28,14 @@ namespace SELRENEX.Unity.Game
 		/// <summary>For Detected: what the player detected.</summary>
 		public DetectedSalvageable salvageable;
 		public Entity m_SalvagedEntity;
+		/// <summary>The ship (root of the sub-assembly) that the salvaged part belonged to.</summary>
+		public struct SubAssembly
+		{
+			public Entity SubAssemblyRootEntity;
+		}
+		public SubAssembly SubAssemblyEntity;
+		/// <summary>The signed change of credit value: above 0 destroyed, below 0 salvaged.</summary>
+		public long ValueDelta;
 		public ProcessedSalvageableInfo m_SalvageableInfo;
 		public float m_Mass;
 		public string m_ObjectName;
