@@ -68,6 +68,65 @@ namespace SELRENEX.Unity.Game
 			return entity != Entity.Null && mEntityManager != null && mEntityManager.Exists(entity);
 		}
 
+		/// <summary>What changed in the blueprint since its entity was last built from it.</summary>
+		[System.Flags]
+		public enum DirtyFlags
+		{
+			None = 0,
+			AssetDirty = 1 << 0,
+			MeshDirty = 1 << 1,
+			HullDirty = 1 << 2,
+			HashingDirty = 1 << 3
+		}
+
+		public DirtyFlags m_DirtyFlags;
+
+		/// <summary>The blueprint of the prefab this object was made from; null for a prefab itself.</summary>
+		[SerializeField] public EntityBlueprintComponent m_PrefabAsset;
+		public EntityBlueprintComponent PrefabAsset => m_PrefabAsset;
+
+		/// <summary>The centre of the blueprint's object, as its shatterable part sets it.</summary>
+		public Vector3 m_Center;
+
+		/// <summary>The shatterable asset the blueprint builds from, the part it came from, and where it was in the world.</summary>
+		public ShatterableComponentAsset mShatterableAsset;
+		public ShatterableComponent mShatterableSource;
+		public Matrix4x4 mLocalToWorld;
+		public Mesh mMesh;
+
+		/// <summary>The managed components that the entity gets once it exists.</summary>
+		public readonly List<object> mPendingComponentObjects = new List<object>();
+
+		/// <summary>The components of the blueprint's GameObject.</summary>
+		public IEnumerable<Component> ComponentList => GetComponents<Component>();
+
+		/// <summary>The prefab the blueprint was made from: its own GameObject when it is the prefab.</summary>
+		public GameObject GetPrefab() => m_PrefabAsset != null ? m_PrefabAsset.gameObject : gameObject;
+
+		public void SetAsset(ShatterableComponentAsset asset, ShatterableComponent source, Matrix4x4 localToWorld)
+		{
+			mShatterableAsset = asset;
+			mShatterableSource = source;
+			mLocalToWorld = localToWorld;
+			m_DirtyFlags |= DirtyFlags.AssetDirty;
+		}
+
+		public void SetMesh(Mesh mesh, Matrix4x4 localToWorld)
+		{
+			mMesh = mesh;
+			mLocalToWorld = localToWorld;
+			m_DirtyFlags |= DirtyFlags.MeshDirty | DirtyFlags.HullDirty;
+		}
+
+		/// <summary>Gives the entity the managed component now, or once the entity exists.</summary>
+		public void AddComponentObject(object componentObject)
+		{
+			if (TryGetEntity(out Entity entity))
+				mEntityManager.AddComponentObject(entity, componentObject);
+			else
+				mPendingComponentObjects.Add(componentObject);
+		}
+
 		/// <summary>The triggerables that fire on events about this GameObject.</summary>
 		public readonly List<global::TriggerableComponent> mTriggers = new List<global::TriggerableComponent>();
 
