@@ -25,12 +25,12 @@ namespace SELRENEX.Unity.Game
 		{
 			base.OnCreate();
 
-			mFrozenTimersQuery = GetOrCreateQueryBuilder().ForEach((ref FrozenTimerComponent timer, in FreezableAuthoring freezable) =>
+			mFrozenTimersQuery = GetOrCreateQueryBuilder().ForEach((ref FrozenTimerComponent timer, in FreezableComponent freezable) =>
 			{
 				return;
 			}).WithoutBurst().WithName("FrozenTimers").WithNone<MovingComponent>().Build(this);
 			// Built but not used for updates; only the frozen timer query gates this system.
-			mFreezingQuery = GetOrCreateQueryBuilder().ForEach((in FreezingComponent timer, in FreezableAuthoring freezable) =>
+			mFreezingQuery = GetOrCreateQueryBuilder().ForEach((in FreezingComponent timer, in FreezableComponent freezable) =>
 			{
 				return;
 			}).WithoutBurst().WithName("Freezing").WithNone<MovingComponent>().Build(this);

@@ -20,10 +20,10 @@ namespace SELRENEX.Unity.Game
             m_HeaderLocId.gameObject.SetActive(true);
             m_ValueLocId.gameObject.SetActive(true);
 
-            m_HeaderLocId.text = headerText;
+            m_HeaderLocId.TMProText.text = headerText;
             // The localized key is cleared after the raw text is set, so the component does not
             // replace the text with a localized one.
-            m_HeaderLocId.LocalizedStringKey = null;
+            m_HeaderLocId.m_LocalizationID = null;
 
             m_ValueLocId.text = valueText;
 
@@ -33,7 +33,7 @@ namespace SELRENEX.Unity.Game
         public void SetEmpty()
         {
             m_VisualRoot.SetActive(false);
-            m_HeaderLocId.text = "";
+            m_HeaderLocId.TMProText.text = "";
             m_HeaderLocId.gameObject.SetActive(false);
             m_ValueLocId.gameObject.SetActive(false);
         }

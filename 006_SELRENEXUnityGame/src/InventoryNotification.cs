@@ -16,13 +16,13 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void SetData(InventoryItemAsset data)
         {
-            m_ItemName.text = data.Label;
-            m_ItemName.color = data.ColorTint;
+            m_ItemName.text = data.ItemName;
+            m_ItemName.color = data.QualityAsset.Color;
             m_ItemIcon.sprite = data.Icon;
 
             // The category label is optional in the prefab, so it is filled only when assigned.
             if (m_CategoryName != null)
-                m_CategoryName.text = data.Type.DisplayName;
+                m_CategoryName.text = data.Type.CategoryName;
         }
     }
 }

@@ -56,7 +56,7 @@ namespace SELRENEX.Unity.Game.Gameplay
         {
             foreach (var requiredField in m_RequiredFields)
             {
-                if (!requiredField.IsFilledIn())
+                if (!requiredField.FilledIn)
                     return false;
             }
 

@@ -11,6 +11,11 @@ namespace SELRENEX.Unity.Game.Gameplay
 		public OnFieldUpdatedEvent OnFieldUpdated;
 
 		/// <summary>
+		/// Told the filled-in state on every SetFilledIn, for listeners in code.
+		/// </summary>
+		public System.Action<bool> onFieldUpdated;
+
+		/// <summary>
 		/// Changed through SetFilledIn so listeners are notified.
 		/// </summary>
 		public bool mFilledIn;
@@ -27,6 +32,7 @@ namespace SELRENEX.Unity.Game.Gameplay
 			mFilledIn = isFilledIn;
 			// Fires on every call, even when the value did not change.
 			OnFieldUpdated?.Invoke();
+			onFieldUpdated?.Invoke(mFilledIn);
 		}
 
 		public class OnFieldUpdatedEvent : UnityEvent { }
