@@ -26,12 +26,12 @@ namespace SELRENEX.Unity.Game
         public void Start()
         {
             // Each bus gets either 0 (muted) or 1 (full volume), with nothing in between.
-            GameGlobals.SetGlobalValue(sSettingsVolMusic, mAudioMusicMuted ? 0f : 1f);
-            GameGlobals.SetGlobalValue(sSettingsVolSpeech, mAudioSpeechMuted ? 0f : 1f);
-            GameGlobals.SetGlobalValue(sSettingsVolSFX, mAudioSoundEffectsMuted ? 0f : 1f);
-            GameGlobals.SetGlobalValue(sSettingsVolBreathing, mAudioBreathingMuted ? 0f : 1f);
-            GameGlobals.SetGlobalValue(sSettingsVolCinematics, mAudioCinematicsMuted ? 0f : 1f);
-            GameGlobals.SetGlobalValue(sSettingsVolSuitAmb, mAudioSuitAmbMuted ? 0f : 1f);
+            GlobalAudioManager.SetRTPC(sSettingsVolMusic, mAudioMusicMuted ? 0f : 1f);
+            GlobalAudioManager.SetRTPC(sSettingsVolSpeech, mAudioSpeechMuted ? 0f : 1f);
+            GlobalAudioManager.SetRTPC(sSettingsVolSFX, mAudioSoundEffectsMuted ? 0f : 1f);
+            GlobalAudioManager.SetRTPC(sSettingsVolBreathing, mAudioBreathingMuted ? 0f : 1f);
+            GlobalAudioManager.SetRTPC(sSettingsVolCinematics, mAudioCinematicsMuted ? 0f : 1f);
+            GlobalAudioManager.SetRTPC(sSettingsVolSuitAmb, mAudioSuitAmbMuted ? 0f : 1f);
         }
     }
 }
