@@ -12,7 +12,7 @@ namespace SELRENEX.Unity.Game
     [PolymorphicEntry(DisplayName = "Audio")]
     public class PlayerFXActionAudio : PlayerFXActionBase
     {
-        [WWiseObjectIDSelector(Carbon.Audio.WwiseGuidType.EVENT)]
+        [Carbon.Audio.WWiseObjectIDSelector(Carbon.Audio.WwiseGuidType.Event)]
         public UnityWwiseObjectIDWrapper AudioEvent;
         public float Cooldown;
 

@@ -9,6 +9,7 @@ namespace SELRENEX.Unity.Game
         None,
         Hab,
         FrontEnd,
-        Gameplay
+        Gameplay,
+        CustomGreeting
     }
 }

@@ -15,7 +15,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static StructurePartDisabledEvent GetEvent(StructurePart disabledPart)
         {
-            var ev = Events.Get();
+            var ev = Get();
             ev.DisabledPart = disabledPart;
             return ev;
         }
