@@ -30,8 +30,18 @@ namespace SELRENEX.Unity.Game
         [SerializeField]
         public Transform m_GunShadowModePosition;
 
-        /// <summary>While true a grab of the hands is handed on to the tool in hand.</summary>
-        public bool DelegatingGrab { get; set; }
+        /// <summary>The equipment that grabs for the hand: the transform the hand goes to while it holds.</summary>
+        [Serializable]
+        public class GrabDelegate
+        {
+            [SerializeField]
+            public Transform HandPositionTransform;
+        }
+
+        [SerializeField]
+        public GrabDelegate m_DelegatingGrab = new GrabDelegate();
+
+        public GrabDelegate DelegatingGrab => m_DelegatingGrab;
 
         /// <summary>The tool whose model is out, which may lag the current equipment while it swaps.</summary>
         public Equipment ActiveEquipment { get; set; }
