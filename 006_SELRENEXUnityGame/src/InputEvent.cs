@@ -1,23 +1,23 @@
-using System.Collections.Generic;
+using InControl;
 
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// The player's input of this frame as the tools read it: the confirm and ability buttons, and
-    /// the other buttons held, by their number.
+    /// The player's input of this frame as the tools read it, from the active input device: confirm
+    /// on the right trigger, the ability toggle on the left one, the other buttons by their control.
     /// </summary>
     public static class InputEvent
     {
-        public const int SwapDemoChargeMode = 0;
-        public const int UnequipDemoChargeHammer = 1;
+        public const InputControlType Confirm = InputControlType.RightTrigger;
+        public const InputControlType ToggleAbility = InputControlType.LeftTrigger;
+        public const InputControlType SwapDemoChargeMode = InputControlType.Action3;
+        public const InputControlType UnequipDemoChargeHammer = InputControlType.Action2;
 
         /// <summary>Confirm went down in this frame; ConfirmHeld stays true while it is down.</summary>
-        public static bool ConfirmPressed;
-        public static bool ConfirmHeld;
-        public static bool ToggleAbilityHeld;
+        public static bool ConfirmPressed => InputManager.ActiveDevice.GetControl(Confirm).WasPressed;
+        public static bool ConfirmHeld => GetButton(Confirm);
+        public static bool ToggleAbilityHeld => GetButton(ToggleAbility);
 
-        public static readonly HashSet<int> sHeldButtons = new HashSet<int>();
-
-        public static bool GetButton(int button) => sHeldButtons.Contains(button);
+        public static bool GetButton(InputControlType button) => InputManager.ActiveDevice.GetControl(button).IsPressed;
     }
 }
