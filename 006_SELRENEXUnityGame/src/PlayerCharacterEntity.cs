@@ -3,21 +3,25 @@ using UnityEngine;
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// The player's character as the simulation holds it: how it moves, its input, its transform and
-    /// its character controller. Value is the entity itself, as held by reference.
+    /// The player's character as the tools see it: how it moves, its input, its transform and its
+    /// character collider, taken from the player's object. Value is the entity itself, as held by
+    /// reference.
     /// </summary>
     public class PlayerCharacterEntity
     {
-        /// <summary>Moves the character; its velocity in world space.</summary>
+        /// <summary>Moves the character: the velocity of its body (of the mover itself without one).</summary>
         public class Mover
         {
-            public Vector3 Velocity;
+            public Rigidbody mBody;
+            public Vector3 mVelocity;
+
+            public Vector3 Velocity => mBody != null ? mBody.velocity : mVelocity;
         }
 
-        /// <summary>The buttons of the player's input in this frame.</summary>
+        /// <summary>The player's buttons in this frame.</summary>
         public class InputState
         {
-            public bool ConfirmHeld;
+            public bool ConfirmHeld => InputEvent.ConfirmHeld;
         }
 
         public class InputReference
@@ -42,5 +46,12 @@ namespace SELRENEX.Unity.Game
         public CharacterControllerReference PPC = new CharacterControllerReference();
 
         public PlayerCharacterEntity Value => this;
+
+        public PlayerCharacterEntity(GameObject player)
+        {
+            PhysicsMover.mBody = player.GetComponent<Rigidbody>();
+            PlayerTransform.mTransform = player.transform;
+            PPC.mCharacterController = player.GetComponent<Collider>();
+        }
     }
 }
