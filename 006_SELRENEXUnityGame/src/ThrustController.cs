@@ -582,12 +582,12 @@ namespace SELRENEX.Unity.Game
 			// ResetXAxisThresholds releases the set one.
 			if(xValue >= m_AudioXAxisDownwardThreshold && mPassedXAxisUpwardThreshold == false && mPassedXAxisDownwardThreshold == false)
 			{
-				AudioManager.Instance.PostAudioEvent(XAxisUpwardAudioEvent.Value, m_Rigidbody.gameObject);
+				AudioManager.Instance.PostEvent(XAxisUpwardAudioEvent, m_Rigidbody.gameObject);
 				mPassedXAxisUpwardThreshold = true;
 			}
 			else if(xValue <= m_AudioXAxisUpwardThreshold && mPassedXAxisDownwardThreshold == false && mPassedXAxisUpwardThreshold == false)
 			{
-				AudioManager.Instance.PostAudioEvent(XAxisDownwardAudioEvent.Value, m_Rigidbody.gameObject);
+				AudioManager.Instance.PostEvent(XAxisDownwardAudioEvent, m_Rigidbody.gameObject);
 				mPassedXAxisDownwardThreshold = true;
 			}
 		}
