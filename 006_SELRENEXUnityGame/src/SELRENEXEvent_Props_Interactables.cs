@@ -106,7 +106,8 @@ namespace SELRENEX.Unity.Game
     public class PlayerElementalStateChangedEvent : SynchronousEvent<PlayerElementalStateChangedEvent>
     {
         public ElementalType NewState { get; set; }
-        
+        /// <summary>The player is inside a power-up zone (the state came from the zone).</summary>
+        public bool InPowerUpZone { get; set; }
 
         public static PlayerElementalStateChangedEvent GetEvent(ElementalType newState)
         {
@@ -118,6 +119,7 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
             NewState = default;
+            InPowerUpZone = default;
         }
     }
 
@@ -143,6 +145,20 @@ namespace SELRENEX.Unity.Game
         public SpawnState State { get; set; }
         public SpawnType Type { get; set; }
         public ShipPreview ShipPreview { get; set; }
+        /// <summary>The world the ship was spawned in and its manifest entity.</summary>
+        public global::Unity.Entities.World World { get; set; }
+        public global::Unity.Entities.Entity ShipEntity { get; set; }
+
+        public ShipAllSpawnWrapperEvent()
+        {
+        }
+
+        /// <summary>An event about a ship already in its world.</summary>
+        public ShipAllSpawnWrapperEvent(global::Unity.Entities.World world, global::Unity.Entities.Entity shipEntity)
+        {
+            World = world;
+            ShipEntity = shipEntity;
+        }
 
         /// <summary>
         /// The six named factories cover every State and Type combination. Raise a Start and a
@@ -196,6 +212,8 @@ namespace SELRENEX.Unity.Game
             State = default;
             Type = default;
             ShipPreview = default;
+            World = default;
+            ShipEntity = default;
         }
     }
 
@@ -401,6 +419,36 @@ namespace SELRENEX.Unity.Game
         /// matching lengths.
         /// </summary>
         public bool[] IsConnected { get; set; }
+
+        /// <summary>Whether the old part or one of the new parts is the object with this instance id (its game object or its rigid body).</summary>
+        public bool Contains(int instanceId)
+        {
+            if (IsPart(OldPart, instanceId))
+            {
+                return true;
+            }
+            if (NewParts != null)
+            {
+                foreach (StructurePart part in NewParts)
+                {
+                    if (IsPart(part, instanceId))
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+        private static bool IsPart(StructurePart part, int instanceId)
+        {
+            if (part == null)
+            {
+                return false;
+            }
+            Rigidbody body = part.GetComponent<Rigidbody>();
+            return part.gameObject.GetInstanceID() == instanceId || (body != null && body.GetInstanceID() == instanceId);
+        }
 
         public static HierarchySplitCompleteEvent GetEvent(StructurePart oldPart, StructurePart[] newParts, SplitInfo splitInfo, bool[] isConnected)
         {

@@ -78,7 +78,7 @@ namespace SELRENEX.Unity.Game
             VitalityController.TryCreate(vitalityControllerAsset, ebc, vitalityDepleted, out vitalityController, out bool addComponent);
             if (addComponent && vitalityController != null)
             {
-                ebc.AddComponentObject(vitalityController);
+                ebc.EntityManager.AddComponentObject(ebc.Entity, vitalityController);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -176,7 +176,7 @@ namespace SELRENEX.Unity.Game
             {
                 value = MathUtils.CalculateSalvageValue(
                     entityManager.GetComponentData<InitialMass>(entity).Value,
-                    entityManager.GetComponentData<Mass>(entity).Value,
+                    entityManager.GetComponentData<MassComponent>(entity).Value,
                     entityManager.GetComponentData<VitalityData>(entity),
                     part: true
                 ).ToString(format);
@@ -216,42 +216,42 @@ namespace SELRENEX.Unity.Game
                 part.TryGetEntity(out EntityManager entityManager, out var entity);
                 // This reads HierarchyMember without checking TryGetEntity's result, so the part
                 // must already have a live entity.
-                return entityManager.GetComponentData<HighlightedData>(entityManager.GetComponentData<HierarchyMember>(entity).HierarchyMemberParent).mPrimaryHighlight == part.Entity;
+                return entityManager.GetComponentData<HighlightedData>(entityManager.GetComponentData<HierarchyMember>(entity).Parent).mPrimaryHighlight == part.Entity;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void TryVaporizePart(VaporizationType vaporizationType, StructurePart part)
+        public static void TryVaporizePart(VaporizationDefinition vaporizationType, StructurePart part)
         {
             if (part.TryGetEntity(out var em, out var entity))
             {
                 AddVaporizeComponent(vaporizationType, ref em, ref entity);
 
-                FXCollection.TryAddFXToHierarchy(vaporizationType.VaporizeFX, em, entity, true, false);
-                SoundCollection.TryPlaySoundAtLocation(vaporizationType.VaporizeSound, part.mScannerInfo?.ScanMode.mHoloEmitterColor ?? Color.white, part.transform);
+                FXCollection.TryAddFXToHierarchy(vaporizationType.m_VaporizationFX, em, entity, true, false);
+                SoundCollection.TryPlaySoundAtLocation(vaporizationType.m_VaporizationAudioEvent, part.mScannerInfo?.ScanMode.mHoloEmitterColor ?? Color.white, part.transform);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void TryVaporizeGroup(VaporizationType vaporizationType, StructureGroup group)
+        public static void TryVaporizeGroup(VaporizationDefinition vaporizationType, StructureGroup group)
         {
             if (group.TryGetEntity(out var em, out var entity))
             {
                 AddVaporizeComponent(vaporizationType, ref em, ref entity);
 
-                FXCollection.TryAddFXToHierarchy(vaporizationType.VaporizeFX, em, entity, true, false);
+                FXCollection.TryAddFXToHierarchy(vaporizationType.m_VaporizationFX, em, entity, true, false);
                 // The sound is placed at the first child entity, so the group needs at least one
                 // ChildEntityBufferElement.
-                SoundCollection.TryPlaySoundAtLocation(vaporizationType.VaporizeSound, group.mScannerAsset?.ScanMode.mHoloEmitterColor ?? Color.white, em.GetBufferAsNativeArray<ChildEntityBufferElement>(entity)[0].ChildEntity, em);
+                SoundCollection.TryPlaySoundAtLocation(vaporizationType.m_VaporizationAudioEvent, group.mScannerAsset?.ScanMode.mHoloEmitterColor ?? Color.white, em.GetBufferAsNativeArray<ChildEntityBufferElement>(entity)[0].ChildEntity, em);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void AddVaporizeComponent(VaporizationType vaporizationType, ref EntityManager entityManager, ref Entity entity)
+        public static void AddVaporizeComponent(VaporizationDefinition vaporizationType, ref EntityManager entityManager, ref Entity entity)
         {
             // Only gravity and wind hazards add a vaporize component; None, webbing and any other
             // hazard type add nothing.
-            switch (vaporizationType.hazardType)
+            switch (vaporizationType.m_HazardType)
             {
                 case StatusEffectAsset.HazardType.None:
                     break;
