@@ -170,12 +170,21 @@ namespace SELRENEX.Unity.Game
 
         public override void ActivateEffectsForRange(ThrusterDurabilityRange range)
         {
+            // The base hands in no range while none is current (or the value is outside every range).
+            if (range == null)
+            {
+                return;
+            }
             ThrusterDurabilityEffect effect = range.mEffect;
             ToggleEffectActivation(effect, true);
         }
 
         public override void ReactivateEffectsForRange(ThrusterDurabilityRange range)
         {
+            if (range == null)
+            {
+                return;
+            }
             ThrusterDurabilityEffect effect = range.mEffect;
 
             if (effect.mTrailFX != null)
@@ -186,6 +195,10 @@ namespace SELRENEX.Unity.Game
 
         public override void DeactivateEffectsForRange(ThrusterDurabilityRange range)
         {
+            if (range == null)
+            {
+                return;
+            }
             ThrusterDurabilityEffect effect = range.mEffect;
             ToggleEffectActivation(effect, false);
         }
