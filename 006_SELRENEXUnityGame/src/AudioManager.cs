@@ -40,6 +40,50 @@ namespace SELRENEX.Unity.Game
             AkSoundEngine.SetRTPCValue(rtpc.Value, value, null);
         }
 
+        /// <summary>The state last set for a state group, by its guid (empty while none was set).</summary>
+        public struct AudioStateValue
+        {
+            public System.Guid Guid;
+        }
+
+        public readonly Dictionary<System.Enum, System.Guid> mStates = new Dictionary<System.Enum, System.Guid>();
+
+        /// <summary>The manager can post now: the sound engine is up.</summary>
+        public bool IsValid()
+        {
+            return Carbon.Audio.Unity.WwiseInterface.Instance != null;
+        }
+
+        /// <summary>
+        /// Posts one of the events, picked at random among the valid ones, on the shared output object;
+        /// answers its playing id (0 when none is valid). The sound engine here places no sound, so the
+        /// attach point and the hit only say where it would sound.
+        /// </summary>
+        public uint PlayAnyShared(UnityWwiseObjectIDWrapper[] events, GameObject outputObject, int attachId, in RaycastHit hit)
+        {
+            if (events == null)
+                return 0;
+            var valid = new List<UnityWwiseObjectIDWrapper>();
+            foreach (UnityWwiseObjectIDWrapper audioEvent in events)
+            {
+                if (audioEvent != null && audioEvent.GetValue() != 0)
+                    valid.Add(audioEvent);
+            }
+            if (valid.Count == 0)
+                return 0;
+            return PostAudioEvent(valid[Random.Range(0, valid.Count)].GetValue(), outputObject);
+        }
+
+        public AudioStateValue GetState(System.Enum group)
+        {
+            return new AudioStateValue { Guid = mStates.TryGetValue(group, out System.Guid guid) ? guid : System.Guid.Empty };
+        }
+
+        public void SetState(System.Enum group, System.Guid state)
+        {
+            mStates[group] = state;
+        }
+
         /// <summary>The object stops being a sound emitter: the events posted on it stop and are forgotten.</summary>
         public void UnregisterSoundEmitter(GameObject emitter)
         {

@@ -19,10 +19,10 @@ namespace SELRENEX.Unity.Game
             return index;
         }
 
-        /// <summary>The handhold (hand animation) at the index.</summary>
-        public static int IndexToHandhold(int index)
+        /// <summary>The handhold (the equipment that the hand animation holds) at the index.</summary>
+        public static EquipmentController.Equipment IndexToHandhold(int index)
         {
-            return index;
+            return (EquipmentController.Equipment)index;
         }
 
         public partial class HandholdData
