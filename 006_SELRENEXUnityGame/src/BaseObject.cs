@@ -3,13 +3,20 @@ using UnityEngine;
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// A world object with an elemental state; while that state is dangerous the scanner shows it
-    /// with the object's warning colour.
+    /// A world object: what kind it is, and its elemental state; while that state is dangerous the
+    /// scanner shows it with the object's warning colour.
     /// </summary>
     public class BaseObject : MonoBehaviour
     {
         [SerializeField] public ElementalType m_ElementalState = ElementalType.None;
         [SerializeField] public Color m_ElementalWarningColor = Color.red;
+        [SerializeField] public EntityType m_EntityType = EntityType.None;
+
+        /// <summary>What the object is (a workbench, a hazard ...), as the player's collisions tell them apart.</summary>
+        public new EntityType GetType()
+        {
+            return m_EntityType;
+        }
 
         public ElementalType ElementalState { get => m_ElementalState; set => m_ElementalState = value; }
 
