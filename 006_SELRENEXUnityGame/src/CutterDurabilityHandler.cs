@@ -22,6 +22,21 @@ namespace SELRENEX.Unity.Game
         public float mPreviousNormalizedDurability;
         public float mPercentDamageBeforeFX;
 
+        public CutterDurabilityHandler()
+        {
+            mDurabilityDamageDefsToHandle = new Dictionary<DurabilityDamageDef.DurabilityDamageType, CutterDurabilityDamageDef>();
+            mPropertyBlock = new MaterialPropertyBlock();
+        }
+
+        /// <summary>The handler of a hab tool: its durability asset, damage effect and the mesh renderers under its mesh root.</summary>
+        public CutterDurabilityHandler(HabToolDurabilityController controller) : this()
+        {
+            Asset = controller.DurabilityAsset;
+            mDurabilityDamageFX = controller.DurabilityDamageFX;
+            mMeshRenderers = controller.MeshRoot != null ? controller.MeshRoot.GetComponentsInChildren<MeshRenderer>() : new MeshRenderer[0];
+            mPercentDamageBeforeFX = controller.PercentDamageTakenBeforeFX;
+        }
+
         public override void OnDurabilityModified(DurabilityComponent currentDurability)
         {
         }

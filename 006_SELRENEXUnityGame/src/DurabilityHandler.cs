@@ -106,6 +106,27 @@ namespace SELRENEX.Unity.Game
             }
         }
 
+        /// <summary>
+        /// Binds the handler to the events that Dispose lets go of, on behalf of the durability patch;
+        /// the player counts as alive from here on.
+        /// </summary>
+        public void Awake()
+        {
+            mPlayerAlive = true;
+            Container.mEventSystem.Register<DurabilityModifiedEvent>(OnDurabilityModified, Container.mDurabilityPatch);
+            Container.mEventSystem.Register<RespawnEvent>(OnPlayerRespawn, Container.mDurabilityPatch);
+            Container.mEventSystem.Register<PlayerDeathEvent>(OnPlayerDeath, Container.mDurabilityPatch);
+            Container.mEventSystem.Register<PlayerElementalStateChangedEvent>(OnPlayerElementalStateChanged, Container.mDurabilityPatch);
+            Container.mEventSystem.Register<PlayerDamagedByImpactEvent>(OnPlayerDamagedByImpactEvent, Container.mDurabilityPatch);
+            Container.mEventSystem.Register<EquipmentChangedEvent>(OnEquipmentChanged, Container.mDurabilityPatch);
+        }
+
+        public void OnDestroy()
+        {
+            Dispose();
+            Disposed = true;
+        }
+
         public void Dispose()
         {
             // mDisposed is passed to each Unregister call but is not set by Dispose.

@@ -125,6 +125,10 @@ namespace SELRENEX.Unity.Game
 
             mScanStartTime = Time.time;
             mCurrentScanTime = 0.0f;
+
+            // The scanner's wear is kept by its own durability handler, bound to the events here.
+            mDurabilityHandler = new ScannerDurabilityHandler();
+            mDurabilityHandler.Awake();
         }
 
         public void Start()
@@ -137,6 +141,7 @@ namespace SELRENEX.Unity.Game
         public void OnDestroy()
         {
             Services.Events.Unregister<UnlockAbilityEvent>(OnScannerModeUnlocked);
+            mDurabilityHandler?.OnDestroy();
         }
 
         public void OnScannerModeUnlocked(UnlockAbilityEvent ev)

@@ -12,6 +12,11 @@ namespace SELRENEX.Unity.Game
         public override Dictionary<DurabilityDamageDef.DurabilityDamageType, ScannerDurabilityDamageDef> DurabilityDamageDefsToHandle => mDurabilityDamageDefsToHandle;
         public readonly Dictionary<DurabilityDamageDef.DurabilityDamageType, ScannerDurabilityDamageDef> mDurabilityDamageDefsToHandle;
 
+        public ScannerDurabilityHandler()
+        {
+            mDurabilityDamageDefsToHandle = new Dictionary<DurabilityDamageDef.DurabilityDamageType, ScannerDurabilityDamageDef>();
+        }
+
         public override List<ScannerDurabilityRange> DurabilityRangesToHandle => Container.mDurabilityRangeAssetsContainer.ScannerDurabilityRanges;
 
         public override void OnDurabilityModified(DurabilityComponent currentDurability)
