@@ -87,6 +87,13 @@ namespace SELRENEX.Unity.Game
 
         public override void ActivateEffectsForRange(CutterDurabilityRange range)
         {
+            // No range holds a value outside every range (GetDurabilityRangeForValue), nor a handler
+            // before its durability is first reported: then there are no effects to switch.
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (CutterDurabilityEffect effect in range.Effects)
             {
                 ToggleEffectActivation(effect, true);
@@ -95,6 +102,11 @@ namespace SELRENEX.Unity.Game
 
         public override void ReactivateEffectsForRange(CutterDurabilityRange range)
         {
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (CutterDurabilityEffect effect in range.Effects)
             {
                 // Turning off before on rewrites each renderer even if it already holds the value.
@@ -105,6 +117,11 @@ namespace SELRENEX.Unity.Game
 
         public override void DeactivateEffectsForRange(CutterDurabilityRange range)
         {
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (CutterDurabilityEffect effect in range.Effects)
             {
                 ToggleEffectActivation(effect, false);

@@ -58,6 +58,13 @@ namespace SELRENEX.Unity.Game
 
         public override void ActivateEffectsForRange(ScannerDurabilityRange range)
         {
+            // No range holds a value outside every range (GetDurabilityRangeForValue), nor a handler
+            // before its durability is first reported: then there are no effects to switch.
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (ScannerDurabilityEffect effect in range.Effects)
             {
                 ToggleEffectActivation(effect, true);
@@ -66,6 +73,11 @@ namespace SELRENEX.Unity.Game
 
         public override void ReactivateEffectsForRange(ScannerDurabilityRange range)
         {
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (ScannerDurabilityEffect effect in range.Effects)
             {
                 ToggleEffectActivation(effect, false);
@@ -75,6 +87,11 @@ namespace SELRENEX.Unity.Game
 
         public override void DeactivateEffectsForRange(ScannerDurabilityRange range)
         {
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (ScannerDurabilityEffect effect in range.Effects)
             {
                 ToggleEffectActivation(effect, false);

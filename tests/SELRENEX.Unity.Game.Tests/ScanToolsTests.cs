@@ -101,6 +101,46 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void AHabCutterWornIntoAnotherRangeShowsThatRangesDamageOnItsMeshes()
+        {
+            using (new EngineWorld())
+            {
+                var worn = new CutterDurabilityEffect();
+                worn.mMeshRendererIDs.Add(new CutterMeshRendererIdentifier { mIndex = 0, mNormalizedDamageValue = 0.8f });
+                var low = new CutterDurabilityRange { m_Min = 0.0f, m_Max = 0.5f, m_Effects = new List<CutterDurabilityEffect> { worn } };
+                var high = new CutterDurabilityRange { m_Min = 0.5f, m_Max = 2.0f, m_Effects = new List<CutterDurabilityEffect>() };
+                Container.mDurabilityRangeAssetsContainer.CutterDurabilityRanges = new List<CutterDurabilityRange> { low, high };
+
+                var cutter = new GameObject("HabCutter");
+                var mesh = new GameObject("Mesh");
+                mesh.transform.SetParent(cutter.transform);
+                var renderer = mesh.AddComponent<MeshRenderer>();
+                cutter.SetActive(false);
+                var hab = cutter.AddComponent<HabCutterDurabilityController>();
+                hab.m_MeshRoot = cutter;
+                cutter.SetActive(true);
+
+                var system = new DurabilitySystem();
+                system.mConfig.DSV = hab.mDurabilityHandler;
+                system.mDurability = new DurabilityComponent { ToolType = hab.mDurabilityHandler.ToolType, CurrentDurability = 1.0f, MaxDurability = 1.0f };
+                var ev = DurabilityModifiedEvent.Get();
+                ev.durabilitySystem = system;
+                Services.Events.Fire(ev);
+                system.mDurability.CurrentDurability = 0.25f;
+                Services.Events.Fire(ev);
+
+                var block = new MaterialPropertyBlock();
+                renderer.GetPropertyBlock(block);
+                Assert.Equal(0.8f, block.GetFloat(Shader.PropertyToID("_BlendAmount")), 3);
+
+                // Changing tool with no effects equipped switches the worn range's damage off again.
+                Services.Events.Fire(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.Scanner));
+                renderer.GetPropertyBlock(block);
+                Assert.Equal(0.0f, block.GetFloat(Shader.PropertyToID("_BlendAmount")), 3);
+            }
+        }
+
+        [Fact]
         public void OnlyTheClosestInteractableTheRaysFoundIsHighlighted()
         {
             using (new EngineWorld())
