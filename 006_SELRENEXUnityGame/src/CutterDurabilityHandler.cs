@@ -22,6 +22,21 @@ namespace SELRENEX.Unity.Game
         public float mPreviousNormalizedDurability;
         public float mPercentDamageBeforeFX;
 
+        public CutterDurabilityHandler()
+        {
+            mDurabilityDamageDefsToHandle = new Dictionary<DurabilityDamageDef.DurabilityDamageType, CutterDurabilityDamageDef>();
+            mPropertyBlock = new MaterialPropertyBlock();
+        }
+
+        /// <summary>The handler of a hab tool: its durability asset, damage effect and the mesh renderers under its mesh root.</summary>
+        public CutterDurabilityHandler(HabToolDurabilityController controller) : this()
+        {
+            Asset = controller.DurabilityAsset;
+            mDurabilityDamageFX = controller.DurabilityDamageFX;
+            mMeshRenderers = controller.MeshRoot != null ? controller.MeshRoot.GetComponentsInChildren<MeshRenderer>() : new MeshRenderer[0];
+            mPercentDamageBeforeFX = controller.PercentDamageTakenBeforeFX;
+        }
+
         public override void OnDurabilityModified(DurabilityComponent currentDurability)
         {
         }
@@ -72,6 +87,13 @@ namespace SELRENEX.Unity.Game
 
         public override void ActivateEffectsForRange(CutterDurabilityRange range)
         {
+            // No range holds a value outside every range (GetDurabilityRangeForValue), nor a handler
+            // before its durability is first reported: then there are no effects to switch.
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (CutterDurabilityEffect effect in range.Effects)
             {
                 ToggleEffectActivation(effect, true);
@@ -80,6 +102,11 @@ namespace SELRENEX.Unity.Game
 
         public override void ReactivateEffectsForRange(CutterDurabilityRange range)
         {
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (CutterDurabilityEffect effect in range.Effects)
             {
                 // Turning off before on rewrites each renderer even if it already holds the value.
@@ -90,6 +117,11 @@ namespace SELRENEX.Unity.Game
 
         public override void DeactivateEffectsForRange(CutterDurabilityRange range)
         {
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (CutterDurabilityEffect effect in range.Effects)
             {
                 ToggleEffectActivation(effect, false);
