@@ -61,6 +61,21 @@ namespace SELRENEX.Unity.Game
             return m_VelocityCurve != null && m_VelocityCurve.length > 0 ? force * m_VelocityCurve.Evaluate(velocity) : force;
         }
 
+        /// <summary>
+        /// The object the collision sounds play on, and the values of the collision audio's parameters by index.
+        /// </summary>
+        [System.NonSerialized] public GameObject Root;
+        [System.NonSerialized] public float[] mParameterValues = new float[0];
+
+        public void SetFloatValue(int parameterIndex, float value)
+        {
+            if (parameterIndex >= mParameterValues.Length)
+            {
+                System.Array.Resize(ref mParameterValues, parameterIndex + 1);
+            }
+            mParameterValues[parameterIndex] = value;
+        }
+
         public bool ShouldPlayCollisionRTPC(StructurePart otherStructurePart)
         {
             return m_PlayCollisionRTPCWithGrappledParts && otherStructurePart != null && otherStructurePart.StructurePartAsset != null

@@ -46,6 +46,9 @@ namespace SELRENEX.Unity.Game
             GrappleThrow,
             Decompression,
             CuttingBeam,
+            None,
+            Player,
+            World,
         }
         #endregion
     }

@@ -63,6 +63,15 @@ namespace SELRENEX.Unity.Game
         public bool mYankLock = false;
 
         public bool mConnectionsDirty = false;
+
+        /// <summary>
+        /// The body the joint holds on to (a grappled one), the source of the force on it, and the force and
+        /// rotation force put on it this step.
+        /// </summary>
+        public Rigidbody connectedBody;
+        public ForceAppliedBy ForceSource { get; set; } = ForceAppliedBy.None;
+        public Vector3 CurrentForce { get; set; }
+        public Vector3 CurrentRotationForce { get; set; }
         #endregion
 
         #region Getters
@@ -183,6 +192,44 @@ namespace SELRENEX.Unity.Game
         {
             // The force magnitude is not used; any applied force breaks the joints.
             BreakJoints(dir, forceSource, commandBuffer);
+        }
+
+        /// <summary>
+        /// Applies the joint's current force over the step, scaled by forceMod: a joint breakable by the source
+        /// breaks once the impulse reaches its total durability; the connected joint takes the opposite impulse.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Constraint(EntityCommandBuffer commandBuffer, BreakableJointComponent force, BreakableJointComponent connected, float forceMod, float deltaTime, ForceAppliedBy forceSource)
+        {
+            if (force == null)
+                return;
+            var impulse = force.CurrentForce * forceMod * deltaTime;
+            TryBreakFromImpulse(commandBuffer, force, impulse, forceSource);
+            TryBreakFromImpulse(commandBuffer, connected, -impulse, forceSource);
+        }
+
+        /// <summary>
+        /// As Constraint, with the joint's current rotation force.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void ConstraintRotation(EntityCommandBuffer commandBuffer, BreakableJointComponent force, BreakableJointComponent connected, float forceMod, float deltaTime, ForceAppliedBy forceSource)
+        {
+            if (force == null)
+                return;
+            var impulse = force.CurrentRotationForce * forceMod * deltaTime;
+            TryBreakFromImpulse(commandBuffer, force, impulse, forceSource);
+            TryBreakFromImpulse(commandBuffer, connected, -impulse, forceSource);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool TryBreakFromImpulse(EntityCommandBuffer commandBuffer, BreakableJointComponent joint, Vector3 impulse, ForceAppliedBy forceSource)
+        {
+            if (joint == null || joint.m_Asset == null || joint.m_Asset.Data == null || !joint.m_Asset.IsBreakableBy(forceSource))
+                return false;
+            if (impulse.magnitude < joint.m_Asset.Data.TotalDurability)
+                return false;
+            joint.ApplyForce(impulse.magnitude, impulse.normalized, forceSource, commandBuffer);
+            return true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

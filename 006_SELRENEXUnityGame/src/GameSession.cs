@@ -203,7 +203,7 @@ namespace SELRENEX.Unity.Game
 			ServiceContext servicesExclusiveToSession = new ServiceContext();
 			servicesExclusiveToSession.Set<IPauseStateProcessor>(new PauseStateProcessor());
 			servicesExclusiveToSession.Set<IGameStateProcessor>(new GameStateProcessor());
-			servicesExclusiveToSession.Set<IGameState>(new GameState());
+			servicesExclusiveToSession.Set<IGameState>(new GameStateService());
 			servicesExclusiveToSession.Set(new ComponentRegistrar());
 			servicesExclusiveToSession.Set<IAudioManager>(new AudioEventManager());
 			

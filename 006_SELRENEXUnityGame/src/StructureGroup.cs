@@ -13,7 +13,7 @@ namespace SELRENEX.Unity.Game
 {
     [DisallowMultipleComponent]
     [RequireComponent(typeof(EntityBlueprintComponent))]
-    public class StructureGroup : MonoBehaviour
+    public partial class StructureGroup : MonoBehaviour
     {
         [SerializeField]
         public StructurePartAsset m_StructurePartAsset;

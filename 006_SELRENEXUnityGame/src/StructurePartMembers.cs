@@ -1,3 +1,4 @@
+using Unity.Collections;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -8,7 +9,7 @@ namespace SELRENEX.Unity.Game
     public partial class StructurePart
     {
         [SerializeField]
-        public StructureType m_Type = StructureType.None;
+        public StructureType m_StructureType = StructureType.None;
         [SerializeField]
         public SalvageableType m_SalvageableType;
         [SerializeField]
@@ -35,14 +36,14 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public StructureType Type
         {
-            get { return m_Type; }
-            set { m_Type = value; }
+            get { return m_StructureType; }
+            set { m_StructureType = value; }
         }
 
         /// <summary>
         /// The scanner ranks parts by this: the lower, the sooner it is picked.
         /// </summary>
-        public int PartType => (int)m_Type;
+        public int PartType => (int)m_StructureType;
 
         /// <summary>
         /// What kind of salvage the part is.
@@ -54,6 +55,91 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public float Units => TryGetPartMass(out var mass) ? mass : 0f;
         public float Capacity => TryGetPartInitialMass(out var initialMass) ? initialMass : 0f;
+
+        /// <summary>
+        /// What the part does when it breaks.
+        /// </summary>
+        public enum BreakableType
+        {
+            NONE,
+            DISABLE_COLLIDER
+        }
+
+        /// <summary>
+        /// How the part breaks: with DISABLE_COLLIDER it turns off m_ColliderToDisable; m_ImpactDirectionMod lets
+        /// the impact's direction change the break.
+        /// </summary>
+        [SerializeField]
+        public BreakableType m_Type = BreakableType.NONE;
+        [SerializeField]
+        public Collider m_ColliderToDisable;
+        [SerializeField]
+        public bool m_ImpactDirectionMod;
+
+        /// <summary>
+        /// How many hands hold the part (0 when released).
+        /// </summary>
+        public int mGrabbedHandCount;
+
+        public void UpdateGrabbedHandCount(int hands)
+        {
+            mGrabbedHandCount = hands;
+        }
+
+        /// <summary>
+        /// Where a grapple that hits the part starts from, and the effect shown there; the part itself when unset.
+        /// </summary>
+        [SerializeField]
+        public Transform m_GrappleStartPoint;
+        [SerializeField]
+        public GameObject m_GrappleStartAuraFX;
+
+        public bool GetObject(Data.StructurePartObjectType objectType, out GameObject result)
+        {
+            switch (objectType)
+            {
+                case Data.StructurePartObjectType.GrappleStartAuraFX:
+                    result = m_GrappleStartAuraFX;
+                    break;
+                default:
+                    result = (m_GrappleStartPoint != null ? m_GrappleStartPoint : transform).gameObject;
+                    break;
+            }
+            return result != null;
+        }
+
+        public bool GetObject(Data.StructurePartObjectType objectType, out Vector3 result)
+        {
+            var point = m_GrappleStartPoint != null ? m_GrappleStartPoint : transform;
+            switch (objectType)
+            {
+                case Data.StructurePartObjectType.GrappleStartNormal:
+                    result = point.forward;
+                    return true;
+                case Data.StructurePartObjectType.GrappleStartPoint:
+                    result = point.position;
+                    return true;
+                default:
+                    result = m_GrappleStartAuraFX != null ? m_GrappleStartAuraFX.transform.position : point.position;
+                    return m_GrappleStartAuraFX != null;
+            }
+        }
+
+        /// <summary>
+        /// The key of the part's holder among a module's layout properties, and what the module layout sets on the
+        /// part: its id, its health, the property it is connected by and the module group it is part of.
+        /// </summary>
+        public const string PropertyType = "StructurePart";
+        public FixedString64Bytes ID { get; set; }
+        public float MaxHealth { get; set; }
+        public FixedString64Bytes ConnectedPropertyDescriptor { get; set; }
+        public ModuleGroup AttachedModuleGroup { get; set; }
+
+        /// <summary>
+        /// Whether the part has been sold as salvage; a part is its own salvage object.
+        /// </summary>
+        public bool IsSold { get; set; }
+        public StructurePart ObjectAsset => this;
 
         /// <summary>
         /// The durability the part's joint has left: its asset's total durability at the part's integrity.

@@ -37,6 +37,20 @@ namespace SELRENEX.Unity.Game
             return result.ToArray();
         }
 
+        /// <summary>
+        /// The distance from the segment a0-a1 to the point b, with the closest point of the segment (closestOnA)
+        /// and of b (closestOnB, b itself).
+        /// </summary>
+        public static float DistanceBetweenLineSegments(this Transform transform, Vector3 a0, Vector3 a1, Vector3 b, out Vector3 closestOnA, out Vector3 closestOnB)
+        {
+            var segment = a1 - a0;
+            float lengthSqr = segment.sqrMagnitude;
+            float t = lengthSqr > 0f ? Mathf.Clamp01(Vector3.Dot(b - a0, segment) / lengthSqr) : 0f;
+            closestOnA = a0 + segment * t;
+            closestOnB = b;
+            return Vector3.Distance(closestOnA, closestOnB);
+        }
+
         public static void AddChildren(Transform transform, System.Collections.Generic.List<Transform> result)
         {
             for (int i = 0; i < transform.childCount; i++)

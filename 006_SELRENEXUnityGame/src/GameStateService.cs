@@ -17,7 +17,7 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// The game session's state; the session holds one.
     /// </summary>
-    public class GameState : IGameState
+    public class GameStateService : IGameState
     {
         public SpaceTruckVitalityControllers SpaceTruckVitalityControllers { get; } = new SpaceTruckVitalityControllers();
         public PlayerShipReference PlayerShip { get; } = new PlayerShipReference();

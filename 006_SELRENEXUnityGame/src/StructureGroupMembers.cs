@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using Unity.Collections;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// What the module layout sets on a structure group and what salvage reads of it.
+    /// </summary>
+    public partial class StructureGroup
+    {
+        /// <summary>
+        /// The key of the group's holder among a module's layout properties.
+        /// </summary>
+        public const string PropertyType = "StructureGroup";
+
+        public FixedString64Bytes ID { get; set; }
+        public List<StructurePart> CoreParts { get; set; } = new List<StructurePart>();
+        public List<StructureContainer> ConnectedContainers { get; set; } = new List<StructureContainer>();
+        public float HealthRatio { get; set; } = 1f;
+        public FixedString64Bytes ConnectedPropertyDescriptor { get; set; }
+        public ModuleGroup AttachedModuleGroup { get; set; }
+
+        /// <summary>
+        /// Whether the group has been sold as salvage.
+        /// </summary>
+        public bool IsSold { get; set; }
+    }
+}
