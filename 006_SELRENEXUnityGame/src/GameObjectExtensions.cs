@@ -20,5 +20,13 @@ namespace SELRENEX.Unity.Game
             }
             return name;
         }
+    
+        /// <summary>
+        /// The object the component is on.
+        /// </summary>
+        public static UnityEngine.GameObject GameObject(this Component component)
+        {
+            return component.gameObject;
+        }
     }
 }

@@ -142,6 +142,91 @@ namespace SELRENEX.Unity.Game
         public StructurePart ObjectAsset => this;
 
         /// <summary>
+        /// How much of an impact's damage the part passes on to what it hits, and its health (from MaxHealth).
+        /// </summary>
+        [SerializeField]
+        public float m_ImpactDamageScalar = 1f;
+        public float ImpactDamageScalar => m_ImpactDamageScalar;
+        public float mCurrentHealth = -1f;
+        public float mLastImpactTime = float.MinValue;
+
+        public float CurrentHealth
+        {
+            get { return mCurrentHealth < 0f ? MaxHealth : mCurrentHealth; }
+            set { mCurrentHealth = value; }
+        }
+
+        /// <summary>
+        /// The structure components on the part, and by their instance id.
+        /// </summary>
+        public System.Collections.Generic.List<StructureComponent> mStructureComponents => new System.Collections.Generic.List<StructureComponent>(GetComponentsInChildren<StructureComponent>());
+
+        public System.Collections.Generic.Dictionary<int, StructureComponent> mStructureComponentMap
+        {
+            get
+            {
+                var map = new System.Collections.Generic.Dictionary<int, StructureComponent>();
+                foreach (var component in mStructureComponents)
+                {
+                    map[component.GetInstanceID()] = component;
+                }
+                return map;
+            }
+        }
+
+        public StructureComponent GetFirstStructureComponentWithAudioDepthParameter()
+        {
+            foreach (var component in mStructureComponents)
+            {
+                if (component.ShouldUseAudioDepthRTPC())
+                {
+                    return component;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The material the part's collision effects are chosen by.
+        /// </summary>
+        public FXMaterialAsset StructureMaterial => m_StructurePartAsset != null ? m_StructurePartAsset.Data.m_FXMaterialAsset : null;
+
+        /// <summary>
+        /// The parameter of the part's audio material; the materials hold a mass and a collision force parameter,
+        /// and no reload parameter.
+        /// </summary>
+        public bool TryGetAudioParameter(StructureAudioParameterType type, out Carbon.Audio.Unity.UnityWwiseObjectIDWrapper parameter)
+        {
+            parameter = null;
+            var material = m_StructurePartAsset != null && m_StructurePartAsset.Data.m_AudioMaterialAsset != null ? m_StructurePartAsset.Data.m_AudioMaterialAsset.Data : null;
+            if (material != null)
+            {
+                if (type == StructureAudioParameterType.Mass)
+                    parameter = material.m_MassRTPC;
+                else if (type == StructureAudioParameterType.CollisionForce)
+                    parameter = material.m_CollisionForceRTPC;
+            }
+            return parameter != null;
+        }
+
+        /// <summary>
+        /// A collision of the part, as the listener on the colliding object reports it: the listener plays the
+        /// collision's effect and sound.
+        /// </summary>
+        public void HandleCollisionEvent(GameObject source, StructureCollisionInfo collisionInfo)
+        {
+            var listener = source != null ? source.GetComponent<HierarchyCollisionListener>() : null;
+            if (listener == null)
+            {
+                return;
+            }
+            float force = collisionInfo.ThisMass * collisionInfo.Velocity;
+            listener.PlayCollisionFX(collisionInfo.ThisStructurePart, collisionInfo.OtherStructurePart, collisionInfo.ThisStructureMaterial, collisionInfo.OtherStructureMaterial,
+                collisionInfo.OtherMass, force, collisionInfo.Velocity, collisionInfo.Position, collisionInfo.Normal);
+            listener.PlayCollisionAudio(collisionInfo.ThisStructurePart, collisionInfo.OtherStructurePart, collisionInfo.Velocity, collisionInfo.Position, collisionInfo.Normal, force);
+        }
+
+        /// <summary>
         /// The durability the part's joint has left: its asset's total durability at the part's integrity.
         /// </summary>
         public float ReapedDura
