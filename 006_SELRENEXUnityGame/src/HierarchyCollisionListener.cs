@@ -470,6 +470,19 @@ namespace SELRENEX.Unity.Game
       return false;
     }
 
+    /// <summary>
+    /// A reload collision with a grappled part drives the grapple collision parameter: the other part's collision
+    /// force parameter.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public void SetGrappleCollisionRTPC(StructurePart otherStructurePart)
+    {
+      if (otherStructurePart != null && otherStructurePart.TryGetAudioParameter(StructureAudioParameterType.CollisionForce, out var parameter))
+      {
+        mGrappleCollisionRTPC = parameter.Id;
+      }
+    }
+
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public static void CalculateCollisionForceData(Rigidbody    thisRigidbody,
                                                    Collision    collision,
