@@ -103,7 +103,7 @@ namespace SELRENEX.Unity.Game
         {
             get
             {
-                return m_Asset.m_ShatterGenerationLimit;
+                return m_Asset.Data.GenerationLimit;
             }
         }
 
@@ -114,7 +114,7 @@ namespace SELRENEX.Unity.Game
         {
             get
             {
-                int cutsPerShatter = (int)m_Asset.CutAmount;
+                int cutsPerShatter = (int)m_Asset.Data.CutsPerShatter;
                 // A positive minimum plane offset adds one piece. CutAmount 3 with an offset of
                 // 0.1 gives 4; with an offset of 0 it gives 3.
                 return m_Asset.m_MinCutPlaneOffset > 0.0f ? cutsPerShatter + 1 : cutsPerShatter;
@@ -128,7 +128,7 @@ namespace SELRENEX.Unity.Game
         {
             get
             {
-                return m_Asset.m_FillCut;
+                return m_Asset.Data.FillCut;
             }
         }
 
@@ -181,7 +181,7 @@ namespace SELRENEX.Unity.Game
             {
                 CreateHullCollection(entityManager, entity, hulls);
 
-                if (m_Asset.m_WeightCenterMode == WeightCenterMode.PhysicsShape)
+                if (m_Asset.m_WeightCenterMode == ShatterableComponentAsset.WeightCenterMode.PhysicsShape)
                 {
                     if (hulls.TryGetCenter(out Vector3 center))
                     {
@@ -325,7 +325,7 @@ namespace SELRENEX.Unity.Game
                 // cut may sit from the point.
                 float minBounds = Mathf.Min(pointsBounds.height, pointsBounds.width);
 
-                SplitAssetSettings splitAssetSettings = shatterable.Asset.m_SplitAssetSettings;
+                ShatterableComponentAsset.SplitAssetSettings splitAssetSettings = shatterable.Asset.m_SplitAssetSettings;
 
                 if (splitAssetSettings == null)
                 {
@@ -382,7 +382,7 @@ namespace SELRENEX.Unity.Game
             }
 
             //if the asset says to, fill in the bounds of the available material, before splitting.
-            if (HasFillMaterial && m_Asset.m_FillCut && splitInfo.Planes.Length == 1 && FillInProceduralCutFace(splitInfo))
+            if (HasFillMaterial && m_Asset.Data.FillCut && splitInfo.Planes.Length == 1 && FillInProceduralCutFace(splitInfo))
             {
                 TryDisableDoorAnimator();
             }
@@ -514,7 +514,7 @@ namespace SELRENEX.Unity.Game
 
             // Above the threshold the pieces get the fracture structure type, and HandleHierarchy
             // sends no slice event.
-            bool isFracturing = m_Asset.CutAmount > CarbonConstants.kCutAmountThresholdForDebris;
+            bool isFracturing = m_Asset.Data.CutsPerShatter > CarbonConstants.kCutAmountThresholdForDebris;
 
             //Set up our new GO's
             newShatterables = new ShatterableComponent[newHulls.Count];
@@ -687,7 +687,7 @@ namespace SELRENEX.Unity.Game
 
             // Slice and split cuts raise a global slice event on the original entity. Fracturing
             // cuts do not.
-            if (m_Asset.CutAmount <= CarbonConstants.kCutAmountThresholdForDebris)
+            if (m_Asset.Data.CutsPerShatter <= CarbonConstants.kCutAmountThresholdForDebris)
             {
                 var weaponEventData = new Carbon.Data.WeaponEventData
                 {
@@ -1092,7 +1092,7 @@ namespace SELRENEX.Unity.Game
         {
             // The method returns at the first plane that intersects. When none do, intersectSide
             // keeps the value from the last plane tested, or Undefined for an empty array.
-            intersectSide = PlaneSide.Undefined;
+            intersectSide = PlaneSide.None;
 
             for (int i = 0; i < planes.Length; ++i)
             {

@@ -8,6 +8,54 @@ namespace SELRENEX.Unity.Game
 	{
 		public ShatterableComponentData Data;
 
+		/// <summary>
+		/// How pieces are cut: the least offset of a cut plane from the split point (a positive one adds a
+		/// piece), whether cuts are spaced evenly, the material the cut face is filled with, and at most how
+		/// many pieces an actor shatters into.
+		/// </summary>
+		[SerializeField] public float m_MinCutPlaneOffset;
+		[SerializeField] public bool CutEvenly;
+		[SerializeField] public Material m_FillMaterial;
+		[SerializeField] public int m_ActorShatterCount = int.MaxValue;
+		/// <summary>
+		/// Where a piece's weight centre is taken from.
+		/// </summary>
+		[SerializeField] public WeightCenterMode m_WeightCenterMode = WeightCenterMode.Transform;
+		[SerializeField] public SplitAssetSettings m_SplitAssetSettings = new SplitAssetSettings();
+		/// <summary>
+		/// Whether the parent goes when the object shatters, along the axes given.
+		/// </summary>
+		[SerializeField] public bool m_DestroyParentOnShatter;
+		[SerializeField] public bool m_DestroyParentOnShatterX;
+		[SerializeField] public bool m_DestroyParentOnShatterY;
+		[SerializeField] public bool m_DestroyParentOnShatterZ;
+		/// <summary>
+		/// The structure types the pieces take: fractured (debris) or split.
+		/// </summary>
+		[SerializeField] public RelatedStructureTypeInfo m_RelatedStructureTypeInfo;
+
+		public enum WeightCenterMode
+		{
+			Transform,
+			PhysicsShape
+		}
+
+		/// <summary>
+		/// The share of a split's span that its cut planes keep away from the span's edges.
+		/// </summary>
+		[Serializable]
+		public class SplitAssetSettings
+		{
+			public float m_MinCutPlaneOffset = 0.1f;
+		}
+
+		[Serializable]
+		public struct RelatedStructureTypeInfo
+		{
+			public StructureType fractureStructureType;
+			public StructureType splitStructureType;
+		}
+
 		[Serializable]
 		public class ShatterableComponentData
 		{

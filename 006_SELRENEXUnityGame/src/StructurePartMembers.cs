@@ -142,6 +142,44 @@ namespace SELRENEX.Unity.Game
         public StructurePart ObjectAsset => this;
 
         /// <summary>
+        /// Where a piece came from when its part was split: the side of the cut and its index among the pieces,
+        /// and the hierarchy volume before the split.
+        /// </summary>
+        public bool mOriginSide;
+        public int mOriginIndex;
+        public float mCachedOldVolume;
+
+        /// <summary>
+        /// Whether the part is being vaporized (a hazard carries it off); Vaporized hides what is left of it.
+        /// </summary>
+        public bool IsVaporized => TryGetEntity(out var entityManager, out var entity) &&
+            (entityManager.HasComponent<VaporizeAndSpinComponentData>(entity) || entityManager.HasComponent<VaporizeAndPathComponentData>(entity));
+
+        public void Vaporized()
+        {
+            foreach (var renderer in GetComponentsInChildren<Renderer>())
+            {
+                renderer.enabled = false;
+            }
+        }
+
+        /// <summary>
+        /// The volume of the object's mesh bounds at its scale; false for an object with no mesh.
+        /// </summary>
+        public static bool DecodeVolume(GameObject gameObject, out float volume)
+        {
+            volume = 0f;
+            var meshFilter = gameObject != null ? gameObject.GetComponent<MeshFilter>() : null;
+            if (meshFilter == null || meshFilter.sharedMesh == null)
+            {
+                return false;
+            }
+            var size = Vector3.Scale(meshFilter.sharedMesh.bounds.size, gameObject.transform.lossyScale);
+            volume = Mathf.Abs(size.x * size.y * size.z);
+            return true;
+        }
+
+        /// <summary>
         /// How much of an impact's damage the part passes on to what it hits, and its health (from MaxHealth).
         /// </summary>
         [SerializeField]

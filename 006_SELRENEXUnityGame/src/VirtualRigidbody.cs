@@ -130,6 +130,30 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
+        /// The number of bodies the rigidbody touches now.
+        /// </summary>
+        public int mContactCount;
+
+        public void OnCollisionEnter(Collision collision)
+        {
+            mContactCount++;
+        }
+
+        public void OnCollisionExit(Collision collision)
+        {
+            mContactCount = Mathf.Max(0, mContactCount - 1);
+        }
+
+        /// <summary>
+        /// Whether the body touches anything now.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsColliding(EntityManager entityManager)
+        {
+            return mContactCount > 0;
+        }
+
+        /// <summary>
         /// Switches collision of the part's engine colliders on or off.
         /// </summary>
         public class VirtualCollider

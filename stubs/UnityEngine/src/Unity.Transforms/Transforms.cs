@@ -16,6 +16,7 @@ namespace Unity.Transforms
     [InternalBufferCapacity(8)] public struct Child : IBufferElementData { public Entity Value; }
     public struct CopyTransformToGameObject : IComponentData { }
     public struct CopyTransformFromGameObject : IComponentData { }
+    public struct Static : IComponentData { }
 
     public struct LocalToWorld : IComponentData
     {
