@@ -6,6 +6,52 @@ using static Unity.Mathematics.math;
 
 public static class MathUtility
 {
+    /// <summary>
+    /// The vector with the scale taken out of it (each axis divided by the scale's, a zero scale axis left as it is).
+    /// </summary>
+    public static Vector3 Unscale(Vector3 vector, Vector3 scale)
+    {
+        return new Vector3(scale.x != 0f ? vector.x / scale.x : vector.x,
+                           scale.y != 0f ? vector.y / scale.y : vector.y,
+                           scale.z != 0f ? vector.z / scale.z : vector.z);
+    }
+
+    /// <summary>
+    /// A copy of the mesh with its vertices moved by the matrix and its normals turned by it.
+    /// </summary>
+    public static Mesh GetScaled(Mesh mesh, Matrix4x4 trs)
+    {
+        var vertices = mesh.vertices;
+        for (int i = 0; i < vertices.Length; i++)
+        {
+            vertices[i] = trs.MultiplyPoint3x4(vertices[i]);
+        }
+        var normals = mesh.normals;
+        for (int i = 0; i < normals.Length; i++)
+        {
+            normals[i] = trs.MultiplyVector(normals[i]).normalized;
+        }
+        return new Mesh { name = mesh.name, vertices = vertices, normals = normals, triangles = mesh.triangles };
+    }
+
+    /// <summary>
+    /// Whether the plane passes through the shape (its vertices in world space) farther than the gap from both
+    /// sides; when it does not, side tells which side the whole shape is on.
+    /// </summary>
+    public static bool PlaneIntersectsShape(Transform transform, Mesh mesh, Plane plane, float gap, out SELRENEX.Unity.Game.PlaneSide side)
+    {
+        bool above = false;
+        bool below = false;
+        foreach (var vertex in mesh.vertices)
+        {
+            float distance = plane.GetDistanceToPoint(transform.TransformPoint(vertex));
+            above |= distance > gap;
+            below |= distance < -gap;
+        }
+        side = above && !below ? SELRENEX.Unity.Game.PlaneSide.Above : below && !above ? SELRENEX.Unity.Game.PlaneSide.Below : SELRENEX.Unity.Game.PlaneSide.None;
+        return above && below;
+    }
+
     // useful for limiting the change of divisions by zero
     public const float kVertexEpsilon = 0.00001f;
     

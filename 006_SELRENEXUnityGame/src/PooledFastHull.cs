@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Carbon.Audio;
@@ -124,12 +125,77 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// Holds the hulls made by one or more splits; HullMapping maps entries to hull indices.
     /// </summary>
-    public class PooledFastHullCollection : IReleasable
+    public class PooledFastHullCollection : IReleasable, IDisposable
     {
         public const int kExpectedHullCount = 10;
         public static StackPool<PooledFastHullCollection> sHullPool;
-        public List<PooledFastHull> Hulls;
-        public List<int> HullMapping;
+        public List<PooledFastHull> Hulls = new List<PooledFastHull>(kExpectedHullCount);
+        public List<int> HullMapping = new List<int>(kExpectedHullCount);
+
+        /// <summary>
+        /// A collection for the span of a using block; it is released at its end.
+        /// </summary>
+        public static PooledFastHullCollection Get()
+        {
+            return Reserve();
+        }
+
+        public void Dispose()
+        {
+            Release();
+        }
+
+        public int Count => Hulls.Count;
+
+        public PooledFastHull this[int index] => Hulls[index];
+
+        /// <summary>
+        /// The centre of all the hulls' vertices; false when they have none.
+        /// </summary>
+        public bool TryGetCenter(out Vector3 center)
+        {
+            center = Vector3.zero;
+            int count = 0;
+            foreach (var hull in Hulls)
+            {
+                if (hull?.mVertices == null)
+                    continue;
+                foreach (var vertex in hull.mVertices)
+                {
+                    center += vertex;
+                    count++;
+                }
+            }
+            if (count == 0)
+                return false;
+            center /= count;
+            return true;
+        }
+
+        /// <summary>
+        /// The extent of the hulls' vertices (moved to world space by the transform) around the point, along the
+        /// split normal (x) and the split direction (y).
+        /// </summary>
+        public void GetBounds(Transform transform, Vector3 splitNormal, Vector3 splitDirection, Vector3 normal, Vector3 point, out Rect bounds)
+        {
+            bool any = false;
+            Vector2 min = Vector2.zero;
+            Vector2 max = Vector2.zero;
+            foreach (var hull in Hulls)
+            {
+                if (hull?.mVertices == null)
+                    continue;
+                foreach (var vertex in hull.mVertices)
+                {
+                    var offset = transform.TransformPoint(vertex) - point;
+                    var projected = new Vector2(Vector3.Dot(offset, splitNormal), Vector3.Dot(offset, splitDirection));
+                    min = any ? Vector2.Min(min, projected) : projected;
+                    max = any ? Vector2.Max(max, projected) : projected;
+                    any = true;
+                }
+            }
+            bounds = Rect.MinMaxRect(min.x, min.y, max.x, max.y);
+        }
         
         [MethodImpl( MethodImplOptions.NoInlining )]
         public static PooledFastHullCollection Reserve()
@@ -164,6 +230,15 @@ namespace SELRENEX.Unity.Game
         public const float kSmallestValidRatio = 0.05f;
         
         public static StackPool<PooledFastHull> sHullPool;
+        /// <summary>
+        /// The area of the cross section the hull was last cut with.
+        /// </summary>
+        public float mArea;
+
+        public void SetArea(float area)
+        {
+            mArea = area;
+        }
         public bool                             mIsValid;
         public bool                             mHasCutSubmesh;
         public Vector3                          mMinVertex;
