@@ -18,6 +18,12 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         [SerializeField] public string m_SpeechEventName = string.Empty;
 
+        /// <summary>
+        /// The part's mass as built, in kg; salvage prices a part from it.
+        /// </summary>
+        [SerializeField] public float m_InitialMass;
+        public float InitialMass => m_InitialMass;
+
         public bool ApplyScannerToSingleStructureGroup => Data.m_ApplyScannerToSingleStructureGroup;
         public ProgrammaticBlockAsset ProgrammaticBlockAsset => Data.m_ProgrammaticBlockAsset;
 
