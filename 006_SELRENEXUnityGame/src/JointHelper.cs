@@ -240,7 +240,7 @@ namespace SELRENEX.Unity.Game
         public static bool IsPartJointSkippable(StructurePart part, JointabilityAsset jointingInfo)
         {
             // LOCK parts are always jointed when active, regardless of the jointability asset.
-            return !part.isActiveAndEnabled || (part.jointWith != StructurePart.JointWith.LOCK && jointingInfo.IsPartJointable(part.blockId) == false);
+            return !part.isActiveAndEnabled || (part.jointWith != StructurePart.JointWith.LOCK && jointingInfo.JointSkippable(part.StructurePartAsset.Data.m_JointSetupAsset));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -326,7 +326,7 @@ namespace SELRENEX.Unity.Game
                         
                         // An edge can point either way, so take whichever end is not the removed
                         // part's node.
-                        var otherNodeStruct = edgeComponent.SourceNodeEntity == removedPartResult.SourceNodeEntity ? edgeComponent.TargetNodeEntity : edgeComponent.SourceNodeEntity;
+                        var otherNodeStruct = edgeComponent.NodeEntity1 == removedPartResult.SourceNodeEntity ? edgeComponent.NodeEntity2 : edgeComponent.NodeEntity1;
                         var otherEntity = entityManager.GetComponentData<StructureGraphNodeComponent>(otherNodeStruct).Entity;
                         if (!otherEntity.ValidateAndGetComponentData(entityManager, out StructureGraphResultComponent otherResult) || !otherResult.TrySetStructureGraphSystem(entityManager))
                         {
@@ -365,12 +365,12 @@ namespace SELRENEX.Unity.Game
                                 nonCutSideJointTransform = default;
                             }
                             
-                            SplitGraphEdge(entityManager, otherNodeGraphSystem, splitInfo, newPartsFromSplit, cutSideEntity, edgeComponent.TargetNodeEntity,
+                            SplitGraphEdge(entityManager, otherNodeGraphSystem, splitInfo, newPartsFromSplit, cutSideEntity, edgeComponent.NodeEntity2,
                                 cutSideJointTransform, nonCutSideJointTransform, edgeComponent, edge.Data, edge.Points, queuedEdgeSplitBuffer, followThroughSplitPartBuffer);
                         }
                         else
                         {
-                            SplitGraphEdge(entityManager, otherNodeGraphSystem, splitInfo, newPartsFromSplit, edgeComponent.SourceNodeEntity, cutSideEntity, BuildJointTransformFromPartPair(removedPart, removedPart),
+                            SplitGraphEdge(entityManager, otherNodeGraphSystem, splitInfo, newPartsFromSplit, edgeComponent.NodeEntity1, cutSideEntity, BuildJointTransformFromPartPair(removedPart, removedPart),
                                 BuildJointTransformFromPartPair(removedPart, otherPartComponent.Part), edgeComponent, edge.Data, edge.Points, queuedEdgeSplitBuffer, followThroughSplitPartBuffer);     
                         }
                     }
@@ -428,8 +428,8 @@ namespace SELRENEX.Unity.Game
                 }
             }
             
-            queuedSplitData.Node1 = newEdgeStruct.SourceNodeEntity;
-            queuedSplitData.Node2 = newEdgeStruct.TargetNodeEntity;
+            queuedSplitData.Node1 = newEdgeStruct.NodeEntity1;
+            queuedSplitData.Node2 = newEdgeStruct.NodeEntity2;
             queuedSplitData.JointPoints = cutSideJointList;
             queuedSplitData.JointTransform1 = cutSideJointTransform;
             queuedSplitData.JointTransform2 = default;

@@ -22,6 +22,16 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public float3 HalfSize;
 
+        /// <summary>
+        /// The box of a part's mesh bounds placed by the rigid transform.
+        /// </summary>
+        public OBB(StructurePart part, RigidTransform rigidTransform)
+        {
+            var meshFilter = part.GetComponent<MeshFilter>();
+            var bounds = meshFilter != null && meshFilter.sharedMesh != null ? meshFilter.sharedMesh.bounds : new Bounds(Vector3.zero, Vector3.zero);
+            this = new OBB(math.transform(rigidTransform, (float3)bounds.center), rigidTransform.rot, (float3)bounds.extents);
+        }
+
         public static OBB None
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

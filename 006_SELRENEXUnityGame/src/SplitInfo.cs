@@ -21,6 +21,20 @@ namespace SELRENEX.Unity.Game
         public VaporizationInfo VaporizationInfo;
 
         /// <summary>
+        /// The two parts a split separates, and the joint frame towards each; a point is on the cut side when it
+        /// lies past the cut plane (positive distance).
+        /// </summary>
+        public StructurePart Part1;
+        public StructurePart Part2;
+        public JointHelper.JointTransform JointTransformTo1;
+        public JointHelper.JointTransform JointTransformTo2;
+
+        public bool IsPointCutSide(float planeDistance)
+        {
+            return planeDistance > 0f;
+        }
+
+        /// <summary>
         /// This is the default value: Planes and Tangents are null and every number and vector is
         /// zero. GetShatterInfo hands it out when it returns false, and Split reads Planes.Length,
         /// so check the return value before using it.
@@ -39,6 +53,10 @@ namespace SELRENEX.Unity.Game
             ImpactDirection = impactDirection;
             VaporizationInfo = vaporizationInfo;
             Tangents = tangents;
+            Part1 = null;
+            Part2 = null;
+            JointTransformTo1 = default;
+            JointTransformTo2 = default;
         }
     }
 

@@ -91,7 +91,7 @@ namespace SELRENEX.Unity.Game
             int pointCount = 0;
             foreach (float2 point in jointPoints)
             {
-                mQueuedNewEdgeJointPointBuffer.Add(new StructureGraphJointPointBufferElement{ Value = point });
+                mQueuedNewEdgeJointPointBuffer.Add(new StructureGraphJointPointBufferElement{ Point = point });
                 pointCount += 1;
             }
 
@@ -106,6 +106,86 @@ namespace SELRENEX.Unity.Game
                 JointPointBufferSliceStart = mQueuedNewEdgeJointPointBuffer.Length - pointCount,
                 JointPointBufferSliceLength = pointCount,
             });
+        }
+
+        /// <summary>
+        /// The nodes whose sizes are to be worked out again after the graph changes; marking them sized empties it.
+        /// </summary>
+        public readonly List<Entity> dirtyNodes = new List<Entity>();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public JobHandle MarkDirtyNodesAsSized(JobHandle inputDeps, NativeList<ECSGraphNodeWrapper> graphNodeBuffer)
+        {
+            inputDeps.Complete();
+            dirtyNodes.Clear();
+            return inputDeps;
+        }
+
+        /// <summary>
+        /// Queues the removal of the edge between the edge's nodes.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void RemoveEdge(StructureGraphEdgeComponent edge)
+        {
+            QueueEdgeToBeRemoved(edge.NodeEntity1, edge.NodeEntity2);
+        }
+
+        /// <summary>
+        /// Queues an edge between the two nodes and hands back the edge that it will be.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public StructureGraphEdgeComponent CreateEdge(Entity node1, Entity node2)
+        {
+            QueueEdgeToBeAdded(node1, node2);
+            return new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(node1, node2) };
+        }
+
+        /// <summary>
+        /// The graph's nodes, by the entities they stand on.
+        /// </summary>
+        public NodeLookup Nodes => new NodeLookup(EntityManager);
+
+        public struct NodeLookup
+        {
+            public readonly EntityManager mEntityManager;
+
+            public NodeLookup(EntityManager entityManager)
+            {
+                mEntityManager = entityManager;
+            }
+
+            public bool TryGetNodeFromEntity(Entity entity, out Entity node)
+            {
+                node = entity;
+                return mEntityManager.Exists(entity) && mEntityManager.HasComponent<StructureGraphNodeComponent>(entity);
+            }
+
+            public bool GetNodeFromEntity(Entity entity, out Entity? node)
+            {
+                node = TryGetNodeFromEntity(entity, out var found) ? found : (Entity?)null;
+                return node.HasValue;
+            }
+        }
+
+        /// <summary>
+        /// The edge entities that touch the node.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IEnumerator<Entity> GetEdgeIterator(Entity node)
+        {
+            var edges = new List<Entity>();
+            using (var edgeEntities = EntityManager.CreateEntityQuery(ComponentType.ReadOnly<StructureGraphEdgeComponent>()).ToEntityArray(Allocator.Temp))
+            {
+                foreach (var edgeEntity in edgeEntities)
+                {
+                    var edge = EntityManager.GetComponentData<StructureGraphEdgeComponent>(edgeEntity);
+                    if (edge.NodeEntity1 == node || edge.NodeEntity2 == node)
+                    {
+                        edges.Add(edgeEntity);
+                    }
+                }
+            }
+            return edges.GetEnumerator();
         }
 
         [BurstCompile]

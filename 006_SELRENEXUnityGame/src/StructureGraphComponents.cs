@@ -14,6 +14,11 @@ namespace SELRENEX.Unity.Game
 	{
 		public ECSGraphNodeCommonData GraphData_Exposed;
 
+		/// <summary>
+		/// The structure entity the node stands for.
+		/// </summary>
+		public Entity Entity;
+
 		public ECSGraphNodeCommonData GraphData
 		{
 			get => GraphData_Exposed;
@@ -87,6 +92,26 @@ namespace SELRENEX.Unity.Game
 			JointTransformTo1 = jointTransformTo1;
 			JointTransformTo2 = jointTransformTo2;
 			CompoundJoint = compoundJoint;
+		}
+
+		/// <summary>
+		/// The contact left of the joint, in its plane: a square centred on the joint of the starting area
+		/// scaled by the integrity (empty once nothing is left). The caller disposes it.
+		/// </summary>
+		public global::Unity.Collections.NativeArray<float2> ComputeCurrentArea()
+		{
+			float area = StartingArea * IntegrityRatio;
+			if (area <= 0f)
+			{
+				return new global::Unity.Collections.NativeArray<float2>(0, global::Unity.Collections.Allocator.Temp);
+			}
+			float half = math.sqrt(area) * 0.5f;
+			var square = new global::Unity.Collections.NativeArray<float2>(4, global::Unity.Collections.Allocator.Temp);
+			square[0] = new float2(-half, -half);
+			square[1] = new float2(half, -half);
+			square[2] = new float2(half, half);
+			square[3] = new float2(-half, half);
+			return square;
 		}
 	}
 }

@@ -1,3 +1,4 @@
+using Unity.Entities;
 using Unity.Collections;
 using UnityEngine;
 
@@ -140,6 +141,113 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool IsSold { get; set; }
         public StructurePart ObjectAsset => this;
+
+        /// <summary>
+        /// What the part joints with: nothing, any part, or (LOCK) always, whatever the jointability asset says.
+        /// </summary>
+        public enum JointWith
+        {
+            NONE,
+            ANY,
+            LOCK
+        }
+
+        [SerializeField]
+        public JointWith jointWith = JointWith.ANY;
+        /// <summary>
+        /// A pivot joints on one side only.
+        /// </summary>
+        [SerializeField]
+        public bool IsPivot;
+        /// <summary>
+        /// The part's index among the parts being jointed.
+        /// </summary>
+        public int Id { get; set; }
+        /// <summary>
+        /// How much of its joints the part has left (1: whole).
+        /// </summary>
+        public float mJointIntegrity = 1f;
+
+        public void SetJointIntegrity(float integrityRatio)
+        {
+            mJointIntegrity = integrityRatio;
+        }
+
+        /// <summary>
+        /// Whether the two parts may be jointed: both live, distinct, and neither joints with nothing.
+        /// </summary>
+        public bool TryComparePartsForJointMatching(StructurePart other)
+        {
+            return other != null && other != this && other.isActiveAndEnabled && jointWith != JointWith.NONE && other.jointWith != JointWith.NONE;
+        }
+
+        /// <summary>
+        /// The part's place in the world.
+        /// </summary>
+        public global::Unity.Mathematics.RigidTransform goToWorld => new global::Unity.Mathematics.RigidTransform(transform.rotation, transform.position);
+
+        /// <summary>
+        /// The collider the part collides and joints with: whether it is on, its bounds and the mesh of its shard.
+        /// </summary>
+        public class PartCollisionCollider
+        {
+            public readonly StructurePart mPart;
+
+            public PartCollisionCollider(StructurePart part)
+            {
+                mPart = part;
+            }
+
+            public bool enabled => mPart.Collider != null && mPart.Collider.enabled;
+            public Bounds CachedBounds => mPart.Collider != null ? mPart.Collider.bounds : new Bounds(mPart.transform.position, Vector3.zero);
+            public Mesh ShardMesh
+            {
+                get
+                {
+                    var meshCollider = mPart.Collider as MeshCollider;
+                    if (meshCollider != null && meshCollider.sharedMesh != null)
+                    {
+                        return meshCollider.sharedMesh;
+                    }
+                    var meshFilter = mPart.GetComponent<MeshFilter>();
+                    return meshFilter != null && meshFilter.sharedMesh != null ? meshFilter.sharedMesh : new Mesh();
+                }
+            }
+        }
+
+        public PartCollisionCollider CollisionCollider => Collider != null ? new PartCollisionCollider(this) : null;
+
+        /// <summary>
+        /// Lets go of the meshes cached for the part.
+        /// </summary>
+        public void ReleaseMeshMemory()
+        {
+            mMeshCache = null;
+        }
+
+        public bool IsMemberOfCompoundObject()
+        {
+            return TryGetEntity(out var entityManager, out var entity) && entityManager.HasComponent<CompoundObjectComponent>(entity);
+        }
+
+        public Entity GetCompoundObjectEntity()
+        {
+            return TryGetEntity(out var entityManager, out var entity) && entityManager.HasComponent<CompoundObjectComponent>(entity)
+                ? entityManager.GetComponentData<CompoundObjectComponent>(entity).Value
+                : Entity.Null;
+        }
+
+        /// <summary>
+        /// The part's node in the structure graph is its own entity; the part is out of the level once that is gone.
+        /// </summary>
+        public Entity PartGraphEntity => Entity;
+
+        public bool IsRemovedFromLevel => !TryGetEntity(out var entityManager, out var entity) || !entityManager.Exists(entity) || entityManager.HasComponent<DestroyEntityTag>(entity);
+
+        public StructureGraphSystem GetNodeGraphSystem()
+        {
+            return TryGetEntity(out var entityManager, out var entity) && entityManager.World != null ? entityManager.World.GetExistingSystem<StructureGraphSystem>() : null;
+        }
 
         /// <summary>
         /// Where a piece came from when its part was split: the side of the cut and its index among the pieces,
