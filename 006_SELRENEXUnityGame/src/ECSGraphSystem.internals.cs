@@ -662,7 +662,7 @@ namespace SELRENEX.Unity.Game
 
                 CommandBuffer.SetComponent(edgeEntity, new TEdgeComponent() { NodeEntity1 = node1, NodeEntity2 = node2 });
 
-                GraphEdgeBuffer.Add(new ECSGraphEdgeWrapper(edgeEntity, new TEdgeComponent() { NodeEntity1 = node1, NodeEntity2 = node2 }));
+                GraphEdgeBuffer.Add(new ECSGraphEdgeWrapper(edgeEntity, new TEdgeComponent() { NodeEntity1 = node1, NodeEntity2 = node2 }, GraphEdgeBuffer.Length));
 
                 ProfileProcessAddEdge.End();
             }
@@ -1034,12 +1034,28 @@ namespace SELRENEX.Unity.Game
         {
             public readonly Entity EdgeEntity;
             public readonly TEdgeComponent EdgeComponent;
+            /// <summary>
+            /// The wrapper's index in the graph's edge buffer (-1 when it is in none).
+            /// </summary>
+            public readonly int ArrayIndex;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public ECSGraphEdgeWrapper(Entity edgeEntity, TEdgeComponent edgeComponent)
+            public ECSGraphEdgeWrapper(Entity edgeEntity, TEdgeComponent edgeComponent, int arrayIndex = -1)
             {
                 EdgeEntity = edgeEntity;
                 EdgeComponent = edgeComponent;
+                ArrayIndex = arrayIndex;
+            }
+
+            /// <summary>
+            /// The ids (entity indices) of the edge's two nodes, first then second; false for an edge without nodes.
+            /// </summary>
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public bool GetNodeIdsByArrayIndex(out int nodeId1, out int nodeId2)
+            {
+                nodeId1 = EdgeComponent.NodeEntity1.Index;
+                nodeId2 = EdgeComponent.NodeEntity2.Index;
+                return EdgeComponent.NodeEntity1 != Entity.Null && EdgeComponent.NodeEntity2 != Entity.Null;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]

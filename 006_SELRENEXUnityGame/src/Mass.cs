@@ -13,6 +13,10 @@ namespace SELRENEX.Unity.Game
 	public struct MassComponent : IComponentData, IEquatable<MassComponent>, IComparable<MassComponent>
 	{
 		public float Value;
+		/// <summary>
+		/// The box that the mass fills, in its group's plane (relinking a structure group reads it).
+		/// </summary>
+		public StructureGroupShape mass;
 		public int CompareTo(MassComponent other) => Value.CompareTo(other.Value);
 		public bool Equals(MassComponent other) => Value == other.Value;
 		public override int GetHashCode() => Value.GetHashCode();

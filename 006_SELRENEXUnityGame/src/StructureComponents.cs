@@ -226,7 +226,7 @@ namespace SELRENEX.Unity.Game
                     }
 
                     ECSGraphEdgeWrapper targetEdgeAsset = GraphEdgeBuffer[targetEdgeArrayIndex];
-                    Entity targetEdgeEntity = targetEdgeAsset.Entity;
+                    Entity targetEdgeEntity = targetEdgeAsset.EdgeEntity;
 
                     // The joint data and buffer are added through the command buffer, so the edge
                     // entity only gets them when the buffer plays back.
@@ -305,7 +305,7 @@ namespace SELRENEX.Unity.Game
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static GameObject DeparentComponents<T>(EntityCommandBuffer commandBuffer, EntityManager entityManager, Entity manifestEntity, Transform manifestTransform, string parentName) where T : Behaviour
+        public static GameObject DeparentComponents<T>(EntityCommandBuffer commandBuffer, EntityManager entityManager, Entity manifestEntity, Transform manifestTransform, string parentName) where T : Component
         {
             return null;
         }
@@ -468,7 +468,7 @@ namespace SELRENEX.Unity.Game
 
                     // Only members whose groupHandle points at this group and whose area is
                     // nonzero count toward the relink.
-                    if (structureGroupData.groupHandle != updatedGroupEntity || structureGroupData.area == 0)
+                    if (structureGroupData.GroupEntity != updatedGroupEntity || structureGroupData.area == 0)
                     {
                         continue;
                     }
@@ -538,6 +538,7 @@ namespace SELRENEX.Unity.Game
                     // the volume is 1.
                     CommandBuffer.SetComponent(groupEntityIndex, entity, new StructureGraphEdgeComponent()
                     {
+                        GraphData = graphEdge.GraphData,
                         entity = graphEdge.entity,
                         firstNodeArrayIndex = nodeArrayIndex1,
                         secondNodeArrayIndex = nodeArrayIndex2,

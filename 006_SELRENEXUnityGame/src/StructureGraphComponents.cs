@@ -35,6 +35,14 @@ namespace SELRENEX.Unity.Game
 	public struct StructureGraphEdgeComponent : IECSGraphEdgeComponent, ISystemStateComponentData
 	{
 		public ECSGraphEdgeCommonData GraphData_Exposed;
+
+		/// <summary>
+		/// The edge's own entity, its nodes' indices in the group buffer and the volume where the two overlap.
+		/// </summary>
+		public Entity entity;
+		public int firstNodeArrayIndex;
+		public int secondNodeArrayIndex;
+		public float volume;
 		public ECSGraphEdgeCommonData GraphData
 		{
 			get => GraphData_Exposed;

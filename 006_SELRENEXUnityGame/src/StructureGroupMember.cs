@@ -12,6 +12,15 @@ namespace SELRENEX.Unity.Game
 		public Entity GroupEntity;
 
 		/// <summary>
+		/// The member's box in its group's plane (centre, size and rotation, z being the turn in the plane) and the
+		/// area it covers; a member of no area is not relinked.
+		/// </summary>
+		public float area;
+		public global::Unity.Mathematics.float3 center;
+		public global::Unity.Mathematics.float3 size;
+		public global::Unity.Mathematics.float3 rotationEuler;
+
+		/// <summary>
 		/// The StructureGroup on the group entity's companion GameObject; null when the group entity
 		/// is gone, lacks Translation, or has no StructureGroup behaviour.
 		/// </summary>

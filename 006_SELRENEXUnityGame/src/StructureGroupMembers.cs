@@ -24,5 +24,13 @@ namespace SELRENEX.Unity.Game
         /// Whether the group has been sold as salvage.
         /// </summary>
         public bool IsSold { get; set; }
+
+        /// <summary>
+        /// The group's box in its plane (centre, size, rotation) and its entity, as relinking sees it.
+        /// </summary>
+        public global::Unity.Mathematics.float3 center;
+        public global::Unity.Mathematics.float3 size;
+        public global::Unity.Mathematics.float3 rotationEuler;
+        public global::Unity.Entities.Entity groupHandle;
     }
 }
