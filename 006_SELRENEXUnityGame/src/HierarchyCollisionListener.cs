@@ -278,7 +278,7 @@ namespace SELRENEX.Unity.Game
             // past 1 through Lerp's clamp to 1.
             float relativeForceToThreshold = Math.Min((force - fxCollisionAsset.MinScaleThreshold) / fxCollisionAsset.MaxScaleThreshold, 1f);
             float vfxScale                 = Mathf.Lerp(1f, 2f, relativeForceToThreshold);
-            var   vfxOverride              = new PropertyContainer { new VisualEffectScalePropertyData(new float3(vfxScale)) };
+            var   vfxOverride              = new VFXPropertyContainer { new VisualEffectScalePropertyData(new float3(vfxScale)) };
 
             VFXSpawnManager.SpawnOverride(fxData.mVFXSettings, transform, vfxOverride, position: collisionPoint, direction: collisionNormal, startVisible: true);
           }
@@ -325,8 +325,8 @@ namespace SELRENEX.Unity.Game
 
       var hit = new RaycastHit()
       {
-        origin = transform.position,
-        position = transform.TransformPointUnscaled(collisionPoint),
+        distance = Vector3.Distance(transform.position, transform.TransformPointUnscaled(collisionPoint)),
+        point = transform.TransformPointUnscaled(collisionPoint),
         normal = transform.TransformDirection(collisionNormal)
       };
 
