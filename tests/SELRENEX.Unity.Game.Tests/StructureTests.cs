@@ -1,0 +1,98 @@
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using Unity.Entities;
+using UnityEngine;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    public class StructureTests
+    {
+        static StructurePart MakePart(string name, EntityManager entityManager, out Entity entity)
+        {
+            var gameObject = new GameObject(name);
+            var blueprint = gameObject.AddComponent<EntityBlueprintComponent>();
+            entity = entityManager.CreateEntity();
+            blueprint.mEntity = entity;
+            blueprint.mEntityManager = entityManager;
+            var part = gameObject.AddComponent<StructurePart>();
+            part.m_StructurePartAsset = ScriptableObject.CreateInstance<StructurePartAsset>();
+            return part;
+        }
+
+        [Fact]
+        public void AnImpactDamagesAPartOncePerCooldownAndNotWhileItIsInvulnerable()
+        {
+            using (var world = new EngineWorld())
+            {
+                var part = MakePart("hull", world.EntityManager, out _);
+                part.MaxHealth = 10f;
+                var listener = part.gameObject.AddComponent<HierarchyCollisionListener>();
+
+                // 100 kg at 2 m/s: momentum 200, 2 damage.
+                Assert.True(listener.TryApplyImpactDamage(part, 100f, 2f, 1f));
+                Assert.Equal(8f, part.CurrentHealth, 3);
+
+                // Within the cooldown the impact is refused and a flat 0.1 is taken instead.
+                Assert.True(listener.TryApplyImpactDamage(part, 100f, 2f, 1f));
+                Assert.Equal(7.9f, part.CurrentHealth, 3);
+
+                // After the cooldown each structure component adds a tenth of its own scalar.
+                world.Frames(2);
+                var component = part.gameObject.AddComponent<StructureComponent>();
+                component.m_ImpactDamageScalar = 2f;
+                Assert.True(listener.TryApplyImpactDamage(part, 100f, 2f, 1f));
+                Assert.Equal(5.7f, part.CurrentHealth, 3);
+
+                TimedInvulnerability.Add(part.gameObject, 5f);
+                Assert.False(listener.TryApplyImpactDamage(part, 100f, 2f, 1f));
+                Assert.Equal(5.7f, part.CurrentHealth, 3);
+            }
+        }
+
+        [Fact]
+        public void APartsSalvageValueIsItsMassScaledByWhatIsLeftOfIt()
+        {
+            using (var world = new EngineWorld())
+            {
+                var entityManager = world.EntityManager;
+                var part = MakePart("panel", entityManager, out var entity);
+                entityManager.AddComponentData(entity, new InitialMass { Value = 10f });
+                entityManager.AddComponentData(entity, new MassComponent { Value = 5f });
+                entityManager.AddComponentData(entity, new VitalityData());
+
+                Assert.True(StructureHelpers.TryGetSalvageValue(part, out var value));
+                Assert.Equal("2.50", value);
+
+                entityManager.DestroyEntity(entity);
+                Assert.False(StructureHelpers.TryGetSalvageValue(part, out value));
+                Assert.Equal(StructureHelpers.kNoValue, value);
+            }
+        }
+
+        [Fact]
+        public void AProximityObjectDrivesItsParameterWhileItIsEnabled()
+        {
+            using (var world = new EngineWorld())
+            {
+                var asset = ScriptableObject.CreateInstance<AudioProximityAsset>();
+                asset.Data = new AudioProximityData { m_ParameterID = new UnityWwiseObjectIDWrapper { mID = 77 }, m_Range = 20f, m_MinDistance = 2f };
+                var parameter = asset.Data.ParameterID;
+
+                var hazard = new GameObject("hazard");
+                hazard.SetActive(false);
+                var proximity = hazard.AddComponent<AudioProximityObject>();
+                proximity.m_ProximitySettingsAsset = asset;
+
+                hazard.SetActive(true);
+                Assert.True(proximity.mInitialized);
+                Assert.True(AudioProximityObject.sParameterModifiers.TryGetValue(parameter, out var modifier));
+                Assert.Contains(proximity, modifier.mProximityObjects);
+
+                hazard.SetActive(false);
+                Assert.False(proximity.mInitialized);
+                Assert.False(AudioProximityObject.sParameterModifiers.ContainsKey(parameter));
+            }
+        }
+    }
+}
