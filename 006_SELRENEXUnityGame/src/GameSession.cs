@@ -206,6 +206,7 @@ namespace SELRENEX.Unity.Game
 			servicesExclusiveToSession.Set<IGameState>(new GameStateService());
 			servicesExclusiveToSession.Set(new ComponentRegistrar());
 			servicesExclusiveToSession.Set<IAudioManager>(new AudioEventManager());
+			servicesExclusiveToSession.Set(new ScriptingService());
 			
 			servicesExclusiveToSession.Set<ICoroutineUpdateProcessor>(new CoroutineUpdateProcessor());
 			processors.Set(new LoadingInProgressProcessor(servicesExclusiveToSession));

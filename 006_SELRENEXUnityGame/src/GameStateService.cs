@@ -46,10 +46,16 @@ namespace SELRENEX.Unity.Game
     }
 
     /// <summary>
-    /// The ship the player salvages from; salvage flies to it.
+    /// The ship the player salvages from; salvage flies to it. Until a ship is set it is the player's rig.
     /// </summary>
     public class PlayerShipReference
     {
-        public GameObject Ship;
+        public GameObject mShip;
+
+        public GameObject Ship
+        {
+            get { return mShip != null ? mShip : PlayerController.Instance != null ? PlayerController.Instance.gameObject : null; }
+            set { mShip = value; }
+        }
     }
 }

@@ -10,13 +10,14 @@ namespace SELRENEX.Unity.Game.Tests
     {
         static StructurePart MakePart(string name, EntityManager entityManager, out Entity entity)
         {
+            // The part wakes before its blueprint has an entity, as a part placed in a scene does.
             var gameObject = new GameObject(name);
             var blueprint = gameObject.AddComponent<EntityBlueprintComponent>();
+            var part = gameObject.AddComponent<StructurePart>();
+            part.m_StructurePartAsset = ScriptableObject.CreateInstance<StructurePartAsset>();
             entity = entityManager.CreateEntity();
             blueprint.mEntity = entity;
             blueprint.mEntityManager = entityManager;
-            var part = gameObject.AddComponent<StructurePart>();
-            part.m_StructurePartAsset = ScriptableObject.CreateInstance<StructurePartAsset>();
             return part;
         }
 
