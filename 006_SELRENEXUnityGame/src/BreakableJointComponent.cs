@@ -130,17 +130,15 @@ namespace SELRENEX.Unity.Game
             = new ProfilerMarker($"BreakableJointComponent.FilterConnections");  
         #endregion
         
-        public BreakableJointComponent()
-        {
-        }
-
         /// <summary>
-        /// A joint of the given asset whose effects play at the given offset.
+        /// The object's joint (added when it has none) with the given asset, its effects played at the offset.
         /// </summary>
-        public BreakableJointComponent(BreakableJointComponentAsset asset, IRigidbodyAsset rigidbodyAsset, Transform fxOffset)
+        public static BreakableJointComponent Create(BreakableJointComponentAsset asset, IRigidbodyAsset rigidbodyAsset, Transform fxOffset, GameObject gameObject)
         {
-            m_Asset = asset;
-            m_FXOffsetTransform = fxOffset;
+            var joint = gameObject.GetComponent<BreakableJointComponent>() ?? gameObject.AddComponent<BreakableJointComponent>();
+            joint.m_Asset = asset;
+            joint.m_FXOffsetTransform = fxOffset;
+            return joint;
         }
 
         /// <summary>

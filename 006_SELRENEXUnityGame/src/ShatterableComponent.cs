@@ -49,28 +49,32 @@ namespace SELRENEX.Unity.Game
         public EntityBlueprintComponent mEntityBlueprintComponent;
         public CutParticleTransferComponent mCutParticleTransferComponent;
 
-        public ShatterableComponent()
+        /// <summary>
+        /// The object's shatterable (added when it has none) with the given asset, cutting the object's own mesh.
+        /// </summary>
+        public static ShatterableComponent Create(ShatterableComponentAsset asset, GameObject gameObject)
         {
+            var shatterable = gameObject.GetComponent<ShatterableComponent>() ?? gameObject.AddComponent<ShatterableComponent>();
+            shatterable.m_Asset = asset;
+            shatterable.mMeshFilter = gameObject.GetComponent<MeshFilter>();
+            shatterable.mMeshCollider = gameObject.GetComponent<MeshCollider>();
+            shatterable.mRigidbody = gameObject.GetComponent<Rigidbody>();
+            shatterable.mEntityBlueprintComponent = gameObject.GetComponent<EntityBlueprintComponent>();
+            return shatterable;
         }
 
         /// <summary>
-        /// A shatterable of the given asset on the object, cutting the object's own mesh.
+        /// As Create, the shatterable keeping the part's mesh cache; without an asset the object's own shatterable
+        /// (if any) is handed back as it is.
         /// </summary>
-        public ShatterableComponent(ShatterableComponentAsset asset, GameObject gameObject)
+        public static ShatterableComponent Create(MeshCache meshCache, ShatterableComponentAsset asset, GameObject gameObject)
         {
-            m_Asset = asset;
-            mMeshFilter = gameObject.GetComponent<MeshFilter>();
-            mMeshCollider = gameObject.GetComponent<MeshCollider>();
-            mRigidbody = gameObject.GetComponent<Rigidbody>();
-            mEntityBlueprintComponent = gameObject.GetComponent<EntityBlueprintComponent>();
-        }
-
-        /// <summary>
-        /// A shatterable that cuts the mesh of the part's mesh cache.
-        /// </summary>
-        public ShatterableComponent(MeshCache meshCache, ShatterableComponentAsset asset, GameObject gameObject) : this(asset, gameObject)
-        {
-            mMeshCache = meshCache;
+            var shatterable = asset != null ? Create(asset, gameObject) : gameObject.GetComponent<ShatterableComponent>();
+            if (shatterable != null)
+            {
+                shatterable.mMeshCache = meshCache;
+            }
+            return shatterable;
         }
 
         public MeshCache mMeshCache;

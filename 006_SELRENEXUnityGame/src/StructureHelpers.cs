@@ -44,13 +44,13 @@ namespace SELRENEX.Unity.Game
                 iRigidbodyAsset != null &&
                 gameObject.GetComponent<Rigidbody>() == null)
             {
-                breakableJoint = new BreakableJointComponent(breakableJointAsset, iRigidbodyAsset, fxOffset);
+                breakableJoint = BreakableJointComponent.Create(breakableJointAsset, iRigidbodyAsset, fxOffset, gameObject);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void TryAddShatterableComponent(ShatterableComponentAsset shatterableComponentAsset, GameObject gameObject, out ShatterableComponent shatterableComponent)
         {
-            shatterableComponent = shatterableComponentAsset != null ? new ShatterableComponent(shatterableComponentAsset, gameObject) : null;
+            shatterableComponent = shatterableComponentAsset != null ? ShatterableComponent.Create(shatterableComponentAsset, gameObject) : null;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void TryAddVirtualRigibody(IRigidbodyAsset iRigidbodyAsset, GameObject gameObject, EntityManager entityManager, Entity entity, bool isFirstGeneration, out VirtualRigidbody virtualRigidbody)

@@ -467,7 +467,7 @@ namespace SELRENEX.Unity.Game
                     mBreakableJoint.Setup(entityManager, entity);
                 }
 
-                this.mShatterable = new ShatterableComponent(this.mMeshCache, this.m_StructurePartAsset.Data.m_ShatterableComponentAsset, this.gameObject);
+                this.mShatterable = ShatterableComponent.Create(this.mMeshCache, this.m_StructurePartAsset.Data.m_ShatterableComponentAsset, this.gameObject);
             }
         }
 
