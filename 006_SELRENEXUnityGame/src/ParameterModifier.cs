@@ -28,7 +28,7 @@ namespace SELRENEX.Unity.Game
         /// <summary>
         /// The current definition of the parameter range;
         /// </summary>
-        public RangeDefinition mCurrentRange;
+        public RangeDefinition mCurrentRange = new RangeDefinition(kDefaultMin, kDefaultMax);
 
         /// <summary>
         /// A list of all <see cref="AudioProximityObject" />s that are applying proximity modification to this parameter;
