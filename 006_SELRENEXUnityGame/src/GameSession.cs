@@ -203,9 +203,10 @@ namespace SELRENEX.Unity.Game
 			ServiceContext servicesExclusiveToSession = new ServiceContext();
 			servicesExclusiveToSession.Set<IPauseStateProcessor>(new PauseStateProcessor());
 			servicesExclusiveToSession.Set<IGameStateProcessor>(new GameStateProcessor());
-			servicesExclusiveToSession.Set<IGameState>(new GameState());
+			servicesExclusiveToSession.Set<IGameState>(new GameStateService());
 			servicesExclusiveToSession.Set(new ComponentRegistrar());
 			servicesExclusiveToSession.Set<IAudioManager>(new AudioEventManager());
+			servicesExclusiveToSession.Set(new ScriptingService());
 			
 			servicesExclusiveToSession.Set<ICoroutineUpdateProcessor>(new CoroutineUpdateProcessor());
 			processors.Set(new LoadingInProgressProcessor(servicesExclusiveToSession));

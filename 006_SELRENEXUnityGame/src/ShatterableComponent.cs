@@ -2,11 +2,8 @@ using UnityEngine;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using SELRENEX.Unity.Game.Data;
-using CustomCutter;
-using MathUtility = CustomCutter.MathUtility;
 using System;
 using static SELRENEX.Unity.Game.DoorAsset;
-using static SELRENEX.Unity.Game.DecalPool;
 using SELRENEX.Unity.Core.DebugSystem;
 using SELRENEX.Unity.Core.Utility;
 using Unity.Collections;
@@ -52,28 +49,32 @@ namespace SELRENEX.Unity.Game
         public EntityBlueprintComponent mEntityBlueprintComponent;
         public CutParticleTransferComponent mCutParticleTransferComponent;
 
-        public ShatterableComponent()
+        /// <summary>
+        /// The object's shatterable (added when it has none) with the given asset, cutting the object's own mesh.
+        /// </summary>
+        public static ShatterableComponent Create(ShatterableComponentAsset asset, GameObject gameObject)
         {
+            var shatterable = gameObject.GetComponent<ShatterableComponent>() ?? gameObject.AddComponent<ShatterableComponent>();
+            shatterable.m_Asset = asset;
+            shatterable.mMeshFilter = gameObject.GetComponent<MeshFilter>();
+            shatterable.mMeshCollider = gameObject.GetComponent<MeshCollider>();
+            shatterable.mRigidbody = gameObject.GetComponent<Rigidbody>();
+            shatterable.mEntityBlueprintComponent = gameObject.GetComponent<EntityBlueprintComponent>();
+            return shatterable;
         }
 
         /// <summary>
-        /// A shatterable of the given asset on the object, cutting the object's own mesh.
+        /// As Create, the shatterable keeping the part's mesh cache; without an asset the object's own shatterable
+        /// (if any) is handed back as it is.
         /// </summary>
-        public ShatterableComponent(ShatterableComponentAsset asset, GameObject gameObject)
+        public static ShatterableComponent Create(MeshCache meshCache, ShatterableComponentAsset asset, GameObject gameObject)
         {
-            m_Asset = asset;
-            mMeshFilter = gameObject.GetComponent<MeshFilter>();
-            mMeshCollider = gameObject.GetComponent<MeshCollider>();
-            mRigidbody = gameObject.GetComponent<Rigidbody>();
-            mEntityBlueprintComponent = gameObject.GetComponent<EntityBlueprintComponent>();
-        }
-
-        /// <summary>
-        /// A shatterable that cuts the mesh of the part's mesh cache.
-        /// </summary>
-        public ShatterableComponent(MeshCache meshCache, ShatterableComponentAsset asset, GameObject gameObject) : this(asset, gameObject)
-        {
-            mMeshCache = meshCache;
+            var shatterable = asset != null ? Create(asset, gameObject) : gameObject.GetComponent<ShatterableComponent>();
+            if (shatterable != null)
+            {
+                shatterable.mMeshCache = meshCache;
+            }
+            return shatterable;
         }
 
         public MeshCache mMeshCache;
@@ -103,7 +104,7 @@ namespace SELRENEX.Unity.Game
         {
             get
             {
-                return m_Asset.m_ShatterGenerationLimit;
+                return m_Asset.Data.GenerationLimit;
             }
         }
 
@@ -114,7 +115,7 @@ namespace SELRENEX.Unity.Game
         {
             get
             {
-                int cutsPerShatter = (int)m_Asset.CutAmount;
+                int cutsPerShatter = (int)m_Asset.Data.CutsPerShatter;
                 // A positive minimum plane offset adds one piece. CutAmount 3 with an offset of
                 // 0.1 gives 4; with an offset of 0 it gives 3.
                 return m_Asset.m_MinCutPlaneOffset > 0.0f ? cutsPerShatter + 1 : cutsPerShatter;
@@ -128,7 +129,7 @@ namespace SELRENEX.Unity.Game
         {
             get
             {
-                return m_Asset.m_FillCut;
+                return m_Asset.Data.FillCut;
             }
         }
 
@@ -181,7 +182,7 @@ namespace SELRENEX.Unity.Game
             {
                 CreateHullCollection(entityManager, entity, hulls);
 
-                if (m_Asset.m_WeightCenterMode == WeightCenterMode.PhysicsShape)
+                if (m_Asset.m_WeightCenterMode == ShatterableComponentAsset.WeightCenterMode.PhysicsShape)
                 {
                     if (hulls.TryGetCenter(out Vector3 center))
                     {
@@ -325,7 +326,7 @@ namespace SELRENEX.Unity.Game
                 // cut may sit from the point.
                 float minBounds = Mathf.Min(pointsBounds.height, pointsBounds.width);
 
-                SplitAssetSettings splitAssetSettings = shatterable.Asset.m_SplitAssetSettings;
+                ShatterableComponentAsset.SplitAssetSettings splitAssetSettings = shatterable.Asset.m_SplitAssetSettings;
 
                 if (splitAssetSettings == null)
                 {
@@ -382,7 +383,7 @@ namespace SELRENEX.Unity.Game
             }
 
             //if the asset says to, fill in the bounds of the available material, before splitting.
-            if (HasFillMaterial && m_Asset.m_FillCut && splitInfo.Planes.Length == 1 && FillInProceduralCutFace(splitInfo))
+            if (HasFillMaterial && m_Asset.Data.FillCut && splitInfo.Planes.Length == 1 && FillInProceduralCutFace(splitInfo))
             {
                 TryDisableDoorAnimator();
             }
@@ -514,7 +515,7 @@ namespace SELRENEX.Unity.Game
 
             // Above the threshold the pieces get the fracture structure type, and HandleHierarchy
             // sends no slice event.
-            bool isFracturing = m_Asset.CutAmount > CarbonConstants.kCutAmountThresholdForDebris;
+            bool isFracturing = m_Asset.Data.CutsPerShatter > CarbonConstants.kCutAmountThresholdForDebris;
 
             //Set up our new GO's
             newShatterables = new ShatterableComponent[newHulls.Count];
@@ -687,7 +688,7 @@ namespace SELRENEX.Unity.Game
 
             // Slice and split cuts raise a global slice event on the original entity. Fracturing
             // cuts do not.
-            if (m_Asset.CutAmount <= CarbonConstants.kCutAmountThresholdForDebris)
+            if (m_Asset.Data.CutsPerShatter <= CarbonConstants.kCutAmountThresholdForDebris)
             {
                 var weaponEventData = new Carbon.Data.WeaponEventData
                 {
@@ -1092,7 +1093,7 @@ namespace SELRENEX.Unity.Game
         {
             // The method returns at the first plane that intersects. When none do, intersectSide
             // keeps the value from the last plane tested, or Undefined for an empty array.
-            intersectSide = PlaneSide.Undefined;
+            intersectSide = PlaneSide.None;
 
             for (int i = 0; i < planes.Length; ++i)
             {

@@ -1,3 +1,5 @@
+using Unity.Entities;
+using Unity.Collections;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -8,7 +10,7 @@ namespace SELRENEX.Unity.Game
     public partial class StructurePart
     {
         [SerializeField]
-        public StructureType m_Type = StructureType.None;
+        public StructureType m_StructureType = StructureType.None;
         [SerializeField]
         public SalvageableType m_SalvageableType;
         [SerializeField]
@@ -35,14 +37,14 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public StructureType Type
         {
-            get { return m_Type; }
-            set { m_Type = value; }
+            get { return m_StructureType; }
+            set { m_StructureType = value; }
         }
 
         /// <summary>
         /// The scanner ranks parts by this: the lower, the sooner it is picked.
         /// </summary>
-        public int PartType => (int)m_Type;
+        public int PartType => (int)m_StructureType;
 
         /// <summary>
         /// What kind of salvage the part is.
@@ -54,6 +56,321 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public float Units => TryGetPartMass(out var mass) ? mass : 0f;
         public float Capacity => TryGetPartInitialMass(out var initialMass) ? initialMass : 0f;
+
+        /// <summary>
+        /// What the part does when it breaks.
+        /// </summary>
+        public enum BreakableType
+        {
+            NONE,
+            DISABLE_COLLIDER
+        }
+
+        /// <summary>
+        /// How the part breaks: with DISABLE_COLLIDER it turns off m_ColliderToDisable; m_ImpactDirectionMod lets
+        /// the impact's direction change the break.
+        /// </summary>
+        [SerializeField]
+        public BreakableType m_Type = BreakableType.NONE;
+        [SerializeField]
+        public Collider m_ColliderToDisable;
+        [SerializeField]
+        public bool m_ImpactDirectionMod;
+
+        /// <summary>
+        /// How many hands hold the part (0 when released).
+        /// </summary>
+        public int mGrabbedHandCount;
+
+        public void UpdateGrabbedHandCount(int hands)
+        {
+            mGrabbedHandCount = hands;
+        }
+
+        /// <summary>
+        /// Where a grapple that hits the part starts from, and the effect shown there; the part itself when unset.
+        /// </summary>
+        [SerializeField]
+        public Transform m_GrappleStartPoint;
+        [SerializeField]
+        public GameObject m_GrappleStartAuraFX;
+
+        public bool GetObject(Data.StructurePartObjectType objectType, out GameObject result)
+        {
+            switch (objectType)
+            {
+                case Data.StructurePartObjectType.GrappleStartAuraFX:
+                    result = m_GrappleStartAuraFX;
+                    break;
+                default:
+                    result = (m_GrappleStartPoint != null ? m_GrappleStartPoint : transform).gameObject;
+                    break;
+            }
+            return result != null;
+        }
+
+        public bool GetObject(Data.StructurePartObjectType objectType, out Vector3 result)
+        {
+            var point = m_GrappleStartPoint != null ? m_GrappleStartPoint : transform;
+            switch (objectType)
+            {
+                case Data.StructurePartObjectType.GrappleStartNormal:
+                    result = point.forward;
+                    return true;
+                case Data.StructurePartObjectType.GrappleStartPoint:
+                    result = point.position;
+                    return true;
+                default:
+                    result = m_GrappleStartAuraFX != null ? m_GrappleStartAuraFX.transform.position : point.position;
+                    return m_GrappleStartAuraFX != null;
+            }
+        }
+
+        /// <summary>
+        /// The key of the part's holder among a module's layout properties, and what the module layout sets on the
+        /// part: its id, its health, the property it is connected by and the module group it is part of.
+        /// </summary>
+        public const string PropertyType = "StructurePart";
+        public FixedString64Bytes ID { get; set; }
+        public float MaxHealth { get; set; }
+        public FixedString64Bytes ConnectedPropertyDescriptor { get; set; }
+        public ModuleGroup AttachedModuleGroup { get; set; }
+
+        /// <summary>
+        /// Whether the part has been sold as salvage; a part is its own salvage object.
+        /// </summary>
+        public bool IsSold { get; set; }
+        public StructurePart ObjectAsset => this;
+
+        /// <summary>
+        /// What the part joints with: nothing, any part, or (LOCK) always, whatever the jointability asset says.
+        /// </summary>
+        public enum JointWith
+        {
+            NONE,
+            ANY,
+            LOCK
+        }
+
+        [SerializeField]
+        public JointWith jointWith = JointWith.ANY;
+        /// <summary>
+        /// A pivot joints on one side only.
+        /// </summary>
+        [SerializeField]
+        public bool IsPivot;
+        /// <summary>
+        /// The part's index among the parts being jointed.
+        /// </summary>
+        public int Id { get; set; }
+        /// <summary>
+        /// How much of its joints the part has left (1: whole).
+        /// </summary>
+        public float mJointIntegrity = 1f;
+
+        public void SetJointIntegrity(float integrityRatio)
+        {
+            mJointIntegrity = integrityRatio;
+        }
+
+        /// <summary>
+        /// Whether the two parts may be jointed: both live, distinct, and neither joints with nothing.
+        /// </summary>
+        public bool TryComparePartsForJointMatching(StructurePart other)
+        {
+            return other != null && other != this && other.isActiveAndEnabled && jointWith != JointWith.NONE && other.jointWith != JointWith.NONE;
+        }
+
+        /// <summary>
+        /// The part's place in the world.
+        /// </summary>
+        public global::Unity.Mathematics.RigidTransform goToWorld => new global::Unity.Mathematics.RigidTransform(transform.rotation, transform.position);
+
+        /// <summary>
+        /// The collider the part collides and joints with: whether it is on, its bounds and the mesh of its shard.
+        /// </summary>
+        public class PartCollisionCollider
+        {
+            public readonly StructurePart mPart;
+
+            public PartCollisionCollider(StructurePart part)
+            {
+                mPart = part;
+            }
+
+            public bool enabled => mPart.Collider != null && mPart.Collider.enabled;
+            public Bounds CachedBounds => mPart.Collider != null ? mPart.Collider.bounds : new Bounds(mPart.transform.position, Vector3.zero);
+            public Mesh ShardMesh
+            {
+                get
+                {
+                    var meshCollider = mPart.Collider as MeshCollider;
+                    if (meshCollider != null && meshCollider.sharedMesh != null)
+                    {
+                        return meshCollider.sharedMesh;
+                    }
+                    var meshFilter = mPart.GetComponent<MeshFilter>();
+                    return meshFilter != null && meshFilter.sharedMesh != null ? meshFilter.sharedMesh : new Mesh();
+                }
+            }
+        }
+
+        public PartCollisionCollider CollisionCollider => Collider != null ? new PartCollisionCollider(this) : null;
+
+        /// <summary>
+        /// Lets go of the meshes cached for the part.
+        /// </summary>
+        public void ReleaseMeshMemory()
+        {
+            mMeshCache = null;
+        }
+
+        public bool IsMemberOfCompoundObject()
+        {
+            return TryGetEntity(out var entityManager, out var entity) && entityManager.HasComponent<CompoundObjectComponent>(entity);
+        }
+
+        public Entity GetCompoundObjectEntity()
+        {
+            return TryGetEntity(out var entityManager, out var entity) && entityManager.HasComponent<CompoundObjectComponent>(entity)
+                ? entityManager.GetComponentData<CompoundObjectComponent>(entity).Value
+                : Entity.Null;
+        }
+
+        /// <summary>
+        /// The part's node in the structure graph is its own entity; the part is out of the level once that is gone.
+        /// </summary>
+        public Entity PartGraphEntity => Entity;
+
+        public bool IsRemovedFromLevel => !TryGetEntity(out var entityManager, out var entity) || !entityManager.Exists(entity) || entityManager.HasComponent<DestroyEntityTag>(entity);
+
+        public StructureGraphSystem GetNodeGraphSystem()
+        {
+            return TryGetEntity(out var entityManager, out var entity) && entityManager.World != null ? entityManager.World.GetExistingSystem<StructureGraphSystem>() : null;
+        }
+
+        /// <summary>
+        /// Where a piece came from when its part was split: the side of the cut and its index among the pieces,
+        /// and the hierarchy volume before the split.
+        /// </summary>
+        public bool mOriginSide;
+        public int mOriginIndex;
+        public float mCachedOldVolume;
+
+        /// <summary>
+        /// Whether the part is being vaporized (a hazard carries it off); Vaporized hides what is left of it.
+        /// </summary>
+        public bool IsVaporized => TryGetEntity(out var entityManager, out var entity) &&
+            (entityManager.HasComponent<VaporizeAndSpinComponentData>(entity) || entityManager.HasComponent<VaporizeAndPathComponentData>(entity));
+
+        public void Vaporized()
+        {
+            foreach (var renderer in GetComponentsInChildren<Renderer>())
+            {
+                renderer.enabled = false;
+            }
+        }
+
+        /// <summary>
+        /// The volume of the object's mesh bounds at its scale; false for an object with no mesh.
+        /// </summary>
+        public static bool DecodeVolume(GameObject gameObject, out float volume)
+        {
+            volume = 0f;
+            var meshFilter = gameObject != null ? gameObject.GetComponent<MeshFilter>() : null;
+            if (meshFilter == null || meshFilter.sharedMesh == null)
+            {
+                return false;
+            }
+            var size = Vector3.Scale(meshFilter.sharedMesh.bounds.size, gameObject.transform.lossyScale);
+            volume = Mathf.Abs(size.x * size.y * size.z);
+            return true;
+        }
+
+        /// <summary>
+        /// How much of an impact's damage the part passes on to what it hits, and its health (from MaxHealth).
+        /// </summary>
+        [SerializeField]
+        public float m_ImpactDamageScalar = 1f;
+        public float ImpactDamageScalar => m_ImpactDamageScalar;
+        public float mCurrentHealth = -1f;
+        public float mLastImpactTime = float.MinValue;
+
+        public float CurrentHealth
+        {
+            get { return mCurrentHealth < 0f ? MaxHealth : mCurrentHealth; }
+            set { mCurrentHealth = value; }
+        }
+
+        /// <summary>
+        /// The structure components on the part, and by their instance id.
+        /// </summary>
+        public System.Collections.Generic.List<StructureComponent> mStructureComponents => new System.Collections.Generic.List<StructureComponent>(GetComponentsInChildren<StructureComponent>());
+
+        public System.Collections.Generic.Dictionary<int, StructureComponent> mStructureComponentMap
+        {
+            get
+            {
+                var map = new System.Collections.Generic.Dictionary<int, StructureComponent>();
+                foreach (var component in mStructureComponents)
+                {
+                    map[component.GetInstanceID()] = component;
+                }
+                return map;
+            }
+        }
+
+        public StructureComponent GetFirstStructureComponentWithAudioDepthParameter()
+        {
+            foreach (var component in mStructureComponents)
+            {
+                if (component.ShouldUseAudioDepthRTPC())
+                {
+                    return component;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The material the part's collision effects are chosen by.
+        /// </summary>
+        public FXMaterialAsset StructureMaterial => m_StructurePartAsset != null ? m_StructurePartAsset.Data.m_FXMaterialAsset : null;
+
+        /// <summary>
+        /// The parameter of the part's audio material; the materials hold a mass and a collision force parameter,
+        /// and no reload parameter.
+        /// </summary>
+        public bool TryGetAudioParameter(StructureAudioParameterType type, out Carbon.Audio.Unity.UnityWwiseObjectIDWrapper parameter)
+        {
+            parameter = null;
+            var material = m_StructurePartAsset != null && m_StructurePartAsset.Data.m_AudioMaterialAsset != null ? m_StructurePartAsset.Data.m_AudioMaterialAsset.Data : null;
+            if (material != null)
+            {
+                if (type == StructureAudioParameterType.Mass)
+                    parameter = material.m_MassRTPC;
+                else if (type == StructureAudioParameterType.CollisionForce)
+                    parameter = material.m_CollisionForceRTPC;
+            }
+            return parameter != null;
+        }
+
+        /// <summary>
+        /// A collision of the part, as the listener on the colliding object reports it: the listener plays the
+        /// collision's effect and sound.
+        /// </summary>
+        public void HandleCollisionEvent(GameObject source, StructureCollisionInfo collisionInfo)
+        {
+            var listener = source != null ? source.GetComponent<HierarchyCollisionListener>() : null;
+            if (listener == null)
+            {
+                return;
+            }
+            float force = collisionInfo.ThisMass * collisionInfo.Velocity;
+            listener.PlayCollisionFX(collisionInfo.ThisStructurePart, collisionInfo.OtherStructurePart, collisionInfo.ThisStructureMaterial, collisionInfo.OtherStructureMaterial,
+                collisionInfo.OtherMass, force, collisionInfo.Velocity, collisionInfo.Position, collisionInfo.Normal);
+            listener.PlayCollisionAudio(collisionInfo.ThisStructurePart, collisionInfo.OtherStructurePart, collisionInfo.Velocity, collisionInfo.Position, collisionInfo.Normal, force);
+        }
 
         /// <summary>
         /// The durability the part's joint has left: its asset's total durability at the part's integrity.
