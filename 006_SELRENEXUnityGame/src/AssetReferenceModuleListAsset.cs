@@ -4,10 +4,11 @@ using UnityEngine.AddressableAssets;
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// Addressable reference to a ModuleListAsset (HardpointNode of the ship debug graph).
+    /// Addressable reference to a module list asset (HardpointNode of the ship debug graph); untyped,
+    /// since ModuleListAsset and its module entries are not in the build.
     /// </summary>
     [Serializable]
-    public class AssetReferenceModuleListAsset : AssetReferenceT<ModuleListAsset>
+    public class AssetReferenceModuleListAsset : AssetReference
     {
         public AssetReferenceModuleListAsset(string guid) : base(guid) { }
     }
