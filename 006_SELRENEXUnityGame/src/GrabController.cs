@@ -155,7 +155,7 @@ namespace SELRENEX.Unity.Game
 
         public RangeDefinition RawGrabbedMassRange => m_GrabAsset.Data.RawGrabbedMassRange;
 
-        public IGrabData mData;
+        public GrabRequestData mData;
         public HandGrab.GrabCallback mReleaseGrabCallback;
         public HandGrab.GrabCallback mTryGrabCallback;
         public HitInfo mClosestHitInfo;
@@ -222,6 +222,283 @@ namespace SELRENEX.Unity.Game
         public bool mWaitingToHelmetKnock;
         public float mHelmentKnockCurrentWaitedTime;
 
+        /// <summary>States of the grapple that keep the hands from grabbing (a prospecting outro, a mission, a bot's exit).</summary>
+        [System.Serializable]
+        public class GrappleRefState
+        {
+            public bool mIsProspectingOutro;
+            public bool mIsInMission;
+            public bool mIsSpawnABotExit;
+        }
+
+        public GrappleRefState m_GrappleRef = new GrappleRefState();
+        public HandAnimation m_Animation = new HandAnimation();
+        /// <summary>Grabs an interactable object, at the hit if there is one (set by the hands' owner like the other callbacks).</summary>
+        public System.Action<InteractableObject, RaycastHit?> mTryInteractGrabCallback;
+        public GrabFlags mGrabFlags = GrabFlags.None;
+        /// <summary>The impact effect surface that a blocked box launch shows.</summary>
+        [SerializeField]
+        public int mBlockedObjectImpactFXSurface;
+
+        [Header("Grapple Audio")]
+        [SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_ToolEquippedAudioEvent;
+        [SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_ToolReelingAudioEvent;
+        [SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_PullHeavyAudioEvent;
+        [SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_PushImpactAudioEvent;
+        [SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_GrappleLockoutBlockedAudioEvent;
+        [SerializeField]
+        public AudioGameObject m_ChildAudioObjectController;
+        /// <summary>The objects that push impacts sound on, one more for each object pushed at once.</summary>
+        [SerializeField]
+        public AudioGameObject[] m_PushImpactAudioObjectPool;
+
+        public uint mToolEquippedWwiseObjectId => m_ToolEquippedAudioEvent != null ? m_ToolEquippedAudioEvent.GetValue() : 0;
+        public uint mToolReelingWwiseObjectId => m_ToolReelingAudioEvent != null ? m_ToolReelingAudioEvent.GetValue() : 0;
+        public uint mPullHeavyWwiseObjectId => m_PullHeavyAudioEvent != null ? m_PullHeavyAudioEvent.GetValue() : 0;
+        public uint mPushImpactWwiseObjectId => m_PushImpactAudioEvent != null ? m_PushImpactAudioEvent.GetValue() : 0;
+        public uint mGrappleLockoutBlockedWwiseObjectId => m_GrappleLockoutBlockedAudioEvent != null ? m_GrappleLockoutBlockedAudioEvent.GetValue() : 0;
+        public AudioGameObject ChildAudioObjectController => m_ChildAudioObjectController;
+        public AudioGameObject[] PushImpactAudioObjectPool => m_PushImpactAudioObjectPool;
+        public int mPushImpactWwiseObjectPoolCount => m_PushImpactAudioObjectPool != null ? m_PushImpactAudioObjectPool.Length : 0;
+
+        public bool IsPushPressed()
+        {
+            return m_GrabAsset.pushButton.consumed;
+        }
+
+        public bool IsThrowPressed()
+        {
+            return m_GrabAsset.throwButton.consumed;
+        }
+
+        /// <summary>The throw force of the grapple's throw, set for the grappled body once it is known.</summary>
+        public void SetPEMsForMassIfNeeded()
+        {
+            if (m_GrapplingHook == null || m_GrapplingHook.GrappledRigidbody == null)
+            {
+                return;
+            }
+            float throwForce = m_GrapplingHook.m_GrapplingHookAsset.Data.ThrowForce;
+            if (mHeavyThrowForce != throwForce)
+            {
+                mHeavyThrowForce = throwForce;
+            }
+        }
+
+        /// <summary>Clears the throw force and the grab's flags after a throw that went nowhere.</summary>
+        public void ResetPemState()
+        {
+            mHeavyThrowForce = 0.0f;
+            mGrabFlags = GrabFlags.None;
+        }
+
+        /// <summary>The swing speeds settle back to rest at the swing's lerp speed.</summary>
+        public void UpdateSwing()
+        {
+            float t = Mathf.Clamp01(SwingLerpSpeed * Time.fixedDeltaTime);
+            mSwingSpeedLeft = Mathf.Lerp(mSwingSpeedLeft, 0.0f, t);
+            mSwingSpeedRight = Mathf.Lerp(mSwingSpeedRight, 0.0f, t);
+            mSwingSpeedUp = Mathf.Lerp(mSwingSpeedUp, 0.0f, t);
+            mSwingSpeedDown = Mathf.Lerp(mSwingSpeedDown, 0.0f, t);
+        }
+
+        /// <summary>The grapple lets go of what it holds on its next update.</summary>
+        public void QueueGrappleRelease()
+        {
+            if (m_GrapplingHook != null)
+            {
+                m_GrapplingHook.mForceRetract = true;
+            }
+        }
+
+        public HandAnimationState AddAnimation(int index, HandAnimationInfo info)
+        {
+            return m_Animation.AddAnimation(index, info);
+        }
+
+        public void OnCinematicEndForceRelease(ExitPlayerGrappleControlCinematicMessage message)
+        {
+            Carbon.Core.Utility.Debuggable.HandleBreakpoint();
+            ReleaseHands();
+        }
+
+        /// <summary>The player brakes at once (set by the thrusters' emergency brake).</summary>
+        public static bool EmergencyBrake { get; set; }
+
+        /// <summary>The joint of the current grab; null when the hands hold nothing.</summary>
+        public HandPositionJoint GrabJoint => (IsLeftObjectHeld || IsRightObjectHeld) ? mPlayerHandJoint : null;
+
+        /// <summary>Whether the removable grip is on the hand.</summary>
+        public bool RemoveGrip;
+
+        /// <summary>How long a grab button has been held down, in seconds (0 while none is).</summary>
+        public float DurationAboveThreshold => mDurationAboveThreshold;
+        public float mDurationAboveThreshold;
+
+        /// <summary>A grab button is held, so a hand may take what it reaches.</summary>
+        public bool GrabTriggerAvailable => mDurationAboveThreshold > 0.0f;
+
+        /// <summary>The grab controller's place as of the last update, which hand targets are measured from.</summary>
+        public Matrix4x4 mLastLocalToWorld = Matrix4x4.identity;
+
+        /// <summary>Seconds and strength of the rumble left on each controller hand.</summary>
+        public readonly Dictionary<ControllerHand, Vector2> mHandRumbles = new Dictionary<ControllerHand, Vector2>();
+
+        /// <summary>A hand holds something fixed (static or kinematic) that the player can push off from.</summary>
+        public bool IsGrabbedHandPushOffActive()
+        {
+            return (m_LeftHand.IsGrabbing && HeldBody(m_LeftHand) == null) || (m_RightHand.IsGrabbing && HeldBody(m_RightHand) == null);
+        }
+
+        /// <summary>The hands of a handedness (both for TwoHand, the right one for Default).</summary>
+        public IEnumerable<HandGrab> HandsOf(GrabHandedness handedness)
+        {
+            if (handedness == GrabHandedness.Left || handedness == GrabHandedness.TwoHand)
+                yield return m_LeftHand;
+            if (handedness != GrabHandedness.Left)
+                yield return m_RightHand;
+        }
+
+        /// <summary>
+        /// Each hand of the handedness that is not grabbing takes what its line cast reaches within the
+        /// grab distance; answers whether every one of those hands now grabs. The device is the one whose
+        /// button asks for the grab.
+        /// </summary>
+        public bool TryToGrabNearby(InControl.InputDevice device, GrabHandedness handedness)
+        {
+            bool allGrab = true;
+            foreach (HandGrab hand in HandsOf(handedness))
+            {
+                if (hand.IsGrabbing)
+                    continue;
+
+                RaycastHit hit = LineCastHandTransform(hand.Handedness, m_MaxGrabDistance);
+                if (hit.collider == null)
+                {
+                    allGrab = false;
+                    continue;
+                }
+
+                var hitInfo = new HitInfo();
+                hitInfo.Clear();
+                hitInfo.point = hit.point;
+                hitInfo.normal = hit.normal;
+                hitInfo.hitTransform = hit.transform;
+                hitInfo.hitRigidbody = hit.rigidbody;
+                hitInfo.viewportPoint = m_PlayerCamera != null ? m_PlayerCamera.WorldToViewportPoint(hit.point) : Vector3.zero;
+                hand.StartGrab(hitInfo);
+                allGrab &= hand.IsGrabbing;
+            }
+            return allGrab;
+        }
+
+        public void TryToReleaseGrab(GrabHandedness handedness)
+        {
+            foreach (HandGrab hand in HandsOf(handedness))
+            {
+                if (hand.IsGrabbing)
+                    ReleaseGrab(hand);
+            }
+        }
+
+        /// <summary>The hands that a push lunge grabbed with let go.</summary>
+        public void HandsReleasePushToNoGrab()
+        {
+            TryToReleaseGrab(GrabHandedness.TwoHand);
+        }
+
+        public void StartHandRumble(ControllerHand hand, float seconds, float strength)
+        {
+            mHandRumbles[hand] = new Vector2(seconds, strength);
+        }
+
+        /// <summary>The nearest hit of the hands' line casts within the range (both hands for TwoHand); its point too.</summary>
+        public RaycastHit LineCastNearest(GrabHandedness handedness, float range, out Vector3 point)
+        {
+            RaycastHit nearest = new RaycastHit();
+            foreach (HandGrab hand in HandsOf(handedness))
+            {
+                RaycastHit hit = LineCastHandTransform(hand.Handedness, range);
+                if (hit.collider != null && (nearest.collider == null || hit.distance < nearest.distance))
+                    nearest = hit;
+            }
+            point = nearest.collider != null ? nearest.point : Vector3.zero;
+            return nearest;
+        }
+
+        /// <summary>Casts from the hand forward (the hand's target) up to the range; an empty hit when nothing is reached.</summary>
+        public RaycastHit LineCastHandTransform(GrabHandedness handedness, float range)
+        {
+            LineCastHandTransform(handedness, range, out RaycastHit hit, Vector3.zero, Color.clear);
+            return hit;
+        }
+
+        public void LineCastHandTransform(GrabHandedness handedness, float range, out RaycastHit hit, Vector3 offset, Color debugColor)
+        {
+            HandGrab hand = GetHand(handedness);
+            Transform handTransform = hand != null ? hand.HandPositionTransform : null;
+            if (handTransform == null)
+            {
+                hit = new RaycastHit();
+                return;
+            }
+
+            Vector3 origin = handTransform.position + offset;
+            Vector3 direction = handTransform.forward;
+            if (debugColor.a > 0.0f)
+                Debug.DrawRay(origin, direction * range, debugColor);
+            if (!Physics.Raycast(origin, direction, out hit, range))
+                hit = new RaycastHit();
+        }
+
+        /// <summary>How much each hand's held body (x left, y right) holds back moving forward: its share of the grabbed mass range.</summary>
+        public Vector2 ForwardReductionFromGrabbed => new Vector2(HeldMassShare(m_LeftHand), HeldMassShare(m_RightHand));
+
+        /// <summary>How much each hand's held body (x left, y right) holds back moving sideways.</summary>
+        public Vector2 SideReductionFromGrabbed => ForwardReductionFromGrabbed;
+
+        /// <summary>How much what the player holds slows the player down, from 0 to 1.</summary>
+        public float VelocityReductionFromPlayer => WeightRatioLimited;
+
+        public float HeldMassShare(HandGrab hand)
+        {
+            Rigidbody body = HeldBody(hand);
+            return body != null ? Mathf.Clamp01(m_GrabAsset.Data.RawGrabbedMassRange.Percent(body.mass)) : 0.0f;
+        }
+
+        /// <summary>A hand took hold: the grab is no longer being released.</summary>
+        public void StartGrab()
+        {
+            mIsReleasingGrab = false;
+            mAccumulatingGrabDistance = 0.0f;
+        }
+
+        /// <summary>The point, given in the grab controller's space, where it was as of the last update.</summary>
+        public Vector3 LastTransformPoint(Vector3 localPosition)
+        {
+            return mLastLocalToWorld.MultiplyPoint3x4(localPosition);
+        }
+
+        /// <summary>While it runs (the hand's cooldown), the hands may not take the item out.</summary>
+        public bool mCannotRemove;
+
+        public IEnumerator StartCannotRemoveCoroutine()
+        {
+            mCannotRemove = true;
+            yield return new WaitForSeconds(m_HandCooldown);
+            mCannotRemove = false;
+        }
+
         public void Awake()
         {
             m_StickyHands[0] = null;
@@ -251,6 +528,8 @@ namespace SELRENEX.Unity.Game
             Services.Events.Register<PlayerDeathEvent>(OnDeath);
             Services.Events.Register<CrushStateChangedEvent>(OnCrushStateChanged);
             Services.Events.Register<RespawnEvent>(OnRespawn);
+            DataEventHandler<SFXPlayedEvent, MasterSFXEvent>.AddListener<GrabController>(OnSFXPlayed, this);
+            Carbon.Core.Singleton<CinematicMessageSystem>.Instance.AddListener<ExitPlayerGrappleControlCinematicMessage>(OnCinematicEndForceRelease);
 
             if (sForceReleaseFlags == null)
             {
@@ -411,7 +690,7 @@ namespace SELRENEX.Unity.Game
         public void OnRaycastResultsReady(RaycastResultsReadyEvent ev)
         {
             Carbon.Core.Utility.Debuggable.HandleBreakpoint();
-            if (ev.requestData is IGrabData requestData)
+            if (ev.requestData is GrabRequestData requestData)
             {
                 mData = requestData;
 
@@ -551,6 +830,10 @@ namespace SELRENEX.Unity.Game
             }
 
             m_ForceReleaseFlag = false;
+
+            bool grabButtonHeld = m_GrabAsset.leftButton.consumed || m_GrabAsset.rightButton.consumed;
+            mDurationAboveThreshold = grabButtonHeld ? mDurationAboveThreshold + Time.deltaTime : 0.0f;
+            mLastLocalToWorld = transform.localToWorldMatrix;
         }
 
         public IEnumerator TurnOffHelmetMalfucntionUI()
@@ -738,7 +1021,7 @@ namespace SELRENEX.Unity.Game
             // Inform effects system that our raycast is changing!
             effectsSystem.OnGrabBegin(mData, handGrab.Hand);
             
-            handGrab.StartGrab(mData);
+            handGrab.StartGrab(closestHit);
         }
 
         public void StartInteractGrab(InteractableObject interactable, RaycastHit? hitInfo)
@@ -758,7 +1041,7 @@ namespace SELRENEX.Unity.Game
                     mVelocityBuffer.y = 0.0f;
                 }
             }
-            mTryGrabCallback(interactable, hitInfo);
+            mTryInteractGrabCallback(interactable, hitInfo);
         }
 
         public void ReleaseGrab(HandGrab handGrab)
@@ -870,9 +1153,9 @@ namespace SELRENEX.Unity.Game
             var item = EquipmentController.GetHandEquipmentFromEquipment(currhand.mHandSettings.EquipmentController.GetEquipmentFromAssetName());
             if (item == HandEquipment.Shield && (!bothHandsEmpty || toolInAnyHand))
             {
-                if (m_GrabController != null)
+                if (this != null)
                 {
-                    m_GrabController.StartCoroutine(StartCannotRemoveCoroutine());
+                    StartCoroutine(StartCannotRemoveCoroutine());
                 }
                 else
                 {

@@ -108,6 +108,15 @@ namespace SELRENEX.Unity.Game
 
 		public bool mShutDownEmergencyBrake;
 
+		/// <summary>The last x-axis value that HandleXAxisAudioEvents was given.</summary>
+		public float mXAxisInput;
+
+		/// <summary>The id of the debug list the thrusters file their lines under.</summary>
+		public const int NameChipTreeListID = 0;
+
+		/// <summary>The velocity the debug page shows as the thrusters' maximum.</summary>
+		public const float THRUSTER_MAX_CHARGE = 100f;
+
 		public WwiseShortID XAxisUpwardAudioEvent
 		{
 			get
@@ -156,6 +165,51 @@ namespace SELRENEX.Unity.Game
 		}
 
 		public Transform OrientationTransform { get { return m_Rigidbody.gameObject.transform; } }
+
+		/// <summary>The thrusters' force limits: the speed they push up to.</summary>
+		[Serializable]
+		public class ForceConfiguration
+		{
+			public float m_SpeedCap;
+		}
+
+		public ForceConfiguration mForceConfig = new ForceConfiguration();
+
+		/// <summary>The force limits of the free (ungrappled) thrusters.</summary>
+		public ForceConfiguration ForceConfig
+		{
+			get
+			{
+				mForceConfig.m_SpeedCap = mData != null ? mData.MaxThrustSpeedFree : 0f;
+				return mForceConfig;
+			}
+		}
+
+		/// <summary>Whether thrusting wears the thrusters' durability.</summary>
+		public bool EnableThrusterDurabilityDamage
+		{
+			get { return mDurabilityHandler != null && mDurabilityHandler.mWearEnabled; }
+			set { if (mDurabilityHandler != null) mDurabilityHandler.mWearEnabled = value; }
+		}
+
+		/// <summary>
+		/// The player's motion thrusts along direction with amount (0 to 1) of the thrusters' power:
+		/// the thrusters' load goes to the sound engine and a real thrust becomes the last thrust
+		/// direction.
+		/// </summary>
+		public void ApplyThrust(Vector3 direction, float amount)
+		{
+			if (mData == null)
+				return;
+			float load = Mathf.Lerp(mData.ThrusterLoadMin, mData.ThrusterLoadMax, Mathf.Clamp01(amount));
+			if (!Mathf.Approximately(load, mPrevThrusterLoad))
+			{
+				mPrevThrusterLoad = load;
+				AkSoundEngine.SetRTPCValue(mData.ThrusterLoadParameter.Value, load, m_Rigidbody.gameObject);
+			}
+			if (amount > 0f && direction.sqrMagnitude > kEpsilon * kEpsilon)
+				mLastThrustVector = direction.normalized;
+		}
 
 		public void Awake()
 		{
@@ -286,7 +340,7 @@ namespace SELRENEX.Unity.Game
 			{
 				// Refresh the elemental state so the HUD event carries the current one.
 				mCurrentElemState = GameplayManager.Instance.GetPlayerElementalState();
-				ServiceLocator.Get<CarbonEventManager>().Publish(new UpdateThrusterHUDEvent(mCurrentElemState, ev.NewCharge, ev.ThrustVector, ev.ThrustCategory, ev.ChargeState));
+				Services.Events.Fire(new UpdateThrusterHUDEvent(mCurrentElemState, ev.NewCharge, ev.ThrustVector, ev.ThrustCategory, ev.ChargeState));
 			}
 		}
 		
@@ -345,7 +399,7 @@ namespace SELRENEX.Unity.Game
 		
 		public void Update()
 		{
-			if (ev_Pause.Value != true)
+			if (Carbon.Core.Utils.TimeUtils.IsPaused != true)
 			{
 				// Drain the charge from velocity.
 				float thrustMagnitude = mVelocity.magnitude;
@@ -472,7 +526,7 @@ namespace SELRENEX.Unity.Game
 				if (mChargeState != ThrustController.ChargeState.Disabled && !enableCharge)
 				{
 					mChargeState = ThrustController.ChargeState.Disabled;
-					ServiceLocator.Get<CarbonEventManager>().Publish( new UpdateThrusterHUDEvent( mCurrentElemState, 
+					Services.Events.Fire( new UpdateThrusterHUDEvent( mCurrentElemState, 
 					                                                                              Charge, 
 					                                                                              mVelocity, 
 					                                                                              FindThrustCategory( mVelocity ), 
@@ -523,16 +577,17 @@ namespace SELRENEX.Unity.Game
 
 		public void HandleXAxisAudioEvents(float xValue)
 		{
+			mXAxisInput = xValue;
 			// At most one cue per crossing. Both latches must be clear, so a new cue waits until
 			// ResetXAxisThresholds releases the set one.
 			if(xValue >= m_AudioXAxisDownwardThreshold && mPassedXAxisUpwardThreshold == false && mPassedXAxisDownwardThreshold == false)
 			{
-				AudioManager.Instance.PostEvent(XAxisUpwardAudioEvent, m_Rigidbody.gameObject);
+				AudioManager.Instance.PostAudioEvent(XAxisUpwardAudioEvent.Value, m_Rigidbody.gameObject);
 				mPassedXAxisUpwardThreshold = true;
 			}
 			else if(xValue <= m_AudioXAxisUpwardThreshold && mPassedXAxisDownwardThreshold == false && mPassedXAxisUpwardThreshold == false)
 			{
-				AudioManager.Instance.PostEvent(XAxisDownwardAudioEvent, m_Rigidbody.gameObject);
+				AudioManager.Instance.PostAudioEvent(XAxisDownwardAudioEvent.Value, m_Rigidbody.gameObject);
 				mPassedXAxisDownwardThreshold = true;
 			}
 		}
@@ -543,14 +598,14 @@ namespace SELRENEX.Unity.Game
 			// checked per call.
 			if(mPassedXAxisUpwardThreshold == true)
 			{
-				if(ev_ThrustLeft.Value < m_AudioXAxisDownwardThreshold)
+				if(mXAxisInput < m_AudioXAxisDownwardThreshold)
 				{
 					mPassedXAxisUpwardThreshold = false;
 				}
 			}
 			else if(mPassedXAxisDownwardThreshold == true)
 			{
-				if(ev_ThrustLeft.Value > m_AudioXAxisUpwardThreshold)
+				if(mXAxisInput > m_AudioXAxisUpwardThreshold)
 				{
 					mPassedXAxisDownwardThreshold = false;
 				}
@@ -625,6 +680,66 @@ namespace SELRENEX.Unity.Game
 		public bool ShouldContinueToDamageOverTime()
 		{
 			return mDamageOverTimeCondition();
+		}
+
+		/// <summary>
+		/// Burns this frame's charge for thrust along thrustVector, by the drain per second of the
+		/// axis it points along. An empty thruster waits CompleteDrainDelay before recharging.
+		/// </summary>
+		public void DrainCharge(Vector3 thrustVector)
+		{
+			mLastThrustVector = thrustVector;
+			Vector3 local = OrientationTransform.InverseTransformDirection(thrustVector);
+			MathUtility.AxisSensitivities drain = mData.DrainPerSecond;
+			float perSecond = Mathf.Abs(local.x) * (local.x >= 0f ? drain.PositiveX : drain.NegativeX)
+				+ Mathf.Abs(local.y) * (local.y >= 0f ? drain.PositiveY : drain.NegativeY)
+				+ Mathf.Abs(local.z) * (local.z >= 0f ? drain.PositiveZ : drain.NegativeZ);
+			float previous = Charge;
+			Charge = Mathf.Max(0f, Charge - perSecond * Time.deltaTime);
+
+			if (Charge <= 0f)
+			{
+				mChargeState = ChargeState.CompleteDrainDelay;
+				mCompleteDrainDelayTimer = mData.CompleteDrainDelay;
+			}
+			else
+			{
+				mChargeState = ChargeState.Draining;
+			}
+
+			ThrustChargeChangedEvent ev = ThrustChargeChangedEvent.GetEvent(Charge, Charge - previous, mChargeState, MaxCharge);
+			ev.ThrustVector = thrustVector;
+			ev.ThrustCategory = FindThrustCategory(thrustVector);
+			Services.Events.Fire(ev);
+		}
+
+		/// <summary>The direction, relative to the player, that a thrust vector points along most.</summary>
+		public ThrustCategory FindThrustCategory(Vector3 thrustVector)
+		{
+			if (thrustVector.sqrMagnitude < kEpsilon * kEpsilon)
+				return ThrustCategory.None;
+
+			Vector3 local = OrientationTransform.InverseTransformDirection(thrustVector);
+			float x = Mathf.Abs(local.x), y = Mathf.Abs(local.y), z = Mathf.Abs(local.z);
+			if (z >= x && z >= y)
+				return local.z >= 0f ? ThrustCategory.Forward : ThrustCategory.Backward;
+			if (x >= y)
+				return local.x >= 0f ? ThrustCategory.Right : ThrustCategory.Left;
+			return local.y >= 0f ? ThrustCategory.Up : ThrustCategory.Down;
+		}
+
+		/// <summary>A thruster came back: works the max charge out again from the new thruster.</summary>
+		public void OnGainedNewThruster()
+		{
+			mMaxCharge = mData.InstanceData.OverrideMaxCharge ? mData.InstanceData.MaxChargeOverrideValue : mData.InstanceAssets.MaximumCharge;
+			GodMode.Instance.ThrusterMaxCharge = mMaxCharge;
+			Charge = Mathf.Min(Charge, mMaxCharge);
+		}
+
+		/// <summary>The thrusters were repaired: back to a working thruster.</summary>
+		public void OnRepairedDurability()
+		{
+			Restore();
 		}
 	}
 }
