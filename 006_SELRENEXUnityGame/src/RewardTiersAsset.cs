@@ -152,6 +152,23 @@ namespace SELRENEX.Unity.Game
 		}
 
 		/// <summary>
+		/// The amount of one reward type that the selected rewards hold when they are of the given
+		/// tier (0 for another tier or a type they do not hold).
+		/// </summary>
+		public static float GetTierMultiplier(SelectedRewards rewards, int tier, RewardTypeWeightsAsset.RewardType type)
+		{
+			float amount = 0.0f;
+			if (rewards == null || rewards.Tier != tier || rewards.RewardData == null)
+				return amount;
+			foreach (var data in rewards.RewardData)
+			{
+				if (data.Type == type)
+					amount += data.Amount;
+			}
+			return amount;
+		}
+
+		/// <summary>
 		/// Rolls the tiers as GenerateRewards does, then gives each rolled reward its quantity times
 		/// the reward quantity factors of the multipliers (none: unchanged).
 		/// </summary>

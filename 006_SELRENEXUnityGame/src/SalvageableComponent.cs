@@ -40,12 +40,12 @@ namespace SELRENEX.Unity.Game
         /// <summary>
         /// The rewards of the asset as the entity buffers hold them.
         /// </summary>
-        public ReadOnlyReplicatableBuffer<SalvageableRewardBuffer> Rewards
+        public ReplicatableArray<SalvageableRewardBuffer> Rewards
         {
             get
             {
                 if (m_Asset == null)
-                    return new ReadOnlyReplicatableBuffer<SalvageableRewardBuffer>(null);
+                    return new ReplicatableArray<SalvageableRewardBuffer>(null);
                 SalvageableReward[] rewards = m_Asset.Rewards.Array;
                 var buffers = new SalvageableRewardBuffer[rewards.Length];
                 for (int i = 0; i < rewards.Length; i++)
@@ -61,7 +61,7 @@ namespace SELRENEX.Unity.Game
                         MassBasedValue = curve != null
                     };
                 }
-                return new ReadOnlyReplicatableBuffer<SalvageableRewardBuffer>(buffers);
+                return new ReplicatableArray<SalvageableRewardBuffer>(buffers);
             }
         }
 

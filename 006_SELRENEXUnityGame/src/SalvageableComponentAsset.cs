@@ -66,7 +66,7 @@ namespace SELRENEX.Unity.Game
         /// <summary>
         /// The currencies awarded, as rewards paying their highest value before mass is counted.
         /// </summary>
-        public ReadOnlyReplicatableBuffer<SalvageableReward> Rewards
+        public ReplicatableArray<SalvageableReward> Rewards
         {
             get
             {
@@ -83,7 +83,7 @@ namespace SELRENEX.Unity.Game
                         MassBasedValue = blocks[i].MassBasedValue
                     };
                 }
-                return new ReadOnlyReplicatableBuffer<SalvageableReward>(rewards);
+                return new ReplicatableArray<SalvageableReward>(rewards);
             }
         }
 
@@ -91,7 +91,7 @@ namespace SELRENEX.Unity.Game
         /// The keys of the mass-to-value curves of the mass based rewards, one row per key, the rows of
         /// a curve side by side.
         /// </summary>
-        public ReadOnlyReplicatableBuffer<SalvageableMassToValueCurveBuffer> MassToValueCurves
+        public ReplicatableArray<SalvageableMassToValueCurveBuffer> MassToValueCurves
         {
             get
             {
@@ -110,7 +110,7 @@ namespace SELRENEX.Unity.Game
                         });
                     }
                 }
-                return new ReadOnlyReplicatableBuffer<SalvageableMassToValueCurveBuffer>(rows.ToArray());
+                return new ReplicatableArray<SalvageableMassToValueCurveBuffer>(rows.ToArray());
             }
         }
 

@@ -6,7 +6,7 @@ namespace SELRENEX.Unity.Game
     /// Marks a buffer whose elements are copied to clients as they are and never changed there.
     /// </summary>
     [AttributeUsage(AttributeTargets.Struct)]
-    public class ReadOnlyReplicatableBufferAttribute : Attribute
+    public class ReadOnlyReplicatableBufferAttribute : System.Attribute
     {
     }
 
@@ -14,11 +14,11 @@ namespace SELRENEX.Unity.Game
     /// A fixed list of elements read by index (a salvageable's rewards and mass-to-value curve rows).
     /// </summary>
     [Serializable]
-    public class ReadOnlyReplicatableBuffer<T>
+    public class ReplicatableArray<T>
     {
         public T[] Array;
 
-        public ReadOnlyReplicatableBuffer(T[] elements)
+        public ReplicatableArray(T[] elements)
         {
             Array = elements ?? System.Array.Empty<T>();
         }
