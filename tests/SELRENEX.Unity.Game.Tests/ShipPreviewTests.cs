@@ -81,6 +81,30 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void AShipsLightMapPairsEachEngineAndReactorColourWithEachLightColourOnce()
+        {
+            var grid = new GameGrid();
+            foreach (ModuleType type in Enum.GetValues(typeof(ModuleType)))
+                grid.ModulePropertyLookup[type] = ScriptableObject.CreateInstance<ModulePropertyAsset>();
+            foreach (LightColor color in Enum.GetValues(typeof(LightColor)))
+                grid.DynamicLightColorLookup[color] = ScriptableObject.CreateInstance<DynamicLightColorAsset>();
+            new Carbon.Core.Services.ServiceContext().Add<IGameGrid>(grid);
+
+            var manifest = new GameObject("Ship").AddComponent<ShipManifest>();
+            var map = manifest.LightColorMap;
+
+            Assert.Equal(8, map.Count);
+            Assert.Same(map, manifest.LightColorMap);
+            LightColorSetting matching = map[(grid.ModulePropertyLookup[ModuleType.ReactorPropertyMagenta], grid.DynamicLightColorLookup[LightColor.Magenta])];
+            LightColorSetting crossed = map[(grid.ModulePropertyLookup[ModuleType.EnginePropertyCyan], grid.DynamicLightColorLookup[LightColor.Magenta])];
+            Assert.Equal(1f, matching.Intensity);
+            Assert.Equal(0.7071f, matching.Direction.x, 3);
+            Assert.Equal(0f, matching.Direction.y);
+            Assert.Equal(0f, crossed.Direction.x);
+            Assert.Equal(0.7071f, crossed.Direction.z, 3);
+        }
+
+        [Fact]
         public void TheShareOfTheLandersMassRemovedComesFromTheCommonConstants()
         {
             var preview = new ShipPreview { Mass = 250f };
