@@ -21,16 +21,13 @@ namespace SELRENEX.Unity.Game
     /// The player's attributes: the upgrades held (by the resolver, by upgrade) and the currency
     /// balances.
     /// </summary>
-    public class Attribute
+    public class Attribute2022
     {
         public readonly List<CurrencyInstance> mCurrencyBalances = new List<CurrencyInstance>();
 
         /// <summary>A copy of the balances, so the caller may filter it.</summary>
         public List<CurrencyInstance> GetAllCurrencyBalances() => new List<CurrencyInstance>(mCurrencyBalances);
-    }
 
-    public class Attribute2022 : Attribute
-    {
         public class UpgradeResolver
         {
             public readonly Dictionary<UpgradeAsset, CompositeUpgradeInstance> Upgrades = new Dictionary<UpgradeAsset, CompositeUpgradeInstance>();

@@ -361,7 +361,7 @@ namespace SELRENEX.Unity.Game
                 }
             }
 
-            List<CurrencyInstance> allCurrencyBalances = Services.Get<Attribute>()?.GetAllCurrencyBalances();
+            List<CurrencyInstance> allCurrencyBalances = Services.Get<Attribute2022>()?.GetAllCurrencyBalances();
             allCurrencyBalances.RemoveAll(currency => { return currency.CurrencyAssetID.Equals(new AssetTypeID<CurrencyAsset>((int)CurrencyType.MissionXP)); });
 
             this.mTelemetryDataSender.SendPlayerUpgrades((@result) =>
