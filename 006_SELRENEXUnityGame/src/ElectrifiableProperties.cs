@@ -63,7 +63,7 @@ namespace SELRENEX.Unity.Game
         /// Exposes the Addressables runtime key's Guid as an int4 so it can be used without holding
         /// the reference. It reads m_ArcFXPrefabRef directly, so that reference must be assigned.
         /// </summary>
-        public global::Unity.Mathematics.int4 ArcFXPrefabGuid { get { return m_ArcFXPrefabRef.RuntimeKey.Guid; } }
+        public global::Unity.Mathematics.int4 ArcFXPrefabGuid { get { return m_ArcFXPrefabRef.AssetGUID.ToInt4GUIDFromString(); } }
         public DamageTypeAsset ArcDamageType { get { return m_ArcDamageType; } }
         public ArcStageElement[] ArcStages { get { return m_ArcStages; } }
         public bool StartsElectrified { get { return m_StartsElectrified; } }

@@ -83,7 +83,7 @@ namespace SELRENEX.Unity.Game
         /// Reading this dereferences the Addressables reference, so an unassigned reference cannot
         /// supply a Guid.
         /// </summary>
-        public global::Unity.Mathematics.int4 ExplosionFXPrefabGuid { get { return m_ExplosionFXPrefabRef.RuntimeKey.Guid; } }
+        public global::Unity.Mathematics.int4 ExplosionFXPrefabGuid { get { return m_ExplosionFXPrefabRef.AssetGUID.ToInt4GUIDFromString(); } }
         public float MaxExplosionScale { get { return m_MaxExplosionFXScale; } }
     }
 }
