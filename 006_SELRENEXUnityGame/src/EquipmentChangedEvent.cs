@@ -5,6 +5,10 @@ namespace SELRENEX.Unity.Game
     public class EquipmentChangedEvent : SynchronousEvent<EquipmentChangedEvent>
     {
         public EquipmentController.Equipment Equipment { get; set; }
+        public EquipmentController.Equipment NewEquipment { get; set; }
+        public EquipmentController.Equipment OldEquipment { get; set; }
+        /// <summary>The slot whose equipment changed; the hands' tool unless set.</summary>
+        public EquipmentController.EquipmentSlot Slot { get; set; }
 
         /// <summary>
         /// Pooled instances are reused, so this sets Equipment and returns the shared object rather
@@ -23,6 +27,9 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
             Equipment = default;
+            NewEquipment = default;
+            OldEquipment = default;
+            Slot = default;
         }
     }
 }

@@ -65,7 +65,15 @@ namespace SELRENEX.Unity.Game
 		{
 			Default = 0,
 			Reached = 1,
-			Lost = 2
+			Lost = 2,
+			Close,
+			NpcTier,
+			ReachedPreviously,
+			NotReached,
+			NotReachedPrevious,
+			LostPrevious,
+			Complete,
+			Off
 		}
 
 		public List<RewardTiersAsset.SelectedRewards.DataPair> RewardsList { get; set; }
@@ -87,9 +95,84 @@ namespace SELRENEX.Unity.Game
 		public bool mRewardsLost = false;
 		public bool mCycleForward = true;
 
+		/// <summary>
+		/// The animation of a state change: Still when none runs, Delayed while it waits to start,
+		/// Animating while the new state fades in.
+		/// </summary>
+		public enum TierAnimState
+		{
+			Still,
+			Delayed,
+			Animating
+		}
+
+		public TierAnimState mCurrentAnimState = TierAnimState.Still;
+		public float mStateAnimDelay = 0.0f;
+		public float mStateAnimTime = 0.0f;
+		public float mStateAnimDuration = 1.0f;
+
+		/// <summary>The tier's state, as the salvage indicator reads and sets it.</summary>
+		public TierState mCurrentTierState { get => mTierState; set => mTierState = value; }
+
+		/// <summary>The tier's threshold as a share (0 to 1) of the salvage bar.</summary>
+		public float NPCTierSF { get; set; }
+
+		/// <summary>The credit and MP multipliers that reaching the tier gives.</summary>
+		public float CreditIndicatorTF { get; set; }
+		public float MPIndicatorTF { get; set; }
+
+		/// <summary>Moves to the state; animated, the change waits the delay and then fades in.</summary>
+		public void SetState(TierState state, bool animate = false, float delay = 0f)
+		{
+			mTierState = state;
+			mStateAnimDelay = delay;
+			mStateAnimTime = 0.0f;
+			mCurrentAnimState = !animate ? TierAnimState.Still : delay > 0f ? TierAnimState.Delayed : TierAnimState.Animating;
+			Refresh();
+			OnStateChanged();
+		}
+
+		/// <summary>Places the marker at the share of the bar.</summary>
+		public void UpdateIndicatorPosition(float barShare)
+		{
+			mNewBarPercent = barShare;
+			mNewBarWidth = barShare * mBarWidth;
+			Vector3 newPosition = m_TierIndicatorTransform.localPosition;
+			newPosition.x = mNewBarWidth;
+			m_TierIndicatorTransform.localPosition = newPosition;
+		}
+
+		/// <summary>Shows the state's colour on the icon.</summary>
+		public void Refresh()
+		{
+			m_TierIconBackground.color = mTierState == TierState.Reached || mTierState == TierState.Complete ? m_TierReachedColor
+				: mTierState == TierState.Lost ? m_TierLostColor : m_TierDefaultColor;
+		}
+
+		/// <summary>A previewed tier becomes completed, fading in over the duration.</summary>
+		public void FadePreviewedIntoCompleted(float duration)
+		{
+			mStateAnimDuration = duration;
+			SetState(TierState.Complete, true);
+		}
+
+		public void AdvanceStateAnimation(float deltaTime)
+		{
+			if (mCurrentAnimState == TierAnimState.Delayed && (mStateAnimDelay -= deltaTime) <= 0f)
+			{
+				mCurrentAnimState = TierAnimState.Animating;
+			}
+			else if (mCurrentAnimState == TierAnimState.Animating && (mStateAnimTime += deltaTime) >= mStateAnimDuration)
+			{
+				mCurrentAnimState = TierAnimState.Still;
+			}
+		}
+
 		// Update for animation color
 		public void Update()
 		{
+			AdvanceStateAnimation(Time.deltaTime);
+
 			if (m_ImageToAnimate == null || !m_Animates)
 			{
 				return;
@@ -200,8 +283,8 @@ namespace SELRENEX.Unity.Game
 		}
 
 		/// <summary>
-		/// Only SpaceTruckCurrency values are rounded to whole numbers, so 12.5 becomes 12 under
-		/// banker's rounding and 13.5 becomes 14; other currencies pass through unchanged.
+		/// Only LT values are rounded to whole numbers, so 12.5 becomes 12 under
+		/// banker's rounding and 13.5 becomes 14; other rewards pass through unchanged.
 		/// </summary>
 		public List<RewardTiersAsset.SelectedRewards.DataPair> RoundRewards(List<RewardTiersAsset.SelectedRewards.DataPair> rawRewards)
 		{
@@ -212,15 +295,15 @@ namespace SELRENEX.Unity.Game
 			{
 				var roundedReward = new RewardTiersAsset.SelectedRewards.DataPair();
 
-				roundedReward.Currency = reward.Currency;
+				roundedReward.Type = reward.Type;
 
-				if (reward.Currency.CurrencyType == Currency.CurrencyTypes.SpaceTruckCurrency)
+				if (reward.Type == RewardTypeWeightsAsset.RewardType.LT)
 				{
-					roundedReward.Value = (uint)Math.Round(reward.Value);
+					roundedReward.Amount = (uint)Math.Round(reward.Amount);
 				}
 				else
 				{
-					roundedReward.Value = reward.Value;
+					roundedReward.Amount = reward.Amount;
 				}
 
 				roundedRewards.Add(roundedReward);
@@ -428,14 +511,14 @@ namespace SELRENEX.Unity.Game
 					tierReachedEvents.Events.Invoke();
 					foreach (var PAT in tierReachedEvents.Pats)
 					{
-						PAT.LogTask(PAT.mData.mMessageFormat);
+						PAT.Increment(1);
 					}
 					break;
 				case TierState.Lost:
 					tierLostEvents.Events.Invoke();
 					foreach (var PAT in tierLostEvents.Pats)
 					{
-						PAT.LogTask(PAT.mData.mMessageFormat);
+						PAT.Increment(1);
 					}
 				break;
 			}
