@@ -77,8 +77,8 @@ public class ThrustIndicatorUIController : MonoBehaviour
     public float m_ThrustIndicatorLerpSpeed = 5.0f;
 
     /// <summary>
-    /// Starts as Charged, so a freshly created indicator treats thrust as ready until the state is
-    /// changed.
+    /// Starts as None (the thrusters' full, ready state), so a freshly created indicator treats
+    /// thrust as ready until the state is changed.
     /// </summary>
-    public SELRENEX.Unity.Game.ThrustController.ChargeState mChargeState = SELRENEX.Unity.Game.ThrustController.ChargeState.Charged;
+    public SELRENEX.Unity.Game.ThrustController.ChargeState mChargeState = SELRENEX.Unity.Game.ThrustController.ChargeState.None;
 }
