@@ -38,7 +38,7 @@ namespace SELRENEX.Unity.Game
 
     public void Awake()
     {
-      EventManager.AddHandler<DurabilityModifiedEvent>(this.OnDurabilityModifiedEvent);
+      Services.Events.Register<DurabilityModifiedEvent>(this.OnDurabilityModifiedEvent);
       this.m_ProgressBar.type        = Image.Type.Filled;
       this.m_ProgressBar.fillMethod  = Image.FillMethod.Horizontal;
       // A placeholder fill until the first OnGUI reads the real inventory value.
@@ -49,7 +49,7 @@ namespace SELRENEX.Unity.Game
 
     public void OnDestroy()
     {
-      EventManager.RemoveHandler<DurabilityModifiedEvent>(this.OnDurabilityModifiedEvent);
+      Services.Events.Unregister<DurabilityModifiedEvent>(this.OnDurabilityModifiedEvent);
     }
 
     /// <summary>
@@ -123,7 +123,7 @@ namespace SELRENEX.Unity.Game
     public void OnDurabilityModifiedEvent(DurabilityModifiedEvent ev)
     {
       // The this != null check guards against a destroyed Unity object that is still subscribed.
-      if (this != null && ev.ToolType == this.m_DurabilityToolType)
+      if (this != null && ev.ModifiedDurabilityComponent.ToolType == this.m_DurabilityToolType)
       {
         this.QueueDurabilityProgress();
       }

@@ -1,0 +1,10 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>The game's cheat and debug side: it reaches the player's inventory, which the cheats and the HUD read.</summary>
+    public class CheatManager
+    {
+        public static readonly CheatManager instance = new CheatManager();
+
+        public readonly PlayerInventory PlayerInventory = new PlayerInventory();
+    }
+}
