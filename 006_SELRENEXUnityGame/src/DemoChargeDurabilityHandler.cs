@@ -51,11 +51,12 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
-        /// Starts the handler for a new life of the tool: no failure streak, the effect threshold from
-        /// the controller's settings, and the HUD's demo charge durability bar.
+        /// Starts the handler for a new life of the tool: its events bound, no failure streak, the
+        /// effect threshold from the controller's settings, and the HUD's demo charge durability bar.
         /// </summary>
         public void Initialize()
         {
+            Awake();
             mConsecutiveFails = 0;
             mPercentDamageBeforeFX = mController.mData != null ? mController.mData.PercentDamageTakenBeforeFX : 0f;
 
@@ -157,6 +158,12 @@ namespace SELRENEX.Unity.Game
 
         public override void ActivateEffectsForRange(DemoChargeDurabilityRange range)
         {
+            // No range yet, or a value outside every range: nothing to switch.
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (DemoChargeDurabilityEffect effect in range.Effects)
             {
                 ToggleEffectActivation(effect, true);
@@ -165,6 +172,12 @@ namespace SELRENEX.Unity.Game
 
         public override void ReactivateEffectsForRange(DemoChargeDurabilityRange range)
         {
+            // No range yet, or a value outside every range: nothing to switch.
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (DemoChargeDurabilityEffect effect in range.Effects)
             {
                 ToggleEffectActivation(effect, false);
@@ -174,6 +187,12 @@ namespace SELRENEX.Unity.Game
 
         public override void DeactivateEffectsForRange(DemoChargeDurabilityRange range)
         {
+            // No range yet, or a value outside every range: nothing to switch.
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (DemoChargeDurabilityEffect effect in range.Effects)
             {
                 ToggleEffectActivation(effect, false);
