@@ -64,7 +64,7 @@ namespace SELRENEX.Unity.Game
             }
         }
 
-        /// <summary>Back in flight: the forced equip is over and no tool is in hand.</summary>
+        /// <summary>Back in the Hab (out of flight): the forced equip is over and no tool is in hand.</summary>
         public void StateInFlight()
         {
             mForceUnequipDurationLock = false;

@@ -367,10 +367,10 @@ namespace SELRENEX.Unity.Game
 
         public void OnGameStateChanged(GameStateChangedEvent ev)
         {
-            if (ev.GameState == GameSession.GameState.Gameplay ||
+            if (ev.GameState == GameSession.GameState.Hab ||
                 ev.GameState == GameSession.GameState.NIS)
             {
-                if(ev.GameState == GameSession.GameState.Gameplay)
+                if(ev.GameState == GameSession.GameState.Hab)
                     mForceUnequipDurationLock = false;
 
                 // InFlight and RMBokeh both unequip, but only InFlight releases the forced-equip
@@ -749,7 +749,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnGameStateChangedEvent(GameStateChangedEvent ev)
         {
-            if (ev.GameState == GameSession.GameState.Gameplay)
+            if (ev.GameState == GameSession.GameState.Hab)
             {
                 StateInFlight();
             }
