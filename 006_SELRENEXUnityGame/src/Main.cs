@@ -487,6 +487,10 @@ namespace SELRENEX.Unity.Game
                 mImGUIService = new UnityIMGUIService();
                 updateService.Subscribe(mImGUIService);
             }
+
+            // The debug text that the tools file their lines with, and the speeds it shows.
+            mGlobalServices.Add<GameDebug>(new GameDebug());
+            mGlobalServices.Add<DebugTransitionSpeeds>(new DebugTransitionSpeeds());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -513,7 +517,8 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitializeGameplayServices()
         {
-
+            // The game flow's state, which the thrusters check each frame.
+            mGlobalServices.Add<GameStateManager>(new GameStateManager());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
