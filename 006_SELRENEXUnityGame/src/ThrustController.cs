@@ -245,6 +245,10 @@ namespace SELRENEX.Unity.Game
 			}
 			mData = m_ThrusterAsset.Data;
 
+			// The thrusters' wear is kept by their own durability handler, bound to the events here.
+			mDurabilityHandler = new ThrusterDurabilityHandler();
+			mDurabilityHandler.Awake();
+
 			if (mDurabilityHandler != null)
 			{
 				// Each durability change is written into the thruster's instance data and flushed
