@@ -28,6 +28,21 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public const float kCalculationsCoroutineUpdateIntervalSeconds = 1f;
 
+        public GrappleDurabilityHandler()
+        {
+            mDurabilityDamageDefsToHandle = new Dictionary<DurabilityDamageDef.DurabilityDamageType, GrappleDurabilityDamageDef>();
+            mPropertyBlock = new MaterialPropertyBlock();
+        }
+
+        /// <summary>The handler of a hab grapple: its durability asset, damage effect and the mesh renderers under its mesh root.</summary>
+        public GrappleDurabilityHandler(HabToolDurabilityController controller) : this()
+        {
+            Asset = controller.DurabilityAsset;
+            mDurabilityDamageFX = controller.DurabilityDamageFX;
+            mMeshRenderers = controller.MeshRoot != null ? controller.MeshRoot.GetComponentsInChildren<MeshRenderer>() : new MeshRenderer[0];
+            mPercentDamageTakenBeforeFX = controller.PercentDamageTakenBeforeFX;
+        }
+
         /// <summary>The grapple's durability as a share of its maximum, from the last modification.</summary>
         public float DurabilityFraction => mPreviousNormalizedDurability;
 
@@ -79,6 +94,12 @@ namespace SELRENEX.Unity.Game
 
         public override void ActivateEffectsForRange(GrappleDurabilityRange range)
         {
+            // No range yet, or a durability outside every range: nothing to show.
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (GrappleDurabilityEffect effect in range.Effects)
             {
                 ToggleEffectActivation(effect, true);
@@ -87,6 +108,11 @@ namespace SELRENEX.Unity.Game
 
         public override void ReactivateEffectsForRange(GrappleDurabilityRange range)
         {
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (GrappleDurabilityEffect effect in range.Effects)
             {
                 // The off toggle does nothing here, so reactivation only rewrites the blends.
@@ -97,6 +123,11 @@ namespace SELRENEX.Unity.Game
 
         public override void DeactivateEffectsForRange(GrappleDurabilityRange range)
         {
+            if (range == null)
+            {
+                return;
+            }
+
             foreach (GrappleDurabilityEffect effect in range.Effects)
             {
                 ToggleEffectActivation(effect, false);

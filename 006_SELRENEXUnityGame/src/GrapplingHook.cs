@@ -394,6 +394,14 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Awake()
         {
+            // The grapple's wear is kept by its own durability handler (its damage effect and the
+            // gun's meshes), bound to the durability events here.
+            mDurabilityHandler = new GrappleDurabilityHandler();
+            mDurabilityHandler.mDurabilityDamageFX = m_DurabilityDamageFX;
+            mDurabilityHandler.mMeshRenderers = m_GrappleGunMeshRoot != null ? m_GrappleGunMeshRoot.GetComponentsInChildren<MeshRenderer>() : new MeshRenderer[0];
+            mDurabilityHandler.mPercentDamageTakenBeforeFX = m_PercentDamageTakenBeforeFX;
+            mDurabilityHandler.Awake();
+
             Services.Events.Register<ForceReleaseEvent>(OnForceRelease);
             Services.Events.Register<HierarchyJointReparentedEvent>(OnHierarchyJointReparented);
             Services.Events.Register<RegisterEvent<InteractionController>>(OnRegisterInteractionController);
@@ -407,6 +415,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
+            mDurabilityHandler?.OnDestroy();
             Services.Events.Unregister<ForceReleaseEvent>(OnForceRelease);
             Services.Events.Unregister<HierarchyJointReparentedEvent>(OnHierarchyJointReparented);
             Services.Events.Unregister<RegisterEvent<InteractionController>>(OnRegisterInteractionController);
