@@ -733,6 +733,7 @@ namespace SELRENEX.Unity.Game
             // The rest length starts 10% longer than the gap. For example, a 5 m gap gives 5.5 m,
             // so there is no pull until the rope stretches.
             this.mTotalLength = mag * 1.1f;
+            mInitalLength = mTotalLength;
             mDistanceTraveled = 0f;
             mVisualEndPoint = StartPoint;
 

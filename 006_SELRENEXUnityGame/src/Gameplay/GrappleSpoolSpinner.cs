@@ -24,9 +24,9 @@ namespace SELRENEX.Unity.Game.Gameplay
         
         public void Update()
         {
-            var currentRope = m_GrappleRope.Length;
-            var range = (m_GrappleHook.MaximumLength - m_MinRope) / 6;
-            mTargetLength = range * m_GrappleRope.MaxRopeLength;
+            var currentRope = m_GrappleRope.TotalLength;
+            var range = (m_GrappleHook.m_GrapplingHookAsset.Data.MaxDistance - m_MinRope) / 6;
+            mTargetLength = range * m_GrappleRope.mInitalLength;
             // Scaled by deltaTime so the spin rate does not depend on frame rate; a rope length of
             // zero stops the spool.
             mCurrentDif = m_DegreesPerSecond * currentRope * 40 * Time.deltaTime;
