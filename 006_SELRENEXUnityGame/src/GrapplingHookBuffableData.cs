@@ -35,6 +35,32 @@ namespace SELRENEX.Unity.Game
         /// The enum value is cast to int and used as the index into this wrapper's buff slots.
         /// Reordering GrapplingHookBuff changes which slot each rope reads.
         /// </summary>
+        /// <summary>A rope's buff slot: the rope's data wrapped so that the buffs on the slot apply to it.</summary>
+        public class RopeBuffSlot
+        {
+            public GrapplingRopeBuffableData mRope;
+            public IGrapplingRopeData BuffedValue => mRope;
+        }
+
+        public readonly System.Collections.Generic.Dictionary<int, RopeBuffSlot> mRopeSlots = new System.Collections.Generic.Dictionary<int, RopeBuffSlot>();
+
+        /// <summary>The buff slot of a rope (a GrapplingHookBuff), made around that rope's data on first use.</summary>
+        public RopeBuffSlot this[int slot]
+        {
+            get
+            {
+                if (!mRopeSlots.TryGetValue(slot, out RopeBuffSlot ropeSlot))
+                {
+                    IGrapplingRopeData rope = (GrapplingHookBuff)slot == GrapplingHookBuff.LightRope ? Data.BuffedLightRope
+                        : (GrapplingHookBuff)slot == GrapplingHookBuff.MediumRope ? Data.BuffedMediumRope
+                        : Data.BuffedHeavyRope;
+                    ropeSlot = new RopeBuffSlot { mRope = new GrapplingRopeBuffableData { mData = rope } };
+                    mRopeSlots[slot] = ropeSlot;
+                }
+                return ropeSlot;
+            }
+        }
+
         public IGrapplingRopeData BuffedLightRope => this[(int)GrapplingHookBuff.LightRope].BuffedValue;
         public IGrapplingRopeData BuffedMediumRope => this[(int)GrapplingHookBuff.MediumRope].BuffedValue;
         public IGrapplingRopeData BuffedHeavyRope => this[(int)GrapplingHookBuff.HeavyRope].BuffedValue;
