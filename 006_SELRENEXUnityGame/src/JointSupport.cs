@@ -165,7 +165,7 @@ namespace SELRENEX.Unity.Game
         /// <summary>
         /// Adds a joint for each candidate box with a face that lies on a face of the part's box (within the
         /// coplanar distance), faces it (their normals' dot at most minus the codirectional threshold) and overlaps
-        /// it; the candidate's index is the joint's NodeIndex and the polygon is in the plane of the part's face.
+        /// it; the candidate's index is the joint's NodeIndex and the polygon (a frame's allocation) is in the plane of the part's face.
         /// The working buffers are scratch space.
         /// </summary>
         public static void DetectJointableCandidates(StructurePart part, OBB partBox, NativeArray<OBB> candidates, Vector3 boundsInflation,
@@ -212,7 +212,7 @@ namespace SELRENEX.Unity.Game
                             continue;
                         }
 
-                        var polygon = new NativeArray<float2>(4, Allocator.Persistent);
+                        var polygon = new NativeArray<float2>(4, Allocator.Temp);
                         polygon[0] = new float2(min.x, min.y);
                         polygon[1] = new float2(max.x, min.y);
                         polygon[2] = new float2(max.x, max.y);
