@@ -1,6 +1,8 @@
 using Carbon.Audio;
 using Carbon.Audio.Unity;
+using Unity.Collections;
 using Unity.Entities;
+using Unity.Physics;
 using UnityEngine;
 using Xunit;
 
@@ -93,6 +95,42 @@ namespace SELRENEX.Unity.Game.Tests
                 hazard.SetActive(false);
                 Assert.False(proximity.mInitialized);
                 Assert.False(AudioProximityObject.sParameterModifiers.ContainsKey(parameter));
+            }
+        }
+    }
+
+        [Fact]
+        public void ABrokenJointLetsGoOfEveryBodyJointedToItsOwnOnce()
+        {
+            using (var world = new EngineWorld())
+            {
+                var entityManager = world.EntityManager;
+                var panel = new GameObject("panel");
+                var body = panel.AddComponent<GameObjectEntity>().Entity;
+                var joint = panel.AddComponent<BreakableJointComponent>();
+                joint.m_Asset = ScriptableObject.CreateInstance<BreakableJointComponentAsset>();
+                joint.m_Asset.Data = new BreakableJointComponentAsset.BreakableJointData { m_BreakSuccessSFX = new UnityWwiseObjectIDWrapper() };
+
+                var hull = entityManager.CreateEntity();
+                var elsewhere = entityManager.CreateEntity();
+                entityManager.AddComponentData(entityManager.CreateEntity(), new PhysicsJoint { EntityA = body, EntityB = hull });
+                entityManager.AddComponentData(entityManager.CreateEntity(), new PhysicsJoint { EntityA = elsewhere, EntityB = hull });
+
+                var commandBuffer = new EntityCommandBuffer(Allocator.TempJob);
+                joint.BreakAllJoints(BreakableJointComponent.ForceAppliedBy.Generic, commandBuffer);
+                commandBuffer.Playback(entityManager);
+
+                Assert.True(joint.IsBroken);
+                Assert.True(entityManager.HasComponent<DestroyComponent>(hull));
+                Assert.Equal(0, entityManager.GetComponentData<IsStuck>(hull).Value);
+                Assert.False(entityManager.HasComponent<DestroyComponent>(elsewhere));
+
+                // Breaking again finds the joint already broken and records nothing.
+                var again = new EntityCommandBuffer(Allocator.TempJob);
+                joint.BreakAllJoints(BreakableJointComponent.ForceAppliedBy.Generic, again);
+                entityManager.RemoveComponent<DestroyComponent>(hull);
+                again.Playback(entityManager);
+                Assert.False(entityManager.HasComponent<DestroyComponent>(hull));
             }
         }
     }
