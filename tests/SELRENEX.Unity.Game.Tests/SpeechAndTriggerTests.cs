@@ -10,7 +10,8 @@ namespace SELRENEX.Unity.Game.Tests
 {
     /// <summary>
     /// Speech requested through the view controller, matched in the speech database and played,
-    /// queued or cooled down; the query tags; a triggerable fired by the events about its object.
+    /// queued or cooled down; the query tags; a triggerable fired by the events about its object;
+    /// the shift and milestone telemetry.
     /// </summary>
     public class SpeechAndTriggerTests
     {
@@ -210,6 +211,57 @@ namespace SELRENEX.Unity.Game.Tests
                 engine.Frames(3, 0.25f);
                 Assert.Equal(1, trigger.Count);
                 Assert.Null(target.GetComponent<TriggerableDelay>());
+            }
+        }
+    
+        private static List<string> Queued(TelemetryDataSender sender)
+        {
+            return new List<TelemetryDataSender.UnityAnalyticsDataContainer>(sender.mUnityAnalyticsLogQueue).ConvertAll(log => log.mEventName);
+        }
+
+        [Fact]
+        public void CompletedShiftFailsItsUnfinishedWorkOrdersAndLogsTheEscape()
+        {
+            var sender = new TelemetryDataSender();
+            var logger = new ShiftTelemetryLogger { mTelemetryDataSender = sender };
+            sender.SetWorkOrderStatus("A", ShiftTelemetryLogger.kWorkOrderCompleteStatus);
+            sender.SetWorkOrderStatus("B", ShiftTelemetryLogger.kWorkOrderProgressStatus);
+            GameFlowManager.Instance.shiftObjectiveStatus.missionStatus = GameFlowManager.ShiftObjectiveStatus.MissionStatus.COMPLETE;
+            try
+            {
+                logger.OnShiftEnd();
+            }
+            finally
+            {
+                GameFlowManager.Instance.shiftObjectiveStatus.missionStatus = GameFlowManager.ShiftObjectiveStatus.MissionStatus.INCOMPLETE;
+            }
+
+            // Logging is off, so both logs stay queued.
+            var logs = new List<TelemetryDataSender.UnityAnalyticsDataContainer>(sender.mUnityAnalyticsLogQueue);
+            Assert.Equal(new[] { "Work_Orders", LogEventName.Playstream_Shift_Complete }, Queued(sender));
+            Assert.Equal(ShiftTelemetryLogger.kWorkOrderCompleteStatus, logs[0].mData["A"]);
+            Assert.Equal(ShiftTelemetryLogger.kWorkOrderFailStatus, logs[0].mData["B"]);
+            Assert.Equal(EscapeCondition.MissionComplete, logs[1].mData[KeyString.EscapeCondition]);
+            Assert.Empty(sender.mWorkOrders);
+        }
+
+        [Fact]
+        public void MilestonesPassedAreSentOnceEach()
+        {
+            using (new EngineWorld())
+            {
+                var telemetry = new TelemetryService();
+                ((ISetUp)telemetry).SetUp();
+                telemetry.mGameplayStartTime = Time.time;
+                telemetry.mTotalGameplayTime = 16 * 60;
+
+                telemetry.SendCompletedMilestones();
+                Assert.Equal(new[] { "Milestone_5", "Milestone_10", "Milestone_15", "Milestone" }, Queued(telemetry.mTelemetryDataSender));
+                Assert.Equal(TelemetryService.kMilestone3, telemetry.mLastSentMilestone);
+
+                telemetry.mTelemetryDataSender.mUnityAnalyticsLogQueue.Clear();
+                telemetry.SendCompletedMilestones();
+                Assert.DoesNotContain("Milestone_15", Queued(telemetry.mTelemetryDataSender));
             }
         }
     }
