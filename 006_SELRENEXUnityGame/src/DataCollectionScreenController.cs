@@ -5,11 +5,11 @@ namespace SELRENEX.Unity.Game
   public class DataCollectionScreenController : MonoBehaviour
   {
     /// <summary>
-    /// Forwards the flag unchanged.
+    /// Forwards the flag unchanged, as the event that the telemetry and online services listen for.
     /// </summary>
     public void SetDataCollection(bool enabled)
     {
-      RecordingService.SetDataCollection(enabled);
+      Main.EventSystem.RaiseEvent(SetDataCollectionEvent.GetEvent(enabled));
     }
   }
 }
