@@ -19,14 +19,14 @@ namespace SELRENEX.Unity.Game
                 if (container != null)
                     container.SetActive(false);
             }
-            var globalEventBus = EventServices.GlobalEventBus;
+            var globalEventBus = Main.EventSystem;
 
             globalEventBus.AddListener<CutterModeChangedEvent>(OnCutterModeChanged);
         }
 
         public void OnDestroy()
         {
-            var globalEventBus = EventServices.GlobalEventBus;
+            var globalEventBus = Main.EventSystem;
             globalEventBus.RemoveListener<CutterModeChangedEvent>(OnCutterModeChanged);
         }
 

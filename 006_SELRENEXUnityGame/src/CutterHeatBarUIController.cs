@@ -27,7 +27,7 @@ namespace SELRENEX.Unity.Game
 
         public void Awake()
         { 
-            var globalEventBus = EventServices.GlobalEventBus;
+            var globalEventBus = Main.EventSystem;
 
             // These start hidden and are turned back on in RefreshActiveGameObjects when equipment
             // changes.
@@ -39,7 +39,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            var globalEventBus = EventServices.GlobalEventBus;
+            var globalEventBus = Main.EventSystem;
 
             globalEventBus.RemoveListener<RegisterEvent<CuttingToolController>>(OnCuttingToolRegistered);
             globalEventBus.RemoveListener<EquipmentChangedEvent>(OnEquipmentChanged);

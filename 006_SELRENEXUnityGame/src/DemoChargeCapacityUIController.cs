@@ -26,7 +26,7 @@ namespace SELRENEX.Unity.Game
 
         public void Awake()
         {
-            var globalEventBus = EventServices.GlobalEventBus;
+            var globalEventBus = Main.EventSystem;
 
             globalEventBus.AddListener<DemoChargeAmountChangedEvent>(OnDemoChargeAmountChanged);
             globalEventBus.AddListener<EquipmentChangedEvent>(OnEquipmentChanged);
@@ -34,7 +34,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            var globalEventBus = EventServices.GlobalEventBus;
+            var globalEventBus = Main.EventSystem;
 
             globalEventBus.RemoveListener<DemoChargeAmountChangedEvent>(OnDemoChargeAmountChanged);
             globalEventBus.RemoveListener<EquipmentChangedEvent>(OnEquipmentChanged);

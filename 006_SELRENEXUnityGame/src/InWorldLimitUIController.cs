@@ -26,7 +26,7 @@ namespace SELRENEX.Unity.Game
         // MonoBehaviour Callbacks (Automatically assigned by MonoBehaviour)
         public void Awake()
         {
-            var globalEventBus = EventServices.GlobalEventBus;
+            var globalEventBus = Main.EventSystem;
 
             globalEventBus.AddListener<InWorldLimitReachedEvent>(OnLimitReached);
             globalEventBus.AddListener<EquipmentChangedEvent>(OnEquipmentChanged);
@@ -37,7 +37,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            var globalEventBus = EventServices.GlobalEventBus;
+            var globalEventBus = Main.EventSystem;
 
             globalEventBus.RemoveListener<InWorldLimitReachedEvent>(OnLimitReached);
             globalEventBus.RemoveListener<EquipmentChangedEvent>(OnEquipmentChanged);

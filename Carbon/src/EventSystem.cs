@@ -59,6 +59,10 @@ namespace Carbon
         /// <summary>RaiseEvent under the name other callers use.</summary>
         public void Fire<T>(T ev) => RaiseEvent(ev);
 
+        /// <summary>BindEvent and UnbindEvent under the names the UI controllers use.</summary>
+        public void AddListener<T>(Action<T> handler) => BindEvent(handler);
+        public void RemoveListener<T>(Action<T> handler) => UnbindEvent(handler);
+
         public void QueueEvent<T>(T ev)
         {
             mQueued.Add(() => RaiseEvent(ev));

@@ -17,6 +17,8 @@ namespace Carbon.Core.Events
         void Register<T>(Action<T> handler, Func<T, bool> filter);
         void Unregister<T>(Action<T> handler);
         void Fire<T>(T ev);
+        void AddListener<T>(Action<T> handler);
+        void RemoveListener<T>(Action<T> handler);
 
         // Raises the event later, when the queued events are raised at the end of the frame.
         void QueueEvent<T>(T ev);
