@@ -81,7 +81,7 @@ namespace SELRENEX.Unity.Game
         // MonoBehaviour Callbacks (Automatically assigned by MonoBehaviour)
         public void OnEnable()
         {
-            Main.EventSystem.AddListener<GamepadDisconnectedEvent>(OnGamepadDisconnectedEvent);
+            Services.Events.AddListener<GamepadDisconnectedEvent>(OnGamepadDisconnectedEvent);
             // Skipped while InControl is still loading; in that case InitOnEnable has to be called
             // later, or the input-type handler never gets hooked up.
             if (InputManagerHelper.SharedInstance && !InputManagerHelper.SharedInstance.InputManagerLoading)
@@ -135,7 +135,7 @@ namespace SELRENEX.Unity.Game
         public void OnDisable()
         {
             InputManager.OnLastInputTypeChanged -= OnLastInputTypeChanged;
-            Main.EventSystem.RemoveListener<GamepadDisconnectedEvent>(OnGamepadDisconnectedEvent);
+            Services.Events.RemoveListener<GamepadDisconnectedEvent>(OnGamepadDisconnectedEvent);
         }
 
         public void Awake()

@@ -19,14 +19,14 @@ namespace SELRENEX.Unity.Game
                 if (container != null)
                     container.SetActive(false);
             }
-            var globalEventBus = Main.EventSystem;
+            var globalEventBus = Services.Events;
 
             globalEventBus.AddListener<CutterModeChangedEvent>(OnCutterModeChanged);
         }
 
         public void OnDestroy()
         {
-            var globalEventBus = Main.EventSystem;
+            var globalEventBus = Services.Events;
             globalEventBus.RemoveListener<CutterModeChangedEvent>(OnCutterModeChanged);
         }
 

@@ -27,7 +27,7 @@ namespace SELRENEX.Unity.Game
 
         public void Awake()
         { 
-            var globalEventBus = Main.EventSystem;
+            var globalEventBus = Services.Events;
 
             // These start hidden and are turned back on in RefreshActiveGameObjects when equipment
             // changes.
@@ -39,7 +39,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            var globalEventBus = Main.EventSystem;
+            var globalEventBus = Services.Events;
 
             globalEventBus.RemoveListener<RegisterEvent<CuttingToolController>>(OnCuttingToolRegistered);
             globalEventBus.RemoveListener<EquipmentChangedEvent>(OnEquipmentChanged);

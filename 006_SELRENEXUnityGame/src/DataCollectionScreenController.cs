@@ -9,7 +9,7 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public void SetDataCollection(bool enabled)
     {
-      Main.EventSystem.RaiseEvent(SetDataCollectionEvent.GetEvent(enabled));
+      Services.Events.RaiseEvent(SetDataCollectionEvent.GetEvent(enabled));
     }
   }
 }

@@ -26,7 +26,7 @@ namespace SELRENEX.Unity.Game
 
         public void Awake()
         {
-            var globalEventBus = Main.EventSystem;
+            var globalEventBus = Services.Events;
 
             globalEventBus.AddListener<DemoChargeAmountChangedEvent>(OnDemoChargeAmountChanged);
             globalEventBus.AddListener<EquipmentChangedEvent>(OnEquipmentChanged);
@@ -34,7 +34,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            var globalEventBus = Main.EventSystem;
+            var globalEventBus = Services.Events;
 
             globalEventBus.RemoveListener<DemoChargeAmountChangedEvent>(OnDemoChargeAmountChanged);
             globalEventBus.RemoveListener<EquipmentChangedEvent>(OnEquipmentChanged);

@@ -26,7 +26,7 @@ namespace SELRENEX.Unity.Game
         // MonoBehaviour Callbacks (Automatically assigned by MonoBehaviour)
         public void Awake()
         {
-            var globalEventBus = Main.EventSystem;
+            var globalEventBus = Services.Events;
 
             globalEventBus.AddListener<InWorldLimitReachedEvent>(OnLimitReached);
             globalEventBus.AddListener<EquipmentChangedEvent>(OnEquipmentChanged);
@@ -37,7 +37,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            var globalEventBus = Main.EventSystem;
+            var globalEventBus = Services.Events;
 
             globalEventBus.RemoveListener<InWorldLimitReachedEvent>(OnLimitReached);
             globalEventBus.RemoveListener<EquipmentChangedEvent>(OnEquipmentChanged);
