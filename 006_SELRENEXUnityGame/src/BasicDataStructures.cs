@@ -661,6 +661,12 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
+        /// A string keeps BinaryWriter's length-prefixed form: without this, C# would pick the
+        /// FixedString64 overload above for every string.
+        /// </summary>
+        public new void Write(string value) => base.Write(value);
+
+        /// <summary>
         /// Logs and returns true when this writer can no longer write (its stream was closed).
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -383,7 +383,7 @@ namespace SELRENEX.Unity.Game
 	/// Enables or disables the AudioProximityObject of entities carrying a SetAudioProximityObjectEnabled component.
 	/// </summary>
 	[UpdateInGroup( typeof( LateSimulationSystemGroup ) )]
-	[UpdateAfter( typeof( UpdateRoomGroupSystem ) )]
+	[UpdateAfter( typeof( EndRoomUpdateEntityCommandBufferSystem ) )]
 	public class SetAudioProximityObjectEnabledSystem : ComponentSystem
 	{
 		public EntityQuery mSetEnableQuery = default;
