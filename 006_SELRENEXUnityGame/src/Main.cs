@@ -48,7 +48,7 @@ namespace SELRENEX.Unity.Game
         public AssetReferenceMainSettingsAsset m_MainSettingsAssetRef;
         public AsyncOperationHandle<MainSettingsAsset> m_MainSettingsHandle;
 
-        public static readonly IEventSystem EventSystem = new Carbon.EventSystem(Carbon.TypeCache.GetSystemAssembly(typeof(IEventSystem)));
+        public static readonly IEventSystem EventSystem = Services.Events;
 
         public MainSettings mMainSettings;
         public static Main sInstance;
