@@ -2,6 +2,7 @@ using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
+using ObjectiveType = SELRENEX.Unity.Game.Events.ObjectiveType;
 using SELRENEX.Unity.Game.Scripting;
 using System.Collections.Generic;
 using SELRENEX.Core.Utility;

@@ -3,6 +3,7 @@ using SELRENEX.Core.Data;
 using SELRENEX.Core.Events;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Events;
+using ObjectiveType = SELRENEX.Unity.Game.Events.ObjectiveType;
 using SELRENEX.Unity.Game.Scripting;
 using System.Collections.Generic;
 

@@ -17,6 +17,7 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 using Assert = Xunit.Assert;
+using ObjectiveType = SELRENEX.Unity.Game.Events.ObjectiveType;
 
 namespace SELRENEX.Tests
 {

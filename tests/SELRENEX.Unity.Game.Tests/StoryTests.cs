@@ -19,6 +19,14 @@ namespace SELRENEX.Unity.Game.Tests
             return asset;
         }
 
+        private static T Entry<T>(int n) where T : ObjectiveEntry
+        {
+            var entry = ScriptableObject.CreateInstance<T>();
+            entry.m_AssetGUID = n.ToString("x32");
+            entry.m_ID = new AssetTypeID<ObjectiveEntry>(entry);
+            return entry;
+        }
+
         [Fact]
         public void PatObjectiveOfAGroupIsCreatedFromItsEntryAndCompletedByItsTracker()
         {
@@ -26,7 +34,7 @@ namespace SELRENEX.Unity.Game.Tests
             {
                 var tracker = Asset<PlayerActionTrackerAsset>(1);
                 var completed = Asset<PlayerActionTrackerAsset>(2);
-                var entry = Asset<PATObjectiveEntry>(3);
+                var entry = Entry<PATObjectiveEntry>(3);
                 entry.m_ObjectivePAT = tracker;
                 entry.m_ObjectiveCompletePAT = completed;
                 entry.m_RequestedBy = new CompanyInfoAsset[0];
@@ -62,7 +70,7 @@ namespace SELRENEX.Unity.Game.Tests
             {
                 var hard = Asset<ModulePropertyAsset>(10);
                 var easy = Asset<ModulePropertyAsset>(11);
-                var entry = Asset<PATObjectiveEntry>(12);
+                var entry = Entry<PATObjectiveEntry>(12);
                 entry.m_ObjectivePAT = Asset<PlayerActionTrackerAsset>(13);
                 entry.m_RequestedBy = new CompanyInfoAsset[0];
                 entry.m_PATDifficulty = new PATDifficultySettings
@@ -80,7 +88,7 @@ namespace SELRENEX.Unity.Game.Tests
         [Fact]
         public void GroupScopeTestMasksTheDisplayScopeBits()
         {
-            var everywhere = Asset<PATObjectiveEntry>(20);
+            var everywhere = Entry<PATObjectiveEntry>(20);
             everywhere.m_ObjDisplayScope = ObjectiveEntry.ObjectiveDisplayScope.Everywhere;
             var group = Asset<ObjectiveGroupEntry>(21);
             group.m_PATObjectives = new List<PATObjectiveEntry> { everywhere };
