@@ -58,7 +58,7 @@ namespace SELRENEX.Unity.Game
             }
             else
             {
-                Debug.LogWarning($"{gameObject.GetPath()} scroll rect needs a content container.");
+                Debug.LogWarning($"{gameObject.FullName()} scroll rect needs a content container.");
             }
 
             if (m_AllowInputWhenPaused)
