@@ -1,0 +1,19 @@
+using Carbon.Audio;
+using Carbon.Audio.Unity;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Settings of the game's interface shared by every screen: the sound a button makes when it is
+    /// clicked (none while unset).
+    /// </summary>
+    public class GameSettings
+    {
+        public static GameSettings Instance = new GameSettings();
+
+        [SerializeField]
+        [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
+        public UnityWwiseObjectIDWrapper m_ButtonClickAudioEvent;
+    }
+}
