@@ -1,13 +1,8 @@
-using SELRENEX.Unity.Core.Audio;
-using SELRENEX.Unity.Core.Marching;
-using SELRENEX.Unity.Game.Procedural;
-using Carbon.PerSpectrum;
 using System.Collections.Generic;
 using Unity.Mathematics;
 using UnityEngine;
 using PreviewType = SELRENEX.Unity.Game.HardPoint.PreviewType;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Serialization;
 using SELRENEX.Unity.Core.Utility;
 
 namespace SELRENEX.Unity.Game
@@ -92,7 +87,7 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// Offset is rotated into world space. Bounds are padded by 0.1, which is larger than kBuffer.
     /// </summary>
-    public OBB OBB { [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return new OBB(transform.position + transform.rotation * m_Offset, m_Bounds + new Vector3(0.1f, 0.1f, 0.1f), transform.rotation); } }
+    public OBB OBB { [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return new OBB(transform.position + transform.rotation * m_Offset, transform.rotation, m_Bounds + new Vector3(0.1f, 0.1f, 0.1f)); } }
 
     public bool                                                      mShowIcons;
     public bool                                                      mShowBoundingBox;

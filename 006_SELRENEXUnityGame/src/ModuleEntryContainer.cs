@@ -10,6 +10,9 @@ namespace SELRENEX.Unity.Game
 	[Serializable, PolymorphicContainer(typeof(ModuleEntryBase), DisplayName = "Module Entry")]
 	public class ModuleEntryContainer : PolymorphicAssetContainer<ModuleEntryBase>
 	{
+		/// <summary>The slot's one entry: the first of the container's data, or null while it is empty.</summary>
+		public ModuleEntryBase _asset => Count > 0 ? this[0] : null;
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void OnValidate()
 		{
