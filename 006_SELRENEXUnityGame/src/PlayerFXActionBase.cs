@@ -17,7 +17,7 @@ namespace SELRENEX.Unity.Game
         [Serializable]
         public struct Context
         {
-            public Player Player;
+            public PlayerController Player;
             public VitalityController VitalityController;
             public GameObject Hands;
             public HelmetController Helmet;
@@ -25,10 +25,10 @@ namespace SELRENEX.Unity.Game
             /// <summary>
             /// Reads from Player, so Player must be set before this is used.
             /// </summary>
-            public Entity PlayerEntity => Player.LinkedEntity;
+            public Entity PlayerEntity => Player.Entity;
             
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public Context(Player player, VitalityController vitalityController, GameObject hands, HelmetController helmet)
+            public Context(PlayerController player, VitalityController vitalityController, GameObject hands, HelmetController helmet)
             {
                 Player = player;
                 VitalityController = vitalityController;

@@ -24,7 +24,11 @@ namespace SELRENEX.Unity.Game
                                                          ShipRandomizationHelper.DespawnModuleGroupCallback onCompleteCallback =
                                                              null)
         {
-            return null;
+            RequestDespawnModuleEvent ev = Get();
+            ev.m_ShipPreview = shipPreview;
+            ev.m_UnloadModuleAssets = unloadModuleAssets;
+            ev.m_OnCompleteCallback = onCompleteCallback;
+            return ev;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

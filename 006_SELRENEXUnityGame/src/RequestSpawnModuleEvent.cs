@@ -21,7 +21,10 @@ namespace SELRENEX.Unity.Game
         public static RequestSpawnModuleEvent GetEvent(ShipPreview shipPreview,
                                                        ShipRandomizationHelper.SpawnModuleGroupCallback callback = null)
         {
-            return null;
+            RequestSpawnModuleEvent ev = Get();
+            ev.m_ShipPreview = shipPreview;
+            ev.m_OnCompleteCallback = callback;
+            return ev;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The data of a ship's random generation that its spawned modules receive, and the calls made
+    /// when a ship preview's modules have been spawned or despawned.
+    /// </summary>
+    public static class ShipRandomizationHelper
+    {
+        /// <summary>One part of a spawned module: the construction asset it was built from.</summary>
+        public class PartInstanceInfo
+        {
+            public AssetReferenceModuleConstructionAsset ConstructionAssetRef;
+        }
+
+        /// <summary>What a module was spawned with: its parts, by part index.</summary>
+        public class ModuleSpawnData
+        {
+            public Dictionary<int, PartInstanceInfo> Parts = new Dictionary<int, PartInstanceInfo>();
+        }
+
+        public delegate void SpawnModuleGroupCallback(ShipPreview shipPreview);
+        public delegate void DespawnModuleGroupCallback(ShipPreview shipPreview);
+    }
+}
