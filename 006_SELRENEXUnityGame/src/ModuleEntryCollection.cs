@@ -24,7 +24,7 @@ namespace SELRENEX.Unity.Game
 			PropertyContainer properties,
 			HardpointScratchpad scratchpad, AddressableCache addressableCache)
 		{
-			return ExecuteAsync(
+			return LynxAsyncHandle<Module>.Start(
 				handle =>
 				{
 					// The random pick and spawn happen inside this call, which is given the same

@@ -5,7 +5,6 @@ using Carbon.Core.Unity;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
-using SELRENEX.Unity.Core.Logging;
 using Unity.Entities;
 using Unity.Collections;
 using Unity.Mathematics;
@@ -33,7 +32,7 @@ namespace SELRENEX.Unity.Game
             Dictionary<ModuleTypeAsset, Vector2Int> shipRestrictions, Dictionary<ModuleTypeAsset, Vector2Int> groupRestrictions,
             PropertyContainer properties, HardpointScratchpad scratchpad, AddressableCache addressableCache)
         {
-            return LynxAsyncHandle<Module>.Create(async handle =>
+            return LynxAsyncHandle<Module>.Start(async handle =>
             {
                 AssetReferenceGameObject runtimePrefabRef = LayoutMapRef;
 
