@@ -1,5 +1,4 @@
 using SELRENEX.Unity.Core.Utility;
-using SELRENEX.Unity.Game.Input;
 using Carbon.Audio;
 using System;
 using System.Collections.Generic;
