@@ -67,12 +67,12 @@ namespace SELRENEX.Unity.Game
 						if (bFirst)
 						{
 							bFirst = false;
-							propertyString += property.m_Property.m_Id;
+							propertyString += property.m_ID;
 							continue;
 						}
 
 						propertyString += kComma;
-						propertyString += property.m_Property.m_Id;
+						propertyString += property.m_ID;
 					}
 				}
 			}
