@@ -1,4 +1,3 @@
-using Carbon.Logging;
 using System;
 using Unity.Entities;
 

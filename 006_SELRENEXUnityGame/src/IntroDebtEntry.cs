@@ -43,10 +43,10 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public double Price { get { return m_Price.text != string.Empty ? Convert.ToDouble(m_Price.text, kEngCanCulture) : 0; } }
         /// <summary>
-        /// Only the first tracker counts, so an empty m_PATsToCount throws. A tracker with no entry
-        /// in Totals also throws KeyNotFoundException.
+        /// Only the first tracker counts, so an empty m_PATsToCount throws. A tracker never counted
+        /// gives 0.
         /// </summary>
-        public int PATTotal { get { return PlayerActionTracker.Instance.Totals[m_PATsToCount[0]]; } }
+        public int PATTotal { get { return m_PATsToCount[0].NumTimesReceived; } }
 
         public void Show()
         {

@@ -13,9 +13,8 @@ namespace SELRENEX.Unity.Game
             {
                 base.OnTrigger();
                 var evt = BlockDurabilityEvent.GetEvent(m_BlockState);
-                // The event is sent through InvokeEvent on the instance rather than through
-                // EventManager.
-                evt.InvokeEvent();
+                // The event is sent through the game's event system.
+                Services.Events.RaiseEvent(evt);
             }
 
 
@@ -29,7 +28,7 @@ namespace SELRENEX.Unity.Game
             public bool BlockState;
             public static BlockDurabilityEvent GetEvent(bool state)
             {
-                var evt = GlobalPool.Get<BlockDurabilityEvent>();
+                var evt = Carbon.Core.Events.GlobalPool.Get<BlockDurabilityEvent>();
                 evt.BlockState = state;
                 return evt;
             }
