@@ -34,15 +34,15 @@ namespace SELRENEX.Unity.Game
 		{
 			// Registration with the transform system is optional; drawing without it still needs a
 			// GizmoTransformSystem in the default world when gizmos are drawn.
-			var defaultWorldTrans = World.DefaultGameObjectInjectionWorld.GetOptionalSystem<GizmoTransformSystem>();
+			var defaultWorldTrans = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<GizmoTransformSystem>();
 			if (defaultWorldTrans != null)
 				defaultWorldTrans.AddGizmoParentAndChild(this, this);
 
 			// The first world that contains the drawer system is used, and it gets this behaviour
 			// as its settings.
-			foreach (var world in World.All)
+			foreach (var world in global::Unity.Entities.World.All)
 			{
-				this.mGizmoDrawerSystem = world.GetOptionalSystem<TGizmoDrawerSystem>();
+				this.mGizmoDrawerSystem = world.GetExistingSystem<TGizmoDrawerSystem>();
 				if (this.mGizmoDrawerSystem != null)
 				{
 					this.mGizmoDrawerSystem.RegisterGizmoMonoBehaviour(this);
@@ -64,11 +64,11 @@ namespace SELRENEX.Unity.Game
 		{
 			// Gizmos can be drawn in the editor before any world exists, so drawing is skipped in
 			// that case.
-			if (World.DefaultGameObjectInjectionWorld == null)
+			if (global::Unity.Entities.World.DefaultGameObjectInjectionWorld == null)
 				return;
 
-			var transformSystem = World.DefaultGameObjectInjectionWorld.GetOptionalSystem<GizmoTransformSystem>();
-			transformSystem.OnDrawGizmosOrdinate(this.mGizmoDrawerSystem.DrawAllGizmos, this);
+			var transformSystem = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<GizmoTransformSystem>();
+			transformSystem.OnDrawGizmosOrdinate(this.mGizmoDrawerSystem.Update, this);
 		}
 	}
 
@@ -88,16 +88,16 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void OnDrawGizmos()
 		{
-			if (World.DefaultGameObjectInjectionWorld == null)
+			if (global::Unity.Entities.World.DefaultGameObjectInjectionWorld == null)
 				return;
 			// The EntityManager is refreshed on every draw so helper methods read from the current
 			// default world.
 			this.mEntityManager =
-				World.DefaultGameObjectInjectionWorld.EntityManager;
+				global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 			if (this.mEntityManager != null)
 			{
-				World.DefaultGameObjectInjectionWorld.GetOptionalSystem<GizmoTransformSystem>().OnDrawGizmosOrdinate(DrawGizmos, this);
-				World.DefaultGameObjectInjectionWorld.GetOptionalSystem<GizmoTransformSystem>().Update();
+				global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<GizmoTransformSystem>().OnDrawGizmosOrdinate(DrawGizmos, this);
+				global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<GizmoTransformSystem>().Update();
 			}
 		}
 
