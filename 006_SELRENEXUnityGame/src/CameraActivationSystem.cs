@@ -13,14 +13,14 @@ namespace SELRENEX.Unity.Game
 		public EntityQuery mCameraQuery;
 		public Entity mSingletonActiveCameraEntity;
 
-		protected override void OnCreate()
+		public override void OnCreate()
 		{
 			// Creates the singleton that holds the active camera, read by
 			// ActiveCameraTransformSystem through GetSingleton.
 			mSingletonActiveCameraEntity = EntityManager.CreateEntity(new ComponentType[] { typeof(ActiveCameraEntityComponent) });
 		}
 
-		protected override void OnUpdate()
+		public override void OnUpdate()
 		{
 			//No Cameras
 			var queryCount = mCameraQuery.CalculateEntityCount();

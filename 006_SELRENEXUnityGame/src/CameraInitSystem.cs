@@ -11,11 +11,11 @@ namespace SELRENEX.Unity.Game
 	{
 		public EntityQuery mQuery;
 
-		protected override void OnCreate()
+		public override void OnCreate()
 		{
 		}
 
-		protected override void OnUpdate()
+		public override void OnUpdate()
 		{
 			//No Cameras
 			var queryCount = mQuery.CalculateEntityCount();
