@@ -97,7 +97,6 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(AudioProximityObject.sParameterModifiers.ContainsKey(parameter));
             }
         }
-    }
 
         [Fact]
         public void ABrokenJointLetsGoOfEveryBodyJointedToItsOwnOnce()
