@@ -5,7 +5,6 @@ using Unity.Mathematics;
 using Unity.Transforms;
 using Unity.Jobs;
 using Unity.Burst;
-using SELRENEX.Core.Unity;
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
