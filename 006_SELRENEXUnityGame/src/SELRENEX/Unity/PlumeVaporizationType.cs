@@ -1,1 +1,1 @@
-namespace SELRENEX.Unity { public enum PlumeVaporizationType { FuelX = 6, NovaFuel = 7 } }
+namespace SELRENEX.Unity { public enum PlumeVaporizationType { Normal = 0, FuelX = 6, NovaFuel = 7 } }
