@@ -9,7 +9,6 @@ using Unity.Transforms;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.Serialization;
-using Carbon.Player.Unity;
 
 namespace SELRENEX.Unity.Game
 {
@@ -138,10 +137,10 @@ namespace SELRENEX.Unity.Game
 			{
 				if ( m_DamageType == null )
 				{
-					return null;	
+					return default;	
 				}
 						
-				return new AssetTypeID<DamageTypeAsset>( m_DamageType.GetGuid() );
+				return new AssetTypeID<DamageTypeAsset>( m_DamageType.AssetGUID );
 			}
 		}
 		

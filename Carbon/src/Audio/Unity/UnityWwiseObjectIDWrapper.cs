@@ -10,6 +10,13 @@ namespace Carbon.Audio.Unity
     public class UnityWwiseObjectIDWrapper : WwiseObjectIDWrapper
     {
         public WwiseShortID Data => Get();
+
+        /// <summary>
+        /// The id of the event to post: its short id, or the id of its name (WwiseShortID's name form) for the
+        /// string content.
+        /// </summary>
+        public WwiseShortID GetContentIDToTrigger() => Get();
+        public WwiseShortID GetStringContentIDToTrigger() => string.IsNullOrEmpty(mName) ? Get() : new WwiseShortID(true, mName);
         public WwiseShortID Id => Get();
 
         /// <summary>Posts the wrapped event on the sound engine, on no object (globally).</summary>

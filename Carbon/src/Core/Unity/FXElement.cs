@@ -4,12 +4,28 @@ using UnityEngine;
 namespace Carbon.Core.Unity
 {
     /// <summary>
+    /// Where an effect's object comes from: the effect's own prefab, or a prefab of the UI loaded by its address.
+    /// </summary>
+    public enum ObjectFXType
+    {
+        Prefab,
+        UIPrefabAddressable
+    }
+
+    /// <summary>
     /// An effect prefab's root component: the effect's object (this one unless another is set), its
     /// custom parameters by id, and copies of it instantiated into the world.
     /// </summary>
     public class FXElement : MonoBehaviour
     {
         public GameObject mFXObject;
+
+        /// <summary>
+        /// How the effect's object is found (ObjectType), its name there, and whether it plays its sound too.
+        /// </summary>
+        public ObjectFXType ObjectType { get; set; }
+        public string Name { get; set; }
+        public bool UseSFX { get; set; }
         public readonly Dictionary<int, float> CustomParameters = new Dictionary<int, float>();
 
         public GameObject FXObject => mFXObject != null ? mFXObject : gameObject;
