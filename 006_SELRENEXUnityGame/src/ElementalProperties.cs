@@ -216,6 +216,22 @@ namespace SELRENEX.Unity.Game
 			return m_PropertyType != ElementalPropertyType.Cloud;
 		}
 
+		/// <summary>
+		/// Where the damage effects show on the object, and the effects shown there now.
+		/// </summary>
+		[SerializeField]
+		public Vector3[]						m_VisualEffectOffsets = new Vector3[0];
+		[NonSerialized]
+		public ElementalHitEffects				hitEffects = new ElementalHitEffects();
+
+		/// <summary>
+		/// The radiation damage effect to show: the damage effect event.
+		/// </summary>
+		public string SpawnRadiationDamage()
+		{
+			return m_DamageFXEvent;
+		}
+
 		public void ValidateData()
 		{
 			if ( false == m_IsMasterSFX )
