@@ -63,7 +63,7 @@ namespace SELRENEX.Unity.Game
 
         public bool mUpdatedLayoutsOnce = false;
 
-        public NarrativeInventory.CollectedNarrativeEntryData mCurrentCollectedEntryData = null;
+        public NarrativeInventory.CollectedNarrativeEntryData mCurrentCollectedEntryData = default;
         
         public NarrativeInventory.CollectedNarrativeEntryData CurrentCollectedEntryData
         {

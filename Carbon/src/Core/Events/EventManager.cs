@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using Carbon.Services;
+
+namespace Carbon.Core.Events
+{
+    /// <summary>
+    /// Sends events of the types registered on it through the running event system (the newest
+    /// service context's IEventSystem).
+    /// </summary>
+    public static class EventManager
+    {
+        static readonly HashSet<Type> sRegisteredEvents = new HashSet<Type>();
+
+        public static void AddEvent<T>()
+        {
+            sRegisteredEvents.Add(typeof(T));
+        }
+
+        public static bool IsRegistered<T>()
+        {
+            return sRegisteredEvents.Contains(typeof(T));
+        }
+
+        /// <summary>
+        /// Raises the event; an event of a type never added is not sent and false is returned.
+        /// </summary>
+        public static bool Invoke<T>(T evt)
+        {
+            IEventSystem events = ServiceManager.Find<IEventSystem>();
+            if (!IsRegistered<T>() || events == null)
+                return false;
+            events.RaiseEvent(evt);
+            return true;
+        }
+    }
+}
