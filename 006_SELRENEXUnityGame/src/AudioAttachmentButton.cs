@@ -26,7 +26,7 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public void PlayAudio()
 		{
-			mTextView.PlayAudioFromButton(mAsset, mOwnerLocID);
+			mTextView.mAudioContentViewController.TryCueAudioLog(mOwnerLocID, mAsset);
 		}
 	}
 }

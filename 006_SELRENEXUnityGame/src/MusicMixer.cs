@@ -11,7 +11,6 @@ using Carbon.Audio.Unity;
 using System;
 using Carbon.Core;
 using System.Runtime.CompilerServices;
-using Carbon.Audio.Unity.Internal;
 using UnityEngine.Serialization;
 
 namespace SELRENEX.Unity.Game
@@ -197,7 +196,7 @@ namespace SELRENEX.Unity.Game
         {
             // Read in Start rather than Awake, because the user settings singleton has to exist
             // first.
-            MusicVolume = GameSingleton.Instance.UserSettings.VolumeSettings.MusicVolume;
+            MusicVolume = LynxAudioUserOptions.MusicVolume;
             if(m_StartEnabled)
             {
                 SwitchToCollection(m_StartingCollectionIndex, true);

@@ -48,9 +48,25 @@ namespace SELRENEX.Unity.Game
 				ToStringWithInvariantCulture(ProfileName)
 				+ CertificationRank.ToString()
 				+ PrintCurrencyValues(EndingCurrencyAmounts)
-				+ CauseOfDeath.mID
-				+ DifficultyMode.mID
+				+ CauseOfDeath.ID.AssetGUID
+				+ DifficultyMode.ID.AssetGUID
 				).GetHashCode();
+		}
+
+		public static string ToStringWithInvariantCulture(string value)
+		{
+			return value == null ? string.Empty : value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>Each currency's name and amount, in the invariant culture, joined in the dictionary's order.</summary>
+		public static string PrintCurrencyValues(Dictionary<CurrencyAsset, CurrencyInstance> amounts)
+		{
+			if (amounts == null)
+				return string.Empty;
+			var parts = new List<string>();
+			foreach (KeyValuePair<CurrencyAsset, CurrencyInstance> amount in amounts)
+				parts.Add((amount.Key != null ? amount.Key.name : string.Empty) + ":" + (amount.Value != null ? amount.Value.Amount.ToString(System.Globalization.CultureInfo.InvariantCulture) : "0"));
+			return string.Join(",", parts);
 		}
 	}
 }
