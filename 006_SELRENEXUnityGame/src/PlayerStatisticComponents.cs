@@ -23,7 +23,7 @@ namespace SELRENEX.Unity.Game
         {
             // On a cache hit this returns without invoking result, so callers get no callback
             // while the cache is valid.
-            if (!forceFetch && mFetchTimedCache.IsValid("PlayerStatistic"))
+            if (!forceFetch && mFetchTimedCache.GetValidKey("PlayerStatistic", out _))
             {
                 return;
             }

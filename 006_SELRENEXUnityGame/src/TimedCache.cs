@@ -31,6 +31,13 @@ namespace SELRENEX.Unity.Game
             UpdateCache(typeof(TItem), item);
         }
 
+        /// <summary>Records the item under the key for a window of the given seconds.</summary>
+        public void RecordLoadedCache(object key, TItem item, float timeOutInSec)
+        {
+            mTimeOutInSec = timeOutInSec;
+            UpdateCache(key, item);
+        }
+
         /// <summary>
         /// Per the class summary, an update attempted before the window ends renews the entry's
         /// timestamp.
