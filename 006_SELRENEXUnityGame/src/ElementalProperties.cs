@@ -9,7 +9,6 @@ using Unity.Transforms;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.Serialization;
-using Carbon.Player.Unity;
 
 namespace SELRENEX.Unity.Game
 {
@@ -138,10 +137,10 @@ namespace SELRENEX.Unity.Game
 			{
 				if ( m_DamageType == null )
 				{
-					return null;	
+					return default;	
 				}
 						
-				return new AssetTypeID<DamageTypeAsset>( m_DamageType.GetGuid() );
+				return new AssetTypeID<DamageTypeAsset>( m_DamageType.AssetGUID );
 			}
 		}
 		
@@ -215,6 +214,22 @@ namespace SELRENEX.Unity.Game
 		public virtual bool DisplayDamage()
 		{
 			return m_PropertyType != ElementalPropertyType.Cloud;
+		}
+
+		/// <summary>
+		/// Where the damage effects show on the object, and the effects shown there now.
+		/// </summary>
+		[SerializeField]
+		public Vector3[]						m_VisualEffectOffsets = new Vector3[0];
+		[NonSerialized]
+		public ElementalHitEffects				hitEffects = new ElementalHitEffects();
+
+		/// <summary>
+		/// The radiation damage effect to show: the damage effect event.
+		/// </summary>
+		public string SpawnRadiationDamage()
+		{
+			return m_DamageFXEvent;
 		}
 
 		public void ValidateData()
