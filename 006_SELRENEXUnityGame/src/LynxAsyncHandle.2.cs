@@ -154,6 +154,13 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetResult(TObject result) => Result = result;
 
+		/// <summary>Adds a call made with the handle once its work is complete.</summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void OnComplete(Action<ILynxAsyncHandle<TObject>> callback)
+		{
+			Completed = (Completed ?? new LynxAsyncCallback<ILynxAsyncHandle<TObject>>()) + callback;
+		}
+
 		public override object ResultTypeless
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
