@@ -84,7 +84,7 @@ namespace SELRENEX.Unity.Game
 				this.mShipClass = value;
 				if (this.mShipClass != null)
 				{
-					this.m_Text.text = BBLocalization.Get(this.mShipClass.LocalizedHudTitle);
+					this.m_Text.text = Carbon.Localization.Loc.Get(this.mShipClass.ClassName);
 				}
 				else
 				{
