@@ -78,6 +78,11 @@ namespace SELRENEX.Unity.Game
     {
         public SpaceTruckPartData TruckPartData;
 
+        /// <summary>How many parts one unit of this currency stands for (shown amounts are scaled by it).</summary>
+        [UnityEngine.SerializeField]
+        public float m_AmountPerCurrencyAmount = 1f;
+        public float AmountPerCurrencyAmount => m_AmountPerCurrencyAmount;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SpaceTruckPartCurrencyAsset() => Metadata.ProhibitedActions = 16;
 

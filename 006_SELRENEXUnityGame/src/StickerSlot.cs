@@ -40,7 +40,7 @@ namespace SELRENEX.Unity.Game
                 mDefaultMaterial = mSpriteRenderer.sharedMaterial;
             }
 
-            mSpriteRenderer.sharedMaterial = stickerAsset.mStickerMaterial;
+            mSpriteRenderer.sharedMaterial = stickerAsset.MaterialOverride;
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnStickerRemovedEvent(StickerRemovedEvent ev)
         {
-            if(ev.RemovedSlot == m_SlotAsset)
+            if(ev.Slot == m_SlotAsset)
             {
                 Clear();
             }
