@@ -8,8 +8,8 @@ namespace SELRENEX.Unity.Game
     public class TriggerableOnLevelUp : TriggerableEventListenerBase<LevelUpEvent>
     {
         /// <summary>
-        /// Only the LEVEL_UP event type fires this trigger.
+        /// Only a level up fires this trigger; every LevelUpEvent is one.
         /// </summary>
-        public override bool ShouldTriggerEvent(LevelUpEvent ev) => ev.mType == LevelUpEvent.Type.LEVEL_UP;
+        public override bool ShouldTriggerEvent(LevelUpEvent ev) => ev != null;
     }
 }
