@@ -1,5 +1,4 @@
 using System;
-using SELRENEX.Unity.Game.Analytics;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
 

@@ -1,5 +1,4 @@
 using System;
-using SELRENEX.Unity.Game.Analytics;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -19,7 +18,7 @@ namespace SELRENEX.Unity.Game
 
 		public override BaseRuntimeCertGoal CreateRunTimeCertGoal()
 		{
-			return new MassRunTimeCertGoal(this);
+			return new RunTimeMassGoal(m_IsMainGoal, m_AmountRequired, m_Category, m_ObjectToCollect, m_CategoryToCollect);
 		}
 	}
 }

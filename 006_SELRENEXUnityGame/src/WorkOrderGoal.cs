@@ -1,5 +1,4 @@
 using System;
-using SELRENEX.Unity.Game.Analytics;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -16,7 +15,7 @@ namespace SELRENEX.Unity.Game
 
 		public override BaseRuntimeCertGoal CreateRunTimeCertGoal()
 		{
-			return new WorkOrderRunTimeCertGoal(this);
+			return new RunTimeWorkOrderGoal(m_IsMainGoal, m_AmountRequired);
 		}
 	}
 }
