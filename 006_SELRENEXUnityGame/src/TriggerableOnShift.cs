@@ -11,7 +11,7 @@ namespace SELRENEX.Unity.Game
         /// Start and end both listen to GameStateChangedEvent, and only the state being entered
         /// decides which one fires.
         /// </summary>
-        public override bool ShouldTriggerEvent(GameStateChangedEvent ev) => ev.mCurrentState == GameStateChangedEvent.State.GAMEPLAY;
+        public override bool ShouldTriggerEvent(GameStateChangedEvent ev) => ev.GameState == GameSession.GameState.Gameplay;
     }
     
     [DisallowMultipleComponent]
@@ -19,8 +19,9 @@ namespace SELRENEX.Unity.Game
     public class TriggerableOnShiftEnd : TriggerableEventListenerBase<GameStateChangedEvent>
     {
         /// <summary>
-        /// Entering POST_GAMEPLAY marks the shift's end; other states are ignored.
+        /// Entering the state after gameplay (the shift completed or over) marks the shift's end;
+        /// other states are ignored.
         /// </summary>
-        public override bool ShouldTriggerEvent(GameStateChangedEvent ev) => ev.mCurrentState == GameStateChangedEvent.State.POST_GAMEPLAY;
+        public override bool ShouldTriggerEvent(GameStateChangedEvent ev) => ev.GameState == GameSession.GameState.GameComplete || ev.GameState == GameSession.GameState.GameOver;
     }
 }
