@@ -14,11 +14,11 @@ namespace SELRENEX.Unity.Game
 	[UpdateAfter(typeof(LynxCopyTransformsSystem))]
 	public class ActiveCameraTransformSystem : ComponentSystem
 	{
-		protected override void OnCreate()
+		public override void OnCreate()
 		{
 		}
 
-		protected override void OnUpdate()
+		public override void OnUpdate()
 		{
 			var followQuery = GetSingleton<ActiveCameraEntityComponent>();
 			var entity = followQuery.value;
