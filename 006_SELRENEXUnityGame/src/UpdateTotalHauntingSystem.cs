@@ -104,7 +104,7 @@ namespace SELRENEX.Unity.Game
             /// as met.
             /// </summary>
             [ReadOnly] public float HauntingFraction;
-            [ReadOnly] public Unity.Mathematics.Random Random;
+            [ReadOnly] public global::Unity.Mathematics.Random Random;
             [ReadOnly] public EntityTypeHandle EntityType;
             [ReadOnly] public ComponentTypeHandle<HauntingThreshold> HauntingThresholdsRO;
             [WriteOnly] public EntityCommandBuffer.ParallelWriter CommandBuffer;
