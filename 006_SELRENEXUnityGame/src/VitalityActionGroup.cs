@@ -16,7 +16,7 @@ namespace SELRENEX.Unity.Game
 
         public AssetTypeID<VitalityTypeAsset> VitalityID
         {
-            get { return m_VitalityType.GetTypeID(); }
+            get { return m_VitalityType.ID; }
         }
 
         public int ActionCount
@@ -38,7 +38,7 @@ namespace SELRENEX.Unity.Game
         {
             var processed = false;
             // The group index is left at 0 because only ActionIndex is read inside this group.
-            var actionID = new VitalityActionID(m_VitalityType.GetTypeID(), 0, actionIndex);
+            var actionID = new VitalityActionID(m_VitalityType.ID, 0, actionIndex);
 
             while (EvaluateCondition(actionID, change))
             {

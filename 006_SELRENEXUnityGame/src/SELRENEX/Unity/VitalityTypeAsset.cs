@@ -20,5 +20,23 @@ namespace SELRENEX.Unity
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return m_BuffableCategory; }
         }
+
+        /// <summary>
+        /// The name of the vitality as shown to the player (VitalityActionGroup.GetVitalityName).
+        /// </summary>
+        [System.Serializable]
+        public class NameTextData
+        {
+            public string m_Text;
+
+            public string GetText()
+            {
+                return m_Text ?? string.Empty;
+            }
+        }
+
+        [SerializeField]
+        public NameTextData m_NameText = new NameTextData();
+        public NameTextData NameText => m_NameText;
     }
 }
