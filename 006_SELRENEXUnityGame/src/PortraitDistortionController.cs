@@ -51,6 +51,10 @@ namespace SELRENEX.Unity.Game
     /// The settings applied right now: either m_IdleSettings or an override.
     /// </summary>
     public PortraitDistortionSettings mCurrentSettings;
+    /// <summary>
+    /// The shake of the portrait that is speaking now, as the subtitle's talking head hands it over.
+    /// </summary>
+    public PortraitDistortionCameraShakeSettings m_CameraShakeSettings;
     public PortraitDistortionCameraShakeMode mCameraShakeMode;
     public float mCameraShakeTimer;
     public float mCameraShakeLastOneShotTime;
