@@ -24,7 +24,7 @@ namespace SELRENEX.Unity.Game.UI
 
         public override void UpdateVitality(IVitality<float> vitality)
         {
-            UpdateBar(vitality.Minimum, vitality.Maximum, vitality.Value);
+            UpdateBar(vitality.ValueMin, vitality.ValueMax, vitality.Value);
             // The base update must run first so the label and flash logic read the new fraction.
             OnVitalityChanged();
         }
@@ -33,7 +33,7 @@ namespace SELRENEX.Unity.Game.UI
         {
             // Runs the base fraction update before OnVitalityChanged for the same reason as the
             // float overload.
-            UpdateBar((int)vitality.Minimum, (int)vitality.Maximum, vitality.Value);
+            UpdateBar((int)vitality.ValueMin, (int)vitality.ValueMax, vitality.Value);
             OnVitalityChanged();
         }
     }
