@@ -20,7 +20,7 @@ namespace SELRENEX.Unity.Game
         {
             // The fade event is sent first, then this waits for the front end manager to exist
             // before timing the fade.
-            m_GoToFade.SendDoozyEvent();
+            m_GoToFade.SendEvent();
             
             while(FrontEndScreenManager.Instance is null)
                 yield return null;
