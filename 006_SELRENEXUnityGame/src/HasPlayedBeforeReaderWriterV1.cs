@@ -4,7 +4,7 @@ namespace SELRENEX.Unity.Game
     {
         public const uint kVersion = 1;
 
-        string ISaveLoadDataReaderWriter.DataKey { get => HasPlayedBeforeSaveLoader.kDataKey; }
+        string ISaveLoadDataReaderWriter.DataKey { get => SerializedHasPlayedBeforeV1.kDataKey; }
         uint ISaveLoadDataReaderWriter.Version { get => kVersion; }
         ISaveLoadDataUpgrader ISaveLoadDataReaderWriter.Upgrader { get => default(SaveLoadDataUpgraderNone); }
 
@@ -17,13 +17,13 @@ namespace SELRENEX.Unity.Game
 
         public void Read(LynxBinaryReader reader, ref SerializedHasPlayedBeforeV1 outData)
         {
-            outData.hasPlayedBefore = reader.ReadBool();
+            outData.HasPlayedBefore = reader.ReadBoolean();
         }
 
         void ISaveLoadDataReaderWriter.Write(LynxBinaryWriter writer, ISaveLoadSerializedData inData)
         {
             var data = (SerializedHasPlayedBeforeV1)inData;
-            writer.Write(data.hasPlayedBefore);
+            writer.Write(data.HasPlayedBefore);
         }
     }
 }

@@ -8,13 +8,14 @@ namespace SELRENEX.Unity.Game
     public struct SerializedHasPlayedBeforeV1 : ISaveLoadSerializedData
     {
         public const uint kVersion = 1;
+        public const string kDataKey = "HasPlayedBeforeData";
 
         public bool HasPlayedBefore;
         
         string ISaveLoadSerializedData.DataKey
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => "";
+            get => kDataKey;
         }
         
         uint ISaveLoadSerializedData.Version
