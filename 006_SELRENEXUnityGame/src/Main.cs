@@ -433,6 +433,17 @@ namespace SELRENEX.Unity.Game
             mCoreServices.Add<IAudioCueRepository>(audEvRep);
 #endif
             mGlobalServices.Add<IAudioCueRepository>(audEvRep);
+
+            // Speech: the service matches requests to lines each frame; the controllers hand the
+            // requests on and play the lines with their subtitles.
+            SpeechService = new SpeechService();
+            mGlobalServices.Add<SpeechService>(SpeechService);
+            mGlobalServices.Add<IEventSystem>(EventSystem);
+            mGlobalServices.Add<IAudioService>(new WwiseAudioService());
+            mGlobalServices.Add<SubtitleService>(new SubtitleService());
+            mGlobalServices.Add<LynxSpeechEventController>(new LynxSpeechEventController());
+            mGlobalServices.Add<LynxSpeechViewController>(new LynxSpeechViewController());
+            mCoreServices.Get<IUpdateService>().Subscribe(SpeechService);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
