@@ -578,7 +578,7 @@ namespace SELRENEX.Unity.Game
         {
             #region Play Session Container Work
 
-            if (!EcsWorldManager.TryGetGameWorld(0, out World gameWorld))
+            if (!EcsWorldManager.TryGetGameWorld(0, out global::Unity.Entities.World gameWorld))
             {
                 progressTracker.AddSegmentProgress(1.0f);
                 Debug.LogError("No GameWorld to refresh ECS World");
@@ -847,7 +847,7 @@ namespace SELRENEX.Unity.Game
         {
             #region Play Session Container Work
 
-            if (!EcsWorldManager.TryGetGameWorld(0, out World gameWorld))
+            if (!EcsWorldManager.TryGetGameWorld(0, out global::Unity.Entities.World gameWorld))
             {
                 progressTracker.AddSegmentProgress(1.0f);
                 Debug.LogError("No GameWorld to refresh ECS World");
@@ -1037,7 +1037,7 @@ namespace SELRENEX.Unity.Game
         public async Task WaitForObjectivesToComplete(bool isEnteringHab)
         {
             #region Play Session Container Work
-            if (!EcsWorldManager.TryGetGameWorld(0, out World gameWorld))
+            if (!EcsWorldManager.TryGetGameWorld(0, out global::Unity.Entities.World gameWorld))
             {
                 Debug.LogError("No GameWorld to WaitForObjectivesToComplete");
                 return;
