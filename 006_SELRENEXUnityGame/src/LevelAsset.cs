@@ -12,6 +12,45 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class LevelAsset : ScriptableObject
     {
+        #region Enums
+
+        /// <summary>
+        /// Where a level stands in the career (SceneLoader reads it to tell the scene type and the tutorial).
+        /// </summary>
+        public enum ActType
+        {
+            IntroMovie,
+            Tutorial,
+            Act1,
+            Act2,
+            Finale,
+            Survivor,
+            SurvivorExclusive,
+            Stockpile,
+            Lastmass,
+        }
+
+        /// <summary>
+        /// The mode a level is played in.
+        /// </summary>
+        public enum MissionType
+        {
+            Career,
+            FreeForAll,
+            Weekly_Stockpile,
+            Weekly_Survivor,
+        }
+
+        /// <summary>
+        /// The environment variant whose scenes load with the level; NONE loads only the level's own scenes.
+        /// </summary>
+        public enum EnvironmentType
+        {
+            NONE,
+        }
+
+        #endregion
+
         #region Structs
 
         [System.Serializable]
@@ -29,6 +68,22 @@ namespace SELRENEX.Unity.Game
             public AssetReferenceTexture LevelFullImageRef;
             public GameSession.SessionType SessionType;
             public int SortOrder;
+
+            /// <summary>
+            /// How SceneLoader loads the level: with a ship preview made from the level's data, or with one given.
+            /// </summary>
+            public enum Scenario
+            {
+                Level,
+                LevelWithShipPreview,
+            }
+
+            public Scenario mScenario;
+            public ActType mType;
+            public MissionType mMissionType;
+            public EnvironmentType mActiveEnvironment;
+            [Tooltip("The ship's starting yaw in degrees.")]
+            public float mInitialRotation;
 
             [Header("Time")]
             [Tooltip("The amount of time to complete the level in seconds.")]

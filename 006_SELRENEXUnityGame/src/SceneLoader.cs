@@ -549,7 +549,7 @@ namespace SELRENEX.Unity.Game
         public async Task LoadHabForPostShiftAsync_Step1_PrepForSceneLoad(SceneLoadProgressTracker progressTracker)
         {
             // Unload the Level Scene
-            string levelSceneKey = this.mCurrentLevelData.mSceneRef.RuntimeKey.ToString();
+            string levelSceneKey = this.mCurrentLevelData.BaseSceneRef.RuntimeKey.ToString();
             await this.UnloadSceneAsync(levelSceneKey, this.mLoadedSceneHandles[levelSceneKey]);
             
             progressTracker.AdvanceToNextSegment();
@@ -1107,7 +1107,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void EnqueueScenesFromLevelData(LevelAsset.LevelData levelData)
         {
-            this.mQueuedScenesToLoadBuffer.Enqueue(levelData.mSceneRef);
+            this.mQueuedScenesToLoadBuffer.Enqueue(levelData.BaseSceneRef);
 
             if (levelData.mActiveEnvironment != LevelAsset.EnvironmentType.NONE)
             {
@@ -1128,7 +1128,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OverrideSpawnLocationFromLevelData(LevelAsset.LevelData levelData)
         {
-            this.mCurrentSpawnLocationOverride = levelData.mSpawnLocationOverride;
+            this.mCurrentSpawnLocationOverride = levelData.UseSpawnLocationOverride ? levelData.SpawnLocation : (Vector3?)null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -6,8 +6,7 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// What one ship spawn is made with (SceneLoader sets it up for a level, Module places its modules
     /// with it): the level's yaw and mode, why the ship spawns, the ship's root object and the stash of
-    /// module definitions its prefabs bring. The ship preview it spawns from is kept by SceneLoader, not here
-    /// (ShipPreview is not in the build).
+    /// module definitions its prefabs bring, and the ship preview it spawns from.
     /// </summary>
     public class ShipSpawnParams
     {
@@ -23,6 +22,7 @@ namespace SELRENEX.Unity.Game
             PostShift,
         }
 
+        public ShipPreview mShipPreview;
         public float mYawRotationRadians;
         public bool mIsTutorial;
         public GameMode mGameMode;

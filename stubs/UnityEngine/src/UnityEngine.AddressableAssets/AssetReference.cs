@@ -38,6 +38,7 @@ namespace UnityEngine.AddressableAssets
         }
         public virtual AsyncOperationHandle<GameObject> InstantiateAsync(Vector3 position, Quaternion rotation, Transform parent = null) { return Addressables.InstantiateAsync(RuntimeKey, position, rotation, parent); }
         public virtual AsyncOperationHandle<GameObject> InstantiateAsync(Transform parent = null, bool instantiateInWorldSpace = false) { return Addressables.InstantiateAsync(RuntimeKey, parent, instantiateInWorldSpace); }
+        public virtual AsyncOperationHandle<UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> LoadSceneAsync(UnityEngine.SceneManagement.LoadSceneMode loadMode = UnityEngine.SceneManagement.LoadSceneMode.Single, bool activateOnLoad = true, int priority = 100) { return Addressables.LoadSceneAsync(RuntimeKey, loadMode, activateOnLoad, priority); }
         public virtual void ReleaseAsset() { if (m_Operation.IsValid()) Addressables.Release(m_Operation); m_Operation = default(AsyncOperationHandle); }
         public virtual void ReleaseInstance(GameObject obj) { Addressables.ReleaseInstance(obj); }
         public override string ToString() { return "[" + m_AssetGUID + "]"; }
