@@ -13,6 +13,11 @@ namespace SELRENEX.Unity.Game
 {
     public class AddressableCache : IDisposable
     {
+        /// <summary>
+        /// The cache shared by the scene loader, emptied between scene loads.
+        /// </summary>
+        public static readonly AddressableCache Instance = new AddressableCache();
+
         public readonly Dictionary< string, AsyncOperationHandle > mAssets = new Dictionary< string, AsyncOperationHandle >( capacity: 64 );
 
         public bool mReleased;
@@ -77,6 +82,20 @@ namespace SELRENEX.Unity.Game
             }
 
             mAssets.Clear();
+        }
+
+        /// <summary>
+        /// Releases every cached asset after a scene unload, leaving the cache open for the next loads.
+        /// </summary>
+        public Task ClearUnusedAssets_ExceptLabels()
+        {
+            foreach ( KeyValuePair< string, AsyncOperationHandle > kvp in mAssets )
+            {
+                kvp.Value.Release();
+            }
+
+            mAssets.Clear();
+            return Task.CompletedTask;
         }
 
         [Conditional( "DEBUG" )]

@@ -12,5 +12,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Raised when a server answers a request with an error.</summary>
         public static System.Action<ServerConstants.EServers, ErrorResult> OnServerErrorReceived = delegate { };
+
+        /// <summary>Raised when SceneLoader has loaded a level played from its opening cinematic.</summary>
+        public static System.Action OnPlayLevelFromCinematic = delegate { };
     }
 }

@@ -487,7 +487,7 @@ namespace SELRENEX.Unity.Game
         public async Task TearDownAndLoadFrontEndAsync_Step2_PrepForSceneLoad(SceneLoadProgressTracker progressTracker)
         {
             // Reset our spawn data
-            this.mCurrentLevelData = null;
+            this.mCurrentLevelData = default;
             this.mCurrentSpawnParams = null;
             this.mCurrentSpawnLocationOverride = null;
 
