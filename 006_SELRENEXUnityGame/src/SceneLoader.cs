@@ -338,6 +338,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async void AutoLoadInitialSceneAsync()
         {
+            this.mIsCollectingInitialData = true;
             // We must wait for the splash screen scene to load up before loading up the session container other services are ready to go
             this.mLoadedSceneHandles[kSplashScreenSceneName] = this.LoadSceneAsync(this.m_SplashScreenSceneRef, true);
 
@@ -357,6 +358,18 @@ namespace SELRENEX.Unity.Game
             #else
             await this.TearDownAndLoadFrontEndAsync_Internal(true);
             #endif
+            this.mIsCollectingInitialData = false;
+        }
+
+        /// <summary>
+        /// True while the launch still loads its splash, session container and front end scenes.
+        /// </summary>
+        public bool mIsCollectingInitialData;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsStillCollectingData()
+        {
+            return this.mIsCollectingInitialData;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
