@@ -22,6 +22,14 @@ namespace SELRENEX.Unity.Game
         }
     
         /// <summary>
+        /// The component of type T on the object, or null; SceneLoader reads a level scene's LevelAsset with it.
+        /// </summary>
+        public static T GetComponentNoAlloc<T>(this GameObject gameObject)
+        {
+            return gameObject.GetComponent<T>();
+        }
+
+        /// <summary>
         /// The object the component is on.
         /// </summary>
         public static UnityEngine.GameObject GameObject(this Component component)

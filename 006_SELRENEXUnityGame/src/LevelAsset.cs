@@ -141,6 +141,11 @@ namespace SELRENEX.Unity.Game
 
         #region Functions
 
+        public LevelData GetData()
+        {
+            return this.Data;
+        }
+
         public void OnDestroy()
         {
         }
