@@ -71,6 +71,38 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
+        /// Starts the loading screen's tips again from the first (SceneLoader shows the screen).
+        /// </summary>
+        public void Play()
+        {
+            ReleaseToolTips();
+            SetToolTips();
+        }
+
+        /// <summary>
+        /// Stops the tips and clears the texts and background (SceneLoader hides the screen).
+        /// </summary>
+        public void StopThenClear()
+        {
+            ReleaseToolTips();
+            mToolTipLocationsHandle = default;
+            mToolTipCount = 0;
+            mToolTipIndex = 0;
+            mDisplayedTooltipsThisLoad = false;
+            foreach (LocalizedTextMeshProUGUI text in new[] { m_ToolTipText, m_ToolTipSourceText, m_ToolTipSectionText })
+            {
+                if (text != null)
+                {
+                    text.ChangeFieldByStringContent(string.Empty);
+                }
+            }
+            if (m_BackgroudImage != null)
+            {
+                m_BackgroudImage.texture = null;
+            }
+        }
+
+        /// <summary>
         /// The splash can be skipped only once every tip has been shown, unless this is the first
         /// expedition. Either way the level's chunks must have finished loading. Until then,
         /// pressing continue moves to the next tip.
@@ -105,7 +137,7 @@ namespace SELRENEX.Unity.Game
             if (ProceduralLevelManager.GetLevelManager() && ProceduralLevelManager.GetLevelManager().DidChunkLoadFinish()
                 && (mDisplayedTooltipsThisLoad || ApplicationAssets.Instance.IsFirstExpedition(PlayerProfileManager.Instance.GetCurrentExpeditionProfile().ID)))
             {
-                m_GoToSplashFinished.SendEvents();
+                m_GoToSplashFinished.SendEvent();
             }
             else if (mToolTipCount > 0)
             {
@@ -153,23 +185,18 @@ namespace SELRENEX.Unity.Game
             {
                 if (m_ToolTipText != null)
                 {
-                    m_ToolTipText.SetText(toolTipAsset.m_TipTextLocTag, SELRENEXLocalizationManager.kTipTextTableRef);
+                    m_ToolTipText.ChangeFieldByStringContent(toolTipAsset.Data.ToolTipContent);
                 }
 
                 if (m_ToolTipSourceText != null)
                 {
-                    // The source line comes from the tip tag with "Source_Name" added to the end.
-                    m_ToolTipSourceText.SetText(toolTipAsset.m_TipTextLocTag + "Source_Name", SELRENEXLocalizationManager.kTipTextTableRef);
+                    m_ToolTipSourceText.ChangeFieldByStringContent(toolTipAsset.Data.SourceContent);
                 }
 
                 if (m_ToolTipSectionText != null)
                 {
-                    string tipSection = "Gameplay";
-                    if (toolTipAsset.Section == ToolTipSection.Tutorial)
-                    {
-                        tipSection = "Tutorial";
-                    }
-                    m_ToolTipSectionText.SetText(tipSection, SELRENEXLocalizationManager.kUITextTableRef);
+                    string tipSection = toolTipAsset.Data.SectionContent;
+                    m_ToolTipSectionText.ChangeFieldByStringContent(tipSection);
                 }
             }
 
@@ -193,12 +220,12 @@ namespace SELRENEX.Unity.Game
             {
                 // Tracked jobs are finished before the player data is read, so that read does not
                 // collide with jobs still writing it.
-                World.DefaultGameObjectInjectionWorld.EntityManager.CompleteAllTrackedJobs();
+                global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.CompleteAllTrackedJobs();
 
-                loadedLevel = EntityUtilities.GetPlayerData(World.DefaultGameObjectInjectionWorld.EntityManager).Level;
+                loadedLevel = EntityUtilities.GetPlayerData(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager).Level;
             }
 
-            IconManager.LoadIcon(loadedLevel?.ThumbnailRef, (obj) =>
+            IconManager.LoadIcon(loadedLevel?.Data.LevelThumbnailImageRef, (obj) =>
             {
                 if (m_BackgroudImage != null)
                 {
