@@ -126,7 +126,7 @@ namespace SELRENEX.Unity.Game
                 mDisplayedTooltipsThisLoad = true;
             }
 
-            bool continuePressed = UIInputSystem.GetUIInputComponent().Active.Down > 0 || InputManager.Digital.WasAnyPressedOnly(InputDigital.Flags.Accept);
+            bool continuePressed = InControl.InputManager.ActiveDevice.GetControl(InControl.InputControlType.Action1).WasPressed;
 
             if (!continuePressed)
             {
