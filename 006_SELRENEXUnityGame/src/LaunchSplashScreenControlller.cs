@@ -40,7 +40,7 @@ namespace SELRENEX.Unity.Game
         public void Update()
         {
             // Skipping is only checked while data collection is running and skipping is allowed.
-            if((SceneLoadingSystem.Instance.IsStillCollectingData() == false || mCanSkip == false))
+            if((SceneLoader.Instance.IsStillCollectingData() == false || mCanSkip == false))
             {
                 return;
             }
@@ -49,7 +49,7 @@ namespace SELRENEX.Unity.Game
             if (Input.anyKeyDown || Input.touchCount > 0 || Input.GetKeyDown(KeyCode.Mouse0) || Input.GetKeyDown(KeyCode.Mouse1))
             {
                 //Trigger skip thingy
-                m_SkipDataCollection.Send();
+                m_SkipDataCollection.SendEvent();
             }
         }
 
@@ -76,8 +76,8 @@ namespace SELRENEX.Unity.Game
             // it.
             SceneManager.SetActiveScene( SceneManager.GetSceneByName( this.gameObject.scene.name ) );
             // Now that we've finished, we trigger the GoToNextSender
-            Debug.Log("Do We Get Video From Source - " + SceneLoadingSystem.Instance.mLatestFrontEndBuildProviderType);
-            this.m_GoToNextSender.Send();
+            Debug.Log("Do We Get Video From Source - " + SceneLoader.Instance.mLatestFrontEndBuildProviderType);
+            this.m_GoToNextSender.SendEvent();
         }
     }
     
