@@ -44,22 +44,28 @@ namespace SELRENEX.Unity.Game
         public bool mIsPausedInHab;
         public bool mControlsLocked;
 
+        /// <summary>
+        /// The pause menu that woke last; the static level-load handler and the inventory and hab
+        /// screens reach it here.
+        /// </summary>
+        public static PauseMenuController I { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnEnable()
         {
             // Subscriptions are paired one for one with the removals in OnDisable, so a disabled
             // controller never receives level-load, gamepad or hab-pause events.
-            IEventMessage.AddListener<LevelLoadEvent>(OnLevelLoad);
-            IEventMessage.AddListener<GamepadDisconnectedEvent>(OnGamepadDisconnectedEvent);
-            IEventMessage.AddListener<HabPauseEvent>(OnHabPauseEvent);
+            Services.Events.AddListener<LevelLoadEvent>(OnLevelLoad);
+            Services.Events.AddListener<GamepadDisconnectedEvent>(OnGamepadDisconnectedEvent);
+            CarbonEvents.HabPauseEvent += OnHabPauseEvent;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDisable()
         {
-            IEventMessage.RemoveListener<LevelLoadEvent>(OnLevelLoad);
-            IEventMessage.RemoveListener<GamepadDisconnectedEvent>(OnGamepadDisconnectedEvent);
-            IEventMessage.RemoveListener<HabPauseEvent>(OnHabPauseEvent);
+            Services.Events.RemoveListener<LevelLoadEvent>(OnLevelLoad);
+            Services.Events.RemoveListener<GamepadDisconnectedEvent>(OnGamepadDisconnectedEvent);
+            CarbonEvents.HabPauseEvent -= OnHabPauseEvent;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -68,6 +74,7 @@ namespace SELRENEX.Unity.Game
             // Passing true includes inactive children, so buttons hidden when the menu is built
             // still get indexed and initialized in Start.
             m_PauseMenuButtons = m_PauseMenu.GetComponentsInChildren<PauseMenuButton>(true);
+            I = this;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -117,7 +124,7 @@ namespace SELRENEX.Unity.Game
                     break;
                 }
 
-                case PauseMenuButton.ButtonType.Resume:
+                case PauseMenuButton.ButtonType.Continue:
                 {
                     HidePauseMenu();
                     break;
@@ -125,37 +132,37 @@ namespace SELRENEX.Unity.Game
 
                 case PauseMenuButton.ButtonType.Inventory:
                 {
-                    m_GoToInventory.TriggerEvent();
+                    m_GoToInventory.SendEvent();
                     break;
                 }
 
                 case PauseMenuButton.ButtonType.Certificate:
                 {
 
-                    m_GoToCertificate.TriggerEvent();
+                    m_GoToCertificate.SendEvent();
                     break;
                 }
 
                 case PauseMenuButton.ButtonType.ControlScheme:
                 {
-                    m_GoToControlScheme.TriggerEvent();
+                    m_GoToControlScheme.SendEvent();
                     break;
                 }
                 
                 case PauseMenuButton.ButtonType.Options:
                 {
-                    m_GoToOptions.TriggerEvent();
+                    m_GoToOptions.SendEvent();
                     break;
                 }
 
                 // Inside the hab the session is quit directly with its own fade, while elsewhere
                 // the quit goes through the Doozy fade event instead.
-                case PauseMenuButton.ButtonType.MainMenu:
+                case PauseMenuButton.ButtonType.Quit:
                 {
                     if(mIsPausedInHab)
                         QuitGameSession();
                     else
-                        m_GoToQuitFade.TriggerEvent();
+                        m_GoToQuitFade.SendEvent();
                     break;
                 }
             }
@@ -175,7 +182,7 @@ namespace SELRENEX.Unity.Game
                 {
                     PauseMenuButton btn = m_PauseMenuButtons[i];
                     
-                    if (btn.m_ButtonType != PauseMenuButton.ButtonType.Resume)
+                    if (btn.m_ButtonType != PauseMenuButton.ButtonType.Continue)
                     {
                         continue;
                     }
@@ -352,7 +359,7 @@ namespace SELRENEX.Unity.Game
         public void OnHabPauseEvent(HabPauseEvent ev)
         {
             // This flag decides how MainMenu quits and whether Travel loads hide the menu.
-            mIsPausedInHab = ev.IsPaused;
+            mIsPausedInHab = ev.Pause;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
