@@ -193,7 +193,7 @@ namespace SELRENEX.Unity.Game
             }
 
             // Called even when resume stays null, which deselects whatever was selected before.
-            LocalInput.EventSystem.SetSelectedGameObject(resume);
+            UnityEngine.EventSystems.EventSystem.current.SetSelectedGameObject(resume);
             // The cursor is locked and hidden every time, so navigation relies on the event system
             // selection rather than the mouse.
             Cursor.lockState = CursorLockMode.Locked;
