@@ -34,9 +34,9 @@ namespace SELRENEX.Unity.Game
         }
         public override void SetComponentData(EntityManager entityManager, Entity entity)
         {
-            // The damage type asset is wrapped in a BoundResource, so the component stores a
+            // The damage type asset is stored by its type ID, so the component holds a
             // reference usable from entity code rather than the asset object.
-            entityManager.SetComponentData( entity , new AsphyxiationMutator{ AsphyxiationRate = Data.AsphyxiationRate , AsphyxiationDamageType = new BoundResource<DamageType>(Data.AsphyxiationDamageType) });
+            entityManager.SetComponentData( entity , new AsphyxiationMutator{ Rate = Data.AsphyxiationRate , DamageTypeID = new AssetTypeID<DamageTypeAsset>(Data.AsphyxiationDamageType.AssetGUID) });
         }
     }
 }

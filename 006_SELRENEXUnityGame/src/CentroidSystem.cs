@@ -14,7 +14,7 @@ namespace SELRENEX.Unity.Game
     {
         public EntityQuery mCentroidQuery;
 
-        protected override void OnCreate()
+        public override void OnCreate()
         {
             // Limited to entities tagged Static.
             mCentroidQuery = GetEntityQuery(
@@ -27,7 +27,7 @@ namespace SELRENEX.Unity.Game
         /// <summary>
         /// Recomputes every matching centroid each frame; no change filter is applied.
         /// </summary>
-        protected override JobHandle OnUpdate(JobHandle dependsOn)
+        public override JobHandle OnUpdate(JobHandle dependsOn)
         {
             var calculateDebuggingJob = new CalculateWorldCentroidJob() {
                 LocalToWorldTypeRO = GetComponentTypeHandle<LocalToWorld>(isReadOnly: true),

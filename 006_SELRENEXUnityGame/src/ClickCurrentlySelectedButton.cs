@@ -3,6 +3,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Doozy.Engine.UI;
+using LynxControls.TBet;
 
 namespace SELRENEX.Unity.Game
 {

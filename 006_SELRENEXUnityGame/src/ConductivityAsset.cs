@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using SELRENEX.Unity.Game;
-using LynxAddressables;
 using Unity.Entities;
 using UnityEngine;
 

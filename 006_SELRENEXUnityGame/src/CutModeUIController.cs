@@ -40,7 +40,7 @@ namespace SELRENEX.Unity.Game
             {
                 GameObject container = m_CutterModeActiveContainers[i];
                 if (container != null)
-                    container.SetActive(i == (int)ev.PreviousMode);
+                    container.SetActive(i == (int)ev.Mode);
             }
         }
     }

@@ -1,5 +1,4 @@
 using SELRENEX.Core;
-using SELRENEX.Unity.Core.Collections;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Entities;
@@ -43,7 +42,7 @@ namespace SELRENEX.Unity.Game
             {
                 // A chunk lacking the weight component yields an empty array, so DefaultWeight is
                 // used for every entity in it.
-                var transitionWeight = weights.Length == 0 ? DefaultWeight.Value : weights[index].Value;
+                var transitionWeight = weights.Length == 0 ? DefaultWeight.Weight : weights[index].Weight;
                 // Evaluation of the sample goes through a default target instance, so it cannot
                 // depend on per-entity target data.
                 var sample = default(TTarget).Evaluate(value[index], transitionWeight);

@@ -12,4 +12,8 @@ public class ScriptingAction : MonoBehaviour
     /// </summary>
     [SerializeField, Tooltip("Outputs debug logs when this trigger is activated")]
     public bool m_DebugMode;
+    /// <summary>
+    /// The category that the action's debug logs and asserts are filed under: the action's class name.
+    /// </summary>
+    public string mLoggingCategory => GetType().Name;
 }

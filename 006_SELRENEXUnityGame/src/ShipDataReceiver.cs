@@ -21,6 +21,14 @@ namespace SELRENEX.Unity.Game
 
         public int Seed => mSeed;
 
+        /// <summary>
+        /// Builds the random generator from the seed received so far (none until a ship hands one over).
+        /// </summary>
+        public void Awake()
+        {
+            SetupRandom();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetProperties(PropertyContainer propertyContainer)
         {
@@ -31,7 +39,7 @@ namespace SELRENEX.Unity.Game
         {
             SetProperties(data.Properties);
             // The seed is stored before SetupRandom, which builds the generator from it.
-            mSeed = seed;
+            mSeed = seed.m_raw;
 
             SetupRandom();
 

@@ -18,6 +18,8 @@ namespace SELRENEX.Unity.Game
         public class ModuleSpawnData
         {
             public Dictionary<int, PartInstanceInfo> Parts = new Dictionary<int, PartInstanceInfo>();
+            /// <summary>The module's spawn properties, handed to its receivers (ISpawnDataReceiver).</summary>
+            public PropertyContainer Properties;
         }
 
         public delegate void SpawnModuleGroupCallback(ShipPreview shipPreview);

@@ -11,6 +11,18 @@ namespace SELRENEX.Unity.Game.Data.Assets.BreakableJoints
     /// </summary>
     public class MandatoryConnectionAsset : EntityComponentDataAssetBase
     {
+        [UnityEngine.SerializeField] public bool m_IsMandatory;
+        [UnityEngine.SerializeField] public float m_MandatoryForceTimeBeforeFailure;
+        [UnityEngine.SerializeField] public float m_MandatoryForceAppliedSpeedRequired1;
+        [UnityEngine.SerializeField] public float m_MandatoryForceAppliedSpeedRequired2;
+        [UnityEngine.SerializeField] public float m_MandatoryForceAppliedSpeedRequired3;
+
+        public bool IsMandatory => m_IsMandatory;
+        public float MandatoryForceTimeBeforeFailure => m_MandatoryForceTimeBeforeFailure;
+        public float MandatoryForceAppliedSpeedRequired1 => m_MandatoryForceAppliedSpeedRequired1;
+        public float MandatoryForceAppliedSpeedRequired2 => m_MandatoryForceAppliedSpeedRequired2;
+        public float MandatoryForceAppliedSpeedRequired3 => m_MandatoryForceAppliedSpeedRequired3;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override IEnumerable<Type> GetTypes()
         {
