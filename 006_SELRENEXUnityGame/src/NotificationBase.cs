@@ -28,5 +28,56 @@ namespace SELRENEX.Unity.Game
         {
             mCanvasGroup.alpha = alpha;
         }
+
+        /// <summary>
+        /// Alpha the running fade moves to, and how much it changes per second (0 when no fade runs).
+        /// </summary>
+        public float mFadeTarget;
+        public float mFadeSpeed;
+
+        /// <summary>
+        /// True while the notification is fully transparent and not fading in.
+        /// </summary>
+        public bool IsHidden
+        {
+            get { return mCanvasGroup == null || (mCanvasGroup.alpha <= 0.0f && !(mFadeSpeed > 0.0f && mFadeTarget > 0.0f)); }
+        }
+
+        /// <summary>
+        /// Fades the canvas group to the given alpha over the given seconds; a time of zero or less
+        /// sets it at once.
+        /// </summary>
+        public void SetFade(float alpha, float time)
+        {
+            mFadeTarget = Mathf.Clamp01(alpha);
+            if (time <= 0.0f || mCanvasGroup == null)
+            {
+                mFadeSpeed = 0.0f;
+                if (mCanvasGroup != null)
+                    SetAlpha(mFadeTarget);
+                return;
+            }
+            mFadeSpeed = Mathf.Abs(mFadeTarget - mCanvasGroup.alpha) / time;
+        }
+
+        /// <summary>
+        /// Hides the notification at once and stops any running fade.
+        /// </summary>
+        public void Hide()
+        {
+            SetFade(0.0f, 0.0f);
+        }
+
+        /// <summary>
+        /// Moves the alpha towards the fade target each frame.
+        /// </summary>
+        public virtual void LateUpdate()
+        {
+            if (mFadeSpeed <= 0.0f || mCanvasGroup == null)
+                return;
+            SetAlpha(Mathf.MoveTowards(mCanvasGroup.alpha, mFadeTarget, mFadeSpeed * Time.unscaledDeltaTime));
+            if (Mathf.Approximately(mCanvasGroup.alpha, mFadeTarget))
+                mFadeSpeed = 0.0f;
+        }
     }
 }

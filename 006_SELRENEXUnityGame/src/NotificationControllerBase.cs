@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using SELRENEX.Core.Utilities;
 using SELRENEX.Unity.Game.Bootstrap;
 using Carbon.Core.Events;
 using Carbon.Core.Logging;
@@ -40,7 +39,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public const int kExpectedQueuedNotifications = 10;
 
-        [SerializeField] public NotificationCategory m_NotificationIsFor = NotificationCategory.None;
+        [SerializeField] public NotificationCategory m_NotificationIsFor = NotificationCategory.Unset;
         [SerializeField] public float m_Delay = 0.0f;
         [SerializeField] public float m_HoldTime;
         [SerializeField] public float m_FadeTime;
@@ -66,7 +65,7 @@ namespace SELRENEX.Unity.Game
         {
             // Suppression starts switched on, so nothing shows until the suppression state reports
             // it is fine to show.
-            mSuppressed = new NotificationSuppressionState(true);
+            mSuppressed = NotificationSuppressionState.Suppressed;
             // The notification object starts inactive, whatever state it was left in within the
             // scene.
             Notification.gameObject.SetActive(false);
@@ -75,13 +74,13 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void Start()
         {
-            Gs.I.Connect<NotificationBlockStateChangedEvent>(OnNotificationBlockStateChanged);
+            Services.Events.Register<NotificationBlockStateChangedEvent>(OnNotificationBlockStateChanged);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void OnDestroy()
         {
-            Gs.I.Disconnect<NotificationBlockStateChangedEvent>(OnNotificationBlockStateChanged);
+            Services.Events.Unregister<NotificationBlockStateChangedEvent>(OnNotificationBlockStateChanged);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -173,15 +172,17 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnNotificationBlockStateChanged(NotificationBlockStateChangedEvent ev)
         {
-            // Any overlap between the blocked flags and this controller's category suppresses it.
-            // Setting m_NotificationIsFor to None means it is never suppressed.
-            if ((ev.newFlags & m_NotificationIsFor) != 0)
+            // The event lists the suppression state per category; a category it does not list is
+            // not suppressed, so a controller left at Unset is never suppressed.
+            NotificationSuppressionState state;
+            if (ev.mSuppressionData != null && ev.mSuppressionData.TryGetValue(m_NotificationIsFor, out state)
+                && state == NotificationSuppressionState.Suppressed)
             {
-                mSuppressed.IsSuppressed = true;
+                mSuppressed = NotificationSuppressionState.Suppressed;
             }
             else
             {
-                mSuppressed.IsSuppressed = false;
+                mSuppressed = NotificationSuppressionState.Enabled;
             }
         }
         
@@ -261,7 +262,7 @@ namespace SELRENEX.Unity.Game
             
             // Only show the notification if it's not suppressed and we don't have an active notification
             // being displayed.
-            if (Notification.IsHidden && mSuppressed.IsOk())
+            if (Notification.IsHidden && mSuppressed == NotificationSuppressionState.Enabled)
             {
                 // We are ready to show a notification
                 mElapsedTime = 0.0f;

@@ -111,6 +111,13 @@ namespace SELRENEX.Unity.Game
 		public virtual void RefreshOptionUIState()
 		{ }
 
+		/// <summary>
+		/// Rows that follow another row's value link to it here; the screen calls this once for
+		/// every row after they are all set up.
+		/// </summary>
+		public virtual void SetupOptionDependencies()
+		{ }
+
 		public abstract void RefreshOptionData();
 		public abstract System.Collections.Generic.IEnumerable<TextMeshProUGUI> GetAllOptionControlTexts();
 		public abstract System.Collections.Generic.IEnumerable<Image> GetAllOptionControlGraphics();

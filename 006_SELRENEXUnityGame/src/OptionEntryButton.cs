@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using SELRENEX.Unity.Game.Localization;
 using Doozy.Engine.Extensions;
+using Doozy.Engine.UI;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -9,6 +10,9 @@ namespace SELRENEX.Unity.Game
 {
 	public class OptionEntryButton : OptionEntry
 	{
+		[SerializeField]
+		public UIButton m_UIButton;
+
 		public override void RefreshOptionData()
 		{
 		}

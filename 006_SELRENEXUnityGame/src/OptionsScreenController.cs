@@ -1,4 +1,3 @@
-using LynxConfigurableControlOptions;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -92,7 +91,7 @@ namespace SELRENEX.Unity.Game
 			{
 				if (!(optionEntry == null))
 				{
-					optionEntry.RefreshOptionState();
+					optionEntry.RefreshOptionUIState();
 				}
 			}
 		}

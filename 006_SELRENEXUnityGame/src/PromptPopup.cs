@@ -64,5 +64,37 @@ namespace SELRENEX.Unity.Game
         public PromptPopupData mPromptData;
 
         public bool mConfirmBeingClicked;
+
+        /// <summary>
+        /// Fills the title, message and button labels from the prompt's data, pauses when the data
+        /// asks for it, locks input for the opening frames and resets the press-and-hold fill.
+        /// </summary>
+        public override void OnShow(IPopupData popupData)
+        {
+            mData = popupData;
+            mPromptData = (PromptPopupData)popupData;
+
+            if (popupData.PauseForPopup)
+            {
+                mPreviousTimescale = Time.timeScale;
+                Time.timeScale = 0f;
+            }
+
+            mFrameInputLock = kFramesToLockInputForOnShow;
+            mTimePressed = 0f;
+            mFillSoundPlaying = false;
+            mConfirmBeingClicked = false;
+
+            if (m_TitleText != null) m_TitleText.ChangeFieldValueByStringLocID(mPromptData.Title);
+            if (m_MessageText != null) m_MessageText.ChangeFieldValueByStringLocID(mPromptData.Message);
+            if (m_OnConfirmLabel != null) m_OnConfirmLabel.ChangeFieldValueByStringLocID(mPromptData.ConfirmLabel);
+            if (m_OnDeclineLabel != null) m_OnDeclineLabel.ChangeFieldValueByStringLocID(mPromptData.DeclineLabel);
+
+            if (m_PressAndHoldFillImage != null)
+            {
+                m_PressAndHoldFillImage.fillAmount = 0f;
+                m_PressAndHoldFillImage.gameObject.SetActive(mPromptData.UsePressAndHoldForConfirmation);
+            }
+        }
     }
 } // namespace SELRENEX.Unity.Game

@@ -18,6 +18,16 @@ namespace SELRENEX.Unity.Game
 
         public override void OnTrigger()
         {
+            var ev = NotificationBlockStateChangedEvent.Get();
+            if (ev.mSuppressionData == null)
+                ev.mSuppressionData = new Dictionary<NotificationCategory, NotificationSuppressionState>();
+            if (m_NotificationSuppressionData != null)
+            {
+                foreach (NotificationSuppressionData data in m_NotificationSuppressionData)
+                    ev.mSuppressionData[data.NotificationIsFor] = data.State;
+            }
+            Services.Events.RaiseEvent(ev);
+            ev.Release();
         }
     }
 }
