@@ -39,10 +39,8 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void SetLocalizedText(string stringLocID)
         {
-            m_LocText.LocalizationString = stringLocID;
-
-            //Update the Locs so the localized content is correct
-            m_LocText.UpdateLoc();
+            //Set the loc ID and update the Locs so the localized content is correct
+            m_LocText.ChangeFieldValueByStringLocID(stringLocID);
         }
 
         public void ApplyUnlockStateThemes(CertificationLevelButtonController.CertLevelEarnState earnState)
@@ -54,7 +52,7 @@ namespace SELRENEX.Unity.Game
                     {
                         foreach (DoozyThemePropertyMod mod in m_EarnedRankThemeMods)
                         {
-                            mod.ApplyShowModImmediate();
+                            mod.Apply();
                         }
 
                         break;
@@ -63,7 +61,7 @@ namespace SELRENEX.Unity.Game
                     {
                         foreach (DoozyThemePropertyMod mod in m_UnearnedRankThemeMods)
                         {
-                            mod.ApplyShowModImmediate();
+                            mod.Apply();
                         }
 
                         break;

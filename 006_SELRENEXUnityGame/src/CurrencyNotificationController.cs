@@ -59,26 +59,26 @@ public class CurrencyNotificationController : MonoBehaviour
     {
         mNotificationQueue = new List<QueuedNotificationData>();
 
-        EventManager.AddHandler<CurrencyChangedEvent>(OnCurrencyChanged);
+        Services.Events.Register<CurrencyChangedEvent>(OnCurrencyChanged);
     }
 
     private void OnDestroy()
     {
-        EventManager.RemoveHandler<CurrencyChangedEvent>(OnCurrencyChanged);
+        Services.Events.Unregister<CurrencyChangedEvent>(OnCurrencyChanged);
     }
 
     private void OnCurrencyChanged(CurrencyChangedEvent ev)
     {
         // Amounts are expected positive; direction comes only from Operation.
-        D.Assert(ev.Amount > 0f);
+        Debug.Assert(ev.Amount > 0f);
 
         for (int i = 0; i < m_CurrenciesToTrack.Count; ++i)
         {
-            if (ev.AssetID == m_CurrenciesToTrack[i].CurrencyAsset.ID)
+            if (ev.CurrencyID == m_CurrenciesToTrack[i].CurrencyAsset.ID)
             {
                 // At most one queue entry per currency; later changes fold into it rather than
                 // adding a second.
-                if (TryMergeQueuedNotifications(ev.AssetID, ev.Operation, ev.Amount) == false)
+                if (TryMergeQueuedNotifications(ev.CurrencyID, ev.Operation, ev.Amount) == false)
                 {
                     // No existing notification for this currency. Add it to the queue.
                     QueuedNotificationData queuedNotification = new QueuedNotificationData();
@@ -108,7 +108,7 @@ public class CurrencyNotificationController : MonoBehaviour
                 // There is a notification queued for this currency
                 mCurrentNotification = Instantiate(m_NotificationPrefab, transform);
 
-                bool currencyAdded = queuedNotification.Operation == CurrencyChangedEvent.CurrencyOperation.Addition;
+                bool currencyAdded = queuedNotification.Operation == CurrencyChangedEvent.CurrencyOperation.Add;
                 SpawnNotification(currencyAdded, queuedNotification.Data, queuedNotification.Amount);
 
                 // Remove the queued notification
@@ -135,6 +135,26 @@ public class CurrencyNotificationController : MonoBehaviour
     public void DespawnNotification()
     {
         Destroy(mCurrentNotification.gameObject);
+    }
+
+    /// <summary>
+    /// A notice registers itself here once it is filled; it becomes the one shown.
+    /// </summary>
+    public void AddNotification(CurrencyNotificationObject notification)
+    {
+        mCurrentNotification = notification;
+    }
+
+    /// <summary>
+    /// A notice that has faded out asks to be removed; the shown one is despawned.
+    /// </summary>
+    public void RemoveNotification(CurrencyNotificationObject notification)
+    {
+        if (notification != null && notification == mCurrentNotification)
+        {
+            DespawnNotification();
+            mCurrentNotification = null;
+        }
     }
 
     private bool TryAddToNotification(AssetTypeID<CurrencyAsset> currencyID, bool added, float amount, NotificationData data)
@@ -178,7 +198,7 @@ public class CurrencyNotificationController : MonoBehaviour
                     if (notification.Amount < 0f)
                     {
                         // Flip-flop the group
-                        notification.Operation = notification.Operation == CurrencyChangedEvent.CurrencyOperation.Addition ? CurrencyChangedEvent.CurrencyOperation.Subtraction : CurrencyChangedEvent.CurrencyOperation.Addition;
+                        notification.Operation = notification.Operation == CurrencyChangedEvent.CurrencyOperation.Add ? CurrencyChangedEvent.CurrencyOperation.Subtract : CurrencyChangedEvent.CurrencyOperation.Add;
                         notification.Amount = -notification.Amount;
                         notification.DelayTimer = m_Delay;
                     }

@@ -49,14 +49,41 @@ public class CurrencyNotificationObject : MonoBehaviour
         mAdded = added;
         m_Operation.text = added ? kAdded : kSubtracted;
 
-        m_LocCurrency.FallbackString = currencyAsset.Name.String;
-        m_LocCurrency.Translate();
+        m_LocCurrency.ChangeFieldValueByStringLocID(currencyAsset.DisplayName);
 
         // Subscribe to controller
         mController = controller;
         // Registers with the controller last, after every field the controller might read has been
         // set.
         mController.AddNotification(this);
+    }
+
+    /// <summary>
+    /// True once the notice has shown its lifetime and faded out.
+    /// </summary>
+    public bool TimerFinished { get { return mCurrentLifetime >= m_LifetimeSeconds && mFadeTimer >= m_FadetimeSeconds; } }
+
+    public float CurrencyValue { get { return mAmount; } }
+
+    /// <summary>
+    /// Shows the change in the tracked currency's colour for an addition or a subtraction, restarts
+    /// the lifetime and fade, and plays the currency's sound and voice events.
+    /// </summary>
+    public void Spawn(bool added, CurrencyNotificationController.NotificationData data, float amount)
+    {
+        mCurrentLifetime = 0.0f;
+        mFadeTimer = 0.0f;
+        if (m_CanvasGroup != null)
+            m_CanvasGroup.alpha = 1.0f;
+
+        InitializeNotification(added ? data.AddedColor : data.SubtractedColor, data.CurrencyAsset, amount, added, GetComponentInParent<CurrencyNotificationController>());
+
+        var sfxEvent = added ? data.AddedSFXEvent : data.SubtractedSFXEvent;
+        var voEvent = added ? data.AddedVOEvent : data.SubtractedVOEvent;
+        if (sfxEvent != null)
+            sfxEvent.Post(gameObject);
+        if (voEvent != null)
+            voEvent.Post(gameObject);
     }
 
     public void AddToNotification(float amount)

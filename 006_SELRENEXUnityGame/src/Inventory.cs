@@ -139,6 +139,18 @@ namespace SELRENEX.Unity.Game
 		public Dictionary<InventoryTypeAsset, Slot> mInventories = new Dictionary<InventoryTypeAsset, Slot>(kExpectedInventoryTypes);
 
 		public Action<InventoryItemAsset, bool> OnInventoryChanged { get; set; }
+
+		/// <summary>
+		/// The inventory of the active player profile; null while no profile service is set up.
+		/// </summary>
+		public static Inventory I
+		{
+			get
+			{
+				PlayerProfileService service = PlayerProfileService.Instance;
+				return service != null && service.Profile != null ? service.Profile.Inventory : null;
+			}
+		}
 		public Action<InventoryItemAsset> OnEquipmentChanged { get; set; }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

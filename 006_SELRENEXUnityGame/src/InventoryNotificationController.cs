@@ -19,6 +19,11 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField] public InventoryNotification m_Notification;
         [SerializeField, WWiseObjectIDSelector] public UnityWwiseObjectIDWrapper m_OnNotificationEvent;
+
+        /// <summary>
+        /// Whether the notification shown came from the queue rather than straight from a change.
+        /// </summary>
+        public bool mIsQueuedNotification;
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void Start()
@@ -36,9 +41,9 @@ namespace SELRENEX.Unity.Game
         {
             base.OnDestroy();
             
-            // Skips unsubscribing when the lifecycle system is gone, avoiding a touch on
+            // Skips unsubscribing when the profile service is torn down, avoiding a touch on
             // Inventory.I during shutdown.
-            if (!LifecycleSystem.I)
+            if (Inventory.I == null)
                 return;
             
             Inventory.I.OnInventoryChanged -= OnInventoryChanged;
@@ -57,6 +62,16 @@ namespace SELRENEX.Unity.Game
             // A 0.25 second fade up to alpha 1; the clean timer starts only when the fade
             // completes.
             DOTween.To(() => m_Notification.mCanvasGroup.alpha, x => m_Notification.mCanvasGroup.alpha = x, 1f, 0.25f).onComplete += SetCleanTimer;
+        }
+
+        /// <summary>
+        /// Called when the fade-in completes: the hold time starts, after which the base fades the
+        /// notification out.
+        /// </summary>
+        public void SetCleanTimer()
+        {
+            mElapsedTime = 0.0f;
+            SetState(NotificationState.Holding);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -193,6 +193,15 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddToQueue(T data)
         {
+            // With nothing showing, the data is shown after the delay instead of waiting in the
+            // queue, which only drains when a shown notification fades out.
+            if (mState == NotificationState.Off)
+            {
+                mNextData = data;
+                mElapsedTime = 0.0f;
+                SetState(NotificationState.Delaying);
+                return;
+            }
             // See if we already have one in the queue
             if (TryMergeInQueue(data))
             {

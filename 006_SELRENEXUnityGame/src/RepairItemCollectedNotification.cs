@@ -1,7 +1,6 @@
 using UnityEngine;
 using TMPro;
 using Your;
-using I2.Loc;
 using Carbon.Audio.Unity;
 using Carbon.Audio;
 using Sirenix.OdinInspector;
@@ -53,8 +52,7 @@ namespace SELRENEX.Unity.Game
 
     public override void SetData(RepairItemCollectedNotificationData data)
     {
-      this.m_LocItemNameText.Set(data.mRepairItemCurrencyAsset.m_LocLabel);
-      this.m_LocItemNameText.UpdateString();
+      this.m_LocItemNameText.ChangeFieldValueByStringLocID(data.mRepairItemCurrencyAsset.DisplayName);
 
 
       this.m_AmountText.text = string.Format(kAmountFormatString, data.mRepairItemAmount);

@@ -25,24 +25,24 @@ namespace SELRENEX.Unity.Game
     public override void Awake()
     {
       // Subscribes before base.Awake and unsubscribes before base.OnDestroy.
-      EventManager.AddHandler<CurrencyChangedEvent>(this.OnCurrencyChanged);
+      Services.Events.Register<CurrencyChangedEvent>(this.OnCurrencyChanged);
 
       base.Awake();
     }
 
     public override void OnDestroy()
     {
-      EventManager.RemoveHandler<CurrencyChangedEvent>(this.OnCurrencyChanged);
+      Services.Events.Unregister<CurrencyChangedEvent>(this.OnCurrencyChanged);
 
       base.OnDestroy();
     }
 
     public void OnCurrencyChanged(CurrencyChangedEvent ev)
     {
-      LynxDebug.DebugObject(this, LynxLogger.Level.Info, "Received CurrencyChangedEvent for CurrencyAsset " + ev.m_CurrencyAsset);
+      LynxDebug.DebugObject(this, LynxLogger.Level.Info, "Received CurrencyChangedEvent for CurrencyAsset " + ev.m_CurrencyID);
       
       // Untracked currencies log an error each time they change.
-      if (this.CurrencyIsTracked(ev.m_CurrencyAsset.m_ID, out var currencyAsset) == true)
+      if (this.CurrencyIsTracked(ev.m_CurrencyID, out var currencyAsset) == true)
       {
         var amount = ev.m_Amount;
 
@@ -54,14 +54,14 @@ namespace SELRENEX.Unity.Game
 
         var notificationData = new RepairItemCollectedNotificationData
         {
-          RepairItemCurrencyAsset      = ev.m_CurrencyAsset,
+          RepairItemCurrencyAsset      = currencyAsset,
 
           Amount       = amount
         };
 
-        LynxDebug.DebugObject(this, LynxLogger.Level.Debug, $"Queuing notification for collecting {amount} units of tracked currency {ev.m_CurrencyAsset.name}");
+        LynxDebug.DebugObject(this, LynxLogger.Level.Debug, $"Queuing notification for collecting {amount} units of tracked currency {currencyAsset.name}");
 
-        base.QueueNotification(notificationData);
+        base.AddToQueue(notificationData);
       }
     }
 

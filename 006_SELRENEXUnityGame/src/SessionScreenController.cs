@@ -6,7 +6,6 @@ using Carbon.Core;
 using Carbon.Core.Unity;
 using Doozy.Engine.UI;
 using SELRENEX.Unity.Game.Achievements;
-using SELRENEX.Unity.Game.TechnicalRequirements;
 
 
 namespace SELRENEX.Unity.Game
@@ -59,15 +58,15 @@ public class SessionScreenController : MonoBehaviour
     /// </summary>
     public void Awake()
     {
-        EventMessageBus.AddListener < DoozyGraphNodeUpdateEvent > ( OnActiveGraphNodeUpdated );
-        EventMessageBus.AddListener < GameStateChangedEvent > ( OnGameStateChanged );
+        Services.Events.AddListener < DoozyGraphNodeUpdateEvent > ( OnActiveGraphNodeUpdated );
+        Services.Events.AddListener < GameStateChangedEvent > ( OnGameStateChanged );
     }
 
 
     public void OnDestroy ()
     {
-        EventMessageBus.RemoveListener < DoozyGraphNodeUpdateEvent > ( OnActiveGraphNodeUpdated );
-        EventMessageBus.RemoveListener < GameStateChangedEvent > ( OnGameStateChanged );
+        Services.Events.RemoveListener < DoozyGraphNodeUpdateEvent > ( OnActiveGraphNodeUpdated );
+        Services.Events.RemoveListener < GameStateChangedEvent > ( OnGameStateChanged );
     }
 
 
