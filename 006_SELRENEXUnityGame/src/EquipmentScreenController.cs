@@ -157,7 +157,7 @@ namespace SELRENEX.Unity.Game
                 m_OnRepairFailAudioEvent.Post(gameObject);
                 return;
             }
-            m_RepairPopup.Open();
+            m_RepairPopup.ShowPopup();
         }
 
         /// <summary>

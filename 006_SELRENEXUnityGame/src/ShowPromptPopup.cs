@@ -13,7 +13,7 @@ namespace SELRENEX.Unity.Game
         public void ShowPrompt()
         {
             // Throws if no popup sender is assigned.
-            m_PromptPopup.TriggerRegularPopupEvent();
+            m_PromptPopup.ShowPopup();
         }
     }
 }
