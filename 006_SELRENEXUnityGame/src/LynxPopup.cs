@@ -128,6 +128,28 @@ namespace SELRENEX.Unity.Game
 		{
 		}
 
+		/// <summary>
+		/// The popup's object name, under which its container tracks it.
+		/// </summary>
+		public string Name
+		{
+			get { return name; }
+		}
+
+		/// <summary>
+		/// Closes the popup: its data hears OnHide, the popup its OnDespawn, and its object is
+		/// destroyed.
+		/// </summary>
+		public void Remove()
+		{
+			if (mData != null)
+			{
+				mData.OnHide();
+			}
+			OnDespawn();
+			Destroy(gameObject);
+		}
+
 		[MethodImpl( MethodImplOptions.NoInlining )]
 		public void ReturnPopupToPool()
 		{

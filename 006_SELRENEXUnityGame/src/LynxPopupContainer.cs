@@ -2,9 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.Events;
 using Carbon.Core;
-using Carbon.Core.Components;
 using Unity.Entities;
-using cfmtn;
 using UnityEngine.SceneManagement;
 
 
@@ -29,24 +27,45 @@ namespace SELRENEX.Unity.Game
             // The set is rebuilt on every enable, so names tracked before a disable are dropped
             // and raycast blocking starts from an empty state.
             mActivePopups = new HashSet<string>();
-            EventBank.instance.AddEventListener<ShowLynxPopupEvent>(OnShowLynxPopup);
-            EventBank.instance.AddEventListener<HideLynxPopupEvent>(OnHideLynxPopup);
+            Services.Events.AddListener<ShowLynxPopupEvent>(OnShowLynxPopup);
+            Services.Events.AddListener<HideLynxPopupEvent>(OnHideLynxPopup);
         }
 
         public void OnDisable()
         {
-            EventBank.instance.RemoveEventListener<ShowLynxPopupEvent>(OnShowLynxPopup);
-            EventBank.instance.RemoveEventListener<HideLynxPopupEvent>(OnHideLynxPopup);
+            Services.Events.RemoveListener<ShowLynxPopupEvent>(OnShowLynxPopup);
+            Services.Events.RemoveListener<HideLynxPopupEvent>(OnHideLynxPopup);
         }
 
         public void OnShowLynxPopup(ShowLynxPopupEvent eventReceived)
         {
-            IPopupData popupData = eventReceived.PopupToShow;
+            IPopupData popupData = eventReceived.Data;
+
+            // Only popups of this container's context are shown here, spawned under its
+            // container transform.
+            if (eventReceived.Popup == null || popupData == null || popupData.Context != m_Context)
+            {
+                return;
+            }
+
+            LynxPopup popup = Instantiate(eventReceived.Popup, m_PopupContainer);
+            mActivePopups.Add(popup.Name);
+            ToggleRaycastBlock();
+
+            popup.OnShow(popupData);
+            popupData.OnShow();
         }
 
         public void OnHideLynxPopup(HideLynxPopupEvent eventReceived)
         {
-            IPopupData popupData = eventReceived.PopupToHide;
+            IPopupData popupData = eventReceived.Popup != null ? eventReceived.Popup.mData : null;
+
+            if (popupData == null || popupData.Context != m_Context || !mActivePopups.Contains(eventReceived.Popup.Name))
+            {
+                return;
+            }
+
+            DespawnPopup(eventReceived.Popup);
         }
 
         public void DespawnPopup(LynxPopup popup)
@@ -55,7 +74,7 @@ namespace SELRENEX.Unity.Game
 
             // Runs before popup.Remove(), so the emptiness check already sees this popup's name
             // gone from the set.
-            this.RemoveWhenNoPopups();
+            this.ToggleRaycastBlock();
 
             popup.Remove();
         }

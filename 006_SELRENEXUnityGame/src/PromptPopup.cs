@@ -96,5 +96,16 @@ namespace SELRENEX.Unity.Game
                 m_PressAndHoldFillImage.gameObject.SetActive(mPromptData.UsePressAndHoldForConfirmation);
             }
         }
+
+        /// <summary>
+        /// Puts back the time scale that OnShow saved when the prompt paused the game.
+        /// </summary>
+        public override void OnDespawn()
+        {
+            if (mPromptData != null && ((IPopupData)mPromptData).PauseForPopup)
+            {
+                Time.timeScale = mPreviousTimescale;
+            }
+        }
     }
 } // namespace SELRENEX.Unity.Game

@@ -47,8 +47,8 @@ namespace SELRENEX.Unity.Game
 
             if(staticNode != null)
             {
-                Bootstrapper.Services.Get<EventSystem>().QueueEvent(
-                Bootstrapper.Services.Get<EventSystem>().GetEvent<SetActiveDoozyNodeEvent>().Initialize(activeController, staticNode));
+                Services.Events.QueueEvent(
+                SetActiveDoozyNodeEvent.GetEvent(true).Initialize(activeController, staticNode));
             }
             else
             {

@@ -1,4 +1,5 @@
 using Carbon.Core.Events;
+using Doozy.Engine.Nody;
 using Doozy.Engine.Nody.Models;
 
 namespace SELRENEX.Unity.Game
@@ -23,6 +24,26 @@ namespace SELRENEX.Unity.Game
         public string NodeName { get { return mNodeName; } set { mNodeName = value; } }
         public bool NodeIsInSubgraph { get { return mNodeIsInSubgraph; } set { mNodeIsInSubgraph = value; } }
 
+        /// <summary>
+        /// The graph controller that runs the node, and the node already found in its graph.
+        /// </summary>
+        public GraphController mController;
+        public BaseNode mStaticNode;
+        public GraphController Controller { get { return mController; } set { mController = value; } }
+        public BaseNode StaticNode { get { return mStaticNode; } set { mStaticNode = value; } }
+
+        /// <summary>
+        /// Fills the event for a node already looked up in the controller's graph.
+        /// </summary>
+        public SetActiveDoozyNodeEvent Initialize(GraphController controller, BaseNode staticNode)
+        {
+            mController = controller;
+            mStaticNode = staticNode;
+            mGraph = staticNode != null ? staticNode.Graph : (controller != null ? controller.Graph : null);
+            mNodeName = staticNode != null ? staticNode.Name : null;
+            return this;
+        }
+
         public override void OnEventReleased()
         {
             // Release clears all three fields, so Graph, NodeName and the subgraph flag are only
@@ -30,6 +51,8 @@ namespace SELRENEX.Unity.Game
             mGraph = null;
             mNodeName = null;
             mNodeIsInSubgraph = false;
+            mController = null;
+            mStaticNode = null;
         }
     }
 }

@@ -21,13 +21,13 @@ namespace SELRENEX.Unity.Game
         {
             // Uses Listen rather than ListenAll, so the StopListening call in OnDestroy has to
             // match it.
-            Bootstrapper.Services.Get<EventSystem>()?.Listen<SetActiveDoozyNodeEvent>(OnSetActiveDoozyNode);
+            Services.Events.Register<SetActiveDoozyNodeEvent>(OnSetActiveDoozyNode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
-            Bootstrapper.Services.Get<EventSystem>()?.StopListening<SetActiveDoozyNodeEvent>(OnSetActiveDoozyNode);
+            Services.Events.Unregister<SetActiveDoozyNodeEvent>(OnSetActiveDoozyNode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

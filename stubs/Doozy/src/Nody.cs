@@ -10,6 +10,12 @@ namespace Doozy.Engine.Nody.Models
     {
         public string Name;
         public Graph Graph;
+
+        /// <summary>Makes this node the active node of its graph.</summary>
+        public void StartNode()
+        {
+            if (Graph != null) Graph.ActiveNode = this as Node;
+        }
     }
 
     public class Node : BaseNode
