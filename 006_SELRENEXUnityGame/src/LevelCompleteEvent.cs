@@ -11,6 +11,10 @@ namespace SELRENEX.Unity.Game
 		public SessionResults SessionResults { get; set; }
 		public bool IsRebooting { get; set; }
 		public SalvageIndicatorController.NPCSalvageID NPCSalvageID { get; set; }
+		/// <summary>
+		/// The tracker that counts completions of the completed level, when the level has one.
+		/// </summary>
+		public PlayerActionTrackerAsset LevelCompletePAT { get; set; }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static LevelCompleteEvent GetEvent()
@@ -24,6 +28,7 @@ namespace SELRENEX.Unity.Game
 			SessionResults = null;
 			IsRebooting = false;
 			NPCSalvageID = default;
+			LevelCompletePAT = null;
 		}
 	}
 }

@@ -39,13 +39,13 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
-            Messenger.RemoveListener<LevelCompleteEvent>(OnLevelComplete);
+            Services.Events.Unregister<LevelCompleteEvent>(OnLevelComplete);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Start()
         {
-            Messenger.AddListener<LevelCompleteEvent>(OnLevelComplete);
+            Services.Events.Register<LevelCompleteEvent>(OnLevelComplete);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -13,14 +13,14 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public AssetReferenceModuleConstructionAsset ModuleConstructionAssetRef
 		{
-			get => ModuleConstructionAssetID;
-			set => ModuleConstructionAssetID = value;
+			get => new AssetReferenceModuleConstructionAsset(ModuleConstructionAssetID.AssetGUID);
+			set => ModuleConstructionAssetID = value != null ? AssetTypeID<ModuleConstructionAsset>.GetAssetTypeID(value) : AssetTypeID<ModuleConstructionAsset>.None;
 		}
 
 		public AssetReferencePropertyContainerAsset ShipOverrideAssetRef
 		{
-			get => ShipOverrideAssetID;
-			set => ShipOverrideAssetID = value;
+			get => new AssetReferencePropertyContainerAsset(ShipOverrideAssetID.AssetGUID);
+			set => ShipOverrideAssetID = value != null ? AssetTypeID<PropertyContainerAsset>.GetAssetTypeID(value) : AssetTypeID<PropertyContainerAsset>.None;
 		}
 	}
 }
