@@ -26,19 +26,19 @@ namespace SELRENEX.Unity.Game
         {
             // Subscribing in Awake lets greeting events reach this object even while it is
             // inactive; the matching unsubscribe is in OnDestroy.
-            MessageBus.Subscribe(this);
+            EventBus.Register(this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
-            MessageBus.Unsubscribe(this);
+            EventBus.Unregister(this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnImmediateHABGreetingEvent(ImmediateHABGreetingEvent ev)
         {
-            ShowPopup(ev.mMessageAsset, ev.mWaitForGameEvent);
+            ShowPopup(ev.MessageAsset, ev.WaitForGameEvent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,13 +67,13 @@ namespace SELRENEX.Unity.Game
 
             // The popup is activated before its show animation runs.
             customGreetingController.gameObject.SetActive(true);
-            customGreetingController.UIView.AnimatePlayShow();
+            customGreetingController.UIView.Show();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DisplayRemainingGreetingMessages()
         {
-            m_ContinueHabSequence.SendGameEvent();
+            m_ContinueHabSequence.SendEvent();
         }
     }
 }

@@ -22,6 +22,15 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         /// <param name="messageAsset">The asset that was received</param>
         /// <returns>The Event</returns>
+        /// <summary>
+        /// The game event the greeting popup sends when it hides; null keeps the popup's own.
+        /// </summary>
+        public string WaitForGameEvent
+        {
+            get;
+            set;
+        }
+
         public static ImmediateHABGreetingEvent GetEvent(NarrativeMessageAsset messageAsset)
         {
             // The only field is set on every call, so nothing from an earlier use carries over.
@@ -34,6 +43,7 @@ namespace SELRENEX.Unity.Game
         {
             // Clears the message reference once the event has been handled.
             MessageAsset = null;
+            WaitForGameEvent = null;
         }
     }
 }

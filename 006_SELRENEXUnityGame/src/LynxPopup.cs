@@ -37,6 +37,11 @@ namespace SELRENEX.Unity.Game
 
 		public bool m_IsSpawned = false;
 
+		public Doozy.Engine.UI.UIView UIView
+		{
+			get { return m_UIView; }
+		}
+
 		//Pool Aware
 		public PrefabPoolBase m_SpawnedFromPool = null;
 

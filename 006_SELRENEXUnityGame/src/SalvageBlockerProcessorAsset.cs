@@ -41,7 +41,7 @@ namespace SELRENEX.Unity.Game
 			{
 				IsRegistered = 0,
 				IsReady = 0,
-				PAT_ID = m_SalvageBlockedPAT.Data.PATValue
+				PAT_ID = m_SalvageBlockedPAT.ID.Value
 			});
 
 			//Set the sound trigger event for when salvage is blocked
