@@ -36,11 +36,12 @@ namespace SELRENEX.Unity.Game
         public float mFadeSpeed;
 
         /// <summary>
-        /// True while the notification is fully transparent and not fading in.
+        /// True while the notification is fully transparent (a fade-in that has not yet begun to
+        /// show counts as hidden).
         /// </summary>
         public bool IsHidden
         {
-            get { return mCanvasGroup == null || (mCanvasGroup.alpha <= 0.0f && !(mFadeSpeed > 0.0f && mFadeTarget > 0.0f)); }
+            get { return mCanvasGroup == null || mCanvasGroup.alpha <= 0.0f; }
         }
 
         /// <summary>
