@@ -37,6 +37,11 @@ namespace SELRENEX.Unity.Game
 
 		public bool m_IsSpawned = false;
 
+		public Doozy.Engine.UI.UIView UIView
+		{
+			get { return m_UIView; }
+		}
+
 		//Pool Aware
 		public PrefabPoolBase m_SpawnedFromPool = null;
 
@@ -126,6 +131,28 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl( MethodImplOptions.NoInlining )]
 		public void OnGameStateChanged(GameStateChangedEvent eventReceived)
 		{
+		}
+
+		/// <summary>
+		/// The popup's object name, under which its container tracks it.
+		/// </summary>
+		public string Name
+		{
+			get { return name; }
+		}
+
+		/// <summary>
+		/// Closes the popup: its data hears OnHide, the popup its OnDespawn, and its object is
+		/// destroyed.
+		/// </summary>
+		public void Remove()
+		{
+			if (mData != null)
+			{
+				mData.OnHide();
+			}
+			OnDespawn();
+			Destroy(gameObject);
 		}
 
 		[MethodImpl( MethodImplOptions.NoInlining )]
