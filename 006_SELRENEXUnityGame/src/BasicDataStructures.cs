@@ -459,6 +459,15 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public LynxBinaryWriter(int capacity) : base(new MemoryStream(capacity)) { }
 
+        /// <summary>Write of an int, a float, a bool and a byte under the names other writers use.</summary>
+        public void WriteInt(int value) => Write(value);
+
+        public void WriteFloat(float value) => Write(value);
+
+        public void WriteBool(bool value) => Write(value);
+
+        public void WriteByte(byte value) => Write(value);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing) { base.Dispose(disposing); }
 

@@ -28,5 +28,45 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public CompanyInfoAsset[] m_RequestedBy;
+
+        /// <summary>
+        /// Picks the difficulty's entry and makes the objective with a target of a random share (in percent, between
+        /// the entry's CollectPercentage x and y) of the matching objects now in the world, at least one. No entry for
+        /// the difficulty, or no matching object, means no objective.
+        /// </summary>
+        public bool TryCreateCollectionObjective(ModulePropertyAsset difficulty, System.Func<AssetTypeID<ObjectInfoAsset>, bool> matches,
+            System.Random random, out CollectionDifficultyEntry entry, out int targetAmount)
+        {
+            targetAmount = 0;
+            entry = null;
+            if (m_DifficultySettings == null || !m_DifficultySettings.PickRandomDifficultyEntry(difficulty, random, out DifficultyEntry picked))
+                return false;
+            entry = picked as CollectionDifficultyEntry;
+            if (entry == null)
+                return false;
+
+            int present = 0;
+            var query = ObjectiveUtils.EntityManager.CreateEntityQuery(ComponentType.ReadOnly<ObjectIdentifier>());
+            var identifiers = query.ToComponentDataArray<ObjectIdentifier>(global::Unity.Collections.Allocator.Temp);
+            for (int i = 0; i < identifiers.Length; i++)
+            {
+                if (matches(identifiers[i].ObjectID))
+                    present++;
+            }
+            identifiers.Dispose();
+            if (present == 0)
+                return false;
+
+            Vector2 range = entry.CollectPercentage;
+            float percent = range.x + (float)random.NextDouble() * (range.y - range.x);
+            targetAmount = Mathf.Clamp(Mathf.RoundToInt(present * percent / 100f), 1, present);
+            return true;
+        }
+
+        /// <summary>A random requesting company, or null when none is listed.</summary>
+        public CompanyInfoAsset PickRequestingCompany(System.Random random)
+        {
+            return m_RequestedBy != null && m_RequestedBy.Length > 0 ? m_RequestedBy[random.Next(0, m_RequestedBy.Length)] : null;
+        }
     }
 }

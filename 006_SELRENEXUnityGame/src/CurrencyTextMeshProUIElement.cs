@@ -8,6 +8,7 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public TextMeshProUGUI m_CurrencyValue;
         [SerializeField] public bool m_UseCustomValueFormat = false;
         [SerializeField] public string m_CustomValueFormat = "N0";
+        [SerializeField] public DoozyThemePropertyMod[] m_PropertyTargets = new DoozyThemePropertyMod[0];
 
         public override void UpdateValues(float value, float percent, string valueString)
         {

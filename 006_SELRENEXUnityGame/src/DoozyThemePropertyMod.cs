@@ -36,6 +36,23 @@ namespace SELRENEX.Unity.Game
       ApplyPropertyToTarget();
     }
 
+    /// <summary>
+    /// Re-checks the mod after its holder's value changed: the mod has no condition of its own, so the property is
+    /// applied to the target.
+    /// </summary>
+    public void AssessTrigger()
+    {
+      ApplyPropertyToTarget();
+    }
+
+    /// <summary>
+    /// Shows the mod's property on the target at once.
+    /// </summary>
+    public void ApplyShowModImmediate()
+    {
+      ApplyPropertyToTarget();
+    }
+
     public void ResetTargetProperty()
     {
       // Reset to nothing...

@@ -57,6 +57,32 @@ namespace SELRENEX.Unity.Game
             }
         }
 
+        /// <summary>
+        /// The localization ID; setting it shows the new ID's text at once (as ChangeFieldValueByStringLocID).
+        /// </summary>
+        public string LocalizedStringKey
+        {
+            get => m_LocalizationID;
+            set => ChangeFieldValueByStringLocID(value);
+        }
+
+        /// <summary>
+        /// The localization ID; setting it only stores the ID, and UpdateLoc shows its text.
+        /// </summary>
+        public string LocalizationString
+        {
+            get => m_LocalizationID;
+            set => m_LocalizationID = string.IsNullOrWhiteSpace(value) ? value : SanitizeLocID(value);
+        }
+
+        /// <summary>Shows the text of the current localization ID.</summary>
+        public void UpdateLoc() => RefreshText();
+
+        /// <summary>Shows the text of the key (ChangeFieldValueByStringLocID under the names other callers use).</summary>
+        public void SetLocKey(string key) => ChangeFieldValueByStringLocID(key);
+
+        public void SetTerm(string term) => ChangeFieldValueByStringLocID(term);
+
         public string mDefaultFontAssetName;
 
         public TextMeshProUGUI TMProText

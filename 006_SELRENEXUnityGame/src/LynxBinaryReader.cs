@@ -28,6 +28,16 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public const uint maxPayloadSizeBytesCount = sizeof(uint);
 
+		/// <summary>ReadInt32, ReadSingle and ReadBoolean under the names other readers use.</summary>
+		public int ReadInt() => ReadInt32();
+
+		public float ReadFloat() => ReadSingle();
+
+		public bool ReadBool() => ReadBoolean();
+
+		/// <summary>A GUID as its 16 bytes.</summary>
+		public Guid ReadGuid() => new Guid(ReadBytes(16));
+
 		/// <summary>
 		/// The bytes of a chunk's payload that are still unread, from where its payload started.
 		/// </summary>

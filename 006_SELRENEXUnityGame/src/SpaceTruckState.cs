@@ -8,6 +8,8 @@ namespace SELRENEX.Unity.Game
     [Serializable]
     public class SpaceTruckStatAsset : ScriptableObject
     {
+        /// <summary>The localization ID of the stat's name, shown on its bar.</summary>
+        [SerializeField] public string mStatText;
     }
 
     /// <summary>A level of the space truck and the stat values it sets.</summary>
