@@ -468,6 +468,36 @@ namespace SELRENEX.Unity.Game
 
         public void WriteByte(byte value) => Write(value);
 
+        /// <summary>An unsigned int seven bits a byte, low bits first; the high bit of a byte says another follows.</summary>
+        public void WriteCompressedUint(uint value)
+        {
+            while (value >= 0x80)
+            {
+                Write((byte)(value | 0x80));
+                value >>= 7;
+            }
+            Write((byte)value);
+        }
+
+        /// <summary>A string as its UTF-8 byte count (compressed) and its bytes; null is written as empty.</summary>
+        public void WriteString(string value)
+        {
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(value ?? string.Empty);
+            WriteCompressedUint((uint)bytes.Length);
+            Write(bytes);
+        }
+
+        /// <summary>
+        /// The asset's hashed save key (AssetSaveKeyMapService); 0 for no asset or an asset without a key.
+        /// </summary>
+        public void WriteFoundryAssetReference(FoundryExternalAssetReference reference)
+        {
+            uint key = 0;
+            if (reference != null && reference.Asset != null && AssetSaveKeyMapService.Instance != null)
+                AssetSaveKeyMapService.Instance.TryGetHashedAssetKeyFromAsset(reference.Asset, out key);
+            Write(key);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing) { base.Dispose(disposing); }
 

@@ -38,6 +38,37 @@ namespace SELRENEX.Unity.Game
 		/// <summary>A GUID as its 16 bytes.</summary>
 		public Guid ReadGuid() => new Guid(ReadBytes(16));
 
+		/// <summary>An unsigned int written seven bits a byte, low bits first (LynxBinaryWriter.WriteCompressedUint).</summary>
+		public uint ReadCompressedUint()
+		{
+			uint value = 0;
+			int shift = 0;
+			byte b;
+			do
+			{
+				b = ReadByte();
+				value |= (uint)(b & 0x7F) << shift;
+				shift += 7;
+			} while ((b & 0x80) != 0);
+			return value;
+		}
+
+		/// <summary>A UTF-8 string of byteCount bytes (its length read before it, as LynxBinaryWriter.WriteString writes it).</summary>
+		public string ReadString(uint byteCount) => System.Text.Encoding.UTF8.GetString(ReadBytes((int)byteCount));
+
+		/// <summary>
+		/// A data asset by its hashed save key (AssetSaveKeyMapService); the reference holds null when no loaded
+		/// asset has the key.
+		/// </summary>
+		public SELRENEX.Unity.Game.FoundryExternalAssetReference ReadFoundryAssetReference()
+		{
+			uint key = ReadUInt32();
+			ScriptableObject asset = null;
+			if (key != 0 && SELRENEX.Unity.Game.AssetSaveKeyMapService.Instance != null)
+				SELRENEX.Unity.Game.AssetSaveKeyMapService.Instance.TryGetAssetFromHashedAssetKey(key, out asset);
+			return new SELRENEX.Unity.Game.FoundryExternalAssetReference(asset);
+		}
+
 		/// <summary>
 		/// The bytes of a chunk's payload that are still unread, from where its payload started.
 		/// </summary>

@@ -13,6 +13,9 @@ namespace SELRENEX.Unity.Game
 
         public Dictionary<ToolType, (float durability, float durabilityRemainder, float state)> ToolDurabilities;
         public float ThrusterCharge;
+        /// <summary>The tether and demo charge counts that the upgrade to V3 carries over.</summary>
+        public int Tethers;
+        public int DemoCharges;
 
         public string DataKey
         {

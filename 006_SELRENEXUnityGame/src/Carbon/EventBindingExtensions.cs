@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Game;
 
 namespace Carbon.Core.Unity.Events
 {
@@ -18,7 +17,7 @@ namespace Carbon.Core.Unity.Events
         {
             ReleaseBinding<T>(owner);
             sBindings.GetOrCreateValue(owner)[typeof(T)] = handler;
-            Services.Events.Register(handler);
+            global::SELRENEX.Unity.Game.Services.Events.Register(handler);
         }
 
         /// <summary>Bind under the name other callers use.</summary>
@@ -28,7 +27,7 @@ namespace Carbon.Core.Unity.Events
         public static void ReleaseBinding<T>(this object owner)
         {
             if (sBindings.TryGetValue(owner, out Dictionary<Type, Delegate> bindings) && bindings.Remove(typeof(T), out Delegate handler))
-                Services.Events.Unregister((Action<T>)handler);
+                global::SELRENEX.Unity.Game.Services.Events.Unregister((Action<T>)handler);
         }
     }
 }
