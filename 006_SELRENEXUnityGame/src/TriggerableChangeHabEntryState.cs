@@ -1,5 +1,4 @@
 using Carbon.Core;
-using Gameplay.Data;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 
@@ -23,16 +22,16 @@ namespace SELRENEX.Unity.Game
 			{
 				if (m_IsIndustrialAction)
 				{
-					ChangeHabStateEvent.Raise(ChangeHabStateEvent.HabEntryState.LockedForIndustrial);
+					Services.Events.RaiseEvent(ChangeHabEntryStatusEvent.Block(true));
 				}
 				else
 				{
-					ChangeHabStateEvent.Raise(ChangeHabStateEvent.HabEntryState.Locked);
+					Services.Events.RaiseEvent(ChangeHabEntryStatusEvent.Block(false));
 				}
 			}
 			else
 			{
-				ChangeHabStateEvent.Raise(ChangeHabStateEvent.HabEntryState.Unlocked);
+				Services.Events.RaiseEvent(ChangeHabEntryStatusEvent.UnBlock());
 			}
 		}
     }
