@@ -130,6 +130,37 @@ namespace SELRENEX.Unity.Game
             public int Seed;
             public int DaysRemaining;
             public List<RewardTiersAsset.SelectedRewards> Rewards;
+
+            /// <summary>
+            /// Reads the layout Write writes: the class asset, the construction's GUID, the seed, the days remaining
+            /// and the rewards (a count, then one JSON text each).
+            /// </summary>
+            public void Read(LynxBinaryReader reader)
+            {
+                ClassAsset = reader.ReadFoundryAssetReference().Asset as ShipClassAsset;
+                string constructionGuid = reader.ReadString(reader.ReadCompressedUint());
+                MCAssetRef = string.IsNullOrEmpty(constructionGuid) ? null : new AssetReferenceModuleConstructionAsset(constructionGuid);
+                Seed = reader.ReadInt();
+                DaysRemaining = reader.ReadInt();
+                int rewardsCount = reader.ReadInt();
+                Rewards = new List<RewardTiersAsset.SelectedRewards>(Math.Max(rewardsCount, 0));
+                for (int i = 0; i < rewardsCount; ++i)
+                    Rewards.Add(JsonUtility.FromJson<RewardTiersAsset.SelectedRewards>(reader.ReadString(reader.ReadCompressedUint())));
+            }
+
+            public void Write(LynxBinaryWriter writer)
+            {
+                writer.WriteFoundryAssetReference(new FoundryExternalAssetReference(ClassAsset));
+                writer.WriteString(MCAssetRef != null ? MCAssetRef.AssetGUID : string.Empty);
+                writer.WriteInt(Seed);
+                writer.WriteInt(DaysRemaining);
+                writer.WriteInt(Rewards != null ? Rewards.Count : 0);
+                if (Rewards != null)
+                {
+                    foreach (var reward in Rewards)
+                        writer.WriteString(JsonUtility.ToJson(reward));
+                }
+            }
         }
 
         public HashSet<int> HigherRankShipIndicesToShow { get; private set; }
