@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Core.Authoring;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
 using Unity.Entities;

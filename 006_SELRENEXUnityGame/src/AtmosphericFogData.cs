@@ -13,6 +13,10 @@ namespace SELRENEX.Unity.Game
     {
         public Color Color;
         public float Distance;
+        // What the camera's fog view shows, eased toward the camera room's values by FogUpdateSystem.
+        public float4 FogColor;
+        public float FogDensity;
+        public float PivotAltitude;
 
         public static Fog None
         {
@@ -53,6 +57,9 @@ namespace SELRENEX.Unity.Game
     {
         public Color Color;
         public float Distance;
+        public float4 FogColor;
+        public float FogDensity;
+        public float PivotAltitude;
 
         /// <summary>
         /// Built from Fog.None through the implicit conversion.

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using SELRENEX.Unity.Game.Data;
 using Unity.Entities;
 using UnityEngine;
@@ -9,5 +11,18 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class DustViewAsset : EntityComponentDataAssetBase
     {
+        /// <summary>
+        /// The camera's dust view: its Dust and the tag that DustInitSystem looks for.
+        /// </summary>
+        public override IEnumerable<Type> GetTypes()
+        {
+            yield return typeof(Dust);
+            yield return typeof(CameraFXView);
+        }
+
+        public override void SetComponentData(EntityManager entityManager, Entity entity)
+        {
+            entityManager.SetComponentData(entity, Dust.Default);
+        }
     }
 }

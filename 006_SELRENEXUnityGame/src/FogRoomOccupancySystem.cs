@@ -3,15 +3,12 @@ using Unity.Entities;
 using UnityEngine;
 using Carbon.Audio;
 using static SELRENEX.Unity.Game.SELRENEXExtentions;
-using Carbon.Core.Mathematics;
 using Unity.Mathematics;
 using Unity.Collections;
 using RetroLookProHDRP.Effects;
-using SELRENEX.Unity.Game.ProfilerMarker;
 using Unity.Burst;
 using Unity.Jobs;
 using Unity.Profiling;
-using Timer = SELRENEX.Unity.Game.Timer;
 
 namespace SELRENEX.Unity.Game
 {

@@ -3,8 +3,6 @@ using Unity.Entities;
 using UnityEngine;
 using Carbon.Audio;
 using static SELRENEX.Unity.Game.SELRENEXExtentions;
-using Carbon.Core.Mathematics;
-using SELRENEX.Unity.Game.ProfilerMarker;
 using Unity.Collections;
 using Unity.Jobs;
 using Unity.Mathematics;

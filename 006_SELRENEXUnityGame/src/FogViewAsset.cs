@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using SELRENEX.Unity.Game.Data;
 using Unity.Entities;
 using UnityEngine;
@@ -9,5 +11,18 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class FogViewAsset : EntityComponentDataAssetBase
     {
+        /// <summary>
+        /// The camera's fog view: its Fog, eased by FogUpdateSystem, and the tag that FogInitSystem looks for.
+        /// </summary>
+        public override IEnumerable<Type> GetTypes()
+        {
+            yield return typeof(Fog);
+            yield return typeof(CameraFXView);
+        }
+
+        public override void SetComponentData(EntityManager entityManager, Entity entity)
+        {
+            entityManager.SetComponentData(entity, Fog.Default);
+        }
     }
 }

@@ -18,6 +18,8 @@ namespace Carbon.Audio.Unity
         public WwiseShortID GetContentIDToTrigger() => Get();
         public WwiseShortID GetStringContentIDToTrigger() => string.IsNullOrEmpty(mName) ? Get() : new WwiseShortID(true, mName);
         public WwiseShortID Id => Get();
+        public WwiseShortID WwiseShortID => Get();
+        public WwiseShortID GetWwiseShortID() => Get();
 
         /// <summary>Posts the wrapped event on the sound engine, on no object (globally).</summary>
         public uint Post() => AkSoundEngine.PostEvent(mID, null);
