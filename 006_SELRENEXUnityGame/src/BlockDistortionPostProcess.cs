@@ -25,11 +25,11 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static class ShaderID
         {
-            public static readonly int _BoxCoords;
-            public static readonly int _BoxDisplacement;
-            public static readonly int _BoxWidth;
-            public static readonly int _BoxHeight;
-            public static readonly int _InputTexture;
+            public static readonly int _BoxCoords = Shader.PropertyToID("_BoxCoords");
+            public static readonly int _BoxDisplacement = Shader.PropertyToID("_BoxDisplacement");
+            public static readonly int _BoxWidth = Shader.PropertyToID("_BoxWidth");
+            public static readonly int _BoxHeight = Shader.PropertyToID("_BoxHeight");
+            public static readonly int _InputTexture = Shader.PropertyToID("_InputTexture");
         }
 
         [Tooltip("Controls the intensity of the effect or more specifically, how far each pixel in a distortion block is sampled from its original postion.")]
@@ -88,5 +88,73 @@ namespace SELRENEX.Unity.Game
         public const string kShaderName = "Hidden/Shader/BlockDistortionPostProcess";
 
         public Material m_Material;
+
+        /// <summary>
+        /// Drawn only while it has its material and some intensity.
+        /// </summary>
+        public bool IsActive() => m_Material != null && m_Intensity != null && m_Intensity.value > 0f;
+
+        public override void Setup()
+        {
+            if (Shader.Find(kShaderName) != null)
+            {
+                m_Material = CoreUtils.CreateEngineMaterial(kShaderName);
+            }
+        }
+
+        /// <summary>
+        /// Alternates rest and active periods; while active the distortion block moves to a new random
+        /// place every m_BlockDistortionChangeTime seconds and is displaced by the intensity.
+        /// </summary>
+        public override void Render(CommandBuffer cmd, HDCamera camera, RTHandle source, RTHandle destination)
+        {
+            if (m_Material == null)
+            {
+                return;
+            }
+
+            float deltaTime = m_UseUnscaledTime != null && m_UseUnscaledTime.value ? Time.unscaledDeltaTime : Time.deltaTime;
+
+            mStateTimer -= deltaTime;
+            if (mStateTimer <= 0.0f)
+            {
+                if (mCurrentState == DistortionState.Rest)
+                {
+                    mCurrentState = DistortionState.Active;
+                    mStateTimer = m_ConstantActiveTime.value + UnityEngine.Random.Range(m_VariableActiveTimeMin.value, m_VariableActiveTimeMax.value);
+                    mBlockDistortionTimer = 0.0f;
+                }
+                else
+                {
+                    mCurrentState = DistortionState.Rest;
+                    mStateTimer = m_ConstantRestTime.value + UnityEngine.Random.Range(m_VariableRestTimeMin.value, m_VariableRestTimeMax.value);
+                }
+            }
+
+            if (mCurrentState == DistortionState.Active)
+            {
+                mBlockDistortionTimer -= deltaTime;
+                if (mBlockDistortionTimer <= 0.0f)
+                {
+                    mBlockDistortionTimer = m_BlockDistortionChangeTime.value;
+                    float x = UnityEngine.Random.Range(0.0f, 1.0f - m_BoxWidth.value);
+                    float y = UnityEngine.Random.Range(0.0f, 1.0f - m_BoxHeight.value);
+                    mBoxCoordinates = new Vector4(x, y, x + m_BoxWidth.value, y + m_BoxHeight.value);
+                }
+            }
+
+            m_Material.SetVector(ShaderID._BoxCoords, mBoxCoordinates);
+            m_Material.SetFloat(ShaderID._BoxDisplacement, mCurrentState == DistortionState.Active ? m_Intensity.value : 0.0f);
+            m_Material.SetFloat(ShaderID._BoxWidth, m_BoxWidth.value);
+            m_Material.SetFloat(ShaderID._BoxHeight, m_BoxHeight.value);
+            m_Material.SetTexture(ShaderID._InputTexture, source != null ? source.rt : null);
+            CoreUtils.SetRenderTarget(cmd, destination);
+            CoreUtils.DrawFullScreen(cmd, m_Material);
+        }
+
+        public override void Cleanup()
+        {
+            CoreUtils.Destroy(m_Material);
+        }
     }
 }

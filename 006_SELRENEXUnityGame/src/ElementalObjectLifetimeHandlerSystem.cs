@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using Unity.Collections;
 using Unity.Entities;
-using SELRENEX.Core.Transform;
 
 namespace SELRENEX.Unity.Game
 {

@@ -1,6 +1,4 @@
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Game.Assets;
-using SELRENEX.Unity.Game.Graphics;
 using Unity.Collections;
 using Unity.Entities;
 using UnityEngine;

@@ -1,5 +1,3 @@
-using SELRENEXAssets = SELRENEX.Game.Data.Assets;
-using SELRENEX.Core.Math;
 using SELRENEX.Unity.Game.Audio;
 using Carbon.Audio;
 using Unity.Entities;
