@@ -19,6 +19,16 @@ namespace SELRENEX.Unity.Game
         public readonly PlayFab.ISerializerPlugin mSerializer = PluginManager.GetPlugin<PlayFab.ISerializerPlugin>(PluginContract.PlayFab_Serializer);
         public readonly TimedCache<BuildInfoResult> mClientUpToDateCache = new TimedCache<BuildInfoResult>();
 
+        /// <summary>The latest result recorded in the cache, kept after its window has passed.</summary>
+        public BuildInfoResult Result
+        {
+            get
+            {
+                mClientUpToDateCache.TryGet(typeof(BuildInfoResult), null, out BuildInfoResult latest, true);
+                return latest;
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void FetchBuildInfo(Action<BuildInfoResult> result, Action<ErrorResult> error, string version)
         {

@@ -160,7 +160,7 @@ public class HUDCustomPass : CustomPass
     #region Unity lifecycle functions
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public override void Setup(ScriptableRenderContext renderContext, CommandBuffer cmd)
+    protected override void Setup(ScriptableRenderContext renderContext, CommandBuffer cmd)
     {
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -196,7 +196,7 @@ public class HUDCustomPass : CustomPass
     {
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public override void Cleanup()
+    protected override void Cleanup()
     {
     }
 

@@ -67,7 +67,7 @@ namespace SELRENEX.Unity.Game
 
         public void TerminateButtonClicked()
         {
-            m_TerminateContractPopup.TriggerEvent();
+            m_TerminateContractPopup.ShowPopup();
         }
     }
 }

@@ -12,5 +12,8 @@ namespace SELRENEX.Unity.Game
             Action<BuildInfoResult> result,
             Action<ErrorResult> error,
             string clientVersion);
+
+        /// <summary>The latest build information fetched, or null before the first fetch.</summary>
+        BuildInfoResult Result { get; }
     }
 }

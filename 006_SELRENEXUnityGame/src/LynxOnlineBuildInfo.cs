@@ -41,7 +41,7 @@ namespace SELRENEX.Unity.Game
             IsInitialized = false;
         }
 
-        public void Bind(IEventSystem service) { service.RegisterListener<PlayfabLoginSucessEvent>(OnPlayfabLogin); mEventSystem = service; }
+        public void Bind(IEventSystem service) { service.AddListener<PlayfabLoginSucessEvent>(OnPlayfabLogin); mEventSystem = service; }
         public void Unbind(IEventSystem service) { service.RemoveListener<PlayfabLoginSucessEvent>(OnPlayfabLogin); mEventSystem = null; }
 
         public void Bind(IAuthProvider service) { mAuthProvider = service; }

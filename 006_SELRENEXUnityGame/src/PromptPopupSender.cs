@@ -14,5 +14,22 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public PromptPopupData m_PopupActions;
+
+        /// <summary>
+        /// The popup made from the prefab the first time it is shown; later calls show it again.
+        /// </summary>
+        public PromptPopup mPopup;
+
+        /// <summary>
+        /// Shows the prompt popup with this sender's actions.
+        /// </summary>
+        public void ShowPopup()
+        {
+            if (mPopup == null)
+            {
+                mPopup = Object.Instantiate(m_PopupPrefab);
+            }
+            mPopup.OnShow(m_PopupActions);
+        }
     }
 } // namespace SELRENEX.Unity.Game

@@ -10,6 +10,8 @@ namespace UnityEngine
     {
         public static bool isDebugBuild { get { return true; } }
         public static bool developerConsoleVisible { get; set; }
+        // The game's switch for pedantic localization checks (text shows no composed counts while on); off.
+        public static bool kPedanticLocalizationCheck;
 
         static void Write(LogType type, object message, Object context)
         {
