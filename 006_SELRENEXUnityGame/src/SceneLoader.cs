@@ -7,6 +7,7 @@ using Unity.Entities;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
+using UnityEngine.ResourceManagement.ResourceLocations;
 using UnityEngine.ResourceManagement.ResourceProviders;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -366,6 +367,11 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool mIsCollectingInitialData;
 
+        /// <summary>
+        /// The provider id of the location that served the latest front end scene load.
+        /// </summary>
+        public string mLatestFrontEndBuildProviderType;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool IsStillCollectingData()
         {
@@ -520,6 +526,10 @@ namespace SELRENEX.Unity.Game
             }
 
             this.mQueuedScenesToLoadBuffer.Enqueue(this.m_FrontEndSceneRef);
+
+            // Note which provider serves the front end scene (the launch splash logs it).
+            IList<IResourceLocation> frontEndLocations = await Addressables.LoadResourceLocationsAsync(this.m_FrontEndSceneRef.RuntimeKey).Task;
+            if (frontEndLocations != null && frontEndLocations.Count > 0) this.mLatestFrontEndBuildProviderType = frontEndLocations[0].ProviderId;
 
             await this.LoadQueuedScenesAsync(this.mQueuedScenesToLoadBuffer, progressTracker);
 
@@ -818,7 +828,7 @@ namespace SELRENEX.Unity.Game
                 mShipPreview = shipPreview,
                 mYawRotationRadians = levelData.mInitialRotation * global::Unity.Mathematics.math.TORADIANS,
                 mIsTutorial = levelData.mType == LevelAsset.ActType.Tutorial,
-                mGameMode = LevelAsset.LevelData.GetLevelConfig(levelData.mMissionType).Equals(CData.instance.FreeForAllLevelConfig) ? ShipSpawnParams.GameMode.FreeForAll : ShipSpawnParams.GameMode.Race,
+                mGameMode = levelData.mMissionType == LevelAsset.MissionType.FreeForAll ? ShipSpawnParams.GameMode.FreeForAll : ShipSpawnParams.GameMode.Race,
             };
 
             progressTracker.AdvanceToNextSegment();
@@ -846,13 +856,17 @@ namespace SELRENEX.Unity.Game
         public async Task TearDownAndLoadLevelWithShipPreviewAsync_Step4_SpawnShip(ShipPreview shipPreview, SceneLoadProgressTracker progressTracker)
         {
             // We dont need an instantiated ship for weekly mode
-            if (!EcsWorldManager.TryGetGameWorld(0, out _) || App.Instance.Mode.IsAnyWeekly())
+            if (!EcsWorldManager.TryGetGameWorld(0, out _) || GameSession.CurrentSessionType == GameSession.SessionType.WeeklyShip)
             {
                 progressTracker.SetSegmentProgress(1.0f);
                 return;
             }
             
-            await GameShipUtility.AsyncSpawnLevelShip(0, progress => progressTracker.SetSegmentProgress(progress), shipPreview.mGuid, progressTracker);
+            // The module service spawns the preview's modules and calls back once the whole ship stands.
+            var shipSpawned = new TaskCompletionSource<bool>();
+            Services.Events.RaiseEvent(RequestSpawnModuleEvent.GetEvent(shipPreview, _ => shipSpawned.TrySetResult(true)));
+            await shipSpawned.Task;
+            progressTracker.SetSegmentProgress(1.0f);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1147,13 +1161,14 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ActivateFreeModeProfileFromLevelData(LevelAsset.LevelData levelData)
         {
-            CData.instance.ActiveFreeModeProfile = CData.instance.GetFreeModeProfileFromLevelData(levelData);
+            PlayerProfileService.Instance.SetActiveFreeModeProfile(levelData.mMissionType == LevelAsset.MissionType.FreeForAll);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ApplyPlayerUpgradesFromLevelData(LevelAsset.LevelData levelData)
         {
-            CPlayer.Instance.PlayerUpgradePackage = levelData.mShipBuffs;
+            // The level's starting upgrades join the player's upgrades (PlayerProfile.ApplyUpgrades applies them).
+            if (levelData.StartingUpgrades != null) PlayerProfileService.Instance.Profile.Upgrades.UnionWith(levelData.StartingUpgrades.Upgrades);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1076,6 +1076,47 @@ namespace SELRENEX.Unity.Game
 		}
 		#endregion
 
+		#region Creation
+		/// <summary>
+		/// The preview of a level's starting ship (SceneLoader makes it before loading the level): the level's
+		/// starting ship or the override, the seed that the level sets or the override (else a new one once the
+		/// construction asset is loaded), the overrides of the optional params, and the properties generated
+		/// from that seed.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static async Task<ShipPreview> CreateFromLevelDataAsync(LevelAsset.LevelData levelData, OptionalCreateParams optionalParams, int? seedOverride = null, AssetReferenceModuleConstructionAsset constructionAssetRefOverride = null)
+		{
+			ShipPreview shipPreview = new ShipPreview
+			{
+				ConstructionAssetRef = constructionAssetRefOverride ?? levelData.StartingShipRef,
+				PropertyOverridesRef = optionalParams?.PropertyOverridesRef,
+				DaysRemaining = optionalParams?.DaysRemaining ?? 0,
+				ShipClassAsset = optionalParams?.ShipClassAsset,
+				Seed = seedOverride ?? (levelData.SetSeed ? levelData.Seed : 0),
+			};
+
+			if (shipPreview.ConstructionAssetRef == null || !shipPreview.ConstructionAssetRef.RuntimeKeyIsValid())
+			{
+				Debug.LogError("Cannot create the level's ship preview: the level names no starting ship");
+				return shipPreview;
+			}
+
+			shipPreview.ConstructionAssetHandle = await shipPreview.ConstructionAssetRef.ScopedLoadAssetAsync();
+			if (shipPreview.PropertyOverridesRef != null && shipPreview.PropertyOverridesRef.RuntimeKeyIsValid())
+			{
+				shipPreview.PropertyOverridesAssetHandle = await shipPreview.PropertyOverridesRef.ScopedLoadAssetAsync();
+			}
+
+			if (seedOverride == null && !levelData.SetSeed)
+			{
+				shipPreview.FinalizeSeed();
+			}
+
+			shipPreview.GenerateProperties(new System.Random(shipPreview.Seed));
+			return shipPreview;
+		}
+		#endregion
+
 		#region Spawning
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public Entity FindManifest()
