@@ -102,6 +102,12 @@ namespace SELRENEX.Unity.Game
             /// </summary>
             public int Seed;
 
+            [Header("Ship From File")]
+            [Tooltip("Module categories that a ship loaded from a preview file may hold; empty allows every category.")]
+            public List<CategoryAsset> mAllowedModuleCategories;
+            [Tooltip("Module categories that a ship loaded from a preview file must hold.")]
+            public List<CategoryAsset> mRequiredModuleCategories;
+
             [Header("Scenes")]
             public AssetReferenceScene BaseSceneRef;
             public bool IsUnlocked;
@@ -136,6 +142,12 @@ namespace SELRENEX.Unity.Game
         #region Public Fields
 
         public LevelData Data;
+
+        /// <summary>
+        /// The Addressables label of the tool tips that the loading screen shows for this level; none shows the
+        /// default tips.
+        /// </summary>
+        public string m_ToolTipLabel;
 
         #endregion
 

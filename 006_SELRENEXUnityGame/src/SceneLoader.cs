@@ -188,6 +188,17 @@ namespace SELRENEX.Unity.Game
         public LevelAsset.LevelData mCurrentLevelData;
 
         /// <summary>
+        /// The level asset whose data is loaded (set when a level is loaded from its asset reference, cleared when
+        /// a level is loaded from bare data or the front end loads); the splash screen shows its tips.
+        /// </summary>
+        public LevelAsset mCurrentLevelAsset;
+
+        /// <summary>
+        /// True while LoadQueuedScenesAsync loads and activates its queued scenes.
+        /// </summary>
+        public bool mIsLoadingQueuedScenes;
+
+        /// <summary>
         /// This Spawn Param Data helps the level know what ship to spawn, when to spawn it, and other miscellaneous
         /// info regarding the spawn process to occur.
         /// </summary>
@@ -507,6 +518,7 @@ namespace SELRENEX.Unity.Game
         {
             // Reset our spawn data
             this.mCurrentLevelData = default;
+            this.mCurrentLevelAsset = null;
             this.mCurrentSpawnParams = null;
             this.mCurrentSpawnLocationOverride = null;
 
@@ -660,6 +672,7 @@ namespace SELRENEX.Unity.Game
         {
             // Track our loading using this progress tracking class
             SceneLoadProgressTracker progressTracker = new(SceneLoader.kLoadLevelSegments, this.m_LoadingBar);
+            this.mCurrentLevelAsset = null;
 
             switch (levelData.mScenario)
             {
@@ -706,7 +719,8 @@ namespace SELRENEX.Unity.Game
 
             using (LynxAddressables.ScopedLoadAssetAsync<LevelAsset> levelDataLoader = await SELRENEXAddressableExtensions.ScopedLoadAssetAsync(levelAssetRef))
             {
-                LevelAsset.LevelData levelData = this.mLoadedSceneHandles[levelAssetRef.RuntimeKey.ToString()].Result.Scene.GetRootGameObjects()[0].GetComponentNoAlloc<LevelAsset>().GetData();
+                this.mCurrentLevelAsset = levelDataLoader.Value;
+                LevelAsset.LevelData levelData = this.mCurrentLevelAsset.GetData();
                 ShipPreview shipPreview = ShipPreview.CreateFromShipFileData(shipFileData, default, levelData.mAllowedModuleCategories, levelData.mRequiredModuleCategories);
 
                 // Step 1: Unload all loaded scenes while disabling the ECS world
@@ -734,7 +748,8 @@ namespace SELRENEX.Unity.Game
             
             using (LynxAddressables.ScopedLoadAssetAsync<LevelAsset> levelDataLoader = await SELRENEXAddressableExtensions.ScopedLoadAssetAsync(levelAssetRef))
             {
-                LevelAsset.LevelData levelData = this.mLoadedSceneHandles[levelAssetRef.RuntimeKey.ToString()].Result.Scene.GetRootGameObjects()[0].GetComponentNoAlloc<LevelAsset>().GetData();
+                this.mCurrentLevelAsset = levelDataLoader.Value;
+                LevelAsset.LevelData levelData = this.mCurrentLevelAsset.GetData();
 
                 // Step 1: Unload all loaded scenes while disabling the ECS world
                 await this.TearDownAndLoadLevelWithShipPreviewAsync_Step1_UnloadScenes(progressTracker, 8/9f, false);
@@ -761,7 +776,8 @@ namespace SELRENEX.Unity.Game
             
             using (LynxAddressables.ScopedLoadAssetAsync<LevelAsset> levelDataLoader = await SELRENEXAddressableExtensions.ScopedLoadAssetAsync(levelAssetRef))
             {
-                LevelAsset.LevelData levelData = this.mLoadedSceneHandles[levelAssetRef.RuntimeKey.ToString()].Result.Scene.GetRootGameObjects()[0].GetComponentNoAlloc<LevelAsset>().GetData();
+                this.mCurrentLevelAsset = levelDataLoader.Value;
+                LevelAsset.LevelData levelData = this.mCurrentLevelAsset.GetData();
                 ShipPreview shipPreview = await this.CreateShipPreviewFromLevelData(levelData, optionalParams, seedOverride, constructionAssetRefOverride);
 
                 // Step 1: Unload all loaded scenes while disabling the ECS world
@@ -952,6 +968,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async Task LoadQueuedScenesAsync(Queue<AssetReferenceScene> queuedScenesToLoad, SceneLoadProgressTracker progressTracker = null, float totalSceneSegmentProgress = 1.0f)
         {
+            this.mIsLoadingQueuedScenes = true;
             var loadSceneHandles = new List<AsyncOperationHandle<SceneInstance>>();
 
             int numScenesLoaded = 0;
@@ -1010,6 +1027,16 @@ namespace SELRENEX.Unity.Game
             #endregion SetActiveScene
             
             loadSceneHandles.Clear();
+            this.mIsLoadingQueuedScenes = false;
+        }
+
+        /// <summary>
+        /// True once the queued scenes of the latest load stand loaded and active.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool DidSceneLoadFinish()
+        {
+            return !this.mIsLoadingQueuedScenes;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

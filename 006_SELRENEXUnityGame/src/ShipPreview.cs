@@ -1115,6 +1115,73 @@ namespace SELRENEX.Unity.Game
 			shipPreview.GenerateProperties(new System.Random(shipPreview.Seed));
 			return shipPreview;
 		}
+
+		/// <summary>
+		/// The preview of a ship saved in a preview file: its generated data read back from the file (a file that
+		/// does not read is archived as invalid), spawned from that file. Null when the file does not read, or when
+		/// the ship holds a module category that the level does not allow or lacks one that it requires (an empty
+		/// allowed list allows every category).
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static ShipPreview CreateFromShipFileData(ShipFileData shipFileData, OptionalCreateParams optionalParams, List<CategoryAsset> allowedModuleCategories, List<CategoryAsset> requiredModuleCategories)
+		{
+			if (shipFileData == null)
+				return null;
+
+			ShipPreview shipPreview = new ShipPreview
+			{
+				PropertyOverridesRef = optionalParams?.PropertyOverridesRef,
+				DaysRemaining = optionalParams?.DaysRemaining ?? 0,
+				ShipClassAsset = optionalParams?.ShipClassAsset,
+				LoadedSpawnSaveData = new SpawnSaveData { Version = kSerializationVersion, SourceFileName = shipFileData.mFilePath, BlockOffset = 0 },
+			};
+
+			bool bRead;
+			try
+			{
+				using (var reader = new LynxBinaryReader(new MemoryStream(shipFileData.mBytes)))
+				{
+					bRead = shipPreview.ReadGeneratedData(reader);
+				}
+			}
+			catch (EndOfStreamException)
+			{
+				bRead = false;
+			}
+
+			if (!bRead)
+			{
+				Debug.LogError($"Ship preview file {shipFileData.FileName} does not read; archived as invalid");
+				ArchiveInvalidFile(shipFileData.mFilePath);
+				return null;
+			}
+
+			if (allowedModuleCategories != null && allowedModuleCategories.Count > 0)
+			{
+				foreach (CategoryMassInfo categoryMass in shipPreview.CategoryMassList)
+				{
+					if (!allowedModuleCategories.Exists(category => category != null && category.AssetEquals(categoryMass.AssetID)))
+					{
+						Debug.LogError($"Ship preview file {shipFileData.FileName} holds a module category that the level does not allow");
+						return null;
+					}
+				}
+			}
+
+			if (requiredModuleCategories != null)
+			{
+				foreach (CategoryAsset category in requiredModuleCategories)
+				{
+					if (category != null && !shipPreview.CategoryMassList.Exists(categoryMass => category.AssetEquals(categoryMass.AssetID)))
+					{
+						Debug.LogError($"Ship preview file {shipFileData.FileName} lacks the module category {category.name} that the level requires");
+						return null;
+					}
+				}
+			}
+
+			return shipPreview;
+		}
 		#endregion
 
 		#region Spawning
@@ -1211,6 +1278,49 @@ namespace SELRENEX.Unity.Game
 			// Errors are checked once at the end, so a failing earlier write still lets the rest
 			// run before false is returned.
 			return !writer.LogCodeIfError("ShipPreview::WriteGeneratedData");
+		}
+
+		/// <summary>
+		/// Reads back what WriteGeneratedData wrote, in its order. The simulated currency values were written as a
+		/// count only, so they come back empty (GatherModuleGroupData simulates them again).
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public bool ReadGeneratedData(LynxBinaryReader reader)
+		{
+			mIsTutorialShip = reader.ReadBoolean();
+
+			mCreditsCurrencyAssetIndex = reader.ReadInt32();
+			mTotalCreditValue = reader.ReadSingle();
+
+			mMass = reader.ReadSingle();
+			mCategoryMassList = reader.ReadList(() => CategoryMassInfo.Read(reader), false);
+
+			mXPMultiplier = reader.ReadSingle();
+
+			mRewardMultipliers = reader.ReadList(() => RewardTypeMultiplier.Read(reader), false);
+
+			int simulatedCurrencyCount = reader.ReadInt32();
+			mSimulatedCurrencyValues = new List<SimulatedCurrencyValue>(simulatedCurrencyCount);
+			mSpaceTruckPartsInShip = reader.ReadList(reader.ReadString, false);
+			int selectedRewardCount = reader.ReadInt32();
+			mSelectedRewards = reader.ReadList(() => RewardTiersAsset.SelectedRewards.Read(reader), false);
+			if (mSelectedRewards.Count != selectedRewardCount)
+				return false;
+
+			//Version 3 or later
+			mCoreSystemList = reader.ReadList(() => CoreSystemInfo.Read(reader), false);
+			int hazardCount = reader.ReadInt32();
+			mHazardCounts = new Dictionary<HabShipHazardEntry.HazardType, int>(hazardCount);
+			for (int i = 0; i < hazardCount; ++i)
+			{
+				HabShipHazardEntry.HazardType hazardType = (HabShipHazardEntry.HazardType)reader.ReadInt32();
+				mHazardCounts[hazardType] = reader.ReadInt32();
+			}
+
+			//Version 4 or later
+			mTotalCoreSystemPartCount = reader.ReadInt32();
+
+			return true;
 		}
 		#endregion
 

@@ -112,7 +112,7 @@ namespace SELRENEX.Unity.Game
             // only have the loading screen show a maximum number of tips
             if (mDisplayedTooltipsThisLoad)
             {
-                if (StartFlowManager.Instance.CanTransitionView())
+                if (SceneLoader.Instance.DidSceneLoadFinish())
                 {
                     m_CycleToolTipPrompt.SetActive(true);
                 }
@@ -134,8 +134,8 @@ namespace SELRENEX.Unity.Game
             }
 
             // go to next screen when this loaded scene does, also allow to skip from night one
-            if (ProceduralLevelManager.GetLevelManager() && ProceduralLevelManager.GetLevelManager().DidChunkLoadFinish()
-                && (mDisplayedTooltipsThisLoad || ApplicationAssets.Instance.IsFirstExpedition(PlayerProfileManager.Instance.GetCurrentExpeditionProfile().ID)))
+            if (SceneLoader.Instance.DidSceneLoadFinish()
+                && (mDisplayedTooltipsThisLoad || SceneLoader.Instance.CurrentLevelData.mType == LevelAsset.ActType.Tutorial))
             {
                 m_GoToSplashFinished.SendEvent();
             }
@@ -216,13 +216,13 @@ namespace SELRENEX.Unity.Game
 
             // set up the first image for the background if there's one set by levels
             LevelAsset loadedLevel = null;
-            if (PlayerProfileManager.Instance.GetCurrentExpeditionProfile() != null)
+            if (SceneLoader.Instance != null)
             {
                 // Tracked jobs are finished before the player data is read, so that read does not
                 // collide with jobs still writing it.
                 global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.CompleteAllTrackedJobs();
 
-                loadedLevel = EntityUtilities.GetPlayerData(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager).Level;
+                loadedLevel = SceneLoader.Instance.mCurrentLevelAsset;
             }
 
             IconManager.LoadIcon(loadedLevel?.Data.LevelThumbnailImageRef, (obj) =>
