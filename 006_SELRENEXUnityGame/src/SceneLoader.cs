@@ -1098,16 +1098,36 @@ namespace SELRENEX.Unity.Game
             }
             #endregion Play Session Container Work
 
-            var objectiveStateTracker = gameWorld.GetOrCreateSystemManaged<TrackObjectiveProgressSystem>();
-            if (isEnteringHab == false)
+            // The objectives of this version are entities holding BaseObjectiveData.
+            using (EntityQuery objectiveQuery = gameWorld.EntityManager.CreateEntityQuery(ComponentType.ReadOnly<BaseObjectiveData>()))
             {
-                var groupUpdater = gameWorld.GetOrCreateSystemManaged<UpdateActiveObjectiveGroupSystem>();
-                groupUpdater.ResetActiveLevel();
+                if (isEnteringHab == false)
+                {
+                    // Leaving the level for anything but the Hab drops the level's objectives.
+                    gameWorld.EntityManager.DestroyEntity(objectiveQuery);
+                }
+                while (SceneLoader.AnyObjectiveInProgress(objectiveQuery))
+                {
+                    await Task.Yield();
+                }
             }
-            while (objectiveStateTracker.InProgressState())
+        }
+
+        /// <summary>
+        /// True while an objective of the query is neither complete nor failed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool AnyObjectiveInProgress(EntityQuery objectiveQuery)
+        {
+            using (global::Unity.Collections.NativeArray<BaseObjectiveData> objectives = objectiveQuery.ToComponentDataArray<BaseObjectiveData>(global::Unity.Collections.Allocator.Temp))
             {
-                await Task.Yield();
+                foreach (BaseObjectiveData objective in objectives)
+                {
+                    if (!objective.IsComplete && !objective.IsFailed) return true;
+                }
             }
+
+            return false;
         }
         #endregion Helpers
         
