@@ -1,5 +1,6 @@
 using Carbon.Core;
 using Carbon.Core.Unity;
+using Carbon.Localization;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -39,9 +40,9 @@ namespace SELRENEX.Unity.Game
         public void PopulateToolTip(string name, string description, string value, string category, int? cutGrade, bool showValue, Color textColor)
         {
             //clear out the text
-            m_LocNameText.LocalizationID = "";
-            m_LocDescriptionText.LocalizationID = "";
-            m_LocCategoryText.LocalizationID = "";
+            m_LocNameText.ChangeFieldValueByStringLocID("");
+            m_LocDescriptionText.ChangeFieldValueByStringLocID("");
+            m_LocCategoryText.ChangeFieldValueByStringLocID("");
 
             m_CreditsText.enabled = false;
             m_CutGradeText.enabled = false;
@@ -49,9 +50,9 @@ namespace SELRENEX.Unity.Game
             m_ValueText.color = textColor;
 
             //set the value strings
-            m_LocNameText.LocalizationID = name;
-            m_LocDescriptionText.LocalizationID = description;
-            m_LocCategoryText.LocalizationID = category;
+            m_LocNameText.ChangeFieldValueByStringLocID(name);
+            m_LocDescriptionText.ChangeFieldValueByStringLocID(description);
+            m_LocCategoryText.ChangeFieldValueByStringLocID(category);
 
             if (!string.IsNullOrEmpty(value) && showValue)
             {
@@ -62,7 +63,7 @@ namespace SELRENEX.Unity.Game
 
                 if (res >= 0)
                 {
-                    m_ValueText.text = LynxLocalization.Instance.GetLocalizationForID(value);
+                    m_ValueText.text = Loc.Get(value);
                     m_CreditsText.enabled = true;
                 }
                 else
@@ -72,16 +73,16 @@ namespace SELRENEX.Unity.Game
             }
 
             if (!string.IsNullOrEmpty(name))
-                m_LocNameText.ResetString();
+                m_LocNameText.RefreshText();
 
             // A description of "none" in any letter case is kept as the key but not refreshed.
             if (!string.IsNullOrEmpty(description) && (description.ToUpper() != "NONE"))
-                m_LocDescriptionText.ResetString();
+                m_LocDescriptionText.RefreshText();
 
             // A cut grade alone is enough to refresh the category text, even when the category is
             // empty.
             if (!string.IsNullOrEmpty(category) || cutGrade != null)
-                m_LocCategoryText.ResetString();
+                m_LocCategoryText.RefreshText();
         }
     }
 }
