@@ -259,6 +259,7 @@ namespace UnityEngine
         public void SetUVs(int channel, List<Vector2> uvs) { if (channel == 0) uv = uvs.ToArray(); }
         public void SetColors(List<Color> inColors) { colors = inColors.ToArray(); }
         public int[] GetTriangles(int submesh) { return triangles; }
+        public void GetTriangles(List<int> list, int submesh) { list.Clear(); list.AddRange(triangles); }
         public int[] GetIndices(int submesh) { return triangles; }
         public void GetVertices(List<Vector3> list) { list.Clear(); list.AddRange(m_Vertices); }
         public void GetNormals(List<Vector3> list) { list.Clear(); list.AddRange(normals); }
