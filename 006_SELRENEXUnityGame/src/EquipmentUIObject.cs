@@ -39,12 +39,12 @@ public class EquipmentUIObject : MonoBehaviour
     {
         UIState = EquipmentUIController.EquipmentUIState.Available;
 
-        EventSystem.Subscribe<CutterModeChangedEvent>(OnCutterModeChanged);
+        Services.Events.AddListener<CutterModeChangedEvent>(OnCutterModeChanged);
     }
 
     public void OnDestroy()
     {
-        EventSystem.Unsubscribe<CutterModeChangedEvent>(OnCutterModeChanged);
+        Services.Events.RemoveListener<CutterModeChangedEvent>(OnCutterModeChanged);
     }
 
     /// <summary>
@@ -55,8 +55,8 @@ public class EquipmentUIObject : MonoBehaviour
     {
         if (UIState == EquipmentUIController.EquipmentUIState.Selected)
         {
-            m_EquipmentNameText.text = m_CutterModeNames[(int)ev.CutterMode];
-            m_LocEquipmentNameText.FallbackString = m_CutterModeNames[(int)ev.CutterMode];
+            m_EquipmentNameText.text = m_CutterModeNames[(int)ev.Mode];
+            m_LocEquipmentNameText.FallbackString = m_CutterModeNames[(int)ev.Mode];
         }
     }
 
@@ -67,19 +67,19 @@ public class EquipmentUIObject : MonoBehaviour
             case EquipmentUIController.EquipmentUIState.Available:
                 foreach (var modState in m_AvailableColorTargets)
                 {
-                    modState.Resume();
+                    modState.Apply();
                 }
                 break;
             case EquipmentUIController.EquipmentUIState.Unavailable:
                 foreach (var modState in m_UnavailableColorTargets)
                 {
-                        modState.Resume();
+                        modState.Apply();
                 }
                 break;
             case EquipmentUIController.EquipmentUIState.Selected:
                 foreach (var modState in m_SelectedColorTargets)
                 {
-                    modState.Resume();
+                    modState.Apply();
                 }
                 break;
         }

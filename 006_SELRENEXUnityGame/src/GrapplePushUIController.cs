@@ -4,7 +4,6 @@ using Carbon.Core.Unity;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
 using Carbon.Localization;
-using StarSparrow;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -25,26 +24,28 @@ namespace SELRENEX.Unity.Game
         {
             // Subscribing in Awake keeps updates arriving while the container is hidden, so the
             // fill is current when it reappears.
-            MessageBus.Subscribe(this);
+            Services.Events.Register<GrapplePushChargeChangedEvent>(OnGrapplePushChargeChanged);
+            Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
-            MessageBus.Unsubscribe(this);
+            Services.Events.Unregister<GrapplePushChargeChangedEvent>(OnGrapplePushChargeChanged);
+            Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnGrapplePushChargeChanged(GrapplePushChargeChangedEvent ev)
         {
             // The charge is used directly as the Image fill, which Unity clamps to 0–1.
-            m_ChargeFillImage.fillAmount = ev.mCharge;
+            m_ChargeFillImage.fillAmount = ev.Percent;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnGameStateChanged(GameStateChangedEvent ev)
         {
-            m_Container.SetActive(ev.mCurrentGameState == GameState.InGame);
+            m_Container.SetActive(ev.GameState == GameSession.GameState.Gameplay);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void Awake()
         {
-            eventSystem.Register<GameStateChangedEvent>(GameStateChangedEvent.kEventID, OnGameStateChanged);
+            Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
             ListSetActive(m_InActiveOnState, false);
         }
 
@@ -51,11 +51,11 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void OnGameStateChanged(GameStateChangedEvent ev)
         {
-            if(ev.State == m_State)
+            if(ev.GameState == m_State)
             {
                 if (m_DelayIfPreviousState == true)
                 {
-                    if (ev.OldState == m_PreviousState)
+                    if (ev.PrevGameState == m_PreviousState)
                     {
                         ListSetActive(m_ActiveOnState, true);
                         ListSetActive(m_InActiveOnState, false);
@@ -80,8 +80,8 @@ namespace SELRENEX.Unity.Game
             {
                 if (m_DelayIfPreviousState == true)
                 {
-                    if (ev.OldState == m_State &&
-                        ev.State == m_PreviousState)
+                    if (ev.PrevGameState == m_State &&
+                        ev.GameState == m_PreviousState)
                     {
                         ListSetActive(m_ActiveOnState, false);
                         ListSetActive(m_InActiveOnState, true);
@@ -112,7 +112,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            eventSystem.Unregister<GameStateChangedEvent>(GameStateChangedEvent.kEventID, OnGameStateChanged);
+            Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
         }
     }
 }
