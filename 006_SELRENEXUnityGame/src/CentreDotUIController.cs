@@ -10,7 +10,7 @@ public class CentreDotUIController : MonoBehaviour
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void Awake()
     {
-        EventService.Instance.AddListener<ToolSelectMenuEvent>(OnToolMenuOpened);
+        Services.Events.AddListener<ToolSelectMenuEvent>(OnToolMenuOpened);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -18,9 +18,9 @@ public class CentreDotUIController : MonoBehaviour
     {
         // The event service may already be gone during teardown, so it is checked before
         // unsubscribing.
-        if (EventService.Instance != null)
+        if (Services.Events != null)
         {
-            EventService.Instance.RemoveListener<ToolSelectMenuEvent>(OnToolMenuOpened);
+            Services.Events.RemoveListener<ToolSelectMenuEvent>(OnToolMenuOpened);
         }
     }
 
@@ -29,7 +29,7 @@ public class CentreDotUIController : MonoBehaviour
     {
         do
         {
-            if (ev.m_Show)
+            if (ev.Visible)
             {
                 ReticleController.Instance.FadeOut();
                 continue;

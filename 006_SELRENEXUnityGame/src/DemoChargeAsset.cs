@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using SELRENEX.Unity.Core.Utility;
 using Carbon.Audio.Unity;
-using Carbon.Core.Unity.UnityObjectPoolAttributes;
+using static Carbon.Core.Unity.UnityObjectPoolAttributes;
 using Unity.Entities;
 using Unity.Mathematics;
 using UnityEngine;
