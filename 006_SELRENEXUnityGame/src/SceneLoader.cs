@@ -7,6 +7,7 @@ using Unity.Entities;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
+using UnityEngine.ResourceManagement.ResourceLocations;
 using UnityEngine.ResourceManagement.ResourceProviders;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -185,6 +186,17 @@ namespace SELRENEX.Unity.Game
         /// Load this data to the the SceneLoader to load up the appropriate scenes.
         /// </summary>
         public LevelAsset.LevelData mCurrentLevelData;
+
+        /// <summary>
+        /// The level asset whose data is loaded (set when a level is loaded from its asset reference, cleared when
+        /// a level is loaded from bare data or the front end loads); the splash screen shows its tips.
+        /// </summary>
+        public LevelAsset mCurrentLevelAsset;
+
+        /// <summary>
+        /// True while LoadQueuedScenesAsync loads and activates its queued scenes.
+        /// </summary>
+        public bool mIsLoadingQueuedScenes;
 
         /// <summary>
         /// This Spawn Param Data helps the level know what ship to spawn, when to spawn it, and other miscellaneous
@@ -366,6 +378,11 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool mIsCollectingInitialData;
 
+        /// <summary>
+        /// The provider id of the location that served the latest front end scene load.
+        /// </summary>
+        public string mLatestFrontEndBuildProviderType;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool IsStillCollectingData()
         {
@@ -501,6 +518,7 @@ namespace SELRENEX.Unity.Game
         {
             // Reset our spawn data
             this.mCurrentLevelData = default;
+            this.mCurrentLevelAsset = null;
             this.mCurrentSpawnParams = null;
             this.mCurrentSpawnLocationOverride = null;
 
@@ -520,6 +538,10 @@ namespace SELRENEX.Unity.Game
             }
 
             this.mQueuedScenesToLoadBuffer.Enqueue(this.m_FrontEndSceneRef);
+
+            // Note which provider serves the front end scene (the launch splash logs it).
+            IList<IResourceLocation> frontEndLocations = await Addressables.LoadResourceLocationsAsync(this.m_FrontEndSceneRef.RuntimeKey).Task;
+            if (frontEndLocations != null && frontEndLocations.Count > 0) this.mLatestFrontEndBuildProviderType = frontEndLocations[0].ProviderId;
 
             await this.LoadQueuedScenesAsync(this.mQueuedScenesToLoadBuffer, progressTracker);
 
@@ -650,6 +672,7 @@ namespace SELRENEX.Unity.Game
         {
             // Track our loading using this progress tracking class
             SceneLoadProgressTracker progressTracker = new(SceneLoader.kLoadLevelSegments, this.m_LoadingBar);
+            this.mCurrentLevelAsset = null;
 
             switch (levelData.mScenario)
             {
@@ -696,7 +719,8 @@ namespace SELRENEX.Unity.Game
 
             using (LynxAddressables.ScopedLoadAssetAsync<LevelAsset> levelDataLoader = await SELRENEXAddressableExtensions.ScopedLoadAssetAsync(levelAssetRef))
             {
-                LevelAsset.LevelData levelData = this.mLoadedSceneHandles[levelAssetRef.RuntimeKey.ToString()].Result.Scene.GetRootGameObjects()[0].GetComponentNoAlloc<LevelAsset>().GetData();
+                this.mCurrentLevelAsset = levelDataLoader.Value;
+                LevelAsset.LevelData levelData = this.mCurrentLevelAsset.GetData();
                 ShipPreview shipPreview = ShipPreview.CreateFromShipFileData(shipFileData, default, levelData.mAllowedModuleCategories, levelData.mRequiredModuleCategories);
 
                 // Step 1: Unload all loaded scenes while disabling the ECS world
@@ -724,7 +748,8 @@ namespace SELRENEX.Unity.Game
             
             using (LynxAddressables.ScopedLoadAssetAsync<LevelAsset> levelDataLoader = await SELRENEXAddressableExtensions.ScopedLoadAssetAsync(levelAssetRef))
             {
-                LevelAsset.LevelData levelData = this.mLoadedSceneHandles[levelAssetRef.RuntimeKey.ToString()].Result.Scene.GetRootGameObjects()[0].GetComponentNoAlloc<LevelAsset>().GetData();
+                this.mCurrentLevelAsset = levelDataLoader.Value;
+                LevelAsset.LevelData levelData = this.mCurrentLevelAsset.GetData();
 
                 // Step 1: Unload all loaded scenes while disabling the ECS world
                 await this.TearDownAndLoadLevelWithShipPreviewAsync_Step1_UnloadScenes(progressTracker, 8/9f, false);
@@ -751,7 +776,8 @@ namespace SELRENEX.Unity.Game
             
             using (LynxAddressables.ScopedLoadAssetAsync<LevelAsset> levelDataLoader = await SELRENEXAddressableExtensions.ScopedLoadAssetAsync(levelAssetRef))
             {
-                LevelAsset.LevelData levelData = this.mLoadedSceneHandles[levelAssetRef.RuntimeKey.ToString()].Result.Scene.GetRootGameObjects()[0].GetComponentNoAlloc<LevelAsset>().GetData();
+                this.mCurrentLevelAsset = levelDataLoader.Value;
+                LevelAsset.LevelData levelData = this.mCurrentLevelAsset.GetData();
                 ShipPreview shipPreview = await this.CreateShipPreviewFromLevelData(levelData, optionalParams, seedOverride, constructionAssetRefOverride);
 
                 // Step 1: Unload all loaded scenes while disabling the ECS world
@@ -818,7 +844,7 @@ namespace SELRENEX.Unity.Game
                 mShipPreview = shipPreview,
                 mYawRotationRadians = levelData.mInitialRotation * global::Unity.Mathematics.math.TORADIANS,
                 mIsTutorial = levelData.mType == LevelAsset.ActType.Tutorial,
-                mGameMode = LevelAsset.LevelData.GetLevelConfig(levelData.mMissionType).Equals(CData.instance.FreeForAllLevelConfig) ? ShipSpawnParams.GameMode.FreeForAll : ShipSpawnParams.GameMode.Race,
+                mGameMode = levelData.mMissionType == LevelAsset.MissionType.FreeForAll ? ShipSpawnParams.GameMode.FreeForAll : ShipSpawnParams.GameMode.Race,
             };
 
             progressTracker.AdvanceToNextSegment();
@@ -846,13 +872,17 @@ namespace SELRENEX.Unity.Game
         public async Task TearDownAndLoadLevelWithShipPreviewAsync_Step4_SpawnShip(ShipPreview shipPreview, SceneLoadProgressTracker progressTracker)
         {
             // We dont need an instantiated ship for weekly mode
-            if (!EcsWorldManager.TryGetGameWorld(0, out _) || App.Instance.Mode.IsAnyWeekly())
+            if (!EcsWorldManager.TryGetGameWorld(0, out _) || GameSession.CurrentSessionType == GameSession.SessionType.WeeklyShip)
             {
                 progressTracker.SetSegmentProgress(1.0f);
                 return;
             }
             
-            await GameShipUtility.AsyncSpawnLevelShip(0, progress => progressTracker.SetSegmentProgress(progress), shipPreview.mGuid, progressTracker);
+            // The module service spawns the preview's modules and calls back once the whole ship stands.
+            var shipSpawned = new TaskCompletionSource<bool>();
+            Services.Events.RaiseEvent(RequestSpawnModuleEvent.GetEvent(shipPreview, _ => shipSpawned.TrySetResult(true)));
+            await shipSpawned.Task;
+            progressTracker.SetSegmentProgress(1.0f);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -938,6 +968,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async Task LoadQueuedScenesAsync(Queue<AssetReferenceScene> queuedScenesToLoad, SceneLoadProgressTracker progressTracker = null, float totalSceneSegmentProgress = 1.0f)
         {
+            this.mIsLoadingQueuedScenes = true;
             var loadSceneHandles = new List<AsyncOperationHandle<SceneInstance>>();
 
             int numScenesLoaded = 0;
@@ -996,6 +1027,16 @@ namespace SELRENEX.Unity.Game
             #endregion SetActiveScene
             
             loadSceneHandles.Clear();
+            this.mIsLoadingQueuedScenes = false;
+        }
+
+        /// <summary>
+        /// True once the queued scenes of the latest load stand loaded and active.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool DidSceneLoadFinish()
+        {
+            return !this.mIsLoadingQueuedScenes;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1057,16 +1098,36 @@ namespace SELRENEX.Unity.Game
             }
             #endregion Play Session Container Work
 
-            var objectiveStateTracker = gameWorld.GetOrCreateSystemManaged<TrackObjectiveProgressSystem>();
-            if (isEnteringHab == false)
+            // The objectives of this version are entities holding BaseObjectiveData.
+            using (EntityQuery objectiveQuery = gameWorld.EntityManager.CreateEntityQuery(ComponentType.ReadOnly<BaseObjectiveData>()))
             {
-                var groupUpdater = gameWorld.GetOrCreateSystemManaged<UpdateActiveObjectiveGroupSystem>();
-                groupUpdater.ResetActiveLevel();
+                if (isEnteringHab == false)
+                {
+                    // Leaving the level for anything but the Hab drops the level's objectives.
+                    gameWorld.EntityManager.DestroyEntity(objectiveQuery);
+                }
+                while (SceneLoader.AnyObjectiveInProgress(objectiveQuery))
+                {
+                    await Task.Yield();
+                }
             }
-            while (objectiveStateTracker.InProgressState())
+        }
+
+        /// <summary>
+        /// True while an objective of the query is neither complete nor failed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool AnyObjectiveInProgress(EntityQuery objectiveQuery)
+        {
+            using (global::Unity.Collections.NativeArray<BaseObjectiveData> objectives = objectiveQuery.ToComponentDataArray<BaseObjectiveData>(global::Unity.Collections.Allocator.Temp))
             {
-                await Task.Yield();
+                foreach (BaseObjectiveData objective in objectives)
+                {
+                    if (!objective.IsComplete && !objective.IsFailed) return true;
+                }
             }
+
+            return false;
         }
         #endregion Helpers
         
@@ -1147,13 +1208,14 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ActivateFreeModeProfileFromLevelData(LevelAsset.LevelData levelData)
         {
-            CData.instance.ActiveFreeModeProfile = CData.instance.GetFreeModeProfileFromLevelData(levelData);
+            PlayerProfileService.Instance.SetActiveFreeModeProfile(levelData.mMissionType == LevelAsset.MissionType.FreeForAll);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ApplyPlayerUpgradesFromLevelData(LevelAsset.LevelData levelData)
         {
-            CPlayer.Instance.PlayerUpgradePackage = levelData.mShipBuffs;
+            // The level's starting upgrades join the player's upgrades (PlayerProfile.ApplyUpgrades applies them).
+            if (levelData.StartingUpgrades != null) PlayerProfileService.Instance.Profile.Upgrades.UnionWith(levelData.StartingUpgrades.Upgrades);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
