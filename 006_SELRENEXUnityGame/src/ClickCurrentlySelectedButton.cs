@@ -3,7 +3,6 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Doozy.Engine.UI;
-using LynxControls.TBet;
 
 namespace SELRENEX.Unity.Game
 {

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
 
-namespace LynxControls.TBet
+namespace SELRENEX.Unity.Game
 {
     /// <summary>
     /// The controls' view of UI selection: which object the current event system has selected, and moving that
