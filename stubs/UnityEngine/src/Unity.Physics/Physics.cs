@@ -48,6 +48,75 @@ namespace Unity.Physics
         }
         public CollisionFilter GetCollisionFilter() { return Filter; }
         public void SetCollisionFilter(CollisionFilter filter) { Filter = filter; }
+
+        // The queries below work on the collider's bounding box, the only shape the stand-in keeps; positions are
+        // in the collider's own space.
+
+        /// <summary>The closest point of the collider to the input point, when it lies within the input's MaxDistance.</summary>
+        public bool CalculateDistance(PointDistanceInput input, out DistanceHit closestHit)
+        {
+            float3 closest = math.clamp(input.Position, LocalBounds.Min, LocalBounds.Max);
+            float distance = math.length(input.Position - closest);
+            closestHit = new DistanceHit { Position = closest, SurfaceNormal = distance > 0f ? (input.Position - closest) / distance : float3.zero, Distance = distance, Fraction = input.MaxDistance > 0f ? distance / input.MaxDistance : 0f };
+            return distance <= input.MaxDistance;
+        }
+
+        /// <summary>
+        /// The closest point of the collider to the input's collider (placed by the input's transform in this collider's
+        /// space), when the gap between them is within the input's MaxDistance; overlapping colliders give distance 0.
+        /// </summary>
+        public bool CalculateDistance(ColliderDistanceInput input, out DistanceHit closestHit)
+        {
+            Aabb other = input.Collider.Value.CalculateAabb(input.Transform);
+            float3 gapLow = math.max(other.Min - LocalBounds.Max, float3.zero);
+            float3 gapHigh = math.max(LocalBounds.Min - other.Max, float3.zero);
+            float distance = math.length(gapLow + gapHigh);
+            float3 closest = math.clamp(other.Center, LocalBounds.Min, LocalBounds.Max);
+            closestHit = new DistanceHit { Position = closest, Distance = distance, Fraction = input.MaxDistance > 0f ? distance / input.MaxDistance : 0f };
+            return distance <= input.MaxDistance;
+        }
+
+        /// <summary>Where the ray from the input's Start to its End first enters the collider, if it does.</summary>
+        public bool CastRay(RaycastInput input, out RaycastHit closestHit)
+        {
+            closestHit = default(RaycastHit);
+            float3 direction = input.End - input.Start;
+            float enter = 0f, leave = 1f;
+            float3 normal = float3.zero;
+            for (int axis = 0; axis < 3; axis++)
+            {
+                float start = input.Start[axis], step = direction[axis], min = LocalBounds.Min[axis], max = LocalBounds.Max[axis];
+                if (math.abs(step) < 1e-9f)
+                {
+                    if (start < min || start > max) return false;
+                    continue;
+                }
+                float t0 = (min - start) / step, t1 = (max - start) / step;
+                float3 axisNormal = float3.zero;
+                axisNormal[axis] = step > 0f ? -1f : 1f;
+                if (t0 > t1) { float swap = t0; t0 = t1; t1 = swap; }
+                if (t0 > enter) { enter = t0; normal = axisNormal; }
+                leave = math.min(leave, t1);
+                if (enter > leave) return false;
+            }
+            closestHit = new RaycastHit { Position = input.Start + direction * enter, SurfaceNormal = normal, Fraction = enter };
+            return true;
+        }
+    }
+
+    /// <summary>A collider placed by a transform, for a distance query against another collider.</summary>
+    public struct ColliderDistanceInput
+    {
+        public BlobAssetReference<Collider> Collider;
+        public RigidTransform Transform;
+        public float MaxDistance;
+
+        public ColliderDistanceInput(BlobAssetReference<Collider> collider, RigidTransform transform, float maxDistance)
+        {
+            Collider = collider;
+            Transform = transform;
+            MaxDistance = maxDistance;
+        }
     }
 
     public struct CapsuleGeometry { public float3 Vertex0, Vertex1; public float Radius; }
@@ -72,6 +141,19 @@ namespace Unity.Physics
         public static BlobAssetReference<Collider> Create(BoxGeometry g) { return Create(g, CollisionFilter.Default); }
         public static BlobAssetReference<Collider> Create(BoxGeometry g, CollisionFilter filter) { return BlobAssetReference<Collider>.Create(new Collider { Type = ColliderType.Box, Filter = filter, LocalBounds = new Aabb { Min = g.Center - g.Size * 0.5f, Max = g.Center + g.Size * 0.5f } }); }
     }
+    public static class ConvexCollider
+    {
+        /// <summary>A convex collider around the points; the stand-in keeps the box that bounds them.</summary>
+        public static BlobAssetReference<Collider> Create(Unity.Collections.NativeArray<float3> points, ConvexHullGenerationParameters generationParameters) { return Create(points, generationParameters, CollisionFilter.Default); }
+        public static BlobAssetReference<Collider> Create(Unity.Collections.NativeArray<float3> points, ConvexHullGenerationParameters generationParameters, CollisionFilter filter)
+        {
+            Aabb bounds = new Aabb { Min = new float3(float.MaxValue), Max = new float3(float.MinValue) };
+            for (int i = 0; i < points.Length; i++) bounds.Include(points[i]);
+            if (points.Length == 0) bounds = default(Aabb);
+            return BlobAssetReference<Collider>.Create(new Collider { Type = ColliderType.Convex, Filter = filter, LocalBounds = bounds });
+        }
+    }
+
     public static class MeshCollider
     {
         public static BlobAssetReference<Collider> Create(Unity.Collections.NativeArray<float3> vertices, Unity.Collections.NativeArray<int3> triangles) { return Create(vertices, triangles, CollisionFilter.Default); }
