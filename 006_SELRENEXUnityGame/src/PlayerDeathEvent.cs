@@ -21,30 +21,37 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static PlayerDeathEvent GetEvent(DamageTypeAsset damageTypeAsset)
         {
-            return null;
+            return GetEvent(damageTypeAsset, Entity.Null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static PlayerDeathEvent GetEvent(DamageTypeAsset damageTypeAsset, Entity instigator)
         {
-            return null;
+            // A missing damage type gives the default ID: a death with no recorded cause.
+            AssetTypeID<DamageTypeAsset> damageType = damageTypeAsset != null ? new AssetTypeID<DamageTypeAsset>(damageTypeAsset.AssetGUID) : default;
+            return GetEvent(damageType, instigator);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static PlayerDeathEvent GetEvent(AssetTypeID<DamageTypeAsset> damageType, Entity instigator)
         {
-            return null;
+            PlayerDeathEvent ev = Get();
+            ev.DamageTypeID = damageType;
+            ev.Instigator = instigator;
+            return ev;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static PlayerDeathEvent GetEvent(AssetTypeID<DamageTypeAsset> damageType)
         {
-            return null;
+            return GetEvent(damageType, Entity.Null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnEventReleased()
         {
+            m_DamageTypeID = default;
+            m_Instigator = Entity.Null;
         }
     }
 }
