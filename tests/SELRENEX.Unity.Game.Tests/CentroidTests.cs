@@ -14,7 +14,9 @@ namespace SELRENEX.Unity.Game.Tests
             {
                 EntityManager em = engine.EntityManager;
                 Entity entity = em.CreateEntity();
-                em.AddComponentData(entity, new LocalToWorld { Value = float4x4.TRS(new float3(5f, 0f, 2f), quaternion.RotateY(math.PI / 2f), new float3(1f)) });
+                em.AddComponentData(entity, new Translation { Value = new float3(5f, 0f, 2f) });
+                em.AddComponentData(entity, new Rotation { Value = quaternion.RotateY(math.PI / 2f) });
+                em.AddComponentData(entity, new LocalToWorld());
                 em.AddComponentData(entity, new Static());
                 em.AddComponentData(entity, new LocalCentroid { Value = new float3(1f, 0f, 0f) });
                 em.AddComponentData(entity, new WorldCentroid());
