@@ -13,6 +13,8 @@ namespace SELRENEX.Unity.Game
         public UnityEngine.GameObject Sender { get; set; }
         public Scanner.ScanState NewState { get; set; }
         public ScanModeAsset ScanMode { [MethodImpl( MethodImplOptions.AggressiveInlining )] get; [MethodImpl( MethodImplOptions.AggressiveInlining )] set; }
+        /// <summary>Whether the scanner is on after this change.</summary>
+        public bool IsActive => State == Scanner.ScannerState.Activated;
 
         [MethodImpl( MethodImplOptions.AggressiveInlining )]
         public static ScannerStateChangedEvent GetEvent( Scanner.ScannerState state, ScanModeAsset scanMode )

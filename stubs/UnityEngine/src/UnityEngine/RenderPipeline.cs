@@ -250,6 +250,13 @@ namespace UnityEngine.Rendering.HighDefinition
         public Vector2 uvScale { get; set; } = Vector2.one;
     }
 
+    /// <summary>A sky drawn from a cubemap (the HDRI); the stand-in keeps the cubemap set on it.</summary>
+    [Serializable, VolumeComponentMenu("Sky/HDRI Sky")]
+    public sealed class HDRISky : VolumeComponent
+    {
+        public CubemapParameter hdriSky = new CubemapParameter(null);
+    }
+
     [Serializable, VolumeComponentMenu("Post-processing/Bloom")]
     public sealed class Bloom : VolumeComponent, IPostProcessComponent
     {
