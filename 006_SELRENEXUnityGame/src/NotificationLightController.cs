@@ -9,7 +9,6 @@ using Carbon.Core;
 using Carbon.Core.Services;
 using Carbon.Audio.Unity;
 using Carbon.Audio;
-using Carbon.Audio.Unity.Impl;
 
 #endregion
 
@@ -132,7 +131,7 @@ namespace SELRENEX.Unity.Game
                 if(state == NotificationLightState.Warning || 
                    state == NotificationLightState.Admonishment)
                 {
-                    Services.Get<IAudio>()?.PostSoundWwiseObject("HAB_Crew_SFX_MurphyAlert", this.gameObject);
+                    AkSoundEngine.PostEvent(new WwiseShortID(true, "HAB_Crew_SFX_MurphyAlert").Value, this.gameObject);
                 }
 
                 this.m_State = state;
@@ -146,12 +145,12 @@ namespace SELRENEX.Unity.Game
 
                 // Stops all 2D sounds first so the previous state's beep does not overlap the new
                 // one.
-                UnityWwiseAudio.PostSoundWwiseObject("Stop_All_2D", this.gameObject);
+                AkSoundEngine.PostEvent(new WwiseShortID(true, "Stop_All_2D").Value, this.gameObject);
 
                 // A state without an assigned beep event only changes color.
                 if (lightInfo.BeepAudioEvent != null)
                 {
-                    UnityWwiseAudio.PostSoundWwiseObject(lightInfo.BeepAudioEvent, this.gameObject);
+                    lightInfo.BeepAudioEvent.Post(this.gameObject);
                 }
             }
         }

@@ -39,8 +39,8 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void SetData(StickerNotificationData data)
         {
-            m_LocStickerNameText.SetLocKey(data.Sticker.LocName);
-            m_LocStickerDescriptionText.SetLocKey(data.Sticker.LocDescription);
+            m_LocStickerNameText.ChangeFieldValueByStringLocID(data.Sticker.NameLocID);
+            m_LocStickerDescriptionText.ChangeFieldValueByStringLocID(data.Sticker.DescriptionLocID);
         }
     }
 
@@ -61,27 +61,29 @@ namespace SELRENEX.Unity.Game
             base.Awake();
             
             // Listen for stickers awarded
-            SubscribeEvent<StickerCollectedEvent>(OnNewStickerEvent);
+            Services.Events.Register<StickerCollectedEvent>(OnNewStickerEvent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnDestroy()
         {
             // base.OnDestroy is not called, so any cleanup in the base class is skipped.
-            UnsubscribeEvent<StickerCollectedEvent>(OnNewStickerEvent);
+            Services.Events.Unregister<StickerCollectedEvent>(OnNewStickerEvent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnNewStickerEvent(StickerCollectedEvent ev)
         {
-            QueueNotification(new StickerNotificationData(ev.NewSticker));
+            AddToQueue(new StickerNotificationData(ev.Sticker));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void SetNotificationData(StickerNotificationData data, bool isQueuedNotification)
         {
             // Play Trophy Notification sound
-            SndHandler.PlaySFX(m_OnNotificationEvent.ID);
+            m_OnNotificationEvent.Post();
+
+            base.SetNotificationData(data, isQueuedNotification);
         }
     }
 }

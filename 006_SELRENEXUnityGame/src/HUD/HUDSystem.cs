@@ -72,6 +72,20 @@ namespace SELRENEX.Unity.Game.HUD
             set { mActiveUserCamera = value; }
         }
 
+        /// <summary>The mouse button of the UI event being handled, from the UI camera's current touch.</summary>
+        public static UICamera.MouseButton CurrentButton
+        {
+            get
+            {
+                switch (UICamera.currentTouchID)
+                {
+                    case -2: return UICamera.MouseButton.RightMouse;
+                    case -3: return UICamera.MouseButton.MiddleMouse;
+                    default: return UICamera.MouseButton.LeftMouse;
+                }
+            }
+        }
+
         public bool Visible { get; set; }
 
         public bool ControlStripVisible { get; set; }

@@ -152,6 +152,9 @@ public class UICamera : MonoBehaviour
         RightMouse,
         MiddleMouse
     }
+
+    /// <summary>The touch of the event being sent: -1 the left mouse button, -2 the right, -3 the middle.</summary>
+    public static int currentTouchID = -1;
 }
 
 /// <summary>The shared tooltip: Show puts the text up, an empty text takes it down.</summary>
