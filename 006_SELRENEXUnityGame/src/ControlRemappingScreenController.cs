@@ -1,5 +1,6 @@
 using SELRENEX.Unity.Game.Localization;
 using LynxControls;
+using LynxControls.TBet;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
