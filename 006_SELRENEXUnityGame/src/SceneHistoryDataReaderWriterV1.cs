@@ -24,7 +24,7 @@ namespace SELRENEX.Unity.Game
 
         public void Read(LynxBinaryReader reader, ref SerializedRandomSceneHistoryDataV1 outData)
         {
-            var historyCount = reader.ReadInt();
+            var historyCount = reader.ReadInt32();
 
             // The list is always recreated here, so the caller's existing history is replaced, not
             // appended to.
@@ -41,14 +41,13 @@ namespace SELRENEX.Unity.Game
         {
             var data = (SerializedRandomSceneHistoryDataV1)inData;
 
-            writer.WriteInt(data.SceneHistory.Count);
+            writer.Write(data.SceneHistory.Count);
 
             foreach (var patAsset in data.SceneHistory)
             {
-                // Each entry is written as an asset reference built with a second argument of
-                // false. The reader reads it back through ReadFoundryAssetReference and casts the
-                // asset to PlayerActionTrackerAsset.
-                writer.WriteFoundryAssetReference(new FoundryExternalAssetReference(patAsset, false));
+                // Each entry is written as an asset reference. The reader reads it back through
+                // ReadFoundryAssetReference and casts the asset to PlayerActionTrackerAsset.
+                writer.WriteFoundryAssetReference(new FoundryExternalAssetReference(patAsset));
             }
         }
     }
