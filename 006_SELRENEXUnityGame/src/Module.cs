@@ -105,6 +105,24 @@ namespace SELRENEX.Unity.Game
         /// <summary>
         /// I.e. this doesn't clear asset handles
         /// </summary>
+        /// <summary>
+        /// The seed the module's variants are picked with; the game entities of its instantiated
+        /// object take it as their seed state.
+        /// </summary>
+        public SeedHash Seed;
+
+        public void SetSeed(SeedHash seed)
+        {
+            Seed = seed;
+            if (ModulePrefabHandle.IsValid() && ModulePrefabHandle.Result != null)
+            {
+                foreach (GameEntity gameEntity in ModulePrefabHandle.Result.GetComponentsInChildren<GameEntity>(true))
+                {
+                    gameEntity.SetSeedState(seed);
+                }
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Dispose()
         {

@@ -84,7 +84,7 @@ namespace SELRENEX.Unity.Game
 		public static LynxAsyncHandle<Module> GenerateModuleFromDefinitionAsync(ShipSpawnParams spawnParams,
 			AssetReferenceGameObject prefabSource, RigidTransform moduleOffset, bool bUseModuleDefRotationSettings, SeedHash seed)
 		{
-			LynxAsyncHandle<Module> handle = AssetUtils.InstantiateGameObjectAsync(prefabSource, moduleOffset.pos, moduleOffset.rot);
+			LynxAsyncHandle<Module> handle = Module.CreateAndLoadAsync(spawnParams, prefabSource, moduleOffset);
 			// Rotation and seed are only applied once the instance exists, so the module is not
 			// ready until the handle completes.
 			handle.OnComplete(completedHandle =>
@@ -95,7 +95,7 @@ namespace SELRENEX.Unity.Game
 				// identity.
 				if (!bUseModuleDefRotationSettings)
 				{
-					module.gameObject.transform.localRotation = Quaternion.identity;
+					module.ModulePrefabHandle.Result.transform.localRotation = Quaternion.identity;
 				}
 
 				module.SetSeed(seed);

@@ -25,7 +25,7 @@ namespace SELRENEX.Unity.Game
 			PropertyContainer properties,
 			HardpointScratchpad scratchpad, AddressableCache addressableCache)
 		{
-			return LynxAsyncHandle<Module>.SynchronousError();
+			return LynxAsyncHandle<Module>.StartFailure();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -46,7 +46,7 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override ModuleEntryType GetEntryType()
 		{
-			return ModuleEntryType.Empty;
+			return m_ConsumesHardpoints ? ModuleEntryType.EmptyTerminating : ModuleEntryType.EmptyNonTerminating;
 		}
 	}
 }
