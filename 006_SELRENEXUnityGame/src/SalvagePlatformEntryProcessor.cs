@@ -29,7 +29,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         void IProcessor.Initialize()
         {
-            EventManagerSingleton.Instance.AddListener<RegisterEvent<SalvagePlatformEntry>>(OnRegister);
+            Services.Events.AddListener<RegisterEvent<SalvagePlatformEntry>>(OnRegister);
             // The list is created after the listener is added, but no event can arrive between the
             // two calls. Its starting capacity is 2000.
             mPlatformEntries = new List<SalvagePlatformEntry>(kNumEntries);
@@ -47,7 +47,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         void IProcessor.Shutdown()
         {
-            EventManagerSingleton.Instance.RemoveListener<RegisterEvent<SalvagePlatformEntry>>(OnRegister);
+            Services.Events.RemoveListener<RegisterEvent<SalvagePlatformEntry>>(OnRegister);
             // Entries are never removed when a platform is destroyed, only when the processor
             // shuts down.
             mPlatformEntries.Clear();
@@ -63,7 +63,7 @@ namespace SELRENEX.Unity.Game
         public void OnRegister(RegisterEvent<SalvagePlatformEntry> ev)
         {
             // Adding the same platform twice makes it process twice per frame.
-            mPlatformEntries.Add(ev.registerable);
+            mPlatformEntries.Add(ev.Component);
         }
     }
 }
