@@ -57,11 +57,18 @@ namespace Carbon.Core
 
         public T DefaultValue { get; }
 
+        /// <summary>
+        /// Whether the variable has been given a value (set, or read from the config text) rather
+        /// than only holding its default.
+        /// </summary>
+        public bool IsInitialized { get; private set; }
+
         public T Value
         {
             get => mValue;
             set
             {
+                IsInitialized = true;
                 if (EqualityComparer<T>.Default.Equals(mValue, value))
                     return;
                 mValue = value;
