@@ -75,7 +75,40 @@ public class SessionScreenController : MonoBehaviour
     /// </summary>
     public void OnGameStateChanged ( GameStateChangedEvent ev )
     {
+        switch ( ev.GameState )
+        {
+            case GameSession.GameState.GameOver:
+                if ( m_GoToGameOverSender != null )
+                    m_GoToGameOverSender.SendEvent();
+                break;
 
+            case GameSession.GameState.GameComplete:
+            {
+                // The end-of-shift screen is the one of the kind of session that ended.
+                DoozyEventSender shiftCompleteSender =
+                    GameSession.CurrentSessionType == GameSession.SessionType.WeeklyShip ? m_GoToWeeklyShipCompleteSender :
+                    GameSession.CurrentSessionType == GameSession.SessionType.FreeMode ? m_GoToFreeModeShiftCompleteSender :
+                    m_GoToCareerShiftCompleteSender;
+                if ( shiftCompleteSender != null )
+                    shiftCompleteSender.SendEvent();
+                if ( m_PostMissionAudioEvent != null )
+                    m_PostMissionAudioEvent.Post();
+                break;
+            }
+
+            case GameSession.GameState.Hab:
+                if ( m_GoToHabSender != null )
+                    m_GoToHabSender.SendEvent();
+                break;
+
+            case GameSession.GameState.Gameplay:
+                // Back in play after a death is a respawn; after loading, the load screen closes.
+                if ( ev.PrevGameState == GameSession.GameState.GameOver && m_RespawnAudioEvent != null )
+                    m_RespawnAudioEvent.Post();
+                else if ( ev.PrevGameState == GameSession.GameState.LoadingInProgress && m_ExitLoadScreenAudioEvent != null )
+                    m_ExitLoadScreenAudioEvent.Post();
+                break;
+        }
     }
 
 
