@@ -1,0 +1,103 @@
+using System.IO;
+using System.Collections.Generic;
+using Unity.Entities;
+using UnityEngine;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    /// <summary>
+    /// Objectives whose status the status system sets from their kind, and profile data that round-trips through the
+    /// save writer and reader.
+    /// </summary>
+    public class ObjectiveStatusTests
+    {
+        private static T Asset<T>(int n) where T : TypeAsset<T>
+        {
+            var asset = ScriptableObject.CreateInstance<T>();
+            asset.m_AssetGUID = n.ToString("x32");
+            asset.m_ID = new AssetTypeID<T>(asset);
+            return asset;
+        }
+
+        [Fact]
+        public void PatObjectiveIsMarkedCompleteOnceItsTrackerReachesTheTargetAndCountsItsCompletionTracker()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var tracker = Asset<PlayerActionTrackerAsset>(101);
+                var completed = Asset<PlayerActionTrackerAsset>(102);
+                var entry = ScriptableObject.CreateInstance<PATObjectiveEntry>();
+                entry.m_AssetGUID = 103.ToString("x32");
+                entry.m_ID = new AssetTypeID<ObjectiveEntry>(entry);
+                entry.m_ObjectivePAT = tracker;
+                entry.m_ObjectiveCompletePAT = completed;
+                entry.m_RequestedBy = new CompanyInfoAsset[0];
+                entry.m_NotShipScopedDifficultyEntry = new PATDifficultyEntry { m_ActionAmount = 2, m_DifficultyRewards = new ObjectiveReward[0] };
+                Assert.True(entry.TryCreateObjective(null, false, new System.Random(1), out Entity objective));
+
+                var completedObjectives = new List<Entity>();
+                System.Action<ObjectiveCompletedEvent> onCompleted = ev => completedObjectives.Add(ev.ChangedObjective);
+                Services.Events.Register(onCompleted);
+                engine.World.GetOrCreateSystem<UpdateObjectiveStatusSystem>();
+                try
+                {
+                    // One action of two: still open.
+                    tracker.Increment(1d);
+                    engine.Frames(1);
+                    Assert.False(engine.EntityManager.GetComponentData<BaseObjectiveData>(objective).IsComplete);
+
+                    // The second completes it once, counts its completion tracker and tells the listeners.
+                    tracker.Increment(1d);
+                    engine.Frames(2);
+                    BaseObjectiveData data = engine.EntityManager.GetComponentData<BaseObjectiveData>(objective);
+                    Assert.True(data.IsComplete);
+                    Assert.False(data.IsFailed);
+                    Assert.Equal(1, PlayerActionTrackerAsset.GetPATCountFromID(completed.AssetTypeID));
+                    Assert.Equal(new List<Entity> { objective }, completedObjectives);
+                }
+                finally
+                {
+                    Services.Events.Unregister(onCompleted);
+                }
+            }
+        }
+
+        [Fact]
+        public void PastProfilesWrittenInTheV2LayoutReadBackWithTheirAssetsFoundByTheirSaveKeys()
+        {
+            var difficulty = Asset<DifficultyModeAsset>(201);
+            var death = Asset<DamageTypeAsset>(202);
+            var keys = new AssetSaveKeyMapService
+            {
+                mAssetToHashedAssetKeyMap = new Dictionary<ScriptableObject, uint> { { difficulty, 7u }, { death, 9u } },
+                mHashedAssetKeyToAssetMap = new Dictionary<uint, ScriptableObject> { { 7u, difficulty }, { 9u, death } },
+            };
+            AssetSaveKeyMapService previous = AssetSaveKeyMapService.Instance;
+            AssetSaveKeyMapService.Instance = keys;
+            try
+            {
+                var profile = new PastProfile { mProfileName = "Über", mCertificationRank = 3, mCauseOfDeath = death, mDifficultyMode = difficulty,
+                    mEndingCurrencyAmounts = new Dictionary<CurrencyAsset, CurrencyInstance>() };
+                var data = new SerializedMetaPastProfilesV2 { PastProfiles = new List<PastProfile> { profile, profile } };
+
+                var writer = new LynxBinaryWriter(64);
+                new PastProfileDataReaderWriterV2().Write(writer, data);
+                writer.Flush();
+                var reader = new LynxBinaryReader(new MemoryStream(((MemoryStream)writer.BaseStream).ToArray()));
+                var read = (SerializedMetaPastProfilesV2)new PastProfileDataReaderWriterV2().Read(reader);
+
+                Assert.Equal(2, read.PastProfiles.Count);
+                Assert.Equal("Über", read.PastProfiles[1].ProfileName);
+                Assert.Equal(3, read.PastProfiles[1].CertificationRank);
+                Assert.Same(death, read.PastProfiles[1].CauseOfDeath);
+                Assert.Same(difficulty, read.PastProfiles[1].DifficultyMode);
+                Assert.Equal(reader.BaseStream.Length, reader.BaseStream.Position);
+            }
+            finally
+            {
+                AssetSaveKeyMapService.Instance = previous;
+            }
+        }
+    }
+}
