@@ -1,5 +1,4 @@
 using SELRENEX.Unity.Core;
-using Carbon.Core.Extensions;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -12,8 +11,8 @@ namespace SELRENEX.Unity.Game
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void LoadLevel()
         {
-            // Loading is handed to the application manager, and this call returns right away.
-            CoreServices.ApplicationManager.LoadLevel(m_LevelAsset);
+            // Loading is handed to the scene loader, and this call returns right away.
+            SceneLoader.Instance.TearDownAndLoadLevelAsync(m_LevelAsset.GetData());
         }
     }
 }
