@@ -26,15 +26,15 @@ namespace SELRENEX.Unity.Game
 		{
 			// Listeners are registered in Start, so completions raised before the first frame are
 			// missed. Unlike OnDestroy, this assumes the event system exists.
-			Bootstrapper.Services.Get<EventSystem>().ListenAll<ObjectiveCompletedEvent>(OnObjectiveIndividualCompleted);
-			Bootstrapper.Services.Get<EventSystem>().ListenAll<ObjectiveGroupCompletedEvent>(OnObjectiveGroupCompleted);
+			Services.Events.ListenAll<ObjectiveCompletedEvent>(OnObjectiveIndividualCompleted);
+			Services.Events.ListenAll<ObjectiveGroupCompletedEvent>(OnObjectiveGroupCompleted);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void OnDestroy()
 		{
-			Bootstrapper.Services.Get<EventSystem>()?.StopListeningAll<ObjectiveCompletedEvent>(OnObjectiveIndividualCompleted);
-			Bootstrapper.Services.Get<EventSystem>()?.StopListeningAll<ObjectiveGroupCompletedEvent>(OnObjectiveGroupCompleted);
+			Services.Events?.StopListeningAll<ObjectiveCompletedEvent>(OnObjectiveIndividualCompleted);
+			Services.Events?.StopListeningAll<ObjectiveGroupCompletedEvent>(OnObjectiveGroupCompleted);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

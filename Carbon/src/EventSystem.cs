@@ -63,6 +63,10 @@ namespace Carbon
         public void AddListener<T>(Action<T> handler) => BindEvent(handler);
         public void RemoveListener<T>(Action<T> handler) => UnbindEvent(handler);
 
+        /// <summary>BindEvent and UnbindEvent under the names the listeners of every event of a type use.</summary>
+        public void ListenAll<T>(Action<T> handler) => BindEvent(handler);
+        public void StopListeningAll<T>(Action<T> handler) => UnbindEvent(handler);
+
         public void QueueEvent<T>(T ev)
         {
             mQueued.Add(() => RaiseEvent(ev));
