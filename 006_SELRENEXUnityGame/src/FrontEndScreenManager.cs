@@ -3,8 +3,8 @@ using UnityEngine;
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// The front end's screen manager: the one in the loaded front end scene is Instance (null while no front end
-    /// is loaded), and it quits the game when asked.
+    /// The front end's screen manager: the one loaded is Instance (null while none is), and quitting the game
+    /// through it leaves the current game for the front end.
     /// </summary>
     public class FrontEndScreenManager : MonoBehaviour
     {
@@ -23,7 +23,7 @@ namespace SELRENEX.Unity.Game
 
         public void QuitGame()
         {
-            Application.Quit();
+            SceneLoader.Instance.TearDownAndLoadFrontEndAsync();
         }
     }
 }

@@ -75,6 +75,9 @@ namespace SELRENEX.Unity.Game
             set => m_LocalizationID = string.IsNullOrWhiteSpace(value) ? value : SanitizeLocID(value);
         }
 
+        /// <summary>Plain text shown when the localization ID gives no text (none set: the missing text shows).</summary>
+        public string FallbackString { get; set; }
+
         /// <summary>Shows the text of the current localization ID.</summary>
         public void UpdateLoc() => RefreshText();
 
@@ -136,6 +139,12 @@ namespace SELRENEX.Unity.Game
             }
 
             var newText = Loc.Get(LocalizationID, mFormatParams);
+
+            // A fallback string stands in for an ID that gives no text.
+            if (!string.IsNullOrEmpty(FallbackString) && (string.IsNullOrEmpty(newText) || newText.Contains("missing loc:")))
+            {
+                newText = FallbackString;
+            }
 
             // Missing-key text is shown as-is so gaps are visible on screen.
             if (newText.Contains("missing loc:") == true)
