@@ -1,5 +1,6 @@
 using SELRENEX.Unity.Game;
 using Carbon.Core;
+using Carbon.Core.Events;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -95,7 +96,7 @@ namespace SELRENEX.Unity.Game
         public void OnPATEvent(PlayerActionTrackerEvent ev)
         {
             // Compares asset references, so only events for this exact tracker asset are counted.
-            if (ev.PAT == m_PATToListenFor)
+            if (ev.TrackingAsset == m_PATToListenFor)
             {
                 // Entries are copied out of the list as structs, so nothing written to triggerer
                 // here would persist.

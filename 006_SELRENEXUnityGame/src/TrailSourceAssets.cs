@@ -210,6 +210,21 @@ namespace SELRENEX.Unity.Game
             return sCounts.TryGetValue(id, out int count) ? count : -1;
         }
 
+        /// <summary>Sets the tracker's count back to zero.</summary>
+        public void Reset()
+        {
+            NumTimesReceived = 0;
+        }
+
+        /// <summary>
+        /// Forgets the tracker's count, which is its whole history in this run: it reads as never counted (-1)
+        /// until it is counted again.
+        /// </summary>
+        public void PurgeHistory()
+        {
+            sCounts.Remove(ID);
+        }
+
         /// <summary>Counts the action by amount and tells the game's listeners.</summary>
         public void Increment(double amount)
         {

@@ -23,6 +23,19 @@ namespace Carbon.Core.Events
         }
 
         /// <summary>
+        /// Binds the handler to events of its type on the running event system (nothing when none runs).
+        /// </summary>
+        public static void Subscribe<T>(Action<T> handler)
+        {
+            ServiceManager.Find<IEventSystem>()?.BindEvent(handler);
+        }
+
+        public static void Unsubscribe<T>(Action<T> handler)
+        {
+            ServiceManager.Find<IEventSystem>()?.UnbindEvent(handler);
+        }
+
+        /// <summary>
         /// Raises the event; an event of a type never added is not sent and false is returned.
         /// </summary>
         public static bool Invoke<T>(T evt)
