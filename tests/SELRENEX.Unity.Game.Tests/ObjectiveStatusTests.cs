@@ -64,6 +64,38 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void CollectionObjectiveTargetsItsShareOfTheMatchingObjectsInTheWorldAndNoneWithoutThem()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                var info = Asset<ObjectInfoAsset>(301);
+                var other = Asset<ObjectInfoAsset>(302);
+                for (int i = 0; i < 4; ++i)
+                    em.AddComponentData(em.CreateEntity(), new ObjectIdentifier { ObjectID = info.ID });
+                em.AddComponentData(em.CreateEntity(), new ObjectIdentifier { ObjectID = other.ID });
+
+                var settings = ScriptableObject.CreateInstance<CollectionDifficultySettings>();
+                settings.m_DifficultyEntries = new[] { new CollectionDifficultyEntry { m_CollectPercentage = new Vector2(50f, 50f), m_DifficultyRewards = new ObjectiveReward[0] } };
+                var entry = ScriptableObject.CreateInstance<CollectionObjectiveObjectEntry>();
+                entry.m_AssetGUID = 304.ToString("x32");
+                entry.m_ID = new AssetTypeID<ObjectiveEntry>(entry);
+                entry.m_ObjectInfo = info;
+                entry.m_DifficultySettings = settings;
+
+                // Half of the four objects of its kind; the other kind does not count.
+                Assert.True(entry.TryCreateObjective(null, true, new System.Random(1), out Entity objective));
+                Assert.Equal(2d, em.GetComponentData<BaseObjectiveData>(objective).TargetQuantity);
+                Assert.Equal(info.ID, em.GetComponentData<CollectObjectObjective>(objective).InfoID);
+
+                // An object that is nowhere in the world gives no objective.
+                entry.m_ObjectInfo = Asset<ObjectInfoAsset>(305);
+                Assert.False(entry.TryCreateObjective(null, true, new System.Random(1), out Entity none));
+                Assert.Equal(Entity.Null, none);
+            }
+        }
+
+        [Fact]
         public void PastProfilesWrittenInTheV2LayoutReadBackWithTheirAssetsFoundByTheirSaveKeys()
         {
             var difficulty = Asset<DifficultyModeAsset>(201);
