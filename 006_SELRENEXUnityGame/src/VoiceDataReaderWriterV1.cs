@@ -13,7 +13,7 @@ namespace SELRENEX.Unity.Game
 
         ISaveLoadSerializedData ISaveLoadDataReaderWriter.Read(LynxBinaryReader reader)
         {
-            return default(SerializedVoiceDataV1);
+            return default(SerializedPlayerVoiceDataV1);
         }
 
         void ISaveLoadDataReaderWriter.Write(LynxBinaryWriter writer, ISaveLoadSerializedData inData)
