@@ -66,6 +66,11 @@ namespace Carbon
         /// <summary>BindEvent and UnbindEvent under the names the listeners of every event of a type use.</summary>
         public void ListenAll<T>(Action<T> handler) => BindEvent(handler);
         public void StopListeningAll<T>(Action<T> handler) => UnbindEvent(handler);
+        public void Listen<T>(Action<T> handler) => BindEvent(handler);
+        public void StopListening<T>(Action<T> handler) => UnbindEvent(handler);
+
+        /// <summary>An event of the type from its pool, to fill and raise or queue.</summary>
+        public T GetEvent<T>() where T : SynchronousEvent<T>, new() => GlobalPool.Get<T>();
 
         public void QueueEvent<T>(T ev)
         {
