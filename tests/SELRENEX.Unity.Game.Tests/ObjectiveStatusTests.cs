@@ -96,6 +96,42 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void PatTriggerListenerFiresOnTheCallAfterItsCountAgainOnlyWhenItRepeatsAndForgetsItsTrackerWhenDestroyed()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var context = new Carbon.Core.Services.ServiceContext();
+                context.Add<Carbon.Core.Events.IEventSystem>(Services.Events);
+                var tracker = Asset<PlayerActionTrackerAsset>(401);
+                int once = 0, repeating = 0;
+                var onceEvent = new UnityEngine.Events.UnityEvent();
+                onceEvent.AddListener(() => once++);
+                var repeatEvent = new UnityEngine.Events.UnityEvent();
+                repeatEvent.AddListener(() => repeating++);
+
+                var go = new GameObject("listener");
+                PATTriggerListener listener = go.AddComponent<PATTriggerListener>();
+                listener.m_PATToListenFor = tracker;
+                listener.m_TriggersPerPATCall = new List<PATTriggerListener.TriggersPerPATCall>
+                {
+                    new PATTriggerListener.TriggersPerPATCall { m_EventsToTrigger = new List<UnityEngine.Events.UnityEvent> { onceEvent }, m_NumPATCallsForTrigger = 1 },
+                    new PATTriggerListener.TriggersPerPATCall { m_EventsToTrigger = new List<UnityEngine.Events.UnityEvent> { repeatEvent }, m_NumPATCallsForTrigger = 2, m_TriggerEveryTimeAfterFirst = true },
+                };
+
+                // A goal of 1 fires on the second call only; a repeating goal of 2 on the third and every one after.
+                for (int i = 0; i < 4; ++i)
+                    tracker.Increment(1d);
+                Assert.Equal(1, once);
+                Assert.Equal(2, repeating);
+
+                UnityEngine.Object.DestroyImmediate(go);
+                Assert.Equal(-1, PlayerActionTrackerAsset.GetPATCountFromID(tracker.AssetTypeID));
+                tracker.Increment(1d);
+                Assert.Equal(2, repeating);
+            }
+        }
+
+        [Fact]
         public void PastProfilesWrittenInTheV2LayoutReadBackWithTheirAssetsFoundByTheirSaveKeys()
         {
             var difficulty = Asset<DifficultyModeAsset>(201);
