@@ -21,6 +21,19 @@ namespace SELRENEX.Unity.Game
     public LabelId m_TargetPropertyLabelId;
 
     /// <summary>
+    /// The component that the mod styles, the colour put on it and the localization key set on it (formatted with
+    /// that colour).
+    /// </summary>
+    [SerializeField]
+    public UnityEngine.Object property;
+
+    [SerializeField]
+    public Color targetColor;
+
+    [SerializeField]
+    public string targetLocStringName;
+
+    /// <summary>
     /// Passes the stored property name to ThemesManager together with the target.
     /// </summary>
     public void ApplyPropertyToTarget()
