@@ -22,6 +22,10 @@ namespace SELRENEX.Unity.Game
         public bool mTriggered = false;
         public float mDetonationTime = 0.0f;
         public bool mWasComplete = false;
+        /// <summary>
+        /// The bomb that triggered this detonation; its center of mass is where the effect is drawn.
+        /// </summary>
+        public Rigidbody mBombRigidbody;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void OnEnable()
@@ -38,6 +42,7 @@ namespace SELRENEX.Unity.Game
             if (!mTriggered)
             {
                 mTriggered = true;
+                mBombRigidbody = bombRigidbody;
                 mDetonationTime = Time.timeSinceLevelLoad;
                 gameObject.SetActive(true);
             }

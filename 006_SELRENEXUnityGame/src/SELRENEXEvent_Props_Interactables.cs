@@ -108,6 +108,9 @@ namespace SELRENEX.Unity.Game
         public ElementalType NewState { get; set; }
         /// <summary>The player is inside a power-up zone (the state came from the zone).</summary>
         public bool InPowerUpZone { get; set; }
+        public bool IsBurning => NewState == ElementalType.Fire;
+        public bool IsFrozen => NewState == ElementalType.Coolant;
+        public bool IsElectrified => NewState == ElementalType.Electricity;
 
         public static PlayerElementalStateChangedEvent GetEvent(ElementalType newState)
         {

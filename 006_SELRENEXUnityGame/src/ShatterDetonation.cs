@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using UnityEngine;
+using Carbon.Audio;
 using Carbon.Audio.Unity;
 
 namespace SELRENEX.Unity.Game
