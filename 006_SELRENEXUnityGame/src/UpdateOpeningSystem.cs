@@ -128,12 +128,12 @@ namespace SELRENEX.Unity.Game
             {
                 if (RoomComponentFromEntityRO.HasComponent(roomEntity) && WorldCentroidFromEntityRO.HasComponent(roomEntity))
                 {
-                    position = WorldCentroidFromEntityRO[roomEntity].mValue;
+                    position = WorldCentroidFromEntityRO[roomEntity].Value;
                     return true;
                 }
                 if (WorldCentroidFromEntityRO.TryGetComponent(roomEntity, out WorldCentroid roomCentroid))
                 {
-                    position = roomCentroid.mValue;
+                    position = roomCentroid.Value;
                     return true;
                 }
                 return false;
