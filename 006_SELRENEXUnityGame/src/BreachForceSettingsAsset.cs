@@ -75,6 +75,8 @@ namespace SELRENEX.Unity.Game
             // Listed so the entity carries this component. EntityManager.SetComponentData fails on
             // an entity that lacks it.
             yield return typeof(BreachForceSettingsComponentData);
+            // Initialize sets the configuration singleton, so the entity carries that too.
+            yield return typeof(ConfigurationSingleton);
             yield break;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -87,8 +89,8 @@ namespace SELRENEX.Unity.Game
                 {
                     Value = new BreachForceSettings()
                     {
-                        BreachForceLight = Data.BreachForceLight,
-                        BreachForceHeavy = Data.BreachForceHeavy,
+                        PullForceLight = Data.BreachForceLight,
+                        PullForceHeavy = Data.BreachForceHeavy,
                         PushForceInternal = Data.PushForceInternal,
                         PushForceExternal = Data.PushForceExternal,
                         PushDistanceInternal = Data.PushDistanceInternal,
@@ -116,8 +118,8 @@ namespace SELRENEX.Unity.Game
                         ref var cIndex = ref settingsKeyValues[(int)BreachForceType.Light];
 
                         cIndex.Key = (int)BreachForceType.Light;
-                        cIndex.Value.BreachForceLight = Data.m_BreachForceLight;
-                        cIndex.Value.BreachForceHeavy = Data.m_BreachForceHeavy;
+                        cIndex.Value.PullForceLight = Data.m_BreachForceLight;
+                        cIndex.Value.PullForceHeavy = Data.m_BreachForceHeavy;
                         cIndex.Value.PushForceInternal = Data.m_PushForceInternal;
                         cIndex.Value.PushForceExternal = Data.m_PushForceExternal;
                         cIndex.Value.PushDistanceInternal = Data.m_PushDistanceInternal;
