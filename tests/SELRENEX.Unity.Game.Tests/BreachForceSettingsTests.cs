@@ -26,6 +26,8 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(6f, baked.PullForceHeavy);
                 Assert.Equal(8f, baked.PushDistanceExternal);
 
+                // A blueprint this short skips the assets' Initialize, which builds the configuration blob.
+                settings.Initialize(engine.EntityManager, entity);
                 ref BreachForceConfiguration configuration = ref engine.EntityManager.GetComponentData<ConfigurationSingleton>(entity).DataReference.Value;
                 Assert.Equal((int)BreachForceType.Count, configuration.Value.Length);
                 Assert.Equal((int)BreachForceType.Light, configuration.Value[(int)BreachForceType.Light].Key);
