@@ -28,7 +28,8 @@ namespace SELRENEX.Unity.Game.Tests
 
                 // A blueprint this short skips the assets' Initialize, which builds the configuration blob.
                 settings.Initialize(engine.EntityManager, entity);
-                ref BreachForceConfiguration configuration = ref engine.EntityManager.GetComponentData<ConfigurationSingleton>(entity).DataReference.Value;
+                BlobAssetReference<BreachForceConfiguration> reference = engine.EntityManager.GetComponentData<ConfigurationSingleton>(entity).DataReference;
+                BreachForceConfiguration configuration = reference.Value;
                 Assert.Equal((int)BreachForceType.Count, configuration.Value.Length);
                 Assert.Equal((int)BreachForceType.Light, configuration.Value[(int)BreachForceType.Light].Key);
                 Assert.Equal(2f, configuration.Value[(int)BreachForceType.Light].Value.PullForceLight);
