@@ -2,12 +2,8 @@ using Unity.Entities;
 using UnityEngine;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Core.Audio;
-using SELRENEX.Unity.Core.Serialization;
 using Carbon.Core;
-using SELRENEX.Unity.Game.Procedural;
 using Entity = Unity.Entities.Entity;
-using Stream = Unity.IO.LowLevel.Unsafe.SELRENEXStream;
 
 namespace SELRENEX.Unity.Game
 {

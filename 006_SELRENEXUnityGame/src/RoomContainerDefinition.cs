@@ -1,16 +1,12 @@
 using System;
 using Unity.Mathematics;
 using UnityEngine;
-using SELRENEX.Unity.Core.Audio;
-using SELRENEX.Unity.Core.Serialization;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.Game.Procedural;
 using Carbon.Audio;
 using Entity = Unity.Entities.Entity;
 using SELRENEX.Unity.Core;
 using Carbon.Core;
 using Carbon.Localization.Core;
-using Stream = Unity.IO.LowLevel.Unsafe.SELRENEXStream;
 
 namespace SELRENEX.Unity.Game
 {
