@@ -120,9 +120,9 @@ namespace SELRENEX.Unity.Game
             
             for (int i = 0; i < values.Count; i++)
             {
-                buffer[i] = new TBufferElement {
-                    Value = values[i]
-                };
+                var element = new TBufferElement();
+                element.SetValue(values[i]);
+                buffer[i] = element;
             }
         }
     }

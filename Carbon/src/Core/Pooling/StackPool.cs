@@ -21,6 +21,10 @@ namespace Carbon.Core.Pooling
         {
         }
 
+        public StackPool(Func<T> create) : this(16, 0, create)
+        {
+        }
+
         public StackPool(int capacity, int growth = 0, Func<T> create = null, Action<T> onReserve = null, Action<T> onRelease = null)
         {
             mCapacity = capacity;

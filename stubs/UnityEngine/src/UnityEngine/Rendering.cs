@@ -264,6 +264,12 @@ namespace UnityEngine
         public void GetNormals(List<Vector3> list) { list.Clear(); list.AddRange(normals); }
         public void GetUVs(int channel, List<Vector2> uvs) { uvs.Clear(); if (channel == 0) uvs.AddRange(uv); }
         public void GetColors(List<Color> list) { list.Clear(); list.AddRange(colors); }
+        public void GetColors(List<Color32> list) { list.Clear(); foreach (Color c in colors) list.Add(c); }
+        /// <summary>The stand-in's submeshes share one index list, so every submesh starts at 0 on vertex 0.</summary>
+        public void GetIndices(List<int> indices, int submesh) { indices.Clear(); indices.AddRange(triangles); }
+        public uint GetIndexStart(int submesh) { return 0; }
+        public uint GetIndexCount(int submesh) { return (uint)triangles.Length; }
+        public uint GetBaseVertex(int submesh) { return 0; }
         public void GetTangents(List<Vector4> list) { list.Clear(); list.AddRange(tangents); }
         public void SetTangents(List<Vector4> inTangents) { tangents = inTangents.ToArray(); }
         public void SetTangents(Vector4[] inTangents) { tangents = (Vector4[])inTangents.Clone(); }
