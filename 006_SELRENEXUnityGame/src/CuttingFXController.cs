@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using SELRENEX.Core.Utilities;
-using SELRENEX.Unity.Audio;
-using SELRENEX.Unity.Core.Framework;
 using Carbon.Core;
 using Carbon.Core.Unity;
 using Unity.Assertions;
