@@ -7,6 +7,10 @@ namespace SELRENEX.Unity.Game {
     public enum BayAnimatedLightMode
     {
         None = 0,
-        Animated = 1
+        Animated = 1,
+        /// <summary>Every light plane follows the curve together (the same as Animated).</summary>
+        AnimateAll = Animated,
+        /// <summary>Each light plane follows the curve, offset by its own place when the manager asks.</summary>
+        AnimateSome = 2
     }
 }

@@ -36,5 +36,15 @@ namespace SELRENEX.Unity.Game
         {
             return m_Data.m_Curve != null ? m_Data.m_Curve.keys : new Keyframe[0];
         }
+
+        public Keyframe[] KeyFrames => GetKeyframes();
+
+        /// <summary>
+        /// The curve's value at the time (0 without a curve).
+        /// </summary>
+        public float Evaluate(float time)
+        {
+            return m_Data.m_Curve != null ? m_Data.m_Curve.Evaluate(time) : 0.0f;
+        }
     }
 }
