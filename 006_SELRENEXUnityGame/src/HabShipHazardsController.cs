@@ -31,10 +31,10 @@ namespace SELRENEX.Unity.Game
                     LocalizedTextMeshProUGUI text = mod.property as LocalizedTextMeshProUGUI;
                     if (text != null)
                     {
-                        text.m_Text.color = mod.targetColor;
+                        text.m_TMProText.color = mod.targetColor;
                         // The colour is also passed into the string as an RGB hex value so the
                         // localized text can embed it.
-                        text.SetLocalizedString(mod.targetLocStringName, ColorUtility.ToHtmlStringRGB(mod.targetColor));
+                        text.ChangeFieldValueByFormattedLocID(mod.targetLocStringName, ColorUtility.ToHtmlStringRGB(mod.targetColor));
                     }
                 }
             }
