@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Carbon.Audio;
-using LynxAddressables;
 using Unity.Entities;
 using UnityEngine;
-using UI.Wheels;
 
 namespace SELRENEX.Unity.Game
 {
@@ -33,7 +31,7 @@ namespace SELRENEX.Unity.Game
         [Header("Event Audio States")]
         [SerializeField, WWiseObjectIDSelector( WwiseGuidType.AudioState, true)]
         public Carbon.Audio.Unity.UnityWwiseObjectIDWrapper m_ActivateAudioStateValue;
-        public WwiseShortID ActivateAudioStateValue => m_ActivateAudioStateValue.ID.m_Id;
+        public WwiseShortID ActivateAudioStateValue => m_ActivateAudioStateValue.Id;
 
         public bool ReceivesElectricity => m_ReceivesElectricity;
         public bool ReceivesCryo => m_ReceivesCryo;
