@@ -1,5 +1,4 @@
 using Carbon.Core;
-using Carbon.Core.Diagnostics;
 using Carbon.Core.Events;
 using Carbon.Core.Services;
 using Carbon.Core.Unity;
@@ -35,7 +34,7 @@ namespace SELRENEX.Unity.Game
         public bool mEnableCustomPass;
         public bool mEnablePostProcessing;
 
-        public List<Fog> mFogComponents;
+        public List<UnityEngine.Rendering.HighDefinition.Fog> mFogComponents;
         public List<Bloom> mBloomComponents;
         public List<LightData> mLights;
 
@@ -53,7 +52,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void Init()
         {
-            mFogComponents = new List<Fog>();
+            mFogComponents = new List<UnityEngine.Rendering.HighDefinition.Fog>();
             mBloomComponents = new List<Bloom>();
             mLights = new List<LightData>();
 
@@ -61,7 +60,7 @@ namespace SELRENEX.Unity.Game
 
             foreach (Volume volume in volumes)
             {
-                if (volume.profile.TryGet(out Fog fog))
+                if (volume.profile.TryGet(out UnityEngine.Rendering.HighDefinition.Fog fog))
                     mFogComponents.Add(fog);
 
                 if (volume.profile.TryGet(out Bloom bloom))
@@ -178,7 +177,7 @@ namespace SELRENEX.Unity.Game
         {
             float settingValue;
 
-            foreach (Fog item in mFogComponents)
+            foreach (UnityEngine.Rendering.HighDefinition.Fog item in mFogComponents)
             {
                 GUILayout.BeginHorizontal("Box");
                 {

@@ -21,6 +21,8 @@ namespace UnityEngine
     public class GUIStyle
     {
         public GUIStyle() { }
+        /// <summary>A style named by a string is the style of that name (the stand-in keeps only the name).</summary>
+        public static implicit operator GUIStyle(string str) { return new GUIStyle { name = str }; }
         public GUIStyle(GUIStyle other) { fontSize = other.fontSize; fontStyle = other.fontStyle; alignment = other.alignment; wordWrap = other.wordWrap; richText = other.richText; normal.textColor = other.normal.textColor; }
         public string name { get; set; }
         public int fontSize { get; set; }

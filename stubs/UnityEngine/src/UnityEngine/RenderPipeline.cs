@@ -172,6 +172,13 @@ namespace UnityEngine.Rendering.HighDefinition
         public static HDCamera GetOrCreate(Camera camera) { return new HDCamera { camera = camera }; }
     }
 
+    /// <summary>The volume's fog override; its enabled flag turns the fog on or off.</summary>
+    [Serializable, VolumeComponentMenu("Fog")]
+    public sealed class Fog : VolumeComponent
+    {
+        public BoolParameter enabled = new BoolParameter(false);
+    }
+
     public abstract class CustomPostProcessVolumeComponent : VolumeComponent
     {
         public virtual CustomPostProcessInjectionPoint injectionPoint { get { return CustomPostProcessInjectionPoint.AfterPostProcess; } }
