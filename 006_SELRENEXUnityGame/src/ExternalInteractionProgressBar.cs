@@ -19,12 +19,12 @@ public class ExternalInteractionProgressBar : MonoBehaviour
     /// </summary>
     public void Start()
     {
-        EventSystem.Subscribe<InteractionEvent>(OnInteractionEvent);
+        Services.Events.Register<InteractionEvent>(OnInteractionEvent);
     }
 
     public void OnDestroy()
     {
-        EventSystem.Unsubscribe<InteractionEvent>(OnInteractionEvent);
+        Services.Events.Unregister<InteractionEvent>(OnInteractionEvent);
     }
 
     public void OnInteractionEvent(InteractionEvent interactionEvent)
@@ -34,13 +34,13 @@ public class ExternalInteractionProgressBar : MonoBehaviour
             return;
         }
 
-        switch (interactionEvent.Type)
+        switch (interactionEvent.Interaction)
         {
-            case InteractionEvent.EventType.Success:
-            case InteractionEvent.EventType.Interrupted:
+            case InteractionEvent.InteractionType.ProgressComplete:
+            case InteractionEvent.InteractionType.Cancel:
             // The fill is taken from the object's own progress on success, interruption and
             // update, not from the event.
-            case InteractionEvent.EventType.Update:
+            case InteractionEvent.InteractionType.ProgressChange:
                 if (m_ProgressBarImage)
                 {
                     m_ProgressBarImage.fillAmount = m_InteractableObject.InteractionProgress;

@@ -24,7 +24,7 @@ namespace SELRENEX.Unity.Game
 
 		public void OnShowExpandedImage(ShowExpendedImageEvent eventReceived)
 		{
-			this.m_Image.sprite = eventReceived.m_Image;
+			this.m_Image.sprite = eventReceived.Sprite;
 		}
 	}
 }

@@ -43,21 +43,21 @@ namespace SELRENEX.Unity.Game
 			{
 				var data = m_ScreenNames.Find(x => x.ScreenName == screenName);
 
-				m_SubScreenText.TagReplacements = data.HeaderLocID;
-				m_SubScreenText.UpdateLocalizedString();
+				m_SubScreenText.ChangeFieldValueByStringLocID(data.HeaderLocID);
+				m_SubScreenText.RefreshText();
 
-				m_SubScreenSubText.TagReplacements = data.SubTextLocID;
-				m_SubScreenSubText.UpdateLocalizedString();
+				m_SubScreenSubText.ChangeFieldValueByStringLocID(data.SubTextLocID);
+				m_SubScreenSubText.RefreshText();
 
 				// Entries without their own theme mod fall back to the default, so a previous
 				// screen's styling does not carry over.
 				if(data.SubTextThemeMod != null)
 				{
-					m_SubScreenSubText.UitTextParent.SetThemePropertyMod(data.SubTextThemeMod);
+					data.SubTextThemeMod.Apply(m_SubScreenSubText);
 				}
 				else
 				{
-					m_SubScreenSubText.UitTextParent.SetThemePropertyMod(m_DefaultSubTextThemeMod);
+					m_DefaultSubTextThemeMod.Apply(m_SubScreenSubText);
 				}
 			}
 		}

@@ -149,6 +149,9 @@ namespace SELRENEX.Unity.Game
 
         public float InteractionTime => m_Asset != null ? m_Asset.Data.InteractionTime : 0.0f;
 
+        /// <summary>How far the current interaction has come, from 0 to 1 (1 once it needs no time).</summary>
+        public float InteractionProgress => InteractionTime > 0.0f ? math.saturate(mCurrentInteractionTime / InteractionTime) : 1.0f;
+
         public bool CanInteract(GameObject interactor, RaycastHit? hitInfo, InteractionActivationType activationType)
         {
             if (!mConditionsValid || (IsInteracting && Interactor != interactor))

@@ -42,12 +42,12 @@ namespace SELRENEX.Unity.Game
 		{
 			// An empty location ID falls back to the BLANK token in the CharacterLocation
 			// category, so the field never receives an empty ID.
-			m_LocCharacterLocation.LocalizationID = string.IsNullOrEmpty(locationID) ? $"<{TokenCategory.CharacterLocation}>BLANK" : locationID;
+			m_LocCharacterLocation.ChangeFieldValueByStringLocID(string.IsNullOrEmpty(locationID) ? $"<{TokenCategory.CharacterLocation}>BLANK" : locationID);
 			
-			m_LocCharacterName.LocalizationID = characterID;
+			m_LocCharacterName.ChangeFieldValueByStringLocID(characterID);
 
 			// The location text aligns to the same side as the portrait.
-			m_LocCharacterLocation.alignment = showPortraitOnLeft ?
+			m_LocCharacterLocation.TMProText.alignment = showPortraitOnLeft ?
 				TMPro.TextAlignmentOptions.TopLeft :
 				TMPro.TextAlignmentOptions.TopRight;
 
@@ -61,8 +61,8 @@ namespace SELRENEX.Unity.Game
 		/// <param name="newSize">size in points to change to</param>
 		public void ChangeFontSize(float newSize)
 		{
-			m_LocCharacterName.fontSize = newSize;
-			m_LocCharacterLocation.fontSize = newSize;
+			m_LocCharacterName.TMProText.fontSize = newSize;
+			m_LocCharacterLocation.TMProText.fontSize = newSize;
 
 			// The font size change has to reach the layout within this frame; canvases are flushed
 			// first so the new text sizes are measured.
