@@ -45,28 +45,28 @@ namespace SELRENEX.Unity.Game.UI
 
         public void OnDemoChargeControllerStateChanged(DemoChargeControllerStateChangedEvent ev)
         {
-            mControllerState = ev.CurrentState;
+            mControllerState = ev.State;
 
             RefreshReticle();
         }
 
         public void OnDemoChargePreviewStateChanged(DemoChargePreviewStateChangedEvent ev)
         {
-            mPreviewState = ev.CurrentState;
+            mPreviewState = ev.State;
 
             RefreshPlacementReticle();
         }
 
         public void OnEquipmentChanged(EquipmentChangedEvent ev)
         {
-            mDemoChargeEquipped = ev.mToolEquipped == EquipmentController.Equipment.DemoCharge;
+            mDemoChargeEquipped = ev.Equipment == EquipmentController.Equipment.DemoCharge;
 
             RefreshPlacementReticle();
         }
 
         public void OnToolMenuOpened(ToolSelectMenuEvent ev)
         {
-            if (ev.showForTool == EquipmentController.Equipment.DemoCharge)
+            if (ev.Tool == EquipmentController.Equipment.DemoCharge)
             {
                 RefreshReticle();
             }
@@ -78,14 +78,14 @@ namespace SELRENEX.Unity.Game.UI
         }
 
         /// <summary>
-        /// Exactly one reticle is active after this, or none when the state is None or matches no
-        /// case.
+        /// Shows the placement reticle of the preview state and the cooldown or detonation reticle
+        /// of the controller state, and hides the others.
         /// </summary>
         public void RefreshReticle()
         {
-            ToggleReticle(mControllerState == DemoChargeState.OutOfRange, m_ReticleOutOfRange);          // Blue
-            ToggleReticle(mControllerState == DemoChargeState.InRangeUnblocked, m_ReticleInRangeUnblocked); // Green
-            ToggleReticle(mControllerState == DemoChargeState.InRangeBlocked, m_ReticleInRangeBlocked);   // Red
+            ToggleReticle(mPreviewState == DemoChargePreviewState.OutOfRange, m_ReticleOutOfRange);          // Blue
+            ToggleReticle(mPreviewState == DemoChargePreviewState.InRangeUnblocked, m_ReticleInRangeUnblocked); // Green
+            ToggleReticle(mPreviewState == DemoChargePreviewState.InRangeBlocked, m_ReticleInRangeBlocked);   // Red
             ToggleReticle(mControllerState == DemoChargeState.Cooldown, m_ReticleCooldown);           // Blue
             ToggleReticle(mControllerState == DemoChargeState.Detonating, m_ReticleDetonation);        // White
         }
