@@ -3,6 +3,7 @@ using SELRENEX.Core.Utilities;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
 using Carbon.Core.Logging;
+using Carbon.Localization;
 using Unity.Entities;
 using UnityEngine;
 using UnityEngine.Events;
@@ -30,10 +31,10 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Start()
         {
-            mEntityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
-            mMarkerKey = Loc.Localize("LocID:388");
+            mEntityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
+            mMarkerKey = Loc.Get("LocID:388");
 
-            Gs.I.Connect<ToggleSalvageLocationUIEvent>(OnToggleSalvageHUDEvent);
+            EventEntry<ToggleSalvageLocationUIEvent>.Add(OnToggleSalvageHUDEvent);
             
             if (m_HUDMarkerPrefab != null)
             {
@@ -45,7 +46,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
-            Gs.I.Disconnect<ToggleSalvageLocationUIEvent>(OnToggleSalvageHUDEvent);
+            EventEntry<ToggleSalvageLocationUIEvent>.Remove(OnToggleSalvageHUDEvent);
 
             if (m_HUDMarkerPrefab != null)
             {
@@ -61,10 +62,10 @@ namespace SELRENEX.Unity.Game
         public void OnToggleSalvageHUDEvent(ToggleSalvageLocationUIEvent ev)
         {
             // This controller reacts when any of its location flags overlaps the flags in the
-            // event. rhs is the on/off value.
-            if ((m_SalvageLocation & ev.lhs) != 0)
+            // event. ShouldToggleOn is the on/off value.
+            if ((m_SalvageLocation & ev.SalvageLocation) != 0)
             {
-                mIsActive = ev.rhs;
+                mIsActive = ev.ShouldToggleOn;
 
                 // mIsActive is stored even while inactive in the hierarchy. No marker or callbacks
                 // are shown until a later event arrives while the object is active.
@@ -74,7 +75,7 @@ namespace SELRENEX.Unity.Game
                     // when mIsActive is false.
                     SpawnHUDMarker(m_TransformToTrack);
 
-                    if (ev.rhs == true)
+                    if (ev.ShouldToggleOn == true)
                     {
                         // Both UnityEvents must be assigned. The null defaults throw when invoked.
                         m_TriggerOnActivate.Invoke();

@@ -75,6 +75,9 @@ public class HUDMarker : MonoBehaviour
 
     public bool mClampToScreen = false;
 
+    /// <summary>The name shown with the marker on the HUD canvas (e.g. of a salvage location).</summary>
+    public TMPro.TextMeshProUGUI mCanvasNameText;
+
     public Vector3 mTrackPositionOffset = new Vector3();
     //----------------------------------------//
     //-                  Visible              -//
