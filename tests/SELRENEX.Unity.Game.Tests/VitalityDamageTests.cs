@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using Unity.Entities;
+using UnityEngine;
 using Xunit;
 
 namespace SELRENEX.Unity.Game.Tests
@@ -38,6 +40,37 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.True(em.HasComponent<VitalityDepleted>(crate));
                 Assert.Equal(cutter, em.GetComponentData<DeathComponentData>(crate).Instigator);
                 Assert.True(em.HasComponent<DestroyComponent>(crate));
+            }
+        }
+
+        [Fact]
+        public void TheDeathIsPutDownToTheHighestPriorityDamageAndAVaporizingObjectIsNotDestroyed()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                var acid = ScriptableObject.CreateInstance<DamageTypeAsset>();
+                acid.m_ID = new AssetTypeID<DamageTypeAsset>(7);
+                var impact = ScriptableObject.CreateInstance<DamageTypeAsset>();
+                impact.m_ID = new AssetTypeID<DamageTypeAsset>(9);
+
+                Entity panel = em.CreateEntity();
+                em.AddComponentData(panel, new ObjectIntegrityComponent { Value = 5f, ValueMin = 0f, ValueMax = 5f });
+                em.AddComponentData(panel, new VaporizeOnIntegrityEmptyComponent { VaporizationType = VaporizationType.Acid });
+                em.AddBuffer<DamageHistory>(panel);
+                DynamicBuffer<ModifyObjectIntegrity> hits = em.AddBuffer<ModifyObjectIntegrity>(panel);
+                hits.Add(new ModifyObjectIntegrity { Amount = 4f, DamageType = impact.ID, ModType = VitalityData.ModType.Relative });
+                hits.Add(new ModifyObjectIntegrity { Amount = 0.5f, DamageType = acid.ID, ModType = VitalityData.ModType.Fractional });
+
+                VitalitySystem vitality = engine.World.GetOrCreateSystem<VitalitySystem>();
+                vitality.SetDamageTypePriorities(new List<DamageTypeAsset> { acid, impact });
+                engine.World.GetOrCreateSystem<VitalityEmptySystem>();
+
+                engine.Frames(3);
+
+                // 4 off, then half the 0..5 range off: empty. Acid is listed first, so it is the cause.
+                Assert.Equal(acid.ID, em.GetComponentData<DeathComponentData>(panel).Reason);
+                Assert.False(em.HasComponent<DestroyComponent>(panel));
             }
         }
     }
