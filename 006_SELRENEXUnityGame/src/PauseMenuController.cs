@@ -260,14 +260,25 @@ namespace SELRENEX.Unity.Game
             NarrativeManager.I.SetToFadeOut();
             // Unloading, unpausing and loading Boot all wait for the fade to finish, so the scene
             // never changes while the overlay is still clear.
-            HUD.I.m_FadeOverlay.FadeIn(m_QuitFromHabFadeTime, delegate
+            FadeScreen.CrossFade(Color.clear, Color.black, m_QuitFromHabFadeTime);
+            StartCoroutine(AfterFade(m_QuitFromHabFadeTime, delegate
             {
-                SceneLoader.I.UnloadAll();
+                _ = SceneLoader.Instance.UnloadAllScenesAsync();
                 // The game is unpaused before Boot loads so the new scene does not start paused.
-                PauseManager.I.UnPause(true);
+                Carbon.Core.GameSession.Processors.Get<Bootstrap.IPauseStateProcessor>().Off(true);
                 // Single mode replaces every loaded scene, including this controller's own.
                 SceneManager.LoadScene("Boot", LoadSceneMode.Single);
-            });
+            }));
+        }
+
+        /// <summary>
+        /// Runs onFaded once the fade screen has had fadeTime seconds of real time (the game is paused meanwhile).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IEnumerator AfterFade(float fadeTime, System.Action onFaded)
+        {
+            yield return new WaitForSecondsRealtime(fadeTime);
+            onFaded();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -372,7 +383,7 @@ namespace SELRENEX.Unity.Game
             yield return null;
             
             controller.HidePauseMenu();
-            StateController.I.SetState(LevelState.kGameInit);
+            Carbon.Core.GameSession.Processors.Get<Bootstrap.IGameStateProcessor>().ChangeGameState(GameSession.GameState.Gameplay);
         }
     }
 }
