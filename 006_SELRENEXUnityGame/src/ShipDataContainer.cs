@@ -18,22 +18,23 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>
         /// Reads the named preview file (a bare name is looked up in the previews folder, a rooted path is read as
-        /// given); null, with an error logged, when there is no such file.
+        /// given); null, with an error logged, when there is no such file. A preview file is small: it is read at
+        /// once, so the caller goes on on its own thread.
         /// </summary>
-        public async Task<ShipFileData> FetchShipFileDataAsync(string fileName)
+        public Task<ShipFileData> FetchShipFileDataAsync(string fileName)
         {
             string filePath = Path.IsPathRooted(fileName) ? fileName : Path.Combine(PreviewsDir, fileName);
             if (!File.Exists(filePath))
             {
                 Debug.LogError($"No ship preview file {filePath}");
-                return null;
+                return Task.FromResult<ShipFileData>(null);
             }
 
-            return new ShipFileData
+            return Task.FromResult(new ShipFileData
             {
                 mFilePath = filePath,
-                mBytes = await File.ReadAllBytesAsync(filePath),
-            };
+                mBytes = File.ReadAllBytes(filePath),
+            });
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Unity.Entities;
 using UnityEngine;
@@ -65,6 +66,79 @@ namespace SELRENEX.Unity.Game.Tests
             {
                 SceneLoader.Instance = null;
                 PlayerProfileService.Instance = profileService;
+                Application.dataPath = dataPath;
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void ALevelLoadedWithAShipPreviewFileSpawnsTheShipAsTheFileHoldsIt()
+        {
+            string dataPath = Application.dataPath;
+            string savePath = LynxSettings.loadedSaveData.savePath;
+            string dir = Path.Combine(Path.GetTempPath(), "levels-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "Levels"));
+            Directory.CreateDirectory(Path.Combine(dir, "Saves", "Previews"));
+            File.WriteAllText(Path.Combine(dir, "Levels", "yard.json"), "{\"Data\":{\"mScenario\":1,\"BaseSceneRef\":{\"m_AssetGUID\":\"yard_base\"}}}");
+            // A saved preview as the game writes it: a 1200 kg ship of two categories, with a fire hazard.
+            var saved = new ShipPreview
+            {
+                mIsTutorialShip = true,
+                mTotalCreditValue = 4500f,
+                mMass = 1200f,
+                mCategoryMassList = new List<ShipPreview.CategoryMassInfo>
+                {
+                    new ShipPreview.CategoryMassInfo { AssetID = new AssetTypeID<CategoryAsset>(5), Mass = 800f },
+                    new ShipPreview.CategoryMassInfo { AssetID = new AssetTypeID<CategoryAsset>(6), Mass = 400f },
+                },
+                mXPMultiplier = 1.5f,
+                mRewardMultipliers = new List<RewardTypeMultiplier>(),
+                mSimulatedCurrencyValues = new List<SimulatedCurrencyValue>(),
+                mSpaceTruckPartsInShip = new List<string> { "Thruster" },
+                mSelectedRewards = new List<RewardTiersAsset.SelectedRewards>(),
+                mCoreSystemList = new List<ShipPreview.CoreSystemInfo>(),
+                mHazardCounts = new Dictionary<HabShipHazardEntry.HazardType, int> { { HabShipHazardEntry.HazardType.Electricity, 3 } },
+                mTotalCoreSystemPartCount = 7,
+            };
+            var writer = new LynxBinaryWriter(256);
+            Assert.True(saved.WriteGeneratedData(writer));
+            File.WriteAllBytes(Path.Combine(dir, "Saves", "Previews", "wreck.ship"), ((MemoryStream)writer.BaseStream).ToArray());
+            PlayerProfileService profileService = PlayerProfileService.Instance;
+            try
+            {
+                using (var engine = new EngineWorld())
+                {
+                    Application.dataPath = dir;
+                    LynxSettings.loadedSaveData.savePath = Path.Combine(dir, "Saves");
+                    PlayerProfileService.Instance = new PlayerProfileService();
+                    SceneLoader.Instance = null;
+                    var loader = new GameObject("SceneLoader").AddComponent<SceneLoader>();
+                    loader.m_LoadingBar = new GameObject("LoadingBar").AddComponent<Image>();
+                    loader.m_LoadingTextObject = new GameObject("LoadingText");
+                    loader.m_LoadCompleteTextObject = new GameObject("LoadCompleteText");
+
+                    loader.TearDownAndLoadLevelRefWithShipPreviewFileAsync(new AssetReferenceT<LevelAsset>("Levels/yard"), "wreck.ship");
+                    engine.Frames(5);
+
+                    Assert.Equal("yard_base", SceneManager.GetActiveScene().name);
+                    ShipPreview loaded = loader.CurrentSpawnParams.mShipPreview;
+                    Assert.NotNull(loaded);
+                    Assert.True(loaded.mIsTutorialShip);
+                    Assert.Equal(4500f, loaded.mTotalCreditValue);
+                    Assert.Equal(1200f, loaded.mMass);
+                    Assert.Equal(400f, loaded.GetMassOfCategory(new AssetTypeID<CategoryAsset>(6)));
+                    Assert.Equal(new[] { "Thruster" }, loaded.mSpaceTruckPartsInShip);
+                    loaded.GetHazardTypeCount(HabShipHazardEntry.HazardType.Electricity, out int electrical);
+                    Assert.Equal(3, electrical);
+                    Assert.Equal(7, loaded.mTotalCoreSystemPartCount);
+                    Assert.Equal(Path.Combine(dir, "Saves", "Previews", "wreck.ship"), loaded.LoadedSpawnSaveData.SourceFileName);
+                }
+            }
+            finally
+            {
+                SceneLoader.Instance = null;
+                PlayerProfileService.Instance = profileService;
+                LynxSettings.loadedSaveData.savePath = savePath;
                 Application.dataPath = dataPath;
                 Directory.Delete(dir, true);
             }
