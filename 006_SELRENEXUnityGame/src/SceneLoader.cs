@@ -855,6 +855,9 @@ namespace SELRENEX.Unity.Game
         {
             this.mQueuedScenesToLoadBuffer.Clear();
 
+            // What is loaded now (a level of the career, free mode, a weekly ship, or the Hab first) decides what a reload may do.
+            this.SetLastLoadedSceneTypeFromLevelData(levelData, bLoadWithHabStart);
+
             // Load up the level scene, hab scene, and active environment hazard scenes.
             this.EnqueueScenesFromLevelData(levelData);
 

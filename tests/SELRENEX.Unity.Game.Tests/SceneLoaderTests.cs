@@ -46,6 +46,7 @@ namespace SELRENEX.Unity.Game.Tests
                     Assert.True(loader.mLoadedSceneHandles.ContainsKey("derelict_base"));
                     Assert.Equal("Derelict", loader.CurrentLevelData.LevelDisplayName);
                     Assert.Equal("derelict", loader.mCurrentLevelAsset.m_ToolTipLabel);
+                    Assert.Equal(SceneLoader.SceneType.CareerLevel, loader.LastLoadedSceneType);
 
                     ShipSpawnParams spawn = loader.CurrentSpawnParams;
                     Assert.Same(shipPreview, spawn.mShipPreview);
