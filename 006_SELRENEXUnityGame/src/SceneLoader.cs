@@ -1237,6 +1237,10 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetToolTipInfo()
         {
+            if (!ExternalDependencies.Instance || ExternalDependencies.Instance.ShouldSkipLoadScreen()) return;
+
+            // The loading screen's tips and background follow the level now being loaded.
+            this.m_SplashScreenController.SetToolTips();
         }
         
         #region LoadScreen
