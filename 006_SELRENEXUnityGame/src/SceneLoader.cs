@@ -930,6 +930,9 @@ namespace SELRENEX.Unity.Game
             this.m_LoadCompleteTextObject.SetActive(false);
             
             progressTracker.AdvanceToNextSegment();
+
+            // The gameplay level stands: its listeners (the controls push the gameplay actions) take over.
+            Services.Events.RaiseEvent(LevelLoadEvent.GetEvent(LevelLoadEvent.LoadState.Complete));
         }
 
         #region Helpers

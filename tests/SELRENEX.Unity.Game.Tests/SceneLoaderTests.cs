@@ -24,6 +24,9 @@ namespace SELRENEX.Unity.Game.Tests
                 "\"mInitialRotation\":90.0,\"BaseSceneRef\":{\"m_AssetGUID\":\"derelict_base\"}," +
                 "\"UseSpawnLocationOverride\":true,\"SpawnLocation\":{\"x\":1.0,\"y\":2.0,\"z\":3.0}}}");
             PlayerProfileService profileService = PlayerProfileService.Instance;
+            int levelLoadsCompleted = 0;
+            Action<LevelLoadEvent> onLevelLoad = ev => levelLoadsCompleted += ev.State == LevelLoadEvent.LoadState.Complete ? 1 : 0;
+            Services.Events.Register(onLevelLoad);
             try
             {
                 using (var engine = new EngineWorld())
@@ -61,10 +64,12 @@ namespace SELRENEX.Unity.Game.Tests
                         Assert.Equal(1, jobBoard.CalculateEntityCount());
                         Assert.False(jobBoard.GetSingleton<cActivateJobBoard>().mSkipCutscene);
                     }
+                    Assert.Equal(1, levelLoadsCompleted);
                 }
             }
             finally
             {
+                Services.Events.Unregister(onLevelLoad);
                 SceneLoader.Instance = null;
                 PlayerProfileService.Instance = profileService;
                 Application.dataPath = dataPath;
