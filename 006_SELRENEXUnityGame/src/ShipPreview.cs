@@ -1102,10 +1102,10 @@ namespace SELRENEX.Unity.Game
 			}
 
 			shipPreview.ConstructionAssetHandle = await shipPreview.ConstructionAssetRef.ScopedLoadAssetAsync();
-			if (shipPreview.PropertyOverridesRef != null && shipPreview.PropertyOverridesRef.RuntimeKeyIsValid())
-			{
-				shipPreview.PropertyOverridesAssetHandle = await shipPreview.PropertyOverridesRef.ScopedLoadAssetAsync();
-			}
+			// Generation reads the overrides through their handle, so a preview without overrides still holds one
+			// (a load of no asset).
+			shipPreview.PropertyOverridesAssetHandle = new ScopedLoadAssetAsync<PropertyContainerAsset>(shipPreview.PropertyOverridesRef);
+			await shipPreview.PropertyOverridesAssetHandle.Wait();
 
 			if (seedOverride == null && !levelData.SetSeed)
 			{

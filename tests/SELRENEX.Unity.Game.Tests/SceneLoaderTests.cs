@@ -13,16 +13,19 @@ namespace SELRENEX.Unity.Game.Tests
     public class SceneLoaderTests
     {
         [Fact]
-        public void LoadingALevelByItsAssetLoadsItsSceneSetsUpTheShipSpawnAndAsksTheGameWorldForTheJobBoard()
+        public void LoadingALevelByItsAssetMakesItsShipLoadsItsSceneSetsUpTheSpawnAndAsksTheGameWorldForTheJobBoard()
         {
             string dataPath = Application.dataPath;
             string dir = Path.Combine(Path.GetTempPath(), "levels-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(dir, "Levels"));
-            // A free-for-all tutorial level whose base scene is "derelict_base", turned 90 degrees, spawning at (1, 2, 3).
+            Directory.CreateDirectory(Path.Combine(dir, "Ships"));
+            // A free-for-all tutorial level whose base scene is "derelict_base", turned 90 degrees, spawning at (1, 2, 3),
+            // with the hauler of seed 42 as its starting ship.
             File.WriteAllText(Path.Combine(dir, "Levels", "derelict.json"),
-                "{\"m_ToolTipLabel\":\"derelict\",\"Data\":{\"LevelDisplayName\":\"Derelict\",\"mScenario\":1,\"mType\":1,\"mMissionType\":1," +
-                "\"mInitialRotation\":90.0,\"BaseSceneRef\":{\"m_AssetGUID\":\"derelict_base\"}," +
-                "\"UseSpawnLocationOverride\":true,\"SpawnLocation\":{\"x\":1.0,\"y\":2.0,\"z\":3.0}}}");
+                "{\"m_ToolTipLabel\":\"derelict\",\"Data\":{\"LevelDisplayName\":\"Derelict\",\"mType\":1,\"mMissionType\":1," +
+                "\"mInitialRotation\":90.0,\"StartingShipRef\":{\"m_AssetGUID\":\"Ships/hauler\"},\"SetSeed\":true,\"Seed\":42," +
+                "\"BaseSceneRef\":{\"m_AssetGUID\":\"derelict_base\"},\"UseSpawnLocationOverride\":true,\"SpawnLocation\":{\"x\":1.0,\"y\":2.0,\"z\":3.0}}}");
+            File.WriteAllText(Path.Combine(dir, "Ships", "hauler.json"), "{}");
             PlayerProfileService profileService = PlayerProfileService.Instance;
             int levelLoadsCompleted = 0;
             Action<LevelLoadEvent> onLevelLoad = ev => levelLoadsCompleted += ev.State == LevelLoadEvent.LoadState.Complete ? 1 : 0;
@@ -38,9 +41,8 @@ namespace SELRENEX.Unity.Game.Tests
                     loader.m_LoadingBar = new GameObject("LoadingBar").AddComponent<Image>();
                     loader.m_LoadingTextObject = new GameObject("LoadingText");
                     loader.m_LoadCompleteTextObject = new GameObject("LoadCompleteText");
-                    var shipPreview = new ShipPreview();
 
-                    loader.TearDownAndLoadLevelRefWithShipPreviewAsync(new AssetReferenceT<LevelAsset>("Levels/derelict"), shipPreview);
+                    loader.TearDownAndLoadLevelRefAsync(new AssetReferenceT<LevelAsset>("Levels/derelict"));
                     engine.Frames(5);
 
                     Assert.Same(loader, SceneLoader.Instance);
@@ -52,7 +54,8 @@ namespace SELRENEX.Unity.Game.Tests
                     Assert.Equal(SceneLoader.SceneType.CareerLevel, loader.LastLoadedSceneType);
 
                     ShipSpawnParams spawn = loader.CurrentSpawnParams;
-                    Assert.Same(shipPreview, spawn.mShipPreview);
+                    Assert.Equal(42, spawn.mShipPreview.Seed);
+                    Assert.Equal("hauler", spawn.mShipPreview.ConstructionAsset.name);
                     Assert.Equal(ShipSpawnParams.GameMode.FreeForAll, spawn.mGameMode);
                     Assert.True(spawn.mIsTutorial);
                     Assert.Equal(Mathf.PI / 2f, spawn.mYawRotationRadians, 4);
