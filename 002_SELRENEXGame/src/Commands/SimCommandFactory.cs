@@ -200,6 +200,66 @@ namespace SELRENEX.Game.Commands
             return new ModifyEntityTypeBuffCommand(owner, target, unitType, useAsPrefix, unitClass, flagOperator, buffSet, add);
         }
 
+        /// <summary>Makes the entities immobile, or lets them move again.</summary>
+        public static SimCommandBase CreateSetImmobileComponentCommand(CommanderID owner, Entity[] entities, bool isImmobile)
+        {
+            return new SetImmobileComponentCommand(owner, entities, isImmobile);
+        }
+
+        /// <summary>Turns the randomization of the units' movement on or off, as the options say.</summary>
+        public static SimCommandBase CreateToggleUnitDynamicsRandomizationCommand(CommanderID owner, Entity[] entities, DynamicRandomizationToggleOptions options)
+        {
+            return new ToggleUnitDynamicsRandomizationCommand(owner, entities, options);
+        }
+
+        /// <summary>Sets the range within which the units' sensors give the detection state.</summary>
+        public static SimCommandBase CreateModifySensorRangeCommand(CommanderID owner, Entity[] entities, DetectionState detectionState, int range)
+        {
+            return new ModifySensorRangeCommand(owner, entities, detectionState, range);
+        }
+
+        /// <summary>Sets the entity the units deliver their resources to; Entity.None clears it.</summary>
+        public static SimCommandBase CreateSetTargetResourceControllerCommand(CommanderID owner, Entity[] entities, Entity target)
+        {
+            return new SetTargetResourceControllerCommand(owner, entities, target);
+        }
+
+        /// <summary>Gives the attackers the targets, replacing, adding to or taking from their targets as the mode says.</summary>
+        public static SimCommandBase CreateAssignTargetCommand(CommanderID owner, Entity[] attackers, Entity[] targets, SelectedUnitManager.AddMode addMode, bool bypassFogOfWar)
+        {
+            return new AssignTargetCommand(owner, attackers, targets, addMode, bypassFogOfWar);
+        }
+
+        /// <summary>Awards the commander a wreck artifact that needs the seconds of analysis.</summary>
+        public static SimCommandBase CreateAwardArtifactCommand(CommanderID commander, string artifactType, Fixed64 analysisTime, bool silent)
+        {
+            return new AwardArtifactCommand(commander, artifactType, analysisTime, silent);
+        }
+
+        /// <summary>Takes the entities out of the detection scheme (or back in), keeping them always visible or not.</summary>
+        public static SimCommandBase CreateSetEntityVisibilityCommand(CommanderID owner, Entity[] entities, DetectionActionType detectionAction, bool alwaysVisible)
+        {
+            return new SetEntityVisibilityCommand(owner, entities, detectionAction, alwaysVisible);
+        }
+
+        /// <summary>Puts the units in a formation of the pattern (a FormationPatternType value).</summary>
+        public static SimCommandBase CreateSetFormationPatternCommand(CommanderID owner, Entity[] entities, int pattern)
+        {
+            return new SetFormationPatternCommand(owner, entities, (FormationPatternType)pattern);
+        }
+
+        /// <summary>Dissolves the formations that hold the units.</summary>
+        public static SimCommandBase CreateFormationDissolveCommand(CommanderID owner, Entity[] entities)
+        {
+            return new FormationDissolveCommand(owner, entities);
+        }
+
+        /// <summary>Switches the units to the nav mesh.</summary>
+        public static SimCommandBase CreateUnitSwitchNavMeshCommand(CommanderID owner, Entity[] entities, NavMeshAttributes navMesh)
+        {
+            return new UnitSwitchNavMeshCommand(owner, entities, navMesh);
+        }
+
         private static UnitGoalCommand Goal(CommanderID owner, GoalType goalType, Entity[] entities, Vector2r position, bool additive, Orientation2? orientation, FormationPatternType pattern)
         {
             return new UnitGoalCommand(owner, goalType, entities, null, position, null) { Additive = additive, TargetOrientation = orientation, FormationPattern = pattern };

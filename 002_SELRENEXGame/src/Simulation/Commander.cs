@@ -45,6 +45,11 @@ namespace SELRENEX.Game.Simulation
         public HashSet<string> LockedTech { get; } = new HashSet<string>();
 
         /// <summary>
+        /// The wreck artifacts awarded to the commander, each with the seconds of analysis it still needs (zero once analysed).
+        /// </summary>
+        public List<ArtifactAnalysis> Artifacts { get; } = new List<ArtifactAnalysis>();
+
+        /// <summary>
         /// The commander's rules (alerts, refunds ...), from the commander's data.
         /// </summary>
         public CommanderAttributes CommanderAttributes { get; set; }

@@ -172,13 +172,25 @@ namespace SELRENEX.Game.Simulation
 
         /// <summary>
         /// Runs the frame: carries out its commands in the order they were scheduled, then records the state the
-        /// frame ends with (the trigger volumes tell who entered and left them): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
+        /// frame ends with (the trigger volumes tell who entered and left them, the artifacts under analysis count down a tick): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
         /// </summary>
         public SimStateFrame RunFrame(SimFrameNumber frameNumber, IEnumerable<SELRENEX.Game.Commands.SimCommandBase> commands)
         {
             foreach (SELRENEX.Game.Commands.SimCommandBase command in commands)
             {
                 command.Execute(this);
+            }
+            foreach (Commander commander in CommanderManager.Commanders)
+            {
+                foreach (ArtifactAnalysis artifact in commander.Artifacts)
+                {
+                    if (artifact.Analysed) continue;
+                    artifact.RemainingSeconds -= SimController.kSimTickPeriodS;
+                    if (artifact.Analysed)
+                    {
+                        PostEvent(new SELRENEX.Game.Events.WreckArtifactAnalysisEvent(SELRENEX.Game.Events.WreckArtifactAnalysisEvent.Action.CompletedArtifactAnalysis, commander.ID, artifact.ArtifactType, -1));
+                    }
+                }
             }
             foreach (Entity entity in EntitySystem)
             {

@@ -26,7 +26,7 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
-        /// NewSet replaces the entity's targets with this one; Add adds it behind them.
+        /// NewSet replaces the entity's targets with this one; Add adds it behind them; Subtract takes it off them.
         /// </summary>
         public static void AddTarget(Entity entity, Entity target, SelectedUnitManager.AddMode addMode, TargetCreator creator)
         {
@@ -47,7 +47,11 @@ namespace SELRENEX.Game.Simulation
             }
             foreach (Entity target in targets)
             {
-                if (target.IsValid())
+                if (addMode == SelectedUnitManager.AddMode.Subtract)
+                {
+                    container.mTargets.Remove(target);
+                }
+                else if (target.IsValid())
                 {
                     container.mTargets.Add(target, creator);
                 }
@@ -84,6 +88,14 @@ namespace SELRENEX.Game.Simulation
                     mOrder.Add(target);
                 }
                 mCreators[target] = creator;
+            }
+
+            public void Remove(Entity target)
+            {
+                if (mCreators.Remove(target))
+                {
+                    mOrder.Remove(target);
+                }
             }
 
             public void Clear()

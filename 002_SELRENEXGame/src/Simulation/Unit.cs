@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Data;
 
@@ -14,6 +15,8 @@ namespace SELRENEX.Game.Simulation
             Entity = entity;
             CommanderID = commanderID;
             Attributes = attributes;
+            TargetResourceController = Entity.None;
+            FollowedUnit = Entity.None;
         }
 
         public Entity Entity { get; private set; }
@@ -32,6 +35,47 @@ namespace SELRENEX.Game.Simulation
         /// The god mode that scripts gave this unit (GodModeType flags), besides its commander's.
         /// </summary>
         public GodModeType GodMode { get; set; }
+
+        /// <summary>
+        /// Set by scripts: the unit may not move (besides PermanentlyImmobile in its dynamics data).
+        /// </summary>
+        public bool Immobile { get; set; }
+
+        /// <summary>
+        /// The randomization of its movement that scripts turned off (DynamicRandomizationToggleOptions flags).
+        /// </summary>
+        public DynamicRandomizationToggleOptions DynamicsRandomization { get; set; }
+
+        /// <summary>
+        /// The sensor ranges that scripts set, by the detection state the range gives; the unit's data holds the others.
+        /// </summary>
+        public Dictionary<DetectionState, int> SensorRanges { get; } = new Dictionary<DetectionState, int>();
+
+        /// <summary>
+        /// The entity the unit delivers its resources to; Entity.None for its own choice.
+        /// </summary>
+        public Entity TargetResourceController { get; set; }
+
+        /// <summary>
+        /// How the unit takes part in detection, and whether scripts keep it always visible.
+        /// </summary>
+        public DetectionActionType DetectionAction { get; set; }
+        public bool AlwaysVisible { get; set; }
+
+        /// <summary>
+        /// The nav mesh that scripts switched the unit to; null while it uses its data's own.
+        /// </summary>
+        public NavMeshAttributes NavMeshOverride { get; set; }
+
+        /// <summary>
+        /// The nav mesh the unit moves on: the one scripts switched it to, else its data's.
+        /// </summary>
+        public NavMeshAttributes NavMesh { get { return NavMeshOverride ?? (Attributes != null ? Attributes.NavMeshAttributes : null); } }
+
+        /// <summary>
+        /// The unit that this one follows (Entity.None for none).
+        /// </summary>
+        public Entity FollowedUnit { get; set; }
 
         /// <summary>
         /// The units that guard this one, made when the first starts to.

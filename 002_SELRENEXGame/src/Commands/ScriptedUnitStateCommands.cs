@@ -1,0 +1,273 @@
+using System.Collections.Generic;
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Utility.FixedPoint;
+using SELRENEX.Game.Data;
+using SELRENEX.Game.Events;
+using SELRENEX.Game.Simulation;
+
+namespace SELRENEX.Game.Commands
+{
+    /// <summary>
+    /// The base of the scripted commands that change a state that each unit keeps: carries the change out on each
+    /// named entity that is still a living unit.
+    /// </summary>
+    internal abstract class ScriptedUnitStateCommand : SimCommandBase
+    {
+        protected ScriptedUnitStateCommand(CommanderID owner, Entity[] entities)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+        }
+
+        public Entity[] Entities { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                Unit unit = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Unit>(ComponentType.Unit);
+                if (unit != null) Apply(entity, unit);
+            }
+        }
+
+        protected abstract void Apply(Entity entity, Unit unit);
+    }
+
+    /// <summary>Makes the units immobile or lets them move again; a scripted command of this machine.</summary>
+    internal sealed class SetImmobileComponentCommand : ScriptedUnitStateCommand
+    {
+        public SetImmobileComponentCommand(CommanderID owner, Entity[] entities, bool isImmobile)
+            : base(owner, entities)
+        {
+            IsImmobile = isImmobile;
+        }
+
+        public bool IsImmobile { get; private set; }
+
+        protected override void Apply(Entity entity, Unit unit)
+        {
+            unit.Immobile = IsImmobile;
+        }
+    }
+
+    /// <summary>Turns the randomization of the units' movement on or off, as the options say; a scripted command of this machine.</summary>
+    internal sealed class ToggleUnitDynamicsRandomizationCommand : ScriptedUnitStateCommand
+    {
+        public ToggleUnitDynamicsRandomizationCommand(CommanderID owner, Entity[] entities, DynamicRandomizationToggleOptions options)
+            : base(owner, entities)
+        {
+            Options = options;
+        }
+
+        public DynamicRandomizationToggleOptions Options { get; private set; }
+
+        protected override void Apply(Entity entity, Unit unit)
+        {
+            unit.DynamicsRandomization = Options;
+        }
+    }
+
+    /// <summary>Sets the range within which the units' sensors give the detection state; a scripted command of this machine.</summary>
+    internal sealed class ModifySensorRangeCommand : ScriptedUnitStateCommand
+    {
+        public ModifySensorRangeCommand(CommanderID owner, Entity[] entities, DetectionState detectionState, int range)
+            : base(owner, entities)
+        {
+            DetectionState = detectionState;
+            Range = range;
+        }
+
+        public DetectionState DetectionState { get; private set; }
+        public int Range { get; private set; }
+
+        protected override void Apply(Entity entity, Unit unit)
+        {
+            unit.SensorRanges[DetectionState] = Range;
+        }
+    }
+
+    /// <summary>Sets the entity the units deliver their resources to (Entity.None clears it); a scripted command of this machine.</summary>
+    internal sealed class SetTargetResourceControllerCommand : ScriptedUnitStateCommand
+    {
+        public SetTargetResourceControllerCommand(CommanderID owner, Entity[] entities, Entity target)
+            : base(owner, entities)
+        {
+            Target = target;
+        }
+
+        public Entity Target { get; private set; }
+
+        protected override void Apply(Entity entity, Unit unit)
+        {
+            unit.TargetResourceController = Target;
+        }
+    }
+
+    /// <summary>Takes the units out of the detection scheme (or back in) and keeps them always visible or not; a scripted command of this machine.</summary>
+    internal sealed class SetEntityVisibilityCommand : ScriptedUnitStateCommand
+    {
+        public SetEntityVisibilityCommand(CommanderID owner, Entity[] entities, DetectionActionType detectionAction, bool alwaysVisible)
+            : base(owner, entities)
+        {
+            DetectionAction = detectionAction;
+            AlwaysVisible = alwaysVisible;
+        }
+
+        public DetectionActionType DetectionAction { get; private set; }
+        public bool AlwaysVisible { get; private set; }
+
+        protected override void Apply(Entity entity, Unit unit)
+        {
+            unit.DetectionAction = DetectionAction;
+            unit.AlwaysVisible = AlwaysVisible;
+        }
+    }
+
+    /// <summary>Switches the units to the nav mesh (null for their data's own); a scripted command of this machine.</summary>
+    internal sealed class UnitSwitchNavMeshCommand : ScriptedUnitStateCommand
+    {
+        public UnitSwitchNavMeshCommand(CommanderID owner, Entity[] entities, NavMeshAttributes navMesh)
+            : base(owner, entities)
+        {
+            NavMesh = navMesh;
+        }
+
+        public NavMeshAttributes NavMesh { get; private set; }
+
+        protected override void Apply(Entity entity, Unit unit)
+        {
+            unit.NavMeshOverride = NavMesh;
+        }
+    }
+
+    /// <summary>
+    /// Gives the attackers the targets: NewSet replaces their targets, Add adds behind them, Subtract takes them off;
+    /// a scripted command of this machine.
+    /// </summary>
+    internal sealed class AssignTargetCommand : ScriptedUnitStateCommand
+    {
+        public AssignTargetCommand(CommanderID owner, Entity[] attackers, Entity[] targets, SelectedUnitManager.AddMode addMode, bool bypassFogOfWar)
+            : base(owner, attackers)
+        {
+            Targets = targets ?? new Entity[0];
+            AddMode = addMode;
+            BypassFogOfWar = bypassFogOfWar;
+        }
+
+        public Entity[] Targets { get; private set; }
+        public SelectedUnitManager.AddMode AddMode { get; private set; }
+        public bool BypassFogOfWar { get; private set; }
+
+        protected override void Apply(Entity entity, Unit unit)
+        {
+            SELRENEX.Game.Simulation.Targets.AddTargets(entity, Targets, AddMode, TargetCreator.Player);
+        }
+    }
+
+    /// <summary>
+    /// Puts the units in a formation of the pattern: the formation that already holds them changes its pattern,
+    /// else a new one is made of them. A scripted command of this machine.
+    /// </summary>
+    internal sealed class SetFormationPatternCommand : SimCommandBase
+    {
+        public SetFormationPatternCommand(CommanderID owner, Entity[] entities, FormationPatternType pattern)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+            Pattern = pattern;
+        }
+
+        public Entity[] Entities { get; private set; }
+        public FormationPatternType Pattern { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            List<Entity> formations = FormationsHolding(sim, Entities);
+            if (formations.Count > 0)
+            {
+                foreach (Entity formationEntity in formations)
+                {
+                    formationEntity.GetComponent<Formation>(ComponentTypes.kFormation).SetFormationPattern(Pattern);
+                }
+                return;
+            }
+            List<Entity> members = new List<Entity>();
+            foreach (Entity entity in Entities)
+            {
+                if (!Sim.IsEntityDead(entity)) members.Add(entity);
+            }
+            if (members.Count > 0) Formation.CreateFormationEntity(members, Pattern, true);
+        }
+
+        /// <summary>The formation entities that hold any of the entities.</summary>
+        internal static List<Entity> FormationsHolding(Sim sim, Entity[] entities)
+        {
+            List<Entity> formations = new List<Entity>();
+            foreach (Entity candidate in sim.EntitySystem)
+            {
+                Formation formation = candidate.GetComponent<Formation>(ComponentTypes.kFormation);
+                if (formation == null) continue;
+                foreach (Entity member in formation.Members)
+                {
+                    if (System.Array.IndexOf(entities, member) >= 0)
+                    {
+                        formations.Add(candidate);
+                        break;
+                    }
+                }
+            }
+            return formations;
+        }
+    }
+
+    /// <summary>Dissolves the formations that hold any of the units, each unit going on alone; a scripted command of this machine.</summary>
+    internal sealed class FormationDissolveCommand : SimCommandBase
+    {
+        public FormationDissolveCommand(CommanderID owner, Entity[] entities)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+        }
+
+        public Entity[] Entities { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity formationEntity in SetFormationPatternCommand.FormationsHolding(sim, Entities))
+            {
+                Sim.DestroyEntity(formationEntity);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Awards the commander a wreck artifact that needs the given seconds of analysis, which the simulation counts
+    /// down each tick; unless silent, tells that it was found (the commander's first) and that its analysis started.
+    /// A scripted command of this machine.
+    /// </summary>
+    internal sealed class AwardArtifactCommand : SimCommandBase
+    {
+        public AwardArtifactCommand(CommanderID owner, string artifactType, Fixed64 analysisTime, bool silent)
+            : base(owner)
+        {
+            ArtifactType = artifactType;
+            AnalysisTime = analysisTime;
+            Silent = silent;
+        }
+
+        public string ArtifactType { get; private set; }
+        public Fixed64 AnalysisTime { get; private set; }
+        public bool Silent { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            Commander commander = sim.CommanderManager.GetCommanderFromID(Owner);
+            if (commander == null) return;
+            bool first = commander.Artifacts.Count == 0;
+            commander.Artifacts.Add(new ArtifactAnalysis(ArtifactType, AnalysisTime));
+            if (Silent) return;
+            if (first) Sim.PostEvent(new WreckArtifactAnalysisEvent(WreckArtifactAnalysisEvent.Action.FirstArtifactFound, Owner, ArtifactType, -1));
+            Sim.PostEvent(new WreckArtifactAnalysisEvent(WreckArtifactAnalysisEvent.Action.StartArtifactAnalysis, Owner, ArtifactType, -1));
+        }
+    }
+}
