@@ -227,6 +227,13 @@ namespace SELRENEX.Game.Data
         Box,
         FormationBoxFill = Box,
         ReverseDelta,
+        /// <summary>No formation: each unit goes its own path.</summary>
+        None,
+        /// <summary>The units keep the formation they are in.</summary>
+        MaintainFormation,
+        /// <summary>One rank abreast, the Broad pattern (a line of fire when it faces a target).</summary>
+        Line = Broad,
+        LineOfFire = Broad,
     }
 
     public enum StatusEffectLifetime
@@ -407,7 +414,10 @@ namespace SELRENEX.Game.Data
     {
         Hidden,
         Contacted,
-        Sensed
+        Sensed,
+        /// <summary>The states under the names the scripts use: a sensed unit is visible, a contacted one detected.</summary>
+        Visible = Sensed,
+        Detected = Contacted
     }
 
     public enum ModifierType

@@ -14,6 +14,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Simulation;
 using UnityEngine;
+using Math = System.Math;
 
 /// <summary>
 /// Deprecated in favour of uSpawnFactory2; kept so existing graphs that use it still load.

@@ -53,10 +53,10 @@ namespace SELRENEX.Game.Commands
             return new UnitGoalCommand(owner, GoalType.Attack, entities, new Entity[] { target }, Vector2r.Zero, null) { Additive = additive, TargetOrientation = orientation };
         }
 
-        /// <summary>Gathers the units in a formation of the pattern and moves it to the position.</summary>
-        public static SimCommandBase CreateScriptedFormationMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, FormationPatternType pattern)
+        /// <summary>Gathers the units in a formation of the pattern and moves it to the position (FormationPatternType.None: each unit on its own path).</summary>
+        public static SimCommandBase CreateScriptedFormationMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool queueCommand, FormationPatternType pattern)
         {
-            return Goal(owner, GoalType.MoveAndEndInFormation, entities, position, additive, null, pattern);
+            return Goal(owner, pattern == FormationPatternType.None ? GoalType.MoveTo : GoalType.MoveAndEndInFormation, entities, position, additive, null, pattern);
         }
 
         public static SimCommandBase CreateScriptedFormationMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, FormationPatternType pattern, Orientation2 orientation)
@@ -76,9 +76,9 @@ namespace SELRENEX.Game.Commands
         }
 
         /// <summary>Gathers the units in a formation of the pattern and attack-moves it to the position.</summary>
-        public static SimCommandBase CreateScriptedFormationAttackMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, FormationPatternType pattern)
+        public static SimCommandBase CreateScriptedFormationAttackMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool queueCommand, FormationPatternType formationType)
         {
-            return Goal(owner, GoalType.AttackMove, entities, position, additive, null, pattern);
+            return Goal(owner, GoalType.AttackMove, entities, position, additive, null, formationType);
         }
 
         public static SimCommandBase CreateScriptedFormationAttackMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, FormationPatternType pattern, Orientation2 orientation)

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.Events;
+using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
+using SELRENEX.Game.Data;
 
 namespace SELRENEX.Game.Simulation
 {
@@ -172,7 +174,7 @@ namespace SELRENEX.Game.Simulation
 
         /// <summary>
         /// Runs the frame: carries out its commands in the order they were scheduled, then records the state the
-        /// frame ends with (the trigger volumes tell who entered and left them, the artifacts under analysis count down a tick): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
+        /// frame ends with (the trigger volumes tell who entered and left them, the artifacts under analysis count down a tick, a unit whose visibility to the local player changed tells it): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
         /// </summary>
         public SimStateFrame RunFrame(SimFrameNumber frameNumber, IEnumerable<SELRENEX.Game.Commands.SimCommandBase> commands)
         {
@@ -214,6 +216,16 @@ namespace SELRENEX.Game.Simulation
                 int maxHitpoints = health != null ? health.MaxHealth : unit.Attributes != null ? unit.Attributes.MaxHealth : 0;
                 UnitState state = new UnitState(health != null ? health.CurrentHealth : maxHitpoints, maxHitpoints);
                 state.OwnerCommander = unit.CommanderID;
+                state.IsDocked = IsEntityDocked(entity);
+                Targets targets = entity.GetComponent<Targets>(ComponentType.Targets);
+                state.TargetSetEntityIDs = targets != null ? new List<Entity>(targets.TargetSet).ToArray() : new Entity[0];
+                DetectionState visibility = LocalVisibility(entity, unit);
+                if (unit.Visibility.HasValue && visibility != unit.Visibility.Value)
+                {
+                    PostEvent(new SELRENEX.Game.Events.VisibilityChangedEvent(entity, unit.Visibility.Value, visibility));
+                }
+                unit.Visibility = visibility;
+                state.Visibility = visibility;
                 frame.AddObject(entity.ID, state);
                 if (unit.Attributes != null && !IsEntityDead(entity))
                 {
@@ -232,6 +244,51 @@ namespace SELRENEX.Game.Simulation
                     storage != null ? storage.Snapshot() : null, popCap, usage));
             }
             return frame;
+        }
+
+        /// <summary>
+        /// How the local player sees the unit: its own team's units, those that scripts keep always visible and all
+        /// while the local player's fog of war is off are visible; another's unit is visible within the sensor range of
+        /// one of the local team's units (the range that scripts set for Visible, else the unit type's sensor radius),
+        /// detected within the range set for Detected, else hidden.
+        /// </summary>
+        private DetectionState LocalVisibility(Entity entity, Unit unit)
+        {
+            Commander local = CommanderManager.GetCommanderFromID(CommanderManager.LocalCommanderID);
+            Commander owner = CommanderManager.GetCommanderFromID(unit.CommanderID);
+            if (local == null || unit.AlwaysVisible || local.FogOfWarDisabled || (owner != null && owner.TeamID == local.TeamID))
+            {
+                return DetectionState.Visible;
+            }
+            Position position = entity.GetComponent<Position>(ComponentType.Position);
+            if (position == null)
+            {
+                return DetectionState.Hidden;
+            }
+            DetectionState best = DetectionState.Hidden;
+            foreach (Entity sensorEntity in EntitySystem)
+            {
+                Unit sensor = sensorEntity.GetComponent<Unit>(ComponentType.Unit);
+                Position sensorPosition = sensorEntity.GetComponent<Position>(ComponentType.Position);
+                Commander sensorOwner = sensor != null ? CommanderManager.GetCommanderFromID(sensor.CommanderID) : null;
+                if (sensorPosition == null || sensorOwner == null || sensorOwner.TeamID != local.TeamID || IsEntityDead(sensorEntity))
+                {
+                    continue;
+                }
+                Fixed64 distance = Vector2r.Distance(position.Position2D, sensorPosition.Position2D);
+                int range;
+                Fixed64 visibleRange = sensor.SensorRanges.TryGetValue(DetectionState.Visible, out range) ? Fixed64.FromInt(range)
+                    : sensor.Attributes != null ? sensor.Attributes.SensorRadius : Fixed64.Zero;
+                if (distance <= visibleRange)
+                {
+                    return DetectionState.Visible;
+                }
+                if (sensor.SensorRanges.TryGetValue(DetectionState.Detected, out range) && distance <= Fixed64.FromInt(range))
+                {
+                    best = DetectionState.Detected;
+                }
+            }
+            return best;
         }
 
         /// <summary>

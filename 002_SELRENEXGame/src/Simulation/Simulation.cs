@@ -192,7 +192,9 @@ namespace SELRENEX.Game.Simulation
         Failed,
         Removed,
         Stopped = Removed,
-        Reset = Removed
+        Reset = Removed,
+        Aborted = Removed,
+        Achieved = Succeeded
     }
 
     /// <summary>
@@ -218,6 +220,7 @@ namespace SELRENEX.Game.Simulation
         MoveAndEndInFormation = Formation,
         FormationMoving = Formation,
         AgentFormDisperse = Formation,
+        MoveAsFormation = Formation,
         SelfDestruct,
         Repair,
         SalvageCollectible,

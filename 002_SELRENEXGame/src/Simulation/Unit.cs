@@ -62,6 +62,9 @@ namespace SELRENEX.Game.Simulation
         public DetectionActionType DetectionAction { get; set; }
         public bool AlwaysVisible { get; set; }
 
+        /// <summary>How the local player saw the unit at the end of the last frame the simulation ran; null before its first.</summary>
+        public DetectionState? Visibility { get; set; }
+
         /// <summary>
         /// The nav mesh that scripts switched the unit to; null while it uses its data's own.
         /// </summary>

@@ -18,6 +18,15 @@ namespace SELRENEX.Game.Simulation
         /// <summary>The commander that owned the unit in the frame; CommanderID.None when the record does not say.</summary>
         public CommanderID OwnerCommander { get; set; }
 
+        /// <summary>How the local player sees the unit in the frame: hidden, detected (contacted) or visible (sensed).</summary>
+        public SELRENEX.Game.Data.DetectionState Visibility { get; set; }
+
+        /// <summary>True while the unit sat docked in a hangar in the frame.</summary>
+        public bool IsDocked { get; set; }
+
+        /// <summary>The entities the unit was told or chose to attack, its primary target first.</summary>
+        public SELRENEX.Core.ComponentModel.Entity[] TargetSetEntityIDs { get; set; }
+
         /// <summary>True once the unit has no hitpoints left.</summary>
         public bool UnitIsDead { get { return Hitpoints <= 0; } }
     }

@@ -23,5 +23,22 @@ namespace SELRENEX.Unity.Game.Scripting
         /// Coroutine will select a random prefab to spawn.
         /// </summary>
         Random,
+        /// <summary>
+        /// A spawn factory spawns the next wave of its list on each call, starting over after the last.
+        /// </summary>
+        RoundRobin,
+        /// <summary>
+        /// A spawn factory spawns every wave of its list on each call.
+        /// </summary>
+        StepAll,
+        /// <summary>
+        /// A spawn factory spawns the next wave of its list on each call, then keeps to the last.
+        /// </summary>
+        Once,
+        /// <summary>The spawn factory modes under the names of the newer factory node.</summary>
+        OnceThroughWaveList = StepAll,
+        RepeatWaveList = RoundRobin,
+        RandomWaveFromList = Random,
+        StayAtCurrentWaveIndex = Once,
     }
 }
