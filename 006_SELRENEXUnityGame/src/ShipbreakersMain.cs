@@ -65,6 +65,16 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public const string FabricDynamicMixer = "DynamicMixer";
 
+        static ShipbreakersMain()
+        {
+            Application.quitting += () => IsQuitting = true;
+        }
+
+        /// <summary>
+        /// True once the application has begun to quit (its event systems may be torn down).
+        /// </summary>
+        public static bool IsQuitting { get; private set; }
+
         /// <summary>
         /// Shows or hides the HUD.
         /// </summary>

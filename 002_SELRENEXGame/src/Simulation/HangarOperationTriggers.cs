@@ -42,7 +42,9 @@ namespace SELRENEX.Game.Simulation
 			SetEntityAsPresentationOnly = 0,
 			SetEntityAsSimEntity,
 			SetEntityLandingMode,
-			SetGroundReceivingMode
+			SetGroundReceivingMode,
+			/// <summary>A unit has left its hangar.</summary>
+			UndockingUnitComplete
 		}
 
 		/// <summary>

@@ -46,6 +46,7 @@ namespace SELRENEX.Game.Simulation
             }
             EntityGoalsCollection.Create(entity);
             production.LastProducedEntity = entity;
+            Sim.PostEvent(new SELRENEX.Game.Events.ProductionEvent(producer, entity, unitType, SELRENEX.Game.Events.ProductionEvent.ProductionState.Complete, true));
             return entity;
         }
     }

@@ -204,6 +204,14 @@ namespace SELRENEX.Game.Simulation
             }
 
             SimStateFrame frame = new SimStateFrame(frameNumber, new Checksum());
+            foreach (Entity entity in EntitySystem)
+            {
+                UnitHangar hangar = entity.GetComponent<UnitHangar>(ComponentType.UnitHangar);
+                if (hangar != null)
+                {
+                    frame.AddObject(entity.ID, new UnitHangarState(hangar));
+                }
+            }
             Dictionary<CommanderID, int> popCapUsage = new Dictionary<CommanderID, int>();
             foreach (Entity entity in EntitySystem)
             {
