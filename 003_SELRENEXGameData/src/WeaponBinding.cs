@@ -6,5 +6,7 @@ namespace SELRENEX.Game.Data
         WeaponAttributes Weapon { get; }
         string WeaponID { get; }
         int TurretIndex { get; }
+        /// <summary>The inventory ID of the ammunition the weapon fires; empty for a weapon that needs none.</summary>
+        string AmmoID { get; }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Inventory = SELRENEX.Game.Simulation.Inventory;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Utility;

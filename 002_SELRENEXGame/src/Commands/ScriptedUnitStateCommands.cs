@@ -271,3 +271,76 @@ namespace SELRENEX.Game.Commands
         }
     }
 }
+
+namespace SELRENEX.Game.Commands
+{
+    /// <summary>
+    /// Adds the delta (taken off when negative) to the entity's inventory of the ID, kept within its capacity; an
+    /// entity with storage but no such inventory gets one without a limit. A scripted command of this machine.
+    /// </summary>
+    internal sealed class ModifyInventoryCommand : SimCommandBase
+    {
+        public ModifyInventoryCommand(CommanderID owner, Entity entity, string inventoryID, int delta)
+            : base(owner)
+        {
+            Entity = entity;
+            InventoryID = inventoryID;
+            Delta = delta;
+        }
+
+        public Entity Entity { get; private set; }
+        public string InventoryID { get; private set; }
+        public int Delta { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            Storage storage = Sim.IsEntityDead(Entity) ? null : Entity.GetComponent<Storage>(ComponentType.Storage);
+            if (storage == null || string.IsNullOrEmpty(InventoryID)) return;
+            Inventory inventory;
+            if (!storage.Inventories.TryGetValue(InventoryID, out inventory))
+            {
+                inventory = new Inventory(0, true, 0);
+                storage.Inventories.Add(InventoryID, inventory);
+            }
+            inventory.SetCurrentAmount(inventory.CurrentAmount + Delta);
+        }
+    }
+
+    /// <summary>
+    /// Sets, adds to or takes from the reserve power pool of each entity's power shunt, kept within its capacity, and
+    /// answers whether any entity had one (ModifyReservePowerPoolFeedbackEvent). A scripted command of this machine.
+    /// </summary>
+    internal sealed class ModifyReservePowerPoolCommand : SimCommandBase
+    {
+        public ModifyReservePowerPoolCommand(CommanderID owner, Entity[] entities, ModifyReservePowerPoolAction action, int value)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+            Action = action;
+            Value = value;
+        }
+
+        public Entity[] Entities { get; private set; }
+        public ModifyReservePowerPoolAction Action { get; private set; }
+        public int Value { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            bool ran = false;
+            foreach (Entity entity in Entities)
+            {
+                PowerShunt shunt = Sim.IsEntityDead(entity) ? null : entity.GetComponent<PowerShunt>(ComponentType.PowerShunt);
+                if (shunt == null) continue;
+                ran = true;
+                Inventory pool = shunt.ReservePowerPool;
+                switch (Action)
+                {
+                    case ModifyReservePowerPoolAction.SetCurrentAmount: pool.SetCurrentAmount(Value); break;
+                    case ModifyReservePowerPoolAction.AddCurrentAmount: pool.SetCurrentAmount(pool.CurrentAmount + Value); break;
+                    case ModifyReservePowerPoolAction.SubtractCurrentAmount: pool.SetCurrentAmount(pool.CurrentAmount - Value); break;
+                }
+            }
+            Sim.PostEvent(new ModifyReservePowerPoolFeedbackEvent(this, ran));
+        }
+    }
+}

@@ -260,6 +260,18 @@ namespace SELRENEX.Game.Commands
             return new UnitSwitchNavMeshCommand(owner, entities, navMesh);
         }
 
+        /// <summary>Adds the delta to the entity's inventory of the ID (takes it off when negative).</summary>
+        public static SimCommandBase CreateModifyInventoryCommand(CommanderID owner, Entity entity, string inventoryID, int delta)
+        {
+            return new ModifyInventoryCommand(owner, entity, inventoryID, delta);
+        }
+
+        /// <summary>Sets, adds to or takes from the reserve power pools of the entities' power shunts.</summary>
+        public static SimCommandBase CreateModifyReservePowerPoolCommand(CommanderID owner, Entity[] entities, ModifyReservePowerPoolAction action, int value)
+        {
+            return new ModifyReservePowerPoolCommand(owner, entities, action, value);
+        }
+
         private static UnitGoalCommand Goal(CommanderID owner, GoalType goalType, Entity[] entities, Vector2r position, bool additive, Orientation2? orientation, FormationPatternType pattern)
         {
             return new UnitGoalCommand(owner, goalType, entities, null, position, null) { Additive = additive, TargetOrientation = orientation, FormationPattern = pattern };

@@ -211,6 +211,11 @@ namespace SELRENEX.Game.Simulation
                 {
                     frame.AddObject(entity.ID, new UnitHangarState(hangar));
                 }
+                Storage storage = entity.GetComponent<Storage>(ComponentType.Storage);
+                if (storage != null && storage.Inventories.Count > 0)
+                {
+                    frame.AddObject(entity.ID, new StorageState(storage));
+                }
             }
             Dictionary<CommanderID, int> popCapUsage = new Dictionary<CommanderID, int>();
             foreach (Entity entity in EntitySystem)

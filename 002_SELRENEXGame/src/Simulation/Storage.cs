@@ -14,6 +14,11 @@ namespace SELRENEX.Game.Simulation
         private readonly Dictionary<string, int> mAmounts = new Dictionary<string, int>();
 
         /// <summary>
+        /// The entity's inventories (ammunition and other stores), by inventory ID.
+        /// </summary>
+        public Dictionary<string, Inventory> Inventories { get; } = new Dictionary<string, Inventory>();
+
+        /// <summary>
         /// The amount held of the resource, zero for one never stored.
         /// </summary>
         public int GetCurrentAmount(string resourceID)
