@@ -344,3 +344,57 @@ namespace SELRENEX.Game.Commands
         }
     }
 }
+
+namespace SELRENEX.Game.Commands
+{
+    /// <summary>
+    /// Shunts power in the given system of each entity's power shunt as the action says (a level, levels added or taken,
+    /// none, the most, online or offline); the shunt tells each change (PowerShuntEvent). A scripted command of this
+    /// machine.
+    /// </summary>
+    internal sealed class ModifyPowerSystemCommand : SimCommandBase
+    {
+        public ModifyPowerSystemCommand(CommanderID owner, Entity[] entities, PowerSystemType powerSystemType, ModifyPowerSystemAction action, int value, bool instantCharge)
+            : base(owner)
+        {
+            Entities = entities ?? new Entity[0];
+            PowerSystemType = powerSystemType;
+            Action = action;
+            Value = value;
+            InstantCharge = instantCharge;
+        }
+
+        public Entity[] Entities { get; private set; }
+        public PowerSystemType PowerSystemType { get; private set; }
+        public ModifyPowerSystemAction Action { get; private set; }
+        public int Value { get; private set; }
+        public bool InstantCharge { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                PowerShunt shunt = Sim.IsEntityDead(entity) ? null : entity.GetComponent<PowerShunt>(ComponentType.PowerShunt);
+                PowerSystem system;
+                if (shunt == null || !shunt.PowerSystems.TryGetValue(PowerSystemType, out system)) continue;
+                int current = system.CurrentTargetPowerLevelIndex;
+                int target;
+                switch (Action)
+                {
+                    case ModifyPowerSystemAction.Set:
+                    case ModifyPowerSystemAction.SetPowerLevel: target = Value; break;
+                    case ModifyPowerSystemAction.Add:
+                    case ModifyPowerSystemAction.AddPowerLevels: target = current + Value; break;
+                    case ModifyPowerSystemAction.Increment: target = current + 1; break;
+                    case ModifyPowerSystemAction.SubtractPowerLevels: target = current - Value; break;
+                    case ModifyPowerSystemAction.SetPowerLevelToZero:
+                    case ModifyPowerSystemAction.SetOffline: target = 0; break;
+                    case ModifyPowerSystemAction.SetPowerLevelToMax: target = system.MaxPowerLevelIndex; break;
+                    case ModifyPowerSystemAction.SetOnline: target = current > 0 ? current : 1; break;
+                    default: target = current; break;
+                }
+                PowerShuntProcessor.SetCurrentPowerLevelInEffect(entity, shunt, system, target, true);
+            }
+        }
+    }
+}

@@ -272,6 +272,12 @@ namespace SELRENEX.Game.Commands
             return new ModifyReservePowerPoolCommand(owner, entities, action, value);
         }
 
+        /// <summary>Shunts power in the system of the entities' power shunts as the action says.</summary>
+        public static SimCommandBase CreateModifyPowerSystemCommand(CommanderID owner, Entity[] entities, PowerSystemType powerSystemType, ModifyPowerSystemAction action, int value, bool instantCharge)
+        {
+            return new ModifyPowerSystemCommand(owner, entities, powerSystemType, action, value, instantCharge);
+        }
+
         private static UnitGoalCommand Goal(CommanderID owner, GoalType goalType, Entity[] entities, Vector2r position, bool additive, Orientation2? orientation, FormationPatternType pattern)
         {
             return new UnitGoalCommand(owner, goalType, entities, null, position, null) { Additive = additive, TargetOrientation = orientation, FormationPattern = pattern };
