@@ -5,8 +5,8 @@ namespace SELRENEX.Game.Data
 {
     /// <summary>
     /// An ability of a unit type, looked up by its name: its kind, the part of it that applies to
-    /// that kind (producing a unit, using a weapon), the ability cast after it, its cost and its
-    /// cooldown in seconds.
+    /// that kind (producing a unit, using a weapon), the ability cast after it, its cost, its
+    /// cooldown in seconds and what it is aimed at.
     /// </summary>
     public interface AbilityAttributes : INamed, CostAttributes
     {
@@ -15,6 +15,8 @@ namespace SELRENEX.Game.Data
         UseWeaponAttributes UseWeapon { get; }
         ChainCastingAttributes ChainCasting { get; }
         Fixed64 Cooldown { get; }
+        /// <summary>What the ability is aimed at when its user does not say.</summary>
+        AbilityTargetingType TargetingType { get; }
     }
 
     /// <summary>The ability cast next when this one ends; empty for none.</summary>

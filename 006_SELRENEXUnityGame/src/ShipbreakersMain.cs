@@ -107,6 +107,15 @@ namespace SELRENEX.Unity.Game
         public static int CurrentSimTick => CurrentSimFrame != null ? (int)CurrentSimFrame.FrameNumber.Value : 0;
 
         /// <summary>
+        /// The attributes of type T of the named entity type in the running simulation; null without one or for a
+        /// type it does not know.
+        /// </summary>
+        public static T GetEntityTypeAttributes<T>(string typeName) where T : class
+        {
+            return Sim.Instance != null ? Sim.GetEntityTypeAttributes<T>(typeName) : null;
+        }
+
+        /// <summary>
         /// The camera the player sees.
         /// </summary>
         public static Camera UnityCamera => Camera.main;

@@ -1,6 +1,7 @@
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Core;
+using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Events;
@@ -394,6 +395,141 @@ namespace SELRENEX.Game.Commands
                     default: target = current; break;
                 }
                 PowerShuntProcessor.SetCurrentPowerLevelInEffect(entity, shunt, system, target, true);
+            }
+        }
+    }
+}
+
+namespace SELRENEX.Game.Commands
+{
+    /// <summary>
+    /// Orders the units to use the ability: once it passes the simulation's checks (the units have it, it is not cooling
+    /// down, the commander can pay), each unit takes the ability's goal (producing its unit, firing its weapon at the
+    /// targets or position) as the add mode says, or, for an ability of neither kind, uses it at once and cools down.
+    /// Deactivate takes the units off their goals. Answers with AbilityDeploymentEvent. A scripted command of this
+    /// machine.
+    /// </summary>
+    internal sealed class UseAbilityCommand : SimCommandBase
+    {
+        public UseAbilityCommand(CommanderID owner, string abilityTypeName, AbilityAction action, Entity[] sourceEntities, Entity[] targetEntities,
+            Vector2r targetPosition, AbilityTargetingType targetingType, SelectedUnitManager.AddMode addMode, bool ignoreFOW)
+            : base(owner)
+        {
+            AbilityTypeName = abilityTypeName;
+            Action = action;
+            SourceEntities = sourceEntities ?? new Entity[0];
+            TargetEntities = targetEntities ?? new Entity[0];
+            TargetPosition = targetPosition;
+            TargetingType = targetingType;
+            AddMode = addMode;
+            IgnoreFOW = ignoreFOW;
+        }
+
+        public string AbilityTypeName { get; private set; }
+        public AbilityAction Action { get; private set; }
+        public Entity[] SourceEntities { get; private set; }
+        public Entity[] TargetEntities { get; private set; }
+        public Vector2r TargetPosition { get; private set; }
+        public AbilityTargetingType TargetingType { get; private set; }
+        public SelectedUnitManager.AddMode AddMode { get; private set; }
+        public bool IgnoreFOW { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            AbilityAttributes attributes = Sim.GetEntityTypeAttributes<AbilityAttributes>(AbilityTypeName);
+            AbilityActivationRequest request = new AbilityActivationRequest(Owner, AbilityTypeName, attributes != null ? attributes.AbilityType : null, Action,
+                TargetingType, new List<Entity>(SourceEntities), new List<Entity>(TargetEntities), TargetPosition, AddMode, IgnoreFOW, AbilityValidationFeedbackType.Silent);
+            bool passed = Action == AbilityAction.Deactivate || AbilityHelper.ValidateAbilityAgainstSim(ref request);
+            if (passed)
+            {
+                foreach (Entity source in SourceEntities)
+                {
+                    if (Sim.IsEntityDead(source)) continue;
+                    if (Action == AbilityAction.Deactivate)
+                    {
+                        EntityGoalsCollection.ClearGoals(source);
+                        continue;
+                    }
+                    Ability ability = source.GetAbilityInstanceForUnit(AbilityTypeName);
+                    if (ability.AbilityAttributes.ProduceUnit != null)
+                    {
+                        EntityGoalsCollection.AddGoal(source, new ProduceUnitAbilityGoal(TargetingType, TargetPosition, ability.AbilityAttributes, Owner), AddMode);
+                    }
+                    else if (ability.AbilityAttributes.UseWeapon != null)
+                    {
+                        EntityGoalsCollection.AddGoal(source, new UseWeaponAbilityGoal(TargetingType, TargetPosition, TargetEntities, ability.AbilityAttributes, Owner, IgnoreFOW), AddMode);
+                    }
+                    else
+                    {
+                        AbilityHelper.QueueChainCastingAndStartCooldown(source, AbilityTypeName, TargetingType, new List<Entity>(TargetEntities), TargetPosition, Orientation2.LocalForward, IgnoreFOW);
+                    }
+                }
+            }
+            Sim.PostEvent(new AbilityDeploymentEvent(Owner, AbilityTypeName, SourceEntities, TargetEntities, TargetPosition,
+                passed ? AbilityDeploymentActionResult.Confirmed : AbilityDeploymentActionResult.Denied, request.Result));
+        }
+    }
+
+    /// <summary>
+    /// Gives the abilities to units or takes them away: the units named (Specific), or all the commander's units of the
+    /// unit types named. A scripted command of this machine.
+    /// </summary>
+    internal sealed class ModifyAbilityListCommand : SimCommandBase
+    {
+        public ModifyAbilityListCommand(CommanderID owner, string[] abilityNames, ModifyAbilityListAction action, ModifyAbilityListTargetType targetType, string[] unitTypes, Entity[] entities)
+            : base(owner)
+        {
+            AbilityNames = abilityNames ?? new string[0];
+            Action = action;
+            TargetType = targetType;
+            UnitTypes = unitTypes ?? new string[0];
+            Entities = entities ?? new Entity[0];
+        }
+
+        public string[] AbilityNames { get; private set; }
+        public ModifyAbilityListAction Action { get; private set; }
+        public ModifyAbilityListTargetType TargetType { get; private set; }
+        public string[] UnitTypes { get; private set; }
+        public Entity[] Entities { get; private set; }
+
+        internal override void Execute(Sim sim)
+        {
+            if (TargetType == ModifyAbilityListTargetType.Specific)
+            {
+                foreach (Entity entity in Entities)
+                {
+                    if (!Sim.IsEntityDead(entity)) Modify(entity);
+                }
+                return;
+            }
+            foreach (Entity entity in sim.EntitySystem)
+            {
+                Unit unit = entity.GetComponent<Unit>(ComponentType.Unit);
+                if (unit != null && unit.CommanderID == Owner && System.Array.IndexOf(UnitTypes, entity.GetTypeName()) >= 0 && !Sim.IsEntityDead(entity))
+                {
+                    Modify(entity);
+                }
+            }
+        }
+
+        private void Modify(Entity entity)
+        {
+            Abilities abilities = entity.GetComponent<Abilities>(ComponentType.Abilities);
+            foreach (string name in AbilityNames)
+            {
+                if (Action == ModifyAbilityListAction.Remove)
+                {
+                    if (abilities != null) abilities.ByName.Remove(name);
+                    continue;
+                }
+                AbilityAttributes attributes = Sim.GetEntityTypeAttributes<AbilityAttributes>(name);
+                if (attributes == null) continue;
+                if (abilities == null)
+                {
+                    abilities = new Abilities();
+                    entity.AddComponent(ComponentType.Abilities, abilities);
+                }
+                if (!abilities.ByName.ContainsKey(name)) abilities.Add(new Ability(attributes));
             }
         }
     }

@@ -278,6 +278,19 @@ namespace SELRENEX.Game.Commands
             return new ModifyPowerSystemCommand(owner, entities, powerSystemType, action, value, instantCharge);
         }
 
+        /// <summary>Orders the units to use (or stop using) the ability, aimed at the targets or position.</summary>
+        public static SimCommandBase CreateUseAbilityCommand(CommanderID owner, string abilityTypeName, AbilityAction action, Entity[] sourceEntities, Entity[] targetEntities,
+            Vector2r targetPosition, AbilityTargetingType targetingType, SelectedUnitManager.AddMode addMode, bool ignoreFOW)
+        {
+            return new UseAbilityCommand(owner, abilityTypeName, action, sourceEntities, targetEntities, targetPosition, targetingType, addMode, ignoreFOW);
+        }
+
+        /// <summary>Gives the abilities to the commander's units of the unit types (or the entities named), or takes them away.</summary>
+        public static SimCommandBase CreateModifyAbilityListCommand(CommanderID owner, string[] abilityNames, ModifyAbilityListAction action, ModifyAbilityListTargetType targetType, string[] unitTypes, Entity[] entities = null)
+        {
+            return new ModifyAbilityListCommand(owner, abilityNames, action, targetType, unitTypes, entities);
+        }
+
         private static UnitGoalCommand Goal(CommanderID owner, GoalType goalType, Entity[] entities, Vector2r position, bool additive, Orientation2? orientation, FormationPatternType pattern)
         {
             return new UnitGoalCommand(owner, goalType, entities, null, position, null) { Additive = additive, TargetOrientation = orientation, FormationPattern = pattern };

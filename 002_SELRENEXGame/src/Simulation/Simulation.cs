@@ -22,6 +22,8 @@ namespace SELRENEX.Game.Simulation
         None,
         Activate,
         Deactivate,
+        /// <summary>The units use the ability themselves: activate it.</summary>
+        Self = Activate,
     }
 	
     public enum AbilityValidationFeedbackType
