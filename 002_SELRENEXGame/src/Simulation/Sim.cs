@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
 using SELRENEX.Core.Events;
+using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
+using SELRENEX.Game.Data;
 
 namespace SELRENEX.Game.Simulation
 {
@@ -172,13 +174,25 @@ namespace SELRENEX.Game.Simulation
 
         /// <summary>
         /// Runs the frame: carries out its commands in the order they were scheduled, then records the state the
-        /// frame ends with (the trigger volumes tell who entered and left them): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
+        /// frame ends with (each hangar's slots, storage's inventories and power shunt's levels; the trigger volumes tell who entered and left them, the artifacts under analysis count down a tick, a unit whose visibility to the local player changed tells it): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
         /// </summary>
         public SimStateFrame RunFrame(SimFrameNumber frameNumber, IEnumerable<SELRENEX.Game.Commands.SimCommandBase> commands)
         {
             foreach (SELRENEX.Game.Commands.SimCommandBase command in commands)
             {
                 command.Execute(this);
+            }
+            foreach (Commander commander in CommanderManager.Commanders)
+            {
+                foreach (ArtifactAnalysis artifact in commander.Artifacts)
+                {
+                    if (artifact.Analysed) continue;
+                    artifact.RemainingSeconds -= SimController.kSimTickPeriodS;
+                    if (artifact.Analysed)
+                    {
+                        PostEvent(new SELRENEX.Game.Events.WreckArtifactAnalysisEvent(SELRENEX.Game.Events.WreckArtifactAnalysisEvent.Action.CompletedArtifactAnalysis, commander.ID, artifact.ArtifactType, -1));
+                    }
+                }
             }
             foreach (Entity entity in EntitySystem)
             {
@@ -190,6 +204,24 @@ namespace SELRENEX.Game.Simulation
             }
 
             SimStateFrame frame = new SimStateFrame(frameNumber, new Checksum());
+            foreach (Entity entity in EntitySystem)
+            {
+                UnitHangar hangar = entity.GetComponent<UnitHangar>(ComponentType.UnitHangar);
+                if (hangar != null)
+                {
+                    frame.AddObject(entity.ID, new UnitHangarState(hangar));
+                }
+                Storage storage = entity.GetComponent<Storage>(ComponentType.Storage);
+                if (storage != null && storage.Inventories.Count > 0)
+                {
+                    frame.AddObject(entity.ID, new StorageState(storage));
+                }
+                PowerShunt shunt = entity.GetComponent<PowerShunt>(ComponentType.PowerShunt);
+                if (shunt != null)
+                {
+                    frame.AddObject(entity.ID, new PowerShuntState(shunt));
+                }
+            }
             Dictionary<CommanderID, int> popCapUsage = new Dictionary<CommanderID, int>();
             foreach (Entity entity in EntitySystem)
             {
@@ -202,6 +234,16 @@ namespace SELRENEX.Game.Simulation
                 int maxHitpoints = health != null ? health.MaxHealth : unit.Attributes != null ? unit.Attributes.MaxHealth : 0;
                 UnitState state = new UnitState(health != null ? health.CurrentHealth : maxHitpoints, maxHitpoints);
                 state.OwnerCommander = unit.CommanderID;
+                state.IsDocked = IsEntityDocked(entity);
+                Targets targets = entity.GetComponent<Targets>(ComponentType.Targets);
+                state.TargetSetEntityIDs = targets != null ? new List<Entity>(targets.TargetSet).ToArray() : new Entity[0];
+                DetectionState visibility = LocalVisibility(entity, unit);
+                if (unit.Visibility.HasValue && visibility != unit.Visibility.Value)
+                {
+                    PostEvent(new SELRENEX.Game.Events.VisibilityChangedEvent(entity, unit.Visibility.Value, visibility));
+                }
+                unit.Visibility = visibility;
+                state.Visibility = visibility;
                 frame.AddObject(entity.ID, state);
                 if (unit.Attributes != null && !IsEntityDead(entity))
                 {
@@ -220,6 +262,51 @@ namespace SELRENEX.Game.Simulation
                     storage != null ? storage.Snapshot() : null, popCap, usage));
             }
             return frame;
+        }
+
+        /// <summary>
+        /// How the local player sees the unit: its own team's units, those that scripts keep always visible and all
+        /// while the local player's fog of war is off are visible; another's unit is visible within the sensor range of
+        /// one of the local team's units (the range that scripts set for Visible, else the unit type's sensor radius),
+        /// detected within the range set for Detected, else hidden.
+        /// </summary>
+        private DetectionState LocalVisibility(Entity entity, Unit unit)
+        {
+            Commander local = CommanderManager.GetCommanderFromID(CommanderManager.LocalCommanderID);
+            Commander owner = CommanderManager.GetCommanderFromID(unit.CommanderID);
+            if (local == null || unit.AlwaysVisible || local.FogOfWarDisabled || (owner != null && owner.TeamID == local.TeamID))
+            {
+                return DetectionState.Visible;
+            }
+            Position position = entity.GetComponent<Position>(ComponentType.Position);
+            if (position == null)
+            {
+                return DetectionState.Hidden;
+            }
+            DetectionState best = DetectionState.Hidden;
+            foreach (Entity sensorEntity in EntitySystem)
+            {
+                Unit sensor = sensorEntity.GetComponent<Unit>(ComponentType.Unit);
+                Position sensorPosition = sensorEntity.GetComponent<Position>(ComponentType.Position);
+                Commander sensorOwner = sensor != null ? CommanderManager.GetCommanderFromID(sensor.CommanderID) : null;
+                if (sensorPosition == null || sensorOwner == null || sensorOwner.TeamID != local.TeamID || IsEntityDead(sensorEntity))
+                {
+                    continue;
+                }
+                Fixed64 distance = Vector2r.Distance(position.Position2D, sensorPosition.Position2D);
+                int range;
+                Fixed64 visibleRange = sensor.SensorRanges.TryGetValue(DetectionState.Visible, out range) ? Fixed64.FromInt(range)
+                    : sensor.Attributes != null ? sensor.Attributes.SensorRadius : Fixed64.Zero;
+                if (distance <= visibleRange)
+                {
+                    return DetectionState.Visible;
+                }
+                if (sensor.SensorRanges.TryGetValue(DetectionState.Detected, out range) && distance <= Fixed64.FromInt(range))
+                {
+                    best = DetectionState.Detected;
+                }
+            }
+            return best;
         }
 
         /// <summary>
