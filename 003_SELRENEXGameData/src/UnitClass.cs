@@ -13,6 +13,8 @@ namespace SELRENEX.Game.Data
         /// Zero means no class bits, so a flag test against None matches nothing.
         /// </summary>
         None = 0,
+        /// <summary>The scripts' name for no class.</summary>
+        Invalid = None,
 
         /// <summary>
         /// ~0 sets every bit, including unassigned ones, so All matches any combination of classes.
@@ -53,6 +55,12 @@ namespace SELRENEX.Game.Data
         Ranged = 1 << 22,
         Harvester = 1 << 23,
         Support = 1 << 24,
+
+        // The class names that the mission scripts filter by: ground vehicles, the battle riders
+        // (the small craft that a carrier launches) and the battleships (the largest hulls).
+        Vehicles = Ground,
+        BattleRider = Strikecraft,
+        Battleship = XLarge,
 
         /// <summary>
         /// Bit 30 is the highest bit below the sign bit of the int backing type, so this marks the

@@ -212,7 +212,7 @@ public partial class M01_Gameplay : uScriptLogic
    {
       // The event args are cast to uAbilityArgs before filtering. An args object of another type
       // makes the cast throw.
-      this.local_65_uAbilityArgs = (SELRENEX.Unity.Game.uAbilityArgs)this.event_UnityEngine_GameObject_Args_64;
+      this.local_65_uAbilityArgs = (uAbilityArgs)this.event_UnityEngine_GameObject_Args_64;
       // The filter at 66 runs before node 288 for the same ability event.
       Relay_In_66();
       Relay_In_288();
@@ -239,7 +239,7 @@ public partial class M01_Gameplay : uScriptLogic
    
    private void Relay_In_66()
    {
-      this.logic_uAbilityUsedFilter4_args_66 = (SELRENEX.Unity.Game.uAbilityArgs)this.local_65_uAbilityArgs;
+      this.logic_uAbilityUsedFilter4_args_66 = (uAbilityArgs)this.local_65_uAbilityArgs;
       this.logic_uAbilityUsedFilter4_name_66 = (string)this.local_67_System_String;
       // Type, valid sources and valid targets are fixed fields. Only args and name change per
       // call.

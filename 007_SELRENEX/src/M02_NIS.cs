@@ -9,6 +9,7 @@ using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
+using ObjectiveType = SELRENEX.Unity.Game.Events.ObjectiveType;
 using SELRENEX.Unity.Game.Scripting;
 using static SELRENEX.Unity.Game.World.UserCamera;
 using UnityEngine;

@@ -491,17 +491,17 @@ public class M06_Core : uScriptLogic
             event_UnityEngine_GameObject_Instance_2 = uScript_MasterComponent.LatestMaster;
             if ((null != event_UnityEngine_GameObject_Instance_2))
             {
-                SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_2.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+                uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_2.GetComponent<uGameSessionChangedEvent>();
                 if ((null == component))
                 {
-                    component = event_UnityEngine_GameObject_Instance_2.AddComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+                    component = event_UnityEngine_GameObject_Instance_2.AddComponent<uGameSessionChangedEvent>();
                 }
                 if ((null != component))
                 {
-                    component.OnAny += new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnAny_2);
-                    component.OnGameStart += new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnGameStart_2);
-                    component.OnTransition += new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnTransition_2);
-                    component.OnSaveLoaded += new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnSaveLoaded_2);
+                    component.OnAny += new uGameSessionChangedEvent.GameSessionEvent(Instance_OnAny_2);
+                    component.OnGameStart += new uGameSessionChangedEvent.GameSessionEvent(Instance_OnGameStart_2);
+                    component.OnTransition += new uGameSessionChangedEvent.GameSessionEvent(Instance_OnTransition_2);
+                    component.OnSaveLoaded += new uGameSessionChangedEvent.GameSessionEvent(Instance_OnSaveLoaded_2);
                 }
             }
         }
@@ -510,14 +510,14 @@ public class M06_Core : uScriptLogic
             event_UnityEngine_GameObject_Instance_11 = uScript_MasterComponent.LatestMaster;
             if ((null != event_UnityEngine_GameObject_Instance_11))
             {
-                SELRENEX.Unity.Game.uUnitProductionEvent component = event_UnityEngine_GameObject_Instance_11.GetComponent<SELRENEX.Unity.Game.uUnitProductionEvent>();
+                uUnitProductionEvent component = event_UnityEngine_GameObject_Instance_11.GetComponent<uUnitProductionEvent>();
                 if ((null == component))
                 {
-                    component = event_UnityEngine_GameObject_Instance_11.AddComponent<SELRENEX.Unity.Game.uUnitProductionEvent>();
+                    component = event_UnityEngine_GameObject_Instance_11.AddComponent<uUnitProductionEvent>();
                 }
                 if ((null != component))
                 {
-                    component.OnUnitProduction += new SELRENEX.Unity.Game.uUnitProductionEvent.EntitySpawnHandler(Instance_OnUnitProduction_11);
+                    component.OnUnitProduction += new uUnitProductionEvent.EntitySpawnHandler(Instance_OnUnitProduction_11);
                 }
             }
         }
@@ -526,14 +526,14 @@ public class M06_Core : uScriptLogic
             event_UnityEngine_GameObject_Instance_17 = uScript_MasterComponent.LatestMaster;
             if ((null != event_UnityEngine_GameObject_Instance_17))
             {
-                SELRENEX.Unity.Game.uFleetSpawnEvent component = event_UnityEngine_GameObject_Instance_17.GetComponent<SELRENEX.Unity.Game.uFleetSpawnEvent>();
+                uFleetSpawnEvent component = event_UnityEngine_GameObject_Instance_17.GetComponent<uFleetSpawnEvent>();
                 if ((null == component))
                 {
-                    component = event_UnityEngine_GameObject_Instance_17.AddComponent<SELRENEX.Unity.Game.uFleetSpawnEvent>();
+                    component = event_UnityEngine_GameObject_Instance_17.AddComponent<uFleetSpawnEvent>();
                 }
                 if ((null != component))
                 {
-                    component.OnUnitSpawn += new SELRENEX.Unity.Game.uFleetSpawnEvent.EntitySpawnHandler(Instance_OnUnitSpawn_17);
+                    component.OnUnitSpawn += new uFleetSpawnEvent.EntitySpawnHandler(Instance_OnUnitSpawn_17);
                 }
             }
         }
@@ -545,17 +545,17 @@ public class M06_Core : uScriptLogic
             event_UnityEngine_GameObject_Instance_31 = uScript_MasterComponent.LatestMaster;
             if ((null != event_UnityEngine_GameObject_Instance_31))
             {
-                SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_31.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+                uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_31.GetComponent<uGameSessionChangedEvent>();
                 if ((null == component))
                 {
-                    component = event_UnityEngine_GameObject_Instance_31.AddComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+                    component = event_UnityEngine_GameObject_Instance_31.AddComponent<uGameSessionChangedEvent>();
                 }
                 if ((null != component))
                 {
-                    component.OnAny += new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnAny_31);
-                    component.OnGameStart += new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnGameStart_31);
-                    component.OnTransition += new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnTransition_31);
-                    component.OnSaveLoaded += new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnSaveLoaded_31);
+                    component.OnAny += new uGameSessionChangedEvent.GameSessionEvent(Instance_OnAny_31);
+                    component.OnGameStart += new uGameSessionChangedEvent.GameSessionEvent(Instance_OnGameStart_31);
+                    component.OnTransition += new uGameSessionChangedEvent.GameSessionEvent(Instance_OnTransition_31);
+                    component.OnSaveLoaded += new uGameSessionChangedEvent.GameSessionEvent(Instance_OnSaveLoaded_31);
                 }
             }
         }
@@ -570,40 +570,40 @@ public class M06_Core : uScriptLogic
     {
         if ((null != event_UnityEngine_GameObject_Instance_2))
         {
-            SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_2.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+            uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_2.GetComponent<uGameSessionChangedEvent>();
             if ((null != component))
             {
-                component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnAny_2);
-                component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnGameStart_2);
-                component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnTransition_2);
-                component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnSaveLoaded_2);
+                component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(Instance_OnAny_2);
+                component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(Instance_OnGameStart_2);
+                component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(Instance_OnTransition_2);
+                component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(Instance_OnSaveLoaded_2);
             }
         }
         if ((null != event_UnityEngine_GameObject_Instance_11))
         {
-            SELRENEX.Unity.Game.uUnitProductionEvent component = event_UnityEngine_GameObject_Instance_11.GetComponent<SELRENEX.Unity.Game.uUnitProductionEvent>();
+            uUnitProductionEvent component = event_UnityEngine_GameObject_Instance_11.GetComponent<uUnitProductionEvent>();
             if ((null != component))
             {
-                component.OnUnitProduction -= new SELRENEX.Unity.Game.uUnitProductionEvent.EntitySpawnHandler(Instance_OnUnitProduction_11);
+                component.OnUnitProduction -= new uUnitProductionEvent.EntitySpawnHandler(Instance_OnUnitProduction_11);
             }
         }
         if ((null != event_UnityEngine_GameObject_Instance_17))
         {
-            SELRENEX.Unity.Game.uFleetSpawnEvent component = event_UnityEngine_GameObject_Instance_17.GetComponent<SELRENEX.Unity.Game.uFleetSpawnEvent>();
+            uFleetSpawnEvent component = event_UnityEngine_GameObject_Instance_17.GetComponent<uFleetSpawnEvent>();
             if ((null != component))
             {
-                component.OnUnitSpawn -= new SELRENEX.Unity.Game.uFleetSpawnEvent.EntitySpawnHandler(Instance_OnUnitSpawn_17);
+                component.OnUnitSpawn -= new uFleetSpawnEvent.EntitySpawnHandler(Instance_OnUnitSpawn_17);
             }
         }
         if ((null != event_UnityEngine_GameObject_Instance_31))
         {
-            SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_31.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+            uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_31.GetComponent<uGameSessionChangedEvent>();
             if ((null != component))
             {
-                component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnAny_31);
-                component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnGameStart_31);
-                component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnTransition_31);
-                component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(Instance_OnSaveLoaded_31);
+                component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(Instance_OnAny_31);
+                component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(Instance_OnGameStart_31);
+                component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(Instance_OnTransition_31);
+                component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(Instance_OnSaveLoaded_31);
             }
         }
     }

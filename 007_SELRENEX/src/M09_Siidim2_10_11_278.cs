@@ -21,7 +21,7 @@ public partial class M09_Siidim2 : uScriptLogic
 		// for an object that has been destroyed but whose reference is still held here.
 		if ( null != event_UnityEngine_GameObject_Instance_4 )
 		{
-			SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_4.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+			uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_4.GetComponent<uGameSessionChangedEvent>();
 			// GetComponent returns null when the owner no longer carries the component, and then
 			// there is nothing to remove.
 			if ( null != component )
@@ -30,13 +30,13 @@ public partial class M09_Siidim2 : uScriptLogic
 				// instance method finds and removes the one added earlier. Removing a handler that
 				// was never added, or was already removed, does nothing and does not throw, so
 				// calling this method twice is harmless.
-				component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_4);
+				component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_4);
 				// Every event subscribed on this component must be removed here as well. Any
 				// handler that is left attached keeps this graph reachable and may still fire
 				// after teardown.
-				component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_4);
-				component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_4);
-				component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_4);
+				component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_4);
+				component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_4);
+				component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_4);
 			}
 		}
 		if ( null != event_UnityEngine_GameObject_Instance_21 )
@@ -44,46 +44,46 @@ public partial class M09_Siidim2 : uScriptLogic
 			// This block repeats the pattern above for a different owner object. The numeric
 			// suffix on each handler must match the suffix on its owner field, because removing a
 			// handler from the wrong node leaves the real one attached.
-			SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_21.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+			uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_21.GetComponent<uGameSessionChangedEvent>();
 			if ( null != component )
 			{
-				component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_21);
-				component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_21);
-				component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_21);
-				component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_21);
+				component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_21);
+				component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_21);
+				component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_21);
+				component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_21);
 			}
 		}
 		if ( null != event_UnityEngine_GameObject_Instance_37 )
 		{
-			SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_37.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+			uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_37.GetComponent<uGameSessionChangedEvent>();
 			if ( null != component )
 			{
-				component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_37);
-				component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_37);
-				component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_37);
-				component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_37);
+				component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_37);
+				component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_37);
+				component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_37);
+				component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_37);
 			}
 		}
 		if ( null != event_UnityEngine_GameObject_Instance_46 )
 		{
-			SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_46.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+			uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_46.GetComponent<uGameSessionChangedEvent>();
 			if ( null != component )
 			{
-				component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_46);
-				component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_46);
-				component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_46);
-				component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_46);
+				component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_46);
+				component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_46);
+				component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_46);
+				component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_46);
 			}
 		}
 		if ( null != event_UnityEngine_GameObject_Instance_51 )
 		{
-			SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_51.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+			uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_51.GetComponent<uGameSessionChangedEvent>();
 			if ( null != component )
 			{
-				component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_51);
-				component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_51);
-				component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_51);
-				component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_51);
+				component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_51);
+				component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_51);
+				component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_51);
+				component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_51);
 			}
 		}
 		if ( null != event_UnityEngine_GameObject_Instance_107 )
@@ -139,79 +139,79 @@ public partial class M09_Siidim2 : uScriptLogic
 		{
 			// Owners 112 through 223 go back to the session-event pattern, and each of them also
 			// removes four handlers.
-			SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_112.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+			uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_112.GetComponent<uGameSessionChangedEvent>();
 			if ( null != component )
 			{
-				component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_112);
-				component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_112);
-				component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_112);
-				component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_112);
+				component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_112);
+				component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_112);
+				component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_112);
+				component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_112);
 			}
 		}
 		if ( null != event_UnityEngine_GameObject_Instance_121 )
 		{
-			SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_121.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+			uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_121.GetComponent<uGameSessionChangedEvent>();
 			if ( null != component )
 			{
-				component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_121);
-				component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_121);
-				component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_121);
-				component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_121);
+				component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_121);
+				component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_121);
+				component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_121);
+				component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_121);
 			}
 		}
 		if ( null != event_UnityEngine_GameObject_Instance_130 )
 		{
-			SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_130.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+			uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_130.GetComponent<uGameSessionChangedEvent>();
 			if ( null != component )
 			{
-				component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_130);
-				component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_130);
-				component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_130);
-				component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_130);
+				component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_130);
+				component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_130);
+				component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_130);
+				component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_130);
 			}
 		}
 		if ( null != event_UnityEngine_GameObject_Instance_194 )
 		{
-			SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_194.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+			uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_194.GetComponent<uGameSessionChangedEvent>();
 			if ( null != component )
 			{
-				component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_194);
-				component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_194);
-				component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_194);
-				component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_194);
+				component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_194);
+				component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_194);
+				component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_194);
+				component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_194);
 			}
 		}
 		if ( null != event_UnityEngine_GameObject_Instance_203 )
 		{
-			SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_203.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+			uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_203.GetComponent<uGameSessionChangedEvent>();
 			if ( null != component )
 			{
-				component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_203);
-				component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_203);
-				component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_203);
-				component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_203);
+				component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_203);
+				component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_203);
+				component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_203);
+				component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_203);
 			}
 		}
 		if ( null != event_UnityEngine_GameObject_Instance_211 )
 		{
-			SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_211.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+			uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_211.GetComponent<uGameSessionChangedEvent>();
 			if ( null != component )
 			{
-				component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_211);
-				component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_211);
-				component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_211);
-				component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_211);
+				component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_211);
+				component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_211);
+				component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_211);
+				component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_211);
 			}
 		}
 		if ( null != event_UnityEngine_GameObject_Instance_223 )
 		{
-			SELRENEX.Unity.Game.uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_223.GetComponent<SELRENEX.Unity.Game.uGameSessionChangedEvent>();
+			uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_223.GetComponent<uGameSessionChangedEvent>();
 			if ( null != component )
 			{
-				component.OnAny -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_223);
-				component.OnGameStart -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_223);
-				component.OnTransition -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_223);
-				component.OnSaveLoaded -= new SELRENEX.Unity.Game.uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_223);
+				component.OnAny -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnAny_223);
+				component.OnGameStart -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnGameStart_223);
+				component.OnTransition -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnTransition_223);
+				component.OnSaveLoaded -= new uGameSessionChangedEvent.GameSessionEvent(this.Instance_OnSaveLoaded_223);
 			}
 		}
 	}

@@ -26,6 +26,9 @@ public class uIntelCamMoveToGameObject3 : uIntelligenceCamBase
     {
         UseTransitionTime = 0,
         UseCameraVelocity = 1,
+        /// <summary>The graphs' names for a move timed by the camera's speed.</summary>
+        Velocity = UseCameraVelocity,
+        DefaultSpeed = UseCameraVelocity,
     }
 
     public void MoveIntel(

@@ -43,5 +43,8 @@ public class uLetterboxAction3 : BBIuScriptLogicBase
         Default,
         Quick,
         Instant,
+        /// <summary>The graphs' names for the default fade (letterbox coming in, to its quad).</summary>
+        In = Default,
+        ToLetterboxQuad = Default,
     }
 }

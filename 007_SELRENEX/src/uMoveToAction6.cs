@@ -28,22 +28,59 @@ using System.Linq;
 public class uMoveToAction6 : BBIuScriptLogicBase
 {
     #region Script Variables
+    /// <summary>
+    /// The graphs of the other version name the same two groupings otherwise: a group that keeps
+    /// together (GROUP, toward its centre of mass, in a line) moves in formation; the rest (NONE,
+    /// spread out, a single follower, each unit at its own target) move individually.
+    /// </summary>
     public enum GroupBehavior
     {
         Formation,
         Individual,
+        GROUP = Formation,
+        GroupTowardCenterOfMass = Formation,
+        Line = Formation,
+        NONE = Individual,
+        Spread = Individual,
+        SingleFollow = Individual,
+        TargetEachHold = Individual,
+        TargetEachNoHold = Individual,
     }
 
+    /// <summary>
+    /// Every other name the graphs give is a plain move (to a point, driving, walking, in
+    /// formation, toward the player, the default).
+    /// </summary>
     public enum MoveType
     {
         Move,
-        AttackMove
+        AttackMove,
+        Default = Move,
+        Point = Move,
+        DRIVE = Move,
+        Walk = Move,
+        Formation = Move,
+        ToPlayer = Move,
     }
 
+    /// <summary>
+    /// NONE, facing the target, the goal or the path, and the ship's own facing are the computed
+    /// orientation; Custom and Full take the specified degrees; Random (and RandomOffsets) turn
+    /// the units to a random facing.
+    /// </summary>
     public enum OrientationBehavior
     {
         ComputeOrientation,
-        UseSpecifiedOrientation
+        UseSpecifiedOrientation,
+        Random,
+        NONE = ComputeOrientation,
+        FaceTarget = ComputeOrientation,
+        PointTowardGoal = ComputeOrientation,
+        PathDirection = ComputeOrientation,
+        Ship = ComputeOrientation,
+        Custom = UseSpecifiedOrientation,
+        Full = UseSpecifiedOrientation,
+        RandomOffsets = Random,
     }
 
     [ScriptData]
@@ -115,6 +152,12 @@ public class uMoveToAction6 : BBIuScriptLogicBase
         else mGoalType = mMoveGoalType;
         // Degrees are measured from Vector2r.Right and rotated by the angle. For example, 90 gives
         // the rotated direction of Right by 90 degrees, converted to radians in fixed point.
+        // A random orientation is a specified one whose degrees are drawn here.
+        if (orientationBehaviour == OrientationBehavior.Random)
+        {
+            degrees = UnityEngine.Random.Range(0f, 360f);
+            orientationBehaviour = OrientationBehavior.UseSpecifiedOrientation;
+        }
         Fixed64 degreesFixed = Fixed64.UnsafeFromFloat(degrees);
         Orientation2 unitOrientation = Orientation2.FromDirection(Vector2r.Rotate(Vector2r.Right, degreesFixed * Fixed64.DegreesToRadians));
         if (!entities.IsNullOrEmpty())

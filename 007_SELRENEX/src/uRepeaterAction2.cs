@@ -4,7 +4,8 @@ using SELRENEX.Unity.Game.Scripting;
 /// <summary>
 /// Repeats: In sets Immediate and starts counting; every delayInSecs seconds After Delay is set for one poll of Run,
 /// numberOfRepeats times (0 or less: until stopped). The graph polls Run each frame while it returns true; Pause and
-/// Resume hold and continue the count, Stop ends it.
+/// Resume hold and continue the count, Stop ends it. Stopped is set for one poll when the count ends, by Stop or by
+/// its last repeat.
 /// </summary>
 [NodePath("SELRENEX/Actions")]
 [FriendlyName("Repeater (polled)", "Sets After Delay every few seconds, a number of times.")]
@@ -18,6 +19,7 @@ public class uRepeaterAction2 : BBIuScriptLogicBase
 
     public bool Immediate { get; private set; }
     public bool AfterDelay { get; private set; }
+    public bool Stopped { get; private set; }
 
     public void In([FriendlyName("Repeats", "How many times After Delay is set; 0 repeats until stopped.")] int numberOfRepeats,
                    [FriendlyName("Delay", "Seconds between two outputs.")] float delayInSecs)
@@ -29,12 +31,14 @@ public class uRepeaterAction2 : BBIuScriptLogicBase
         mTimeLeft = delayInSecs;
         Immediate = true;
         AfterDelay = false;
+        Stopped = false;
     }
 
     public void Pause(int numberOfRepeats, float delayInSecs)
     {
         Immediate = false;
         AfterDelay = false;
+        Stopped = false;
         if (mRunning) mPaused = true;
     }
 
@@ -42,6 +46,7 @@ public class uRepeaterAction2 : BBIuScriptLogicBase
     {
         Immediate = false;
         AfterDelay = false;
+        Stopped = false;
         mPaused = false;
     }
 
@@ -49,6 +54,7 @@ public class uRepeaterAction2 : BBIuScriptLogicBase
     {
         Immediate = false;
         AfterDelay = false;
+        Stopped = mRunning;
         mRunning = false;
         mPaused = false;
     }
@@ -58,13 +64,18 @@ public class uRepeaterAction2 : BBIuScriptLogicBase
     {
         Immediate = false;
         AfterDelay = false;
+        Stopped = false;
         if (!mRunning) return false;
         if (mPaused) return true;
         mTimeLeft -= Time.deltaTime;
         if (mTimeLeft > 0f) return true;
         mTimeLeft += mDelay > 0f ? mDelay : 0f;
         if (mTimeLeft < 0f) mTimeLeft = 0f;
-        if (mRepeatsLeft > 0 && --mRepeatsLeft == 0) mRunning = false;
+        if (mRepeatsLeft > 0 && --mRepeatsLeft == 0)
+        {
+            mRunning = false;
+            Stopped = true;
+        }
         AfterDelay = true;
         return true;
     }

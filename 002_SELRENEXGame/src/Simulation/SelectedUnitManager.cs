@@ -10,7 +10,13 @@ namespace SELRENEX.Game.Simulation
             /// <summary>
             /// Aliases NewSet (value 0), so default(AddMode) means replace.
             /// </summary>
-            Default = 0
+            Default = 0,
+            /// <summary>
+            /// The scripts' names for a new set: replacing the targets, or assigning an action
+            /// that takes the place of the current ones.
+            /// </summary>
+            Replace = NewSet,
+            AssignAction = NewSet
         }
     }
 }

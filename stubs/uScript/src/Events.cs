@@ -63,6 +63,9 @@ public class uScriptCustomEvent
         public static readonly SendGroup Receiver = new SendGroup(7);
         public static readonly SendGroup Script = new SendGroup(8);
         public static readonly SendGroup GameManager = new SendGroup(9);
+        /// <summary>The second and third players, after Player.</summary>
+        public static readonly SendGroup Player2 = new SendGroup(10);
+        public static readonly SendGroup Player3 = new SendGroup(11);
 
         public readonly int Value;
         public readonly bool Parents;
