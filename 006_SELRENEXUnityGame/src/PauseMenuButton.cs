@@ -91,28 +91,6 @@ namespace SELRENEX.Unity.Game
 		{
 			mButtonOptions.SetStandard();
 		}
-
-		/// <summary>
-		/// Takes the button's carousel index and hands its clicks to the menu: the menu hears the
-		/// index, then acts on the button's type. The device is the one active when the menu starts.
-		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public void Initialize(InControl.InputDevice device, int buttonIndex, PauseMenuController controller)
-		{
-			ButtonIndex = buttonIndex;
-			OnButtonClick = index =>
-			{
-				controller.ButtonActivated(index);
-				controller.OnButtonClick(m_ButtonType);
-			};
-		}
-
-		/// <summary>Stops handing clicks to the menu.</summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public void Shutdown()
-		{
-			OnButtonClick = null;
-		}
 		#endregion // Interfaces
 
 		#region Member Variables
