@@ -386,4 +386,28 @@ namespace SELRENEX.Unity.Game
             Carbon.Core.GameSession.Processors.Get<Bootstrap.IGameStateProcessor>().ChangeGameState(GameSession.GameState.Gameplay);
         }
     }
+    /// <summary>
+    /// How the pause menu takes up its buttons: each button's carousel index is set and its clicks are handed to
+    /// the menu, which hears the index, then acts on the button's type.
+    /// </summary>
+    public static class PauseMenuButtonMenuExtensions
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Initialize(this PauseMenuButton button, InputDevice device, int buttonIndex, PauseMenuController controller)
+        {
+            button.ButtonIndex = buttonIndex;
+            button.OnButtonClick = index =>
+            {
+                controller.ButtonActivated(index);
+                controller.OnButtonClick(button.m_ButtonType);
+            };
+        }
+
+        /// <summary>Stops handing the button's clicks to the menu.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Shutdown(this PauseMenuButton button)
+        {
+            button.OnButtonClick = null;
+        }
+    }
 }
