@@ -855,6 +855,9 @@ namespace SELRENEX.Unity.Game
         {
             this.mQueuedScenesToLoadBuffer.Clear();
 
+            // What is loaded now (a level of the career, free mode, a weekly ship, or the Hab first) decides what a reload may do.
+            this.SetLastLoadedSceneTypeFromLevelData(levelData, bLoadWithHabStart);
+
             // Load up the level scene, hab scene, and active environment hazard scenes.
             this.EnqueueScenesFromLevelData(levelData);
 
@@ -927,6 +930,9 @@ namespace SELRENEX.Unity.Game
             this.m_LoadCompleteTextObject.SetActive(false);
             
             progressTracker.AdvanceToNextSegment();
+
+            // The gameplay level stands: its listeners (the controls push the gameplay actions) take over.
+            Services.Events.RaiseEvent(LevelLoadEvent.GetEvent(LevelLoadEvent.LoadState.Complete));
         }
 
         #region Helpers
@@ -1234,6 +1240,10 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetToolTipInfo()
         {
+            if (!ExternalDependencies.Instance || ExternalDependencies.Instance.ShouldSkipLoadScreen()) return;
+
+            // The loading screen's tips and background follow the level now being loaded.
+            this.m_SplashScreenController.SetToolTips();
         }
         
         #region LoadScreen

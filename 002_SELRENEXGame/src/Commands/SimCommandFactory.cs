@@ -53,10 +53,10 @@ namespace SELRENEX.Game.Commands
             return new UnitGoalCommand(owner, GoalType.Attack, entities, new Entity[] { target }, Vector2r.Zero, null) { Additive = additive, TargetOrientation = orientation };
         }
 
-        /// <summary>Gathers the units in a formation of the pattern and moves it to the position.</summary>
-        public static SimCommandBase CreateScriptedFormationMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, FormationPatternType pattern)
+        /// <summary>Gathers the units in a formation of the pattern and moves it to the position (FormationPatternType.None: each unit on its own path).</summary>
+        public static SimCommandBase CreateScriptedFormationMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool queueCommand, FormationPatternType pattern)
         {
-            return Goal(owner, GoalType.MoveAndEndInFormation, entities, position, additive, null, pattern);
+            return Goal(owner, pattern == FormationPatternType.None ? GoalType.MoveTo : GoalType.MoveAndEndInFormation, entities, position, additive, null, pattern);
         }
 
         public static SimCommandBase CreateScriptedFormationMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, FormationPatternType pattern, Orientation2 orientation)
@@ -76,9 +76,9 @@ namespace SELRENEX.Game.Commands
         }
 
         /// <summary>Gathers the units in a formation of the pattern and attack-moves it to the position.</summary>
-        public static SimCommandBase CreateScriptedFormationAttackMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, FormationPatternType pattern)
+        public static SimCommandBase CreateScriptedFormationAttackMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool queueCommand, FormationPatternType formationType)
         {
-            return Goal(owner, GoalType.AttackMove, entities, position, additive, null, pattern);
+            return Goal(owner, GoalType.AttackMove, entities, position, additive, null, formationType);
         }
 
         public static SimCommandBase CreateScriptedFormationAttackMoveToCommand(CommanderID owner, Entity[] entities, Vector2r position, bool additive, bool scripted, FormationPatternType pattern, Orientation2 orientation)
@@ -198,6 +198,97 @@ namespace SELRENEX.Game.Commands
         public static SimCommandBase CreateModifyEntityTypeBuffCommand(CommanderID owner, CommanderID target, string unitType, bool useAsPrefix, UnitClass unitClass, FlagOperator flagOperator, AttributeBuffSet buffSet, bool add)
         {
             return new ModifyEntityTypeBuffCommand(owner, target, unitType, useAsPrefix, unitClass, flagOperator, buffSet, add);
+        }
+
+        /// <summary>Makes the entities immobile, or lets them move again.</summary>
+        public static SimCommandBase CreateSetImmobileComponentCommand(CommanderID owner, Entity[] entities, bool isImmobile)
+        {
+            return new SetImmobileComponentCommand(owner, entities, isImmobile);
+        }
+
+        /// <summary>Turns the randomization of the units' movement on or off, as the options say.</summary>
+        public static SimCommandBase CreateToggleUnitDynamicsRandomizationCommand(CommanderID owner, Entity[] entities, DynamicRandomizationToggleOptions options)
+        {
+            return new ToggleUnitDynamicsRandomizationCommand(owner, entities, options);
+        }
+
+        /// <summary>Sets the range within which the units' sensors give the detection state.</summary>
+        public static SimCommandBase CreateModifySensorRangeCommand(CommanderID owner, Entity[] entities, DetectionState detectionState, int range)
+        {
+            return new ModifySensorRangeCommand(owner, entities, detectionState, range);
+        }
+
+        /// <summary>Sets the entity the units deliver their resources to; Entity.None clears it.</summary>
+        public static SimCommandBase CreateSetTargetResourceControllerCommand(CommanderID owner, Entity[] entities, Entity target)
+        {
+            return new SetTargetResourceControllerCommand(owner, entities, target);
+        }
+
+        /// <summary>Gives the attackers the targets, replacing, adding to or taking from their targets as the mode says.</summary>
+        public static SimCommandBase CreateAssignTargetCommand(CommanderID owner, Entity[] attackers, Entity[] targets, SelectedUnitManager.AddMode addMode, bool bypassFogOfWar)
+        {
+            return new AssignTargetCommand(owner, attackers, targets, addMode, bypassFogOfWar);
+        }
+
+        /// <summary>Awards the commander a wreck artifact that needs the seconds of analysis.</summary>
+        public static SimCommandBase CreateAwardArtifactCommand(CommanderID commander, string artifactType, Fixed64 analysisTime, bool silent)
+        {
+            return new AwardArtifactCommand(commander, artifactType, analysisTime, silent);
+        }
+
+        /// <summary>Takes the entities out of the detection scheme (or back in), keeping them always visible or not.</summary>
+        public static SimCommandBase CreateSetEntityVisibilityCommand(CommanderID owner, Entity[] entities, DetectionActionType detectionAction, bool alwaysVisible)
+        {
+            return new SetEntityVisibilityCommand(owner, entities, detectionAction, alwaysVisible);
+        }
+
+        /// <summary>Puts the units in a formation of the pattern (a FormationPatternType value).</summary>
+        public static SimCommandBase CreateSetFormationPatternCommand(CommanderID owner, Entity[] entities, int pattern)
+        {
+            return new SetFormationPatternCommand(owner, entities, (FormationPatternType)pattern);
+        }
+
+        /// <summary>Dissolves the formations that hold the units.</summary>
+        public static SimCommandBase CreateFormationDissolveCommand(CommanderID owner, Entity[] entities)
+        {
+            return new FormationDissolveCommand(owner, entities);
+        }
+
+        /// <summary>Switches the units to the nav mesh.</summary>
+        public static SimCommandBase CreateUnitSwitchNavMeshCommand(CommanderID owner, Entity[] entities, NavMeshAttributes navMesh)
+        {
+            return new UnitSwitchNavMeshCommand(owner, entities, navMesh);
+        }
+
+        /// <summary>Adds the delta to the entity's inventory of the ID (takes it off when negative).</summary>
+        public static SimCommandBase CreateModifyInventoryCommand(CommanderID owner, Entity entity, string inventoryID, int delta)
+        {
+            return new ModifyInventoryCommand(owner, entity, inventoryID, delta);
+        }
+
+        /// <summary>Sets, adds to or takes from the reserve power pools of the entities' power shunts.</summary>
+        public static SimCommandBase CreateModifyReservePowerPoolCommand(CommanderID owner, Entity[] entities, ModifyReservePowerPoolAction action, int value)
+        {
+            return new ModifyReservePowerPoolCommand(owner, entities, action, value);
+        }
+
+        /// <summary>Shunts power in the system of the entities' power shunts as the action says.</summary>
+        public static SimCommandBase CreateModifyPowerSystemCommand(CommanderID owner, Entity[] entities, PowerSystemType powerSystemType, ModifyPowerSystemAction action, int value, bool instantCharge)
+        {
+            return new ModifyPowerSystemCommand(owner, entities, powerSystemType, action, value, instantCharge);
+        }
+
+        /// <summary>Orders the units to use (or stop using) the ability, aimed at the targets or position.</summary>
+        public static SimCommandBase CreateUseAbilityCommand(CommanderID owner, string abilityTypeName, AbilityAction action, Entity[] sourceEntities, Entity[] targetEntities,
+            Vector2r targetPosition, AbilityTargetingType targetingType, SelectedUnitManager.AddMode addMode, bool ignoreFOW)
+        {
+            return new UseAbilityCommand(owner, abilityTypeName, action, sourceEntities, targetEntities, targetPosition, targetingType, addMode, ignoreFOW);
+        }
+
+        /// <summary>Gives the abilities to the commander's units of the unit types (or the entities named), or takes them away.</summary>
+        public static SimCommandBase CreateModifyAbilityListCommand(CommanderID owner, string[] abilityNames, ModifyAbilityListAction action, ModifyAbilityListTargetType targetType, string[] unitTypes, Entity[] entities = null)
+        {
+            return new ModifyAbilityListCommand(owner, abilityNames, action, targetType, unitTypes, entities);
         }
 
         private static UnitGoalCommand Goal(CommanderID owner, GoalType goalType, Entity[] entities, Vector2r position, bool additive, Orientation2? orientation, FormationPatternType pattern)

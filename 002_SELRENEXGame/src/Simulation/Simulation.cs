@@ -22,6 +22,8 @@ namespace SELRENEX.Game.Simulation
         None,
         Activate,
         Deactivate,
+        /// <summary>The units use the ability themselves: activate it.</summary>
+        Self = Activate,
     }
 	
     public enum AbilityValidationFeedbackType
@@ -192,7 +194,9 @@ namespace SELRENEX.Game.Simulation
         Failed,
         Removed,
         Stopped = Removed,
-        Reset = Removed
+        Reset = Removed,
+        Aborted = Removed,
+        Achieved = Succeeded
     }
 
     /// <summary>
@@ -218,6 +222,7 @@ namespace SELRENEX.Game.Simulation
         MoveAndEndInFormation = Formation,
         FormationMoving = Formation,
         AgentFormDisperse = Formation,
+        MoveAsFormation = Formation,
         SelfDestruct,
         Repair,
         SalvageCollectible,
