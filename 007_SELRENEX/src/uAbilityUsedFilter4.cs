@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;

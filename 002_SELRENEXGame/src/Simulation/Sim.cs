@@ -174,7 +174,7 @@ namespace SELRENEX.Game.Simulation
 
         /// <summary>
         /// Runs the frame: carries out its commands in the order they were scheduled, then records the state the
-        /// frame ends with (each hangar's slots, storage's inventories and power shunt's levels; the trigger volumes tell who entered and left them, the artifacts under analysis count down a tick, a unit whose visibility to the local player changed tells it): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
+        /// frame ends with (each hangar's slots, resource point's amount left, storage's inventories and power shunt's levels; the trigger volumes tell who entered and left them, the artifacts under analysis count down a tick, a unit whose visibility to the local player changed tells it): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
         /// </summary>
         public SimStateFrame RunFrame(SimFrameNumber frameNumber, IEnumerable<SELRENEX.Game.Commands.SimCommandBase> commands)
         {
@@ -215,6 +215,11 @@ namespace SELRENEX.Game.Simulation
                 if (storage != null && storage.Inventories.Count > 0)
                 {
                     frame.AddObject(entity.ID, new StorageState(storage));
+                }
+                Resource resource = entity.GetComponent<Resource>(ComponentType.Resource);
+                if (resource != null)
+                {
+                    frame.AddObject(entity.ID, new ResourceState(resource));
                 }
                 PowerShunt shunt = entity.GetComponent<PowerShunt>(ComponentType.PowerShunt);
                 if (shunt != null)

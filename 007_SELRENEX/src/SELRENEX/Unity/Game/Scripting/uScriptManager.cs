@@ -47,6 +47,27 @@ namespace SELRENEX.Unity.Game.Scripting
         /// <summary>The player's unit selection, which the selection nodes read.</summary>
         public UnitInterfaceController UnitInterfaceController { get { return ShipbreakersMain.UnitInterfaceController; } }
 
+        readonly List<string> mPersistedUnitTypes = new List<string>();
+
+        /// <summary>
+        /// Keeps the unit type of each of the living units, which leave this mission to come back in a later one; they
+        /// stay kept across sessions.
+        /// </summary>
+        public void SaveUnits(IEnumerable<Entity> entities)
+        {
+            foreach (Entity entity in entities)
+            {
+                UnitState state;
+                if (GetMostRecentUnitState(entity, out state) && !state.UnitIsDead) mPersistedUnitTypes.Add(entity.GetTypeName());
+            }
+        }
+
+        /// <summary>How many units SaveUnits has kept.</summary>
+        public int PersistedUnitCount { get { return mPersistedUnitTypes.Count; } }
+
+        /// <summary>An empty list of entities that nodes hand out as an output that holds none.</summary>
+        public static readonly IEnumerable<Entity> sEmptyEntityIEnumerable = new Entity[0];
+
         /// <summary>Raised when a session ends, so that nodes drop what they kept for it.</summary>
         public static event Action ResetSession;
 

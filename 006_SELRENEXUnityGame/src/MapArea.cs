@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-namespace SELRENEX.Unity.Game.World
+namespace SELRENEX.Unity.Game
 {
     /// <summary>
     /// An area of the map placed in the scene: the circle of Radius around the object, on the ground plane (x, z).

@@ -1,7 +1,5 @@
 using SELRENEX.Core.Events;
-using SELRENEX.Game.Commands;
-
-namespace SELRENEX.Game.Events
+namespace SELRENEX.Game.Commands
 {
     /// <summary>
     /// The simulation's answer to a command that changes the reserve power pools of carriers: whether it ran (some
