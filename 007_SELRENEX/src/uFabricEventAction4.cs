@@ -1,9 +1,7 @@
 using UnityEngine;
 using SELRENEX.Core.ComponentModel;
-using ReactorDictionary = System.Collections.Generic.Dictionary<int, Reaktor.ReaktorReactor>;
 using System;
 using SELRENEX.Unity.Game.Scripting;
-using uScriptLogicAttribute = PropertyAttribute;
 using SELRENEX.Core.Data;
 using Fabric;
 
@@ -29,18 +27,18 @@ public class uFabricEventAction4 : SELRENEX.Unity.Game.Scripting.BBIuScriptLogic
 	public event System.EventHandler OnSequenceAdvanced;
 	public event System.EventHandler OnClipEnded;
 	public event System.EventHandler OnPostDelayComplete;
-	[SELRENEX.Core.Data.ScriptDataAttribute]
+	[ScriptData]
 	private float mTimeToWait = 0.0f;
-	[SELRENEX.Core.Data.ScriptDataAttribute]
+	[ScriptData]
 	private bool mTimeoutTriggered = false;
-	[SELRENEX.Core.Data.ScriptDataAttribute]
+	[ScriptData]
 	private bool mWaitForComplete = false;
-	[SELRENEX.Core.Data.ScriptDataAttribute]
+	[ScriptData]
 	private float mAudioTimeout = 0.0f;
 
-	[SELRENEX.Core.Data.ScriptDataAttribute]
+	[ScriptData]
 	private string mLastLocID;
-	[SELRENEX.Core.Data.ScriptDataAttribute]
+	[ScriptData]
 	private string mLastName;
 
 	protected override void OnSessionEnded()
@@ -210,7 +208,7 @@ public class uFabricEventAction4 : SELRENEX.Unity.Game.Scripting.BBIuScriptLogic
 		}
 	}
 	
-	[SELRENEX.Unity.Game.Scripting.Driven]
+	[Driven]
 	public bool Drive()
 	{
 		mAudioTimeout -= UnityEngine.Time.unscaledDeltaTime;

@@ -534,3 +534,37 @@ namespace SELRENEX.Game.Commands
         }
     }
 }
+
+namespace SELRENEX.Game.Commands
+{
+    /// <summary>
+    /// Has the units follow the first living lead unit, keeping the gap; unless additive, they drop their other orders.
+    /// A scripted command of this machine.
+    /// </summary>
+    internal sealed class FollowLeadUnitCommand : ScriptedUnitStateCommand
+    {
+        public FollowLeadUnitCommand(CommanderID owner, Entity[] followingUnits, Entity[] leadUnits, Fixed64 gap, bool additive)
+            : base(owner, followingUnits)
+        {
+            LeadUnits = leadUnits ?? new Entity[0];
+            Gap = gap;
+            Additive = additive;
+        }
+
+        public Entity[] LeadUnits { get; private set; }
+        public Fixed64 Gap { get; private set; }
+        public bool Additive { get; private set; }
+
+        protected override void Apply(Entity entity, Unit unit)
+        {
+            foreach (Entity lead in LeadUnits)
+            {
+                if (Sim.IsEntityDead(lead) || lead == entity) continue;
+                if (!Additive) EntityGoalsCollection.ClearGoals(entity);
+                unit.FollowedUnit = lead;
+                unit.FollowGap = Gap;
+                return;
+            }
+        }
+    }
+}

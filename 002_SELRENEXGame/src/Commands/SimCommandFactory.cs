@@ -291,6 +291,12 @@ namespace SELRENEX.Game.Commands
             return new ModifyAbilityListCommand(owner, abilityNames, action, targetType, unitTypes, entities);
         }
 
+        /// <summary>Has the units follow the first living lead unit, keeping the gap.</summary>
+        public static SimCommandBase CreateFollowLeadUnitCommand(CommanderID owner, Entity[] followingUnits, Entity[] leadUnits, Fixed64 gap, bool additive)
+        {
+            return new FollowLeadUnitCommand(owner, followingUnits, leadUnits, gap, additive);
+        }
+
         private static UnitGoalCommand Goal(CommanderID owner, GoalType goalType, Entity[] entities, Vector2r position, bool additive, Orientation2? orientation, FormationPatternType pattern)
         {
             return new UnitGoalCommand(owner, goalType, entities, null, position, null) { Additive = additive, TargetOrientation = orientation, FormationPattern = pattern };

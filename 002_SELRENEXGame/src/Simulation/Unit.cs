@@ -80,6 +80,9 @@ namespace SELRENEX.Game.Simulation
         /// </summary>
         public Entity FollowedUnit { get; set; }
 
+        /// <summary>The gap the unit keeps behind the unit it follows.</summary>
+        public SELRENEX.Core.Utility.FixedPoint.Fixed64 FollowGap { get; set; }
+
         /// <summary>
         /// The units that guard this one, made when the first starts to.
         /// </summary>
