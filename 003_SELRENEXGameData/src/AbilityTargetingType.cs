@@ -22,6 +22,13 @@ namespace SELRENEX.Game.Data
         PossibleEntities = 1 << 4,
         RequiresTargets = Entities | PossibleEntities,
         /// <summary>No flags (None): the ability's own targeting type applies.</summary>
-        Default = None
+        Default = None,
+        /// <summary>The kinds under the names that mission graphs use.</summary>
+        Entity = UnitObject,
+        FIRE_AT_POINT = Position,
+        PointTargeted = Position,
+        SelfCenteredAoE = Self,
+        Instant = None,
+        TargetClosestPerArea = UnitPreferEnemy
     }
 }

@@ -17,6 +17,11 @@ namespace SELRENEX.Game.Data
         Campaign = SinglePlayer,
         MP_Live = Multiplayer,
         SP_Skirmish = AISkirmish,
+        /// <summary>Several players together against the computer.</summary>
+        MULTIPLAYER_COOP = 4,
+        SINGLE_PLAYER = SinglePlayer,
+        MULTIPLAYER_VERSUS = Multiplayer,
+        REPLAY = Replay,
     }
 
     /// <summary>
@@ -231,9 +236,23 @@ namespace SELRENEX.Game.Data
         None,
         /// <summary>The units keep the formation they are in.</summary>
         MaintainFormation,
+        /// <summary>The units one behind another along the facing (a file).</summary>
+        Column,
+        /// <summary>A box turned 45 degrees: the first unit at the front point.</summary>
+        Diamond,
         /// <summary>One rank abreast, the Broad pattern (a line of fire when it faces a target).</summary>
         Line = Broad,
         LineOfFire = Broad,
+        /// <summary>The patterns under the names that mission graphs use.</summary>
+        Standard = Rectangular,
+        Wedge = Delta,
+        DeltaWingFormation = Delta,
+        Finger = Delta,
+        Wall = Broad,
+        Disc = Circular,
+        Sphere = Circular,
+        Huddle = Circular,
+        FacePath = Column,
     }
 
     public enum StatusEffectLifetime
@@ -312,6 +331,12 @@ namespace SELRENEX.Game.Data
         /// What an intel sequence turns on at its start; its finish turns each part off.
         /// </summary>
         Full = IntelMoment | FogToggle,
+
+        /// <summary>The flags under the names that mission graphs use.</summary>
+        NORMAL = Off,
+        INVULNERABLE = Invulnerable,
+        AttackGodMode = Immortal,
+        allUnits = Indestructible,
     }
 
     public enum ProjectileType
@@ -351,6 +376,9 @@ namespace SELRENEX.Game.Data
         R1 = Resource1,
         R2 = Resource2,
         R3 = Resource3,
+        Money = Resource1,
+        /// <summary>No resource: nothing stores it, so a change to it changes nothing.</summary>
+        Invalid = -1,
     }
 
     public enum PlayerType
@@ -417,7 +445,8 @@ namespace SELRENEX.Game.Data
         Sensed,
         /// <summary>The states under the names the scripts use: a sensed unit is visible, a contacted one detected.</summary>
         Visible = Sensed,
-        Detected = Contacted
+        Detected = Contacted,
+        Certain = Sensed
     }
 
     public enum ModifierType

@@ -75,6 +75,7 @@ namespace SELRENEX.Game.Data
         SetCurrentAmount,
         AddCurrentAmount,
         SubtractCurrentAmount,
+        Increment = AddCurrentAmount,
     }
 
     public interface ModifyReservePowerPoolCommandAttributes

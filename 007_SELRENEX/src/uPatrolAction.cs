@@ -28,6 +28,7 @@ public class uPatrolAction : BBIuScriptLogicBase
   {
     PingPong,
     Loop,
+    Reverse = PingPong,
   }
 
   public enum Action

@@ -25,10 +25,10 @@ public class uPatrolAction2 : BBIuScriptLogicBase
     /// PingPong reverses direction at either end of the route; Loop wraps to the opposite end and
     /// keeps the same direction.
     /// </summary>
-    public enum RepeatMode { PingPong, Loop };
+    public enum RepeatMode { PingPong, Loop, None, NONE = None };
 	private enum Direction { Forward, Backward }
 	
-	public enum Action { AttackMove, Move };
+	public enum Action { AttackMove, Move, GoTo = Move, DRIVE = Move };
 	[ScriptData]
 	private bool mPatrolStopped;
 	[ScriptData]
@@ -291,6 +291,16 @@ public class uPatrolAction2 : BBIuScriptLogicBase
                             mDirection = Direction.Forward;
                         }
                         mCurrentRouteIndex = (mDirection == Direction.Forward) ? mCurrentRouteIndex + 1 : mCurrentRouteIndex - 1;
+                        break;
+                    case RepeatMode.None:
+                        // Once through the route: the round ends at its last node, where the patrol stops.
+                        if (mCurrentRouteIndex == mRoute.Length - 1)
+                        {
+                            PatrolRoundComplete(this, EventArgs.Empty);
+                            SetPatrolEnabled(false);
+                            return true;
+                        }
+                        mCurrentRouteIndex++;
                         break;
                     default:
                         Log.Error(Log.Channel.Scripting, "Unrecognized Patrol Repeat Mode: {0}", mMode);

@@ -23,6 +23,7 @@ namespace SELRENEX.Game.SaveLoad
             DeltaFormation = 5,
             ReverseDeltaFormation = 6,
             BroadFormation = 7,
+            DiamondFormation = 8,
         }
 
         public Fixed64 HalfCapsuleLength;

@@ -210,6 +210,32 @@ namespace SELRENEX.Game.Simulation
     }
 
     /// <summary>
+    /// A box of members turned 45 degrees: slot 0 at the front point, the box's sides running back to the right and
+    /// left, MemberGap between neighbours.
+    /// </summary>
+    public sealed class DiamondFormationPattern : FormationPatternBase
+    {
+        private static readonly Fixed64 kHalfDiagonal = Fixed64.FromRational(7071, 10000);
+        private readonly int mSide;
+
+        public DiamondFormationPattern(Fixed64 memberGap, int memberCount)
+            : base(new FormationData() { MemberGap = memberGap })
+        {
+            mSide = 1;
+            while (mSide * mSide < memberCount) ++mSide;
+        }
+
+        public override FormationSectionSaveState.PatternType SaveType { get { return FormationSectionSaveState.PatternType.DiamondFormation; } }
+
+        protected override Vector2r LocalOffset(int index)
+        {
+            int right = index % mSide;
+            int left = index / mSide;
+            return new Vector2r(Fixed64.FromInt(right - left) * Gap * kHalfDiagonal, -Fixed64.FromInt(right + left) * Gap * kHalfDiagonal);
+        }
+    }
+
+    /// <summary>
     /// Makes the pattern of a type for a section of memberCount members.
     /// </summary>
     public static class FormationPatternFactory
@@ -225,6 +251,8 @@ namespace SELRENEX.Game.Simulation
                 case FormationPatternType.Delta: return new DeltaFormationPattern(data.MemberGap);
                 case FormationPatternType.ReverseDelta: return new DeltaFormationPattern(data.MemberGap, true, memberCount);
                 case FormationPatternType.Broad: return new BroadFormationPattern(data.MemberGap, memberCount);
+                case FormationPatternType.Column: return new RectangularFormationPattern(data.MemberGap, 1);
+                case FormationPatternType.Diamond: return new DiamondFormationPattern(data.MemberGap, memberCount);
                 default: return new RectangularFormationPattern(data.MemberGap, data.RankCount);
             }
         }
@@ -240,6 +268,7 @@ namespace SELRENEX.Game.Simulation
                 case FormationSectionSaveState.PatternType.DeltaFormation: return CreateFormationPatern(FormationPatternType.Delta, data, memberCount);
                 case FormationSectionSaveState.PatternType.ReverseDeltaFormation: return CreateFormationPatern(FormationPatternType.ReverseDelta, data, memberCount);
                 case FormationSectionSaveState.PatternType.BroadFormation: return CreateFormationPatern(FormationPatternType.Broad, data, memberCount);
+                case FormationSectionSaveState.PatternType.DiamondFormation: return CreateFormationPatern(FormationPatternType.Diamond, data, memberCount);
                 default: return CreateFormationPatern(FormationPatternType.Rectangular, data, memberCount);
             }
         }

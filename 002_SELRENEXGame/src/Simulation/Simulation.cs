@@ -111,6 +111,9 @@ namespace SELRENEX.Game.Simulation
         DockAtEntity = 1,
         DespawnAtLocation = 2,
         TryDockAtEntityAndFallbackToPosition = 3,
+        /// <summary>The destinations under the names the air sortie node uses: its carrier, or a despawn point.</summary>
+        Carrier = DockAtEntity,
+        Despawn = DespawnAtLocation,
     }
 
     public enum Dockstate
@@ -428,7 +431,18 @@ namespace SELRENEX.Game.Simulation
     {
         Despawn,
         UnitDock,
-        Destroy
+        Destroy,
+        /// <summary>The unit's time ran out (an air sortie that loitered its time).</summary>
+        Timeout,
+        /// <summary>The reasons under the names that nodes and mission graphs use.</summary>
+        DespawnMarker = Despawn,
+        Destroyed = Destroy,
+        Killed = Destroy,
+        Critical = Destroy,
+        Scripted = Despawn,
+        Unspecific = Despawn,
+        RULE = Despawn,
+        BSSRemove = Despawn
     }
 
     /// <summary>

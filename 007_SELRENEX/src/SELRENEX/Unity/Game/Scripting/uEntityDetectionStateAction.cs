@@ -20,7 +20,10 @@ namespace SELRENEX.Unity.Game.Scripting
 		public enum Mode
 		{
 			Any,
-			All
+			All,
+			Detect = Any,
+			EXIT = Any,
+			Sim = All
 		}
 
 		/// <summary>
