@@ -13,7 +13,7 @@ using SELRENEX.Game.Simulation;
 /// <summary>
 /// Out reports the latest result. It starts as true, so it reads true before any call.
 /// </summary>
-[NodeDeprecated(typeof(uGrantDockedUnitAction2))]
+[NodeDeprecated(typeof(uSpawnUnitAtHangar2))]
 [NodePath("SELRENEX/Actions/Entities")]
 [FriendlyName("Spawn Unit At Hangar")]
 public class uGrantDockedUnitAction : BBIuScriptLogicBase

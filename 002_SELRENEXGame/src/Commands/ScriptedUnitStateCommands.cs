@@ -568,3 +568,35 @@ namespace SELRENEX.Game.Commands
         }
     }
 }
+
+namespace SELRENEX.Game.Commands
+{
+    /// <summary>
+    /// Sends the air units on a sortie (AirSortie) that the simulation runs from this frame on; a unit already on another
+    /// sortie leaves that one. A scripted command of this machine.
+    /// </summary>
+    internal sealed class ModifyAirSortieCommand : SimCommandBase
+    {
+        private readonly AirSortie mSortie;
+
+        public ModifyAirSortieCommand(CommanderID owner, AirSortie sortie)
+            : base(owner)
+        {
+            mSortie = sortie;
+        }
+
+        internal override void Execute(Sim sim)
+        {
+            for (int i = mSortie.Units.Count - 1; i >= 0; --i)
+            {
+                if (Sim.IsEntityDead(mSortie.Units[i])) mSortie.Units.RemoveAt(i);
+            }
+            foreach (AirSortie other in sim.AirSorties)
+            {
+                foreach (Entity unit in mSortie.Units) other.Units.Remove(unit);
+            }
+            mSortie.Start();
+            sim.AirSorties.Add(mSortie);
+        }
+    }
+}

@@ -297,6 +297,14 @@ namespace SELRENEX.Game.Commands
             return new FollowLeadUnitCommand(owner, followingUnits, leadUnits, gap, additive);
         }
 
+        /// <summary>Sends the air units on a sortie: at the targets or loitering at the point for the time, then back to the carrier or the despawn point.</summary>
+        public static SimCommandBase CreateModifyAirSortieCommand(CommanderID owner, DockingDestinationType endState, Entity[] units, Entity[] targets, Vector2r loiterPosition,
+            bool attackTargetsOfOpportunity, bool ignoreFOW, Fixed64 loiterTime, Fixed64 targetAcquisitionRange, Entity returnCarrier, Vector2r despawnPosition)
+        {
+            return new ModifyAirSortieCommand(owner, new AirSortie(endState, units, targets, loiterPosition, attackTargetsOfOpportunity, ignoreFOW, loiterTime,
+                targetAcquisitionRange, returnCarrier, despawnPosition));
+        }
+
         private static UnitGoalCommand Goal(CommanderID owner, GoalType goalType, Entity[] entities, Vector2r position, bool additive, Orientation2? orientation, FormationPatternType pattern)
         {
             return new UnitGoalCommand(owner, goalType, entities, null, position, null) { Additive = additive, TargetOrientation = orientation, FormationPattern = pattern };

@@ -44,6 +44,11 @@ namespace SELRENEX.Game.Simulation
         public SimMap Map { get; private set; }
 
         /// <summary>
+        /// The air sorties under way, run each frame until their units have all left them.
+        /// </summary>
+        public List<AirSortie> AirSorties { get; } = new List<AirSortie>();
+
+        /// <summary>
         /// The entity types of the game, by name.
         /// </summary>
         public EntityTypeCollection EntityTypes { get; private set; }
@@ -174,13 +179,21 @@ namespace SELRENEX.Game.Simulation
 
         /// <summary>
         /// Runs the frame: carries out its commands in the order they were scheduled, then records the state the
-        /// frame ends with (each hangar's slots, resource point's amount left, storage's inventories and power shunt's levels; the trigger volumes tell who entered and left them, the artifacts under analysis count down a tick, a unit whose visibility to the local player changed tells it): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
+        /// frame ends with (the air sorties under way run a tick; each hangar's slots, resource point's amount left, storage's inventories and power shunt's levels; the trigger volumes tell who entered and left them, the artifacts under analysis count down a tick, a unit whose visibility to the local player changed tells it): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
         /// </summary>
         public SimStateFrame RunFrame(SimFrameNumber frameNumber, IEnumerable<SELRENEX.Game.Commands.SimCommandBase> commands)
         {
             foreach (SELRENEX.Game.Commands.SimCommandBase command in commands)
             {
                 command.Execute(this);
+            }
+            foreach (AirSortie sortie in AirSorties.ToArray())
+            {
+                sortie.Update(this);
+                if (sortie.Over)
+                {
+                    AirSorties.Remove(sortie);
+                }
             }
             foreach (Commander commander in CommanderManager.Commanders)
             {

@@ -47,23 +47,35 @@ namespace SELRENEX.Unity.Game.Scripting
         /// <summary>The player's unit selection, which the selection nodes read.</summary>
         public UnitInterfaceController UnitInterfaceController { get { return ShipbreakersMain.UnitInterfaceController; } }
 
-        readonly List<string> mPersistedUnitTypes = new List<string>();
+        readonly List<SELRENEX.Game.SaveLoad.PersistentUnitDescription> mScriptSavedUnits = new List<SELRENEX.Game.SaveLoad.PersistentUnitDescription>();
 
         /// <summary>
-        /// Keeps the unit type of each of the living units, which leave this mission to come back in a later one; they
-        /// stay kept across sessions.
+        /// Keeps a description of each of the living units (type, owner, place, facing, health), which leave this
+        /// mission to come back in a later one (the save's ScriptSavedUnits); they stay kept across sessions.
         /// </summary>
         public void SaveUnits(IEnumerable<Entity> entities)
         {
             foreach (Entity entity in entities)
             {
                 UnitState state;
-                if (GetMostRecentUnitState(entity, out state) && !state.UnitIsDead) mPersistedUnitTypes.Add(entity.GetTypeName());
+                if (!GetMostRecentUnitState(entity, out state) || state.UnitIsDead) continue;
+                UnitDynamicState dynamics = default(UnitDynamicState);
+                GetMostRecentUnitDynamicState(entity, ref dynamics);
+                mScriptSavedUnits.Add(new SELRENEX.Game.SaveLoad.PersistentUnitDescription
+                {
+                    Entity = entity,
+                    UnitType = entity.GetTypeName(),
+                    CommanderID = state.OwnerCommander,
+                    Position = dynamics.Position,
+                    Orientation = dynamics.Orientation,
+                    HpPercent = state.MaxHitpoints > 0 ? SELRENEX.Core.Utility.FixedPoint.Fixed64.FromRational(state.Hitpoints, state.MaxHitpoints) : SELRENEX.Core.Utility.FixedPoint.Fixed64.Zero,
+                    DockEntity = Entity.None
+                });
             }
         }
 
         /// <summary>How many units SaveUnits has kept.</summary>
-        public int PersistedUnitCount { get { return mPersistedUnitTypes.Count; } }
+        public int PersistedUnitCount { get { return mScriptSavedUnits.Count; } }
 
         /// <summary>An empty list of entities that nodes hand out as an output that holds none.</summary>
         public static readonly IEnumerable<Entity> sEmptyEntityIEnumerable = new Entity[0];
