@@ -5,7 +5,6 @@ using Random = System.Random;
 
 using UnityEngine;
 
-using PlayerPrefs = UnityEngine.PlayerPrefs;
 using Debug = UnityEngine.Debug;
 using Application = UnityEngine.Application;
 using Screen = UnityEngine.Screen;

@@ -1,8 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using MissionEvents = LogicNode_MissionEvents.MissionEvents;
-using TriggerMessage = MissionHelper.TriggerMessage;
-using RemoteEventNested = LogicNode_RemoteEvent.RemoteEventNested;
 public partial class M01_Core : uScriptLogic
 {
 

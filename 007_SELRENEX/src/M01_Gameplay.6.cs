@@ -6,8 +6,6 @@ using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
 using UnityEngine;
-using UFE = uScriptRuntime.uScriptFilterExtensions;
-using UScriptActExtensions = uScriptRuntime.uScriptActExtensions;
 
 public partial class M01_Gameplay : uScriptLogic {
    public override void SetParent(GameObject g) {

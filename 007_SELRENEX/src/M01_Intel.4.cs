@@ -1,5 +1,4 @@
 using UnityEngine;
-using Events = SELRENEX.Unity.Game.uScript.Events;
 
 public partial class M01_Intel : uScriptLogic
 {

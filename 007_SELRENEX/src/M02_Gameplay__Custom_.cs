@@ -23,7 +23,7 @@ public partial class M02_Gameplay : uScriptLogic
             // The master is read fresh from uScript_MasterComponent rather than copied from
             // another field. Every block that runs in one call therefore ends up on the same
             // LatestMaster object.
-            event_UnityEngine_GameObject_Instance_17 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_17 = uScript_MasterComponent.LatestMaster;
             // With no master available the field stays null, so the next call retries this block
             // instead of treating it as wired.
             if (null != event_UnityEngine_GameObject_Instance_17)
@@ -58,7 +58,7 @@ public partial class M02_Gameplay : uScriptLogic
         // which the mission's handlers react.
         if (null == event_UnityEngine_GameObject_Instance_38 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_38 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_38 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_38)
             {
                 uGameSessionChangedEvent component2 = event_UnityEngine_GameObject_Instance_38.GetComponent<uGameSessionChangedEvent>();
@@ -79,7 +79,7 @@ public partial class M02_Gameplay : uScriptLogic
         // set.
         if (null == event_UnityEngine_GameObject_Instance_52 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_52 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_52 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_52)
             {
                 uGameSessionChangedEvent component3 = event_UnityEngine_GameObject_Instance_52.GetComponent<uGameSessionChangedEvent>();
@@ -100,7 +100,7 @@ public partial class M02_Gameplay : uScriptLogic
         // registration flag is false.
         if (null == event_UnityEngine_GameObject_Instance_62 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_62 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_62 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_62)
             {
                 uGameSessionChangedEvent component4 = event_UnityEngine_GameObject_Instance_62.GetComponent<uGameSessionChangedEvent>();
@@ -121,7 +121,7 @@ public partial class M02_Gameplay : uScriptLogic
         // second component appears on the master.
         if (null == event_UnityEngine_GameObject_Instance_70 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_70 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_70 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_70)
             {
                 uGameSessionChangedEvent component5 = event_UnityEngine_GameObject_Instance_70.GetComponent<uGameSessionChangedEvent>();
@@ -141,7 +141,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _73 handlers.
         if (null == event_UnityEngine_GameObject_Instance_73 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_73 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_73 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_73)
             {
                 uGameSessionChangedEvent component6 = event_UnityEngine_GameObject_Instance_73.GetComponent<uGameSessionChangedEvent>();
@@ -161,7 +161,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _75 handlers.
         if (null == event_UnityEngine_GameObject_Instance_75 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_75 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_75 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_75)
             {
                 uGameSessionChangedEvent component7 = event_UnityEngine_GameObject_Instance_75.GetComponent<uGameSessionChangedEvent>();
@@ -181,7 +181,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _81 handlers.
         if (null == event_UnityEngine_GameObject_Instance_81 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_81 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_81 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_81)
             {
                 uGameSessionChangedEvent component8 = event_UnityEngine_GameObject_Instance_81.GetComponent<uGameSessionChangedEvent>();
@@ -201,7 +201,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _89 handlers.
         if (null == event_UnityEngine_GameObject_Instance_89 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_89 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_89 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_89)
             {
                 uGameSessionChangedEvent component9 = event_UnityEngine_GameObject_Instance_89.GetComponent<uGameSessionChangedEvent>();
@@ -221,7 +221,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _110 handlers.
         if (null == event_UnityEngine_GameObject_Instance_110 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_110 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_110 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_110)
             {
                 uGameSessionChangedEvent component10 = event_UnityEngine_GameObject_Instance_110.GetComponent<uGameSessionChangedEvent>();
@@ -241,7 +241,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _115 handlers.
         if (null == event_UnityEngine_GameObject_Instance_115 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_115 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_115 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_115)
             {
                 uGameSessionChangedEvent component11 = event_UnityEngine_GameObject_Instance_115.GetComponent<uGameSessionChangedEvent>();
@@ -261,7 +261,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _140 handlers.
         if (null == event_UnityEngine_GameObject_Instance_140 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_140 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_140 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_140)
             {
                 uGameSessionChangedEvent component12 = event_UnityEngine_GameObject_Instance_140.GetComponent<uGameSessionChangedEvent>();
@@ -281,7 +281,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _152 handlers.
         if (null == event_UnityEngine_GameObject_Instance_152 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_152 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_152 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_152)
             {
                 uGameSessionChangedEvent component13 = event_UnityEngine_GameObject_Instance_152.GetComponent<uGameSessionChangedEvent>();
@@ -301,7 +301,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _162 handlers.
         if (null == event_UnityEngine_GameObject_Instance_162 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_162 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_162 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_162)
             {
                 uGameSessionChangedEvent component14 = event_UnityEngine_GameObject_Instance_162.GetComponent<uGameSessionChangedEvent>();
@@ -322,7 +322,7 @@ public partial class M02_Gameplay : uScriptLogic
         // each block caches its own master field.
         if (null == event_UnityEngine_GameObject_Instance_163 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_163 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_163 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_163)
             {
                 uGameSessionChangedEvent component15 = event_UnityEngine_GameObject_Instance_163.GetComponent<uGameSessionChangedEvent>();
@@ -342,7 +342,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _184 handlers.
         if (null == event_UnityEngine_GameObject_Instance_184 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_184 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_184 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_184)
             {
                 uGameSessionChangedEvent component16 = event_UnityEngine_GameObject_Instance_184.GetComponent<uGameSessionChangedEvent>();
@@ -364,7 +364,7 @@ public partial class M02_Gameplay : uScriptLogic
         // here.
         if (null == event_UnityEngine_GameObject_Instance_187 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_187 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_187 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_187)
             {
                 // Get-or-add for the selection component follows the same rule as the session
@@ -384,7 +384,7 @@ public partial class M02_Gameplay : uScriptLogic
         // the same session component as the blocks above it.
         if (null == event_UnityEngine_GameObject_Instance_191 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_191 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_191 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_191)
             {
                 uGameSessionChangedEvent component18 = event_UnityEngine_GameObject_Instance_191.GetComponent<uGameSessionChangedEvent>();
@@ -406,7 +406,7 @@ public partial class M02_Gameplay : uScriptLogic
         // handlers, in block order.
         if (null == event_UnityEngine_GameObject_Instance_235 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_235 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_235 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_235)
             {
                 uResourceDepletedEvent component19 = event_UnityEngine_GameObject_Instance_235.GetComponent<uResourceDepletedEvent>();
@@ -423,7 +423,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _238 handlers.
         if (null == event_UnityEngine_GameObject_Instance_238 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_238 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_238 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_238)
             {
                 uGameSessionChangedEvent component20 = event_UnityEngine_GameObject_Instance_238.GetComponent<uGameSessionChangedEvent>();
@@ -443,7 +443,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _241 handlers.
         if (null == event_UnityEngine_GameObject_Instance_241 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_241 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_241 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_241)
             {
                 uGameSessionChangedEvent component21 = event_UnityEngine_GameObject_Instance_241.GetComponent<uGameSessionChangedEvent>();
@@ -464,7 +464,7 @@ public partial class M02_Gameplay : uScriptLogic
         // subscribes after it.
         if (null == event_UnityEngine_GameObject_Instance_250 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_250 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_250 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_250)
             {
                 uResourceDepletedEvent component22 = event_UnityEngine_GameObject_Instance_250.GetComponent<uResourceDepletedEvent>();
@@ -481,7 +481,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Third resource-depleted block, subscribed after _250.
         if (null == event_UnityEngine_GameObject_Instance_251 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_251 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_251 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_251)
             {
                 uResourceDepletedEvent component23 = event_UnityEngine_GameObject_Instance_251.GetComponent<uResourceDepletedEvent>();
@@ -498,7 +498,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _281 handlers.
         if (null == event_UnityEngine_GameObject_Instance_281 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_281 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_281 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_281)
             {
                 uGameSessionChangedEvent component24 = event_UnityEngine_GameObject_Instance_281.GetComponent<uGameSessionChangedEvent>();
@@ -518,7 +518,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _346 handlers.
         if (null == event_UnityEngine_GameObject_Instance_346 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_346 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_346 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_346)
             {
                 uGameSessionChangedEvent component25 = event_UnityEngine_GameObject_Instance_346.GetComponent<uGameSessionChangedEvent>();
@@ -539,7 +539,7 @@ public partial class M02_Gameplay : uScriptLogic
         // each adds one OnUnitSpawn handler.
         if (null == event_UnityEngine_GameObject_Instance_356 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_356 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_356 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_356)
             {
                 uFleetSpawnEvent component26 = event_UnityEngine_GameObject_Instance_356.GetComponent<uFleetSpawnEvent>();
@@ -556,7 +556,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _365 handlers.
         if (null == event_UnityEngine_GameObject_Instance_365 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_365 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_365 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_365)
             {
                 uGameSessionChangedEvent component27 = event_UnityEngine_GameObject_Instance_365.GetComponent<uGameSessionChangedEvent>();
@@ -576,7 +576,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _381 handlers.
         if (null == event_UnityEngine_GameObject_Instance_381 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_381 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_381 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_381)
             {
                 uGameSessionChangedEvent component28 = event_UnityEngine_GameObject_Instance_381.GetComponent<uGameSessionChangedEvent>();
@@ -597,7 +597,7 @@ public partial class M02_Gameplay : uScriptLogic
         // the depleted one, so gathering and depletion reach different handlers.
         if (null == event_UnityEngine_GameObject_Instance_382 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_382 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_382 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_382)
             {
                 uResourceGatheredEvent component29 = event_UnityEngine_GameObject_Instance_382.GetComponent<uResourceGatheredEvent>();
@@ -615,7 +615,7 @@ public partial class M02_Gameplay : uScriptLogic
         // _251 on the shared component.
         if (null == event_UnityEngine_GameObject_Instance_391 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_391 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_391 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_391)
             {
                 uResourceDepletedEvent component30 = event_UnityEngine_GameObject_Instance_391.GetComponent<uResourceDepletedEvent>();
@@ -633,7 +633,7 @@ public partial class M02_Gameplay : uScriptLogic
         // handler.
         if (null == event_UnityEngine_GameObject_Instance_399 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_399 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_399 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_399)
             {
                 uAbilityUsedEvent component31 = event_UnityEngine_GameObject_Instance_399.GetComponent<uAbilityUsedEvent>();
@@ -650,7 +650,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _405 handlers.
         if (null == event_UnityEngine_GameObject_Instance_405 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_405 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_405 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_405)
             {
                 uGameSessionChangedEvent component32 = event_UnityEngine_GameObject_Instance_405.GetComponent<uGameSessionChangedEvent>();
@@ -671,7 +671,7 @@ public partial class M02_Gameplay : uScriptLogic
         // the same master.
         if (null == event_UnityEngine_GameObject_Instance_417 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_417 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_417 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_417)
             {
                 uFleetSpawnEvent component33 = event_UnityEngine_GameObject_Instance_417.GetComponent<uFleetSpawnEvent>();
@@ -688,7 +688,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _427 handlers.
         if (null == event_UnityEngine_GameObject_Instance_427 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_427 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_427 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_427)
             {
                 uGameSessionChangedEvent component34 = event_UnityEngine_GameObject_Instance_427.GetComponent<uGameSessionChangedEvent>();
@@ -708,7 +708,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _433 handlers.
         if (null == event_UnityEngine_GameObject_Instance_433 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_433 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_433 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_433)
             {
                 uGameSessionChangedEvent component35 = event_UnityEngine_GameObject_Instance_433.GetComponent<uGameSessionChangedEvent>();
@@ -728,7 +728,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _437 handlers.
         if (null == event_UnityEngine_GameObject_Instance_437 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_437 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_437 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_437)
             {
                 uGameSessionChangedEvent component36 = event_UnityEngine_GameObject_Instance_437.GetComponent<uGameSessionChangedEvent>();
@@ -748,7 +748,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _448 handlers.
         if (null == event_UnityEngine_GameObject_Instance_448 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_448 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_448 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_448)
             {
                 uGameSessionChangedEvent component37 = event_UnityEngine_GameObject_Instance_448.GetComponent<uGameSessionChangedEvent>();
@@ -768,7 +768,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _450 handlers.
         if (null == event_UnityEngine_GameObject_Instance_450 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_450 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_450 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_450)
             {
                 uGameSessionChangedEvent component38 = event_UnityEngine_GameObject_Instance_450.GetComponent<uGameSessionChangedEvent>();
@@ -789,7 +789,7 @@ public partial class M02_Gameplay : uScriptLogic
         // component.
         if (null == event_UnityEngine_GameObject_Instance_456 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_456 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_456 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_456)
             {
                 uFleetSpawnEvent component39 = event_UnityEngine_GameObject_Instance_456.GetComponent<uFleetSpawnEvent>();
@@ -806,7 +806,7 @@ public partial class M02_Gameplay : uScriptLogic
         // Session-change block for the _464 handlers.
         if (null == event_UnityEngine_GameObject_Instance_464 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_464 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_464 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_464)
             {
                 uGameSessionChangedEvent component40 = event_UnityEngine_GameObject_Instance_464.GetComponent<uGameSessionChangedEvent>();
@@ -827,7 +827,7 @@ public partial class M02_Gameplay : uScriptLogic
         // event the component exposes, so each event reaches its own handler.
         if (null == event_UnityEngine_GameObject_Instance_475 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_475 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_475 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_475)
             {
                 // Both death blocks resolve to the same uOnUnitDeathEvent3 on one master, so the
@@ -849,7 +849,7 @@ public partial class M02_Gameplay : uScriptLogic
         // is added when the master already has one.
         if (null == event_UnityEngine_GameObject_Instance_476 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_476 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_476 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_476)
             {
                 uOnUnitDeathEvent3 component42 = event_UnityEngine_GameObject_Instance_476.GetComponent<uOnUnitDeathEvent3>();
@@ -869,7 +869,7 @@ public partial class M02_Gameplay : uScriptLogic
         // events, so they are invoked after all thirty earlier session-change sets.
         if (null == event_UnityEngine_GameObject_Instance_490 || !m_RegisteredForEvents)
         {
-            event_UnityEngine_GameObject_Instance_490 = this.uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_490 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_490)
             {
                 uGameSessionChangedEvent component43 = event_UnityEngine_GameObject_Instance_490.GetComponent<uGameSessionChangedEvent>();

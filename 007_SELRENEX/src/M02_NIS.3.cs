@@ -5,7 +5,6 @@ using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using UnityEngine;
-using M = uScriptMacroLib;
 
 public partial class M02_NIS : uScriptLogic
 {

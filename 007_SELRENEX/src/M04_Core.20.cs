@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Fabric;
 using UnityEngine;
 using System.Collections;
-using uScriptEvent;
 public partial class M04_Core : uScriptLogic
 {
 

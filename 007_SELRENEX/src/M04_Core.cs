@@ -636,7 +636,7 @@ public partial class M04_Core : uScriptLogic
     private IEnumerable<Entity> logic_uAbilityUsedFilter4_validTargets_404 = (IEnumerable<Entity>)(null);
     private IEnumerable<Entity> logic_uAbilityUsedFilter4_source_404 = (IEnumerable<Entity>)(null);
     private IEnumerable<Entity> logic_uAbilityUsedFilter4_target_404 = (IEnumerable<Entity>)(null);
-    private Vector2r logic_uAbilityUsedFilter4_targetPosition_404 = null;
+    private Vector2r logic_uAbilityUsedFilter4_targetPosition_404 = default(Vector2r);
     private bool logic_uHighlightButtonAction_activate_406 = (bool)(false);
     private bool logic_uScriptCon_Gate_StartOpen_411 = false;
     private bool logic_uScriptCon_Gate_IsOpen_411 = false;
@@ -687,7 +687,7 @@ public partial class M04_Core : uScriptLogic
     private IEnumerable<Entity> logic_uAbilityUsedFilter4_validTargets_491 = (IEnumerable<Entity>)(null);
     private IEnumerable<Entity> logic_uAbilityUsedFilter4_source_491 = (IEnumerable<Entity>)(null);
     private IEnumerable<Entity> logic_uAbilityUsedFilter4_target_491 = (IEnumerable<Entity>)(null);
-    private Vector2r logic_uAbilityUsedFilter4_targetPosition_491 = null;
+    private Vector2r logic_uAbilityUsedFilter4_targetPosition_491 = default(Vector2r);
     private uScriptCustomEvent.SendGroup logic_uSendRemoteEventAction_sendGroup_494 = new uScriptCustomEvent.SendGroup();
     private GameObject logic_uSendRemoteEventAction_EventSender_494 = default(GameObject);
     private uAbilityArgs logic_uAbilityUsedFilter4_args_499 = null;
@@ -696,7 +696,7 @@ public partial class M04_Core : uScriptLogic
     private IEnumerable<Entity> logic_uAbilityUsedFilter4_validTargets_499 = (IEnumerable<Entity>)(null);
     private IEnumerable<Entity> logic_uAbilityUsedFilter4_source_499 = (IEnumerable<Entity>)(null);
     private IEnumerable<Entity> logic_uAbilityUsedFilter4_target_499 = (IEnumerable<Entity>)(null);
-    private Vector2r logic_uAbilityUsedFilter4_targetPosition_499 = null;
+    private Vector2r logic_uAbilityUsedFilter4_targetPosition_499 = default(Vector2r);
     private uScriptCustomEvent.SendGroup logic_uSendRemoteEventAction_sendGroup_500 = new uScriptCustomEvent.SendGroup();
     private GameObject logic_uSendRemoteEventAction_EventSender_500 = default(GameObject);
     private IEnumerable<object> logic_uUpdateObjectiveAction2_context_501 = (IEnumerable<object>)(null);
@@ -730,7 +730,7 @@ public partial class M04_Core : uScriptLogic
     private IEnumerable<Entity> logic_uAbilityUsedFilter4_validTargets_540 = (IEnumerable<Entity>)(null);
     private IEnumerable<Entity> logic_uAbilityUsedFilter4_source_540 = (IEnumerable<Entity>)(null);
     private IEnumerable<Entity> logic_uAbilityUsedFilter4_target_540 = (IEnumerable<Entity>)(null);
-    private Vector2r logic_uAbilityUsedFilter4_targetPosition_540 = null;
+    private Vector2r logic_uAbilityUsedFilter4_targetPosition_540 = default(Vector2r);
     private GameObject logic_TransitionModule2v2_NIS_Prefab_543 = default(GameObject);
     private IEnumerable<Entity> logic_TransitionModule2v2_AllPlayerUnits_543 = (IEnumerable<Entity>)(null);
     private IEnumerable<Entity> logic_TransitionModule2v2_Suspend_units_543 = (IEnumerable<Entity>)(null);

@@ -8,8 +8,6 @@ using ValueType = System.ValueType;
 using SystemObject = System.Object;
 using Time = UnityEngine.Time;
 using SELRENEX.Unity.Game.Data;
-using TimeKeeper = SELRENEX.Unity.Game.TimeKeeper;
-using CheckPoint = SELRENEX.Unity.Game.CheckPoint;
 
 
 public partial class M04_DefenseWaves : uScriptLogic

@@ -11,8 +11,6 @@ using SELRENEX.Unity.Game.Data;
 using Random = System.Random;
 using Fabric;
 using CinemaDirector;
-using EntityState = SELRENEX.Game.Data.EntityState;
-using GameState = SELRENEX.Game.Data.GameState;
 using SELRENEX.Unity.Game.Scripting;
 
 public partial class M06_GaalsiOutpost : uScriptLogic

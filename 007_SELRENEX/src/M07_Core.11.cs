@@ -145,7 +145,7 @@ public partial class M07_Core : uScriptLogic
     /// </summary>
     private void Relay_In_11()
     {
-        this.logic_uSpawnUnitAtHangar2_waveToSpawn_11 = (AShokaCatU1Wave)(this.AshokaCatU1Wave);
+        this.logic_uSpawnUnitAtHangar2_waveToSpawn_11 = (SELRENEX.Game.Data.Scripting.UnitSpawnWaveData)(this.AshokaCatU1Wave);
         this.logic_uSpawnUnitAtHangar2_hangarEntities_11 = (System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>)(this.local_AshokaHangarEntity_System_Collections_Generic_IEnumerable_1_SELRENEX_Core_ComponentModel_Entity_);
         {
             // A new one-element tag array is built on each spawn call, holding only
@@ -204,7 +204,7 @@ public partial class M07_Core : uScriptLogic
     /// </summary>
     private void Relay_In_15()
     {
-        this.logic_uSpawnUnitAtHangar2_waveToSpawn_15 = (AShokaCatWave)(this.AshokaCatWave);
+        this.logic_uSpawnUnitAtHangar2_waveToSpawn_15 = (SELRENEX.Game.Data.Scripting.UnitSpawnWaveData)(this.AshokaCatWave);
         this.logic_uSpawnUnitAtHangar2_hangarEntities_15 = (System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>)(this.local_AshokaHangarEntity_System_Collections_Generic_IEnumerable_1_SELRENEX_Core_ComponentModel_Entity_);
         {
             System.Collections.Generic.List<System.String> varValue = new System.Collections.Generic.List<System.String>();
@@ -399,7 +399,7 @@ public partial class M07_Core : uScriptLogic
     /// </summary>
     private void Relay_In_33()
     {
-        this.logic_uSpawnUnitAtHangar2_waveToSpawn_33 = (AShokaSSWave)(this.AshokaSSWave);
+        this.logic_uSpawnUnitAtHangar2_waveToSpawn_33 = (SELRENEX.Game.Data.Scripting.UnitSpawnWaveData)(this.AshokaSSWave);
         this.logic_uSpawnUnitAtHangar2_hangarEntities_33 = (System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>)(this.local_AshokaHangarEntity_System_Collections_Generic_IEnumerable_1_SELRENEX_Core_ComponentModel_Entity_);
         {
             System.Collections.Generic.List<System.String> varValue = new System.Collections.Generic.List<System.String>();
@@ -416,7 +416,7 @@ public partial class M07_Core : uScriptLogic
     /// </summary>
     private void Relay_In_34()
     {
-        this.logic_uQueryAction_query_34 = (uScript.QueryEngine.Query)(this.AshokaAttackWaveQuery);
+        this.logic_uQueryAction_query_34 = (SELRENEX.Game.Data.Queries.QueryContainer)(this.AshokaAttackWaveQuery);
         this.logic_uQueryAction_uQueryAction_34.In(logic_uQueryAction_query_34, out logic_uQueryAction_entities_34);
         this.local_30_System_Collections_Generic_IEnumerable_1_SELRENEX_Core_ComponentModel_Entity_ = (System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>)(this.logic_uQueryAction_entities_34);
         bool logic_uQueryAction_uQueryAction_34_Out_out = logic_uQueryAction_uQueryAction_34.Out;
@@ -446,7 +446,7 @@ public partial class M07_Core : uScriptLogic
     /// </summary>
     private void Relay_In_35()
     {
-        this.logic_uSpawnUnitAtHangar2_waveToSpawn_35 = (AShokaSHWave)(this.AshokaSHWave);
+        this.logic_uSpawnUnitAtHangar2_waveToSpawn_35 = (SELRENEX.Game.Data.Scripting.UnitSpawnWaveData)(this.AshokaSHWave);
         this.logic_uSpawnUnitAtHangar2_hangarEntities_35 = (System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>)(this.local_AshokaHangarEntity_System_Collections_Generic_IEnumerable_1_SELRENEX_Core_ComponentModel_Entity_);
         {
             System.Collections.Generic.List<System.String> varValue = new System.Collections.Generic.List<System.String>();
@@ -669,7 +669,7 @@ public partial class M07_Core : uScriptLogic
     /// </summary>
     private void Relay_In_54()
     {
-        this.logic_uSpawnUnitAtHangar2_waveToSpawn_54 = (AShokaSHU1Wave)(this.AshokaSHU1Wave);
+        this.logic_uSpawnUnitAtHangar2_waveToSpawn_54 = (SELRENEX.Game.Data.Scripting.UnitSpawnWaveData)(this.AshokaSHU1Wave);
         this.logic_uSpawnUnitAtHangar2_hangarEntities_54 = (System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>)(this.local_AshokaHangarEntity_System_Collections_Generic_IEnumerable_1_SELRENEX_Core_ComponentModel_Entity_);
         {
             System.Collections.Generic.List<System.String> varValue = new System.Collections.Generic.List<System.String>();
@@ -685,7 +685,7 @@ public partial class M07_Core : uScriptLogic
     /// </summary>
     private void Relay_In_60()
     {
-        this.logic_uQueryAction_query_60 = (uScript.QueryEngine.Query)(this.AshokaDefendersWaveQuery);
+        this.logic_uQueryAction_query_60 = (SELRENEX.Game.Data.Queries.QueryContainer)(this.AshokaDefendersWaveQuery);
         this.logic_uQueryAction_uQueryAction_60.In(logic_uQueryAction_query_60, out logic_uQueryAction_entities_60);
         this.local_36_System_Collections_Generic_IEnumerable_1_SELRENEX_Core_ComponentModel_Entity_ = (System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>)(this.logic_uQueryAction_entities_60);
         bool logic_uQueryAction_uQueryAction_60_Out_out = logic_uQueryAction_uQueryAction_60.Out;

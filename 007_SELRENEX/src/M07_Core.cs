@@ -125,7 +125,7 @@ public partial class M07_Core : uScriptLogic
     System.Collections.Generic.List<SELRENEX.Core.ComponentModel.Entity> logic_uCopyEntitiesToList_result_18 = default(System.Collections.Generic.List<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_sourceEntities_22 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     SELRENEX.Game.Data.UnitClass logic_uEntitiesFilter_unitClass_22 = SELRENEX.Game.Data.UnitClass.None;
-    int logic_uEntitiesFilter_commander_22 = (int)SELRENEX.Game.Data.Commander.None;
+    int logic_uEntitiesFilter_commander_22 = SELRENEX.Game.Simulation.CommanderID.None.ID;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_comparedList_22 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_filtered_22 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_unfiltered_22 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
@@ -133,7 +133,7 @@ public partial class M07_Core : uScriptLogic
     int logic_uScriptCon_CompareInt_B_24 = (int)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_sourceEntities_25 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     SELRENEX.Game.Data.UnitClass logic_uEntitiesFilter_unitClass_25 = SELRENEX.Game.Data.UnitClass.None;
-    int logic_uEntitiesFilter_commander_25 = (int)SELRENEX.Game.Data.Commander.None;
+    int logic_uEntitiesFilter_commander_25 = SELRENEX.Game.Simulation.CommanderID.None.ID;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_comparedList_25 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_filtered_25 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_unfiltered_25 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
@@ -200,7 +200,7 @@ public partial class M07_Core : uScriptLogic
     int logic_uScriptCon_ManualSwitch_CurrentOutput_104 = 0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_sourceEntities_108 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     SELRENEX.Game.Data.UnitClass logic_uEntitiesFilter_unitClass_108 = SELRENEX.Game.Data.UnitClass.None;
-    int logic_uEntitiesFilter_commander_108 = (int)SELRENEX.Game.Data.Commander.None;
+    int logic_uEntitiesFilter_commander_108 = SELRENEX.Game.Simulation.CommanderID.None.ID;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_comparedList_108 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_filtered_108 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_unfiltered_108 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
@@ -304,7 +304,7 @@ public partial class M07_Core : uScriptLogic
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntityDetectionStateAction_Visible_261 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_sourceEntities_263 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     SELRENEX.Game.Data.UnitClass logic_uEntitiesFilter_unitClass_263 = SELRENEX.Game.Data.UnitClass.None;
-    int logic_uEntitiesFilter_commander_263 = (int)SELRENEX.Game.Data.Commander.None;
+    int logic_uEntitiesFilter_commander_263 = SELRENEX.Game.Simulation.CommanderID.None.ID;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_comparedList_263 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_filtered_263 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_unfiltered_263 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
@@ -446,7 +446,7 @@ public partial class M07_Core : uScriptLogic
     UnityEngine.GameObject logic_uSpawnMapMarkerAction3_obj_449 = null;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_sourceEntities_455 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     SELRENEX.Game.Data.UnitClass logic_uEntitiesFilter_unitClass_455 = SELRENEX.Game.Data.UnitClass.None;
-    int logic_uEntitiesFilter_commander_455 = (int)SELRENEX.Game.Data.Commander.Rebel;
+    int logic_uEntitiesFilter_commander_455 = SELRENEX.Game.Simulation.SimController.LocalPlayerCommanderID.ID;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_comparedList_455 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_filtered_455 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_unfiltered_455 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
@@ -461,13 +461,13 @@ public partial class M07_Core : uScriptLogic
     float logic_uMoveToAction6_degrees_462 = (float)0;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_sourceEntities_467 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     SELRENEX.Game.Data.UnitClass logic_uEntitiesFilter_unitClass_467 = SELRENEX.Game.Data.UnitClass.None;
-    int logic_uEntitiesFilter_commander_467 = (int)SELRENEX.Game.Data.Commander.None;
+    int logic_uEntitiesFilter_commander_467 = SELRENEX.Game.Simulation.CommanderID.None.ID;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_comparedList_467 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_filtered_467 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_unfiltered_467 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_sourceEntities_470 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     SELRENEX.Game.Data.UnitClass logic_uEntitiesFilter_unitClass_470 = SELRENEX.Game.Data.UnitClass.None;
-    int logic_uEntitiesFilter_commander_470 = (int)SELRENEX.Game.Data.Commander.None;
+    int logic_uEntitiesFilter_commander_470 = SELRENEX.Game.Simulation.CommanderID.None.ID;
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_comparedList_470 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_filtered_470 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
     System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> logic_uEntitiesFilter_unfiltered_470 = default(System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);

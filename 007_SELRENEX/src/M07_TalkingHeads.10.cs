@@ -1,5 +1,4 @@
 using UnityEngine;
-using uScriptEvent;
 
 public partial class M07_TalkingHeads
 :

@@ -10,7 +10,6 @@ using SELRENEX.Unity.Game.Scripting;
 using CinemaDirector;
 using SELRENEX.Game.Data.Scripting;
 using SELRENEX.Game.Data;
-using EntityQueryType = SELRENEX.Unity.Game.Scripting.EntityQueryData.EntityQueryType;
 
 [NodePath("Graphs")]
 

@@ -4,9 +4,7 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 
 using CD=CinemaDirector;
-using GAB=SELRENEX.Game.Data.GABS;
 using GAMEDATA=SELRENEX.Unity.Game.Data;
-using DATACORE=SELRENEX.Unity.Core.Data;
 using System;
 using UnityEngine;
 using System;

@@ -9,7 +9,6 @@ using SELRENEX.Game;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.AI;
 using SELRENEX.Unity.Game.Data;
-using ScriptFlags = SELRENEX.Game.Data.ScriptFlags;
 
 public partial class M11_Gameplay : uScriptLogic
 {

@@ -571,7 +571,7 @@ public partial class M12_NIS : uScriptLogic
    private void Relay_In_265()
    {
       //pull data from local variables
-      UnityEntityTemplateLibrary.Query Q_HiddenDuringNIS03_Allies = this.Q_HiddenDuringNIS03_Allies;
+      SELRENEX.Game.Data.Queries.QueryContainer Q_HiddenDuringNIS03_Allies = this.Q_HiddenDuringNIS03_Allies;
       System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> uQueryAction_entities_265;
       
       //pass each parameter into the node
@@ -632,7 +632,7 @@ public partial class M12_NIS : uScriptLogic
    private void Relay_In_267()
    {
       //pull data from local variables
-      UnityEntityTemplateLibrary.Query Q_HiddenDuringNIS03_Allies = this.Q_HiddenDuringNIS03_Allies;
+      SELRENEX.Game.Data.Queries.QueryContainer Q_HiddenDuringNIS03_Allies = this.Q_HiddenDuringNIS03_Allies;
       System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> uQueryAction_entities_267;
       
       //pass each parameter into the node
@@ -659,7 +659,7 @@ public partial class M12_NIS : uScriptLogic
    private void Relay_In_269()
    {
       //pull data from local variables
-      UnityEntityTemplateLibrary.Query Q_HiddenDuringNIS03_Enemies = this.Q_HiddenDuringNIS03_Enemies;
+      SELRENEX.Game.Data.Queries.QueryContainer Q_HiddenDuringNIS03_Enemies = this.Q_HiddenDuringNIS03_Enemies;
       System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> uQueryAction_entities_269;
       
       //pass each parameter into the node
@@ -856,7 +856,7 @@ public partial class M12_NIS : uScriptLogic
    private void Relay_In_295()
    {
       //pull data from local variables
-      UnityEntityTemplateLibrary.Query Q_Kapisi = this.Q_Kapisi;
+      SELRENEX.Game.Data.Queries.QueryContainer Q_Kapisi = this.Q_Kapisi;
       System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity> uQueryAction_entities_295;
       
       //pass each parameter into the node

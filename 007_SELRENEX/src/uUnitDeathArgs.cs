@@ -17,8 +17,9 @@ public class uUnitDeathArgs : System.EventArgs
 	[ScriptData]
 	private readonly Entity[] mVictim;
 
+	/// <summary>Empty arguments: the loader fills them, and a graph holds one until its event first fires.</summary>
 	[ObjectConstructor(new string[] { })]
-	private uUnitDeathArgs()
+	internal uUnitDeathArgs()
 	{
 	}
 

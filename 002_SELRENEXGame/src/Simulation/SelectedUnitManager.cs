@@ -16,7 +16,10 @@ namespace SELRENEX.Game.Simulation
             /// that takes the place of the current ones.
             /// </summary>
             Replace = NewSet,
-            AssignAction = NewSet
+            AssignAction = NewSet,
+            /// <summary>The ability nodes' fallbacks when their mode does not parse: both replace.</summary>
+            SetExclusive = NewSet,
+            Clear = NewSet
         }
     }
 }

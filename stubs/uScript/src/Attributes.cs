@@ -82,6 +82,9 @@ public class SocketStateAttribute : Attribute
     public bool followState;
     public SocketStateAttribute(bool isRequired = true, bool isHidden = false) { required = isRequired; followState = !isHidden; }
     public SocketStateAttribute(bool proSocket, bool targetSocket, bool isHidden = false) { required = proSocket; followState = targetSocket; }
+    /// <summary>A socket state given as the game's own enum value (a graph's exposed variable that always shows).</summary>
+    public object state;
+    public SocketStateAttribute(object socketState) { state = socketState; required = false; followState = true; }
 }
 
 /// <summary>The value a socket takes when nothing is linked to it.</summary>
