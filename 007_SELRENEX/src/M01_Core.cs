@@ -446,7 +446,7 @@ public partial class M01_Core : uScriptLogic
 	private System.Collections.Generic.IEnumerable< SELRENEX.Core.ComponentModel.Entity > logic_uTriggerOnWeaponFire_entities_223 = null;
 	private System.Collections.Generic.IEnumerable< SELRENEX.Core.ComponentModel.Entity > logic_uTriggerOnWeaponFire_weaponFiredEntities_223 = null;
 	private System.Collections.Generic.IEnumerable< SELRENEX.Core.ComponentModel.Entity > logic_uMonitorUnitHealth_selectedEntities_226 = null;
-	private SELRENEX.Core.ComponentModel.Entity logic_uMonitorUnitHealth_HealthChangedEntity_226 = null;
+	private SELRENEX.Core.ComponentModel.Entity logic_uMonitorUnitHealth_HealthChangedEntity_226 = SELRENEX.Core.ComponentModel.Entity.None;
 	/// <summary>
 	/// Filled by the health monitor on each change, as 0 to 100 for the unit in
 	/// HealthChangedEntity. It is compared against the 100 threshold above.
