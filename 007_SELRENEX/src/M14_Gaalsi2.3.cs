@@ -531,4 +531,310 @@ public partial class M14_Gaalsi2 : uScriptLogic
     {
         Relay_FailedMove_141();
     }
+
+    /// <summary>
+    /// Binds the graph to the scene: the session-change listeners on the master, the hangar counts' instance (the
+    /// scene object PlayersHangar, which carries the M14_Core component), and the change trackers of the local
+    /// GameObject variables. A slot is filled again only while it is empty or before the first registration.
+    /// </summary>
+    private void SyncUnityHooks()
+    {
+        SyncEventListeners();
+        if (null == property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_3 || !m_RegisteredForEvents)
+        {
+            property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_3 = GameObject.Find("PlayersHangar");
+        }
+        if (property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_3_previous != property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_3 || !m_RegisteredForEvents)
+        {
+            property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_3_previous = property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_3;
+        }
+        if (null == property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_7 || !m_RegisteredForEvents)
+        {
+            property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_7 = GameObject.Find("PlayersHangar");
+        }
+        if (property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_7_previous != property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_7 || !m_RegisteredForEvents)
+        {
+            property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_7_previous = property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_7;
+        }
+        if (null == property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_85 || !m_RegisteredForEvents)
+        {
+            property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_85 = GameObject.Find("PlayersHangar");
+        }
+        if (property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_85_previous != property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_85 || !m_RegisteredForEvents)
+        {
+            property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_85_previous = property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_85;
+        }
+        if (null == property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_115 || !m_RegisteredForEvents)
+        {
+            property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_115 = GameObject.Find("PlayersHangar");
+        }
+        if (property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_115_previous != property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_115 || !m_RegisteredForEvents)
+        {
+            property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_115_previous = property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_115;
+        }
+        if (null == property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_125 || !m_RegisteredForEvents)
+        {
+            property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_125 = GameObject.Find("PlayersHangar");
+        }
+        if (property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_125_previous != property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_125 || !m_RegisteredForEvents)
+        {
+            property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_125_previous = property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_125;
+        }
+        if (null == property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_142 || !m_RegisteredForEvents)
+        {
+            property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_142 = GameObject.Find("PlayersHangar");
+        }
+        if (property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_142_previous != property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_142 || !m_RegisteredForEvents)
+        {
+            property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_142_previous = property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_142;
+        }
+        if (null == property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_165 || !m_RegisteredForEvents)
+        {
+            property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_165 = GameObject.Find("PlayersHangar");
+        }
+        if (property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_165_previous != property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_165 || !m_RegisteredForEvents)
+        {
+            property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_165_previous = property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_165;
+        }
+        if (null == property_PlayersEscortCount_Detox_ScriptEditor_Parameter_Instance_167 || !m_RegisteredForEvents)
+        {
+            property_PlayersEscortCount_Detox_ScriptEditor_Parameter_Instance_167 = GameObject.Find("PlayersHangar");
+        }
+        if (property_PlayersEscortCount_Detox_ScriptEditor_Parameter_Instance_167_previous != property_PlayersEscortCount_Detox_ScriptEditor_Parameter_Instance_167 || !m_RegisteredForEvents)
+        {
+            property_PlayersEscortCount_Detox_ScriptEditor_Parameter_Instance_167_previous = property_PlayersEscortCount_Detox_ScriptEditor_Parameter_Instance_167;
+        }
+        if (local_160_UnityEngine_GameObject_previous != local_160_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            local_160_UnityEngine_GameObject_previous = local_160_UnityEngine_GameObject;
+        }
+        if (local_182_UnityEngine_GameObject_previous != local_182_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            local_182_UnityEngine_GameObject_previous = local_182_UnityEngine_GameObject;
+        }
+        if (local_198_UnityEngine_GameObject_previous != local_198_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject;
+        }
+        if (local_212_UnityEngine_GameObject_previous != local_212_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            local_212_UnityEngine_GameObject_previous = local_212_UnityEngine_GameObject;
+        }
+    }
+
+    /// <summary>Registers the listeners and takes up the current GameObject bindings (OnEnable).</summary>
+    private void RegisterForUnityHooks()
+    {
+        SyncEventListeners();
+        if (property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_3_previous != property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_3 || !m_RegisteredForEvents)
+        {
+            property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_3_previous = property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_3;
+        }
+        if (property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_7_previous != property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_7 || !m_RegisteredForEvents)
+        {
+            property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_7_previous = property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_7;
+        }
+        if (property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_85_previous != property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_85 || !m_RegisteredForEvents)
+        {
+            property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_85_previous = property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_85;
+        }
+        if (property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_115_previous != property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_115 || !m_RegisteredForEvents)
+        {
+            property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_115_previous = property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_115;
+        }
+        if (property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_125_previous != property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_125 || !m_RegisteredForEvents)
+        {
+            property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_125_previous = property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_125;
+        }
+        if (property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_142_previous != property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_142 || !m_RegisteredForEvents)
+        {
+            property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_142_previous = property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_142;
+        }
+        if (property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_165_previous != property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_165 || !m_RegisteredForEvents)
+        {
+            property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_165_previous = property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_165;
+        }
+        if (property_PlayersEscortCount_Detox_ScriptEditor_Parameter_Instance_167_previous != property_PlayersEscortCount_Detox_ScriptEditor_Parameter_Instance_167 || !m_RegisteredForEvents)
+        {
+            property_PlayersEscortCount_Detox_ScriptEditor_Parameter_Instance_167_previous = property_PlayersEscortCount_Detox_ScriptEditor_Parameter_Instance_167;
+        }
+        if (local_160_UnityEngine_GameObject_previous != local_160_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            local_160_UnityEngine_GameObject_previous = local_160_UnityEngine_GameObject;
+        }
+        if (local_182_UnityEngine_GameObject_previous != local_182_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            local_182_UnityEngine_GameObject_previous = local_182_UnityEngine_GameObject;
+        }
+        if (local_198_UnityEngine_GameObject_previous != local_198_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject;
+        }
+        if (local_212_UnityEngine_GameObject_previous != local_212_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            local_212_UnityEngine_GameObject_previous = local_212_UnityEngine_GameObject;
+        }
+    }
+
+    /// <summary>
+    /// Hooks the session-change event node (82) onto the newest uScript master, adding the component if it is
+    /// absent; while no master exists the slot stays empty and the next Update tries again.
+    /// </summary>
+    private void SyncEventListeners()
+    {
+        if (null == event_UnityEngine_GameObject_Instance_82 || !m_RegisteredForEvents)
+        {
+            event_UnityEngine_GameObject_Instance_82 = uScript_MasterComponent.LatestMaster;
+            if (null != event_UnityEngine_GameObject_Instance_82)
+            {
+                uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_82.GetComponent<uGameSessionChangedEvent>();
+                if (null == component)
+                {
+                    component = event_UnityEngine_GameObject_Instance_82.AddComponent<uGameSessionChangedEvent>();
+                }
+                if (null != component)
+                {
+                    component.OnAny += Instance_OnAny_82;
+                    component.OnGameStart += Instance_OnGameStart_82;
+                    component.OnTransition += Instance_OnTransition_82;
+                }
+            }
+        }
+    }
+
+    /// <summary>Takes off exactly the handlers that SyncEventListeners added.</summary>
+    private void UnregisterEventListeners()
+    {
+        if (null != event_UnityEngine_GameObject_Instance_82)
+        {
+            uGameSessionChangedEvent component = event_UnityEngine_GameObject_Instance_82.GetComponent<uGameSessionChangedEvent>();
+            if (null != component)
+            {
+                component.OnAny -= Instance_OnAny_82;
+                component.OnGameStart -= Instance_OnGameStart_82;
+                component.OnTransition -= Instance_OnTransition_82;
+            }
+        }
+    }
+
+
+    /// <summary>The hangar count PlayersHACCount of the M14_Core graph on the bound instance; 0 while either is missing.</summary>
+    private int property_PlayersHACCount_Detox_ScriptEditor_Parameter_PlayersHACCount_3_Get_Refresh()
+    {
+        M14_Core_Component component = null;
+        if (null != property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_3)
+        {
+            component = property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_3.GetComponent<M14_Core_Component>();
+        }
+        if (null != component)
+        {
+            return component.PlayersHACCount;
+        }
+        return default(int);
+    }
+
+    /// <summary>The hangar count PlayersRailgunCount of the M14_Core graph on the bound instance; 0 while either is missing.</summary>
+    private int property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_PlayersRailgunCount_7_Get_Refresh()
+    {
+        M14_Core_Component component = null;
+        if (null != property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_7)
+        {
+            component = property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<M14_Core_Component>();
+        }
+        if (null != component)
+        {
+            return component.PlayersRailgunCount;
+        }
+        return default(int);
+    }
+
+    /// <summary>The hangar count PlayersHACCount of the M14_Core graph on the bound instance; 0 while either is missing.</summary>
+    private int property_PlayersHACCount_Detox_ScriptEditor_Parameter_PlayersHACCount_85_Get_Refresh()
+    {
+        M14_Core_Component component = null;
+        if (null != property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_85)
+        {
+            component = property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<M14_Core_Component>();
+        }
+        if (null != component)
+        {
+            return component.PlayersHACCount;
+        }
+        return default(int);
+    }
+
+    /// <summary>The hangar count PlayersRailgunCount of the M14_Core graph on the bound instance; 0 while either is missing.</summary>
+    private int property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_PlayersRailgunCount_115_Get_Refresh()
+    {
+        M14_Core_Component component = null;
+        if (null != property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_115)
+        {
+            component = property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<M14_Core_Component>();
+        }
+        if (null != component)
+        {
+            return component.PlayersRailgunCount;
+        }
+        return default(int);
+    }
+
+    /// <summary>The hangar count PlayersRailgunCount of the M14_Core graph on the bound instance; 0 while either is missing.</summary>
+    private int property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_PlayersRailgunCount_125_Get_Refresh()
+    {
+        M14_Core_Component component = null;
+        if (null != property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_125)
+        {
+            component = property_PlayersRailgunCount_Detox_ScriptEditor_Parameter_Instance_125.GetComponent<M14_Core_Component>();
+        }
+        if (null != component)
+        {
+            return component.PlayersRailgunCount;
+        }
+        return default(int);
+    }
+
+    /// <summary>The hangar count PlayersHACCount of the M14_Core graph on the bound instance; 0 while either is missing.</summary>
+    private int property_PlayersHACCount_Detox_ScriptEditor_Parameter_PlayersHACCount_142_Get_Refresh()
+    {
+        M14_Core_Component component = null;
+        if (null != property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_142)
+        {
+            component = property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_142.GetComponent<M14_Core_Component>();
+        }
+        if (null != component)
+        {
+            return component.PlayersHACCount;
+        }
+        return default(int);
+    }
+
+    /// <summary>The hangar count PlayersHACCount of the M14_Core graph on the bound instance; 0 while either is missing.</summary>
+    private int property_PlayersHACCount_Detox_ScriptEditor_Parameter_PlayersHACCount_165_Get_Refresh()
+    {
+        M14_Core_Component component = null;
+        if (null != property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_165)
+        {
+            component = property_PlayersHACCount_Detox_ScriptEditor_Parameter_Instance_165.GetComponent<M14_Core_Component>();
+        }
+        if (null != component)
+        {
+            return component.PlayersHACCount;
+        }
+        return default(int);
+    }
+
+    /// <summary>The hangar count PlayersEscortCount of the M14_Core graph on the bound instance; 0 while either is missing.</summary>
+    private int property_PlayersEscortCount_Detox_ScriptEditor_Parameter_PlayersEscortCount_167_Get_Refresh()
+    {
+        M14_Core_Component component = null;
+        if (null != property_PlayersEscortCount_Detox_ScriptEditor_Parameter_Instance_167)
+        {
+            component = property_PlayersEscortCount_Detox_ScriptEditor_Parameter_Instance_167.GetComponent<M14_Core_Component>();
+        }
+        if (null != component)
+        {
+            return component.PlayersEscortCount;
+        }
+        return default(int);
+    }
 }
