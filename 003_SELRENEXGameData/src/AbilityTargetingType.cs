@@ -29,6 +29,7 @@ namespace SELRENEX.Game.Data
         PointTargeted = Position,
         SelfCenteredAoE = Self,
         Instant = None,
-        TargetClosestPerArea = UnitPreferEnemy
+        TargetClosestPerArea = UnitPreferEnemy,
+        Area = Position
     }
 }

@@ -276,9 +276,10 @@ namespace SELRENEX.Game.Commands
         public int Amount { get; private set; }
         public ResourceCommandAction Action { get; private set; }
 
-        /// <summary>Adds the amount to each living entity's storage (an entity without storage gets none).</summary>
+        /// <summary>Adds the amount to each living entity's storage (an entity without storage gets none); ResourceType.Invalid changes nothing.</summary>
         internal override void Execute(Sim sim)
         {
+            if (ResourceType == ResourceType.Invalid) return;
             foreach (Entity entity in Entities)
             {
                 Storage storage = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Storage>(ComponentType.Storage);
