@@ -14,7 +14,7 @@ using Assert = Xunit.Assert;
 
 namespace SELRENEX.Tests
 {
-    /// <summary>Nodes that read the states the simulation records each frame, and the events it posts as it runs the commands they give.</summary>
+    /// <summary>Nodes that read the states the simulation records each frame, and the events it posts as it runs the commands they give (an air sortie a tick at a time).</summary>
     [Collection("Engine")]
     public class SimStateNodeTests : IDisposable
     {
@@ -105,6 +105,40 @@ namespace SELRENEX.Tests
             Assert.Equal(new[] { "found Relic", "started 1" }, heard);
             RunFrame();
             Assert.Equal(new[] { "found Relic", "started 1", "analysed Relic" }, heard);
+        }
+
+        [Fact]
+        public void AirSortieNodeLoitersItsTimeThenReturnsAndDespawnsItsInterceptorAtTheMarker()
+        {
+            SELRENEX.Core.Data.EntityTypeAttributes type = new SELRENEX.Core.Data.EntityTypeAttributes("Interceptor");
+            type.Add(SimNodeTests.TypeAttributes.Make<UnitAttributes>(new Dictionary<string, object> { { "Class", UnitClass.Air } }));
+            SELRENEX.Core.Data.EntityTypeAttributes frigateType = new SELRENEX.Core.Data.EntityTypeAttributes("Frigate");
+            frigateType.Add(SimNodeTests.TypeAttributes.Make<UnitAttributes>(new Dictionary<string, object> { { "Class", UnitClass.Ground } }));
+            Entity interceptor = mEntities.CreateEntity("Interceptor", type), frigate = mEntities.CreateEntity("Frigate", frigateType);
+            interceptor.AddComponent(ComponentType.Unit, new Unit(interceptor, mPlayer.ID, null));
+            frigate.AddComponent(ComponentType.Unit, new Unit(frigate, mPlayer.ID, null));
+            RunFrame();
+            uAirSortieAction sortie = new uAirSortieAction();
+            List<string> heard = new List<string>();
+            IEnumerable<Entity> eventEntity, group;
+            sortie.Out += (sender, args) => heard.Add("out");
+            sortie.Loitering += (sender, args) => heard.Add("loitering");
+            sortie.TargetAcquired += (sender, args) => heard.Add("target");
+            sortie.ReturningToDock += (sender, args) => heard.Add("returning");
+            sortie.Despawned += (sender, args) => heard.Add("despawned " + eventEntity.Single().ToString());
+            sortie.Destroyed += (sender, args) => heard.Add("destroyed");
+
+            sortie.In(new[] { interceptor, frigate }, null, new GameObject("Loiter"), false, false, 0.25f, 500f, null, new GameObject("Exit"), out eventEntity, out group);
+            Assert.Equal(new[] { interceptor }, group);
+            RunFrame();
+            RunFrame();
+            Assert.Equal(new[] { "out", "loitering", "returning" }, heard);
+            Assert.True(mEntities.ContainsEntity(interceptor));
+            RunFrame();
+
+            Assert.Equal(new[] { "out", "loitering", "returning", "despawned " + interceptor }, heard);
+            Assert.False(mEntities.ContainsEntity(interceptor));
+            Assert.Empty(group);
         }
 
         [Fact]

@@ -10,8 +10,8 @@ namespace SELRENEX.Game.Simulation
     /// An air sortie that the simulation runs, one tick at a time: its units engage their targets (ClosingToTarget) or
     /// wait at the loiter point (Loitering) for the loiter time, attacking what comes within the acquisition range when
     /// told to; then they return (ReturningToDock) and, on the next tick, dock in the return carrier's hangar or leave
-    /// at the despawn point (UnitRemovedFeedbackEvent: UnitDock, DespawnMarker, or Timeout with neither left). A unit
-    /// that dies on the way is reported Destroyed.
+    /// at the despawn point (UnitRemovedFeedbackEvent: DespawnMarker, or Timeout with neither left). A unit that dies
+    /// on the way is reported Destroyed.
     /// </summary>
     public sealed class AirSortie
     {
@@ -81,7 +81,7 @@ namespace SELRENEX.Game.Simulation
             {
                 foreach (Entity unit in mUnits)
                 {
-                    Sim.PostEvent(new UnitRemovedFeedbackEvent(unit, Leave(unit)));
+                    Leave(unit);
                 }
                 mUnits.Clear();
                 return;
@@ -126,18 +126,21 @@ namespace SELRENEX.Game.Simulation
             }
         }
 
-        /// <summary>Docks the unit in the return carrier's hangar, else takes it out at the despawn point.</summary>
-        private UnitRemoveReason Leave(Entity unit)
+        /// <summary>
+        /// Docks the unit in the return carrier's hangar (where it stays in play), else takes it out at the despawn
+        /// point, or, with neither left, as its time ran out (UnitRemovedFeedbackEvent).
+        /// </summary>
+        private void Leave(Entity unit)
         {
             UnitHangar hangar = (EndState & DockingDestinationType.Carrier) != 0 && !Sim.IsEntityDead(ReturnCarrier)
                 ? ReturnCarrier.GetComponent<UnitHangar>(ComponentType.UnitHangar) : null;
             if (hangar != null)
             {
                 hangar.Dock(unit, UnitHangar.HangarOccupancyState.OccupiedCooling);
-                return UnitRemoveReason.UnitDock;
+                return;
             }
             Sim.DestroyEntity(unit);
-            return (EndState & DockingDestinationType.Despawn) != 0 ? UnitRemoveReason.DespawnMarker : UnitRemoveReason.Timeout;
+            Sim.PostEvent(new UnitRemovedFeedbackEvent(unit, (EndState & DockingDestinationType.Despawn) != 0 ? UnitRemoveReason.DespawnMarker : UnitRemoveReason.Timeout));
         }
     }
 }
