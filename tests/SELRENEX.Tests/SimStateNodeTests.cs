@@ -120,7 +120,7 @@ namespace SELRENEX.Tests
             RunFrame();
             uAirSortieAction sortie = new uAirSortieAction();
             List<string> heard = new List<string>();
-            IEnumerable<Entity> eventEntity, group;
+            IEnumerable<Entity> eventEntity = null, group;
             sortie.Out += (sender, args) => heard.Add("out");
             sortie.Loitering += (sender, args) => heard.Add("loitering");
             sortie.TargetAcquired += (sender, args) => heard.Add("target");
