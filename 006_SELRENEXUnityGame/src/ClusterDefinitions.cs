@@ -147,6 +147,13 @@ namespace SELRENEX.Unity.Game
         public float3 Position;
 
         /// <summary>
+        /// The entity this member stands for (its sound source): the member's position follows it
+        /// (UpdateClusterMemberPositionSystem), and it is destroyed when its host shuts down
+        /// (ShutdownClusterHostSystem).
+        /// </summary>
+        public Entity Value;
+
+        /// <summary>
         /// Every field takes part, so a member that moves or changes host no longer equals its
         /// earlier copy.
         /// </summary>
@@ -156,7 +163,8 @@ namespace SELRENEX.Unity.Game
                    && Host.Equals(other.Host) 
                    && Emitter.Equals(other.Emitter) 
                    && MaxDistance.Equals(other.MaxDistance) 
-                   && Position.Equals(other.Position);
+                   && Position.Equals(other.Position)
+                   && Value.Equals(other.Value);
         }
     }
 

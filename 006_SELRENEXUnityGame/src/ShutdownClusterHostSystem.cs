@@ -59,12 +59,12 @@ namespace SELRENEX.Unity.Game
                     {
                         //Delete any cluster members if the host is being destroyed
                         var member = hostedMembers[j];
-                        if (!ClusterMemberFromEntityRO.HasComponent(member.Value))
+                        if (!ClusterMemberFromEntityRO.HasComponent(member.ClusterMember))
                         {
                             continue;
                         }
 
-                        var clusterMember = ClusterMemberFromEntityRO[member.Value];
+                        var clusterMember = ClusterMemberFromEntityRO[member.ClusterMember];
                         // A member that points at Entity.Null has nothing to destroy.
                         if (clusterMember.Value == Entity.Null)
                         {
