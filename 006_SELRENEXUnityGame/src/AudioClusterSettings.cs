@@ -33,6 +33,14 @@ namespace SELRENEX.Unity.Game
 		public UnityWwiseObjectIDWrapper m_ClusterSizeRTPC;
 		[SerializeField]
 		public EventRadiusPair[] m_ClusterRadiusOverrides;
+		[SerializeField, Tooltip("The most cluster members that one emitter holds.")]
+		public int m_EmittersMaxMembers = kClusterableObjectCapacity;
+
+		public int emittersMaxMembers
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get => m_EmittersMaxMembers;
+		}
 
 		public GameObject EmitterPrefab
 		{

@@ -99,13 +99,19 @@ namespace SELRENEX.Unity.Game
         /// How many cluster members are currently associated with this emitter
         /// </summary>
         public int MemberCount;
+
+        /// <summary>
+        /// The emitter's index among the emitters of its event (the cluster it was made for); a new emitter's
+        /// member entities are keyed by it (SpawnRequestedEmitterSystem).
+        /// </summary>
+        public int Index;
         
         /// <summary>
         /// Position is compared exactly, so any float difference makes two emitters unequal.
         /// </summary>
         public bool Equals(ClusterEmitter other)
         {
-            return StartEvent.Equals(other.StartEvent) && StopEvent.Equals(other.StopEvent) && Position.Equals(other.Position) &&MemberCount == other.MemberCount;
+            return StartEvent.Equals(other.StartEvent) && StopEvent.Equals(other.StopEvent) && Position.Equals(other.Position) &&MemberCount == other.MemberCount && Index == other.Index;
         }
 
         public override string ToString()
