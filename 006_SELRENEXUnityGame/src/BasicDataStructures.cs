@@ -468,6 +468,9 @@ namespace SELRENEX.Unity.Game
 
         public void WriteByte(byte value) => Write(value);
 
+        /// <summary>A GUID as its 16 bytes (LynxBinaryReader.ReadGuid).</summary>
+        public void Write(Guid value) => Write(value.ToByteArray());
+
         /// <summary>An unsigned int seven bits a byte, low bits first; the high bit of a byte says another follows.</summary>
         public void WriteCompressedUint(uint value)
         {

@@ -62,6 +62,9 @@ namespace SELRENEX.Unity.Game
 
     public class NarrativeMessageAsset : TypeAsset<NarrativeMessageAsset>
     {
+        /// <summary>The message's global id (its asset GUID), by which save files store it.</summary>
+        public GlobalAssetId Id => GlobalAssetId.FromAssetGUID(AssetGUID);
+
         /// <summary>
         /// Several receivers may be listed; FirstOrDefaultReceiverLocID reads only the first.
         /// </summary>
