@@ -53,6 +53,20 @@ namespace SELRENEX.Unity.Game
             mPrevValue = value;
         }
 
+        /// <summary>The value a counter wants shown; OnUpdate shows it.</summary>
+        public long mTargetValue;
+
+        public void SetTargetValue(long value)
+        {
+            mTargetValue = value;
+        }
+
+        /// <summary>Shows the target value (flashing when it changed).</summary>
+        public void OnUpdate()
+        {
+            UpdateValues(mTargetValue, 0.0f, mTargetValue.ToString());
+        }
+
         public void Update()
         {
             if (!mIsFlashing)
