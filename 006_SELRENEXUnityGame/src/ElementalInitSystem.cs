@@ -7,7 +7,6 @@ namespace SELRENEX.Unity.Game
     /// ElementalInitComponent change the master source starts the element's loop sound on its object.
     /// </summary>
     [UpdateInGroup(typeof(DestructionResponderSystemGroup))]
-    [UpdateBefore(typeof(ElementalShutdownSystem))]
     public class ElementalInitSystem : ElementalStateChangeSystem<ElementalInitComponent>
     {
         public override void OnStateChangeVFX(StateChangeData stateChangeData)
