@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using SELRENEX.Unity.Game.Data;
 
 using Unity.Entities;
@@ -23,5 +25,15 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         [SerializeField]
         public RoomInfoMarkerData Data;
+
+        public override IEnumerable<Type> GetTypes()
+        {
+            yield return typeof(NativeRoomInfoMarkerData);
+        }
+
+        public override void SetComponentData(EntityManager entityManager, Entity entity)
+        {
+            entityManager.SetComponentData(entity, new NativeRoomInfoMarkerData { TrackAirPressure = Data != null && Data.m_TrackAirPressure });
+        }
     }
 }
