@@ -260,14 +260,25 @@ namespace SELRENEX.Unity.Game
             NarrativeManager.I.SetToFadeOut();
             // Unloading, unpausing and loading Boot all wait for the fade to finish, so the scene
             // never changes while the overlay is still clear.
-            HUD.I.m_FadeOverlay.FadeIn(m_QuitFromHabFadeTime, delegate
+            FadeScreen.CrossFade(Color.clear, Color.black, m_QuitFromHabFadeTime);
+            StartCoroutine(AfterFade(m_QuitFromHabFadeTime, delegate
             {
-                SceneLoader.I.UnloadAll();
+                _ = SceneLoader.Instance.UnloadAllScenesAsync();
                 // The game is unpaused before Boot loads so the new scene does not start paused.
-                PauseManager.I.UnPause(true);
+                Carbon.Core.GameSession.Processors.Get<Bootstrap.IPauseStateProcessor>().Off(true);
                 // Single mode replaces every loaded scene, including this controller's own.
                 SceneManager.LoadScene("Boot", LoadSceneMode.Single);
-            });
+            }));
+        }
+
+        /// <summary>
+        /// Runs onFaded once the fade screen has had fadeTime seconds of real time (the game is paused meanwhile).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IEnumerator AfterFade(float fadeTime, System.Action onFaded)
+        {
+            yield return new WaitForSecondsRealtime(fadeTime);
+            onFaded();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -372,7 +383,31 @@ namespace SELRENEX.Unity.Game
             yield return null;
             
             controller.HidePauseMenu();
-            StateController.I.SetState(LevelState.kGameInit);
+            Carbon.Core.GameSession.Processors.Get<Bootstrap.IGameStateProcessor>().ChangeGameState(GameSession.GameState.Gameplay);
+        }
+    }
+    /// <summary>
+    /// How the pause menu takes up its buttons: each button's carousel index is set and its clicks are handed to
+    /// the menu, which hears the index, then acts on the button's type.
+    /// </summary>
+    public static class PauseMenuButtonMenuExtensions
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Initialize(this PauseMenuButton button, InputDevice device, int buttonIndex, PauseMenuController controller)
+        {
+            button.ButtonIndex = buttonIndex;
+            button.OnButtonClick = index =>
+            {
+                controller.ButtonActivated(index);
+                controller.OnButtonClick(button.m_ButtonType);
+            };
+        }
+
+        /// <summary>Stops handing the button's clicks to the menu.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Shutdown(this PauseMenuButton button)
+        {
+            button.OnButtonClick = null;
         }
     }
 }
