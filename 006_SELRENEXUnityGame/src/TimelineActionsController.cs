@@ -53,8 +53,8 @@ namespace SELRENEX.Unity.Game
         public List<PlayerActionTrackerAsset> m_OnQueueSkipPATs;
 
         /// <summary>
-        /// mReserveEvent and mReserveStop appear to hold a delayed action until mTimer runs out,
-        /// but every method body is empty.
+        /// mReserveEvent (and, for a stop, mReserveStop) hold the events of the latest play, pause
+        /// or stop until mTimer runs out; a later action replaces a reserved one.
         /// </summary>
         public UnityEvent                mReserveEvent;
         public float                     mTimer;
@@ -70,52 +70,133 @@ namespace SELRENEX.Unity.Game
 
         public void Awake()
         {
-            
+            if (m_Timeline != null)
+            {
+                m_Timeline.played += OnPlayTimeline;
+                m_Timeline.paused += OnPauseTimeline;
+                m_Timeline.stopped += OnStopTimeline;
+            }
+            EventEntry<GameStateChangedEvent>.Add(OnGamestateChanged);
+            EventEntry<RespawnEvent>.Add(OnRespawnEvent);
         }
 
         public void OnDestroy()
         {
-            
+            if (m_Timeline != null)
+            {
+                m_Timeline.played -= OnPlayTimeline;
+                m_Timeline.paused -= OnPauseTimeline;
+                m_Timeline.stopped -= OnStopTimeline;
+            }
+            EventEntry<GameStateChangedEvent>.Remove(OnGamestateChanged);
+            EventEntry<RespawnEvent>.Remove(OnRespawnEvent);
         }
 
+        /// <summary>
+        /// Fires the reserved events once their delay has run out; after a stop, the queue that
+        /// owns this timeline goes on to its next one.
+        /// </summary>
         public void Update()
         {
-            
+            if (mReserveEvent == null)
+            {
+                return;
+            }
+
+            mTimer -= Time.deltaTime;
+            if (mTimer > 0.0f)
+            {
+                return;
+            }
+
+            UnityEvent reserved = mReserveEvent;
+            bool stopped = mReserveStop;
+            mReserveEvent = null;
+            mReserveStop = false;
+            reserved.Invoke();
+            if (stopped && mTimelineQueueController != null)
+            {
+                mTimelineQueueController.ProcessCurrentTimelineStop();
+            }
         }
 
         public void OnPlayTimeline(PlayableDirector playable)
         {
-            
+            Reserve(m_OnPlayEvents, m_OnPlayDelay, false);
         }
 
         public void OnPauseTimeline(PlayableDirector playable)
         {
-            
+            Reserve(m_OnPauseEvents, m_OnPauseDelay, false);
         }
 
         public void OnStopTimeline(PlayableDirector playable)
         {
-            
+            Reserve(m_OnStopEvents, m_OnStopDelay, true);
         }
 
+        public void Reserve(UnityEvent events, float delay, bool isStop)
+        {
+            mReserveEvent = events ?? new UnityEvent();
+            mTimer = delay;
+            mReserveStop = isStop;
+        }
+
+        /// <summary>
+        /// A state in the pause list pauses the timeline, else one in the resume list resumes it,
+        /// else one in the stop list stops it.
+        /// </summary>
         public void OnGamestateChanged(GameStateChangedEvent ev)
         {
-            
+            if (m_Timeline == null)
+            {
+                return;
+            }
+
+            if (m_PauseOnGamestates != null && m_PauseOnGamestates.Contains(ev.GameState))
+            {
+                m_Timeline.Pause();
+            }
+            else if (m_ResumeOnGamestates != null && m_ResumeOnGamestates.Contains(ev.GameState))
+            {
+                m_Timeline.Resume();
+            }
+            else if (m_StopOnGamestates != null && m_StopOnGamestates.Contains(ev.GameState))
+            {
+                m_Timeline.Stop();
+            }
         }
 
+        /// <summary>
+        /// A timeline that pauses on death goes on when the player respawns.
+        /// </summary>
         public void OnRespawnEvent(RespawnEvent ev)
         {
-            
+            if (m_PauseOnDeath && m_Timeline != null)
+            {
+                m_Timeline.Resume();
+            }
         }
 
         public void PlayTimeline()
         {
-            
+            m_Timeline.Play();
         }
 
         public void FireSkipPATs()
         {
-            
+            if (m_OnQueueSkipPATs == null)
+            {
+                return;
+            }
+
+            foreach (PlayerActionTrackerAsset pat in m_OnQueueSkipPATs)
+            {
+                if (pat != null)
+                {
+                    pat.Fire(gameObject);
+                }
+            }
         }
 
         /// <summary>
@@ -123,7 +204,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void RegisterInQueue(TimelineQueueController queueController)
         {
-            
+            mTimelineQueueController = queueController;
         }
     }
 }
