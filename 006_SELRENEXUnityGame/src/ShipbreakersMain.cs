@@ -65,6 +65,16 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public const string FabricDynamicMixer = "DynamicMixer";
 
+        static ShipbreakersMain()
+        {
+            Application.quitting += () => IsQuitting = true;
+        }
+
+        /// <summary>
+        /// True once the application has begun to quit (its event systems may be torn down).
+        /// </summary>
+        public static bool IsQuitting { get; private set; }
+
         /// <summary>
         /// Shows or hides the HUD.
         /// </summary>
@@ -95,6 +105,15 @@ namespace SELRENEX.Unity.Game
         /// The number of the last simulated frame; 0 before the first.
         /// </summary>
         public static int CurrentSimTick => CurrentSimFrame != null ? (int)CurrentSimFrame.FrameNumber.Value : 0;
+
+        /// <summary>
+        /// The attributes of type T of the named entity type in the running simulation; null without one or for a
+        /// type it does not know.
+        /// </summary>
+        public static T GetEntityTypeAttributes<T>(string typeName) where T : class
+        {
+            return Sim.Instance != null ? Sim.GetEntityTypeAttributes<T>(typeName) : null;
+        }
 
         /// <summary>
         /// The camera the player sees.

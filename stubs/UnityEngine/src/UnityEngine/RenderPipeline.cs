@@ -172,6 +172,13 @@ namespace UnityEngine.Rendering.HighDefinition
         public static HDCamera GetOrCreate(Camera camera) { return new HDCamera { camera = camera }; }
     }
 
+    /// <summary>The volume's fog override; its enabled flag turns the fog on or off.</summary>
+    [Serializable, VolumeComponentMenu("Fog")]
+    public sealed class Fog : VolumeComponent
+    {
+        public BoolParameter enabled = new BoolParameter(false);
+    }
+
     public abstract class CustomPostProcessVolumeComponent : VolumeComponent
     {
         public virtual CustomPostProcessInjectionPoint injectionPoint { get { return CustomPostProcessInjectionPoint.AfterPostProcess; } }
@@ -248,6 +255,13 @@ namespace UnityEngine.Rendering.HighDefinition
         public float drawDistance { get; set; } = 1000f;
         public Rect uvBias { get; set; }
         public Vector2 uvScale { get; set; } = Vector2.one;
+    }
+
+    /// <summary>A sky drawn from a cubemap (the HDRI); the stand-in keeps the cubemap set on it.</summary>
+    [Serializable, VolumeComponentMenu("Sky/HDRI Sky")]
+    public sealed class HDRISky : VolumeComponent
+    {
+        public CubemapParameter hdriSky = new CubemapParameter(null);
     }
 
     [Serializable, VolumeComponentMenu("Post-processing/Bloom")]
