@@ -86,11 +86,13 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool TryGetCertificationAsset(int index, out CertificationLevelSettings certification)
         {
+            // The certification levels of this version are the rank assets of the main settings' certification settings.
+            CertificationLevelSettingsAsset[] certificationLevelList = Main.Instance.MainSettings.CertificationSettings.CertificationLevelAssets;
             // The checks run left to right, so the indexer is never reached with an out-of-range
             // index.
-            if(index >= 0 && index < ProfileHandler.mInstance.m_CertificationLevelList.list.Count && ProfileHandler.mInstance.m_CertificationLevelList[index] != null)
+            if(index >= 0 && index < certificationLevelList.Length && certificationLevelList[index] != null)
             {
-                certification = ProfileHandler.mInstance.m_CertificationLevelList[index];
+                certification = certificationLevelList[index].Data;
                 return true;
             }
 
