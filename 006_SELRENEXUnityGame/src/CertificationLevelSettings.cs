@@ -115,4 +115,14 @@ namespace SELRENEX.Unity.Game
             public int ValueToSet;
         }
     }
+
+    /// <summary>
+    /// A rank's settings asset holds that rank's settings as its data (as the other settings assets do).
+    /// </summary>
+    public partial class CertificationLevelSettingsAsset
+    {
+        [SerializeField] public CertificationLevelSettings m_Data = default;
+
+        public CertificationLevelSettings Data => m_Data;
+    }
 }

@@ -1,9 +1,12 @@
+using UnityEngine;
+
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// The settings of one certification rank (CertificationSettings holds one per rank).
+    /// The settings of one certification rank (CertificationSettings holds one per rank); its settings data
+    /// stands beside CertificationLevelSettings.
     /// </summary>
-    public class CertificationLevelSettingsAsset : BaseSettingsAsset<CertificationLevelSettings>
+    public partial class CertificationLevelSettingsAsset : ScriptableObject
     {
     }
 }
