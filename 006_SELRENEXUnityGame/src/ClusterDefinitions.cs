@@ -99,13 +99,19 @@ namespace SELRENEX.Unity.Game
         /// How many cluster members are currently associated with this emitter
         /// </summary>
         public int MemberCount;
+
+        /// <summary>
+        /// The emitter's index among the emitters of its event (the cluster it was made for); a new emitter's
+        /// member entities are keyed by it (SpawnRequestedEmitterSystem).
+        /// </summary>
+        public int Index;
         
         /// <summary>
         /// Position is compared exactly, so any float difference makes two emitters unequal.
         /// </summary>
         public bool Equals(ClusterEmitter other)
         {
-            return StartEvent.Equals(other.StartEvent) && StopEvent.Equals(other.StopEvent) && Position.Equals(other.Position) &&MemberCount == other.MemberCount;
+            return StartEvent.Equals(other.StartEvent) && StopEvent.Equals(other.StopEvent) && Position.Equals(other.Position) &&MemberCount == other.MemberCount && Index == other.Index;
         }
 
         public override string ToString()
@@ -147,6 +153,13 @@ namespace SELRENEX.Unity.Game
         public float3 Position;
 
         /// <summary>
+        /// The entity this member stands for (its sound source): the member's position follows it
+        /// (UpdateClusterMemberPositionSystem), and it is destroyed when its host shuts down
+        /// (ShutdownClusterHostSystem).
+        /// </summary>
+        public Entity Value;
+
+        /// <summary>
         /// Every field takes part, so a member that moves or changes host no longer equals its
         /// earlier copy.
         /// </summary>
@@ -156,7 +169,8 @@ namespace SELRENEX.Unity.Game
                    && Host.Equals(other.Host) 
                    && Emitter.Equals(other.Emitter) 
                    && MaxDistance.Equals(other.MaxDistance) 
-                   && Position.Equals(other.Position);
+                   && Position.Equals(other.Position)
+                   && Value.Equals(other.Value);
         }
     }
 
