@@ -9,6 +9,9 @@ namespace SELRENEX.Unity.Game
 	// NarrativeEntryAsset is the base structure for all Narrative Content in the game.
 	public class NarrativeEntryAsset : TypeAsset<NarrativeEntryAsset>
 	{
+		/// <summary>The entry's global id, from its asset GUID (save data stores entries by it).</summary>
+		public GlobalAssetId Id => GlobalAssetId.FromAssetGUID(AssetGUID);
+
 		/// <summary>
 		/// Groups one owner, device, category, ordered contents and rewards into a single
 		/// collectible entry.
