@@ -534,3 +534,69 @@ namespace SELRENEX.Game.Commands
         }
     }
 }
+
+namespace SELRENEX.Game.Commands
+{
+    /// <summary>
+    /// Has the units follow the first living lead unit, keeping the gap; unless additive, they drop their other orders.
+    /// A scripted command of this machine.
+    /// </summary>
+    internal sealed class FollowLeadUnitCommand : ScriptedUnitStateCommand
+    {
+        public FollowLeadUnitCommand(CommanderID owner, Entity[] followingUnits, Entity[] leadUnits, Fixed64 gap, bool additive)
+            : base(owner, followingUnits)
+        {
+            LeadUnits = leadUnits ?? new Entity[0];
+            Gap = gap;
+            Additive = additive;
+        }
+
+        public Entity[] LeadUnits { get; private set; }
+        public Fixed64 Gap { get; private set; }
+        public bool Additive { get; private set; }
+
+        protected override void Apply(Entity entity, Unit unit)
+        {
+            foreach (Entity lead in LeadUnits)
+            {
+                if (Sim.IsEntityDead(lead) || lead == entity) continue;
+                if (!Additive) EntityGoalsCollection.ClearGoals(entity);
+                unit.FollowedUnit = lead;
+                unit.FollowGap = Gap;
+                return;
+            }
+        }
+    }
+}
+
+namespace SELRENEX.Game.Commands
+{
+    /// <summary>
+    /// Sends the air units on a sortie (AirSortie) that the simulation runs from this frame on; a unit already on another
+    /// sortie leaves that one. A scripted command of this machine.
+    /// </summary>
+    internal sealed class ModifyAirSortieCommand : SimCommandBase
+    {
+        private readonly AirSortie mSortie;
+
+        public ModifyAirSortieCommand(CommanderID owner, AirSortie sortie)
+            : base(owner)
+        {
+            mSortie = sortie;
+        }
+
+        internal override void Execute(Sim sim)
+        {
+            for (int i = mSortie.Units.Count - 1; i >= 0; --i)
+            {
+                if (Sim.IsEntityDead(mSortie.Units[i])) mSortie.Units.RemoveAt(i);
+            }
+            foreach (AirSortie other in sim.AirSorties)
+            {
+                foreach (Entity unit in mSortie.Units) other.Units.Remove(unit);
+            }
+            mSortie.Start();
+            sim.AirSorties.Add(mSortie);
+        }
+    }
+}

@@ -47,6 +47,39 @@ namespace SELRENEX.Unity.Game.Scripting
         /// <summary>The player's unit selection, which the selection nodes read.</summary>
         public UnitInterfaceController UnitInterfaceController { get { return ShipbreakersMain.UnitInterfaceController; } }
 
+        readonly List<SELRENEX.Game.SaveLoad.PersistentUnitDescription> mScriptSavedUnits = new List<SELRENEX.Game.SaveLoad.PersistentUnitDescription>();
+
+        /// <summary>
+        /// Keeps a description of each of the living units (type, owner, place, facing, health), which leave this
+        /// mission to come back in a later one (the save's ScriptSavedUnits); they stay kept across sessions.
+        /// </summary>
+        public void SaveUnits(IEnumerable<Entity> entities)
+        {
+            foreach (Entity entity in entities)
+            {
+                UnitState state;
+                if (!GetMostRecentUnitState(entity, out state) || state.UnitIsDead) continue;
+                UnitDynamicState dynamics = default(UnitDynamicState);
+                GetMostRecentUnitDynamicState(entity, ref dynamics);
+                mScriptSavedUnits.Add(new SELRENEX.Game.SaveLoad.PersistentUnitDescription
+                {
+                    Entity = entity,
+                    UnitType = entity.GetTypeName(),
+                    CommanderID = state.OwnerCommander,
+                    Position = dynamics.Position,
+                    Orientation = dynamics.Orientation,
+                    HpPercent = state.MaxHitpoints > 0 ? SELRENEX.Core.Utility.FixedPoint.Fixed64.FromRational(state.Hitpoints, state.MaxHitpoints) : SELRENEX.Core.Utility.FixedPoint.Fixed64.Zero,
+                    DockEntity = Entity.None
+                });
+            }
+        }
+
+        /// <summary>How many units SaveUnits has kept.</summary>
+        public int PersistedUnitCount { get { return mScriptSavedUnits.Count; } }
+
+        /// <summary>An empty list of entities that nodes hand out as an output that holds none.</summary>
+        public static readonly IEnumerable<Entity> sEmptyEntityIEnumerable = new Entity[0];
+
         /// <summary>Raised when a session ends, so that nodes drop what they kept for it.</summary>
         public static event Action ResetSession;
 
