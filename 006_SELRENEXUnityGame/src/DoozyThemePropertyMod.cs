@@ -21,6 +21,19 @@ namespace SELRENEX.Unity.Game
     public LabelId m_TargetPropertyLabelId;
 
     /// <summary>
+    /// The component that the mod styles, the colour put on it and the localization key set on it (formatted with
+    /// that colour).
+    /// </summary>
+    [SerializeField]
+    public UnityEngine.Object property;
+
+    [SerializeField]
+    public Color targetColor;
+
+    [SerializeField]
+    public string targetLocStringName;
+
+    /// <summary>
     /// Passes the stored property name to ThemesManager together with the target.
     /// </summary>
     public void ApplyPropertyToTarget()
@@ -32,6 +45,23 @@ namespace SELRENEX.Unity.Game
     /// Applies the property to the target for the button or state changer that holds this mod.
     /// </summary>
     public void Apply(UnityEngine.Object holder = null)
+    {
+      ApplyPropertyToTarget();
+    }
+
+    /// <summary>
+    /// Re-checks the mod after its holder's value changed: the mod has no condition of its own, so the property is
+    /// applied to the target.
+    /// </summary>
+    public void AssessTrigger()
+    {
+      ApplyPropertyToTarget();
+    }
+
+    /// <summary>
+    /// Shows the mod's property on the target at once.
+    /// </summary>
+    public void ApplyShowModImmediate()
     {
       ApplyPropertyToTarget();
     }

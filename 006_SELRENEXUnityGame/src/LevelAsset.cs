@@ -12,6 +12,45 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class LevelAsset : ScriptableObject
     {
+        #region Enums
+
+        /// <summary>
+        /// Where a level stands in the career (SceneLoader reads it to tell the scene type and the tutorial).
+        /// </summary>
+        public enum ActType
+        {
+            IntroMovie,
+            Tutorial,
+            Act1,
+            Act2,
+            Finale,
+            Survivor,
+            SurvivorExclusive,
+            Stockpile,
+            Lastmass,
+        }
+
+        /// <summary>
+        /// The mode a level is played in.
+        /// </summary>
+        public enum MissionType
+        {
+            Career,
+            FreeForAll,
+            Weekly_Stockpile,
+            Weekly_Survivor,
+        }
+
+        /// <summary>
+        /// The environment variant whose scenes load with the level; NONE loads only the level's own scenes.
+        /// </summary>
+        public enum EnvironmentType
+        {
+            NONE,
+        }
+
+        #endregion
+
         #region Structs
 
         [System.Serializable]
@@ -30,6 +69,22 @@ namespace SELRENEX.Unity.Game
             public GameSession.SessionType SessionType;
             public int SortOrder;
 
+            /// <summary>
+            /// How SceneLoader loads the level: with a ship preview made from the level's data, or with one given.
+            /// </summary>
+            public enum Scenario
+            {
+                Level,
+                LevelWithShipPreview,
+            }
+
+            public Scenario mScenario;
+            public ActType mType;
+            public MissionType mMissionType;
+            public EnvironmentType mActiveEnvironment;
+            [Tooltip("The ship's starting yaw in degrees.")]
+            public float mInitialRotation;
+
             [Header("Time")]
             [Tooltip("The amount of time to complete the level in seconds.")]
             public float CompletionTimeInSeconds;
@@ -46,6 +101,12 @@ namespace SELRENEX.Unity.Game
             /// Only used when SetSeed is on.
             /// </summary>
             public int Seed;
+
+            [Header("Ship From File")]
+            [Tooltip("Module categories that a ship loaded from a preview file may hold; empty allows every category.")]
+            public List<CategoryAsset> mAllowedModuleCategories;
+            [Tooltip("Module categories that a ship loaded from a preview file must hold.")]
+            public List<CategoryAsset> mRequiredModuleCategories;
 
             [Header("Scenes")]
             public AssetReferenceScene BaseSceneRef;
@@ -82,9 +143,20 @@ namespace SELRENEX.Unity.Game
 
         public LevelData Data;
 
+        /// <summary>
+        /// The Addressables label of the tool tips that the loading screen shows for this level; none shows the
+        /// default tips.
+        /// </summary>
+        public string m_ToolTipLabel;
+
         #endregion
 
         #region Functions
+
+        public LevelData GetData()
+        {
+            return this.Data;
+        }
 
         public void OnDestroy()
         {

@@ -44,22 +44,28 @@ namespace SELRENEX.Unity.Game
         public bool mIsPausedInHab;
         public bool mControlsLocked;
 
+        /// <summary>
+        /// The pause menu that woke last; the static level-load handler and the inventory and hab
+        /// screens reach it here.
+        /// </summary>
+        public static PauseMenuController I { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnEnable()
         {
             // Subscriptions are paired one for one with the removals in OnDisable, so a disabled
             // controller never receives level-load, gamepad or hab-pause events.
-            IEventMessage.AddListener<LevelLoadEvent>(OnLevelLoad);
-            IEventMessage.AddListener<GamepadDisconnectedEvent>(OnGamepadDisconnectedEvent);
-            IEventMessage.AddListener<HabPauseEvent>(OnHabPauseEvent);
+            Services.Events.AddListener<LevelLoadEvent>(OnLevelLoad);
+            Services.Events.AddListener<GamepadDisconnectedEvent>(OnGamepadDisconnectedEvent);
+            CarbonEvents.HabPauseEvent += OnHabPauseEvent;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDisable()
         {
-            IEventMessage.RemoveListener<LevelLoadEvent>(OnLevelLoad);
-            IEventMessage.RemoveListener<GamepadDisconnectedEvent>(OnGamepadDisconnectedEvent);
-            IEventMessage.RemoveListener<HabPauseEvent>(OnHabPauseEvent);
+            Services.Events.RemoveListener<LevelLoadEvent>(OnLevelLoad);
+            Services.Events.RemoveListener<GamepadDisconnectedEvent>(OnGamepadDisconnectedEvent);
+            CarbonEvents.HabPauseEvent -= OnHabPauseEvent;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -68,6 +74,7 @@ namespace SELRENEX.Unity.Game
             // Passing true includes inactive children, so buttons hidden when the menu is built
             // still get indexed and initialized in Start.
             m_PauseMenuButtons = m_PauseMenu.GetComponentsInChildren<PauseMenuButton>(true);
+            I = this;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -117,7 +124,7 @@ namespace SELRENEX.Unity.Game
                     break;
                 }
 
-                case PauseMenuButton.ButtonType.Resume:
+                case PauseMenuButton.ButtonType.Continue:
                 {
                     HidePauseMenu();
                     break;
@@ -125,37 +132,37 @@ namespace SELRENEX.Unity.Game
 
                 case PauseMenuButton.ButtonType.Inventory:
                 {
-                    m_GoToInventory.TriggerEvent();
+                    m_GoToInventory.SendEvent();
                     break;
                 }
 
                 case PauseMenuButton.ButtonType.Certificate:
                 {
 
-                    m_GoToCertificate.TriggerEvent();
+                    m_GoToCertificate.SendEvent();
                     break;
                 }
 
                 case PauseMenuButton.ButtonType.ControlScheme:
                 {
-                    m_GoToControlScheme.TriggerEvent();
+                    m_GoToControlScheme.SendEvent();
                     break;
                 }
                 
                 case PauseMenuButton.ButtonType.Options:
                 {
-                    m_GoToOptions.TriggerEvent();
+                    m_GoToOptions.SendEvent();
                     break;
                 }
 
                 // Inside the hab the session is quit directly with its own fade, while elsewhere
                 // the quit goes through the Doozy fade event instead.
-                case PauseMenuButton.ButtonType.MainMenu:
+                case PauseMenuButton.ButtonType.Quit:
                 {
                     if(mIsPausedInHab)
                         QuitGameSession();
                     else
-                        m_GoToQuitFade.TriggerEvent();
+                        m_GoToQuitFade.SendEvent();
                     break;
                 }
             }
@@ -175,7 +182,7 @@ namespace SELRENEX.Unity.Game
                 {
                     PauseMenuButton btn = m_PauseMenuButtons[i];
                     
-                    if (btn.m_ButtonType != PauseMenuButton.ButtonType.Resume)
+                    if (btn.m_ButtonType != PauseMenuButton.ButtonType.Continue)
                     {
                         continue;
                     }
@@ -186,7 +193,7 @@ namespace SELRENEX.Unity.Game
             }
 
             // Called even when resume stays null, which deselects whatever was selected before.
-            LocalInput.EventSystem.SetSelectedGameObject(resume);
+            UnityEngine.EventSystems.EventSystem.current.SetSelectedGameObject(resume);
             // The cursor is locked and hidden every time, so navigation relies on the event system
             // selection rather than the mouse.
             Cursor.lockState = CursorLockMode.Locked;
@@ -253,14 +260,25 @@ namespace SELRENEX.Unity.Game
             NarrativeManager.I.SetToFadeOut();
             // Unloading, unpausing and loading Boot all wait for the fade to finish, so the scene
             // never changes while the overlay is still clear.
-            HUD.I.m_FadeOverlay.FadeIn(m_QuitFromHabFadeTime, delegate
+            FadeScreen.CrossFade(Color.clear, Color.black, m_QuitFromHabFadeTime);
+            StartCoroutine(AfterFade(m_QuitFromHabFadeTime, delegate
             {
-                SceneLoader.I.UnloadAll();
+                _ = SceneLoader.Instance.UnloadAllScenesAsync();
                 // The game is unpaused before Boot loads so the new scene does not start paused.
-                PauseManager.I.UnPause(true);
+                Carbon.Core.GameSession.Processors.Get<Bootstrap.IPauseStateProcessor>().Off(true);
                 // Single mode replaces every loaded scene, including this controller's own.
                 SceneManager.LoadScene("Boot", LoadSceneMode.Single);
-            });
+            }));
+        }
+
+        /// <summary>
+        /// Runs onFaded once the fade screen has had fadeTime seconds of real time (the game is paused meanwhile).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IEnumerator AfterFade(float fadeTime, System.Action onFaded)
+        {
+            yield return new WaitForSecondsRealtime(fadeTime);
+            onFaded();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -352,7 +370,7 @@ namespace SELRENEX.Unity.Game
         public void OnHabPauseEvent(HabPauseEvent ev)
         {
             // This flag decides how MainMenu quits and whether Travel loads hide the menu.
-            mIsPausedInHab = ev.IsPaused;
+            mIsPausedInHab = ev.Pause;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -365,7 +383,31 @@ namespace SELRENEX.Unity.Game
             yield return null;
             
             controller.HidePauseMenu();
-            StateController.I.SetState(LevelState.kGameInit);
+            Carbon.Core.GameSession.Processors.Get<Bootstrap.IGameStateProcessor>().ChangeGameState(GameSession.GameState.Gameplay);
+        }
+    }
+    /// <summary>
+    /// How the pause menu takes up its buttons: each button's carousel index is set and its clicks are handed to
+    /// the menu, which hears the index, then acts on the button's type.
+    /// </summary>
+    public static class PauseMenuButtonMenuExtensions
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Initialize(this PauseMenuButton button, InputDevice device, int buttonIndex, PauseMenuController controller)
+        {
+            button.ButtonIndex = buttonIndex;
+            button.OnButtonClick = index =>
+            {
+                controller.ButtonActivated(index);
+                controller.OnButtonClick(button.m_ButtonType);
+            };
+        }
+
+        /// <summary>Stops handing the button's clicks to the menu.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Shutdown(this PauseMenuButton button)
+        {
+            button.OnButtonClick = null;
         }
     }
 }

@@ -7,6 +7,7 @@ using Unity.Entities;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
+using UnityEngine.ResourceManagement.ResourceLocations;
 using UnityEngine.ResourceManagement.ResourceProviders;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -187,6 +188,17 @@ namespace SELRENEX.Unity.Game
         public LevelAsset.LevelData mCurrentLevelData;
 
         /// <summary>
+        /// The level asset whose data is loaded (set when a level is loaded from its asset reference, cleared when
+        /// a level is loaded from bare data or the front end loads); the splash screen shows its tips.
+        /// </summary>
+        public LevelAsset mCurrentLevelAsset;
+
+        /// <summary>
+        /// True while LoadQueuedScenesAsync loads and activates its queued scenes.
+        /// </summary>
+        public bool mIsLoadingQueuedScenes;
+
+        /// <summary>
         /// This Spawn Param Data helps the level know what ship to spawn, when to spawn it, and other miscellaneous
         /// info regarding the spawn process to occur.
         /// </summary>
@@ -338,6 +350,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async void AutoLoadInitialSceneAsync()
         {
+            this.mIsCollectingInitialData = true;
             // We must wait for the splash screen scene to load up before loading up the session container other services are ready to go
             this.mLoadedSceneHandles[kSplashScreenSceneName] = this.LoadSceneAsync(this.m_SplashScreenSceneRef, true);
 
@@ -357,6 +370,23 @@ namespace SELRENEX.Unity.Game
             #else
             await this.TearDownAndLoadFrontEndAsync_Internal(true);
             #endif
+            this.mIsCollectingInitialData = false;
+        }
+
+        /// <summary>
+        /// True while the launch still loads its splash, session container and front end scenes.
+        /// </summary>
+        public bool mIsCollectingInitialData;
+
+        /// <summary>
+        /// The provider id of the location that served the latest front end scene load.
+        /// </summary>
+        public string mLatestFrontEndBuildProviderType;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsStillCollectingData()
+        {
+            return this.mIsCollectingInitialData;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -487,7 +517,8 @@ namespace SELRENEX.Unity.Game
         public async Task TearDownAndLoadFrontEndAsync_Step2_PrepForSceneLoad(SceneLoadProgressTracker progressTracker)
         {
             // Reset our spawn data
-            this.mCurrentLevelData = null;
+            this.mCurrentLevelData = default;
+            this.mCurrentLevelAsset = null;
             this.mCurrentSpawnParams = null;
             this.mCurrentSpawnLocationOverride = null;
 
@@ -507,6 +538,10 @@ namespace SELRENEX.Unity.Game
             }
 
             this.mQueuedScenesToLoadBuffer.Enqueue(this.m_FrontEndSceneRef);
+
+            // Note which provider serves the front end scene (the launch splash logs it).
+            IList<IResourceLocation> frontEndLocations = await Addressables.LoadResourceLocationsAsync(this.m_FrontEndSceneRef.RuntimeKey).Task;
+            if (frontEndLocations != null && frontEndLocations.Count > 0) this.mLatestFrontEndBuildProviderType = frontEndLocations[0].ProviderId;
 
             await this.LoadQueuedScenesAsync(this.mQueuedScenesToLoadBuffer, progressTracker);
 
@@ -549,7 +584,7 @@ namespace SELRENEX.Unity.Game
         public async Task LoadHabForPostShiftAsync_Step1_PrepForSceneLoad(SceneLoadProgressTracker progressTracker)
         {
             // Unload the Level Scene
-            string levelSceneKey = this.mCurrentLevelData.mSceneRef.RuntimeKey.ToString();
+            string levelSceneKey = this.mCurrentLevelData.BaseSceneRef.RuntimeKey.ToString();
             await this.UnloadSceneAsync(levelSceneKey, this.mLoadedSceneHandles[levelSceneKey]);
             
             progressTracker.AdvanceToNextSegment();
@@ -578,7 +613,7 @@ namespace SELRENEX.Unity.Game
         {
             #region Play Session Container Work
 
-            if (!EcsWorldManager.TryGetGameWorld(0, out World gameWorld))
+            if (!EcsWorldManager.TryGetGameWorld(0, out global::Unity.Entities.World gameWorld))
             {
                 progressTracker.AddSegmentProgress(1.0f);
                 Debug.LogError("No GameWorld to refresh ECS World");
@@ -637,6 +672,7 @@ namespace SELRENEX.Unity.Game
         {
             // Track our loading using this progress tracking class
             SceneLoadProgressTracker progressTracker = new(SceneLoader.kLoadLevelSegments, this.m_LoadingBar);
+            this.mCurrentLevelAsset = null;
 
             switch (levelData.mScenario)
             {
@@ -683,7 +719,8 @@ namespace SELRENEX.Unity.Game
 
             using (LynxAddressables.ScopedLoadAssetAsync<LevelAsset> levelDataLoader = await SELRENEXAddressableExtensions.ScopedLoadAssetAsync(levelAssetRef))
             {
-                LevelAsset.LevelData levelData = this.mLoadedSceneHandles[levelAssetRef.RuntimeKey.ToString()].Result.Scene.GetRootGameObjects()[0].GetComponentNoAlloc<LevelAsset>().GetData();
+                this.mCurrentLevelAsset = levelDataLoader.Value;
+                LevelAsset.LevelData levelData = this.mCurrentLevelAsset.GetData();
                 ShipPreview shipPreview = ShipPreview.CreateFromShipFileData(shipFileData, default, levelData.mAllowedModuleCategories, levelData.mRequiredModuleCategories);
 
                 // Step 1: Unload all loaded scenes while disabling the ECS world
@@ -711,7 +748,8 @@ namespace SELRENEX.Unity.Game
             
             using (LynxAddressables.ScopedLoadAssetAsync<LevelAsset> levelDataLoader = await SELRENEXAddressableExtensions.ScopedLoadAssetAsync(levelAssetRef))
             {
-                LevelAsset.LevelData levelData = this.mLoadedSceneHandles[levelAssetRef.RuntimeKey.ToString()].Result.Scene.GetRootGameObjects()[0].GetComponentNoAlloc<LevelAsset>().GetData();
+                this.mCurrentLevelAsset = levelDataLoader.Value;
+                LevelAsset.LevelData levelData = this.mCurrentLevelAsset.GetData();
 
                 // Step 1: Unload all loaded scenes while disabling the ECS world
                 await this.TearDownAndLoadLevelWithShipPreviewAsync_Step1_UnloadScenes(progressTracker, 8/9f, false);
@@ -738,7 +776,8 @@ namespace SELRENEX.Unity.Game
             
             using (LynxAddressables.ScopedLoadAssetAsync<LevelAsset> levelDataLoader = await SELRENEXAddressableExtensions.ScopedLoadAssetAsync(levelAssetRef))
             {
-                LevelAsset.LevelData levelData = this.mLoadedSceneHandles[levelAssetRef.RuntimeKey.ToString()].Result.Scene.GetRootGameObjects()[0].GetComponentNoAlloc<LevelAsset>().GetData();
+                this.mCurrentLevelAsset = levelDataLoader.Value;
+                LevelAsset.LevelData levelData = this.mCurrentLevelAsset.GetData();
                 ShipPreview shipPreview = await this.CreateShipPreviewFromLevelData(levelData, optionalParams, seedOverride, constructionAssetRefOverride);
 
                 // Step 1: Unload all loaded scenes while disabling the ECS world
@@ -805,7 +844,7 @@ namespace SELRENEX.Unity.Game
                 mShipPreview = shipPreview,
                 mYawRotationRadians = levelData.mInitialRotation * global::Unity.Mathematics.math.TORADIANS,
                 mIsTutorial = levelData.mType == LevelAsset.ActType.Tutorial,
-                mGameMode = LevelAsset.LevelData.GetLevelConfig(levelData.mMissionType).Equals(CData.instance.FreeForAllLevelConfig) ? ShipSpawnParams.GameMode.FreeForAll : ShipSpawnParams.GameMode.Race,
+                mGameMode = levelData.mMissionType == LevelAsset.MissionType.FreeForAll ? ShipSpawnParams.GameMode.FreeForAll : ShipSpawnParams.GameMode.Race,
             };
 
             progressTracker.AdvanceToNextSegment();
@@ -815,6 +854,9 @@ namespace SELRENEX.Unity.Game
         public async Task TearDownAndLoadLevelWithShipPreviewAsync_Step3_LoadScenes(LevelAsset.LevelData levelData, bool bLoadWithHabStart, SceneLoadProgressTracker progressTracker)
         {
             this.mQueuedScenesToLoadBuffer.Clear();
+
+            // What is loaded now (a level of the career, free mode, a weekly ship, or the Hab first) decides what a reload may do.
+            this.SetLastLoadedSceneTypeFromLevelData(levelData, bLoadWithHabStart);
 
             // Load up the level scene, hab scene, and active environment hazard scenes.
             this.EnqueueScenesFromLevelData(levelData);
@@ -833,13 +875,17 @@ namespace SELRENEX.Unity.Game
         public async Task TearDownAndLoadLevelWithShipPreviewAsync_Step4_SpawnShip(ShipPreview shipPreview, SceneLoadProgressTracker progressTracker)
         {
             // We dont need an instantiated ship for weekly mode
-            if (!EcsWorldManager.TryGetGameWorld(0, out _) || App.Instance.Mode.IsAnyWeekly())
+            if (!EcsWorldManager.TryGetGameWorld(0, out _) || GameSession.CurrentSessionType == GameSession.SessionType.WeeklyShip)
             {
                 progressTracker.SetSegmentProgress(1.0f);
                 return;
             }
             
-            await GameShipUtility.AsyncSpawnLevelShip(0, progress => progressTracker.SetSegmentProgress(progress), shipPreview.mGuid, progressTracker);
+            // The module service spawns the preview's modules and calls back once the whole ship stands.
+            var shipSpawned = new TaskCompletionSource<bool>();
+            Services.Events.RaiseEvent(RequestSpawnModuleEvent.GetEvent(shipPreview, _ => shipSpawned.TrySetResult(true)));
+            await shipSpawned.Task;
+            progressTracker.SetSegmentProgress(1.0f);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -847,7 +893,7 @@ namespace SELRENEX.Unity.Game
         {
             #region Play Session Container Work
 
-            if (!EcsWorldManager.TryGetGameWorld(0, out World gameWorld))
+            if (!EcsWorldManager.TryGetGameWorld(0, out global::Unity.Entities.World gameWorld))
             {
                 progressTracker.AddSegmentProgress(1.0f);
                 Debug.LogError("No GameWorld to refresh ECS World");
@@ -884,6 +930,9 @@ namespace SELRENEX.Unity.Game
             this.m_LoadCompleteTextObject.SetActive(false);
             
             progressTracker.AdvanceToNextSegment();
+
+            // The gameplay level stands: its listeners (the controls push the gameplay actions) take over.
+            Services.Events.RaiseEvent(LevelLoadEvent.GetEvent(LevelLoadEvent.LoadState.Complete));
         }
 
         #region Helpers
@@ -925,6 +974,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async Task LoadQueuedScenesAsync(Queue<AssetReferenceScene> queuedScenesToLoad, SceneLoadProgressTracker progressTracker = null, float totalSceneSegmentProgress = 1.0f)
         {
+            this.mIsLoadingQueuedScenes = true;
             var loadSceneHandles = new List<AsyncOperationHandle<SceneInstance>>();
 
             int numScenesLoaded = 0;
@@ -983,6 +1033,16 @@ namespace SELRENEX.Unity.Game
             #endregion SetActiveScene
             
             loadSceneHandles.Clear();
+            this.mIsLoadingQueuedScenes = false;
+        }
+
+        /// <summary>
+        /// True once the queued scenes of the latest load stand loaded and active.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool DidSceneLoadFinish()
+        {
+            return !this.mIsLoadingQueuedScenes;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1037,23 +1097,43 @@ namespace SELRENEX.Unity.Game
         public async Task WaitForObjectivesToComplete(bool isEnteringHab)
         {
             #region Play Session Container Work
-            if (!EcsWorldManager.TryGetGameWorld(0, out World gameWorld))
+            if (!EcsWorldManager.TryGetGameWorld(0, out global::Unity.Entities.World gameWorld))
             {
                 Debug.LogError("No GameWorld to WaitForObjectivesToComplete");
                 return;
             }
             #endregion Play Session Container Work
 
-            var objectiveStateTracker = gameWorld.GetOrCreateSystemManaged<TrackObjectiveProgressSystem>();
-            if (isEnteringHab == false)
+            // The objectives of this version are entities holding BaseObjectiveData.
+            using (EntityQuery objectiveQuery = gameWorld.EntityManager.CreateEntityQuery(ComponentType.ReadOnly<BaseObjectiveData>()))
             {
-                var groupUpdater = gameWorld.GetOrCreateSystemManaged<UpdateActiveObjectiveGroupSystem>();
-                groupUpdater.ResetActiveLevel();
+                if (isEnteringHab == false)
+                {
+                    // Leaving the level for anything but the Hab drops the level's objectives.
+                    gameWorld.EntityManager.DestroyEntity(objectiveQuery);
+                }
+                while (SceneLoader.AnyObjectiveInProgress(objectiveQuery))
+                {
+                    await Task.Yield();
+                }
             }
-            while (objectiveStateTracker.InProgressState())
+        }
+
+        /// <summary>
+        /// True while an objective of the query is neither complete nor failed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool AnyObjectiveInProgress(EntityQuery objectiveQuery)
+        {
+            using (global::Unity.Collections.NativeArray<BaseObjectiveData> objectives = objectiveQuery.ToComponentDataArray<BaseObjectiveData>(global::Unity.Collections.Allocator.Temp))
             {
-                await Task.Yield();
+                foreach (BaseObjectiveData objective in objectives)
+                {
+                    if (!objective.IsComplete && !objective.IsFailed) return true;
+                }
             }
+
+            return false;
         }
         #endregion Helpers
         
@@ -1107,7 +1187,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void EnqueueScenesFromLevelData(LevelAsset.LevelData levelData)
         {
-            this.mQueuedScenesToLoadBuffer.Enqueue(levelData.mSceneRef);
+            this.mQueuedScenesToLoadBuffer.Enqueue(levelData.BaseSceneRef);
 
             if (levelData.mActiveEnvironment != LevelAsset.EnvironmentType.NONE)
             {
@@ -1128,19 +1208,20 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OverrideSpawnLocationFromLevelData(LevelAsset.LevelData levelData)
         {
-            this.mCurrentSpawnLocationOverride = levelData.mSpawnLocationOverride;
+            this.mCurrentSpawnLocationOverride = levelData.UseSpawnLocationOverride ? levelData.SpawnLocation : (Vector3?)null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ActivateFreeModeProfileFromLevelData(LevelAsset.LevelData levelData)
         {
-            CData.instance.ActiveFreeModeProfile = CData.instance.GetFreeModeProfileFromLevelData(levelData);
+            PlayerProfileService.Instance.SetActiveFreeModeProfile(levelData.mMissionType == LevelAsset.MissionType.FreeForAll);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ApplyPlayerUpgradesFromLevelData(LevelAsset.LevelData levelData)
         {
-            CPlayer.Instance.PlayerUpgradePackage = levelData.mShipBuffs;
+            // The level's starting upgrades join the player's upgrades (PlayerProfile.ApplyUpgrades applies them).
+            if (levelData.StartingUpgrades != null) PlayerProfileService.Instance.Profile.Upgrades.UnionWith(levelData.StartingUpgrades.Upgrades);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1159,6 +1240,10 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetToolTipInfo()
         {
+            if (!ExternalDependencies.Instance || ExternalDependencies.Instance.ShouldSkipLoadScreen()) return;
+
+            // The loading screen's tips and background follow the level now being loaded.
+            this.m_SplashScreenController.SetToolTips();
         }
         
         #region LoadScreen

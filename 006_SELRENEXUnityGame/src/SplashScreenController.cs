@@ -71,6 +71,38 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
+        /// Starts the loading screen's tips again from the first (SceneLoader shows the screen).
+        /// </summary>
+        public void Play()
+        {
+            ReleaseToolTips();
+            SetToolTips();
+        }
+
+        /// <summary>
+        /// Stops the tips and clears the texts and background (SceneLoader hides the screen).
+        /// </summary>
+        public void StopThenClear()
+        {
+            ReleaseToolTips();
+            mToolTipLocationsHandle = default;
+            mToolTipCount = 0;
+            mToolTipIndex = 0;
+            mDisplayedTooltipsThisLoad = false;
+            foreach (LocalizedTextMeshProUGUI text in new[] { m_ToolTipText, m_ToolTipSourceText, m_ToolTipSectionText })
+            {
+                if (text != null)
+                {
+                    text.ChangeFieldByStringContent(string.Empty);
+                }
+            }
+            if (m_BackgroudImage != null)
+            {
+                m_BackgroudImage.texture = null;
+            }
+        }
+
+        /// <summary>
         /// The splash can be skipped only once every tip has been shown, unless this is the first
         /// expedition. Either way the level's chunks must have finished loading. Until then,
         /// pressing continue moves to the next tip.
@@ -80,7 +112,7 @@ namespace SELRENEX.Unity.Game
             // only have the loading screen show a maximum number of tips
             if (mDisplayedTooltipsThisLoad)
             {
-                if (StartFlowManager.Instance.CanTransitionView())
+                if (SceneLoader.Instance.DidSceneLoadFinish())
                 {
                     m_CycleToolTipPrompt.SetActive(true);
                 }
@@ -94,7 +126,7 @@ namespace SELRENEX.Unity.Game
                 mDisplayedTooltipsThisLoad = true;
             }
 
-            bool continuePressed = UIInputSystem.GetUIInputComponent().Active.Down > 0 || InputManager.Digital.WasAnyPressedOnly(InputDigital.Flags.Accept);
+            bool continuePressed = InControl.InputManager.ActiveDevice.GetControl(InControl.InputControlType.Action1).WasPressed;
 
             if (!continuePressed)
             {
@@ -102,10 +134,10 @@ namespace SELRENEX.Unity.Game
             }
 
             // go to next screen when this loaded scene does, also allow to skip from night one
-            if (ProceduralLevelManager.GetLevelManager() && ProceduralLevelManager.GetLevelManager().DidChunkLoadFinish()
-                && (mDisplayedTooltipsThisLoad || ApplicationAssets.Instance.IsFirstExpedition(PlayerProfileManager.Instance.GetCurrentExpeditionProfile().ID)))
+            if (SceneLoader.Instance.DidSceneLoadFinish()
+                && (mDisplayedTooltipsThisLoad || SceneLoader.Instance.CurrentLevelData.mType == LevelAsset.ActType.Tutorial))
             {
-                m_GoToSplashFinished.SendEvents();
+                m_GoToSplashFinished.SendEvent();
             }
             else if (mToolTipCount > 0)
             {
@@ -153,23 +185,18 @@ namespace SELRENEX.Unity.Game
             {
                 if (m_ToolTipText != null)
                 {
-                    m_ToolTipText.SetText(toolTipAsset.m_TipTextLocTag, SELRENEXLocalizationManager.kTipTextTableRef);
+                    m_ToolTipText.ChangeFieldByStringContent(toolTipAsset.Data.ToolTipContent);
                 }
 
                 if (m_ToolTipSourceText != null)
                 {
-                    // The source line comes from the tip tag with "Source_Name" added to the end.
-                    m_ToolTipSourceText.SetText(toolTipAsset.m_TipTextLocTag + "Source_Name", SELRENEXLocalizationManager.kTipTextTableRef);
+                    m_ToolTipSourceText.ChangeFieldByStringContent(toolTipAsset.Data.SourceContent);
                 }
 
                 if (m_ToolTipSectionText != null)
                 {
-                    string tipSection = "Gameplay";
-                    if (toolTipAsset.Section == ToolTipSection.Tutorial)
-                    {
-                        tipSection = "Tutorial";
-                    }
-                    m_ToolTipSectionText.SetText(tipSection, SELRENEXLocalizationManager.kUITextTableRef);
+                    string tipSection = toolTipAsset.Data.SectionContent;
+                    m_ToolTipSectionText.ChangeFieldByStringContent(tipSection);
                 }
             }
 
@@ -189,16 +216,16 @@ namespace SELRENEX.Unity.Game
 
             // set up the first image for the background if there's one set by levels
             LevelAsset loadedLevel = null;
-            if (PlayerProfileManager.Instance.GetCurrentExpeditionProfile() != null)
+            if (SceneLoader.Instance != null)
             {
                 // Tracked jobs are finished before the player data is read, so that read does not
                 // collide with jobs still writing it.
-                World.DefaultGameObjectInjectionWorld.EntityManager.CompleteAllTrackedJobs();
+                global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.CompleteAllTrackedJobs();
 
-                loadedLevel = EntityUtilities.GetPlayerData(World.DefaultGameObjectInjectionWorld.EntityManager).Level;
+                loadedLevel = SceneLoader.Instance.mCurrentLevelAsset;
             }
 
-            IconManager.LoadIcon(loadedLevel?.ThumbnailRef, (obj) =>
+            IconManager.LoadIcon(loadedLevel?.Data.LevelThumbnailImageRef, (obj) =>
             {
                 if (m_BackgroudImage != null)
                 {
