@@ -113,6 +113,31 @@ namespace SELRENEX.Unity.Game
 			}
 		}
 
+		/// <summary>Schedules the job that applies one float vitality's pending modifications on the entities of the query.</summary>
+		private JobHandle ScheduleModifyFloatVitality<TVitality, TModification, TEmptyComponent, TDepletorComponent, TVitalityResistance>(EntityQuery query, JobHandle inputDeps)
+			where TVitality : struct, IComponentData, IVitality<float>
+			where TModification : struct, IBufferElementData, IVitalityFloatModification, IVitalityModificationInstigator, IVitalityModificationDirection
+			where TEmptyComponent : struct, IComponentData
+			where TDepletorComponent : struct, IComponentData, IVitalityDepletor
+			where TVitalityResistance : struct, IBufferElementData, IVitalityResistance
+		{
+			return new ModifyFloatVitalityJob<TVitality, TModification, TEmptyComponent, TDepletorComponent, TVitalityResistance>
+			{
+				EntityType = GetEntityTypeHandle(),
+				VitalityType = GetComponentTypeHandle<TVitality>(),
+				ModificationType = GetBufferTypeHandle<TModification>(true),
+				EmptyType = GetComponentTypeHandle<TEmptyComponent>(true),
+				DepletorType = GetComponentTypeHandle<TDepletorComponent>(),
+				TrackDepletorType = GetComponentTypeHandle<TrackVitalityDepletion>(true),
+				VitalityResistanceType = GetBufferTypeHandle<TVitalityResistance>(true),
+				CryoResistanceType = GetComponentTypeHandle<CryoResistance>(true),
+				HeatResistanceType = GetComponentTypeHandle<HeatResistance>(true),
+				ElectricalResistanceType = GetComponentTypeHandle<ElectricalResistance>(true),
+				RadiationResistanceType = GetComponentTypeHandle<RadiationResistance>(true),
+				CooldownType = GetBufferTypeHandle<VitalityCooldownBufferElement>(true)
+			}.ScheduleParallel(query, inputDeps);
+		}
+
 		/// <summary>
 		/// Records the damage, applies the pending modifications of each vitality, flags what ran
 		/// empty through the barrier and then clears the modification buffers.
@@ -129,53 +154,11 @@ namespace SELRENEX.Unity.Game
 				DamageHistoryType = GetBufferTypeHandle<DamageHistory>()
 			}.ScheduleParallel(mDamageHistoryQuery, inputDeps);
 
-			inputDeps = new ModifyFloatVitalityJob<HealthComponent, ModifyHealth, HealthEmpty, HealthDepletor, HealthResistance>
-			{
-				EntityType = GetEntityTypeHandle(),
-				VitalityType = GetComponentTypeHandle<HealthComponent>(),
-				ModificationType = GetBufferTypeHandle<ModifyHealth>(true),
-				EmptyType = GetComponentTypeHandle<HealthEmpty>(true),
-				DepletorType = GetComponentTypeHandle<HealthDepletor>(),
-				TrackDepletorType = GetComponentTypeHandle<TrackVitalityDepletion>(true),
-				VitalityResistanceType = GetBufferTypeHandle<HealthResistance>(true),
-				CryoResistanceType = GetComponentTypeHandle<CryoResistance>(true),
-				HeatResistanceType = GetComponentTypeHandle<HeatResistance>(true),
-				ElectricalResistanceType = GetComponentTypeHandle<ElectricalResistance>(true),
-				RadiationResistanceType = GetComponentTypeHandle<RadiationResistance>(true),
-				CooldownType = GetBufferTypeHandle<VitalityCooldownBufferElement>(true)
-			}.ScheduleParallel(mModifyHealthQuery, inputDeps);
+			inputDeps = ScheduleModifyFloatVitality<HealthComponent, ModifyHealth, HealthEmpty, HealthDepletor, HealthResistance>(mModifyHealthQuery, inputDeps);
 
-			inputDeps = new ModifyFloatVitalityJob<OxygenComponent, ModifyOxygen, OxygenEmpty, OxygenDepletor, OxygenResistance>
-			{
-				EntityType = GetEntityTypeHandle(),
-				VitalityType = GetComponentTypeHandle<OxygenComponent>(),
-				ModificationType = GetBufferTypeHandle<ModifyOxygen>(true),
-				EmptyType = GetComponentTypeHandle<OxygenEmpty>(true),
-				DepletorType = GetComponentTypeHandle<OxygenDepletor>(),
-				TrackDepletorType = GetComponentTypeHandle<TrackVitalityDepletion>(true),
-				VitalityResistanceType = GetBufferTypeHandle<OxygenResistance>(true),
-				CryoResistanceType = GetComponentTypeHandle<CryoResistance>(true),
-				HeatResistanceType = GetComponentTypeHandle<HeatResistance>(true),
-				ElectricalResistanceType = GetComponentTypeHandle<ElectricalResistance>(true),
-				RadiationResistanceType = GetComponentTypeHandle<RadiationResistance>(true),
-				CooldownType = GetBufferTypeHandle<VitalityCooldownBufferElement>(true)
-			}.ScheduleParallel(mModifyOxygenQuery, inputDeps);
+			inputDeps = ScheduleModifyFloatVitality<OxygenComponent, ModifyOxygen, OxygenEmpty, OxygenDepletor, OxygenResistance>(mModifyOxygenQuery, inputDeps);
 
-			inputDeps = new ModifyFloatVitalityJob<ObjectIntegrityComponent, ModifyObjectIntegrity, ObjectIntegrityEmpty, ObjectIntegrityDepletor, ObjectIntegrityResistance>
-			{
-				EntityType = GetEntityTypeHandle(),
-				VitalityType = GetComponentTypeHandle<ObjectIntegrityComponent>(),
-				ModificationType = GetBufferTypeHandle<ModifyObjectIntegrity>(true),
-				EmptyType = GetComponentTypeHandle<ObjectIntegrityEmpty>(true),
-				DepletorType = GetComponentTypeHandle<ObjectIntegrityDepletor>(),
-				TrackDepletorType = GetComponentTypeHandle<TrackVitalityDepletion>(true),
-				VitalityResistanceType = GetBufferTypeHandle<ObjectIntegrityResistance>(true),
-				CryoResistanceType = GetComponentTypeHandle<CryoResistance>(true),
-				HeatResistanceType = GetComponentTypeHandle<HeatResistance>(true),
-				ElectricalResistanceType = GetComponentTypeHandle<ElectricalResistance>(true),
-				RadiationResistanceType = GetComponentTypeHandle<RadiationResistance>(true),
-				CooldownType = GetBufferTypeHandle<VitalityCooldownBufferElement>(true)
-			}.ScheduleParallel(mModifyObjectIntegrityQuery, inputDeps);
+			inputDeps = ScheduleModifyFloatVitality<ObjectIntegrityComponent, ModifyObjectIntegrity, ObjectIntegrityEmpty, ObjectIntegrityDepletor, ObjectIntegrityResistance>(mModifyObjectIntegrityQuery, inputDeps);
 
 			inputDeps = new ModifyIntVitalityJob<SuitComponent, ModifySuit, SuitEmpty, SuitDepletor, SuitResistance>
 			{
