@@ -64,7 +64,7 @@ namespace SELRENEX.Unity.Game
                     mSoundPlaying = true;
 
                     if (m_FillStartAudioEvent != null)
-                        SystemLocator.Instance.Locate<AudioManager>().PlayInternalUiSound(m_FillStartAudioEvent.WwiseObjectID);
+                        m_FillStartAudioEvent.Post();
                 }
             }
             else if (m_DoNotClearConfirm != true)
@@ -101,7 +101,7 @@ namespace SELRENEX.Unity.Game
             // The stop sound plays on every reset, including OnDisable and when no hold was in
             // progress.
             if (m_FillStopAudioEvent != null)
-                SystemLocator.Instance.Locate<AudioManager>().PlayInternalUiSound(m_FillStopAudioEvent.WwiseObjectID);
+                m_FillStopAudioEvent.Post();
             mSoundPlaying = false;
         }
 

@@ -48,7 +48,7 @@ namespace SELRENEX.Unity.Game
 
     public override void ProcessFrontEndControls()
     {
-      InControl.PlayerTwoAxisAction navigation = LynxInputActionsFrontEnd.ActiveFrontEndInputActionSet.FindControlAssociatedWithActiveDevice(LynxInput.Controls.FrontEnd.Navigation);
+      InControl.PlayerTwoAxisAction navigation = LynxControls.Instance.m_FEActions.Navigate;
 
       // Explicit links take priority; automatic navigation only runs when no explicit target was
       // selected this frame.

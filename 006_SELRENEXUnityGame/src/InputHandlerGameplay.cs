@@ -26,12 +26,12 @@ namespace SELRENEX.Unity.Game
 
         public void Update()
         {
-            var gameplayInput = GameController.Instance.GameplayInput;
+            var gameplayInput = LynxControls.Instance;
 
-            if (!gameplayInput.IsActionSetActive(m_Action))
+            if (!gameplayInput.GetPlayerActionSetIsLoaded(LynxControls.PlayerActionSetTypes.GameplayActions))
                 return;
 
-            var actionToTest = gameplayInput.GetActionFromEnum(m_Action);
+            var actionToTest = gameplayInput.TryGetLoadedPlayerAction(m_Action);
 
             if (actionToTest == null)
                 return;

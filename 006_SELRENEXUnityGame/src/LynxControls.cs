@@ -315,6 +315,20 @@ namespace SELRENEX.Unity.Game
 			}
 		}
 
+		/// <summary>The dead zone that the UI navigation bridges registered last (UIInControlBridge.Awake).</summary>
+		public static DeadZoneDefinition sUIDeadZoneDefinition;
+		public static void SetDeadZoneDefinition(DeadZoneDefinition deadZoneDef) => sUIDeadZoneDefinition = deadZoneDef;
+
+		/// <summary>
+		/// The action's vector through the dead zone as the UI reads it (x right, y down: up is negative),
+		/// keeping only the axes asked for; z is 0.
+		/// </summary>
+		public static Vector3 DeadZoneProcess(in PlayerTwoAxisAction action, DeadZoneDefinition deadZoneDef, bool processX = true, bool processY = true)
+		{
+			Vector2 value = GetDeadzoneVector(action.Value, deadZoneDef);
+			return new Vector3(processX ? value.x : 0f, processY ? -value.y : 0f, 0f);
+		}
+
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static Vector2 GetDeadzoneVector(Vector2 rawVector, DeadZoneDefinition deadZoneDef )
 		{

@@ -60,11 +60,11 @@ namespace SELRENEX.Unity.Game
     /// One definition per bridge, registered globally in Awake; the last bridge to wake sets the
     /// shared deadzone.
     /// </summary>
-    public readonly LynxControls.DeadZoneDefinition mDeadZoneDef = new
-    (
-      value: kDeadzoneAmount,
-      deadzoneFunction: VectorIn2DNorthUpClockWise.eDeadzoneFn.Scale
-    );
+    public readonly LynxControls.DeadZoneDefinition mDeadZoneDef = new()
+    {
+      DeadZoneAmount = kDeadzoneAmount,
+      Type = LynxControls.DeadZoneType.ScaledRadial
+    };
 
     public abstract TControl Control { get; }
 
@@ -152,14 +152,14 @@ namespace SELRENEX.Unity.Game
     public virtual void ProcessAutomationControls()
     {
       // Uses raw virtual states from the active device instead of an action set.
-      PlayerTwoAxisAction navigation = InputManager.ActiveDevice.GetVirtualTwoAxisStatesCombined(LynxInputActions.kUINavigationControl);
+      PlayerTwoAxisAction navigation = LynxControls.Instance.m_FEActions.Navigate;
 
       this.ProcessNavigationControls(navigation, true, true);
     }
 
     public virtual void ProcessFrontEndControls()
     {
-      PlayerTwoAxisAction navigation = LynxInputActionsFrontEnd.ActiveFrontEndInputActionSet.FindControlAssociatedWithActiveDevice(LynxInput.Controls.FrontEnd.Navigation);
+      PlayerTwoAxisAction navigation = LynxControls.Instance.m_FEActions.Navigate;
 
       if (this.ProcessExplicitNavigationControls(ref navigation) == true)
       {
@@ -173,7 +173,7 @@ namespace SELRENEX.Unity.Game
 
     public virtual void ProcessPausedControls()
     {
-      PlayerTwoAxisAction navigation = LynxInputActionsPaused.ActivePausedInputActionSet.FindControlAssociatedWithActiveDevice(LynxInput.Controls.Paused.Navigation);
+      PlayerTwoAxisAction navigation = LynxControls.Instance.m_PausedActions.Navigate;
 
       if (this.ProcessExplicitNavigationControls(ref navigation) == true)
       {
@@ -185,7 +185,7 @@ namespace SELRENEX.Unity.Game
 
     public virtual void ProcessNISControls()
     {
-      PlayerTwoAxisAction navigation = LynxInputActionsNIS.ActiveNISInputActionSet.FindControlAssociatedWithActiveDevice(LynxInput.Controls.NIS.Navigation);
+      PlayerTwoAxisAction navigation = LynxControls.Instance.m_NISActions.Navigate;
 
       if (this.ProcessExplicitNavigationControls(ref navigation) == true)
       {

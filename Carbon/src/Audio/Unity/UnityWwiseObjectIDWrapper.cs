@@ -19,6 +19,7 @@ namespace Carbon.Audio.Unity
         public WwiseShortID GetStringContentIDToTrigger() => string.IsNullOrEmpty(mName) ? Get() : new WwiseShortID(true, mName);
         public WwiseShortID Id => Get();
         public WwiseShortID WwiseShortID => Get();
+        public WwiseShortID WwiseObjectID { get => Get(); set => mID = value.Value; }
         public WwiseShortID GetWwiseShortID() => Get();
 
         /// <summary>Posts the wrapped event on the sound engine, on no object (globally).</summary>
