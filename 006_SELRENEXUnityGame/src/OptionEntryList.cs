@@ -3,7 +3,7 @@ using Carbon.Audio.Unity;
 using Carbon.Localization.Core;
 using Doozy.Engine;
 using Doozy.Engine.Extensions;
-using LynxControls;
+using static SELRENEX.Unity.Game.LynxControls;
 using System;
 using System.Collections.Generic;
 using TMPro;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Carbon.Audio.Unity;
 using Doozy.Engine.SceneManagement;
 using InControl;
-using LynxConfigurableControlOptions;
+using static SELRENEX.Unity.Game.LynxConfigurableControlOptions;
 using TMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -11,7 +11,7 @@ using UnityEngine.Events;
 using Carbon.Audio;
 using SELRENEX.Unity.Game.Localization;
 using UnityEngine.EventSystems;
-using LynxControls;
+using static SELRENEX.Unity.Game.LynxControls;
 
 namespace SELRENEX.Unity.Game
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Doozy.Engine.UI;
-using LynxControls;
+using static SELRENEX.Unity.Game.LynxControls;
 using SELRENEX.Unity.Game;
 
 namespace SELRENEX.Unity.Game

@@ -1,8 +1,8 @@
 using SELRENEX.Unity.Core.Utility;
 using Carbon.Audio;
 using Carbon.Core.Unity;
-using LynxControls;
-using MathUtility;
+using static SELRENEX.Unity.Game.LynxControls;
+using static MathUtility;
 using Sirenix.OdinInspector;
 using UnityEngine;
 using UnityEngine.Rendering.HighDefinition;
@@ -21,7 +21,7 @@ namespace SELRENEX.Unity.Game
 		/// existing assets.
 		/// </summary>
 		[field: SerializeField]
-		public override BuffableCategory Category { get; protected set; }
+		public override BuffableCategory Category { get; }
 
 		[field: SerializeField]
 		public Tether TetherPrefab { get; protected set; }
@@ -171,7 +171,7 @@ namespace SELRENEX.Unity.Game
 		public AudioProximityAsset TetherAudioProximityAsset { get; protected set; }
 
 		[field: SerializeField]
-		public WwiseShortID TetherSoundVolRTPC { get; protected set; } = new WwiseShortID { Id = "MASTER_Thruster_Charge" };
+		public WwiseShortID TetherSoundVolRTPC { get; protected set; } = new WwiseShortID("MASTER_Thruster_Charge");
 
 		[ShowInInspector]
 		public WwiseShortID m_TetherSoundVolRTPC { get; private set; }

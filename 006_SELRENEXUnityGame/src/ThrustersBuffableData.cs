@@ -1,6 +1,6 @@
 using Carbon.Audio;
-using LynxControls;
-using MathUtility;
+using static SELRENEX.Unity.Game.LynxControls;
+using static MathUtility;
 using Sirenix.OdinInspector;
 using UnityEngine;
 
@@ -18,7 +18,7 @@ namespace SELRENEX.Unity.Game
 		/// <summary>
 		/// The BuffableCategory of the data
 		/// </summary>
-		public override BuffableCategory Category { get; protected set; } = BuffableCategory.ThrustersData;
+		public override BuffableCategory Category { get; } = BuffableCategory.Thrusters;
 
 		/// <summary>
 		/// If set to true the thrusters require the Stick to release back to 0,0 before the thruster is re-enabled after activation
@@ -230,5 +230,10 @@ namespace SELRENEX.Unity.Game
 
 		[field: SerializeField, FoldoutGroup("Audio Parameters")]
 		public float ThrusterLoadMax { get; protected set; } = (0.1f);
+
+		/// <summary>The thrusters the player owns and their runtime state, as the thrusters asset holds them.</summary>
+		[field: SerializeField]
+		public ThrusterInstanceAssets InstanceAssets { get; protected set; } = new ThrusterInstanceAssets();
+		public ThrusterInstanceData InstanceData => CarbonUserProfile.Instance.ThrusterData;
 	}
 }
