@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using SELRENEX.Unity.Game;
-using SELRENEX.Unity.SaveLoad;
 using Carbon.Audio;
 using Carbon.Core;
 

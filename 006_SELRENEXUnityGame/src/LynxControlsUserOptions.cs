@@ -1,5 +1,3 @@
-using SELRENEX.Core.Unity.Utility;
-using SELRENEX.Unity.SaveLoad;
 using Carbon.Core;
 using System.Runtime.CompilerServices;
 

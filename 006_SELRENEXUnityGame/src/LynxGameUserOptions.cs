@@ -1,7 +1,4 @@
-using SELRENEX.Core.Unity.Utility;
-using SELRENEX.Unity.SaveLoad;
 using Carbon.Core;
-using Carbon.System;
 using System;
 using System.Runtime.CompilerServices;
 

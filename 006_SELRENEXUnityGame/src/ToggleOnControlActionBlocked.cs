@@ -1,5 +1,4 @@
 using Carbon.Core.Events;
-using Carbon.Core.Input;
 using Carbon.Core.Services;
 using UnityEngine;
 using UnityEngine.Events;
@@ -37,22 +36,22 @@ namespace SELRENEX.Unity.Game
             {
                 case ActionSet.Gameplay:
                     {
-                        eventSystem.Register<Gameplay_ActionBlockerEvent>(Gameplay_ActionBlockerEvent.kEventID, OnControlActionStateChange);
+                        Services.Events.Register<ActionBlockerEvent>(OnControlActionStateChange);
                     }
                 break;
                 case ActionSet.FrontEnd:
                     {
-                        eventSystem.Register<FrontEnd_ActionBlockerEvent>(FrontEnd_ActionBlockerEvent.kEventID, OnControlActionStateChange);
+                        Services.Events.Register<ActionBlockerEvent>(OnControlActionStateChange);
                     }
                 break;
                 case ActionSet.Pause:
                     {
-                        eventSystem.Register<Pause_ActionBlockerEvent>(Pause_ActionBlockerEvent.kEventID, OnControlActionStateChange);
+                        Services.Events.Register<ActionBlockerEvent>(OnControlActionStateChange);
                     }
                 break;
                 case ActionSet.NIS:
                     {
-                        eventSystem.Register<NIS_ActionBlockerEvent>(NIS_ActionBlockerEvent.kEventID, OnControlActionStateChange);
+                        Services.Events.Register<ActionBlockerEvent>(OnControlActionStateChange);
                     }
                 break;
             }
@@ -64,30 +63,30 @@ namespace SELRENEX.Unity.Game
             {
                 case ActionSet.Gameplay:
                     {
-                        eventSystem.Unregister<Gameplay_ActionBlockerEvent>(Gameplay_ActionBlockerEvent.kEventID, OnControlActionStateChange);
+                        Services.Events.Unregister<ActionBlockerEvent>(OnControlActionStateChange);
                     }
                 break;
                 case ActionSet.FrontEnd:
                     {
-                        eventSystem.Unregister<FrontEnd_ActionBlockerEvent>(FrontEnd_ActionBlockerEvent.kEventID, OnControlActionStateChange);
+                        Services.Events.Unregister<ActionBlockerEvent>(OnControlActionStateChange);
                     }
                 break;
                 case ActionSet.Pause:
                     {
-                        eventSystem.Unregister<Pause_ActionBlockerEvent>(Pause_ActionBlockerEvent.kEventID, OnControlActionStateChange);
+                        Services.Events.Unregister<ActionBlockerEvent>(OnControlActionStateChange);
                     }
                 break;
                 case ActionSet.NIS:
                     {
-                        eventSystem.Unregister<NIS_ActionBlockerEvent>(NIS_ActionBlockerEvent.kEventID, OnControlActionStateChange);
+                        Services.Events.Unregister<ActionBlockerEvent>(OnControlActionStateChange);
                     }
                 break;
             }
         }
 
         /// <summary>
-        /// Fires the block events when the event's source equals the watched action. Any other
-        /// source fires the unblock events instead.
+        /// Fires the block events when the event blocks the watched action. Any other blocker event
+        /// (a release, or another action) fires the unblock events instead.
         /// </summary>
         public void OnControlActionStateChange(ActionBlockerEvent ev)
         {
@@ -95,7 +94,7 @@ namespace SELRENEX.Unity.Game
             {
                 case ActionSet.Gameplay:
                     {
-                        if(ev.Source == m_GameplayAction)
+                        if(ev.Block && ev.ActionSetAndId == m_GameplayAction)
                             m_BlockEvents.Invoke();
                         else
                             m_UnblockEvents.Invoke();
@@ -103,7 +102,7 @@ namespace SELRENEX.Unity.Game
                     break;
                 case ActionSet.FrontEnd:
                     {
-                        if(ev.Source == m_FrontEndAction)
+                        if(ev.Block && ev.ActionSetAndId == m_FrontEndAction)
                             m_BlockEvents.Invoke();
                         else
                             m_UnblockEvents.Invoke();
@@ -111,7 +110,7 @@ namespace SELRENEX.Unity.Game
                     break;
                 case ActionSet.Pause:
                     {
-                        if(ev.Source == m_PausedAction)
+                        if(ev.Block && ev.ActionSetAndId == m_PausedAction)
                             m_BlockEvents.Invoke();
                         else
                             m_UnblockEvents.Invoke();
@@ -119,7 +118,7 @@ namespace SELRENEX.Unity.Game
                     break;
                 case ActionSet.NIS:
                     {
-                        if(ev.Source == m_NISAction)
+                        if(ev.Block && ev.ActionSetAndId == m_NISAction)
                             m_BlockEvents.Invoke();
                         else
                             m_UnblockEvents.Invoke();
