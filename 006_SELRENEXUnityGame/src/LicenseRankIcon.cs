@@ -1,4 +1,3 @@
-using Carbon.Presentation;
 using System.Runtime.CompilerServices;
 using TMPro;
 using UnityEngine;
@@ -24,14 +23,14 @@ namespace SELRENEX.Unity.Game
             {
                 foreach (var theme in m_PreviousTheme)
                 {
-                    theme.mTheme.Set(theme.mUITheme, theme.mThemePath, theme.mPropertyTarget);
+                    theme.ApplyPropertyToTarget();
                 }
             }
             else if (thisIconTier == selectedRankTier)
             {
                 foreach (var theme in m_CurrentTheme)
                 {
-                    theme.mTheme.Set(theme.mUITheme, theme.mThemePath, theme.mPropertyTarget);
+                    theme.ApplyPropertyToTarget();
                 }
 
                 // Disabling the component for the current tier only stops its Unity callbacks; the
@@ -43,14 +42,14 @@ namespace SELRENEX.Unity.Game
             {
                 foreach (var theme in m_NextTheme)
                 {
-                    theme.mTheme.Set(theme.mUITheme, theme.mThemePath, theme.mPropertyTarget);
+                    theme.ApplyPropertyToTarget();
                 }
             }
             else  // this icon is the default locked state
             {
                 foreach (var theme in m_LockedTheme)
                 {
-                    theme.mTheme.Set(theme.mUITheme, theme.mThemePath, theme.mPropertyTarget);
+                    theme.ApplyPropertyToTarget();
                 }
             }
         }
