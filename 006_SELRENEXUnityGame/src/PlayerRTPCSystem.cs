@@ -13,24 +13,24 @@ namespace SELRENEX.Unity.Game
 		public static WwiseShortID sAudioParameterDistanceToBreach;
 		public static WwiseShortID sAudioParameterGlobalIntensity;
 
-		protected override void OnCreate()
+		public override void OnCreate()
 		{
 			// The parameter IDs are hashed once here and shared through static fields.
-			sAudioParameterDistanceToBreach = WwiseShortID.FromString("rtpc_selrenex_breach_3d_pos");
-			sAudioParameterGlobalIntensity = WwiseShortID.FromString("gfx_global_intensity");
+			sAudioParameterDistanceToBreach = WwiseShortID.Create("rtpc_selrenex_breach_3d_pos");
+			sAudioParameterGlobalIntensity = WwiseShortID.Create("gfx_global_intensity");
 		}
 
 		/// <summary>
 		/// Sets the intensity limit and the Wwise global intensity back to zero whenever the system
 		/// stops running.
 		/// </summary>
-		protected override void OnStopRunning()
+		public override void OnStopRunning()
 		{
 			mGlobalIntensityLimit = 0f;
-			WwiseAudioUtility.SetParameter(sAudioParameterGlobalIntensity, 0f);
+			GlobalAudioManager.SetRTPC(sAudioParameterGlobalIntensity, 0f);
 		}
 
-		protected override void OnUpdate()
+		public override void OnUpdate()
 		{
 			//precondition
 			var localPlayerQuery = GetSingleton<LocalPlayer>();
@@ -73,7 +73,7 @@ namespace SELRENEX.Unity.Game
 			float possibleDistancePercent = math.remap(0, 1, kMinDistanceSFXRange, kMaxDistanceOverride, percent);
 
 			//Then call Wwise Function to set parameter.
-			WwiseAudioUtility.SetParameter(sAudioParameterDistanceToBreach, possibleDistancePercent);
+			GlobalAudioManager.SetRTPC(sAudioParameterDistanceToBreach, possibleDistancePercent);
 		}
 
 		/// <summary>
@@ -83,7 +83,7 @@ namespace SELRENEX.Unity.Game
 		public void SetGlobalIntensityMinClampForBreach(Entity playerEntity)
 		{
 			mGlobalIntensityLimit = mGlobalIntensityLimit != 1f ? 1f : 0.66f;
-			WwiseAudioUtility.SetParameter(sAudioParameterGlobalIntensity, mGlobalIntensityLimit);
+			GlobalAudioManager.SetRTPC(sAudioParameterGlobalIntensity, mGlobalIntensityLimit);
 		}
 	}
 }

@@ -10,6 +10,11 @@ namespace SELRENEX.Unity.Game
     public class ThrowAsset : ScriptableObject
     {
         public ThrowData Data;
+        /// <summary>The charge time and top speed of a charged throw; SetMaxSpeed sets the speed that the charge has reached.</summary>
+        public float m_MaxChargingTime;
+        public float m_MaxThrowSpeed;
+        public float MaxSpeed { get; private set; }
+        public void SetMaxSpeed(float maxSpeed) { MaxSpeed = maxSpeed; }
 
         [System.Serializable]
         public class ThrowData : IThrowData

@@ -46,6 +46,10 @@ public partial class TriggerableSimpleAnimator : TriggerableComponent
 	{
 		m_IsAnimating = false;
 	}
+
+	/// <summary>Plays the curve forwards (FadeIn) or backwards (FadeOut) from where it stands.</summary>
+	public void FadeIn() { m_CurrentPlaybackDirection = 1; StartAnim(); }
+	public void FadeOut() { m_CurrentPlaybackDirection = -1; StartAnim(); }
 	
 	public void ResetAnim()
     {

@@ -43,5 +43,7 @@ namespace SELRENEX {
         public RangeDefinition mPitchConstraint;
         public float mLerpTimer;
         public Quaternion mTargetRotation;
+        /// <summary>The rotation that the correction turns the player to, which followers take during a cinematic.</summary>
+        public Quaternion NISOrientationOverride => mTargetRotation;
     }
 }

@@ -100,5 +100,11 @@ namespace SELRENEX {
         public float mCurrentAvgDeltaTime;
         public float mAvgTimeSpan;
         public bool mRebootShutdown;
+
+        /// <summary>The orientation that the player's followers turn to: the player's own.</summary>
+        public Quaternion OrientationOverride => transform.rotation;
+
+        /// <summary>An angle in degrees wrapped to -180..180, so that 350 reads as -10.</summary>
+        public static float Clamp180(float angle) { angle %= 360f; return angle > 180f ? angle - 360f : angle < -180f ? angle + 360f : angle; }
     }
 }

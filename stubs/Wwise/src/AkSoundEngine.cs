@@ -72,6 +72,12 @@ public static class AkSoundEngine
         return AKRESULT.AK_Success;
     }
 
+    /// <summary>The value last set for the parameter on the object; fails when none was set.</summary>
+    public static AKRESULT GetRTPCValue(uint rtpcId, GameObject gameObject, out float value)
+    {
+        return s_Rtpc.TryGetValue(Key(rtpcId.ToString(), gameObject), out value) ? AKRESULT.AK_Success : AKRESULT.AK_Fail;
+    }
+
     /// <summary>Drops the object's value, so the parameter is back at its default.</summary>
     public static AKRESULT ResetRTPCValue(uint rtpcId, GameObject gameObject)
     {
