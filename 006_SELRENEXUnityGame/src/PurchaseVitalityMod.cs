@@ -14,7 +14,7 @@ namespace SELRENEX.Unity.Game
         {
             // The player's component is read lazily inside the predicate, so the check reflects
             // the player's state when the interaction runs.
-            PlayPurchaseInteraction( this.m_ModHealthTrigger, () => CanModifyVitality(EntitySingleton< PlayerEntitySingletonComponent >.Entity.GetComponentData< TComponent >()), callback );
+            PlayPurchaseInteraction( this.m_ModHealthTrigger, () => CanModifyVitality(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentData< TComponent >(PlayerProfileService.Instance.Profile.PlayerEntity)), callback );
         }
         
         public abstract bool CanModifyVitality( TComponent component );
@@ -24,7 +24,7 @@ namespace SELRENEX.Unity.Game
     {
         public override bool CanModifyVitality(HealthComponent component)
         {
-            return component.Health < component.MaxHealth;
+            return component.Current < component.Max;
         }
     }
     public class PurchaseOxygen : PurchaseVitalityMod<OxygenComponent>
@@ -36,7 +36,7 @@ namespace SELRENEX.Unity.Game
         {
             // Absolute difference, so a purchase is allowed only when more than the configured
             // amount of oxygen is missing.
-            return Math.Abs(component.Remaining - component.Capacity) > m_MinOxygenMissingToPurchase;
+            return Math.Abs(component.Current - component.Max) > m_MinOxygenMissingToPurchase;
         }
     }
 
@@ -44,7 +44,7 @@ namespace SELRENEX.Unity.Game
     {
         public override bool CanModifyVitality(SuitComponent component)
         {
-            return component.Remaining < component.Capacity ;
+            return component.Current < component.Max ;
         }
     }
 }

@@ -1,7 +1,4 @@
 using Carbon.Core;
-using SELRENEX.Core.Unity;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.GUI;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -39,10 +36,11 @@ namespace SELRENEX.Unity.Game
             set
             {
                 mPrice = value;
-                m_CurrencyTypeText.SetTerm(mPrice.m_Currency.NameKey);
-                m_CurrentCurrencyText.text = Utilities.RequestSingleton<CurrencyService>().GetPlayerCurrencyAmount(mPrice.m_Currency.CurrencyIndex).ToString();
+                m_CurrencyTypeText.SetTerm(mPrice.CurrencyAsset.DisplayName);
+                float held = PlayerProfileService.Instance.Profile.CurrencyController.GetCurrency(mPrice.CurrencyAsset.ID)?.Amount ?? 0f;
+                m_CurrentCurrencyText.text = held.ToString();
                 m_RequiredCurrencyText.text = mPrice.m_Amount.ToString();
-                if(mPrice.m_Amount > Utilities.RequestSingleton<CurrencyService>().GetPlayerCurrencyAmount(mPrice.m_Currency.CurrencyIndex))
+                if(mPrice.m_Amount > held)
                 {
                     m_CheckboxObject.SetActive(false);
                     m_CanvasGroup.alpha = m_InsufficientFundsAlpha;
