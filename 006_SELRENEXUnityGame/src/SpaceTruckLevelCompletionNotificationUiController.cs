@@ -1,5 +1,4 @@
 using UnityEngine;
-using SELRENEX.Unity.CommonUI;
 using Doozy.Engine.UI;
 using Carbon.Localization.Core;
 using Carbon.Audio;
@@ -46,16 +45,15 @@ namespace SELRENEX.Unity.Game
 
 		public override void Awake()
 		{
-			// Each instance adds one to the shared active count and takes it away again in
-			// OnDestroy.
-			NotificationManager.shared.ActiveNotificationsCount++;
+			// Each instance hears collected parts until OnDestroy.
+			Services.Events.Register<SpaceTruckPartCollectionEvent>(OnNewSpaceTruckPartEvent);
 
 			base.Awake();
 		}
 
 		public override void OnDestroy()
 		{
-			NotificationManager.shared.ActiveNotificationsCount--;
+			Services.Events.Unregister<SpaceTruckPartCollectionEvent>(OnNewSpaceTruckPartEvent);
 
 			base.OnDestroy();
 		}
@@ -63,20 +61,13 @@ namespace SELRENEX.Unity.Game
 		public void OnNewSpaceTruckPartEvent(SpaceTruckPartCollectionEvent ev)
 		{
 			// The collection event is used only as a trigger; its contents are ignored.
-			SetNotificationData(new SpaceTruckLevelCompletionNotificationData(), false);
+			AddToQueue(new SpaceTruckLevelCompletionNotificationData());
 		}
 
 		public override void SetNotificationData(SpaceTruckLevelCompletionNotificationData data, bool isQueuedNotification)
 		{
-			m_NotificationData = data;
-			// The same view is looked up again below; both lookups must resolve to the same view
-			// for the display call to apply to this queue.
-			NotificationManager.shared.GetViewFor<SpaceTruckPartLevelCompletionNotificationUIController>(NotificationView.Main).EnqueueNotification(this);
-
-			if (!isQueuedNotification)
-			{
-				NotificationManager.shared.GetViewFor<SpaceTruckPartLevelCompletionNotificationUIController>(NotificationView.Main).DisplayQueuedNotificationsAfter(m_NotificationDisplayTimeInSeconds);
-			}
+			m_OnNotificationEvent.Post();
+			base.SetNotificationData(data, isQueuedNotification);
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using SELRENEX.Unity.CommonUI;
 using Doozy.Engine.UI;
 using Carbon.Localization.Core;
 using Carbon.Audio;
@@ -43,7 +42,7 @@ namespace SELRENEX.Unity.Game
 
 		public override void SetData(SpaceTruckPartCollectionNotificationData data)
 		{
-			m_LocSpaceTruckPartNameText.LocalizedString = data.spaceTruckPartAsset.LocalizedName;
+			m_LocSpaceTruckPartNameText.LocalizedStringKey = data.spaceTruckPartAsset.DisplayName;
 		}
 	}
 
@@ -56,14 +55,14 @@ namespace SELRENEX.Unity.Game
 
 		public override void Awake()
 		{
-			NotificationManager.shared.ActiveNotificationsCount++;
+			Services.Events.Register<SpaceTruckPartCollectionEvent>(OnNewSpaceTruckPartEvent);
 
 			base.Awake();
 		}
 
 		public override void OnDestroy()
 		{
-			NotificationManager.shared.ActiveNotificationsCount--;
+			Services.Events.Unregister<SpaceTruckPartCollectionEvent>(OnNewSpaceTruckPartEvent);
 
 			base.OnDestroy();
 		}
@@ -72,19 +71,13 @@ namespace SELRENEX.Unity.Game
 		{
 			// The part asset from the event goes straight into the data; a null asset fails later
 			// in SetData.
-			SetNotificationData(new SpaceTruckPartCollectionNotificationData(ev.SpaceTruckPartAsset), false);
+			AddToQueue(new SpaceTruckPartCollectionNotificationData(ev.SpaceTruckPart));
 		}
 
 		public override void SetNotificationData(SpaceTruckPartCollectionNotificationData data, bool isQueuedNotification)
 		{
-			m_NotificationData = data;
-			NotificationManager.shared.GetViewFor<SpaceTruckPartCollectionNotificationUIController>(NotificationView.Main).EnqueueNotification(this);
-
-			// Queued replays must not restart the view timer, or the queue would stall.
-			if (!isQueuedNotification)
-			{
-				NotificationManager.shared.GetViewFor<SpaceTruckPartCollectionNotificationUIController>(NotificationView.Main).DisplayQueuedNotificationsAfter(m_NotificationDisplayTimeInSeconds);
-			}
+			m_OnNotificationEvent.Post();
+			base.SetNotificationData(data, isQueuedNotification);
 		}
 	}
 }

@@ -114,5 +114,46 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(sold);
             }
         }
+
+        [Fact]
+        public void ACollectedSpaceTruckPartIsAnnouncedByNameOnceItsNoticesAreUnblocked()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var hud = new GameObject("PartNotifications");
+                hud.SetActive(false);
+                var view = new GameObject("Notice");
+                view.transform.SetParent(hud.transform);
+                view.AddComponent<CanvasGroup>().alpha = 0f;
+                var notice = view.AddComponent<SpaceTruckPartCollectionNotification>();
+                notice.m_LocSpaceTruckPartNameText = view.AddComponent<LocalizedTextMeshProUGUI>();
+                notice.m_LocSpaceTruckPartNameText.m_TMProText = view.AddComponent<TextMeshProUGUI>();
+                notice.m_LocSpaceTruckPartNameText.m_TMProText.fontSharedMaterial = new Material((Shader)null);
+                var controller = hud.AddComponent<SpaceTruckPartCollectionNotificationUIController>();
+                controller.m_Notification = notice;
+                controller.m_NotificationIsFor = NotificationCategory.RepairItem;
+                controller.m_HoldTime = 1f;
+                controller.m_SetActiveAfterFade = true;
+                hud.SetActive(true);
+                engine.Frames(1);
+
+                var unblock = new GameObject("Unblock").AddComponent<TriggerableBlockNotifications>();
+                unblock.m_NotificationSuppressionData = new List<NotificationSuppressionData>
+                {
+                    new NotificationSuppressionData { NotificationIsFor = NotificationCategory.RepairItem, State = NotificationSuppressionState.Enabled },
+                };
+                unblock.InvokeTrigger();
+
+                var part = ScriptableObject.CreateInstance<SpaceTruckPartCurrencyAsset>();
+                part.Data.Name = "~TRUCK_WHEEL~";
+                var collected = SpaceTruckPartCollectionEvent.GetEvent(part);
+                Services.Events.RaiseEvent(collected);
+                collected.Release();
+                engine.Frames(2);
+
+                Assert.True(view.activeSelf);
+                Assert.Equal("~TRUCK_WHEEL~", notice.m_LocSpaceTruckPartNameText.TMProText.text);
+            }
+        }
     }
 }
