@@ -51,6 +51,12 @@ namespace SELRENEX.Unity.Game
         /// The asset's GUID, as save data writes an asset reference.
         /// </summary>
         public string ResourceID => m_AssetGUID;
+        /// <summary>
+        /// Save data holds an asset by its GUID: Read gives an instance the GUID read, so that it AssetEquals the
+        /// asset written.
+        /// </summary>
+        public void Read(LynxBinaryReader reader) => m_AssetGUID = reader.ReadString(reader.ReadCompressedUint());
+        public void Write(LynxBinaryWriter writer) => writer.WriteString(m_AssetGUID);
 
         public virtual bool AssetEquals(string guid)
         {
