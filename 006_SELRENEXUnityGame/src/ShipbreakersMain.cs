@@ -51,6 +51,11 @@ namespace SELRENEX.Unity.Game
         public static readonly HUDSystem HUD = new HUDSystem();
 
         /// <summary>
+        /// The bridge's ticker, on which contacts are pinged.
+        /// </summary>
+        public static readonly BridgeHUD BridgeHUD = new BridgeHUD();
+
+        /// <summary>
         /// What input the player may give (blocked during cinematic sequences).
         /// </summary>
         public static readonly InputSystem InputSystem = new InputSystem();

@@ -39,6 +39,8 @@ namespace SELRENEX.Unity.Game
             return new Vector3(Fixed64.UnsafeFloatValue(vector.X), 0f, Fixed64.UnsafeFloatValue(vector.Y));
         }
 
+        public static Vector3 ToVector3(this Vector2r vector) { return SimVector2ToUnityVector3(vector); }
+
         public static Vector3 UnityVector2toUnityVector3(Vector2 vector)
         {
             return new Vector3(vector.x, 0f, vector.y);

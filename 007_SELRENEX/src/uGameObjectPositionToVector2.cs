@@ -21,6 +21,14 @@ public class uGameObjectPositionToVector2 : SELRENEX.Unity.Game.Scripting.BBIuSc
 	}
 
 	/// <summary>
+	/// Gets the game object's position on the map (its x and z in the world).
+	/// </summary>
+	public void In(GameObject gameObj, out Vector2 position)
+	{
+		position = new Vector2(gameObj.transform.position.x, gameObj.transform.position.z);
+	}
+
+	/// <summary>
 	/// Gets the position of the entity on the bridge HUD ticker
 	/// </summary>
 	/// <param name="position">Position on the bridge ticker</param>

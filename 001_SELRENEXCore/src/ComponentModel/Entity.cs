@@ -43,6 +43,10 @@ namespace SELRENEX.Core.ComponentModel
         public void RemoveComponent(int id) { mSystem.RemoveComponent(this, id); }
         public void RemoveComponent<T>(int id) { mSystem.RemoveComponent(this, id); }
         public bool HasComponent(int id) { return mSystem != null && mSystem.HasComponent(this, id); }
+        /// <summary>Whether one of the entity's components, in whichever slot, is a T.</summary>
+        public bool Has<T>() { T component; return ((EntitySystem)mSystem).TryFindComponent(this, out component); }
+        /// <summary>The entity's component that is a T, in whichever slot; default(T) when none is.</summary>
+        public T Get<T>() { T component; ((EntitySystem)mSystem).TryFindComponent(this, out component); return component; }
         public void SetComponentDirty(int id) { mSystem.SetComponentDirty(this, id); }
         public bool IsComponentDirty(int id) { return mSystem.IsComponentDirty(this, id); }
 

@@ -133,6 +133,18 @@ namespace SELRENEX.Core.ComponentModel
             return value == null ? default(T) : (T)value;
         }
 
+        /// <summary>The entity's first component, by slot, that is a T; false when none is.</summary>
+        public bool TryFindComponent<T>(Entity entity, out T component)
+        {
+            CheckEntity(entity);
+            foreach (ComponentList list in mComponents)
+            {
+                if (list.Values[entity.ID] is T) { component = (T)list.Values[entity.ID]; return true; }
+            }
+            component = default(T);
+            return false;
+        }
+
         public void RemoveComponent(Entity entity, int id)
         {
             CheckEntity(entity);
