@@ -30,7 +30,7 @@ public class uTriggerAnimation : BBIuScriptLogicBase
         {
             foreach(Entity entity in entities)
             {
-                UnitView unitView = entity.GetComponent<UnitView>((uint)UnitViewFilter.UnitView);
+                EntityView unitView = EntityView.Find(entity);
                 if(unitView != null)
                 {
                     unitView.TriggerAnimation(animationTrigger);

@@ -46,7 +46,7 @@ public class uTriggerOnWeaponFire : BBIuScriptLogicBase
     {
         foreach (KeyValuePair<Entity, int> keyValuePair in mWeaponFiredEntitiesCounter)
         {
-            UnitView unitView = keyValuePair.Key.GetComponent<UnitView>((uint)UnitViewFilter.UnitView);
+            EntityView unitView = EntityView.Find(keyValuePair.Key);
             if (unitView != null)
             {
                 unitView.FiredWeaponBurst -= OnBurstFired;
@@ -65,7 +65,7 @@ public class uTriggerOnWeaponFire : BBIuScriptLogicBase
     {
         foreach (KeyValuePair<Entity, int> keyValuePair in mWeaponFiredEntitiesCounter)
         {
-            UnitView unitView = keyValuePair.Key.GetComponent<UnitView>((uint)UnitViewFilter.UnitView);
+            EntityView unitView = EntityView.Find(keyValuePair.Key);
             if (unitView != null)
             {
                 unitView.FiredWeaponBurst -= OnBurstFired;
@@ -81,7 +81,7 @@ public class uTriggerOnWeaponFire : BBIuScriptLogicBase
     {
         foreach (KeyValuePair<Entity, int> keyValuePair in mWeaponFiredEntitiesCounter)
         {
-            UnitView unitView = keyValuePair.Key.GetComponent<UnitView>((uint)UnitViewFilter.UnitView);
+            EntityView unitView = EntityView.Find(keyValuePair.Key);
             if (unitView != null)
             {
                 unitView.FiredWeaponBurst += OnBurstFired;
@@ -107,7 +107,7 @@ public class uTriggerOnWeaponFire : BBIuScriptLogicBase
         {
             foreach (Entity entity in entities)
             {
-                UnitView unitView = entity.GetComponent<UnitView>((uint)UnitViewFilter.UnitView);
+                EntityView unitView = EntityView.Find(entity);
                 if (unitView != null)
                 {
                     // Add throws if the same entity appears twice in the input.
@@ -118,7 +118,7 @@ public class uTriggerOnWeaponFire : BBIuScriptLogicBase
         }
     }
 
-    void OnBurstFired(UnitView unitView)
+    void OnBurstFired(EntityView unitView)
     {
         if (unitView.EntityID.IsValid() && mWeaponFiredEntitiesCounter.ContainsKey(unitView.EntityID))
         {

@@ -103,6 +103,27 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void BaserunnerNisGraphTeleportsItsUnitToTheStartMarkerOnItsRemoteEvent()
+        {
+            new GameObject("uScript").AddComponent<uScript_MasterComponent>().Awake();
+            At("01RBaserunnerStart", 15f, 25f);
+            Entity rachel = Unit("Rachel");
+            GameObject host = new GameObject("M12_NIS");
+            M12_NIS graph = (M12_NIS)EngineLoop.Create(typeof(M12_NIS), host);
+            graph.Q_Rachel = new QueryContainer { Entities = new List<Entity> { rachel } };
+            EngineLoop.Frame(0.1f);
+
+            StartSession();
+            for (int i = 0; i < 11; i++) EngineLoop.Frame(0.1f);
+            new uSendRemoteEventAction().SendCustomEvent("01RBaserunnerStart", uScriptCustomEvent.SendGroup.All, null);
+
+            IList<SimCommandBase> commands = uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(8));
+            TeleportEntityCommand teleport = Assert.IsType<TeleportEntityCommand>(commands[commands.Count - 1]);
+            Assert.Equal(new[] { rachel }, teleport.Entities);
+            Assert.Equal(new Vector3(15f, 0f, 25f).UnityWorldVector3ToSimVector2(), teleport.Position);
+        }
+
+        [Fact]
         public void SpawnNodeReportsItsUnitsOnceTheSimulationSpawnedThemAndEachIsReadyToShow()
         {
             Entity first = Unit("First"), second = Unit("Second"), stranger = Unit("Stranger");

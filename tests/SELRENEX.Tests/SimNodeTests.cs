@@ -9,6 +9,7 @@ using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;
+using SELRENEX.Unity.Game.World;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -64,6 +65,27 @@ namespace SELRENEX.Tests
             unit.AddComponent(ComponentType.Unit, new Unit(unit, mPlayer.ID, null));
             unit.AddComponent(ComponentType.Position, new Position(new Vector2(x, y).UnityVector2ToSimVector2()));
             return unit;
+        }
+
+        [Fact]
+        public void WeaponFireNodeFiresWhenTheUnitsViewHasSeenItsWeaponFireTheRequiredNumberOfTimes()
+        {
+            Entity rachel = mEntities.CreateEntity("Rachel");
+            rachel.AddComponent(ComponentType.Unit, new Unit(rachel, mPlayer.ID, null));
+            new GameObject("Rachel").AddComponent<EntityView>().Entity = rachel;
+            uTriggerOnWeaponFire node = new uTriggerOnWeaponFire();
+            int fired = 0;
+            node.OnWeaponFire += (sender, args) => fired++;
+            IEnumerable<Entity> firedUnits;
+            node.In(new[] { rachel }, 2, out firedUnits);
+
+            WeaponsProcessor.ForceFireAtTarget(new WeaponFireOperation(rachel, null), rachel, true);
+            RunFrame();
+            Assert.Equal(0, fired);
+            WeaponsProcessor.ForceFireAtTarget(new WeaponFireOperation(rachel, null), rachel, true);
+            RunFrame();
+            Assert.Equal(1, fired);
+            Assert.Equal(new[] { rachel }, firedUnits);
         }
 
         [Fact]

@@ -112,6 +112,7 @@ namespace SELRENEX.Game.Simulation
 
         internal void NotifyWeaponFired(WeaponFireOperation weapon, WeaponFireTrigger trigger)
         {
+            if (trigger == WeaponFireTrigger.Fire) Sim.PostEvent(new SELRENEX.Game.Events.WeaponEvent(Entity, SELRENEX.Game.Events.WeaponEvent.Command.WeaponFired));
             if (OnUnitFiredWeapon != null)
             {
                 OnUnitFiredWeapon(this, weapon, trigger);

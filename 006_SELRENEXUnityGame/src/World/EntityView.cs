@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Game.Events;
@@ -23,7 +24,26 @@ namespace SELRENEX.Unity.Game.World
                 Unregister();
                 mEntity = value;
                 if (mEntity.IsValid()) sViews[mEntity] = this;
+                if (mEntity.IsValid()) ShipbreakersMain.SimToPresentationEventSystem.AddHandler<WeaponEvent>(OnWeaponEvent);
             }
+        }
+
+        /// <summary>The entity this object shows (the name the mission nodes read it under).</summary>
+        public Entity EntityID { get { return mEntity; } }
+
+        /// <summary>Raised each time one of the entity's weapons fires.</summary>
+        public event Action<EntityView> FiredWeaponBurst;
+
+        /// <summary>Sets the trigger on the animator of this object or of one of its children.</summary>
+        public void TriggerAnimation(string animationTrigger)
+        {
+            Animator animator = GetComponentInChildren<Animator>();
+            if (animator != null) animator.SetTrigger(animationTrigger);
+        }
+
+        private void OnWeaponEvent(WeaponEvent ev)
+        {
+            if (ev.WeaponOwner == mEntity && ev.WeaponCommand == WeaponEvent.Command.WeaponFired && FiredWeaponBurst != null) FiredWeaponBurst(this);
         }
 
         /// <summary>The view that shows the entity; null when no scene object shows it.</summary>
@@ -46,6 +66,7 @@ namespace SELRENEX.Unity.Game.World
         private void Unregister()
         {
             EntityView registered;
+            ShipbreakersMain.SimToPresentationEventSystem.RemoveHandler<WeaponEvent>(OnWeaponEvent);
             if (mEntity.IsValid() && sViews.TryGetValue(mEntity, out registered) && registered == this) sViews.Remove(mEntity);
         }
     }
