@@ -151,7 +151,7 @@ namespace SELRENEX.Unity.Game
 
     public virtual void ProcessAutomationControls()
     {
-      // Uses raw virtual states from the active device instead of an action set.
+      // Reads the front-end navigation, which follows the active device.
       PlayerTwoAxisAction navigation = LynxControls.Instance.m_FEActions.Navigate;
 
       this.ProcessNavigationControls(navigation, true, true);
