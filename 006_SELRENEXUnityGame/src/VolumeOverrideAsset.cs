@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.Rendering;
+using Carbon.Core.Events;
 
 namespace SELRENEX.Unity.Game
 {
@@ -24,14 +25,14 @@ namespace SELRENEX.Unity.Game
 
             // Subscriptions are paired with unsubscriptions in OnDestroy so handlers do not
             // outlive the object.
-            EcsPool.GameEventManager.Subscribe<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
-            EcsPool.GameEventManager.Subscribe<RequestDespawnModuleEvent>(OnRequestDespawnModuleEvent);
+            EventManager.Subscribe<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
+            EventManager.Subscribe<RequestDespawnModuleEvent>(OnRequestDespawnModuleEvent);
         }
 
         public void OnDestroy()
         {
-            EcsPool.GameEventManager.Unsubscribe<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
-            EcsPool.GameEventManager.Unsubscribe<RequestDespawnModuleEvent>(OnRequestDespawnModuleEvent);
+            EventManager.Unsubscribe<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
+            EventManager.Unsubscribe<RequestDespawnModuleEvent>(OnRequestDespawnModuleEvent);
         }
 
         public void OnShipAllSpawnWrapperEvent(ShipAllSpawnWrapperEvent ev)
