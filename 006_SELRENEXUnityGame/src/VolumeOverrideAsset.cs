@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Rendering;
-using Carbon.Core.Events;
 
 namespace SELRENEX.Unity.Game
 {
@@ -25,14 +24,14 @@ namespace SELRENEX.Unity.Game
 
             // Subscriptions are paired with unsubscriptions in OnDestroy so handlers do not
             // outlive the object.
-            EventManager.Subscribe<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
-            EventManager.Subscribe<RequestDespawnModuleEvent>(OnRequestDespawnModuleEvent);
+            Services.Events.Register<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
+            Services.Events.Register<RequestDespawnModuleEvent>(OnRequestDespawnModuleEvent);
         }
 
         public void OnDestroy()
         {
-            EventManager.Unsubscribe<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
-            EventManager.Unsubscribe<RequestDespawnModuleEvent>(OnRequestDespawnModuleEvent);
+            Services.Events.Unregister<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
+            Services.Events.Unregister<RequestDespawnModuleEvent>(OnRequestDespawnModuleEvent);
         }
 
         public void OnShipAllSpawnWrapperEvent(ShipAllSpawnWrapperEvent ev)

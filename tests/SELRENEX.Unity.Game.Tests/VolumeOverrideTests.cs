@@ -1,3 +1,5 @@
+using SELRENEX.Unity.Game.Utilities.Rendering;
+using SELRENEX.Unity.Game.Utilities.Rendering.BaseSessionVolumeController;
 using UnityEngine;
 using UnityEngine.Rendering;
 using Xunit;
@@ -23,6 +25,25 @@ namespace SELRENEX.Unity.Game.Tests
 
                 Assert.NotNull(volume.profile);
                 Assert.NotSame(shared, volume.profile);
+            }
+        }
+
+        [Fact]
+        public void CommanderTurnsTheSessionsPostProcessVolumeOffAndOn()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var session = new GameObject("Session");
+                var volume = session.AddComponent<Volume>();
+                session.AddComponent<BaseSessionRenderVolumeController>().m_PostProcessVolume = volume;
+                var commander = new GameObject("Commander").AddComponent<BaseSessionRenderVolumeCommander>();
+                engine.Frames(1);
+
+                commander.DisablePostProcessVolume();
+                Assert.False(volume.enabled);
+
+                commander.EnablePostProcessVolume();
+                Assert.True(volume.enabled);
             }
         }
     }

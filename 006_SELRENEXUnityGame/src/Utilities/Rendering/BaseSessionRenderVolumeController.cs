@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Game.Rendering;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
@@ -15,23 +14,14 @@ namespace SELRENEX.Unity.Game.Utilities.Rendering
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Start()
         {
-            mEntity = TalveRixWorld.Instance.mEntityManager.CreateEntity(
-                typeof(BaseSessionRenderVolumeControllerCommandEvent),
-                typeof(EcsEventObserver));
-            
-            mEcsWorldEventObserver =
-                TalveRixWorld.Instance.mEntityManager.GetComponentObject<EcsEventObserver>(mEntity);
-            // The handler runs for each command event this observer receives.
-            mEcsWorldEventObserver.SubscribeEvent<BaseSessionRenderVolumeControllerCommandEvent>(OnBaseSessionVolumeCommand);
+            // The handler runs for each command event raised on the game's events.
+            Services.Events.Register<BaseSessionRenderVolumeControllerCommandEvent>(OnBaseSessionVolumeCommand);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
-            mEcsWorldEventObserver?.UnsubscribeEvents();
-            // The entity is destroyed even if Start never ran, in which case mEntity still holds
-            // its default value.
-            TalveRixWorld.Instance.mEntityManager.DestroyEntity(mEntity);
+            Services.Events.Unregister<BaseSessionRenderVolumeControllerCommandEvent>(OnBaseSessionVolumeCommand);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -39,19 +29,19 @@ namespace SELRENEX.Unity.Game.Utilities.Rendering
         {
             switch (eventArg.Command)
             {
-                case BaseSessionRenderVolumeControllerCommand.OFF_CUSTOM_PASS_VOLUME:
+                case BaseSessionRenderVolumeControllerCommand.TurnOffCustomPassVolume:
                     m_CustomPassVolume.enabled = false;
                     break;
 
-                case BaseSessionRenderVolumeControllerCommand.ON_CUSTOM_PASS_VOLUME:
+                case BaseSessionRenderVolumeControllerCommand.TurnOnCustomPassVolume:
                     m_CustomPassVolume.enabled = true;
                     break;
 
-                case BaseSessionRenderVolumeControllerCommand.OFF_POST_PROCESS_VOLUME:
+                case BaseSessionRenderVolumeControllerCommand.TurnOffPostProcessPassVolume:
                     m_PostProcessVolume.enabled = false;
                     break;
 
-                case BaseSessionRenderVolumeControllerCommand.ON_POST_PROCESS_VOLUME:
+                case BaseSessionRenderVolumeControllerCommand.TurnOnPostProcessPassVolume:
                     m_PostProcessVolume.enabled = true;
                     break;
 

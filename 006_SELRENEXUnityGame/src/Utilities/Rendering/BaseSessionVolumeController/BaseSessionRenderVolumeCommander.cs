@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Game.Rendering;
 using UnityEngine;
 using UnityEngine.Rendering.HighDefinition;
 
@@ -10,16 +9,13 @@ namespace SELRENEX.Unity.Game.Utilities.Rendering.BaseSessionVolumeController
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void EnableCustomPassVolume()
         {
-            // Each command gets its own entity created for it. The entity carries no observer, so
-            // the controller has to pick it up.
+            // The command goes out on the game's events, where the controller listens for it.
             var BaseSessionRenderVolumeControllerEvent = new BaseSessionRenderVolumeControllerCommandEvent()
             {
-                Command = BaseSessionRenderVolumeControllerCommand.ON_CUSTOM_PASS_VOLUME
+                Command = BaseSessionRenderVolumeControllerCommand.TurnOnCustomPassVolume
             };
             
-            // Each call creates a new entity. Nothing in this class removes those entities.
-            var entity = TalveRixWorld.Instance.mEntityManager.CreateEntity(typeof(BaseSessionRenderVolumeControllerCommandEvent));
-            TalveRixWorld.Instance.mEntityManager.SetComponentData(entity, BaseSessionRenderVolumeControllerEvent);
+            Services.Events.RaiseEvent(BaseSessionRenderVolumeControllerEvent);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -27,13 +23,12 @@ namespace SELRENEX.Unity.Game.Utilities.Rendering.BaseSessionVolumeController
         {
             var BaseSessionRenderVolumeControllerEvent = new BaseSessionRenderVolumeControllerCommandEvent()
             {
-                Command = BaseSessionRenderVolumeControllerCommand.OFF_CUSTOM_PASS_VOLUME
+                Command = BaseSessionRenderVolumeControllerCommand.TurnOffCustomPassVolume
             };
             
             // This is the same pattern as the other command methods. Only the Command value is
             // different.
-            var entity = TalveRixWorld.Instance.mEntityManager.CreateEntity(typeof(BaseSessionRenderVolumeControllerCommandEvent));
-            TalveRixWorld.Instance.mEntityManager.SetComponentData(entity, BaseSessionRenderVolumeControllerEvent);
+            Services.Events.RaiseEvent(BaseSessionRenderVolumeControllerEvent);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -41,11 +36,10 @@ namespace SELRENEX.Unity.Game.Utilities.Rendering.BaseSessionVolumeController
         {
             var BaseSessionRenderVolumeControllerEvent = new BaseSessionRenderVolumeControllerCommandEvent()
             {
-                Command = BaseSessionRenderVolumeControllerCommand.ON_POST_PROCESS_VOLUME
+                Command = BaseSessionRenderVolumeControllerCommand.TurnOnPostProcessPassVolume
             };
             
-            var entity = TalveRixWorld.Instance.mEntityManager.CreateEntity(typeof(BaseSessionRenderVolumeControllerCommandEvent));
-            TalveRixWorld.Instance.mEntityManager.SetComponentData(entity, BaseSessionRenderVolumeControllerEvent);
+            Services.Events.RaiseEvent(BaseSessionRenderVolumeControllerEvent);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -53,11 +47,10 @@ namespace SELRENEX.Unity.Game.Utilities.Rendering.BaseSessionVolumeController
         {
             var BaseSessionRenderVolumeControllerEvent = new BaseSessionRenderVolumeControllerCommandEvent()
             {
-                Command = BaseSessionRenderVolumeControllerCommand.OFF_POST_PROCESS_VOLUME
+                Command = BaseSessionRenderVolumeControllerCommand.TurnOffPostProcessPassVolume
             };
             
-            var entity = TalveRixWorld.Instance.mEntityManager.CreateEntity(typeof(BaseSessionRenderVolumeControllerCommandEvent));
-            TalveRixWorld.Instance.mEntityManager.SetComponentData(entity, BaseSessionRenderVolumeControllerEvent);
+            Services.Events.RaiseEvent(BaseSessionRenderVolumeControllerEvent);
         }
     }
 }
