@@ -45,10 +45,10 @@ namespace SELRENEX.Unity.Game
         public List<GameObjectToDelete> mGameObjectsToDelete;
 
         #region ECS Lifecycle
-        protected override void OnCreate()
+        public override void OnCreate()
         {
             mUpdateQuery = GetEntityQuery(
-                ComponentType.ReadOnly<MarkForDeletion>(),
+                ComponentType.ReadOnly<PendingDestruction>(),
                 ComponentType.Exclude<Translation>()
             );
             mEBCQuery =
@@ -63,7 +63,7 @@ namespace SELRENEX.Unity.Game
                     },
                     All = new []
                     {
-                        ComponentType.ReadOnly<MarkForDeletion>(), 
+                        ComponentType.ReadOnly<PendingDestruction>(), 
                         ComponentType.ReadOnly<Translation>()
                     }
                 });
@@ -73,7 +73,7 @@ namespace SELRENEX.Unity.Game
         #endregion
     
         #region Main System Methods
-        protected override void OnUpdate()
+        public override void OnUpdate()
         {
             // Marked entities without a translation are destroyed right away.
             EntityManager.DestroyEntity(mUpdateQuery);
@@ -81,7 +81,7 @@ namespace SELRENEX.Unity.Game
             // The lambda receives ebc, but it is fetched again only when the entity really has
             // that component; the else branches handle entities carrying the other owner types.
             Entities.With(mEBCQuery).ForEach(
-                (Entity entity, EntityBlueprintComponent ebc, ref MarkForDeletion _, ref Translation worldPosition) =>
+                (Entity entity, EntityBlueprintComponent ebc, ref PendingDestruction _, ref Translation worldPosition) =>
             {
                 // Only the first matching owner type gets the callback, in the order blueprint,
                 // hologram, drone.
@@ -124,7 +124,7 @@ namespace SELRENEX.Unity.Game
             
             // Uses the default world only; GetOrCreateSystem may create the system if it does not
             // exist yet.
-            var destroyObjectsSystem = World.DefaultGameObjectInjectionWorld?.GetOrCreateSystem<DestroyObjectsSystem>();
+            var destroyObjectsSystem = global::Unity.Entities.World.DefaultGameObjectInjectionWorld?.GetOrCreateSystem<DestroyObjectsSystem>();
             if (destroyObjectsSystem == null)
                 return;
             
@@ -137,7 +137,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool TryMarkForDestruction(Entity entity)
         {
-            var usedWorld = World.DefaultGameObjectInjectionWorld;
+            var usedWorld = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
             
             return usedWorld != null && 
                    TryMarkForDestruction(usedWorld.EntityManager, entity);
@@ -146,7 +146,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool TryMarkForDestruction(NativeArray<Entity> entities)
         {
-            var usedWorld = World.DefaultGameObjectInjectionWorld;
+            var usedWorld = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
             
             return usedWorld != null && 
                    TryMarkForDestruction(usedWorld.EntityManager, entities);
@@ -188,8 +188,8 @@ namespace SELRENEX.Unity.Game
             if (!entityManager.Exists(entity))
                 return false;
             
-            // AddComponentData on an entity that already has MarkForDeletion overwrites its Delay.
-            entityManager.AddComponentData(entity, new MarkForDeletion() {Delay = delay});
+            // AddComponentData on an entity that already has PendingDestruction overwrites its Delay.
+            entityManager.AddComponentData(entity, new PendingDestruction() {Delay = delay});
 
             return true;
         }

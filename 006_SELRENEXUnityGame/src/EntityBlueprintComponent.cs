@@ -68,6 +68,18 @@ namespace SELRENEX.Unity.Game
 			return entity != Entity.Null && mEntityManager != null && mEntityManager.Exists(entity);
 		}
 
+		/// <summary>
+		/// Called when the entity is marked for destruction (DestroyObjectsSystem): the entity is destroyed, the
+		/// blueprint lets go of it and the object goes with it.
+		/// </summary>
+		public void OnDestroyed()
+		{
+			if (TryGetEntity(out Entity entity))
+				mEntityManager.DestroyEntity(entity);
+			mEntity = Entity.Null;
+			Destroy(gameObject);
+		}
+
 		/// <summary>What changed in the blueprint since its entity was last built from it.</summary>
 		[System.Flags]
 		public enum DirtyFlags

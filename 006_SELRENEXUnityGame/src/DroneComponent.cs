@@ -1,0 +1,16 @@
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// A drone, the component object of its entity; DestroyObjectsSystem calls OnDestroyed when the entity is
+    /// marked for destruction, and the object goes with it.
+    /// </summary>
+    public class DroneComponent : MonoBehaviour
+    {
+        public void OnDestroyed()
+        {
+            Destroy(gameObject);
+        }
+    }
+}
