@@ -22,7 +22,7 @@ namespace SELRENEX.Unity.Game
         public List<ScrappedEntityData> mEntitiesForScrapEvent;
 
         /// <summary>
-        /// Loaded lazily on first access; if the lookup returns null it is retried on every get.
+        /// The player settings' credits asset, loaded lazily on first access; if none is found it is retried on every get.
         /// </summary>
         public CurrencyAsset CreditsAsset
         {
@@ -31,7 +31,7 @@ namespace SELRENEX.Unity.Game
             {
                 if (mCreditsAsset == null)
                 {
-                    mCreditsAsset = AssetManager.GetOrDefaultCurrencyAsset(BankConstants.CreditsAssetGuid);
+                    mCreditsAsset = Main.Instance != null ? Main.Instance.MainSettings?.PlayerSettings?.CreditsCurrencyAsset : null;
                 }
 
                 return mCreditsAsset;
