@@ -29,7 +29,7 @@ namespace SELRENEX.Unity.Game
         // Graph Data
         public abstract int ExpectedNodes { get; }
         /// <summary>
-        /// Sizes the subclass must supply; nothing in this class reads them, so they are hints
+        /// Sizes the subclass must supply; OnCreate sizes the buffers with them, so they are hints
         /// rather than hard limits.
         /// </summary>
         public abstract int ExpectedEdges { get; }
@@ -294,6 +294,22 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnCreate()
         {
+            mGraphKeyCounter = new NativeArray<int>(1, Allocator.Persistent);
+            mActiveGraphKeys = new NativeList<int>(Allocator.Persistent);
+            mDirtyGraphKeys = new NativeList<int>(Allocator.Persistent);
+            mGraphNodeBuffer = new NativeList<ECSGraphNodeWrapper>(ExpectedNodes, Allocator.Persistent);
+            mGraphEdgeBuffer = new NativeList<ECSGraphEdgeWrapper>(ExpectedEdges, Allocator.Persistent);
+            mGraphTraversalBuffer1 = new TraversalBuffer<Entity>(ExpectedNodes, Allocator.Persistent);
+            mGraphTraversalBuffer2 = new TraversalBuffer<Entity>(ExpectedNodes, Allocator.Persistent);
+            mQueuedOperations = new NativeQueue<QueuedGraphOp>(Allocator.Persistent);
+            mQueuedSubgraphBuffer = new NativeList<Entity>(Allocator.Persistent);
+            mQueuedKeepEdgesBuffer = new NativeList<Entity>(Allocator.Persistent);
+            mEntityCommandBufferSystem = World.GetOrCreateSystem<ECSGraphCommandBufferSystem>();
+            mNodeQuery = GetEntityQuery(mNodeQueryDesc);
+            mEdgeQuery = GetEntityQuery(mEdgeQueryDesc);
+            // Graph nodes are the entities that are saved with the graph.
+            mLynxSaveableQuery = mNodeQuery;
+            mEdgeEntityArchetype = EntityManager.CreateArchetype(EdgeEntityComponentTypes);
         }
 
         /// <summary>
@@ -306,6 +322,17 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnDestroy()
         {
+            mActiveUpdateHandle.Complete();
+            mGraphKeyCounter.Dispose();
+            mActiveGraphKeys.Dispose();
+            mDirtyGraphKeys.Dispose();
+            mGraphNodeBuffer.Dispose();
+            mGraphEdgeBuffer.Dispose();
+            mGraphTraversalBuffer1.Dispose();
+            mGraphTraversalBuffer2.Dispose();
+            mQueuedOperations.Dispose();
+            mQueuedSubgraphBuffer.Dispose();
+            mQueuedKeepEdgesBuffer.Dispose();
         }
 
         /// <summary>

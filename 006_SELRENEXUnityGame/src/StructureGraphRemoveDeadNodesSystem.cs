@@ -21,7 +21,7 @@ namespace SELRENEX.Unity.Game
             {
                 All = new[]
                 {
-                   ComponentType.ReadWrite<GraphNode>()
+                   ComponentType.ReadWrite<StructureGraphNodeComponent>()
                 },
                 Any = new[]
                 {
@@ -43,8 +43,7 @@ namespace SELRENEX.Unity.Game
             {
                 // One removal operation is enqueued per dead graph node, even if an entity carries
                 // more than one of the destroy tags.
-                StructureGraphQueue.Enqueue((StructureGraphBase)World.GetExistingSystem<StructureGraphSystem>(),
-                    new RemoveDeadNodeOperation{ Node = entity });
+                World.GetExistingSystem<StructureGraphSystem>().QueueNodeToBeRemoved(entity);
             }
 
             entities.Dispose();
