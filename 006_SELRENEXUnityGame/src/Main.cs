@@ -475,6 +475,9 @@ namespace SELRENEX.Unity.Game
                 mGlobalServices.Add<IGameProfileProvider>(new GameProfileProvider(locationName,
                                                                                   numSaveGameSlots,
                                                                                   useInMemoryGameProfile));
+                // The meta progress file (past profiles, completed certification tier) and the service that keeps it.
+                mCoreServices.Add<SaveLoadService>(new SaveLoadService());
+                mGlobalServices.Add<PlayerMetaProgressService>(new PlayerMetaProgressService());
             }
         }
 
@@ -530,6 +533,8 @@ namespace SELRENEX.Unity.Game
         {
             // The game flow's state, which the thrusters check each frame.
             mGlobalServices.Add<GameStateManager>(new GameStateManager());
+            // What killed the player of the current profile, which its past profile keeps.
+            mGlobalServices.Add<PlayerDeathService>(new PlayerDeathService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -34,7 +34,7 @@ namespace SELRENEX.Unity.Game
 				PastProfile newPastProfile = new PastProfile();
 				newPastProfile.mProfileName = playerProfileToBecomePast.ProfileName;
 				newPastProfile.mEndingCurrencyAmounts = playerProfileToBecomePast.CurrentCurrencyInventory;
-				newPastProfile.mCertificationRank = playerProfileToBecomePast.LastSafeLocationZoneCompleted;
+				newPastProfile.mCertificationRank = playerProfileToBecomePast.CurrentCertificationRank;
 				newPastProfile.mDifficultyMode = playerProfileToBecomePast.DifficultyMode;
 				newPastProfile.mCauseOfDeath = PlayerDeathService.Instance.CurrentProfileCauseOfDeath;
 
@@ -52,7 +52,7 @@ namespace SELRENEX.Unity.Game
 				PastProfile newPastProfile = new PastProfile();
 				newPastProfile.mProfileName = playerProfileToBecomePast.ProfileName;
 				newPastProfile.mEndingCurrencyAmounts = playerProfileToBecomePast.CurrentCurrencyInventory;
-				newPastProfile.mCertificationRank = playerProfileToBecomePast.LastSafeLocationZoneCompleted;
+				newPastProfile.mCertificationRank = playerProfileToBecomePast.CurrentCertificationRank;
 				newPastProfile.mDifficultyMode = playerProfileToBecomePast.DifficultyMode;
 				newPastProfile.mCauseOfDeath = PlayerDeathService.Instance.CurrentProfileCauseOfDeath;
 

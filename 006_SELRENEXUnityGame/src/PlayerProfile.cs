@@ -78,6 +78,20 @@ namespace SELRENEX.Unity.Game
         // the infrequent case that our player doesn't haver a valid Entity
         public Entity PlayerEntity { get; private set; } = Entity.Null;
         public CurrencyController CurrencyController { get; }
+        /// <summary>The player's currencies by their asset, as a profile that ends keeps them (PastProfile).</summary>
+        public Dictionary<CurrencyAsset, CurrencyInstance> CurrentCurrencyInventory
+        {
+            get
+            {
+                var inventory = new Dictionary<CurrencyAsset, CurrencyInstance>();
+                if (CurrencyController == null)
+                    return inventory;
+                foreach (var currency in CurrencyController.Currencies)
+                    if (CurrencyController.CurrencyAssets.TryGetValue(currency.Key, out CurrencyAsset asset))
+                        inventory[asset] = currency.Value;
+                return inventory;
+            }
+        }
 
         public Inventory Inventory { get; }
         public NarrativeInventory NarrativeInventory { get; }
