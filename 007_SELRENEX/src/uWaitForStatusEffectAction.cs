@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using SELRENEX.Core;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Data;
@@ -7,6 +8,7 @@ using SELRENEX.Core.Utility;
 using SELRENEX.Game.Events;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Scripting;
+using StatusEffectEvent = SELRENEX.Game.Events.StatusEffectEvent;
 
 [NodePath("SELRENEX/Actions")]
 [NodeAutoAssignMasterInstance(true)]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Network;
 using SELRENEX.Core.Utility;
@@ -65,6 +66,54 @@ namespace SELRENEX.Tests
             unit.AddComponent(ComponentType.Unit, new Unit(unit, mPlayer.ID, null));
             unit.AddComponent(ComponentType.Position, new Position(new Vector2(x, y).UnityVector2ToSimVector2()));
             return unit;
+        }
+
+        /// <summary>Game data of the interface T that answers each property named in the pairs with the value after it.</summary>
+        public class DataProxy : DispatchProxy
+        {
+            public Dictionary<string, object> Values = new Dictionary<string, object>();
+
+            protected override object Invoke(MethodInfo method, object[] args)
+            {
+                object value;
+                if (Values.TryGetValue(method.Name.Substring(4), out value)) return value;
+                return method.ReturnType.IsValueType ? Activator.CreateInstance(method.ReturnType) : null;
+            }
+        }
+
+        static T Data<T>(params object[] pairs)
+        {
+            T data = DispatchProxy.Create<T, DataProxy>();
+            for (int i = 0; i < pairs.Length; i += 2) ((DataProxy)(object)data).Values[(string)pairs[i]] = pairs[i + 1];
+            return data;
+        }
+
+        [Fact]
+        public void StatusEffectNodeHearsTheEffectOfAPowerLevelComingIntoEffectAndGoingOut()
+        {
+            StatusEffectAttributes overcharge = Data<StatusEffectAttributes>("Name", "Overcharge");
+            PowerSystemAttributes offense = Data<PowerSystemAttributes>("PowerSystemType", PowerSystemType.Offsense,
+                "PowerLevels", new[] { null, Data<PowerLevelAttributes>("StatusEffectsToApply", new[] { overcharge }) });
+            Entity carrier = mEntities.CreateEntity("Carrier");
+            PowerShunt shunt = new PowerShunt(Data<PowerShuntAttributes>("PowerSystems", new[] { offense }), 20);
+            shunt.AddPowerSystem(new PowerSystem(PowerSystemType.Offsense, 2, 1));
+            carrier.AddComponent(ComponentType.PowerShunt, shunt);
+            uWaitForStatusEffectAction node = new uWaitForStatusEffectAction();
+            int applied = 0, removed = 0;
+            node.Out += (sender, args) => { };
+            node.OnStatusEffectApplied += (sender, args) => applied++;
+            node.OnStatusEffectRemoved += (sender, args) => removed++;
+            IEnumerable<Entity> affected;
+            node.StartListening(new[] { carrier }, new[] { "Overcharge" }, out affected);
+
+            uScriptManager.Instance.CommandScheduler.ScheduleCommand(SimCommandFactory.CreateModifyPowerSystemCommand(mPlayer.ID, new[] { carrier }, PowerSystemType.Offsense, ModifyPowerSystemAction.SetPowerLevel, 1, false));
+            RunFrame();
+            Assert.Equal(1, applied);
+            Assert.Equal(new[] { carrier }, affected);
+            uScriptManager.Instance.CommandScheduler.ScheduleCommand(SimCommandFactory.CreateModifyPowerSystemCommand(mPlayer.ID, new[] { carrier }, PowerSystemType.Offsense, ModifyPowerSystemAction.SetOffline, 0, false));
+            RunFrame();
+            Assert.Equal(1, removed);
+            node.StopListening(null, null, out affected);
         }
 
         [Fact]

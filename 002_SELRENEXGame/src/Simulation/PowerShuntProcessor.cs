@@ -26,6 +26,15 @@ namespace SELRENEX.Game.Simulation
             }
 
             powerShunt.CurrentHeat += target - previous;
+            PowerSystemAttributes systemAttributes = FindAttributes(powerShunt, powerSystem.PowerSystemType);
+            // the status effects of the levels that came into effect are applied to the entity, those of the levels that went out are removed
+            for (int i = System.Math.Min(previous, target) + 1; systemAttributes != null && systemAttributes.PowerLevels != null && i <= System.Math.Max(previous, target) && i < systemAttributes.PowerLevels.Length; ++i)
+            {
+                foreach (StatusEffectAttributes statusEffect in systemAttributes.PowerLevels[i].StatusEffectsToApply ?? new StatusEffectAttributes[0])
+                {
+                    Sim.PostEvent(new StatusEffectEvent(entity, statusEffect, target > previous ? StatusEffectEvent.EventType.Applied : StatusEffectEvent.EventType.Removed));
+                }
+            }
 
             if (signalChargeChange)
             {
