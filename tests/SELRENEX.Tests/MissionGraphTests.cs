@@ -124,6 +124,25 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void FirstMissionGraphTakesTheLockedAbilitiesFromThePlayersUnitTypesAsTheSessionStarts()
+        {
+            new GameObject("uScript").AddComponent<uScript_MasterComponent>().Awake();
+            EngineLoop.Create(typeof(M01_Gameplay), new GameObject("M01_Gameplay"));
+            EngineLoop.Frame(0.1f);
+
+            StartSession();
+            for (int i = 0; i < 11; i++) EngineLoop.Frame(0.1f);
+
+            IList<SimCommandBase> commands = uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(8));
+            Assert.Equal(3, commands.Count);
+            ModifyAbilityListCommand carrier = Assert.IsType<ModifyAbilityListCommand>(commands[0]);
+            Assert.Equal(new[] { "Ability_C_ProduceHarvester", "Ability_C_Carrier_ContextMenu_Support" }, carrier.AbilityNames);
+            Assert.Equal(ModifyAbilityListAction.Remove, carrier.Action);
+            Assert.Equal(new[] { "C_Carrier" }, carrier.UnitTypes);
+            Assert.Equal(new CommanderID(1), carrier.Owner);
+        }
+
+        [Fact]
         public void SpawnNodeReportsItsUnitsOnceTheSimulationSpawnedThemAndEachIsReadyToShow()
         {
             Entity first = Unit("First"), second = Unit("Second"), stranger = Unit("Stranger");

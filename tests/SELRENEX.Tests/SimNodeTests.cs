@@ -68,6 +68,18 @@ namespace SELRENEX.Tests
             return unit;
         }
 
+        [Fact]
+        public void AnimationNodeSetsTheTriggerOnTheAnimatorOfEachUnitsView()
+        {
+            Entity rachel = mEntities.CreateEntity("Rachel");
+            GameObject view = new GameObject("Rachel");
+            view.AddComponent<EntityView>().Entity = rachel;
+            Animator animator = view.AddComponent<Animator>();
+
+            new uTriggerAnimation().In(new[] { rachel, mEntities.CreateEntity("Viewless") }, "Salute");
+            Assert.True(animator.GetBool("Salute"));
+        }
+
         /// <summary>Game data of the interface T that answers each property named in the pairs with the value after it.</summary>
         public class DataProxy : DispatchProxy
         {
