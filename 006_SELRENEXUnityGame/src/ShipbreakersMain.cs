@@ -76,6 +76,29 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
+        /// The name of this build of the game, written into saves.
+        /// </summary>
+        public static string BuildName { get { return Application.version; } }
+
+        /// <summary>
+        /// Called as the presentation's state is saved, to write each part's state into it (only what the session's
+        /// persistence keeps when persistenceDataOnly is true).
+        /// </summary>
+        public delegate void PresentationSaveHandler(ref SELRENEX.Game.SaveLoad.PresentationSaveState state, bool persistenceDataOnly);
+
+        public static event PresentationSaveHandler PresentationSaving;
+
+        /// <summary>
+        /// The presentation's state as its parts write it, for a save.
+        /// </summary>
+        public static SELRENEX.Game.SaveLoad.PresentationSaveState GetPresentationSaveState(bool persistenceDataOnly)
+        {
+            SELRENEX.Game.SaveLoad.PresentationSaveState state = new SELRENEX.Game.SaveLoad.PresentationSaveState();
+            if (PresentationSaving != null) PresentationSaving(ref state, persistenceDataOnly);
+            return state;
+        }
+
+        /// <summary>
         /// True once the application has begun to quit (its event systems may be torn down).
         /// </summary>
         public static bool IsQuitting { get; private set; }

@@ -127,7 +127,7 @@ namespace SELRENEX.Tests
         public void FirstMissionGraphTakesTheLockedAbilitiesFromThePlayersUnitTypesAsTheSessionStarts()
         {
             new GameObject("uScript").AddComponent<uScript_MasterComponent>().Awake();
-            EngineLoop.Create(typeof(M01_Gameplay), new GameObject("M01_Gameplay"));
+            EngineLoop.Create(typeof(M01_Gameplay_Component), new GameObject("M01_Gameplay"));
             EngineLoop.Frame(0.1f);
 
             StartSession();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Localization;
 using SELRENEX.Core.Network;
 using SELRENEX.Core.Utility;
 using SELRENEX.Game.Commands;
@@ -66,6 +67,56 @@ namespace SELRENEX.Tests
             unit.AddComponent(ComponentType.Unit, new Unit(unit, mPlayer.ID, null));
             unit.AddComponent(ComponentType.Position, new Position(new Vector2(x, y).UnityVector2ToSimVector2()));
             return unit;
+        }
+
+        sealed class Texts : ILocalizationManager
+        {
+            public event LanguageChangedHandler LanguageChanged { add { } remove { } }
+            public IEnumerable<Language> AvailableLanguages { get { return new[] { Language.English }; } }
+            public Language CurrentLanguage { get { return Language.English; } }
+            public void SetLanguage(Language language) { }
+            public string GetText(string stringId) { return stringId == "ID_UI_FE_LOAD_CHECKPOINT_AUTOSAVE_429" ? "Autosave" : "?"; }
+            public string Format(string stringId, params object[] args) { return GetText(stringId); }
+            public string Format(string stringId, IEnumerable<object> sources) { return GetText(stringId); }
+        }
+
+        [Fact]
+        public void CheckpointAutosaveGraphSavesTheLevelAndTheScriptsStateOnTheNextFrameAndGoesOn()
+        {
+            LevelManager levels = new LevelManager(new LevelDefinition[0]);
+            levels.ChangeLevel(new LevelDefinition { SceneName = "M01", SaveLoadVersion = 3, Difficulty = Difficulty.Hard });
+            uScriptManager.Instance.LevelManager = levels;
+            uScriptManager.Instance.LocalizationManager = new Texts();
+            Entity rachel = mEntities.CreateEntity("Rachel");
+            rachel.AddComponent(ComponentType.Unit, new Unit(rachel, mPlayer.ID, null));
+            uScriptManager.Instance.StartSession();
+            uScriptManager.Instance.AddSavedScriptFlag("BaseFound");
+            int saved = 0;
+            SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.GameSavedEvent> onSaved = ev => saved++;
+            ShipbreakersMain.PresentationEventSystem.AddHandler(onSaved);
+            CheckpointAutosave graph = (CheckpointAutosave)EngineLoop.Create(typeof(CheckpointAutosave), new GameObject("Checkpoint"));
+            int outs = 0;
+            graph.Out += (sender, args) => outs++;
+            try
+            {
+                graph.In();
+                ShipbreakersMain.PresentationEventSystem.Update();
+                Assert.Equal(1, outs);
+                Assert.Equal(1, saved);
+                Assert.Null(mSim.LastSaveHeader.SaveName);
+                RunFrame();
+                Assert.Equal("Autosave", mSim.LastSaveHeader.SaveName);
+                Assert.Equal("M01", mSim.LastSaveHeader.SceneName);
+                Assert.Equal(SELRENEX.Game.SaveLoad.SaveMode.LevelSaved, mSim.LastSaveHeader.SaveMode);
+                Assert.Equal(new[] { "BaseFound" }, mSim.LastSaveState.PresentationState.ScriptFlags);
+                Assert.IsType<Unit>(mSim.LastSaveState.EntitySystem.ComponentStates[ComponentType.Unit].Values[rachel.ID]);
+            }
+            finally
+            {
+                ShipbreakersMain.PresentationEventSystem.RemoveHandler(onSaved);
+                uScriptManager.Instance.LevelManager = null;
+                uScriptManager.Instance.LocalizationManager = null;
+            }
         }
 
         [Fact]

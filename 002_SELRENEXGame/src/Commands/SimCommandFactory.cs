@@ -305,6 +305,13 @@ namespace SELRENEX.Game.Commands
                 targetAcquisitionRange, returnCarrier, despawnPosition));
         }
 
+        /// <summary>Saves the game under the name, for the level's scene, as the local player.</summary>
+        public static SimCommandBase CreateSaveGameCommand(string saveName, string buildName, string sceneName, int sceneVersion, SELRENEX.Game.SaveLoad.SaveMode saveMode, Difficulty difficulty, SELRENEX.Game.SaveLoad.PresentationSaveState presentationState)
+        {
+            return new SaveGameCommand(Sim.Instance != null ? Sim.Instance.CommanderManager.LocalCommanderID : CommanderID.None, new SELRENEX.Game.SaveLoad.SaveFileHeader { SaveName = saveName, BuildName = buildName,
+                SceneName = sceneName, SceneVersion = sceneVersion, SaveMode = saveMode, Difficulty = difficulty }, presentationState);
+        }
+
         private static UnitGoalCommand Goal(CommanderID owner, GoalType goalType, Entity[] entities, Vector2r position, bool additive, Orientation2? orientation, FormationPatternType pattern)
         {
             return new UnitGoalCommand(owner, goalType, entities, null, position, null) { Additive = additive, TargetOrientation = orientation, FormationPattern = pattern };

@@ -15,5 +15,9 @@ namespace SELRENEX.Game.SaveLoad
         /// Checkpoint that leaves out the state CheckpointWithPersistence keeps.
         /// </summary>
         CheckpointWithoutPersistence = 2,
+        /// <summary>
+        /// A save that the level's script takes at one of its checkpoints.
+        /// </summary>
+        LevelSaved = 3,
     }
 }

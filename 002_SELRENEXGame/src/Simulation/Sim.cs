@@ -37,6 +37,10 @@ namespace SELRENEX.Game.Simulation
 
         public IEntitySystem EntitySystem { get; private set; }
 
+        /// <summary>The header and state of the last game saved (see SaveGameCommand); the header's SaveName is null before the first save.</summary>
+        public SELRENEX.Game.SaveLoad.SaveFileHeader LastSaveHeader { get; internal set; }
+        internal SELRENEX.Game.SaveLoad.SkirmishSaveState LastSaveState { get; set; }
+
         public CommanderManager CommanderManager { get; private set; }
 
         public SimSettings Settings { get; private set; }

@@ -27,6 +27,16 @@ namespace SELRENEX.Unity.Game.Scripting
         uScriptManager()
         {
             mCommandScheduler = new SimCommandScheduler(() => MostRecentFrame);
+            ShipbreakersMain.PresentationSaving += OnPresentationSaving;
+        }
+
+        /// <summary>Writes what the scripts keep into a save: the units kept for later missions, and in a full save the session's flags and spawn tags.</summary>
+        void OnPresentationSaving(ref SELRENEX.Game.SaveLoad.PresentationSaveState state, bool persistenceDataOnly)
+        {
+            state.ScriptSavedUnits = mScriptSavedUnits.ToArray();
+            if (persistenceDataOnly) return;
+            state.ScriptFlags = new List<string>(mSavedScriptFlags).ToArray();
+            state.SpawnTag = mSpawnTagCount;
         }
 
         public static uScriptManager Instance

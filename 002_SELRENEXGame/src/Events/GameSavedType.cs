@@ -1,0 +1,10 @@
+namespace SELRENEX.Game.Events
+{
+    /// <summary>
+    /// What saved the game.
+    /// </summary>
+    public enum GameSavedType
+    {
+        Checkpoint
+    }
+}
