@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Localization;
 using SELRENEX.Core.Network;
 using SELRENEX.Core.Utility;
 using SELRENEX.Game.Commands;
@@ -65,6 +67,116 @@ namespace SELRENEX.Tests
             unit.AddComponent(ComponentType.Unit, new Unit(unit, mPlayer.ID, null));
             unit.AddComponent(ComponentType.Position, new Position(new Vector2(x, y).UnityVector2ToSimVector2()));
             return unit;
+        }
+
+        sealed class Texts : ILocalizationManager
+        {
+            public event LanguageChangedHandler LanguageChanged { add { } remove { } }
+            public IEnumerable<Language> AvailableLanguages { get { return new[] { Language.English }; } }
+            public Language CurrentLanguage { get { return Language.English; } }
+            public void SetLanguage(Language language) { }
+            public string GetText(string stringId) { return stringId == "ID_UI_FE_LOAD_CHECKPOINT_AUTOSAVE_429" ? "Autosave" : "?"; }
+            public string Format(string stringId, params object[] args) { return GetText(stringId); }
+            public string Format(string stringId, IEnumerable<object> sources) { return GetText(stringId); }
+        }
+
+        [Fact]
+        public void CheckpointAutosaveGraphSavesTheLevelAndTheScriptsStateOnTheNextFrameAndGoesOn()
+        {
+            LevelManager levels = new LevelManager(new LevelDefinition[0]);
+            levels.ChangeLevel(new LevelDefinition { SceneName = "M01", SaveLoadVersion = 3, Difficulty = Difficulty.Hard });
+            uScriptManager.Instance.LevelManager = levels;
+            uScriptManager.Instance.LocalizationManager = new Texts();
+            Entity rachel = mEntities.CreateEntity("Rachel");
+            rachel.AddComponent(ComponentType.Unit, new Unit(rachel, mPlayer.ID, null));
+            uScriptManager.Instance.StartSession();
+            uScriptManager.Instance.AddSavedScriptFlag("BaseFound");
+            int saved = 0;
+            SELRENEX.Core.Events.EventHandler<SELRENEX.Game.Events.GameSavedEvent> onSaved = ev => saved++;
+            ShipbreakersMain.PresentationEventSystem.AddHandler(onSaved);
+            CheckpointAutosave graph = (CheckpointAutosave)EngineLoop.Create(typeof(CheckpointAutosave), new GameObject("Checkpoint"));
+            int outs = 0;
+            graph.Out += (sender, args) => outs++;
+            try
+            {
+                graph.In();
+                ShipbreakersMain.PresentationEventSystem.Update();
+                Assert.Equal(1, outs);
+                Assert.Equal(1, saved);
+                Assert.Null(mSim.LastSaveHeader.SaveName);
+                RunFrame();
+                Assert.Equal("Autosave", mSim.LastSaveHeader.SaveName);
+                Assert.Equal("M01", mSim.LastSaveHeader.SceneName);
+                Assert.Equal(SELRENEX.Game.SaveLoad.SaveMode.LevelSaved, mSim.LastSaveHeader.SaveMode);
+                Assert.Equal(new[] { "BaseFound" }, mSim.LastSaveState.PresentationState.ScriptFlags);
+                Assert.IsType<Unit>(mSim.LastSaveState.EntitySystem.ComponentStates[ComponentType.Unit].Values[rachel.ID]);
+            }
+            finally
+            {
+                ShipbreakersMain.PresentationEventSystem.RemoveHandler(onSaved);
+                uScriptManager.Instance.LevelManager = null;
+                uScriptManager.Instance.LocalizationManager = null;
+            }
+        }
+
+        [Fact]
+        public void AnimationNodeSetsTheTriggerOnTheAnimatorOfEachUnitsView()
+        {
+            Entity rachel = mEntities.CreateEntity("Rachel");
+            GameObject view = new GameObject("Rachel");
+            view.AddComponent<EntityView>().Entity = rachel;
+            Animator animator = view.AddComponent<Animator>();
+
+            new uTriggerAnimation().In(new[] { rachel, mEntities.CreateEntity("Viewless") }, "Salute");
+            Assert.True(animator.GetBool("Salute"));
+        }
+
+        /// <summary>Game data of the interface T that answers each property named in the pairs with the value after it.</summary>
+        public class DataProxy : DispatchProxy
+        {
+            public Dictionary<string, object> Values = new Dictionary<string, object>();
+
+            protected override object Invoke(MethodInfo method, object[] args)
+            {
+                object value;
+                if (Values.TryGetValue(method.Name.Substring(4), out value)) return value;
+                return method.ReturnType.IsValueType ? Activator.CreateInstance(method.ReturnType) : null;
+            }
+        }
+
+        static T Data<T>(params object[] pairs)
+        {
+            T data = DispatchProxy.Create<T, DataProxy>();
+            for (int i = 0; i < pairs.Length; i += 2) ((DataProxy)(object)data).Values[(string)pairs[i]] = pairs[i + 1];
+            return data;
+        }
+
+        [Fact]
+        public void StatusEffectNodeHearsTheEffectOfAPowerLevelComingIntoEffectAndGoingOut()
+        {
+            StatusEffectAttributes overcharge = Data<StatusEffectAttributes>("Name", "Overcharge");
+            PowerSystemAttributes offense = Data<PowerSystemAttributes>("PowerSystemType", PowerSystemType.Offsense,
+                "PowerLevels", new[] { null, Data<PowerLevelAttributes>("StatusEffectsToApply", new[] { overcharge }) });
+            Entity carrier = mEntities.CreateEntity("Carrier");
+            PowerShunt shunt = new PowerShunt(Data<PowerShuntAttributes>("PowerSystems", new[] { offense }), 20);
+            shunt.AddPowerSystem(new PowerSystem(PowerSystemType.Offsense, 2, 1));
+            carrier.AddComponent(ComponentType.PowerShunt, shunt);
+            uWaitForStatusEffectAction node = new uWaitForStatusEffectAction();
+            int applied = 0, removed = 0;
+            node.Out += (sender, args) => { };
+            node.OnStatusEffectApplied += (sender, args) => applied++;
+            node.OnStatusEffectRemoved += (sender, args) => removed++;
+            IEnumerable<Entity> affected;
+            node.StartListening(new[] { carrier }, new[] { "Overcharge" }, out affected);
+
+            uScriptManager.Instance.CommandScheduler.ScheduleCommand(SimCommandFactory.CreateModifyPowerSystemCommand(mPlayer.ID, new[] { carrier }, PowerSystemType.Offsense, ModifyPowerSystemAction.SetPowerLevel, 1, false));
+            RunFrame();
+            Assert.Equal(1, applied);
+            Assert.Equal(new[] { carrier }, affected);
+            uScriptManager.Instance.CommandScheduler.ScheduleCommand(SimCommandFactory.CreateModifyPowerSystemCommand(mPlayer.ID, new[] { carrier }, PowerSystemType.Offsense, ModifyPowerSystemAction.SetOffline, 0, false));
+            RunFrame();
+            Assert.Equal(1, removed);
+            node.StopListening(null, null, out affected);
         }
 
         [Fact]
