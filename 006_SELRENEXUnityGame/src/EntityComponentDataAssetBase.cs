@@ -14,9 +14,9 @@ namespace SELRENEX.Unity.Game
         /// Component types this asset adds to an entity; the blueprint joins these to build the
         /// archetype.
         /// </summary>
-        public abstract IEnumerable<Type> GetTypes();
+        public virtual IEnumerable<Type> GetTypes() { yield break; }
 
-        public abstract void SetComponentData(EntityManager entityManager, Entity entity);
+        public virtual void SetComponentData(EntityManager entityManager, Entity entity) { }
 
         public virtual void Initialize(EntityManager entityManager, Entity entity) { }
 

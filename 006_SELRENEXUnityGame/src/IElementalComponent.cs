@@ -96,6 +96,10 @@ namespace SELRENEX.Unity.Game
 
         Carbon.Audio.WwiseShortID ExtraStartEvent { get; set; }
         Carbon.Audio.WwiseShortID ExtraEndEvent { get; set; }
+
+        /// <summary>The radius and material switch that the shutdown sets on an object's audio event; none unless the FX gives them.</summary>
+        float mRadiusSFX => 0f;
+        AudioSwitch mMaterialSwitch => null;
     }
 
     /// <summary>
