@@ -5,8 +5,7 @@ using System.Runtime.CompilerServices;
 using SELRENEX.Unity.Game;
 
 /// <summary>
-/// Runs every UnityEvent in the list once when a single objective with a matching ID and supersede
-/// value completes.
+/// Runs every UnityEvent in the list once when a single objective with a matching entry completes.
 /// </summary>
 public class ObjectiveCompleteTriggerListener : MonoBehaviour
 {
@@ -24,16 +23,15 @@ public class ObjectiveCompleteTriggerListener : MonoBehaviour
     {
         // This is paired with RemoveListener in OnDestroy so the service does not call back into a
         // destroyed object.
-        EventService.Instance.AddListener<ObjectiveCompletedEvent>(OnObjectiveComplete);        
+        Services.Events.Register<ObjectiveCompletedEvent>(OnObjectiveComplete);        
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnObjectiveComplete(ObjectiveCompletedEvent ev)
     {
-        // The ID and the supersede value must both match the configured entry before anything
+        // The completed objective must have been made from the configured entry before anything
         // fires.
-        if (ev.m_ObjectiveEntry.m_ObjectiveID == m_ObjectiveEntry.m_ObjectiveID &&
-            ev.m_ObjectiveEntry.m_ObjectiveGroupSupercedes == m_ObjectiveEntry.m_ObjectiveGroupSupercedes)
+        if (m_ObjectiveEntry.AssetEquals(ev.Objective))
         {
             // Invoked in list order. A null list throws once a matching completion arrives.
             foreach(UnityEvent evt in m_EventsToCallOnComplete)
@@ -46,6 +44,6 @@ public class ObjectiveCompleteTriggerListener : MonoBehaviour
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnDestroy()
     {
-        EventService.Instance.RemoveListener<ObjectiveCompletedEvent>(OnObjectiveComplete);
+        Services.Events.Unregister<ObjectiveCompletedEvent>(OnObjectiveComplete);
     }
 }

@@ -13,6 +13,18 @@ namespace SELRENEX.Unity.Game
             set;
         }
 
+        /// <summary>The objective entry that the completed objective was made from (None when the default world lacks it).</summary>
+        public AssetTypeID<ObjectiveEntry> Objective
+        {
+            get
+            {
+                global::Unity.Entities.World world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
+                return world != null && world.EntityManager.Exists(ChangedObjective) && world.EntityManager.HasComponent<BaseObjectiveData>(ChangedObjective)
+                    ? world.EntityManager.GetComponentData<BaseObjectiveData>(ChangedObjective).EntryCreatedFrom
+                    : AssetTypeID<ObjectiveEntry>.None;
+            }
+        }
+
         public static ObjectiveCompletedEvent GetEvent(Entity changedObjective)
         {
             ObjectiveCompletedEvent Changedevent = Get();

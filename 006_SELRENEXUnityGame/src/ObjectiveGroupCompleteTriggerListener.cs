@@ -5,8 +5,7 @@ using System.Runtime.CompilerServices;
 using SELRENEX.Unity.Game;
 
 /// <summary>
-/// Runs every UnityEvent in the list once when an objective group with a matching ID and supersede
-/// value completes.
+/// Runs every UnityEvent in the list once when an objective group with a matching entry completes.
 /// </summary>
 public class ObjectiveGroupCompleteTriggerListener : MonoBehaviour
 {
@@ -24,16 +23,14 @@ public class ObjectiveGroupCompleteTriggerListener : MonoBehaviour
     {
         // This is paired with RemoveListener in OnDestroy so no handler is left pointing at a
         // destroyed component.
-        EventService.Instance.AddListener<ObjectiveGroupCompletedEvent>(OnObjectiveComplete);        
+        Services.Events.Register<ObjectiveGroupCompletedEvent>(OnObjectiveComplete);        
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnObjectiveComplete(ObjectiveGroupCompletedEvent ev)
     {
-        // A group counts as the same only when both the ID and the supersede value are equal. An
-        // ID match on its own is ignored.
-        if (ev.m_ObjectiveGroupEntry.m_ObjectiveID == m_ObjectiveGroupEntry.m_ObjectiveID &&
-            ev.m_ObjectiveGroupEntry.m_ObjectiveGroupSupercedes == m_ObjectiveGroupEntry.m_ObjectiveGroupSupercedes)
+        // A group counts as the same only when it was made from the configured entry.
+        if (m_ObjectiveGroupEntry.AssetEquals(ev.Objective))
         {
             // Events are invoked in inspector order. A null list throws when a matching completion
             // arrives.
@@ -47,6 +44,6 @@ public class ObjectiveGroupCompleteTriggerListener : MonoBehaviour
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnDestroy()
     {
-        EventService.Instance.RemoveListener<ObjectiveGroupCompletedEvent>(OnObjectiveComplete);
+        Services.Events.Unregister<ObjectiveGroupCompletedEvent>(OnObjectiveComplete);
     }
 }

@@ -5,8 +5,7 @@ using System.Runtime.CompilerServices;
 using SELRENEX.Unity.Game;
 
 /// <summary>
-/// Runs every UnityEvent in the list once when an objective group with a matching ID and supersede
-/// value is initialised.
+/// Runs every UnityEvent in the list once when an objective group with a matching entry is initialised.
 /// </summary>
 public class ObjectiveGroupInitTriggerListener : MonoBehaviour
 {
@@ -24,16 +23,14 @@ public class ObjectiveGroupInitTriggerListener : MonoBehaviour
     {
         // The subscription has to be removed again in OnDestroy, otherwise the event service keeps
         // calling into a destroyed object.
-        EventService.Instance.AddListener<ObjectiveGroupInitEvent>(OnObjectiveInit);        
+        Services.Events.Register<ObjectiveGroupInitEvent>(OnObjectiveInit);        
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnObjectiveInit(ObjectiveGroupInitEvent ev)
     {
-        // Both the objective ID and the supersede value have to match, so two groups that share an
-        // ID but supersede differently do not set each other off.
-        if (ev.m_ObjectiveGroupEntry.m_ObjectiveID == m_ObjectiveGroupEntry.m_ObjectiveID &&
-            ev.m_ObjectiveGroupEntry.m_ObjectiveGroupSupercedes == m_ObjectiveGroupEntry.m_ObjectiveGroupSupercedes)
+        // The group must have been made from the configured entry, so other groups do not set it off.
+        if (ev.GroupEntry != null && m_ObjectiveGroupEntry.AssetEquals(ev.GroupEntry.ID))
         {
             // Events are invoked in list order. A null list throws here once a matching event
             // arrives.
@@ -47,6 +44,6 @@ public class ObjectiveGroupInitTriggerListener : MonoBehaviour
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnDestroy()
     {
-        EventService.Instance.RemoveListener<ObjectiveGroupInitEvent>(OnObjectiveInit);
+        Services.Events.Unregister<ObjectiveGroupInitEvent>(OnObjectiveInit);
     }
 }

@@ -18,8 +18,11 @@ namespace SELRENEX.Unity.Game
             public bool Skippable;
         }
 
-        public List<QueuedTimeline> mQueue;
+        public List<QueuedTimeline> mQueue = new List<QueuedTimeline>();
         public bool mIsPlaying;
+
+        /// <summary>A timeline may start unless the game is paused or a level is loading.</summary>
+        public static bool IsTimelineAllowedToPlay() => GameSession.CurrentGameState != GameSession.GameState.Paused && GameSession.CurrentGameState != GameSession.GameState.LoadingInProgress;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void QueueTimeline(TimelineActionsController timeline, bool skippable)
@@ -29,14 +32,15 @@ namespace SELRENEX.Unity.Game
             queuedTimeline.Timeline = timeline;
             queuedTimeline.Skippable = skippable;
 
+            timeline.RegisterInQueue(this);
             mQueue.Add(queuedTimeline);
 
             // Starts playback only when the new entry is the only one in the queue. Otherwise it
             // waits for the current timeline to stop.
-            if (mQueue.Count == 1 && GameState.Instance.IsTimelineAllowedToPlay())
+            if (mQueue.Count == 1 && IsTimelineAllowedToPlay())
             {
                 mIsPlaying = true;
-                queuedTimeline.Timeline.Play(null);
+                queuedTimeline.Timeline.PlayTimeline();
             }
         }
 
@@ -54,10 +58,10 @@ namespace SELRENEX.Unity.Game
 
             // If playing is not allowed, the entries stay queued and mIsPlaying is cleared.
             // Nothing restarts them here.
-            if (mQueue.Count > 0 && GameState.Instance.IsTimelineAllowedToPlay())
+            if (mQueue.Count > 0 && IsTimelineAllowedToPlay())
             {
                 mIsPlaying = true;
-                mQueue[0].Timeline.Play(null);
+                mQueue[0].Timeline.PlayTimeline();
             }
             else
             {
