@@ -6,6 +6,20 @@ using static Unity.Mathematics.math;
 
 public static class MathUtility
 {
+    /// <summary>Whether the left value stands to the right one as the comparison says (left &lt; right for LessThan).</summary>
+    public static bool Compare(int left, int right, ComparisonType comparison)
+    {
+        switch (comparison)
+        {
+            case ComparisonType.LessThan: return left < right;
+            case ComparisonType.LessThanOrEqualTo: return left <= right;
+            case ComparisonType.GreaterThan: return left > right;
+            case ComparisonType.GreaterThanOrEqualTo: return left >= right;
+            case ComparisonType.NotEqualTo: return left != right;
+            default: return left == right;
+        }
+    }
+
     /// <summary>
     /// The vector with the scale taken out of it (each axis divided by the scale's, a zero scale axis left as it is).
     /// </summary>

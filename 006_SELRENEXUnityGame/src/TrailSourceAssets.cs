@@ -235,6 +235,15 @@ namespace SELRENEX.Unity.Game
             Services.Events.RaiseEvent(PlayerActionTrackerEvent.GetEvent(this, MathUtility.OperationType.Add, (int)amount));
         }
 
+        /// <summary>Applies the operation with the value to the count and tells the game's listeners.</summary>
+        public void RaiseEvent(MathUtility.OperationType operationType, int operationValue)
+        {
+            if (operationType == MathUtility.OperationType.Set) NumTimesReceived = operationValue;
+            else if (operationType == MathUtility.OperationType.Add) NumTimesReceived += operationValue;
+            else if (operationType == MathUtility.OperationType.Multiply) NumTimesReceived *= operationValue;
+            Services.Events.RaiseEvent(PlayerActionTrackerEvent.GetEvent(this, operationType, operationValue));
+        }
+
         /// <summary>The action was performed (by the source object): it is counted once.</summary>
         public void Fire(GameObject source)
         {

@@ -11,7 +11,6 @@ using UnityEngine.Events;
 namespace SELRENEX.Unity.Game
 {
     using Scripting;
-    using Carbon.Networking;
     using Core;
 
 
@@ -35,13 +34,13 @@ namespace SELRENEX.Unity.Game
         public bool m_DelayTicksWhilePaused = false;
 
         [SerializeField]
-        public GameSession.SessionType m_RequiredSessionType = GameSession.SessionType.Invalid;
+        public GameSession.SessionType m_RequiredSessionType = GameSession.SessionType.None;
 
         [SerializeField]
         public bool m_RequirePlayerLevel = false;
 
         [SerializeField]
-        public global::MathUtility.ComparisonType m_RequiredLevelComparison = global::MathUtility.ComparisonType.Equal;
+        public global::MathUtility.ComparisonType m_RequiredLevelComparison = global::MathUtility.ComparisonType.EqualTo;
 
         [SerializeField]
         public int m_RequiredLevel = 0;
@@ -93,20 +92,20 @@ namespace SELRENEX.Unity.Game
 
         public virtual bool CanTrigger()
         {
-            // Without a session or root there is nothing to compare against, so triggering is
+            // Without a session there is nothing to compare against, so triggering is
             // allowed.
-            if ( null != GameSession.Get() && null != GameSession.Get().Root )
+            if ( null != Main.Instance && null != Main.Instance.CurrentGameSession )
             {
-                if ( GameSession.Get().Root.HasFlags( m_RequiredSessionType ) == false )
+                if ( ( GameSession.CurrentSessionType & m_RequiredSessionType ) != m_RequiredSessionType )
                 {
-                    // Explicitly ignore logging for invalid session type.
-                    if ( GameSession.SessionType.Invalid != m_RequiredSessionType )
+                    // Explicitly ignore logging for no session type.
+                    if ( GameSession.SessionType.None != m_RequiredSessionType )
                     {
                         Debug.LogFormat( "Scriptable {0} in Level {1} can not Trigger. The Required Session Type '{2} was not set in the current session type flags '{3}.'",
                             this.name,
-                            Carbon.LevelQuery.LevelName,
+                            UnityEngine.SceneManagement.SceneManager.GetActiveScene().name,
                             m_RequiredSessionType.ToString(),
-                            GameSession.Get().Root.Flags.ToString()
+                            GameSession.CurrentSessionType.ToString()
                         );
                     }
 
@@ -123,7 +122,7 @@ namespace SELRENEX.Unity.Game
             // Trigger from running here.
             if ( null != m_TriggeredAudio )
             {
-                AudioService.Instance.PostEvent( m_TriggeredAudio );
+                m_TriggeredAudio.PostEventClient( gameObject );
             }
 
             // A delay of zero or less triggers immediately. With a positive delay this method
@@ -161,48 +160,31 @@ namespace SELRENEX.Unity.Game
 
         public void DestroyHelper()
         {
-            Destroy();
+            Destroy( this );
         }
 
         #endregion
 
         public bool ProfileMeetsRequirements( PlayerProfile playerProfile )
         {
-            List<string> sessionTags = null;
-
             // A missing session logs an error but lets the requirements pass.
-            if ( null == GameSession.Get() || null == GameSession.Get().Root )
+            if ( null == Main.Instance || null == Main.Instance.CurrentGameSession )
             {
                 Debug.LogErrorFormat( "Could not found a valid Game Session Root. To continue functionality, returning true." );
                 return true;
             }
 
-            else
-            {
-                if ( null != GameSession.Get().Root )
-                {
-                    sessionTags = GameSession.Get().Root.Metadata.EvaluateMarkerGroupForEnabledMarkers( Metadata.MarkerGroup.Game );
-                }
-            }
-
             foreach ( var requiredPAT in m_RequiredPATs )
             {
                 // A missing tracker logs once per requirement and does not fail the check.
-                if ( null == playerProfile.PlayerActionTracker )
+                if ( null == playerProfile.PlayerActionTrackerHistory )
                 {
                     Debug.LogErrorFormat( "Player Profile Manager has invalid Player Action Tracker" );
                 }
                 else
                 {
-                    var foundAction = playerProfile.PlayerActionTracker.FindPlayerAction(
-                        requiredPAT.m_PlayerAction.Messages);
+                    var foundAction = playerProfile.PlayerActionTrackerHistory.TryGetValue( requiredPAT.m_PlayerAction, out int currentPlaythroughCount ) ? (int?)currentPlaythroughCount : null;
                     var numberOfActionsRequired = requiredPAT.m_NumberOfActionsRequired;
-
-                    // if disabled, iterate to next
-                    if ( ( null == sessionTags ) || false == sessionTags.Contains( "game.player.action" ) )
-                    {
-                        continue;
-                    }
 
                     if ( null == foundAction )
                     {
@@ -214,11 +196,11 @@ namespace SELRENEX.Unity.Game
                     else
                     {
                         // For example, 3 required against a playthrough count of 2 fails.
-                        if ( numberOfActionsRequired > foundAction.CurrentPlaythroughCount )
+                        if ( numberOfActionsRequired > foundAction.Value )
                         {
                             Debug.LogFormat( "{0} Required Action '{1}' was not met in current playthrough. Playthrough Count = {2}. Playthrough Required = {3}",
                                 name, requiredPAT.m_PlayerAction,
-                                foundAction.CurrentPlaythroughCount, numberOfActionsRequired );
+                                foundAction.Value, numberOfActionsRequired );
 
                             return false;
                         }
@@ -228,12 +210,13 @@ namespace SELRENEX.Unity.Game
 
             if ( m_RequirePlayerLevel )
             {
+                int playerLevel = null != PlayerController.Instance ? PlayerController.Instance.Level : 0;
                 // The player level is the left operand of the comparison, and m_RequiredLevel is
                 // the right one.
-                if ( false == global::MathUtility.Compare( playerProfile.PlayerLevel, m_RequiredLevel, m_RequiredLevelComparison ) )
+                if ( false == global::MathUtility.Compare( playerLevel, m_RequiredLevel, m_RequiredLevelComparison ) )
                 {
                     Debug.LogFormat( "{0} requires Player Level {1} {2}, but Player Level was {3}!",
-                        name, m_RequiredLevelComparison, m_RequiredLevel, playerProfile.PlayerLevel );
+                        name, m_RequiredLevelComparison, m_RequiredLevel, playerLevel );
 
                     return false;
                 }
@@ -266,12 +249,12 @@ namespace SELRENEX.Unity.Game
         {
             // A component inactive at Awake never subscribes. m_HasHandler ensures OnDestroy
             // unsubscribes only what was subscribed.
-            if ( false == IsActiveAndEnabled )
+            if ( false == isActiveAndEnabled )
             {
                 return;
             }
 
-            global::ScriptingAction.EventService.Subscribe<EventType>( OnInternalReceivedEvent );
+            Services.Events.Register<EventType>( OnInternalReceivedEvent );
             m_HasHandler = true;
         }
 
@@ -279,7 +262,7 @@ namespace SELRENEX.Unity.Game
         {
             if ( m_HasHandler )
             {
-                global::ScriptingAction.EventService.Unsubscribe<EventType>(OnInternalReceivedEvent );
+                Services.Events.Unregister<EventType>(OnInternalReceivedEvent );
                 m_HasHandler = false;
             }
         }
@@ -515,13 +498,13 @@ namespace SELRENEX.Unity.Game
         /// The range spans -179.9 to 179.9 degrees.
         /// </summary>
         [SerializeField]
-        public Core.Utility.RangeDefinition m_YawConstraint = new Core.Utility.RangeDefinition(-179.9f, 179.9f, false, true);
+        public Core.Utility.RangeDefinition m_YawConstraint = new Core.Utility.RangeDefinition(-179.9f, 179.9f);
         [SerializeField]
-        public Core.Utility.RangeDefinition m_PitchConstraint = new Core.Utility.RangeDefinition(-179.9f, 179.9f, false, true);
+        public Core.Utility.RangeDefinition m_PitchConstraint = new Core.Utility.RangeDefinition(-179.9f, 179.9f);
 
         public override void OnTrigger()
         {
-            var mainCam = SELRENEX.Unity.Game.CameraDirector.Instance.MainCamera;
+            var mainCam = Camera.main;
 
             if (mainCam != null)
             {
@@ -536,8 +519,8 @@ namespace SELRENEX.Unity.Game
 
                     if(m_SetConstraints)
                     {
-                        nisComponent.SetYawConstraints(m_YawConstraint.Minimum, m_YawConstraint.Maximum, 180.0f);
-                        nisComponent.SetPitchConstraints(m_PitchConstraint.Minimum, m_PitchConstraint.Maximum, 180.0f);
+                        nisComponent.SetYawConstraints(m_YawConstraint.Min, m_YawConstraint.Max, 180.0f);
+                        nisComponent.SetPitchConstraints(m_PitchConstraint.Min, m_PitchConstraint.Max, 180.0f);
                     }
                 }
             }
@@ -577,7 +560,7 @@ namespace SELRENEX.Unity.Game
         {
             // Only the start of an interaction triggers. Other interaction event types are
             // ignored.
-            return ev.EventType == InteractionEventType.InteractionStart;
+            return ev.Interaction == InteractionEvent.InteractionType.ProgressStart;
         }
     }
 

@@ -16,6 +16,6 @@ public class TriggerableFade : SELRENEX.Unity.Game.TriggerableBase
 
 	public override void OnTrigger()
 	{ 
-	
+		SELRENEX.Unity.Game.FadeScreen.CrossFade(FromColor, ToColor, FadeTime, SpriteOverride);
 	}
 }

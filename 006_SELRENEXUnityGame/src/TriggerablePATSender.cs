@@ -1,7 +1,4 @@
 using Carbon.Core;
-using Carbon.Core.Debug;
-using Carbon.Core.Unity.Tools;
-using Gameplay.Data;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 
@@ -21,33 +18,15 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public override void OnTrigger()
 		{
-			// LoadAsset is called again here in case the load from Start has not finished. If it
-			// returns false, the event is dropped with a warning.
-			if (m_PAT.LoadAsset())
+			// Without a tracker the event is dropped with a warning.
+			if (m_PAT != null)
 			{
-				m_PAT.Asset.RaiseEvent(m_OperationType, m_OperationValue);
+				m_PAT.RaiseEvent(m_OperationType, m_OperationValue);
 			}
 			else
 			{
-				Debug2.LogWarning("Could not raise PAT event for " + this.gameObject.name + "! PAT has failed to load asset!");
+				Debug.LogWarning("Could not raise PAT event for " + this.gameObject.name + "! PAT has failed to load asset!");
 			}
-		}
-		
-		/// <summary>
-		/// Asynchronously loads asset in memory.
-		/// </summary>
-		public void Start()
-		{
-			// Loading starts early so OnTrigger usually finds the asset ready.
-			m_PAT.LoadAsset();
-		}
-	
-		/// <summary>
-		/// Release loaded asset from memory.
-		/// </summary>
-		public void OnDestroy()
-		{
-			m_PAT.ReleaseAsset();
 		}
     }
 }

@@ -1,9 +1,6 @@
 using Carbon.Core;
 using Carbon.Core.Unity;
-using Carbon.Core.Variables;
-using Carbon.Core.Unity.Tools;
 using Carbon.Localization.Core;
-using Gameplay.Data;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine;

@@ -17,12 +17,7 @@ namespace SELRENEX.Unity.Game
 		{
 			if (!mHasPlayed)
 			{
-				FlagController.Instance.RequestBlackouts(mTriggerableSpeechAsset.m_TriggerableBlackouts);
-
-				if (mTriggerableSpeechAsset.m_TriggerableSpeechEvent != null)
-				{
-					mTriggerableSpeechAsset.m_TriggerableSpeechEvent.Emit();
-				}
+				TriggerableSpeechAsset.SendSpeechEvent(mTriggerableSpeechAsset, null);
 
 #if UNITY_EDITOR
 				FlagController.Instance.ShowPromptFlags();

@@ -1,0 +1,120 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Events;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    /// <summary>
+    /// Scripted triggerables: a listener fired by the game state, a fade, objects shown or hidden
+    /// after the trigger delay, a player action tracker set by a sender, and a timeline speech clip.
+    /// </summary>
+    public class TriggerableTests
+    {
+        [Fact]
+        public void ShiftEndListenerTriggersOnceWhenTheShiftEnds()
+        {
+            using (var world = new EngineWorld())
+            {
+                var go = new GameObject("shift end");
+                go.SetActive(false);
+                var trigger = go.AddComponent<TriggerableOnShiftEnd>();
+                int fired = 0;
+                trigger.m_TriggerUnityEvent = new UnityEvent();
+                trigger.m_TriggerUnityEvent.AddListener(() => fired++);
+                go.SetActive(true);
+
+                Services.Events.RaiseEvent(GameStateChangedEvent.GetEvent(GameSession.GameState.Gameplay));
+                Assert.Equal(0, fired);
+                Services.Events.RaiseEvent(GameStateChangedEvent.GetEvent(GameSession.GameState.GameOver));
+                Services.Events.RaiseEvent(GameStateChangedEvent.GetEvent(GameSession.GameState.GameOver));
+                Object.Destroy(go);
+                world.Frames(1);
+
+                Assert.Equal(1, fired);
+            }
+        }
+
+        [Fact]
+        public void FadeTriggerCrossFadesTheScreen()
+        {
+            using (new EngineWorld())
+            {
+                var fade = new GameObject("fade").AddComponent<TriggerableFade>();
+                fade.FromColor = Color.clear;
+                fade.ToColor = Color.black;
+
+                fade.Trigger();
+
+                Assert.Equal(Color.black, FadeScreen.sCurrentFadeToColor);
+                Assert.Equal(2f, FadeScreen.sTotalFadeTime);
+            }
+        }
+
+        [Fact]
+        public void SetActiveHidesItsObjectsOnceTheDelayHasPassed()
+        {
+            using (var world = new EngineWorld())
+            {
+                var hud = new GameObject("hud");
+                var setActive = new GameObject("trigger").AddComponent<TriggerableSetActive>();
+                setActive.m_TriggerOn = TriggerableComponent.TriggerType.ForceTriggerOnly;
+                setActive.m_TriggerDelay = 0.5f;
+                setActive.m_HUDElementsToHide = new List<GameObject> { hud };
+
+                setActive.ForceTrigger();
+                world.Frames(1);
+                Assert.True(hud.activeSelf);
+
+                world.Frames(4);
+                Assert.False(hud.activeSelf);
+            }
+        }
+
+        [Fact]
+        public void PATSenderSetsTheTrackerAndTellsTheGame()
+        {
+            using (new EngineWorld())
+            {
+                var pat = ScriptableObject.CreateInstance<PlayerActionTrackerAsset>();
+                pat.m_ID = new AssetTypeID<PlayerActionTrackerAsset>(4711);
+                pat.NumTimesReceived = 2;
+                var sender = new GameObject("sender").AddComponent<TriggerablePATSender>();
+                sender.m_TriggerOn = TriggerableComponent.TriggerType.ForceTriggerOnly;
+                sender.m_PAT = pat;
+                sender.m_OperationType = MathUtility.OperationType.Set;
+                sender.m_OperationValue = 5;
+                var seen = new List<MathUtility.OperationType>();
+                System.Action<PlayerActionTrackerEvent> onEvent = ev => { if (ev.TrackingAsset == pat) seen.Add(ev.TrackingOperationType); };
+                Services.Events.Register(onEvent);
+
+                sender.ForceTrigger();
+                Services.Events.Unregister(onEvent);
+
+                Assert.Equal(5, pat.NumTimesReceived);
+                Assert.Equal(new[] { MathUtility.OperationType.Set }, seen);
+            }
+        }
+
+        [Fact]
+        public void SpeechClipSendsItsSpeechOnlyOnItsFirstPlay()
+        {
+            using (new EngineWorld())
+            {
+                var speech = ScriptableObject.CreateInstance<TriggerableSpeechAsset>();
+                speech.Data = new TriggerableSpeechAsset.TriggerableSpeechData(new List<LynxSpeechEventController.SpeechQueryKeyValuePair>());
+                int sent = 0;
+                System.Action<TriggerableSpeechEvent> onSpeech = ev => { if (ev.TriggeredSpeech == speech.Data.TriggeredSpeech) sent++; };
+                Services.Events.Register(onSpeech);
+                var clip = new TriggerableSpeechControlBehaviour();
+                clip.InitializeSpeechControlData(speech);
+
+                clip.OnBehaviourPlay(default, default);
+                clip.OnBehaviourPlay(default, default);
+                Services.Events.Unregister(onSpeech);
+
+                Assert.Equal(1, sent);
+            }
+        }
+    }
+}
