@@ -36,6 +36,16 @@ namespace SELRENEX.Unity.Game
         [Tooltip("Recommended so that change in PATs that might cause a change in conditions will be evaluated immediately")]
         public bool m_EvaluateOnPATEvents;
 
+        public void Awake()
+        {
+            Services.Events.Register<PlayerActionTrackerEvent>(OnPlayerActionTrackerEvent);
+        }
+
+        public void OnDestroy()
+        {
+            Services.Events.Unregister<PlayerActionTrackerEvent>(OnPlayerActionTrackerEvent);
+        }
+
         public void OnEnable()
         {
             // Runs each time the component is enabled, not just the first time, so its events can

@@ -7,7 +7,7 @@ namespace SELRENEX.Unity.Game.Tests
 {
     /// <summary>
     /// Scripted triggerables: a listener fired by the game state, a fade, objects shown or hidden
-    /// after the trigger delay, a player action tracker set by a sender, and a timeline speech clip.
+    /// after the trigger delay, a player action tracker set by a sender and checked by a conditional trigger, and a timeline speech clip.
     /// </summary>
     public class TriggerableTests
     {
@@ -72,7 +72,7 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
-        public void PATSenderSetsTheTrackerAndTellsTheGame()
+        public void PATSenderSetsTheTrackerAndAConditionalTriggerReacts()
         {
             using (new EngineWorld())
             {
@@ -84,15 +84,23 @@ namespace SELRENEX.Unity.Game.Tests
                 sender.m_PAT = pat;
                 sender.m_OperationType = MathUtility.OperationType.Set;
                 sender.m_OperationValue = 5;
-                var seen = new List<MathUtility.OperationType>();
-                System.Action<PlayerActionTrackerEvent> onEvent = ev => { if (ev.TrackingAsset == pat) seen.Add(ev.TrackingOperationType); };
-                Services.Events.Register(onEvent);
+
+                var condition = ScriptableObject.CreateInstance<PATConditionAsset>();
+                condition.m_All = new List<PATConditionAsset.PATCounter> { new PATConditionAsset.PATCounter { m_PAT = pat, m_SpecificCount = 5 } };
+                condition.m_Any = new List<PATConditionAsset.PATCounter>();
+                condition.m_None = new List<PATConditionAsset.PATCounter>();
+                int met = 0;
+                var pair = new PATConditionalTriggerComponent.PATConditionEventPair { m_ConditionAsset = condition, m_EventsToTrigger = new UnityEvent() };
+                pair.m_EventsToTrigger.AddListener(() => met++);
+                var conditional = new GameObject("conditional").AddComponent<PATConditionalTriggerComponent>();
+                conditional.m_ConditionalTriggers = new List<PATConditionalTriggerComponent.PATConditionEventPair> { pair };
+                conditional.m_EvaluateOnPATEvents = true;
 
                 sender.ForceTrigger();
-                Services.Events.Unregister(onEvent);
+                Object.DestroyImmediate(conditional.gameObject);
 
                 Assert.Equal(5, pat.NumTimesReceived);
-                Assert.Equal(new[] { MathUtility.OperationType.Set }, seen);
+                Assert.Equal(1, met);
             }
         }
 
