@@ -65,12 +65,11 @@ namespace SELRENEX.Unity.Game
                 {
                     // The transform and offset change together, so leaving the offset unset resets
                     // it to zero.
-                    hudMarker.TransformToTrack = m_NewTransformToTrack;
-                    hudMarker.TrackedOffset = m_NewTrackingOffset;
+                    hudMarker.SetTransformToTrack(m_NewTransformToTrack, m_NewTrackingOffset);
                 }
 
                 if (m_UpdateMarkerColor)
-                    hudMarker.SetColor(m_NewMarkerColor);
+                    hudMarker.UpdateMarkerColor(m_NewMarkerColor);
             }
         }
     }

@@ -6,7 +6,7 @@ using Xunit;
 namespace SELRENEX.Unity.Game.Tests
 {
     /// <summary>
-    /// Scripted triggerables: a listener fired by the game state, a fade, objects shown or hidden
+    /// Scripted triggerables: a listener fired by the game state, a fade, HUD markers made by ID, objects shown or hidden
     /// after the trigger delay, a player action tracker set by a sender and checked by a conditional trigger, and a timeline speech clip.
     /// </summary>
     public class TriggerableTests
@@ -122,6 +122,36 @@ namespace SELRENEX.Unity.Game.Tests
                 Services.Events.Unregister(onSpeech);
 
                 Assert.Equal(1, sent);
+            }
+        }
+
+        [Fact]
+        public void HUDMarkerTriggersCreateRecolourAndDestroyTheMarkerByItsID()
+        {
+            using (new EngineWorld())
+            {
+                var prefab = new GameObject("marker").AddComponent<HUDMarker>();
+                var target = new GameObject("target").transform;
+                var create = new GameObject("create").AddComponent<TriggerableCreateHUDMarker>();
+                create.m_HUDMarkerID = "tutorial.marker";
+                create.m_HUDMarkerPrefab = prefab;
+                create.m_TransformToTrack = target;
+                var update = new GameObject("update").AddComponent<TriggerableUpdateHUDMarker>();
+                update.m_HUDMarkerID = "tutorial.marker";
+                update.m_UpdateMarkerColor = true;
+                update.m_NewMarkerColor = Color.red;
+                var destroy = new GameObject("destroy").AddComponent<TriggerableDestroyHUDMarker>();
+                destroy.m_HUDMarkerID = "tutorial.marker";
+
+                create.Trigger();
+                update.Trigger();
+                HUDMarker marker = HolographicElementManager.Instance.GetHologram<HUDMarker>("tutorial.marker");
+                destroy.Trigger();
+
+                Assert.NotSame(prefab, marker);
+                Assert.Same(target, marker.TrackedTransform);
+                Assert.Equal(Color.red, marker.m_MarkerColor);
+                Assert.False(HolographicElementManager.Instance.DoesElementExist<HUDMarker>("tutorial.marker"));
             }
         }
     }
