@@ -51,6 +51,11 @@ namespace SELRENEX.Unity.Game
         public static readonly HUDSystem HUD = new HUDSystem();
 
         /// <summary>
+        /// The bridge's ticker, on which contacts are pinged.
+        /// </summary>
+        public static readonly BridgeHUD BridgeHUD = new BridgeHUD();
+
+        /// <summary>
         /// What input the player may give (blocked during cinematic sequences).
         /// </summary>
         public static readonly InputSystem InputSystem = new InputSystem();
@@ -68,6 +73,29 @@ namespace SELRENEX.Unity.Game
         static ShipbreakersMain()
         {
             Application.quitting += () => IsQuitting = true;
+        }
+
+        /// <summary>
+        /// The name of this build of the game, written into saves.
+        /// </summary>
+        public static string BuildName { get { return Application.version; } }
+
+        /// <summary>
+        /// Called as the presentation's state is saved, to write each part's state into it (only what the session's
+        /// persistence keeps when persistenceDataOnly is true).
+        /// </summary>
+        public delegate void PresentationSaveHandler(ref SELRENEX.Game.SaveLoad.PresentationSaveState state, bool persistenceDataOnly);
+
+        public static event PresentationSaveHandler PresentationSaving;
+
+        /// <summary>
+        /// The presentation's state as its parts write it, for a save.
+        /// </summary>
+        public static SELRENEX.Game.SaveLoad.PresentationSaveState GetPresentationSaveState(bool persistenceDataOnly)
+        {
+            SELRENEX.Game.SaveLoad.PresentationSaveState state = new SELRENEX.Game.SaveLoad.PresentationSaveState();
+            if (PresentationSaving != null) PresentationSaving(ref state, persistenceDataOnly);
+            return state;
         }
 
         /// <summary>

@@ -103,6 +103,46 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void BaserunnerNisGraphTeleportsItsUnitToTheStartMarkerOnItsRemoteEvent()
+        {
+            new GameObject("uScript").AddComponent<uScript_MasterComponent>().Awake();
+            At("01RBaserunnerStart", 15f, 25f);
+            Entity rachel = Unit("Rachel");
+            GameObject host = new GameObject("M12_NIS");
+            M12_NIS graph = (M12_NIS)EngineLoop.Create(typeof(M12_NIS), host);
+            graph.Q_Rachel = new QueryContainer { Entities = new List<Entity> { rachel } };
+            EngineLoop.Frame(0.1f);
+
+            StartSession();
+            for (int i = 0; i < 11; i++) EngineLoop.Frame(0.1f);
+            new uSendRemoteEventAction().SendCustomEvent("01RBaserunnerStart", uScriptCustomEvent.SendGroup.All, null);
+
+            IList<SimCommandBase> commands = uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(8));
+            TeleportEntityCommand teleport = Assert.IsType<TeleportEntityCommand>(commands[commands.Count - 1]);
+            Assert.Equal(new[] { rachel }, teleport.Entities);
+            Assert.Equal(new Vector3(15f, 0f, 25f).UnityWorldVector3ToSimVector2(), teleport.Position);
+        }
+
+        [Fact]
+        public void FirstMissionGraphTakesTheLockedAbilitiesFromThePlayersUnitTypesAsTheSessionStarts()
+        {
+            new GameObject("uScript").AddComponent<uScript_MasterComponent>().Awake();
+            EngineLoop.Create(typeof(M01_Gameplay_Component), new GameObject("M01_Gameplay"));
+            EngineLoop.Frame(0.1f);
+
+            StartSession();
+            for (int i = 0; i < 11; i++) EngineLoop.Frame(0.1f);
+
+            IList<SimCommandBase> commands = uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(8));
+            Assert.Equal(3, commands.Count);
+            ModifyAbilityListCommand carrier = Assert.IsType<ModifyAbilityListCommand>(commands[0]);
+            Assert.Equal(new[] { "Ability_C_ProduceHarvester", "Ability_C_Carrier_ContextMenu_Support" }, carrier.AbilityNames);
+            Assert.Equal(ModifyAbilityListAction.Remove, carrier.Action);
+            Assert.Equal(new[] { "C_Carrier" }, carrier.UnitTypes);
+            Assert.Equal(new CommanderID(1), carrier.Owner);
+        }
+
+        [Fact]
         public void SpawnNodeReportsItsUnitsOnceTheSimulationSpawnedThemAndEachIsReadyToShow()
         {
             Entity first = Unit("First"), second = Unit("Second"), stranger = Unit("Stranger");
