@@ -24,14 +24,14 @@ namespace SELRENEX.Unity.Game
 
             // Subscriptions are paired with unsubscriptions in OnDestroy so handlers do not
             // outlive the object.
-            EcsPool.GameEventManager.Subscribe<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
-            EcsPool.GameEventManager.Subscribe<RequestDespawnModuleEvent>(OnRequestDespawnModuleEvent);
+            Services.Events.Register<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
+            Services.Events.Register<RequestDespawnModuleEvent>(OnRequestDespawnModuleEvent);
         }
 
         public void OnDestroy()
         {
-            EcsPool.GameEventManager.Unsubscribe<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
-            EcsPool.GameEventManager.Unsubscribe<RequestDespawnModuleEvent>(OnRequestDespawnModuleEvent);
+            Services.Events.Unregister<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
+            Services.Events.Unregister<RequestDespawnModuleEvent>(OnRequestDespawnModuleEvent);
         }
 
         public void OnShipAllSpawnWrapperEvent(ShipAllSpawnWrapperEvent ev)
