@@ -46,29 +46,20 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Awake()
         {
-            // Subscribes on the nearest GrabbedObject up the hierarchy. OnDestroy searches the
-            // same way, so reparenting in between would leave the listener attached.
-            var grabbedObject = gameObject.FindInParentsRecursive<GrabbedObject>();
-            if (grabbedObject != null)
-            {
-                grabbedObject.onGrabOrReleaseEvent.AddListener(OnGrabEvent);
-            }
+            // Listens to the grabs and releases of the grabbed object up the hierarchy (or this one).
+            Services.Events.Register<GrabEvent>(OnGrabEvent, ev => ev.GrabbedHierarchyObject != null && transform.IsChildOf(ev.GrabbedHierarchyObject.transform));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
-            var grabbedObject = gameObject.FindInParentsRecursive<GrabbedObject>();
-            if (grabbedObject != null)
-            {
-                grabbedObject.onGrabOrReleaseEvent.RemoveListener(OnGrabEvent);
-            }
+            Services.Events.Unregister<GrabEvent>(OnGrabEvent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnGrabEvent(GrabEvent ev)
         {
-            Transform grabberTransform = ev.HandTransform;
+            Transform grabberTransform = ev.GrabbedTransform;
             Transform thrusterParent = gameObject.transform.parent;
             // Only objects that have a parent are treated as thrusters; a root object ignores
             // every grab event.
@@ -78,7 +69,7 @@ namespace SELRENEX.Unity.Game
                 // Falls back to the first parent rigidbody when none is assigned.
                 if (m_GrabbedRigidbodyObject == default)
                 {
-                    var parentRigidbodyObject = gameObject.FindInParents<Rigidbody>();
+                    var parentRigidbodyObject = GetComponentInParent<Rigidbody>();
                     if (parentRigidbodyObject != null)
                     {
                         m_GrabbedRigidbodyObject = parentRigidbodyObject.gameObject;
@@ -90,7 +81,7 @@ namespace SELRENEX.Unity.Game
                     bool isGrabTransform1 = (grabberTransform == m_GrabbedTransform1);
                     if (isGrabTransform1 == true)
                     {
-                        mGrabbingTransform1 = ev.IsGrabbed;
+                        mGrabbingTransform1 = ev.State != GrabEvent.GrabState.Release;
                     }
                 }
 
@@ -99,7 +90,7 @@ namespace SELRENEX.Unity.Game
                     bool isGrabTransform2 = (grabberTransform == m_GrabbedTransform2);
                     if (isGrabTransform2 == true)
                     {
-                        mGrabbingTransform2 = ev.IsGrabbed;
+                        mGrabbingTransform2 = ev.State != GrabEvent.GrabState.Release;
                     }
                 }
 
@@ -114,11 +105,11 @@ namespace SELRENEX.Unity.Game
                     // events below still run.
                     if (m_GrabbedRigidbodyObject != null)
                     {
-                        var parentRigidbodyObject = gameObject.FindInParents<Rigidbody>();
+                        var parentRigidbodyObject = GetComponentInParent<Rigidbody>();
 
                         if (parentRigidbodyObject != null && m_GrabbedRigidbodyObject == parentRigidbodyObject.gameObject)
                         {
-                            mGrabbingRigidbody = ev.IsGrabbed;
+                            mGrabbingRigidbody = ev.State != GrabEvent.GrabState.Release;
                         }
                         SteeringStateChangedEvent.SendEvent(gameObject, true, false, m_SteeringState, mGrabbingRigidbody, SteeringConditionsMet);
                     }
