@@ -95,9 +95,9 @@ namespace SELRENEX.Unity.Game
             
             if (!bHasRegisteredEvents)
             {
-                Gs.I.Connect<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
-                Gs.I.Connect<ObjectiveUIChangedEvent>(OnObjectiveChanged);
-                Gs.I.Connect<WorkOrderCompleteEvent>(OnWorkOrderCompleted);
+                Services.Events.Register<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
+                Services.Events.Register<ObjectiveUIChangedEvent>(OnObjectiveChanged);
+                Services.Events.Register<WorkOrderCompleteEvent>(OnWorkOrderCompleted);
             }
             
             bHasRegisteredEvents = true;
@@ -108,16 +108,16 @@ namespace SELRENEX.Unity.Game
         {
             base.OnDestroy();
             
-            Gs.I.Disconnect<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
-            Gs.I.Disconnect<ObjectiveUIChangedEvent>(OnObjectiveChanged);
-            Gs.I.Disconnect<WorkOrderCompleteEvent>(OnWorkOrderCompleted);
+            Services.Events.Unregister<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
+            Services.Events.Unregister<ObjectiveUIChangedEvent>(OnObjectiveChanged);
+            Services.Events.Unregister<WorkOrderCompleteEvent>(OnWorkOrderCompleted);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnShipAllSpawnWrapperEvent(ShipAllSpawnWrapperEvent ev)
         {
             // Becomes false only when the completion event of the spawn wrapper arrives.
-            mSuppressNotification = !ev.IsComplete;
+            mSuppressNotification = ev.State != ShipAllSpawnWrapperEvent.SpawnState.Complete;
         }
 
         /// <summary>
@@ -153,27 +153,17 @@ namespace SELRENEX.Unity.Game
                 if (data.NotificationType == WorkOrderNotification.WorkOrderNotificationType.WorkOrderComplete)
                 {
                     // Play the sound
-                    WwiseObjectIDComponent gameObjectAudioEventComponent = m_WorkOrderCompleteAudioEvent.FetchOperator();
-                    if (gameObjectAudioEventComponent != null)
-                    {
-                        gameObjectAudioEventComponent.PostEvent(m_Notification.gameObject);
-                    }
+                    m_WorkOrderCompleteAudioEvent?.PostEventClient(m_Notification.gameObject);
                     
                     if (m_WorkOrderCompleteSpeechAsset != null)
                     {
-                        TriggerableSpeechComponent component = m_WorkOrderCompleteSpeechAsset.GetOrAddComponent();
-                        // The speech line is triggered on the local player's active pawn.
-                        component.Trigger(Gs.I.GetLocalPlayer().ActivePawnLogicalEntityReference);
+                        TriggerableSpeechAsset.SendSpeechEvent(m_WorkOrderCompleteSpeechAsset, gameObject);
                     }
                 }
                 else
                 {
                     // Play the sound
-                    WwiseObjectIDComponent gameObjectAudioEventComponent = m_ObjectiveUpdateAudioEvent.FetchOperator();
-                    if (gameObjectAudioEventComponent != null)
-                    {
-                        gameObjectAudioEventComponent.PostEvent(m_Notification.gameObject);
-                    }
+                    m_ObjectiveUpdateAudioEvent?.PostEventClient(m_Notification.gameObject);
                 }
             }
             
