@@ -27,18 +27,12 @@ namespace SELRENEX.Unity.Game
     
     public void Awake()
     {
-      EventProcessService.RegisterProcessListener<ScannerStateChangedEvent, ScannerTriggerableEffects>(
-        ( ev, processor ) => processor.OnScannerStateChanged( ev ), this );
+      Services.Events.Register<ScannerStateChangedEvent>( OnScannerStateChanged );
     }
 
     public void OnDestroy()
     {
-      if ( Services.IsInitialized<EventProcessService>() )
-      {
-        // Listeners are revoked only while the service is still initialised, which covers shutdown
-        // order.
-        EventProcessService.RevokeAllListeners( this );
-      }
+      Services.Events.Unregister<ScannerStateChangedEvent>( OnScannerStateChanged );
     }
 
     public void OnScannerEnter()
@@ -53,7 +47,7 @@ namespace SELRENEX.Unity.Game
 
     public void OnScannerStateChanged( ScannerStateChangedEvent ev )
     {
-      SetScannerBackgroundState( ev.mIsScanning );
+      SetScannerBackgroundState( ev.IsActive );
     }
 
     public void SetScannerBackgroundState( bool isScannerMode )
@@ -73,8 +67,8 @@ namespace SELRENEX.Unity.Game
         return;
       }
 
-      HDGameCameraController gameCamera =
-        cam.GetComponent<HDGameCameraController>();
+      Skybox gameCamera =
+        cam.GetComponent<Skybox>();
 
       if ( gameCamera != null )
       {
@@ -83,7 +77,7 @@ namespace SELRENEX.Unity.Game
         if ( m_GameSkyBoxMaterial != null &&
              m_ScannerSkyBoxMaterial != null )
         {
-          gameCamera.mSkyboxMaterial =
+          gameCamera.material =
             ( isScannerMode ) ? m_ScannerSkyBoxMaterial : m_GameSkyBoxMaterial;
         }
       }

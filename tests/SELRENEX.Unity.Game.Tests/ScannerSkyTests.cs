@@ -33,5 +33,36 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ScannerEffectsHideTheSceneryAndSwapTheCameraSkyboxWhileScanning()
+        {
+            using (new EngineWorld())
+            {
+                var cameraObject = new GameObject("camera");
+                cameraObject.tag = "MainCamera";
+                cameraObject.AddComponent<Camera>();
+                Skybox skybox = cameraObject.AddComponent<Skybox>();
+                var scenery = new GameObject("scenery");
+                var effects = new GameObject("effects");
+                effects.SetActive(false);
+                ScannerTriggerableEffects scanner = effects.AddComponent<ScannerTriggerableEffects>();
+                scanner.m_BackgroundDisableList = new[] { scenery };
+                scanner.m_GameSkyBoxMaterial = new Material((Shader)null);
+                scanner.m_ScannerSkyBoxMaterial = new Material((Shader)null);
+                effects.SetActive(true);
+
+                Services.Events.RaiseEvent(ScannerStateChangedEvent.GetEvent(Scanner.ScannerState.Activated, null));
+                bool sceneryShownWhileScanning = scenery.activeSelf;
+                Material skyWhileScanning = skybox.material;
+                Services.Events.RaiseEvent(ScannerStateChangedEvent.GetEvent(Scanner.ScannerState.Deactivated, null));
+                Object.DestroyImmediate(effects);
+
+                Assert.False(sceneryShownWhileScanning);
+                Assert.Same(scanner.m_ScannerSkyBoxMaterial, skyWhileScanning);
+                Assert.True(scenery.activeSelf);
+                Assert.Same(scanner.m_GameSkyBoxMaterial, skybox.material);
+            }
+        }
     }
 }
