@@ -55,28 +55,12 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl( MethodImplOptions.NoInlining )]
 		public void PostAudioEvent(AudioTrackEventEntry entry)
 		{
-			// An ID of 0 means the event name did not resolve, and nothing is posted.
-			uint audioEventID = AudioEngineManager.FindEvent_ID(entry.AudioEventToPlay);
-
-			// Ignore empty audio events.
-			if (audioEventID == 0)
+			// An unset event means nothing is posted.
+			if ((Carbon.Audio.WwiseShortID)entry.AudioEvent == Carbon.Audio.WwiseShortID.None)
 				return;
 
-			AudioEngineManager.EventParams parameters = AudioEngineManager.EventParams.Create();
-			AudioEmitter audioEmitter = AudioEngineManager.Instance.FetchAudioEmitter(entry.AudioAttachGuid);;
-
-            // Falls back to an AudioEmitter on a registry asset when the engine has none for this
-            // GUID.
-            if (entry.AudioAttachGuid != null && audioEmitter == null)
-            {
-                var go = AssetRegistry.TryGetGeneralPurposeAssetByGuid(entry.AudioAttachGuid);
-
-                if (go != null)
-                    audioEmitter = go.GetComponent<AudioEmitter>();
-            }
-
-			// With no emitter the event is posted with a null game object.
-			AudioEngineManager.Instance.PostEvent(audioEventID, audioEmitter ? audioEmitter.gameObject : null, (uint)AkCallbackType.AK_EndOfEvent, null, parameters);
+			// With no target object the event is posted with a null game object.
+			entry.AudioEvent.PostEventClient(entry.TargetObject);
 		}
 	}
 }
