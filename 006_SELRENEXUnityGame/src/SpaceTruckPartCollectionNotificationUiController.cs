@@ -12,7 +12,7 @@ namespace SELRENEX.Unity.Game
 	public struct SpaceTruckPartCollectionNotificationData : INotificationData
 	{
 		/// <summary>
-		/// The asset must be set before display, because SetData reads its LocalizedName without a
+		/// The asset must be set before display, because SetData reads its DisplayName without a
 		/// null check.
 		/// </summary>
 		public SpaceTruckPartCurrencyAsset spaceTruckPartAsset;
