@@ -48,10 +48,11 @@ namespace SELRENEX.Unity.Game
                 // Positive values are used as given.
                 if (amount < 0.0f)
                 {
-                    amount *= m_PartsToDamage[i].HitPoints.MaxHitPoints; 
+                    amount *= m_PartsToDamage[i].EntityManager.GetComponentData<ObjectIntegrityComponent>(m_PartsToDamage[i].Entity).ValueMax;
                 }
                 
-                m_PartsToDamage[i].HitPoints.SetValue(m_DamageType, m_ModificationType, amount);
+                // The part's integrity modifications take damage as a positive amount; an absolute value is set as it is.
+                m_PartsToDamage[i].EntityManager.GetOrCreateBuffer<ModifyObjectIntegrity>(m_PartsToDamage[i].Entity).Add(new ModifyObjectIntegrity { mDamageType = m_DamageType != null ? m_DamageType.ID : default, mModType = m_ModificationType, mAmount = m_ModificationType == VitalityData.ModType.Absolute ? amount : -amount });
             }
         }
     }
