@@ -73,19 +73,15 @@ namespace SELRENEX.Unity.Game
         // Internal state.
         //----------------------------------------------------------------------
         public static bool mWasChanged;
-        /// <summary>
-        /// Declared readonly with no initializer here, so these must be assigned before the
-        /// properties below are used.
-        /// </summary>
-        public readonly static ConfigFloatVar sSFXVolumeRaw;
-        public readonly static ConfigFloatVar sMusicVolumeRaw;
-        public readonly static ConfigFloatVar sSpeechVolumeRaw;
-        public readonly static ConfigFloatVar sCinematicVolumeRaw;
-        public readonly static ConfigFloatVar sBreathingVolumeRaw;
-        public readonly static ConfigFloatVar sSuitAmbVolumeRaw;
-        public readonly static ConfigFloatVar sMasterVolumeRaw;
-        public readonly static ConfigFloatVar sResynthVolumeRaw;
-        public readonly static ConfigFloatVar sFTUEVolumeRaw;
+        public readonly static ConfigFloatVar sSFXVolumeRaw = new ConfigFloatVar(kSFXVolumeKey, 1.0f, LoadType.OnDemand, null, false, kSFXVolumeDesc, kCategoryName);
+        public readonly static ConfigFloatVar sMusicVolumeRaw = new ConfigFloatVar(kMusicVolumeKey, 1.0f, LoadType.OnDemand, null, false, kMusicVolumeDesc, kCategoryName);
+        public readonly static ConfigFloatVar sSpeechVolumeRaw = new ConfigFloatVar(kSpeechVolumeKey, 1.0f, LoadType.OnDemand, null, false, kSpeechVolumeDesc, kCategoryName);
+        public readonly static ConfigFloatVar sCinematicVolumeRaw = new ConfigFloatVar(kCinematicVolumeKey, 1.0f, LoadType.OnDemand, null, false, kCinematicVolumeDesc, kCategoryName);
+        public readonly static ConfigFloatVar sBreathingVolumeRaw = new ConfigFloatVar(kBreathingVolumeKey, 1.0f, LoadType.OnDemand, null, false, kBreathingVolumeDesc, kCategoryName);
+        public readonly static ConfigFloatVar sSuitAmbVolumeRaw = new ConfigFloatVar(kSuitAmbVolumeKey, 1.0f, LoadType.OnDemand, null, false, kSuitAmbVolumeDesc, kCategoryName);
+        public readonly static ConfigFloatVar sMasterVolumeRaw = new ConfigFloatVar(kMasterVolumeKey, 1.0f, LoadType.OnDemand, null, false, kMasterVolumeDesc, kCategoryName);
+        public readonly static ConfigFloatVar sResynthVolumeRaw = new ConfigFloatVar(kResynthVolumeKey, 1.0f, LoadType.OnDemand, null, false, kResynthVolumeDesc, kCategoryName);
+        public readonly static ConfigFloatVar sFTUEVolumeRaw = new ConfigFloatVar(kFTUEVolumeKey, 1.0f, LoadType.OnDemand, null, false, kFTUEVolumeDesc, kCategoryName);
 
         //----------------------------------------------------------------------
         // IsDirty management.

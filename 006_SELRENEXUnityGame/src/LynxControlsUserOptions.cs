@@ -54,13 +54,13 @@ namespace SELRENEX.Unity.Game
         /// Declared readonly with no initializer here, so they must be set up elsewhere before any
         /// property below is read or written.
         /// </summary>
-        public readonly static ConfigBoolVar sInvertXAxisRaw;
-        public readonly static ConfigBoolVar sInvertYAxisRaw;
-        public readonly static ConfigIntVar sMouseSensitivity;
-        public readonly static ConfigFloatVar sSensitivityXAxis;
-        public readonly static ConfigFloatVar sSensitivityYAxis;
-        public readonly static ConfigFloatVar sSensitivityZAxis;
-        public readonly static ConfigFloatVar sRollSensitivity;
+        public readonly static ConfigBoolVar sInvertXAxisRaw = new ConfigBoolVar(kInvertXKey, false, LoadType.OnDemand, null, false, kInvertXDesc, kCategoryName);
+        public readonly static ConfigBoolVar sInvertYAxisRaw = new ConfigBoolVar(kInvertYKey, false, LoadType.OnDemand, null, false, kInvertYDesc, kCategoryName);
+        public readonly static ConfigIntVar sMouseSensitivity = new ConfigIntVar(kMouseSensivityKey, 1, LoadType.OnDemand, null, false, kMouseSensitivityDesc, kCategoryName);
+        public readonly static ConfigFloatVar sSensitivityXAxis = new ConfigFloatVar(kSensitivityXKey, 1.0f, LoadType.OnDemand, null, false, kSensitivityXDesc, kCategoryName);
+        public readonly static ConfigFloatVar sSensitivityYAxis = new ConfigFloatVar(kSensitivityYKey, 1.0f, LoadType.OnDemand, null, false, kSensitivityYDesc, kCategoryName);
+        public readonly static ConfigFloatVar sSensitivityZAxis = new ConfigFloatVar(kSensitivityZKey, 1.0f, LoadType.OnDemand, null, false, kSensitivityZDesc, kCategoryName);
+        public readonly static ConfigFloatVar sRollSensitivity = new ConfigFloatVar(kRollSensitivityKey, 1.0f, LoadType.OnDemand, null, false, kRollSensitivityDesc, kCategoryName);
 
         //----------------------------------------------------------------------
         // IsDirty management.

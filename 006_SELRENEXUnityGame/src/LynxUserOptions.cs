@@ -1,9 +1,4 @@
-using SELRENEX.Core.Unity.SaveLoad;
-using SELRENEX.Core.Unity.Utility;
-using SELRENEX.Unity.SaveLoad;
-using SELRENEX.Unity.Utils;
 using Carbon.Core;
-using Carbon.System;
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
@@ -16,7 +11,7 @@ namespace SELRENEX.Unity.Game
         //----------------------------------------------------------------------
         // Internal state.
         //----------------------------------------------------------------------
-        public readonly static ConfigStore sConfigStore;
+        public readonly static ConfigStore sConfigStore = new ConfigStore();
 
         private static Action sOnReload;
 
@@ -103,7 +98,7 @@ namespace SELRENEX.Unity.Game
                     //
                     // NOTE: The file is opened read-only so that corrupt user settings are never
                     //  written back to disk by accident.
-                    if (sConfigStore.OpenReadOnly(sINIReadPath, selrenex.infrastructureUnity.FileBackend.FileSystem))
+                    if (sConfigStore.OpenReadOnly(sINIReadPath, FileSystem))
                     {
                         LynxControlsUserOptions.ResetOptionsToDefaults();
                         LynxControlsUserOptions.ApplyOptions();
@@ -140,8 +135,6 @@ namespace SELRENEX.Unity.Game
             IxvitoDebugUtility.Log(LynxOptionConstants.kHeaderString, "Writeback Config File");
 
             // Write Back User Options To DataStore
-            LynxUserOptions.ApplyAllOptions();
-
             if (LynxAudioUserOptions.IsDirty == true)
             {
                 WriteAudioSettings();
@@ -156,6 +149,9 @@ namespace SELRENEX.Unity.Game
             {
                 WriteUserGameSettings();
             }
+
+            // Applying clears each category's change flag, so it follows the writes.
+            LynxUserOptions.ApplyAllOptions();
         }
 
         //----------------------------------------------------------------------

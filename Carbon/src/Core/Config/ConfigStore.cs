@@ -35,6 +35,35 @@ namespace Carbon.Core
             return true;
         }
 
+        /// <summary>
+        /// Writes the variables of one category to the file under its [category] header; the lines
+        /// of the other categories stay as they were.
+        /// </summary>
+        public void WriteCategory(string path, IFileSystem fileSystem, string category)
+        {
+            var lines = new System.Collections.Generic.List<string>();
+            if (fileSystem.FileExists(path))
+            {
+                bool inCategory = false;
+                foreach (string raw in fileSystem.ReadAllLines(path))
+                {
+                    string line = raw.Trim();
+                    if (line.StartsWith("["))
+                        inCategory = line == "[" + category + "]";
+                    if (!inCategory)
+                        lines.Add(raw);
+                }
+            }
+
+            lines.Add("[" + category + "]");
+            foreach (ConfigVar variable in ConfigVar.sAll.Values)
+            {
+                if (variable.Category == category)
+                    lines.Add(variable.Key + " = " + variable.ValueText);
+            }
+            fileSystem.WriteAllLines(path, lines.ToArray());
+        }
+
         public void Close()
         {
             OpenPath = null;

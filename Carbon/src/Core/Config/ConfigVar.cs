@@ -40,6 +40,13 @@ namespace Carbon.Core
         public abstract bool TrySetFromText(string text);
 
         public abstract void Reset();
+
+        /// <summary>The default given at construction, untyped (read as ConfigExtensions.ValueFloat and its kin).</summary>
+        public object DefaultValue => BoxedDefaultValue;
+        protected abstract object BoxedDefaultValue { get; }
+
+        /// <summary>The value as the store's file writes it.</summary>
+        public abstract string ValueText { get; }
     }
 
     public abstract class ConfigVar<T> : ConfigVar
@@ -55,7 +62,9 @@ namespace Carbon.Core
             mOnChanged = onChanged;
         }
 
-        public T DefaultValue { get; }
+        public new T DefaultValue { get; }
+        protected override object BoxedDefaultValue => DefaultValue;
+        public override string ValueText => Convert.ToString(mValue, CultureInfo.InvariantCulture);
 
         /// <summary>
         /// Whether the variable has been given a value (set, or read from the config text) rather

@@ -9,6 +9,7 @@ namespace Carbon.Core.IO
     {
         bool FileExists(string path);
         string[] ReadAllLines(string path);
+        void WriteAllLines(string path, string[] lines);
     }
 
     /// <summary>
@@ -18,5 +19,6 @@ namespace Carbon.Core.IO
     {
         public bool FileExists(string path) => File.Exists(path);
         public string[] ReadAllLines(string path) => File.ReadAllLines(path);
+        public void WriteAllLines(string path, string[] lines) { Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path))); File.WriteAllLines(path, lines); }
     }
 }
