@@ -36,6 +36,9 @@ namespace SELRENEX.Unity.Game
             /// </summary>
             public int mCurrentIndex = -1;
 
+            /// <summary>The collection's name, as the waveform view shows it.</summary>
+            public string name => m_CollectionName;
+
             public string CollectionName
             {
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -177,6 +180,11 @@ namespace SELRENEX.Unity.Game
             AudioSource source = GetCurrentPrimarySource();
             return (source != null && source.clip != null) ? source.clip.name : "";
         }
+
+        /// <summary>The collection and track that play, and their spectrum, for the waveform view.</summary>
+        public AudioClipCollection FrontEndMusicPlaylist => (mMixerActive && mLastUsedCollectionIndex >= 0) ? MusicCollections[mLastUsedCollectionIndex] : null;
+        public string FrontEndMusicClipName => CurrentTrackName();
+        public void GetSpectrumData(float[] samples, int channel, FFTWindow window) => GetCurrentPrimarySource().GetSpectrumData(samples, channel, window);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SwapPrimaryAudioSource()

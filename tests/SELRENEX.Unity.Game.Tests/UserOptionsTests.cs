@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using UnityEngine.StandIn;
+using UnityEngine.UI;
 using Xunit;
 
 namespace SELRENEX.Unity.Game.Tests
@@ -81,6 +82,45 @@ namespace SELRENEX.Unity.Game.Tests
                     LynxAudioUserOptions.ResetOptionsToDefaults();
                     LynxUserOptions.IsDirty = false;
                 }
+            }
+        }
+            [Fact]
+        public void TheWaveformNamesThePlayingMusicAndRaisesItsBarsWithTheSound()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var host = new GameObject("Music");
+                var mixer = host.AddComponent<MusicMixer>();
+                mixer.m_AudioSourceA = host.AddComponent<AudioSource>();
+                mixer.m_AudioSourceB = host.AddComponent<AudioSource>();
+                AudioClip tone = AudioClip.Create("Tone", 44100 * 10, 1, 44100, false);
+                var wave = new float[tone.samples];
+                for (int i = 0; i < wave.Length; ++i)
+                    wave[i] = Mathf.Sin(2f * Mathf.PI * (16 * 44100f / 2048f) * i / 44100f);
+                tone.SetData(wave, 0);
+                mixer.MusicCollections.Add(new MusicMixer.AudioClipCollection { m_CollectionName = "Menu", m_ClipList = new List<AudioClip> { tone } });
+
+                var bar = new GameObject("Bar");
+                bar.AddComponent<LayoutElement>();
+                var view = new GameObject("Waveform").AddComponent<UI.WaveformController>();
+                view.SourceMixer = mixer;
+                view.TestBarPrefab = bar;
+                view.Subdivisions = 64;
+                view.MaxRange = 1.0f;
+                view.BarLerpSpeed = 1.0f;
+                view.CollectionTitle = new GameObject("Collection").AddComponent<Text>();
+                view.SongTitle = new GameObject("Song").AddComponent<Text>();
+
+                engine.Frames(1);
+                mixer.SwitchToCollection(0);
+                view.Play();
+                engine.Frames(1);
+
+                Assert.Equal("Menu", view.CollectionTitle.text);
+                Assert.Equal("Tone", view.SongTitle.text);
+                Assert.Equal(64, view.mBars.Count);
+                // The tone is the 16th of the 1024 spectrum samples, which the second bar reads; the others stay low.
+                Assert.True(view.mBars[1].preferredHeight > view.mBars[40].preferredHeight + 10f);
             }
         }
     }
