@@ -15,18 +15,18 @@ namespace SELRENEX.Unity.Game
         /// <summary>The files that the settings are read from and written to.</summary>
         public static IFileSystem FileSystem = new DiskFileSystem();
 
-        public static void ReloadUserControlsSettings() => ReloadCategory();
-        public static void ReloadUserGameSettings() => ReloadCategory();
-        public static void ReloadAudioSettings() => ReloadCategory();
+        public static void ReloadUserControlsSettings() => ReloadCategory(LynxControlsUserOptions.kCategoryName);
+        public static void ReloadUserGameSettings() => ReloadCategory(LynxGameUserOptions.kCategoryName);
+        public static void ReloadAudioSettings() => ReloadCategory(LynxAudioUserOptions.kCategoryName);
 
         public static void WriteAudioSettings() => sConfigStore.WriteCategory(sINIWritePath, FileSystem, LynxAudioUserOptions.kCategoryName);
         public static void WriteUserControlsSettings() => sConfigStore.WriteCategory(sINIWritePath, FileSystem, LynxControlsUserOptions.kCategoryName);
         public static void WriteUserGameSettings() => sConfigStore.WriteCategory(sINIWritePath, FileSystem, LynxGameUserOptions.kCategoryName);
 
-        // The store hands every known variable its written value, whichever category asks.
-        private static void ReloadCategory()
+        // The store hands each variable of the category its written value.
+        private static void ReloadCategory(string category)
         {
-            if (sConfigStore.OpenReadOnly(sINIWritePath, FileSystem))
+            if (sConfigStore.OpenReadOnly(sINIWritePath, FileSystem, category))
                 sConfigStore.Close();
         }
     }

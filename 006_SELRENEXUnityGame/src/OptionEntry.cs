@@ -118,6 +118,13 @@ namespace SELRENEX.Unity.Game
 		public virtual void SetupOptionDependencies()
 		{ }
 
+		/// <summary>
+		/// Whether the row shows a value that is not yet saved; a row that holds such a value answers
+		/// true here.
+		/// </summary>
+		public virtual bool IsDirty()
+		{ return false; }
+
 		public abstract void RefreshOptionData();
 		public abstract System.Collections.Generic.IEnumerable<TextMeshProUGUI> GetAllOptionControlTexts();
 		public abstract System.Collections.Generic.IEnumerable<Image> GetAllOptionControlGraphics();

@@ -44,6 +44,43 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void TheControlsScreenSavesCancelsAndResetsTheControlsOptions()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Application.persistentDataPath = folder;
+            using (var engine = new EngineWorld())
+            {
+                try
+                {
+                    LynxUserOptions.Initialize();
+                    var screen = new GameObject("Controls").AddComponent<ControlsOptionsScreenController>();
+
+                    LynxControlsUserOptions.InvertYAxis = true;
+                    screen.SaveAndApplyOptions();
+                    Assert.False(LynxControlsUserOptions.IsDirty);
+                    Assert.Contains("InvertYAxis = True", File.ReadAllLines(LynxUserOptions.sINIWritePath));
+
+                    LynxControlsUserOptions.SensitivityXAxis = 1.5f;
+                    screen.CancelAndReloadOptions();
+                    Assert.Equal(1.0f, LynxControlsUserOptions.SensitivityXAxis);
+                    Assert.True(LynxControlsUserOptions.InvertYAxis);
+                    Assert.False(screen.OptionsAreDirty);
+
+                    screen.ResetOptionsToDefaults();
+                    Assert.False(LynxControlsUserOptions.InvertYAxis);
+                }
+                finally
+                {
+                    LynxControlsUserOptions.ResetOptionsToDefaults();
+                    LynxUserOptions.IsDirty = false;
+                    Application.persistentDataPath = null;
+                    if (Directory.Exists(folder))
+                        Directory.Delete(folder, true);
+                }
+            }
+        }
+
+        [Fact]
         public void TheMusicMixerPlaysAtTheUsersVolumeAndCrossfadesToAnotherCollection()
         {
             using (var engine = new EngineWorld())

@@ -12,15 +12,19 @@ namespace Carbon.Core
         /// <summary>The file that is open, or null.</summary>
         public string OpenPath { get; private set; }
 
-        public bool OpenReadOnly(string path, IFileSystem fileSystem)
+        /// <summary>Opens the file; given a category, only the lines under its [category] header are read.</summary>
+        public bool OpenReadOnly(string path, IFileSystem fileSystem, string category = null)
         {
             if (!fileSystem.FileExists(path))
                 return false;
 
+            string header = null;
             foreach (string raw in fileSystem.ReadAllLines(path))
             {
                 string line = raw.Trim();
-                if (line.Length == 0 || line[0] == ';' || line[0] == '#' || line[0] == '[')
+                if (line.Length > 0 && line[0] == '[')
+                    header = line.Trim('[', ']');
+                if (line.Length == 0 || line[0] == ';' || line[0] == '#' || line[0] == '[' || (category != null && header != category))
                     continue;
 
                 int equals = line.IndexOf('=');
