@@ -460,6 +460,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitializeControlsServices()
         {
+            LynxUserOptions.Initialize();
             mCoreServices.Get<IUpdateService>().Subscribe(InputManager.Instance as IUpdatable);
         }
 
