@@ -50,10 +50,6 @@ namespace SELRENEX.Unity.Game
         // Internal state.
         //----------------------------------------------------------------------
         public static bool mWasChanged;
-        /// <summary>
-        /// Declared readonly with no initializer here, so they must be set up elsewhere before any
-        /// property below is read or written.
-        /// </summary>
         public readonly static ConfigBoolVar sInvertXAxisRaw = new ConfigBoolVar(kInvertXKey, false, LoadType.OnDemand, null, false, kInvertXDesc, kCategoryName);
         public readonly static ConfigBoolVar sInvertYAxisRaw = new ConfigBoolVar(kInvertYKey, false, LoadType.OnDemand, null, false, kInvertYDesc, kCategoryName);
         public readonly static ConfigIntVar sMouseSensitivity = new ConfigIntVar(kMouseSensivityKey, 1, LoadType.OnDemand, null, false, kMouseSensitivityDesc, kCategoryName);

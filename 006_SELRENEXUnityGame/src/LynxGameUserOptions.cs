@@ -74,18 +74,14 @@ namespace SELRENEX.Unity.Game
         // Internal state.
         //----------------------------------------------------------------------
         public static bool mWasChanged;
-        /// <summary>
-        /// Declared readonly with no initializer here, so these must be assigned before first use
-        /// or every accessor below fails.
-        /// </summary>
         public readonly static ConfigStringVar sLanguageRaw = new ConfigStringVar(kLanguageKey, "", LoadType.OnDemand, null, false, kLanguageDesc, kCategoryName);
         public readonly static ConfigStringVar sDefaultLanguageRaw = new ConfigStringVar(kDefaultLanguageKey, "", LoadType.OnDemand, null, false, kDefaultLanguageDesc, kCategoryName);
-        public readonly static ConfigBoolVar sEnableCameraShakeRaw = new ConfigBoolVar(kEnableCameraShakeKey, true, LoadType.OnDemand, null, false, kEnableCameraShakeDesc, kCategoryName);
+        public readonly static ConfigBoolVar sEnableCameraShakeRaw = new ConfigBoolVar(kEnableCameraShakeKey, false, LoadType.OnDemand, null, false, kEnableCameraShakeDesc, kCategoryName);
         public readonly static ConfigFloatVar sVibrationModRaw = new ConfigFloatVar(kVibrationModKey, 1.0f, LoadType.OnDemand, null, false, kVibrationModDesc, kCategoryName);
         public readonly static ConfigBoolVar sEnableGlassModeRaw = new ConfigBoolVar(kEnableGlassModeKey, false, LoadType.OnDemand, null, false, kEnableGlassModeDesc, kCategoryName);
         public readonly static ConfigBoolVar sGlassModeAffectHelmetRaw = new ConfigBoolVar(kGlassModeAffectHelmetKey, false, LoadType.OnDemand, null, false, kGlassModeAffectHelmetDesc, kCategoryName);
-        public readonly static ConfigBoolVar sEnableObjectOutlineRaw = new ConfigBoolVar(kEnableObjectOutlineKey, true, LoadType.OnDemand, null, false, kEnableObjectOutlineDesc, kCategoryName);
-        public readonly static ConfigBoolVar sShowSubtitlesRaw = new ConfigBoolVar(kShowSubtitleKey, true, LoadType.OnDemand, null, false, kShowSubtitleDesc, kCategoryName);
+        public readonly static ConfigBoolVar sEnableObjectOutlineRaw = new ConfigBoolVar(kEnableObjectOutlineKey, false, LoadType.OnDemand, null, false, kEnableObjectOutlineDesc, kCategoryName);
+        public readonly static ConfigBoolVar sShowSubtitlesRaw = new ConfigBoolVar(kShowSubtitleKey, false, LoadType.OnDemand, null, false, kShowSubtitleDesc, kCategoryName);
         public readonly static ConfigBoolVar sEnableDataCollectionRaw = new ConfigBoolVar(kEnableDataCollectionKey, false, LoadType.OnDemand, null, false, kEnableDataCollectionDesc, kCategoryName);
         public readonly static ConfigBoolVar sDisableInputOnFocusLostRaw = new ConfigBoolVar(kDisableInputOnFocusLostKey, false, LoadType.OnDemand, null, false, kDisableInputOnFocusLostDesc, kCategoryName);
         public readonly static ConfigIntVar sSubtitleFontSizeOptionRaw = new ConfigIntVar(kSubtitlesFontSizeKey, 0, LoadType.OnDemand, null, false, kSubtitlesFontSizeDesc, kCategoryName);
