@@ -3,14 +3,10 @@ using UnityEngine;
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// The player's body, the component object of its entity; DestroyObjectsSystem calls OnDestroyed when the entity is
-    /// marked for destruction, and the object goes with it.
+    /// The player's body, the component object of its entity; DestroyObjectsSystem's query counts an entity that holds
+    /// it among the owners of marked entities.
     /// </summary>
     public class PlayerBodyComponent : MonoBehaviour
     {
-        public void OnDestroyed()
-        {
-            Destroy(gameObject);
-        }
     }
 }
