@@ -48,7 +48,8 @@ namespace UnityEngine
         public void Pause() { }
         public void UnPause() { }
         /// <summary>The magnitudes of the playing clip's spectrum around the play position (samples.Length bands up to
-        /// half the clip's rate), its channel's samples windowed, times the volume; zeros while nothing plays.</summary>
+        /// half the clip's rate), its channel's samples under the Blackman-Harris window (the one window the game asks
+        /// for), times the volume; zeros while nothing plays.</summary>
         public void GetSpectrumData(float[] samples, int channel, FFTWindow window)
         {
             System.Array.Clear(samples, 0, samples.Length);
@@ -59,10 +60,7 @@ namespace UnityEngine
             for (int i = 0; i < n; ++i)
             {
                 double p = 2.0 * System.Math.PI * i / (n - 1);
-                double w = window == FFTWindow.Rectangular ? 1.0 : window == FFTWindow.Triangle ? 1.0 - System.Math.Abs(2.0 * i / (n - 1) - 1.0)
-                    : window == FFTWindow.Hamming ? 0.54 - 0.46 * System.Math.Cos(p) : window == FFTWindow.Hanning ? 0.5 - 0.5 * System.Math.Cos(p)
-                    : window == FFTWindow.Blackman ? 0.42 - 0.5 * System.Math.Cos(p) + 0.08 * System.Math.Cos(2 * p)
-                    : 0.35875 - 0.48829 * System.Math.Cos(p) + 0.14128 * System.Math.Cos(2 * p) - 0.01168 * System.Math.Cos(3 * p);
+                double w = 0.35875 - 0.48829 * System.Math.Cos(p) + 0.14128 * System.Math.Cos(2 * p) - 0.01168 * System.Math.Cos(3 * p);
                 x[i] = (float)(frames[i * clip.channels + System.Math.Min(channel, clip.channels - 1)] * w);
             }
             for (int k = 0; k < samples.Length; ++k)
@@ -76,7 +74,7 @@ namespace UnityEngine
         public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume) { }
     }
 
-    public enum FFTWindow { Rectangular, Triangle, Hamming, Hanning, Blackman, BlackmanHarris }
+    public enum FFTWindow { BlackmanHarris }
 
     public class AudioListener : Behaviour
     {
