@@ -46,6 +46,7 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+
         [Fact]
         public void AToggleFiresItsBlockEventsWhileItsActionIsBlockedAndItsUnblockEventsWhenReleased()
         {

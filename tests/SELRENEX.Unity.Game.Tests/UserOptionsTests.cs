@@ -121,7 +121,8 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
-            [Fact]
+
+        [Fact]
         public void TheWaveformNamesThePlayingMusicAndRaisesItsBarsWithTheSound()
         {
             using (var engine = new EngineWorld())
