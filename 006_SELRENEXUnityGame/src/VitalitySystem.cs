@@ -222,6 +222,20 @@ namespace SELRENEX.Unity.Game
 		}
 
 		/// <summary>
+		/// The product of an entity's vitality resistance multipliers, which scales each damage it takes.
+		/// </summary>
+		public static float ResistanceMultiplier<TVitalityResistance>(DynamicBuffer<TVitalityResistance> resistances)
+			where TVitalityResistance : struct, IBufferElementData, IVitalityResistance
+		{
+			float multiplier = 1f;
+			for (int r = 0; r < resistances.Length; r++)
+			{
+				multiplier *= resistances[r].Multiplier;
+			}
+			return multiplier;
+		}
+
+		/// <summary>
 		/// A modification is damage when it takes something off the vitality.
 		/// </summary>
 		public static bool IsDamage(VitalityData.ModType modType, float amount)
@@ -546,15 +560,7 @@ namespace SELRENEX.Unity.Game
 						continue;
 					}
 
-					float multiplier = 1f;
-					if (hasResistance)
-					{
-						DynamicBuffer<TVitalityResistance> resistanceBuffer = resistances[i];
-						for (int r = 0; r < resistanceBuffer.Length; r++)
-						{
-							multiplier *= resistanceBuffer[r].Multiplier;
-						}
-					}
+					float multiplier = hasResistance ? ResistanceMultiplier(resistances[i]) : 1f;
 					bool coolingDown = false;
 					if (hasCooldown)
 					{
@@ -654,15 +660,7 @@ namespace SELRENEX.Unity.Game
 						continue;
 					}
 
-					float multiplier = 1f;
-					if (hasResistance)
-					{
-						DynamicBuffer<TVitalityResistance> resistanceBuffer = resistances[i];
-						for (int r = 0; r < resistanceBuffer.Length; r++)
-						{
-							multiplier *= resistanceBuffer[r].Multiplier;
-						}
-					}
+					float multiplier = hasResistance ? ResistanceMultiplier(resistances[i]) : 1f;
 
 					TVitality vitality = vitalities[i];
 					float value = vitality.Value;
