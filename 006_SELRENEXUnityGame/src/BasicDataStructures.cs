@@ -719,5 +719,8 @@ namespace SELRENEX.Unity.Game
             Debug.LogError(context + ": the stream of the writer is closed");
             return true;
         }
+
+        /// <summary>The form that LynxBinaryReader.ReadVector3 reads back.</summary>
+        public void WriteVector(Vector3 vector) => Write(vector);
     }
 }

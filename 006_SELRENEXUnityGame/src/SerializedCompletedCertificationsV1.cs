@@ -12,6 +12,21 @@ namespace SELRENEX.Unity.Game
         public const uint kVersion = 1;
         
         public int HighestCompletedCertificationTier;
+        public bool certCompleted0;
+        public bool certCompleted1;
+        public bool certCompleted2;
+        public bool certCompleted3;
+        public bool certCompleted4;
+        public bool certCompleted5;
+        public bool certCompleted6;
+        public bool certCompleted7;
+        public bool certCompleted8;
+        public bool certCompleted9;
+        public bool certCompleted10;
+        public bool certCompleted11;
+        public bool certCompleted12;
+        public bool certCompleted13;
+        public bool certCompleted14;
         
         public string DataKey
         {

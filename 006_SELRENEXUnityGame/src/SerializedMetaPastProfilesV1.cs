@@ -12,6 +12,15 @@ namespace SELRENEX.Unity.Game
         public const uint kVersion = 1;
 
         public List<PastProfile> PastProfiles;
+        public int previousKnownProfilesCount;
+        public int printedProfilesCount;
+        public int nextProfileSlot;
+        private uint[] mProfileHash;
+        private bool[] mProfilesPrinted;
+
+        /// <summary>The known profiles as a circular queue of PastProfileDataReaderWriterV1.kMaxPastProfiles slots.</summary>
+        public uint[] profileHash => mProfileHash ??= new uint[PastProfileDataReaderWriterV1.kMaxPastProfiles];
+        public bool[] profilesPrinted => mProfilesPrinted ??= new bool[PastProfileDataReaderWriterV1.kMaxPastProfiles];
         
         public string DataKey
         {

@@ -12,6 +12,9 @@ namespace SELRENEX.Unity.Game
         public const uint kVersion = 1;
 
         public Dictionary<global::UnlockAbilityID, bool> UnlockedAbilities;
+        public AbilityDesc Ability;
+        public UnityEngine.Vector3 Position;
+        public UnityEngine.Vector3 Direction;
         
         public string DataKey
         {

@@ -12,6 +12,10 @@ namespace SELRENEX.Unity.Game
         public const uint kVersion = 1;
 
         public Dictionary<PlayerActionTrackerAsset, int> PlayerActionTrackerHistory;
+        public bool AllActionsTimingOut;
+        public byte TrackerPassInfo;
+        public byte StoredActions;
+        public ActionList[] StoredActionList;
         
         public string DataKey
         {

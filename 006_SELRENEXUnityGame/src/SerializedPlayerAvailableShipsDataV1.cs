@@ -13,6 +13,8 @@ namespace SELRENEX.Unity.Game
         public const uint kVersion = 1;
 
         public List<(ShipClassAsset, ModuleConstructionAsset, int, int)> AvailableShips;
+        public int ShipCount;
+        public int[] Ships;
         
         public string DataKey
         {

@@ -13,6 +13,8 @@ namespace SELRENEX.Unity.Game
         public const uint kVersion = 2;
 
         public List<(ShipClassAsset, ModuleConstructionAsset, int, int, List<RewardTiersAsset.SelectedRewards>)> AvailableShips;
+        public int ShipCount;
+        public SharedConfigTypes.ShipData[] Ships;
         
         public string DataKey
         {

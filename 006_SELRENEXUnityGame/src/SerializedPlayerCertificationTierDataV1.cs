@@ -13,6 +13,7 @@ namespace SELRENEX.Unity.Game
 
         public int CertificationRank;
         public Dictionary<CertificationType, int> CertificationTiers;
+        public sbyte MaxCertificationTier;
         
         public string DataKey
         {

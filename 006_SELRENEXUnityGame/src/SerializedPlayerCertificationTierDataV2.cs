@@ -14,6 +14,7 @@ namespace SELRENEX.Unity.Game
         public int CertificationRank;
         public Dictionary<CertificationType, int> CertificationTiers;
         public Dictionary<uint, double> CertificationGoalsProgress;
+        public int MaxCertificationTier;
         
         public string DataKey
         {

@@ -15,6 +15,7 @@ namespace SELRENEX.Unity.Game
         public int CertificationRank;
         public Dictionary<CertificationType, int> CertificationTiers;
         public float CertificationXP;
+        public int MaxCertificationTier;
         
         public string DataKey
         {

@@ -12,6 +12,10 @@ namespace SELRENEX.Unity.Game
         public const uint kVersion = 1;
 
         public Dictionary<CurrencyAsset, float> PlayerCurrencyData;
+        public int nUserCreds;
+        public int nUserEssence;
+        public int nUserCores;
+        public int nUserPromoItems;
         
         public string DataKey
         {

@@ -11,6 +11,19 @@ namespace SELRENEX.Unity.Game
         public const string kDataKey = "ProfileDifficultyData";
         public const uint kVersion = 2;
         public DifficultyModeAsset ProfileDifficulty;
+        public ulong selectedScreensMask;
+        public float playerMoneyMult;
+        public float playerScoreMult;
+        public float playerRadarMult;
+        public float playerPowerMult;
+        public float playerScanMult;
+        public float playerWeaponEffectMult;
+        public float playerDurabilityMult;
+        public float playerAmmoMult;
+        public float enemyDurabilityMult;
+        public float enemyYieldMult;
+        public float enemyContactMoneyMult;
+        public float enemyScoreMult;
         
         public string DataKey
         {

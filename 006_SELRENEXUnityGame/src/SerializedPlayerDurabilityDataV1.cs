@@ -12,6 +12,19 @@ namespace SELRENEX.Unity.Game
         public const uint kVersion = 1;
 
         public Dictionary<ToolType, (float durability, float durabilityRemainder, float state)> ToolDurabilities;
+        public float maxDurabilityRatio;
+        public float maxLifeSupport0;
+        public float maxLifeSupport1;
+        public float maxLifeSupport2;
+        public float maxLifeSupport3;
+        public float maxLifeSupport4;
+        public float maxLifeSupport5;
+        public float maxLifeSupport6;
+        public float maxLifeSupport7;
+        public float maxLifeSupport8;
+        public float maxLifeSupport9;
+        public float maxLifeSupport10;
+        public float maxLifeSupport11;
         
         public string DataKey
         {

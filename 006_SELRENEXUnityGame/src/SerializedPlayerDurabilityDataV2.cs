@@ -16,6 +16,12 @@ namespace SELRENEX.Unity.Game
         /// <summary>The tether and demo charge counts that the upgrade to V3 carries over.</summary>
         public int Tethers;
         public int DemoCharges;
+        // Parallel arrays, one entry of each per ship slot.
+        public int[] anShipIDToModuleCnt;
+        public int[] anShipClasses;
+        public int[] anShipSlots;
+        public uint[] anShipDefinitionHash;
+        public int[] anUserDurability;
 
         public string DataKey
         {

@@ -11,6 +11,19 @@ namespace SELRENEX.Unity.Game
         public const uint kVersion = 1;
 
         public string ProfileName;
+        public int maxLevelReached;
+        public int numPlayedNotes;
+        public BestScore bestScore;
+        public int selectedTowers;
+        public bool skipAsteroidWarning;
+
+        /// <summary>The best score of the first layout, with the two buffs it was made with.</summary>
+        public struct BestScore
+        {
+            public float score;
+            public int buff0;
+            public int buff1;
+        }
         
         public string DataKey
         {

@@ -12,6 +12,23 @@ namespace SELRENEX.Unity.Game
 
         public string ProfileName;
         public bool TutorialCompleted;
+        public int maxLevelReached;
+        public int numPlayedNotes;
+        public BestScoreV3 bestScoreV3;
+        public int selectedTowers;
+        public bool skipAsteroidWarning;
+
+        /// <summary>The best score from V2 on, with the six buff targets it was made with.</summary>
+        public struct BestScoreV3
+        {
+            public float score;
+            public float buffTarget0;
+            public float buffTarget1;
+            public float buffTarget2;
+            public float buffTarget3;
+            public float buffTarget4;
+            public float buffTarget5;
+        }
         
         public string DataKey
         {

@@ -13,6 +13,13 @@ namespace SELRENEX.Unity.Game
         public string ProfileName;
         public bool TutorialCompleted;
         public int CurrentTutorialObjective;
+        public int maxLevelReached;
+        public int numPlayedNotes;
+        public SerializedPlayerGeneralDataV2.BestScoreV3 bestScoreV3;
+        public int selectedTowers;
+        public bool skipAsteroidWarning;
+        public bool swarmFTUEComplete;
+        public float moneySinceSecondsChallenge;
         
         public string DataKey
         {

@@ -14,6 +14,14 @@ namespace SELRENEX.Unity.Game
         public bool TutorialCompleted;
         public int CurrentTutorialObjective;
         public bool DebtPaidOff;
+        public int maxLevelReached;
+        public int numPlayedNotes;
+        public SerializedPlayerGeneralDataV2.BestScoreV3 bestScoreV3;
+        public int selectedTowers;
+        public bool skipAsteroidWarning;
+        public bool swarmFTUEComplete;
+        public bool tollFTUEComplete;
+        public float moneySinceSecondsChallenge;
         
         public string DataKey
         {

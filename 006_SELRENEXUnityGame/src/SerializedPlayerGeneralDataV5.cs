@@ -15,6 +15,15 @@ namespace SELRENEX.Unity.Game
         public int CurrentTutorialObjective;
         public bool DebtPaidOff;
         public bool ResetOnlineStatsRequired;
+        public int maxLevelReached;
+        public int numPlayedNotes;
+        public SerializedPlayerGeneralDataV2.BestScoreV3 bestScoreV3;
+        public int selectedTowers;
+        public bool skipAsteroidWarning;
+        public bool swarmFTUEComplete;
+        public bool tollFTUEComplete;
+        public float moneySinceSecondsChallenge;
+        public int numPlayedTollLevels;
         
         public string DataKey
         {

@@ -16,6 +16,16 @@ namespace SELRENEX.Unity.Game
         public bool DebtPaidOff;
         public bool ResetOnlineStatsRequired;
         public int ShiftsUntilPolaris;
+        public int maxLevelReached;
+        public int numPlayedNotes;
+        public SerializedPlayerGeneralDataV2.BestScoreV3 bestScoreV3;
+        public int selectedTowers;
+        public bool skipAsteroidWarning;
+        public bool swarmFTUEComplete;
+        public bool tollFTUEComplete;
+        public bool lifeSupportFTUEComplete;
+        public float moneySinceSecondsChallenge;
+        public int numPlayedTollLevels;
         
         public string DataKey
         {

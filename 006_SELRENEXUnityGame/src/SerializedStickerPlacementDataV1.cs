@@ -12,6 +12,12 @@ namespace SELRENEX.Unity.Game
         public const uint kVersion = 1;
 
         public Dictionary<StickerSlotAsset, StickerAsset> StickerPlacements;
+        public int starIndex;
+        public int constellationIndex;
+        public int backgroundIndex;
+        public int buildingIndex;
+        public int effectIndex;
+        public int lines;
         
         public string DataKey
         {
