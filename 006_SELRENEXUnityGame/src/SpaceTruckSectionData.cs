@@ -9,7 +9,7 @@ using UnityEngine;
 namespace SELRENEX.Unity.Game
 {
     [Serializable]
-    public class SpaceTruckSectionAsset : ScriptableObject
+    public class SpaceTruckSectionAsset : TypeAsset
     {
         public SpaceTruckSectionData Data;
 

@@ -6,7 +6,7 @@ namespace SELRENEX.Unity.Game
 {
     /// <summary>A stat of the space truck that its parts and levels raise.</summary>
     [Serializable]
-    public class SpaceTruckStatAsset : ScriptableObject
+    public class SpaceTruckStatAsset : TypeAsset
     {
         /// <summary>The localization ID of the stat's name, shown on its bar.</summary>
         [SerializeField] public string mStatText;
