@@ -9,5 +9,15 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public int Position;
         public int StatValue;
+        /// <summary>The player's statistics that come with the entry, one per stat and mode.</summary>
+        public System.Collections.Generic.List<StatisticValue> StatisticValues = new System.Collections.Generic.List<StatisticValue>();
+
+        public class StatisticValue
+        {
+            public string StatisticName;
+            public float Value;
+            public int Version;
+            public System.Collections.Generic.Dictionary<string, object> Metadata = new System.Collections.Generic.Dictionary<string, object>();
+        }
     }
 }

@@ -108,6 +108,7 @@ namespace SELRENEX.Unity.Game
             SHIFT_COUNT,
             SCORES,
             SHIFT_LENGTH,
+            BOSS_BattlesWon,
         }
 
         /// <summary>
@@ -264,6 +265,23 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         static OnlineConstants()
         {
+        }
+
+        /// <summary>
+        /// Leaderboard entry stats: the name that the boss-defeated counts start with, the divider between a
+        /// stat's name and its mode, the mode labels, and the metadata key of a stat's overflow.
+        /// </summary>
+        public const string kBossesDefeated = "BOSS_BattlesWon";
+        public const string kMultipleEntryStatDivider = "_";
+        public const string kSurvivalThroughputEntryStatLabel = "SURVIVAL";
+        public const string kBossEntryStatLabel = "BOSS";
+        public const string kStatisticOverflowContextKey = "OverflowContext";
+
+        /// <summary>How a statistic's value went past its range; DownFromZero stops its nonnegative updates.</summary>
+        public enum OverflowContext
+        {
+            None,
+            DownFromZero
         }
     }
 }
