@@ -46,5 +46,7 @@ namespace SELRENEX.Unity.Game
         {
             return m_Data.m_Curve != null ? m_Data.m_Curve.Evaluate(time) : 0.0f;
         }
+
+        public AnimationCurve Curve => m_Data.Curve;
     }
 }

@@ -39,5 +39,27 @@ namespace SELRENEX.Unity.Game
 
         public ObscuredFloat WeeklyShipMaxShiftLengthInSec => m_WeeklyShipMaxShiftLengthInSec;
         #endregion // Public Properties
+
+        /// <summary>The most that a run of the shared weekly ship can take: its shift length in seconds, its deaths and its salvageable mass.</summary>
+        public float MaxTimeLength { get; set; }
+        public float DeathCount { get; set; }
+        public float MassSalvage { get; set; }
+
+        /// <summary>Clears what a previous stream set, before FromStream reads the shared weekly ship data.</summary>
+        public void Initialize()
+        {
+            MaxTimeLength = m_WeeklyShipMaxShiftLengthInSec;
+            DeathCount = 0f;
+            MassSalvage = 0f;
+        }
+
+        /// <summary>Reads the shared weekly ship data: its shift length, deaths and salvageable mass, in that order; throws on a stream too short.</summary>
+        public void FromStream(byte[] stream)
+        {
+            var reader = new LynxBinaryReader(new System.IO.MemoryStream(stream));
+            MaxTimeLength = reader.ReadFloat();
+            DeathCount = reader.ReadFloat();
+            MassSalvage = reader.ReadFloat();
+        }
     }
 }
