@@ -1363,5 +1363,9 @@ namespace SELRENEX.Unity.Game
 			return !writer.LogCodeIfError("ShipPreview::WriteSpawnedData");
 		}
 		#endregion
+
+		/// <summary>The picture of the ship's base module, and the properties of its modules that distort, for the weekly ship panel.</summary>
+		public Texture BaseModulePreview;
+		public List<ModulePropertyAsset> DistortableModuleProperties;
 	}
 }

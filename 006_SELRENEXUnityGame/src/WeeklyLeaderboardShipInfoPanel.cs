@@ -1,4 +1,5 @@
 using SELRENEX.Unity.Game.Data;
+using Carbon.Localization;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -45,6 +45,14 @@ namespace SELRENEX.Unity.Game
         public float DeathCount { get; set; }
         public float MassSalvage { get; set; }
 
+        /// <summary>What the weekly ship is shown as: its role, its class and the types of its distortable modules.</summary>
+        [SerializeField] public string m_Role;
+        [SerializeField] public string m_ShipClassName;
+        [SerializeField] public System.Collections.Generic.List<string> m_DistortableModuleTypeNames;
+        public string Role => m_Role;
+        public string ShipClassName => m_ShipClassName;
+        public System.Collections.Generic.List<string> DistortableModuleTypeNames => m_DistortableModuleTypeNames;
+
         /// <summary>Clears what a previous stream set, before FromStream reads the shared weekly ship data.</summary>
         public void Initialize()
         {

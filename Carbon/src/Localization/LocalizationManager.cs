@@ -10,5 +10,10 @@ namespace Carbon.Localization
     {
         public static string CurrentLanguage;
         public static Dictionary<string, string> Strings = new Dictionary<string, string>();
+
+        /// <summary>The text of the key in the loaded language; a key that the database lacks answers itself.</summary>
+        public static string GetLocalizedString(string locId) => Loc.Get(locId);
+
+        public static string GetLocalizedString(int locId) => Loc.Get(locId.ToString());
     }
 }
