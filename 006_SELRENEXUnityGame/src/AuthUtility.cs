@@ -1,5 +1,6 @@
 using Carbon.Core;
 using Doozy.Engine;
+using Doozy.Engine.UI;
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
@@ -111,6 +112,16 @@ namespace SELRENEX.Unity.Game
                 UIPopupManager.SetPopupData(failurePopup, "Error: Could not login!");
                 UIPopupManager.PushShowPopup(BBIUITags.kUIGenericPopupTag);
             }
+        }
+
+        /// <summary>The sign-in reached the service: says so, and puts the squad decal on the progress panel.</summary>
+        public static void OnAuthSuccess(AuthenticationResult response)
+        {
+            Debug.LogFormat("Authentication succeeded for {0}", response != null ? response.PlatformUserId : "");
+            Image panel = PanelProgressGraphicDisplay.Instance != null ? PanelProgressGraphicDisplay.Instance.mPanelProgressImage : null;
+            Sprite squadDecal = Resources.Load<Sprite>(SquadDataManager.kDecal);
+            if (panel != null && squadDecal != null)
+                panel.sprite = squadDecal;
         }
     }
 }

@@ -41,5 +41,11 @@ namespace SELRENEX.Unity.Game {
             : this(error, errorMessage, errorDetails == null ? null : string.Join("; ", System.Linq.Enumerable.Select(errorDetails, d => d.Key + ": " + string.Join(", ", d.Value))))
         {
         }
+
+        /// <summary>The error in one line: its code, message and details.</summary>
+        public string GenerateErrorReport()
+        {
+            return Error + ": " + ErrorMessage + (string.IsNullOrEmpty(ErrorDetails) ? "" : " (" + ErrorDetails + ")");
+        }
     }
 }

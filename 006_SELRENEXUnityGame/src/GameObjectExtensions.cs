@@ -36,5 +36,12 @@ namespace SELRENEX.Unity.Game
         {
             return component.gameObject;
         }
+
+        /// <summary>Shows or hides the object, when there is one.</summary>
+        public static void SetActive(UnityEngine.GameObject gameObject, bool active)
+        {
+            if (gameObject != null)
+                gameObject.SetActive(active);
+        }
     }
 }

@@ -14,5 +14,13 @@ namespace SELRENEX.Unity.Game
         PlayfabOnlineService.AuthenticationProvider GetAuthenticationProvider();
         string GetAuthenticationID();
         void Authenticate(Action<AuthenticationResult> result, Action<ErrorResult> error);
+
+        /// <summary>
+        /// Signs in through AuthUtility: after its delay unless ignoreDelay, retrying with a growing wait on failure.
+        /// </summary>
+        void Login(bool ignoreDelay = false) => sAuthUtility.StartAuth(this, ignoreDelay);
+
+        /// <summary>One AuthUtility for every sign-in, so its retry wait keeps growing across attempts.</summary>
+        static readonly AuthUtility sAuthUtility = new AuthUtility();
     }
 }

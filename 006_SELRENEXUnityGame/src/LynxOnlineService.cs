@@ -1,4 +1,3 @@
-using SELRENEX.Unity.Game.Analytics.Apps;
 using Carbon.Core;
 using Carbon.Core.Events;
 using Carbon.Core.Services;

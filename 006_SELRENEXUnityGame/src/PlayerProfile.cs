@@ -518,7 +518,7 @@ namespace SELRENEX.Unity.Game
 
         #endregion
 
-        /// <summary>The game version whose profile migration has run; SELRENEXDefs.GAME_VERSION once it has.</summary>
-        public static int HaveDoneMigration;
+        /// <summary>The game version whose profile migration has run; a profile of this version needs none.</summary>
+        public static int HaveDoneMigration = SELRENEXDefs.GAME_VERSION;
     }
 }
