@@ -1,6 +1,8 @@
 using SELRENEX.Core.Utility;
 using UnityEngine;
 using UnityEngine.Assertions;
+using Assert = UnityEngine.Assertions.Assert;
+using GameState = SELRENEX.Unity.Game.GameSession.GameState;
 
 namespace SELRENEX.Unity.Game
 {
@@ -43,6 +45,9 @@ namespace SELRENEX.Unity.Game
         public Vector3 mCurrentDestination = default;
         public Vector3 mAlternateDestination = default;
         public Vector3 mBlockerPoint = default;
+
+        /// <summary>How far a seen point is pushed off the surface that was hit.</summary>
+        public const float KINDA_SMALL_DISTANCE = 1.0e-4f;
 
         public void Awake()
         {
@@ -87,7 +92,7 @@ namespace SELRENEX.Unity.Game
                 {
                     mHasSeenPlayer = true;
                     // Nudged off the hit surface so later linecasts do not start inside it.
-                    mLastKnownPosition = playerHitResult.point + playerHitResult.normal * Utility.KINDA_SMALL_DISTANCE;
+                    mLastKnownPosition = playerHitResult.point + playerHitResult.normal * KINDA_SMALL_DISTANCE;
                 }
             }
 

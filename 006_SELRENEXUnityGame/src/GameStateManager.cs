@@ -32,5 +32,8 @@ namespace SELRENEX.Unity.Game
         public bool IsPlaying => GameSession.CurrentGameState == GameSession.GameState.Gameplay;
 
         public bool CombatReady { get; set; } = true;
+
+        /// <summary>The state that the game session is in.</summary>
+        public GameSession.GameState CurrentState => GameSession.CurrentGameState;
     }
 }

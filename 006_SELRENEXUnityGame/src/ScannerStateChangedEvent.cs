@@ -33,6 +33,14 @@ namespace SELRENEX.Unity.Game
             ScanMode = default;
             Sender = default;
             NewState = default;
+            newState = default;
         }
+
+        /// <summary>The stage of the HUD display that this change leads to.</summary>
+        public ScannerState newState { get; set; }
+
+        /// <summary>Binds and unbinds a handler of this event on the game's events.</summary>
+        public static void Subscribe( System.Action<ScannerStateChangedEvent> handler ) => Services.Events.Register( handler );
+        public static void Unsubscribe( System.Action<ScannerStateChangedEvent> handler ) => Services.Events.Unregister( handler );
     }
 }

@@ -23,5 +23,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The T of the newest running service context that holds one.</summary>
         public static T Get<T>() where T : class => Carbon.Services.ServiceManager.Get<T>();
+
+        /// <summary>The player bodies of this machine, in the order they woke.</summary>
+        public static readonly System.Collections.Generic.List<Player> LocalPlayers = new System.Collections.Generic.List<Player>();
     }
 }

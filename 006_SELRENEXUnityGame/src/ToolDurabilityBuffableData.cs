@@ -26,5 +26,19 @@ namespace SELRENEX.Unity.Game
         {
             return Id;
         }
+
+        /// <summary>
+        /// The tool's drain-multiplier buff, numbered as BuffableID.ToolDurabilityID numbers it;
+        /// a tool without a drain buff gives None.
+        /// </summary>
+        public int Id => (int)(ToolType switch
+        {
+            ToolType.Cutter => BuffableID.ToolDurabilityID.CutterDrainMultiplier,
+            ToolType.GrappleGun => BuffableID.ToolDurabilityID.GrappleDrainMultiplier,
+            ToolType.Scanner => BuffableID.ToolDurabilityID.ScannerDrainMultiplier,
+            ToolType.Thrusters => BuffableID.ToolDurabilityID.ThrusterDrainMultiplier,
+            ToolType.DemoCharge => BuffableID.ToolDurabilityID.DemoChargeDrainMultiplier,
+            _ => BuffableID.ToolDurabilityID.None
+        });
     }
 }
