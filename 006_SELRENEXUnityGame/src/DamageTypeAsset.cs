@@ -34,5 +34,8 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         [SerializeField] public AnimationCurve m_DefaultDamageCurve = AnimationCurve.Linear(0f, 1f, 1f, 0f);
         public DefaultDamageCurveEntityComponent DefaultDamageCurveEntityComponent => new DefaultDamageCurveEntityComponent { Curve = m_DefaultDamageCurve };
+
+        /// <summary>The ID that damage of this type carries.</summary>
+        public AssetTypeID<DamageTypeAsset> mDamageType => AssetTypeID;
     }
 }

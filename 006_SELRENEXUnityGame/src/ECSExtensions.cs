@@ -425,5 +425,39 @@ namespace SELRENEX.Unity.Game
           return false;
         }
         #endregion
+
+        /// <summary>The entity's component of a type known only at run time, boxed.</summary>
+        public static object GetComponentData(EntityManager entityManager, Entity entity, System.Type type)
+        {
+          return typeof(EntityManager).GetMethod(nameof(EntityManager.GetComponentData)).MakeGenericMethod(type).Invoke(entityManager, new object[] { entity });
+        }
+
+        /// <summary>
+        /// The entity's components in the game's world, for code that holds an entity and no
+        /// entity manager; with a component type, T is the vitality view that reads it.
+        /// </summary>
+        public static bool HasComponent<T>(this Entity entity)
+        {
+          return global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.HasComponent<T>(entity);
+        }
+
+        public static T GetComponentData<T>(this Entity entity)
+        {
+          return global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentData<T>(entity);
+        }
+
+        public static bool HasComponent<T>(this Entity entity, ComponentType componentType) where T : struct, ILynxHealthData
+        {
+          T view = default;
+          return view.Read(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager, entity, componentType);
+        }
+
+        public static T GetComponentData<T>(this Entity entity, ComponentType componentType) where T : struct, ILynxHealthData
+        {
+          T view = default;
+          if (!view.Read(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager, entity, componentType))
+            throw new System.ArgumentException($"{entity} holds no {typeof(T).Name} vitality of {componentType}");
+          return view;
+        }
     }
 }

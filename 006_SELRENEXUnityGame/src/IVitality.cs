@@ -12,5 +12,9 @@ namespace SELRENEX.Unity.Game
 		T BaseValueMin { get; set; }
 		T BaseValueMax { get; set; }
 		T BaseValue { get; set; }
+
+		/// <summary>The current value and the top of its range, as the vitality conditions read them.</summary>
+		T mCurrent => Value;
+		T mMaxCurrent => ValueMax;
 	}
 }

@@ -6,5 +6,10 @@ namespace SELRENEX.Unity.Game
 	/// </summary>
 	public interface IVitality
 	{
+		/// <summary>
+		/// Whether the value is falling, rising or holding since the last frame; a vitality that
+		/// keeps no previous value holds.
+		/// </summary>
+		VitalityData.State State => VitalityData.State.Stable;
 	}
 }

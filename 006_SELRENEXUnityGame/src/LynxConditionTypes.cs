@@ -22,12 +22,23 @@ namespace SELRENEX.Unity.Game
 		Greater,
 		LessEqual,
 		GreaterEqual,
-		NotEqual
+		NotEqual,
+
+		// The same comparisons under the names that the vitality conditions use.
+		EqualTo = Equal,
+		NotEqualTo = NotEqual,
+		LessThan = Less,
+		LessThanEqualTo = LessEqual,
+		GreaterThan = Greater,
+		GreaterThanEqualTo = GreaterEqual
 	}
 
 	[Serializable]
 	public class LynxConditionGameObjectContext
 	{
 		public GameObject GameObject;
+
+		/// <summary>The object that the conditions run on, as the engine names it.</summary>
+		public UnityEngine.Object InternalUnityObject => GameObject;
 	}
 }

@@ -105,5 +105,8 @@ namespace SELRENEX.Unity.Game
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.m_Data[index] = value; }
         }
+
+        /// <summary>The contained assets, in order.</summary>
+        public List<T> Assets => m_Data;
     }
 }

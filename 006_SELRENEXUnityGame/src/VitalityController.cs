@@ -333,5 +333,8 @@ namespace SELRENEX.Unity.Game
 		public void ResetVitalityInfos()
 		{
 		}
+
+		/// <summary>The entity whose vitalities this controller holds.</summary>
+		public Entity GetEntity() => mEntity;
 	}
 }

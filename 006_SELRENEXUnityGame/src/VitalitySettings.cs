@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Unity.Entities;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -124,5 +125,17 @@ namespace SELRENEX.Unity.Game
 		}
 
 		#endregion // Public Properties
+
+		/// <summary>
+		/// Tells each vitality type which component holds it on an entity, and whether its values are
+		/// floats: health, oxygen and object integrity are, the suit counts whole points.
+		/// </summary>
+		public void BindComponentTypes()
+		{
+			m_Health?.BindComponentType(ComponentType.ReadWrite<HealthComponent>(), true);
+			m_Oxygen?.BindComponentType(ComponentType.ReadWrite<OxygenComponent>(), true);
+			m_Suit?.BindComponentType(ComponentType.ReadWrite<SuitComponent>(), false);
+			m_ObjectIntegrity?.BindComponentType(ComponentType.ReadWrite<ObjectIntegrityComponent>(), true);
+		}
 	}
 }

@@ -82,6 +82,7 @@ namespace SELRENEX.Unity.Game
 			if (main != null && main.MainSettings != null && main.MainSettings.m_VitalitySettingsAsset != null)
 			{
 				SetDamageTypePriorities(main.MainSettings.VitalitySettings.DamageTypeHistoryPriorities);
+				main.MainSettings.VitalitySettings.BindComponentTypes();
 			}
 		}
 

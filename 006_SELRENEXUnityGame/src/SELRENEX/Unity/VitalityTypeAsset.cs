@@ -38,5 +38,18 @@ namespace SELRENEX.Unity
         [SerializeField]
         public NameTextData m_NameText = new NameTextData();
         public NameTextData NameText => m_NameText;
+
+        /// <summary>
+        /// The component that holds this vitality on an entity, and whether its values are floats;
+        /// the vitality settings bind them.
+        /// </summary>
+        public ComponentType mComponentType;
+        public bool mIsFloat;
+
+        public void BindComponentType(ComponentType componentType, bool isFloat)
+        {
+            mComponentType = componentType;
+            mIsFloat = isFloat;
+        }
     }
 }
