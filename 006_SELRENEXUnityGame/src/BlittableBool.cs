@@ -35,5 +35,8 @@ namespace SELRENEX.Unity.Game
         {
           return ((bool)this).ToString();
         }
+    
+        public static bool operator ==(BlittableBool value, int other) => (value ? 1 : 0) == other;
+        public static bool operator !=(BlittableBool value, int other) => (value ? 1 : 0) != other;
     }
 }

@@ -1,4 +1,3 @@
-using SELRENEX.Unity.Game.ProfilerMarker;
 using Unity.Entities;
 using Unity.Profiling;
 using UnityEngine;
@@ -37,7 +36,7 @@ namespace SELRENEX.Unity.Game
             {
                 All = new ComponentType[]
                 {
-                    ComponentType.ReadOnly<RoomProbe>(),
+                    ComponentType.ReadOnly<RoomProbeComponent>(),
                     ComponentType.ReadOnly<DestroyAssetOnlyRequest>()
                 },
             });
@@ -61,7 +60,7 @@ namespace SELRENEX.Unity.Game
 
             k_ProfileQueueProbeNotifications.Begin();
 
-            Entities.With (mRoomProbeQuery).ForEach ((Entity e, ref RoomProbe roomProbe) =>
+            Entities.With (mRoomProbeQuery).ForEach ((Entity e, ref RoomProbeComponent roomProbe) =>
                 {
                     // Null animator entities and missing component or Animator objects are skipped
                     // one level at a time.

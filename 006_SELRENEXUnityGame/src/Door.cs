@@ -11,7 +11,10 @@ namespace SELRENEX.Unity.Game
 		public enum State
 		{
 			Open,
-			Close
+			Close,
+			Closed = Close,
+			Opening,
+			Closing
 		}
 
 		public enum ModificationState

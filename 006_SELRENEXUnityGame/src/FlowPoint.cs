@@ -13,5 +13,11 @@ namespace SELRENEX.Unity.Game {
         public float3 Position;
         public float3 Direction;
         public Entity BreachEntity;
+        public float FlowRateChange;
+        public AirPressureState InitialState;
+        public int ChangeState;
+        public Entity Room;
+        public bool RoomEntryTarget;
+        public float3 Point { get => Position; set => Position = value; }
     }
 }

@@ -15,5 +15,12 @@ namespace SELRENEX.Unity.Game
         [SerializeField]
         [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
         public UnityWwiseObjectIDWrapper m_ButtonClickAudioEvent;
+
+        public static GameSettings Current => Instance;
+
+        /// <summary>Seconds for a room (group) to lose all its air to space, to fill, and to drain through the ship.</summary>
+        [SerializeField] public float DecompressionDuration = 2f;
+        [SerializeField] public float PressurizationDuration = 4f;
+        [SerializeField] public float VentDuration = 4f;
     }
 }

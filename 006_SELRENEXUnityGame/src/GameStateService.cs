@@ -57,5 +57,8 @@ namespace SELRENEX.Unity.Game
             get { return mShip != null ? mShip : PlayerController.Instance != null ? PlayerController.Instance.gameObject : null; }
             set { mShip = value; }
         }
+
+        /// <summary>The room probe whose status the ship shows.</summary>
+        public StatusProbeHandler StatusProbeHandler { get; } = new StatusProbeHandler();
     }
 }

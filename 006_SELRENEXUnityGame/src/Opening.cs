@@ -92,6 +92,15 @@ namespace SELRENEX.Unity.Game
                 DoorEntity = Entity.Null
             };
         }
+
+        public struct RoomPair { public Entity x; public Entity y; }
+
+        public RoomPair Rooms => new RoomPair { x = RoomA.Entity, y = RoomB.Entity };
+
+        /// <summary>
+        /// An opening without a door is always open; one with a door is open when the door matches.
+        /// </summary>
+        public bool IsOpen(Func<Door, bool> isDoorOpen) => DoorEntity == Entity.Null || isDoorOpen(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentData<Door>(DoorEntity));
     }
     /// <summary>
     /// System-state buffer element that links to an opening entity. Ordering and hashing go only by
@@ -116,6 +125,10 @@ namespace SELRENEX.Unity.Game
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override int GetHashCode() => Value.GetHashCode();
+
+        public BlittableBool IsDoor;
+        public OpeningTargetConnection TargetConnection;
+        public Entity Entity => Value;
     }
 
     /// <summary>

@@ -79,6 +79,17 @@ namespace SELRENEX.Unity.Game
                 AirPressureState = default
             };
         }
+
+        public PressurizationState PressurizationState;
+        public PressurizationState TargetPressurizationState;
+        public int PreviousPressurizationState;
+        public BlittableBool IsGreenhouse;
+        public BlittableBool IsGreenHouseOpened;
+        public int BreachedWithNoAirPressureToggle;
+        public BlittableBool IsBreached;
+        /// <summary>Index of the room's group in the room group chunk.</summary>
+        public int IndexInRoomGroupChunk;
+        public Entity mRoomGroupEntity { get => RoomGroupEntity; set => RoomGroupEntity = value; }
     }
     /// <summary>
     /// Shared-component form of the room type, used to group room entities into chunks by type.
@@ -169,6 +180,10 @@ namespace SELRENEX.Unity.Game
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override int GetHashCode() => Value.GetHashCode();
+
+        public Entity Opening;
+        public BlittableBool IsDoor;
+        public Entity Entity => Value;
     }
 
     /// <summary>
@@ -281,6 +296,8 @@ namespace SELRENEX.Unity.Game
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static explicit operator PreviousAirPressureState(AirPressureState other) => new PreviousAirPressureState { Value = other.Value };
+
+        public static implicit operator AirPressureState(RoomPressurization value) => new AirPressureState { Value = value };
     }
     public struct PreviousAirPressureState : IComponentData, IEquatable<PreviousAirPressureState>, IEquatable<AirPressureState>
     {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Carbon.Core;
+using Carbon.Services;
 using Unity.Entities;
 using UnityEngine;
 using UnityEngine.Events;
@@ -111,13 +112,13 @@ namespace SELRENEX.Unity.Game
             }
 
             // Remove the Status Probe from the player's company (as long as it's us and not someone else!)
-            if (Game.PlayerShip != null)
+            if (ServiceManager.Find<IGameState>()?.PlayerShip != null)
             {
                 // The identity check keeps a disconnect on one probe from removing a different
                 // active status probe.
-                if (Game.PlayerShip.StatusProbeHandler != null && Game.PlayerShip.StatusProbeHandler.IsActiveStatusProbe(this) )
+                if (ServiceManager.Find<IGameState>().PlayerShip.StatusProbeHandler != null && ServiceManager.Find<IGameState>().PlayerShip.StatusProbeHandler.IsActiveStatusProbe(this) )
                 {
-                    Game.PlayerShip.StatusProbeHandler.RemoveStatusProbe();
+                    ServiceManager.Find<IGameState>().PlayerShip.StatusProbeHandler.RemoveStatusProbe();
                 }
             }
         }

@@ -63,9 +63,9 @@ namespace SELRENEX.Unity.Game
         public void Awake()
         {
             // If the room manager does not exist yet at Awake, this watcher is never registered.
-            if (Game.RoomManager != null)
+            if (RoomManager.Instance != null)
             {
-                Game.RoomManager.AddRoomWatcher(this);
+                RoomManager.Instance.AddRoomWatcher(this);
             }
         }
 

@@ -7,6 +7,7 @@ using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Transforms;
 using UnityEngine;
+using static SELRENEX.Unity.Game.Door;
 
 namespace SELRENEX.Unity.Game
 {
@@ -187,7 +188,7 @@ namespace SELRENEX.Unity.Game
                                 // This is a copy of the Door component that is never written back,
                                 // so setting DesiredState changes only this local value.
                                 Door door = DoorFromEntityRO[connectedRoom.Opening];
-                                if (door.State == State.Closed || door.State == State.Closing)
+                                if (door.CurrentState == State.Closed || door.CurrentState == State.Closing)
                                 {
                                     door.DesiredState = State.Opening;
                                 }

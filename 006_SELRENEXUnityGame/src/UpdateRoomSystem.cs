@@ -6,6 +6,7 @@ using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Transforms;
 using UnityEngine;
+using static SELRENEX.Unity.Game.Door;
 
 namespace SELRENEX.Unity.Game
 {
@@ -20,7 +21,7 @@ namespace SELRENEX.Unity.Game
         /// Does the same target-state and pressure step as the group job, but per room, and also
         /// emits flow points and door requests.
         /// </summary>
-        [Unity.Burst.BurstCompile]
+        [global::Unity.Burst.BurstCompile]
         public struct UpdateRoomJob : IJobChunk
         {
             [ReadOnly] public float DecompressRate;
@@ -64,12 +65,12 @@ namespace SELRENEX.Unity.Game
                 switch (room.TargetPressurizationState)
                 {
                     case PressurizationState.Pressurized:
-                        if (room.AirPressure.Value < 1.0f)
+                        if (room.AirPressure < 1.0f)
                         {
                             // With the same settings as the group job, a room and its group fill
                             // at the same rate.
-                            room.AirPressure.Value =
-                                math.clamp(room.AirPressure.Value + PressurizeRate * DeltaTime, 0.0f, 1.0f);
+                            room.AirPressure =
+                                math.clamp(room.AirPressure + PressurizeRate * DeltaTime, 0.0f, 1.0f);
                         }
                         else
                         {
@@ -78,10 +79,10 @@ namespace SELRENEX.Unity.Game
                         }
                     break;
                     case PressurizationState.Vented:
-                        if (room.AirPressure.Value > 0.0f)
+                        if (room.AirPressure > 0.0f)
                         {
-                            room.AirPressure.Value =
-                                math.clamp(room.AirPressure.Value - VentRate * DeltaTime, 0.0f, 1.0f);
+                            room.AirPressure =
+                                math.clamp(room.AirPressure - VentRate * DeltaTime, 0.0f, 1.0f);
                         }
                         else
                         {
@@ -90,10 +91,10 @@ namespace SELRENEX.Unity.Game
                         }
                     break;
                     case PressurizationState.Decompressed:
-                        if (room.AirPressure.Value > 0.0f)
+                        if (room.AirPressure > 0.0f)
                         {
-                            room.AirPressure.Value =
-                                math.clamp(room.AirPressure.Value - DecompressRate * DeltaTime, 0.0f, 1.0f);
+                            room.AirPressure =
+                                math.clamp(room.AirPressure - DecompressRate * DeltaTime, 0.0f, 1.0f);
                         }
                         else
                         {
@@ -210,7 +211,7 @@ namespace SELRENEX.Unity.Game
                     // The previous values are saved here so that next frame's change is measured
                     // against this frame.
                     previousAirPressure.Value = airPressure.Value;
-                    previousAirPressureState.Value = (int) room.PressurizationState;
+                    previousAirPressureState.Value = (RoomPressurization) room.PressurizationState;
                     room.PreviousPressurizationState = (int)room.PressurizationState;
                     airPressureChunk[i] = airPressure;
                     airPressureStateChunk[i] = airPressureState;
@@ -239,7 +240,7 @@ namespace SELRENEX.Unity.Game
 
                             // IsOpen takes a predicate over the door; here it tests for a closed
                             // or closing state.
-                            if (opening.TargetConnection.IsDoor && (roomGroup.OldestGunpowder > 0 || opening2.IsOpen(door => door.State == State.Closed || door.State == State.Closing)))
+                            if (opening.TargetConnection.IsDoor && (roomGroup.OldestGunpowder > 0 || opening2.IsOpen(door => door.CurrentState == State.Closed || door.CurrentState == State.Closing)))
                             {
                                 Door door = DoorFromEntityRO[opening.TargetConnection.Opening];
                                 door.DesiredState = State.Opening;
@@ -371,13 +372,13 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool TryToggleAirPressure(Entity entity)
         {
-            if (World.DefaultGameObjectInjectionWorld == null)
+            if (global::Unity.Entities.World.DefaultGameObjectInjectionWorld == null)
                 return false;
 
-            if (World.DefaultGameObjectInjectionWorld.GetExistingSystem<UpdateRoomSystem>() == null)
+            if (global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<UpdateRoomSystem>() == null)
                 return false;
 
-            return World.DefaultGameObjectInjectionWorld.GetExistingSystem<UpdateRoomSystem>().TryToggleAirPressureInternal(entity);
+            return global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<UpdateRoomSystem>().TryToggleAirPressureInternal(entity);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

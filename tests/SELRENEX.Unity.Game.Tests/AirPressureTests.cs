@@ -119,5 +119,53 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.True(em.HasComponent<OpeningClone>(standing));
             }
         }
+
+        [Fact]
+        public void RoomGroupOpenToSpaceLosesItsAirAndItsRoomFollows()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity breach = em.CreateEntity();
+                OpeningComponent opening = OpeningComponent.None;
+                opening.Breached = true;
+                em.AddComponentData(breach, opening);
+                Entity room = em.CreateEntity();
+                Entity group = em.CreateEntity();
+                RoomComponent roomComponent = RoomComponent.None;
+                roomComponent.RoomGroupEntity = group;
+                roomComponent.PressurizationState = PressurizationState.Pressurized;
+                em.AddComponentData(room, roomComponent);
+                em.AddBuffer<OpeningConnection>(room).Add(new OpeningConnection { Value = breach });
+                em.AddComponentData(room, new AirPressure { Value = 1f });
+                em.AddComponentData(room, new AirPressureState { Value = RoomPressurization.Pressurized });
+                em.AddComponentData(room, new PreviousAirPressure { Value = 1f });
+                em.AddComponentData(room, new PreviousAirPressureState { Value = RoomPressurization.Pressurized });
+                em.AddBuffer<FlowPoint>(room);
+                em.AddComponentData(room, new global::Unity.Transforms.LocalToWorld { Value = global::Unity.Mathematics.float4x4.identity });
+                RoomGroup roomGroup = new RoomGroup { AirPressure = new AirPressure { Value = 1f }, PressurizationState = PressurizationState.Pressurized };
+                roomGroup.Rooms.Add(room);
+                em.AddComponentData(group, roomGroup);
+                em.AddBuffer<RoomConnection>(group).Add(new RoomConnection { Value = room });
+                em.AddBuffer<OpeningConnection>(group).Add(new OpeningConnection { Value = breach });
+                engine.World.GetOrCreateSystem<UpdateRoomGroupSystem>();
+                engine.World.GetOrCreateSystem<UpdateRoomSystem>();
+
+                // A quarter of a second at a two-second decompression takes an eighth of the air.
+                engine.Frames(1);
+                Assert.Equal(0.875f, em.GetComponentData<RoomGroup>(group).AirPressure.Value, 3);
+                Assert.Equal(PressurizationState.Decompressed, em.GetComponentData<RoomGroup>(group).TargetPressurizationState);
+                Assert.Equal(PressurizationState.Pressurized, em.GetComponentData<RoomGroup>(group).PressurizationState);
+
+                engine.Frames(9);
+
+                // Once empty, group and room take the decompressed state.
+                Assert.Equal(0f, em.GetComponentData<RoomGroup>(group).AirPressure.Value);
+                Assert.Equal(PressurizationState.Decompressed, em.GetComponentData<RoomGroup>(group).PressurizationState);
+                Assert.Equal(0f, em.GetComponentData<RoomComponent>(room).AirPressure);
+                Assert.Equal(PressurizationState.Decompressed, em.GetComponentData<RoomComponent>(room).PressurizationState);
+                Assert.Equal(RoomPressurization.Vacuum, em.GetComponentData<PreviousAirPressureState>(room).Value);
+            }
+        }
     }
 }
