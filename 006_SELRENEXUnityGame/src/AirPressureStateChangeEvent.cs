@@ -20,5 +20,6 @@ namespace SELRENEX.Unity.Game
         public Entity Entity { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_Entity; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_Entity = value; } }
         public AirPressureState AirPressureState { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_AirPressureState; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_AirPressureState = value; } }
         public PreviousAirPressureState PreviousAirPressureState { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_PreviousAirPressureState; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_PreviousAirPressureState = value; } }
+        public AirPressureState CurrentAirPressureState => m_AirPressureState;
     }
 }

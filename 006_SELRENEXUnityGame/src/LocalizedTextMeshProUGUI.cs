@@ -327,5 +327,8 @@ namespace SELRENEX.Unity.Game
 
             return UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus.Failed;
         }
+    
+        /// <summary>The localization key shown; setting it shows the new key's text.</summary>
+        public string mKey { get => m_LocalizationID; set => ChangeFieldValueByStringLocID(value); }
     }
 }

@@ -56,5 +56,29 @@ namespace SELRENEX.Unity.Game
                 Instance = null;
             }
         }
+
+        /// <summary>
+        /// The room the player's entity is in, as its room tracker holds it; none before the entity exists.
+        /// </summary>
+        public RoomOccupancy RoomTracker
+        {
+            get
+            {
+                var blueprint = GetComponent<EntityBlueprintComponent>();
+                return blueprint != null && blueprint.TryGetEntity(out Entity entity) && blueprint.EntityManager.HasComponent<RoomOccupancy>(entity)
+                    ? blueprint.EntityManager.GetComponentData<RoomOccupancy>(entity)
+                    : RoomOccupancy.None;
+            }
+        }
+
+        /// <summary>
+        /// Tells the game once the rig's blueprint has made the player's entity.
+        /// </summary>
+        public void Start()
+        {
+            var blueprint = GetComponent<EntityBlueprintComponent>();
+            if (blueprint != null)
+                blueprint.OnInitialized += ebc => Services.Events.RaiseEvent(PlayerEntityBlueprintInitializedEvent.GetEvent(ebc));
+        }
     }
 }

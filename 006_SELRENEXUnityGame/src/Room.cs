@@ -298,6 +298,17 @@ namespace SELRENEX.Unity.Game
         public static explicit operator PreviousAirPressureState(AirPressureState other) => new PreviousAirPressureState { Value = other.Value };
 
         public static implicit operator AirPressureState(RoomPressurization value) => new AirPressureState { Value = value };
+
+        // The states as the interface names them.
+        public const RoomPressurization Unknown = RoomPressurization.Undefined;
+        public const RoomPressurization Pressurized = RoomPressurization.Pressurized;
+        public const RoomPressurization Unpressurized = RoomPressurization.Depressurized;
+        public const RoomPressurization Cycling = RoomPressurization.Cycling;
+        public const RoomPressurization Breaching = RoomPressurization.Breaching;
+        public const RoomPressurization Breached = RoomPressurization.Vacuum;
+
+        public static bool operator ==(AirPressureState a, AirPressureState b) => a.Value == b.Value;
+        public static bool operator !=(AirPressureState a, AirPressureState b) => a.Value != b.Value;
     }
     public struct PreviousAirPressureState : IComponentData, IEquatable<PreviousAirPressureState>, IEquatable<AirPressureState>
     {
@@ -410,6 +421,8 @@ namespace SELRENEX.Unity.Game
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => Entity.Null;
         }
+
+        public Entity CurrentRoom => Value;
     }
 
     public struct PreviousRoomOccupancy : IComponentData
@@ -436,5 +449,13 @@ namespace SELRENEX.Unity.Game
     public struct ShipMemberComponent : IComponentData
     {
         public Entity ManifestEntity;
+    }
+
+    /// <summary>
+    /// The name of a room, as the localization key that the interface shows.
+    /// </summary>
+    public struct Room : IComponentData
+    {
+        public string m_RoomKey;
     }
 }

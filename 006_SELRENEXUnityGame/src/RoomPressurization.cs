@@ -8,6 +8,10 @@ namespace SELRENEX.Unity.Game
         Undefined,
         Vacuum,
         Depressurized,
-        Pressurized
+        Pressurized,
+        /// <summary>An airlock changing between its states.</summary>
+        Cycling,
+        /// <summary>Losing its air to space, not yet empty.</summary>
+        Breaching
     }
 }

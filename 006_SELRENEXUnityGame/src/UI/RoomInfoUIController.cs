@@ -12,7 +12,7 @@ namespace SELRENEX.Unity.Game.UI
     [AddComponentMenu("UI/Room/Room Info UI Controller")]
     public class RoomInfoUIController : MonoBehaviour
     {
-        [SerializeField] public Player m_Player;
+        [SerializeField] public PlayerController m_Player;
         [SerializeField] public TextMeshProUGUI m_RoomNameLabel;
         [SerializeField] public TextMeshProUGUI m_PressurizedLabel;
         [SerializeField] public LocalizedTextMeshProUGUI m_LocRoomLabel;
@@ -31,7 +31,7 @@ namespace SELRENEX.Unity.Game.UI
         /// </summary>
         public void OnPlayerEntityBlueprintInitialized(EntityBlueprintComponent playerEBC)
         {
-            m_Player = playerEBC.gameObject.GetComponentInChildren<Player>();
+            m_Player = playerEBC.gameObject.GetComponentInChildren<PlayerController>();
             EventEntry<RoomTrackerChangeEvent>.Add(OnRoomTrackerChange);
             EventEntry<AirPressureStateChangeEvent>.Add(OnAirPressureStateChange);
             EventEntry<PlayerEntityBlueprintInitializedEvent>.Remove(OnPlayerEntityBlueprintInitialized);
@@ -39,6 +39,11 @@ namespace SELRENEX.Unity.Game.UI
             UpdateRoomTrackerDisplay(m_Player.RoomTracker.CurrentRoom);
             // The display starts as Pressurized until the first pressure change event comes in.
             UpdateAirPressureStateDisplay(AirPressureState.Pressurized);
+        }
+
+        public void OnPlayerEntityBlueprintInitialized(PlayerEntityBlueprintInitializedEvent ev)
+        {
+            OnPlayerEntityBlueprintInitialized(ev.PlayerBlueprint);
         }
 
         public void OnDestroy()
@@ -81,7 +86,7 @@ namespace SELRENEX.Unity.Game.UI
             if(m_LocPressurizedLabel != null)
             {
                 // States not listed, such as Unknown, keep the previous label key.
-                switch(airPressureState)
+                switch(airPressureState.Value)
                 {
                     case AirPressureState.Pressurized :
                         m_LocPressurizedLabel.mKey = "RTE_1.6_MISC_dynamic_HUD_PressurizedYes_txt";

@@ -22,7 +22,7 @@ namespace SELRENEX.Unity.Game.UI
         public static readonly ProfilerMarker k_ProfileUpdateMarkers = new ProfilerMarker("UIRoomInfoMarkerPoolUpdate.UpdateMarkers");
         public static readonly ProfilerMarker k_ProfileProcessChunk = new ProfilerMarker("UIRoomInfoMarkerPoolUpdate.ProcessChunk");
 
-        protected override void OnCreate()
+        public override void OnCreate()
         {
             base.OnCreate();
             // Structural changes are queued on the despawn command buffer, so they take effect
@@ -33,7 +33,7 @@ namespace SELRENEX.Unity.Game.UI
             mQuery = GetEntityQuery(typeof(RoomInfoMarker), typeof(RoomInfoMarkerPoolEntity), ComponentType.ReadOnly<LocalToWorld>());
         }
 
-        protected override void OnUpdate()
+        public override void OnUpdate()
         {
             k_ProfileGatherChunks.Begin();
 
