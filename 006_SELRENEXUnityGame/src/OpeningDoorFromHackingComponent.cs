@@ -1,0 +1,11 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Marks a door that a hack is opening.
+    /// </summary>
+    public struct OpeningDoorFromHackingComponent : IComponentData
+    {
+    }
+}
