@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SELRENEX.Unity.Game.Tests
 {
-    public class HUDReprojectionSwitcherTests
+    public class HUDControllerTests
     {
         static void Raise(ScannerState state)
         {
@@ -34,6 +34,25 @@ namespace SELRENEX.Unity.Game.Tests
                 Raise(ScannerState.TransitioningToHUD);
                 Assert.False(switcher.mHudReprojectionMesh.enabled);
                 Object.Destroy(hud);
+            }
+        }
+
+        [Fact]
+        public void TheBrakePromptShowsTheSingleBrakeWhileTheDoubleInputIsOff()
+        {
+            using (new EngineWorld())
+            {
+                var prompts = new GameObject("brake").AddComponent<BrakeCompositeContextualPrompts>();
+                prompts.m_NonSimulBrake = new GameObject("single");
+                prompts.m_SimulBrakeLeft = new GameObject("left");
+                prompts.m_SimulBrakeRight = new GameObject("right");
+                prompts.m_NonSimulBrake.SetActive(false);
+
+                prompts.OnEnable();
+
+                Assert.True(prompts.m_NonSimulBrake.activeSelf);
+                Assert.False(prompts.m_SimulBrakeLeft.activeSelf);
+                Assert.False(prompts.m_SimulBrakeRight.activeSelf);
             }
         }
     }
