@@ -20,5 +20,7 @@ namespace SELRENEX.Unity.Game
         public int BreachedWithNoAirPressureToggle;
         public BlittableBool IsGreenhouse;
         public FixedList512Bytes<Entity> Rooms;
+        /// <summary>While a new group waits to be filled by RoomGroupInitializeSystem: its group index plus one.</summary>
+        public int PendingIndex;
     }
 }

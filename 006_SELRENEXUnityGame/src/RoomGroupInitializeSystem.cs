@@ -7,7 +7,6 @@ namespace SELRENEX.Unity.Game {
     [UpdateInGroup(typeof(RoomLinkSystemGroup))]
     [UpdateBefore(typeof(InitialzeDoorSystem))]
     [UpdateBefore(typeof(RoomConnectionBuilderSystem))]
-    [UpdateBefore(typeof(RoomPanelLinkSystem))]
     public partial class RoomGroupInitializeSystem : JobComponentSystem {
         public EntityQuery mRoomQuery;
         public EntityQuery mOpeningQuery;

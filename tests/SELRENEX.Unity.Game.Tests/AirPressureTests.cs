@@ -167,5 +167,61 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(RoomPressurization.Vacuum, em.GetComponentData<PreviousAirPressureState>(room).Value);
             }
         }
+
+        [Fact]
+        public void RoomsSharingAirThroughAnOpeningFormOneGroupAndAClosedDoorSeparatesTheirs()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity NewRoom(float pressure)
+                {
+                    Entity room = em.CreateEntity();
+                    em.AddComponentData(room, RoomComponent.None);
+                    em.AddBuffer<OpeningConnection>(room);
+                    em.AddComponentData(room, new AirPressure { Value = pressure });
+                    em.AddComponentData(room, new AirPressureState());
+                    em.AddComponentData(room, new PreviousAirPressure());
+                    em.AddComponentData(room, new PreviousAirPressureState());
+                    return room;
+                }
+                Entity NewOpening(Entity a, Entity b)
+                {
+                    Entity opening = em.CreateEntity();
+                    OpeningComponent component = OpeningComponent.None;
+                    component.RoomA = new OpeningRoomConnection { Entity = a };
+                    component.RoomB = new OpeningRoomConnection { Entity = b };
+                    em.AddComponentData(opening, component);
+                    return opening;
+                }
+                Entity hold = NewRoom(1f), corridor = NewRoom(0.5f), airlock = NewRoom(0f);
+                NewOpening(hold, corridor);
+                Entity hatch = NewOpening(corridor, airlock);
+                Entity door = em.CreateEntity();
+                em.AddComponentData(door, new Door { OpeningEntity = hatch, CurrentState = Door.State.Close });
+                foreach (var system in new System.Type[] { typeof(RoomConnectionBuilderSystem), typeof(InitialzeDoorSystem), typeof(RoomGroupInitializeSystem), typeof(RoomGroupRemoveSystem) })
+                    engine.World.GetOrCreateSystem(system);
+
+                engine.Frames(3);
+
+                // Hold and corridor share one group at their mean pressure; the airlock behind the closed door has its own.
+                Entity shared = em.GetComponentData<RoomComponent>(hold).RoomGroupEntity;
+                Entity separate = em.GetComponentData<RoomComponent>(airlock).RoomGroupEntity;
+                Assert.Equal(shared, em.GetComponentData<RoomComponent>(corridor).RoomGroupEntity);
+                Assert.NotEqual(shared, separate);
+                Assert.Equal(0.75f, em.GetComponentData<RoomGroup>(shared).AirPressure.Value);
+                Assert.Equal(PressurizationState.Vented, em.GetComponentData<RoomGroup>(shared).PressurizationState);
+                Assert.Equal(2, em.GetComponentData<RoomGroup>(shared).Rooms.Length);
+                Assert.Equal(PressurizationState.Decompressed, em.GetComponentData<RoomComponent>(airlock).PressurizationState);
+                Assert.Equal(2, em.GetBuffer<RoomGroupConnection>(door).Length);
+
+                // The airlock goes: its group goes with it, and the door keeps only its link to the other group.
+                em.DestroyEntity(airlock);
+                engine.Frames(2);
+                Assert.False(em.Exists(separate));
+                Assert.True(em.Exists(shared));
+                Assert.Equal(1, em.GetBuffer<RoomGroupConnection>(door).Length);
+            }
+        }
     }
 }
