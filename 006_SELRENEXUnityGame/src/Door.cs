@@ -49,5 +49,21 @@ namespace SELRENEX.Unity.Game
 				OpeningEntity = value;
 			}
 		}
+
+		// What the player may do with the door, and its seal, as the door update sets them.
+		public BlittableBool IsOpenable;
+		public BlittableBool IsClosable;
+		public BlittableBool IsToggleable;
+		public BlittableBool IsLockable;
+		public BlittableBool IsBloody;
+		public BlittableBool IsLockedOpen;
+		public BlittableBool IsLockedClosed;
+		public BlittableBool DisableAutomaticSealing;
+		public ushort IsSealedBufferCount;
+		public float OpenablePercentage;
+		public float ClosablePercentage;
+		/// <summary>The blood decal object that the door carries while it is bloody.</summary>
+		public Entity BloodyDoorController;
+		public BlittableBool IsSealed { get => Sealed; set => Sealed = value; }
 	}
 }

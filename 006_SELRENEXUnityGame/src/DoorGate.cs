@@ -60,5 +60,9 @@ namespace SELRENEX.Unity.Game
 		{
 			return Value.GetHashCode();
 		}
+
+		/// <summary>The room group on this side of the door while the door lets air through; none while sealed.</summary>
+		public Entity ConnectedRoomGroup;
+		public Entity DoorGate { get => Value; set => Value = value; }
 	}
 }

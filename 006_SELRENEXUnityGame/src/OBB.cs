@@ -22,6 +22,9 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public float3 HalfSize;
 
+        /// <summary>The half size, as extents.</summary>
+        public float3 Extents => HalfSize;
+
         /// <summary>
         /// The box of a part's mesh bounds placed by the rigid transform.
         /// </summary>

@@ -96,6 +96,8 @@ namespace SELRENEX.Unity.Game
         public struct RoomPair { public Entity x; public Entity y; }
 
         public RoomPair Rooms => new RoomPair { x = RoomA.Entity, y = RoomB.Entity };
+        public Entity mRoomA => RoomA.Entity;
+        public Entity mRoomB => RoomB.Entity;
 
         /// <summary>
         /// An opening without a door is always open; one with a door is open when the door matches.

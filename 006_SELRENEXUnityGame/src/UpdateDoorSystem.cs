@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using SELRENEX.Core.Unity;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Entities;

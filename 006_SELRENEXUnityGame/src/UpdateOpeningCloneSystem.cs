@@ -1,4 +1,3 @@
-using SELRENEX.Core.Unity;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Unity.Burst;

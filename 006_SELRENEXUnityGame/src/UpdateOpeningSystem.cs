@@ -1,5 +1,3 @@
-using SELRENEX.Core.Unity;
-using SELRENEX.Debug.Game;
 using System.Runtime.CompilerServices;
 using Unity.Burst;
 using Unity.Collections;
@@ -87,7 +85,7 @@ namespace SELRENEX.Unity.Game
                 OpeningComponentRW = GetComponentTypeHandle<OpeningComponent>(),
                 PanelConnectionRW = GetBufferTypeHandle<PanelConnection>(),
                 PressureImbalanceRW = GetComponentTypeHandle<PressureImbalance>(),
-                LocalToWorldRO = GetComponentTypeHandle<Unity.Transforms.LocalToWorld>(true),
+                LocalToWorldRO = GetComponentTypeHandle<global::Unity.Transforms.LocalToWorld>(true),
                 WorldOBBComponentRO = GetComponentTypeHandle<WorldOBBComponent>(true),
                 WholeOpeningBreachRO = GetComponentTypeHandle<WholeOpeningBreach>(true),
                 RoomComponentFromEntityRO = GetComponentDataFromEntity<RoomComponent>(true),
@@ -228,7 +226,7 @@ namespace SELRENEX.Unity.Game
                                     // Indexing RoomComponent throws if either room lacks it, even
                                     // though TryGetRoomPosition accepted a bare centroid.
                                     CalculatePressureInfo(roomEntityA, roomEntityB, new RigidTransform(OpeningRotation, OpeningTranslation), OpeningOrientation.GetFlowAxisIndex(in localToWorld, in worldCentroidComp,
-                                        RoomComponentFromEntityRO[roomEntityA].GetCentroid(), RoomComponentFromEntityRO[roomEntityB].GetCentroid()), ref pressureVectors);
+                                        WorldCentroidFromEntityRO[roomEntityA].Value, WorldCentroidFromEntityRO[roomEntityB].Value), ref pressureVectors);
 
                                 }
 

@@ -223,5 +223,34 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(1, em.GetBuffer<RoomGroupConnection>(door).Length);
             }
         }
+
+        [Fact]
+        public void SealedDoorCanNeitherOpenNorCloseAndCutsItsGroupsApart()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity groupA = em.CreateEntity();
+                em.AddComponentData(groupA, new RoomGroup());
+                Entity groupB = em.CreateEntity();
+                em.AddComponentData(groupB, new RoomGroup());
+                Entity door = em.CreateEntity();
+                em.AddComponentData(door, new Door { IsOpenable = true, IsClosable = true });
+                DynamicBuffer<DoorGateConnection> gates = em.AddBuffer<DoorGateConnection>(door);
+                gates.Add(new DoorGateConnection { DoorGate = groupA, ConnectedRoomGroup = groupB });
+                gates.Add(new DoorGateConnection { DoorGate = groupB, ConnectedRoomGroup = groupA });
+                var doors = engine.World.GetOrCreateSystem<UpdateDoorSystem>();
+
+                doors.SetDoorSealState(door, true);
+                engine.Frames(1);
+
+                Door sealedDoor = em.GetComponentData<Door>(door);
+                Assert.True(sealedDoor.IsSealed);
+                Assert.False(sealedDoor.IsOpenable);
+                Assert.False(sealedDoor.IsClosable);
+                Assert.Equal(Entity.Null, em.GetBuffer<DoorGateConnection>(door)[0].ConnectedRoomGroup);
+                Assert.Equal(Entity.Null, em.GetBuffer<DoorGateConnection>(door)[1].ConnectedRoomGroup);
+            }
+        }
     }
 }

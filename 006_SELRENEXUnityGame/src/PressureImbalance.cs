@@ -1,0 +1,14 @@
+using Unity.Entities;
+using Unity.Mathematics;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The push of air through an opening: its direction in the world, and the change of pressure across it.
+    /// </summary>
+    public struct PressureImbalance : IComponentData
+    {
+        public float3 WorldPressureVector;
+        public float3 PressureChangeVector;
+    }
+}
