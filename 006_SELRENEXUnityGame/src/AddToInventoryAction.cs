@@ -1,9 +1,6 @@
-using Carbon.Core.Extensions.Character;
 using UnityEngine;
 using System.Collections.Generic;
-using Carbon.Bindings;
 using RetroLookPro.Effects;
-using Carbon.Core.Unity.HDRP;
 using SELRENEX.Unity.Core.Utility;
 using Carbon.Core;
 

@@ -52,5 +52,12 @@ namespace SELRENEX.Unity.Game {
             public bool SalvageTierGrantable;
             public RewardTypeWeightsAsset.RewardType AssociatedRewardType;
         }
+
+        /// <summary>The amount the player holds, as its controller last stored it (CurrencyController.UpdateCurrencyAmountStoredInAsset).</summary>
+        [NonSerialized] public float mBankAmount;
+        public float BankAmount => mBankAmount;
+        public AssetTypeID<CurrencyAsset> AssetID => ID;
+        /// <summary>A query of the amount the player holds, read anew each time it is asked.</summary>
+        public Func<float> GetPlayerQuery() => () => BankAmount;
     }
 }

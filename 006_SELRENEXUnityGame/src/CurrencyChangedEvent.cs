@@ -54,5 +54,9 @@ namespace SELRENEX.Unity.Game
         public float Amount { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_Amount; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_Amount = value; } }
         public CurrencyChangedDetailGeneral DetailGeneral { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_DetailGeneral; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_DetailGeneral = value; } }
         public string DetailSpecific { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_DetailSpecific; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_DetailSpecific = value; } }
+
+        /// <summary>The controller that holds the changed balance: the active profile's.</summary>
+        public CurrencyController CurrencyController => PlayerProfileService.Instance.mProfile.CurrencyController;
+        public CurrencyAsset CurrencyAsset => CurrencyController.CurrencyAssets.TryGetValue(CurrencyID, out CurrencyAsset asset) ? asset : null;
     }
 }

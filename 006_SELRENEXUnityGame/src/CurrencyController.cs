@@ -143,5 +143,12 @@ namespace SELRENEX.Unity.Game
             // This removes all balances; the asset table is unchanged.
             Currencies.Clear();
         }
+
+        /// <summary>Stores each balance in its currency's asset (BankAmount); a currency with no balance stores 0.</summary>
+        public void UpdateCurrencyAmountStoredInAsset()
+        {
+            foreach (KeyValuePair<AssetTypeID<CurrencyAsset>, CurrencyAsset> currency in CurrencyAssets)
+                currency.Value.mBankAmount = Currencies.TryGetValue(currency.Key, out CurrencyInstance instance) ? instance.Amount : 0f;
+        }
     }
 }

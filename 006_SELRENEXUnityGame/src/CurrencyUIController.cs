@@ -20,14 +20,14 @@ public class CurrencyUIController : MonoBehaviour
 
     public void Awake()
     {
-        EventSystem.Subscribe<CurrencyChangedEvent>(OnCurrencyChanged);
-        EventSystem.Subscribe<CurrencyActionFailedEvent>(OnActionFailed);
+        Services.Events.Register<CurrencyChangedEvent>(OnCurrencyChanged);
+        Services.Events.Register<CurrencyActionFailedEvent>(OnActionFailed);
     }
 
     public void OnDestroy()
     {
-        EventSystem.Unsubscribe<CurrencyChangedEvent>(OnCurrencyChanged);
-        EventSystem.Unsubscribe<CurrencyActionFailedEvent>(OnActionFailed);
+        Services.Events.Unregister<CurrencyChangedEvent>(OnCurrencyChanged);
+        Services.Events.Unregister<CurrencyActionFailedEvent>(OnActionFailed);
     }
 
     public void Start()

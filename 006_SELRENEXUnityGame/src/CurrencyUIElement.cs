@@ -7,5 +7,14 @@ namespace SELRENEX.Unity.Game {
     public abstract class CurrencyUIElement : MonoBehaviour
     {
         public abstract void UpdateValues(float value,float percent,string valueString);
+
+        /// <summary>The currency this element shows.</summary>
+        [SerializeField] public CurrencyAsset m_CurrencyAsset;
+        /// <summary>Shows the amount of its currency that the player holds, and its share of the most they may hold.</summary>
+        public void RefreshCurrencyUI()
+        {
+            float amount = m_CurrencyAsset.BankAmount;
+            UpdateValues(amount, m_CurrencyAsset.PlayerMaxCurrency > 0f ? amount / m_CurrencyAsset.PlayerMaxCurrency : 0f, amount.ToString());
+        }
     }
 }

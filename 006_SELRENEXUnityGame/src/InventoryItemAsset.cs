@@ -87,5 +87,9 @@ namespace SELRENEX.Unity.Game
         public void Merge(INotificationData data)
         {
         }
+
+        /// <summary>The item's ID: its asset name.</summary>
+        public string AssetID => name;
+        public bool IsOfType<T>() where T : InventoryItemAsset => this is T;
     }
 }

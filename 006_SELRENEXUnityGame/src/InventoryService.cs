@@ -1,4 +1,3 @@
-using SELRENEX.Core.AppSystems;
 using Carbon.Core.Pooling;
 using Carbon.Core.Services;
 

@@ -493,5 +493,11 @@ namespace SELRENEX.Unity.Game
             Debug.LogError("Error with BountiesProfileReset!");
             mAttemptResetOnlineStats = false;
         }
+
+        /// <summary>IDs of the inventory items that the player has equipped.</summary>
+        public readonly HashSet<string> mEquippedItemIDs = new HashSet<string>();
+        public bool IsEquipped(string itemID) => mEquippedItemIDs.Contains(itemID);
+        /// <summary>An equipped item is taken off, one not equipped is put on.</summary>
+        public void OnItemEquipped(InventoryItemAsset item) { if (!mEquippedItemIDs.Remove(item.AssetID)) mEquippedItemIDs.Add(item.AssetID); }
     }
 }

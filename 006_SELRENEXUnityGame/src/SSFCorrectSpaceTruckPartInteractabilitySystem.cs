@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using Unity.Collections;
 using Unity.Entities;
 
 namespace SELRENEX.Unity.Game
@@ -27,13 +28,20 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnCreate()
         {
-
+            mRemovedSpaceTruckPartQuery = GetEntityQuery(mRemovedSpaceTruckPartQueryDesc);
+            mManifestQuery = GetEntityQuery(mManifestQueryDesc);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnUpdate()
         {
-
+            using (var entities = mRemovedSpaceTruckPartQuery.ToEntityArray(Allocator.Temp))
+            {
+                for (int i = 0; i < entities.Length; i++)
+                {
+                    DisableInteractable(entities[i]);
+                }
+            }
         }
 
         /// <summary>
@@ -42,7 +50,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DisableInteractable(Entity entity)
         {
-
+            EntityManager.RemoveComponent<Interactable>(entity);
         }
     }
 }
