@@ -44,7 +44,8 @@ namespace SELRENEX.Unity.Game
 			UNUSED_01,
 			NIS,
 			Hab,
-			LoadingInProgress
+			LoadingInProgress,
+			Scripting
 		}
 
 		/// <summary>
@@ -433,5 +434,8 @@ namespace SELRENEX.Unity.Game
 			// through Math.Max.
 			Services.Coroutines.StartCoroutine(UnityTimeApi.Coroutine.TimeScaleTimer(Math.Max(value, kPrettyMuchPaused)));
 		}
+
+		/// <summary>The state of the game, as this session sees it.</summary>
+		public GameState CurrentState => CurrentGameState;
 	}
 }

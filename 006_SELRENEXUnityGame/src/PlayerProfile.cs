@@ -413,6 +413,7 @@ namespace SELRENEX.Unity.Game
         }
 
         public void ResetJobBoardRefreshCounter() {
+            JobBoard.TotalRefreshes++;
             RankUpsSinceLastBoardRefresh = 0;
             // The counter is re-armed from the manifold's setting rather than to a fixed count,
             // and rank-ups are counted from zero again.
@@ -518,5 +519,8 @@ namespace SELRENEX.Unity.Game
 
         #endregion
 
+
+        /// <summary>The job board: how many times it was refreshed (each refresh re-arms RemainingShiftsTillBoardRefresh).</summary>
+        public JobBoardData JobBoard { get; } = new JobBoardData();
     }
 }

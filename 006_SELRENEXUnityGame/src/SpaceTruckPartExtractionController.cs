@@ -1,8 +1,5 @@
 using Carbon.Core;
 using Carbon.Core.Events;
-using Carbon.Core.Diagnostics;
-using Carbon.Core.Input;
-using Carbon.Core.Messaging;
 
 using Cinemachine;
 

@@ -1,0 +1,10 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The game's content data; the player's is the active profile.
+    /// </summary>
+    public class ContentData
+    {
+        public PlayerProfile mPlayer => PlayerProfileService.Instance?.mProfile;
+    }
+}

@@ -1,0 +1,10 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The game's globals that the UI reads: the content manager and the data it holds.
+    /// </summary>
+    public static class Global
+    {
+        public static readonly ContentManager gContentManager = new ContentManager();
+    }
+}
