@@ -241,5 +241,19 @@ namespace SELRENEX.Unity.Game
         }
 
         #endregion
+
+        /// <summary>Running while its lights are on; powered down once they are off.</summary>
+        public bool IsRunning => mLightState == LightState.On;
+        public bool IsPoweredDown => mLightState == LightState.Off;
+        /// <summary>The audio event of the last power drain.</summary>
+        public string mPowerDrainEvent;
+
+        /// <summary>A lost part drains the generator: its lights go off and it powers down.</summary>
+        public void StartPowerDrainEffect(string audioEvent)
+        {
+            mPowerDrainEvent = audioEvent;
+            mLightState = LightState.Off;
+            SetLightOverrides(LightState.Off);
+        }
     }
 }

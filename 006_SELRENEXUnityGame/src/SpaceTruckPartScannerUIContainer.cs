@@ -18,5 +18,9 @@ namespace SELRENEX.Unity.Game
 		{
 
 		}
+
+		/// <summary>The scanner's info marker for the part, and the marker spawned from it.</summary>
+		[SerializeField] public GameObject m_ScannerInfoMarkerPrefab = null;
+		public GameObject mScannerMarkerPoolObject;
 	}
 }

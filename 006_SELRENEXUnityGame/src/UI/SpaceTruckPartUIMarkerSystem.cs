@@ -1,6 +1,5 @@
 using Carbon.Core;
 using Carbon.Core.Unity;
-using Carbon.Core.Unity.Extensions;
 using Sirenix.OdinInspector;
 using TMPro;
 using Unity.Entities;
