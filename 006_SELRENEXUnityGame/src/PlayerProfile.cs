@@ -522,5 +522,7 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The job board: how many times it was refreshed (each refresh re-arms RemainingShiftsTillBoardRefresh).</summary>
         public JobBoardData JobBoard { get; } = new JobBoardData();
+        /// <summary>The space truck level, CurrentSpaceTruckLevel.</summary>
+        public int SpaceTruckLevel => CurrentSpaceTruckLevel;
     }
 }

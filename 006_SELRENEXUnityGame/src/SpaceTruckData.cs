@@ -93,4 +93,64 @@ namespace SELRENEX.Unity.Game
             public string WhereToFind;
         }
     }
+
+    /// <summary>
+    /// The player's parts of one space truck section: for each part it requires, the amount owned
+    /// (the player's balance of that part currency), installed, and spent on the level in progress.
+    /// </summary>
+    public class SpaceTruckData
+    {
+        public readonly Dictionary<SpaceTruckPartCurrencyAsset, SpaceTruckPartData> SpaceTruckPartsData = new Dictionary<SpaceTruckPartCurrencyAsset, SpaceTruckPartData>();
+
+        public SpaceTruckData(SpaceTruckSectionAsset section)
+        {
+            foreach (SpaceTruckPartCurrencyAsset part in section.RequiredTruckParts)
+            {
+                SpaceTruckPartsData[part] = new SpaceTruckPartData { SpaceTruckPart = part };
+            }
+        }
+
+        /// <summary>
+        /// Installs the amount of an owned part; false when the part is not of this section or the
+        /// player does not own that many.
+        /// </summary>
+        public bool AddTruckParts(SpaceTruckPartCurrencyAsset truckPart, float amount)
+        {
+            if (!SpaceTruckPartsData.TryGetValue(truckPart, out SpaceTruckPartData partData) || amount <= 0f || partData.AmountOwned < amount)
+            {
+                return false;
+            }
+
+            partData.AmountOwned -= amount;
+            partData.AmountInstalled += amount;
+            partData.AmountSpentInLevelInProgress += amount;
+            return true;
+        }
+
+        public class SpaceTruckPartData
+        {
+            public SpaceTruckPartCurrencyAsset SpaceTruckPart;
+            public float AmountInstalled;
+            public float AmountSpentInLevelInProgress;
+
+            public float AmountOwned
+            {
+                get
+                {
+                    CurrencyInstance currency = Currencies?.GetCurrency(SpaceTruckPart.ID);
+                    return currency != null ? currency.Amount : 0f;
+                }
+                set
+                {
+                    CurrencyInstance currency = Currencies?.GetCurrency(SpaceTruckPart.ID);
+                    if (currency != null)
+                        currency.Amount = value;
+                    else
+                        Currencies?.ChangeCurrency(SpaceTruckPart.ID, value, true);
+                }
+            }
+
+            static CurrencyController Currencies => PlayerProfileService.Instance?.mProfile?.CurrencyController;
+        }
+    }
 }

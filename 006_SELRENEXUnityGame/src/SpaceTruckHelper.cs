@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using SELRENEX.Unity.Game.Analytics;
+using UnityEngine;
 
 namespace SELRENEX.Unity.Game
 {

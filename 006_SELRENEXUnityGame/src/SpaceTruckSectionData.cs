@@ -68,5 +68,11 @@ namespace SELRENEX.Unity.Game
             public SpaceTruckStatAsset StatModified;
             public float ModificationAmount;
         }
+
+        /// <summary>The parts that the section takes, and the truck level at which it takes them.</summary>
+        [SerializeField] public List<SpaceTruckPartCurrencyAsset> m_RequiredTruckParts = new List<SpaceTruckPartCurrencyAsset>();
+        [SerializeField] public int m_RequiredLevel;
+        public List<SpaceTruckPartCurrencyAsset> RequiredTruckParts => m_RequiredTruckParts;
+        public int RequiredLevel => m_RequiredLevel;
     }
 }

@@ -18,6 +18,8 @@ namespace SELRENEX.Unity.Game
     {
         public int SpaceTruckLevel;
         public Dictionary<SpaceTruckStatAsset, float> StatUpgrades;
+        /// <summary>The parts that each section must have installed to complete this level.</summary>
+        public List<SpaceTruckLevelRequirement> m_LevelRequirements = new List<SpaceTruckLevelRequirement>();
     }
 
     /// <summary>The player's space truck: its current stat values.</summary>

@@ -5,8 +5,17 @@ using Xunit;
 
 namespace SELRENEX.Unity.Game.Tests
 {
-    public class SpaceTruckPartTests
+    public class SpaceTruckPartTests : System.IDisposable
     {
+        readonly Main mMain = Main.Instance;
+        readonly PlayerProfileService mProfileService = PlayerProfileService.Instance;
+
+        public void Dispose()
+        {
+            Main.Instance = mMain;
+            PlayerProfileService.Instance = mProfileService;
+        }
+
         /// <summary>
         /// A space truck part that left the ship stops being interactable; one still on the ship keeps it.
         /// </summary>
@@ -97,6 +106,68 @@ namespace SELRENEX.Unity.Game.Tests
                 BoxingAgreementReference = GameRuntimeManager.RegisterBoxingAgreement(container.gameObject)
             });
             return part;
+        }
+
+        /// <summary>
+        /// Owned parts installed in the section of the current level count toward the level in
+        /// progress: the exact amount readies the next level, and reaching the last level completes
+        /// the truck.
+        /// </summary>
+        [Fact]
+        public void InstalledPartsReadyTheNextTruckLevelAndTheLastLevelCompletesTheTruck()
+        {
+            using (new EngineWorld())
+            {
+                var engine = ScriptableObject.CreateInstance<SpaceTruckPartCurrencyAsset>();
+                engine.m_ID = new AssetTypeID<CurrencyAsset>(11);
+                engine.Data.Range = new SELRENEX.Unity.Core.Utility.RangeDefinition(0f, 100f);
+                var section = ScriptableObject.CreateInstance<SpaceTruckSectionAsset>();
+                section.m_RequiredTruckParts.Add(engine);
+                var first = ScriptableObject.CreateInstance<SpaceTruckLevelAsset>();
+                first.m_LevelRequirements.Add(new SpaceTruckLevelRequirement { SectionIndex = 0, Required = 2 });
+                var last = ScriptableObject.CreateInstance<SpaceTruckLevelAsset>();
+                last.SpaceTruckLevel = 1;
+                var truck = ScriptableObject.CreateInstance<SpaceTruckSettingsAsset>();
+                truck.Data = new SpaceTruckAsset.SpaceTruckData
+                {
+                    TruckSections = new List<SpaceTruckSectionAsset> { section },
+                    SpaceTruckLevels = new List<SpaceTruckLevelAsset> { first, last }
+                };
+                var playerSettings = ScriptableObject.CreateInstance<PlayerSettingsAsset>();
+                playerSettings.m_Data = new PlayerSettings { m_CurrencyAssets = new List<CurrencyAsset> { engine }, m_CreditsCurrencyAsset = engine };
+                var main = new GameObject("Main");
+                main.SetActive(false);
+                Main.Instance = main.AddComponent<Main>();
+                Main.Instance.MainSettings = new MainSettings { m_PlayerSettingsAsset = playerSettings, m_SpaceTruckSettingsAsset = truck };
+                var profile = new PlayerProfile();
+                PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+                profile.CurrencyController.ChangeCurrency(engine.ID, 3f, true);
+                var data = new GameObject("Data").AddComponent<DataManager>();
+                int completions = 0;
+                System.Action<SpaceTruckCompletedEvent> onCompleted = ev => ++completions;
+                Message.AddListener(onCompleted);
+                try
+                {
+                    Assert.False(SpaceTruckHelper.TryAddToSpaceTruck(section, engine, 4f));
+                    Assert.True(SpaceTruckHelper.TryAddToSpaceTruck(section, engine, 2f));
+                    Assert.Equal(1f, profile.CurrencyController.GetCurrency(engine.ID).Amount);
+
+                    Assert.True(SpaceTruckHelper.TryGetNextLevelReadyState(out SpaceTruckLevelAsset inProgress, out SpaceTruckHelper.LevelReadyState state, out _));
+                    Assert.Same(first, inProgress);
+                    Assert.Equal(SpaceTruckHelper.LevelReadyState.ReadyExact, state);
+
+                    SpaceTruckHelper.SetSpaceTruckLevel(1);
+                    Assert.Equal(1, profile.CurrentSpaceTruckLevel);
+                    Assert.True(SpaceTruckHelper.IsSpaceTruckCompleted());
+                    Assert.True(data.GameComplete);
+                    Assert.Equal(1, completions);
+                }
+                finally
+                {
+                    Message.RemoveListener(onCompleted);
+                    Object.DestroyImmediate(data.gameObject);
+                }
+            }
         }
     }
 }
