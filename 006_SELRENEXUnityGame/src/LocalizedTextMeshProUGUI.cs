@@ -327,5 +327,8 @@ namespace SELRENEX.Unity.Game
 
             return UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus.Failed;
         }
+
+        /// <summary>Shows the text of the key at once (ChangeFieldValueByStringLocID).</summary>
+        public void SetKeyInstantly(string key) => ChangeFieldValueByStringLocID(key);
     }
 }

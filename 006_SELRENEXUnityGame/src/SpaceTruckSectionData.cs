@@ -74,5 +74,7 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public int m_RequiredLevel;
         public List<SpaceTruckPartCurrencyAsset> RequiredTruckParts => m_RequiredTruckParts;
         public int RequiredLevel => m_RequiredLevel;
+        /// <summary>The localization key of the section's name.</summary>
+        public string LocalizationKey => Data.Name;
     }
 }

@@ -40,5 +40,7 @@ namespace SELRENEX.Unity.Game
 		{
 			
 		}
+
+		public bool ShouldShow => m_Show;
 	}
 }

@@ -41,5 +41,8 @@ namespace SELRENEX.Unity.Game
 		{
 			
 		}
+
+		/// <summary>The section to view; null asks for the whole truck.</summary>
+		public SpaceTruckSectionAsset CurrentSelectedSection => m_SectionToView;
 	}
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using TMPro;
 using Unity.Entities;
 using UnityEngine;
 using Xunit;
@@ -166,6 +167,68 @@ namespace SELRENEX.Unity.Game.Tests
                 {
                     Message.RemoveListener(onCompleted);
                     Object.DestroyImmediate(data.gameObject);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The 3D truck view glides the camera to the section that a view change names, shows the
+        /// section's name and reports the end of the glide; a hide message hides the part meshes.
+        /// </summary>
+        [Fact]
+        public void TheTruckViewGlidesToTheChosenSectionAndShowsItsName()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var graphics = new GameObject("Graphics").AddComponent<GraphicsManager>();
+                var section = ScriptableObject.CreateInstance<SpaceTruckSectionAsset>();
+                section.Data = new SpaceTruckSectionAsset.SpaceTruckSectionData { Name = "~ENGINE~" };
+                var hab = new GameObject("Truck");
+                hab.SetActive(false);
+                var view = hab.AddComponent<SpaceTruck3DHABController>();
+                view.m_SpaceTruckRigTransform = new GameObject("Rig").transform;
+                view.m_SpaceTruckMeshRenderer = new GameObject("Mesh").AddComponent<MeshRenderer>();
+                view.m_SpaceTruckWireframeMeshRenderer = new GameObject("Wireframe").AddComponent<MeshRenderer>();
+                view.m_SectionLabelGroup = hab.AddComponent<CanvasGroup>();
+                view.m_SectionLabel = new GameObject("Label").AddComponent<LocalizedTextMeshProUGUI>();
+                view.m_SectionLabel.m_TMProText = view.m_SectionLabel.gameObject.AddComponent<TextMeshProUGUI>();
+                view.m_SectionLabel.m_TMProText.fontSharedMaterial = new Material((Shader)null);
+                view.m_Camera = new GameObject("Camera").AddComponent<Camera>();
+                view.m_PartZoomPositionOffset = new Vector3(0f, 0f, -2f);
+                var sectionParent = new GameObject("Engine").transform;
+                sectionParent.localPosition = new Vector3(0f, 0f, 10f);
+                MeshRenderer partMesh = new GameObject("EnginePart").AddComponent<MeshRenderer>();
+                view.m_Viewpoints.Add(new SpaceTruck3DHABController.PartInfo
+                {
+                    Viewpoint = new GameObject("EngineView").AddComponent<Camera>(),
+                    ObjectParent = sectionParent,
+                    Meshs = new List<Renderer> { partMesh },
+                    SectionAsset = section
+                });
+                int glidesDone = 0;
+                System.Action<SpaceTruckCompleteLerpTruckViewEvent> onDone = ev => ++glidesDone;
+                try
+                {
+                    hab.SetActive(true);
+                    engine.Frames(4);
+                    Message.AddListener(onDone);
+
+                    Message.Send(SpaceTruckViewChangeEvent.GetEvent(section));
+                    Assert.Equal("~ENGINE~", view.m_SectionLabel.TMProText.text);
+                    engine.Frames(4);
+
+                    Assert.Equal(new Vector3(0f, 0f, 8f), view.m_Camera.transform.localPosition);
+                    Assert.Equal(SpaceTruckLabelController.AlphaShowLabel, view.m_SectionLabelGroup.alpha);
+                    Assert.Equal(1, glidesDone);
+
+                    Message.Send(SpaceTruckShowEvent.GetEvent(false));
+                    Assert.False(partMesh.gameObject.activeSelf);
+                }
+                finally
+                {
+                    Message.RemoveListener(onDone);
+                    Object.DestroyImmediate(hab);
+                    Object.DestroyImmediate(graphics.gameObject);
                 }
             }
         }

@@ -234,6 +234,7 @@ namespace UnityEngine
         public void SetVectorArray(int nameID, Vector4[] values) { m_Props[nameID] = values; }
         public float GetFloat(int nameID) { object v; return m_Props.TryGetValue(nameID, out v) && v is float ? (float)v : 0f; }
         public Color GetColor(int nameID) { object v; return m_Props.TryGetValue(nameID, out v) && v is Color ? (Color)v : Color.clear; }
+        public Color GetColor(string name) { return GetColor(Shader.PropertyToID(name)); }
         public Vector4 GetVector(int nameID) { object v; return m_Props.TryGetValue(nameID, out v) && v is Vector4 ? (Vector4)v : Vector4.zero; }
         internal void CopyTo(MaterialPropertyBlock other) { foreach (KeyValuePair<int, object> p in m_Props) other.m_Props[p.Key] = p.Value; }
     }
