@@ -330,5 +330,8 @@ namespace SELRENEX.Unity.Game
     
         /// <summary>The localization key shown; setting it shows the new key's text.</summary>
         public string mKey { get => m_LocalizationID; set => ChangeFieldValueByStringLocID(value); }
+
+        /// <summary>Shows the text of the key at once (ChangeFieldValueByStringLocID).</summary>
+        public void SetKeyInstantly(string key) => ChangeFieldValueByStringLocID(key);
     }
 }
