@@ -327,5 +327,9 @@ namespace SELRENEX.Unity.Game
 
             return UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus.Failed;
         }
+
+        /// <summary>The texts that a two-state row shows: mkey while on, bkey while off.</summary>
+        [SerializeField] public string mkey;
+        [SerializeField] public string bkey;
     }
 }

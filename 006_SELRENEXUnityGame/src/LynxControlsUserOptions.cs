@@ -236,5 +236,20 @@ namespace SELRENEX.Unity.Game
             MarkAsDirty();
             ApplyOptions();
         }
+
+        public const string kMouseLockKey = "MouseLock";
+        public readonly static ConfigBoolVar sMouseLockRaw = new ConfigBoolVar(kMouseLockKey, false, LoadType.OnDemand, null, false, " Keep the cursor inside the game window", kCategoryName);
+
+        /// <summary>Keeps the cursor inside the game window while on; the change shows at once.</summary>
+        public static bool MouseLock
+        {
+            get => sMouseLockRaw.Value;
+            set
+            {
+                sMouseLockRaw.Value = value;
+                MarkAsDirty();
+                LynxControls.SetCursorLockStateSafe(value ? UnityEngine.CursorLockMode.Confined : UnityEngine.CursorLockMode.None);
+            }
+        }
     } // end of class LynxControlsUserOptions
 } // end of namespace SELRENEX.Unity.Game

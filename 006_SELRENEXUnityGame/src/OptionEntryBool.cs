@@ -225,6 +225,7 @@ namespace SELRENEX.Unity.Game
 					OnDataChanged(this);
 					break;
 			}
+			OnOptionEntryChanged?.Invoke(this);
 		}
 
 		/// <summary>
@@ -288,5 +289,47 @@ namespace SELRENEX.Unity.Game
 			if (this.m_ToggleFill) yield return this.m_ToggleFill;
 			yield break;
 		}
+
+		/// <summary>Called with this row after each change of its value.</summary>
+		public Action<OptionEntry> OnOptionEntryChanged;
+
+		/// <summary>The value the row had when its screen opened.</summary>
+		public bool mCachedValue;
+
+		/// <summary>The row's button, which greys out while the row can't be changed.</summary>
+		public UIButton m_UIButton => m_BackgroundButton;
+
+		public bool CachedValue => mCachedValue;
+
+		/// <summary>The option's value now; setting another value changes the option as a click does.</summary>
+		public bool CurrentValue
+		{
+			get => Flags.StateFromFlags(BitIndex);
+			set
+			{
+				if (value != CurrentValue)
+					ToggleOption();
+				RefreshOptionData();
+			}
+		}
+
+		public override void OnEnable()
+		{
+			base.OnEnable();
+			mCachedValue = CurrentValue;
+			RefreshOptionData();
+		}
+
+		public override bool IsDirty()
+		{
+			return CurrentValue != mCachedValue;
+		}
+
+		// The option enums list their options in the order of the bits of GameOptions.
+		private GameOptions.OptionFlags Flags => m_OptionCategory == OptionCategory.Gameplay ? GameOptions.gGameplayOptions
+			: m_OptionCategory == OptionCategory.Video ? GameOptions.gVideoOptions : GameOptions.gControlsOptions;
+
+		private int BitIndex => m_OptionCategory == OptionCategory.Gameplay ? (int)m_GameplayOption
+			: m_OptionCategory == OptionCategory.Video ? (int)m_VideoOption : (int)m_ControlsOption;
 	}
 }

@@ -80,6 +80,73 @@ namespace SELRENEX.Unity.Game.Tests
             }
         }
 
+        static OptionEntryBool MakeGameplayToggle(OptionEntryBool.GameplayBoolOptions option)
+        {
+            var go = new GameObject(option.ToString());
+            go.SetActive(false);
+            var row = go.AddComponent<OptionEntryBool>();
+            row.m_GameplayOption = option;
+            row.m_ToggleButton = go.AddComponent<Button>();
+            row.m_BackgroundButton = go.AddComponent<Doozy.Engine.UI.UIButton>();
+            row.m_ToggleFill = new GameObject("Fill").AddComponent<Image>();
+            row.m_ToggleFrame = new GameObject("Frame").AddComponent<Image>();
+            row.m_EnabledDisabledText = new GameObject("Text").AddComponent<TMPro.TextMeshProUGUI>();
+            row.m_LocEnabledDisabledText = row.m_EnabledDisabledText.gameObject.AddComponent<LocalizedTextMeshProUGUI>();
+            row.m_LocEnabledDisabledText.mkey = "On";
+            row.m_LocEnabledDisabledText.bkey = "Off";
+            return row;
+        }
+
+        [Fact]
+        public void TheGameScreenShowsItsTogglesAndGlassModeTakesTheHelmetOptionOff()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Application.persistentDataPath = folder;
+            using (var engine = new EngineWorld())
+            {
+                try
+                {
+                    LynxUserOptions.Initialize();
+                    LynxGameUserOptions.GlassModeAffectHelmet = true;
+                    OptionEntryBool glass = MakeGameplayToggle(OptionEntryBool.GameplayBoolOptions.EnableGlassMode);
+                    OptionEntryBool helmet = MakeGameplayToggle(OptionEntryBool.GameplayBoolOptions.GlassModeAffectHelmet);
+                    var screenObject = new GameObject("GameOptions");
+                    screenObject.SetActive(false);
+                    var screen = screenObject.AddComponent<GameOptionsScreenController>();
+                    screen.mGlassModeOption = glass;
+                    screen.mAffectHelmetOption = helmet;
+                    screen.Options = new OptionEntry[] { glass, helmet };
+                    glass.gameObject.SetActive(true);
+                    helmet.gameObject.SetActive(true);
+                    screenObject.SetActive(true);
+
+                    Assert.Equal("Off", glass.m_EnabledDisabledText.text);
+                    Assert.Equal("On", helmet.m_EnabledDisabledText.text);
+                    Assert.False(screen.OptionsAreDirty);
+
+                    glass.m_ToggleButton.onClick.Invoke();
+
+                    Assert.True(LynxGameUserOptions.EnableGlassMode);
+                    Assert.False(LynxGameUserOptions.GlassModeAffectHelmet);
+                    Assert.Equal("Off", helmet.m_EnabledDisabledText.text);
+                    Assert.False(helmet.m_UIButton.IsInteractable);
+                    Assert.True(screen.OptionsAreDirty);
+
+                    screen.SaveAndApplyOptions();
+                    Assert.Contains("EnableGlassMode = True", File.ReadAllLines(LynxUserOptions.sINIWritePath));
+                }
+                finally
+                {
+                    LynxGameUserOptions.ResetOptionsToDefaults();
+                    LynxGameUserOptions.GlassModeAffectHelmet = false;
+                    LynxUserOptions.IsDirty = false;
+                    Application.persistentDataPath = null;
+                    if (Directory.Exists(folder))
+                        Directory.Delete(folder, true);
+                }
+            }
+        }
+
         [Fact]
         public void TheMusicMixerPlaysAtTheUsersVolumeAndCrossfadesToAnotherCollection()
         {
