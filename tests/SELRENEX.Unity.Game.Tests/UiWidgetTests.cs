@@ -39,5 +39,33 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal("ECS archetype report", dropdown.captionText.text);
             }
         }
+
+        [Fact]
+        public void AScrollViewSelectsItsFirstButtonWhenNothingIsSelected()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var events = new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
+                UnityEngine.EventSystems.EventSystem.current = events;
+                var list = new GameObject("List");
+                var scroll = list.AddComponent<UnityEngine.UI.ScrollRect>();
+                var first = new GameObject("First");
+                first.transform.SetParent(list.transform);
+                first.AddComponent<UnityEngine.UI.Button>();
+                var second = new GameObject("Second");
+                second.transform.SetParent(list.transform);
+                second.AddComponent<UnityEngine.UI.Button>();
+                var controller = list.AddComponent<ScrollViewController>();
+                controller.m_ScrollRect = scroll;
+
+                engine.Frames(1);
+                Assert.Same(first, events.currentSelectedGameObject);
+
+                events.SetSelectedGameObject(second);
+                engine.Frames(1);
+                Assert.Same(second, events.currentSelectedGameObject);
+                Object.Destroy(events.gameObject);
+            }
+        }
     }
 }

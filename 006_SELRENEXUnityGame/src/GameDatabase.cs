@@ -1,0 +1,24 @@
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The game's shared data that screens read, such as how menus behave when they open.
+    /// </summary>
+    public class GameDatabase
+    {
+        public static GameDatabase Instance = new GameDatabase();
+
+        /// <summary>How the menus behave.</summary>
+        [System.Serializable]
+        public class UISettings
+        {
+            /// <summary>Whether a menu selects its first button when it opens with nothing selected, so controller navigation has a target.</summary>
+            [SerializeField]
+            public bool mAutoSelectOnMenuOpen = true;
+        }
+
+        [SerializeField]
+        public UISettings mUISettings = new UISettings();
+    }
+}
