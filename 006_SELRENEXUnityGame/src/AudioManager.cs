@@ -104,5 +104,15 @@ namespace SELRENEX.Unity.Game
                 listener = Camera.main.gameObject;
             return AkSoundEngine.PostEvent(audioEvent.GetValue(), listener);
         }
+
+        /// <summary>The volume last set on each bus group.</summary>
+        public readonly Dictionary<WwiseShortID, float> mGroupVolumes = new Dictionary<WwiseShortID, float>();
+
+        /// <summary>Sets the volume of a bus group through its game parameter.</summary>
+        public void SetGroupVolume(WwiseShortID group, float volume)
+        {
+            mGroupVolumes[group] = volume;
+            SetRTPC(group, volume);
+        }
     }
 }

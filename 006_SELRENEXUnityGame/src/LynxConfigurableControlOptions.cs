@@ -1305,6 +1305,9 @@ namespace SELRENEX.Unity.Game
             /// </summary>
             GenericStart = 1000,
             GenericBack = 1001,
+            /// <summary>The controls' option values that the option rows read through ControlsConfigurables.</summary>
+            ControlsMouseSensitivity = 2000,
+            ControlsRollSensitivity = 2001,
         }
     }
 }

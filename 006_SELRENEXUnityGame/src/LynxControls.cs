@@ -825,6 +825,16 @@ namespace SELRENEX.Unity.Game
 			All                                                          = GameplayActions | FEActions | NISActions | PausedActions
 		}
 
+		/// <summary>Which way an axis counts: its negative and positive directions.</summary>
+		public enum AxisType
+		{
+			NEGATIVE_RIGHT_POSITIVE_LEFT,
+			NEGATIVE_UP_POSITIVE_DOWN,
+		}
+
+		/// <summary>The horizontal navigation axis of a device.</summary>
+		public const InputControlType AXIS_X = InputControlType.LeftStickX;
+
 		public enum DeadZoneType
 		{
 			None,
@@ -840,6 +850,17 @@ namespace SELRENEX.Unity.Game
 			public DeadZoneType Type;
 			public float        DeadZoneAmount;
 			public float        BowTieScale;
+			public AxisType     Axis;
+
+			public DeadZoneDefinition() { }
+
+			/// <summary>A scaled radial dead zone of the amount, for an axis read with the given sign convention.</summary>
+			public DeadZoneDefinition(float amount, AxisType axis = AxisType.NEGATIVE_RIGHT_POSITIVE_LEFT)
+			{
+				Type = DeadZoneType.ScaledRadial;
+				DeadZoneAmount = amount;
+				Axis = axis;
+			}
 		}
 
 		public readonly struct ActionSetAndId : IEquatable<ActionSetAndId>

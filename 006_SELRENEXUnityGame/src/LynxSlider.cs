@@ -30,5 +30,40 @@ namespace SELRENEX.Unity.Game
 		{
 			m_OnEndDrag?.Invoke();
 		}
+
+		/// <summary>The part of the range that one step moves the slider.</summary>
+		[SerializeField] public float m_StepFraction = 0.05f;
+
+		/// <summary>Whether left and right navigation step the slider while it is selected.</summary>
+		public bool HandleStepKeys { get; set; } = true;
+
+		public float Value
+		{
+			get => value;
+			set => this.value = value;
+		}
+
+		/// <summary>The slider's minimum (x) and maximum (y).</summary>
+		public Vector2 Range
+		{
+			get => new Vector2(minValue, maxValue);
+			set { minValue = value.x; maxValue = value.y; }
+		}
+
+		public void Increment() => value += Step;
+
+		public void Decrement() => value -= Step;
+
+		private float Step => wholeNumbers ? 1f : (maxValue - minValue) * m_StepFraction;
+
+		public override void OnMove(AxisEventData eventData)
+		{
+			if (HandleStepKeys && eventData.moveDir == MoveDirection.Left)
+				Decrement();
+			else if (HandleStepKeys && eventData.moveDir == MoveDirection.Right)
+				Increment();
+			else
+				base.OnMove(eventData);
+		}
 	}
 }

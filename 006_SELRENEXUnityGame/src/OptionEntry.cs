@@ -126,7 +126,7 @@ namespace SELRENEX.Unity.Game
 		{ return false; }
 
 		public abstract void RefreshOptionData();
-		public abstract System.Collections.Generic.IEnumerable<TextMeshProUGUI> GetAllOptionControlTexts();
-		public abstract System.Collections.Generic.IEnumerable<Image> GetAllOptionControlGraphics();
+		public virtual System.Collections.Generic.IEnumerable<TextMeshProUGUI> GetAllOptionControlTexts() { yield break; }
+		public virtual System.Collections.Generic.IEnumerable<Image> GetAllOptionControlGraphics() { yield break; }
 	}
 }

@@ -291,5 +291,11 @@ namespace SELRENEX.Unity.Game
             if (m_SliderBGGraphic != null) yield return m_SliderBGGraphic;
             if (m_SliderHandleGraphic != null) yield return m_SliderHandleGraphic;
         }
+
+        /// <summary>A controls value of 1 is full sensitivity, shown as this percent.</summary>
+        public const float kMaximumControlsValue = 100f;
+
+        /// <summary>Where the controls rows read their values.</summary>
+        public ControlsConfigurables m_MockConfigurables = new ControlsConfigurables();
     }
 }

@@ -147,6 +147,51 @@ namespace SELRENEX.Unity.Game.Tests
             }
         }
 
+        static OptionEntrySlider MakeSlider(OptionEntrySlider.OptionCategory category)
+        {
+            var go = new GameObject(category.ToString());
+            go.SetActive(false);
+            var row = go.AddComponent<OptionEntrySlider>();
+            row.m_OptionCategory = category;
+            row.m_ControlsOption = OptionEntrySlider.ControlsSliderOptions.RollSensitivity;
+            row.m_Slider = go.AddComponent<LynxSlider>();
+            row.m_ValueText = new GameObject("Value").AddComponent<TMPro.TextMeshProUGUI>();
+            row.m_SliderBGGraphic = new GameObject("Background").AddComponent<Image>();
+            row.m_SliderHandleGraphic = new GameObject("Handle").AddComponent<Image>();
+            go.SetActive(true);
+            return row;
+        }
+
+        [Fact]
+        public void ASliderRowShowsItsOptionStepsWithTheNavigationAndSetsTheOptionsVolume()
+        {
+            var device = new InControl.InputDevice("Pad");
+            InControl.InputManager.NavigationDevice = device;
+            using (var engine = new EngineWorld())
+            {
+                try
+                {
+                    OptionEntrySlider roll = MakeSlider(OptionEntrySlider.OptionCategory.Controls);
+                    roll.SetSliderValues(100f, 0f, 200f);
+                    roll.RefreshOptionData();
+                    Assert.Equal("100%", roll.m_ValueText.text);
+
+                    device.GetControl(InControl.InputControlType.DPadRight).SetSimulatedInputStateChange(InControl.SimulatedInputState.TransitionInIfPossible, 0f);
+                    engine.Frames(1);
+                    Assert.Equal(110f, roll.m_Slider.Value);
+                    Assert.Equal("110%", roll.m_ValueText.text);
+
+                    OptionEntrySlider volume = MakeSlider(OptionEntrySlider.OptionCategory.Audio);
+                    volume.m_Slider.Value = 0.5f;
+                    Assert.Equal(0.5f, AudioManager.Instance.mGroupVolumes[AudioBusGroup.kOptionsGroupId]);
+                }
+                finally
+                {
+                    InControl.InputManager.NavigationDevice = null;
+                }
+            }
+        }
+
         [Fact]
         public void TheMusicMixerPlaysAtTheUsersVolumeAndCrossfadesToAnotherCollection()
         {

@@ -153,6 +153,16 @@ namespace InControl
             return control;
         }
 
+        /// <summary>An axis as its two directions: the d-pad's left and right for X, down and up for Y.</summary>
+        public OneAxisInputControl GetAxis(InputControlType axis)
+        {
+            if (axis == InputControlType.LeftStickX || axis == InputControlType.RightStickX)
+                return new OneAxisInputControl(GetControl(InputControlType.DPadLeft), GetControl(InputControlType.DPadRight));
+            if (axis == InputControlType.LeftStickY || axis == InputControlType.RightStickY)
+                return new OneAxisInputControl(GetControl(InputControlType.DPadDown), GetControl(InputControlType.DPadUp));
+            throw new ArgumentException("not an axis: " + axis, nameof(axis));
+        }
+
         public InputControl LeftBumper { get { return GetControl(InputControlType.LeftBumper); } }
         public InputControl RightBumper { get { return GetControl(InputControlType.RightBumper); } }
 
