@@ -67,5 +67,35 @@ namespace SELRENEX.Unity.Game.Tests
                 Object.Destroy(events.gameObject);
             }
         }
+
+        [Fact]
+        public void APressAndHoldButtonClicksOnAShortPressAndOnceAHoldHasLasted()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var buttonObject = new GameObject("Button");
+                var button = buttonObject.AddComponent<Doozy.Engine.UI.UIButton>();
+                buttonObject.AddComponent<DoozyAnimationInComponent>();
+                buttonObject.AddComponent<DoozyAnimationOutComponent>();
+                var hold = new GameObject("Hold").AddComponent<PressAndHoldButton>();
+                hold.m_Button = button;
+                int clicks = 0;
+                button.onClick.AddListener(() => clicks++);
+
+                hold.OnPointerDown(null);
+                engine.Frames(1);
+                hold.OnPointerUp(null);
+                engine.Frames(1);
+                Assert.Equal(1, clicks);
+
+                hold.OnPointerDown(null);
+                engine.Frames(5);
+                Assert.Equal(1, clicks);
+                Assert.True(button.IsPressed);
+                engine.Frames(3);
+                Assert.Equal(2, clicks);
+                Assert.True(hold.mTimeHeld < 1.5f);
+            }
+        }
     }
 }
