@@ -36,5 +36,26 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Same(singlePlayer, fsm.ActiveState);
             }
         }
+
+        [Fact]
+        public void TheGlassModeActionFadesTheHudOutAndBackIn()
+        {
+            var alphas = new System.Collections.Generic.List<float>();
+            System.Action<SetHUDAlphaEvent> heard = ev => alphas.Add(ev.TargetAlpha);
+            Services.Events.Register(heard);
+            try
+            {
+                var action = new UnityEngine.GameObject("Glass").AddComponent<ToggleGlassMode>();
+                action.TurnGlassModeOn();
+                Assert.True(Rendering.GlobalTransparencyController.Instance.GlassModeEnabled);
+                action.TurnGlassModeOff();
+                Assert.False(Rendering.GlobalTransparencyController.Instance.GlassModeEnabled);
+                Assert.Equal(new[] { 0f, 1f }, alphas);
+            }
+            finally
+            {
+                Services.Events.Unregister(heard);
+            }
+        }
     }
 }
