@@ -97,5 +97,47 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.True(hold.mTimeHeld < 1.5f);
             }
         }
+
+        [Fact]
+        public void AHabPosterShowsTheImageSavedOnTheProfileAndItsBorderWhileSelected()
+        {
+            PlayerProfileService profiles = PlayerProfileService.Instance;
+            using (var engine = new EngineWorld())
+            {
+                try
+                {
+                    PlayerProfileService.Instance = new PlayerProfileService { Profile = new PlayerProfile { HabSavedPosters = new List<int> { 1, 0 } } };
+                    var hab = new GameObject("Hab").AddComponent<UI.Hab.Hab>();
+                    Sprite first = Sprite.Create(new Texture2D(1, 1), new Rect(0, 0, 1, 1), Vector2.zero);
+                    Sprite second = Sprite.Create(new Texture2D(1, 1), new Rect(0, 0, 1, 1), Vector2.zero);
+                    hab.mPosterSprites.Add(first);
+                    hab.mPosterSprites.Add(second);
+                    hab.mSelectedPosterIndex = 1;
+
+                    var posters = new List<UI.Hab.Hab3DPoster>();
+                    for (int i = 0; i < 2; ++i)
+                    {
+                        var go = new GameObject("Poster" + i);
+                        go.SetActive(false);
+                        var poster = go.AddComponent<UI.Hab.Hab3DPoster>();
+                        poster.m_PosterIndex = i;
+                        poster.m_Image = go.AddComponent<UnityEngine.UI.Image>();
+                        poster.m_SelectedBorder = new GameObject("Border" + i);
+                        go.SetActive(true);
+                        poster.LoadSavedPoster();
+                        posters.Add(poster);
+                    }
+
+                    Assert.Same(second, posters[0].m_Image.sprite);
+                    Assert.Same(first, posters[1].m_Image.sprite);
+                    Assert.False(posters[0].m_SelectedBorder.activeSelf);
+                    Assert.True(posters[1].m_SelectedBorder.activeSelf);
+                }
+                finally
+                {
+                    PlayerProfileService.Instance = profiles;
+                }
+            }
+        }
     }
 }
