@@ -48,13 +48,15 @@ namespace SELRENEX.Unity.Game
 
         public void OnEnable()
         {
+            if (string.IsNullOrEmpty(m_CharacterType))
+                return;
             sCharacters[m_CharacterType] = this;
             mHelmetDirty = true;
         }
 
         public void OnDisable()
         {
-            if (sCharacters.TryGetValue(m_CharacterType, out HabConstructCharacter character) && character == this)
+            if (!string.IsNullOrEmpty(m_CharacterType) && sCharacters.TryGetValue(m_CharacterType, out HabConstructCharacter character) && character == this)
                 sCharacters.Remove(m_CharacterType);
         }
 
