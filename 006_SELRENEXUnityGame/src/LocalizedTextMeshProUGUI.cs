@@ -333,5 +333,9 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Shows the text of the key at once (ChangeFieldValueByStringLocID).</summary>
         public void SetKeyInstantly(string key) => ChangeFieldValueByStringLocID(key);
+
+        /// <summary>The texts that a two-state row shows: mkey while on, bkey while off.</summary>
+        [SerializeField] public string mkey;
+        [SerializeField] public string bkey;
     }
 }
