@@ -483,5 +483,14 @@ namespace SELRENEX.Unity.Game
             Gizmos.color = color;
             Gizmos.DrawSphere(transform.TransformPoint(localPositionOffset), 0.1f);
         }
+
+        /// <summary>
+        /// The hierarchy parent the joint hangs on, the entity it is jointed to, and the parent's mass from which
+        /// the joint breaks once the hub has loaded (BreakableJointInitSystem).
+        /// </summary>
+        public Entity mHierarchyParent;
+        public Entity mConnectedTo;
+        public float mMassDisabled;
+        public Entity GetConnectedEntity => mConnectedTo;
     }
 }

@@ -20,5 +20,10 @@ namespace SELRENEX.Unity.Game
 
 		public BreakableJointState State { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		public BreakableJointComponent BreakableJoint { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+		/// <summary>The command form of the event: what happened to the object that received it.</summary>
+		public enum Command { None, OnPlacedInCatalog }
+		public Command cmd;
+		public GameObject recipient;
 	}
 }

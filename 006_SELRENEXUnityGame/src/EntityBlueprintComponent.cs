@@ -206,5 +206,8 @@ namespace SELRENEX.Unity.Game
 				case InteractionEvent.InteractionType.ProgressChange: trigger.OnInteractionEvent(e); break;
 			}
 		}
+
+		/// <summary>The GameObject's entity link; null when it has none.</summary>
+		public GameObjectEntity GameObjectEntity => GetComponent<GameObjectEntity>();
 	}
 }

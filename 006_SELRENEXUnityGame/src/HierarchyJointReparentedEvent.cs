@@ -31,5 +31,9 @@ namespace SELRENEX.Unity.Game
         public Dictionary<StructurePart, ReparentInfo> m_ReparentedInfo;
 
         public Dictionary<StructurePart, ReparentInfo> ReparentedInfo { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ReparentedInfo; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_ReparentedInfo = value; } }
+
+        /// <summary>The rigidbody a breakable joint was reparented to, and that joint.</summary>
+        public UnityEngine.Rigidbody newParent;
+        public BreakableJointComponent breakable;
     }
 }

@@ -18,6 +18,9 @@ namespace SELRENEX.Unity.Game
     {
         public Entity Parent;
 
+        /// <summary>The mass of the member's hierarchy; equality ignores it.</summary>
+        public float mMass;
+
         /// <summary>
         /// These helpers touch managed objects, so they are BurstDiscard. Each one assumes Parent
         /// exists and carries the named component, so check ParentIsValid first.
