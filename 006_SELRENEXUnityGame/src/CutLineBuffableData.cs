@@ -32,5 +32,16 @@ namespace SELRENEX.Unity.Game
         public WwiseShortID CutAudioEvent  => mData.CutAudioEvent;
         public FXElement MuzzleFlashFX  => mData.MuzzleFlashFX;
         public FXElement CutFX  => mData.CutFX;
+
+        /// <summary>
+        /// Where the line is drawn now: its anchor in the world, its height, its direction on screen, its
+        /// granularity, and whether it cuts now; its width is the line's cut width.
+        /// </summary>
+        public Vector3 AnchorPoint { get; set; }
+        public float Width => CutLineWidth;
+        public float Height { get; set; }
+        public Vector2 Rotation { get; set; }
+        public int GranularityLevel { get; set; }
+        public bool IsActive { get; set; }
     }
 }

@@ -93,5 +93,16 @@ public class CutLineUIObject : MonoBehaviour
         m_PointCutImageLeft.color = toColor;
         m_PointCutImageRight.color = toColor;
     }
+
+    /// <summary>The pixel density that the line graphic's scale follows.</summary>
+    [SerializeField] public CutDensityController mrCutDensityController;
+
+    /// <summary>A hidden copy of this line beside it, for one more cut line.</summary>
+    public CutLineUIObject CreateLine()
+    {
+        CutLineUIObject line = Instantiate(this, transform.parent);
+        line.DisableCutLine();
+        return line;
+    }
 }
 }

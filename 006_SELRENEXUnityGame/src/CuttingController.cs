@@ -16,5 +16,15 @@ namespace SELRENEX.Unity.Game
             public Vector3 ScreenPosition;
             public bool IsValid;
         }
+
+        /// <summary>How far the cutting tool holding this cutter is into its cooldown: its heat meter, 0 to 1.</summary>
+        public float NormalizedCooldownTimerObservable
+        {
+            get
+            {
+                CuttingToolController tool = GetComponentInParent<CuttingToolController>();
+                return tool != null ? tool.CooldownInfo.HeatMeter : 0f;
+            }
+        }
     }
 }

@@ -420,5 +420,14 @@ namespace SELRENEX.Unity.Game
         public override void DrawDebugInfo()
         {
         }
+
+        /// <summary>
+        /// The tool's cutter type, its heat as the heat bar reads it (the heat meter scaled to the capacity), and
+        /// the idle heat at which it fails.
+        /// </summary>
+        public CutterTypeVanguard CutterType => CutterTypeVanguard._Instance;
+        [SerializeField] public float _HeatCapacityMax = 1f;
+        public float _HeatCapacity => CooldownInfo.HeatMeter * _HeatCapacityMax;
+        public float _IdleHeatFailurePercent => IdleHeatPercent;
     }
 }

@@ -141,6 +141,9 @@ namespace SELRENEX.Unity.Game
             if (ModulePrefabHandle.IsValid())
                 UnityEngine.Object.Destroy(ModulePrefabHandle.Result);
         }
+
+        /// <summary>Whether the module has the property among all its properties.</summary>
+        public bool GetProperty(ModulePropertyAsset property) => property != null && AllProperties != null && AllProperties.Contains(property);
     }
 
     public static class ModuleSerializationExtensions

@@ -8,5 +8,8 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class ScalpelController : MonoBehaviour
     {
+        /// <summary>The scalpel's tip, where its reticle is drawn; the scalpel's own position without one.</summary>
+        [SerializeField] public Transform m_Tip;
+        public Vector3 TipPosition => m_Tip != null ? m_Tip.position : transform.position;
     }
 }

@@ -24,5 +24,8 @@ namespace SELRENEX.Unity.Game
 
         public delegate void SpawnModuleGroupCallback(ShipPreview shipPreview);
         public delegate void DespawnModuleGroupCallback(ShipPreview shipPreview);
+
+        /// <summary>The module that spawn data describes: one holding the spawn properties; null without data.</summary>
+        public static Module GetModuleDataForModuleSpawnData(ModuleSpawnData data) => data == null ? null : new Module { AllProperties = data.Properties };
     }
 }
