@@ -1,4 +1,3 @@
-using Carbon.Core.Extensions;
 using UnityEngine;
 using Carbon.Core;
 using SELRENEX.Unity.Core.Utility;
@@ -22,7 +21,7 @@ namespace SELRENEX.Unity.Game
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void AddForce()
         {
-            StructurePart part = (m_Object != null) ? m_Object : Effector.GetComponent<Structure>().Parts.GetRandom();
+            StructurePart part = (m_Object != null) ? m_Object : Effector.GetComponent<StructureGroup>().CoreParts.GetRandom();
             // m_Force is used as the lerp t, which Lerp clamps to 0–1. For example, force 3 gives
             // direction*3, and force 0.5 gives direction*0.25.
             part.AddForce(Vector3.Lerp(Vector3.zero, m_Direction.normalized * m_Force, m_Force), m_Force, m_ForceMode);

@@ -16,4 +16,10 @@ public class ScriptingAction : MonoBehaviour
     /// The category that the action's debug logs and asserts are filed under: the action's class name.
     /// </summary>
     public string mLoggingCategory => GetType().Name;
+
+    /// <summary>
+    /// The object the action works on: the one set by whoever runs it, else the action's own object.
+    /// </summary>
+    public GameObject Effector { get => mEffector != null ? mEffector : gameObject; set => mEffector = value; }
+    public GameObject mEffector;
 }

@@ -386,5 +386,24 @@ namespace SELRENEX.Unity.Game
                 return mBreakableJoint.BreakableJointAsset.Data.TotalDurability * (mVitalityController != null ? mVitalityController.Integrity : 1f);
             }
         }
+
+        /// <summary>
+        /// Pushes the part's body, the force cut to maxForce: an impulse or velocity change moves it at once, a force
+        /// or acceleration over one fixed step; impulses and forces are divided by the body's mass.
+        /// </summary>
+        public void AddForce(Vector3 force, float maxForce, ForceMode forceMode)
+        {
+            VirtualRigidbody body = mVirtualRigidbody;
+            if (body == null || !body.HasEntity || body.IsKinematic || !body.mEntityManager.HasComponent<global::Unity.Physics.PhysicsVelocity>(body.mEntity))
+                return;
+            force = Vector3.ClampMagnitude(force, maxForce);
+            if (forceMode == ForceMode.Force || forceMode == ForceMode.Acceleration)
+                force *= Time.fixedDeltaTime;
+            if ((forceMode == ForceMode.Force || forceMode == ForceMode.Impulse) && body.Mass > 0f)
+                force /= body.Mass;
+            var velocity = body.mEntityManager.GetComponentData<global::Unity.Physics.PhysicsVelocity>(body.mEntity);
+            velocity.Linear += (global::Unity.Mathematics.float3)force;
+            body.mEntityManager.SetComponentData(body.mEntity, velocity);
+        }
     }
 }
