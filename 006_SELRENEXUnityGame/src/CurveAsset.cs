@@ -46,5 +46,8 @@ namespace SELRENEX.Unity.Game
         {
             return m_Data.m_Curve != null ? m_Data.m_Curve.Evaluate(time) : 0.0f;
         }
+
+        /// <summary>The curve itself.</summary>
+        public AnimationCurve Value => m_Data.m_Curve;
     }
 }

@@ -405,5 +405,9 @@ namespace SELRENEX.Unity.Game
             velocity.Linear += (global::Unity.Mathematics.float3)force;
             body.mEntityManager.SetComponentData(body.mEntity, velocity);
         }
+
+        /// <summary>The part's renderer, and how bright its hit flash gets (SurfaceDamageApplicator).</summary>
+        public Renderer renderer => GetComponent<Renderer>();
+        [SerializeField] public float maxHitFlashValue = 1f;
     }
 }

@@ -14,5 +14,11 @@ namespace SELRENEX.Unity.Game.Utilities.Rendering
 	{
 		public float            CurrentAnimationTime;
 		public MeshRenderer     MeshRenderer;
+
+		/// <summary>The renderer that flashes, how long it has flashed, how long it flashes, and how bright.</summary>
+		public Renderer         renderInstance;
+		public float            animationTimer;
+		public float            maxTargetTime;
+		public float            maxHitFlashValue;
 	}
 }
