@@ -39,5 +39,14 @@ namespace SELRENEX.Unity.Game
         {
             mCurrentCamera = mPreviousCameras.Count > 0 ? mPreviousCameras.Pop() : CameraBlendStyle.DEFAULT;
         }
+
+        /// <summary>
+        /// The camera controller as the scripting actions reach it: this version keeps one, the main camera's; its
+        /// shake controller is the one on the player's rig, found in the scene when first asked for.
+        /// </summary>
+        public static CameraController Instance => Get();
+        public CameraController mCurrentMainCameraController => this;
+        public CameraShakeController AddShakeController => mShakeController != null ? mShakeController : (mShakeController = UnityEngine.Object.FindObjectOfType<CameraShakeController>());
+        private CameraShakeController mShakeController;
     }
 }

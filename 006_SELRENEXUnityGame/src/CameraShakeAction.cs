@@ -1,5 +1,4 @@
 using SELRENEX.Unity.Core.Utility;
-using Carbon.Core.Extensions;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -8,7 +7,7 @@ namespace SELRENEX.Unity.Game
     public class CameraShakeAction : ScriptingAction
     {
         [SerializeField]
-        public CameraShakeController.ShakeSettings m_ShakeSettings = null;
+        public CameraShakeController.ShakeSettings m_ShakeSettings = default;
 
         [SerializeField]
         public Transform m_PositionOverride = null;

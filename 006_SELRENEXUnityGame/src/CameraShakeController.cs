@@ -291,4 +291,13 @@ public class CameraShakeController : MonoBehaviour
 	{
 		return default;
 	}
+
+	/// <summary>
+	/// Shakes the camera from the source: a positional shake from the source's position, any other everywhere; the
+	/// rig takes it through its shake event.
+	/// </summary>
+	public void ShakeCamera(ShakeSettings settings, GameObject source)
+	{
+		Services.Events.Fire(settings.IsPositional && source != null ? CameraShakeEvent.GetPositionalEvent(settings, source.transform.position) : CameraShakeEvent.GetGlobalEvent(settings));
+	}
 }
