@@ -55,5 +55,7 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Not started: neither complete nor failed, and nothing done towards it yet.</summary>
         public bool IsPending(global::Unity.Entities.EntityManager entityManager) => !IsComplete && !IsFailed && QuantityCompleted <= 0d;
+
+        public PlayerObjectiveData.ECompletionStatus Status => IsComplete ? PlayerObjectiveData.ECompletionStatus.Completed : IsFailed ? PlayerObjectiveData.ECompletionStatus.Failed : PlayerObjectiveData.ECompletionStatus.Active;
     }
 }

@@ -18,6 +18,7 @@ namespace SELRENEX.Unity.Game
         {
             mEntityCommandBufferSystem =
                 World.GetOrCreateSystem<EndPreDestroyObjectEntityCommandBufferSystem>();
+            mObjectiveGroupRequiresCheck = GetEntityQuery(ComponentType.ReadOnly<ObjectiveGroup>(), ComponentType.ReadOnly<CheckObjectiveGroupComplete>(), ComponentType.ReadOnly<ObjectiveConnection>());
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -11,6 +11,7 @@ namespace SELRENEX.Unity.Game
 	public class DemoChargeControllerStateChangedEvent : SynchronousEvent<DemoChargeControllerStateChangedEvent>
     {
         public DemoChargeState State { get; set; }
+        public DemoChargeState mCurrent => State;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
         public static DemoChargeControllerStateChangedEvent GetEvent(DemoChargeState state)

@@ -24,6 +24,12 @@ namespace SELRENEX.Unity.Game {
         EnteringThrowingLoop = 10,
         EquippedAndThrowing = 11,
         ExitingThrowingLoop = 12,
-        DetonationSequenceActive = 13
+        DetonationSequenceActive = 13,
+        /// <summary>The detonation sequence: the charge is verified, armed and primed, then detonates, or floats free.</summary>
+        VERIFY = 14,
+        ARM = 15,
+        PRIME = 16,
+        DETONATED = 17,
+        FREE_FLOATING = 18
     }
 }

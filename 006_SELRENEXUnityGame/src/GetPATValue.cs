@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Carbon.Core;
-using Gameplay.Data;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -9,7 +8,7 @@ namespace SELRENEX.Unity.Game
 	public partial class GetPATValue : ScriptingAction
 	{
 		[SerializeField] public PlayerActionTrackerAsset m_PATAsset;
-		[SerializeField] public OutputValue m_OutputValue;
+		[SerializeField] public OutputFloatValue m_OutputValue;
 		
 		/// <summary>
 		/// Load and gets value of PlayerActionTracker asset.

@@ -14,5 +14,8 @@ namespace SELRENEX.Unity.Game
 			get => att;
 			set => att = value;
 		}
+
+		/// <summary>How many of the group's ObjectiveConnection entries are its objectives.</summary>
+		public int mTotalObjectives;
 	}
 }

@@ -33,6 +33,7 @@ namespace SELRENEX.Unity.Game
 	{
 
 		public Entity ObjectiveEntity;
+		public Entity Entity => ObjectiveEntity;
 
 		/// <summary>
 		/// Orders entries by entity index only. Two entities with the same index but a different

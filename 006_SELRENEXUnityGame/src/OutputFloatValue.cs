@@ -16,8 +16,8 @@ public partial class OutputFloatValue : ScriptingAction
     public float m_CurrentValue;
 
 
-    public void Start() {}
-    public void OutputCurrentValue() {}
-    public void ModifyValue( float amount ) {}
-    public void ResetToInitialValue() {}
+    public void Start() { m_CurrentValue = m_InitialValue; }
+    public void OutputCurrentValue() { m_OutputValueEvent?.Invoke( m_CurrentValue ); }
+    public void ModifyValue( float amount ) { m_CurrentValue += amount; }
+    public void ResetToInitialValue() { m_CurrentValue = m_InitialValue; }
 }

@@ -14,6 +14,10 @@ namespace SELRENEX.Unity.Game
         public AssetTypeID<PlayerActionTrackerAsset> PlayerActionTrackerFailID { get; set; }
         public BlittableBool CheckPATHistoryForFailure { get; set; }
         public BlittableBool TriggersReloadOnFail { get; set; }
+        /// <summary>Set with the objective's BaseObjectiveData when it completes or fails.</summary>
+        public PlayerObjectiveData.ECompletionStatus Status { get; set; }
+        /// <summary>The player entity whose objective this is.</summary>
+        public global::Unity.Entities.Entity Player { get; set; }
 
         public bool IsComplete(BaseObjectiveData baseObjectiveData)
         {

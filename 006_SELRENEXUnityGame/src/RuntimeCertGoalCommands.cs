@@ -41,6 +41,9 @@ namespace SELRENEX.Unity.Game
 
         public InWorldLimitType Type { get => m_Type; set => m_Type = value; }
 
+        /// <summary>The placeable item whose limit was reached.</summary>
+        public BodyLogicAuxiliaryItemAugment.PlaceableItemType mPlacementItemType => m_Type == InWorldLimitType.DemoCharges ? BodyLogicAuxiliaryItemAugment.PlaceableItemType.DEMO_CHARGE : m_Type == InWorldLimitType.Tethers ? BodyLogicAuxiliaryItemAugment.PlaceableItemType.TETHER : BodyLogicAuxiliaryItemAugment.PlaceableItemType.NONE;
+
         public static InWorldLimitReachedEvent GetEvent(InWorldLimitType type)
         {
             // The pooled instance is reused, so the limit type is always overwritten rather than

@@ -29,6 +29,13 @@ public partial class OutputFloatValue
     /// <summary>Raised with the current value.</summary>
     [Serializable]
     public class OutputValueEvent : UnityEvent<float> { }
+
+    /// <summary>The current value; setting it outputs the new value.</summary>
+    public float Value
+    {
+        get => m_CurrentValue;
+        set { m_CurrentValue = value; OutputCurrentValue(); }
+    }
 }
 
 public partial class RandomRangeAction

@@ -280,6 +280,12 @@ namespace SELRENEX.Unity.Game
         {
             mActionInProgress = false;
         }
+
+        /// <summary>Readers that hold the tracker as an asset reference load it first; the tracker is already loaded.</summary>
+        public void LoadAsset() { }
+        public PlayerActionTrackerAsset Asset => this;
+        /// <summary>The tracker's count, as NumTimesReceived.</summary>
+        public int Value => NumTimesReceived;
         
         [Serializable]
         public class PlayerActionEvent

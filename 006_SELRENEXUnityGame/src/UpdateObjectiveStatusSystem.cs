@@ -38,6 +38,7 @@ namespace SELRENEX.Unity.Game {
                 {
                     data.IsComplete = true;
                     EntityManager.SetComponentData(objective, data);
+                    MarkGroupForCheck(objective, data.Status);
                     if (TryGetCompletedPAT(data.CompletedPATID, out PlayerActionTrackerAsset completedPAT))
                         completedPAT.Increment(1);
                     Services.Events.RaiseEvent(ObjectiveCompletedEvent.GetEvent(objective));
@@ -46,6 +47,7 @@ namespace SELRENEX.Unity.Game {
                 {
                     data.IsFailed = true;
                     EntityManager.SetComponentData(objective, data);
+                    MarkGroupForCheck(objective, data.Status);
                 }
             }
             entities.Dispose();
@@ -91,6 +93,26 @@ namespace SELRENEX.Unity.Game {
                 }
             }
             return pat != null;
+        }
+
+        /// <summary>
+        /// A PAT objective keeps its status with its data; the objective's group, when it has one,
+        /// is marked for CheckObjectiveGroupCompleteSystem.
+        /// </summary>
+        public void MarkGroupForCheck(Entity objective, PlayerObjectiveData.ECompletionStatus status)
+        {
+            if (EntityManager.HasComponent<PATObjective>(objective))
+            {
+                var pat = EntityManager.GetComponentData<PATObjective>(objective);
+                pat.Status = status;
+                EntityManager.SetComponentData(objective, pat);
+            }
+            if (EntityManager.HasComponent<SharedObjectiveGroup>(objective))
+            {
+                Entity group = EntityManager.GetSharedComponentData<SharedObjectiveGroup>(objective).Group;
+                if (EntityManager.Exists(group) && !EntityManager.HasComponent<CheckObjectiveGroupComplete>(group))
+                    EntityManager.AddComponent<CheckObjectiveGroupComplete>(group);
+            }
         }
     }
 }

@@ -64,6 +64,46 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void ObjectiveGroupIsDestroyedOnceAllItsObjectivesAreComplete()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity group = em.CreateEntity();
+                em.AddComponentData(group, new ObjectiveGroup { mTotalObjectives = 2 });
+                DynamicBuffer<ObjectiveConnection> connections = em.AddBuffer<ObjectiveConnection>(group);
+                var trackers = new List<PlayerActionTrackerAsset>();
+                for (int i = 0; i < 2; ++i)
+                {
+                    var tracker = Asset<PlayerActionTrackerAsset>(501 + i);
+                    var entry = ScriptableObject.CreateInstance<PATObjectiveEntry>();
+                    entry.m_AssetGUID = (511 + i).ToString("x32");
+                    entry.m_ID = new AssetTypeID<ObjectiveEntry>(entry);
+                    entry.m_ObjectivePAT = tracker;
+                    entry.m_RequestedBy = new CompanyInfoAsset[0];
+                    entry.m_NotShipScopedDifficultyEntry = new PATDifficultyEntry { m_ActionAmount = 1, m_DifficultyRewards = new ObjectiveReward[0] };
+                    Assert.True(entry.TryCreateObjective(null, false, new System.Random(1), out Entity objective));
+                    em.AddSharedComponentData(objective, new SharedObjectiveGroup { Group = group });
+                    connections = em.GetBuffer<ObjectiveConnection>(group);
+                    connections.Add(new ObjectiveConnection { ObjectiveEntity = objective });
+                    trackers.Add(tracker);
+                }
+                engine.World.GetOrCreateSystem<UpdateObjectiveStatusSystem>();
+                engine.World.GetOrCreateSystem<CheckObjectiveGroupCompleteSystem>();
+                engine.World.GetOrCreateSystem<DestroyObjectsSystem>();
+
+                // One objective of two done: the group stays.
+                trackers[0].Increment(1d);
+                engine.Frames(3);
+                Assert.True(em.Exists(group));
+
+                trackers[1].Increment(1d);
+                engine.Frames(3);
+                Assert.False(em.Exists(group));
+            }
+        }
+
+        [Fact]
         public void CollectionObjectiveTargetsItsShareOfTheMatchingObjectsInTheWorldAndNoneWithoutThem()
         {
             using (var engine = new EngineWorld())
