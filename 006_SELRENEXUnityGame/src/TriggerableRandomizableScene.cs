@@ -24,15 +24,45 @@ namespace SELRENEX.Unity.Game
 
         public void Start()
         {
+            mPATHistory = new Dictionary<PlayerActionTrackerAsset, int>();
         }
 
+        /// <summary>
+        /// A scene may play once the shift countdown tracker (when there is one) has run out, every
+        /// scene condition holds at the player's rank, and the chance roll passes.
+        /// </summary>
         public bool CanTryPlay()
         {
-            return false;
+            if (m_SceneList == null)
+                return false;
+            if (mShiftsUntilNextPlayAttemptPat != null && PlayerActionTracker.Instance.GetNumPlayerActions(mShiftsUntilNextPlayAttemptPat) > 0)
+                return false;
+
+            int rank = PlayerProfileService.sInstance?.mProfile?.CurrentCertificationRank ?? 0;
+            if (m_SceneConditions != null)
+            {
+                foreach (var condition in m_SceneConditions)
+                {
+                    if (!condition.CurrentlyMeetsConditions(rank))
+                        return false;
+                }
+            }
+
+            return UnityEngine.Random.Range(0, 100) < m_PercentChanceToPlay;
         }
 
+        /// <summary>
+        /// Plays the next scene of the list in its random order, and keeps the count of each scene
+        /// tracker after it played.
+        /// </summary>
         public void PickScene()
         {
+            if (!CanTryPlay())
+                return;
+
+            PlayerActionTrackerAsset scene = m_SceneList.FireRandomScene();
+            if (scene != null && mPATHistory != null)
+                mPATHistory[scene] = PlayerActionTracker.Instance.GetNumPlayerActions(scene);
         }
 
         public override void OnTrigger()

@@ -1,7 +1,5 @@
 using Carbon.Core;
-using Carbon.Core.Variables;
 using Carbon.Localization.Core;
-using Gameplay.Data;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.Events;
 using Xunit;
@@ -32,6 +33,41 @@ namespace SELRENEX.Unity.Game.Tests
                 world.Frames(1);
 
                 Assert.Equal(1, fired);
+            }
+        }
+
+        [Fact]
+        public void RandomizableScenePlaysEachSceneOnceBeforeAnyRepeatsAndNoneWhenARankConditionExcludesThePlayer()
+        {
+            using (var world = new EngineWorld())
+            {
+                var scenes = new List<PlayerActionTrackerAsset>();
+                for (int i = 0; i < 3; ++i)
+                {
+                    var scene = ScriptableObject.CreateInstance<PlayerActionTrackerAsset>();
+                    scene.m_ID = new AssetTypeID<PlayerActionTrackerAsset>(4800 + i);
+                    scenes.Add(scene);
+                }
+                var list = ScriptableObject.CreateInstance<NarrativeRandomizableSceneAsset>();
+                list.m_ScenePATs = scenes;
+                var trigger = new GameObject("scenes").AddComponent<TriggerableRandomizableScene>();
+                trigger.m_SceneList = list;
+                trigger.m_SceneConditions = new List<TriggerableRandomizableScene.SceneConditionsContainer>
+                {
+                    new TriggerableRandomizableScene.SceneConditionsContainer { m_PatAsset = scenes[0], m_Rank = 1 },
+                };
+                world.Frames(1);
+
+                for (int i = 0; i < 3; ++i)
+                    trigger.OnTrigger();
+                Assert.All(scenes, scene => Assert.Equal(1, scene.NumTimesReceived));
+                trigger.OnTrigger();
+                Assert.Equal(4, scenes.Sum(scene => scene.NumTimesReceived));
+
+                // A condition that excludes the player's rank stops every scene.
+                trigger.m_SceneConditions[0] = new TriggerableRandomizableScene.SceneConditionsContainer { m_PatAsset = scenes[0], m_Rank = 0, m_ExcludeEntireRank = true };
+                trigger.OnTrigger();
+                Assert.Equal(4, scenes.Sum(scene => scene.NumTimesReceived));
             }
         }
 

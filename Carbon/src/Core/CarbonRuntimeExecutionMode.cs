@@ -1,0 +1,8 @@
+namespace Carbon.Core
+{
+    public enum CarbonRuntimeExecutionMode
+    {
+        KeepSynchronous,
+        Deferred
+    }
+}
