@@ -52,5 +52,7 @@ namespace SELRENEX.Unity.Game {
             public bool SalvageTierGrantable;
             public RewardTypeWeightsAsset.RewardType AssociatedRewardType;
         }
+
+        public AssetTypeID<CurrencyAsset> GetTypeID() => ID;
     }
 }

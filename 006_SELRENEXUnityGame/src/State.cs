@@ -3,10 +3,10 @@ using Carbon.Core.Events;
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// The game's state as its scripts reach it: events dispatched here go out through the game's
-    /// event system to every listener of their type.
+    /// A state of the game (StateManager finds them by name); its scripts dispatch their events
+    /// through it, out through the game's event system to every listener of their type.
     /// </summary>
-    public static class State
+    public class State
     {
         public static void DispatchEvent<T>() where T : SynchronousEvent<T>, new()
         {

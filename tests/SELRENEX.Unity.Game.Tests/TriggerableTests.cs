@@ -72,6 +72,49 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void CostActionChargesThePlayersCurrencyWhenItCanBePaidAndThenRunsItsEvent()
+        {
+            Main main = Main.Instance;
+            PlayerProfileService profileService = PlayerProfileService.Instance;
+            var charged = new List<float>();
+            System.Action<CurrencyChangedEvent> onChanged = ev => charged.Add(ev.Amount);
+            try
+            {
+                var credits = ScriptableObject.CreateInstance<CurrencyAsset>();
+                credits.m_ID = new AssetTypeID<CurrencyAsset>(4900);
+                var playerSettings = ScriptableObject.CreateInstance<PlayerSettingsAsset>();
+                playerSettings.m_Data = new PlayerSettings { m_CurrencyAssets = new List<CurrencyAsset> { credits }, m_CreditsCurrencyAsset = credits };
+                var mainObject = new GameObject("Main");
+                mainObject.SetActive(false);
+                Main.Instance = mainObject.AddComponent<Main>();
+                Main.Instance.MainSettings = new MainSettings { m_PlayerSettingsAsset = playerSettings };
+                PlayerProfileService.Instance = new PlayerProfileService { Profile = new PlayerProfile { mCredits = 30f } };
+                Services.Events.Register(onChanged);
+
+                var cost = new GameObject("cost").AddComponent<TriggerableCost>();
+                cost.m_Currency = credits;
+                cost.m_Cost = 20f;
+                int triggered = 0;
+                cost.m_OnTrigger = new UnityEvent();
+                cost.m_OnTrigger.AddListener(() => triggered++);
+                cost.OnTriggerCost();
+                Assert.Equal(new List<float> { -20f }, charged);
+                Assert.Equal(1, triggered);
+
+                // More than the player holds is not charged.
+                cost.m_Cost = 50f;
+                cost.OnTriggerCost();
+                Assert.Single(charged);
+            }
+            finally
+            {
+                Services.Events.Unregister(onChanged);
+                Main.Instance = main;
+                PlayerProfileService.Instance = profileService;
+            }
+        }
+
+        [Fact]
         public void FadeTriggerCrossFadesTheScreen()
         {
             using (new EngineWorld())
