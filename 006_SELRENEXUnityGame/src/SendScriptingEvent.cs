@@ -1,5 +1,4 @@
 using SELRENEX.Unity.Core.Utility;
-using Carbon.Core.Extensions;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game

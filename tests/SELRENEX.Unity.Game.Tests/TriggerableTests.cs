@@ -115,6 +115,37 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void ScriptingEventReachesTheReceiversOfItsIDInTheScene()
+        {
+            using (var world = new EngineWorld())
+            {
+                var controller = new GameObject("game").AddComponent<GameController>();
+                int opened = 0, closed = 0;
+                var open = new GameObject("open").AddComponent<ScriptingEventReceiver>();
+                open.m_EventID = "door.open";
+                open.m_OnEventReceived = new UnityEvent();
+                open.m_OnEventReceived.AddListener(() => opened++);
+                var close = new GameObject("close").AddComponent<ScriptingEventReceiver>();
+                close.m_EventID = "door.close";
+                close.m_OnEventReceived = new UnityEvent();
+                close.m_OnEventReceived.AddListener(() => closed++);
+                world.Frames(1);
+
+                var sender = new GameObject("sender").AddComponent<SendScriptingEvent>();
+                sender.m_EventID = "door.open";
+                sender.SendEvent();
+                Assert.Equal(1, opened);
+                Assert.Equal(0, closed);
+
+                // A receiver that is gone no longer hears its event.
+                Object.DestroyImmediate(open.gameObject);
+                sender.SendEvent();
+                Assert.Equal(1, opened);
+                Object.DestroyImmediate(controller.gameObject);
+            }
+        }
+
+        [Fact]
         public void FadeTriggerCrossFadesTheScreen()
         {
             using (new EngineWorld())

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The controller of the running scene, reached through Instance while its object lives. It
+    /// keeps the scene's scripting event receivers by event ID.
+    /// </summary>
+    public class GameController : MonoBehaviour
+    {
+        public static GameController Instance { get; private set; }
+
+        public Dictionary<string, List<ScriptingEventReceiver>> EventReceivers = new Dictionary<string, List<ScriptingEventReceiver>>();
+
+        public void Awake()
+        {
+            Instance = this;
+        }
+
+        public void OnDestroy()
+        {
+            if (Instance == this)
+                Instance = null;
+        }
+    }
+}
