@@ -24,5 +24,40 @@ namespace SELRENEX.Unity.Game {
         /// </summary>
         public abstract void SetProgressToSavedValue(double value);
         public abstract double GetAmountCompleted();
+
+        /// <summary>Set once the goal reaches its target, by SetGoalToComplete.</summary>
+        public bool mIsGoalComplete;
+        /// <summary>Told of each gain of the goal's progress.</summary>
+        public System.Collections.Generic.List<ICertGoalUpdateAction> mUpdateActions = new System.Collections.Generic.List<ICertGoalUpdateAction>();
+        /// <summary>Told, once the goal is complete, of the amount past its target.</summary>
+        public System.Collections.Generic.List<ICertGoalUpdateAction> mSuccessChangeActions = new System.Collections.Generic.List<ICertGoalUpdateAction>();
+
+        /// <summary>Marks the goal complete and tells the game's listeners that it changed.</summary>
+        public void SetGoalToComplete()
+        {
+            mIsGoalComplete = true;
+            Services.Events.RaiseEvent(GoalChangedEvent.GetEvent(this));
+        }
+
+        public void NotifyActions(double extraAmount)
+        {
+            for (int i = 0; i < mSuccessChangeActions.Count; ++i)
+                mSuccessChangeActions[i].OnCertGoalUpdated(this, extraAmount);
+        }
+
+        public void NotifyUpdateActions(double delta)
+        {
+            for (int i = 0; i < mUpdateActions.Count; ++i)
+                mUpdateActions[i].OnCertGoalUpdated(this, delta);
+        }
+
+        /// <summary>
+        /// The goal's text: its own description when it has one, else the format, localized and
+        /// filled with the arguments.
+        /// </summary>
+        public static string GetL10nString(string description, string format, params object[] args)
+        {
+            return Carbon.Localization.Loc.Get(string.IsNullOrEmpty(description) ? format : description, args);
+        }
     }
 }

@@ -13,13 +13,15 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static GoalChangedEvent GetEvent(BaseRuntimeCertGoal changedGoal)
 		{
-			return null;
+			GoalChangedEvent ev = Get();
+			ev.ChangedGoal = changedGoal;
+			return ev;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void OnEventReleased()
 		{
-			
+			ChangedGoal = null;
 		}
 	}
 }

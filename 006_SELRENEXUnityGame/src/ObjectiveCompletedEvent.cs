@@ -25,6 +25,25 @@ namespace SELRENEX.Unity.Game
             }
         }
 
+        /// <summary>How many objectives of the default world are complete, this one included.</summary>
+        public int WorkOrdersComplete
+        {
+            get
+            {
+                global::Unity.Entities.World world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
+                if (world == null)
+                    return 0;
+                int complete = 0;
+                using (var objectives = world.EntityManager.CreateEntityQuery(ComponentType.ReadOnly<BaseObjectiveData>()).ToComponentDataArray<BaseObjectiveData>(global::Unity.Collections.Allocator.Temp))
+                {
+                    foreach (BaseObjectiveData objective in objectives)
+                        if (objective.IsComplete)
+                            ++complete;
+                }
+                return complete;
+            }
+        }
+
         public static ObjectiveCompletedEvent GetEvent(Entity changedObjective)
         {
             ObjectiveCompletedEvent Changedevent = Get();

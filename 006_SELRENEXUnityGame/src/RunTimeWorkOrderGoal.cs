@@ -1,7 +1,6 @@
 using UnityEngine;
 
 using Carbon.Core.Services;
-using GameUI;
 
 namespace SELRENEX.Unity.Game
 {
@@ -62,11 +61,11 @@ namespace SELRENEX.Unity.Game
         {
             // The objective listener is active only during RunInitialized, added either here or
             // later in OnGameStateChanged.
-            Core.Instance.EventSystem.AddListener<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
 
-            if (Game.Instance.CurrentState == GameState.RunInitialized)
+            if (GameSession.CurrentGameState == GameSession.GameState.Gameplay)
             {
-                Core.Instance.EventSystem.AddListener<ObjectiveCompletedEvent>(OnObjectiveCompleted);
+                Services.Events.Register<ObjectiveCompletedEvent>(OnObjectiveCompleted);
             }
 
             mInitialized = true;
@@ -75,22 +74,22 @@ namespace SELRENEX.Unity.Game
 
         public override void Deactivate()
         {
-            Core.Instance.EventSystem.RemoveListener<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
 
-            Core.Instance.EventSystem.RemoveListener<ObjectiveCompletedEvent>(OnObjectiveCompleted);
+            Services.Events.Unregister<ObjectiveCompletedEvent>(OnObjectiveCompleted);
 
             mInitialized = false;
         }
 
         public void OnGameStateChanged(GameStateChangedEvent eventReceived)
         {
-            if (eventReceived.NewGameState == GameState.RunInitialized)
+            if (eventReceived.GameState == GameSession.GameState.Gameplay)
             {
-                Core.Instance.EventSystem.AddListener<ObjectiveCompletedEvent>(OnObjectiveCompleted);
+                Services.Events.Register<ObjectiveCompletedEvent>(OnObjectiveCompleted);
             }
-            else if (eventReceived.PreviousState == GameState.RunInitialized)
+            else if (eventReceived.PrevGameState == GameSession.GameState.Gameplay)
             {
-                Core.Instance.EventSystem.RemoveListener<ObjectiveCompletedEvent>(OnObjectiveCompleted);
+                Services.Events.Unregister<ObjectiveCompletedEvent>(OnObjectiveCompleted);
             }
         }
 

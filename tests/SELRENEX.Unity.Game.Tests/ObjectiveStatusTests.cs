@@ -104,6 +104,54 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void WorkOrderGoalCountsTheObjectivesCompletedDuringGameplayUntilItsTarget()
+        {
+            using (var engine = new EngineWorld())
+            {
+                GameSession.GameState state = GameSession.CurrentGameState;
+                var trackers = new List<PlayerActionTrackerAsset>();
+                for (int i = 0; i < 2; ++i)
+                {
+                    var tracker = Asset<PlayerActionTrackerAsset>(601 + i);
+                    var entry = ScriptableObject.CreateInstance<PATObjectiveEntry>();
+                    entry.m_AssetGUID = (611 + i).ToString("x32");
+                    entry.m_ID = new AssetTypeID<ObjectiveEntry>(entry);
+                    entry.m_ObjectivePAT = tracker;
+                    entry.m_RequestedBy = new CompanyInfoAsset[0];
+                    entry.m_NotShipScopedDifficultyEntry = new PATDifficultyEntry { m_ActionAmount = 1, m_DifficultyRewards = new ObjectiveReward[0] };
+                    Assert.True(entry.TryCreateObjective(null, false, new System.Random(1), out Entity objective));
+                    trackers.Add(tracker);
+                }
+                engine.World.GetOrCreateSystem<UpdateObjectiveStatusSystem>();
+                var changed = new List<BaseRuntimeCertGoal>();
+                System.Action<GoalChangedEvent> onChanged = ev => changed.Add(ev.ChangedGoal);
+                Services.Events.Register(onChanged);
+                BaseRuntimeCertGoal goal = new WorkOrderGoal { m_AmountRequired = 2 }.CreateRunTimeCertGoal();
+                try
+                {
+                    GameSession.CurrentGameState = GameSession.GameState.Gameplay;
+                    goal.Initialize();
+
+                    trackers[0].Increment(1d);
+                    engine.Frames(1);
+                    Assert.Equal(1d, goal.GetAmountCompleted());
+                    Assert.False(goal.IsComplete);
+
+                    trackers[1].Increment(1d);
+                    engine.Frames(1);
+                    Assert.True(goal.IsComplete);
+                    Assert.Equal(new List<BaseRuntimeCertGoal> { goal }, changed);
+                }
+                finally
+                {
+                    goal.Deactivate();
+                    Services.Events.Unregister(onChanged);
+                    GameSession.CurrentGameState = state;
+                }
+            }
+        }
+
+        [Fact]
         public void CollectionObjectiveTargetsItsShareOfTheMatchingObjectsInTheWorldAndNoneWithoutThem()
         {
             using (var engine = new EngineWorld())
