@@ -59,5 +59,6 @@ namespace SELRENEX.Unity.Game {
         public AssetTypeID<CurrencyAsset> AssetID => ID;
         /// <summary>A query of the amount the player holds, read anew each time it is asked.</summary>
         public Func<float> GetPlayerQuery() => () => BankAmount;
+        public AssetTypeID<CurrencyAsset> GetTypeID() => ID;
     }
 }
