@@ -49,5 +49,21 @@ namespace SELRENEX.Unity.Game
 		public void OnEntityElectrified(Entity entity, Entity instigator) => mOnEntityElectrified(entity, instigator);
 		public void OnEntityElectrifying(Entity entity, Entity instigator, float amount) => mOnEntityElectrifying(entity, instigator, amount);
 		public void OnEntityRecovering(Entity entity, Entity instigator, float amount) => mOnEntityRecovering(entity, instigator, amount);
+
+		/// <summary>
+		/// An electrified instigator charges the electrifiable entity; once the charge time is
+		/// reached the entity is electrified.
+		/// </summary>
+		public override void OnProximityEvent(Entity entity, Entity instigator, float amount)
+		{
+			if(!HasComponent<ElectrifiableComponent>(entity) || HasComponent<ElectrifiedComponent>(entity)) return;
+			ElectrifiableComponent electrifiable = GetComponent<ElectrifiableComponent>(entity);
+			electrifiable.ElectrifyingTime += amount;
+			bool electrified = electrifiable.ElectrifyingTime >= electrifiable.ChargeTime;
+			if(electrified) electrifiable.ElectrifyingTime = 0f;
+			SetComponent(entity, electrifiable);
+			if(electrified) mOnEntityElectrified?.Invoke(entity, instigator);
+			else mOnEntityElectrifying?.Invoke(entity, instigator, electrifiable.ElectrifyingTime / electrifiable.ChargeTime);
+		}
 	}
 }

@@ -45,5 +45,13 @@ namespace SELRENEX.Unity.Game
 		/// Throws when no cooled handler has been subscribed.
 		/// </summary>
 		public void OnEntityCooled(Entity entity, Entity instigator) => mOnEntityCooled(entity, instigator);
+
+		/// <summary>
+		/// A frozen instigator cools the electrified entity.
+		/// </summary>
+		public override void OnProximityEvent(Entity entity, Entity instigator, float amount)
+		{
+			if(HasComponent<ElectrifiedComponent>(entity)) mOnEntityCooled?.Invoke(entity, instigator);
+		}
 	}
 }

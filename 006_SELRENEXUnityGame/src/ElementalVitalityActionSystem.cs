@@ -55,18 +55,42 @@ namespace SELRENEX.Unity.Game
         public ElementalLeakSystem LeakSystem
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return mLeakSystem; }
         }
 
         public ElementalArcSpawnerSystem ArcSystem
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return mArcSystem; }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnCreate()
         {
+            mPendingArcs = new List<Entity>(kExpectedPendingArcs);
+            mPendingLeaks = new List<Entity>(kExpectedPendingLeaks);
+            mPendingSFX = new List<ElemAction_PendingSFX>(kExpectedPendingSFX);
+            mPendingSpeech = new List<ElemAction_PendingSpeech>(kExpectedPendingSpeech);
+            mSpeechAssetMap = new Dictionary<int, TriggerableSpeechAsset>();
+            mLeakSystem = World.GetOrCreateSystem<ElementalLeakSystem>();
+            mArcSystem = World.GetOrCreateSystem<ElementalArcSpawnerSystem>();
+
+            // The proximity resolvers and the timers report to this system, which changes the
+            // entities' elemental states.
+            World.GetOrCreateSystem<ElectrifiableProximityResolverSystem>().mOnEntityElectrified = MakeEntityElectrified;
+            FreezableProximityResolverSystem freezable = World.GetOrCreateSystem<FreezableProximityResolverSystem>();
+            freezable.mOnEntityFrozen = MakeEntityFrozen;
+            freezable.mOnEntityFreezing = (entity, instigator, amount) => MakeEntityFreezing(entity, instigator);
+            ElectrifiedTimerSystem electrifiedTimers = World.GetOrCreateSystem<ElectrifiedTimerSystem>();
+            electrifiedTimers.mOnElectrifiedComplete = entity => electrifiedTimers.DeferComponentRemoval(entity, new ComponentTypes(ComponentType.ReadWrite<ElectrifiedComponent>()));
+            FrozenTimerSystem frozenTimers = World.GetOrCreateSystem<FrozenTimerSystem>();
+            frozenTimers.mOnMeltingComplete = entity => frozenTimers.DeferComponentRemoval(entity, new ComponentTypes(ComponentType.ReadWrite<FrozenComponent>()));
+            frozenTimers.mOnEntityMelting = (entity, remaining) =>
+            {
+                FreezableComponent freezableComponent = GetComponent<FreezableComponent>(entity);
+                freezableComponent.PercentFrozen = freezableComponent.MeltTime > 0f ? remaining / freezableComponent.MeltTime : 0f;
+                SetComponent(entity, freezableComponent);
+            };
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -114,6 +138,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void MakeEntityBurning(Entity entity)
         {
+            MakeEntityBurning(entity, Entity.Null);
         }
 
         /// <summary>
@@ -123,36 +148,57 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void MakeEntityBurning(Entity entity, Entity instigator)
         {
+            if(!HasComponent<FlammableComponent>(entity) || HasComponent<BurningComponent>(entity)) return;
+            FlammableComponent flammable = GetComponent<FlammableComponent>(entity);
+            EntityManager.AddComponentData(entity, new BurningComponent { StrengthValue = flammable.BurningStrength, BoundsValue = flammable.BurningBounds, IsRadiusValue = true, ExtinguishTime = flammable.ExtinguishTime });
+            EntityManager.AddComponentData(entity, new BurningTimerComponent { RemainingTime = flammable.BurningTime, InitialTime = flammable.BurningTime });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void MakeEntityElectrified(Entity entity)
         {
+            MakeEntityElectrified(entity, Entity.Null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void MakeEntityElectrified(Entity entity, Entity instigator)
         {
+            if(!HasComponent<ElectrifiableComponent>(entity) || HasComponent<ElectrifiedComponent>(entity)) return;
+            ElectrifiableComponent electrifiable = GetComponent<ElectrifiableComponent>(entity);
+            EntityManager.AddComponentData(entity, new ElectrifiedComponent { Strength = electrifiable.ElectrifiedStrength, Bounds = electrifiable.ElectrifiedBounds, IsRadius = true, CoolingTime = electrifiable.CoolingTime });
+            EntityManager.AddComponentData(entity, new ElectrifiedTimerComponent { RemainingTime = electrifiable.CoolingTime, InitialTime = electrifiable.CoolingTime });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void MakeEntityFreezing(Entity entity)
         {
+            MakeEntityFreezing(entity, Entity.Null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void MakeEntityFreezing(Entity entity, Entity instigator)
         {
+            if(!HasComponent<FreezableComponent>(entity) || HasComponent<FreezingComponent>(entity) || HasComponent<FrozenComponent>(entity)) return;
+            FreezableComponent freezable = GetComponent<FreezableComponent>(entity);
+            EntityManager.AddComponentData(entity, new FreezingComponent { StrengthValue = freezable.FreezingStrength, BoundsValue = freezable.FreezingBounds, IsRadiusValue = true });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void MakeEntityFrozen(Entity entity)
         {
+            MakeEntityFrozen(entity, Entity.Null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void MakeEntityFrozen(Entity entity, Entity instigator)
         {
+            if(!HasComponent<FreezableComponent>(entity) || HasComponent<FrozenComponent>(entity)) return;
+            FreezableComponent freezable = GetComponent<FreezableComponent>(entity);
+            freezable.PercentFrozen = 1f;
+            SetComponent(entity, freezable);
+            EntityManager.RemoveComponent<FreezingComponent>(entity);
+            EntityManager.AddComponentData(entity, new FrozenComponent { ThawTime = freezable.ThawTime });
+            EntityManager.AddComponentData(entity, new FrozenTimerComponent { RemainingTime = freezable.MeltTime, InitialTime = freezable.MeltTime });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

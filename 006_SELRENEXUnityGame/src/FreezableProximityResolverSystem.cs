@@ -53,5 +53,21 @@ namespace SELRENEX.Unity.Game
 		public void OnEntityFrozen(Entity entity, Entity instigator) => mOnEntityFrozen(entity, instigator);
 		public void OnEntityFreezing(Entity entity, Entity instigator, float amount) => mOnEntityFreezing(entity, instigator, amount);
 		public void OnEntityRecovering(Entity entity, Entity instigator, float amount) => mOnEntityRecovering(entity, instigator, amount);
+
+		/// <summary>
+		/// A frozen instigator freezes the freezable entity over its freeze time.
+		/// </summary>
+		public override void OnProximityEvent(Entity entity, Entity instigator, float amount)
+		{
+			if(!HasComponent<FreezableComponent>(entity) || HasComponent<FrozenComponent>(entity)) return;
+			FreezableComponent freezable = GetComponent<FreezableComponent>(entity);
+			freezable.CurrentTime += amount;
+			freezable.PercentFrozen = freezable.FreezeTime > 0f ? Mathf.Clamp01(freezable.CurrentTime / freezable.FreezeTime) : 1f;
+			bool frozen = freezable.PercentFrozen >= 1f;
+			if(frozen) freezable.CurrentTime = 0f;
+			SetComponent(entity, freezable);
+			if(frozen) mOnEntityFrozen?.Invoke(entity, instigator);
+			else mOnEntityFreezing?.Invoke(entity, instigator, freezable.PercentFrozen);
+		}
 	}
 }

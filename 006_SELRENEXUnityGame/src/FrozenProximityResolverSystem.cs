@@ -73,5 +73,18 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public void OnEntityThawed(Entity entity, Entity instigator) => mOnEntityThawed(entity, instigator);
 		public void OnEntityThawing(Entity entity, Entity instigator, float amount) => mOnEntityThawing(entity, instigator, amount);
+
+		/// <summary>
+		/// A burning instigator thaws the frozen entity over its thaw time.
+		/// </summary>
+		public override void OnProximityEvent(Entity entity, Entity instigator, float amount)
+		{
+			if(!HasComponent<FrozenComponent>(entity)) return;
+			FrozenComponent frozen = GetComponent<FrozenComponent>(entity);
+			frozen.CurrentTime += amount;
+			SetComponent(entity, frozen);
+			if(frozen.CurrentTime >= frozen.ThawTime) mOnEntityThawed?.Invoke(entity, instigator);
+			else mOnEntityThawing?.Invoke(entity, instigator, frozen.CurrentTime / frozen.ThawTime);
+		}
 	}
 }

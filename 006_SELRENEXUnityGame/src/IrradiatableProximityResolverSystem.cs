@@ -60,5 +60,17 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public void OnEntityIrradiated(Entity entity, Entity instigator, float amount) => mOnEntityIrradiated(entity, instigator, amount);
 		public void OnEntityRecover(Entity entity, Entity instigator, float amount) => mOnEntityRecover(entity, instigator, amount);
+
+		/// <summary>
+		/// An irradiated instigator adds its exposure to the entity's dose.
+		/// </summary>
+		public override void OnProximityEvent(Entity entity, Entity instigator, float amount)
+		{
+			if(!HasComponent<RadiationDose>(entity) || HasComponent<IrradiatedComponent>(entity)) return;
+			RadiationDose dose = GetComponent<RadiationDose>(entity);
+			dose.Value += amount;
+			SetComponent(entity, dose);
+			mOnEntityIrradiated?.Invoke(entity, instigator, dose.Value);
+		}
 	}
 }

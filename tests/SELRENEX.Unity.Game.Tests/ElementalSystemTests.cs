@@ -1,4 +1,6 @@
 using Unity.Entities;
+using Unity.Mathematics;
+using Unity.Transforms;
 using Xunit;
 
 namespace SELRENEX.Unity.Game.Tests
@@ -29,6 +31,41 @@ namespace SELRENEX.Unity.Game.Tests
                 // The timer reached zero: the burn is over and its timer is removed.
                 Assert.False(em.HasComponent<BurningTimerComponent>(burning));
                 Assert.True(em.HasComponent<BurningTimerComponent>(moving));
+            }
+        }
+    
+
+        [Fact]
+        public void AnElectrifiedSourceElectrifiesTheNeighbourWhoseZoneItIsInUntilItCoolsDown()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity source = em.CreateEntity();
+                em.AddComponentData(source, new ElectrifiedComponent());
+                em.AddComponentData(source, new Translation { Value = float3.zero });
+                Entity neighbour = em.CreateEntity();
+                em.AddComponentData(neighbour, new ElectrifiableComponent { ChargeTime = 0.5f, CoolingTime = 1f, ElectrifiedStrength = 3f, ElectrifiedBounds = 2f });
+                em.AddComponentData(neighbour, new PerceptionZone { Size = new float3(4f) });
+                em.AddSharedComponentData(neighbour, new ElementalResolveZoneTag { ResolveType = ZoneTagType.Electrifiable });
+                em.AddComponentData(neighbour, new ElectrifiableZoneAuthoring());
+                em.AddComponentData(neighbour, new Translation { Value = new float3(1f, 0f, 0f) });
+                em.AddComponentData(neighbour, new Rotation { Value = quaternion.identity });
+                engine.World.GetOrCreateSystem<ElementalVitalityActionSystem>();
+                engine.World.GetOrCreateSystem<ElectrifiableProximityHandlerSystem>();
+
+                // The resolver fits the zone around the neighbour, then the source in it charges
+                // the neighbour for half a second.
+                engine.Frames(2);
+                Assert.False(em.HasComponent<ElectrifiedComponent>(neighbour));
+                engine.Frames(1);
+                Assert.Equal(3f, em.GetComponentData<ElectrifiedComponent>(neighbour).Strength);
+                Assert.Equal(0.75f, em.GetComponentData<ElectrifiedTimerComponent>(neighbour).RemainingTime, 3);
+
+                // After its cooling time the neighbour is no longer electrified.
+                engine.Frames(3);
+                Assert.False(em.HasComponent<ElectrifiedComponent>(neighbour));
+                Assert.False(em.HasComponent<ElectrifiedTimerComponent>(neighbour));
             }
         }
     }

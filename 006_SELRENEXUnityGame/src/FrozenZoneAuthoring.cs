@@ -1,0 +1,13 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Marks a perception zone of a frozen entity. A system-only zone is fitted to the selector
+    /// only while the exterior view is active.
+    /// </summary>
+    public struct FrozenZoneAuthoring : IComponentData
+    {
+        public bool mSystemZoneOnly;
+    }
+}
