@@ -14,5 +14,7 @@ namespace SELRENEX.Unity.Game {
         public Entity Instigator;
         public float ModAmount;
         public ElementalType ModType;
+        public float Amount { get => ModAmount; set => ModAmount = value; }
+        public ElementalType Type { get => ModType; set => ModType = value; }
     }
 }

@@ -61,5 +61,7 @@ namespace SELRENEX.Unity.Game
         public void DeferComponentRemoval(Entity entity) => DeferComponentRemoval(entity, new ComponentTypes(mWrittenTypes.ToArray()));
 
         public void DeferComponentRemoval(Entity entity, ComponentTypes types) => PostUpdateCommands.RemoveComponent(entity, types);
+
+        public readonly ElementalDamageUtility mElementalDamageUtility = new ElementalDamageUtility();
     }
 }

@@ -12,6 +12,13 @@ namespace SELRENEX.Unity.Game {
         Fire = 1,
         Coolant = 2,
         Electricity = 3,
-        Radiation = 4
+        Radiation = 4,
+        Flammable = 5,
+        Burning = 6,
+        Freezable = 7,
+        Frozen = 8,
+        Electrifiable = 9,
+        Electrified = 10,
+        Irradiatable = 11
     }
 }

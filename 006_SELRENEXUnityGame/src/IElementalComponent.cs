@@ -68,6 +68,9 @@ namespace SELRENEX.Unity.Game
 
         ElementalType GetElementalType();
         void SetElementalType(ElementalType value);
+
+        /// <summary>Whether the elemental modification system has applied a change of this state; only the state components hold it.</summary>
+        bool mIsValid { get => false; set { } }
     }
 
     /// <summary>

@@ -7,14 +7,12 @@ namespace SELRENEX.Unity.Game
 {
     /// <summary>
     /// Finds, each frame, the instigators (entities holding TInstigator) inside the perception
-    /// zones of one tag, and hands each pair to the OnProximityEvent of TResolver.
+    /// zones of one tag, and hands each pair to OnPerceived.
     /// </summary>
     [UpdateInGroup(typeof(ElementalSystemGroup))]
-    public abstract class ProximityHandlerSystemBase<TResolver, TInstigator> : ElementalSystemBase
-        where TResolver : ProximityResolverBase
+    public abstract class ProximityHandlerSystemBase<TInstigator> : ElementalSystemBase
         where TInstigator : struct, IComponentData
     {
-        public TResolver mResolver;
         public EntityQuery mZoneQuery;
         public EntityQuery mInstigatorQuery;
         readonly List<(Entity instigator, float3 position)> mInstigators = new List<(Entity, float3)>();
@@ -22,14 +20,17 @@ namespace SELRENEX.Unity.Game
 
         public abstract ZoneTagType ZoneTag { get; }
 
+        /// <summary>
+        /// The zone's entity perceived the instigator for amount seconds.
+        /// </summary>
+        public abstract void OnPerceived(Entity entity, Entity instigator, float amount);
+
         public override void OnCreate()
         {
-            mResolver = World.GetOrCreateSystem<TResolver>();
-            mZoneQuery = GetEntityQuery(ComponentType.ReadOnly<PerceptionZone>(), ComponentType.ReadOnly<ElementalResolveZoneTag>());
+            mZoneQuery = GetEntityQuery(ComponentType.ReadOnly<PerceptionZone>(), ComponentType.ReadOnly<ElementalResolveZoneTag>(), ComponentType.ReadOnly<Translation>());
             mZoneQuery.SetSharedComponentFilter(new ElementalResolveZoneTag { ResolveType = ZoneTag });
             mInstigatorQuery = GetEntityQuery(ComponentType.ReadOnly<TInstigator>(), ComponentType.ReadOnly<Translation>());
             RequireForUpdate(mZoneQuery);
-            RequireForUpdate(mInstigatorQuery);
         }
 
         public override void OnUpdate()
@@ -41,8 +42,13 @@ namespace SELRENEX.Unity.Game
             {
                 mInstigators.Add((instigator, translation.Value));
             });
-            Entities.With(mZoneQuery).ForEach((Entity entity, PerceptionZone zone) =>
+            Entities.With(mZoneQuery).ForEach((Entity entity, PerceptionZone zone, ref Translation translation) =>
             {
+                // A zone that no resolver has fitted yet covers its full size around its entity.
+                if(zone.Extents.Equals(float3.zero))
+                {
+                    zone.Shrink(zone.Size, translation.Value, HasComponent<Rotation>(entity) ? GetComponent<Rotation>(entity).Value : quaternion.identity);
+                }
                 foreach(var instigator in mInstigators)
                 {
                     if(instigator.instigator != entity && zone.Contains(instigator.position))
@@ -53,7 +59,7 @@ namespace SELRENEX.Unity.Game
             });
             foreach(var e in mEvents)
             {
-                mResolver.OnProximityEvent(e.entity, e.instigator, Time.DeltaTime);
+                OnPerceived(e.entity, e.instigator, Time.DeltaTime);
             }
         }
     }

@@ -8,6 +8,8 @@ namespace SELRENEX.Unity.Game
         Electrifiable,
         Electrified,
         Freezable,
-        Irradiatible
+        Irradiatible,
+        Flammable,
+        Burning
     }
 }

@@ -54,9 +54,8 @@ namespace SELRENEX.Unity.Game.Tests
                 engine.World.GetOrCreateSystem<ElementalVitalityActionSystem>();
                 engine.World.GetOrCreateSystem<ElectrifiableProximityHandlerSystem>();
 
-                // The resolver fits the zone around the neighbour, then the source in it charges
-                // the neighbour for half a second.
-                engine.Frames(2);
+                // The source inside the neighbour's zone charges it for half a second.
+                engine.Frames(1);
                 Assert.False(em.HasComponent<ElectrifiedComponent>(neighbour));
                 engine.Frames(1);
                 Assert.Equal(3f, em.GetComponentData<ElectrifiedComponent>(neighbour).Strength);
@@ -66,6 +65,43 @@ namespace SELRENEX.Unity.Game.Tests
                 engine.Frames(3);
                 Assert.False(em.HasComponent<ElectrifiedComponent>(neighbour));
                 Assert.False(em.HasComponent<ElectrifiedTimerComponent>(neighbour));
+            }
+        }
+    
+
+        [Fact]
+        public void ABurningNeighbourSetsAFlammableEntityBurningAndDamagesItWhileItIsNear()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity fire = em.CreateEntity();
+                em.AddComponentData(fire, new BurningComponent { StrengthValue = 2f });
+                em.AddComponentData(fire, new Translation { Value = float3.zero });
+                Entity crate = em.CreateEntity();
+                em.AddComponentData(crate, new Flammable());
+                em.AddComponentData(crate, new Burning());
+                em.AddBuffer<ModifyHealth>(crate);
+                em.AddComponentData(crate, new PerceptionZone { Size = new float3(4f) });
+                em.AddSharedComponentData(crate, new ElementalResolveZoneTag { ResolveType = ZoneTagType.Flammable });
+                em.AddComponentData(crate, new Translation { Value = new float3(1f, 0f, 0f) });
+                engine.World.GetOrCreateSystem<ElementalModificationSystem>();
+                engine.World.GetOrCreateSystem<FlammableProximityHandlerSystem>();
+
+                engine.Frames(2);
+
+                // The fire's strength for a quarter second is taken from the crate's health, and the
+                // crate is burning.
+                Assert.True(em.GetComponentData<Burning>(crate).mIsValid);
+                Assert.True(em.GetComponentData<Flammable>(crate).IsEffective);
+                DynamicBuffer<ModifyHealth> damage = em.GetBuffer<ModifyHealth>(crate);
+                Assert.Equal(1, damage.Length);
+                Assert.Equal(0.5f, damage[0].mAmount, 3);
+
+                // Once the fire is gone only the change it made before it left still lands.
+                em.SetComponentData(fire, new Translation { Value = new float3(10f, 0f, 0f) });
+                engine.Frames(3);
+                Assert.Equal(2, em.GetBuffer<ModifyHealth>(crate).Length);
             }
         }
     }

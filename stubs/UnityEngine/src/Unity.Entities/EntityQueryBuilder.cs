@@ -93,6 +93,9 @@ namespace Unity.Entities
 
         public EntityQuery Build(EntityManager entityManager) { return m_Query ?? entityManager.CreateEntityQuery(Desc(new List<ComponentType>())); }
         public EntityQuery ToEntityQuery() { return m_Query ?? m_System.GetEntityQuery(Desc(new List<ComponentType>())); }
+        /// <summary>Hands the query of the components named so far to the field, and visits that query.</summary>
+        public EntityQueryBuilder WithStoreEntityQueryInField(ref EntityQuery query) { query = m_Query = ToEntityQuery(); return this; }
+        public EntityQueryBuilder WithoutBurst() { return this; }
 
         EntityQueryDesc Desc(List<ComponentType> fromLambda)
         {
