@@ -188,9 +188,9 @@ namespace SELRENEX.Unity.Game
                                 // This is a copy of the Door component that is never written back,
                                 // so setting DesiredState changes only this local value.
                                 Door door = DoorFromEntityRO[connectedRoom.Opening];
-                                if (door.CurrentState == State.Closed || door.CurrentState == State.Closing)
+                                if (door.CurrentState == Door.State.Closed || door.CurrentState == Door.State.Closing)
                                 {
-                                    door.DesiredState = State.Opening;
+                                    door.DesiredState = Door.State.Opening;
                                 }
                             }
                         }

@@ -229,8 +229,8 @@ namespace SELRENEX.Unity.Game
                             // This is a local copy of the Door component that is not written back.
                             Door door = DoorFromEntityRO[opening.Entity];
                             
-                            if (door.DesiredState == State.Closed || door.DesiredState == State.Closing)
-                                door.DesiredState = State.Opening;
+                            if (door.DesiredState == Door.State.Closed || door.DesiredState == Door.State.Closing)
+                                door.DesiredState = Door.State.Opening;
                         }
 
                         if (roomDecompressed && opening.TargetConnection != null)
@@ -240,10 +240,10 @@ namespace SELRENEX.Unity.Game
 
                             // IsOpen takes a predicate over the door; here it tests for a closed
                             // or closing state.
-                            if (opening.TargetConnection.IsDoor && (roomGroup.OldestGunpowder > 0 || opening2.IsOpen(door => door.CurrentState == State.Closed || door.CurrentState == State.Closing)))
+                            if (opening.TargetConnection.IsDoor && (roomGroup.OldestGunpowder > 0 || opening2.IsOpen(door => door.CurrentState == Door.State.Closed || door.CurrentState == Door.State.Closing)))
                             {
                                 Door door = DoorFromEntityRO[opening.TargetConnection.Opening];
-                                door.DesiredState = State.Opening;
+                                door.DesiredState = Door.State.Opening;
                             }
                         }
                     }
