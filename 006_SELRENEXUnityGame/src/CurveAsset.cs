@@ -48,5 +48,7 @@ namespace SELRENEX.Unity.Game
         }
 
         public AnimationCurve Curve => m_Data.Curve;
+        /// <summary>The curve itself.</summary>
+        public AnimationCurve Value => m_Data.m_Curve;
     }
 }

@@ -119,5 +119,138 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.True(em.HasComponent<OpeningClone>(standing));
             }
         }
+
+        [Fact]
+        public void RoomGroupOpenToSpaceLosesItsAirAndItsRoomFollows()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity breach = em.CreateEntity();
+                OpeningComponent opening = OpeningComponent.None;
+                opening.Breached = true;
+                em.AddComponentData(breach, opening);
+                Entity room = em.CreateEntity();
+                Entity group = em.CreateEntity();
+                RoomComponent roomComponent = RoomComponent.None;
+                roomComponent.RoomGroupEntity = group;
+                roomComponent.PressurizationState = PressurizationState.Pressurized;
+                em.AddComponentData(room, roomComponent);
+                em.AddBuffer<OpeningConnection>(room).Add(new OpeningConnection { Value = breach });
+                em.AddComponentData(room, new AirPressure { Value = 1f });
+                em.AddComponentData(room, new AirPressureState { Value = RoomPressurization.Pressurized });
+                em.AddComponentData(room, new PreviousAirPressure { Value = 1f });
+                em.AddComponentData(room, new PreviousAirPressureState { Value = RoomPressurization.Pressurized });
+                em.AddBuffer<FlowPoint>(room);
+                em.AddComponentData(room, new global::Unity.Transforms.LocalToWorld { Value = global::Unity.Mathematics.float4x4.identity });
+                RoomGroup roomGroup = new RoomGroup { AirPressure = new AirPressure { Value = 1f }, PressurizationState = PressurizationState.Pressurized };
+                roomGroup.Rooms.Add(room);
+                em.AddComponentData(group, roomGroup);
+                em.AddBuffer<RoomConnection>(group).Add(new RoomConnection { Value = room });
+                em.AddBuffer<OpeningConnection>(group).Add(new OpeningConnection { Value = breach });
+                engine.World.GetOrCreateSystem<UpdateRoomGroupSystem>();
+                engine.World.GetOrCreateSystem<UpdateRoomSystem>();
+
+                // A quarter of a second at a two-second decompression takes an eighth of the air.
+                engine.Frames(1);
+                Assert.Equal(0.875f, em.GetComponentData<RoomGroup>(group).AirPressure.Value, 3);
+                Assert.Equal(PressurizationState.Decompressed, em.GetComponentData<RoomGroup>(group).TargetPressurizationState);
+                Assert.Equal(PressurizationState.Pressurized, em.GetComponentData<RoomGroup>(group).PressurizationState);
+
+                engine.Frames(9);
+
+                // Once empty, group and room take the decompressed state.
+                Assert.Equal(0f, em.GetComponentData<RoomGroup>(group).AirPressure.Value);
+                Assert.Equal(PressurizationState.Decompressed, em.GetComponentData<RoomGroup>(group).PressurizationState);
+                Assert.Equal(0f, em.GetComponentData<RoomComponent>(room).AirPressure);
+                Assert.Equal(PressurizationState.Decompressed, em.GetComponentData<RoomComponent>(room).PressurizationState);
+                Assert.Equal(RoomPressurization.Vacuum, em.GetComponentData<PreviousAirPressureState>(room).Value);
+            }
+        }
+
+        [Fact]
+        public void RoomsSharingAirThroughAnOpeningFormOneGroupAndAClosedDoorSeparatesTheirs()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity NewRoom(float pressure)
+                {
+                    Entity room = em.CreateEntity();
+                    em.AddComponentData(room, RoomComponent.None);
+                    em.AddBuffer<OpeningConnection>(room);
+                    em.AddComponentData(room, new AirPressure { Value = pressure });
+                    em.AddComponentData(room, new AirPressureState());
+                    em.AddComponentData(room, new PreviousAirPressure());
+                    em.AddComponentData(room, new PreviousAirPressureState());
+                    return room;
+                }
+                Entity NewOpening(Entity a, Entity b)
+                {
+                    Entity opening = em.CreateEntity();
+                    OpeningComponent component = OpeningComponent.None;
+                    component.RoomA = new OpeningRoomConnection { Entity = a };
+                    component.RoomB = new OpeningRoomConnection { Entity = b };
+                    em.AddComponentData(opening, component);
+                    return opening;
+                }
+                Entity hold = NewRoom(1f), corridor = NewRoom(0.5f), airlock = NewRoom(0f);
+                NewOpening(hold, corridor);
+                Entity hatch = NewOpening(corridor, airlock);
+                Entity door = em.CreateEntity();
+                em.AddComponentData(door, new Door { OpeningEntity = hatch, CurrentState = Door.State.Close });
+                foreach (var system in new System.Type[] { typeof(RoomConnectionBuilderSystem), typeof(InitialzeDoorSystem), typeof(RoomGroupInitializeSystem), typeof(RoomGroupRemoveSystem) })
+                    engine.World.GetOrCreateSystem(system);
+
+                engine.Frames(3);
+
+                // Hold and corridor share one group at their mean pressure; the airlock behind the closed door has its own.
+                Entity shared = em.GetComponentData<RoomComponent>(hold).RoomGroupEntity;
+                Entity separate = em.GetComponentData<RoomComponent>(airlock).RoomGroupEntity;
+                Assert.Equal(shared, em.GetComponentData<RoomComponent>(corridor).RoomGroupEntity);
+                Assert.NotEqual(shared, separate);
+                Assert.Equal(0.75f, em.GetComponentData<RoomGroup>(shared).AirPressure.Value);
+                Assert.Equal(PressurizationState.Vented, em.GetComponentData<RoomGroup>(shared).PressurizationState);
+                Assert.Equal(2, em.GetComponentData<RoomGroup>(shared).Rooms.Length);
+                Assert.Equal(PressurizationState.Decompressed, em.GetComponentData<RoomComponent>(airlock).PressurizationState);
+                Assert.Equal(2, em.GetBuffer<RoomGroupConnection>(door).Length);
+
+                // The airlock goes: its group goes with it, and the door keeps only its link to the other group.
+                em.DestroyEntity(airlock);
+                engine.Frames(2);
+                Assert.False(em.Exists(separate));
+                Assert.True(em.Exists(shared));
+                Assert.Equal(1, em.GetBuffer<RoomGroupConnection>(door).Length);
+            }
+        }
+
+        [Fact]
+        public void SealedDoorCanNeitherOpenNorCloseAndCutsItsGroupsApart()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity groupA = em.CreateEntity();
+                em.AddComponentData(groupA, new RoomGroup());
+                Entity groupB = em.CreateEntity();
+                em.AddComponentData(groupB, new RoomGroup());
+                Entity door = em.CreateEntity();
+                em.AddComponentData(door, new Door { IsOpenable = true, IsClosable = true });
+                DynamicBuffer<DoorGateConnection> gates = em.AddBuffer<DoorGateConnection>(door);
+                gates.Add(new DoorGateConnection { DoorGate = groupA, ConnectedRoomGroup = groupB });
+                gates.Add(new DoorGateConnection { DoorGate = groupB, ConnectedRoomGroup = groupA });
+                var doors = engine.World.GetOrCreateSystem<UpdateDoorSystem>();
+
+                doors.SetDoorSealState(door, true);
+                engine.Frames(1);
+
+                Door sealedDoor = em.GetComponentData<Door>(door);
+                Assert.True(sealedDoor.IsSealed);
+                Assert.False(sealedDoor.IsOpenable);
+                Assert.False(sealedDoor.IsClosable);
+                Assert.Equal(Entity.Null, em.GetBuffer<DoorGateConnection>(door)[0].ConnectedRoomGroup);
+                Assert.Equal(Entity.Null, em.GetBuffer<DoorGateConnection>(door)[1].ConnectedRoomGroup);
+            }
+        }
     }
 }
