@@ -24,7 +24,7 @@ namespace SELRENEX.Unity.Game
         public EntityQuery mVitalitySourceQuery;
         public EntityQuery mUITrackerQuery;
 
-        protected override void OnCreate() 
+        public override void OnCreate() 
         {
             // Only kept as a query; the update below reads vitality straight from the tracked
             // entity instead of iterating this query.
@@ -32,7 +32,7 @@ namespace SELRENEX.Unity.Game
             mUITrackerQuery = GetEntityQuery(ComponentType.ReadOnly<VitalityComponentUITracker>(), ComponentType.ReadWrite<VitalityUIState>());
         }
 
-        protected override void OnUpdate()
+        public override void OnUpdate()
         {
             Entities.With(mUITrackerQuery).ForEach((ref VitalityComponentUITracker uiTracker, ref VitalityUIState uiState) =>
             {
@@ -96,7 +96,7 @@ namespace SELRENEX.Unity.Game
         #endregion
     
         #region ECS Lifecycle
-        protected override void OnCreate()
+        public override void OnCreate()
         {
             // Each query pairs one vitality kind with the UI value component its job expects;
             // health and oxygen use raw int values.
@@ -681,7 +681,7 @@ namespace SELRENEX.Unity.Game
         /// Schedules one chunk job per vitality kind, all from the same input dependency so they
         /// may run in parallel.
         /// </summary>
-        protected override JobHandle OnUpdate(JobHandle dependsOn)
+        public override JobHandle OnUpdate(JobHandle dependsOn)
         {
             JobHandle job;
             var jobs = new List<JobHandle>();

@@ -16,5 +16,9 @@ namespace SELRENEX.Unity.Game
 		/// <summary>The current value and the top of its range, as the vitality conditions read them.</summary>
 		T mCurrent => Value;
 		T mMaxCurrent => ValueMax;
+
+		/// <summary>The top of the range, and the value as a percent of it (0 while the top is 0), as the gauges read them.</summary>
+		T MaxValue => ValueMax;
+		float PercentMax => System.Convert.ToSingle(ValueMax) > 0f ? System.Convert.ToSingle(Value) * 100f / System.Convert.ToSingle(ValueMax) : 0f;
 	}
 }

@@ -1,0 +1,14 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// A gauge's shown value; IsDirty is set when it changes, for the view to take up and clear.
+    /// </summary>
+    public struct VitalityUIRawFloatValue : IComponentData
+    {
+        public float Value;
+        public byte IsDirty;
+        public float UpdateTime;
+    }
+}
