@@ -14,5 +14,8 @@ namespace SELRENEX.Unity.Game
         float ResistanceMultiplier { get; set; }
         float ResistanceAddend { get; set; }
         float ResistanceScalar { get; set; }
+
+        /// <summary>How much of the damage the resistance lets through: its multiplier.</summary>
+        float ResistanceAmount { get; set; }
     }
 }

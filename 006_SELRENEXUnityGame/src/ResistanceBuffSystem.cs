@@ -15,14 +15,23 @@ namespace SELRENEX.Unity.Game
 		public EntityQuery mBuffQuery;
 		public ResistanceBuffBarrier mBarrier;
 
-		protected override void OnCreate()
+		public override void OnCreate()
 		{
+			mCryoResistanceQuery = GetEntityQuery(ComponentType.ReadWrite<CryoResistance>(), ComponentType.ReadWrite<CryoResistanceBuff>());
+			mHeatResistanceQuery = GetEntityQuery(ComponentType.ReadWrite<HeatResistance>(), ComponentType.ReadWrite<HeatResistanceBuff>());
+			mElectricalResistanceQuery = GetEntityQuery(ComponentType.ReadWrite<ElectricalResistance>(), ComponentType.ReadWrite<ElectricalResistanceBuff>());
+			mRadiationResistanceQuery = GetEntityQuery(ComponentType.ReadWrite<RadiationResistance>(), ComponentType.ReadWrite<RadiationResistanceBuff>());
+			mBuffQuery = GetEntityQuery(new EntityQueryDesc
+			{
+				Any = new[] { ComponentType.ReadOnly<CryoResistanceBuff>(), ComponentType.ReadOnly<HeatResistanceBuff>(), ComponentType.ReadOnly<ElectricalResistanceBuff>(), ComponentType.ReadOnly<RadiationResistanceBuff>() }
+			});
+			mBarrier = World.GetOrCreateSystem<ResistanceBuffBarrier>();
 		}
 
 		/// <summary>
 		/// When no buff entities exist, the system skips scheduling and returns an empty handle.
 		/// </summary>
-		protected override JobHandle OnUpdate(JobHandle dependsOn)
+		public override JobHandle OnUpdate(JobHandle dependsOn)
 		{
 			if (mBuffQuery.CalculateChunkCount() == 0)
 				return default;
@@ -91,7 +100,7 @@ namespace SELRENEX.Unity.Game
 		/// Sets each resistance to the lowest value of its active buffs and its own current amount,
 		/// then pushes each active buff's timeout on by one duration.
 		/// </summary>
-		public struct BuffResistanceJob<TResistance, TBuff> : IJobChunk where TResistance : struct, IResistanceData where TBuff : struct, IBasicFloatBuffComponent
+		public struct BuffResistanceJob<TResistance, TBuff> : IJobChunk where TResistance : struct, IResistanceData where TBuff : struct, ITimedResistanceBuff
 		{
 			[ReadOnly] public EntityTypeHandle EntityType;
 			public BufferTypeHandle<TBuff> BuffResistance;
@@ -128,10 +137,9 @@ namespace SELRENEX.Unity.Game
 					}
 					// firstEntityIndex is used as the sort key for every entity in the chunk, so
 					// playback order inside the chunk follows the order of recording.
-					CommandBuffer.SetComponent(firstEntityIndex, resistanceEntity, new TResistance()
-					{
-						ResistanceAmount = currentResistance
-					});
+					var resistance = resistances[resistanceIx];
+					resistance.ResistanceAmount = currentResistance;
+					CommandBuffer.SetComponent(firstEntityIndex, resistanceEntity, resistance);
 				}
 			}
 		}

@@ -45,6 +45,12 @@ namespace SELRENEX.Unity.Game
         {
             get => this.DamageType;
             set => this.DamageType = value;
+        }
+
+        public float ResistanceAmount
+        {
+            get => this.Multiplier;
+            set => this.Multiplier = value;
         }       
     }
 
@@ -84,6 +90,12 @@ namespace SELRENEX.Unity.Game
         {
             get => this.DamageType;
             set => this.DamageType = value;
+        }
+
+        public float ResistanceAmount
+        {
+            get => this.Multiplier;
+            set => this.Multiplier = value;
         }        
     }
 
@@ -123,6 +135,12 @@ namespace SELRENEX.Unity.Game
         {
             get => this.DamageType;
             set => this.DamageType = value;
+        }
+
+        public float ResistanceAmount
+        {
+            get => this.Multiplier;
+            set => this.Multiplier = value;
         }     
     }
 
@@ -162,6 +180,12 @@ namespace SELRENEX.Unity.Game
         {
             get => this.DamageType;
             set => this.DamageType = value;
+        }
+
+        public float ResistanceAmount
+        {
+            get => this.Multiplier;
+            set => this.Multiplier = value;
         }              
     }
 
@@ -187,6 +211,12 @@ namespace SELRENEX.Unity.Game
         {
             get => this.DamageType;
             set => this.DamageType = value;
+        }
+
+        public float ResistanceAmount
+        {
+            get => this.Multiplier;
+            set => this.Multiplier = value;
         }
     }
 

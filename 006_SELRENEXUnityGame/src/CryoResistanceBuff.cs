@@ -1,0 +1,14 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// A timed buff on the resistance to cold.
+    /// </summary>
+    public struct CryoResistanceBuff : ITimedResistanceBuff
+    {
+        public float FloatValue { get; set; }
+        public float Duration { get; set; }
+        public float Timeout { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// A timed buff on the resistance to heat.
+    /// </summary>
+    public struct HeatResistanceBuff : ITimedResistanceBuff
+    {
+        public float FloatValue { get; set; }
+        public float Duration { get; set; }
+        public float Timeout { get; set; }
+    }
+}

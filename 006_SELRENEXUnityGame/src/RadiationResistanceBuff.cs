@@ -1,0 +1,14 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// A timed buff on the resistance to radiation.
+    /// </summary>
+    public struct RadiationResistanceBuff : ITimedResistanceBuff
+    {
+        public float FloatValue { get; set; }
+        public float Duration { get; set; }
+        public float Timeout { get; set; }
+    }
+}
