@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.Events;
 using Xunit;
@@ -32,6 +33,115 @@ namespace SELRENEX.Unity.Game.Tests
                 world.Frames(1);
 
                 Assert.Equal(1, fired);
+            }
+        }
+
+        [Fact]
+        public void RandomizableScenePlaysEachSceneOnceBeforeAnyRepeatsAndNoneWhenARankConditionExcludesThePlayer()
+        {
+            using (var world = new EngineWorld())
+            {
+                var scenes = new List<PlayerActionTrackerAsset>();
+                for (int i = 0; i < 3; ++i)
+                {
+                    var scene = ScriptableObject.CreateInstance<PlayerActionTrackerAsset>();
+                    scene.m_ID = new AssetTypeID<PlayerActionTrackerAsset>(4800 + i);
+                    scenes.Add(scene);
+                }
+                var list = ScriptableObject.CreateInstance<NarrativeRandomizableSceneAsset>();
+                list.m_ScenePATs = scenes;
+                var trigger = new GameObject("scenes").AddComponent<TriggerableRandomizableScene>();
+                trigger.m_SceneList = list;
+                trigger.m_SceneConditions = new List<TriggerableRandomizableScene.SceneConditionsContainer>
+                {
+                    new TriggerableRandomizableScene.SceneConditionsContainer { m_PatAsset = scenes[0], m_Rank = 1 },
+                };
+                world.Frames(1);
+
+                for (int i = 0; i < 3; ++i)
+                    trigger.OnTrigger();
+                Assert.All(scenes, scene => Assert.Equal(1, scene.NumTimesReceived));
+                trigger.OnTrigger();
+                Assert.Equal(4, scenes.Sum(scene => scene.NumTimesReceived));
+
+                // A condition that excludes the player's rank stops every scene.
+                trigger.m_SceneConditions[0] = new TriggerableRandomizableScene.SceneConditionsContainer { m_PatAsset = scenes[0], m_Rank = 0, m_ExcludeEntireRank = true };
+                trigger.OnTrigger();
+                Assert.Equal(4, scenes.Sum(scene => scene.NumTimesReceived));
+            }
+        }
+
+        [Fact]
+        public void CostActionChargesThePlayersCurrencyWhenItCanBePaidAndThenRunsItsEvent()
+        {
+            Main main = Main.Instance;
+            PlayerProfileService profileService = PlayerProfileService.Instance;
+            var charged = new List<float>();
+            System.Action<CurrencyChangedEvent> onChanged = ev => charged.Add(ev.Amount);
+            try
+            {
+                var credits = ScriptableObject.CreateInstance<CurrencyAsset>();
+                credits.m_ID = new AssetTypeID<CurrencyAsset>(4900);
+                var playerSettings = ScriptableObject.CreateInstance<PlayerSettingsAsset>();
+                playerSettings.m_Data = new PlayerSettings { m_CurrencyAssets = new List<CurrencyAsset> { credits }, m_CreditsCurrencyAsset = credits };
+                var mainObject = new GameObject("Main");
+                mainObject.SetActive(false);
+                Main.Instance = mainObject.AddComponent<Main>();
+                Main.Instance.MainSettings = new MainSettings { m_PlayerSettingsAsset = playerSettings };
+                PlayerProfileService.Instance = new PlayerProfileService { Profile = new PlayerProfile { mCredits = 30f } };
+                Services.Events.Register(onChanged);
+
+                var cost = new GameObject("cost").AddComponent<TriggerableCost>();
+                cost.m_Currency = credits;
+                cost.m_Cost = 20f;
+                int triggered = 0;
+                cost.m_OnTrigger = new UnityEvent();
+                cost.m_OnTrigger.AddListener(() => triggered++);
+                cost.OnTriggerCost();
+                Assert.Equal(new List<float> { -20f }, charged);
+                Assert.Equal(1, triggered);
+
+                // More than the player holds is not charged.
+                cost.m_Cost = 50f;
+                cost.OnTriggerCost();
+                Assert.Single(charged);
+            }
+            finally
+            {
+                Services.Events.Unregister(onChanged);
+                Main.Instance = main;
+                PlayerProfileService.Instance = profileService;
+            }
+        }
+
+        [Fact]
+        public void ScriptingEventReachesTheReceiversOfItsIDInTheScene()
+        {
+            using (var world = new EngineWorld())
+            {
+                var controller = new GameObject("game").AddComponent<GameController>();
+                int opened = 0, closed = 0;
+                var open = new GameObject("open").AddComponent<ScriptingEventReceiver>();
+                open.m_EventID = "door.open";
+                open.m_OnEventReceived = new UnityEvent();
+                open.m_OnEventReceived.AddListener(() => opened++);
+                var close = new GameObject("close").AddComponent<ScriptingEventReceiver>();
+                close.m_EventID = "door.close";
+                close.m_OnEventReceived = new UnityEvent();
+                close.m_OnEventReceived.AddListener(() => closed++);
+                world.Frames(1);
+
+                var sender = new GameObject("sender").AddComponent<SendScriptingEvent>();
+                sender.m_EventID = "door.open";
+                sender.SendEvent();
+                Assert.Equal(1, opened);
+                Assert.Equal(0, closed);
+
+                // A receiver that is gone no longer hears its event.
+                Object.DestroyImmediate(open.gameObject);
+                sender.SendEvent();
+                Assert.Equal(1, opened);
+                Object.DestroyImmediate(controller.gameObject);
             }
         }
 
