@@ -27,5 +27,8 @@ namespace SELRENEX.Unity.Game
             Phase = 20,
             Environment_Phase = 21
         }
+    
+        /// <summary>Room volume boxes are rounded to this step (metres) so that float noise makes no distinct boxes.</summary>
+        public const float RoomVolumeMRECPrecision = 0.001f;
     }
 }

@@ -3,14 +3,10 @@ using UnityEngine;
 using SELRENEX.Core.Data;
 using Unity.Entities;
 using UnityEngine.Serialization;
-using SELRENEX.Unity.Game.Rtpc;
 using Unity.Mathematics;
 using Unity.Transforms;
-using SELRENEX.Audio;
-using CCL.GenesisAssets;
 using SELRENEX.Unity.Game.Audio;
 using Carbon.Audio.Unity;
-using CCL.GenesisEvents;
 
 namespace SELRENEX.Unity.Game
 {

@@ -30,5 +30,22 @@ namespace SELRENEX.Unity.Game
         public Vector3 m_Size = Vector3.one;
         [SerializeField]
         public InclusionMode m_Mode = InclusionMode.Include;
+
+        public Transform Transform => transform;
+
+        /// <summary>
+        /// The box (centre and size, in this object's space) carried into another space by the
+        /// matrix, as the axis-aligned bounds of its eight corners there.
+        /// </summary>
+        public Bounds GetLocalBounds(Matrix4x4 toSpace)
+        {
+            var bounds = new Bounds(toSpace.MultiplyPoint3x4(m_Center), Vector3.zero);
+            for (int corner = 0; corner < 8; ++corner)
+            {
+                var offset = new Vector3((corner & 1) == 0 ? -0.5f : 0.5f, (corner & 2) == 0 ? -0.5f : 0.5f, (corner & 4) == 0 ? -0.5f : 0.5f);
+                bounds.Encapsulate(toSpace.MultiplyPoint3x4(m_Center + Vector3.Scale(offset, m_Size)));
+            }
+            return bounds;
+        }
     }    
 }
