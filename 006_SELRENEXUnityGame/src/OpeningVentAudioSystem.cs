@@ -18,12 +18,12 @@ namespace SELRENEX.Unity.Game
 	{
 		public EntityQuery mQuery;
 
-		protected override void OnCreate()
+		public override void OnCreate()
 		{
 			RequireForUpdate(mQuery);
 		}
 
-		protected override void OnUpdate()
+		public override void OnUpdate()
 		{
 			var entities = mQuery.ToEntityArray(Allocator.Temp);
 			var shattereds = mQuery.ToComponentDataArray<Shattered>(Allocator.Temp);
@@ -53,7 +53,7 @@ namespace SELRENEX.Unity.Game
 		public static readonly ProfilerMarker k_ProfileGatherTypes = new ProfilerMarker("OpeningVentAudioSystem.GatherTypeHandles");
 		public static readonly ProfilerMarker k_ProfileProcessOpeningVentingAudio = new ProfilerMarker("OpeningVentAudioSystem.ProcessOpeningVentingAudio");
 
-		protected override void OnCreate()
+		public override void OnCreate()
 		{
 			RequireForUpdate(mQuery);
 		}
@@ -62,7 +62,7 @@ namespace SELRENEX.Unity.Game
 		/// One job handles all matching chunks; the chunk array is freed when the job completes and
 		/// the command buffer waits on the handle.
 		/// </summary>
-		protected override JobHandle OnUpdate(JobHandle dependsOn)
+		public override JobHandle OnUpdate(JobHandle dependsOn)
 		{
 			var job = new ProcessOpeningVentingAudioJob
 			{

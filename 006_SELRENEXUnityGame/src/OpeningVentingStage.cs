@@ -8,5 +8,7 @@ namespace SELRENEX.Unity.Game
     /// Venting stage as a number.
     /// </summary>
     public int Value;
+
+    public VentingStage Stage => (VentingStage)Value;
   }
 }

@@ -23,6 +23,9 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public float Delay;
 		public BlittableBool PreserveGameObject;
+
+		/// <summary>An entity that carries this component is marked for destruction.</summary>
+		public bool IsMarkedForDestruction => true;
 	}
 
 	public struct PendingSalvageSalvageable : IComponentData

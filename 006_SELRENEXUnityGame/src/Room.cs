@@ -449,6 +449,9 @@ namespace SELRENEX.Unity.Game
     public struct ShipMemberComponent : IComponentData
     {
         public Entity ManifestEntity;
+
+        /// <summary>The ship the member belongs to, as its manifest entity stands for it.</summary>
+        public Entity ParentShip => ManifestEntity;
     }
 
     /// <summary>

@@ -13,6 +13,8 @@ namespace Carbon.Audio
 
         public uint ID => mID;
 
+        public uint WwiseObjectID => mID;
+
         public WwiseShortID Get() => new WwiseShortID(mID);
 
         public WwiseShortID GetWwiseShortId() => Get();
