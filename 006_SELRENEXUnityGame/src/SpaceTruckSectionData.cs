@@ -9,7 +9,7 @@ using UnityEngine;
 namespace SELRENEX.Unity.Game
 {
     [Serializable]
-    public class SpaceTruckSectionAsset : ScriptableObject
+    public class SpaceTruckSectionAsset : TypeAsset
     {
         public SpaceTruckSectionData Data;
 
@@ -68,5 +68,13 @@ namespace SELRENEX.Unity.Game
             public SpaceTruckStatAsset StatModified;
             public float ModificationAmount;
         }
+
+        /// <summary>The parts that the section takes, and the truck level at which it takes them.</summary>
+        [SerializeField] public List<SpaceTruckPartCurrencyAsset> m_RequiredTruckParts = new List<SpaceTruckPartCurrencyAsset>();
+        [SerializeField] public int m_RequiredLevel;
+        public List<SpaceTruckPartCurrencyAsset> RequiredTruckParts => m_RequiredTruckParts;
+        public int RequiredLevel => m_RequiredLevel;
+        /// <summary>The localization key of the section's name.</summary>
+        public string LocalizationKey => Data.Name;
     }
 }

@@ -6,7 +6,7 @@ namespace SELRENEX.Unity.Game
 {
     /// <summary>A stat of the space truck that its parts and levels raise.</summary>
     [Serializable]
-    public class SpaceTruckStatAsset : ScriptableObject
+    public class SpaceTruckStatAsset : TypeAsset
     {
         /// <summary>The localization ID of the stat's name, shown on its bar.</summary>
         [SerializeField] public string mStatText;
@@ -18,6 +18,8 @@ namespace SELRENEX.Unity.Game
     {
         public int SpaceTruckLevel;
         public Dictionary<SpaceTruckStatAsset, float> StatUpgrades;
+        /// <summary>The parts that each section must have installed to complete this level.</summary>
+        public List<SpaceTruckLevelRequirement> m_LevelRequirements = new List<SpaceTruckLevelRequirement>();
     }
 
     /// <summary>The player's space truck: its current stat values.</summary>
