@@ -6,7 +6,6 @@ using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Transforms;
 using UnityEngine;
-using static SELRENEX.Unity.Game.Door;
 
 namespace SELRENEX.Unity.Game
 {
