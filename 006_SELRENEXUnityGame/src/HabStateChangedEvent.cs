@@ -18,8 +18,13 @@ namespace SELRENEX.Unity.Game
             Transitioning,
             Open,
             Close,
-            Destroyed
+            Destroyed,
+            StartHab,
+            EndHab
         }
+
+        /// <summary>The Hab's new mode (the state).</summary>
+        public HabState eClass => m_State;
 
         public HabState          m_State;
 

@@ -1,4 +1,6 @@
 using System.Runtime.CompilerServices;
+using Unity.Entities;
+using static SELRENEX.Unity.Game.HabStateChangedEvent;
 using SELRENEX.Unity.Game.Rendering;
 using UnityEngine;
 using UnityEngine.Rendering;
@@ -47,5 +49,8 @@ namespace SELRENEX.Unity.Game.Utilities.Rendering
                 m_BaseSessionPostVolume.weight = 1;
             }
         }
+
+        public Entity _observerEntity;
+        public EcsEventObserver _eventObserver;
     }
 }
