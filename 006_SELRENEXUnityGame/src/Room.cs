@@ -79,6 +79,17 @@ namespace SELRENEX.Unity.Game
                 AirPressureState = default
             };
         }
+
+        public PressurizationState PressurizationState;
+        public PressurizationState TargetPressurizationState;
+        public int PreviousPressurizationState;
+        public BlittableBool IsGreenhouse;
+        public BlittableBool IsGreenHouseOpened;
+        public int BreachedWithNoAirPressureToggle;
+        public BlittableBool IsBreached;
+        /// <summary>Index of the room's group in the room group chunk.</summary>
+        public int IndexInRoomGroupChunk;
+        public Entity mRoomGroupEntity { get => RoomGroupEntity; set => RoomGroupEntity = value; }
     }
     /// <summary>
     /// Shared-component form of the room type, used to group room entities into chunks by type.
@@ -169,6 +180,10 @@ namespace SELRENEX.Unity.Game
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override int GetHashCode() => Value.GetHashCode();
+
+        public Entity Opening;
+        public BlittableBool IsDoor;
+        public Entity Entity => Value;
     }
 
     /// <summary>
@@ -281,6 +296,19 @@ namespace SELRENEX.Unity.Game
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static explicit operator PreviousAirPressureState(AirPressureState other) => new PreviousAirPressureState { Value = other.Value };
+
+        public static implicit operator AirPressureState(RoomPressurization value) => new AirPressureState { Value = value };
+
+        // The states as the interface names them.
+        public const RoomPressurization Unknown = RoomPressurization.Undefined;
+        public const RoomPressurization Pressurized = RoomPressurization.Pressurized;
+        public const RoomPressurization Unpressurized = RoomPressurization.Depressurized;
+        public const RoomPressurization Cycling = RoomPressurization.Cycling;
+        public const RoomPressurization Breaching = RoomPressurization.Breaching;
+        public const RoomPressurization Breached = RoomPressurization.Vacuum;
+
+        public static bool operator ==(AirPressureState a, AirPressureState b) => a.Value == b.Value;
+        public static bool operator !=(AirPressureState a, AirPressureState b) => a.Value != b.Value;
     }
     public struct PreviousAirPressureState : IComponentData, IEquatable<PreviousAirPressureState>, IEquatable<AirPressureState>
     {
@@ -393,6 +421,8 @@ namespace SELRENEX.Unity.Game
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => Entity.Null;
         }
+
+        public Entity CurrentRoom => Value;
     }
 
     public struct PreviousRoomOccupancy : IComponentData
@@ -419,5 +449,16 @@ namespace SELRENEX.Unity.Game
     public struct ShipMemberComponent : IComponentData
     {
         public Entity ManifestEntity;
+
+        /// <summary>The ship the member belongs to, as its manifest entity stands for it.</summary>
+        public Entity ParentShip => ManifestEntity;
+    }
+
+    /// <summary>
+    /// The name of a room, as the localization key that the interface shows.
+    /// </summary>
+    public struct Room : IComponentData
+    {
+        public string m_RoomKey;
     }
 }
