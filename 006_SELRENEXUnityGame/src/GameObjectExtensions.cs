@@ -36,5 +36,15 @@ namespace SELRENEX.Unity.Game
         {
             return component.gameObject;
         }
+
+        /// <summary>
+        /// Where the object's centre is from its pivot: its blueprint's centre (as its shatterable part sets it), none
+        /// without a blueprint.
+        /// </summary>
+        public static global::Unity.Mathematics.float3 GetCenterOffset(this GameObject gameObject)
+        {
+            var blueprint = gameObject.GetComponent<EntityBlueprintComponent>();
+            return blueprint != null ? (global::Unity.Mathematics.float3)blueprint.m_Center : default;
+        }
     }
 }

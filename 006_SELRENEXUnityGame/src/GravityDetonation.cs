@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using Carbon.Core.Unity;
 using Carbon.Audio.Unity;
+using Carbon.Audio;
 
 namespace SELRENEX.Unity.Game
 {
@@ -119,7 +120,7 @@ namespace SELRENEX.Unity.Game
                 // non-kinematic.
                 if (mBombRigidbody != null && mBombRigidbody.isKinematic == false)
                 {
-                    FractureEvent.SendEvent(gameObject, Game.Player, gameObject);
+                    FractureEvent.SendEvent(gameObject, PlayerController.Instance, gameObject);
                     mBombRigidbody.WakeUp();
                 }
             }

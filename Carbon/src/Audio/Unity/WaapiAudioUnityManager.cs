@@ -24,5 +24,11 @@ namespace Carbon.Audio.Unity
 
         /// <summary>The world position of the last event posted.</summary>
         public static Vector3 LastPostPosition { get; private set; }
+
+        /// <summary>As above, from the transform's position, or the object's own without one.</summary>
+        public static uint PostEvent(UnityWwiseObjectIDWrapper audioEvent, GameObject gameObject, Transform position)
+        {
+            return PostEvent(audioEvent, gameObject, position != null ? position.position : gameObject.transform.position);
+        }
     }
 }
