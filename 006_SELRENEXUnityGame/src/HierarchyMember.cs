@@ -22,6 +22,14 @@ namespace SELRENEX.Unity.Game
         public float mMass;
 
         /// <summary>
+        /// The seed of the piece the member came from, the member it starts behind in its chain, and its root (the
+        /// parent); equality ignores the first two.
+        /// </summary>
+        public int Seed;
+        public Entity StartBehindEntity;
+        public Entity RootEntity { get => Parent; set => Parent = value; }
+
+        /// <summary>
         /// These helpers touch managed objects, so they are BurstDiscard. Each one assumes Parent
         /// exists and carries the named component, so check ParentIsValid first.
         /// </summary>

@@ -8,5 +8,9 @@ namespace SELRENEX.Unity.Game
     public struct HierarchyRoot : IComponentData
     {
         public int GraphKey;
+
+        /// <summary>The entities that hang under the root; none until set.</summary>
+        public Entity[] mChildEntities;
+        public Entity[] ChildEntityAccessor => mChildEntities ?? System.Array.Empty<Entity>();
     }
 }

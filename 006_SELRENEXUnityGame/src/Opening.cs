@@ -68,6 +68,9 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public BlittableBool IsOverlinked;
 
+        /// <summary>Whether the opening takes damage; one without moves the children of its new root with it.</summary>
+        public BlittableBool HasHealth;
+
         public enum OpeningType
         {
             Overlap, // Opening must touch two rooms
@@ -116,6 +119,10 @@ namespace SELRENEX.Unity.Game
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override int GetHashCode() => Value.GetHashCode();
+
+        /// <summary>The entity the opening's connection was linked with, and the one it links to from now.</summary>
+        public Entity Linked;
+        public Entity IShouldLinkToEntity;
     }
 
     /// <summary>

@@ -34,6 +34,10 @@ namespace SELRENEX.Unity.Game
 			hash = hash * 23 + Value.GetHashCode();
 			return hash;
 		}
+
+		/// <summary>The part the panel was linked with, and the seed of the piece it belongs to after a cut.</summary>
+		public Entity LinkedPart;
+		public int Seed;
 	}
 
 	/// <summary>

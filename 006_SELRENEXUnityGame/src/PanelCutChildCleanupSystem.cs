@@ -5,7 +5,6 @@ using Unity.Burst.Intrinsics;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Jobs;
-using static SELRENEX.Unity.Game.FXSystem;
 
 namespace SELRENEX.Unity.Game
 {
@@ -21,17 +20,20 @@ namespace SELRENEX.Unity.Game
 		public EntityCommandBufferSystem mEntityCommandBufferSystem;
 		public NativeMultiHashMap<Entity, Entity> mEntitiesLinkedWithPanelsMap;
 
-		protected override void OnCreate()
+		public override void OnCreate()
 		{
+			mSplitFromEntityQuery = GetEntityQuery(ComponentType.ReadOnly<SplitFromEntity>(), ComponentType.ReadOnly<RoomConnection>(), ComponentType.ReadOnly<OpeningConnection>());
+			mConnectedToPanelQuery = GetEntityQuery(ComponentType.ReadOnly<HierarchyMember>(), ComponentType.ReadOnly<OpeningComponent>(), ComponentType.ReadOnly<PanelConnection>());
+			mEntityCommandBufferSystem = World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
 		}
 
-		protected override void OnDestroy()
+		public override void OnDestroy()
 		{
 			if (mEntitiesLinkedWithPanelsMap.IsCreated)
 				mEntitiesLinkedWithPanelsMap.Dispose();
 		}
 
-		protected override JobHandle OnUpdate(JobHandle dependsOn)
+		public override JobHandle OnUpdate(JobHandle dependsOn)
 		{
 			// Frees the previous frame's map here; the jobs scheduled last frame that use it must
 			// be finished by then.
@@ -134,9 +136,9 @@ namespace SELRENEX.Unity.Game
 						// links to reach the start of the chain.
 						if (!HierarchyRootFromEntityRO.HasComponent(panelNewEntity))
 						{
-							panelNewEntity = startBehindEnd(panelNewEntity);
+							panelNewEntity = startBehindEnd(panelNewEntity, HierarchyMemberFromEntityRO);
 
-							Entity startBehindEnd(Entity panelNewEntity)
+							Entity startBehindEnd(Entity panelNewEntity, ComponentDataFromEntity<HierarchyMember> HierarchyMemberFromEntityRO)
 							{
 								if (!HierarchyMemberFromEntityRO.HasComponent(panelNewEntity))
 									return panelNewEntity;
@@ -270,12 +272,13 @@ namespace SELRENEX.Unity.Game
 		public EntityQuery mQuery;
 		public EntityCommandBufferSystem mEntityCommandBufferSystem;
 
-		protected override void OnCreate()
+		public override void OnCreate()
 		{
+			mQuery = GetEntityQuery(ComponentType.ReadOnly<SplitFromEntity>());
 			RequireForUpdate(mQuery);
 		}
 
-		protected override void OnUpdate()
+		public override void OnUpdate()
 		{
 			var entityArray = mQuery.ToEntityArray(Allocator.Temp);
 			for (int i = 0, imax = entityArray.Length; i < imax; i++)

@@ -169,6 +169,10 @@ namespace SELRENEX.Unity.Game
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override int GetHashCode() => Value.GetHashCode();
+
+        /// <summary>The side of the room this connection leaves by (Invalid: it leads to a panel), and the deck it leads to.</summary>
+        public Direction OutgoingDirection;
+        public Entity OutgoingDeck;
     }
 
     /// <summary>
