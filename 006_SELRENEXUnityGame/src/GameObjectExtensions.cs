@@ -42,6 +42,14 @@ namespace SELRENEX.Unity.Game
         {
             if (gameObject != null)
                 gameObject.SetActive(active);
+        /// <summary>
+        /// Where the object's centre is from its pivot: its blueprint's centre (as its shatterable part sets it), none
+        /// without a blueprint.
+        /// </summary>
+        public static global::Unity.Mathematics.float3 GetCenterOffset(this GameObject gameObject)
+        {
+            var blueprint = gameObject.GetComponent<EntityBlueprintComponent>();
+            return blueprint != null ? (global::Unity.Mathematics.float3)blueprint.m_Center : default;
         }
     }
 }

@@ -68,6 +68,9 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public BlittableBool IsOverlinked;
 
+        /// <summary>Whether the opening takes damage; one without moves the children of its new root with it.</summary>
+        public BlittableBool HasHealth;
+
         public enum OpeningType
         {
             Overlap, // Opening must touch two rooms
@@ -131,6 +134,9 @@ namespace SELRENEX.Unity.Game
         public BlittableBool IsDoor;
         public OpeningTargetConnection TargetConnection;
         public Entity Entity => Value;
+        /// <summary>The entity the opening's connection was linked with, and the one it links to from now.</summary>
+        public Entity Linked;
+        public Entity IShouldLinkToEntity;
     }
 
     /// <summary>

@@ -184,6 +184,9 @@ namespace SELRENEX.Unity.Game
         public Entity Opening;
         public BlittableBool IsDoor;
         public Entity Entity => Value;
+        /// <summary>The side of the room this connection leaves by (Invalid: it leads to a panel), and the deck it leads to.</summary>
+        public Direction OutgoingDirection;
+        public Entity OutgoingDeck;
     }
 
     /// <summary>
