@@ -29,6 +29,7 @@ namespace SELRENEX.Unity.Game
 
 		public string CategoryName => m_CategoryName;
 		public Sprite Icon => m_Icon;
+		public string LocalizedName => Carbon.Localization.Loc.Get(m_CategoryName);
 
 		#endregion
 		

@@ -97,5 +97,17 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public ObjectInfoData m_Data;
+
+        /// <summary>The object's name as its reward line names it.</summary>
+        [Serializable]
+        public struct RewardNameTerm
+        {
+            public string name;
+        }
+
+        public RewardNameTerm RewardNameTermStruct => new RewardNameTerm { name = m_Data.m_ObjectName };
+
+        /// <summary>The localized name of the object's first category; empty when it has none.</summary>
+        public string ParentCategory => m_Data.m_Categories != null && m_Data.m_Categories.Length > 0 && m_Data.m_Categories[0] != null ? m_Data.m_Categories[0].LocalizedName : string.Empty;
     }
 }

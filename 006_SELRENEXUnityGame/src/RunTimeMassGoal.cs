@@ -1,7 +1,6 @@
 using UnityEngine;
 
 using Carbon.Core.Services;
-using GameUI;
 
 namespace SELRENEX.Unity.Game
 {
@@ -68,10 +67,10 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public override void Initialize()
         {
-            Core.Instance.EventSystem.AddListener<GameStateChangedEvent>(OnGameStateChanged);
-            if (Game.Instance.CurrentState == GameState.RunInitialized)
+            Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
+            if (GameSession.CurrentGameState == GameSession.GameState.Gameplay)
             {
-                Core.Instance.EventSystem.AddListener<SalvageableChangedEvent>(SalvageableChangedEventHandler);
+                Services.Events.Register<SalvageableChangedEvent>(SalvageableChangedEventHandler);
             }
 
             mInitialized = true;
@@ -79,9 +78,9 @@ namespace SELRENEX.Unity.Game
 
         public override void Deactivate()
         {
-            Core.Instance.EventSystem.RemoveListener<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
 
-            Core.Instance.EventSystem.RemoveListener<SalvageableChangedEvent>(SalvageableChangedEventHandler);
+            Services.Events.Unregister<SalvageableChangedEvent>(SalvageableChangedEventHandler);
 
             mInitialized = false;
         }
@@ -92,13 +91,13 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void OnGameStateChanged(GameStateChangedEvent eventReceived)
         {
-            if (eventReceived.NewGameState == GameState.RunInitialized)
+            if (eventReceived.GameState == GameSession.GameState.Gameplay)
             {
-                Core.Instance.EventSystem.AddListener<SalvageableChangedEvent>(SalvageableChangedEventHandler);
+                Services.Events.Register<SalvageableChangedEvent>(SalvageableChangedEventHandler);
             }
-            else if (eventReceived.PreviousState == GameState.RunInitialized)
+            else if (eventReceived.PrevGameState == GameSession.GameState.Gameplay)
             {
-                Core.Instance.EventSystem.RemoveListener<SalvageableChangedEvent>(SalvageableChangedEventHandler);
+                Services.Events.Unregister<SalvageableChangedEvent>(SalvageableChangedEventHandler);
             }
         }
 

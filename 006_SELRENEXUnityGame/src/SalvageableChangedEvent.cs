@@ -74,6 +74,40 @@ namespace SELRENEX.Unity.Game
 		public EntityCommandBuffer CommandBuffer { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_CommandBuffer; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_CommandBuffer = value; } }
 		public NativeArray<PartConnection> PartConnections { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_PartConnections; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_PartConnections = value; } }
 
+		/// <summary>
+		/// The mass processed of objects of this event's name since the game started, this event's
+		/// included, and before it.
+		/// </summary>
+		public double RunningAmount;
+		public double PreviousRunningAmount;
+		public static readonly Dictionary<string, double> sProcessedMassByName = new Dictionary<string, double>();
+
+		/// <summary>What the salvaged object rewards: its object info.</summary>
+		public struct SalvageRewardInfo
+		{
+			public ObjectInfoAsset ObjectInfoAsset;
+		}
+
+		/// <summary>
+		/// The object info of the salvaged entity (by its ObjectIdentifier in the default world), else the loaded
+		/// one of the event's object name.
+		/// </summary>
+		public SalvageRewardInfo RewardInfo
+		{
+			get
+			{
+				var world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
+				bool hasID = world != null && world.EntityManager.Exists(m_SalvagedEntity) && world.EntityManager.HasComponent<ObjectIdentifier>(m_SalvagedEntity);
+				AssetTypeID<ObjectInfoAsset> id = hasID ? world.EntityManager.GetComponentData<ObjectIdentifier>(m_SalvagedEntity).ObjectID : default;
+				foreach (var info in UnityEngine.Resources.FindObjectsOfTypeAll<ObjectInfoAsset>())
+				{
+					if (hasID ? info.ID.Equals(id) : info.m_Data.m_ObjectName == m_ObjectName)
+						return new SalvageRewardInfo { ObjectInfoAsset = info };
+				}
+				return default;
+			}
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static SalvageableChangedEvent ProcessObject(Entity salvagedEntity, ProcessedSalvageableInfo salvageableInfo,
 		                                                    float mass,
@@ -83,7 +117,7 @@ namespace SELRENEX.Unity.Game
 		                                                    SalvagedBy salvagedBy,
 		                                                    EntityCommandBuffer commandBuffer)
 		{
-			return null;
+			return GetEvent(SalvageableState.Processed, salvagedEntity, salvageableInfo, mass, name, categories, isSellOff, false, salvagedBy, commandBuffer);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -97,7 +131,7 @@ namespace SELRENEX.Unity.Game
 		                                                    EntityCommandBuffer commandBuffer,
 		                                                    float scrapValue = 0)
 		{
-			return null;
+			return GetEvent(SalvageableState.Destroyed, salvagedEntity, salvageableInfo, mass, name, categories, false, scrapped, salvagedBy, commandBuffer, scrapValue);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -113,12 +147,40 @@ namespace SELRENEX.Unity.Game
 		                                               EntityCommandBuffer commandBuffer,
 		                                               float scrapValue = 0)
 		{
-			return null;
+			SalvageableChangedEvent ev = Get();
+			ev.m_State = state;
+			ev.m_SalvagedEntity = salvagedEntity;
+			ev.m_SalvageableInfo = salvageableInfo;
+			ev.m_Mass = mass;
+			ev.m_ObjectName = name;
+			ev.m_Categories = categories;
+			ev.m_IsSellOff = isSellOff;
+			ev.m_Scrapped = scrapped;
+			ev.m_SalvagedBy = salvagedBy;
+			ev.m_CommandBuffer = commandBuffer;
+			ev.m_ScrapValue = scrapValue;
+
+			// A processed object adds its mass to the running total of its name.
+			string key = name ?? string.Empty;
+			sProcessedMassByName.TryGetValue(key, out double previous);
+			ev.PreviousRunningAmount = previous;
+			ev.RunningAmount = state == SalvageableState.Processed ? previous + mass : previous;
+			sProcessedMassByName[key] = ev.RunningAmount;
+			return ev;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void OnEventReleased()
 		{
+			m_State = m_OldState = SalvageableState.None;
+			m_SalvagedEntity = Entity.Null;
+			m_SalvageableInfo = null;
+			m_Mass = 0f;
+			m_ObjectName = null;
+			m_Categories = null;
+			m_IsSellOff = m_Scrapped = false;
+			m_ScrapValue = 0f;
+			RunningAmount = PreviousRunningAmount = 0d;
 		}
 	}
 }

@@ -152,6 +152,35 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void MassGoalTakesTheProcessedMassOfItsObjectUntilItsTarget()
+        {
+            GameSession.GameState state = GameSession.CurrentGameState;
+            var hull = Asset<ObjectInfoAsset>(701);
+            hull.m_Data.m_ObjectName = "MassGoalHullPlate";
+            Asset<ObjectInfoAsset>(702).m_Data.m_ObjectName = "MassGoalOther";
+            BaseRuntimeCertGoal goal = new MassGoal { m_ObjectToCollect = hull, m_AmountRequired = 100d }.CreateRunTimeCertGoal();
+            try
+            {
+                GameSession.CurrentGameState = GameSession.GameState.Gameplay;
+                goal.Initialize();
+                foreach (float mass in new[] { 60f, 30f })
+                    Services.Events.RaiseEvent(SalvageableChangedEvent.ProcessObject(Entity.Null, null, mass, "MassGoalHullPlate", null, false, default, default));
+                // Other objects do not count.
+                Services.Events.RaiseEvent(SalvageableChangedEvent.ProcessObject(Entity.Null, null, 50f, "MassGoalOther", null, false, default, default));
+                Assert.Equal(90d, goal.GetAmountCompleted());
+                Assert.False(goal.IsComplete);
+
+                Services.Events.RaiseEvent(SalvageableChangedEvent.ProcessObject(Entity.Null, null, 20f, "MassGoalHullPlate", null, false, default, default));
+                Assert.True(goal.IsComplete);
+            }
+            finally
+            {
+                goal.Deactivate();
+                GameSession.CurrentGameState = state;
+            }
+        }
+
+        [Fact]
         public void CollectionObjectiveTargetsItsShareOfTheMatchingObjectsInTheWorldAndNoneWithoutThem()
         {
             using (var engine = new EngineWorld())
