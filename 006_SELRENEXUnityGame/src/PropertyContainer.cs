@@ -212,6 +212,9 @@ namespace SELRENEX.Unity.Game
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool HasProperty(ModulePropertyAsset property) => property != null && Contains(property);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Contains(IAssetGUIDProvider other)
         {
             foreach (var a in AllProperties)

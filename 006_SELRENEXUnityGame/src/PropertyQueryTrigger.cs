@@ -40,13 +40,13 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Awake()
         {
-            Bootstrapper.Services.Get<EventSystem>()?.ListenAll<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
+            Services.Events.Register<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
-            Bootstrapper.Services.Get<EventSystem>()?.StopListeningAll<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
+            Services.Events.Unregister<ShipAllSpawnWrapperEvent>(OnShipAllSpawnWrapperEvent);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnShipAllSpawnWrapperEvent(ShipAllSpawnWrapperEvent ev)
@@ -128,6 +128,12 @@ namespace SELRENEX.Unity.Game
             // Reaching this line means None found no property, Any found none, or All found every
             // one. For All, match holds the last result, which is true.
             return m_QueryType == QueryType.None || match;
+        }
+
+        /// <summary>The ship has spawned: the query runs on the spawn data it was given.</summary>
+        public void MarkComplete()
+        {
+            OnShipSpawnComplete();
         }
     }
 }

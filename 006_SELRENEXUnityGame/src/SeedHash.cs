@@ -44,5 +44,8 @@ namespace SELRENEX.Unity.Game
             // sequences.
             return new Random(m_raw);
         }
+
+        /// <summary>The seed as a Random seed, as GenerateRandom uses it.</summary>
+        public static implicit operator int(SeedHash seed) => seed.m_raw;
     }
 }

@@ -24,5 +24,19 @@ namespace SELRENEX.Unity.Game
 
         public delegate void SpawnModuleGroupCallback(ShipPreview shipPreview);
         public delegate void DespawnModuleGroupCallback(ShipPreview shipPreview);
+
+        /// <summary>
+        /// The properties that the construction asset generates from the seed, as a ship preview
+        /// generates them; null when the asset does not load.
+        /// </summary>
+        public static PropertyContainer CalculateProperties(int seed, AssetReferenceModuleConstructionAsset constructionAssetRef)
+        {
+            if (constructionAssetRef == null || !constructionAssetRef.RuntimeKeyIsValid())
+                return null;
+            if (constructionAssetRef.LoadAssetAsync().Result is not ModuleConstructionAsset constructionAsset)
+                return null;
+            constructionAsset.GenerateConstructionPropertyContainer(new System.Random(seed), out PropertyContainer properties);
+            return properties;
+        }
     }
 }
