@@ -17,10 +17,10 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SendEvent()
         {
-            if(World.DefaultGameObjectInjectionWorld == null || World.DefaultGameObjectInjectionWorld.EntityManager == default)
+            if(global::Unity.Entities.World.DefaultGameObjectInjectionWorld == null || global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager == default)
             { return; }
             
-            EntityManager entityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+            EntityManager entityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
             EntityQuery query = entityManager.CreateEntityQuery(new EntityQueryDesc() { All = new ComponentType[] { typeof(FutureRailGateComponent) } });
             // The array must reach Dispose below on every path. Any early return added inside the
             // loop would leak it.
@@ -33,16 +33,16 @@ namespace SELRENEX.Unity.Game
                 {
                     if(m_EnableRailGate)
                     {
-                        RailActivateLightsEvent railEvent = Bootstrapper.Services.Get<EventSystem>().GetEvent<RailActivateLightsEvent>();
+                        RailActivateLightsEvent railEvent = Services.Events.GetEvent<RailActivateLightsEvent>();
                         railEvent.Entity = railComponent.RailGateEntity;
-                        Bootstrapper.Services.Get<EventSystem>().QueueEvent(railEvent);
+                        Services.Events.QueueEvent(railEvent);
 
                     }
                     else
                     {
-                        RailDeactivateLightsEvent railEvent = Bootstrapper.Services.Get<EventSystem>().GetEvent<RailDeactivateLightsEvent>();
+                        RailDeactivateLightsEvent railEvent = Services.Events.GetEvent<RailDeactivateLightsEvent>();
                         railEvent.Entity = railComponent.RailGateEntity;
-                        Bootstrapper.Services.Get<EventSystem>().QueueEvent(railEvent);
+                        Services.Events.QueueEvent(railEvent);
                     }
 
                     // Only the first matching gate gets the event. Any others are ignored.

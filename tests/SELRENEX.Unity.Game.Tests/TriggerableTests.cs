@@ -146,6 +146,33 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void RailGateActionQueuesTheLightsEventOfTheGateAhead()
+        {
+            using (var world = new EngineWorld())
+            {
+                global::Unity.Entities.Entity gate = world.EntityManager.CreateEntity();
+                world.EntityManager.AddComponentData(world.EntityManager.CreateEntity(), new FutureRailGateComponent { RailGateEntity = gate });
+                var lit = new List<global::Unity.Entities.Entity>();
+                System.Action<RailActivateLightsEvent> onLit = ev => lit.Add(ev.Entity);
+                Services.Events.Register(onLit);
+                try
+                {
+                    var action = new GameObject("rail").AddComponent<EnableRailGateAction>();
+                    action.m_EnableRailGate = true;
+                    action.SendEvent();
+                    Assert.Empty(lit);
+
+                    Services.Events.RaiseQueuedEvents();
+                    Assert.Equal(new List<global::Unity.Entities.Entity> { gate }, lit);
+                }
+                finally
+                {
+                    Services.Events.Unregister(onLit);
+                }
+            }
+        }
+
+        [Fact]
         public void FadeTriggerCrossFadesTheScreen()
         {
             using (new EngineWorld())
