@@ -38,5 +38,8 @@ namespace SELRENEX.Unity.Game
             constructionAsset.GenerateConstructionPropertyContainer(new System.Random(seed), out PropertyContainer properties);
             return properties;
         }
+
+        /// <summary>The module that spawn data describes: one holding the spawn properties; null without data.</summary>
+        public static Module GetModuleDataForModuleSpawnData(ModuleSpawnData data) => data == null ? null : new Module { AllProperties = data.Properties };
     }
 }

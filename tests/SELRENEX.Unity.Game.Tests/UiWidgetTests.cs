@@ -39,5 +39,105 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal("ECS archetype report", dropdown.captionText.text);
             }
         }
+
+        [Fact]
+        public void AScrollViewSelectsItsFirstButtonWhenNothingIsSelected()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var events = new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
+                UnityEngine.EventSystems.EventSystem.current = events;
+                var list = new GameObject("List");
+                var scroll = list.AddComponent<UnityEngine.UI.ScrollRect>();
+                var first = new GameObject("First");
+                first.transform.SetParent(list.transform);
+                first.AddComponent<UnityEngine.UI.Button>();
+                var second = new GameObject("Second");
+                second.transform.SetParent(list.transform);
+                second.AddComponent<UnityEngine.UI.Button>();
+                var controller = list.AddComponent<ScrollViewController>();
+                controller.m_ScrollRect = scroll;
+
+                engine.Frames(1);
+                Assert.Same(first, events.currentSelectedGameObject);
+
+                events.SetSelectedGameObject(second);
+                engine.Frames(1);
+                Assert.Same(second, events.currentSelectedGameObject);
+                Object.Destroy(events.gameObject);
+            }
+        }
+
+        [Fact]
+        public void APressAndHoldButtonClicksOnAShortPressAndOnceAHoldHasLasted()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var buttonObject = new GameObject("Button");
+                var button = buttonObject.AddComponent<Doozy.Engine.UI.UIButton>();
+                buttonObject.AddComponent<DoozyAnimationInComponent>();
+                buttonObject.AddComponent<DoozyAnimationOutComponent>();
+                var hold = new GameObject("Hold").AddComponent<PressAndHoldButton>();
+                hold.m_Button = button;
+                int clicks = 0;
+                button.onClick.AddListener(() => clicks++);
+
+                hold.OnPointerDown(null);
+                engine.Frames(1);
+                hold.OnPointerUp(null);
+                engine.Frames(1);
+                Assert.Equal(1, clicks);
+
+                hold.OnPointerDown(null);
+                engine.Frames(5);
+                Assert.Equal(1, clicks);
+                Assert.True(button.IsPressed);
+                engine.Frames(3);
+                Assert.Equal(2, clicks);
+                Assert.True(hold.mTimeHeld < 1.5f);
+            }
+        }
+
+        [Fact]
+        public void AHabPosterShowsTheImageSavedOnTheProfileAndItsBorderWhileSelected()
+        {
+            PlayerProfileService profiles = PlayerProfileService.Instance;
+            using (var engine = new EngineWorld())
+            {
+                try
+                {
+                    PlayerProfileService.Instance = new PlayerProfileService { Profile = new PlayerProfile { HabSavedPosters = new List<int> { 1, 0 } } };
+                    var hab = new GameObject("Hab").AddComponent<UI.Hab.Hab>();
+                    Sprite first = Sprite.Create(new Texture2D(1, 1), new Rect(0, 0, 1, 1), Vector2.zero);
+                    Sprite second = Sprite.Create(new Texture2D(1, 1), new Rect(0, 0, 1, 1), Vector2.zero);
+                    hab.mPosterSprites.Add(first);
+                    hab.mPosterSprites.Add(second);
+                    hab.mSelectedPosterIndex = 1;
+
+                    var posters = new List<UI.Hab.Hab3DPoster>();
+                    for (int i = 0; i < 2; ++i)
+                    {
+                        var go = new GameObject("Poster" + i);
+                        go.SetActive(false);
+                        var poster = go.AddComponent<UI.Hab.Hab3DPoster>();
+                        poster.m_PosterIndex = i;
+                        poster.m_Image = go.AddComponent<UnityEngine.UI.Image>();
+                        poster.m_SelectedBorder = new GameObject("Border" + i);
+                        go.SetActive(true);
+                        poster.LoadSavedPoster();
+                        posters.Add(poster);
+                    }
+
+                    Assert.Same(second, posters[0].m_Image.sprite);
+                    Assert.Same(first, posters[1].m_Image.sprite);
+                    Assert.False(posters[0].m_SelectedBorder.activeSelf);
+                    Assert.True(posters[1].m_SelectedBorder.activeSelf);
+                }
+                finally
+                {
+                    PlayerProfileService.Instance = profiles;
+                }
+            }
+        }
     }
 }
