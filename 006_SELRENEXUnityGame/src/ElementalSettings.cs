@@ -105,6 +105,28 @@ namespace SELRENEX.Unity.Game
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => m_ElementalSpawnPoolProperties;
 		}
+
+		/// <summary>
+		/// The elemental assets, which say which kinds of trail each elemental object leaves.
+		/// </summary>
+		[SerializeField]
+		public List<ElementalAsset> m_ElementalAssets = new List<ElementalAsset>();
+		[SerializeField]
+		public bool m_ShouldSpawnTrails = true;
+		public bool ShouldSpawnTrails => m_ShouldSpawnTrails;
+		Dictionary<global::Unity.Mathematics.int4, ElementalAsset> mByGuid;
+		public Dictionary<global::Unity.Mathematics.int4, ElementalAsset> ByGuid
+		{
+			get
+			{
+				if (mByGuid == null || mByGuid.Count != m_ElementalAssets.Count)
+				{
+					mByGuid = new Dictionary<global::Unity.Mathematics.int4, ElementalAsset>();
+					foreach (ElementalAsset asset in m_ElementalAssets) mByGuid[asset.Guid] = asset;
+				}
+				return mByGuid;
+			}
+		}
 		//---------------------------------------
 		[System.Serializable]
 		public class SpawnPoolProperties

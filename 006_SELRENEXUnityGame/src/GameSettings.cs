@@ -15,5 +15,8 @@ namespace SELRENEX.Unity.Game
         [SerializeField]
         [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
         public UnityWwiseObjectIDWrapper m_ButtonClickAudioEvent;
+
+        /// <summary>The elemental settings of the running Main.</summary>
+        public ElementalSettings EleSettings => MainSettings.Instance?.ElementalSettings;
     }
 }

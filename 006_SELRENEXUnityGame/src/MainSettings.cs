@@ -252,6 +252,10 @@ namespace SELRENEX.Unity.Game
             }
         }
         
+        /// <summary>The settings of the running Main, none before it has started.</summary>
+        public static MainSettings Instance => Main.Instance != null ? Main.Instance.MainSettings : null;
+        public GameSettings GameSettings => GameSettings.Instance;
+
         public ElementalSettings ElementalSettings
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

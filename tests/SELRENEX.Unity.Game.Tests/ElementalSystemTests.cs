@@ -104,5 +104,32 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(2, em.GetBuffer<ModifyHealth>(crate).Length);
             }
         }
+    
+
+        [Fact]
+        public void TrailSettingsAreConsumedAndTheDispersionMarksBurningAndFrozenEntities()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity trail = em.CreateEntity();
+                em.AddComponentData(trail, new FXcontainerPrefab());
+                em.AddComponentData(trail, new TrailComponent { type = ElementalType.Fire, radius = 1f });
+                em.AddComponentData(trail, new BurningComponent());
+                Entity ice = em.CreateEntity();
+                em.AddComponentData(ice, new FrozenComponent());
+                em.AddComponentData(ice, new FreezingComponent());
+                engine.World.GetOrCreateSystem<ElementalTrailSpawnerSystem>();
+                engine.World.GetOrCreateSystem<ElementalTrailDispersionSystem>();
+
+                engine.Frames(2);
+
+                // A trail of no elemental asset spawns nothing, and its settings are used up.
+                Assert.False(em.HasComponent<TrailComponent>(trail));
+                Assert.True(em.HasComponent<VisitedComponent>(trail));
+                Assert.True(em.HasComponent<FrozenRenderingComponent>(ice));
+                Assert.False(em.HasComponent<FreezingComponent>(ice));
+            }
+        }
     }
 }

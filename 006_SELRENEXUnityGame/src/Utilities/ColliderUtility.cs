@@ -9,7 +9,7 @@ namespace SELRENEX.Unity.Game.Utilities
 	/// The values are set explicitly and Num ends the list, so new filters must go before Num and
 	/// Num kept as the count of 9.
 	/// </summary>
-	public enum TimeSliceFilter
+	public enum TimeSliceFilterType
 	{
 		Always      = 0,
 		A           = 1,
@@ -57,7 +57,8 @@ namespace SELRENEX.Unity.Game.Utilities
 		OxygenHistory,
 		SuitHistory,
 		ObjectIntegrityHistory,
-		Num
+		Num,
+		kNumTypes = Num
 	}
 
 	public enum ECSColliderAssetStatus

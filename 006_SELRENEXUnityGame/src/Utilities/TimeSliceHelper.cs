@@ -9,6 +9,18 @@ namespace SELRENEX.Unity.Game.Utilities
         public static TimeSliceFilter[] systemTimeSliceSettings;
         public static int[] systemTicks;
 
+        /// <summary>
+        /// Until other settings are loaded, every system type ticks every frame.
+        /// </summary>
+        static TimeSliceHelper()
+        {
+            systemTimeSliceSettings = new TimeSliceFilter[(int)TimeSliceSystemType.kNumTypes];
+            for (int i = 0; i < systemTimeSliceSettings.Length; ++i)
+            {
+                systemTimeSliceSettings[i] = new TimeSliceFilter { numTicks = 1 };
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static float GetDeltaTime(TimeSliceSystemType sysType)
         {

@@ -14,7 +14,7 @@ namespace SELRENEX.Unity.Game.Utilities
         public static TimeSliceSystem Instance = null;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void OnCreate()
+        public override void OnCreate()
         {
             base.OnCreate();     
 
@@ -35,7 +35,7 @@ namespace SELRENEX.Unity.Game.Utilities
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        override protected void OnUpdate() 
+        override public void OnUpdate() 
         {
             float deltaTime = Time.fixedDeltaTime;
             for (int i = 0; i < (int)TimeSliceSystemType.kNumTypes; ++i)

@@ -29,6 +29,10 @@ namespace Carbon.Core.Unity
         public readonly Dictionary<int, float> CustomParameters = new Dictionary<int, float>();
 
         public GameObject FXObject => mFXObject != null ? mFXObject : gameObject;
+        public Transform Transform => transform;
+
+        /// <summary>Removes the effect's object.</summary>
+        public void Destroy() => FXHelper.DestroyFXObject(this);
 
         public Vector3 WorldPosition
         {

@@ -220,5 +220,7 @@ namespace Unity.Core
         public readonly double ElapsedTime;
         public readonly float DeltaTime;
         public TimeData(double elapsedTime, float deltaTime) { ElapsedTime = elapsedTime; DeltaTime = deltaTime; }
+        /// <summary>The engine's fixed step, which systems read through their time.</summary>
+        public float fixedDeltaTime { get { return UnityEngine.Time.fixedDeltaTime; } }
     }
 }

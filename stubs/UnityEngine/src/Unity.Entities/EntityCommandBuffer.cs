@@ -139,7 +139,7 @@ namespace Unity.Entities
             public Entity CreateEntity(int sortKey, EntityArchetype archetype) { return m_Buffer.CreateEntity(archetype); }
             public Entity Instantiate(int sortKey, Entity e) { return m_Buffer.Instantiate(e); }
             public void DestroyEntity(int sortKey, Entity entity) { m_Buffer.DestroyEntity(entity); }
-            public void AddComponent<T>(int sortKey, Entity e, T component) { m_Buffer.AddComponent(e, component); }
+            public void AddComponent<T>(int sortKey, Entity e, T component) where T : struct { m_Buffer.AddComponent(e, component); }
             public void AddComponent<T>(int sortKey, Entity e) { m_Buffer.AddComponent<T>(e); }
             public void AddComponent(int sortKey, Entity e, ComponentType componentType) { m_Buffer.AddComponent(e, componentType); }
             public void AddComponent(int sortKey, Entity e, ComponentTypes types) { m_Buffer.AddComponent(e, types); }
