@@ -327,5 +327,15 @@ namespace SELRENEX.Unity.Game
 
             return UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus.Failed;
         }
+    
+        /// <summary>The localization key shown; setting it shows the new key's text.</summary>
+        public string mKey { get => m_LocalizationID; set => ChangeFieldValueByStringLocID(value); }
+
+        /// <summary>Shows the text of the key at once (ChangeFieldValueByStringLocID).</summary>
+        public void SetKeyInstantly(string key) => ChangeFieldValueByStringLocID(key);
+
+        /// <summary>The texts that a two-state row shows: mkey while on, bkey while off.</summary>
+        [SerializeField] public string mkey;
+        [SerializeField] public string bkey;
     }
 }
