@@ -22,5 +22,8 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public float DecompressionDuration = 2f;
         [SerializeField] public float PressurizationDuration = 4f;
         [SerializeField] public float VentDuration = 4f;
+
+        /// <summary>The elemental settings of the running Main.</summary>
+        public ElementalSettings EleSettings => MainSettings.Instance?.ElementalSettings;
     }
 }
