@@ -42,6 +42,8 @@ namespace SELRENEX.Unity.Game
         {
             if (gameObject != null)
                 gameObject.SetActive(active);
+        }
+
         /// <summary>
         /// Where the object's centre is from its pivot: its blueprint's centre (as its shatterable part sets it), none
         /// without a blueprint.

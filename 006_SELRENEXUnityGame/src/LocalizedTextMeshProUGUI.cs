@@ -337,8 +337,5 @@ namespace SELRENEX.Unity.Game
         /// <summary>The texts that a two-state row shows: mkey while on, bkey while off.</summary>
         [SerializeField] public string mkey;
         [SerializeField] public string bkey;
-    
-        /// <summary>The localization key shown; setting it shows the new key's text.</summary>
-        public string mKey { get => m_LocalizationID; set => ChangeFieldValueByStringLocID(value); }
     }
 }
