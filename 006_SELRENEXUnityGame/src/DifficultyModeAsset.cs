@@ -119,5 +119,8 @@ namespace SELRENEX.Unity.Game
                 return loaded;
             }
         }
+    
+        /// <summary>The mode's id in statistic names.</summary>
+        public string Id => m_DifficultyName;
     }
 }

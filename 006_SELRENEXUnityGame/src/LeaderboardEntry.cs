@@ -19,5 +19,11 @@ namespace SELRENEX.Unity.Game
             public int Version;
             public System.Collections.Generic.Dictionary<string, object> Metadata = new System.Collections.Generic.Dictionary<string, object>();
         }
+            /// <summary>Name shown instead of the profile's, the player's id, region (a SaveTerritory) and record ranks.</summary>
+        public string NameOverride;
+        public string PlayerGuid;
+        public int Territory;
+        public System.Collections.Generic.List<int> RecordRanks = new System.Collections.Generic.List<int>();
+        public int WeeklyShiftCount;
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Carbon.Localization;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game.Data;
@@ -19,7 +20,7 @@ namespace SELRENEX.Unity.Game
     /// logo, region and score, and opens the player's profile card when clicked while the profile
     /// prompt is showing.
     /// </summary>
-    public class LeaderboardEntryButton : LynxButton
+    public partial class LeaderboardEntryButton : LynxButton
     {
         public Action<LeaderboardEntryButton> OnEntrySelected { get; set; }
 

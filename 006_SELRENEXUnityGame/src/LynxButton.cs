@@ -70,5 +70,21 @@ namespace SELRENEX.Unity.Game
         public virtual void OnClick()
         {
         }
+    
+        /// <summary>Focus callbacks, the state of the wrapped Button, and the input lock set while a screen is busy.</summary>
+        public System.Action<LynxButton> OnSelected { get; set; }
+        public System.Action<LynxButton> OnDeselected { get; set; }
+        public bool Selectable { get => m_Button != null && m_Button.navigation.mode != Navigation.Mode.None; set { if (m_Button != null) { Navigation navigation = m_Button.navigation; navigation.mode = value ? Navigation.Mode.Automatic : Navigation.Mode.None; m_Button.navigation = navigation; } } }
+        public bool Interactable { get => m_Button != null && m_Button.interactable; set { if (m_Button != null) m_Button.interactable = value; } }
+        public Graphic SelectionBackground => m_Button != null ? m_Button.targetGraphic : null;
+        public static bool LockInputs { get; set; }
+        public static implicit operator Button(LynxButton lynxButton) => lynxButton.m_Button;
+
+        public void ClearButtonState()
+        {
+            IsSelected = false;
+            OnSelected = null;
+            OnDeselected = null;
+        }
     }
 }

@@ -239,6 +239,16 @@ namespace SELRENEX.Unity.Game
         public const float kLeaderboardRefreshTimeInSec = 2f;
 
         public const string kSCID = "00000000-0000-0000-0000-000000000000";
+        public const string k_GenericPlatformName = "Unknown";
+        public const string k_SteamPlatformName = "Steam";
+        public const string k_XboxPlatformName = "XBoxLive";
+        public const string k_PlaystationPlatformName = "PSN";
+        public const string k_EpicGamesPlatformName = "OpenIdConnect";
+        /// <summary>Avatar names holding this prefix carry the platform user id after the first '/'.</summary>
+        public const string k_XboxAvatarPathName = "xboxlive";
+        /// <summary>Avatar names holding this prefix carry the texture service's asset key after it.</summary>
+        public const string k_ManifestClientAvatarDownloadUrl = "avatar-texture-service/";
+        public const string k_AvatarFileName = "avatar.png";
         public const string kCloudSaveContainerProfileName = "cloud_save_container_profile";
         /// <summary>
         /// Ends in an underscore so a suffix can be appended to form each blob name.

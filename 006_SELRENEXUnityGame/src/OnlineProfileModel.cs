@@ -12,6 +12,9 @@ namespace SELRENEX.Unity.Game
         public string PublisherId;
         public List<StatisticValueResult> Statistics;
         public List<OnlineProfileLocationModel> Locations;
+        public List<OnlineProfileLinkedPlatformModel> LinkedPlatforms => LinkedAccounts;
+        public bool IsLocalAccount;
+        public bool AllowFollowing;
     }
 
     public class OnlineProfileLinkedPlatformModel
@@ -22,6 +25,11 @@ namespace SELRENEX.Unity.Game
         public IdentityProvider? Platform;
         public string PlatformUserId;
         public string Username;
+        /// <summary>The platform's name, one of the OnlineConstants platform names.</summary>
+        public string PlatformId => Platform.HasValue ? Platform.Value.ToString() : OnlineConstants.k_GenericPlatformName;
+        /// <summary>Index of the certification rank banner colour.</summary>
+        public int CertificationStatus;
+        public string AvatarAssetName = string.Empty;
     }
 
     public class OnlineProfileLocationModel

@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 
 namespace SELRENEX.Unity.Game
@@ -17,5 +18,12 @@ namespace SELRENEX.Unity.Game
             MethodInfo method = target.GetType().GetMethod(methodName, flags);
             return method?.Invoke(target, flags, binder, args, null);
         }
+    
+        public static bool HasField<T>(string fieldName) => typeof(T).GetField(fieldName, AllBindingFlags) != null;
+
+        public static bool HasMethod(Type type, string methodName, BindingFlags flags) => type.GetMethod(methodName, flags) != null;
+
+        /// <summary>Calls the named static method of the type with the arguments; null when it has no such method.</summary>
+        public static object InvokeMethod(this Type type, string methodName, BindingFlags flags, Binder binder, params object[] args) => type.GetMethod(methodName, flags)?.Invoke(null, flags, binder, args, null);
     }
 }
