@@ -83,4 +83,43 @@ namespace SELRENEX.Unity.Game.Tests
             return face;
         }
     }
+
+    public class BargeHighlightTests
+    {
+        /// <summary>
+        /// The barge highlight shows the look that the event names on the object and follows it;
+        /// an event with no object hides it.
+        /// </summary>
+        [Fact]
+        public void BargeHighlightFollowsTheNamedObjectInItsLook()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var highlighter = new GameObject("BargeHighlight").AddComponent<BargeSalvageHighlightController>();
+                highlighter.m_ValidHighlight = new GameObject("Valid");
+                highlighter.m_InvalidHighlight = new GameObject("Invalid");
+                var crate = new GameObject("Crate");
+                crate.transform.position = new Vector3(1f, 2f, 3f);
+                try
+                {
+                    engine.Frames(1);
+                    Message.Send(BargeObjectHighlightEvent.GetEvent(crate, BargeSalvageHighlightController.HighlightedObjectType.Invalid));
+                    Assert.True(highlighter.m_InvalidHighlight.activeSelf);
+                    Assert.False(highlighter.m_ValidHighlight.activeSelf);
+
+                    crate.transform.position = new Vector3(4f, 5f, 6f);
+                    engine.Frames(1);
+                    Assert.Equal(crate.transform.position, highlighter.m_InvalidHighlight.transform.position);
+
+                    Message.Send(BargeObjectHighlightEvent.GetEvent(null, BargeSalvageHighlightController.HighlightedObjectType.Valid));
+                    Assert.False(highlighter.m_ValidHighlight.activeSelf);
+                    Assert.False(highlighter.m_InvalidHighlight.activeSelf);
+                }
+                finally
+                {
+                    Object.DestroyImmediate(highlighter.gameObject);
+                }
+            }
+        }
+    }
 }
