@@ -51,5 +51,8 @@ namespace SELRENEX.Unity.Game
             writer.Write(value.z);
             writer.Write(value.w);
         }
+    
+        /// <summary>An object id hash in the asset GUID form that object infos hold: eight hex digits.</summary>
+        public static string ToAssetGUID(this uint hash) => hash.ToString("x8");
     }
 }

@@ -53,5 +53,9 @@ namespace SELRENEX.Unity.Game
 		}
 		
 		#endregion
+	
+		/// <summary>The hash of the asset's name, and the mass that an object of this category counts.</summary>
+		public uint nameHash => ObjectInfoUID.Hash(name);
+		public float objectMass;
 	}
 }

@@ -9,9 +9,9 @@ namespace SELRENEX.Unity.Game
     /// Shared base for collection objectives: work order priority, difficulty settings and
     /// requesting companies.
     /// </summary>
-    public abstract class CollectionObjectiveEntry : ObjectiveEntry
+    public class CollectionObjectiveEntry : ObjectiveEntry
     {
-        public abstract string TargetName { get; }
+        public virtual string TargetName => ItemDisplayShortString;
 
         [SerializeField, Tooltip("Priority of this objective in the work order")]
         public int m_Priority;
@@ -67,6 +67,36 @@ namespace SELRENEX.Unity.Game
         public CompanyInfoAsset PickRequestingCompany(System.Random random)
         {
             return m_RequestedBy != null && m_RequestedBy.Length > 0 ? m_RequestedBy[random.Next(0, m_RequestedBy.Length)] : null;
+        }
+    
+        /// <summary>Whether a weekly ship objective counts items of a type or the fragments of a part.</summary>
+        public enum RemappedItemType { ITEM, PART }
+
+        /// <summary>A weekly ship objective as the online service sends it: what to collect (by id hash and names), how many fragments and how many.</summary>
+        public RemappedItemType Destination;
+        public uint ItemIDHash;
+        public string ItemDisplayShortString;
+        public string ItemIDShortString;
+        public uint FragmentCount;
+        public float RequiredAmount;
+
+        public CollectionObjectiveEntry() { }
+
+        public CollectionObjectiveEntry(RemappedItemType destination, uint itemIDHash, string itemDisplayShortString, string itemIDShortString, uint fragmentCount, float requiredAmount)
+        {
+            Destination = destination;
+            ItemIDHash = itemIDHash;
+            ItemDisplayShortString = itemDisplayShortString;
+            ItemIDShortString = itemIDShortString;
+            FragmentCount = fragmentCount;
+            RequiredAmount = requiredAmount;
+        }
+
+        /// <summary>A weekly ship objective has no difficulty entry of its own, so it makes no objective entity.</summary>
+        public override bool TryCreateObjective(ModulePropertyAsset difficulty, bool shipScoped, System.Random random, out Entity objective)
+        {
+            objective = Entity.Null;
+            return false;
         }
     }
 }

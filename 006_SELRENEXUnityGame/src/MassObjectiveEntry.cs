@@ -45,5 +45,14 @@ namespace SELRENEX.Unity.Game
             objective = Entity.Null;
             return false;
         }
+    
+        /// <summary>Whether a weekly ship mass objective weighs a part or a category.</summary>
+        public enum DestinationType { PART, CATEGORY }
+
+        /// <summary>A weekly ship mass objective as the online service sends it: what to weigh (by id hash and name) and how many.</summary>
+        public DestinationType Destination;
+        public uint ItemIDHash;
+        public string ItemIDShortString;
+        public float RequiredAmount;
     }
 }

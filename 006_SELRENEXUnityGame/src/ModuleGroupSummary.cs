@@ -39,5 +39,8 @@ namespace SELRENEX.Unity.Game
 			stateValues.CurrencyValues[currency] = total;
 			return stateValues;
 		}
+	
+		/// <summary>How many objects of each object type the ship holds.</summary>
+		public System.Collections.Generic.Dictionary<ObjectInfoUID, int> mObjectUIDMapInShip;
 	}
 }

@@ -97,5 +97,13 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public ObjectInfoData m_Data;
+    
+        /// <summary>The object's tags, its unique id (hash and fragments), its mass and its asset GUID.</summary>
+        public System.Collections.Generic.List<TagAsset> objectTags = new System.Collections.Generic.List<TagAsset>();
+        public ObjectInfoUID objectUniqueID;
+        public uint objectUniqueIDHash => objectUniqueID.objectUniqueIDHash;
+        public int objectUniqueIDFragments => objectUniqueID.fragments;
+        public float objectMass;
+        public string objectGUID;
     }
 }

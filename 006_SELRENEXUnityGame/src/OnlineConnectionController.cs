@@ -23,5 +23,8 @@ namespace SELRENEX.Unity.Game
             if (instance == this)
                 instance = null;
         }
+    
+        /// <summary>The weekly ship version that this build of the game asks the online service for.</summary>
+        public const int kWeeklyShipVersion = 1;
     }
 }

@@ -1367,5 +1367,19 @@ namespace SELRENEX.Unity.Game
 		/// <summary>The picture of the ship's base module, and the properties of its modules that distort, for the weekly ship panel.</summary>
 		public Texture BaseModulePreview;
 		public List<ModulePropertyAsset> DistortableModuleProperties;
+	
+		/// <summary>The structure part assets of the ship's root module and the parts under it, each once; null while the construction asset is not loaded.</summary>
+		public List<StructurePartAsset> GetStructureParts()
+		{
+			if (!(mConstructionAssetHandle?.Value is ModuleConstructionAsset construction) || construction.Data.m_RootModuleRef == null || !construction.Data.m_RootModuleRef.RuntimeKeyIsValid())
+				return null;
+			GameObject rootModule = construction.Data.m_RootModuleRef.LoadAssetAsync().WaitForCompletion();
+			var parts = new List<StructurePartAsset>();
+			if (rootModule != null)
+				foreach (StructurePart part in rootModule.GetComponentsInChildren<StructurePart>(true))
+					if (part.StructurePartAsset != null && !parts.Contains(part.StructurePartAsset))
+						parts.Add(part.StructurePartAsset);
+			return parts;
+		}
 	}
 }

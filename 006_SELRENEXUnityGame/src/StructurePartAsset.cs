@@ -95,5 +95,7 @@ namespace SELRENEX.Unity.Game
         }
 
         #endregion
+    
+        public ObjectInfoAsset Info => Data.m_ObjectInfoAsset;
     }
 }

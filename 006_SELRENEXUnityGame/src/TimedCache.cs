@@ -60,5 +60,9 @@ namespace SELRENEX.Unity.Game
         {
             return DateTime.UtcNow < cache.ExpiredTime;
         }
+    
+        public System.Collections.Generic.Dictionary<object, CacheEntry<TItem>> mCacheEntries => mCache;
+        public bool IsValid(object key) => GetValidKey(key, out _);
+        public TItem GetCachedData(object key) => mCache.TryGetValue(key, out CacheEntry<TItem> entry) ? entry.Item : default;
     }
 }

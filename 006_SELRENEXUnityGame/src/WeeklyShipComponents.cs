@@ -1,7 +1,6 @@
 using SELRENEX.Core.Data;
 using SELRENEX.Core.Utility;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Data;
 using Carbon.Core.Services;
 using PlayFab;
@@ -417,6 +416,43 @@ namespace SELRENEX.Unity.Game
             FetchWeeklyShipPreview(newResult, weeklyShipVersion, leaderboardFetch,
                 (shipAssetHandle, weeklyShipPreview) => result?.Invoke(newResult, weeklyShipPreview)
             );
+        }
+    
+        /// <summary>
+        /// Loads the weekly ship asset of the version, reads the result's shared data into it and makes the ship's
+        /// preview from its construction; an older version than the current one is kept as the previous weekly ship.
+        /// A failed load hands on the handle with no preview.
+        /// </summary>
+        public void FetchWeeklyShipPreview(WeeklyShipResult newResult, int weeklyShipVersion, bool leaderboardFetch, Action<AsyncOperationHandle<WeeklyShipAsset>, ShipPreview> onComplete)
+        {
+            mFetchShipPreviewInProgress = true;
+            LoadWeeklyShipAsset(weeklyShipVersion, handle =>
+            {
+                mFetchShipPreviewInProgress = false;
+                if (handle.Status == AsyncOperationStatus.Failed || !handle.IsValid() || handle.Result == null)
+                {
+                    onComplete?.Invoke(handle, null);
+                    return;
+                }
+                WeeklyShipAsset weeklyShipAsset = handle.Result;
+                weeklyShipAsset.Initialize();
+                if (newResult.WeeklyShipByteStream != null && newResult.WeeklyShipByteStream.Length > 0)
+                    weeklyShipAsset.FromStream(newResult.WeeklyShipByteStream);
+                ShipPreview preview = new ShipPreview { mConstructionAssetRef = weeklyShipAsset.WeeklyShipModuleConstructionAssetRef, mShipName = newResult.LeaderName };
+                if (!leaderboardFetch && weeklyShipVersion < OnlineConnectionController.kWeeklyShipVersion)
+                {
+                    mPreviousWeeklyShipResult = newResult;
+                    mPreviousWeeklyShipPreview = preview;
+                    mPreviousWeeklyShipAssetHandle = handle;
+                }
+                else
+                {
+                    mWeeklyShipResult = newResult;
+                    mWeeklyShipPreview = preview;
+                    mWeeklyShipAssetHandle = handle;
+                }
+                onComplete?.Invoke(handle, preview);
+            });
         }
     }
 }
