@@ -109,5 +109,13 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The localized name of the object's first category; empty when it has none.</summary>
         public string ParentCategory => m_Data.m_Categories != null && m_Data.m_Categories.Length > 0 && m_Data.m_Categories[0] != null ? m_Data.m_Categories[0].LocalizedName : string.Empty;
+    
+        /// <summary>The object's tags, its unique id (hash and fragments), its mass and its asset GUID.</summary>
+        public System.Collections.Generic.List<TagAsset> objectTags = new System.Collections.Generic.List<TagAsset>();
+        public ObjectInfoUID objectUniqueID;
+        public uint objectUniqueIDHash => objectUniqueID.objectUniqueIDHash;
+        public int objectUniqueIDFragments => objectUniqueID.fragments;
+        public float objectMass;
+        public string objectGUID;
     }
 }
