@@ -32,5 +32,11 @@ namespace SELRENEX.Unity.Game
         public bool IsPlaying => GameSession.CurrentGameState == GameSession.GameState.Gameplay;
 
         public bool CombatReady { get; set; } = true;
+
+        /// <summary>The state that the game session is in.</summary>
+        public GameSession.GameState CurrentState => GameSession.CurrentGameState;
+
+        /// <summary>Whether a game session has set the game's state up (and not shut it down).</summary>
+        public bool IsInitialized => GameSession.CurrentGameState != GameSession.GameState.None;
     }
 }
