@@ -37,6 +37,13 @@ namespace SELRENEX.Unity.Game
             return component.gameObject;
         }
 
+        /// <summary>Shows or hides the object, when there is one.</summary>
+        public static void SetActive(UnityEngine.GameObject gameObject, bool active)
+        {
+            if (gameObject != null)
+                gameObject.SetActive(active);
+        }
+
         /// <summary>
         /// Where the object's centre is from its pivot: its blueprint's centre (as its shatterable part sets it), none
         /// without a blueprint.

@@ -131,13 +131,12 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override int GetHashCode() => Value.GetHashCode();
 
-        /// <summary>The entity the opening's connection was linked with, and the one it links to from now.</summary>
-        public Entity Linked;
-        public Entity IShouldLinkToEntity;
-
         public BlittableBool IsDoor;
         public OpeningTargetConnection TargetConnection;
         public Entity Entity => Value;
+        /// <summary>The entity the opening's connection was linked with, and the one it links to from now.</summary>
+        public Entity Linked;
+        public Entity IShouldLinkToEntity;
     }
 
     /// <summary>

@@ -519,8 +519,8 @@ namespace SELRENEX.Unity.Game
 
         #endregion
 
-        /// <summary>The game version whose profile migration has run; SELRENEXDefs.GAME_VERSION once it has.</summary>
-        public static int HaveDoneMigration;
+        /// <summary>The game version whose profile migration has run; a profile of this version needs none.</summary>
+        public static int HaveDoneMigration = SELRENEXDefs.GAME_VERSION;
 
         /// <summary>The job board: how many times it was refreshed (each refresh re-arms RemainingShiftsTillBoardRefresh).</summary>
         public JobBoardData JobBoard { get; } = new JobBoardData();

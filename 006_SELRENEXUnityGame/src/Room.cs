@@ -181,13 +181,12 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override int GetHashCode() => Value.GetHashCode();
 
-        /// <summary>The side of the room this connection leaves by (Invalid: it leads to a panel), and the deck it leads to.</summary>
-        public Direction OutgoingDirection;
-        public Entity OutgoingDeck;
-
         public Entity Opening;
         public BlittableBool IsDoor;
         public Entity Entity => Value;
+        /// <summary>The side of the room this connection leaves by (Invalid: it leads to a panel), and the deck it leads to.</summary>
+        public Direction OutgoingDirection;
+        public Entity OutgoingDeck;
     }
 
     /// <summary>
@@ -453,6 +452,9 @@ namespace SELRENEX.Unity.Game
     public struct ShipMemberComponent : IComponentData
     {
         public Entity ManifestEntity;
+
+        /// <summary>The ship the member belongs to, as its manifest entity stands for it.</summary>
+        public Entity ParentShip => ManifestEntity;
     }
 
     /// <summary>

@@ -25,6 +25,20 @@ namespace SELRENEX.Unity.Game
         public delegate void SpawnModuleGroupCallback(ShipPreview shipPreview);
         public delegate void DespawnModuleGroupCallback(ShipPreview shipPreview);
 
+        /// <summary>
+        /// The properties that the construction asset generates from the seed, as a ship preview
+        /// generates them; null when the asset does not load.
+        /// </summary>
+        public static PropertyContainer CalculateProperties(int seed, AssetReferenceModuleConstructionAsset constructionAssetRef)
+        {
+            if (constructionAssetRef == null || !constructionAssetRef.RuntimeKeyIsValid())
+                return null;
+            if (constructionAssetRef.LoadAssetAsync().Result is not ModuleConstructionAsset constructionAsset)
+                return null;
+            constructionAsset.GenerateConstructionPropertyContainer(new System.Random(seed), out PropertyContainer properties);
+            return properties;
+        }
+
         /// <summary>The module that spawn data describes: one holding the spawn properties; null without data.</summary>
         public static Module GetModuleDataForModuleSpawnData(ModuleSpawnData data) => data == null ? null : new Module { AllProperties = data.Properties };
     }
