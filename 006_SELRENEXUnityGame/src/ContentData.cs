@@ -6,5 +6,7 @@ namespace SELRENEX.Unity.Game
     public class ContentData
     {
         public PlayerProfile mPlayer => PlayerProfileService.Instance?.mProfile;
+
+        public readonly ContentController mController = new ContentController();
     }
 }

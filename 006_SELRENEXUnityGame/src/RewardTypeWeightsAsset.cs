@@ -41,7 +41,11 @@ namespace SELRENEX.Unity.Game
 			IntrusionGauge_Plus,
 			IntrusionGauge_Minus,
 			SalvageValue_Plus,
-			SalvageValue_Minus
+			SalvageValue_Minus,
+			/// <summary>The cash paid for a shift that met its quota, or failed it; None is no reward.</summary>
+			CashSuccess,
+			CashFailure,
+			None
 		}
 
 		[System.Serializable]

@@ -15,6 +15,35 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void TierRewardTallyShowsTheRewardAndNamesTheCashLineByTheCertificationHazardLevel()
+        {
+            PlayerProfileService profileService = PlayerProfileService.Instance;
+            try
+            {
+                PlayerProfileService.Instance = new PlayerProfileService { Profile = new PlayerProfile { CurrentCertificationRank = 2 } };
+                var tally = new GameObject("tally").AddComponent<TierRewardTallyController>();
+                tally.m_RewardType = new GameObject("type").AddComponent<LocalizedTextMeshProUGUI>();
+                tally.m_RewardType.m_TMProText = tally.m_RewardType.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+                tally.m_RewardType.m_TMProText.fontSharedMaterial = new Material((Shader)null);
+                tally.m_RewardType.LocalizationString = "Tier_Cash";
+                tally.m_RewardNumber = new GameObject("number").AddComponent<TMPro.TextMeshProUGUI>();
+                tally.m_MultiplierText = new GameObject("multiplier").AddComponent<TMPro.TextMeshProUGUI>();
+
+                tally.SetRewardText(new KeyValuePair<RewardTypeWeightsAsset.RewardType, float>(RewardTypeWeightsAsset.RewardType.CashSuccess, 250f));
+                Assert.Equal("250", tally.m_RewardNumber.text);
+                Assert.Equal("Tier_Cash_2", tally.m_RewardType.LocalizationString);
+
+                tally.SetNoneText();
+                Assert.Equal("None", tally.m_RewardType.LocalizationString);
+                Assert.False(tally.m_RewardNumber.gameObject.activeSelf);
+            }
+            finally
+            {
+                PlayerProfileService.Instance = profileService;
+            }
+        }
+
+        [Fact]
         public void LocalizedDropdownShowsItsOptionsInTheLoadedLanguageWhenEnabled()
         {
             using (new EngineWorld())
