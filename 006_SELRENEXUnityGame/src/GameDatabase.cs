@@ -16,6 +16,10 @@ namespace SELRENEX.Unity.Game
             /// <summary>Whether a menu selects its first button when it opens with nothing selected, so controller navigation has a target.</summary>
             [SerializeField]
             public bool mAutoSelectOnMenuOpen = true;
+
+            /// <summary>Where a tutorial pointer (carat) is pivoted on the element it points at.</summary>
+            [SerializeField]
+            public CarbonPivot mCaratPivot = CarbonPivot.Center;
         }
 
         [SerializeField]

@@ -36,5 +36,13 @@ namespace SELRENEX.Unity.Game
         {
             return component.gameObject;
         }
+
+        /// <summary>Puts the object and everything under it on the layer.</summary>
+        public static void SetLayer(this GameObject gameObject, int layer)
+        {
+            gameObject.layer = layer;
+            for (int i = 0; i < gameObject.transform.childCount; ++i)
+                gameObject.transform.GetChild(i).gameObject.SetLayer(layer);
+        }
     }
 }

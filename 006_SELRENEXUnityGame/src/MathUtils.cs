@@ -55,5 +55,34 @@ namespace SELRENEX.Unity.Game
             VitalityData vitality = entityManager.HasComponent<VitalityData>(entity) ? entityManager.GetComponentData<VitalityData>(entity) : null;
             return CalculateSalvageValue(initialMass, mass, vitality, true);
         }
+
+        /// <summary>
+        /// Puts the element's corners on those of the target it is placed in: stretched over the target, with
+        /// the target's pivot and no offset; its size delta then reaches past the target's edges.
+        /// </summary>
+        public static void SetRectTransformCorners(RectTransform element, RectTransform target)
+        {
+            element.anchorMin = Vector2.zero;
+            element.anchorMax = Vector2.one;
+            element.pivot = target != null ? target.pivot : new Vector2(0.5f, 0.5f);
+            element.anchoredPosition = Vector2.zero;
+        }
+
+        /// <summary>The normalized pivot (0 to 1 from the bottom left) of a named pivot.</summary>
+        public static Vector2 ConvertCarbonPivotToPivot(CarbonPivot pivot)
+        {
+            switch (pivot)
+            {
+                case CarbonPivot.Top: return new Vector2(0.5f, 1f);
+                case CarbonPivot.Bottom: return new Vector2(0.5f, 0f);
+                case CarbonPivot.Left: return new Vector2(0f, 0.5f);
+                case CarbonPivot.Right: return new Vector2(1f, 0.5f);
+                case CarbonPivot.TopLeft: return new Vector2(0f, 1f);
+                case CarbonPivot.TopRight: return new Vector2(1f, 1f);
+                case CarbonPivot.BottomLeft: return new Vector2(0f, 0f);
+                case CarbonPivot.BottomRight: return new Vector2(1f, 0f);
+                default: return new Vector2(0.5f, 0.5f);
+            }
+        }
     }
 }

@@ -15,6 +15,27 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void TutorialCaratStretchesOverItsElementOnItsLayerGrownByTheSetSize()
+        {
+            var element = new GameObject("button", typeof(RectTransform));
+            element.layer = 5;
+            var prefab = new GameObject("carat", typeof(RectTransform));
+            ((RectTransform)prefab.transform).sizeDelta = new Vector2(10f, 4f);
+            new GameObject("arrow", typeof(RectTransform)).transform.SetParent(prefab.transform);
+            var carat = element.AddComponent<TriggerableTutorialHUDCarat>();
+            carat.m_CaratPrefab = prefab;
+
+            carat.ShowPopup();
+            var spawned = (RectTransform)carat.mSpawnedObject.transform;
+            Assert.Same(element.transform, spawned.parent);
+            Assert.Equal(new Vector2(144f, 38f), spawned.sizeDelta);
+            Assert.Equal(Vector2.one, spawned.anchorMax);
+            Assert.Equal(5, spawned.GetChild(0).gameObject.layer);
+
+            carat.HidePopup();
+        }
+
+        [Fact]
         public void TierRewardTallyShowsTheRewardAndNamesTheCashLineByTheCertificationHazardLevel()
         {
             PlayerProfileService profileService = PlayerProfileService.Instance;
