@@ -52,6 +52,12 @@ namespace SELRENEX.Unity.Game
         {
             var blueprint = gameObject.GetComponent<EntityBlueprintComponent>();
             return blueprint != null ? (global::Unity.Mathematics.float3)blueprint.m_Center : default;
+        /// <summary>Puts the object and everything under it on the layer.</summary>
+        public static void SetLayer(this GameObject gameObject, int layer)
+        {
+            gameObject.layer = layer;
+            for (int i = 0; i < gameObject.transform.childCount; ++i)
+                gameObject.transform.GetChild(i).gameObject.SetLayer(layer);
         }
     }
 }
