@@ -52,6 +52,8 @@ namespace SELRENEX.Unity.Game
         {
             var blueprint = gameObject.GetComponent<EntityBlueprintComponent>();
             return blueprint != null ? (global::Unity.Mathematics.float3)blueprint.m_Center : default;
+        }
+
         /// <summary>Puts the object and everything under it on the layer.</summary>
         public static void SetLayer(this GameObject gameObject, int layer)
         {
