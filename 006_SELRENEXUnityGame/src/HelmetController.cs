@@ -3,7 +3,6 @@ using Carbon.Audio;
 using UnityEngine;
 
 using SELRENEX.Core;
-using SELRENEX.Core.Services;
 
 using Carbon.Core.Unity;
 
@@ -184,6 +183,18 @@ namespace SELRENEX.Unity.Game
                                                       .FindShortID( "SideSpotlight_Stop" ) );
         }
       }
+    }
+
+    public GameObject Head => m_HelmetContainer;
+
+    public void SetHelmetShitter(HelmetObjectContainer helmet)
+    {
+      if ( helmet != null ) SwapHelmet( helmet );
+    }
+
+    public void ToggleHelmet()
+    {
+      if ( m_HelmetContainer != null ) m_HelmetContainer.SetActive( mHelmetState == HelmetState.HelmetOn );
     }
   }
 }

@@ -50,5 +50,11 @@ namespace SELRENEX.Unity.Game
 				return m_FrostVisor;
 			}
 		}
+
+		[SerializeField] public bool IsMasked;
+		[SerializeField] public GameObject mSpecialScriptPrefab;
+		[SerializeField] public AudioElement mAudioElement;
+		public void Initialize(GameObject parent) => transform.SetParent(parent.transform, false);
+		public void Destroy() => Destroy(gameObject);
 	}
 }

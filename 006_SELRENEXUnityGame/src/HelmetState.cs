@@ -6,6 +6,8 @@ namespace SELRENEX.Unity.Game
     public enum HelmetState
     {
         On,
-        Off
+        Off,
+        HelmetOn = On,
+        HelmetOff = Off
     }
 }

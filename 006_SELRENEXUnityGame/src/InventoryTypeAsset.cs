@@ -14,5 +14,7 @@ namespace SELRENEX.Unity.Game
         /// Read-only view of the serialized name, which the inspector sets.
         /// </summary>
         public string CategoryName { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_CategoryName; } }
+
+        public GameObject mPrefab;
     }
 }

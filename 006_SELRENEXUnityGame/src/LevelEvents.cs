@@ -35,6 +35,7 @@ namespace SELRENEX.Unity.Game
 	{
 		public InventoryTypeAsset InventoryType { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		public ObjectContainerBase ObjectToSwap { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+		public ObjectContainerBase mContainer => ObjectToSwap;
 	}
 
 	/// <summary>

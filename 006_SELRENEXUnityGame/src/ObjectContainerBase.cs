@@ -7,5 +7,6 @@ namespace SELRENEX.Unity.Game
 	/// </summary>
 	public class ObjectContainerBase : MonoBehaviour
 	{
+		public InventoryTypeAsset mInventoryType;
 	}
 }

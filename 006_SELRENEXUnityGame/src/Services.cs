@@ -26,5 +26,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The player bodies of this machine, in the order they woke.</summary>
         public static readonly System.Collections.Generic.List<Player> LocalPlayers = new System.Collections.Generic.List<Player>();
+
+        public static T Use<T>() where T : class => Get<T>();
+        public static bool IsInitialized<T>() where T : class => Exists<T>();
     }
 }

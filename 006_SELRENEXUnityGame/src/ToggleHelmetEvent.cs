@@ -33,5 +33,7 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
         }
+
+        public HelmetState Toggle => m_State;
     }
 }
