@@ -15,5 +15,8 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         [PolymorphicChildren]
         public PlayerFXData Data;
+
+        public void TriggerFX(PlayerFXActionBase.Context context) => Data.Actions.Activate(context);
+        public void StopFX(PlayerFXActionBase.Context context) => Data.Actions.Deactivate(context);
     }
 }

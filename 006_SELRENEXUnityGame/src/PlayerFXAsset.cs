@@ -13,14 +13,14 @@ namespace SELRENEX.Unity.Game
     public class PlayerFXActionContainer : PolymorphicAssetContainer<PlayerFXActionBase>
     {
         /// <summary>
-        /// Lifecycle hooks run against a shared Context; every method body here is empty, so
-        /// calling any of them has no effect.
+        /// Lifecycle hooks run against a shared Context; each hands the call on to every action of
+        /// the container, in order.
         /// </summary>
-        public void Initialize(PlayerFXActionBase.Context context) { }
-        public void Shutdown(PlayerFXActionBase.Context context) { }
-        public void Activate(PlayerFXActionBase.Context context) { }
-        public void FXUpdate(PlayerFXActionBase.Context context) { }
-        public void Deactivate(PlayerFXActionBase.Context context) { }
+        public void Initialize(PlayerFXActionBase.Context context) { foreach (PlayerFXActionBase action in Assets) action.Initialize(context); }
+        public void Shutdown(PlayerFXActionBase.Context context) { foreach (PlayerFXActionBase action in Assets) action.Shutdown(context); }
+        public void Activate(PlayerFXActionBase.Context context) { foreach (PlayerFXActionBase action in Assets) action.Activate(context); }
+        public void FXUpdate(PlayerFXActionBase.Context context) { foreach (PlayerFXActionBase action in Assets) action.FXUpdate(context); }
+        public void Deactivate(PlayerFXActionBase.Context context) { foreach (PlayerFXActionBase action in Assets) action.Deactivate(context); }
     }
 
     // ==== PlayerFXData ============================================

@@ -1,0 +1,30 @@
+using Carbon.Core.Unity;
+using UnityEngine;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    public class PlayerFXAssetTests
+    {
+        [Fact]
+        public void TriggeringTheAssetSpawnsItsActionsVFXAndStoppingClearsThem()
+        {
+            using (new EngineWorld())
+            {
+                var vfx = new PlayerFXActionManagedVFX { m_FXPrefabs = new[] { new GameObject("Spark").AddComponent<FXElement>() } };
+                var actions = new PlayerFXActionContainer();
+                actions.Add(vfx);
+                var data = new PlayerFXData();
+                typeof(PlayerFXData).GetField("m_Actions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(data, actions);
+                var asset = new PlayerFXAsset { Data = data };
+                var context = new PlayerFXActionBase.Context(null, null, new GameObject("Hands"), null);
+
+                asset.TriggerFX(context);
+                Assert.Single(vfx.mSpawnedFX);
+
+                asset.StopFX(context);
+                Assert.Empty(vfx.mSpawnedFX);
+            }
+        }
+    }
+}
