@@ -5,7 +5,7 @@ using Carbon.Core;
 using Carbon.Core.Services;
 
 using UnityEngine;
-using Debug = Carbon.Core.Debug;
+using Debug = Carbon.Core.DebugLogic;
 
 namespace SELRENEX.Unity.Game
 {
@@ -155,5 +155,13 @@ namespace SELRENEX.Unity.Game
         }
 
         #endregion
+
+        /// <summary>The screen point of an anchor (GUI coordinates, y down) and its pivot as screen fractions.</summary>
+        public static (Rect, Vector2) GetPositionAndPivot(TextAnchor anchor)
+        {
+          int index = (int)anchor;
+          var lPivot = new Vector2((index % 3) * 0.5f, (index / 3) * 0.5f);
+          return (new Rect(Screen.width * lPivot.x, Screen.height * lPivot.y, 0f, 0f), lPivot);
+        }
     }
 }

@@ -22,5 +22,8 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public float DecompressionDuration = 2f;
         [SerializeField] public float PressurizationDuration = 4f;
         [SerializeField] public float VentDuration = 4f;
+
+        public static GameSettings current => Instance;
+        [SerializeField] public string m_BuildName, m_BuildChange, m_BuildGitSHA, m_BuildTimeStamp;
     }
 }

@@ -9,7 +9,7 @@ namespace SELRENEX.Unity.Game
     /// it and the Post group on every frame after. Subscribers and general callbacks run in the group
     /// they were registered for, in the order of registration.
     /// </summary>
-    public class UpdateRegistry : IUpdateService
+    public class UpdateRegistry : IUpdateService, Carbon.Core.Services.IUpdateRegistry
     {
         public readonly Dictionary<UpdateGroup, List<IUpdatable>> mUpdatables = new Dictionary<UpdateGroup, List<IUpdatable>>();
         public readonly Dictionary<UpdateGroup, List<Action>> mGeneralCallbacks = new Dictionary<UpdateGroup, List<Action>>();
@@ -51,6 +51,10 @@ namespace SELRENEX.Unity.Game
                     callback();
             }
         }
+
+        public void Add(Carbon.Core.Services.IUpdate value) => RegisterGeneralUpdateCallback(value.Update);
+
+        public void Remove(Carbon.Core.Services.IUpdate value) => GetList(mGeneralCallbacks, Carbon.Core.UpdateGroup.Post).Remove(value.Update);
 
         public static List<T> GetList<T>(Dictionary<UpdateGroup, List<T>> lists, UpdateGroup group)
         {
