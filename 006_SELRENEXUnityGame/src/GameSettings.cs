@@ -25,5 +25,7 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The elemental settings of the running Main.</summary>
         public ElementalSettings EleSettings => MainSettings.Instance?.ElementalSettings;
+        public static GameSettings current => Instance;
+        [SerializeField] public string m_BuildName, m_BuildChange, m_BuildGitSHA, m_BuildTimeStamp;
     }
 }
