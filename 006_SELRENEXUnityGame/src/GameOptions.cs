@@ -36,6 +36,24 @@ namespace SELRENEX.Unity.Game
                 mSetters[bitInd](state);
                 return state;
             }
+
+            // The list options, stored in the same user options; a list row reads and writes them
+            // as the position of the value in its list (the tables of OptionEntryList).
+            public int GetVibrationLevel() => System.Math.Max(0, System.Array.FindIndex(OptionEntryList.sVibrationLevels, l => l.Item2 == LynxGameUserOptions.VibrationMod));
+            public void SetVibrationLevel(int index) => LynxGameUserOptions.VibrationMod = OptionEntryList.sVibrationLevels[index].Item2;
+            public GameplaySettingsMenu.SubtitleFontSize GetSubtitleFontSize() => (GameplaySettingsMenu.SubtitleFontSize)LynxGameUserOptions.SubtitleFontOption;
+            public void SetSubtitleFontSize(GameplaySettingsMenu.SubtitleFontSize size) => LynxGameUserOptions.SubtitleFontOption = (int)size;
+            /// <summary>The stored size's place in OptionEntryList.sResolutions; the first when it is not listed.</summary>
+            public int GetResolutionIndex() => System.Math.Max(0, OptionEntryList.sResolutions?.FindIndex(r => r.width == LynxVideoUserOptions.ScreenWidth && r.height == LynxVideoUserOptions.ScreenHeight) ?? 0);
+            public void SetResolution(int width, int height) { LynxVideoUserOptions.ScreenWidth = width; LynxVideoUserOptions.ScreenHeight = height; }
+            public GameSettingsMenu.FullScreenMode GetFullScreenMode() => (GameSettingsMenu.FullScreenMode)System.Math.Max(0, System.Array.FindIndex(OptionEntryList.sFullScreenModes, m => m.Item2 == LynxVideoUserOptions.FullScreenMode));
+            public void SetScreenMode(UnityEngine.FullScreenMode mode) => LynxVideoUserOptions.FullScreenMode = mode;
+            public VideoData.TextureQualityLevel GetTextureQualityLevel() => (VideoData.TextureQualityLevel)System.Math.Max(0, System.Array.FindIndex(OptionEntryList.sTextureQualityLevels, l => l.Item2 == LynxVideoUserOptions.TextureQualityLevel));
+            public void SetTextureQualityLevel(VideoData.TextureQualityLevel level) => LynxVideoUserOptions.TextureQualityLevel = OptionEntryList.sTextureQualityLevels[(int)level].Item2;
+            public VideoData.DynamicLightQualityLevel GetDynamicLightQualityLevel() => (VideoData.DynamicLightQualityLevel)System.Math.Max(0, System.Array.FindIndex(OptionEntryList.sDynamicLightRangeLevels, l => l.Item2 == LynxVideoUserOptions.DynamicLightRangeLevel));
+            public void SetDynamicLightQualityLevel(int level) => LynxVideoUserOptions.DynamicLightRangeLevel = OptionEntryList.sDynamicLightRangeLevels[level].Item2;
+            public VideoData.GraphicsQualityLevel GetGraphicsQualityLevel() => (VideoData.GraphicsQualityLevel)LynxVideoUserOptions.GraphicsProfile;
+            public void SetGraphicsQualityLevel(VideoData.GraphicsQualityLevel level) => LynxVideoUserOptions.GraphicsProfile = (int)level;
         }
 
         public static class GameplayData
@@ -55,6 +73,11 @@ namespace SELRENEX.Unity.Game
             public const int HabPostProcessingBitInd = 1;
             public const int DynamicLightShadowsBitInd = 2;
             public const int AntiAliasingBitInd = 3;
+
+            /// <summary>The list positions of the video levels (GameSettingsMenu's order).</summary>
+            public enum TextureQualityLevel { Quarter, Half, Full }
+            public enum DynamicLightQualityLevel { Low, Medium, High }
+            public enum GraphicsQualityLevel { Low, Medium, High, Ultra }
         }
 
         public static class ControlsData

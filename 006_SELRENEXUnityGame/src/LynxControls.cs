@@ -1294,5 +1294,7 @@ namespace SELRENEX.Unity.Game
 		}
 
 		#endregion
+		/// <summary>The buttons of a cursor driver; One is the main (select) button.</summary>
+		public enum Buttons { One, Two, Three, Four }
 	}
 }

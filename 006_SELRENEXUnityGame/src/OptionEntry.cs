@@ -128,5 +128,9 @@ namespace SELRENEX.Unity.Game
 		public abstract void RefreshOptionData();
 		public virtual System.Collections.Generic.IEnumerable<TextMeshProUGUI> GetAllOptionControlTexts() { yield break; }
 		public virtual System.Collections.Generic.IEnumerable<Image> GetAllOptionControlGraphics() { yield break; }
+		/// <summary>Raised when a row's value takes effect at once (true: the screen must also save it).</summary>
+		public Action<bool, OptionEntry> OnValueSubmit = delegate { };
+		/// <summary>The text of a localization key; a key with no text shows itself.</summary>
+		public static string GetString(string key) => Carbon.Localization.Loc.Get(key);
 	}
 }

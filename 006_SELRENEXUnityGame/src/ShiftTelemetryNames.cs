@@ -59,6 +59,9 @@ namespace SELRENEX.Unity.Game
         public static string BuildObjectID(Object data) => "@OBJECT_" + data.name;
 
         public static string BuildNarrativeID(Object narrativeItem, bool isPartial) => "@NARRATIVE_" + narrativeItem.name + (isPartial ? "_PARTIAL" : string.Empty);
+
+        /// <summary>The player voices; the sound switch state of one is "Voice_" plus its name.</summary>
+        public enum VoiceTypes { Male, Female }
     }
 
     /// <summary>A salvageable that the player detected: its object data, or its narrative item when it has no vitality bar.</summary>

@@ -251,6 +251,9 @@ namespace SELRENEX.Unity.Game.Localization
             Large,
             ExtraLarge = 37870,
             Ultra = 70629,
+            P_OPTIONS_LIST_STRING_SUBTITLE_FONT_SIZE_SMALL = Small,
+            P_OPTIONS_LIST_STRING_SUBTITLE_FONT_SIZE_MEDIUM = Medium,
+            P_OPTIONS_LIST_STRING_SUBTITLE_FONT_SIZE_LARGE = Large,
             
         }
 
@@ -323,5 +326,8 @@ namespace SELRENEX.Unity.Game.Localization
             OBJECTIVE_X,
             WORK_ORDER_COMPLETE
         }
+
+        /// <summary>The localized text of an options string ID.</summary>
+        public static string ToKeyString(this OptionsLocID id) => Carbon.Localization.LocalizationManager.GetLocalizedString((int)id);
     }
 }

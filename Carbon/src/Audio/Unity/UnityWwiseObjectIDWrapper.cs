@@ -33,6 +33,8 @@ namespace Carbon.Audio.Unity
 
         public uint PostAttached(GameObject gameObject) => Post(gameObject);
 
+        public uint Play(GameObject gameObject) => Post(gameObject);
+
         /// <summary>An unset field (null) is no id.</summary>
         public static implicit operator WwiseShortID(UnityWwiseObjectIDWrapper wrapper) => wrapper == null ? default : wrapper.Get();
     }
