@@ -46,6 +46,7 @@ namespace SELRENEX.Unity.Game
 
 		public virtual void OnEnable()
 		{
+			SettingsMenu.instance.Register(mOptions);
 		}
 
 		public void OnDisable()

@@ -12,10 +12,12 @@ namespace SELRENEX.Unity.Game
 
         public readonly List<OptionEntry> mEntries = new List<OptionEntry>();
 
+        /// <summary>Called by the options screen that opens, with its rows (none yet: null).</summary>
         public void Register(IEnumerable<OptionEntry> entries)
         {
             mEntries.Clear();
-            mEntries.AddRange(entries);
+            if (entries != null)
+                mEntries.AddRange(entries);
         }
 
         /// <summary>Reloads every other live row from the stored options.</summary>
