@@ -223,5 +223,8 @@ namespace SELRENEX.Unity.Game
         public bool IsInert { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
         #endregion
+    
+        /// <summary>Where the breaker is in the world.</summary>
+        public Pose WorldPose => new Pose(transform.position, transform.rotation);
     }
 }

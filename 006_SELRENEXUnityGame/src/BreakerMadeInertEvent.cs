@@ -29,5 +29,8 @@ namespace SELRENEX.Unity.Game
 			// Clears the breaker reference so the pooled instance does not keep it.
 			Breaker = null;
 		}
+	
+		/// <summary>The breaker's entity.</summary>
+		public global::Unity.Entities.Entity entity;
 	}
 }

@@ -26,6 +26,7 @@ namespace SELRENEX.Unity.Game
             base.OnCreate();
 
             mBreakerUpdateBuffer = new List<(BreakerController, int)>();
+            mBreakerQueryDesc = mBreakerQueryDesc ?? new EntityQueryDesc { All = new[] { ComponentType.ReadOnly<BreakerController>(), ComponentType.ReadOnly<Transform>() } };
             mBreakerQuery = GetEntityQuery(mBreakerQueryDesc);
         }
 

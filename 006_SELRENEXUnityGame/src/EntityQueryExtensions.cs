@@ -7,17 +7,29 @@ namespace SELRENEX.Unity.Game
     public static class EntityQueryExtensions
     {
         /// <summary>
-        /// The query's components of type T, each with its entity, in the query's order.
+        /// The query's components of type T, each with its entity, in the query's order; entities of the
+        /// query that have no T (a query need not require it) are left out.
         /// </summary>
         public static List<(T, Entity)> ToComponentDataArrayAndEntityArray<T>(this EntityQuery query, Allocator allocator) where T : struct, IComponentData
         {
+            var byEntity = new Dictionary<Entity, T>();
+            var handle = new ComponentTypeHandle<T>(true);
+            using (NativeArray<ArchetypeChunk> chunks = query.CreateArchetypeChunkArray(allocator))
+            {
+                foreach (ArchetypeChunk chunk in chunks)
+                {
+                    if (!chunk.Has(handle)) continue;
+                    NativeArray<T> components = chunk.GetNativeArray(handle);
+                    NativeArray<Entity> chunkEntities = chunk.GetNativeArray(default(EntityTypeHandle));
+                    for (int i = 0; i < chunkEntities.Length; i++) byEntity[chunkEntities[i]] = components[i];
+                }
+            }
             var pairs = new List<(T, Entity)>();
-            using (NativeArray<T> components = query.ToComponentDataArray<T>(allocator))
             using (NativeArray<Entity> entities = query.ToEntityArray(allocator))
             {
                 for (int i = 0; i < entities.Length; i++)
                 {
-                    pairs.Add((components[i], entities[i]));
+                    if (byEntity.TryGetValue(entities[i], out T component)) pairs.Add((component, entities[i]));
                 }
             }
             return pairs;

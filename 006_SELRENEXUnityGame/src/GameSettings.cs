@@ -25,5 +25,13 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The elemental settings of the running Main.</summary>
         public ElementalSettings EleSettings => MainSettings.Instance?.ElementalSettings;
+    
+        /// <summary>Breaker surges: the trip chance curve over the distance to another breaker (normalized by the max resistance distance), its surge form, the highest trip chance, and the generators' power change over their drift (normalized by the training distance).</summary>
+        [SerializeField] public AnimationCurve BreakerResistanceCurve = AnimationCurve.Linear(0f, 1f, 1f, 0f);
+        [SerializeField] public AnimationCurve BreakerSurgeResistanceCurve = AnimationCurve.Linear(0f, 1f, 1f, 0.5f);
+        [SerializeField] public AnimationCurve BreakerPowerChangeCurve = AnimationCurve.Linear(0f, 1f, 1f, 0f);
+        [SerializeField] public float MaxBreakerResistanceDistance = 10f;
+        [SerializeField] public float MaxBreakerResistanceChance = 0.5f;
+        [SerializeField] public float MaxBreakerTrainingDistance = 10f;
     }
 }

@@ -255,5 +255,20 @@ namespace SELRENEX.Unity.Game
             mLightState = LightState.Off;
             SetLightOverrides(LightState.Off);
         }
+    
+        /// <summary>Where the generator is in the world, the entity of its blueprint, and where it stood before the surge.</summary>
+        public Pose WorldPose => new Pose(transform.position, transform.rotation);
+        public global::Unity.Entities.Entity AttachedEntity => mEbc != null ? mEbc.Entity : global::Unity.Entities.Entity.Null;
+        public Vector3 CachedPreSurgeWorldPosition;
+        public float mRequestedPower;
+
+        /// <summary>A breaker surge changes the generator's power: its level parameter follows and its lights go on, or off at no power.</summary>
+        public void RequestPowerChange(float power, bool fromSurge, bool semiRandom = false, bool makeAlarmsSilent = false)
+        {
+            mRequestedPower = power;
+            UpdateRTPC(power);
+            mLightState = power > 0f ? LightState.On : LightState.Off;
+            SetLightOverrides(mLightState);
+        }
     }
 }

@@ -37,6 +37,8 @@ namespace SELRENEX.Unity.Game
             base.OnCreate();
 
             mGeneratorRtpcBuffer = new List<(PowerGeneratorController, float)>();
+            mGeneratorQueryDesc = mGeneratorQueryDesc ?? new EntityQueryDesc { All = new[] { ComponentType.ReadOnly<PowerGeneratorComponent>() } };
+            mBreakerQueryDesc = mBreakerQueryDesc ?? new EntityQueryDesc { All = new[] { ComponentType.ReadOnly<BreakerController>(), ComponentType.ReadOnly<Transform>() } };
             mGeneratorQuery = GetEntityQuery(mGeneratorQueryDesc);
             mBreakerQuery = GetEntityQuery(mBreakerQueryDesc);
         }
@@ -157,7 +159,7 @@ namespace SELRENEX.Unity.Game
         {
             totalBreakers = 0;
             activeBreakers = 0;
-            foreach (Entity entity in mBreakerQuery.ToEntityArray(Unity.Collections.Allocator.TempJob))
+            foreach (Entity entity in mBreakerQuery.ToEntityArray(Allocator.TempJob))
             {
                 if (EntityManager.HasComponent(entity, ComponentType.ReadOnly<BreakerSurgeMultiplierMultiplyer>()))
                 {

@@ -26,5 +26,7 @@ namespace SELRENEX.Unity.Game
 
         public RegisterState State { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_State; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_State = value; } }
         public T Component { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_Component; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_Component = value; } }
+    
+        public T Target => m_Component;
     }
 }
