@@ -22,6 +22,8 @@ namespace SELRENEX.Unity.Game
             set => FXContainerPrefabGuid = value;
         }
         public int4 FXContainerPrefabGuid;
+        /// <summary>What the leak lets out; None leaks nothing.</summary>
+        public ElementalMaterial mMaterial;
         public float ForcePerSecond;
         public float Length;
         public float Radius;

@@ -422,6 +422,8 @@ namespace SELRENEX.Unity.Game
         /// matching lengths.
         /// </summary>
         public bool[] IsConnected { get; set; }
+        /// <summary>The entity whose split completed (the split entity or one of its pieces).</summary>
+        public global::Unity.Entities.Entity Entity { get; set; }
 
         /// <summary>Whether the old part or one of the new parts is the object with this instance id (its game object or its rigid body).</summary>
         public bool Contains(int instanceId)
@@ -480,6 +482,8 @@ namespace SELRENEX.Unity.Game
     {
         public StructurePart Part { get; set;}
         public SplitInfo SplitInfo { get; set; }
+        /// <summary>The entity asked to split.</summary>
+        public global::Unity.Entities.Entity Entity { get; set; }
 
         public static RequestHierarchySplitEvent GetEvent(StructurePart part, SplitInfo splitInfo)
         {

@@ -19,6 +19,9 @@ namespace Carbon.Core.Unity
     public class FXElement : MonoBehaviour
     {
         public GameObject mFXObject;
+        /// <summary>The effect's data: the sprite a shatter falls back to.</summary>
+        public FXData mData = new FXData();
+        public class FXData { public Sprite mBackupShatterSprite; }
 
         /// <summary>
         /// How the effect's object is found (ObjectType), its name there, and whether it plays its sound too.

@@ -161,7 +161,7 @@ namespace Unity.Entities
         public ComponentTypes(ComponentType a, ComponentType b, ComponentType c, ComponentType d) { m_Types = new[] { a, b, c, d }; }
         public ComponentTypes(ComponentType a, ComponentType b, ComponentType c, ComponentType d, ComponentType e) { m_Types = new[] { a, b, c, d, e }; }
         public ComponentTypes(ComponentType a, ComponentType b, ComponentType c, ComponentType d, ComponentType e, ComponentType f) { m_Types = new[] { a, b, c, d, e, f }; }
-        public ComponentTypes(ComponentType[] types) { m_Types = (ComponentType[])types.Clone(); }
+        public ComponentTypes(params ComponentType[] types) { m_Types = (ComponentType[])types.Clone(); }
         public ComponentTypes(NativeArray<ComponentType> types) { m_Types = types.ToArray(); }
         public int Length { get { return m_Types == null ? 0 : m_Types.Length; } }
         public ComponentType GetComponentType(int index) { return m_Types[index]; }

@@ -71,6 +71,15 @@ namespace UnityEngine
             public MinMaxCurve rateOverDistance { get; set; }
         }
 
+        public class TextureSheetAnimationModule
+        {
+            internal TextureSheetAnimationModule() { }
+            readonly System.Collections.Generic.List<Sprite> m_Sprites = new System.Collections.Generic.List<Sprite>();
+            public int spriteCount { get { return m_Sprites.Count; } }
+            public Sprite GetSprite(int index) { return m_Sprites[index]; }
+            public void SetSprite(int index, Sprite sprite) { while (m_Sprites.Count <= index) m_Sprites.Add(null); m_Sprites[index] = sprite; }
+        }
+
         public class ShapeModule
         {
             internal ShapeModule() { }
@@ -88,6 +97,8 @@ namespace UnityEngine
         public MainModule main { get { return m_Main; } }
         public EmissionModule emission { get { return m_Emission; } }
         public ShapeModule shape { get { return m_Shape; } }
+        readonly TextureSheetAnimationModule m_TextureSheetAnimation = new TextureSheetAnimationModule();
+        public TextureSheetAnimationModule textureSheetAnimation { get { return m_TextureSheetAnimation; } }
 
         public int maxParticles { get { return m_Main.maxParticles; } set { m_Main.maxParticles = value; } }
         public int particleCount { get { return m_Count; } }
