@@ -27,5 +27,13 @@ namespace SELRENEX.Unity.Game
         public ElementalSettings EleSettings => MainSettings.Instance?.ElementalSettings;
         public static GameSettings current => Instance;
         [SerializeField] public string m_BuildName, m_BuildChange, m_BuildGitSHA, m_BuildTimeStamp;
+    
+        /// <summary>Breaker surges: the trip chance curve over the distance to another breaker (normalized by the max resistance distance), its surge form, the highest trip chance, and the generators' power change over their drift (normalized by the training distance).</summary>
+        [SerializeField] public AnimationCurve BreakerResistanceCurve = AnimationCurve.Linear(0f, 1f, 1f, 0f);
+        [SerializeField] public AnimationCurve BreakerSurgeResistanceCurve = AnimationCurve.Linear(0f, 1f, 1f, 0.5f);
+        [SerializeField] public AnimationCurve BreakerPowerChangeCurve = AnimationCurve.Linear(0f, 1f, 1f, 0f);
+        [SerializeField] public float MaxBreakerResistanceDistance = 10f;
+        [SerializeField] public float MaxBreakerResistanceChance = 0.5f;
+        [SerializeField] public float MaxBreakerTrainingDistance = 10f;
     }
 }
