@@ -19,6 +19,8 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The top of the range, and the value as a percent of it (0 while the top is 0), as the gauges read them.</summary>
 		T MaxValue => ValueMax;
+		/// <summary>The value as the entity holds it, before any scaling for display.</summary>
+		T RawValue => Value;
 		float PercentMax => System.Convert.ToSingle(ValueMax) > 0f ? System.Convert.ToSingle(Value) * 100f / System.Convert.ToSingle(ValueMax) : 0f;
 	}
 }

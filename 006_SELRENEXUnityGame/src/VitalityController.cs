@@ -336,5 +336,23 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The entity whose vitalities this controller holds.</summary>
 		public Entity GetEntity() => mEntity;
+
+		/// <summary>
+		/// The entity's vitality of the given type (health, oxygen, suit or object integrity, as the
+		/// vitality settings name them), read off its component; null when the entity lacks it.
+		/// </summary>
+		public IVitality GetVitality(AssetTypeID<VitalityTypeAsset> id)
+		{
+			VitalitySettings settings = Main.Instance?.MainSettings?.VitalitySettings;
+			if (settings == null || mEntityManager == default(EntityManager) || !mEntityManager.Exists(mEntity))
+			{
+				return null;
+			}
+			if (settings.Health != null && settings.Health.ID == id && mEntityManager.HasComponent<HealthComponent>(mEntity)) return mEntityManager.GetComponentData<HealthComponent>(mEntity);
+			if (settings.Oxygen != null && settings.Oxygen.ID == id && mEntityManager.HasComponent<OxygenComponent>(mEntity)) return mEntityManager.GetComponentData<OxygenComponent>(mEntity);
+			if (settings.Suit != null && settings.Suit.ID == id && mEntityManager.HasComponent<SuitComponent>(mEntity)) return mEntityManager.GetComponentData<SuitComponent>(mEntity);
+			if (settings.ObjectIntegrity != null && settings.ObjectIntegrity.ID == id && mEntityManager.HasComponent<ObjectIntegrityComponent>(mEntity)) return mEntityManager.GetComponentData<ObjectIntegrityComponent>(mEntity);
+			return null;
+		}
 	}
 }

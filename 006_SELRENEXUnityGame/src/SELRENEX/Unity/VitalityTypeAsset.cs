@@ -51,5 +51,9 @@ namespace SELRENEX.Unity
             mComponentType = componentType;
             mIsFloat = isFloat;
         }
+
+        /// <summary>Whether the bound component holds whole or float values; both false while unbound.</summary>
+        public bool IsIntegerVitalityTypeAsset => mComponentType.TypeIndex != 0 && !mIsFloat;
+        public bool IsFloatVitalityTypeAsset => mComponentType.TypeIndex != 0 && mIsFloat;
     }
 }
