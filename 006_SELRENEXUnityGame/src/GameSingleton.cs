@@ -10,5 +10,6 @@ namespace SELRENEX.Unity.Game
         public static GameSingleton Instance => sInstance ?? (sInstance = new GameSingleton());
 
         public InventoryController InventoryController { get; } = new InventoryController();
+        public ModuleInventoryController ModuleInventoryController { get; } = new ModuleInventoryController();
     }
 }
