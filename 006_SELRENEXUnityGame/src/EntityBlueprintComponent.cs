@@ -209,5 +209,12 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The GameObject's entity link; null when it has none.</summary>
 		public GameObjectEntity GameObjectEntity => GetComponent<GameObjectEntity>();
+
+		/// <summary>The watchers of the game session timer on this GameObject; each registers once.</summary>
+		public readonly List<IGameSessionTimerWatcher> mGameSessionTimerWatchers = new List<IGameSessionTimerWatcher>();
+		public void RegisterGameSessionTimerWatcher(IGameSessionTimerWatcher watcher)
+		{
+			if (watcher != null && !mGameSessionTimerWatchers.Contains(watcher)) mGameSessionTimerWatchers.Add(watcher);
+		}
 	}
 }

@@ -163,6 +163,29 @@ namespace SELRENEX.Unity.Game
             return componentData;
         }
 
+        /// <summary>A whole second of the session that the timer passed.</summary>
+        public struct TimerEntry { public int time; }
+
+        /// <summary>
+        /// The whole seconds that the last update passed, e.g. a count-down from 10.2 to 9.7 passes
+        /// 10, and a count-up from 4.8 to 5.1 passes 5; none while the time did not move.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<TimerEntry> CurrGameEntries
+        {
+            get
+            {
+                float previous = PreviousTime, current = CurrentTime;
+                var entries = new System.Collections.Generic.List<TimerEntry>();
+                if (current < previous)
+                    for (int second = (int)System.Math.Floor(previous); second > current; second--)
+                        entries.Add(new TimerEntry { time = second });
+                else
+                    for (int second = (int)System.Math.Floor(current); second > previous; second--)
+                        entries.Insert(0, new TimerEntry { time = second });
+                return entries;
+            }
+        }
+
         #region Private Data
 
         /// <summary>

@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.Events;
 using Carbon.Core;
+using Carbon.Services;
 using Unity.Entities;
 
 namespace SELRENEX.Unity.Game

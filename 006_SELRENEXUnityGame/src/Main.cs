@@ -231,6 +231,7 @@ namespace SELRENEX.Unity.Game
             mGlobalServices = new ServiceContext();
             mUpdateRegistry = new UpdateRegistry();
             mCoreServices.Add<IUpdateService>(mUpdateRegistry);
+            mCoreServices.Add(new AutomationService());
 
             InitializeCoreWwiseServices(settings);
 
