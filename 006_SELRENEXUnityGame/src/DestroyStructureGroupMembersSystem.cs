@@ -1,9 +1,5 @@
 using System;
 using System.Linq;
-using SELRENEX.Game.Costing;
-using SELRENEX.Unity.Game.Costing;
-using SELRENEX.Unity.Core.Serialization;
-using SELRENEX.Unity.UI.Education;
 using RetroLookProHDRP.Effects;
 using Unity.Burst;
 using Unity.Collections;
@@ -11,10 +7,6 @@ using Unity.Entities;
 using Unity.Jobs;
 using Unity.Mathematics;
 using UnityEngine;
-using Part=SELRENEX.Unity.Game.PartComponent;
-using PartReplaceUtility = SELRENEX.Unity.Game.EnviroUtility.PartReplaceUtility;
-using Collider = SELRENEX.Unity.Game.Collider;
-using static SELRENEX.Unity.Game.RoomUtilities;
 
 namespace SELRENEX.Unity.Game {
     [UpdateInGroup(typeof(PreDestroyObjectSystemGroup))]
@@ -23,7 +15,7 @@ namespace SELRENEX.Unity.Game {
         [BetterReadOnly] public EntityQuery mQuery;
         [BetterReadOnly] public EntityCommandBufferSystem mEntityCommandBufferSystem;
 
-        protected override void OnCreate() {
+        public override void OnCreate() {
             mQuery = GetEntityQuery(new EntityQueryDesc {
                 All = new ComponentType[] {
                     ComponentType.ReadOnly<PartDestroyGroupPendingDestruction>(),
@@ -35,7 +27,7 @@ namespace SELRENEX.Unity.Game {
             mEntityCommandBufferSystem = World.GetOrCreateSystem<PreDestroyStructureGroupEntityCommandBufferSystem>();
         }
 
-        protected override JobHandle OnUpdate(JobHandle dependsOn) {
+        public override JobHandle OnUpdate(JobHandle dependsOn) {
             var groupMemberPartJobHandle = new StructureGroupMemberDestroyJob {
                 EntityType = GetEntityTypeHandle(),
                 PartConnectionRO = GetBufferTypeHandle<PartConnection>(true),

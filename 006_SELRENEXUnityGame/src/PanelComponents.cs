@@ -47,6 +47,8 @@ namespace SELRENEX.Unity.Game
 	public struct PartConnection : IBufferElementData, System.IComparable<PartConnection>, System.IEquatable<PartConnection>, System.IComparable<Entity>, System.IEquatable<Entity>
 	{
 		public Entity Value;
+		/// <summary>The two parts joined by this connection.</summary>
+		public Entity ConnectedPart, DestinationPart;
 
 		public int CompareTo(PartConnection other) => Value.CompareTo(other.Value);
 		public bool Equals(PartConnection other) => Value.Equals(other.Value);

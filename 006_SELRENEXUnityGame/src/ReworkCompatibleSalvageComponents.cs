@@ -26,6 +26,8 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>An entity that carries this component is marked for destruction.</summary>
 		public bool IsMarkedForDestruction => true;
+		/// <summary>The destroy group entity that owns this part's destruction.</summary>
+		public Entity OwnerDestroyGroupEntity;
 	}
 
 	public struct PendingSalvageSalvageable : IComponentData
