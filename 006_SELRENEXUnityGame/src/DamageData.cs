@@ -95,5 +95,21 @@ namespace SELRENEX.Unity.Game
 
         public DamageTypeAsset DamageType => m_DamageType;
         public List<VitalityModification> VitalityModifications => m_VitalityModifications;
+        /// <summary>When set, the damage wears the part down without splitting it into pieces.</summary>
+        [UnityEngine.SerializeField] public bool m_IgnoreFracture;
+        public bool IgnoreFracture => m_IgnoreFracture;
+        public DamageTypeAsset Type => m_DamageType;
+        /// <summary>The damage as one number: the sum of the fixed amounts of its modifications.</summary>
+        public float Value
+        {
+            get
+            {
+                float value = 0f;
+                if (m_VitalityModifications != null)
+                    foreach (var modification in m_VitalityModifications)
+                        value += modification.Amount;
+                return value;
+            }
+        }
     }
 }

@@ -19,7 +19,9 @@ namespace SELRENEX.Unity.Game
 			None,
 			Destroyed,
 			Processed,
-			Detected
+			Detected,
+			/// <summary>No state of its own: a salvage trigger set to Default applies its damage instead.</summary>
+			Default
 		}
 		
 		public SalvageableState m_State;

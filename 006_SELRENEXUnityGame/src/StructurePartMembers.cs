@@ -409,5 +409,40 @@ namespace SELRENEX.Unity.Game
         /// <summary>The part's renderer, and how bright its hit flash gets (SurfaceDamageApplicator).</summary>
         public Renderer renderer => GetComponent<Renderer>();
         [SerializeField] public float maxHitFlashValue = 1f;
+
+        /// <summary>The salvage state a trigger or a save gave this part; None until one is set.</summary>
+        public SalvageableChangedEvent.SalvageableState mSaveState;
+
+        /// <summary>
+        /// Queues damage times scale (integrity changes take damage as a positive amount) as an integrity change of the part, of the given damage type,
+        /// for the vitality system (which also runs the part's depletion when it empties). The
+        /// vaporization and fracture arguments only matter to the mesh shatter, which this
+        /// version does not run here.
+        /// </summary>
+        public void SubtractDamageOrSalvage(float damage, DamageTypeAsset damageType, int vaporization, float damageScale, bool ignoreFracture = false)
+        {
+            if (TryGetEntity(out var entityManager, out var entity))
+                entityManager.GetOrCreateBuffer<ModifyObjectIntegrity>(entity).Add(new ModifyObjectIntegrity { mDamageType = damageType != null ? damageType.ID : default, mModType = VitalityData.ModType.Relative, mAmount = damage * damageScale });
+        }
+
+        /// <summary>
+        /// Puts the part in the given salvage state: Destroyed sets its integrity to its minimum
+        /// through the vitality system; every change is announced with a SalvageableChangedEvent.
+        /// </summary>
+        public void SetSaveState(SalvageableChangedEvent.SalvageableState state)
+        {
+            var oldState = mSaveState;
+            if (oldState == state || !TryGetEntity(out var entityManager, out var entity))
+                return;
+            mSaveState = state;
+            if (state == SalvageableChangedEvent.SalvageableState.Destroyed && entityManager.HasComponent<ObjectIntegrityComponent>(entity))
+                entityManager.GetOrCreateBuffer<ModifyObjectIntegrity>(entity).Add(new ModifyObjectIntegrity { mModType = VitalityData.ModType.Absolute, mAmount = entityManager.GetComponentData<ObjectIntegrityComponent>(entity).ValueMin });
+            var ev = SalvageableChangedEvent.Get();
+            ev.m_State = state;
+            ev.m_OldState = oldState;
+            ev.m_SalvagedEntity = entity;
+            ev.m_ObjectName = name;
+            Services.Events.RaiseEvent(ev);
+        }
     }
 }
