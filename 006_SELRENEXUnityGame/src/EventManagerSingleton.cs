@@ -24,5 +24,9 @@ namespace SELRENEX.Unity.Game
                     receiver.OnEventReceived(scriptingEvent);
             }
         }
+
+        /// <summary>Listens for the game's events of a type (they are raised on Services.Events).</summary>
+        public void AddListener<T>(System.Action<T> listener) => Services.Events.AddListener(listener);
+        public void RemoveListener<T>(System.Action<T> listener) => Services.Events.RemoveListener(listener);
     }
 }

@@ -18,5 +18,7 @@ namespace SELRENEX.Unity.Game
 
         public void TriggerFX(PlayerFXActionBase.Context context) => Data.Actions.Activate(context);
         public void StopFX(PlayerFXActionBase.Context context) => Data.Actions.Deactivate(context);
+        /// <summary>Whether the asset's vitality conditions hold for the player's vitality.</summary>
+        public bool ShouldPlay(VitalityConditionContext context) => Data.Conditions.Evaluate(new VitalityConditionNativeContext(context));
     }
 }
