@@ -16,5 +16,10 @@ namespace SELRENEX.Unity.Game {
         [SerializeField]
         [WWiseObjectIDSelector(WwiseGuidType.Event, true)]
         public UnityWwiseObjectIDWrapper AudioEvent;
+
+        /// <summary>What is done with the event (only Play entries are posted), and after how many seconds.</summary>
+        public enum ActionType { Play, Stop }
+        public ActionType Action;
+        public float Delay;
     }
 }

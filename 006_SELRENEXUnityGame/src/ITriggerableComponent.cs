@@ -14,5 +14,13 @@ namespace SELRENEX.Unity.Game
 		/// be dropped.
 		/// </summary>
 		public bool ShouldCancelDelayedTrigger (float timeRemaining);
+		/// <summary>
+		/// Runs a behaviour's OnTrigger once its Delay has passed.
+		/// </summary>
+		public static void InvokeDelayable (ITriggerableComponent triggerable)
+		{
+			if (triggerable is UnityEngine.MonoBehaviour behaviour)
+				behaviour.Invoke ("OnTrigger", triggerable.Delay);
+		}
 	}
 }

@@ -1,6 +1,7 @@
 namespace SELRENEX.Unity.Game
 {
     using System.Collections.Generic;
+    using Carbon.Audio;
     using UnityEngine;
     using UnityEngine.Events;
 

@@ -1,3 +1,5 @@
+using System.Collections;
+using Carbon.Audio.Unity;
 using UnityEngine;
 
 namespace Carbon.Audio
@@ -18,13 +20,28 @@ namespace Carbon.Audio
     }
 
     /// <summary>
-    /// Posts the game's sound events on the sound engine.
+    /// Posts the game's sound events on the sound engine. The scene's controller object carries one.
     /// </summary>
-    public class AudioController
+    public class AudioController : MonoBehaviour
     {
         public void SendEvent(SendAudioEventData data)
         {
             AkSoundEngine.PostEvent(data.EventID, data.GameObject);
+        }
+
+        /// <summary>Posts the event on this object once the delay (seconds) has passed; with none, at once.</summary>
+        public void PostEventWithDelay(UnityWwiseObjectIDWrapper audioEvent, float delay)
+        {
+            if (delay <= 0f)
+                audioEvent.Post(gameObject);
+            else
+                StartCoroutine(PostAfter(audioEvent, delay));
+        }
+
+        IEnumerator PostAfter(UnityWwiseObjectIDWrapper audioEvent, float delay)
+        {
+            yield return new WaitForSeconds(delay);
+            audioEvent.Post(gameObject);
         }
     }
 

@@ -31,6 +31,14 @@ namespace UnityEngine
         public bool IsInvoking(string methodName) { return EngineLoop.IsInvoking(this, methodName); }
 
         public static void print(object message) { Debug.Log(message); }
+
+        /// <summary>A script's own Instantiate: engine objects as Object.Instantiate, other serialized values as a member copy.</summary>
+        public static T Instantiate<T>(T original) where T : class
+        {
+            if (original is Object o) return (T)(object)Object.Instantiate(o);
+            if (original == null) throw new ArgumentException("The Object you want to instantiate is null.");
+            return (T)typeof(object).GetMethod("MemberwiseClone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(original, null);
+        }
     }
 
     public class YieldInstruction { }
