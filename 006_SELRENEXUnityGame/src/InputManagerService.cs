@@ -27,5 +27,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Whether the menus show keyboard and mouse prompts: the last input came from them.</summary>
         public bool DisplayKeyboardInput => mLastInputType == BindingSourceType.KeyBindingSource || mLastInputType == BindingSourceType.MouseBindingSource;
+
+        /// <summary>Whether the player runs the game on a headset (XR on), whose menus are worked by laser pointer.</summary>
+        public static bool IsInstalledVRUser => UnityEngine.XR.XRSettings.enabled;
     }
 }

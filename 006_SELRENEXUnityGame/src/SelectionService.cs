@@ -22,7 +22,7 @@ namespace SELRENEX.Unity.Game
             // VR users navigate by laser pointer, so EventSystem axis navigation is turned off for
             // them. TearDown turns it back on.
             EventSystem.current.sendNavigationEvents = !InputManagerService.IsInstalledVRUser;
-            RegisterService<SelectionService>();
+            Main.Instance?.mGlobalServices?.Add(this);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
