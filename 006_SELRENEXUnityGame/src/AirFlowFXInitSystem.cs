@@ -29,7 +29,7 @@ namespace SELRENEX.Unity.Game
 			// Commands are played back at the end of the room update group.
 			mEntityCommandBufferSystem = World.GetOrCreateSystem<EndRoomUpdateEntityCommandBufferSystem>();
 			AssetDataLinkEntry assetDataLink = AssetDataLink.Get;
-			AssetTypeID<object> reference = new AssetTypeID<object>
+			AssetDataLinkEntry.LinkedAssetID reference = new AssetDataLinkEntry.LinkedAssetID
 			{
 				MapTypeID = assetDataLink.GetAssetIDWithType(typeof(object), "onBreachStart").MapTypeID
 			};
