@@ -10,5 +10,7 @@ namespace SELRENEX.Unity.Game
     public class AssetReferenceModuleConstructionAsset : AssetReferenceT<ModuleConstructionAsset>
     {
         public AssetReferenceModuleConstructionAsset(string guid) : base(guid) { }
+        /// <summary>True when the reference names no asset.</summary>
+        public bool IsInvalid() => !RuntimeKeyIsValid();
     }
 }

@@ -7,5 +7,7 @@ namespace SELRENEX.Unity.Game
     public static class NetworkUtils
     {
         public static bool IsServer => true;
+        /// <summary>The one connection of the local game, which owns what it spawns.</summary>
+        public static int LocalConnectionID => 0;
     }
 }

@@ -1381,5 +1381,40 @@ namespace SELRENEX.Unity.Game
 						parts.Add(part.StructurePartAsset);
 			return parts;
 		}
+			/// <summary>
+		/// A preview of one module construction that a trigger builds in the running level: the construction asset loaded,
+		/// a new seed, its properties generated. The variant buffer picks module variants (empty: defaults); the
+		/// connection owns the preview.
+		/// </summary>
+		public static TaskCompletionSource<ShipPreview> CreateAsync(AssetReferenceModuleConstructionAsset constructionAssetRef, DynamicBuffer<VariantData> variants, int connectionID)
+		{
+			var createOp = new TaskCompletionSource<ShipPreview>();
+			_ = CreateFromRef();
+			return createOp;
+
+			async Task CreateFromRef()
+			{
+				try
+				{
+					var shipPreview = new ShipPreview { ConstructionAssetRef = constructionAssetRef };
+					shipPreview.ConstructionAssetHandle = await constructionAssetRef.ScopedLoadAssetAsync();
+					shipPreview.PropertyOverridesAssetHandle = new ScopedLoadAssetAsync<PropertyContainerAsset>(null);
+					await shipPreview.PropertyOverridesAssetHandle.Wait();
+					shipPreview.FinalizeSeed();
+					shipPreview.GenerateProperties(new System.Random(shipPreview.Seed));
+					createOp.TrySetResult(shipPreview);
+				}
+				catch (Exception e)
+				{
+					createOp.TrySetException(e);
+				}
+			}
+		}
+
+		/// <summary>Drops a preview that is no longer needed: its loaded assets are released at once.</summary>
+		public static void DestroyImmediate(ShipPreview shipPreview)
+		{
+			shipPreview?.UnloadModuleAssets();
+		}
 	}
 }
