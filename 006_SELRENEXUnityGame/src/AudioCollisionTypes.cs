@@ -77,6 +77,9 @@ namespace SELRENEX.Unity.Game
 
         public ShipAudioData mShip;
 
+        /// <summary>The local player's ship, which plays cinematics (null when the level has none).</summary>
+        public PlayerShipSoul LocalPlayerShipSoul;
+
         public void SetShip(ShipAudioData ship)
         {
             mShip = ship;

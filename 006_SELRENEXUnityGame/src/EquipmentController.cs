@@ -754,5 +754,12 @@ namespace SELRENEX.Unity.Game
                 StateInFlight();
             }
         }
+
+        /// <summary>Puts away whatever the player holds (nothing held stays nothing).</summary>
+        public void CmdUnequipAll()
+        {
+            if (CurrentEquipment != Equipment.None)
+                UnequipEquipment(CurrentEquipment);
+        }
     }
 }

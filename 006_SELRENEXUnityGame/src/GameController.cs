@@ -12,6 +12,9 @@ namespace SELRENEX.Unity.Game
         public static GameController Instance { get; private set; }
 
         public Dictionary<string, List<ScriptingEventReceiver>> EventReceivers = new Dictionary<string, List<ScriptingEventReceiver>>();
+        /// <summary>The local player's body (the newest that woke), and the camera that cinematics constrain.</summary>
+        public Player ActivePlayer => Player.mInstance;
+        public RandomCamNISComponent PrimaryCamera;
 
         public void Awake()
         {

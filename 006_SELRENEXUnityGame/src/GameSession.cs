@@ -45,7 +45,9 @@ namespace SELRENEX.Unity.Game
 			NIS,
 			Hab,
 			LoadingInProgress,
-			Scripting
+			Scripting,
+			FrontEnd,
+			Game = Gameplay
 		}
 
 		/// <summary>
@@ -69,6 +71,12 @@ namespace SELRENEX.Unity.Game
 
 		public static GameState PrevGameState { get; set; } = GameState.None;
 		public static GameState CurrentGameState { get; set; } = GameState.None;
+		/// <summary>The state the simulation is in (the current game state).</summary>
+		public static GameState SimulationState => CurrentGameState;
+		/// <summary>Asks the session's game state processor for the new state (through the trigger event).</summary>
+		public static void GoToState(GameState newState) => Services.Events.RaiseEvent(TriggerGameStateChangeEvent.GetEvent(newState, false, CurrentGameState));
+		/// <summary>Goes back to the state before the last change (a pause resumes).</summary>
+		public static void GoToPreviousState() => Services.Events.RaiseEvent(LoadLastGameStateEvent.GetEvent());
 		public static SessionType CurrentSessionType { get; set; } = SessionType.Career;
 		public static int NumDeaths { get; set; } = 0;
 		public static Carbon.Core.Unity.SpawnPoolManager SpawnPoolManager { get; set; } = null;

@@ -10,7 +10,7 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static LoadLastGameStateEvent GetEvent()
 		{
-			return null;
+			return Get();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

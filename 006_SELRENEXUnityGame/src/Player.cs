@@ -24,5 +24,8 @@ namespace SELRENEX.Unity.Game
             if ( mInstance == this )
                 mInstance = null;
         }
+
+        /// <summary>The equipment controller on the player's body.</summary>
+        public EquipmentController EquipManager => GetComponentInChildren<EquipmentController>();
     }
 }

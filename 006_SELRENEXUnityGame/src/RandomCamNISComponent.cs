@@ -30,6 +30,10 @@ namespace SELRENEX.Unity.Game
             mPitchSpeed = speed;
         }
 
+        /// <summary>Keeps the yaw (pitch) between min and max at the current turn speed.</summary>
+        public void LockYawBetween(float min, float max) => SetYawConstraints(min, max, mYawSpeed);
+        public void LockPitchBetween(float min, float max) => SetPitchConstraints(min, max, mPitchSpeed);
+
         public void LateUpdate()
         {
             mYaw = Mathf.MoveTowards(mYaw, Mathf.Clamp(mYaw, mMinYaw, mMaxYaw), mYawSpeed * Time.deltaTime);

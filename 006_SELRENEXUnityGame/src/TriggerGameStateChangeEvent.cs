@@ -23,7 +23,11 @@ namespace SELRENEX.Unity.Game
 		public static TriggerGameStateChangeEvent GetEvent(GameSession.GameState newState, bool requireFromState,
 		                                                   GameSession.GameState fromState)
 		{
-			return null;
+			TriggerGameStateChangeEvent ev = Get();
+			ev.m_NewState = newState;
+			ev.m_RequireFromState = requireFromState;
+			ev.m_FromState = fromState;
+			return ev;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
