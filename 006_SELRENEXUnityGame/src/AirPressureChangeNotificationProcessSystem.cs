@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SELRENEX.Unity.Game.ProfilerMarker;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Profiling;
@@ -32,7 +31,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public class ProbeChangeNotification
         {
-            public RoomProbe Probe;
+            public RoomProbeComponent Probe;
             public AirPressureStateNotification Notification;
         }
 
@@ -60,7 +59,7 @@ namespace SELRENEX.Unity.Game
                 {
                     ComponentType.ReadWrite<PropertyBlockAssetProcessor>(),
                     ComponentType.ReadOnly<RequiresAnimatorInitialization>(),
-                    ComponentType.ReadOnly<RoomProbe>(),
+                    ComponentType.ReadOnly<RoomProbeComponent>(),
                 },
                 None = new ComponentType[]
                 {
@@ -141,7 +140,7 @@ namespace SELRENEX.Unity.Game
             Entities.With (mRoomProbeQuery).
             ForEach ((
                 Entity entity,
-                ref RoomProbe roomProbe) =>
+                ref RoomProbeComponent roomProbe) =>
                 {
 
                     if (!roomChangeNotification.TryGetValue (roomProbe.Room, out var airPressureStateNotification))

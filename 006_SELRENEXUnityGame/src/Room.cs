@@ -217,6 +217,15 @@ namespace SELRENEX.Unity.Game
     {
         public Entity RoomEntity;
         public Entity AnimatorEntity;
+        /// <summary>Hash of the animator event fired when the probe's room changes state.</summary>
+        public int AnimatorEvent;
+
+        /// <summary>The room the probe reads (RoomEntity).</summary>
+        public Entity Room
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => RoomEntity;
+        }
 
         /// <summary>
         /// Always Entity.Null, so a probe never supplies a cross-pollination source.

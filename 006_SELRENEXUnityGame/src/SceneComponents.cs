@@ -149,6 +149,15 @@ namespace SELRENEX.Unity.Game
 	{
 		public int NameID;
 		public int Value;
+
+		/// <summary>The animator parameter hash (NameID).</summary>
+		public int ParameterHash
+		{
+			[MethodImpl( MethodImplOptions.NoInlining )]
+			get => NameID;
+			[MethodImpl( MethodImplOptions.NoInlining )]
+			set => NameID = value;
+		}
 		
 		[MethodImpl( MethodImplOptions.NoInlining )]
 		public AnimatorSetInteger( String name, int v )
