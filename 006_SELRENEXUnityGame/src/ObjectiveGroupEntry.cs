@@ -74,5 +74,8 @@ namespace SELRENEX.Unity.Game
          return false;
       }
 
+      /// <summary>The entry as an asset reference of another version reads it: prefab.GetComponent&lt;ObjectiveGroupEntry&gt;() is the entry itself.</summary>
+      public ObjectiveGroupEntry prefab => this;
+      public T GetComponent<T>() where T : class => this as T;
    }
 }

@@ -313,6 +313,28 @@ namespace SELRENEX.Unity.Game
             public TriggerableSpeechAsset SpeechAsset => m_SpeechAsset;
             public List<NarrativeMessageAsset> MessageAssets => m_MessageAssets;
         }
+
+        /// <summary>The listeners of this tracker's value changes.</summary>
+        [NonSerialized] private Action<PlayerActionTrackerEvent> mValueChanged;
+
+        /// <summary>Calls the listener with each PlayerActionTrackerEvent of this tracker (each change of its value).</summary>
+        public void AddListenerOnValueChanged(Action<PlayerActionTrackerEvent> listener)
+        {
+            if (mValueChanged == null) Services.Events.Register<PlayerActionTrackerEvent>(OnTrackerEvent);
+            mValueChanged += listener;
+        }
+
+        public void RemoveListenerOnValueChanged(Action<PlayerActionTrackerEvent> listener)
+        {
+            if (mValueChanged == null) return;
+            mValueChanged -= listener;
+            if (mValueChanged == null) Services.Events.Unregister<PlayerActionTrackerEvent>(OnTrackerEvent);
+        }
+
+        private void OnTrackerEvent(PlayerActionTrackerEvent ev)
+        {
+            if (ev.TrackingAsset == this) mValueChanged?.Invoke(ev);
+        }
     }
 
 }

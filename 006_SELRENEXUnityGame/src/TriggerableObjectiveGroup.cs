@@ -1,5 +1,4 @@
 using Carbon.Core;
-using Gameplay.Data;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
