@@ -42,5 +42,8 @@ namespace SELRENEX.Unity.Game
 		public int mLastFrameSent;
 
 		#endregion // Member Variables
+
+		/// <summary>Sends the event, as SendEvent does.</summary>
+		public void SendMessage() => SendEvent();
 	}
 }

@@ -2,6 +2,7 @@ using System.Runtime.CompilerServices;
 using Carbon.Audio;
 using Carbon.Localization;
 using Doozy.Engine;
+using SELRENEX.Core.Utility;
 using TMPro;
 using UnityEngine;
 
@@ -147,5 +148,8 @@ namespace SELRENEX.Unity.Game
             
             LevelLoader.I.LoadLevelsSilent();
         }
+
+        /// <summary>The phone messages are queued: control goes back to the NarrativeManager.</summary>
+        public void OnPhoneMessagesQueued() => NarrativeManager.I.OnNarrativeQueued();
     }
 }

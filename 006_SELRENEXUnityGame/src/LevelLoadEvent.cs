@@ -18,6 +18,14 @@ namespace SELRENEX.Unity.Game
 
         public LoadState State { [MethodImpl( MethodImplOptions.AggressiveInlining )] get; [MethodImpl( MethodImplOptions.AggressiveInlining )] set; }
 
+        /// <summary>How the level is reached: started at a spawn point, hosted, joined or travelled to.</summary>
+        public enum LevelLoadType { StartToSpawnPoint, Listen, Connect, Travel }
+
+        public class LoadedLevel { public LevelLoadData LevelData; }
+
+        public LevelLoadType LoadType { get; set; }
+        public LoadedLevel Level { get; set; }
+
         [MethodImpl( MethodImplOptions.AggressiveInlining )]
         public static LevelLoadEvent GetEvent( LoadState state )
         {
@@ -31,6 +39,8 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
             State = default;
+            LoadType = default;
+            Level = null;
         }
     }
 }

@@ -37,6 +37,7 @@ namespace SELRENEX.Unity.Game
             PlayerActionTrackerHistory = new Dictionary<PlayerActionTrackerAsset, int>(4);
             RandomSceneHistory = new List<PlayerActionTrackerAsset>(2);
             StickerPlacements = new Dictionary<StickerSlotAsset, StickerAsset>();
+            NarrativeInventory = new NarrativeInventory();
 
             FoodChoice = LynxFoodOption.None;
 

@@ -57,6 +57,7 @@ namespace SELRENEX.Core.Utility
             handler(sender, severity, channel, message);
         }
 
+        public static void Message(string message) { Message(Severity.Info, Channel.Default, "{0}", message); }
         public static void Error(Channel channel, string format, params object[] args) { Message(Severity.Error, channel, format, args); }
         public static void Error(object sender, Channel channel, string format, params object[] args) { Message(sender, Severity.Error, channel, format, args); }
         public static void Warn(Channel channel, string format, params object[] args) { Message(Severity.Warning, channel, format, args); }

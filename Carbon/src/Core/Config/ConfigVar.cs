@@ -107,6 +107,8 @@ namespace Carbon.Core
                              bool isCheat = false, string description = null, string category = null)
             : base(key, defaultValue, loadType, onChanged, isCheat, description, category) { }
 
+        public bool Enabled { get => Value; set => Value = value; }
+
         protected override bool TryParse(string text, out bool value)
         {
             if (text == "1") { value = true; return true; }

@@ -33,6 +33,7 @@ namespace UnityEngine
         public void Apply() { }
         public void Apply(bool updateMipmaps) { }
         public bool LoadImage(byte[] data) { return data != null && data.Length > 0; }
+        public void ReadPixels(Rect source, int destX, int destY) { }
     }
 
     public class Sprite : Object
