@@ -24,5 +24,8 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public UISettings mUISettings = new UISettings();
+
+        /// <summary>The loaded object info asset with the ID, or null.</summary>
+        public ObjectInfoAsset FindObjectInfo(AssetTypeID<ObjectInfoAsset> assetID) => Carbon.Core.Loading.AssetLoader.GetAsset(assetID);
     }
 }

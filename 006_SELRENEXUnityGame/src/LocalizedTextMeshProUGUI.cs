@@ -337,5 +337,9 @@ namespace SELRENEX.Unity.Game
         /// <summary>The texts that a two-state row shows: mkey while on, bkey while off.</summary>
         [SerializeField] public string mkey;
         [SerializeField] public string bkey;
+
+        /// <summary>Shows the text of the localization ID (as ChangeFieldValueByStringLocID).</summary>
+        public void SetLocalizedString(string locID) => ChangeFieldValueByStringLocID(locID);
+        public TextMeshProUGUI m_Text => m_TMProText;
     }
 }

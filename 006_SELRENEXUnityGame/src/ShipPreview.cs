@@ -962,7 +962,26 @@ namespace SELRENEX.Unity.Game
 				writer.Write(coreSystemInfo.IsCryo);
 				writer.Write(coreSystemInfo.IsExplosive);
 			}
+
+			public enum HazardType { None, Electricity, Fuel, Cryogenic, Explosive }
+
+			/// <summary>The system's salvage state on the ship the player works; a preview holds Remaining.</summary>
+			public SalvageState mState;
+			public AssetTypeID<ObjectInfoAsset> mAsset => AssetID;
+			/// <summary>How whole the system is: none once destroyed.</summary>
+			public float mPercentage => mState == SalvageState.Destroyed ? 0f : 1f;
+			public bool mIsHazard => IsElectric || IsFuel || IsCryo || IsExplosive;
+			public HazardType mHazardType => IsElectric ? HazardType.Electricity : IsFuel ? HazardType.Fuel : IsCryo ? HazardType.Cryogenic : IsExplosive ? HazardType.Explosive : HazardType.None;
+			public static bool operator ==(CoreSystemInfo lhs, CoreSystemInfo rhs) => lhs.Equals(rhs);
+			public static bool operator !=(CoreSystemInfo lhs, CoreSystemInfo rhs) => !lhs.Equals(rhs);
+			public override bool Equals(object obj) => obj is CoreSystemInfo other && AssetID == other.AssetID && ObjectName.Equals(other.ObjectName) && ObjectCount == other.ObjectCount && mState == other.mState;
+			public override int GetHashCode() => AssetID.GetHashCode();
 		}
+
+		public enum SalvageState { Remaining, Salvaged, Destroyed }
+
+		/// <summary>The core systems of the ship, as the hab's ship screens read them.</summary>
+		public List<CoreSystemInfo> mCoreSystems => mCoreSystemList;
 
 		public struct CategoryMassInfo
 		{

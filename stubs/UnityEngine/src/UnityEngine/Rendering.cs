@@ -170,6 +170,7 @@ namespace UnityEngine
         readonly Dictionary<int, object> m_Props = new Dictionary<int, object>();
         readonly HashSet<string> m_Keywords = new HashSet<string>();
         public Material(Shader shader) { this.shader = shader; }
+        Material() { }
         public Material(Material source) { shader = source.shader; foreach (KeyValuePair<int, object> p in source.m_Props) m_Props[p.Key] = p.Value; name = source.name; }
         public Shader shader { get; set; }
         public int renderQueue { get; set; } = 2000;
