@@ -142,5 +142,16 @@ namespace SELRENEX.Unity.Game
 
       return newRelevantLabelIds;
     }
+
+    /// <summary>The property shown in the secondary (selected) look; empty uses the primary property.</summary>
+    [SerializeField]
+    public string m_SecondaryPropertyName;
+
+    /// <summary>Applies the property of the look asked for: the primary property, or the secondary one when set.</summary>
+    public void ApplyPreferredState(ThemeState state)
+    {
+      string propertyName = state == ThemeState.Secondary && !string.IsNullOrEmpty(m_SecondaryPropertyName) ? m_SecondaryPropertyName : m_TargetPropertyName;
+      ThemesManager.SetProperty(this.m_ThemeTarget, propertyName);
+    }
   }
 }

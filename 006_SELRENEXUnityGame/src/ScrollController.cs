@@ -230,5 +230,36 @@ namespace SELRENEX.Unity.Game
         }
 
         #endregion // Helper Methods
+
+        /// <summary>
+        /// Brings the object that the event system has just selected into view in the scroll list that holds it.
+        /// </summary>
+        public static void OnNewSelectableObject()
+        {
+            GameObject selected = UnityEngine.EventSystems.EventSystem.current != null ? UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject : null;
+            ScrollController scrollController = selected != null ? selected.GetComponentInParent<ScrollController>() : null;
+            if (scrollController != null)
+            {
+                scrollController.UpdateSelectedItem(selected.transform as RectTransform);
+            }
+        }
+
+        /// <summary>Scrolls the list to the button; a button lower than the given height of the view is brought to its top.</summary>
+        public void ScrollToButton(GameObject button, float viewHeight)
+        {
+            RectTransform item = button != null ? button.transform as RectTransform : null;
+            if (item == null)
+            {
+                return;
+            }
+            if (Mathf.Abs(item.anchoredPosition.y) > viewHeight)
+            {
+                ScrollToItemTopAnchored(item);
+            }
+            else
+            {
+                UpdateSelectedItem(item);
+            }
+        }
     }
 }

@@ -86,6 +86,11 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SpaceTruckPartCurrencyAsset() => Metadata.ProhibitedActions = 16;
 
+        /// <summary>The part's ID as telemetry reports it; whether installing it moves the truck's level on; the parts that modify it.</summary>
+        public AssetTypeID<CurrencyAsset> mPartID => ID;
+        public bool mIsProgressionNode;
+        public SpaceTruckLevelPartRow[] mModificationList = new SpaceTruckLevelPartRow[0];
+
         [Serializable]
         public struct SpaceTruckPartData
         {

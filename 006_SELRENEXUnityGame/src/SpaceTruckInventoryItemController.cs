@@ -63,5 +63,31 @@ namespace SELRENEX.Unity.Game
 
             return true;
         }
+
+        /// <summary>The part shown and the amount of it shown; UpdateAmount reads the amount the player holds anew.</summary>
+        public SpaceTruckPartCurrencyAsset PartAsset => m_SpaceTruckPart;
+
+        public void SetPartInventory(SpaceTruckPartCurrencyAsset partAsset)
+        {
+            m_SpaceTruckPart = partAsset;
+            if (m_PartIcon != null)
+            {
+                m_PartIcon.sprite = partAsset != null ? partAsset.Data.CurrencyImage : null;
+            }
+        }
+
+        public void SetPartAmount(float amount)
+        {
+            if (m_PartCount != null)
+            {
+                m_PartCount.text = ((int)amount).ToString("N0");
+            }
+        }
+
+        public void UpdateAmount()
+        {
+            CurrencyInstance currency = m_SpaceTruckPart != null ? PlayerProfileService.Instance?.mProfile?.CurrencyController?.GetCurrency(m_SpaceTruckPart.ID) : null;
+            SetPartAmount(currency != null ? currency.Amount : 0f);
+        }
     }
 }

@@ -66,5 +66,35 @@ namespace SELRENEX.Unity.Game
                     break;
             }
         }
+
+        /// <summary>The level the pip stands for, and the window transition shown when that level is reached.</summary>
+        public SpaceTruckLevelAsset mTruckLevelAsset;
+        [SerializeField] public UnityEngine.UI.Image mWindowTransitionImage;
+        [SerializeField] public Animator m_WindowTransitionOutAnimator;
+
+        /// <summary>Sets the pip's level and shows it reached, in progress or not reached against the saved truck level.</summary>
+        public void SetTruckLevelAsset(SpaceTruckLevelAsset levelAsset)
+        {
+            mTruckLevelAsset = levelAsset;
+            SpaceTruckLevelAsset current = SaveManager.GetData<SpaceTruckProgress>()?.mCurrentLevel;
+            if (current == null || levelAsset.mLevel > current.mLevel)
+            {
+                SetLevelState(LevelState.NotReached);
+            }
+            else if (levelAsset.mLevel == current.mLevel && levelAsset.mParts.Length > 0)
+            {
+                SetLevelState(LevelState.InProgress);
+                // The screen that holds the pips plays the level-up transition on the pip in progress.
+                SpaceTruckScreenController screen = GetComponentInParent<SpaceTruckScreenController>();
+                if (screen != null)
+                {
+                    screen.mCurrentLevelInProgressPipController = this;
+                }
+            }
+            else
+            {
+                SetLevelState(LevelState.Reached);
+            }
+        }
     }
 }

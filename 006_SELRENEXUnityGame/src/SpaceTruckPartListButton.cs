@@ -385,5 +385,103 @@ namespace SELRENEX.Unity.Game
                     break;
             }
         }
+
+        /// <summary>The level row the button installs, its installed amount, and the installing progress fill.</summary>
+        public SpaceTruckLevelPartRow mSpaceTruckLevelRowAsset;
+        public SpaceTruckLevelPartRow SpaceTruckLevelRowAsset => mSpaceTruckLevelRowAsset;
+        public int mInstalledAmount;
+
+        [SerializeField]
+        public Image m_InstallingBackFill;
+
+        [SerializeField]
+        public GameObject m_SelectedIndicator;
+
+        /// <summary>Sets the installed amount; a screen given as owner takes the button on as its terminal row.</summary>
+        public void SetParts(SpaceTruckScreenController owner, int installedAmount, bool buttonActiveState)
+        {
+            if (owner != null)
+            {
+                InitializeButton(owner, buttonActiveState, owner.m_ScrollController);
+            }
+            mInstalledAmount = installedAmount;
+            mButtonIsActive = buttonActiveState;
+        }
+
+        /// <summary>Shows the part's name and where it is found.</summary>
+        public void SetStrings(SpaceTruckPartCurrencyAsset part)
+        {
+            m_TruckPart = part;
+            m_TruckPartNameTextField.LocalizedStringKey = part.Data.Name;
+            m_TruckPartFoundOnTextField.SetText(string.Format(kFoundOnFormat, Carbon.Localization.Loc.Get(m_FoundOnText), Carbon.Localization.Loc.Get(part.TruckPartData.WhereToFind)));
+        }
+
+        public void SetSpriteAssets(SpaceTruckPartCurrencyAsset part)
+        {
+            m_PartIconImage.sprite = part.Data.CurrencyImage != null ? part.Data.CurrencyImage : m_DefaultPartIcon;
+        }
+
+        /// <summary>The row is available to install when the player holds at least one of its part.</summary>
+        public void SetAvailable(SpaceTruckLevelPartRow row)
+        {
+            mSpaceTruckLevelRowAsset = row;
+            m_TruckPart = row.mPartAsset;
+            CurrencyInstance currency = PlayerProfileService.Instance?.mProfile?.CurrencyController?.GetCurrency(row.mPartAsset.ID);
+            PartAvailableToInstall = currency != null && currency.Amount >= 1f;
+        }
+
+        /// <summary>Shows installed/maximum; the row is complete once the maximum is installed.</summary>
+        public void SetInstalledAmountAndMax(int installedAmount, int maxAmount)
+        {
+            mInstalledAmount = installedAmount;
+            m_AmountOwned = installedAmount;
+            m_AmountRequired = maxAmount;
+            m_AvailableQuantityTextField.SetText(string.Format(kAmountOwnedFormat, installedAmount, maxAmount));
+            m_RequirementCompletionState = installedAmount >= maxAmount ? PartCompletionState.Complete : PartCompletionState.Incomplete;
+        }
+
+        /// <summary>Shows the row as done: its status reads the done text.</summary>
+        public void SwitchInProgressAndDone()
+        {
+            m_RequirementCompletionState = PartCompletionState.Complete;
+            m_ButtonStatusLocComponent.LocalizedStringKey = m_DoneText;
+            m_ButtonStatusLocComponent.transform.parent.gameObject.SetActive(true);
+        }
+
+        public void SetActive(bool active)
+        {
+            mButtonIsActive = active;
+            gameObject.SetActive(active);
+        }
+
+        public void SelectedDeselectedSetActive(bool selected)
+        {
+            if (m_SelectedIndicator != null)
+            {
+                m_SelectedIndicator.SetActive(selected);
+            }
+            ApplySelectionStateMods(selected);
+        }
+
+        public void SelectedInstallingSetActive(bool installing)
+        {
+            if (m_InstallingBackFill != null)
+            {
+                m_InstallingBackFill.gameObject.SetActive(installing);
+            }
+        }
+
+        public void SetInstallingBackFillFraction(float fraction)
+        {
+            if (m_InstallingBackFill != null)
+            {
+                m_InstallingBackFill.fillAmount = Mathf.Clamp01(fraction);
+            }
+        }
+
+        public void SetInteractable(bool interactable)
+        {
+            m_AttachedButton.Interactable = interactable;
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Carbon.Localization.Core;
+using LocalizationManager = Carbon.Localization.LocalizationManager;
 using DG.Tweening;
 using Unity.Mathematics;
 using UnityEngine;

@@ -76,5 +76,7 @@ namespace SELRENEX.Unity.Game
         public int RequiredLevel => m_RequiredLevel;
         /// <summary>The localization key of the section's name.</summary>
         public string LocalizationKey => Data.Name;
+        /// <summary>The section's name in the current language.</summary>
+        public string LocalizedName => Carbon.Localization.Loc.Get(LocalizationKey);
     }
 }

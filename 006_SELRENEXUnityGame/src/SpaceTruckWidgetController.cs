@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Carbon.Localization.Core;
+using LocalizationManager = Carbon.Localization.LocalizationManager;
 using Doozy.Engine;
 using UnityEngine;
 using TMPro;
@@ -323,6 +324,12 @@ namespace SELRENEX.Unity.Game
         public bool SpaceTruckUnlocked()
         {
             return mExistingButtons != null && mExistingButtons.Count > 0 && mExistingButtons[0].gameObject.activeSelf;
+        }
+
+        /// <summary>A part row of the widget was clicked: the widget is shown anew from the saved progress.</summary>
+        public void HandlePartListInteract(SpaceTruckPartListInteractionEvent clickEvent)
+        {
+            SetupTruckWidgetDisplay();
         }
     }
 }

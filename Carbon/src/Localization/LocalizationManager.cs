@@ -15,5 +15,7 @@ namespace Carbon.Localization
         public static string GetLocalizedString(string locId) => Loc.Get(locId);
 
         public static string GetLocalizedString(int locId) => Loc.Get(locId.ToString());
+
+        public static string GetLocalization(string locId) => Loc.Get(locId);
     }
 }

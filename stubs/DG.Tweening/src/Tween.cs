@@ -22,6 +22,7 @@ namespace DG.Tweening
         internal Ease ease = Ease.OutQuad;
         internal float elapsed;
         internal bool isComplete;
+        internal float delay;
 
         public abstract float Duration { get; }
 
@@ -29,6 +30,13 @@ namespace DG.Tweening
         internal bool Step(float deltaTime)
         {
             if (isComplete) return true;
+            if (delay > 0f)
+            {
+                float waited = Mathf.Min(delay, deltaTime);
+                delay -= waited;
+                deltaTime -= waited;
+                if (delay > 0f) return false;
+            }
             elapsed = Mathf.Min(elapsed + deltaTime, Duration);
             Apply(Duration <= 0f ? 1f : elapsed / Duration);
             if (elapsed >= Duration)
@@ -250,6 +258,13 @@ namespace DG.Tweening
         public static T OnComplete<T>(this T t, TweenCallback action) where T : Tween
         {
             t.onComplete = action;
+            return t;
+        }
+
+        /// <summary>Waits the given seconds before the tween starts.</summary>
+        public static T SetDelay<T>(this T t, float delay) where T : Tween
+        {
+            t.delay = delay;
             return t;
         }
 

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The save data objects of the running game, one per type: GetData answers the object that
+    /// was stored for the type, or null when none was.
+    /// </summary>
+    public static class SaveManager
+    {
+        public static readonly Dictionary<Type, object> mData = new Dictionary<Type, object>();
+
+        public static T GetData<T>() where T : class
+        {
+            return mData.TryGetValue(typeof(T), out object data) ? (T)data : null;
+        }
+
+        public static void SetData<T>(T data) where T : class
+        {
+            if (data == null)
+            {
+                mData.Remove(typeof(T));
+            }
+            else
+            {
+                mData[typeof(T)] = data;
+            }
+        }
+    }
+}
