@@ -25,5 +25,8 @@ namespace SELRENEX.Unity.Game
         public int Territory;
         public System.Collections.Generic.List<int> RecordRanks = new System.Collections.Generic.List<int>();
         public int WeeklyShiftCount;
+        /// <summary>The entry's run result as a Base64 byte stream, and the player's name.</summary>
+        public string CachedData;
+        public string PlayerName => DisplayName;
     }
 }

@@ -337,5 +337,11 @@ namespace SELRENEX.Unity.Game
         /// <summary>The texts that a two-state row shows: mkey while on, bkey while off.</summary>
         [SerializeField] public string mkey;
         [SerializeField] public string bkey;
+
+        /// <summary>Sets a numeric localization ID and shows its text.</summary>
+        public int LocalizationId
+        {
+            set => ChangeFieldValueByStringLocID(value.ToString());
+        }
     }
 }

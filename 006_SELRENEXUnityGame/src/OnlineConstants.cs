@@ -109,6 +109,11 @@ namespace SELRENEX.Unity.Game
             SCORES,
             SHIFT_LENGTH,
             BOSS_BattlesWon,
+            WeeklyShipShiftTime,
+            WeeklyShipObjectiveCount,
+            WeeklyShipMassSalvaged,
+            WeeklyShipDeathCount,
+            WeeklyShipCreditsEarned,
         }
 
         /// <summary>

@@ -25,5 +25,16 @@ namespace SELRENEX.Unity.Game
         {
             return date.ToString("yyyy-MM-dd");
         }
+
+        /// <summary>An amount of credits as the weekly ship panels show it: "$12500".</summary>
+        public static string ToCurrencyString(this float amount)
+        {
+            return ((int)Math.Round(amount)).ToCurrencyString();
+        }
+
+        public static string ToCurrencyString(this int amount)
+        {
+            return "$" + amount.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }
