@@ -341,5 +341,10 @@ namespace SELRENEX.Unity.Game
         /// <summary>Shows the text of the localization ID (as ChangeFieldValueByStringLocID).</summary>
         public void SetLocalizedString(string locID) => ChangeFieldValueByStringLocID(locID);
         public TextMeshProUGUI m_Text => m_TMProText;
+        /// <summary>Sets a numeric localization ID and shows its text.</summary>
+        public int LocalizationId
+        {
+            set => ChangeFieldValueByStringLocID(value.ToString());
+        }
     }
 }
