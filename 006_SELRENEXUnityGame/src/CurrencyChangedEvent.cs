@@ -58,5 +58,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>The controller that holds the changed balance: the active profile's.</summary>
         public CurrencyController CurrencyController => PlayerProfileService.Instance.mProfile.CurrencyController;
         public CurrencyAsset CurrencyAsset => CurrencyController.CurrencyAssets.TryGetValue(CurrencyID, out CurrencyAsset asset) ? asset : null;
+        public CurrencyAsset mAsset => CurrencyAsset;
+        /// <summary>The balance of the currency after the change.</summary>
+        public float mCurrent => CurrencyController.GetCurrency(CurrencyID)?.Amount ?? 0f;
     }
 }

@@ -16,6 +16,7 @@ namespace SELRENEX.Unity.Game
 
 		public NarrativeMessageAsset MessageAsset { get; set; } = null;
 		public string DespawnGameEvent { get; set; } = null;
+		public NarrativeMessageAsset NarrativeContentAsset => MessageAsset;
 
 		/// <summary>
 		/// These members are explicit interface implementations, so they can only be read through

@@ -121,6 +121,10 @@ namespace SELRENEX.Unity.Game
 		public override void OnDespawn()
 		{
 			HabGreetingShowing = false;
+			if (mData != null && !string.IsNullOrEmpty(mData.DespawnGameEvent))
+				Doozy.Engine.GameEventMessage.SendEvent(mData.DespawnGameEvent);
+			mOnHidden?.Invoke();
+			mOnHidden = null;
 		}
 		#endregion
 
@@ -132,5 +136,24 @@ namespace SELRENEX.Unity.Game
 			text.ForceMeshUpdate();
 		}
 		#endregion
+
+		/// <summary>The game event sent when the popup goes; a set one travels in the popup's data.</summary>
+		[SerializeField] public string m_GameEventToSendOnHide;
+		public System.Action mOnHidden;
+
+		/// <summary>
+		/// Shows the greeting of the message as the active popup; onHidden runs once it goes.
+		/// </summary>
+		public void SelectMessage(NarrativeMessageAsset messageAsset, System.Action onHidden)
+		{
+			mOnHidden = onHidden;
+			LynxPopupManager.shared.Show(this, new CustomGreetingData { MessageAsset = messageAsset, DespawnGameEvent = m_GameEventToSendOnHide });
+		}
+
+		/// <summary>Notes that the player reported in for work now.</summary>
+		public void RecordWorkHours()
+		{
+			PlayerDataManager.PlayerData.LastWorkHoursRecorded = System.DateTime.UtcNow;
+		}
 	}
 }

@@ -46,7 +46,7 @@ namespace SELRENEX.Unity.Game
         [FormerlySerializedAs("mPrefix")] public string m_Prefix;
 
         /// <summary>
-        /// Read-only; callers set the ID through ChangeFieldValueByStringLocID or SwapLocID.
+        /// Setting it shows the new ID's text at once (as ChangeFieldValueByStringLocID).
         /// </summary>
         public string LocalizationID
         {
@@ -55,6 +55,7 @@ namespace SELRENEX.Unity.Game
             {
                 return m_LocalizationID;
             }
+            set => ChangeFieldValueByStringLocID(value);
         }
 
         /// <summary>
@@ -341,6 +342,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>Shows the text of the localization ID (as ChangeFieldValueByStringLocID).</summary>
         public void SetLocalizedString(string locID) => ChangeFieldValueByStringLocID(locID);
         public TextMeshProUGUI m_Text => m_TMProText;
+        /// <summary>Rebuilds the text's mesh now, so a new text shows this frame.</summary>
+        public void ForceMeshUpdate() => m_TMProText.ForceMeshUpdate();
         /// <summary>Sets a numeric localization ID and shows its text.</summary>
         public int LocalizationId
         {

@@ -33,6 +33,7 @@ namespace SELRENEX.Unity.Game
 		[SerializeField]
 		public Sprite m_Content = null;
 		public Sprite Content => m_Content;
+		public Sprite Sprite => m_Content;
 
 		[SerializeField]
 		[LocalizeField(UseTextArea = true)]

@@ -31,5 +31,11 @@ namespace SELRENEX.Unity.Game
         {
             SquishyCollide = squishyCollide;
         }
+
+        /// <summary>The name of the last executive function (greeting popup) the player closed.</summary>
+        public string LastExecutiveFunctionName;
+
+        /// <summary>When the player last reported in for work (the hab's greeting), in UTC.</summary>
+        public System.DateTime LastWorkHoursRecorded;
     }
 }

@@ -115,6 +115,11 @@ namespace SELRENEX.Unity.Game
         public Sprite ImageAsset => m_ImageAsset;
         public PlayerActionTrackerAsset HABGreetingPopupReadPAT => m_HABGreetingPopupReadPAT;
         public PlayerActionTrackerAsset InboxMessageReadPAT => m_InboxMessageReadPAT;
+        public string Subject => m_SubjectLineLocID;
+        public string Author => m_SenderLocID;
+        public string Recipient => m_ReceiverLocIDs?.FirstOrDefault();
+        /// <summary>The first image among the attachments, or null.</summary>
+        public NarrativeContentImageAsset Image => m_Attachments?.OfType<NarrativeContentImageAsset>().FirstOrDefault();
     }
 
     /// <summary>
