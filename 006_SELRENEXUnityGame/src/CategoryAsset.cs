@@ -58,5 +58,40 @@ namespace SELRENEX.Unity.Game
 		/// <summary>The hash of the asset's name, and the mass that an object of this category counts.</summary>
 		public uint nameHash => ObjectInfoUID.Hash(name);
 		public float objectMass;
+
+		/// <summary>Secondary tags of the category by share: GetTag gives the tag of the band a percentage falls in.</summary>
+		[System.Serializable]
+		public class CombinedCategory
+		{
+			[System.Serializable]
+			public struct PercentTag
+			{
+				/// <summary>The lowest whole percentage of the band.</summary>
+				public int m_MinPercent;
+				public TagAsset m_Tag;
+			}
+
+			public List<PercentTag> m_Tags = new List<PercentTag>();
+
+			/// <summary>The tag of the highest band whose lowest percentage the share reaches, or null.</summary>
+			public TagAsset GetTag(int percent)
+			{
+				TagAsset tag = null;
+				int bandStart = int.MinValue;
+				foreach (PercentTag band in m_Tags)
+				{
+					if (percent >= band.m_MinPercent && band.m_MinPercent >= bandStart)
+					{
+						tag = band.m_Tag;
+						bandStart = band.m_MinPercent;
+					}
+				}
+				return tag;
+			}
+		}
+
+		/// <summary>The tags that settings name the category by.</summary>
+		public List<TagAsset> m_AssetTags = new List<TagAsset>();
+		public CombinedCategory m_CategoryCombined = new CombinedCategory();
 	}
 }

@@ -25,6 +25,10 @@ namespace SELRENEX.Unity.Game
         [SerializeField]
         public UISettings mUISettings = new UISettings();
 
+        /// <summary>The material categories, and how a category's share of a hull is shown.</summary>
+        public System.Collections.Generic.List<CategoryAsset> mCategories = new System.Collections.Generic.List<CategoryAsset>();
+        public System.Collections.Generic.List<SerializeData.HullMassGlobalAsset> mHullMassGlobals = new System.Collections.Generic.List<SerializeData.HullMassGlobalAsset>();
+
         /// <summary>The loaded object info asset with the ID, or null.</summary>
         public ObjectInfoAsset FindObjectInfo(AssetTypeID<ObjectInfoAsset> assetID) => Carbon.Core.Loading.AssetLoader.GetAsset(assetID);
     }

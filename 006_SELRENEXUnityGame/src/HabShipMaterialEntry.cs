@@ -23,5 +23,8 @@ namespace SELRENEX.Unity.Game
             m_PercentField.text = massPercent.ToString() + kPercentText;
             m_CategoryIcon.sprite = icon;
         }
+
+        /// <summary>Whether the entry shows a percentage.</summary>
+        public bool IsSet() => m_PercentField.IsSet();
     }
 }

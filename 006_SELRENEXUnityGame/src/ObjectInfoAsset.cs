@@ -97,6 +97,8 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public ObjectInfoData m_Data;
+        /// <summary>The integrity of a whole subtype; shares are measured against it.</summary>
+        public const int cMaxSubTypeIntegrityHealth = 100;
         /// <summary>The localization ID of the name of the object's kind, as the hab's ship screens show it.</summary>
         public string m_SubTypeName => m_Data.m_ObjectName;
 

@@ -983,10 +983,34 @@ namespace SELRENEX.Unity.Game
 		/// <summary>The core systems of the ship, as the hab's ship screens read them.</summary>
 		public List<CoreSystemInfo> mCoreSystems => mCoreSystemList;
 
+		/// <summary>
+		/// The mass of the category of that name, with its share of the ship's category mass in
+		/// mPercentage (measured against ObjectInfoAsset.cMaxSubTypeIntegrityHealth); an empty
+		/// info when the ship holds none of it.
+		/// </summary>
+		public CategoryMassInfo FindComponent(string categoryName)
+		{
+			float totalMass = 0f;
+			CategoryMassInfo found = default;
+			foreach (CategoryMassInfo categoryMass in mCategoryMassList)
+			{
+				totalMass += categoryMass.Mass;
+				CategoryAsset category = Carbon.Core.Loading.AssetLoader.GetAsset(categoryMass.AssetID);
+				if (category != null && category.name == categoryName)
+					found = categoryMass;
+			}
+
+			if (totalMass > 0f)
+				found.mPercentage = found.Mass / totalMass * ObjectInfoAsset.cMaxSubTypeIntegrityHealth;
+			return found;
+		}
+
 		public struct CategoryMassInfo
 		{
 			public AssetTypeID<CategoryAsset> AssetID;
 			public float Mass;
+			/// <summary>The share FindComponent gives it; not saved.</summary>
+			public float mPercentage;
 
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public static CategoryMassInfo Read(LynxBinaryReader reader)

@@ -11,5 +11,8 @@ namespace SELRENEX.Unity.Game
         public string key;
 
         public List<string> subKeys = new List<string>();
+
+        /// <summary>The tag's key, as settings name tags.</summary>
+        public override string ToString() => key;
     }
 }

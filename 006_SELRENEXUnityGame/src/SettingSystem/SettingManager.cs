@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace SettingSystem
+{
+    /// <summary>
+    /// The game's named setting assets: a setting is the resource of its key under Settings/,
+    /// loaded once and kept; one registered under the key stands in its place.
+    /// </summary>
+    public static class SettingManager
+    {
+        public const string kSettingsFolder = "Settings/";
+
+        public static readonly Dictionary<string, ScriptableObject> mSettings = new Dictionary<string, ScriptableObject>();
+
+        public static void Register(string key, ScriptableObject setting)
+        {
+            mSettings[key] = setting;
+        }
+
+        /// <summary>The setting of the key as T, or null when there is none of that type.</summary>
+        public static T GetSetting<T>(string key) where T : ScriptableObject
+        {
+            if (!mSettings.TryGetValue(key, out ScriptableObject setting))
+            {
+                setting = Resources.Load<T>(kSettingsFolder + key);
+                if (setting != null)
+                    mSettings[key] = setting;
+            }
+
+            return setting as T;
+        }
+    }
+}
