@@ -81,6 +81,19 @@ namespace SELRENEX.Unity.Game
         {            
             return Parent.GetHashCode();
         }
+
+        /// <summary>
+        /// The hierarchy parent under its other name; the part this member hangs from directly (Null when it hangs
+        /// from the hierarchy parent alone); how far it rates from the player (0 near, 1 far); whether it is held
+        /// kinematic; the breakable joints of its child parts; and the entity that carries the forces queued for
+        /// its hierarchy. Equality ignores them.
+        /// </summary>
+        public Entity mHierarchyParent { get => Parent; set => Parent = value; }
+        public Entity mParent;
+        public float mFarthestRating;
+        public bool mForceKinematic;
+        public Entity[] mChildPartBreakables;
+        public Entity mForceOwner;
     }
 
     /// <summary>

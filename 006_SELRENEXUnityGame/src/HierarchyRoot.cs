@@ -12,5 +12,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>The entities that hang under the root; none until set.</summary>
         public Entity[] mChildEntities;
         public Entity[] ChildEntityAccessor => mChildEntities ?? System.Array.Empty<Entity>();
+
+        /// <summary>The root entity the hierarchy's members are grouped under when they have no hierarchy parent.</summary>
+        public Entity mRootEntity;
     }
 }

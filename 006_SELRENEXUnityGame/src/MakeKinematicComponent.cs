@@ -29,5 +29,13 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public UnityEngine.Collider Collider;
     public ChildRigidbodyRegistry ChildRigidbodyRegistry;
+
+    /// <summary>
+    /// Seconds since the structure was exploded, the seconds it must wait before it may turn kinematic, and
+    /// whether turning kinematic also breaks the joints of its force-kinematic parents.
+    /// </summary>
+    public float mExplodedTimer;
+    public float mKinematicTimer;
+    public bool mForceAllJointsIfMakeKinematic;
   }
 }

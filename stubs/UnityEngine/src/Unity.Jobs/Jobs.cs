@@ -38,6 +38,11 @@ namespace Unity.Jobs
             return default(JobHandle);
         }
         public static void Run<T>(this T jobData, int arrayLength) where T : struct, IJobParallelFor { for (int i = 0; i < arrayLength; i++) jobData.Execute(i); }
+        // Over a list whose length is read when the job runs (the engine's deferred schedule).
+        public static JobHandle Schedule<T, U>(this T jobData, NativeList<U> list, int innerloopBatchCount, JobHandle dependsOn = default(JobHandle)) where T : struct, IJobParallelFor where U : struct
+        {
+            return Schedule(jobData, list.Length, innerloopBatchCount, dependsOn);
+        }
     }
 }
 
