@@ -19,5 +19,11 @@ namespace SELRENEX.Unity.Game {
     {
         public WwiseObjectIDWrapper Start;
         public WwiseObjectIDWrapper Stop;
+
+        /// <summary>The start and stop sounds once posted, and the flow velocity the sound follows.</summary>
+        public AudioEventHandle StartEventHandle;
+        public AudioEventHandle StopEventHandle;
+        public float3 CurrentVelocity;
+        public float3 CachedVelocity;
     }
 }

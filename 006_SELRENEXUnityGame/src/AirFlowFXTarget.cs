@@ -18,5 +18,13 @@ namespace SELRENEX.Unity.Game {
         public int EffectPropertyID_BreachSize;
         public int EffectEffectID_Start;
         public int EffectEffectID_End;
+
+        /// <summary>
+        /// The smallest imbalance component that starts the flow effect, and the air-flow parameter and least
+        /// volume multiplier that its sound is given.
+        /// </summary>
+        public float MinFlowThreshold;
+        public float AudioParameterAirFlow;
+        public float MinAudioVolumeMultiplier;
     }
 }

@@ -10,5 +10,8 @@ namespace SELRENEX.Unity.Game
     {
         public float3 WorldPressureVector;
         public float3 PressureChangeVector;
+
+        /// <summary>The change of pressure across the opening, under the name the air-flow systems read.</summary>
+        public float3 Delta => PressureChangeVector;
     }
 }

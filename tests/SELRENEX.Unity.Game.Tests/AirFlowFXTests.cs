@@ -1,4 +1,6 @@
+using Carbon.Audio;
 using Unity.Entities;
+using Unity.Mathematics;
 using Unity.Transforms;
 using Xunit;
 
@@ -34,6 +36,45 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(endID, target.EffectEffectID_End);
                 Assert.NotEqual(startID, endID);
                 Assert.False(em.HasComponent<AirFlowFXTarget>(otherFX));
+            }
+        }
+
+        private static Entity Opening(EntityManager em, Entity soundHolder, float imbalance)
+        {
+            Entity opening = em.CreateEntity();
+            em.AddComponentData(opening, new AirFlowFXTarget { MinFlowThreshold = 0.2f, AudioParameterAirFlow = 0.7f, MinAudioVolumeMultiplier = 0.5f });
+            em.AddComponentData(opening, new PressureImbalance { PressureChangeVector = new float3(imbalance, 0.1f, 0f) });
+            em.AddComponentData(opening, new VFXPropertyID_FlowVector { value = new float3(1f, 2f, 3f) });
+            em.AddComponentData(opening, new LocalToWorld());
+            em.AddComponentData(opening, new AirFlowAudio());
+            em.AddComponentData(opening, new AirFlowFXActive { EntityPrefab = soundHolder, StartAudioID = WwiseShortID.Create("Play_AirFlow") });
+            em.SetComponentEnabled<AirFlowFXActive>(opening, false);
+            return opening;
+        }
+
+        [Fact]
+        public void AnOpeningWhoseImbalancePassesItsThresholdStartsItsFlowSoundOnceAndTurnsActive()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity soundHolder = em.CreateEntity();
+                em.AddBuffer<RequestBoundSFXBuffer>(soundHolder);
+                Entity flowing = Opening(em, soundHolder, -0.5f);
+                Entity calm = Opening(em, soundHolder, 0.1f);
+                engine.World.GetOrCreateSystem<AirFlowFXUpdateSystem>();
+
+                engine.Frames(3);
+
+                DynamicBuffer<RequestBoundSFXBuffer> requests = em.GetBuffer<RequestBoundSFXBuffer>(soundHolder);
+                Assert.Equal(1, requests.Length);
+                Assert.Equal(WwiseShortID.Create("Play_AirFlow"), requests[0].AudioEvent);
+                Assert.True(em.IsComponentEnabled<AirFlowFXActive>(flowing));
+                Assert.Equal(0.7f, em.GetComponentData<AirFlowFXActive>(flowing).LastTargetRTPC);
+                AirFlowAudio audio = em.GetComponentData<AirFlowAudio>(flowing);
+                Assert.Equal((uint)requests[0].playingID, audio.StartEventHandle.PlayingID);
+                Assert.Equal(new float3(1f, 2f, 3f), audio.CurrentVelocity);
+                Assert.False(em.IsComponentEnabled<AirFlowFXActive>(calm));
             }
         }
     }

@@ -144,6 +144,7 @@ namespace Unity.Entities
             public void AddComponent(int sortKey, Entity e, ComponentType componentType) { m_Buffer.AddComponent(e, componentType); }
             public void AddComponent(int sortKey, Entity e, ComponentTypes types) { m_Buffer.AddComponent(e, types); }
             public void SetComponent<T>(int sortKey, Entity e, T component) { m_Buffer.SetComponent(e, component); }
+            public void SetComponentEnabled<T>(int sortKey, Entity e, bool value) { m_Buffer.SetComponentEnabled<T>(e, value); }
             public void RemoveComponent<T>(int sortKey, Entity e) { m_Buffer.RemoveComponent<T>(e); }
             public void RemoveComponent(int sortKey, Entity e, ComponentType componentType) { m_Buffer.RemoveComponent(e, componentType); }
             public void RemoveComponent(int sortKey, Entity e, ComponentTypes types) { m_Buffer.RemoveComponent(e, types); }
