@@ -6,6 +6,7 @@ using Unity.Collections;
 using Unity.Entities;
 using UnityEngine;
 using UnityEngine.Profiling;
+using DecalProjector = SELRENEX.Unity.Game.BakedDecalProjectorComponent;
 
 namespace SELRENEX.Unity.Game
 {
