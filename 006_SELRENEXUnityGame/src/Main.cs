@@ -537,6 +537,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<GameStateManager>(new GameStateManager());
             // What killed the player of the current profile, which its past profile keeps.
             mGlobalServices.Add<PlayerDeathService>(new PlayerDeathService());
+            // Builds the ships that scripted triggers spawn into the running level.
+            mGlobalServices.Add<ShipPreviewSpawnService>(new ShipPreviewSpawnService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

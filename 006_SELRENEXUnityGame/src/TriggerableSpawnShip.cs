@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using Unity.Entities;
 using Carbon.Core;
-using Carbon.Presentation.Unity;
 
 namespace SELRENEX.Unity.Game
 {
