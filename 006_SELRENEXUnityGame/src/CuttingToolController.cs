@@ -25,6 +25,8 @@ namespace SELRENEX.Unity.Game
         {
             Cutter,
             Scalpel,
+            // The cutter's second mode as the force-equip triggers name it.
+            Welder = Scalpel,
         }
 
         [SerializeField]

@@ -8,6 +8,8 @@ namespace SELRENEX.Unity.Game {
         Detonation = 1,
         /// <summary>Throwing the charge instead of placing it, while the swap button is held.</summary>
         Throwing = 2,
-        Unknown = -1
+        Unknown = -1,
+        // The charges that a force-equip trigger can hand the player; None is no charge.
+        Impulse = 3, LancerMissile = 4, Mine = 5, None = Unknown
     }
 }

@@ -137,7 +137,9 @@ namespace SELRENEX.Unity.Game
             BoneSaw,
             Spotlight,
             GravityGrapple,
-            WorkGlove
+            WorkGlove,
+            // The names that the force-equip triggers use: no tool, the cutter, its second mode and the charges.
+            Unequipped = None, Cutter = CuttingTool, Welder = Scalpel, ImpulseCharge = DemoCharge, LancerMissile = DemoCharge, Mine = DemoCharge
         }
 
         /// <summary>Where a piece of equipment is held: the hands' tool, or the helmet's light.</summary>

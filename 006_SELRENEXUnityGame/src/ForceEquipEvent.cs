@@ -16,6 +16,8 @@ namespace SELRENEX.Unity.Game
             /// </summary>
             Equip,
             Unequip,
+            // Equips forced by a trigger: a given piece of equipment, the cutting tool in a mode, a demo charge.
+            ForceSticker, ForceDroneShield, ForceWhipFlail, ForceCuttingTool, ForceDemoCharge,
         }
 
         public EquipState m_State;
@@ -49,5 +51,16 @@ namespace SELRENEX.Unity.Game
         public DemoChargeMode DemoChargeMode { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_DemoChargeMode; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_DemoChargeMode = value; } }
         public bool ForceDurationTrigger { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ForceDurationTrigger; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_ForceDurationTrigger = value; } }
         public bool SoftTrigger { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_SoftTrigger; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_SoftTrigger = value; } }
+
+        /// <summary>Raises a forced equip of the given equipment (a trigger's); soft triggers may be overridden by the player.</summary>
+        public static void Raise(EquipState state, EquipmentController.Equipment equipment, bool softTrigger)
+        {
+            ForceEquipEvent ev = Get();
+            ev.m_State = state;
+            ev.m_ShouldEquipSpecificEquipment = true;
+            ev.m_EquipmentToEquip = equipment;
+            ev.m_SoftTrigger = softTrigger;
+            Services.Events.RaiseEvent(ev);
+        }
     }
 }

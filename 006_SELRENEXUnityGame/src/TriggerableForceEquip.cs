@@ -1,8 +1,5 @@
 using Carbon.Core;
-using Carbon.Core.Debug;
-using Carbon.Core.Variables;
 using Carbon.Localization.Core;
-using Gameplay.Data;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.UI;
