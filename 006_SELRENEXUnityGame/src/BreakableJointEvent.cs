@@ -25,5 +25,10 @@ namespace SELRENEX.Unity.Game
 		public enum Command { None, OnPlacedInCatalog }
 		public Command cmd;
 		public GameObject recipient;
+	
+
+		/// <summary>The joint states as scripted triggers name them.</summary>
+		public enum Type { JOINT_BROKEN = BreakableJointState.Break }
+		public Type mType => (Type)State;
 	}
 }

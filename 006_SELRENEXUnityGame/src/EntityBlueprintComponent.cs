@@ -216,5 +216,8 @@ namespace SELRENEX.Unity.Game
 		{
 			if (watcher != null && !mGameSessionTimerWatchers.Contains(watcher)) mGameSessionTimerWatchers.Add(watcher);
 		}
+	
+
+		public Entity GetEntity() => mEntity;
 	}
 }

@@ -46,5 +46,9 @@ namespace SELRENEX.Unity.Game
             GrabbedPart = default;
             GrabbedTransform = default;
         }
+
+        /// <summary>The grab states as scripted triggers name them.</summary>
+        public enum Type { BEGIN = GrabState.Grab, END = GrabState.Release }
+        public Type mType => (Type)State;
     }
 }

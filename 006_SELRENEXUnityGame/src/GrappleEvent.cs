@@ -46,5 +46,9 @@ namespace SELRENEX.Unity.Game
             GrappledMassRatio = default;
             IsStatic = default;
         }
+
+        /// <summary>The grapple states as scripted triggers name them.</summary>
+        public enum Type { BEGIN = GrappleState.Grapple, END = GrappleState.Release }
+        public Type mType => (Type)State;
     }
 }

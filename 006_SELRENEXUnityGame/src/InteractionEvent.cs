@@ -39,5 +39,9 @@ namespace SELRENEX.Unity.Game
             Interaction = default;
             InteractableObject = default;
         }
+
+        /// <summary>The interaction steps as scripted triggers name them.</summary>
+        public enum Type { END = InteractionType.End, PROGRESS_COMPLETE = InteractionType.ProgressComplete, PROGRESS_CHANGE = InteractionType.ProgressChange }
+        public Type mType => (Type)Interaction;
     }
 }

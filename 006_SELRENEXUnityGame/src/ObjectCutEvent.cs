@@ -24,5 +24,9 @@ namespace SELRENEX.Unity.Game
         {
             Part = default;
         }
+
+        /// <summary>The event is raised once a part has been cut.</summary>
+        public enum Type { POST_CUT }
+        public Type mType => Type.POST_CUT;
     }
 }

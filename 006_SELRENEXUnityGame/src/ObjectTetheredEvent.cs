@@ -16,5 +16,9 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public readonly GameObject Object;
     public readonly ObjectTetheredState State;
+
+    /// <summary>The tether states as scripted triggers name them.</summary>
+    public enum Type { TETHERED = ObjectTetheredState.Start, UNTETHERED = ObjectTetheredState.End }
+    public Type mType => (Type)State;
   }
 }

@@ -184,5 +184,11 @@ namespace SELRENEX.Unity.Game
 			m_ScrapValue = 0f;
 			RunningAmount = PreviousRunningAmount = 0d;
 		}
+	
+
+		/// <summary>The salvage states as scripted triggers name them, and the entity that the event is about.</summary>
+		public enum Type { DESTROYED = SalvageableState.Destroyed, PROCESSED = SalvageableState.Processed }
+		public Type mType => (Type)m_State;
+		public Entity mSalvageableEntity => m_SalvagedEntity;
 	}
 }

@@ -42,5 +42,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>Binds and unbinds a handler of this event on the game's events.</summary>
         public static void Subscribe( System.Action<ScannerStateChangedEvent> handler ) => Services.Events.Register( handler );
         public static void Unsubscribe( System.Action<ScannerStateChangedEvent> handler ) => Services.Events.Unregister( handler );
+
+        /// <summary>What the scanner reports about the object in its beam (set by the raiser).</summary>
+        public ScannerController.State mState;
     }
 }

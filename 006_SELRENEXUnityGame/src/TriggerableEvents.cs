@@ -47,6 +47,10 @@ namespace SELRENEX.Unity.Game
         {
             Target = default;
         }
+
+        /// <summary>Every PushEvent is a push, as scripted triggers name it.</summary>
+        public enum Type { PUSH }
+        public Type mType => Type.PUSH;
     }
 
     /// <summary>The player threw the target.</summary>
@@ -65,6 +69,10 @@ namespace SELRENEX.Unity.Game
         {
             Target = default;
         }
+
+        /// <summary>Every ThrowEvent is a throw, as scripted triggers name it.</summary>
+        public enum Type { THROW }
+        public Type mType => Type.THROW;
     }
 
     /// <summary>A room lost its pressure.</summary>
