@@ -1,6 +1,5 @@
 using System;
 using TMPro;
-using Carbon.Presentation;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 

@@ -142,5 +142,17 @@ namespace SELRENEX.Unity.Game
 
       return newRelevantLabelIds;
     }
+
+    /// <summary>The theme that the mod sets (the mod itself), with the target, property and object it sets.</summary>
+    public DoozyThemePropertyMod mTheme => this;
+    public ThemeTarget mUITheme => m_ThemeTarget;
+    public string mThemePath => m_TargetPropertyName;
+    public UnityEngine.Object mPropertyTarget => property;
+
+    /// <summary>Sets the named property of the theme target (the object is the one the property styles).</summary>
+    public void Set(ThemeTarget theme, string propertyPath, UnityEngine.Object propertyTarget)
+    {
+      ThemesManager.SetProperty(theme, propertyPath);
+    }
   }
 }

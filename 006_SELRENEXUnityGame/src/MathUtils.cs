@@ -84,5 +84,11 @@ namespace SELRENEX.Unity.Game
                 default: return new Vector2(0.5f, 0.5f);
             }
         }
+
+        /// <summary>The tier of the licence among the given tiers (0 when it has none).</summary>
+        public static int CertIndexToCertEnum(System.Collections.Generic.Dictionary<CertificationType, int> certifications, CertificationType certificationType)
+        {
+            return certifications != null && certifications.TryGetValue(certificationType, out int tier) ? tier : 0;
+        }
     }
 }
