@@ -59,5 +59,12 @@ namespace SELRENEX.Unity.Game {
         {
             return Carbon.Localization.Loc.Get(string.IsNullOrEmpty(description) ? format : description, args);
         }
+
+        /// <summary>The amount the goal asks for (0 for goals that count none).</summary>
+        public virtual double GetAmountRequired() => 0;
+
+        /// <summary>The goal as the certification goal list shows it: its name, progress and target.</summary>
+        public CertificationGoal Goal => mShownGoal ??= new CertificationGoal.Shown(this);
+        public CertificationGoal mShownGoal;
     }
 }

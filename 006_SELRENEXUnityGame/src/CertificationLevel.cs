@@ -27,5 +27,8 @@ namespace SELRENEX.Unity.Game
 	    {
 	
 	    }
+
+		/// <summary>Every goal of the certification is met once the certification is complete.</summary>
+		public bool AllGoalsCompleted => IsComplete;
     }
 }

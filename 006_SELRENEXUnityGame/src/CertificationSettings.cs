@@ -43,5 +43,16 @@ namespace SELRENEX.Unity.Game
         [SerializeField]
         public List<NarrativeMessageAsset> m_SkipTutorialMessages;
         public List<NarrativeMessageAsset> SkipTutorialMessages => m_SkipTutorialMessages;
+
+        /// <summary>The reward icon of each rank of a licence, listed per licence.</summary>
+        [Serializable]
+        public class LicenseRewards
+        {
+            public CertificationType mCertification;
+            public List<Sprite> mRankRewards = new List<Sprite>();
+        }
+
+        [SerializeField]
+        public List<LicenseRewards> mLicensesRewards = new List<LicenseRewards>();
     }
 }

@@ -149,5 +149,11 @@ namespace SELRENEX.Unity.Game
                 Destroy(m_QuotaContainer.transform.GetChild(i).gameObject);
             }
         }
+
+        /// <summary>Shows the goals of the rank the player holds.</summary>
+        public void Setup()
+        {
+            UpdateGoals(AUProfile.CurrentGoals);
+        }
     }
 }

@@ -61,5 +61,12 @@ namespace SELRENEX.Unity.Game
             for (int i = 0; i < gameObject.transform.childCount; ++i)
                 gameObject.transform.GetChild(i).gameObject.SetLayer(layer);
         }
+
+        /// <summary>The component on the object, else under it, else above it.</summary>
+        public static bool TryGetComponentAnywhere<T>(this GameObject gameObject, out T component) where T : Component
+        {
+            component = gameObject.GetComponent<T>() ?? gameObject.GetComponentInChildren<T>() ?? gameObject.GetComponentInParent<T>();
+            return component != null;
+        }
     }
 }

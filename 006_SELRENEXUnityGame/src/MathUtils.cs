@@ -90,5 +90,11 @@ namespace SELRENEX.Unity.Game
         {
             return certifications != null && certifications.TryGetValue(certificationType, out int tier) ? tier : 0;
         }
+
+        /// <summary>The certification that a rank number names (the numbers are the certification values).</summary>
+        public static CertificationType CertEnumToType(int rankNumber) => (CertificationType)rankNumber;
+
+        /// <summary>The rank name of a rank number as the licence lists name ranks: the number and a letter ("3A").</summary>
+        public static string SelrenexRankIndexToIspoRankName(int rankNumber) => rankNumber + "A";
     }
 }

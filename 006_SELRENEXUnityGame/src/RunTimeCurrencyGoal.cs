@@ -66,5 +66,7 @@ namespace SELRENEX.Unity.Game
         public override void SetProgressToSavedValue(double value) => mAmountCollected = value;
 
         public override double GetAmountCompleted() => mAmountCollected;
+
+        public override double GetAmountRequired() => mAmountRequired;
     }
 }

@@ -224,5 +224,7 @@ namespace SELRENEX.Unity.Game
         {
             return Display.RunSummary.RunSummaryItem.MassCollectedHashedKey(mAmountRequired, mIsCategory, mTargetName);
         }
+
+        public override double GetAmountRequired() => mAmountRequired;
     }   //class 
 } //namespace

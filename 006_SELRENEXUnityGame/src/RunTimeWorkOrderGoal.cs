@@ -182,5 +182,7 @@ namespace SELRENEX.Unity.Game
         {
             return Display.RunSummary.RunSummaryItem.CompleteWorkOrdersHashedKey(mAmountRequired);
         }
+
+        public override double GetAmountRequired() => mAmountRequired;
     }   //Class 
 } //namespace
