@@ -37,5 +37,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The ID that damage of this type carries.</summary>
         public AssetTypeID<DamageTypeAsset> mDamageType => AssetTypeID;
+
+        /// <summary>The damage type of impacts, as the vitality settings name it.</summary>
+        public static DamageTypeAsset Impact => Main.Instance?.MainSettings?.VitalitySettings?.m_ImpactDamageType;
     }
 }

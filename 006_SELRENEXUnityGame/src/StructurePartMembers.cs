@@ -444,5 +444,22 @@ namespace SELRENEX.Unity.Game
             ev.m_ObjectName = name;
             Services.Events.RaiseEvent(ev);
         }
+
+        /// <summary>How the part's material takes collisions.</summary>
+        [SerializeField]
+        public StructurePartMaterial m_Material = new StructurePartMaterial();
+        public StructurePartMaterial Material => m_Material;
+
+        public Entity StructureEntity => Entity;
+        public Vector3 WorldPosition => transform.position;
+        public CursorState Icon => CursorState.None;
+        public int Layer => gameObject.layer;
+
+        /// <summary>Destroys the part (an impact by the given entity did).</summary>
+        public void SetDestroyed(Entity destroyedBy) => SetSaveState(SalvageableChangedEvent.SalvageableState.Destroyed);
+
+        /// <summary>Damage at the place of a vaporization (the mesh shatter that reads it does not run here).</summary>
+        public void SubtractDamageOrSalvage(float damage, DamageTypeAsset damageType, VaporizationInfo vaporizationInfo, float damageScale)
+            => SubtractDamageOrSalvage(damage, damageType, 0, damageScale);
     }
 }

@@ -30,6 +30,24 @@ namespace SELRENEX.Unity.Game
 			/// </summary>
 			[SerializeField] public VaporizationAsset m_VaporizationSettings;
 			public VaporizationAsset VaporizationAsset { get { return m_VaporizationSettings; } }
+
+			// The conditions a collision trigger checks: a wait after it is armed, a least relative speed, the tag of
+			// what it hit, and the angle of the hit.
+			public bool UseRequiredTime;
+			public float RequiredStartTime;
+			public bool UseRelativeMagnitude;
+			public float MinimumMagnitude;
+			public RequiredTagPass RequiredTagPass;
+			public bool RequireCollisionAngle;
+			public float AnalysisAngleThreshold;
 		}
+
+		/// <summary>What a hit object must be tagged as for a collision to count; Any takes every object.</summary>
+		public enum RequiredTagPass { Any, ShipMainStructure, ShipModule }
+
+		public TriggerableCollisionData CollisionData => Data;
+		public float RequiredStartTime => Data.RequiredStartTime;
+		public bool RequireCollisionAngle => Data.RequireCollisionAngle;
+		public float AnalysisAngleThreshold => Data.AnalysisAngleThreshold;
 	}
 }

@@ -65,5 +65,19 @@ namespace SELRENEX.Unity.Game
 		public void SetPostSplitMinVaporizationVolume(float value) { m_PostSplitVaporizationVolume = value; }
 
 		#endregion // Functionality
+
+		/// <summary>Where a vaporization happens and of what: the position, cursor icon, layer and entity of the part.</summary>
+		public Vector3 mPosition;
+		public CursorState mIcon;
+		public int mLayer;
+		public global::Unity.Entities.Entity mEntity;
+
+		public VaporizationInfo(Vector3 position, CursorState icon, int layer, global::Unity.Entities.Entity entity) : this()
+		{
+			mPosition = position;
+			mIcon = icon;
+			mLayer = layer;
+			mEntity = entity;
+		}
 	}
 }

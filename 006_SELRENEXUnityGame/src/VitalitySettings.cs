@@ -137,5 +137,8 @@ namespace SELRENEX.Unity.Game
 			m_Suit?.BindComponentType(ComponentType.ReadWrite<SuitComponent>(), false);
 			m_ObjectIntegrity?.BindComponentType(ComponentType.ReadWrite<ObjectIntegrityComponent>(), true);
 		}
+
+		/// <summary>The damage type of impacts.</summary>
+		[SerializeField] public DamageTypeAsset m_ImpactDamageType;
 	}
 }
