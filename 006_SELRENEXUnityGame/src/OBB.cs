@@ -508,5 +508,15 @@ namespace SELRENEX.Unity.Game
 
             return result;
         }
+
+        /// <summary>The box's centre and orientation under the names the debug drawing reads.</summary>
+        public float3 Center => Position;
+        public quaternion Orientation => new quaternion(new float3x3(AxisX, AxisY, AxisZ));
+
+        /// <summary>A box placed by a rigid transform, of the given full size.</summary>
+        public static OBB FromRigidTransform(RigidTransform rigidTransform, float3 size)
+        {
+            return Create(rigidTransform, size);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Carbon.Core;
-using Carbon.Core.Debug;
 using Unity.Entities;
 using Unity.Mathematics;
 using UnityEngine;
