@@ -114,6 +114,12 @@ namespace SELRENEX.Unity.Game
             public PlayerActionTrackerAsset PAT;
             public int ValueToSet;
         }
+
+        /// <summary>The rank as the rank lists name it: its id and display name (the certification name), rank and badge.</summary>
+        public string Id => m_CertificationName;
+        public string mDisplayName => m_CertificationName;
+        public int mRank => m_CertLevel;
+        public Sprite mLargeIcon => m_CertificationBadge;
     }
 
     /// <summary>

@@ -54,5 +54,17 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public List<LicenseRewards> mLicensesRewards = new List<LicenseRewards>();
+
+        /// <summary>The settings of every rank, in order (those of the rank assets).</summary>
+        public List<CertificationLevelSettings> mCertifications
+        {
+            get
+            {
+                var certifications = new List<CertificationLevelSettings>();
+                foreach (CertificationLevelSettingsAsset asset in m_CertificationLevelAssets ?? new CertificationLevelSettingsAsset[0])
+                    certifications.Add(asset.Data);
+                return certifications;
+            }
+        }
     }
 }

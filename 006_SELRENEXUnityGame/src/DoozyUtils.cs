@@ -63,5 +63,14 @@ namespace SELRENEX.Unity.Game
         propertyMod.ApplyPropertyToTarget();
       }
     }
+
+    /// <summary>Destroys every child of the transform.</summary>
+    public static void RemoveAllChildren(Transform parent)
+    {
+      for (int i = parent.childCount - 1; i >= 0; i--)
+      {
+        Object.Destroy(parent.GetChild(i).gameObject);
+      }
+    }
   }
 }

@@ -24,5 +24,11 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public UISettings mUISettings = new UISettings();
+
+        /// <summary>The certification settings of the game (Main's).</summary>
+        public CertificationSettings mCertificationSettings => Main.Instance?.MainSettings?.CertificationSettings;
+
+        /// <summary>How the front end's menus are built.</summary>
+        public FrontEndSettings mFrontEndSettings = new FrontEndSettings();
     }
 }

@@ -68,5 +68,11 @@ namespace SELRENEX.Unity.Game
             component = gameObject.GetComponent<T>() ?? gameObject.GetComponentInChildren<T>() ?? gameObject.GetComponentInParent<T>();
             return component != null;
         }
+
+        /// <summary>Names the object (the context says what it stands for, for the log).</summary>
+        public static void SetGoName(this GameObject gameObject, string name, string context)
+        {
+            gameObject.name = name;
+        }
     }
 }

@@ -107,6 +107,28 @@ namespace Doozy.Engine.UI
     public class UIPopup : UIView
     {
         public string Message;
+
+        /// <summary>The popup's texts: its description, and the localized texts of its description and buttons.</summary>
+        public UIPopupData Data = new UIPopupData();
+        public UIPopupLocText m_LocQueryDescriptionText = new UIPopupLocText();
+        public UIPopupLocText m_LocQueryButtonPrimaryText = new UIPopupLocText();
+        public UIPopupLocText m_LocQueryButtonSecondaryText = new UIPopupLocText();
+    }
+
+    public class UIPopupData
+    {
+        public string Description;
+    }
+
+    /// <summary>A popup text looked up by its localization key, or set to a literal text.</summary>
+    public class UIPopupLocText
+    {
+        public string Key;
+        public string Text;
+
+        public void Set(string key) { Key = key; }
+        public void UpdateString() { Text = Key; }
+        public void UpdateString(string text) { Text = text; }
     }
 
     /// <summary>Finds popups by name and shows them.</summary>
