@@ -57,5 +57,12 @@ namespace SELRENEX.Unity.Game
         public bool IsPending(global::Unity.Entities.EntityManager entityManager) => !IsComplete && !IsFailed && QuantityCompleted <= 0d;
 
         public PlayerObjectiveData.ECompletionStatus Status => IsComplete ? PlayerObjectiveData.ECompletionStatus.Completed : IsFailed ? PlayerObjectiveData.ECompletionStatus.Failed : PlayerObjectiveData.ECompletionStatus.Active;
+
+        /// <summary>An objective is its entity: two are the same objective when their entities are.</summary>
+        public static implicit operator global::Unity.Entities.Entity(BaseObjectiveData objective) => objective.Entity;
+        public static bool operator ==(BaseObjectiveData a, BaseObjectiveData b) => a.Entity == b.Entity;
+        public static bool operator !=(BaseObjectiveData a, BaseObjectiveData b) => !(a == b);
+        public override bool Equals(object obj) => obj is BaseObjectiveData other && this == other;
+        public override int GetHashCode() => Entity.GetHashCode();
     }
 }

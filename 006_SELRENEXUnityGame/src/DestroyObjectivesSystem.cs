@@ -5,9 +5,6 @@ using Unity.Jobs;
 using Unity.Collections;
 using Carbon.Core;
 using Unity.Burst;
-using SELRENEX.Unity.Game.NarrativeCore;
-using SELRENEX.Unity.Game.UnityHelpers;
-using SELRENEX.Core.Unity;
 
 namespace SELRENEX.Unity.Game
 {
@@ -256,6 +253,11 @@ namespace SELRENEX.Unity.Game
             return false;
 
         }
+
+        // The state events of an objective, as components of its entity.
+        public bool HasInProgressEvent(BaseObjectiveData objective) => EntityManager.Exists(objective.Entity) && EntityManager.HasComponent<CommonEvents.InProgressEvent>(objective.Entity);
+        public bool HasFailedEvent(BaseObjectiveData objective) => EntityManager.Exists(objective.Entity) && EntityManager.HasComponent<CommonEvents.FailedEvent>(objective.Entity);
+        public bool HasCompleteEvent(BaseObjectiveData objective) => EntityManager.Exists(objective.Entity) && EntityManager.HasComponent<CommonEvents.CompleteEvent>(objective.Entity);
     }
 
     /// <summary>

@@ -318,6 +318,24 @@ namespace SELRENEX.Unity.Game
       {
          m_CompletionStatusGroup.SetActive(isVisible);
       }
+
+      /// <summary>The objective rows open, completed and failed, across the work orders; a row removed is destroyed.</summary>
+      public static readonly List<ObjectiveUIController> OpenControllers = new List<ObjectiveUIController>();
+      public static readonly List<ObjectiveUIController> CompletedControllers = new List<ObjectiveUIController>();
+      public static readonly List<ObjectiveUIController> FailedControllers = new List<ObjectiveUIController>();
+
+      /// <summary>The objective the row leads to when it is picked.</summary>
+      public BaseObjectiveData NavigationData { get; set; }
+
+      public bool IsObjective(Entity objective) => mObjective == objective;
+
+      public static void RemoveController(ObjectiveUIController controller)
+      {
+         OpenControllers.Remove(controller);
+         CompletedControllers.Remove(controller);
+         FailedControllers.Remove(controller);
+         controller.Destroy();
+      }
    }
 
 }
