@@ -107,5 +107,20 @@ namespace SELRENEX.Unity.Game
         public void IncrementMisses()
         {
         }
+
+        /// <summary>The module list the reference names, through the cache; waits for the load.</summary>
+        public ModuleListAsset this[ AssetReferenceModuleListAsset assetReference ] => Fetch< ModuleListAsset >( assetReference ).Result;
+
+        /// <summary>Loads a prefab once; later loads of the same reference share the cached handle.</summary>
+        public AsyncOperationHandle< GameObject > LoadPrefabAsync( AssetReferenceGameObject prefabReference )
+        {
+            if ( mAssets.TryGetValue( prefabReference.AssetGUID, out AsyncOperationHandle rawHandle ) && rawHandle.IsValid() )
+                return rawHandle.Convert< GameObject >();
+            AsyncOperationHandle< GameObject > handle = prefabReference.LoadAssetAsync< GameObject >();
+            mAssets[ prefabReference.AssetGUID ] = handle;
+            return handle;
+        }
+
+        public string GetPrefabAddress( AssetReferenceGameObject prefabReference ) => prefabReference.RuntimeKey.ToString();
     }
 }

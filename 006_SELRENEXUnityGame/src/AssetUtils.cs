@@ -27,5 +27,8 @@ namespace SELRENEX.Unity.Game
 			LynxAsyncHandle<Module> spawnHandle = ModuleEntryBase.GenerateModuleFromDefinitionAsync(spawnParams, moduleRef, moduleOffset, bUseModuleDefRotationSettings, seed);
 			Internal.LynxAsyncHandleBase.AddSubHandleAndCheckCycle(handle, spawnHandle);
 		}
+
+		/// <summary>Whether the reference is set and names an asset.</summary>
+		public static bool HasValidReference(AssetReference reference) => reference != null && reference.RuntimeKeyIsValid();
 	}
 }

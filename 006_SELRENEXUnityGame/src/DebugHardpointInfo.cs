@@ -10,6 +10,8 @@ namespace SELRENEX.Unity.Game {
         public float Roll;
         public float TotalWeight;
         public List<DebugModuleEntry> Entries;
+        /// <summary>The index of the entry the list picked.</summary>
+        public int Entry;
 
         public DebugHardpointInfo() { }
 

@@ -1,4 +1,6 @@
 using SELRENEX.Unity.Game;
+using System.Collections.Generic;
+using Unity.Mathematics;
 using UnityEngine;
 namespace SELRENEX.Unity.Game {
     /// <summary>
@@ -9,5 +11,14 @@ namespace SELRENEX.Unity.Game {
         public int Checksum;
         public HardPoint Hardpoint;
         public HardpointNode HpNode;
+
+        /// <summary>The hardpoints the module being spawned takes; the first places it.</summary>
+        public HardPoint[] AssignedHardpoints = new HardPoint[0];
+
+        /// <summary>The turn that the next module of the chain takes from the one before.</summary>
+        public quaternion RotationToApplyToNextModule = quaternion.identity;
+
+        /// <summary>The debug nodes of the hardpoints being spawned, at the one spawning now.</summary>
+        public IEnumerator<HardpointNode> HardPoints;
     }
 }

@@ -1,3 +1,4 @@
+using Unity.Mathematics;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game
@@ -27,6 +28,25 @@ namespace SELRENEX.Unity.Game
         {
             m_ParentNode = node;
             return m_ParentNode != null;
+        }
+
+        public LayoutHardPoint()
+        {
+        }
+
+        /// <summary>A hard point made in code, e.g. a node's root point, named and placed in its node's space.</summary>
+        public LayoutHardPoint(string name, Vector3 localPosition)
+        {
+            this.name = name;
+            mLocalPosition = localPosition;
+        }
+
+        public Vector3 mLocalPosition;
+
+        /// <summary>The hard point's place and facing in its node's space (a hard point made in code has no turn).</summary>
+        public RigidTransform GetOffset()
+        {
+            return transform != null ? new RigidTransform(transform.localRotation, transform.localPosition) : new RigidTransform(quaternion.identity, mLocalPosition);
         }
     }
 }

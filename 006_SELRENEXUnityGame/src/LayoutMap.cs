@@ -818,8 +818,7 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
-        /// Shared mutable state for one generation run; the collections are not created here, so
-        /// the creator must fill them.
+        /// Shared mutable state for one generation run; its collections start empty.
         /// </summary>
         public class LayoutScratchpad
         {
@@ -837,6 +836,70 @@ namespace SELRENEX.Unity.Game
             public Dictionary<string, List<int>> EvaluatedValues;
             // Values for value nodes that modify properties
             public Dictionary<string, List<KeyValuePair<string, PropertyContainer>>> EvaluatedProperties;
+
+            public LayoutScratchpad()
+            {
+                InputPoints = new HashSet<LayoutHardPoint>();
+                MandatoryGateKeys = new Dictionary<string, bool>();
+                ChosenNodes = new HashSet<LayoutNode>();
+                ChosenConnections = new HashSet<LayoutConnection>();
+                EvaluatedValues = new Dictionary<string, List<int>>();
+                EvaluatedProperties = new Dictionary<string, List<KeyValuePair<string, PropertyContainer>>>();
+            }
+        }
+
+        /// <summary>Whether each node is laid out with the seed mixed with the node, or with an anonymous mix.</summary>
+        [SerializeField]
+        public bool useSeed = true;
+
+        /// <summary>
+        /// A hard point of the node that a connection joins to the other node; false when none does.
+        /// </summary>
+        public bool TryGetOther(LayoutNode node, LayoutNode fromNode, out LayoutHardPoint hardPoint)
+        {
+            foreach (var hp in node.GetHardPoints())
+            {
+                foreach (var connection in m_Connections)
+                {
+                    if (connection.TryGetOther(hp, out var other) && other != null && other.ParentNode == fromNode)
+                    {
+                        hardPoint = hp;
+                        return true;
+                    }
+                }
+            }
+            hardPoint = null;
+            return false;
+        }
+
+        /// <summary>
+        /// Picks or skips the node at the far end of the connection from one hard point to another: a mandatory
+        /// or unmovable node is always picked, another by its weight against a roll of the seed. A picked node is
+        /// laid out from the far hard point and its modules are tracked on the handle; a node already laid out is
+        /// only laid out again by a repeat. Returns the repeat index the caller goes on from.
+        /// </summary>
+        public int PickGenerate(ShipSpawnParams spawnParams, LynxAsyncHandle<Module> handle, LayoutHardPoint toHardPoint, LayoutHardPoint inputHardPoint, LayoutHardPoint fromHardPoint
+            , int rDirection, RigidTransform transform, SeedHash seed, LayoutNode outputNode, LayoutSpawnNode lastSpawnNode, RigidTransform fromOffset
+            , LayoutHardPoint lastInputHardPoint, LayoutScratchpad scratchpad, int repeatGeneration, AddressableCache addressableCache)
+        {
+            var nextNode = toHardPoint != null ? toHardPoint.ParentNode : null;
+            var connection = nextNode != null ? m_Connections.FirstOrDefault(x => x.Contains(fromHardPoint) && x.Contains(toHardPoint)) : null;
+            if (connection == null || nextNode == m_KeyNode || nextNode == fromHardPoint.ParentNode)
+                return repeatGeneration;
+            if (repeatGeneration == 0 && scratchpad.ChosenNodes.Contains(nextNode))
+                return repeatGeneration;
+
+            var state = nextNode.Mandatory(scratchpad, repeatGeneration);
+            if (state != LayoutNode.MandatoryState.True && state != LayoutNode.MandatoryState.Unmovable && seed.ToRandom().NextDouble() >= nextNode.m_Weight)
+            {
+                SkipConnection(connection, fromHardPoint, scratchpad);
+                return repeatGeneration;
+            }
+
+            PickConnection(connection, fromHardPoint, scratchpad);
+            nextNode.Pick(ref scratchpad);
+            handle.Track(GetNodeModulesFromModuleAsync(spawnParams, nextNode, seed, lastSpawnNode, fromOffset, inputHardPoint, transform, scratchpad, repeatGeneration, addressableCache));
+            return repeatGeneration;
         }
     }
 }

@@ -22,7 +22,9 @@ namespace SELRENEX.Unity.Game
         {
             None,
             True,
-            False
+            False,
+            Optional,
+            Unmovable
         }
 
         public abstract string DisplayName { get; }
@@ -42,6 +44,22 @@ namespace SELRENEX.Unity.Game
         public virtual void Skip(ref LayoutMap.LayoutScratchpad scratchpad)
         {
         }
+
+        /// <summary>Whether the walk picked or skipped this node; its weight is its chance to be picked (1: always).</summary>
+        public enum StateType { None, Picked, Skipped }
+        public StateType m_State;
+        public float m_Weight = 1;
+
+        public Vector3 LocalPosition { get => transform.localPosition; set => transform.localPosition = value; }
+
+        /// <summary>The node's own seed, from its name, so it is the same on every run.</summary>
+        public SeedHash SeedHash => default(SeedHash).Mix(this);
+
+        /// <summary>
+        /// Finds the node of this map that provides properties under a key; with none, the node itself.
+        /// </summary>
+        public Func<string, SeedHash, LayoutNode> ValueReceivedEvent => (key, seed) =>
+            transform.root.GetComponentsInChildren<LayoutNode>().FirstOrDefault(x => x is IProvidesValueNode<PropertyContainer> provider && provider.ValueKey == key) ?? this;
     }
 
     public class LayoutSpawnNode : LayoutNode, IReceivesValueNode<PropertyContainer>

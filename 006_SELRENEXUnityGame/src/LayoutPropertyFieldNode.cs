@@ -51,5 +51,8 @@ namespace SELRENEX.Unity.Game
 			// Always unmovable, whatever the scratchpad or repeat generation.
 			return MandatoryState.Unmovable;
 		}
+
+		/// <summary>The key this node receives its properties under.</summary>
+		public string ValueKey => m_ReceivesPropertyKey;
 	}
 }

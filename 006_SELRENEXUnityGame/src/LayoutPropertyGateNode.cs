@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using Carbon.Core;
+using SELRENEX.Core.Utility;
 
 namespace SELRENEX.Unity.Game
 {

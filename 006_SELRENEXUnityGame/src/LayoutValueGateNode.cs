@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using MathUtility;
+using static MathUtility;
 
 namespace SELRENEX.Unity.Game
 {

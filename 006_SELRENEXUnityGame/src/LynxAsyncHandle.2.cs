@@ -250,6 +250,71 @@ namespace SELRENEX.Unity.Game
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool HasCompletions() => Completed != null;
+
+		/// <summary>The tracked work (Track(ManagedTask)); without it, the handle's completion.</summary>
+		public Task PendingTask => mPendingTask ?? this.WaitForCompletion();
+		public Task mPendingTask;
+		public AsyncOperationStatus OpStatus => Status;
+
+		/// <summary>The sub-handle tracked last.</summary>
+		public LynxAsyncHandle<TObject> Back;
+
+		/// <summary>The first result of the handle and its sub-handles: the root of what was spawned.</summary>
+		public TObject shipModules => Results.FirstOrDefault();
+
+		/// <summary>Joins a sub-handle, whose results become this handle's too.</summary>
+		public void Track(LynxAsyncHandle<TObject> subHandle)
+		{
+			AddSubHandleAndCheckCycle(this, subHandle);
+			Back = subHandle;
+		}
+
+		/// <summary>Runs the work; the handle ends with the status it returns, or failed when it throws.</summary>
+		public void Track(ManagedTask task)
+		{
+			mPendingTask = Run();
+
+			async Task Run()
+			{
+				AsyncOperationStatus status;
+				try
+				{
+					status = await task.future;
+				}
+				catch (Exception ex)
+				{
+					Debug.LogException(ex);
+					status = AsyncOperationStatus.Failed;
+				}
+				SetResultStatus(status);
+				await this.WaitForCompletion();
+			}
+		}
+
+		public void Fail() => Status = AsyncOperationStatus.Failed;
+
+		public void Success(TObject result)
+		{
+			Result = result;
+			Status = AsyncOperationStatus.Succeeded;
+		}
+
+		/// <summary>Starts the work on a new handle owned by the given object.</summary>
+		public static LynxAsyncHandle<TObject> Create(Func<LynxAsyncHandle<TObject>, Task<AsyncOperationStatus>> func, UnityEngine.Object owner,
+			[CallerMemberName] string memberName = "", [CallerFilePath] string fileName = "", [CallerLineNumber] int sourceLineNumber = 0)
+		{
+			var handle = Start(func, memberName, fileName, sourceLineNumber);
+			handle.Owner = owner;
+			return handle;
+		}
+
+		public static LynxAsyncHandle<TObject> Start(Func<LynxAsyncHandle<TObject>, Task<AsyncOperationStatus>> func, UnityEngine.Object owner,
+			[CallerMemberName] string memberName = "", [CallerFilePath] string fileName = "", [CallerLineNumber] int sourceLineNumber = 0) =>
+			Create(func, owner, memberName, fileName, sourceLineNumber);
+
+		/// <summary>A handle that has failed already, for a request that cannot start.</summary>
+		public static LynxAsyncHandle<TObject> SynchronousError([CallerMemberName] string memberName = "", [CallerFilePath] string fileName = "", [CallerLineNumber] int sourceLineNumber = 0) =>
+			StartFailure(memberName, fileName, sourceLineNumber);
 	}
 
 	public static class LynxAsyncHandleExtensions

@@ -96,6 +96,34 @@ public static class MathUtility
 	    Multiply
     }
 
+    /// <summary>
+    /// The center of a box of the given size whose anchored faces sit at the origin (a left X anchor puts the
+    /// origin on the left face, a middle one at the center), grown by the padding on each side and turned a
+    /// quarter about Z per direction step. The Z anchors Left and Right are the box's X side faces.
+    /// </summary>
+    public static float3 GetCenter(float3 origin, float padding, int direction, XAnchor xAnchor, YAnchor yAnchor, ZAnchor zAnchor, float sizeX, float sizeY, float sizeZ)
+    {
+        float halfX = sizeX / 2 + padding, halfY = sizeY / 2 + padding, halfZ = sizeZ / 2 + padding;
+        var offset = new float3(xAnchor == XAnchor.Left ? halfX : xAnchor == XAnchor.Right ? -halfX : 0,
+            yAnchor == YAnchor.Bottom ? halfY : yAnchor == YAnchor.Top ? -halfY : 0,
+            zAnchor == ZAnchor.Back ? halfZ : zAnchor == ZAnchor.Front ? -halfZ : 0);
+        if (zAnchor == ZAnchor.Left)
+            offset.x += halfX;
+        else if (zAnchor == ZAnchor.Right)
+            offset.x -= halfX;
+        return origin + Unity.Mathematics.math.rotate(Unity.Mathematics.quaternion.RotateZ(direction * PI / 2), offset);
+    }
+
+    /// <summary>
+    /// A point given in the box's space (a hard point on its face), placed from the anchored box's center and
+    /// turned with it.
+    /// </summary>
+    public static RigidTransform GetEdge(float3 origin, float padding, int direction, XAnchor xAnchor, YAnchor yAnchor, ZAnchor zAnchor, float3 point, float sizeX, float sizeY, float sizeZ)
+    {
+        var rotation = Unity.Mathematics.quaternion.RotateZ(direction * PI / 2);
+        return new RigidTransform(rotation, GetCenter(origin, padding, direction, xAnchor, yAnchor, zAnchor, sizeX, sizeY, sizeZ) + Unity.Mathematics.math.rotate(rotation, point));
+    }
+
     //---------------------------------------------------------------------
 	// Axis Sensitivity Helpers
 	//---------------------------------------------------------------------
@@ -137,14 +165,17 @@ public static class MathUtility
 	{
 		Bottom,
 		Middle,
-		Top
+		Top,
+		Center = Middle
 	}
 	
 	public enum ZAnchor
 	{
 		Back,
 		Middle,
-		Front
+		Front,
+		Left,
+		Right
 	}
 
 	//---------------------------------------------------------------------

@@ -144,6 +144,38 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Whether the module has the property among all its properties.</summary>
         public bool GetProperty(ModulePropertyAsset property) => property != null && AllProperties != null && AllProperties.Contains(property);
+
+        public Module()
+        {
+        }
+
+        /// <summary>A module of a loaded prefab: its definition and prefab reference come from the prefab.</summary>
+        public Module(GameObject prefab)
+        {
+            ModulePrefabHandle = AsyncOperationHandle<GameObject>.Succeeded(prefab, prefab != null ? prefab.name : null);
+            ModuleDefinition = prefab != null ? prefab.GetComponent<ModuleDefinition>() : null;
+            ModulePrefabRef = ModuleDefinition != null ? ModuleDefinition.ModulePrefabRef : null;
+            ShipMemberID = ShipSpawnParams.NewShipMemberID();
+        }
+
+        /// <summary>Places the module at the offset.</summary>
+        public void BuildTransform(RigidTransform moduleOffset)
+        {
+            RigidTransform = moduleOffset;
+        }
+
+        /// <summary>
+        /// Places the module on a hardpoint, turned and moved by the hardpoint's pose from the offset (with no
+        /// hardpoint, at the offset); the next module on the chain turns as this one does.
+        /// </summary>
+        public void BuildTransform(RigidTransform moduleOffset, HardPoint hardPoint, HardpointScratchpad scratchpad)
+        {
+            RigidTransform = hardPoint != null
+                ? math.mul(moduleOffset, new RigidTransform(hardPoint.transform.localRotation, hardPoint.transform.localPosition))
+                : moduleOffset;
+            if (scratchpad != null)
+                scratchpad.RotationToApplyToNextModule = RigidTransform.rot;
+        }
     }
 
     public static class ModuleSerializationExtensions

@@ -103,5 +103,41 @@ namespace SELRENEX.Unity.Game
 
 			return handle;
 		}
+
+		/// <summary>The prefab the entry spawns; an entry of a list spawns none of its own.</summary>
+		public virtual AssetReferenceGameObject MainPrefabReference => null;
+
+		/// <summary>Other prefabs the entry may spawn in place of its main one.</summary>
+		public AssetReferenceGameObject[] m_Alternatives = new AssetReferenceGameObject[0];
+
+		/// <summary>The main prefab, then the alternatives.</summary>
+		public AssetReferenceGameObject[] Alternatives
+		{
+			get
+			{
+				var alternatives = new AssetReferenceGameObject[m_Alternatives.Length + 1];
+				alternatives[0] = MainPrefabReference;
+				m_Alternatives.CopyTo(alternatives, 1);
+				return alternatives;
+			}
+		}
+
+		public int MaxAlternatives => m_Alternatives.Length + 1;
+
+		/// <summary>Loads the main prefab through the cache; null when the entry has none.</summary>
+		public async System.Threading.Tasks.Task<GameObject> LoadPrefabAsync(AddressableCache addressableCache)
+		{
+			if (MainPrefabReference == null || !MainPrefabReference.RuntimeKeyIsValid())
+				return null;
+			return await addressableCache.LoadPrefabAsync(MainPrefabReference).Task;
+		}
+
+		public bool MatchesAnyShipProperties(PropertyContainer properties) => ModuleListAsset.MatchesAnyShipProperties(Properties, properties);
+
+		/// <summary>Starts the entry's spawn work on a new handle that the entry owns.</summary>
+		public LynxAsyncHandle<Module> ExecuteAsync(Func<LynxAsyncHandle<Module>, System.Threading.Tasks.Task<AsyncOperationStatus>> func)
+		{
+			return LynxAsyncHandle<Module>.Create(func, this);
+		}
 	}
 }

@@ -35,5 +35,8 @@ namespace SELRENEX.Unity.Game
 
 			return 0.0f;
 		}
+
+		/// <summary>The slot's entries, in order.</summary>
+		public ModuleEntryBase[] ContainerData => m_Data.ToArray();
 	}
 }

@@ -56,5 +56,7 @@ namespace SELRENEX.Unity.Game
 		{
 			return ModuleEntryType.Definition;
 		}
+
+		public override AssetReferenceGameObject MainPrefabReference => ModuleDefRef;
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Carbon.Core.Unity;
+using SELRENEX.Unity.Core.Logging;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
@@ -72,5 +73,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public override bool ConsumesHardpoints() => false;
         public override ModuleEntryType GetEntryType() => ModuleEntryType.Layout;
+
+        public override AssetReferenceGameObject MainPrefabReference => LayoutMapRef;
     }
 }

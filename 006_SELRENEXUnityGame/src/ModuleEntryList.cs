@@ -61,7 +61,7 @@ namespace SELRENEX.Unity.Game
 					foreach (ModuleEntryContainer entry in entries)
 					{
 						// Hard Point Debug support. Map out the way the ship spawned its hardpoints for use later. 
-						ModuleEntryBase entryBase = entry.Data.m_Asset;
+						ModuleEntryBase entryBase = entry._asset;
 						if (entryBase.GetEntryType() != ModuleEntryType.List)
 						{
 							ModuleEntryDefinition entryDefinition = entryBase as ModuleEntryDefinition;
@@ -104,7 +104,7 @@ namespace SELRENEX.Unity.Game
 				{
 					foreach (ModuleEntryContainer entry in entries)
 					{
-						ModuleEntryBase entryBase = entry.Data.m_Asset;
+						ModuleEntryBase entryBase = entry._asset;
 						if (entryBase.GetEntryType() == ModuleEntryType.List)
 						{
 							ModuleEntryList entryList = entryBase as ModuleEntryList;

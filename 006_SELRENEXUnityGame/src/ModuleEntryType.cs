@@ -20,5 +20,8 @@ namespace SELRENEX.Unity.Game
 		EmptyNonTerminating,
 		Collection,
 		Layout,
+		Structure,
+		Container,
+		List = ListAsset,
 	}
 }

@@ -27,6 +27,34 @@ namespace SELRENEX.Unity.Game
 		    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		    set => m_ModuleEntryContainer = value;
 	    }
+
+	    /// <summary>The list's entry slots.</summary>
+	    public ModuleEntryContainer[] ModuleEntries => m_ModuleEntryContainer != null ? new[] { m_ModuleEntryContainer } : new ModuleEntryContainer[0];
+
+	    /// <summary>
+	    /// Spawns one entry of the list: among the entries that match the ship's properties, one picked by
+	    /// weight with the seed. With none, the handle fails.
+	    /// </summary>
+	    public LynxAsyncHandle<Module> GenerateModulesAsync(ShipSpawnParams spawnParams, SeedHash seed, RigidTransform moduleOffset, bool bUseModuleDefRotationSettings,
+		    Dictionary<ModuleTypeAsset, Vector2Int> shipRestrictions, Dictionary<ModuleTypeAsset, Vector2Int> groupRestrictions,
+		    PropertyContainer properties, HardpointScratchpad scratchpad, AddressableCache addressableCache)
+	    {
+		    var entries = (m_ModuleEntryContainer?.ContainerData ?? new ModuleEntryBase[0]).Where(x => x != null && x.MatchesAnyShipProperties(properties)).ToList();
+		    if (entries.Count == 0)
+			    return LynxAsyncHandle<Module>.SynchronousError();
+		    float roll = (float)seed.ToRandom().NextDouble() * entries.Sum(x => x.Weight);
+		    ModuleEntryBase chosen = entries[entries.Count - 1];
+		    foreach (var entry in entries)
+		    {
+			    if (roll < entry.Weight)
+			    {
+				    chosen = entry;
+				    break;
+			    }
+			    roll -= entry.Weight;
+		    }
+		    return chosen.GenerateModulesAsync(spawnParams, seed, moduleOffset, bUseModuleDefRotationSettings, shipRestrictions, groupRestrictions, properties, scratchpad, addressableCache);
+	    }
     }
     
     /// <summary>
@@ -163,7 +191,7 @@ namespace SELRENEX.Unity.Game
 					// per-entry list.
 					chosenTypes = new List<ModuleTypeAsset>(finalTypes);
 
-					debugInfo = default;
+					debugInfo = new DebugHardpointInfo();
 					debugInfo.Entry = entryIndex;
 
 					return true;
@@ -489,6 +517,40 @@ namespace SELRENEX.Unity.Game
 
 	        return moduleProperties != null && 
                    moduleProperties.Any(moduleProperty => priorityProperties.Contains(moduleProperty));
+        }
+
+        public ModuleListData EntryData => Data;
+
+        /// <summary>Replaces the list by a copy shuffled with the seed.</summary>
+        public static void Rand(SeedHash seed, ref List<AssetReferenceModuleListAsset> group)
+        {
+            var random = seed.ToRandom();
+            var shuffled = new List<AssetReferenceModuleListAsset>(group);
+            for (int i = shuffled.Count - 1; i > 0; i--)
+            {
+                int j = random.Next(i + 1);
+                (shuffled[i], shuffled[j]) = (shuffled[j], shuffled[i]);
+            }
+            group = shuffled;
+        }
+
+        /// <summary>
+        /// Spawns a module of this list for a layout node: picked against the layout's restrictions, it keeps
+        /// the layout's override properties and its own.
+        /// </summary>
+        public LynxAsyncHandle<Module> SpawnModuleAsync(ShipSpawnParams spawnParams, LayoutMap.LayoutScratchpad scratchpad, SeedHash seed, RigidTransform moduleOffset,
+            PropertyContainer overrideProperties, AddressableCache addressableCache, HardpointScratchpad hardpointScratchpad, PropertyContainer properties)
+        {
+            var handle = GenerateRandomModulesAsync(spawnParams, seed, moduleOffset, false, scratchpad.ShipRestrictions, scratchpad.GroupRestrictions,
+                overrideProperties ?? properties, hardpointScratchpad ?? new HardpointScratchpad(), addressableCache);
+            handle.OnComplete(completed =>
+            {
+                if (completed.Result == null)
+                    return;
+                completed.Result.LayoutPropertyOverride = overrideProperties;
+                completed.Result.AllProperties = properties;
+            });
+            return handle;
         }
     }
 }

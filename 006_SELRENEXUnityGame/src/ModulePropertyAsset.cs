@@ -180,5 +180,8 @@ namespace SELRENEX.Unity.Game
         {
             return Data.Priority;
         }
+
+        /// <summary>The property's priority when a module list matches ship properties; 0 matches any ship.</summary>
+        public int MatchAllPriority => GetPriority();
     }
 }

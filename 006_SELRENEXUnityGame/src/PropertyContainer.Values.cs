@@ -11,7 +11,7 @@ namespace SELRENEX.Unity.Game
     /// experience and credits, module credit value, condition and days remaining), and merging one
     /// container into another.
     /// </summary>
-    public partial class PropertyContainer
+    public partial class PropertyContainer : System.Collections.IEnumerable
     {
         public enum MergeOperation
         {
@@ -120,6 +120,85 @@ namespace SELRENEX.Unity.Game
 
             foreach (var pair in other.mValues)
                 mValues[pair.Key] = pair.Value;
+        }
+
+        /// <summary>
+        /// The property asset that layout rolls (Rand) draw from; the ship spawn sets it. With none, a roll
+        /// holds no property.
+        /// </summary>
+        public static PropertyContainerAsset sRollSource;
+
+        /// <summary>A container of properties rolled from the roll source with the seed.</summary>
+        public static PropertyContainer Rand(SeedHash seed)
+        {
+            if (sRollSource != null)
+                return CreateFromAsset(sRollSource, seed.ToRandom());
+            return new PropertyContainer
+            {
+                mAssetReferences = new AssetReferenceT<ModulePropertyAsset>[BaseCapacity],
+                mAffixesRef = new List<AssetReferenceT<ModulePropertyAsset>>(),
+            };
+        }
+
+        /// <summary>The container stored under a key (layout maps keep one per receiving node).</summary>
+        public bool TryGet(string key, out PropertyContainer value) => TryGetValue(key, out value);
+
+        public void Set(string key, PropertyContainer value) => SetValue(key, value);
+
+        /// <summary>A named value as text, null when there is none.</summary>
+        public string GetProperty(string key) => mValues.TryGetValue(key, out object value) ? value?.ToString() : null;
+
+        /// <summary>Adds a named value (the collection initializer's form).</summary>
+        public void Add(string key, string value) => SetValue(key, value);
+
+        public System.Collections.IEnumerator GetEnumerator() => mValues.GetEnumerator();
+
+        /// <summary>Takes in the other container's properties and values over this one's.</summary>
+        public void UnionWith(PropertyContainer other) => MergeWith(other, MergeOperation.COPY_AND_OVERWRITE_EXISTING);
+
+        /// <summary>
+        /// Whether the two containers agree: no property kind that both set holds a different asset.
+        /// </summary>
+        public bool IntersectWith(PropertyContainer other)
+        {
+            if (other?.mAssetReferences == null || mAssetReferences == null)
+                return true;
+            for (int i = 0; i < mAssetReferences.Length && i < other.mAssetReferences.Length; i++)
+            {
+                if (IsAssetReferenceValid(mAssetReferences[i]) && IsAssetReferenceValid(other.mAssetReferences[i])
+                    && mAssetReferences[i].AssetGUID != other.mAssetReferences[i].AssetGUID)
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>Whether the container names the property asset, in a property slot or as an affix.</summary>
+        public bool HasAnyProperty(ModulePropertyAsset property)
+        {
+            if (property == null)
+                return false;
+            return (mAssetReferences ?? Enumerable.Empty<AssetReferenceT<ModulePropertyAsset>>()).Concat(mAffixesRef ?? Enumerable.Empty<AssetReferenceT<ModulePropertyAsset>>())
+                .Any(x => IsAssetReferenceValid(x) && x.AssetGUID == property.AssetGUID);
+        }
+
+        /// <summary>For one property, holding all of it is holding it.</summary>
+        public bool HasAllProperty(ModulePropertyAsset property) => HasAnyProperty(property);
+
+        /// <summary>The loaded property assets, by asset name.</summary>
+        public Dictionary<string, ModulePropertyAsset> ModuleProperties
+        {
+            get
+            {
+                var properties = new Dictionary<string, ModulePropertyAsset>();
+                if (mAssetHandles == null)
+                    return properties;
+                foreach (var handle in mAssetHandles.Concat(mAffixesHandle ?? Enumerable.Empty<UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<ModulePropertyAsset>>()))
+                {
+                    if (handle.IsValid() && handle.Result != null)
+                        properties[handle.Result.name] = handle.Result;
+                }
+                return properties;
+            }
         }
     }
 }

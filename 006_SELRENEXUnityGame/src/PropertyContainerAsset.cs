@@ -177,5 +177,20 @@ namespace SELRENEX.Unity.Game {
 				properties[i].Percent = SanitizeString((properties[i].Weight / totalWeight) + "%");
 			}
 		}
+
+		/// <summary>
+		/// Rolls this asset's properties (with no random, its first roll) into the container; the kinds the
+		/// excluded container sets are left as they are.
+		/// </summary>
+		public void AddToContainer(PropertyContainer container, System.Random random, PropertyContainer exclude)
+		{
+			var rolled = random != null ? PropertyContainer.CreateFromAsset(this, random) : Properties;
+			for (int i = 0; exclude?.mAssetReferences != null && i < rolled.mAssetReferences.Length && i < exclude.mAssetReferences.Length; i++)
+			{
+				if (PropertyContainer.IsAssetReferenceValid(exclude.mAssetReferences[i]))
+					rolled.mAssetReferences[i] = null;
+			}
+			container.UnionWith(rolled);
+		}
 	}
 }

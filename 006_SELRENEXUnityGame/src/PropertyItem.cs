@@ -30,5 +30,8 @@ namespace SELRENEX.Unity.Game
 		{
 			SetMax = true;
 		}
+
+		/// <summary>The property asset the item adds.</summary>
+		public PropertyContainerAsset Property => PropertyAsset;
 	}
 }

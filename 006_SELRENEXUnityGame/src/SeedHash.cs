@@ -47,5 +47,28 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The seed as a Random seed, as GenerateRandom uses it.</summary>
         public static implicit operator int(SeedHash seed) => seed.m_raw;
+
+        /// <summary>The seed mixed with a value; an engine object mixes in its name, anything else its text.</summary>
+        public SeedHash Mix(int value) => this + value;
+
+        public SeedHash Mix(object value)
+        {
+            var hash = m_raw;
+            hash.Add(value is UnityEngine.Object unityObject ? unityObject.name : value?.ToString() ?? string.Empty);
+            return new SeedHash(hash);
+        }
+
+        /// <summary>The seed mixed with its own hash, for a pick that no name identifies.</summary>
+        public SeedHash MixAnonymous() => this + (int)m_raw.mHash;
+
+        public Random ToRandom() => GenerateRandom();
+
+        /// <summary>A roll in [min, max); the seed moves on by the roll, so the next roll differs.</summary>
+        public int RandomRangeInt(int min, int max)
+        {
+            int roll = GenerateRandom().Next(min, max);
+            m_raw.Add((uint)roll);
+            return roll;
+        }
     }
 }

@@ -265,6 +265,25 @@ namespace SELRENEX.Unity.Game
             ret.m_Connections = new List<DebugShipNode>(Connections);  // should be empty list, but just in case...
             return ret;
         }
+
+        public HardpointNode()
+        {
+        }
+
+        /// <summary>A node of the given generation for a module definition, joined under its parent node.</summary>
+        public HardpointNode(HardpointNode parent, int generation, AssetReferenceGameObject moduleDefRef)
+        {
+            m_Name = moduleDefRef != null ? moduleDefRef.RuntimeKey.ToString() : string.Empty;
+            m_Connections = new List<DebugShipNode>();
+            m_Generation = generation;
+            parent?.AddNode(this);
+        }
+
+        /// <summary>Copies this node's connections into the target node.</summary>
+        public void Clone(HardpointNode target)
+        {
+            target.m_Connections = new List<DebugShipNode>(Connections);
+        }
     }
 
     public class HardpointGroupNode : HardpointNodeBase

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Unity.Entities;
 using UnityEngine;
 
@@ -46,6 +47,12 @@ namespace SELRENEX.Unity.Game
                 BodyUnits = manifest.BodyUnits,
                 MaxBodyUnits = manifest.BodyUnits,
             };
+        }
+
+        /// <summary>One item of the list, picked with the seed.</summary>
+        public static T Rand<T>(SeedHash seed, List<T> items)
+        {
+            return items[seed.ToRandom().Next(items.Count)];
         }
     }
 }

@@ -74,6 +74,7 @@ namespace Unity.Mathematics
         public static readonly float3x3 identity = new float3x3(new float3(1f, 0f, 0f), new float3(0f, 1f, 0f), new float3(0f, 0f, 1f));
         public float3x3(float3 c0, float3 c1, float3 c2) { this.c0 = c0; this.c1 = c1; this.c2 = c2; }
         public float3x3(quaternion q) { c0 = math.rotate(q, new float3(1f, 0f, 0f)); c1 = math.rotate(q, new float3(0f, 1f, 0f)); c2 = math.rotate(q, new float3(0f, 0f, 1f)); }
+        public static float3x3 RotateX(float angle) { return new float3x3(quaternion.RotateX(angle)); }
         public float3x3(float4x4 m) { c0 = m.c0.xyz; c1 = m.c1.xyz; c2 = m.c2.xyz; }
 
         /// <summary>The column at the index (0 to 2), by reference.</summary>

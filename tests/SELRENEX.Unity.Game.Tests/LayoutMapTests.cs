@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    public class LayoutMapTests
+    {
+        static T Node<T>(string name) where T : LayoutNode
+        {
+            return new GameObject(name).AddComponent<T>();
+        }
+
+        static LayoutHardPoint HardPoint(LayoutNode node, string name)
+        {
+            var hardPoint = new GameObject(name).AddComponent<LayoutHardPoint>();
+            hardPoint.transform.SetParent(node.transform);
+            hardPoint.TrySetParent(node);
+            return hardPoint;
+        }
+
+        [Fact]
+        public void FlowCheckFlagsASelfJoinedConnectionAndFindsTheUnjoinedInput()
+        {
+            var map = new GameObject("layout").AddComponent<LayoutMap>();
+            map.m_Nodes = new List<LayoutNode>();
+            map.m_Connections = new List<LayoutConnection>();
+
+            var key = Node<LayoutSpawnNode>("entrance");
+            key.m_LayoutHardPoints = new List<LayoutHardPoint> { HardPoint(key, "entrance out") };
+            var gate = Node<LayoutGateNode>("gate");
+            gate.m_InputHardPoint = HardPoint(gate, "gate in");
+            gate.m_OutputHardPoint = HardPoint(gate, "gate out");
+            var repeat = Node<LayoutRepeatNode>("repeat");
+            repeat.m_LayoutHardPoint = HardPoint(repeat, "repeat in");
+
+            map.SetKeyNode(key);
+            Assert.True(map.TryAddNode(key));
+            Assert.True(map.TryAddNode(gate));
+            Assert.True(map.TryAddNode(repeat));
+            Assert.False(map.TryAddNode(gate));
+            Assert.True(map.TryAddConnection(key.m_LayoutHardPoints[0], gate.m_InputHardPoint));
+            Assert.True(map.TryAddConnection(gate.m_InputHardPoint, gate.m_OutputHardPoint));
+
+            Assert.True(map.GetFlowInfo(out HashSet<LayoutHardPoint> inputs, out HashSet<LayoutConnection> invalid));
+
+            Assert.Same(map.Connections[1], Assert.Single(invalid));
+            Assert.Same(repeat.m_LayoutHardPoint, Assert.Single(inputs));
+        }
+    }
+}
