@@ -80,5 +80,23 @@ namespace SELRENEX.Unity.Game
             if (blueprint != null)
                 blueprint.OnInitialized += ebc => Services.Events.RaiseEvent(PlayerEntityBlueprintInitializedEvent.GetEvent(ebc));
         }
+
+        /// <summary>The status effect a suit with breaks carries.</summary>
+        [SerializeField] public StatusEffectAsset m_ReducedDurabilityStatusEffect;
+
+        /// <summary>
+        /// Adds (operation 0) or removes (1) the reduced-durability status effect of the player's suit, as a
+        /// StatusEffectEvent; without a player or an effect set, nothing is sent.
+        /// </summary>
+        public static void SendReducedDurabilityStatusEffectEvent(int operation)
+        {
+            if (Instance == null || Instance.m_ReducedDurabilityStatusEffect == null)
+                return;
+            Services.Events.RaiseEvent(new StatusEffectEvent
+            {
+                Operation = (StatusEffectEvent.StatusEffectOperation)operation,
+                StatusEffect = Instance.m_ReducedDurabilityStatusEffect,
+            });
+        }
     }
 }

@@ -8,6 +8,9 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class PlayerData
     {
+        /// <summary>The units of the player's suit pack: whole while the current units are the total.</summary>
+        public PlayerPackData Pack = new PlayerPackData();
+
         /// <summary>A part in reach of the scanner and the units that can still be salvaged from it.</summary>
         public struct ObjectInReach
         {

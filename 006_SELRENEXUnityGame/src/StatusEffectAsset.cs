@@ -59,5 +59,24 @@ namespace SELRENEX.Unity.Game
                 get { return this.m_Icon; }
             }
         }
+
+        public float Duration => Data.Duration;
+
+        /// <summary>Applies the effect's buffs: each buff of each attribute is raised as an added buff.</summary>
+        public void Activate() => SendBuffEvents(BuffEvent.Action.Add);
+
+        /// <summary>Takes the effect's buffs off again.</summary>
+        public void Deactivate() => SendBuffEvents(BuffEvent.Action.Remove);
+
+        public void SendBuffEvents(BuffEvent.Action action)
+        {
+            foreach (var attribute in Data.Buffs ?? new List<BuffableAttributeAsset>())
+            {
+                if (attribute?.Data.m_Buffs == null)
+                    continue;
+                foreach (var buff in attribute.Data.m_Buffs)
+                    Services.Events.RaiseEvent(new BuffEvent { BuffAction = action, Data = buff });
+            }
+        }
     }
 }

@@ -30,5 +30,8 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
         }
+
+        /// <summary>Whether the event adds (activates) its effect.</summary>
+        public bool IsActive => m_Operation == StatusEffectOperation.Add;
     }
 }

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Carbon.Core;
-using Carbon.Core.Processors;
 using UnityEngine;
 using UnityEngine.Events;
-using Carbon.Scripts.Common;
-using SELRENEX.Unity.Utilities;
 using Unity.Physics.Systems;
 using Unity.Mathematics;
 using Carbon.Core.Unity;
@@ -32,7 +29,7 @@ namespace SELRENEX.Unity.Game
         {
             mActiveStatusEffects = new Dictionary<StatusEffectAsset, float>();
             mStatusEffectToRemove = new List<StatusEffectAsset>();
-            GameEventRouter.AddListener<StatusEffectEvent>(OnStatusEffect);
+            Services.Events.AddListener<StatusEffectEvent>(OnStatusEffect);
         }
 
         void IProcessor.Shutdown()
@@ -43,7 +40,7 @@ namespace SELRENEX.Unity.Game
                 activeStatusEffect.Key.Deactivate();
             mActiveStatusEffects.Clear();
 
-            GameEventRouter.RemoveListener<StatusEffectEvent>(OnStatusEffect);
+            Services.Events.RemoveListener<StatusEffectEvent>(OnStatusEffect);
         }
 
         void IProcessor.StartProcessing()
