@@ -3,7 +3,6 @@ using SELRENEX.Unity.Game.Components;
 using SELRENEX.Unity.Game.Systems;
 using SELRENEX.Unity.Impact;
 using Carbon.Core;
-using GameResources;
 using Sirenix.OdinInspector;
 using System.Collections;
 using System.Collections.Generic;

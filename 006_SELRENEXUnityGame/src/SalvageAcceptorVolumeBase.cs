@@ -1,13 +1,8 @@
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Core.Audio;
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Scenes;
-using SELRENEX.Unity.Core.Systems;
 using SELRENEX.Unity.Game.Components;
 using SELRENEX.Unity.Impact;
 using Carbon.Core;
 using Carbon.Core.Unity;
-using GameResources;
 using Sirenix.OdinInspector;
 using System;
 using System.Collections;
@@ -23,6 +18,8 @@ using UnityEngine.Events;
 
 namespace SELRENEX.Unity.Game
 {
+    using CollisionFilter = global::Unity.Physics.CollisionFilter;
+
     [RequireComponent(typeof(Collider))]
     public abstract partial class SalvageAcceptorVolumeBase : MonoBehaviour
     {
@@ -64,7 +61,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnTriggerEnter(Collider other)
         {
-            EntityManager entityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+            EntityManager entityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 
 			// If we are loading, then no point in checking.
             if(SceneFlowManager.Instance.mLoadingMainMenu)
@@ -93,8 +90,8 @@ namespace SELRENEX.Unity.Game
             if (!mProcessedGroups.Contains(group))
             {
                 mProcessedGroups.Add(group);
-                World.DefaultGameObjectInjectionWorld.GetOrCreateSystemManaged<Systems.SalvageAcceptorVolumeSystem>().AddStructureGroup(group);
-                World.DefaultGameObjectInjectionWorld.GetOrCreateSystemManaged<Systems.SalvageAcceptorVolumeSystem>().AddLayerVolumeChange(mLayerChange => ChangeLayerForGroup(entityManager, mLayerChange, group));
+                global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetOrCreateSystemManaged<Systems.SalvageAcceptorVolumeSystem>().AddStructureGroup(group);
+                global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetOrCreateSystemManaged<Systems.SalvageAcceptorVolumeSystem>().AddLayerVolumeChange(mLayerChange => ChangeLayerForGroup(entityManager, mLayerChange, group));
             }
 
             for (int i = 0; i < cachedPart.Colliders.Count; i++)

@@ -417,7 +417,9 @@ namespace SELRENEX.Unity.Game
             }
             #endif
             
+            SceneFlowManager.Instance.mLoadingMainMenu = true;
             await this.TearDownAndLoadFrontEndAsync_Internal(true, useLoadingScreen);
+            SceneFlowManager.Instance.mLoadingMainMenu = false;
         }
 
         #region Load Hab

@@ -444,5 +444,32 @@ namespace SELRENEX.Unity.Game
             ev.m_ObjectName = name;
             Services.Events.RaiseEvent(ev);
         }
+
+        /// <summary>The entity of the structure the part belongs to: its group's, or its own when it stands alone.</summary>
+        public Entity ParentEntity
+        {
+            get
+            {
+                StructureGroup group = GetComponentInParent<StructureGroup>();
+                return group != null && group.TryGetEntity(out _, out Entity groupEntity) ? groupEntity : Entity;
+            }
+        }
+
+        public StructureGroup ParentGroup => Group;
+
+        public StructurePartColliders Colliders => new StructurePartColliders(this);
+
+        /// <summary>The id of the structure's health (SELRENEX.Unity.Impact.HealthComponentManager).</summary>
+        public int ParentStructureHealthID => SELRENEX.Unity.Impact.HealthComponentManager.GetHealthID(ParentEntity);
+
+        /// <summary>Sets the health of the part's entity; at 0 the part's vitality sees it destroyed.</summary>
+        public void SetHealth(float health)
+        {
+            if (!TryGetEntity(out EntityManager entityManager, out Entity entity) || !entityManager.HasComponent<VitalityHealthComponent>(entity))
+                return;
+            var component = entityManager.GetComponentData<VitalityHealthComponent>(entity);
+            component.Value = (int)health;
+            entityManager.SetComponentData(entity, component);
+        }
     }
 }
