@@ -19,7 +19,7 @@ namespace SELRENEX.Unity.Game
             {
                 // Builds a new query on every read, so each access repeats the lookup; it expects
                 // exactly one BargeSettings entity in the default world.
-                return World.DefaultGameObjectInjectionWorld.EntityManager.CreateEntityQuery(typeof(BargeSettings)).GetSingleton<BargeSettings>();
+                return global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.CreateEntityQuery(typeof(BargeSettings)).GetSingleton<BargeSettings>();
             }
         }
 

@@ -74,5 +74,8 @@ namespace SELRENEX.Unity.Game
         [Tooltip("Salvaged objects who pass through the salvage trigger in m_ValidEntranceDirection will be made kinematic and moved to this layer")]
         public global::SingleUnityLayer m_ValidEntranceLayer;
         public global::SingleUnityLayer ValidEntranceLayer    => m_ValidEntranceLayer;
+
+        /// <summary>The share of its health a part loses as the barge takes it in.</summary>
+        public float bargeBaseDamage;
     }
 }

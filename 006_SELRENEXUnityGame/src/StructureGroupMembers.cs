@@ -32,5 +32,9 @@ namespace SELRENEX.Unity.Game
         public global::Unity.Mathematics.float3 size;
         public global::Unity.Mathematics.float3 rotationEuler;
         public global::Unity.Entities.Entity groupHandle;
+
+        /// <summary>Set when one of the group's parts entered the barge; the barge waits delayTime seconds before it acts on the group.</summary>
+        public bool isAffectedByBarge;
+        public float delayTime;
     }
 }

@@ -471,5 +471,9 @@ namespace SELRENEX.Unity.Game
             component.Value = (int)health;
             entityManager.SetComponentData(entity, component);
         }
+
+        /// <summary>The health of the part's entity; 0 without one.</summary>
+        public float currentHealth => TryGetEntity(out EntityManager entityManager, out Entity entity) && entityManager.HasComponent<VitalityHealthComponent>(entity)
+            ? entityManager.GetComponentData<VitalityHealthComponent>(entity).Value : 0f;
     }
 }
