@@ -30,5 +30,7 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>How the front end's menus are built.</summary>
         public FrontEndSettings mFrontEndSettings = new FrontEndSettings();
+        /// <summary>The loaded object info asset with the ID, or null.</summary>
+        public ObjectInfoAsset FindObjectInfo(AssetTypeID<ObjectInfoAsset> assetID) => Carbon.Core.Loading.AssetLoader.GetAsset(assetID);
     }
 }
