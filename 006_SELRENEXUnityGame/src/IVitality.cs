@@ -22,5 +22,9 @@ namespace SELRENEX.Unity.Game
 		/// <summary>The value as the entity holds it, before any scaling for display.</summary>
 		T RawValue => Value;
 		float PercentMax => System.Convert.ToSingle(ValueMax) > 0f ? System.Convert.ToSingle(Value) * 100f / System.Convert.ToSingle(ValueMax) : 0f;
+		/// <summary>The bounds of the range and the level at and below which a pip gauge shows danger (none unless the vitality says).</summary>
+		T Minimum => ValueMin;
+		T Maximum => ValueMax;
+		T LowDamagePoints => default;
 	}
 }

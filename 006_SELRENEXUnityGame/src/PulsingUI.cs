@@ -14,4 +14,46 @@ public class PulsingUI : MonoBehaviour
     /// </summary>
     public float mCurrentTime;
     public bool mActive = false;
+
+    /// <summary>Turns the pulse on or off; a looping pulse starts at once, a single one waits for DoPulse.</summary>
+    public void TogglePulse(bool on)
+    {
+        enabled = on;
+        mCurrentTime = 0f;
+        mActive = on && Looping;
+        if (!on) { ApplyAlpha(0f); }
+    }
+
+    public void SetPulseEnabled(bool on) { TogglePulse(on); }
+
+    public void SetPulseTime(float pulseTime) { PulseTime = pulseTime; }
+
+    /// <summary>Plays the pulse once from its start (while enabled).</summary>
+    public void DoPulse()
+    {
+        if (!enabled) { return; }
+        mCurrentTime = 0f;
+        mActive = true;
+    }
+
+    public void Pulse() { DoPulse(); }
+
+    public void Update()
+    {
+        if (!mActive) { return; }
+        mCurrentTime += Time.deltaTime;
+        if (mCurrentTime >= PulseTime)
+        {
+            mCurrentTime = Looping && PulseTime > 0f ? mCurrentTime % PulseTime : PulseTime;
+            mActive = Looping;
+        }
+        float t = PulseTime > 0f ? mCurrentTime / PulseTime : 1f;
+        ApplyAlpha(PulseAnim != null ? PulseAnim.Evaluate(t) : 1f - t);
+    }
+
+    public void ApplyAlpha(float alpha)
+    {
+        if (mGraphic == null) { mGraphic = GetComponent<UnityEngine.UI.Graphic>(); }
+        if (mGraphic != null) { Color c = mGraphic.color; c.a = alpha; mGraphic.color = c; }
+    }
 }

@@ -354,5 +354,11 @@ namespace SELRENEX.Unity.Game
 			if (settings.ObjectIntegrity != null && settings.ObjectIntegrity.ID == id && mEntityManager.HasComponent<ObjectIntegrityComponent>(mEntity)) return mEntityManager.GetComponentData<ObjectIntegrityComponent>(mEntity);
 			return null;
 		}
+
+		/// <summary>This frame's knockback as a fraction of the gauge, which raises the level a damage flash must stay above.</summary>
+		public float KnockbackThisFrame { get; set; }
+
+		/// <summary>The controller's first vitality as its gauges read it.</summary>
+		public VitalityGaugeData VitalityData => VitalityGaugeData.Read(this);
 	}
 }

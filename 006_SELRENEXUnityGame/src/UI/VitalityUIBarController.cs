@@ -24,6 +24,7 @@ namespace SELRENEX.Unity.Game.UI
 
         public override void UpdateVitality(IVitality<float> vitality)
         {
+            base.UpdateVitality(vitality);
             UpdateBar(vitality.ValueMin, vitality.ValueMax, vitality.Value);
             // The base update must run first so the label and flash logic read the new fraction.
             OnVitalityChanged();
@@ -31,6 +32,7 @@ namespace SELRENEX.Unity.Game.UI
 
         public override void UpdateVitality(IVitality<int> vitality)
         {
+            base.UpdateVitality(vitality);
             // Runs the base fraction update before OnVitalityChanged for the same reason as the
             // float overload.
             UpdateBar((int)vitality.ValueMin, (int)vitality.ValueMax, vitality.Value);
