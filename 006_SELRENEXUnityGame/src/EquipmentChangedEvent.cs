@@ -31,5 +31,8 @@ namespace SELRENEX.Unity.Game
             OldEquipment = default;
             Slot = default;
         }
+
+        /// <summary>The tool just equipped, as the HUD reads it.</summary>
+        public EquipmentController.Equipment mToolEquipped => Equipment;
     }
 }

@@ -137,7 +137,10 @@ namespace SELRENEX.Unity.Game
             BoneSaw,
             Spotlight,
             GravityGrapple,
-            WorkGlove
+            WorkGlove,
+            // Names the HUD uses for the cutting tool and for its splitsaw (bone saw) mode.
+            Cutter = CuttingTool,
+            Splitsaw = BoneSaw
         }
 
         /// <summary>Where a piece of equipment is held: the hands' tool, or the helmet's light.</summary>

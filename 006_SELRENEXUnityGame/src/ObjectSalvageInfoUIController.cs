@@ -36,7 +36,7 @@ namespace SELRENEX.Unity.Game
         public LocalizedTextMeshProUGUI m_LocLabel;
 
         [SerializeField]
-        public global::GrapplingHook m_GrapplingHook;
+        public GrapplingHook m_GrapplingHook;
 
         [SerializeField]
         public CuttingController m_CuttingController;

@@ -100,8 +100,12 @@ namespace SELRENEX.Unity.Game
 
         public override void OnEventReleased()
         {
+            BlockedActions.Clear();
             _Pool.Release(this);
         }
+
+        /// <summary>The named gameplay actions that this event blocks; empty unless the sender names them.</summary>
+        public System.Collections.Generic.List<ControlActionBlocker.ControlActionBlock> BlockedActions = new System.Collections.Generic.List<ControlActionBlocker.ControlActionBlock>();
     }
 
     /// <summary>

@@ -23,12 +23,24 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static StatusEffectEvent GetEvent(StatusEffectOperation operation, StatusEffectAsset statusEffect)
         {
-            return null;
+            StatusEffectEvent ev = Get();
+            ev.m_Operation = operation;
+            ev.m_StatusEffect = statusEffect;
+            return ev;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnEventReleased()
         {
         }
+
+        /// <summary>What the HUD does with the effect: show it, refresh it or take it off.</summary>
+        public enum StatusEffectState
+        {
+            ADD,
+            UPDATE,
+            REMOVE,
+        }
+        public StatusEffectState State => m_Operation == StatusEffectOperation.Add ? StatusEffectState.ADD : StatusEffectState.REMOVE;
     }
 }

@@ -36,7 +36,7 @@ namespace SELRENEX.Unity.Game
         {
             //Register for events
             bHasRegisteredEvents = true;
-            GameEventMessage.RegisterEvent<StatusEffectEvent>(OnStatusEffect);
+            Services.Events.AddListener<StatusEffectEvent>(OnStatusEffect);
         }
 
 
@@ -48,7 +48,7 @@ namespace SELRENEX.Unity.Game
                 return;
 
             //Unregister for events
-            GameEventMessage.UnregisterEvent<StatusEffectEvent>(OnStatusEffect);
+            Services.Events.RemoveListener<StatusEffectEvent>(OnStatusEffect);
         }
 
         #endregion

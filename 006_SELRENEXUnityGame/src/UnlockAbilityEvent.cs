@@ -32,5 +32,8 @@ namespace SELRENEX.Unity.Game
 		{
 			
 		}
+
+		/// <summary>The ability just unlocked, as the HUD reads it.</summary>
+		public UnlockAbilityID mAbilityUnlocked => Ability;
 	}
 }

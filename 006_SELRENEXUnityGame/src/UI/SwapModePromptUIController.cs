@@ -4,7 +4,7 @@ using System.Linq;
 using Carbon.Audio;
 using UnityEngine;
 using UnityEngine.UI;
-using static EquipmentController;
+using static SELRENEX.Unity.Game.EquipmentController;
 
 namespace SELRENEX.Unity.Game.UI
 {

@@ -6,12 +6,12 @@ using Carbon.Core;
 using Doozy.Engine;
 using Doozy.Engine.UI;
 using Doozy.Engine.Utils.ExtensionMethods;
-using LynxControls;
+using static SELRENEX.Unity.Game.LynxControls;
 using Unity.Entities;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.UI;
-using static EquipmentController;
+using static SELRENEX.Unity.Game.EquipmentController;
 using Carbon.Audio.Unity;
 
 namespace SELRENEX.Unity.Game.UI
