@@ -412,4 +412,11 @@ public class HUDMarker : MonoBehaviour
             SetTransformToTrack(mEntityBlueprintToTrack.transform);
         } while (false);
     }
+
+    /// <summary>Tracks the transform at the given offset.</summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Init(Transform trans, Vector3 trackOffset)
+    {
+        SetTransformToTrack(trans, trackOffset);
+    }
 }

@@ -52,6 +52,9 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public CrushState NewState
 			{ [MethodImpl(MethodImplOptions.NoInlining)] get => ThreatPair != null ? ThreatPair.State : CrushState.None; }
+
+		/// <summary>Whether the player is now between crushing threats (any state but None).</summary>
+		public bool IsInCrushingZone { [MethodImpl(MethodImplOptions.NoInlining)] get => NewState != CrushState.None; }
 	}
 
 	public class LevelUpEvent : SynchronousEvent<LevelUpEvent>

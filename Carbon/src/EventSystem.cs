@@ -101,5 +101,8 @@ namespace Carbon
             if (ev is EventBase pooled && pooled.AutoRelease)
                 pooled.ReleaseToPool();
         }
+
+        /// <summary>RaiseEvent under the name the HUD controllers use.</summary>
+        public void DispatchEvent<T>(T ev) => RaiseEvent(ev);
     }
 }

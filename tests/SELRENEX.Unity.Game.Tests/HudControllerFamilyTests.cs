@@ -52,5 +52,70 @@ namespace SELRENEX.Unity.Game.Tests
                 bar.OnDestroy();
             }
         }
+            [Fact]
+        public void TheSuccessMessageMovesOnOnceTheOneShotSimulationIsCompleteAndItsDelayHasRun()
+        {
+            var sent = new List<string>();
+            System.Action<Doozy.Engine.GameEventMessage> listener = message => sent.Add(message.EventName);
+            Doozy.Engine.GameEventMessage.AddListener(listener);
+            try
+            {
+                var success = new GameObject("Success").AddComponent<GameSuccessMessageController>();
+                success.m_GoToNextSender = success.gameObject.AddComponent<DoozyEventSender>();
+                success.m_GoToNextSender.m_GameEvent = "GoToNext";
+                success.m_GoToNextSender.mLastFrameSent = -1;
+
+                SELRENEX.Game.Simulation.GameSimulation.StartOneShotSimulation(3600);
+                success.Update();
+                SELRENEX.Game.Simulation.GameSimulation.CompleteOneShotSimulation();
+                success.Update();
+                Assert.Empty(sent);
+
+                SELRENEX.Game.Simulation.GameSimulation.StartOneShotSimulation(0);
+                SELRENEX.Game.Simulation.GameSimulation.CompleteOneShotSimulation();
+                success.Update();
+                Assert.Equal(new[] { "GoToNext" }, sent);
+            }
+            finally
+            {
+                Doozy.Engine.GameEventMessage.RemoveListener(listener);
+            }
+        }
+            [Fact]
+        public void TheCrushingWarningShowsOnEnteringACrushingZoneAndReplaysAChangeMissedWhileHidden()
+        {
+            using (new EngineWorld())
+            {
+                var shown = new List<string>();
+                System.Action<DisplayCrushingReserveTrueEvent> entered = ev => shown.Add("in");
+                System.Action<DisplayCrushingReserveFalseEvent> left = ev => shown.Add("out");
+                Services.Events.AddListener(entered);
+                Services.Events.AddListener(left);
+                var crushing = new GameObject("Crushing").AddComponent<CrushingUIController>();
+                crushing.m_HUDMarkerContainer = new GameObject("Markers").transform;
+                crushing.m_EventWarningContainer = new GameObject("Warning");
+                crushing.m_HUDMarkerContainer.gameObject.SetActive(false);
+                crushing.m_EventWarningContainer.SetActive(false);
+
+                var ev = CrushStateChangedEvent.GetEvent();
+                ev.ThreatPair = new CrushingThreatPair { State = CrushState.Warning };
+                Services.Events.Fire(ev);
+                Assert.True(crushing.m_EventWarningContainer.activeSelf);
+                Assert.True(crushing.m_HUDMarkerContainer.gameObject.activeSelf);
+
+                crushing.gameObject.SetActive(false);
+                var safe = CrushStateChangedEvent.GetEvent();
+                safe.ThreatPair = null;
+                Services.Events.Fire(safe);
+                Assert.Equal(CrushingUIController.CrushingDisplayReserve.ReserveFalse, crushing.mDisplayReserve);
+                crushing.OnEnable();
+                Assert.Equal(new[] { "in", "out" }, shown);
+                Assert.Equal(CrushingUIController.CrushingDisplayReserve.None, crushing.mDisplayReserve);
+
+                crushing.OnDestroy();
+                Services.Events.RemoveListener(entered);
+                Services.Events.RemoveListener(left);
+            }
+        }
     }
 }

@@ -1,0 +1,10 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Raised by the crushing HUD when it shows that the player left a crushing zone (also when it
+    /// replays a change that it missed while hidden).
+    /// </summary>
+    public class DisplayCrushingReserveFalseEvent
+    {
+    }
+}
