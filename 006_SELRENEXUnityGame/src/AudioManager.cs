@@ -114,5 +114,13 @@ namespace SELRENEX.Unity.Game
             mGroupVolumes[group] = volume;
             SetRTPC(group, volume);
         }
+
+        /// <summary>The scene's music mixer (found in the scene the first time it is asked for).</summary>
+        public MusicMixer MusicMixer
+        {
+            get { return mMusicMixer != null ? mMusicMixer : (mMusicMixer = Object.FindObjectOfType<MusicMixer>()); }
+            set { mMusicMixer = value; }
+        }
+        public MusicMixer mMusicMixer;
     }
 }

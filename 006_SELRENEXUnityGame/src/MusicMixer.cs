@@ -386,6 +386,16 @@ namespace SELRENEX.Unity.Game
             yield break;
         }
         #endregion
+
+        /// <summary>The sound event of the front-end music playing now (0 while none).</summary>
+        public uint FrontEndMusicEvent { get; set; }
+
+        /// <summary>Plays a front-end music event in place of the one playing.</summary>
+        public void PlayFrontEndMusic(uint eventId)
+        {
+            FrontEndMusicEvent = eventId;
+            AudioManager.Instance.PostAudioEvent(eventId, null);
+        }
     }
 
 }

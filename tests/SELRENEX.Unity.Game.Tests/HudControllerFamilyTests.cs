@@ -117,5 +117,40 @@ namespace SELRENEX.Unity.Game.Tests
                 Services.Events.RemoveListener(left);
             }
         }
+            [Fact]
+        public void TheGameTimerTakesTheHackStationsTimerAndTurnsCriticalWithTheCriticalMusic()
+        {
+            using (new EngineWorld())
+            {
+                var stations = new GameObject("Hack stations").AddComponent<HackStationManager>();
+                var music = new GameObject("Music").AddComponent<FrontEndMusicManager>();
+                music.m_CriticalMusicPlaylist = ScriptableObject.CreateInstance<FrontEndMusicPlaylistAsset>();
+                music.m_CriticalMusicPlaylist.m_IdleLoopId = 77;
+                AudioManager.Instance.MusicMixer = new GameObject("Mixer").AddComponent<MusicMixer>();
+                try
+                {
+                    var timer = new GameObject("Timer").AddComponent<GameTimerUIController>();
+                    timer.m_PulsingUI = timer.gameObject.AddComponent<PulsingUI>();
+                    timer.m_SfxCriticalTimerReached = new Carbon.Audio.Unity.UnityWwiseObjectIDWrapper();
+
+                    stations.UpdateWatchers(new GameSessionTimerData(false, 90f, 90f, true, true));
+                    Assert.Equal(90f, (float)timer.GetLatestGameSessionTimerData().CurrentTime);
+
+                    timer.ShouldPulseRedCritical(true);
+                    Assert.True(timer.mIsInSessionCriticalTime);
+                    Assert.Equal(0.3f, timer.m_PulsingUI.PulseTime);
+
+                    timer.ShouldPulseRedCritical(false);
+                    Assert.False(timer.mIsInSessionCriticalTime);
+                    Assert.Equal(77u, AudioManager.Instance.MusicMixer.FrontEndMusicEvent);
+                }
+                finally
+                {
+                    stations.OnDestroy();
+                    music.OnDestroy();
+                    AudioManager.Instance.MusicMixer = null;
+                }
+            }
+        }
     }
 }
