@@ -53,7 +53,7 @@ public partial class ContextHelpUIController : MonoBehaviour
     /// </summary>
     public void Awake()
     {
-        EventSystem.Subscribe<GrappleEvent>(OnGrapple);
+        Services.Events.AddListener<GrappleEvent>(OnGrapple);
     }
 
     public void Start()
@@ -66,7 +66,7 @@ public partial class ContextHelpUIController : MonoBehaviour
 
     public void OnDestroy()
     {
-        EventSystem.Unsubscribe<GrappleEvent>(OnGrapple);
+        Services.Events.RemoveListener<GrappleEvent>(OnGrapple);
     }
 
     public void Update()
@@ -171,5 +171,9 @@ public partial class ContextHelpUIController : MonoBehaviour
             newHelper.SetActive(true);
         }
     }
+
+    /// <summary>The cutter's mode name labels, by CuttingToolController.CutterMode; the cut line's shows while it charges.</summary>
+    [SerializeField]
+    public GameObject[] m_CutterModeNames;
 }
 }

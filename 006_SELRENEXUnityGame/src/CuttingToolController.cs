@@ -25,6 +25,8 @@ namespace SELRENEX.Unity.Game
         {
             Cutter,
             Scalpel,
+            // The cutter's cut line, as the context help names it.
+            CutLine = Cutter,
         }
 
         [SerializeField]

@@ -140,7 +140,9 @@ namespace SELRENEX.Unity.Game
             WorkGlove,
             // Names the HUD uses for the cutting tool and for its splitsaw (bone saw) mode.
             Cutter = CuttingTool,
-            Splitsaw = BoneSaw
+            Splitsaw = BoneSaw,
+            // The scanner's beam, as the context help names it.
+            TractorBeam = Scanner
         }
 
         /// <summary>Where a piece of equipment is held: the hands' tool, or the helmet's light.</summary>
@@ -181,6 +183,8 @@ namespace SELRENEX.Unity.Game
         public bool mNothingEquipped = true;
 
         public Equipment mCurrentEquipment;
+        /// <summary>The equipment in hand.</summary>
+        public Equipment Held => mCurrentEquipment;
         public Equipment CurrentEquipment 
         {
             get => mCurrentEquipment;

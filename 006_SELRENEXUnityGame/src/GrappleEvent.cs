@@ -46,5 +46,9 @@ namespace SELRENEX.Unity.Game
             GrappledMassRatio = default;
             IsStatic = default;
         }
+
+        /// <summary>Whether this grapples (rather than releases), and whether it holds an object or a fixed surface.</summary>
+        public bool Grappled => State == GrappleState.Grapple;
+        public HovercraftRaycast.GrappleActionType ActionType => IsStatic ? HovercraftRaycast.GrappleActionType.StaticGrapple : HovercraftRaycast.GrappleActionType.ObjectGrapple;
     }
 }

@@ -27,5 +27,8 @@ namespace SELRENEX.Unity.Game
         {
             return m_CurrentTether != null && m_CurrentTether.m_LineRenderer.enabled && m_CurrentTether.m_AutoRetract;
         }
+
+        /// <summary>The current tether's rope is live and not reeling in: its head is being dragged to its anchor.</summary>
+        public bool DraggingHead => m_CurrentTether != null && m_CurrentTether.m_LineRenderer.enabled && !m_CurrentTether.m_AutoRetract;
     }
 }

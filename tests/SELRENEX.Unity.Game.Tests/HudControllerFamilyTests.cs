@@ -152,5 +152,36 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+            [Fact]
+        public void TheContextHelpFollowsTheHeldToolAndSwitchesToTheGrappledHelpOnAGrapple()
+        {
+            using (new EngineWorld())
+            {
+                var player = new GameObject("Player");
+                var help = new GameObject("Context help").AddComponent<ContextHelpUIController>();
+                foreach (var field in new[] { "m_CutterIdle", "m_CutterCharging", "m_Scanner", "m_GrappleIdle", "m_Grappled", "m_PlacingTether", "m_GrabIdle" })
+                {
+                    typeof(ContextHelpUIController).GetField(field).SetValue(help, new GameObject(field));
+                }
+                help.m_EquipmentController = player.AddComponent<EquipmentController>();
+                var hands = new GameObject("Hands");
+                hands.SetActive(false);
+                help.m_GrabController = hands.AddComponent<GrabController>();
+                help.m_TetherController = player.AddComponent<TetherController>();
+                help.m_EquipmentController.mCurrentEquipment = EquipmentController.Equipment.Scanner;
+
+                help.Start();
+                Assert.True(help.m_GrappleIdle.activeSelf);
+                help.Update();
+                Assert.True(help.m_Scanner.activeSelf);
+                Assert.False(help.m_GrappleIdle.activeSelf);
+
+                Services.Events.Fire(GrappleEvent.GetEvent(GrappleEvent.GrappleState.Grapple, new GameObject("Wall"), null, 0f, true));
+                help.Update();
+                Assert.True(help.m_Grappled.activeSelf);
+                Assert.False(help.m_Scanner.activeSelf);
+                help.OnDestroy();
+            }
+        }
     }
 }
