@@ -51,7 +51,7 @@ namespace SELRENEX.Unity.Game
 #endif // DEBUG
             
             Instance = this;
-            RegisterService<BackButtonService>();
+            ServiceLocator.RegisterService<BackButtonService>(this);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -87,7 +87,7 @@ namespace SELRENEX.Unity.Game
                 Instance = null;
             }
             
-            UnregisterService<BackButtonService>();
+            ServiceLocator.UnregisterService<BackButtonService>();
         }
         #endregion // Interface Implementations
 
@@ -126,7 +126,7 @@ namespace SELRENEX.Unity.Game
         public static void PlaySFX()
         {
             var ev = new OnUIButtonClickEvent(UIButtonSFX.CANCEL);
-            SendEvent(ev);
+            Carbon.Core.Events.EventSystem.Send(ev);
         }
         #endregion // Helper Methods
     }

@@ -22,7 +22,7 @@ namespace SELRENEX.Unity.Game
                 // null list throws.
                 foreach (BuffableAttributeAsset buff in m_Buffs)
                 {
-                    BuffEvent.SendEvent(Game.Player, ebc.Id, m_Action, buff);
+                    BuffEvent.SendEvent(Player.mInstance, ebc.Id, m_Action, buff);
                 }
             }            
         }

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Carbon.Core;
 using Carbon.Core.Events;
 using Carbon.Core.Services;
-using Carbon.Core.Switching;
 
 namespace SELRENEX.Unity.Game
 {
@@ -45,12 +44,12 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnBuffStateChanged(RegisterEvent<IBaseBuffableData> ev)
         {
-            if (ev.State == RegisterState.Registered)
+            if (ev.State == RegisterEvent<IBaseBuffableData>.RegisterState.Register)
             {
                 // A repeated registration adds a duplicate; Remove drops only the first match.
                 mBuffs.Add(ev.Object);
             } 
-            else if (ev.State == RegisterState.UnRegistered)
+            else if (ev.State == RegisterEvent<IBaseBuffableData>.RegisterState.Deregister)
             {
                 mBuffs.Remove(ev.Object);
             }

@@ -1,6 +1,6 @@
 using SELRENEX.Unity.Game.Localization;
-using LynxControls;
-using LynxControls.TBet;
+using static SELRENEX.Unity.Game.LynxControls;
+using static SELRENEX.Unity.Game.LynxControls.TBet;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;

@@ -216,5 +216,7 @@ namespace SELRENEX.Unity.Game
 		{
 			if (watcher != null && !mGameSessionTimerWatchers.Contains(watcher)) mGameSessionTimerWatchers.Add(watcher);
 		}
+		/// <summary>The entity the blueprint made, by which events name it.</summary>
+		public Entity Id => mEntity;
 	}
 }

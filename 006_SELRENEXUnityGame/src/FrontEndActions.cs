@@ -198,5 +198,18 @@ namespace SELRENEX.Unity.Game
 
 			return frontEndActions;
 		}
+
+		/// <summary>Whether the action (or composite) of the set is held and no script blocks it.</summary>
+		public bool IsActionSetActive(FrontEndActionSet actionSet)
+		{
+			InControl.IInputControl control = GetInputControlFromId((int)actionSet);
+			return control != null && control.IsPressed && !Carbon.Core.InputManager.IsActionBlocked(actionSet);
+		}
+
+		/// <summary>Reads the devices again, so the actions show the input held now.</summary>
+		public void UpdateFrontEndInput()
+		{
+			Update();
+		}
 	}
 }

@@ -26,5 +26,8 @@ namespace SELRENEX.Unity.Game
             if (Instance == this)
                 Instance = null;
         }
+
+        /// <summary>The front-end actions of the game's controls; null while the controls are not up.</summary>
+        public FrontEndActions FrontEndInput => LynxControls.Instance != null ? LynxControls.Instance.m_FEActions : null;
     }
 }

@@ -24,5 +24,17 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public UISettings mUISettings = new UISettings();
+
+        /// <summary>The scenes the game goes to between its parts.</summary>
+        [System.Serializable]
+        public class TransitionSettings
+        {
+            /// <summary>The main menu's scene, which an abandoned intro video goes on to.</summary>
+            [SerializeField]
+            public SceneAsset mMainManifestScene;
+        }
+
+        [SerializeField]
+        public TransitionSettings mTransitions = new TransitionSettings();
     }
 }

@@ -61,5 +61,17 @@ namespace SELRENEX.Unity.Game
             for (int i = 0; i < gameObject.transform.childCount; ++i)
                 gameObject.transform.GetChild(i).gameObject.SetLayer(layer);
         }
+
+        /// <summary>The first T on the object or on one of its parents, nearest first; null when none holds one.</summary>
+        public static T FindInParentsRecursive<T>(this GameObject gameObject) where T : Component
+        {
+            for (Transform t = gameObject.transform; t != null; t = t.parent)
+            {
+                T found = t.GetComponent<T>();
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
     }
 }

@@ -30,5 +30,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Whether the player runs the game on a headset (XR on), whose menus are worked by laser pointer.</summary>
         public static bool IsInstalledVRUser => UnityEngine.XR.XRSettings.enabled;
+
+        /// <summary>Whether the player asked to go back this frame: the device's second face button or the Escape key.</summary>
+        public bool BackPressedThisFrame => InputManager.ActiveDevice.GetControl(InputControlType.Action2).WasPressed || UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.Escape);
     }
 }

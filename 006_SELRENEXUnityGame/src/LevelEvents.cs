@@ -15,11 +15,35 @@ namespace SELRENEX.Unity.Game
 		public enum Action
 		{
 			Add,
-			Remove
+			Remove,
+			BUFF_AMMO,
+			BUFF_HEALTH,
+			BUFF_SHIELDS
 		}
 
 		public Action BuffAction { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		public BuffableAttributeAsset.BuffData Data { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+		/// <summary>The buff asset given, the player who gives it and the entity it is meant for.</summary>
+		public BuffableAttributeAsset CurrentBuff { get; set; }
+		public Player Player { get; set; }
+		public global::Unity.Entities.Entity Target { get; set; }
+		public Action EventAction => BuffAction;
+
+		public BuffEvent()
+		{
+		}
+
+		public BuffEvent(Action action, BuffableAttributeAsset buff)
+		{
+			BuffAction = action;
+			CurrentBuff = buff;
+		}
+
+		/// <summary>Sends one event for the buff, from the player to the target entity, through the running event system.</summary>
+		public static void SendEvent(Player player, global::Unity.Entities.Entity target, Action action, BuffableAttributeAsset buff)
+		{
+			Carbon.Core.Events.EventSystem.Send(new BuffEvent(action, buff) { Player = player, Target = target });
+		}
 	}
 
 	/// <summary>

@@ -1,3 +1,4 @@
+using Carbon.Core;
 using Unity.Entities;
 using UnityEngine;
 using UnityEngine.EventSystems;

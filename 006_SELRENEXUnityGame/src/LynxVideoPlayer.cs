@@ -5,7 +5,7 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
-using FrontEndActions;
+using static SELRENEX.Unity.Game.FrontEndActions;
 using Sirenix.OdinInspector;
 
 namespace SELRENEX.Unity.Game

@@ -493,6 +493,11 @@ namespace SELRENEX.Unity.Game
 
             UISpawnPoolManager = SpawnPoolManager.Instance;
             mGlobalServices.Add<ISpawnPoolManagerProvider>(UISpawnPoolManager);
+
+            // The back button of the menus, read every frame.
+            var backButton = new BackButtonService();
+            mGlobalServices.Add(backButton);
+            mUpdateRegistry.Add(backButton);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -537,6 +542,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<GameStateManager>(new GameStateManager());
             // What killed the player of the current profile, which its past profile keeps.
             mGlobalServices.Add<PlayerDeathService>(new PlayerDeathService());
+            // The buffs given in a mission, kept on the profile until the mission ends.
+            mGlobalServices.Add<BuffService>(new BuffService { mBuffs = new System.Collections.Generic.List<IBaseBuffableData>() });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

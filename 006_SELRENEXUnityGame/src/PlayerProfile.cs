@@ -526,5 +526,7 @@ namespace SELRENEX.Unity.Game
         public JobBoardData JobBoard { get; } = new JobBoardData();
         /// <summary>The space truck level, CurrentSpaceTruckLevel.</summary>
         public int SpaceTruckLevel => CurrentSpaceTruckLevel;
+        /// <summary>The buffs given in the running mission; cleared when it ends.</summary>
+        public List<BuffableAttributeAsset> mActiveHeraldBuffs;
     }
 }

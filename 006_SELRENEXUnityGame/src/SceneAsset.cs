@@ -13,6 +13,8 @@ namespace SELRENEX.Unity.Game
 
         public string SceneName => m_SceneName;
         public int SceneIndex => m_SceneIndex;
+        /// <summary>The scene that the asset loads, as the scene manager takes it.</summary>
+        public string ScenePath => m_SceneName;
 
         /// <summary>
         /// Loads the scene in place of the current one and returns once it is loaded.

@@ -1,8 +1,6 @@
 using Carbon.Core;
 using Carbon.Core.Unity.Tools;
-using Carbon.Core.Variables;
 using Carbon.Localization.Core;
-using Gameplay.Data;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.UI;

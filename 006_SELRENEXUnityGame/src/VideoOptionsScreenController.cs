@@ -1,5 +1,5 @@
 using SELRENEX.Unity.Video.HDRP;
-using LynxConfigurableControlOptions;
+using static SELRENEX.Unity.Game.LynxConfigurableControlOptions;
 using Doozy.Engine;
 
 namespace SELRENEX.Unity.Game

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Carbon;
+using EventSystem = Carbon.EventSystem;
 using Carbon.Core.Events;
 using Carbon.Core.Services;
 using Carbon.Services;

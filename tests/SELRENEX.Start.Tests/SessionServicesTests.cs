@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using Carbon;
+using EventSystem = Carbon.EventSystem;
 using Carbon.Core.Engines;
 using Carbon.Core.Events;
 using UnityEngine;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Carbon;
+using EventSystem = Carbon.EventSystem;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
 using Carbon.Core;

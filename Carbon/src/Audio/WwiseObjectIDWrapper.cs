@@ -21,6 +21,8 @@ namespace Carbon.Audio
 
         public uint GetValue() => mID;
 
+        public WwiseShortID Value => Get();
+
         public bool IsValid() => mID != 0;
 
         /// <summary>The id when one is set.</summary>

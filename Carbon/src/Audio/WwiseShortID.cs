@@ -37,6 +37,9 @@ namespace Carbon.Audio
 
         public uint Value => mValue;
 
+        /// <summary>The id as an event id, for the event data the audio controller sends.</summary>
+        public uint EventID => mValue;
+
         public bool IsValid => mValue != 0;
 
         public int IntValue => (int)mValue;

@@ -51,6 +51,60 @@ namespace Carbon.Core
                                            device.GetControl(InControl.InputControlType.LeftStickY).Value);
         }
 
+        // Actions blocked by the game's scripts, with the number of blocks each holds: an action
+        // blocked twice stays blocked until it is released twice or all blocks are cleared.
+        private static readonly System.Collections.Generic.Dictionary<System.Enum, int> sBlockedActions = new System.Collections.Generic.Dictionary<System.Enum, int>();
+
+        public static void BlockAction(System.Enum action)
+        {
+            sBlockedActions.TryGetValue(action, out int count);
+            sBlockedActions[action] = count + 1;
+        }
+
+        public static void ReleaseAction(System.Enum action)
+        {
+            if (!sBlockedActions.TryGetValue(action, out int count))
+                return;
+            if (count <= 1)
+                sBlockedActions.Remove(action);
+            else
+                sBlockedActions[action] = count - 1;
+        }
+
+        public static void ClearAllBlockedActions()
+        {
+            sBlockedActions.Clear();
+        }
+
+        public static bool IsActionBlocked(System.Enum action)
+        {
+            return sBlockedActions.ContainsKey(action);
+        }
+
+        /// <summary>Whether the menus take input: not while a script holds any action blocked.</summary>
+        public static bool CanProcessInput()
+        {
+            return sBlockedActions.Count == 0;
+        }
+
+        /// <summary>The digital buttons that menus read, held this frame.</summary>
+        public struct DigitalButtons
+        {
+            /// <summary>The first face button of the first player's device.</summary>
+            public bool Button1;
+            /// <summary>The keyboard's accept key (Return).</summary>
+            public bool Accept;
+            /// <summary>The third face button of the first player's device.</summary>
+            public bool Reload;
+        }
+
+        public static DigitalButtons Digital => new DigitalButtons
+        {
+            Button1 = GetButton(0, (int)InControl.InputControlType.Action1),
+            Accept = UnityEngine.Input.GetKey(UnityEngine.KeyCode.Return),
+            Reload = GetButton(0, (int)InControl.InputControlType.Action3),
+        };
+
         /// <summary>The player's device: the attached device at the player's index, null when there is none.</summary>
         private static InControl.InputDevice Device(int player)
         {

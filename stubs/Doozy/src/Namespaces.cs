@@ -1,6 +1,16 @@
 // Stand-in for the UI framework (Doozy.Engine): namespaces that the game's files import (most call nothing in them; the
 // empty types only let each namespace exist) and the list pool of its utilities.
-namespace Doozy.Engine.Extensions { internal static class ExtensionsNamespace { } }
+namespace Doozy.Engine.Extensions
+{
+    /// <summary>Sends the back-button game event.</summary>
+    public static class UIButtonListener
+    {
+        public static void TriggerBackEvent()
+        {
+            Doozy.Engine.GameEventMessage.SendEvent("Back");
+        }
+    }
+}
 namespace Doozy.Engine.Progress { internal static class ProgressNamespace { } }
 namespace Doozy.Engine.Utils.ExtensionMethods { internal static class ExtensionMethodsNamespace { } }
 namespace Doozy.Engine.Soundy { internal static class SoundyNamespace { } }

@@ -138,15 +138,6 @@ namespace Doozy.Engine.UI
         }
     }
 
-    /// <summary>Sends the back-button game event.</summary>
-    public static class UIButtonListener
-    {
-        public static void TriggerBackEvent()
-        {
-            GameEventMessage.SendEvent("Back");
-        }
-    }
-
     /// <summary>Marks a UI object with a tag that code can look it up by.</summary>
     public class UITag : MonoBehaviour
     {

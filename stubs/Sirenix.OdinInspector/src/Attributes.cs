@@ -47,4 +47,13 @@ namespace Sirenix.OdinInspector
             Value = value;
         }
     }
+
+    /// <summary>The kind of message an inspector validation shows beside a member.</summary>
+    public enum InfoMessageType
+    {
+        None,
+        Info,
+        Warning,
+        Error
+    }
 }
