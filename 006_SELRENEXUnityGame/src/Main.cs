@@ -544,6 +544,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<PlayerDeathService>(new PlayerDeathService());
             // The buffs given in a mission, kept on the profile until the mission ends.
             mGlobalServices.Add<BuffService>(new BuffService { mBuffs = new System.Collections.Generic.List<IBaseBuffableData>() });
+            // Counts the tracked actions of the player on the loaded profile.
+            mGlobalServices.Add<PlayerActionTrackerService>(new PlayerActionTrackerService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

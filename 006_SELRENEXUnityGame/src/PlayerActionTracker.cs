@@ -15,5 +15,35 @@ namespace SELRENEX.Unity.Game
         }
 
         public int GetPATCount(PlayerActionTrackerAsset tracker) => GetNumPlayerActions(tracker);
+
+        /// <summary>A tracker made by name for a while (by a timeline clip): its category, the successes that complete it and those recorded.</summary>
+        public class CustomTracker
+        {
+            public string Category;
+            public int SuccessCondition;
+            public int Successes;
+
+            public bool IsComplete => Successes >= SuccessCondition;
+        }
+
+        public readonly System.Collections.Generic.Dictionary<string, CustomTracker> mCustomTrackers = new System.Collections.Generic.Dictionary<string, CustomTracker>();
+
+        /// <summary>Makes the named tracker anew, with no successes; one of the same name is replaced.</summary>
+        public void CreateCustomPlayerActionTracker(string name, string category, int successCondition)
+        {
+            mCustomTrackers[name] = new CustomTracker { Category = category, SuccessCondition = successCondition };
+        }
+
+        public void DestroyCustomPlayerActionTracker(string name)
+        {
+            mCustomTrackers.Remove(name);
+        }
+
+        /// <summary>Records a success on the named tracker; nothing when no tracker has the name.</summary>
+        public void PlayerActionRecordSuccess(string name)
+        {
+            if (mCustomTrackers.TryGetValue(name, out CustomTracker tracker))
+                tracker.Successes++;
+        }
     }
 }

@@ -7,6 +7,8 @@ namespace SELRENEX.Unity.Game
         public PlayerActionTrackerAsset TrackingAsset { get; set; }
         public MathUtility.OperationType TrackingOperationType { get; set; }
         public int TrackingOperationValue { get; set; }
+        /// <summary>The tracked action, as the action-count service reads it.</summary>
+        public PlayerActionTrackerAsset playerAction => TrackingAsset;
         /// <summary>
         /// Throws if TrackingAsset is null; reset requires both the asset flag and a Set operation.
         /// </summary>

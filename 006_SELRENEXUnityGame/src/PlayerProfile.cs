@@ -528,5 +528,7 @@ namespace SELRENEX.Unity.Game
         public int SpaceTruckLevel => CurrentSpaceTruckLevel;
         /// <summary>The buffs given in the running mission; cleared when it ends.</summary>
         public List<BuffableAttributeAsset> mActiveHeraldBuffs;
+        /// <summary>How many times the player performed each of the tracked actions that the action-count service counts.</summary>
+        public Dictionary<PlayerActionTrackerAsset, int> PlayerActionTracker = new Dictionary<PlayerActionTrackerAsset, int>();
     }
 }

@@ -335,6 +335,20 @@ namespace SELRENEX.Unity.Game
         {
             if (ev.TrackingAsset == this) mValueChanged?.Invoke(ev);
         }
+
+        /// <summary>The id of the action as the saved action counts key it.</summary>
+        public int actionID => ID.Value;
+
+        /// <summary>A named tracker that a timeline clip makes while it plays: its name, category, the successes that complete it, and whether its start counts as one.</summary>
+        [Header("Timeline Tracker")]
+        [SerializeField] public string m_TrackName;
+        [SerializeField] public string m_TrackCategory;
+        [SerializeField] public int m_TrackSuccessCondition = 1;
+        [SerializeField] public bool m_RecordEvent;
+        public string TrackName => m_TrackName;
+        public string TrackCategory => m_TrackCategory;
+        public int TrackSuccessCondition => m_TrackSuccessCondition;
+        public bool RecordEvent => m_RecordEvent;
     }
 
 }

@@ -21,5 +21,10 @@ namespace Carbon.Core.Events
             events.RaiseEvent(request);
             return answer.Task;
         }
+
+        /// <summary>Binds the handler to the events of its type.</summary>
+        public static void Subscribe<T>(this IEventSystem events, Action<T> handler) => events.BindEvent(handler);
+
+        public static void Unsubscribe<T>(this IEventSystem events, Action<T> handler) => events.UnbindEvent(handler);
     }
 }
