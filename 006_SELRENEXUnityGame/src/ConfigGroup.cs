@@ -5,5 +5,6 @@ namespace SELRENEX.Unity.Game
     {
         Controls,
         Gameplay,
+        Video,
     }
 }

@@ -18,10 +18,12 @@ namespace SELRENEX.Unity.Game
         public static void ReloadUserControlsSettings() => ReloadCategory(LynxControlsUserOptions.kCategoryName);
         public static void ReloadUserGameSettings() => ReloadCategory(LynxGameUserOptions.kCategoryName);
         public static void ReloadAudioSettings() => ReloadCategory(LynxAudioUserOptions.kCategoryName);
+        public static void ReloadUserVideoSettings() => ReloadCategory(LynxVideoUserOptions.kCategoryName);
 
         public static void WriteAudioSettings() => sConfigStore.WriteCategory(sINIWritePath, FileSystem, LynxAudioUserOptions.kCategoryName);
         public static void WriteUserControlsSettings() => sConfigStore.WriteCategory(sINIWritePath, FileSystem, LynxControlsUserOptions.kCategoryName);
         public static void WriteUserGameSettings() => sConfigStore.WriteCategory(sINIWritePath, FileSystem, LynxGameUserOptions.kCategoryName);
+        public static void WriteUserVideoSettings() => sConfigStore.WriteCategory(sINIWritePath, FileSystem, LynxVideoUserOptions.kCategoryName);
 
         // The store hands each variable of the category its written value.
         private static void ReloadCategory(string category)

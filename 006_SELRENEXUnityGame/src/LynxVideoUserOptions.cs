@@ -501,5 +501,29 @@ namespace SELRENEX.Unity.Game
             sDynamicLightShadowsEnabledRaw.Reset();
         }
 
+        /// <summary>
+        /// The render pipeline's video options, stored in this category beside the screen options
+        /// above (the video options screen reads them by key).
+        /// </summary>
+        public static readonly ConfigVar[] sRenderPipelineOptions =
+        {
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.ResolutionConfigValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_RESOLUTION, SELRENEX.Unity.Video.HDRP.ResolutionConfigValue.R1920x1080, LoadType.OnDemand, null, false, " Window resolution", kCategoryName),
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.GUIScaleConfigValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_GUI_SCALE, SELRENEX.Unity.Video.HDRP.GUIScaleConfigValue.Medium, LoadType.OnDemand, null, false, " Interface scale", kCategoryName),
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.GamepadStickAlwaysVisibleConfigValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_GAMEPAD_STICK_ALWAYS_VISIBLE, SELRENEX.Unity.Video.HDRP.GamepadStickAlwaysVisibleConfigValue.Off, LoadType.OnDemand, null, false, " Gamepad stick prompts always shown", kCategoryName),
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.QualityConfigValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_EMISSIVE_LIGHTING, SELRENEX.Unity.Video.HDRP.QualityConfigValue.High, LoadType.OnDemand, null, false, " Emissive lighting quality", kCategoryName),
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.QualityConfigValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_REALTIME_LIGHTING, SELRENEX.Unity.Video.HDRP.QualityConfigValue.High, LoadType.OnDemand, null, false, " Realtime lighting quality", kCategoryName),
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.QualityConfigValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_SUBSURFACE_SCATTERING, SELRENEX.Unity.Video.HDRP.QualityConfigValue.High, LoadType.OnDemand, null, false, " Subsurface scattering quality", kCategoryName),
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.TerrainTessellationQualityValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_TERRAIN_TESSELLATION, SELRENEX.Unity.Video.HDRP.TerrainTessellationQualityValue.High, LoadType.OnDemand, null, false, " Terrain tessellation quality", kCategoryName),
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.FoliageQualityConfigValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_FOILAGE_QUALITY, SELRENEX.Unity.Video.HDRP.FoliageQualityConfigValue.High, LoadType.OnDemand, null, false, " Foliage quality", kCategoryName),
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.ShadowResolutionQualityConfigValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_SHADOW_RESOLUTION, SELRENEX.Unity.Video.HDRP.ShadowResolutionQualityConfigValue.High, LoadType.OnDemand, null, false, " Shadow resolution", kCategoryName),
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.ColorGradeSelectionValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_COLOR_GRADING_TEXTURE3D, SELRENEX.Unity.Video.HDRP.ColorGradeSelectionValue.Default, LoadType.OnDemand, null, false, " Colour grade", kCategoryName),
+            new ConfigFloatVar(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_FILMPOST_GRAIN, 0f, LoadType.OnDemand, null, false, " Film grain amount", kCategoryName),
+            new ConfigFloatVar(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_FILMPOST_STATIC_OVERLAY, 0f, LoadType.OnDemand, null, false, " Static overlay amount", kCategoryName),
+            new ConfigFloatVar(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_FILMPOST_CHROMATIC_ABERRATION, 0f, LoadType.OnDemand, null, false, " Chromatic aberration amount", kCategoryName),
+            new ConfigFloatVar(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_FILMPOST_RADIAL_BLUR, 0f, LoadType.OnDemand, null, false, " Radial blur amount", kCategoryName),
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.SMAAPresetModeValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_SMAA, SELRENEX.Unity.Video.HDRP.SMAAPresetModeValue.High, LoadType.OnDemand, null, false, " Anti-aliasing preset", kCategoryName),
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.VRSConfigValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_VRS, SELRENEX.Unity.Video.HDRP.VRSConfigValue.Off, LoadType.OnDemand, null, false, " Variable rate shading", kCategoryName),
+            new ConfigEnumVar<SELRENEX.Unity.Video.HDRP.FrameLimitConfigValue>(SELRENEX.Unity.Video.HDRP.VideoOptionKeys.OPTION_KEY_FRAME_LIMIT, SELRENEX.Unity.Video.HDRP.FrameLimitConfigValue.Unlimited, LoadType.OnDemand, null, false, " Frame limit", kCategoryName),
+        };
     }
-    }
+}

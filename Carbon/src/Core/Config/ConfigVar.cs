@@ -39,6 +39,12 @@ namespace Carbon.Core
         /// <summary>Sets the value from its stored text; false when the text does not parse.</summary>
         public abstract bool TrySetFromText(string text);
 
+        /// <summary>The variable made under the key (any case), or null.</summary>
+        public static ConfigVar Find(string key) => key != null && sAll.TryGetValue(key, out ConfigVar found) ? found : null;
+
+        /// <summary>The value the variable holds now.</summary>
+        public abstract object CurrentValue { get; }
+
         public abstract void Reset();
 
         /// <summary>The default given at construction, untyped (read as ConfigExtensions.ValueFloat and its kin).</summary>
@@ -65,6 +71,7 @@ namespace Carbon.Core
         public new T DefaultValue { get; }
         protected override object BoxedDefaultValue => DefaultValue;
         public override string ValueText => Convert.ToString(mValue, CultureInfo.InvariantCulture);
+        public override object CurrentValue => mValue;
 
         /// <summary>
         /// Whether the variable has been given a value (set, or read from the config text) rather
