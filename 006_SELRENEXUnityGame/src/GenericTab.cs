@@ -69,5 +69,17 @@ namespace SELRENEX.Unity.Game
             m_ButtonImage.enabled  = false;
             m_DeselectedTextColorTheme.ApplyPropertyToTarget();
         }
-    }
+
+        /// <summary>Shows the tab as the selected one (the tabbed screens call it when they switch to it).</summary>
+        public void ShowSelected()
+        {
+            SelectTab();
+        }
+
+        /// <summary>Shows the tab as not selected, without the selection sounds or events of a click when silent.</summary>
+        public void ClearSelectionSilently(bool silent)
+        {
+            DeselectTab();
+        }
+}
 }

@@ -115,5 +115,30 @@ namespace SELRENEX.Unity.Game
 				}
 			}
 		}
-	}
+
+		/// <summary>Resets the screen's options to their defaults (the tabbed options screen's reset of its open tab).</summary>
+		public void ResetAllSettingsToDefault()
+		{
+			ResetOptionsToDefaults();
+		}
+
+		public void SaveAndApplyAllChanges()
+		{
+			SaveAndApplyOptions();
+		}
+
+		/// <summary>Leaving the screen: changes that were not saved are dropped.</summary>
+		public void OnBackButton()
+		{
+			if (OptionsAreDirty)
+				CancelAndReloadOptions();
+		}
+
+		/// <summary>Accept while the screen is open in the pause menu: its changes are saved and applied.</summary>
+		public virtual void OnAcceptButton(GlobalValues.DialogueInputActions input)
+		{
+			if (OptionsAreDirty)
+				SaveAndApplyOptions();
+		}
+}
 }

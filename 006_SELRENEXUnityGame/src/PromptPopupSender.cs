@@ -31,5 +31,18 @@ namespace SELRENEX.Unity.Game
             }
             mPopup.OnShow(m_PopupActions);
         }
+
+        /// <summary>The popup's object, made from the prefab on first use; screens show and close the prompt by setting it active.</summary>
+        public GameObject gameObject
+        {
+            get
+            {
+                if (mPopup == null)
+                {
+                    mPopup = Object.Instantiate(m_PopupPrefab);
+                }
+                return mPopup.gameObject;
+            }
+        }
     }
 } // namespace SELRENEX.Unity.Game

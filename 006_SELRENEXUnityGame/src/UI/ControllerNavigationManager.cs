@@ -27,5 +27,18 @@ namespace SELRENEX.Unity.Game.UI
                 eventSystem.SetSelectedGameObject(button.gameObject);
             }
         }
-    }
+
+        /// <summary>Whether the controller's cursor is held in place; a screen that is worked by the controller unlocks it while it is open.</summary>
+        public bool mControllerCursorLocked = true;
+
+        public void LockControllerCursor()
+        {
+            mControllerCursorLocked = true;
+        }
+
+        public void UnlockControllerCursor()
+        {
+            mControllerCursorLocked = false;
+        }
+}
 }

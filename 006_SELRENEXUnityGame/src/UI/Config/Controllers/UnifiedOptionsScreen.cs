@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Carbon.Core;
 using Carbon.Audio;
+using Carbon.Audio.Unity;
 using InControl;
 
 namespace SELRENEX.Unity.Game.UI.Config.Controllers
