@@ -32,5 +32,16 @@ namespace SELRENEX.Unity.Game
         public FrontEndSettings mFrontEndSettings = new FrontEndSettings();
         /// <summary>The loaded object info asset with the ID, or null.</summary>
         public ObjectInfoAsset FindObjectInfo(AssetTypeID<ObjectInfoAsset> assetID) => Carbon.Core.Loading.AssetLoader.GetAsset(assetID);
+        /// <summary>The scenes the game goes to between its parts.</summary>
+        [System.Serializable]
+        public class TransitionSettings
+        {
+            /// <summary>The main menu's scene, which an abandoned intro video goes on to.</summary>
+            [SerializeField]
+            public SceneAsset mMainManifestScene;
+        }
+
+        [SerializeField]
+        public TransitionSettings mTransitions = new TransitionSettings();
     }
 }

@@ -73,6 +73,16 @@ namespace SELRENEX.Unity.Game
         public static void SetGoName(this GameObject gameObject, string name, string context)
         {
             gameObject.name = name;
+        /// <summary>The first T on the object or on one of its parents, nearest first; null when none holds one.</summary>
+        public static T FindInParentsRecursive<T>(this GameObject gameObject) where T : Component
+        {
+            for (Transform t = gameObject.transform; t != null; t = t.parent)
+            {
+                T found = t.GetComponent<T>();
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
     }
 }
