@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using Carbon.Core.Events;
+using Unity.Collections;
 using Unity.Entities;
 
 namespace SELRENEX.Unity.Game
@@ -12,5 +13,10 @@ namespace SELRENEX.Unity.Game
 	{
 		public Entity GroupEntity { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		public EntityCommandBuffer CommandBuffer { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+		/// <summary>The root machine part of the old hierarchy, that of the new sub-hierarchy, and the machine parts moved into it.</summary>
+		public Entity RootMachinePart { get; set; }
+		public Entity NewSubHierarchyRootMachinePart { get; set; }
+		public NativeList<Entity> NewMachineParts { get; set; }
 	}
 }

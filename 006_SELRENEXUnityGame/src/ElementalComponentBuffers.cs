@@ -19,5 +19,9 @@ namespace SELRENEX.Unity.Game
     public interface IMachineElementalReceiverToSources : IBufferElementData, IEquatable<Entity>
     {
         Entity Source { get; set; }
+        /// <summary>The receiving part, and the graph keys of the source and of the receiver when the link was made.</summary>
+        Entity Receiver { get; set; }
+        int SourceGraphKey { get; set; }
+        int ReceiverGraphKey { get; set; }
     }
 }

@@ -19,6 +19,10 @@ namespace SELRENEX.Unity.Game {
         Frozen = 8,
         Electrifiable = 9,
         Electrified = 10,
-        Irradiatable = 11
+        Irradiatable = 11,
+        Cryo = Coolant,
+        Electric = Electricity,
+        Fuel = 12,
+        Pressure = 13
     }
 }

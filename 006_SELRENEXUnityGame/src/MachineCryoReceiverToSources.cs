@@ -39,5 +39,8 @@ namespace SELRENEX.Unity.Game
 		{
 			return this.Source.GetHashCode();
 		}
+		public Entity Receiver { get; set; }
+		public int SourceGraphKey { get; set; }
+		public int ReceiverGraphKey { get; set; }
 	}
 }

@@ -15,5 +15,8 @@ namespace SELRENEX.Unity.Game
         public bool Equals(Entity other) => SourceEntity == other;
         public override bool Equals(object obj) => obj is MachineFuelReceiverToSources o && SourceEntity == o.SourceEntity;
         public override int GetHashCode() => SourceEntity.GetHashCode();
+        public Entity Receiver { get; set; }
+        public int SourceGraphKey { get; set; }
+        public int ReceiverGraphKey { get; set; }
     }
 }

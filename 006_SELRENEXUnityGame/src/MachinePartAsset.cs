@@ -56,7 +56,8 @@ namespace SELRENEX.Unity.Game
                         Electricity = (1 << 0),
                         Fuel = (1 << 1),
                         Cryo = (1 << 2),
-                        Pressure = (1 << 3)
+                        Pressure = (1 << 3),
+                        ELECTRICITY = Electricity, FUEL = Fuel, CRYO = Cryo, PRESSURE = Pressure
                 }
 
                 /// <summary>

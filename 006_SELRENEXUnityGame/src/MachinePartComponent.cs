@@ -12,5 +12,21 @@ namespace SELRENEX.Unity.Game
         /// flag false stops it.
         /// </summary>
         public bool IsFlowing => IsElemental && ElementFlowEnabled;
+
+        /// <summary>
+        /// A connected part passes its element on along the structure: only a flowing part does.
+        /// IsDirty marks a part whose element links changed and that waits for the refresh.
+        /// </summary>
+        public bool IsConnected => IsFlowing;
+        public BlittableBool IsDirty;
+        public int ID;
+        public MachinePartFlags Flags;
+
+        [System.Flags]
+        public enum MachinePartFlags
+        {
+            None = 0,
+            Interior = 1 << 0
+        }
     }
 }

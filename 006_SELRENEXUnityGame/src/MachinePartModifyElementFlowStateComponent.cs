@@ -8,5 +8,6 @@ namespace SELRENEX.Unity.Game
     /// BlittableBool is used instead of bool so the component stays blittable.
     /// </summary>
     public BlittableBool FlowEnabled;
+    public MachinePartModifyElementFlowState State;
   }
 }

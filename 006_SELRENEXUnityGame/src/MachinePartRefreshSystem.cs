@@ -345,6 +345,9 @@ namespace SELRENEX.Unity.Game
                 // each source and disposed at the end of Execute.
                 NativeList<Entity> touchedReceivers = new NativeList<Entity>(256, Allocator.Temp);
                 NativeList<Entity> touchedNodes = new NativeList<Entity>(256, Allocator.Temp);
+                // Local functions of a struct cannot read its fields, so the lookups are copied.
+                var PartDataGetter = this.PartDataGetter;
+                var StructureNodeGetter = this.StructureNodeGetter;
 
                 // Walks ParentEntryNodeEntity upward until it reaches an entity with
                 // MachinePartComponent. It returns Entity.Null if the chain ends first or the

@@ -51,6 +51,54 @@ namespace SELRENEX.Unity.Game
                     ReceiverEntity = receiverEntity
                 };
             }
+
+            /// <summary>
+            /// An operation of the machine part refresh on one entity, with the component it
+            /// carries (a source, provider, receiver or part), kept until its job applies it.
+            /// </summary>
+            public MachinePartOperation Operation;
+            public Entity StoredEntity;
+            public StoredComponent StoredStructComponent;
+
+            public QueueableMachinePartOperation(MachinePartOperation operation, IComponentData storedStructComponent, Entity storedEntity)
+            {
+                OpType = default;
+                SourceEntity = Entity.Null;
+                ReceiverEntity = Entity.Null;
+                Operation = operation;
+                StoredEntity = storedEntity;
+                StoredStructComponent = new StoredComponent(storedStructComponent);
+            }
+        }
+
+        public enum MachinePartOperation
+        {
+            AddGlobalElementSource,
+            RemoveGlobalElementSource,
+            AddLocalElementSource,
+            RemoveLocalElementSource,
+            MarkPartAsDirty,
+            ApplyGraphKeyToLocalProvider,
+            ApplyGraphKeyToLocalReceiver
+        }
+
+        /// <summary>
+        /// A component value of any type held by a queued operation; ReinterpretLoad reads it back
+        /// as the type it was stored as.
+        /// </summary>
+        public struct StoredComponent
+        {
+            private readonly IComponentData mValue;
+
+            public StoredComponent(IComponentData value)
+            {
+                mValue = value;
+            }
+
+            public T ReinterpretLoad<T>() where T : struct
+            {
+                return (T)mValue;
+            }
         }
     }
 }

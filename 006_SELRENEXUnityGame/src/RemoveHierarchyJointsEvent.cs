@@ -25,5 +25,9 @@ namespace SELRENEX.Unity.Game
         public StructurePart RemoveJointsFor { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_RemoveJointsFor; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_RemoveJointsFor = value; } }
         public NativeList<Entity> KeepJointsWith { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_KeepJointsWith; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_KeepJointsWith = value; } }
         public EntityCommandBuffer CommandBuffer { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_CommandBuffer; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_CommandBuffer = value; } }
+
+        /// <summary>The root machine part of the structure, and the machine parts whose joints were removed.</summary>
+        public Entity RootMachinePart { get; set; }
+        public NativeList<Entity> RemovedMachineParts { get; set; }
     }
 }

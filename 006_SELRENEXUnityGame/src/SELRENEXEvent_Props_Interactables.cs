@@ -424,6 +424,8 @@ namespace SELRENEX.Unity.Game
         public bool[] IsConnected { get; set; }
         /// <summary>The entity whose split completed (the split entity or one of its pieces).</summary>
         public global::Unity.Entities.Entity Entity { get; set; }
+        /// <summary>The root machine part of the structure that split.</summary>
+        public global::Unity.Entities.Entity RootMachinePart { get; set; }
 
         /// <summary>Whether the old part or one of the new parts is the object with this instance id (its game object or its rigid body).</summary>
         public bool Contains(int instanceId)

@@ -534,5 +534,12 @@ namespace SELRENEX.Unity.Game
             // with any tool.
             return ((InputManager.ActiveDevice.GetControl((InputControlType)Actions.Primary).WasPressed && EquipmentController.SingletonInstance.CurrentEquipment == EquipmentController.Equipment.Scanner) || InputManager.ActiveDevice.GetControl((InputControlType)Actions.Secondary).WasPressed);
         }
+
+        /// <summary>What the scanner is doing, as the machine systems read it.</summary>
+        public enum Mode
+        {
+            Off,
+            Scan
+        }
     }
 }

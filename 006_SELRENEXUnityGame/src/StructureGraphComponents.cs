@@ -30,6 +30,9 @@ namespace SELRENEX.Unity.Game
 			get => GraphData.GraphKey;
 			set => GraphData = new ECSGraphNodeCommonData(value);
 		}
+
+		/// <summary>The entry node that this node hangs under (Entity.Null for a root).</summary>
+		public Entity ParentEntryNodeEntity;
 	}
 	
 	public struct StructureGraphEdgeComponent : IECSGraphEdgeComponent, ISystemStateComponentData
@@ -60,6 +63,11 @@ namespace SELRENEX.Unity.Game
 			get => GraphData.Node2;
 			set => GraphData = new ECSGraphEdgeCommonData(GraphData.Node1, value);
 		}
+
+		/// <summary>The edge as it runs from its start node (Node1) to its end node (Node2), and the graph key of the start node.</summary>
+		public Entity StartNodeEntity => NodeEntity1;
+		public Entity EndNodeEntity => NodeEntity2;
+		public int StartNodeGraphKey;
 	}
 
 	public struct StructureGraphJointPointBufferElement : IBufferElementData

@@ -57,6 +57,10 @@ namespace SELRENEX.Unity.Game.Utilities
 		OxygenHistory,
 		SuitHistory,
 		ObjectIntegrityHistory,
+		eCryoRefreshSystem,
+		eElectricRefreshSystem,
+		eFuelRefreshSystem,
+		ePressureRefreshSystem,
 		Num,
 		kNumTypes = Num
 	}

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace Carbon.Core.Events
@@ -70,6 +71,34 @@ namespace Carbon.Core.Events
         /// <summary>Resets the event's fields before it goes back to the pool.</summary>
         public virtual void OnEventReleased()
         {
+        }
+
+        /// <summary>
+        /// The writer of this event that an entity system holds as a singleton component: handlers
+        /// register on it, Write queues an event, and the system that owns it delivers the queued
+        /// events with Flush (a barrier when it plays back).
+        /// </summary>
+        public sealed class Writer : global::Unity.Entities.IComponentData
+        {
+            private readonly List<Action<T>> mHandlers = new List<Action<T>>();
+            private readonly Queue<T> mQueued = new Queue<T>();
+
+            public void RegisterEventHandler(Action<T> handler) => mHandlers.Add(handler);
+
+            public void UnregisterEventHandler(Action<T> handler) => mHandlers.Remove(handler);
+
+            public void Write(T ev) => mQueued.Enqueue(ev);
+
+            public void Flush()
+            {
+                while (mQueued.Count > 0)
+                {
+                    T ev = mQueued.Dequeue();
+                    foreach (Action<T> handler in mHandlers.ToArray())
+                        handler(ev);
+                    ev.Release();
+                }
+            }
         }
     }
 }

@@ -54,6 +54,8 @@ namespace Unity.Entities
         public NativeArray<T> GetNativeArray<T>(ComponentTypeHandle<T> handle) where T : struct
         {
             ChunkData c = Data;
+            // As in the engine, a chunk without the component gives an empty array.
+            if (c.Entities.Length > 0 && !c.Store.Record(c.Entities[0]).Components.ContainsKey(typeof(T))) return new NativeArray<T>(0, Allocator.Temp);
             T[] values = new T[c.Entities.Length];
             for (int i = 0; i < values.Length; i++) values[i] = (T)c.Store.Get(c.Entities[i], typeof(T));
             NativeArray<T> array = new NativeArray<T>(values, Allocator.Temp);
@@ -93,7 +95,7 @@ namespace Unity.Entities
     public struct BufferAccessor<T> where T : struct
     {
         internal ArchetypeChunk m_Chunk;
-        public int Length { get { return m_Chunk.Count; } }
+        public int Length { get { return m_Chunk.Has(new BufferTypeHandle<T>(true)) ? m_Chunk.Count : 0; } }
         public DynamicBuffer<T> this[int index] { get { return (DynamicBuffer<T>)m_Chunk.Store.Get(m_Chunk.EntityAt(index), typeof(T)); } }
     }
 
@@ -187,6 +189,21 @@ namespace Unity.Entities
         public static JobHandle Schedule<T>(this T jobData, EntityQuery query, JobHandle dependsOn = default(JobHandle)) where T : struct, IJobChunk { Run(jobData, query); return default(JobHandle); }
         public static JobHandle ScheduleSingle<T>(this T jobData, EntityQuery query, JobHandle dependsOn = default(JobHandle)) where T : struct, IJobChunk { Run(jobData, query); return default(JobHandle); }
         public static JobHandle ScheduleParallel<T>(this T jobData, EntityQuery query, JobHandle dependsOn = default(JobHandle)) where T : struct, IJobChunk { Run(jobData, query); return default(JobHandle); }
+        /// <summary>Runs the job on a slice of the query: chunkCount chunks from startChunkIndex on, wrapping to the first.</summary>
+        public static JobHandle ScheduleParallel<T>(this T jobData, EntityQuery query, int chunkCount, int startChunkIndex, JobHandle dependsOn) where T : struct, IJobChunk
+        {
+            List<ArchetypeChunk> chunks = query.Chunks();
+            int count = Math.Min(chunkCount, chunks.Count);
+            for (int n = 0; n < count; n++)
+            {
+                int index = (startChunkIndex + n) % chunks.Count;
+                int first = 0;
+                for (int k = 0; k < index; k++) first += chunks[k].Count;
+                try { jobData.Execute(chunks[index], index, first); }
+                finally { ChunkData.Close(chunks[index]); }
+            }
+            return default(JobHandle);
+        }
         /// <summary>Runs the job itself, not a copy, so what it writes into its own fields stays in the caller's job.</summary>
         public static JobHandle ScheduleParallelByRef<T>(this ref T jobData, EntityQuery query, JobHandle dependsOn) where T : struct, IJobChunk { RunByRef(ref jobData, query); return default(JobHandle); }
     }

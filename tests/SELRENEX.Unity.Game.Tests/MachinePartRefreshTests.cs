@@ -1,0 +1,46 @@
+using Unity.Entities;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    public class MachinePartRefreshTests
+    {
+        [Fact]
+        public void AFuelSourceIsCarriedOverItsStructureEdgeToTheFlowingPartBeyondAndThatPartIsRecoloured()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                var flowing = new MachinePartComponent { IsElemental = true, ElementFlowEnabled = true };
+                Entity entry = em.CreateEntity();
+                Entity source = em.CreateEntity();
+                Entity receiver = em.CreateEntity();
+                Entity stopped = em.CreateEntity();
+                em.AddComponentData(entry, flowing);
+                em.AddComponentData(entry, new StructureGraphNodeComponent { Entity = entry });
+                foreach (Entity part in new[] { source, receiver, stopped })
+                {
+                    em.AddComponentData(part, part == stopped ? new MachinePartComponent { IsElemental = true } : flowing);
+                    em.AddComponentData(part, new StructureGraphNodeComponent { Entity = part, ParentEntryNodeEntity = entry });
+                    em.AddBuffer<MachineFuelSourceToReceivers>(part);
+                }
+                em.SetComponentData(source, new StructureGraphNodeComponent { Entity = source, ParentEntryNodeEntity = entry, GraphKey = 7 });
+                em.AddComponentData(source, new MachineGlobalFuelSourceComponent { Node = source, GraphKey = 7 });
+                em.AddComponentData(source, new NeedsMachineRefreshComponent());
+                em.AddComponentData(em.CreateEntity(), new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(source, receiver), StartNodeGraphKey = 7 });
+                em.AddComponentData(em.CreateEntity(), new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(source, stopped), StartNodeGraphKey = 7 });
+                engine.World.GetOrCreateSystem<MachinePartHierarchyBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartDoneRefreshBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartRefreshFuelSystem>();
+
+                engine.Frames(2);
+
+                Assert.Contains(em.GetBuffer<MachineFuelSourceToReceivers>(receiver).ToArray(), link => link.Receiver == receiver);
+                Assert.True(em.HasComponent<MachinePartEmissiveDirtyFlag>(receiver));
+                Assert.False(em.GetComponentData<MachinePartComponent>(receiver).IsDirty);
+                Assert.Equal(0, em.GetBuffer<MachineFuelSourceToReceivers>(stopped).Length);
+                Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(stopped));
+            }
+        }
+    }
+}
