@@ -25,5 +25,9 @@ namespace SELRENEX.Unity.Game
 		public enum Command { None, OnPlacedInCatalog }
 		public Command cmd;
 		public GameObject recipient;
+
+		/// <summary>The two machine parts that the broken joint held together.</summary>
+		public global::Unity.Entities.Entity PartA;
+		public global::Unity.Entities.Entity PartB;
 	}
 }

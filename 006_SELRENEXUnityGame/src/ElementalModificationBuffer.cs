@@ -16,5 +16,7 @@ namespace SELRENEX.Unity.Game {
         public ElementalType ModType;
         public float Amount { get => ModAmount; set => ModAmount = value; }
         public ElementalType Type { get => ModType; set => ModType = value; }
+        /// <summary>What a machine part holds of this element: its stored amount and capacity.</summary>
+        public ElementalModificationComponent Modification;
     }
 }

@@ -18,5 +18,7 @@ namespace SELRENEX.Unity.Game
         public Entity Receiver { get; set; }
         public int SourceGraphKey { get; set; }
         public int ReceiverGraphKey { get; set; }
+        public MachineElementLinkFlags SourceFlags { get; set; }
+        public int SourceLocalGraphKey { get; set; }
     }
 }

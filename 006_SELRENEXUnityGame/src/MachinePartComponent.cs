@@ -26,7 +26,12 @@ namespace SELRENEX.Unity.Game
         public enum MachinePartFlags
         {
             None = 0,
-            Interior = 1 << 0
+            Interior = 1 << 0,
+            eReactorMachine = 1 << 1
         }
+
+        /// <summary>The root part of the entry this part hangs under, and the flags of the part's template.</summary>
+        public Entity EntryNodeRoot;
+        public MachinePartFlags TemplateFlags;
     }
 }

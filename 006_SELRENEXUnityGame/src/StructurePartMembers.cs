@@ -444,5 +444,9 @@ namespace SELRENEX.Unity.Game
             ev.m_ObjectName = name;
             Services.Events.RaiseEvent(ev);
         }
+
+        /// <summary>The vitality of this part, and its collision id, as the reactor reads them.</summary>
+        public VitalityData mVitalityData;
+        public int mCollisionID;
     }
 }

@@ -31,7 +31,9 @@ namespace SELRENEX.Unity.Game
             Relative,
             Fractional,
             RelativeFractional,
-            Absolute
+            Absolute,
+            Hit,
+            Integrity
         }
 
         [SerializeField] private float m_MinValue;
@@ -198,5 +200,14 @@ namespace SELRENEX.Unity.Game
         private VitalityAudioData m_AudioData;
         public VitalityAudioData AudioData { get { return m_AudioData; } }
         #endregion
+
+        /// <summary>
+        /// The live vitality of the part that holds this data: its hitpoints, dead once they fall to
+        /// the minimum. The debug command moves them by an amount within the range.
+        /// </summary>
+        public enum VitalityState { eVitalityAlive, eVitalityDead }
+        public float CurrentHitpoints { get; set; }
+        public VitalityState CurrentState => CurrentHitpoints <= MinValue ? VitalityState.eVitalityDead : VitalityState.eVitalityAlive;
+        public void DebugCommandModifyVitality(float amount) => CurrentHitpoints = Mathf.Clamp(CurrentHitpoints + amount, MinValue, MaxValue);
     }
 }

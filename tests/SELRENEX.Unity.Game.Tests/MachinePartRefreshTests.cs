@@ -42,5 +42,41 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(stopped));
             }
         }
+
+        [Fact]
+        public void ARefreshedReactorMeltsDownOnceLinksItsFuelToTheEntryAndAsksForAnotherRefresh()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity entryRoot = em.CreateEntity();
+                em.AddComponentData(entryRoot, new MachineLocalFuelProviderComponent { GraphKey = 5 });
+                var part = new UnityEngine.GameObject("Reactor").AddComponent<StructurePart>();
+                part.mVitalityData = new VitalityData { CurrentHitpoints = 3f };
+                var reactor = part.gameObject.AddComponent<ReactorStructurePartComponent>();
+                reactor.ReactorStructurePartReference = new ReactorStructurePart { StructurePart = part };
+                Entity entity = em.CreateEntity();
+                em.AddComponentObject(entity, reactor);
+                em.AddComponentData(entity, new MachinePartComponent { EntryNodeRoot = entryRoot });
+                em.AddComponentData(entity, new MachinePartDoneRefreshComponent());
+                em.AddComponentData(entity, new MachinePartModifyVitalityComponent());
+                em.AddBuffer<MachineElementalSourceToReceivers>(entity);
+                em.AddBuffer<ElementalModificationBuffer>(entity).Add(new ElementalModificationBuffer { Type = ElementalType.Fuel, Modification = new ElementalModificationComponent { StoredElementAmount = 10f, Capacity = 50f } });
+                engine.World.GetOrCreateSystem<MachinePartDoneRefreshBarrier>();
+                engine.World.GetOrCreateSystem<MachineReactorSystem>();
+                engine.World.GetOrCreateSystem<MachinePartPostRefreshSystem>();
+
+                engine.Frames(2);
+
+                Assert.Equal(100f, em.GetBuffer<ElementalModificationBuffer>(entity)[0].Modification.StoredElementAmount);
+                Assert.Equal(2f, part.mVitalityData.CurrentHitpoints);
+                Assert.True(reactor.ReactorStructurePartReference.IsMeltingDown);
+                Assert.Equal(5, em.GetBuffer<MachineFuelReceiverToSources>(entity)[0].SourceGraphKey);
+                Assert.Equal(MachinePartModifyElementFlowState.eInterruptReactor, em.GetComponentData<MachinePartModifyElementFlowStateComponent>(entity).State);
+                Assert.True(em.HasComponent<NeedsMachineRefreshComponent>(entity));
+                Assert.True(em.HasComponent<MachinePartEmissiveDirtyFlag>(entity));
+                Assert.False(em.HasComponent<MachinePartDoneRefreshComponent>(entity));
+            }
+        }
     }
 }
