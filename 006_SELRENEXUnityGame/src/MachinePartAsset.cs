@@ -78,6 +78,8 @@ namespace SELRENEX.Unity.Game
                 #region Members
 
                 public MachinePartData Data;
+                /// <summary>A colour other than black replaces the element colours of the parts made from this asset.</summary>
+                public Color ColorMultiplier = Color.black;
 
                 #endregion // Members
 

@@ -58,7 +58,7 @@ namespace SELRENEX.Unity.Game
         public MachinePartRefreshCryoSystem mCryoSystem;
         public MachinePartRefreshPressureSystem mPressureSystem;
 
-        public Scanner.ScannerState mScannerState;
+        public MachinePartDoneRefreshBarrier.ScannerModeState mScannerState;
 
         public override void OnCreate()
         {
@@ -108,7 +108,7 @@ namespace SELRENEX.Unity.Game
         public void OnScannerStateChanged(ScannerStateChangedEvent ev)
         {
             var scannerQuery = mScannerQuery;
-            var mode = ev.ScannerState.Mode;
+            var mode = ev.IsActive ? Scanner.Mode.Scan : Scanner.Mode.Off;
             // Structural changes are recorded and played back after ForEach, because adding or
             // removing components during iteration is not allowed.
             var commandBuffer = new EntityCommandBuffer(Allocator.TempJob);
@@ -132,7 +132,7 @@ namespace SELRENEX.Unity.Game
 
             // The state is stored after the flags change, so OnUpdate sees the new mode and the
             // new flags together.
-            mScannerState = ev.ScannerState;
+            mScannerState = new MachinePartDoneRefreshBarrier.ScannerModeState { Mode = mode };
         }
 
         /// <summary>

@@ -78,5 +78,36 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(em.HasComponent<MachinePartDoneRefreshComponent>(entity));
             }
         }
+
+        [Fact]
+        public void AFlaggedFuelTankIsTintedByWhatItLacksOfItsCapacityAndItsFlagIsCleared()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                var renderer = new UnityEngine.GameObject("Tank").AddComponent<UnityEngine.MeshRenderer>();
+                var material = new UnityEngine.Material((UnityEngine.Shader)null);
+                material.SetFloat("_MB_DefaultInteriorIntensity", 0.5f);
+                renderer.sharedMaterials = new[] { material };
+                Entity tank = em.CreateEntity();
+                em.AddComponentData(tank, new MachinePartComponent());
+                em.AddComponentData(tank, new MachinePartEmissiveDirtyFlag());
+                em.AddBuffer<MachinePartMaterialComponent>(tank).Add(MaterialLookup.RegisterMaterial(renderer, 0));
+                em.AddBuffer<ElementalModificationBuffer>(tank).Add(new ElementalModificationBuffer { Type = ElementalType.Fuel, Modification = new ElementalModificationComponent { StoredElementAmount = 25f, Capacity = 100f } });
+                engine.World.GetOrCreateSystem<MachinePartHierarchyBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartDoneRefreshBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartCleanupBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartEmissiveSystem>();
+
+                engine.Frames(1);
+
+                var block = new UnityEngine.MaterialPropertyBlock();
+                renderer.GetPropertyBlock(block);
+                var emissive = block.GetColor(MachinePartEmissiveSystem.sEmissiveBindingID);
+                Assert.Equal((1f, 0f, 0f), (emissive.r, emissive.g, emissive.b));
+                Assert.Equal(0.5f + 0.75f / 12f, block.GetFloat(MachinePartEmissiveSystem.sInteriorIntensityBindingID), 4);
+                Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(tank));
+            }
+        }
     }
 }
