@@ -491,5 +491,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>The health of the part's entity; 0 without one.</summary>
         public float currentHealth => TryGetEntity(out EntityManager entityManager, out Entity entity) && entityManager.HasComponent<VitalityHealthComponent>(entity)
             ? entityManager.GetComponentData<VitalityHealthComponent>(entity).Value : 0f;
+        /// <summary>The vitality of this part, and its collision id, as the reactor reads them.</summary>
+        public VitalityData mVitalityData;
+        public int mCollisionID;
     }
 }
