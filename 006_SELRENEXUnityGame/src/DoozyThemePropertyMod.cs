@@ -153,6 +153,8 @@ namespace SELRENEX.Unity.Game
     public void Set(ThemeTarget theme, string propertyPath, UnityEngine.Object propertyTarget)
     {
       ThemesManager.SetProperty(theme, propertyPath);
+    }
+
     /// <summary>The property shown in the secondary (selected) look; empty uses the primary property.</summary>
     [SerializeField]
     public string m_SecondaryPropertyName;

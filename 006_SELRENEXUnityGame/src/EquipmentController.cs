@@ -139,9 +139,8 @@ namespace SELRENEX.Unity.Game
             GravityGrapple,
             WorkGlove,
             // The names that the force-equip triggers use: no tool, the cutter, its second mode and the charges.
-            Unequipped = None, Cutter = CuttingTool, Welder = Scalpel, ImpulseCharge = DemoCharge, LancerMissile = DemoCharge, Mine = DemoCharge
-            // Names the HUD uses for the cutting tool and for its splitsaw (bone saw) mode.
-            Cutter = CuttingTool,
+            Unequipped = None, Cutter = CuttingTool, Welder = Scalpel, ImpulseCharge = DemoCharge, LancerMissile = DemoCharge, Mine = DemoCharge,
+            // Names the HUD uses for the splitsaw (bone saw) mode.
             Splitsaw = BoneSaw,
             // The scanner's beam, as the context help names it.
             TractorBeam = Scanner

@@ -5,16 +5,9 @@ using UnityEngine;
 namespace SELRENEX.Unity.Game
 {
     /// <summary>
-    /// The front-end music of the scene: its playlists, the critical-time one among them.
-    /// </summary>
-    public class FrontEndMusicManager : MonoBehaviour
-    {
-        public static FrontEndMusicManager Instance { get; set; }
-
-        [SerializeField]
-        public FrontEndMusicPlaylistAsset m_CriticalMusicPlaylist;
     /// The music of the front end's menus: the idle loop that plays while a menu waits on the
-    /// player. Reached through Instance while its object lives.
+    /// player, and the playlists, the critical-time one among them. Reached through Instance
+    /// while its object lives.
     /// </summary>
     public class FrontEndMusicManager : MonoBehaviour
     {
@@ -23,6 +16,9 @@ namespace SELRENEX.Unity.Game
         [SerializeField]
         [WWiseObjectIDSelector]
         public UnityWwiseObjectIDWrapper m_IdleLoopEvent;
+
+        [SerializeField]
+        public FrontEndMusicPlaylistAsset m_CriticalMusicPlaylist;
 
         /// <summary>The playing id of the idle loop, 0 while it does not play.</summary>
         public uint mIdleLoopPlayingId;
@@ -35,9 +31,6 @@ namespace SELRENEX.Unity.Game
         public void OnDestroy()
         {
             if (Instance == this)
-            {
-                Instance = null;
-            }
                 Instance = null;
         }
 

@@ -73,6 +73,8 @@ namespace SELRENEX.Unity.Game
         public static void SetGoName(this GameObject gameObject, string name, string context)
         {
             gameObject.name = name;
+        }
+
         /// <summary>The first T on the object or on one of its parents, nearest first; null when none holds one.</summary>
         public static T FindInParentsRecursive<T>(this GameObject gameObject) where T : Component
         {
