@@ -25,5 +25,14 @@ namespace SELRENEX.Unity.Game
 		public enum Command { None, OnPlacedInCatalog }
 		public Command cmd;
 		public GameObject recipient;
+	
+
+		/// <summary>The joint states as scripted triggers name them.</summary>
+		public enum Type { JOINT_BROKEN = BreakableJointState.Break }
+		public Type mType => (Type)State;
+
+		/// <summary>The two machine parts that the broken joint held together.</summary>
+		public global::Unity.Entities.Entity PartA;
+		public global::Unity.Entities.Entity PartB;
 	}
 }
