@@ -36,5 +36,8 @@ namespace SELRENEX.Unity.Game
             // Cleared on release so a reused event never carries the previous ID.
             EventID = WwiseShortID.None;
         }
+
+        /// <summary>The event under the name the audio view reads.</summary>
+        public WwiseShortID SoundEvent => EventID;
     }
 }

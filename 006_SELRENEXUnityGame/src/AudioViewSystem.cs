@@ -63,12 +63,12 @@ namespace SELRENEX.Unity.Game
         public override void OnCreate()
         {
             base.OnCreate();
-            base.AddEvent<Audio2DSFXEvent>(this.OnAudio2DSFXEvent);
-            base.AddEvent<SetMasterGlobalSFXObjectEvent>(this.OnSetMasterGlobalSFXObjectEvent);
-            base.AddEvent<MasterSFXEvent>(this.OnMasterSFXEvent);
-            base.AddEvent<SetRTPCEvent>(this.OnSetRTPCEvent);
-            base.AddEvent<SetBoundRTPCEvent>(this.OnSetBoundRTPCEvent);
-            base.AddEvent<AudioViewDestroyedEvent>(this.OnAudioViewDestroyed);
+            this.AddEvent<Audio2DSFXEvent>(this.OnAudio2DSFXEvent);
+            this.AddEvent<SetMasterGlobalSFXObjectEvent>(this.OnSetMasterGlobalSFXObjectEvent);
+            this.AddEvent<MasterSFXEvent>(this.OnMasterSFXEvent);
+            this.AddEvent<SetRTPCEvent>(this.OnSetRTPCEvent);
+            this.AddEvent<SetBoundRTPCEvent>(this.OnSetBoundRTPCEvent);
+            this.AddEvent<AudioViewDestroyedEvent>(this.OnAudioViewDestroyed);
 
             this.mMasterAudioObject = null;
             this.mInitializedBoundSFXQuery = base.GetEntityQuery(ComponentType.ReadOnly<AudioViewInitialized>(),
@@ -434,7 +434,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static IAudioObject RequestOneShotSFX(WwiseShortID eventID, Vector3 staticPosition)
         {
-            AudioObject audioObject = (UnityEngine.Object.Instantiate(Resources.Load(Framework.Active.GetService<IAudioService>().Config.AudioObjectPoolPath)) as GameObject).GetComponent<AudioObject>();
+            AudioObject audioObject = (UnityEngine.Object.Instantiate(Resources.Load(Carbon.Core.Framework.Active.GetService<IAudioService>().Config.AudioObjectPoolPath)) as GameObject).GetComponent<AudioObject>();
             audioObject.name = AudioViewSystem.kOneShotEventDebugName;
             audioObject.AkGameObject.transform.position = staticPosition;
     
@@ -561,7 +561,7 @@ namespace SELRENEX.Unity.Game
                         if(entityManager.TryGetComponentObject(ebc.Entity, out ComponentView componentView))
                             RequestBoundSFX(eventID, componentView.GameObject);
                         else
-                            AudioViewSystem.RequestBoundSFX(eventID, ebc.GameObject);
+                            AudioViewSystem.RequestBoundSFX(eventID, ebc.gameObject);
                     }
 
                     // The check always uses the destruction world's manager, even when ebc.World

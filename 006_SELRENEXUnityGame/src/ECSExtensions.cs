@@ -459,5 +459,12 @@ namespace SELRENEX.Unity.Game
             throw new System.ArgumentException($"{entity} holds no {typeof(T).Name} vitality of {componentType}");
           return view;
         }
+
+        /// <summary>The view of the entity's GameObject, when it has one.</summary>
+        public static bool TryGetComponentObject(this EntityManager entityManager, Entity entity, out ComponentView component)
+        {
+          component = entityManager.HasComponent<ComponentView>(entity) ? entityManager.GetComponentObject<ComponentView>(entity) : null;
+          return component != null;
+        }
     }
 }

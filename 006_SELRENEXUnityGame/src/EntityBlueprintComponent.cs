@@ -219,5 +219,8 @@ namespace SELRENEX.Unity.Game
 	
 
 		public Entity GetEntity() => mEntity;
+
+		/// <summary>The world the blueprint's entity lives in (the destruction world).</summary>
+		public global::Unity.Entities.World World => DestructionUtility.DestructionWorld;
 	}
 }

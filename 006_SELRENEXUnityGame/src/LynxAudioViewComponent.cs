@@ -18,7 +18,7 @@ namespace SELRENEX.Unity.Game
     /// A game object rendered component that holds references to audio objects and represent custom view data in audio for
     /// custom visualizer logic in Unity.
     /// </summary>
-    public class LynxAudioViewComponent : MonoBehaviour
+    public class LynxAudioViewComponent : AudioObject
     {
         public IAudioObject mAudioObject;
 
@@ -40,5 +40,9 @@ namespace SELRENEX.Unity.Game
         {
             
         }
+
+        /// <summary>The entity the view belongs to, and whether it is being torn down (no cluster group is tracked for it then).</summary>
+        public global::Unity.Entities.Entity Entity;
+        public bool MarkedForDeath;
     }
 }

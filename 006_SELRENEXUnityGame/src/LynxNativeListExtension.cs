@@ -405,5 +405,22 @@ namespace SELRENEX.Unity.Game
                 return ((NativeListDataHack*)(void*)list.GetUnsafeList())->Length;
             }
         }
+
+        /// <summary>Adds the value unless the list holds it already.</summary>
+        public static void AddIfNew<T>(this NativeList<T> container, T value) where T : struct, IEquatable<T>
+        {
+            if (!container.Contains(value))
+                container.Add(value);
+        }
+
+        /// <summary>Removes the first element equal to the value; false when there is none.</summary>
+        public static bool Remove<T>(this NativeList<T> container, T value) where T : struct, IEquatable<T>
+        {
+            int index = container.IndexOf(value);
+            if (index < 0)
+                return false;
+            container.RemoveAt(index);
+            return true;
+        }
     }
 }

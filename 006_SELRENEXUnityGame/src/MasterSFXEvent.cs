@@ -12,5 +12,9 @@ namespace SELRENEX.Unity.Game
 	public class MasterSFXEvent : SynchronousEvent<MasterSFXEvent>
 	{
 		public WwiseShortID EventID { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+		/// <summary>The event under the name the audio view reads, and who is told of the master emitter it plays on.</summary>
+		public WwiseShortID SoundEvent => EventID;
+		public System.Action<Carbon.Audio.Unity.AudioObjectCallbackResult> Callback { get; set; } = result => { };
 	}
 }

@@ -18,5 +18,9 @@ namespace SELRENEX.Unity.Game
 		public GameObject GameObject { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		public IAudioObject AudioObject { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		public bool AddAudioViewIfMissing { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+		/// <summary>The parameter under the name the audio view reads, and the entity whose audio view it is set on.</summary>
+		public WwiseShortID ParameterID => EventID;
+		public global::Unity.Entities.Entity Entity { get; set; }
 	}
 }

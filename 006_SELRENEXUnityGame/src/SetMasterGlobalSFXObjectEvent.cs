@@ -45,5 +45,8 @@ namespace SELRENEX.Unity.Game
 		{
 			NewMasterSFXObject = null;
 		}
+
+		/// <summary>The audio object of the new master GameObject.</summary>
+		public Carbon.Audio.Unity.IAudioObject AudioObject => NewMasterSFXObject != null ? NewMasterSFXObject.GetComponent<Carbon.Audio.Unity.AudioObject>() : null;
 	}
 }

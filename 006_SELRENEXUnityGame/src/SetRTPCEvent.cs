@@ -28,5 +28,8 @@ namespace SELRENEX.Unity.Game
 		public WwiseShortID EventID { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		public float Value { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 		public RTPCScope Scope { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+		/// <summary>The parameter under the name the audio view reads.</summary>
+		public WwiseShortID ParameterID => EventID;
 	}
 }

@@ -64,5 +64,11 @@ namespace Carbon.Audio
     public interface IAudioService
     {
         uint PostEvent(AudioEvent audioEvent, UnityEngine.GameObject source, UnityEngine.GameObject target, Action<uint> endCallback, AudioTagCollection tags);
+
+        /// <summary>Makes an audio object that plays sounds of no place (the master emitter), named for debugging, and hands it to the callback.</summary>
+        void CreateGlobalAudioObject(string debugName, Action<Carbon.Audio.Unity.AudioObjectCallbackResult> callback);
+
+        /// <summary>The service's settings (where its pooled audio object is loaded from).</summary>
+        Carbon.Audio.Unity.AudioServiceSettings Config { get; }
     }
 }

@@ -67,6 +67,12 @@ namespace Carbon.Audio
         /// <summary>The id of a sound-project object given by its number.</summary>
         public static implicit operator WwiseShortID(uint value) => new WwiseShortID(value);
 
+        /// <summary>The id of the named object (a sound event named in code).</summary>
+        public static implicit operator WwiseShortID(string name) => Create(name);
+
+        /// <summary>No object: the id 0, under the name the audio systems test against.</summary>
+        public static readonly WwiseShortID kInvalidID = default;
+
         public static bool operator ==(WwiseShortID a, WwiseShortID b) => a.mValue == b.mValue;
         public static bool operator !=(WwiseShortID a, WwiseShortID b) => a.mValue != b.mValue;
     }

@@ -14,5 +14,13 @@ namespace Carbon.Core
         public static bool HasInitialized { get; set; }
 
         public string UserPath => "Users\\" + Environment.UserName;
+
+        /// <summary>The running framework, and the service registered as T in it (null when none is).</summary>
+        public static Framework Active => Instance;
+
+        public T GetService<T>() where T : class
+        {
+            return Carbon.Services.ServiceManager.Find<T>();
+        }
     }
 }

@@ -20,5 +20,8 @@ namespace Carbon.Audio.Unity
 
         public string[] SoundbankGlobalIDLoadOrder;
         public string[] SoundbankPerLevelIDLoadOrder;
+
+        /// <summary>The resource path of the audio object that one-shot sounds are played on.</summary>
+        public string AudioObjectPoolPath = "Audio/AudioObject";
     }
 }

@@ -57,5 +57,15 @@ namespace Carbon.Audio.Unity
             }
             return AkSoundEngine.PostEvent(WwiseShortID.Create(audioEvent.ToString()).Value, source);
         }
+
+        public AudioServiceSettings Config { get; } = new AudioServiceSettings();
+
+        /// <summary>The master emitter lives on a GameObject of its own that survives scene loads.</summary>
+        public void CreateGlobalAudioObject(string debugName, Action<AudioObjectCallbackResult> callback)
+        {
+            GameObject gameObject = new GameObject(debugName);
+            AudioObject audioObject = gameObject.AddComponent<AudioObject>();
+            callback?.Invoke(new AudioObjectCallbackResult { Result = AuResult.Ok, AudioObject = audioObject });
+        }
     }
 }

@@ -9,6 +9,23 @@ namespace Carbon.Audio.Unity
     {
         /// <summary>The tags that the object's sounds are looked up with.</summary>
         AudioTagCollection Tags { get; }
+
+        /// <summary>
+        /// The object the sound engine plays the sounds on (the component's GameObject; none for a sound of no
+        /// object), and the posts on it: a sound event, a parameter value, and the stop of a cluster group (every
+        /// playing instance of the group's event), which answers the group stopped.
+        /// </summary>
+        GameObject AkGameObject => (this as Component) != null ? ((Component)this).gameObject : null;
+
+        uint PostSFX(WwiseShortID eventID) => AkSoundEngine.PostEvent(eventID.Value, AkGameObject);
+
+        void SetRTPC(WwiseShortID parameterID, float value) => AkSoundEngine.SetRTPCValue(parameterID.Value, value, AkGameObject);
+
+        WwiseShortID PostStopClusterGroup(WwiseShortID groupID)
+        {
+            AkSoundEngine.ExecuteActionOnEvent(groupID.Value, AkActionOnEventType.AkActionOnEventType_Stop);
+            return groupID;
+        }
     }
 
     /// <summary>
