@@ -120,6 +120,13 @@ namespace SELRENEX.Unity.Game
             // display.
             return $"{StartEvent.ToString()} {StopEvent.ToString()} [{Position.x}, {Position.y}, {Position.z}] {MemberCount}";
         }
+
+        /// <summary>
+        /// Where the emitter's cluster is centred now (the emitter eases toward it), and whether the emitter serves a
+        /// cluster (it has members).
+        /// </summary>
+        public float3 Centroid;
+        public bool IsInUse => MemberCount > 0;
     }
 
     /// <summary>
@@ -172,6 +179,10 @@ namespace SELRENEX.Unity.Game
                    && Position.Equals(other.Position)
                    && Value.Equals(other.Value);
         }
+
+        /// <summary>How many sound sources the member stands for, and its weight in its cluster (above 1 for a boss).</summary>
+        public int MemberCount;
+        public float Weight;
     }
 
     /// <summary>

@@ -10,5 +10,8 @@ namespace SELRENEX.Unity.Game
     {
         public float SpawnTime;
         public float TimeoutDuration;
+
+        /// <summary>The member's timeout under the name the cluster sorting reads.</summary>
+        public float Timeout => TimeoutDuration;
     }
 }

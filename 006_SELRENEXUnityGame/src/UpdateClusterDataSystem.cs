@@ -563,5 +563,112 @@ namespace SELRENEX.Unity.Game
 				}
 			}
 		}
+
+		public override void OnCreate()
+		{
+			mSettings = Settings.instance.audioClusterSettings;
+			mAudioViewSystem = World.GetOrCreateSystem<AudioViewSystem>();
+			mClusterMemberQuery = GetEntityQuery(new EntityQueryDesc
+			{
+				All = new ComponentType[] { ComponentType.ReadOnly<ClusterMember>() },
+				None = new ComponentType[] { ComponentType.ReadOnly<RequestEntityBlueprintSpawn>() },
+			});
+			mClusterEmitterQuery = GetEntityQuery(ComponentType.ReadOnly<ClusterEmitter>());
+			mRequestNewEmitterArchetype = EntityManager.CreateArchetype(ComponentType.ReadWrite<RequestNewClusterEmitterData>());
+			mEntityCommandBufferSystem = World.GetOrCreateSystem<PostUpdateClusterDataSystem>();
+			mNativeCentroidCurve = new NativeCurve(mSettings.CentroidCurve, kNativeCurveResolution, Allocator.Persistent);
+			mClusterGroupDatas = new List<ClusterGroupData>();
+		}
+
+		public override void OnDestroy()
+		{
+			DisposeClusterGroupDatas();
+			mNativeCentroidCurve.Dispose();
+		}
+
+		/// <summary>
+		/// For each cluster group the audio view tracks (a looping start event), gathers the members of that
+		/// event, sorts them into clusters by distance and gives each cluster an emitter, or asks for a new one.
+		/// </summary>
+		public override JobHandle OnUpdate(JobHandle inputDeps)
+		{
+			NativeList<WwiseShortID> clusterGroups = mAudioViewSystem.AudioClusterGroups;
+			if (!clusterGroups.IsCreated || clusterGroups.Length == 0)
+				return inputDeps;
+
+			int memberCount = mClusterMemberQuery.CalculateEntityCount();
+			NativeArray<ArchetypeChunk> memberChunks = mClusterMemberQuery.CreateArchetypeChunkArray(Allocator.TempJob);
+			NativeArray<ArchetypeChunk> emitterChunks = mClusterEmitterQuery.CreateArchetypeChunkArray(Allocator.TempJob);
+			float3 playerPosition = Player.mInstance != null ? (float3)Player.mInstance.transform.position : float3.zero;
+			EntityCommandBuffer commandBuffer = mEntityCommandBufferSystem.CreateCommandBuffer();
+			JobHandle groupsHandle = inputDeps;
+
+			for (int groupIndex = 0; groupIndex < clusterGroups.Length; ++groupIndex)
+			{
+				WwiseShortID startEvent = clusterGroups[groupIndex];
+				ClusterGroupData groupData = new ClusterGroupData
+				{
+					ClusterMemberDatas = new NativeArray<ClusterMemberData>(memberCount, Allocator.TempJob),
+					MemberCount = new NativeArray<int>(1, Allocator.TempJob),
+					ClusterCount = new NativeArray<int>(1, Allocator.TempJob),
+				};
+				mClusterGroupDatas.Add(groupData);
+
+				JobHandle handle = new CreateClusterMemberDataArrayJob
+				{
+					ClusterMemberDatas = groupData.ClusterMemberDatas,
+					MemberCount = groupData.MemberCount,
+					MemberChunks = memberChunks,
+					StartEvent = startEvent,
+					EntityType = GetEntityTypeHandle(),
+					ClusterMemberRO = GetComponentTypeHandle<ClusterMember>(true),
+					TimeoutClusterMemberRO = GetComponentTypeHandle<TimeoutClusterMember>(true),
+				}.Schedule(inputDeps);
+
+				handle = new SortClusterMembersJob
+				{
+					ClusterMemberDatas = groupData.ClusterMemberDatas,
+					ClusterCount = groupData.ClusterCount,
+					MemberCount = groupData.MemberCount,
+					ClusterRadiusSqr = mSettings.GetContextClusterRadiusSqr(startEvent),
+					OneShotAvailableTime = mSettings.OneShotClusterAvailableTime,
+				}.Schedule(handle);
+
+				handle = new AssignEmittersJob
+				{
+					EmitterChunks = emitterChunks,
+					ClusterMemberDatas = groupData.ClusterMemberDatas,
+					ClusterCount = groupData.ClusterCount,
+					MemberCount = groupData.MemberCount,
+					ClusterEmittersFromEntityRO = GetComponentDataFromEntity<ClusterEmitter>(true),
+					RequestNewEmitterArchetype = mRequestNewEmitterArchetype,
+					EntityType = GetEntityTypeHandle(),
+					StartEvent = startEvent,
+					PlayerPosition = playerPosition,
+					CentroidCurve = mNativeCentroidCurve,
+					CommandBuffer = commandBuffer,
+				}.Schedule(handle);
+
+				groupsHandle = JobHandle.CombineDependencies(groupsHandle, handle);
+			}
+
+			// The scratch arrays are read by every group's jobs, so they are freed once all have finished.
+			groupsHandle.Complete();
+			DisposeClusterGroupDatas();
+			memberChunks.Dispose();
+			emitterChunks.Dispose();
+			mEntityCommandBufferSystem.AddJobHandleForProducer(groupsHandle);
+			return groupsHandle;
+		}
+
+		public void DisposeClusterGroupDatas()
+		{
+			if (mClusterGroupDatas == null)
+				return;
+			for (int i = 0; i < mClusterGroupDatas.Count; ++i)
+				mClusterGroupDatas[i].Dispose();
+			mClusterGroupDatas.Clear();
+		}
 	}
 }
+

@@ -54,6 +54,9 @@ namespace Unity.Entities
         public NativeArray<T> GetNativeArray<T>(ComponentTypeHandle<T> handle) where T : struct
         {
             ChunkData c = Data;
+            // A chunk without the component gives an empty array, as the engine's does.
+            if (c.Entities.Length > 0 && !c.Store.Record(c.Entities[0]).Components.ContainsKey(typeof(T)))
+                return new NativeArray<T>(0, Allocator.Temp);
             T[] values = new T[c.Entities.Length];
             for (int i = 0; i < values.Length; i++) values[i] = (T)c.Store.Get(c.Entities[i], typeof(T));
             NativeArray<T> array = new NativeArray<T>(values, Allocator.Temp);
