@@ -221,5 +221,8 @@ namespace SELRENEX.Unity.Game
 		public Entity GetEntity() => mEntity;
 		/// <summary>The entity the blueprint made, by which events name it.</summary>
 		public Entity Id => mEntity;
+
+		/// <summary>The world the blueprint's entity lives in (the destruction world).</summary>
+		public global::Unity.Entities.World World => DestructionUtility.DestructionWorld;
 	}
 }
