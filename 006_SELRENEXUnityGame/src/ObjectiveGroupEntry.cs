@@ -77,5 +77,27 @@ namespace SELRENEX.Unity.Game
       /// <summary>The entry as an asset reference of another version reads it: prefab.GetComponent&lt;ObjectiveGroupEntry&gt;() is the entry itself.</summary>
       public ObjectiveGroupEntry prefab => this;
       public T GetComponent<T>() where T : class => this as T;
+
+      /// <summary>An objective of the group as the objective flow reads it: its kind, and whether it makes a player action tracker.</summary>
+      public struct ObjectivePair
+      {
+         public ObjectiveGroupType ObjectiveType;
+         public bool IsCreatePAT;
+      }
+
+      /// <summary>The group's first and second objectives, in the order collection, mass, tracker, control action.</summary>
+      public ObjectivePair Objective0Pair => GetObjectivePair(0);
+      public ObjectivePair Objective1Pair => GetObjectivePair(1);
+
+      public ObjectivePair GetObjectivePair(int index)
+      {
+         foreach ((int count, ObjectiveGroupType type) in new[] { (m_CollectionObjectives?.Count ?? 0, ObjectiveGroupType.CollectionObjective), (m_MassObjectives?.Count ?? 0, ObjectiveGroupType.MassObjective), (m_PATObjectives?.Count ?? 0, ObjectiveGroupType.PATObjective), (m_ControlActionObjectives?.Count ?? 0, ObjectiveGroupType.ControlActionObjective) })
+         {
+            if (index < count)
+               return new ObjectivePair { ObjectiveType = type, IsCreatePAT = type == ObjectiveGroupType.PATObjective };
+            index -= count;
+         }
+         return default;
+      }
    }
 }

@@ -121,5 +121,15 @@ namespace SELRENEX.Unity.Game
         mIndexEnd = mObjectivesToClear.Length
       } );
     }
+
+    /// <summary>Writes the singleton only when its value changes, so its readers see no change otherwise.</summary>
+    public void SetSingletonIfUnequal<T>(T value) where T : struct, IComponentData
+    {
+      if (!HasSingleton<T>())
+        EntityManager.CreateEntity(ComponentType.ReadWrite<T>());
+      else if (GetSingleton<T>().Equals(value))
+        return;
+      SetSingleton(value);
+    }
   }
 }

@@ -1,0 +1,13 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>The kind of an objective of a group.</summary>
+    public enum ObjectiveGroupType
+    {
+        None,
+        CollectionObjective,
+        MassObjective,
+        PATObjective,
+        ControlActionObjective,
+        RepairMachineObjective
+    }
+}
