@@ -8,5 +8,8 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public partial class CertificationLevelSettingsAsset : ScriptableObject
     {
+
+        /// <summary>The XP the rank asks for.</summary>
+        public float mXPRequiredForLevelUp => m_Data != null ? m_Data.RequiredXP : 0f;
     }
 }

@@ -8,5 +8,8 @@ namespace SELRENEX.Unity.Game
         public PlayerProfile mPlayer => PlayerProfileService.Instance?.mProfile;
 
         public readonly ContentController mController = new ContentController();
+
+        /// <summary>The player of the game's data (the active profile).</summary>
+        public PlayerProfile Player => mPlayer;
     }
 }

@@ -526,5 +526,8 @@ namespace SELRENEX.Unity.Game
         public JobBoardData JobBoard { get; } = new JobBoardData();
         /// <summary>The space truck level, CurrentSpaceTruckLevel.</summary>
         public int SpaceTruckLevel => CurrentSpaceTruckLevel;
+
+        /// <summary>The player's XP tracker, XPTracker.</summary>
+        public PlayerXPTracker XpTracker => XPTracker;
     }
 }

@@ -177,4 +177,41 @@ public class PlayerXPTracker
     {
         CurrentXP = GameResourceService.Instance.GetDataEntry<PlayerLevelDataEntry>(PlayerController.Instance.Level).m_RequiredTotalXP - PreviousXP;
     }
+
+    // The player's level as the XP bar reads it: the player's level in the level table of the game resources,
+    // the XP each level asks for, and the XP earned before and during this shift.
+    public bool PendingLevelUp { get; set; }
+
+    public float PendingRankXPToAward => mPendingXP;
+
+    public float CurrentRankXP
+    {
+        get => mCurrentXP;
+        set => mCurrentXP = value;
+    }
+
+    public int GetCurrentLevel() => PlayerController.Instance.Level;
+
+    public int GetMaxLevel() => GameResourceService.Instance.GetDataEntryCount<PlayerLevelDataEntry>() - 1;
+
+    public void IncreaseCurrentLevel()
+    {
+        if (GetCurrentLevel() < GetMaxLevel())
+            PlayerController.Instance.Level++;
+    }
+
+    /// <summary>The total XP at which the level is reached (0 below the first level, the last level's past the end).</summary>
+    public float GetRequiredTotalXP(int level) => level < 0 ? 0f : GameResourceService.Instance.GetDataEntry<PlayerLevelDataEntry>(Mathf.Min(level, GetMaxLevel())).m_RequiredTotalXP;
+
+    /// <summary>The XP the current level asks for to reach the next.</summary>
+    public float nextLevelUpXP => GetRequiredTotalXP(GetCurrentLevel() + 1) - GetRequiredTotalXP(GetCurrentLevel());
+
+    /// <summary>The XP the previous level asked for to reach the current one.</summary>
+    public float previousLevelUpXP => GetRequiredTotalXP(GetCurrentLevel()) - GetRequiredTotalXP(GetCurrentLevel() - 1);
+
+    /// <summary>The XP earned in all, this shift's included, past the start of the current level.</summary>
+    public float GetXPSinceCurrentLevel() => mPreviousXP + mCurrentXP - GetRequiredTotalXP(GetCurrentLevel());
+
+    /// <summary>The XP earned before this shift, past the start of the previous level.</summary>
+    public float GetXPSincePreviousLevel() => mPreviousXP - GetRequiredTotalXP(GetCurrentLevel() - 1);
 }
