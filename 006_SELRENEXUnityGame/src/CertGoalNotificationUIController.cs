@@ -49,7 +49,7 @@ namespace SELRENEX.Unity.Game
       /// </summary>
       public void OnShipAllSpawnWrapperEvent(ShipAllSpawnWrapperEvent ev)
       {
-         ClientCertificationManagerSystem certManager = World.DefaultGameObjectInjectionWorld.GetExistingSystem<ClientCertificationManagerSystem>();
+         ClientCertificationManagerSystem certManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<ClientCertificationManagerSystem>();
          NeutronController neutroncontroller = UnityEngine.Object.FindObjectOfType<NeutronController>();
 
          //Core game only has one active skill tree, so just index 0

@@ -22,7 +22,12 @@ namespace SELRENEX.Unity.Game
             Register<T6>(owner, false); Register<T7>(owner, false); Register<T8>(owner, false); Register<T9>(owner, false);
         }
 
-        private static void Register<T>(MonoBehaviour owner, bool register)
+        /// <summary>Registers the owner's handler of the event (a public method taking it); false when it has none.</summary>
+        public static bool RegisterEvents<T>(this MonoBehaviour owner) => Register<T>(owner, true);
+
+        public static void UnregisterEvents<T>(this MonoBehaviour owner) => Register<T>(owner, false);
+
+        private static bool Register<T>(MonoBehaviour owner, bool register)
         {
             foreach (MethodInfo method in owner.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
             {
@@ -35,8 +40,9 @@ namespace SELRENEX.Unity.Game
                     Services.Events.Register(handler);
                 else
                     Services.Events.Unregister(handler);
-                return;
+                return true;
             }
+            return false;
         }
     }
 }

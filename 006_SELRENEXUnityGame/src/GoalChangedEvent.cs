@@ -23,5 +23,8 @@ namespace SELRENEX.Unity.Game
 		{
 			ChangedGoal = null;
 		}
+
+		/// <summary>The goal that changed, ChangedGoal.</summary>
+		public BaseRuntimeCertGoal Goal => ChangedGoal;
 	}
 }

@@ -350,5 +350,21 @@ namespace SELRENEX.Unity.Game
             return mQueue.Count;
         }
         //-------------------------------------------------------------------
+
+        /// <summary>Registers the controller's handler of the event (a public method taking it); false when it has none.</summary>
+        public bool RegisterEvents<TEvent>() => EventRegistrationExtensions.RegisterEvents<TEvent>(this);
+
+        public void UnregisterEvents<TEvent>() => EventRegistrationExtensions.UnregisterEvents<TEvent>(this);
+
+        /// <summary>Sends a notification: shown after the delay, or queued behind the one showing.</summary>
+        public void Send(T data) => AddToQueue(data);
+
+        /// <summary>Drops the notifications still waiting, so the next condition met notifies afresh.</summary>
+        public void ResetNotificationCondition()
+        {
+            mQueue.Clear();
+            if (mState == NotificationState.Delaying)
+                SetState(NotificationState.Off);
+        }
     }
 }

@@ -52,5 +52,8 @@ namespace SELRENEX.Unity.Game
 
 			#endregion // Constructors
 		}
+
+		/// <summary>Plays the asset's speech (from no object in particular).</summary>
+		public void Trigger() => SendSpeechEvent(this, null);
 	}
 }
