@@ -219,5 +219,7 @@ namespace SELRENEX.Unity.Game
 	
 
 		public Entity GetEntity() => mEntity;
+		/// <summary>The entity the blueprint made, by which events name it.</summary>
+		public Entity Id => mEntity;
 	}
 }

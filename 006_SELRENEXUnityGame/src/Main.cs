@@ -493,6 +493,11 @@ namespace SELRENEX.Unity.Game
 
             UISpawnPoolManager = SpawnPoolManager.Instance;
             mGlobalServices.Add<ISpawnPoolManagerProvider>(UISpawnPoolManager);
+
+            // The back button of the menus, read every frame.
+            var backButton = new BackButtonService();
+            mGlobalServices.Add(backButton);
+            mUpdateRegistry.Add(backButton);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -539,6 +544,10 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<PlayerDeathService>(new PlayerDeathService());
             // Builds the ships that scripted triggers spawn into the running level.
             mGlobalServices.Add<ShipPreviewSpawnService>(new ShipPreviewSpawnService());
+            // The buffs given in a mission, kept on the profile until the mission ends.
+            mGlobalServices.Add<BuffService>(new BuffService { mBuffs = new System.Collections.Generic.List<IBaseBuffableData>() });
+            // Counts the tracked actions of the player on the loaded profile.
+            mGlobalServices.Add<PlayerActionTrackerService>(new PlayerActionTrackerService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -37,6 +37,7 @@ namespace SELRENEX.Unity.Game
             PlayerActionTrackerHistory = new Dictionary<PlayerActionTrackerAsset, int>(4);
             RandomSceneHistory = new List<PlayerActionTrackerAsset>(2);
             StickerPlacements = new Dictionary<StickerSlotAsset, StickerAsset>();
+            NarrativeInventory = new NarrativeInventory();
 
             FoodChoice = LynxFoodOption.None;
 
@@ -529,5 +530,9 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The player's XP tracker, XPTracker.</summary>
         public PlayerXPTracker XpTracker => XPTracker;
+        /// <summary>The buffs given in the running mission; cleared when it ends.</summary>
+        public List<BuffableAttributeAsset> mActiveHeraldBuffs;
+        /// <summary>How many times the player performed each of the tracked actions that the action-count service counts.</summary>
+        public Dictionary<PlayerActionTrackerAsset, int> PlayerActionTracker = new Dictionary<PlayerActionTrackerAsset, int>();
     }
 }
