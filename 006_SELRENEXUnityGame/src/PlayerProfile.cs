@@ -527,6 +527,9 @@ namespace SELRENEX.Unity.Game
         public JobBoardData JobBoard { get; } = new JobBoardData();
         /// <summary>The space truck level, CurrentSpaceTruckLevel.</summary>
         public int SpaceTruckLevel => CurrentSpaceTruckLevel;
+
+        /// <summary>The player's XP tracker, XPTracker.</summary>
+        public PlayerXPTracker XpTracker => XPTracker;
         /// <summary>The buffs given in the running mission; cleared when it ends.</summary>
         public List<BuffableAttributeAsset> mActiveHeraldBuffs;
         /// <summary>How many times the player performed each of the tracked actions that the action-count service counts.</summary>
