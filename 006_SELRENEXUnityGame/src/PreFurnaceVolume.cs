@@ -1,5 +1,3 @@
-using SELRENEX.Unity.Core.Data;
-using SELRENEX.Unity.Core.Scenes;
 using SELRENEX.Unity.Game.Components;
 using Carbon.Core.Unity;
 using System;
@@ -29,7 +27,7 @@ namespace SELRENEX.Unity.Game
         public LayerMask m_LayersToIgnore;
 
         /// <summary>
-        /// Both sets are never created here and must be assigned before any trigger fires.
+        /// Both sets are created on Awake.
         /// </summary>
         public HashSet<StructurePart> mProcessedParts;
 
@@ -47,7 +45,7 @@ namespace SELRENEX.Unity.Game
 
 		public void Start()
 		{
-			mEntityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+			mEntityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 		}
 
         public void OnTriggerEnter(Collider other)
@@ -68,7 +66,7 @@ namespace SELRENEX.Unity.Game
             if (!mProcessedGroups.Contains(group))
             {
                 mProcessedGroups.Add(group);
-                World.DefaultGameObjectInjectionWorld.GetOrCreateSystem<Systems.PreFurnaceSystem>().AddStructureGroup(group);
+                global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetOrCreateSystem<Systems.PreFurnaceSystem>().AddStructureGroup(group);
             }
 
 
@@ -121,5 +119,11 @@ namespace SELRENEX.Unity.Game
 				}
 			}
 		}
+
+        public void Awake()
+        {
+            mProcessedParts = new HashSet<StructurePart>(kExpectedParts);
+            mProcessedGroups = new HashSet<StructureGroup>(kExpectedGroups);
+        }
     }
 }

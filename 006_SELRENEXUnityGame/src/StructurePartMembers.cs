@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Unity.Entities;
 using Unity.Collections;
 using UnityEngine;
@@ -475,5 +476,16 @@ namespace SELRENEX.Unity.Game
         /// <summary>The health of the part's entity; 0 without one.</summary>
         public float currentHealth => TryGetEntity(out EntityManager entityManager, out Entity entity) && entityManager.HasComponent<VitalityHealthComponent>(entity)
             ? entityManager.GetComponentData<VitalityHealthComponent>(entity).Value : 0f;
+
+        /// <summary>One renderer of the part (a rendering subsystem that effects attach under).</summary>
+        public struct RendererEntry
+        {
+            public Renderer Renderer;
+        }
+
+        public List<RendererEntry> RendererData => new List<RendererEntry>(System.Array.ConvertAll(GetComponentsInChildren<Renderer>(), renderer => new RendererEntry { Renderer = renderer }));
+
+        /// <summary>The body the part moves with.</summary>
+        public Rigidbody RigidBody => GetComponentInParent<Rigidbody>();
     }
 }

@@ -76,5 +76,19 @@ namespace Carbon.Core.Unity
             foreach (Renderer renderer in FXObject.GetComponentsInChildren<Renderer>(true))
                 renderer.material.SetColor("_EmissionColor", emissionColor);
         }
+
+        /// <summary>The pool of copies of this effect.</summary>
+        public PoolReference FXPool => mFXPool ??= new PoolReference(gameObject);
+        public PoolReference mFXPool;
+
+        /// <summary>How strongly the effect plays, 1 as authored.</summary>
+        public float IntensityMultiplier { get; set; } = 1f;
+
+        /// <summary>The transform the effect follows, and the body it moves with.</summary>
+        public Transform TransformParent { get; set; }
+        public Component RigidBody { get; set; }
+
+        /// <summary>Readies a copy taken from the pool as a fresh effect: its own object, no custom parameters.</summary>
+        public void PostAwake() => InitializeFXElement();
     }
 }

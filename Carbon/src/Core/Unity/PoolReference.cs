@@ -56,6 +56,13 @@ namespace Carbon.Core.Unity
             }
             return new ScopedManagedSpawnedObject(instance, mPool);
         }
+
+        /// <summary>A copy from the pool, placed under the spawn properties' parent at its origin.</summary>
+        public GameObject Get(UnityObjectPoolAttributes.PoolsSpawnProperties properties)
+        {
+            Transform parent = properties != null ? properties.ParentReference : null;
+            return SpawnScoped(parent != null ? parent.position : Vector3.zero, parent != null ? parent.rotation : Quaternion.identity, parent, true).Value;
+        }
     }
 
     /// <summary>An instance spawned from a pool; disposing of it gives the instance back to its pool.</summary>
