@@ -24,5 +24,24 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public UISettings mUISettings = new UISettings();
+
+        /// <summary>The certification settings of the game (Main's).</summary>
+        public CertificationSettings mCertificationSettings => Main.Instance?.MainSettings?.CertificationSettings;
+
+        /// <summary>How the front end's menus are built.</summary>
+        public FrontEndSettings mFrontEndSettings = new FrontEndSettings();
+        /// <summary>The loaded object info asset with the ID, or null.</summary>
+        public ObjectInfoAsset FindObjectInfo(AssetTypeID<ObjectInfoAsset> assetID) => Carbon.Core.Loading.AssetLoader.GetAsset(assetID);
+        /// <summary>The scenes the game goes to between its parts.</summary>
+        [System.Serializable]
+        public class TransitionSettings
+        {
+            /// <summary>The main menu's scene, which an abandoned intro video goes on to.</summary>
+            [SerializeField]
+            public SceneAsset mMainManifestScene;
+        }
+
+        [SerializeField]
+        public TransitionSettings mTransitions = new TransitionSettings();
     }
 }

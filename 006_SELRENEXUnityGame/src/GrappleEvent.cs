@@ -46,5 +46,12 @@ namespace SELRENEX.Unity.Game
             GrappledMassRatio = default;
             IsStatic = default;
         }
+
+        /// <summary>The grapple states as scripted triggers name them.</summary>
+        public enum Type { BEGIN = GrappleState.Grapple, END = GrappleState.Release }
+        public Type mType => (Type)State;
+        /// <summary>Whether this grapples (rather than releases), and whether it holds an object or a fixed surface.</summary>
+        public bool Grappled => State == GrappleState.Grapple;
+        public HovercraftRaycast.GrappleActionType ActionType => IsStatic ? HovercraftRaycast.GrappleActionType.StaticGrapple : HovercraftRaycast.GrappleActionType.ObjectGrapple;
     }
 }

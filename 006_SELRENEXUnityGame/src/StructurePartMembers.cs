@@ -446,6 +446,22 @@ namespace SELRENEX.Unity.Game
             Services.Events.RaiseEvent(ev);
         }
 
+        /// <summary>How the part's material takes collisions.</summary>
+        [SerializeField]
+        public StructurePartMaterial m_Material = new StructurePartMaterial();
+        public StructurePartMaterial Material => m_Material;
+
+        public Entity StructureEntity => Entity;
+        public Vector3 WorldPosition => transform.position;
+        public CursorState Icon => CursorState.None;
+        public int Layer => gameObject.layer;
+
+        /// <summary>Destroys the part (an impact by the given entity did).</summary>
+        public void SetDestroyed(Entity destroyedBy) => SetSaveState(SalvageableChangedEvent.SalvageableState.Destroyed);
+
+        /// <summary>Damage at the place of a vaporization (the mesh shatter that reads it does not run here).</summary>
+        public void SubtractDamageOrSalvage(float damage, DamageTypeAsset damageType, VaporizationInfo vaporizationInfo, float damageScale)
+            => SubtractDamageOrSalvage(damage, damageType, 0, damageScale);
         /// <summary>The entity of the structure the part belongs to: its group's, or its own when it stands alone.</summary>
         public Entity ParentEntity
         {
@@ -487,5 +503,9 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The body the part moves with.</summary>
         public Rigidbody RigidBody => GetComponentInParent<Rigidbody>();
+
+        /// <summary>The vitality of this part, and its collision id, as the reactor reads them.</summary>
+        public VitalityData mVitalityData;
+        public int mCollisionID;
     }
 }
