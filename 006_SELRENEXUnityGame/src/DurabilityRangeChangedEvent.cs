@@ -32,5 +32,8 @@ namespace SELRENEX.Unity.Game
         {
             base.OnEventReleased();
         }
+
+        /// <summary>Whether the tool's new durability range warns (it flashes the warning UI) or is normal.</summary>
+        public DurabilityRange DurabilityRange => FlashUI ? DurabilityRange.Warning : DurabilityRange.Normal;
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using Your;
+using Carbon.Core.Events;
 using Carbon.Audio.Unity;
 using Carbon.Audio;
 using Sirenix.OdinInspector;

@@ -183,5 +183,37 @@ namespace SELRENEX.Unity.Game.Tests
                 help.OnDestroy();
             }
         }
+            [Fact]
+        public void TheDurabilityWarningShowsForTheWarnedToolAndGoesAfterItsTime()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var context = new Carbon.Core.Services.ServiceContext();
+                context.Add<Carbon.Core.Events.IEventSystem>(Services.Events);
+                var warnings = new GameObject("Durability warnings").AddComponent<DurabilityWarningUIController>();
+                warnings.m_WarningAudioEvent = new Carbon.Audio.Unity.UnityWwiseObjectIDWrapper();
+                var interloper = new GameObject("Interloper warning");
+                warnings.m_DurabilityWarnings = new[]
+                {
+                    new DurabilityWarning { ToolType = ToolType.Cutter, WarningObject = new GameObject("Cutter warning"), m_InterloperWarningGameObject = interloper },
+                    new DurabilityWarning { ToolType = ToolType.GrappleGun, WarningObject = new GameObject("Grapple warning"), m_InterloperWarningGameObject = interloper },
+                };
+                foreach (var warning in warnings.m_DurabilityWarnings) warning.WarningObject.SetActive(false);
+
+                Services.Events.Fire(DurabilityRangeChangedEvent.GetEvent(ToolType.Cutter, true, 0f, 0.25f));
+                engine.Frames(1);
+                Assert.True(warnings.m_DurabilityWarnings[0].WarningObject.activeSelf);
+                Assert.False(warnings.m_DurabilityWarnings[1].WarningObject.activeSelf);
+                Assert.True(interloper.activeSelf);
+
+                engine.Frames(10);
+                Assert.True(warnings.m_DurabilityWarnings[0].WarningObject.activeSelf);
+                Services.Events.Fire(DurabilityRangeChangedEvent.GetEvent(ToolType.Cutter, false, 0.25f, 1f));
+                engine.Frames(10);
+                Assert.False(warnings.m_DurabilityWarnings[0].WarningObject.activeSelf);
+                Assert.Empty(warnings.mActiveWarnings);
+                warnings.OnDestroy();
+            }
+        }
     }
 }

@@ -46,5 +46,9 @@ namespace Carbon.Core.Events
             events.RaiseEvent(evt);
             return true;
         }
+
+        /// <summary>Subscribe and Unsubscribe under the names the HUD controllers use.</summary>
+        public static void AddHandler<T>(Action<T> handler) => Subscribe(handler);
+        public static void RemoveHandler<T>(Action<T> handler) => Unsubscribe(handler);
     }
 }
