@@ -190,5 +190,13 @@ public partial class BarUIElement : MonoBehaviour
         mNumRemaining = numRemaining;
         mNumDestroyed = numDestroyed;
     }
+
+    /// <summary>How far each bar still has to grow (negative: shrink) to show its count.</summary>
+    public float RemainingBarTargetWidth => mInitialBarWidth / mTotal * mNumRemaining - m_RemainingBar.rectTransform.sizeDelta.x;
+    public float ProcessedBarTargetWidth => mInitialBarWidth / mTotal * mNumProcessed - m_ProcessedBar.rectTransform.sizeDelta.x;
+    public float DestroyedBarTargetWidth => mInitialBarWidth / mTotal * mNumDestroyed - m_DestroyedBar.rectTransform.sizeDelta.x;
+
+    /// <summary>The share of the order required, where the target arrow points.</summary>
+    public float DisplayedPercentRequired => mPercentRequired;
 }
 }

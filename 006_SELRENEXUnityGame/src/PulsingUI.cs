@@ -56,4 +56,33 @@ public class PulsingUI : MonoBehaviour
         if (mGraphic == null) { mGraphic = GetComponent<UnityEngine.UI.Graphic>(); }
         if (mGraphic != null) { Color c = mGraphic.color; c.a = alpha; mGraphic.color = c; }
     }
+
+    /// <summary>The colour a pulse starts from, shared by the pulses that use one style.</summary>
+    [System.Serializable]
+    public class PulseSettings
+    {
+        public Color ColorFrom = Color.white;
+    }
+
+    public PulseSettings Settings = new PulseSettings();
+
+    /// <summary>Turns the pulse on, ready to play.</summary>
+    public void Enable() { enabled = true; }
+
+    /// <summary>Plays the pulse once on the given graphic's object, tinted from the settings' colour.</summary>
+    public void Play(RectTransform target)
+    {
+        UnityEngine.UI.Graphic graphic = target != null ? target.GetComponent<UnityEngine.UI.Graphic>() : null;
+        if (graphic != null) { mGraphic = graphic; }
+        if (mGraphic != null && Settings != null) { mGraphic.color = Settings.ColorFrom; }
+        DoPulse();
+    }
+
+    /// <summary>Stops the pulse and clears its graphic.</summary>
+    public void Stop()
+    {
+        mActive = false;
+        mCurrentTime = 0f;
+        ApplyAlpha(0f);
+    }
 }

@@ -215,5 +215,56 @@ namespace SELRENEX.Unity.Game.Tests
                 warnings.OnDestroy();
             }
         }
+            private static GameObject Ui(string name, Transform parent = null)
+        {
+            var ui = new GameObject(name, typeof(RectTransform));
+            if (parent != null) ui.transform.SetParent(parent, false);
+            return ui;
+        }
+
+        [Fact]
+        public void TheWorkOrderBarGrowsItsBarsToTheirCountsAndFlashesTheOnesThatChange()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var bar = Ui("Work order").AddComponent<BarUIElement>();
+                bar.m_SegmentPrefab = Ui("Segment");
+                foreach (var part in new[] { "Processed", "Remaining", "Destroyed" }) Ui(part, bar.m_SegmentPrefab.transform).AddComponent<UnityEngine.UI.Image>();
+                bar.m_BarsTransform = Ui("Bars").transform;
+                bar.m_CategoryText = Ui("Category").AddComponent<UnityEngine.UI.Text>();
+                bar.m_RemainingBar = Ui("Remaining").AddComponent<UnityEngine.UI.Image>();
+                bar.m_ProcessedBar = Ui("Processed").AddComponent<UnityEngine.UI.Image>();
+                bar.m_DestroyedBar = Ui("Destroyed").AddComponent<UnityEngine.UI.Image>();
+                bar.m_RemainingBar.rectTransform.sizeDelta = new Vector2(300f, 20f);
+                bar.m_ProcessedBar.rectTransform.sizeDelta = new Vector2(0f, 20f);
+                bar.m_DestroyedBar.rectTransform.sizeDelta = new Vector2(0f, 20f);
+                bar.m_TargetArrow = Ui("Arrow").GetComponent<RectTransform>();
+                bar.m_ProcessedFlashImage = Ui("Processed flash").AddComponent<UnityEngine.UI.Image>();
+                bar.m_DestroyedFlashImage = Ui("Destroyed flash").AddComponent<UnityEngine.UI.Image>();
+                bar.m_RemainingFlashImage = Ui("Remaining flash").AddComponent<UnityEngine.UI.Image>();
+                bar.m_ProcessedFlash = Ui("Processed pulse").AddComponent<PulsingUI>();
+                bar.m_DestroyedFlash = Ui("Destroyed pulse").AddComponent<PulsingUI>();
+                bar.m_FlashTime = 1f;
+                bar.m_WorkOrderLerpSpeed = 1f;
+
+                engine.Frames(1);
+                bar.InitializeWorkOrderBar(Color.green, Color.white, Color.red, "Hull", 10f, 0.6f, 4f, 5f, 1f, false, 0f);
+                Assert.Equal("Hull", bar.m_CategoryText.text);
+                Assert.Equal(10, bar.m_BarsTransform.childCount);
+                // Each bar closes half of its gap to its count's width every quarter second.
+                for (int i = 0; i < 4; ++i) { engine.Frames(1); bar.UpdateWorkOrderBar(); }
+                Assert.Equal(154.6875f, bar.m_RemainingBar.rectTransform.sizeDelta.x, 2);
+                Assert.Equal(116.25f, bar.m_ProcessedBar.rectTransform.sizeDelta.x, 2);
+                Assert.Equal(29.0625f, bar.m_DestroyedBar.rectTransform.sizeDelta.x, 2);
+
+                bar.RefreshWorkOrderBar(5f, 4f, 1f);
+                Assert.True(bar.m_ProcessedFlash.gameObject.activeSelf);
+                Assert.Equal(Color.green, bar.m_ProcessedFlashImage.color);
+                for (int i = 0; i < 6; ++i) { engine.Frames(1); bar.UpdateWorkOrderBar(); }
+                Assert.InRange(bar.m_ProcessedBar.rectTransform.sizeDelta.x, 149f, 150f);
+                Assert.False(bar.mIsFlashing);
+                Assert.False(bar.m_ProcessedFlash.gameObject.activeSelf);
+            }
+        }
     }
 }
