@@ -34,5 +34,10 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The tool just equipped, as the HUD reads it.</summary>
         public EquipmentController.Equipment mToolEquipped => Equipment;
+
+        /// <summary>Whether a tool was put in hand (else the hand was emptied), and which: the one equipped, or the one put away.</summary>
+        public bool IsEquip => Equipment != EquipmentController.Equipment.None;
+        public bool IsRemove => !IsEquip;
+        public EquipmentController.Equipment EquipmentType => IsEquip ? Equipment : OldEquipment;
     }
 }

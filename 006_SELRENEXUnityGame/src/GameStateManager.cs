@@ -38,5 +38,13 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Whether a game session has set the game's state up (and not shut it down).</summary>
         public bool IsInitialized => GameSession.CurrentGameState != GameSession.GameState.None;
+
+        /// <summary>Whether the game is being played, as the HUD asks it.</summary>
+        public enum Status
+        {
+            NotInGame,
+            InGame
+        }
+        public Status GameStatus => IsPlaying ? Status.InGame : Status.NotInGame;
     }
 }

@@ -1,6 +1,7 @@
 using SELRENEX.Unity.Game;
 using TMPro;
 using UnityEngine;
+using Carbon.Core.Events;
 
 public class TetherUIController : MonoBehaviour
 {

@@ -266,5 +266,45 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(bar.m_ProcessedFlash.gameObject.activeSelf);
             }
         }
+            [Fact]
+        public void TheTetherCountShowsOnceTheGrappleIsEquippedAndHidesWhenNoTethersAreLeft()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var context = new Carbon.Core.Services.ServiceContext();
+                context.Add<Carbon.Core.Events.IEventSystem>(Services.Events);
+                GameSession.CurrentGameState = GameSession.GameState.Gameplay;
+                try
+                {
+                    var gun = new GameObject("Gun").AddComponent<TetherController>();
+                    gun.m_StartingTethers = 2;
+                    var hud = new GameObject("Tether HUD").AddComponent<TetherUIController>();
+                    var label = new GameObject("Count").AddComponent<TMPro.TextMeshProUGUI>();
+                    var canvas = hud.gameObject.AddComponent<CanvasGroup>();
+                    canvas.alpha = 0f;
+                    foreach (var (field, value) in new (string, object)[] { ("m_TetherController", gun), ("m_NumAvailableTethersLabel", label), ("m_CanvasGroup", canvas), ("m_NoTethersFlashScript", hud.gameObject.AddComponent<PulsingUI>()) })
+                    {
+                        typeof(TetherUIController).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(hud, value);
+                    }
+
+                    engine.Frames(1);
+                    Assert.Equal(2, gun.RemainingTethers);
+                    Assert.Equal(0f, canvas.alpha);
+
+                    Services.Events.Fire(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.GrappleHook));
+                    engine.Frames(1);
+                    Assert.Equal(1f, canvas.alpha);
+
+                    gun.Tracker.Value = 0;
+                    Assert.Equal("0", label.text);
+                    engine.Frames(1);
+                    Assert.Equal(0f, canvas.alpha);
+                }
+                finally
+                {
+                    GameSession.CurrentGameState = GameSession.GameState.None;
+                }
+            }
+        }
     }
 }
