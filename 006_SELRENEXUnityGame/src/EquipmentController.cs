@@ -142,7 +142,10 @@ namespace SELRENEX.Unity.Game
             Cutter = CuttingTool,
             Splitsaw = BoneSaw,
             // The scanner's beam, as the context help names it.
-            TractorBeam = Scanner
+            TractorBeam = Scanner,
+            // The grapple and its flinging mode, as the mass meter names them.
+            GrapplingHook = GrappleHook,
+            SlingShot = GravityGrapple
         }
 
         /// <summary>Where a piece of equipment is held: the hands' tool, or the helmet's light.</summary>

@@ -1530,5 +1530,15 @@ namespace SELRENEX.Unity.Game
             }
             #endregion
         }
+
+        /// <summary>The grapple's durability as a share of its maximum (full while it has no durability handler).</summary>
+        public float CurrentDurability
+        {
+            get
+            {
+                DurabilitySystem durability = mDurabilityHandler != null ? mDurabilityHandler.DurabilitySystem : null;
+                return durability != null && durability.mDurability.MaxDurability > 0f ? durability.mDurability.CurrentDurability / durability.mDurability.MaxDurability : 1f;
+            }
+        }
     }
 }

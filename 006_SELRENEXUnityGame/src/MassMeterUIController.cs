@@ -1,4 +1,6 @@
 using Doozy.Engine;
+using Carbon.Core;
+using Carbon.Core.Events;
 using Doozy.Engine.UI;
 using Unity.Entities;
 using UnityEngine;
@@ -53,7 +55,7 @@ namespace SELRENEX.Unity.Game
 				// and only if an entity is being tracked.
 				Entity trackedEntity = Singleton.Get<BasicMassMechanicManager>().TrackedEntity;
 				if (trackedEntity != Entity.Null)
-					RefreshRigidbodyTarget(World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentObject<Rigidbody>(trackedEntity));
+					RefreshRigidbodyTarget(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentObject<Rigidbody>(trackedEntity));
 			}
 
 			// A meter that is not always active starts hidden until an equipment change shows it.
@@ -98,7 +100,7 @@ namespace SELRENEX.Unity.Game
 			// Retargeting happens only when some equipment is set; the tracked entity must still
 			// exist.
 			if (mCurrentEquipment != EquipmentController.Equipment.None)
-				RefreshRigidbodyTarget(World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentObject<Rigidbody>(Singleton.Get<BasicMassMechanicManager>().TrackedEntity));
+				RefreshRigidbodyTarget(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentObject<Rigidbody>(Singleton.Get<BasicMassMechanicManager>().TrackedEntity));
 		}
 
 		public void Update()

@@ -28,5 +28,6 @@ namespace SELRENEX.Unity.Game
         public T Component { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_Component; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_Component = value; } }
     
         public T Target => m_Component;
+        public T Object => m_Component;
     }
 }

@@ -306,5 +306,29 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+            [Fact]
+        public void TheMassMeterFillsWithTheTrackedBodysMassAndShowsWithTheGrapple()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var meter = new GameObject("Mass meter").AddComponent<MassMeterUIController>();
+                meter.m_PrimaryFill = new GameObject("Fill").AddComponent<UnityEngine.UI.Image>();
+                meter.m_CanvasGroup = meter.gameObject.AddComponent<CanvasGroup>();
+                var crate = new GameObject("Crate").AddComponent<Rigidbody>();
+                crate.mass = 0.4f;
+
+                meter.RefreshRigidbodyTarget(crate);
+                engine.Frames(1);
+                Assert.Equal(0.4f, meter.m_PrimaryFill.fillAmount, 3);
+                crate.mass = 3f;
+                engine.Frames(1);
+                Assert.Equal(1f, meter.m_PrimaryFill.fillAmount);
+
+                meter.OnEquipmentChanged(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.Scanner));
+                Assert.Equal(0f, meter.m_CanvasGroup.alpha);
+                meter.OnEquipmentChanged(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.GrappleHook));
+                Assert.Equal(1f, meter.m_CanvasGroup.alpha);
+            }
+        }
     }
 }

@@ -50,5 +50,6 @@ namespace Carbon.Core.Events
         /// <summary>Subscribe and Unsubscribe under the names the HUD controllers use.</summary>
         public static void AddHandler<T>(Action<T> handler) => Subscribe(handler);
         public static void RemoveHandler<T>(Action<T> handler) => Unsubscribe(handler);
+        public static void StopListening<T>(Action<T> handler) => Unsubscribe(handler);
     }
 }
