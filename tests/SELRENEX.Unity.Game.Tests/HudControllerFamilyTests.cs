@@ -183,5 +183,152 @@ namespace SELRENEX.Unity.Game.Tests
                 help.OnDestroy();
             }
         }
+            [Fact]
+        public void TheDurabilityWarningShowsForTheWarnedToolAndGoesAfterItsTime()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var context = new Carbon.Core.Services.ServiceContext();
+                context.Add<Carbon.Core.Events.IEventSystem>(Services.Events);
+                var warnings = new GameObject("Durability warnings").AddComponent<DurabilityWarningUIController>();
+                warnings.m_WarningAudioEvent = new Carbon.Audio.Unity.UnityWwiseObjectIDWrapper();
+                var interloper = new GameObject("Interloper warning");
+                warnings.m_DurabilityWarnings = new[]
+                {
+                    new DurabilityWarning { ToolType = ToolType.Cutter, WarningObject = new GameObject("Cutter warning"), m_InterloperWarningGameObject = interloper },
+                    new DurabilityWarning { ToolType = ToolType.GrappleGun, WarningObject = new GameObject("Grapple warning"), m_InterloperWarningGameObject = interloper },
+                };
+                foreach (var warning in warnings.m_DurabilityWarnings) warning.WarningObject.SetActive(false);
+
+                Services.Events.Fire(DurabilityRangeChangedEvent.GetEvent(ToolType.Cutter, true, 0f, 0.25f));
+                engine.Frames(1);
+                Assert.True(warnings.m_DurabilityWarnings[0].WarningObject.activeSelf);
+                Assert.False(warnings.m_DurabilityWarnings[1].WarningObject.activeSelf);
+                Assert.True(interloper.activeSelf);
+
+                engine.Frames(10);
+                Assert.True(warnings.m_DurabilityWarnings[0].WarningObject.activeSelf);
+                Services.Events.Fire(DurabilityRangeChangedEvent.GetEvent(ToolType.Cutter, false, 0.25f, 1f));
+                engine.Frames(10);
+                Assert.False(warnings.m_DurabilityWarnings[0].WarningObject.activeSelf);
+                Assert.Empty(warnings.mActiveWarnings);
+                warnings.OnDestroy();
+            }
+        }
+            private static GameObject Ui(string name, Transform parent = null)
+        {
+            var ui = new GameObject(name, typeof(RectTransform));
+            if (parent != null) ui.transform.SetParent(parent, false);
+            return ui;
+        }
+
+        [Fact]
+        public void TheWorkOrderBarGrowsItsBarsToTheirCountsAndFlashesTheOnesThatChange()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var bar = Ui("Work order").AddComponent<BarUIElement>();
+                bar.m_SegmentPrefab = Ui("Segment");
+                foreach (var part in new[] { "Processed", "Remaining", "Destroyed" }) Ui(part, bar.m_SegmentPrefab.transform).AddComponent<UnityEngine.UI.Image>();
+                bar.m_BarsTransform = Ui("Bars").transform;
+                bar.m_CategoryText = Ui("Category").AddComponent<UnityEngine.UI.Text>();
+                bar.m_RemainingBar = Ui("Remaining").AddComponent<UnityEngine.UI.Image>();
+                bar.m_ProcessedBar = Ui("Processed").AddComponent<UnityEngine.UI.Image>();
+                bar.m_DestroyedBar = Ui("Destroyed").AddComponent<UnityEngine.UI.Image>();
+                bar.m_RemainingBar.rectTransform.sizeDelta = new Vector2(300f, 20f);
+                bar.m_ProcessedBar.rectTransform.sizeDelta = new Vector2(0f, 20f);
+                bar.m_DestroyedBar.rectTransform.sizeDelta = new Vector2(0f, 20f);
+                bar.m_TargetArrow = Ui("Arrow").GetComponent<RectTransform>();
+                bar.m_ProcessedFlashImage = Ui("Processed flash").AddComponent<UnityEngine.UI.Image>();
+                bar.m_DestroyedFlashImage = Ui("Destroyed flash").AddComponent<UnityEngine.UI.Image>();
+                bar.m_RemainingFlashImage = Ui("Remaining flash").AddComponent<UnityEngine.UI.Image>();
+                bar.m_ProcessedFlash = Ui("Processed pulse").AddComponent<PulsingUI>();
+                bar.m_DestroyedFlash = Ui("Destroyed pulse").AddComponent<PulsingUI>();
+                bar.m_FlashTime = 1f;
+                bar.m_WorkOrderLerpSpeed = 1f;
+
+                engine.Frames(1);
+                bar.InitializeWorkOrderBar(Color.green, Color.white, Color.red, "Hull", 10f, 0.6f, 4f, 5f, 1f, false, 0f);
+                Assert.Equal("Hull", bar.m_CategoryText.text);
+                Assert.Equal(10, bar.m_BarsTransform.childCount);
+                // Each bar closes half of its gap to its count's width every quarter second.
+                for (int i = 0; i < 4; ++i) { engine.Frames(1); bar.UpdateWorkOrderBar(); }
+                Assert.Equal(154.6875f, bar.m_RemainingBar.rectTransform.sizeDelta.x, 2);
+                Assert.Equal(116.25f, bar.m_ProcessedBar.rectTransform.sizeDelta.x, 2);
+                Assert.Equal(29.0625f, bar.m_DestroyedBar.rectTransform.sizeDelta.x, 2);
+
+                bar.RefreshWorkOrderBar(5f, 4f, 1f);
+                Assert.True(bar.m_ProcessedFlash.gameObject.activeSelf);
+                Assert.Equal(Color.green, bar.m_ProcessedFlashImage.color);
+                for (int i = 0; i < 6; ++i) { engine.Frames(1); bar.UpdateWorkOrderBar(); }
+                Assert.InRange(bar.m_ProcessedBar.rectTransform.sizeDelta.x, 149f, 150f);
+                Assert.False(bar.mIsFlashing);
+                Assert.False(bar.m_ProcessedFlash.gameObject.activeSelf);
+            }
+        }
+            [Fact]
+        public void TheTetherCountShowsOnceTheGrappleIsEquippedAndHidesWhenNoTethersAreLeft()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var context = new Carbon.Core.Services.ServiceContext();
+                context.Add<Carbon.Core.Events.IEventSystem>(Services.Events);
+                GameSession.CurrentGameState = GameSession.GameState.Gameplay;
+                try
+                {
+                    var gun = new GameObject("Gun").AddComponent<TetherController>();
+                    gun.m_StartingTethers = 2;
+                    var hud = new GameObject("Tether HUD").AddComponent<TetherUIController>();
+                    var label = new GameObject("Count").AddComponent<TMPro.TextMeshProUGUI>();
+                    var canvas = hud.gameObject.AddComponent<CanvasGroup>();
+                    canvas.alpha = 0f;
+                    foreach (var (field, value) in new (string, object)[] { ("m_TetherController", gun), ("m_NumAvailableTethersLabel", label), ("m_CanvasGroup", canvas), ("m_NoTethersFlashScript", hud.gameObject.AddComponent<PulsingUI>()) })
+                    {
+                        typeof(TetherUIController).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(hud, value);
+                    }
+
+                    engine.Frames(1);
+                    Assert.Equal(2, gun.RemainingTethers);
+                    Assert.Equal(0f, canvas.alpha);
+
+                    Services.Events.Fire(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.GrappleHook));
+                    engine.Frames(1);
+                    Assert.Equal(1f, canvas.alpha);
+
+                    gun.Tracker.Value = 0;
+                    Assert.Equal("0", label.text);
+                    engine.Frames(1);
+                    Assert.Equal(0f, canvas.alpha);
+                }
+                finally
+                {
+                    GameSession.CurrentGameState = GameSession.GameState.None;
+                }
+            }
+        }
+            [Fact]
+        public void TheMassMeterFillsWithTheTrackedBodysMassAndShowsWithTheGrapple()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var meter = new GameObject("Mass meter").AddComponent<MassMeterUIController>();
+                meter.m_PrimaryFill = new GameObject("Fill").AddComponent<UnityEngine.UI.Image>();
+                meter.m_CanvasGroup = meter.gameObject.AddComponent<CanvasGroup>();
+                var crate = new GameObject("Crate").AddComponent<Rigidbody>();
+                crate.mass = 0.4f;
+
+                meter.RefreshRigidbodyTarget(crate);
+                engine.Frames(1);
+                Assert.Equal(0.4f, meter.m_PrimaryFill.fillAmount, 3);
+                crate.mass = 3f;
+                engine.Frames(1);
+                Assert.Equal(1f, meter.m_PrimaryFill.fillAmount);
+
+                meter.OnEquipmentChanged(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.Scanner));
+                Assert.Equal(0f, meter.m_CanvasGroup.alpha);
+                meter.OnEquipmentChanged(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.GrappleHook));
+                Assert.Equal(1f, meter.m_CanvasGroup.alpha);
+            }
+        }
     }
 }
