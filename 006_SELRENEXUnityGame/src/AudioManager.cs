@@ -114,5 +114,9 @@ namespace SELRENEX.Unity.Game
             mGroupVolumes[group] = volume;
             SetRTPC(group, volume);
         }
-    }
+
+        /// <summary>The game's sound group volumes and speaker output, and the menus' sound.</summary>
+        public SystemsAudioController SystemsAudio { get; } = new SystemsAudioController();
+        public UIAudioController UIAudio { get; } = new UIAudioController();
+}
 }

@@ -1,5 +1,6 @@
 namespace SELRENEX.Unity.Game
 {
+    using Carbon.Localization;
     using SELRENEX.Core.Data;
     using SELRENEX.Unity.Game;
     using System.Collections.Generic;

@@ -36,6 +36,9 @@ namespace SELRENEX.Unity.Game
         /// <summary>The state that the game session is in.</summary>
         public GameSession.GameState CurrentState => GameSession.CurrentGameState;
 
+        /// <summary>The scenes as the audio options see them.</summary>
+        public SceneManagementSystem SceneManagementSystem { get; } = new SceneManagementSystem();
+
         /// <summary>Whether a game session has set the game's state up (and not shut it down).</summary>
         public bool IsInitialized => GameSession.CurrentGameState != GameSession.GameState.None;
     }

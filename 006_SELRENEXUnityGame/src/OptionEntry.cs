@@ -15,7 +15,7 @@ namespace SELRENEX.Unity.Game
     /// Base for one settings row. Derived rows read and show their value in RefreshOptionData and
     /// list the texts and images they own for styling.
     /// </summary>
-    public abstract class OptionEntry : MonoBehaviour
+    public class OptionEntry : MonoBehaviour
     {
 		[Header("Root Refs")]
 		[SerializeField]
@@ -125,12 +125,42 @@ namespace SELRENEX.Unity.Game
 		public virtual bool IsDirty()
 		{ return false; }
 
-		public abstract void RefreshOptionData();
+		public virtual void RefreshOptionData() { }
 		public virtual System.Collections.Generic.IEnumerable<TextMeshProUGUI> GetAllOptionControlTexts() { yield break; }
 		public virtual System.Collections.Generic.IEnumerable<Image> GetAllOptionControlGraphics() { yield break; }
 		/// <summary>Raised when a row's value takes effect at once (true: the screen must also save it).</summary>
 		public Action<bool, OptionEntry> OnValueSubmit = delegate { };
 		/// <summary>The text of a localization key; a key with no text shows itself.</summary>
 		public static string GetString(string key) => Carbon.Localization.Loc.Get(key);
-	}
+
+		// An entry of the screens that keep their options in an OptionsCollection: the option, its
+		// applied value and the value chosen, and what applies and restores it.
+		public OptionEntry()
+		{
+		}
+
+		public OptionEntry(ConfigurableOption option, OptionBinding binding)
+		{
+			Option = option;
+			OptionValueApplied = binding.Value;
+			OptionValueDirty = binding.Value;
+			option.TrySetOption(binding.Value);
+		}
+
+		public ConfigurableOption Option;
+		public OptionValue OptionValueApplied;
+		public OptionValue OptionValueDirty;
+		public Action<OptionEntry> mApply;
+		public Action<OptionEntry> mRestore;
+		public OptionEntryList mOptionEntryList;
+
+		/// <summary>Applies the entry's chosen value (the apply of its collection).</summary>
+		public void OptionChanged(OptionEntry entry)
+		{
+			mApply?.Invoke(entry);
+		}
+
+		/// <summary>The list row of the entry's option, for an option chosen from a list.</summary>
+		public OptionEntryList OptionEntryList => mOptionEntryList ?? (mOptionEntryList = new OptionEntryList { ReferencedOption = Option, ItemList = new System.Collections.Generic.List<string>(Option.Items) });
+}
 }

@@ -457,5 +457,9 @@ namespace SELRENEX.Unity.Game
 		{
 			yield break;
 		}
-	}
+
+		/// <summary>The option whose list index the row chooses (the screens that keep their options in a collection), and the texts of its items.</summary>
+		public ConfigurableOption ReferencedOption = new ConfigurableOption("", 0);
+		public System.Collections.Generic.List<string> ItemList = new System.Collections.Generic.List<string>();
+}
 }

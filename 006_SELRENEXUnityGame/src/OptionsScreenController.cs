@@ -38,6 +38,7 @@ namespace SELRENEX.Unity.Game
 
 		public virtual void Awake()
 		{
+			SetupOptionDependencies();
 		}
 
 		public virtual void OnDestroy()
@@ -140,5 +141,14 @@ namespace SELRENEX.Unity.Game
 			if (OptionsAreDirty)
 				SaveAndApplyOptions();
 		}
+
+		/// <summary>The entries of a screen that keeps its options in a collection, by option name.</summary>
+		public OptionsCollection<OptionEntry> m_OptionEntries = new OptionsCollection<OptionEntry>();
+
+		/// <summary>The UI screen's scene that follows the sound bank changes while this screen is open.</summary>
+		public string m_lastScreenNameForWwiseBanks;
+
+		/// <summary>The menu panels over the screen, whose prompts read their lines again when the narrator's voice changes.</summary>
+		public System.Collections.Generic.List<MenuPanel> mMenus = new System.Collections.Generic.List<MenuPanel>();
 }
 }

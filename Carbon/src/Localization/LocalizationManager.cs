@@ -15,5 +15,8 @@ namespace Carbon.Localization
         public static string GetLocalizedString(string locId) => Loc.Get(locId);
 
         public static string GetLocalizedString(int locId) => Loc.Get(locId.ToString());
+
+        /// <summary>The text of the key in the table (the table names the group of strings the key belongs to, such as "ui").</summary>
+        public static string GetLocalizedText(string table, string key) => Loc.Get(key);
     }
 }

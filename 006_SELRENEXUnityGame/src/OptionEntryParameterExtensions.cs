@@ -1,0 +1,11 @@
+namespace SELRENEX.Unity.Game
+{
+    public static class OptionEntryParameterExtensions
+    {
+        /// <summary>The option of the game's configurable options with the name.</summary>
+        public static OptionEntryParameter AsOptionEntryParameter(this string optionName)
+        {
+            return new OptionEntryParameter(GameConfigurableOptions.Instance.Find(optionName));
+        }
+    }
+}
