@@ -42,5 +42,20 @@ namespace SELRENEX.Unity.Game
 		public int mLastFrameSent;
 
 		#endregion // Member Variables
-	}
+
+		/// <summary>Shows the view on the sender's object (the panel it stands for).</summary>
+		public void SendShowUIMessage()
+		{
+			Doozy.Engine.UI.UIView view = GetComponent<Doozy.Engine.UI.UIView>();
+			if (view != null)
+				view.Show();
+		}
+
+		public void SendHideUIMessage()
+		{
+			Doozy.Engine.UI.UIView view = GetComponent<Doozy.Engine.UI.UIView>();
+			if (view != null)
+				view.Hide();
+		}
+}
 }

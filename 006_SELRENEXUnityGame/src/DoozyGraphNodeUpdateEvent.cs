@@ -36,5 +36,23 @@ namespace SELRENEX.Unity.Game
             PrevNode = null;
             ControllerName = null;
         }
+
+        /// <summary>The menu graph nodes that screens follow, by their node names.</summary>
+        public enum ActiveGraphGames
+        {
+            None,
+            MainMenu_NewsUpdates
+        }
+
+        /// <summary>The followed node that became active with this update, or None.</summary>
+        public ActiveGraphGames ActivatedGraphGames => ToGraphGame(ActiveNode);
+
+        /// <summary>The followed node that was left with this update, or None.</summary>
+        public ActiveGraphGames DeactivatedGraphGames => ToGraphGame(PrevNode);
+
+        public static ActiveGraphGames ToGraphGame(string node)
+        {
+            return System.Enum.TryParse(node, out ActiveGraphGames game) ? game : ActiveGraphGames.None;
+        }
     }
 }

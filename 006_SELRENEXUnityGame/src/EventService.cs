@@ -27,5 +27,14 @@ namespace SELRENEX.Unity.Game
                 Services.Events.StopListening((Action<TEvent>)action);
             }
         }
-    }
+
+        /// <summary>The game's event service.</summary>
+        public static EventService Instance { get; } = new EventService();
+
+        /// <summary>Raises the event with the game's queued events, at the end of the frame.</summary>
+        public void QueueEvent<TEvent>(TEvent ev)
+        {
+            Services.Events.QueueEvent(ev);
+        }
+}
 }

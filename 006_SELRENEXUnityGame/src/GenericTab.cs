@@ -81,5 +81,16 @@ namespace SELRENEX.Unity.Game
         {
             DeselectTab();
         }
+
+        /// <summary>Shows the tab as the open one (the control screens' tabs).</summary>
+        public void SetActive()
+        {
+            SelectTab();
+        }
+
+        public void SetInactive()
+        {
+            DeselectTab();
+        }
 }
 }

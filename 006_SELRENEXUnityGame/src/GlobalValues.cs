@@ -48,20 +48,34 @@ namespace SELRENEX.Unity.Game
             public readonly ActionButton Next = new ActionButton(PausedActions.PausedActionSet.Confirm);
         }
 
-        /// <summary>One action of a loaded set; while its set is not loaded it reads as untouched.</summary>
+        /// <summary>An action of a loaded set (the first of those given whose set is loaded); while none is loaded it reads as untouched.</summary>
         public class ActionButton
         {
-            public readonly LynxControls.ActionSetAndId Action;
+            public readonly LynxControls.ActionSetAndId[] Actions;
 
-            public ActionButton(LynxControls.ActionSetAndId action)
+            public ActionButton(params LynxControls.ActionSetAndId[] actions)
             {
-                Action = action;
+                Actions = actions;
             }
 
-            public IInputControl Control => LynxControls.Instance != null ? LynxControls.Instance.TryGetLoadedInputControl(Action) : null;
+            public IInputControl Control
+            {
+                get
+                {
+                    if (LynxControls.Instance == null)
+                        return null;
+                    foreach (LynxControls.ActionSetAndId action in Actions)
+                    {
+                        if (LynxControls.Instance.TryGetLoadedActionSet(action.PlayerActionSetType) != null)
+                            return LynxControls.Instance.TryGetLoadedInputControl(action);
+                    }
+                    return null;
+                }
+            }
 
             /// <summary>Pressed in this frame.</summary>
             public bool WasClicked => Control != null && Control.WasPressed;
+            public bool WasPressed => WasClicked;
 
             /// <summary>Let go in this frame.</summary>
             public bool WasReleased => Control != null && Control.WasReleased;

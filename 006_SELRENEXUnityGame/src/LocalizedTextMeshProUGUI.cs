@@ -337,5 +337,10 @@ namespace SELRENEX.Unity.Game
         /// <summary>The texts that a two-state row shows: mkey while on, bkey while off.</summary>
         [SerializeField] public string mkey;
         [SerializeField] public string bkey;
-    }
+
+        /// <summary>The key of the text, set before LocalizeText shows it.</summary>
+        public string m_KeyName { get => m_LocalizationID; set => m_LocalizationID = value; }
+
+        public void LocalizeText() => RefreshText();
+}
 }

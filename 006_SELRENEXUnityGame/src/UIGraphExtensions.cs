@@ -12,6 +12,10 @@ public static class UIGraphExtensions
     public class GameInfoDefaults
     {
         public string unknownRoomKey = "RTE_1.6_MISC_dynamic_HUD_UnknownRoom_txt";
+
+        /// <summary>The title and text of the news item last found for this version and language; null until one is found.</summary>
+        public string currentNewsSubject;
+        public string currentNewsString;
     }
 
     public static GameInfoDefaults gameInfoDefault = new GameInfoDefaults();

@@ -201,7 +201,7 @@ namespace SELRENEX.Unity.Game.UI
                         m_NewsBodyLocalizedText.mKey = "RteSummer_NewsBody_Placeholder";
                     }
                 },
-                OnErrorShared
+                error => OnErrorShared(new ErrorResult(error))
             );
         }
 
