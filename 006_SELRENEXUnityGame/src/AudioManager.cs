@@ -118,5 +118,13 @@ namespace SELRENEX.Unity.Game
         /// <summary>The game's sound group volumes and speaker output, and the menus' sound.</summary>
         public SystemsAudioController SystemsAudio { get; } = new SystemsAudioController();
         public UIAudioController UIAudio { get; } = new UIAudioController();
-}
+
+        /// <summary>The scene's music mixer (found in the scene the first time it is asked for).</summary>
+        public MusicMixer MusicMixer
+        {
+            get { return mMusicMixer != null ? mMusicMixer : (mMusicMixer = Object.FindObjectOfType<MusicMixer>()); }
+            set { mMusicMixer = value; }
+        }
+        public MusicMixer mMusicMixer;
+    }
 }

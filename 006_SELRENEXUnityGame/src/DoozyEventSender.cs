@@ -57,5 +57,8 @@ namespace SELRENEX.Unity.Game
 			if (view != null)
 				view.Hide();
 		}
-}
+
+		/// <summary>Sends the event, as SendEvent does.</summary>
+		public void SendMessage() => SendEvent();
+	}
 }

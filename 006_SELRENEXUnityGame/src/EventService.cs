@@ -36,5 +36,5 @@ namespace SELRENEX.Unity.Game
         {
             Services.Events.QueueEvent(ev);
         }
-}
+    }
 }

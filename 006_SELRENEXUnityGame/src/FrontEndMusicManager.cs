@@ -6,7 +6,8 @@ namespace SELRENEX.Unity.Game
 {
     /// <summary>
     /// The music of the front end's menus: the idle loop that plays while a menu waits on the
-    /// player. Reached through Instance while its object lives.
+    /// player, and the playlists, the critical-time one among them. Reached through Instance
+    /// while its object lives.
     /// </summary>
     public class FrontEndMusicManager : MonoBehaviour
     {
@@ -15,6 +16,9 @@ namespace SELRENEX.Unity.Game
         [SerializeField]
         [WWiseObjectIDSelector]
         public UnityWwiseObjectIDWrapper m_IdleLoopEvent;
+
+        [SerializeField]
+        public FrontEndMusicPlaylistAsset m_CriticalMusicPlaylist;
 
         /// <summary>The playing id of the idle loop, 0 while it does not play.</summary>
         public uint mIdleLoopPlayingId;

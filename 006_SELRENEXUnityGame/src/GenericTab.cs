@@ -92,5 +92,5 @@ namespace SELRENEX.Unity.Game
         {
             DeselectTab();
         }
-}
+    }
 }

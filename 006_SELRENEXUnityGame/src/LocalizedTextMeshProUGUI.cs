@@ -342,5 +342,14 @@ namespace SELRENEX.Unity.Game
         public string m_KeyName { get => m_LocalizationID; set => m_LocalizationID = value; }
 
         public void LocalizeText() => RefreshText();
-}
+
+        /// <summary>Shows the text of the localization ID (as ChangeFieldValueByStringLocID).</summary>
+        public void SetLocalizedString(string locID) => ChangeFieldValueByStringLocID(locID);
+        public TextMeshProUGUI m_Text => m_TMProText;
+        /// <summary>Sets a numeric localization ID and shows its text.</summary>
+        public int LocalizationId
+        {
+            set => ChangeFieldValueByStringLocID(value.ToString());
+        }
+    }
 }

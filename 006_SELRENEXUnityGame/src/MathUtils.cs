@@ -84,5 +84,17 @@ namespace SELRENEX.Unity.Game
                 default: return new Vector2(0.5f, 0.5f);
             }
         }
+
+        /// <summary>The tier of the licence among the given tiers (0 when it has none).</summary>
+        public static int CertIndexToCertEnum(System.Collections.Generic.Dictionary<CertificationType, int> certifications, CertificationType certificationType)
+        {
+            return certifications != null && certifications.TryGetValue(certificationType, out int tier) ? tier : 0;
+        }
+
+        /// <summary>The certification that a rank number names (the numbers are the certification values).</summary>
+        public static CertificationType CertEnumToType(int rankNumber) => (CertificationType)rankNumber;
+
+        /// <summary>The rank name of a rank number as the licence lists name ranks: the number and a letter ("3A").</summary>
+        public static string SelrenexRankIndexToIspoRankName(int rankNumber) => rankNumber + "A";
     }
 }

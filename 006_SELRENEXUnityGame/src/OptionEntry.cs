@@ -162,5 +162,5 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The list row of the entry's option, for an option chosen from a list.</summary>
 		public OptionEntryList OptionEntryList => mOptionEntryList ?? (mOptionEntryList = new OptionEntryList { ReferencedOption = Option, ItemList = new System.Collections.Generic.List<string>(Option.Items) });
-}
+    }
 }

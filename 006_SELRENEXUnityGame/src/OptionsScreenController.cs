@@ -150,5 +150,5 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The menu panels over the screen, whose prompts read their lines again when the narrator's voice changes.</summary>
 		public System.Collections.Generic.List<MenuPanel> mMenus = new System.Collections.Generic.List<MenuPanel>();
-}
+	}
 }

@@ -1,0 +1,113 @@
+using Unity.Entities;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    public class MachinePartRefreshTests
+    {
+        [Fact]
+        public void AFuelSourceIsCarriedOverItsStructureEdgeToTheFlowingPartBeyondAndThatPartIsRecoloured()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                var flowing = new MachinePartComponent { IsElemental = true, ElementFlowEnabled = true };
+                Entity entry = em.CreateEntity();
+                Entity source = em.CreateEntity();
+                Entity receiver = em.CreateEntity();
+                Entity stopped = em.CreateEntity();
+                em.AddComponentData(entry, flowing);
+                em.AddComponentData(entry, new StructureGraphNodeComponent { Entity = entry });
+                foreach (Entity part in new[] { source, receiver, stopped })
+                {
+                    em.AddComponentData(part, part == stopped ? new MachinePartComponent { IsElemental = true } : flowing);
+                    em.AddComponentData(part, new StructureGraphNodeComponent { Entity = part, ParentEntryNodeEntity = entry });
+                    em.AddBuffer<MachineFuelSourceToReceivers>(part);
+                }
+                em.SetComponentData(source, new StructureGraphNodeComponent { Entity = source, ParentEntryNodeEntity = entry, GraphKey = 7 });
+                em.AddComponentData(source, new MachineGlobalFuelSourceComponent { Node = source, GraphKey = 7 });
+                em.AddComponentData(source, new NeedsMachineRefreshComponent());
+                em.AddComponentData(em.CreateEntity(), new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(source, receiver), StartNodeGraphKey = 7 });
+                em.AddComponentData(em.CreateEntity(), new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(source, stopped), StartNodeGraphKey = 7 });
+                engine.World.GetOrCreateSystem<MachinePartHierarchyBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartDoneRefreshBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartRefreshFuelSystem>();
+
+                engine.Frames(2);
+
+                Assert.Contains(em.GetBuffer<MachineFuelSourceToReceivers>(receiver).ToArray(), link => link.Receiver == receiver);
+                Assert.True(em.HasComponent<MachinePartEmissiveDirtyFlag>(receiver));
+                Assert.False(em.GetComponentData<MachinePartComponent>(receiver).IsDirty);
+                Assert.Equal(0, em.GetBuffer<MachineFuelSourceToReceivers>(stopped).Length);
+                Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(stopped));
+            }
+        }
+
+        [Fact]
+        public void ARefreshedReactorMeltsDownOnceLinksItsFuelToTheEntryAndAsksForAnotherRefresh()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity entryRoot = em.CreateEntity();
+                em.AddComponentData(entryRoot, new MachineLocalFuelProviderComponent { GraphKey = 5 });
+                var part = new UnityEngine.GameObject("Reactor").AddComponent<StructurePart>();
+                part.mVitalityData = new VitalityData { CurrentHitpoints = 3f };
+                var reactor = part.gameObject.AddComponent<ReactorStructurePartComponent>();
+                reactor.ReactorStructurePartReference = new ReactorStructurePart { StructurePart = part };
+                Entity entity = em.CreateEntity();
+                em.AddComponentObject(entity, reactor);
+                em.AddComponentData(entity, new MachinePartComponent { EntryNodeRoot = entryRoot });
+                em.AddComponentData(entity, new MachinePartDoneRefreshComponent());
+                em.AddComponentData(entity, new MachinePartModifyVitalityComponent());
+                em.AddBuffer<MachineElementalSourceToReceivers>(entity);
+                em.AddBuffer<ElementalModificationBuffer>(entity).Add(new ElementalModificationBuffer { Type = ElementalType.Fuel, Modification = new ElementalModificationComponent { StoredElementAmount = 10f, Capacity = 50f } });
+                engine.World.GetOrCreateSystem<MachinePartDoneRefreshBarrier>();
+                engine.World.GetOrCreateSystem<MachineReactorSystem>();
+                engine.World.GetOrCreateSystem<MachinePartPostRefreshSystem>();
+
+                engine.Frames(2);
+
+                Assert.Equal(100f, em.GetBuffer<ElementalModificationBuffer>(entity)[0].Modification.StoredElementAmount);
+                Assert.Equal(2f, part.mVitalityData.CurrentHitpoints);
+                Assert.True(reactor.ReactorStructurePartReference.IsMeltingDown);
+                Assert.Equal(5, em.GetBuffer<MachineFuelReceiverToSources>(entity)[0].SourceGraphKey);
+                Assert.Equal(MachinePartModifyElementFlowState.eInterruptReactor, em.GetComponentData<MachinePartModifyElementFlowStateComponent>(entity).State);
+                Assert.True(em.HasComponent<NeedsMachineRefreshComponent>(entity));
+                Assert.True(em.HasComponent<MachinePartEmissiveDirtyFlag>(entity));
+                Assert.False(em.HasComponent<MachinePartDoneRefreshComponent>(entity));
+            }
+        }
+
+        [Fact]
+        public void AFlaggedFuelTankIsTintedByWhatItLacksOfItsCapacityAndItsFlagIsCleared()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                var renderer = new UnityEngine.GameObject("Tank").AddComponent<UnityEngine.MeshRenderer>();
+                var material = new UnityEngine.Material((UnityEngine.Shader)null);
+                material.SetFloat("_MB_DefaultInteriorIntensity", 0.5f);
+                renderer.sharedMaterials = new[] { material };
+                Entity tank = em.CreateEntity();
+                em.AddComponentData(tank, new MachinePartComponent());
+                em.AddComponentData(tank, new MachinePartEmissiveDirtyFlag());
+                em.AddBuffer<MachinePartMaterialComponent>(tank).Add(MaterialLookup.RegisterMaterial(renderer, 0));
+                em.AddBuffer<ElementalModificationBuffer>(tank).Add(new ElementalModificationBuffer { Type = ElementalType.Fuel, Modification = new ElementalModificationComponent { StoredElementAmount = 25f, Capacity = 100f } });
+                engine.World.GetOrCreateSystem<MachinePartHierarchyBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartDoneRefreshBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartCleanupBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartEmissiveSystem>();
+
+                engine.Frames(1);
+
+                var block = new UnityEngine.MaterialPropertyBlock();
+                renderer.GetPropertyBlock(block);
+                var emissive = block.GetColor(MachinePartEmissiveSystem.sEmissiveBindingID);
+                Assert.Equal((1f, 0f, 0f), (emissive.r, emissive.g, emissive.b));
+                Assert.Equal(0.5f + 0.75f / 12f, block.GetFloat(MachinePartEmissiveSystem.sInteriorIntensityBindingID), 4);
+                Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(tank));
+            }
+        }
+    }
+}
