@@ -115,6 +115,10 @@ namespace SELRENEX.Unity.Game
             SetRTPC(group, volume);
         }
 
+        /// <summary>The game's sound group volumes and speaker output, and the menus' sound.</summary>
+        public SystemsAudioController SystemsAudio { get; } = new SystemsAudioController();
+        public UIAudioController UIAudio { get; } = new UIAudioController();
+
         /// <summary>The scene's music mixer (found in the scene the first time it is asked for).</summary>
         public MusicMixer MusicMixer
         {

@@ -339,6 +339,11 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public string mkey;
         [SerializeField] public string bkey;
 
+        /// <summary>The key of the text, set before LocalizeText shows it.</summary>
+        public string m_KeyName { get => m_LocalizationID; set => m_LocalizationID = value; }
+
+        public void LocalizeText() => RefreshText();
+
         /// <summary>Shows the text of the localization ID (as ChangeFieldValueByStringLocID).</summary>
         public void SetLocalizedString(string locID) => ChangeFieldValueByStringLocID(locID);
         public TextMeshProUGUI m_Text => m_TMProText;

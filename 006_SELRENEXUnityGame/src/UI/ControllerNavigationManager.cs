@@ -40,5 +40,5 @@ namespace SELRENEX.Unity.Game.UI
         {
             mControllerCursorLocked = false;
         }
-}
+    }
 }
