@@ -9,5 +9,11 @@ namespace SELRENEX.Unity.Game
     public class AudioClusterGizmoDrawer : ECSGizmoDrawerBase<AudioClusterGizmoDrawerSystem>
     {
         public float ClusterEmitterSize;
+
+        /// <summary>The debug switch of the drawer: the emitters and their members are drawn while it is on.</summary>
+        public static class Config
+        {
+            public static bool EnableEmitterDrawing = true;
+        }
     }
 }

@@ -35,8 +35,8 @@ namespace SELRENEX.Unity.Game
       {
          EntityManager entityMgr = World.EntityManager;
 
-         mClusterEmitterQuery = entityMgr.CreateEntityQuery(typeof(AudioCluster));
-         mClusterMemberQuery = entityMgr.CreateEntityQuery(typeof(AudioClusterMember));
+         mClusterEmitterQuery = entityMgr.CreateEntityQuery(typeof(ClusterEmitter));
+         mClusterMemberQuery = entityMgr.CreateEntityQuery(typeof(ClusterMember));
          mEmitterData = new NativeHashMap<Entity, AudioClusterGizmoData>(kExpectedEmitters, Allocator.Persistent);
       }
 
@@ -72,7 +72,7 @@ namespace SELRENEX.Unity.Game
 
          for (int i = 0; i < clusterMemberEntities.Length; i++)
          {
-            AudioClusterMember member = World.EntityManager.GetComponentData<AudioClusterMember>(clusterMemberEntities[i]);
+            ClusterMember member = World.EntityManager.GetComponentData<ClusterMember>(clusterMemberEntities[i]);
             LocalToWorld l2w = World.EntityManager.GetComponentData<LocalToWorld>(clusterMemberEntities[i]);
 
             // The indexer throws if a member points at an emitter that was not in this frame's

@@ -172,6 +172,9 @@ namespace SELRENEX.Unity.Game
                    && Position.Equals(other.Position)
                    && Value.Equals(other.Value);
         }
+
+        /// <summary>The cluster emitter that this member is counted in.</summary>
+        public Entity ClusterEmitterEntity => Emitter;
     }
 
     /// <summary>

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Unity.Collections;
 using UnityEngine;
 using Unity.Entities;
 using Unity.Mathematics;
@@ -22,6 +24,44 @@ namespace SELRENEX.Unity.Game
 			get => mGizmoMonoBehaviour;
 		}
 		public TGizmoMonoBehaviour mGizmoMonoBehaviour;
+
+		/// <summary>
+		/// The objects picked for this drawer (the first pick and those added to it), the gizmo
+		/// prefabs of the world, and a gizmo to instantiate: where it stands and its grid cell.
+		/// </summary>
+		public List<SELRENEX.Unity.Core.GizmoSystem.Selection> mPrimary = new List<SELRENEX.Unity.Core.GizmoSystem.Selection>();
+		public List<SELRENEX.Unity.Core.GizmoSystem.Selection> mAdditional = new List<SELRENEX.Unity.Core.GizmoSystem.Selection>();
+		public SELRENEX.Unity.Core.GizmoSystem.GizmoResources mResources => SELRENEX.Unity.Core.GizmoSystem.GizmoResources.Of(World);
+
+		public struct Drawer
+		{
+			public LocalToWorld mLocalToWorld;
+			public RenderGridCell mRenderGridCell;
+		}
+
+		/// <summary>
+		/// Adds a gizmo for the picked object at the index, scaled by the scale, and marks the
+		/// object's entity for the removal of its pick.
+		/// </summary>
+		public void AddGizmosForPrimary(int index, NativeList<Drawer> drawers, NativeList<int> gizmoIndicesToRemove, float scale = 1f)
+		{
+			AddGizmo(mPrimary[index], drawers, gizmoIndicesToRemove, scale);
+		}
+
+		public void AddGizmosForAdditional(int index, NativeList<Drawer> drawers, NativeList<int> gizmoIndicesToRemove)
+		{
+			AddGizmo(mAdditional[index], drawers, gizmoIndicesToRemove, 1f);
+		}
+
+		private static void AddGizmo(SELRENEX.Unity.Core.GizmoSystem.Selection selection, NativeList<Drawer> drawers, NativeList<int> gizmoIndicesToRemove, float scale)
+		{
+			drawers.Add(new Drawer
+			{
+				mLocalToWorld = new LocalToWorld { Value = math.mul(selection.mLocalToWorld.Value, float4x4.Scale(scale)) },
+				mRenderGridCell = selection.mRenderGridCell
+			});
+			gizmoIndicesToRemove.Add(selection.mEntityIndex);
+		}
 	}
 
 	public abstract class ECSGizmoDrawerBase<TGizmoDrawerSystem> : MonoBehaviour, IECSGizmoDrawer

@@ -87,6 +87,7 @@ namespace Unity.Entities
             Add((m, map) => { foreach (Entity e in es) m.AddComponent(Resolve(e, map), componentType); });
         }
         public void SetComponent<T>(Entity entity, T component) { Add((m, map) => m.SetComponentData(Resolve(entity, map), Patch(component, map))); }
+        public void SetComponentData<T>(Entity entity, T component) { SetComponent(entity, component); }
         public void RemoveComponent<T>(Entity entity) { Add((m, map) => m.RemoveComponent<T>(Resolve(entity, map))); }
         public void RemoveComponent(Entity entity, ComponentType componentType) { Add((m, map) => m.RemoveComponent(Resolve(entity, map), componentType)); }
         public void RemoveComponent(Entity entity, ComponentTypes types) { Add((m, map) => m.RemoveComponent(Resolve(entity, map), types)); }
