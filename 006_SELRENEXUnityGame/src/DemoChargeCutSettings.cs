@@ -25,5 +25,14 @@ namespace SELRENEX.Unity.Game
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => new float2(Extents.x / 2f, Extents.y / 2f);
         }
+
+        /// <summary>
+        /// The axis a round cut runs along (None for a flat cut); its radius is half its width and
+        /// its height is the second extent.
+        /// </summary>
+        public enum Axes { None, X, Y, Z }
+        public Axes Axis;
+        public float Radius => HalfExtents.x;
+        public float Height => Extents.y;
     }
 }

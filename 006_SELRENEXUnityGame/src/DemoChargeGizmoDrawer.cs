@@ -9,5 +9,7 @@ namespace SELRENEX.Unity.Game
     public class DemoChargeGizmoDrawer : ECSGizmoDrawerBase<DemoChargeGizmoDrawerSystem>
     {
         public Color CutPlaneColor;
+        /// <summary>The cut plane is drawn in wires of its colour.</summary>
+        public Color mWireColor => CutPlaneColor;
     }
 }

@@ -24,6 +24,7 @@ namespace SELRENEX.Unity.Game
 			get => mGizmoMonoBehaviour;
 		}
 		public TGizmoMonoBehaviour mGizmoMonoBehaviour;
+		public TGizmoMonoBehaviour mSettings => mGizmoMonoBehaviour;
 
 		/// <summary>
 		/// The objects picked for this drawer (the first pick and those added to it), the gizmo

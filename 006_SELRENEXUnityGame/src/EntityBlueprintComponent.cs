@@ -216,5 +216,11 @@ namespace SELRENEX.Unity.Game
 		{
 			if (watcher != null && !mGameSessionTimerWatchers.Contains(watcher)) mGameSessionTimerWatchers.Add(watcher);
 		}
+
+		/// <summary>
+		/// A state of this blueprint's entity kept on the blueprint's object (such as its machine
+		/// utilities), or null when the object has none.
+		/// </summary>
+		public T GetEntityState<T>() where T : MonoBehaviour => GetComponent<T>();
 	}
 }

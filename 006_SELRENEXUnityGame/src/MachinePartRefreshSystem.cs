@@ -251,7 +251,7 @@ namespace SELRENEX.Unity.Game
             [ReadOnly] public EntityTypeHandle                     EntityType;
             public         ComponentTypeHandle<MachinePartComponent> PartType;
 
-            [ReadOnly] public ComponentTypeHandle<MachinePartModifyElementFlowStateComponent> ModFlowType;
+            public ComponentTypeHandle<MachinePartModifyElementFlowStateComponent> ModFlowType;
 
             public BufferTypeHandle<TReceiverToSources> ReceiverToSourcesType;
 
@@ -1087,7 +1087,7 @@ namespace SELRENEX.Unity.Game
             {
                 EntityType              = GetEntityTypeHandle(),
                 PartType                = GetComponentTypeHandle<MachinePartComponent>(),
-                ModFlowType             = GetComponentTypeHandle<MachinePartModifyElementFlowStateComponent>(true),
+                ModFlowType             = GetComponentTypeHandle<MachinePartModifyElementFlowStateComponent>(),
                 ReceiverToSourcesType   = GetBufferTypeHandle<TReceiverToSources>(),
                 RefreshQueue            = mRefreshQueue.AsParallelWriter()
             }.ScheduleParallel(mModFlowQuery, inputDeps);

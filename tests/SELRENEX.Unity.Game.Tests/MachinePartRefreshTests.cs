@@ -109,5 +109,35 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(tank));
             }
         }
+
+        [Fact]
+        public void ToggledMachineFlowIsSwitchedOffAndCanOnlyBeToggledAgainOnceTheRefreshHasTakenItUp()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity part = em.CreateEntity();
+                em.AddComponentData(part, new MachinePartComponent { IsElemental = true, ElementFlowEnabled = true });
+                em.AddBuffer<MachineFuelReceiverToSources>(part);
+                var go = new UnityEngine.GameObject("Valve");
+                var ebc = go.AddComponent<EntityBlueprintComponent>();
+                ebc.mEntity = part;
+                ebc.mEntityManager = em;
+                go.AddComponent<MachineUtilitiesState>();
+                var toggle = go.AddComponent<ToggleMachineElementFlowState>();
+                engine.World.GetOrCreateSystem<MachinePartHierarchyBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartDoneRefreshBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartRefreshFuelSystem>();
+                toggle.Start();
+
+                toggle.ToggleState();
+
+                Assert.False(em.GetComponentData<MachinePartComponent>(part).ElementFlowEnabled);
+                Assert.False(toggle.CanToggleState());
+                engine.Frames(2);
+                Assert.Equal(MachinePartModifyElementFlowState.eReturnToNormal, em.GetComponentData<MachinePartModifyElementFlowStateComponent>(part).State);
+                Assert.True(toggle.CanToggleState());
+            }
+        }
     }
 }

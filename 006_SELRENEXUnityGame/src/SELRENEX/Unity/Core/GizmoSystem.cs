@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using SELRENEX.Unity.Game;
 using Unity.Entities;
+using Unity.Mathematics;
 using Unity.Transforms;
+using UnityEngine;
 
 namespace SELRENEX.Unity.Core
 {
@@ -22,6 +24,35 @@ namespace SELRENEX.Unity.Core
         }
 
         public static SelectionKind SelectionType { get; set; }
+
+        /// <summary>
+        /// Draws the wire of a cylinder along the axis, placed by the translation and rotation:
+        /// its two end circles and four lines joining them, or (squashed) only its middle circle.
+        /// </summary>
+        public static void DrawWireCylinderGizmo(CircleExtentsCyl extents, SELRENEX.Unity.Game.Utility.FlowAxis axis, bool squash, float4x4 translation, quaternion rotation, Color color)
+        {
+            const int kSegments = 24;
+            float4x4 frame = math.mul(translation, new float4x4(rotation, float3.zero));
+            float3 along = axis == SELRENEX.Unity.Game.Utility.FlowAxis.X ? new float3(1f, 0f, 0f) : axis == SELRENEX.Unity.Game.Utility.FlowAxis.Y ? new float3(0f, 1f, 0f) : new float3(0f, 0f, 1f);
+            float3 u = axis == SELRENEX.Unity.Game.Utility.FlowAxis.X ? new float3(0f, 1f, 0f) : new float3(1f, 0f, 0f);
+            float3 v = math.cross(along, u);
+            float[] ends = squash ? new[] { 0f } : new[] { -extents.Height / 2f, extents.Height / 2f };
+
+            Gizmos.color = color;
+            for (int i = 0; i < kSegments; ++i)
+            {
+                float a0 = 2f * math.PI * i / kSegments, a1 = 2f * math.PI * (i + 1) / kSegments;
+                float3 p0 = extents.Radius * (math.cos(a0) * u + math.sin(a0) * v), p1 = extents.Radius * (math.cos(a1) * u + math.sin(a1) * v);
+                foreach (float end in ends)
+                {
+                    Gizmos.DrawLine(math.transform(frame, p0 + end * along), math.transform(frame, p1 + end * along));
+                }
+                if (!squash && i % (kSegments / 4) == 0)
+                {
+                    Gizmos.DrawLine(math.transform(frame, p0 + ends[0] * along), math.transform(frame, p0 + ends[1] * along));
+                }
+            }
+        }
 
         /// <summary>
         /// One picked object: the kind it was picked as, its index in the drawer query's entity
@@ -48,6 +79,7 @@ namespace SELRENEX.Unity.Core
             public Entity mBreachGizmoDrawer;
             public Entity mOutOfBoundsGizmoDrawer;
             public Entity mOpeningGizmoDrawer;
+            public Entity mDemoChargeGizmoDrawer;
 
             public static GizmoResources Of(global::Unity.Entities.World world)
             {
@@ -57,7 +89,8 @@ namespace SELRENEX.Unity.Core
                     {
                         mBreachGizmoDrawer = CreatePrefab(world.EntityManager),
                         mOutOfBoundsGizmoDrawer = CreatePrefab(world.EntityManager),
-                        mOpeningGizmoDrawer = CreatePrefab(world.EntityManager)
+                        mOpeningGizmoDrawer = CreatePrefab(world.EntityManager),
+                        mDemoChargeGizmoDrawer = CreatePrefab(world.EntityManager)
                     };
                     sByWorld[world] = resources;
                 }
