@@ -446,6 +446,9 @@ namespace SELRENEX.Unity.Game
           return global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentData<T>(entity);
         }
 
+        /// <summary>The same, saying whether the component is only read.</summary>
+        public static T GetComponentData<T>(this Entity entity, bool isReadOnly) => entity.GetComponentData<T>();
+
         public static bool HasComponent<T>(this Entity entity, ComponentType componentType) where T : struct, ILynxHealthData
         {
           T view = default;

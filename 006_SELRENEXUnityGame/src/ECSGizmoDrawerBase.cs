@@ -126,6 +126,23 @@ namespace SELRENEX.Unity.Game
 
 		public abstract void DrawGizmos();
 
+		/// <summary>
+		/// Called as a drawer system is destroyed: the drawers registered with a system of that
+		/// type stop drawing through it.
+		/// </summary>
+		public static void UnRegisterInstance(Type drawerSystemType)
+		{
+			foreach (var drawer in FindObjectsOfType<MonoBehaviour>())
+			{
+				var field = drawer.GetType().GetField("mGizmoDrawerSystem");
+				if (field != null && field.FieldType == drawerSystemType)
+				{
+					field.SetValue(drawer, null);
+					drawer.enabled = false;
+				}
+			}
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void OnDrawGizmos()
 		{

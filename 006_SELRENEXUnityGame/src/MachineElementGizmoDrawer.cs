@@ -66,7 +66,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnCreate()
         {
-            mMachinePartQuery = GetEntityQuery(ComponentType.ReadOnly<MachinePart>(),
+            mMachinePartQuery = GetEntityQuery(ComponentType.ReadOnly<MachinePartComponent>(),
                                                 ComponentType.ReadOnly<StructureElemental>(),
                                                 ComponentType.ReadOnly<LocalToWorld>());
 

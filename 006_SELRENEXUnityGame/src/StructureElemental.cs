@@ -1,0 +1,11 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Marks a structure part entity that takes part in the elements of its structure.
+    /// </summary>
+    public struct StructureElemental : IComponentData
+    {
+    }
+}
