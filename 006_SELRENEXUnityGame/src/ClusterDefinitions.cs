@@ -183,6 +183,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>How many sound sources the member stands for, and its weight in its cluster (above 1 for a boss).</summary>
         public int MemberCount;
         public float Weight;
+        /// <summary>The cluster emitter that this member is counted in.</summary>
+        public Entity ClusterEmitterEntity => Emitter;
     }
 
     /// <summary>

@@ -224,5 +224,11 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The world the blueprint's entity lives in (the destruction world).</summary>
 		public global::Unity.Entities.World World => DestructionUtility.DestructionWorld;
+
+		/// <summary>
+		/// A state of this blueprint's entity kept on the blueprint's object (such as its machine
+		/// utilities), or null when the object has none.
+		/// </summary>
+		public T GetEntityState<T>() where T : MonoBehaviour => GetComponent<T>();
 	}
 }
