@@ -153,5 +153,18 @@ namespace SELRENEX.Unity.Game
       string propertyName = state == ThemeState.Secondary && !string.IsNullOrEmpty(m_SecondaryPropertyName) ? m_SecondaryPropertyName : m_TargetPropertyName;
       ThemesManager.SetProperty(this.m_ThemeTarget, propertyName);
     }
+
+    /// <summary>Applies each mod to the element: the mods hold their targets, which are parts of that element.</summary>
+    public static void ApplyModsToTaggedElements(GameObject element, DoozyThemePropertyMod[] mods)
+    {
+      if (mods == null)
+      {
+        return;
+      }
+      foreach (DoozyThemePropertyMod mod in mods)
+      {
+        mod?.Apply(element);
+      }
+    }
   }
 }

@@ -26,5 +26,21 @@ namespace SELRENEX.Unity.Game
             if (Instance == this)
                 Instance = null;
         }
+
+        /// <summary>The local player's character entity, and where the sticker screen was left (restored when it opens again).</summary>
+        public static global::Unity.Entities.Entity Player0Entity;
+        public static StickerScreenState StickerApplicationScreenState = new StickerScreenState();
+        /// <summary>The game's themes.</summary>
+        public ThemesLibrary ThemesLibrary = new ThemesLibrary();
+
+        public class StickerScreenState
+        {
+            public StickerApplicationViewController.ScreenMode LastMode = StickerApplicationViewController.ScreenMode.Inactive;
+            public StickerApplicationViewController.StickerApplicationTool MostRecentTool;
+            public float LatestScrollOffset;
+            public bool IsActive;
+            public int CollectionIndex;
+            public int StickerIndex;
+        }
     }
 }

@@ -24,5 +24,8 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public UISettings mUISettings = new UISettings();
+
+        /// <summary>The stickers placed on the slots.</summary>
+        public StickerDatabase mStickerDatabase = new StickerDatabase();
     }
 }

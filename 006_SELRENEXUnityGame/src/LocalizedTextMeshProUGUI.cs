@@ -343,5 +343,11 @@ namespace SELRENEX.Unity.Game
         {
             set => ChangeFieldValueByStringLocID(value.ToString());
         }
+
+        /// <summary>Shows text that is already localized, as it is.</summary>
+        public string NewText
+        {
+            set => TMProText.text = value;
+        }
     }
 }

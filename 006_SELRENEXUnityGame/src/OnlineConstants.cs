@@ -68,6 +68,9 @@ namespace SELRENEX.Unity.Game
             FIRST_INSTALL_VERSION
         }
 
+        /// <summary>The item whose tool is the cutter (a ToolType value).</summary>
+        public const int ShotgunItemId = (int)ToolType.Cutter;
+
         /// <summary>
         /// Only members appended at the end keep their integer value. Inserting one in the middle
         /// shifts every later value.

@@ -261,5 +261,52 @@ namespace SELRENEX.Unity.Game
                 UpdateSelectedItem(item);
             }
         }
+
+        /// <summary>How far the list is scrolled (0 at the top, 1 at the bottom); setting it scrolls there.</summary>
+        public float ScrollOffset
+        {
+            get => m_ScrollRect != null ? 1f - m_ScrollRect.verticalNormalizedPosition : 0f;
+            set { if (m_ScrollRect != null) m_ScrollRect.verticalNormalizedPosition = 1f - value; }
+        }
+
+        /// <summary>The grid of the list's items that gamepad navigation moves through.</summary>
+        public NavigationLayoutGrid ActiveNavigationLayoutGrid { get; } = new NavigationLayoutGrid();
+
+        /// <summary>Rebuilds the navigation grid from the list's active selectable items, in order.</summary>
+        public void RebuildQuadNeighbors()
+        {
+            ActiveNavigationLayoutGrid.Points.Clear();
+            Transform content = mContentContainer != null ? mContentContainer : (m_ScrollRect != null && m_ScrollRect.content != null ? m_ScrollRect.content : transform);
+            foreach (UnityEngine.UI.Selectable selectable in content.GetComponentsInChildren<UnityEngine.UI.Selectable>())
+            {
+                ActiveNavigationLayoutGrid.Points.Add(selectable.gameObject);
+            }
+        }
+
+        /// <summary>Scrolls the target into view; the flags ask for the horizontal and vertical axes.</summary>
+        public void SetScrollRectToTarget(GameObject target, bool horizontal, bool vertical)
+        {
+            RectTransform item = target != null ? target.transform as RectTransform : null;
+            if (item != null && vertical)
+            {
+                UpdateSelectedItem(item);
+            }
+        }
+
+        public class NavigationLayoutGrid
+        {
+            public readonly System.Collections.Generic.List<GameObject> Points = new System.Collections.Generic.List<GameObject>();
+            public int[] GridIndices = new int[0];
+
+            /// <summary>Marks every point unplaced (-1) until the grid is laid out again.</summary>
+            public void SetAllGridPointsNegative()
+            {
+                GridIndices = new int[Points.Count];
+                for (int i = 0; i < GridIndices.Length; i++)
+                {
+                    GridIndices[i] = -1;
+                }
+            }
+        }
     }
 }

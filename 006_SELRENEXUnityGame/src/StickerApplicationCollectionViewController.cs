@@ -128,5 +128,59 @@ namespace SELRENEX.Unity.Game
                 CurrentlySelectedSticker = component;
             }
         }
+
+        /// <summary>How many sticker slots the collection's transform has, and its index in the game state's sticker counts.</summary>
+        public int Count;
+        public int StickerIndexInGameState;
+        /// <summary>The sticker screen that holds the collection's layout.</summary>
+        public StickerApplicationViewController ApplicationController => mController != null ? mController : (mController = GetComponentInParent<StickerApplicationViewController>());
+
+        /// <summary>The collection's sticker buttons, in catalogue order.</summary>
+        public StickerButtonList StickerButtons => new StickerButtonList(mCurrentButtons);
+
+        /// <summary>The sticker buttons by index; a button is found by itself or by its transform.</summary>
+        public class StickerButtonList
+        {
+            readonly List<StickerCatalogueStickerButton> mButtons;
+
+            public StickerButtonList(List<StickerCatalogueStickerButton> buttons)
+            {
+                mButtons = buttons;
+            }
+
+            public int Count => mButtons.Count;
+
+            public Component this[int index] => mButtons[index];
+
+            public int IndexOf(Component buttonOrTransform)
+            {
+                return mButtons.FindIndex(button => button == buttonOrTransform || button.transform == buttonOrTransform);
+            }
+        }
+
+        /// <summary>Makes one button per sticker of the catalogue (reusing the ones made before) and shows them.</summary>
+        public void Refresh()
+        {
+            List<StickerAsset> catalogue = StickerSystem.Instance.StickerCatalogue;
+            for (int i = 0; i < catalogue.Count; i++)
+            {
+                if (i >= mCurrentButtons.Count)
+                {
+                    StickerCatalogueStickerButton button = Instantiate(m_StickerButtonPrefab, m_StickerButtonLayout.transform);
+                    button.Controller = this;
+                    mCurrentButtons.Add(button);
+                }
+                mCurrentButtons[i].Asset = catalogue[i];
+            }
+            for (int i = catalogue.Count; i < mCurrentButtons.Count; i++)
+            {
+                mCurrentButtons[i].gameObject.SetActive(false);
+            }
+            if (m_CollectionName != null)
+            {
+                m_CollectionName.text = name;
+            }
+            RefreshStickerCatalogueList();
+        }
     }
 }

@@ -137,5 +137,38 @@ namespace SELRENEX.Unity.Game
                 RefreshSticker();
             }
         }
+
+        /// <summary>How many stickers the collection's transform holds, as last read from the game state.</summary>
+        public int CachedPlacementCount;
+        public StickerApplicationCollectionViewController OwningCollection;
+
+        public bool IsSelected
+        {
+            get => mIsSelected;
+            set
+            {
+                mIsSelected = value;
+                if (m_GreyOutOverlay != null && m_StickerImage != null && !m_StickerImage.gameObject.activeSelf)
+                {
+                    m_GreyOutOverlay.SetActive(!value);
+                }
+            }
+        }
+        public bool mIsSelected;
+
+        public bool IsInteractable
+        {
+            get => m_Button != null && m_Button.interactable;
+            set { if (m_Button != null) m_Button.interactable = value; }
+        }
+
+        /// <summary>Takes the slot into the screen and the collection whose transform holds it, under the collection's layout.</summary>
+        public void Initialize(StickerApplicationViewController controller, StickerApplicationCollectionViewController collection)
+        {
+            mController = controller;
+            OwningCollection = collection;
+            transform.SetParent(collection.transform, false);
+            RefreshSticker();
+        }
     }
 }

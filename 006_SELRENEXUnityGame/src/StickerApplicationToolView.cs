@@ -43,5 +43,19 @@ namespace SELRENEX.Unity.Game
                 m_DefaultSlotSelection.ManualSelect();
             }
         }
+
+        /// <summary>Shows this tool's view in place of the others and selects its default slot.</summary>
+        public void RequestSwitchToNextTool()
+        {
+            if (transform.parent != null)
+            {
+                foreach (StickerApplicationToolView view in transform.parent.GetComponentsInChildren<StickerApplicationToolView>(true))
+                {
+                    if (view != this)
+                        view.gameObject.SetActive(false);
+                }
+            }
+            ActivateAndSetSelection(UnityEngine.EventSystems.EventSystem.current != null);
+        }
     }
 }

@@ -463,5 +463,12 @@ namespace SELRENEX.Unity.Game
 		}
 
 		#endregion
+
+		/// <summary>The slot selected for placing: setting it selects it (as CurrentlySelectedPlacementSlot).</summary>
+		public StickerApplicationPlacementSlotButton mCurrentSlot
+		{
+			get { return mCurrentlySelectedPlacementSlot; }
+			set { CurrentlySelectedPlacementSlot = value; }
+		}
 	}
 }

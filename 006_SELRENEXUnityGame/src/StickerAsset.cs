@@ -113,5 +113,27 @@ namespace SELRENEX.Unity.Game
             PAT,
             Currency
         }
+
+        /// <summary>The sticker's ID, its picture and its localized name and description, as the sticker screens read them.</summary>
+        [SerializeField] public int m_StickerId;
+        public int Id => m_StickerId;
+        public int mID => m_StickerId;
+        public Sprite Icon => m_StickerImage;
+        public Sprite m_Sprite => m_StickerImage;
+        public string StickerName => Carbon.Localization.Loc.Get(m_NameLocID);
+        public string StickerDescription => Carbon.Localization.Loc.Get(m_DescriptionLocID);
+        /// <summary>The upgrade tiers: how many of the sticker reach each.</summary>
+        [SerializeField] public StickerTier[] m_Tiers = new StickerTier[0];
+        public StickerTier[] Tiers => m_Tiers;
+
+        /// <summary>Whether the active profile has collected this sticker.</summary>
+        public bool IsCollected
+        {
+            get
+            {
+                var history = PlayerProfileService.Instance?.mProfile?.StickerCollectionHistory;
+                return history != null && history.TryGetValue(this, out var data) && data.Count > 0;
+            }
+        }
     }
 }

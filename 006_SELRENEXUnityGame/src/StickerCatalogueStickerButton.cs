@@ -242,5 +242,37 @@ namespace SELRENEX.Unity.Game
 		}
 
 		#endregion
+
+		/// <summary>The sticker shown, the material whose wipe plays when it is chosen, and its selected state.</summary>
+		public StickerAsset StickerAsset => mAsset;
+		[SerializeField] public Material m_UnlockIconWipeMaterial = null;
+		public Material UnlockIconWipeMaterial => m_UnlockIconWipeMaterial != null ? m_UnlockIconWipeMaterial : m_StickerImage.material;
+		public bool mIsSelected;
+
+		public void SelectToggle(bool setSelected)
+		{
+			mIsSelected = setSelected;
+			if (setSelected)
+			{
+				ApplySelectedMods();
+			}
+			else
+			{
+				ManualDeselect();
+			}
+		}
+
+		/// <summary>Shows the sticker's picture, collected look and count anew.</summary>
+		public void UpdateVisual()
+		{
+			if (mAsset == null)
+			{
+				return;
+			}
+			m_StickerImage.sprite = mAsset.Icon;
+			m_StickerImage.material = mAsset.IsCollected ? m_SaturatedMaterial : m_DesaturatedMaterial;
+			Count = LocalPlayerHelper.GetStickerCount(mAsset.Id);
+			ApplySelectedMods();
+		}
 	}
 }

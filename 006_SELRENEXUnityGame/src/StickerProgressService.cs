@@ -12,6 +12,10 @@ namespace SELRENEX.Unity.Game
         [Serializable]
         public class StickerCollectionData
         {
+            /// <summary>How many of the sticker were collected.</summary>
+            public int Count;
+            /// <summary>Whether the player has looked at the sticker since collecting it.</summary>
+            public bool Seen;
         }
     }
 }

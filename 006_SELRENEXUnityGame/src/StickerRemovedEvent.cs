@@ -18,5 +18,7 @@ namespace SELRENEX.Unity.Game
         {
             mSlot = null;
         }
+
+        public StickerSlotAsset mStickerSlot => mSlot;
     }
 }

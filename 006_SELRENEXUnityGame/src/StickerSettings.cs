@@ -51,5 +51,8 @@ namespace SELRENEX.Unity.Game
             public StickerAsset Sticker;
             public int Rank;
         }
+
+        /// <summary>What unlocking (placing) a sticker costs.</summary>
+        [SerializeField] public int m_StickerUnlockPrice;
     }
 }

@@ -15,5 +15,7 @@ namespace SELRENEX.Unity.Game
         {
             mSticker = null;
         }
+
+        public int StickerId => mSticker != null ? mSticker.Id : 0;
     }
 }
