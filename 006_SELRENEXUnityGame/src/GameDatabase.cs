@@ -27,5 +27,7 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The stickers placed on the slots.</summary>
         public StickerDatabase mStickerDatabase = new StickerDatabase();
+        /// <summary>The loaded object info asset with the ID, or null.</summary>
+        public ObjectInfoAsset FindObjectInfo(AssetTypeID<ObjectInfoAsset> assetID) => Carbon.Core.Loading.AssetLoader.GetAsset(assetID);
     }
 }

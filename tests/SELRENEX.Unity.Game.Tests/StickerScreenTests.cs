@@ -165,5 +165,44 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.True(details.PopupVisible);
             }
         }
+            /// <summary>
+        /// The new-sticker popup of the hab shows the first collected sticker the player has not seen; Next marks it seen
+        /// and shows the next one.
+        /// </summary>
+        [Fact]
+        public void TheNewStickerPopupShowsEachUnseenStickerInTurn()
+        {
+            StickerAsset first = Sticker(1, "Sticker_Skull", 0), second = Sticker(2, "Sticker_Star", 0);
+            var collection = ScriptableObject.CreateInstance<StickerCollectionAsset>();
+            collection.m_StickerList = new List<StickerAsset> { first, second };
+            var settings = ScriptableObject.CreateInstance<StickerSettingsAsset>();
+            settings.m_Data = new StickerSettings { m_StickerCollections = new List<StickerCollectionAsset> { collection } };
+            var main = new GameObject("Main");
+            main.SetActive(false);
+            Main.Instance = main.AddComponent<Main>();
+            Main.Instance.MainSettings = new MainSettings { m_StickerSettingsAsset = settings };
+            var profile = new PlayerProfile();
+            profile.StickerCollectionHistory = new Dictionary<StickerAsset, StickerProgressService.StickerCollectionData>
+            {
+                { first, new StickerProgressService.StickerCollectionData { Count = 1 } },
+                { second, new StickerProgressService.StickerCollectionData { Count = 2 } },
+            };
+            PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+
+            var popup = Make<StickerNewPopupController>("Popup");
+            popup.m_HabScreenController = Make<HabScreenController>("Hab");
+            popup.m_StickerNameText = Make<TextMeshProUGUI>("Name", popup.transform);
+            popup.m_StickerDescriptionText = Make<TextMeshProUGUI>("Description", popup.transform);
+            popup.m_StickerImage = Make<Image>("Image", popup.transform);
+
+            popup.Update();
+            Assert.Equal("Sticker_Skull", popup.m_StickerNameText.text);
+            Assert.Same(first.Icon, popup.m_StickerImage.sprite);
+
+            popup.CycleNewStickers();
+            Assert.Equal(("Sticker_Star", "Sticker_Star_Description"), (popup.m_StickerNameText.text, popup.m_StickerDescriptionText.text));
+            Assert.True(profile.StickerCollectionHistory[first].Seen);
+            Assert.Equal(1, LocalPlayerHelper.StickerNewCount);
+        }
     }
 }
