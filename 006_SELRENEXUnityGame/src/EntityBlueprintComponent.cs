@@ -216,5 +216,10 @@ namespace SELRENEX.Unity.Game
 		{
 			if (watcher != null && !mGameSessionTimerWatchers.Contains(watcher)) mGameSessionTimerWatchers.Add(watcher);
 		}
+	
+
+		public Entity GetEntity() => mEntity;
+		/// <summary>The entity the blueprint made, by which events name it.</summary>
+		public Entity Id => mEntity;
 	}
 }

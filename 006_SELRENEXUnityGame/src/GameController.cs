@@ -42,5 +42,7 @@ namespace SELRENEX.Unity.Game
             public int CollectionIndex;
             public int StickerIndex;
         }
+        /// <summary>The front-end actions of the game's controls; null while the controls are not up.</summary>
+        public FrontEndActions FrontEndInput => LynxControls.Instance != null ? LynxControls.Instance.m_FEActions : null;
     }
 }

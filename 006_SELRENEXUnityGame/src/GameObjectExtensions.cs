@@ -61,5 +61,30 @@ namespace SELRENEX.Unity.Game
             for (int i = 0; i < gameObject.transform.childCount; ++i)
                 gameObject.transform.GetChild(i).gameObject.SetLayer(layer);
         }
+
+        /// <summary>The component on the object, else under it, else above it.</summary>
+        public static bool TryGetComponentAnywhere<T>(this GameObject gameObject, out T component) where T : Component
+        {
+            component = gameObject.GetComponent<T>() ?? gameObject.GetComponentInChildren<T>() ?? gameObject.GetComponentInParent<T>();
+            return component != null;
+        }
+
+        /// <summary>Names the object (the context says what it stands for, for the log).</summary>
+        public static void SetGoName(this GameObject gameObject, string name, string context)
+        {
+            gameObject.name = name;
+        }
+
+        /// <summary>The first T on the object or on one of its parents, nearest first; null when none holds one.</summary>
+        public static T FindInParentsRecursive<T>(this GameObject gameObject) where T : Component
+        {
+            for (Transform t = gameObject.transform; t != null; t = t.parent)
+            {
+                T found = t.GetComponent<T>();
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
     }
 }
