@@ -4,14 +4,33 @@ using UnityEngine;
 namespace SELRENEX.Unity.Game.UI
 {
     /// <summary>
-    /// The game's UI root: the game data that its screens read (the player of the active profile), and the
-    /// main HUD's graph node that shows the active node's controller.
-    /// The front end's interface while its object lives: the game's language as the menus read it,
-    /// and the main menu's news node, entered when the menu graph activates it.
+    /// The game's UI root while its object lives: the game data and language that its screens read,
+    /// the main HUD's graph node that shows the active node's controller, and the main menu's news
+    /// node, entered when the menu graph activates it.
     /// </summary>
     public class UIController : MonoBehaviour
     {
         public static UIController instance;
+
+        /// <summary>The game as the menus see it.</summary>
+        public class GameInfo
+        {
+            /// <summary>The language the player chose (its code in the game options: "es", "pt", "de", "fr"; English otherwise).</summary>
+            public Language CurrentLanguage
+            {
+                get
+                {
+                    string code = (LynxGameUserOptions.Language ?? "").ToLowerInvariant();
+                    if (code.StartsWith("es")) return Language.ES;
+                    if (code.StartsWith("pt")) return Language.PO;
+                    if (code.StartsWith("de")) return Language.DE;
+                    if (code.StartsWith("fr")) return Language.FR;
+                    return Language.EN;
+                }
+            }
+        }
+
+        public GameInfo m_Game = new GameInfo();
 
         /// <summary>The game as the UI reads it: its content data.</summary>
         public class UIGame
@@ -39,25 +58,6 @@ namespace SELRENEX.Unity.Game.UI
 
         public UIGame mGame = new UIGame();
         public UINode m_UINodeMainHud = new UINode();
-        /// <summary>The game as the menus see it.</summary>
-        public class GameInfo
-        {
-            /// <summary>The language the player chose (its code in the game options: "es", "pt", "de", "fr"; English otherwise).</summary>
-            public Language CurrentLanguage
-            {
-                get
-                {
-                    string code = (LynxGameUserOptions.Language ?? "").ToLowerInvariant();
-                    if (code.StartsWith("es")) return Language.ES;
-                    if (code.StartsWith("pt")) return Language.PO;
-                    if (code.StartsWith("de")) return Language.DE;
-                    if (code.StartsWith("fr")) return Language.FR;
-                    return Language.EN;
-                }
-            }
-        }
-
-        public GameInfo m_Game = new GameInfo();
 
         /// <summary>Raised when the main menu's news node becomes active.</summary>
         public event Action OnMainMenuNewsUpdateNode;
@@ -70,9 +70,6 @@ namespace SELRENEX.Unity.Game.UI
 
         public void OnDestroy()
         {
-            if (instance == this)
-                instance = null;
-        }
             Services.Events.Unregister<DoozyGraphNodeUpdateEvent>(OnGraphNodeUpdated);
             if (instance == this)
                 instance = null;

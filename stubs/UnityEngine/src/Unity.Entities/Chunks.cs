@@ -56,9 +56,6 @@ namespace Unity.Entities
             ChunkData c = Data;
             // As in the engine, a chunk without the component gives an empty array.
             if (c.Entities.Length > 0 && !c.Store.Record(c.Entities[0]).Components.ContainsKey(typeof(T))) return new NativeArray<T>(0, Allocator.Temp);
-            // A chunk without the component gives an empty array, as the engine's does.
-            if (c.Entities.Length > 0 && !c.Store.Record(c.Entities[0]).Components.ContainsKey(typeof(T)))
-                return new NativeArray<T>(0, Allocator.Temp);
             T[] values = new T[c.Entities.Length];
             for (int i = 0; i < values.Length; i++) values[i] = (T)c.Store.Get(c.Entities[i], typeof(T));
             NativeArray<T> array = new NativeArray<T>(values, Allocator.Temp);
