@@ -148,5 +148,11 @@ namespace SELRENEX.Unity.Game
         {
             return Enum.TryParse(gameObject.name, out Equipment equipment) ? equipment : Equipment.None;
         }
+
+        /// <summary>Stops what the tool in the given hand is doing (the hands share the one tool in hand).</summary>
+        public void StopEquipmentInHandState(HandGrab.PlayerHand hand, bool immediate)
+        {
+            InterruptCurrentUserAction();
+        }
     }
 }

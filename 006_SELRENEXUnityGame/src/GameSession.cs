@@ -47,7 +47,19 @@ namespace SELRENEX.Unity.Game
 			LoadingInProgress,
 			Scripting,
 			FrontEnd,
-			Game = Gameplay
+			Game = Gameplay,
+			// The states under the names the player's motion controller uses; the last ones are
+			// states of the scripted sequences that nothing here enters yet.
+			IN_NIS = NIS,
+			PAUSED = Paused,
+			END = GameOver,
+			POST_GAME = GameComplete,
+			CREDITS = 12,
+			CONFIRMATION_UI = 13,
+			GOTD = 14,
+			CHAPTER_LOCK = 15,
+			BOOST_GRAB = 16,
+			DIALOGUE = 17
 		}
 
 		/// <summary>

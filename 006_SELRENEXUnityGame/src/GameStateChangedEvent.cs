@@ -49,5 +49,8 @@ namespace SELRENEX.Unity.Game
             AutoResume = Skippable = HideViewsOnPause = Instant = false;
             NISLevelName = null;
         }
+
+        /// <summary>The state the game changed to.</summary>
+        public GameSession.GameState NewState => GameState;
     }
 }

@@ -45,6 +45,9 @@ namespace SELRENEX.Unity.Game
         {
             Services.Events.Fire(new HandholdGrabEvent(handhold, grabbedTransform, false));
         }
+
+        public static void AddListener<T>(System.Action<T> handler) => Services.Events.AddListener(handler);
+        public static void RemoveListener<T>(System.Action<T> handler) => Services.Events.RemoveListener(handler);
     }
 
     /// <summary>The velocity that carries the player along (a moving platform's or a current's).</summary>

@@ -32,4 +32,18 @@ public class RigidbodyController : MonoBehaviour
             }
         }
     }
+
+    /// <summary>How the body moves, and the climbing state beside this controller (none if the object has no climbing).</summary>
+    public SELRENEX.Unity.Game.RigidbodyMotionSettings m_MotionSettings = new SELRENEX.Unity.Game.RigidbodyMotionSettings();
+    public SELRENEX.Unity.Game.ClimbingStateManager ClimbingStateMgr => GetComponent<SELRENEX.Unity.Game.ClimbingStateManager>();
+
+    /// <summary>Makes the body kinematic (held by the grab) or free.</summary>
+    public void SetGrabModeKinematicState(bool isKinematic)
+    {
+        m_MotionSettings.IsKinematic = isKinematic;
+        if (mRigidbody)
+        {
+            mRigidbody.isKinematic = isKinematic;
+        }
+    }
 }

@@ -330,5 +330,28 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(1f, meter.m_CanvasGroup.alpha);
             }
         }
+            [Fact]
+        public void TheNISMotionControllerFreesTheBodyForASequenceAndBringsTheStandInToThePlayer()
+        {
+            using (new EngineWorld())
+            {
+                var player = new GameObject("Player");
+                var motion = player.AddComponent<NISPlayerMotionController>();
+                motion.m_PlayerFollowTransform = new GameObject("Follow").transform;
+                motion.m_PlayerFollowTransform.position = new Vector3(1f, 2f, 3f);
+                motion.mRigidbody.isKinematic = true;
+
+                var nis = new GameStateChangedEvent { GameState = GameSession.GameState.NIS };
+                Services.Events.Fire(nis);
+                Assert.False(motion.mRigidbody.isKinematic);
+                Services.Events.Fire(new GameStateChangedEvent { GameState = GameSession.GameState.Paused });
+                Assert.True(motion.m_MotionSettings.IsKinematic);
+
+                var actor = new GameObject("Stand-in");
+                Services.Events.Fire(SetNISDataEvent.GetEvent(actor));
+                Assert.Equal(new Vector3(1f, 2f, 3f), actor.transform.position);
+                motion.OnDestroy();
+            }
+        }
     }
 }
