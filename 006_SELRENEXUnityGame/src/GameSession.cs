@@ -216,6 +216,8 @@ namespace SELRENEX.Unity.Game
 			servicesExclusiveToSession.Set(new ComponentRegistrar());
 			servicesExclusiveToSession.Set<IAudioManager>(new AudioEventManager());
 			servicesExclusiveToSession.Set(new ScriptingService());
+			servicesExclusiveToSession.Set<IStructureInfoManager>(new StructureInfoManager());
+			servicesExclusiveToSession.Set<IStatusEffectPostPresenter>(new StatusEffectPostPresenter());
 			
 			servicesExclusiveToSession.Set<ICoroutineUpdateProcessor>(new CoroutineUpdateProcessor());
 			processors.Set(new LoadingInProgressProcessor(servicesExclusiveToSession));

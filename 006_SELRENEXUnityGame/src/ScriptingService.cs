@@ -10,6 +10,7 @@ namespace SELRENEX.Unity.Game
     public class ScriptingService
     {
         public SpeechEventStorage SpeechEventStorage { get; } = new SpeechEventStorage();
+        public StatusEffectEventStorage StatusEffectEventStorage { get; } = new StatusEffectEventStorage();
     }
 
     /// <summary>

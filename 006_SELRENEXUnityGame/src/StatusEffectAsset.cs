@@ -15,6 +15,12 @@ namespace SELRENEX.Unity.Game
     {
         public StatusEffectData Data = new StatusEffectData();
 
+        /// <summary>The effect's name, whose hash registers it for structures, and its impact on a structure.</summary>
+        [SerializeField] public string m_EffectName;
+        [SerializeField] public float m_Impact;
+        public string Name => m_EffectName;
+        public float Impact => m_Impact;
+
         /// <summary>
         /// The hazards that a status effect stands for.
         /// </summary>

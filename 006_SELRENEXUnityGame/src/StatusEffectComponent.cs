@@ -48,7 +48,7 @@ namespace SELRENEX.Unity.Game
                     {
                         StructureRegisterMap structureRegisterMap = ServiceManager.Get<IStructureInfoManager>().StructureRegisterMap;
 
-                        EntityCommandBuffer commandbuffer =  World.DefaultGameObjectInjectionWorld.GetExistingSystem<EndFrameBarrier>().CreateCommandBuffer();
+                        EntityCommandBuffer commandbuffer =  global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<EndFrameBarrier>().CreateCommandBuffer();
 
 
                         if (ServiceManager.Get<IGameState>().RuntimeStructureStatusEffects == null)
@@ -59,8 +59,8 @@ namespace SELRENEX.Unity.Game
                         return;
                     }
 
-                    var newEntity = World.DefaultGameObjectInjectionWorld.EntityManager.CreateEntity(ComponentType.ReadWrite<StructureData>());
-                    World.DefaultGameObjectInjectionWorld.EntityManager.SetComponentData(newEntity, new StructureData
+                    var newEntity = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.CreateEntity(ComponentType.ReadWrite<StatusEffectStructureData>());
+                    global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.SetComponentData(newEntity, new StatusEffectStructureData
                     {
                         mAssetID = id,
                         mValue = (int)m_StatusEffects[i].Impact,

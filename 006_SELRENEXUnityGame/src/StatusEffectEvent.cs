@@ -29,6 +29,15 @@ namespace SELRENEX.Unity.Game
             return ev;
         }
 
+        /// <summary>The component that applies or removes its status effects with this event.</summary>
+        public StatusEffectComponent Source;
+
+        public void Initialize(StatusEffectOperation operation, StatusEffectComponent source)
+        {
+            m_Operation = operation;
+            Source = source;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnEventReleased()
         {

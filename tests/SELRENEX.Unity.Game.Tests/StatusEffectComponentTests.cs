@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using Carbon.Core.Services;
+using Unity.Collections;
+using Unity.Entities;
+using UnityEngine;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    public class StatusEffectComponentTests
+    {
+        [Fact]
+        public void AnUnregisteredEffectRebuildsTheRegisterMapThenARegisteredOneIsQueuedForTheScriptingWithItsStructureData()
+        {
+            using (var engine = new EngineWorld())
+            {
+                engine.World.GetOrCreateSystem<EndFrameBarrier>();
+                var gameState = new GameStateService();
+                var scripting = new ScriptingService();
+                var services = new ServiceContext();
+                services.Set<IGameState>(gameState);
+                services.Set<IStructureInfoManager>(new StructureInfoManager());
+                services.Set<IStatusEffectPostPresenter>(new StatusEffectPostPresenter());
+                services.Set(scripting);
+                var webbing = ScriptableObject.CreateInstance<StatusEffectAsset>();
+                webbing.m_EffectName = "Webbing";
+                webbing.m_Impact = 3f;
+                int id = Animator.StringToHash("Webbing");
+                gameState.RuntimeStructureStatusEffects = new Dictionary<int, StatusEffectAsset> { [id] = webbing };
+                var component = new GameObject("Web").AddComponent<StatusEffectComponent>();
+                component.m_Operation = StatusEffectEvent.StatusEffectOperation.Add;
+                component.m_StatusEffects = new List<StatusEffectAsset> { webbing };
+
+                component.ApplyStatusEffects();
+                Assert.Single(component.m_StatusEffects);
+                Assert.Equal(0, scripting.StatusEffectEventStorage.Count);
+
+                component.ApplyStatusEffects();
+                Assert.Empty(component.m_StatusEffects);
+                Assert.True(scripting.StatusEffectEventStorage.TryTakeRequest(out StatusEffectEventPayload payload));
+                Assert.Equal((StatusEffectEvent.StatusEffectOperation.Add, component), (payload.Event.Operation, payload.Event.Source));
+                EntityQuery structures = engine.EntityManager.CreateEntityQuery(typeof(StatusEffectStructureData));
+                var data = structures.ToComponentDataArray<StatusEffectStructureData>(Allocator.Temp);
+                Assert.Contains(data.ToArray(), d => d.mAssetID == id && d.mValue == 3);
+            }
+        }
+    }
+}
