@@ -5,7 +5,7 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// The burning state of an entity: valid once a burning change has been applied to it.
     /// </summary>
-    public struct Burning : IComponentData, IElementalModification
+    public struct Burning : IComponentData, IElementalModification, IElementalBounds, IElementalStrength
     {
         public Entity Instigator;
         public float Amount;
@@ -21,5 +21,11 @@ namespace SELRENEX.Unity.Game
         public void SetAmount(float value) => Amount = value;
         public ElementalType GetElementalType() => ElementalType;
         public void SetElementalType(ElementalType value) => ElementalType = value;
+
+        /// <summary>How far the element reaches, and its strength (the amount it holds).</summary>
+        public float Bounds { get; set; }
+        public BlittableBool IsRadius { get; set; }
+        public float Strength { get => Amount; set => Amount = value; }
+        public BlittableBool ShouldSet { get; set; }
     }
 }

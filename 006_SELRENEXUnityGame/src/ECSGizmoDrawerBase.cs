@@ -25,6 +25,19 @@ namespace SELRENEX.Unity.Game
 		}
 		public TGizmoMonoBehaviour mGizmoMonoBehaviour;
 		public TGizmoMonoBehaviour mSettings => mGizmoMonoBehaviour;
+		public TGizmoMonoBehaviour gizmoDrawer => mGizmoMonoBehaviour;
+
+		/// <summary>
+		/// Draws how far an element reaches: a wire sphere of the bounds around the transform's
+		/// position, in the current colour faded by the strength (0 to 1).
+		/// </summary>
+		public static void DrawBounds(float bounds, float4x4 transform, float strength)
+		{
+			Color color = Gizmos.color;
+			Gizmos.color = new Color(color.r, color.g, color.b, color.a * math.saturate(strength));
+			Gizmos.DrawWireSphere(transform.c3.xyz, bounds);
+			Gizmos.color = color;
+		}
 
 		/// <summary>
 		/// The objects picked for this drawer (the first pick and those added to it), the gizmo

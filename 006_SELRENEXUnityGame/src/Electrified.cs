@@ -5,7 +5,7 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// The electrified state of an entity: valid once an electrified change has been applied to it, effective once an electrifiable one has.
     /// </summary>
-    public struct Electrified : IComponentData, IElementalModification, IElementalModified
+    public struct Electrified : IComponentData, IElementalModification, IElementalModified, IElementalBounds, IElementalStrength
     {
         public Entity Instigator;
         public float Amount;
@@ -24,5 +24,11 @@ namespace SELRENEX.Unity.Game
         public void SetElementalType(ElementalType value) => ElementalType = value;
 
         public bool IsEffective { get => mIsEffective; set => mIsEffective = value; }
+
+        /// <summary>How far the element reaches, and its strength (the amount it holds).</summary>
+        public float Bounds { get; set; }
+        public BlittableBool IsRadius { get; set; }
+        public float Strength { get => Amount; set => Amount = value; }
+        public BlittableBool ShouldSet { get; set; }
     }
 }

@@ -24,5 +24,12 @@ namespace SELRENEX.Unity.Game
         public Color PlayerDamageExplodingColor;
         public bool DrawPlayerForceExplosive;
         public Color PlayerForceExplodingColor;
+
+        /// <summary>The switches as the drawer system reads them; explosives are drawn if any explosive switch is on.</summary>
+        public bool mDrawBurningGizmos => DrawBurning;
+        public bool mDrawFreezingGizmos => DrawFreezing;
+        public bool mDrawElectrifiedGizmos => DrawElectrifiedNoSource;
+        public bool mDrawElectrifiedSourceGizmos => DrawElectrifiedSource;
+        public bool mDrawExplosiveGizmos => DrawElemExplosive || DrawPlayerDamageExplosive || DrawPlayerForceExplosive;
     }
 }
