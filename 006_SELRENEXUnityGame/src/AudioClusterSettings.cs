@@ -135,5 +135,12 @@ namespace SELRENEX.Unity.Game
 			}
 			return DefaultClusterRadiusSqr;
 		}
+
+		/// <summary>
+		/// The length of the play area, and the share of it (squared) from which an emitter's cluster counts as
+		/// too spread out to be one sound (its view is dropped).
+		/// </summary>
+		[SerializeField] public float areaL = 1000f;
+		[SerializeField] public float emitterOldMinScalePercentSqr = 0.01f;
 	}
 }

@@ -673,5 +673,22 @@ namespace SELRENEX.Unity.Game
             this.mAudioService = null;            
         }
         #endregion
+
+        /// <summary>The audio view settings: the sound groups a clustered emitter can play as.</summary>
+        public LynxAudioViewConfig LynxAudioViewConfig { get; } = new LynxAudioViewConfig();
+
+        /// <summary>
+        /// Takes a view out of the audio: it is marked for death, so no cluster group is tracked for it any more,
+        /// and the looping groups it started are stopped.
+        /// </summary>
+        public void UnregisterView(EntityBlueprintComponent ebc, LynxAudioViewComponent audioView)
+        {
+            if (audioView == null)
+                return;
+
+            audioView.MarkedForDeath = true;
+            foreach (WwiseShortID groupID in audioView.mActiveClusterGroups.ToArray())
+                audioView.PostStopClusterGroup(groupID);
+        }
     }
 }

@@ -127,6 +127,10 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public float3 Centroid;
         public bool IsInUse => MemberCount > 0;
+
+        /// <summary>How far the emitter's cluster spreads from its centre, and whether it is heard (it serves members).</summary>
+        public float3 Extents;
+        public bool Audible => MemberCount > 0;
     }
 
     /// <summary>

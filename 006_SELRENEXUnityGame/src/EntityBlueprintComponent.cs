@@ -222,5 +222,8 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The world the blueprint's entity lives in (the destruction world).</summary>
 		public global::Unity.Entities.World World => DestructionUtility.DestructionWorld;
+
+		/// <summary>The blueprint's entity, under the name the cluster systems read.</summary>
+		public Entity Value => mEntity;
 	}
 }

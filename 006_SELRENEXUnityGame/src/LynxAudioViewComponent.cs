@@ -44,5 +44,14 @@ namespace SELRENEX.Unity.Game
         /// <summary>The entity the view belongs to, and whether it is being torn down (no cluster group is tracked for it then).</summary>
         public global::Unity.Entities.Entity Entity;
         public bool MarkedForDeath;
+
+        /// <summary>The group of sounds the view plays as, by how many members its cluster has; handed to the sound engine as a switch.</summary>
+        public AudioGroupingType mAudioGroup;
+
+        public void SetAudioGroup(AudioGroupingType audioGroup)
+        {
+            mAudioGroup = audioGroup;
+            AkUnitySoundEngine.SetSwitch(nameof(AudioGroupingType), audioGroup.ToString(), gameObject);
+        }
     }
 }

@@ -54,6 +54,7 @@ namespace Unity.Entities
     public delegate void F_VRRR<T0, T1, T2, T3>(T0 c0, ref T1 c1, ref T2 c2, ref T3 c3);
     public delegate void F_VVRRR<T0, T1, T2, T3, T4>(T0 c0, T1 c1, ref T2 c2, ref T3 c3, ref T4 c4);
     public delegate void F_VVVV<T0, T1, T2, T3>(T0 c0, T1 c1, T2 c2, T3 c3);
+    public delegate void F_VVVR<T0, T1, T2, T3>(T0 c0, T1 c1, T2 c2, ref T3 c3);
     public delegate void F_VRRRRR<T0, T1, T2, T3, T4, T5>(T0 c0, ref T1 c1, ref T2 c2, ref T3 c3, ref T4 c4, ref T5 c5);
     public delegate void F_VVRRRR<T0, T1, T2, T3, T4, T5>(T0 c0, T1 c1, ref T2 c2, ref T3 c3, ref T4 c4, ref T5 c5);
 
@@ -147,6 +148,7 @@ namespace Unity.Entities
         public ForEachRun ForEach<T0, T1, T2, T3>(F_RRRR<T0, T1, T2, T3> action) { return Run(action); }
         public ForEachRun ForEach<T0, T1, T2, T3, T4>(F_VRRRR<T0, T1, T2, T3, T4> action) { return Run(action); }
         public ForEachRun ForEach<T0, T1, T2, T3>(F_VVRR<T0, T1, T2, T3> action) { return Run(action); }
+        public ForEachRun ForEach<T0, T1, T2, T3>(F_VVVR<T0, T1, T2, T3> action) { return Run(action); }
         public ForEachRun ForEach<T0, T1, T2, T3>(F_VRRR<T0, T1, T2, T3> action) { return Run(action); }
         public ForEachRun ForEach<T0, T1, T2, T3, T4>(F_VVRRR<T0, T1, T2, T3, T4> action) { return Run(action); }
         public ForEachRun ForEach<T0, T1, T2, T3>(F_VVVV<T0, T1, T2, T3> action) { return Run(action); }
