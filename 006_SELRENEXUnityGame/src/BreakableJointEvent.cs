@@ -30,5 +30,9 @@ namespace SELRENEX.Unity.Game
 		/// <summary>The joint states as scripted triggers name them.</summary>
 		public enum Type { JOINT_BROKEN = BreakableJointState.Break }
 		public Type mType => (Type)State;
+
+		/// <summary>The two machine parts that the broken joint held together.</summary>
+		public global::Unity.Entities.Entity PartA;
+		public global::Unity.Entities.Entity PartB;
 	}
 }

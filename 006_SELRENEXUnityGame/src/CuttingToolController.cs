@@ -27,6 +27,8 @@ namespace SELRENEX.Unity.Game
             Scalpel,
             // The cutter's second mode as the force-equip triggers name it.
             Welder = Scalpel,
+            // The cutter's cut line, as the context help names it.
+            CutLine = Cutter,
         }
 
         [SerializeField]

@@ -225,5 +225,7 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The blueprint's entity, under the name the cluster systems read.</summary>
 		public Entity Value => mEntity;
+		/// <summary>The entity the blueprint made, by which events name it.</summary>
+		public Entity Id => mEntity;
 	}
 }

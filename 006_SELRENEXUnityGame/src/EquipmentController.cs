@@ -139,7 +139,11 @@ namespace SELRENEX.Unity.Game
             GravityGrapple,
             WorkGlove,
             // The names that the force-equip triggers use: no tool, the cutter, its second mode and the charges.
-            Unequipped = None, Cutter = CuttingTool, Welder = Scalpel, ImpulseCharge = DemoCharge, LancerMissile = DemoCharge, Mine = DemoCharge
+            Unequipped = None, Cutter = CuttingTool, Welder = Scalpel, ImpulseCharge = DemoCharge, LancerMissile = DemoCharge, Mine = DemoCharge,
+            // Names the HUD uses for the splitsaw (bone saw) mode.
+            Splitsaw = BoneSaw,
+            // The scanner's beam, as the context help names it.
+            TractorBeam = Scanner
         }
 
         /// <summary>Where a piece of equipment is held: the hands' tool, or the helmet's light.</summary>
@@ -180,6 +184,8 @@ namespace SELRENEX.Unity.Game
         public bool mNothingEquipped = true;
 
         public Equipment mCurrentEquipment;
+        /// <summary>The equipment in hand.</summary>
+        public Equipment Held => mCurrentEquipment;
         public Equipment CurrentEquipment 
         {
             get => mCurrentEquipment;

@@ -68,5 +68,23 @@ namespace SELRENEX.Unity.Game
             component = gameObject.GetComponent<T>() ?? gameObject.GetComponentInChildren<T>() ?? gameObject.GetComponentInParent<T>();
             return component != null;
         }
+
+        /// <summary>Names the object (the context says what it stands for, for the log).</summary>
+        public static void SetGoName(this GameObject gameObject, string name, string context)
+        {
+            gameObject.name = name;
+        }
+
+        /// <summary>The first T on the object or on one of its parents, nearest first; null when none holds one.</summary>
+        public static T FindInParentsRecursive<T>(this GameObject gameObject) where T : Component
+        {
+            for (Transform t = gameObject.transform; t != null; t = t.parent)
+            {
+                T found = t.GetComponent<T>();
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
     }
 }

@@ -56,7 +56,8 @@ namespace SELRENEX.Unity.Game
                         Electricity = (1 << 0),
                         Fuel = (1 << 1),
                         Cryo = (1 << 2),
-                        Pressure = (1 << 3)
+                        Pressure = (1 << 3),
+                        ELECTRICITY = Electricity, FUEL = Fuel, CRYO = Cryo, PRESSURE = Pressure
                 }
 
                 /// <summary>
@@ -77,6 +78,8 @@ namespace SELRENEX.Unity.Game
                 #region Members
 
                 public MachinePartData Data;
+                /// <summary>A colour other than black replaces the element colours of the parts made from this asset.</summary>
+                public Color ColorMultiplier = Color.black;
 
                 #endregion // Members
 

@@ -37,6 +37,7 @@ namespace SELRENEX.Unity.Game
             PlayerActionTrackerHistory = new Dictionary<PlayerActionTrackerAsset, int>(4);
             RandomSceneHistory = new List<PlayerActionTrackerAsset>(2);
             StickerPlacements = new Dictionary<StickerSlotAsset, StickerAsset>();
+            NarrativeInventory = new NarrativeInventory();
 
             FoodChoice = LynxFoodOption.None;
 
@@ -526,5 +527,9 @@ namespace SELRENEX.Unity.Game
         public JobBoardData JobBoard { get; } = new JobBoardData();
         /// <summary>The space truck level, CurrentSpaceTruckLevel.</summary>
         public int SpaceTruckLevel => CurrentSpaceTruckLevel;
+        /// <summary>The buffs given in the running mission; cleared when it ends.</summary>
+        public List<BuffableAttributeAsset> mActiveHeraldBuffs;
+        /// <summary>How many times the player performed each of the tracked actions that the action-count service counts.</summary>
+        public Dictionary<PlayerActionTrackerAsset, int> PlayerActionTracker = new Dictionary<PlayerActionTrackerAsset, int>();
     }
 }
