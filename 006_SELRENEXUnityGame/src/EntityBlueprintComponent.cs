@@ -230,5 +230,9 @@ namespace SELRENEX.Unity.Game
 		/// utilities), or null when the object has none.
 		/// </summary>
 		public T GetEntityState<T>() where T : MonoBehaviour => GetComponent<T>();
+		/// <summary>The blueprint's entity, under the name the cluster systems read.</summary>
+		public Entity Value => mEntity;
+		/// <summary>The entity the blueprint made, by which events name it.</summary>
+		public Entity Id => mEntity;
 	}
 }
