@@ -7,7 +7,7 @@ namespace SELRENEX.Unity.Game
     /// Keeps the certification state of the client's skill trees (the game has one, index 0): whether a
     /// completed certification goal or level is still to be told to the player. A goal that completes sets
     /// the goal flag, and the level flag too once every goal of the rank held is complete; the notification
-    /// controllers clear them as they tell the player.
+    /// controllers clear them as they tell the player. Every goal change has the goal lists shown again.
     /// </summary>
     public class ClientCertificationManagerSystem : ComponentSystem
     {
@@ -36,6 +36,8 @@ namespace SELRENEX.Unity.Game
 
         public void OnGoalChanged(GoalChangedEvent ev)
         {
+            // The goal lists show the goals of the rank held again.
+            Services.Events.RaiseEvent(CertificationGoalUpdateUIEvent.GetEvent(AUProfile.CurrentGoals));
             if (ev.ChangedGoal == null || !ev.ChangedGoal.IsComplete)
                 return;
             SkillTreeProfile profile = ActiveSkillTreeProfiles[0];

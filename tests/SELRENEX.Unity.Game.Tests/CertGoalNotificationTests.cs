@@ -54,7 +54,12 @@ namespace SELRENEX.Unity.Game.Tests
                     Assert.Equal("", notice.m_NotificationText.text);
 
                     var goal = new RunTimeWorkOrderGoal(true, 1);
+                    List<BaseRuntimeCertGoal> shown = null;
+                    System.Action<CertificationGoalUpdateUIEvent> onShown = ev => shown = ev.Goals;
+                    Services.Events.Register(onShown);
                     goal.SetGoalToComplete();
+                    Services.Events.Unregister(onShown);
+                    Assert.NotNull(shown);
                     Assert.True(manager.ActiveSkillTreeProfiles[0].EnableCertificationGoalCompletedNotification);
 
                     Services.Events.RaiseEvent(ShipAllSpawnWrapperEvent.CompleteSpawnNew(null));
