@@ -122,5 +122,11 @@ namespace SELRENEX.Unity.Game
             set { mMusicMixer = value; }
         }
         public MusicMixer mMusicMixer;
+
+        /// <summary>Sets a game parameter (RTPC) for every listener.</summary>
+        public void SetParameter(WwiseShortID parameter, float value) => SetRTPC(parameter, value);
+
+        /// <summary>Posts the wrapped event with no game object.</summary>
+        public uint PostEvent(Carbon.Audio.Unity.UnityWwiseObjectIDWrapper audioEvent) => audioEvent != null ? PostEvent(audioEvent.Id, null) : 0u;
     }
 }

@@ -11,5 +11,8 @@ namespace SELRENEX.Unity.Game
 
         public InventoryController InventoryController { get; } = new InventoryController();
         public ModuleInventoryController ModuleInventoryController { get; } = new ModuleInventoryController();
+
+        /// <summary>The game's audio: events and game parameters.</summary>
+        public AudioManager AudioController => AudioManager.Instance;
     }
 }

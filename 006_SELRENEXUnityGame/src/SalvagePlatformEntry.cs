@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
-using Carbon.Core.Attributes;
 using Carbon.Core.Extensions;
 using Carbon.Core.Logging;
 using Carbon.Core.Services;

@@ -36,5 +36,7 @@ namespace SELRENEX.Unity.Game
         /// <summary>Set when one of the group's parts entered the barge; the barge waits delayTime seconds before it acts on the group.</summary>
         public bool isAffectedByBarge;
         public float delayTime;
+
+        public List<StructurePart> Parts => CoreParts;
     }
 }

@@ -507,5 +507,10 @@ namespace SELRENEX.Unity.Game
         /// <summary>The vitality of this part, and its collision id, as the reactor reads them.</summary>
         public VitalityData mVitalityData;
         public int mCollisionID;
+
+        /// <summary>The structure the part belongs to: its group, whose parts are its core parts.</summary>
+        public StructureGroup Structure => GetComponentInParent<StructureGroup>();
+
+        public ObjectInfoAsset ObjectInfo => ObjectInfoAsset;
     }
 }

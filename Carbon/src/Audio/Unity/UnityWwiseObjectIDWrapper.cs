@@ -18,6 +18,8 @@ namespace Carbon.Audio.Unity
         public WwiseShortID GetContentIDToTrigger() => Get();
         public WwiseShortID GetStringContentIDToTrigger() => string.IsNullOrEmpty(mName) ? Get() : new WwiseShortID(true, mName);
         public WwiseShortID Id => Get();
+        /// <summary>The id as the game parameter (RTPC) it names.</summary>
+        public WwiseShortID ParameterId => Get();
         public WwiseShortID WwiseShortID => Get();
         public WwiseShortID WwiseObjectID { get => Get(); set => mID = value.Value; }
         public WwiseShortID GetWwiseShortID() => Get();

@@ -64,6 +64,22 @@ namespace SELRENEX.Unity.Core.Utility
         }
 
         public bool Contains(float value) => m_Type == RangeType.NotUsed || (value >= m_Min && value <= m_Max);
+
+        public float Maximum { get => m_Max; set => m_Max = value; }
+
+        /// <summary>
+        /// How far the value lies outside the range, as a share of the range's width mapped into [from, to]
+        /// and held there: a value inside the range gives from.
+        /// </summary>
+        public float GetRange(float from, float to, float value)
+        {
+            float outside = value < m_Min ? m_Min - value : value > m_Max ? value - m_Max : 0f;
+            float width = m_Max > m_Min ? m_Max - m_Min : 1f;
+            return Mathf.Lerp(from, to, outside / width);
+        }
+
+        /// <summary>A threshold given as one number: the range from 0 to it.</summary>
+        public static implicit operator RangeDefinition(float maximum) => new RangeDefinition(0f, maximum);
     }
 
     public interface IRangeDefinition
