@@ -1057,6 +1057,8 @@ namespace SELRENEX.Unity.Game
                     // MachinePartEmissiveSystem.
                     CommandBuffer.SetComponent(n, machinePartComponent);
                     CommandBuffer.AddComponent(n, new MachinePartEmissiveDirtyFlag());
+                    // Marks the part refreshed this frame for the late systems (the reactor).
+                    CommandBuffer.AddComponent(n, new MachinePartDoneRefreshComponent());
                 }
             }
         }

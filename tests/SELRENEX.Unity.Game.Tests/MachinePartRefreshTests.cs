@@ -37,6 +37,7 @@ namespace SELRENEX.Unity.Game.Tests
 
                 Assert.Contains(em.GetBuffer<MachineFuelSourceToReceivers>(receiver).ToArray(), link => link.Receiver == receiver);
                 Assert.True(em.HasComponent<MachinePartEmissiveDirtyFlag>(receiver));
+                Assert.True(em.HasComponent<MachinePartDoneRefreshComponent>(receiver));
                 Assert.False(em.GetComponentData<MachinePartComponent>(receiver).IsDirty);
                 Assert.Equal(0, em.GetBuffer<MachineFuelSourceToReceivers>(stopped).Length);
                 Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(stopped));
