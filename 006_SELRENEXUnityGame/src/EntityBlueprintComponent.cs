@@ -232,7 +232,5 @@ namespace SELRENEX.Unity.Game
 		public T GetEntityState<T>() where T : MonoBehaviour => GetComponent<T>();
 		/// <summary>The blueprint's entity, under the name the cluster systems read.</summary>
 		public Entity Value => mEntity;
-		/// <summary>The entity the blueprint made, by which events name it.</summary>
-		public Entity Id => mEntity;
 	}
 }
