@@ -221,5 +221,10 @@ namespace SELRENEX.Unity.Game
 		public Entity GetEntity() => mEntity;
 		/// <summary>The entity the blueprint made, by which events name it.</summary>
 		public Entity Id => mEntity;
+
+		/// <summary>Raised for every blueprint that finished making its entity.</summary>
+		public static event OnInitializedDelegate OnEntityBlueprintInitialized;
+
+		public static void RaiseEntityBlueprintInitialized(EntityBlueprintComponent ebc) => OnEntityBlueprintInitialized?.Invoke(ebc);
 	}
 }

@@ -75,6 +75,8 @@ namespace SELRENEX.Unity.Game
             gameObject.name = name;
         }
 
+        public static bool HasComponent<T>(this GameObject gameObject) where T : Component => gameObject.GetComponent<T>() != null;
+
         /// <summary>The first T on the object or on one of its parents, nearest first; null when none holds one.</summary>
         public static T FindInParentsRecursive<T>(this GameObject gameObject) where T : Component
         {

@@ -1,6 +1,3 @@
-using SELRENEX.Audio;
-using SELRENEX.Unity.Game.BossBattle;
-using CCL.GenesisAssets;
 using System;
 using System.Collections.Generic;
 using Unity.Collections;
@@ -231,7 +228,7 @@ namespace SELRENEX.Unity.Game
                         Entity entityForComponent;
                         if (EntityMap.Instance.TryGetEntityForComponent(slave.Slave, out entityForComponent))
                         {
-                            Activator.ActivateAll(entityForComponent);
+                            EntityActivator.ActivateAll(entityForComponent);
                         }
                     }
                 }
