@@ -4,8 +4,9 @@ using UnityEngine;
 namespace SELRENEX.Unity.Game.UI
 {
     /// <summary>
-    /// The front end's interface while its object lives: the game's language as the menus read it,
-    /// and the main menu's news node, entered when the menu graph activates it.
+    /// The game's UI root while its object lives: the game data and language that its screens read,
+    /// the main HUD's graph node that shows the active node's controller, and the main menu's news
+    /// node, entered when the menu graph activates it.
     /// </summary>
     public class UIController : MonoBehaviour
     {
@@ -30,6 +31,33 @@ namespace SELRENEX.Unity.Game.UI
         }
 
         public GameInfo m_Game = new GameInfo();
+
+        /// <summary>The game as the UI reads it: its content data.</summary>
+        public class UIGame
+        {
+            public ContentData GameData => Global.gContentManager.mData;
+        }
+
+        /// <summary>A node of the UI graph and the controller of the node active in it.</summary>
+        public class UINode
+        {
+            public GraphNodeController ActiveGraphNode;
+        }
+
+        /// <summary>The controller of a UI graph node: reveals or hides the node's screen.</summary>
+        public class GraphNodeController
+        {
+            public GameObject mScreen;
+
+            public void RevealOrHideGraphNodeController(bool reveal)
+            {
+                if (mScreen != null)
+                    mScreen.SetActive(reveal);
+            }
+        }
+
+        public UIGame mGame = new UIGame();
+        public UINode m_UINodeMainHud = new UINode();
 
         /// <summary>Raised when the main menu's news node becomes active.</summary>
         public event Action OnMainMenuNewsUpdateNode;
