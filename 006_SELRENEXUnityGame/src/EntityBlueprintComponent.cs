@@ -222,6 +222,11 @@ namespace SELRENEX.Unity.Game
 		/// <summary>The entity the blueprint made, by which events name it.</summary>
 		public Entity Id => mEntity;
 
+		/// <summary>Raised for every blueprint that finished making its entity.</summary>
+		public static event OnInitializedDelegate OnEntityBlueprintInitialized;
+
+		public static void RaiseEntityBlueprintInitialized(EntityBlueprintComponent ebc) => OnEntityBlueprintInitialized?.Invoke(ebc);
+
 		/// <summary>The world the blueprint's entity lives in (the destruction world).</summary>
 		public global::Unity.Entities.World World => DestructionUtility.DestructionWorld;
 
