@@ -242,7 +242,7 @@ namespace SELRENEX.Unity.Game
                 {
                     var modules = op.shipModules;
 
-                    op.Result = modules;
+                    handle.Result = modules;
                     return AsyncOperationStatus.Succeeded;
                 }
                 return AsyncOperationStatus.Failed;
