@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Unity.Collections;
 using Unity.Entities;
 
@@ -44,5 +45,17 @@ namespace SELRENEX.Unity.Game
             }
             return false;
         }
+            /// <summary>The objects the player owns, by ID, with their loc ID and worth.</summary>
+        public readonly List<(string ID, string LocID, float Worth)> mInventoriedObjects = new List<(string ID, string LocID, float Worth)>();
+
+        public int? FindIndexForInventoriedObject(string id)
+        {
+            int index = mInventoriedObjects.FindIndex(entry => entry.ID == id);
+            return index < 0 ? (int?)null : index;
+        }
+
+        public string GetLocIDAtIndex(int index) => mInventoriedObjects[index].LocID;
+
+        public float GetWorthAtIndex(int index) => mInventoriedObjects[index].Worth;
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Unity.Entities;
 
 namespace SELRENEX.Unity.Game
@@ -23,5 +24,8 @@ namespace SELRENEX.Unity.Game
 		/// goes negative if the two parts exceed the total.
 		/// </summary>
 		public float RemainingCreditValue => TotalCreditValue - CurrentSalvagedCreditValue - CurrentDestroyedCreditValue;
+
+		/// <summary>The loc IDs of the items recovered from the ship, each once.</summary>
+		public List<string> Items = new List<string>();
 	}
 }

@@ -3,6 +3,7 @@ using System;
 using TMPro;
 using UnityEngine;
 using static SELRENEX.Unity.Game.ShipFailedToLoadPromptController;
+using GameState = SELRENEX.Unity.Game.GameStateData;
 
 namespace SELRENEX.Unity.Game
 {

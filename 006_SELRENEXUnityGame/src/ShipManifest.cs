@@ -78,5 +78,11 @@ namespace SELRENEX.Unity.Game
                 return mLightColorMap;
             }
         }
+
+        /// <summary>The ship's core objects and part objects that the inventory can value.</summary>
+        public List<GameObject> mCores = new List<GameObject>();
+        public List<GameObject> mParts = new List<GameObject>();
+        public List<GameObject> GetAllCores() => mCores;
+        public List<GameObject> GetAllParts() => mParts;
     }
 }

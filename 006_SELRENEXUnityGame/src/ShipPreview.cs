@@ -1459,5 +1459,17 @@ namespace SELRENEX.Unity.Game
 		{
 			shipPreview?.UnloadModuleAssets();
 		}
+
+		/// <summary>The manifest of the ship spawned from this preview; null while none is spawned.</summary>
+		public ShipManifest ShipManifest
+		{
+			get
+			{
+				Entity manifest = FindManifest();
+				return manifest.Equals(Entity.Null) ? null : global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentObject<ShipManifest>(manifest);
+			}
+		}
+
+		public string ShipClassName => mShipClassAsset != null ? mShipClassAsset.name : string.Empty;
 	}
 }
