@@ -142,5 +142,28 @@ namespace SELRENEX.Unity.Game
 
       return newRelevantLabelIds;
     }
+
+    /// <summary>The theme that the mod sets (the mod itself), with the target, property and object it sets.</summary>
+    public DoozyThemePropertyMod mTheme => this;
+    public ThemeTarget mUITheme => m_ThemeTarget;
+    public string mThemePath => m_TargetPropertyName;
+    public UnityEngine.Object mPropertyTarget => property;
+
+    /// <summary>Sets the named property of the theme target (the object is the one the property styles).</summary>
+    public void Set(ThemeTarget theme, string propertyPath, UnityEngine.Object propertyTarget)
+    {
+      ThemesManager.SetProperty(theme, propertyPath);
+    }
+
+    /// <summary>The property shown in the secondary (selected) look; empty uses the primary property.</summary>
+    [SerializeField]
+    public string m_SecondaryPropertyName;
+
+    /// <summary>Applies the property of the look asked for: the primary property, or the secondary one when set.</summary>
+    public void ApplyPreferredState(ThemeState state)
+    {
+      string propertyName = state == ThemeState.Secondary && !string.IsNullOrEmpty(m_SecondaryPropertyName) ? m_SecondaryPropertyName : m_TargetPropertyName;
+      ThemesManager.SetProperty(this.m_ThemeTarget, propertyName);
+    }
   }
 }

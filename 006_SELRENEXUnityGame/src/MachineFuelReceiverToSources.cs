@@ -15,5 +15,10 @@ namespace SELRENEX.Unity.Game
         public bool Equals(Entity other) => SourceEntity == other;
         public override bool Equals(object obj) => obj is MachineFuelReceiverToSources o && SourceEntity == o.SourceEntity;
         public override int GetHashCode() => SourceEntity.GetHashCode();
+        public Entity Receiver { get; set; }
+        public int SourceGraphKey { get; set; }
+        public int ReceiverGraphKey { get; set; }
+        public MachineElementLinkFlags SourceFlags { get; set; }
+        public int SourceLocalGraphKey { get; set; }
     }
 }

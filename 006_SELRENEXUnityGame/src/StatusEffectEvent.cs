@@ -34,6 +34,8 @@ namespace SELRENEX.Unity.Game
         {
         }
 
+        /// <summary>Whether the event adds (activates) its effect.</summary>
+        public bool IsActive => m_Operation == StatusEffectOperation.Add;
         /// <summary>What the HUD does with the effect: show it, refresh it or take it off.</summary>
         public enum StatusEffectState
         {

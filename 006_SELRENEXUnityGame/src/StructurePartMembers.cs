@@ -444,5 +444,55 @@ namespace SELRENEX.Unity.Game
             ev.m_ObjectName = name;
             Services.Events.RaiseEvent(ev);
         }
+
+        /// <summary>How the part's material takes collisions.</summary>
+        [SerializeField]
+        public StructurePartMaterial m_Material = new StructurePartMaterial();
+        public StructurePartMaterial Material => m_Material;
+
+        public Entity StructureEntity => Entity;
+        public Vector3 WorldPosition => transform.position;
+        public CursorState Icon => CursorState.None;
+        public int Layer => gameObject.layer;
+
+        /// <summary>Destroys the part (an impact by the given entity did).</summary>
+        public void SetDestroyed(Entity destroyedBy) => SetSaveState(SalvageableChangedEvent.SalvageableState.Destroyed);
+
+        /// <summary>Damage at the place of a vaporization (the mesh shatter that reads it does not run here).</summary>
+        public void SubtractDamageOrSalvage(float damage, DamageTypeAsset damageType, VaporizationInfo vaporizationInfo, float damageScale)
+            => SubtractDamageOrSalvage(damage, damageType, 0, damageScale);
+        /// <summary>The entity of the structure the part belongs to: its group's, or its own when it stands alone.</summary>
+        public Entity ParentEntity
+        {
+            get
+            {
+                StructureGroup group = GetComponentInParent<StructureGroup>();
+                return group != null && group.TryGetEntity(out _, out Entity groupEntity) ? groupEntity : Entity;
+            }
+        }
+
+        public StructureGroup ParentGroup => Group;
+
+        public StructurePartColliders Colliders => new StructurePartColliders(this);
+
+        /// <summary>The id of the structure's health (SELRENEX.Unity.Impact.HealthComponentManager).</summary>
+        public int ParentStructureHealthID => SELRENEX.Unity.Impact.HealthComponentManager.GetHealthID(ParentEntity);
+
+        /// <summary>Sets the health of the part's entity; at 0 the part's vitality sees it destroyed.</summary>
+        public void SetHealth(float health)
+        {
+            if (!TryGetEntity(out EntityManager entityManager, out Entity entity) || !entityManager.HasComponent<VitalityHealthComponent>(entity))
+                return;
+            var component = entityManager.GetComponentData<VitalityHealthComponent>(entity);
+            component.Value = (int)health;
+            entityManager.SetComponentData(entity, component);
+        }
+
+        /// <summary>The health of the part's entity; 0 without one.</summary>
+        public float currentHealth => TryGetEntity(out EntityManager entityManager, out Entity entity) && entityManager.HasComponent<VitalityHealthComponent>(entity)
+            ? entityManager.GetComponentData<VitalityHealthComponent>(entity).Value : 0f;
+        /// <summary>The vitality of this part, and its collision id, as the reactor reads them.</summary>
+        public VitalityData mVitalityData;
+        public int mCollisionID;
     }
 }
