@@ -115,6 +115,10 @@ namespace SELRENEX.Unity.Game
             SetRTPC(group, volume);
         }
 
+        /// <summary>The game's sound group volumes and speaker output, and the menus' sound.</summary>
+        public SystemsAudioController SystemsAudio { get; } = new SystemsAudioController();
+        public UIAudioController UIAudio { get; } = new UIAudioController();
+
         /// <summary>The scene's music mixer (found in the scene the first time it is asked for).</summary>
         public MusicMixer MusicMixer
         {
@@ -122,5 +126,11 @@ namespace SELRENEX.Unity.Game
             set { mMusicMixer = value; }
         }
         public MusicMixer mMusicMixer;
+
+        /// <summary>Sets a game parameter (RTPC) for every listener.</summary>
+        public void SetParameter(WwiseShortID parameter, float value) => SetRTPC(parameter, value);
+
+        /// <summary>Posts the wrapped event with no game object.</summary>
+        public uint PostEvent(Carbon.Audio.Unity.UnityWwiseObjectIDWrapper audioEvent) => audioEvent != null ? PostEvent(audioEvent.Id, null) : 0u;
     }
 }

@@ -120,6 +120,17 @@ namespace SELRENEX.Unity.Game
             // display.
             return $"{StartEvent.ToString()} {StopEvent.ToString()} [{Position.x}, {Position.y}, {Position.z}] {MemberCount}";
         }
+
+        /// <summary>
+        /// Where the emitter's cluster is centred now (the emitter eases toward it), and whether the emitter serves a
+        /// cluster (it has members).
+        /// </summary>
+        public float3 Centroid;
+        public bool IsInUse => MemberCount > 0;
+
+        /// <summary>How far the emitter's cluster spreads from its centre, and whether it is heard (it serves members).</summary>
+        public float3 Extents;
+        public bool Audible => MemberCount > 0;
     }
 
     /// <summary>
@@ -172,6 +183,12 @@ namespace SELRENEX.Unity.Game
                    && Position.Equals(other.Position)
                    && Value.Equals(other.Value);
         }
+
+        /// <summary>How many sound sources the member stands for, and its weight in its cluster (above 1 for a boss).</summary>
+        public int MemberCount;
+        public float Weight;
+        /// <summary>The cluster emitter that this member is counted in.</summary>
+        public Entity ClusterEmitterEntity => Emitter;
     }
 
     /// <summary>

@@ -446,6 +446,9 @@ namespace SELRENEX.Unity.Game
           return global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentData<T>(entity);
         }
 
+        /// <summary>The same, saying whether the component is only read.</summary>
+        public static T GetComponentData<T>(this Entity entity, bool isReadOnly) => entity.GetComponentData<T>();
+
         public static bool HasComponent<T>(this Entity entity, ComponentType componentType) where T : struct, ILynxHealthData
         {
           T view = default;
@@ -458,6 +461,13 @@ namespace SELRENEX.Unity.Game
           if (!view.Read(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager, entity, componentType))
             throw new System.ArgumentException($"{entity} holds no {typeof(T).Name} vitality of {componentType}");
           return view;
+        }
+
+        /// <summary>The view of the entity's GameObject, when it has one.</summary>
+        public static bool TryGetComponentObject(this EntityManager entityManager, Entity entity, out ComponentView component)
+        {
+          component = entityManager.HasComponent<ComponentView>(entity) ? entityManager.GetComponentObject<ComponentView>(entity) : null;
+          return component != null;
         }
     }
 }

@@ -221,5 +221,16 @@ namespace SELRENEX.Unity.Game
 		public Entity GetEntity() => mEntity;
 		/// <summary>The entity the blueprint made, by which events name it.</summary>
 		public Entity Id => mEntity;
+
+		/// <summary>The world the blueprint's entity lives in (the destruction world).</summary>
+		public global::Unity.Entities.World World => DestructionUtility.DestructionWorld;
+
+		/// <summary>
+		/// A state of this blueprint's entity kept on the blueprint's object (such as its machine
+		/// utilities), or null when the object has none.
+		/// </summary>
+		public T GetEntityState<T>() where T : MonoBehaviour => GetComponent<T>();
+		/// <summary>The blueprint's entity, under the name the cluster systems read.</summary>
+		public Entity Value => mEntity;
 	}
 }

@@ -27,6 +27,21 @@ namespace SELRENEX.Unity.Game
                 Instance = null;
         }
 
+        /// <summary>The local player's character entity, and where the sticker screen was left (restored when it opens again).</summary>
+        public static global::Unity.Entities.Entity Player0Entity;
+        public static StickerScreenState StickerApplicationScreenState = new StickerScreenState();
+        /// <summary>The game's themes.</summary>
+        public ThemesLibrary ThemesLibrary = new ThemesLibrary();
+
+        public class StickerScreenState
+        {
+            public StickerApplicationViewController.ScreenMode LastMode = StickerApplicationViewController.ScreenMode.Inactive;
+            public StickerApplicationViewController.StickerApplicationTool MostRecentTool;
+            public float LatestScrollOffset;
+            public bool IsActive;
+            public int CollectionIndex;
+            public int StickerIndex;
+        }
         /// <summary>The front-end actions of the game's controls; null while the controls are not up.</summary>
         public FrontEndActions FrontEndInput => LynxControls.Instance != null ? LynxControls.Instance.m_FEActions : null;
     }

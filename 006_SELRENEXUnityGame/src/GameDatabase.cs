@@ -25,6 +25,12 @@ namespace SELRENEX.Unity.Game
         [SerializeField]
         public UISettings mUISettings = new UISettings();
 
+        /// <summary>The material categories, and how a category's share of a hull is shown.</summary>
+        public System.Collections.Generic.List<CategoryAsset> mCategories = new System.Collections.Generic.List<CategoryAsset>();
+        public System.Collections.Generic.List<SerializeData.HullMassGlobalAsset> mHullMassGlobals = new System.Collections.Generic.List<SerializeData.HullMassGlobalAsset>();
+
+        /// <summary>The stickers placed on the slots.</summary>
+        public StickerDatabase mStickerDatabase = new StickerDatabase();
         /// <summary>The certification settings of the game (Main's).</summary>
         public CertificationSettings mCertificationSettings => Main.Instance?.MainSettings?.CertificationSettings;
 

@@ -18,7 +18,7 @@ namespace SELRENEX.Unity.Game
     /// A game object rendered component that holds references to audio objects and represent custom view data in audio for
     /// custom visualizer logic in Unity.
     /// </summary>
-    public class LynxAudioViewComponent : MonoBehaviour
+    public class LynxAudioViewComponent : AudioObject
     {
         public IAudioObject mAudioObject;
 
@@ -39,6 +39,19 @@ namespace SELRENEX.Unity.Game
         public void OnDestroy()
         {
             
+        }
+
+        /// <summary>The entity the view belongs to, and whether it is being torn down (no cluster group is tracked for it then).</summary>
+        public global::Unity.Entities.Entity Entity;
+        public bool MarkedForDeath;
+
+        /// <summary>The group of sounds the view plays as, by how many members its cluster has; handed to the sound engine as a switch.</summary>
+        public AudioGroupingType mAudioGroup;
+
+        public void SetAudioGroup(AudioGroupingType audioGroup)
+        {
+            mAudioGroup = audioGroup;
+            AkUnitySoundEngine.SetSwitch(nameof(AudioGroupingType), audioGroup.ToString(), gameObject);
         }
     }
 }

@@ -37,6 +37,7 @@ namespace SELRENEX.Unity.Game.Tests
 
                 Assert.Contains(em.GetBuffer<MachineFuelSourceToReceivers>(receiver).ToArray(), link => link.Receiver == receiver);
                 Assert.True(em.HasComponent<MachinePartEmissiveDirtyFlag>(receiver));
+                Assert.True(em.HasComponent<MachinePartDoneRefreshComponent>(receiver));
                 Assert.False(em.GetComponentData<MachinePartComponent>(receiver).IsDirty);
                 Assert.Equal(0, em.GetBuffer<MachineFuelSourceToReceivers>(stopped).Length);
                 Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(stopped));
@@ -107,6 +108,36 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal((1f, 0f, 0f), (emissive.r, emissive.g, emissive.b));
                 Assert.Equal(0.5f + 0.75f / 12f, block.GetFloat(MachinePartEmissiveSystem.sInteriorIntensityBindingID), 4);
                 Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(tank));
+            }
+        }
+
+        [Fact]
+        public void ToggledMachineFlowIsSwitchedOffAndCanOnlyBeToggledAgainOnceTheRefreshHasTakenItUp()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity part = em.CreateEntity();
+                em.AddComponentData(part, new MachinePartComponent { IsElemental = true, ElementFlowEnabled = true });
+                em.AddBuffer<MachineFuelReceiverToSources>(part);
+                var go = new UnityEngine.GameObject("Valve");
+                var ebc = go.AddComponent<EntityBlueprintComponent>();
+                ebc.mEntity = part;
+                ebc.mEntityManager = em;
+                go.AddComponent<MachineUtilitiesState>();
+                var toggle = go.AddComponent<ToggleMachineElementFlowState>();
+                engine.World.GetOrCreateSystem<MachinePartHierarchyBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartDoneRefreshBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartRefreshFuelSystem>();
+                toggle.Start();
+
+                toggle.ToggleState();
+
+                Assert.False(em.GetComponentData<MachinePartComponent>(part).ElementFlowEnabled);
+                Assert.False(toggle.CanToggleState());
+                engine.Frames(2);
+                Assert.Equal(MachinePartModifyElementFlowState.eReturnToNormal, em.GetComponentData<MachinePartModifyElementFlowStateComponent>(part).State);
+                Assert.True(toggle.CanToggleState());
             }
         }
     }
