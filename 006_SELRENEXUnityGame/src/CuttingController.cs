@@ -26,5 +26,7 @@ namespace SELRENEX.Unity.Game
                 return tool != null ? tool.CooldownInfo.HeatMeter : 0f;
             }
         }
+        /// <summary>The entity the cutting tool is aimed at, Entity.Null when none.</summary>
+        public global::Unity.Entities.Entity TargetEntity;
     }
 }

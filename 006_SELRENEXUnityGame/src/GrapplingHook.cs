@@ -1540,5 +1540,11 @@ namespace SELRENEX.Unity.Game
                 return durability != null && durability.mDurability.MaxDurability > 0f ? durability.mDurability.CurrentDurability / durability.mDurability.MaxDurability : 1f;
             }
         }
+        public HookState GrappleState => m_GrapplingRope == null || m_GrapplingRope.mRopeState == LaserRope.RopeState.None ? (GrappledRigidbody != null ? HookState.Attached : HookState.Idle) : HookState.Traveling;
+        public Entity GrappleTarget => GrappledStructurePart != null && GrappledStructurePart.EntityBlueprintComponent != null ? GrappledStructurePart.EntityBlueprintComponent.Entity : Entity.Null;
+        /// <summary>The grappled entity while it is pulled in, Entity.Null otherwise.</summary>
+        public Entity RecoverTarget => m_GrabController != null && m_GrabController.IsPullingPushing ? GrappleTarget : Entity.Null;
+        public Entity ShipTargettingGrappleTarget => GrappleTarget;
+        public global::Unity.Transforms.Translation ShipTargettingGrappleTranslation => new global::Unity.Transforms.Translation { Value = new float3(GrappledRigidbodyLocalHitPoint.x, GrappledRigidbodyLocalHitPoint.y, GrappledRigidbodyLocalHitPoint.z) };
     }
 }

@@ -102,5 +102,13 @@ namespace SELRENEX.Unity.Game
         public Scanner mScanner;
         public GrapplingHook mGrapplingHook;
         public InteractionController mInteractController;
+        [SerializeField]
+        public TextMeshProUGUI m_ModelNameLabel;
+        public void ShowUI() { gameObject.SetActive(true); }
+        public void HideUI() { gameObject.SetActive(false); }
+        public void SetObjectName(string objectName) { if (m_NameLabel != null) m_NameLabel.text = objectName; }
+        public void ClearObjectName() { SetObjectName(string.Empty); }
+        public void SetModelName(string modelName) { if (m_ModelNameLabel != null) m_ModelNameLabel.text = modelName; }
+        public void ClearModelName() { SetModelName(string.Empty); }
     }
 }
