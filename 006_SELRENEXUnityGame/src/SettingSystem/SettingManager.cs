@@ -30,5 +30,12 @@ namespace SettingSystem
 
             return setting as T;
         }
+
+        /// <summary>The value of the on/off setting of the key, or defaultValue when there is none.</summary>
+        public static bool GetSetting<T>(string key, bool defaultValue) where T : BoolSettingAsset
+        {
+            T setting = GetSetting<T>(key);
+            return setting != null ? setting.m_Value : defaultValue;
+        }
     }
 }
