@@ -88,5 +88,20 @@ namespace SELRENEX.Unity.Game
                 return profile.ProfileCertGoals[held];
             }
         }
+        /// <summary>The rewards of the shift that just ended, recorded by whoever ends the shift; null until then.</summary>
+        public static ShiftRewardsData ShiftRewards;
+
+        /// <summary>Copies the ended shift's rewards onto the profile, so the shift screens read this shift's values.</summary>
+        public static void SetPlayerRewardsData(PlayerProfile profile)
+        {
+            if (profile != null && ShiftRewards != null)
+                profile.PlayerRewardsData = ShiftRewards;
+        }
+
+        public static void SetPlayerNetProfits(long netProfits)
+        {
+            if (Profile != null)
+                Profile.NetProfits = netProfits;
+        }
     }
 }

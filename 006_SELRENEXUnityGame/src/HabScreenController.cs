@@ -151,5 +151,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The phone messages are queued: control goes back to the NarrativeManager.</summary>
         public void OnPhoneMessagesQueued() => NarrativeManager.I.OnNarrativeQueued();
+
+        /// <summary>Leaves the shift-cycle expense screen for the hab menu.</summary>
+        public void GoToNextScreen() => m_GoToHabMenu.SendMessage();
     }
 }

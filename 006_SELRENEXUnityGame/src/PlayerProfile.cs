@@ -534,5 +534,9 @@ namespace SELRENEX.Unity.Game
         public List<BuffableAttributeAsset> mActiveHeraldBuffs;
         /// <summary>How many times the player performed each of the tracked actions that the action-count service counts.</summary>
         public Dictionary<PlayerActionTrackerAsset, int> PlayerActionTracker = new Dictionary<PlayerActionTrackerAsset, int>();
+        /// <summary>This shift's earnings, expenses and XP, as the shift-cycle screen shows them.</summary>
+        public ShiftRewardsData PlayerRewardsData { get; set; } = new ShiftRewardsData();
+        /// <summary>The net profit of the last shift.</summary>
+        public long NetProfits { get; set; }
     }
 }

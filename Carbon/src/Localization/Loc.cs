@@ -16,5 +16,11 @@ namespace Carbon.Localization
         {
             return Get(id.mID);
         }
+
+        /// <summary>Texts for logs and debug labels: shown as written, not looked up.</summary>
+        public static class Debug
+        {
+            public static string Str(string text) => text;
+        }
     }
 }
