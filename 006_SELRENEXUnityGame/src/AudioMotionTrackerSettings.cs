@@ -51,5 +51,16 @@ namespace SELRENEX.Unity.Game
         [WWiseObjectIDSelector(WwiseGuidType.RTPCGuid, isPicker: true)]
         public UnityWwiseObjectIDWrapper        m_ObjectAngleRTPC;
         public WwiseShortID                     ObjectAngleRTPC                 => m_ObjectAngleRTPC;
+        /// <summary>The settings of the running game, or defaults when no game runs.</summary>
+        public static AudioMotionTrackerSettings Instance => MainSettings.Instance?.AudioMotionTrackerSettings ?? new AudioMotionTrackerSettings();
+        /// <summary>The Wwise game object ids that carry the motion RTPCs, one per slot.</summary>
+        [SerializeField]
+        public ulong[]                          m_MotionObjects = new ulong[0];
+        public ulong[]                          MotionObjects                   => m_MotionObjects;
+        /// <summary>Gives each motion object slot without an id a default one of its own (slot + 1).</summary>
+        public void PushDefaultMotionObjectEmittersOnWwiseArray()
+        {
+            for (var i = 0; i < m_MotionObjects.Length; i++) { if (m_MotionObjects[i] == 0) { m_MotionObjects[i] = (ulong)(i + 1); } }
+        }
     }
 }
