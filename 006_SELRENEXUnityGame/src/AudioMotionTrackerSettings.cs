@@ -14,7 +14,9 @@ namespace SELRENEX.Unity.Game
         DistanceFromLastPosition,
         MaxVelocityMagnitude,
         VelocityVectorProjection,
-        AverageClusterPosition
+        AverageClusterPosition,
+        MotionTracker,
+        Global
     }
 
     [Serializable]
@@ -53,6 +55,11 @@ namespace SELRENEX.Unity.Game
         public WwiseShortID                     ObjectAngleRTPC                 => m_ObjectAngleRTPC;
         /// <summary>The settings of the running game, or defaults when no game runs.</summary>
         public static AudioMotionTrackerSettings Instance => MainSettings.Instance?.AudioMotionTrackerSettings ?? new AudioMotionTrackerSettings();
+        /// <summary>The RTPC that takes the velocity; the next id takes the angle.</summary>
+        [SerializeField]
+        public uint                             m_Tracker;
+        public uint                             Tracker                         => m_Tracker;
+        public ClusterTrackerCalculation?       ClusterTrackerCalculation       => m_CalculatationType;
         /// <summary>The Wwise game object ids that carry the motion RTPCs, one per slot.</summary>
         [SerializeField]
         public ulong[]                          m_MotionObjects = new ulong[0];

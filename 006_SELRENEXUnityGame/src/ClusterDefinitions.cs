@@ -23,6 +23,8 @@ namespace SELRENEX.Unity.Game
             return Equals(ClusterMember, other.ClusterMember) 
                    && StopEvent.Equals(other.StopEvent);
         }
+        /// <summary>The hosted member's entity.</summary>
+        public Entity Entity => ClusterMember;
     }
 
     /// <summary>
@@ -189,6 +191,10 @@ namespace SELRENEX.Unity.Game
         public float Weight;
         /// <summary>The cluster emitter that this member is counted in.</summary>
         public Entity ClusterEmitterEntity => Emitter;
+        /// <summary>The member's speed, angular speed (degrees per second) and the radius it turns at.</summary>
+        public float Velocity;
+        public float AngularVelocity;
+        public float Radius;
     }
 
     /// <summary>

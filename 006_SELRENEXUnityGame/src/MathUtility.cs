@@ -184,4 +184,7 @@ public static class MathUtility
 	{
 		OnLine, Left, Right
     }
+
+    /// <summary>Whether the value is at least Unity's float epsilon (Mathf.kEpsilon).</summary>
+    public static bool IsGreaterThanOrEqualToEpsilon(float value) { return value >= Mathf.kEpsilon; }
 }

@@ -73,6 +73,18 @@ public static class AkSoundEngine
     }
 
     /// <summary>The value last set for the parameter on the object; fails when none was set.</summary>
+    /// <summary>Sets the parameter on a game object known only by its Wwise id.</summary>
+    public static AKRESULT SetRTPCValue(uint rtpcId, float value, ulong gameObjectId)
+    {
+        s_Rtpc[rtpcId + "@" + gameObjectId] = value;
+        return AKRESULT.AK_Success;
+    }
+
+    public static AKRESULT GetRTPCValue(uint rtpcId, ulong gameObjectId, out float value)
+    {
+        return s_Rtpc.TryGetValue(rtpcId + "@" + gameObjectId, out value) ? AKRESULT.AK_Success : AKRESULT.AK_Fail;
+    }
+
     public static AKRESULT GetRTPCValue(uint rtpcId, GameObject gameObject, out float value)
     {
         return s_Rtpc.TryGetValue(Key(rtpcId.ToString(), gameObject), out value) ? AKRESULT.AK_Success : AKRESULT.AK_Fail;
