@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using SELRENEX.Unity.Core.Debug;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Entities;

@@ -29,5 +29,6 @@ namespace SELRENEX.Unity.Game
     
         public T Target => m_Component;
         public T Object => m_Component;
+        public T mStoredObject => m_Component;
     }
 }

@@ -71,6 +71,7 @@ namespace Unity.Entities
             foreach (Entity e in Data.Entities) l.Add(manager.GetComponentObject<T>(e));
             return l;
         }
+        public List<T> GetComponentObjects<T>(ComponentTypeHandle<T> handle) where T : class { return GetComponentObjects(handle, new EntityManager(Data.Store)); }
         public bool Has<T>(ComponentTypeHandle<T> handle) { return Data.Store.Record(Data.Entities[0]).Components.ContainsKey(typeof(T)); }
         public bool Has<T>(BufferTypeHandle<T> handle) where T : struct { return Data.Store.Record(Data.Entities[0]).Components.ContainsKey(typeof(T)); }
         public bool Has<T>(SharedComponentTypeHandle<T> handle) where T : struct, ISharedComponentData { return Data.Store.Record(Data.Entities[0]).Components.ContainsKey(typeof(T)); }
