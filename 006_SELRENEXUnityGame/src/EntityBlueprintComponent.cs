@@ -232,5 +232,7 @@ namespace SELRENEX.Unity.Game
 		public T GetEntityState<T>() where T : MonoBehaviour => GetComponent<T>();
 		/// <summary>The blueprint's entity, under the name the cluster systems read.</summary>
 		public Entity Value => mEntity;
+		/// <summary>The rigidbody on the blueprint's object, if it has one.</summary>
+		public bool TryGetRigidbody(out Rigidbody rb) => TryGetComponent(out rb);
 	}
 }
