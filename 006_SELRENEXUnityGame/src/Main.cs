@@ -548,6 +548,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<BuffService>(new BuffService { mBuffs = new System.Collections.Generic.List<IBaseBuffableData>() });
             // Counts the tracked actions of the player on the loaded profile.
             mGlobalServices.Add<PlayerActionTrackerService>(new PlayerActionTrackerService());
+            // Vaporizes the structures that scripted actions name.
+            mGlobalServices.Add<VaporizationService>(new VaporizationService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -200,5 +200,8 @@ namespace SELRENEX.Unity.Game
                 return properties;
             }
         }
+
+        /// <summary>The named value as a TValue, or TValue's default when there is none of that type.</summary>
+        public TValue GetValueOrDefault<TValue>(string key) => TryGetValue(key, out TValue value) ? value : default;
     }
 }

@@ -38,5 +38,8 @@ namespace SELRENEX.Unity.Game
         public float delayTime;
 
         public List<StructurePart> Parts => CoreParts;
+
+        /// <summary>The entity data that the group was spawned with (its properties), null when it has none.</summary>
+        public GameEntity GameEntity => GetComponent<GameEntity>();
     }
 }

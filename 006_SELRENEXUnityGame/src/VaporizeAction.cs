@@ -1,5 +1,6 @@
 using SELRENEX.Unity.Core.Utility;
 using Carbon.Core;
+using Carbon.Services;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using UnityEngine;
