@@ -80,5 +80,8 @@ namespace SELRENEX.Unity.Game
             if (Mathf.Approximately(mCanvasGroup.alpha, mFadeTarget))
                 mFadeSpeed = 0.0f;
         }
+
+        /// <summary>Name of the bold title font, which is shown at a smaller size.</summary>
+        public const string kTitilliumBold = "TitilliumWeb-Bold SDF";
     }
 }

@@ -366,5 +366,9 @@ namespace SELRENEX.Unity.Game
             if (mState == NotificationState.Delaying)
                 SetState(NotificationState.Off);
         }
+
+        /// <summary>The data last handed to a notification view, and how long the view holds it.</summary>
+        public T m_NotificationData;
+        [SerializeField] public float m_NotificationDisplayTimeInSeconds = 3.0f;
     }
 }

@@ -18,6 +18,8 @@ namespace SELRENEX.Unity.Game
         public int Tier { get { return mTier; } set { mTier = value; } }
         public TierIndicatorController.TierState State { get { return mState; } set { mState = value; } }
         public List<RewardTiersAsset.SelectedRewards.DataPair> Rewards { get { return mRewards; } set { mRewards = value; } }
+        /// <summary>The tier as shown in notifications: its number.</summary>
+        public string TierName { get { return mTier.ToString(); } }
         /// <summary>The reward state that the tier's change ends (e.g. choosing an augment).</summary>
         public RewardStateSystem.RewardTierState previousState;
 

@@ -1,0 +1,8 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>The screen areas that show notifications.</summary>
+    public enum NotificationView
+    {
+        Main,
+    }
+}
