@@ -27,11 +27,25 @@ namespace SELRENEX.Unity.Game
                     foreach (Entity child in children)
                     {
                         if (EntityManager.Exists(child)) EntityManager.RemoveComponent<Parent>(child);
-                        HierarchySplitCompleteEvent?.Invoke(new HierarchySplitCompleteEvent { Entity = child });
+                        AnnounceSplitComplete(child);
                     }
-                    HierarchySplitCompleteEvent?.Invoke(new HierarchySplitCompleteEvent { Entity = entity });
+                    AnnounceSplitComplete(entity);
                     if (EntityManager.Exists(entity) && EntityManager.HasComponent<RequestHierarchySplit>(entity)) EntityManager.RemoveComponent<RequestHierarchySplit>(entity);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Announces the split of one entity to this system's listeners and, when the entity is a machine part
+        /// (now the root of its own structure), to the machine part refresh through the hierarchy barrier's writer.
+        /// </summary>
+        private void AnnounceSplitComplete(Entity entity)
+        {
+            HierarchySplitCompleteEvent?.Invoke(new HierarchySplitCompleteEvent { Entity = entity });
+            MachinePartHierarchyBarrier barrier = World.GetExistingSystem<MachinePartHierarchyBarrier>();
+            if (barrier != null && EntityManager.Exists(entity) && EntityManager.HasComponent<MachinePartComponent>(entity))
+            {
+                barrier.GetSingleton<HierarchySplitCompleteEvent.Writer>().Write(new HierarchySplitCompleteEvent { Entity = entity, RootMachinePart = entity });
             }
         }
     }

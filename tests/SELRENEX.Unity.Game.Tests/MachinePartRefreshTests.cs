@@ -140,5 +140,27 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.True(toggle.CanToggleState());
             }
         }
+
+        [Fact]
+        public void AMachinePartThatSplitsOffLeavesItsHierarchyGroupThroughTheHierarchyBarrier()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity piece = em.CreateEntity();
+                em.AddComponentData(piece, new MachinePartComponent { IsElemental = true });
+                em.AddComponentData(piece, new InHierarchyTagComponent());
+                em.AddComponentData(piece, new RequestHierarchySplit { mViaCutting = piece });
+                engine.World.GetOrCreateSystem<HierarchySplitSystem>();
+                engine.World.GetOrCreateSystem<MachinePartHierarchyBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartDoneRefreshBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartRefreshFuelSystem>();
+
+                engine.Frames(2);
+
+                Assert.False(em.HasComponent<RequestHierarchySplit>(piece));
+                Assert.False(em.HasComponent<InHierarchyTagComponent>(piece));
+            }
+        }
     }
 }
