@@ -802,5 +802,6 @@ namespace SELRENEX.Unity.Game
 
         #endregion Settings Reference
         /////////////////////////////////////////////////////////////////////
+        public HardModeAccessibilitySettings HardModeAccessibilitySettings { get; set; } = new HardModeAccessibilitySettings();
     }
 }

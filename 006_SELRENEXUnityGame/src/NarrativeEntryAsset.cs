@@ -113,5 +113,18 @@ namespace SELRENEX.Unity.Game
 
 			return owner;
 		}
+
+		/// <summary>
+		/// The content at the index; with clamp an index past the end gives the last content. False
+		/// when the entry has no content there.
+		/// </summary>
+		public bool TryGetContent(int index, bool clamp, out NarrativeContentAsset content)
+		{
+			content = null;
+			if (m_Contents == null || m_Contents.Length == 0 || index < 0 || (!clamp && index >= m_Contents.Length))
+				return false;
+			content = m_Contents[System.Math.Min(index, m_Contents.Length - 1)];
+			return content != null;
+		}
 	}
 }

@@ -33,7 +33,7 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static NarrativeItemEvent Collect(NarrativeEntryAsset entryToCollect)
 		{
-			return null;
+			return GetEvent(ActionType.Collect, entryToCollect, default);
 		}
 
 		/// <summary>
@@ -42,7 +42,7 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static NarrativeItemEvent Identify(NarrativeInventory.CollectedNarrativeEntryData entryToIdentify)
 		{
-			return null;
+			return GetEvent(ActionType.Identify, null, entryToIdentify);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -50,7 +50,11 @@ namespace SELRENEX.Unity.Game
 			NarrativeEntryAsset entryToCollect,
 			NarrativeInventory.CollectedNarrativeEntryData entryToIdentify)
 		{
-			return null;
+			NarrativeItemEvent ev = GetPooledInstance();
+			ev.Action = action;
+			ev.EntryToCollect = entryToCollect;
+			ev.EntryToIdentify = entryToIdentify;
+			return ev;
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -58,5 +62,8 @@ namespace SELRENEX.Unity.Game
         {
 
         }
+
+		/// <summary>The entry that the event is about: the one collected, else the one identified.</summary>
+		public NarrativeEntryAsset Item => EntryToCollect != null ? EntryToCollect : EntryToIdentify.EntryAsset;
 	}
 }

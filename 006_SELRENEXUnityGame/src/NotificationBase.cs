@@ -83,5 +83,17 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Name of the bold title font, which is shown at a smaller size.</summary>
         public const string kTitilliumBold = "TitilliumWeb-Bold SDF";
+
+        /// <summary>The notification category that the view belongs to; its controller acts only for its own.</summary>
+        [SerializeField] public NotificationCategory m_NotificationQueueType = NotificationCategory.Unset;
+        public NotificationCategory NotificationQueueType => m_NotificationQueueType;
+
+        /// <summary>Fills the view from the data and shows it at once (a queued notification is shown the same way).</summary>
+        public virtual void SetNotificationData(T data, bool isQueuedNotification)
+        {
+            SetData(data);
+            gameObject.SetActive(true);
+            SetFade(1.0f, 0.0f);
+        }
     }
 }

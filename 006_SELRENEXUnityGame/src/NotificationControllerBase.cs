@@ -89,7 +89,11 @@ namespace SELRENEX.Unity.Game
             // Setting the state to None hides the notification and stops Update from advancing any
             // timer while the controller is disabled.
             SetState(NotificationState.None);
+            EventBus<T>.Unregister(new EventBusRegistrationData<T>(AddToQueue, this));
         }
+
+        /// <summary>Data published on the event bus for the controller's type is queued as sent.</summary>
+        public virtual void OnEnable() => EventBus<T>.Register(new EventBusRegistrationData<T>(AddToQueue, this));
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetActiveHoldTimeForNextNotif(float time)
@@ -370,5 +374,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>The data last handed to a notification view, and how long the view holds it.</summary>
         public T m_NotificationData;
         [SerializeField] public float m_NotificationDisplayTimeInSeconds = 3.0f;
+
+        /// <summary>The notification category that the controller is for.</summary>
+        public NotificationCategory NotificationQueueType => m_NotificationIsFor;
     }
 }
