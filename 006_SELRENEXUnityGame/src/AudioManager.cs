@@ -132,5 +132,17 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Posts the wrapped event with no game object.</summary>
         public uint PostEvent(Carbon.Audio.Unity.UnityWwiseObjectIDWrapper audioEvent) => audioEvent != null ? PostEvent(audioEvent.Id, null) : 0u;
+
+        /// <summary>Sets the volume of a kind of sound, as a share of the player's own volume setting of it.</summary>
+        public void SetVolume(VolumeTypes type, float volume)
+        {
+            switch (type)
+            {
+                case VolumeTypes.Music: SetRTPC(LynxAudioUserOptions.sSettingsVolMusic, LynxAudioUserOptions.sMusicVolumeRaw.Value * volume); break;
+                case VolumeTypes.Effects: SetRTPC(LynxAudioUserOptions.sSettingsVolSFX, LynxAudioUserOptions.sSFXVolumeRaw.Value * volume); break;
+                case VolumeTypes.Environment: SetRTPC(LynxAudioUserOptions.sSettingsVolSuitAmb, LynxAudioUserOptions.sSuitAmbVolumeRaw.Value * volume); break;
+                case VolumeTypes.Dialogue: SetRTPC(LynxAudioUserOptions.sSettingsVolSpeech, LynxAudioUserOptions.sSpeechVolumeRaw.Value * volume); break;
+            }
+        }
     }
 }

@@ -68,6 +68,9 @@ namespace SELRENEX.Unity.Game
 		[SerializeField]
 		public NarrativeSettings.NarrativeAudioSettings m_OverrideNarrativeAudioSettings = new NarrativeSettings.NarrativeAudioSettings();
 		public NarrativeSettings.NarrativeAudioSettings OverrideNarrativeAudioSettings => m_OverrideNarrativeAudioSettings;
+
+		/// <summary>The speech that plays the log.</summary>
+		public TriggerableSpeechAsset AudioClip => m_Content;
 	}
 
 	/// <summary>

@@ -32,5 +32,8 @@ namespace SELRENEX.Unity.Game
 		{
 			this.m_ProgressFill.fillAmount = percentFill;
 		}
+
+		/// <summary>The prompt to hold the button (the log plays only while it is shown).</summary>
+		public GameObject ButtonPromptRoot => m_ButtonHoldPrompt;
 	}
 }

@@ -64,6 +64,16 @@ namespace SELRENEX.Unity.Game
                         globalAudioManger.PostEvent(eventID, Carbon.Audio.GlobalAudioManager.SoundSettings.Default, 0, null);
                 }
             }
+
+            /// <summary>The volumes (shares of the player's own settings) of the other sounds while an audio log plays.</summary>
+            [SerializeField, Range(0f, 1f)] public float m_MusicVolume = 1f;
+            [SerializeField, Range(0f, 1f)] public float m_SFXVolume = 1f;
+            [SerializeField, Range(0f, 1f)] public float m_EnvironmentVolume = 1f;
+            [SerializeField, Range(0f, 1f)] public float m_DialogVolume = 1f;
+            public float MusicVolume => m_MusicVolume;
+            public float SFXVolume => m_SFXVolume;
+            public float EnvironmentVolume => m_EnvironmentVolume;
+            public float DialogVolume => m_DialogVolume;
         }
 
         [SerializeField] public NarrativeGeneratedAssetListAsset m_NarrativeAssetList;

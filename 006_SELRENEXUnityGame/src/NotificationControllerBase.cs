@@ -30,6 +30,8 @@ namespace SELRENEX.Unity.Game
             Delaying,
             Holding,
             Fading,
+            Show, // Shown until told to hide (a notification that plays for as long as it likes)
+            Hide, // Hidden, the queue drains on the next update
         }
         
         public virtual NotificationBase<T> Notification { get; }
@@ -167,6 +169,12 @@ namespace SELRENEX.Unity.Game
                         mElapsedTime += Time.deltaTime;
                     }
                     break;
+                case NotificationState.Hide:
+                    if (QueueCount() > 0)
+                        SetNotificationData(Dequeue(), true);
+                    else
+                        mState = NotificationState.Off;
+                    break;
                 case NotificationState.None:
                 default:
                     break;
@@ -226,6 +234,7 @@ namespace SELRENEX.Unity.Game
             {
                 case NotificationState.None:
                 case NotificationState.Off:
+                case NotificationState.Hide:
                     
                     // Hiding is skipped when already Off, so a repeated Off or None does not
                     // re-hide the notification.
@@ -244,6 +253,7 @@ namespace SELRENEX.Unity.Game
                     break;
                 // Show the notification
                 case NotificationState.Holding:
+                case NotificationState.Show:
                     // Coming from Fading, the fade-in and the hold override are left to
                     // SetNotificationData. Without this check the hold override would be used up
                     // twice.

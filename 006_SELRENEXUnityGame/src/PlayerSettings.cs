@@ -86,5 +86,8 @@ namespace SELRENEX.Unity.Game
         public List<int> DefaultPosters => m_DefaultPosters;
         public List<NarrativeContentImageAsset> UnlockedPosters => m_UnlockedPosters;
         public PlayerActionTrackerAsset DebtPositivePAT => m_DebtPositivePAT;
+
+        [Header("Narrative")] [SerializeField] public PlayerNarrativeSettings m_NarrativeSettings = new PlayerNarrativeSettings();
+        public PlayerNarrativeSettings NarrativeSettings => m_NarrativeSettings;
     }
 }

@@ -55,5 +55,22 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>Plays the asset's speech (from no object in particular).</summary>
 		public void Trigger() => SendSpeechEvent(this, null);
+
+		/// <summary>How long the speech plays, in seconds.</summary>
+		public float Duration => SpeechLength;
+
+		/// <summary>Plays the speech from the source object, then calls back (with no playing ids: the speech controller posts the sounds).</summary>
+		public void Play(Action<Carbon.Audio.WwiseShortID, Carbon.Audio.WwiseShortID> onPlayed, GameObject sourceObject)
+		{
+			SendSpeechEvent(this, sourceObject);
+			onPlayed?.Invoke(default, default);
+		}
+
+		/// <summary>Cancels the speech playing, then calls back.</summary>
+		public void Stop(Action<Carbon.Audio.WwiseShortID, Carbon.Audio.WwiseShortID> onStopped, GameObject sourceObject)
+		{
+			Services.Events.RaiseEvent(LynxSpeechCancelEvent.GetEvent(null, true));
+			onStopped?.Invoke(default, default);
+		}
 	}
 }
