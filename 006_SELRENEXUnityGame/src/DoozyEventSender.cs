@@ -60,5 +60,22 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>Sends the event, as SendEvent does.</summary>
 		public void SendMessage() => SendEvent();
+
+		/// <summary>Sends the event, as SendEvent does.</summary>
+		public void SendGameEvent() => SendEvent();
+
+		/// <summary>
+		/// Sends the event for the given option, then calls back with the loaded habitat (the game
+		/// state's Hab3DController), on whose navigation the event was sent.
+		/// </summary>
+		public void SendGameEvent(object option, System.Action<object> onSent = null)
+		{
+			mLastOption = option;
+			SendEvent();
+			onSent?.Invoke(GameStateData.Current.Hab3DController);
+		}
+
+		/// <summary>The option the event was last sent for.</summary>
+		public object mLastOption;
 	}
 }

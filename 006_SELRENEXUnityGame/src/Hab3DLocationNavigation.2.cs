@@ -5,13 +5,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using LynxControls;
-using CarbonUnityUtil;
+using static SELRENEX.Unity.Game.LynxControls;
 using Doozy.Engine.Utils;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
 using Carbon.Localization.Core;
 using FrontEndActions;
+using GameState = SELRENEX.Unity.Game.GameStateData;
 
 namespace SELRENEX.Unity.Game
 {

@@ -129,7 +129,7 @@ namespace SELRENEX.Unity.Game
 
 		public void UpdateNavLocation(NavigationOption nav)
 		{
-			SELRENEX.Debug.LogSpine($"Updating nav location for {name}.", transform);
+			Debug.Log($"Updating nav location for {name}.", transform);
 
 			// Clearing the flag lets the queued option be re-enabled by RefreshButtonStatus while
 			// navigation is retried.
@@ -167,11 +167,41 @@ namespace SELRENEX.Unity.Game
 			}
 			else
 			{
-				SELRENEX.Debug.LogSpine("Navigate was passed a null NavOpt, this is the problem", transform);
+				Debug.Log("Navigate was passed a null NavOpt, this is the problem", transform);
 			}
 
 
 			mPendingNavigation = true;
+		}
+
+		/// <summary>
+		/// Goes to the queued option: its camera becomes the live one and the controller blends
+		/// to it. While the controller is missing the option stays queued; a blocked option or a
+		/// paused hab drops it with the failed sound.
+		/// </summary>
+		public void TryNavigate()
+		{
+			mPendingNavigation = false;
+			var navOpt = mQueuedNavigationOption;
+			if (navOpt == null || mHab3DController == null)
+			{
+				return;
+			}
+
+			mQueuedNavigationOption = null;
+			mHasBeenInit = true;
+			if (mHab3DController.IsHabPaused || mHab3DController.IsInputBlocked(navOpt))
+			{
+				WwiseEventPlayer.Play(mHab3DController.NavigateFailedAudio);
+				return;
+			}
+
+			mHab3DController.mFromCamera = mHab3DController.CinemachineBrain.ActiveVirtualCamera;
+			if (navOpt.m_CameraToGoTo != null)
+			{
+				navOpt.m_CameraToGoTo.MoveToTopOfPrioritySubqueue();
+			}
+			mHab3DController.BlendToCamera(navOpt);
 		}
 	}
 

@@ -77,5 +77,50 @@ namespace SELRENEX.Unity.Game
         public WwiseShortID GoToSleepSFX { get { return m_GoToSleepSFX; } }
         public WwiseShortID WakeUpSFX { get { return m_WakeUpSFX; } }
         public bool GoToIndustrialActionAnimatic { get { return m_GoToIndustrialActionAnimatic; } }
+
+        /// <summary>The timing of the sequence that leads from the end of a shift back to the habitat.</summary>
+        [System.Serializable]
+        public class AfterShiftEventSettings
+        {
+            [SerializeField]
+            public float m_AfterShiftEndToHabTransitionDuration;
+
+            public float AfterShiftEndToHabTransitionDuration => m_AfterShiftEndToHabTransitionDuration;
+        }
+
+        [SerializeField]
+        public AfterShiftEventSettings m_EventSettings;
+        [SerializeField]
+        public WwiseEventClip m_BedPressureAudio;
+        [SerializeField]
+        public WwiseEventClip m_BedPressureFadeInOverrideClip;
+        [SerializeField]
+        public WwiseEventClip m_WakeUpAudio;
+
+        /// <summary>Set while the habitat waits on this scene's transition, cleared when its screens close.</summary>
+        [System.NonSerialized]
+        public bool OverrideTransitionDuration;
+
+        public AfterShiftEventSettings EventSettings => m_EventSettings;
+        public WwiseEventClip BedPressureAudio => m_BedPressureAudio;
+        /// <summary>Plays instead of the bed pressure sound's fade in, when set.</summary>
+        public WwiseEventClip BedPressureFadeInOverrideClip => m_BedPressureFadeInOverrideClip;
+        public WwiseEventClip WakeUpAudio => m_WakeUpAudio;
+
+        /// <summary>
+        /// The blueprint component beside the scene's playable director that plays this scene's
+        /// playable; null for a speech or event scene, or while no such director is loaded.
+        /// </summary>
+        public EntityBlueprintComponent GetAttachedEntityBlueprintComponent()
+        {
+            if (m_SceneType != AfterShiftSceneType.PlayableDirector || m_PlayableDirector == null)
+                return null;
+            foreach (var director in Object.FindObjectsOfType<PlayableDirector>())
+            {
+                if (director.playableAsset == m_PlayableDirector)
+                    return director.GetComponent<EntityBlueprintComponent>();
+            }
+            return null;
+        }
     }
 }

@@ -17,5 +17,8 @@ namespace SELRENEX.Unity.Game
             CarbonEvents.HabPauseEvent(this);
             mPause = false;
         }
+
+        /// <summary>The pause state, as the habitat reads it.</summary>
+        public bool TogglePause => mPause;
     }
 }

@@ -95,5 +95,7 @@ namespace SELRENEX.Unity.Game
             public int SpecificCount => m_SpecificCount;
             public bool SpecificCountOrGreater => m_SpecificCountOrGreater;
         }
+
+        public bool AreRequirementsMet() => AreConditionsMet();
     }
 }

@@ -45,5 +45,25 @@ namespace SELRENEX.Unity.Game
             if (mCustomTrackers.TryGetValue(name, out CustomTracker tracker))
                 tracker.Successes++;
         }
+
+        /// <summary>The steps of the sequence this tracker follows (the tutorial's, or the habitat's after a shift).</summary>
+        public readonly System.Collections.Generic.List<PATStepAsset> mSteps = new System.Collections.Generic.List<PATStepAsset>();
+
+        /// <summary>The step's node in this tracker's sequence; false (and null) for a step it does not follow.</summary>
+        public bool GetNode(PATStepAsset step, out PATStepAsset node)
+        {
+            node = step != null && mSteps.Contains(step) ? step : null;
+            return node != null;
+        }
+
+        /// <summary>Whether the condition is met now; false (and null) for no condition.</summary>
+        public bool TryGetConditionState(PATConditionAsset condition, out EntityConditionState state)
+        {
+            state = null;
+            if (condition == null)
+                return false;
+            state = new EntityConditionState { Condition = condition, CurrentState = condition.AreRequirementsMet() ? EntityConditionState.State.Satisfied : EntityConditionState.State.Unsatisfied };
+            return true;
+        }
     }
 }

@@ -36,5 +36,11 @@ namespace SELRENEX.Unity.Game
             TrackingOperationType = MathUtility.OperationType.Add;
             TrackingOperationValue = 1;
         }
+
+        /// <summary>A tracked condition's change: the blueprint and component that track it, the condition and whether it is now met.</summary>
+        public EntityBlueprintAsset OwnBlueprint { get; set; }
+        public object RelevantComponent { get; set; }
+        public PATConditionAsset Condition { get; set; }
+        public bool ConditionSatisfied { get; set; }
     }
 }

@@ -55,5 +55,15 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>Plays the asset's speech (from no object in particular).</summary>
 		public void Trigger() => SendSpeechEvent(this, null);
+
+		public void Start() => Trigger();
+
+		/// <summary>Cancels the speech that is playing.</summary>
+		public void Stop()
+		{
+			var ev = Carbon.Core.Events.GlobalPool.Get<TriggerableCancelSpeechEvent>();
+			ev.CancelAllSpeech = true;
+			Services.Events.RaiseEvent(ev);
+		}
 	}
 }

@@ -36,8 +36,8 @@ namespace SELRENEX.Unity.Game.Tests
 
                 var hab = new GameObject("hab").AddComponent<Hab3DController>();
                 hab.Awake();
-                hab.m_PostProcessingVolume = hab.gameObject.AddComponent<Volume>();
-                hab.m_NavigableScreenPostProcessingProfile = ScriptableObject.CreateInstance<VolumeProfile>();
+                GameStateData.Current.PostProcessingVolume = hab.gameObject.AddComponent<Volume>();
+                GameStateData.Current.HabNavigationPostProcessingProfile = ScriptableObject.CreateInstance<VolumeProfile>();
                 var stack = new GameObject("stack").AddComponent<HabScreenStackController>();
                 stack.Awake();
                 var failedScreen = new GameObject("failed").AddComponent<ShipFailedToLoadPrompt>();
@@ -47,7 +47,7 @@ namespace SELRENEX.Unity.Game.Tests
 
                 prompt.GoToNextScreen();
 
-                Assert.Same(hab.m_NavigableScreenPostProcessingProfile, hab.m_PostProcessingVolume.profile);
+                Assert.Same(GameStateData.Current.HabNavigationPostProcessingProfile, GameStateData.Current.PostProcessingVolume.profile);
             }
         }
     }
