@@ -132,5 +132,11 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Posts the wrapped event with no game object.</summary>
         public uint PostEvent(Carbon.Audio.Unity.UnityWwiseObjectIDWrapper audioEvent) => audioEvent != null ? PostEvent(audioEvent.Id, null) : 0u;
+
+        /// <summary>Plays the event globally, in the given group (an AudioGroup as its number).</summary>
+        public uint PlayBroadcast(uint eventId, int audioGroup)
+        {
+            return PostAudioEvent(eventId, null);
+        }
     }
 }

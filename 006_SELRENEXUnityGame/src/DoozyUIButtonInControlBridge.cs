@@ -39,7 +39,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public bool mMouseWasHeld; //true when the mouse was held on the previous update
 
-        public override Button Control => mButton;
+        public override Button Control => mButton != null ? mButton : mButton = GetComponent<Button>();
 
         public void SetButtonPressedFor(float value)
         {
@@ -137,5 +137,12 @@ namespace SELRENEX.Unity.Game
         public override void ProcessPausedControls() { }
 
         public override void ProcessNISControls() { }
+
+        /// <summary>The Doozy button this bridge drives.</summary>
+        public UIButton ButtonInstance => mUIButton;
+        /// <summary>For a poster's button: the world point it is drawn over, the poster location it belongs to and the poster it selects.</summary>
+        public Transform mButtonLocationWorldspace;
+        public Transform mParentPosterLocation;
+        public SELRENEX.Unity.Game.UI.Hab.Hab3DPoster ParentedPosterInstance { get; set; }
     }
 }

@@ -20,5 +20,7 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The pause state, as the habitat reads it.</summary>
         public bool TogglePause => mPause;
+
+        public bool mIsPaused => mPause;
     }
 }

@@ -20,7 +20,9 @@ namespace SELRENEX.Unity.Game
             Close,
             Destroyed,
             StartHab,
-            EndHab
+            EndHab,
+            /// <summary>The habitat is coming back from its pause.</summary>
+            Unpausing
         }
 
         /// <summary>The Hab's new mode (the state).</summary>

@@ -60,5 +60,37 @@ namespace SELRENEX.Unity.Game.UI.Hab
         {
             m_Image.sprite = sprite;
         }
+
+        /// <summary>The index of the shown image among the collected (unlocked) poster images.</summary>
+        public int mCollectedImageIndex => CurrentImageIndex;
+
+        /// <summary>
+        /// Shows the collected image of the index and keeps it as this poster's saved image; an
+        /// index outside the collection shows nothing new.
+        /// </summary>
+        public void ShowPosterWithIndex(int index)
+        {
+            if (Hab.Instance == null || index < 0 || index >= Hab.Instance.mPosterSprites.Count)
+                return;
+            CurrentImageIndex = index;
+            SetSprite(Hab.Instance.mPosterSprites[index]);
+            for (int i = 0; i < Hab.Instance.mPosters.Count; i++)
+            {
+                InventoryData_Poster poster = Hab.Instance.mPosters[i];
+                if (poster.mPosterIndex == m_PosterIndex)
+                {
+                    poster.mImageIndex = index;
+                    Hab.Instance.mPosters[i] = poster;
+                }
+            }
+        }
+
+        /// <summary>Selects or deselects this poster: the hab's selected index and this poster's border follow.</summary>
+        public void SelectPoster(bool selected)
+        {
+            if (Hab.Instance != null)
+                Hab.Instance.mSelectedPosterIndex = selected ? m_PosterIndex : -1;
+            m_SelectedBorder.SetActive(selected);
+        }
     }
 }

@@ -1,9 +1,7 @@
-using SELRENEX.Unity.Game.InputBinding;
+using static SELRENEX.Unity.Game.HabStateChangedEvent;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
 using Carbon.Core;
-using Carbon.Presentation;
-using Carbon.Presentation.Unity;
 using Doozy.Engine;
 using Doozy.Engine.UI;
 using System.Collections.Generic;
