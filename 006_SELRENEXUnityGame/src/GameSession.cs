@@ -59,7 +59,12 @@ namespace SELRENEX.Unity.Game
 			GOTD = 14,
 			CHAPTER_LOCK = 15,
 			BOOST_GRAB = 16,
-			DIALOGUE = 17
+			DIALOGUE = 17,
+			// The states under the names the HUD's glass mode uses; the bokeh of the radial menu is
+			// a state that nothing here enters yet.
+			InFlight = Gameplay,
+			Death = GameOver,
+			RMBokeh = 18
 		}
 
 		/// <summary>

@@ -7,6 +7,13 @@ namespace SELRENEX.Unity.Game
     public class GameStateManager
     {
         public bool IsCatchUp { get; set; }
+
+        private static GameStateManager sInstance;
+
+        public static GameStateManager Get() => sInstance ??= new GameStateManager();
+
+        /// <summary>The state that the game session is in.</summary>
+        public GameSession.GameState CurrentGameState => GameSession.CurrentGameState;
     }
 
     /// <summary>

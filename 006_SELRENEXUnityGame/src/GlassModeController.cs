@@ -1,6 +1,8 @@
 using Carbon.Core;
+using Carbon.Core.Events;
 using System.Collections.Generic;
 using UnityEngine;
+using GameState = SELRENEX.Unity.Game.GameSession.GameState;
 
 namespace SELRENEX.Unity.Game
 {
@@ -212,7 +214,7 @@ namespace SELRENEX.Unity.Game
 
         public void HandleInput()
         {
-            if(Carbon.Inputs.InputManager.Get().GetKeyDown(KeyCode.Comma))
+            if(Carbon.Core.InputManager.Instance.GetKeyDown(KeyCode.Comma))
             {
                 bool anyGlassEnabled = false;
                 // The comma key toggles every glass group together. If any group is visible they

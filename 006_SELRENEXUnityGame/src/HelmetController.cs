@@ -196,5 +196,24 @@ namespace SELRENEX.Unity.Game
     {
       if ( m_HelmetContainer != null ) m_HelmetContainer.SetActive( mHelmetState == HelmetState.HelmetOn );
     }
+
+    /// <summary>The helmet of the loaded player; null while none is loaded.</summary>
+    public static HelmetController Get() => FindObjectOfType<HelmetController>();
+
+    /// <summary>Glass mode: the HUD shows through the helmet's glass, and the helmet's camera may be off.</summary>
+    public bool mIsGlassMode;
+    public bool mIsHelmetCameraActive = true;
+
+    public void SetGlassMode( bool active )
+    {
+      mIsGlassMode = active;
+    }
+
+    /// <summary>Turns the helmet's camera on or off; the helmet itself follows only when it is affected.</summary>
+    public void SetHelmetCameraActive( bool active, bool affectHelmet )
+    {
+      mIsHelmetCameraActive = active;
+      if ( affectHelmet && m_HelmetContainer != null ) m_HelmetContainer.SetActive( active );
+    }
   }
 }

@@ -62,6 +62,7 @@ namespace SELRENEX.Unity.Game
 			// stale frame shows on load.
 			m_VideoImage.enabled = false;
 			m_VideoPlayer.Stop();
+			UXManager.Get().VideoPlayer.mPlayer = m_VideoPlayer;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

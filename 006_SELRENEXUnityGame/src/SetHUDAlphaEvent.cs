@@ -16,7 +16,9 @@ namespace SELRENEX.Unity.Game
             /// reticle.
             /// </summary>
             All,
-            Reticle
+            Reticle,
+            /// <summary>The alpha is a fraction of full opacity.</summary>
+            PERCENT
         }
 
         /// <summary>
@@ -29,5 +31,13 @@ namespace SELRENEX.Unity.Game
         public float TargetAlpha { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_TargetAlpha; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_TargetAlpha = value; } }
         public float FadeTime { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_FadeTime; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_FadeTime = value; } }
         public FadeType Type { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_Type; } [MethodImpl(MethodImplOptions.NoInlining)] set { m_Type = value; } }
+
+        /// <summary>The target alpha and fade time under the names the glass controller reads; which canvas groups fade, and whether they lerp.</summary>
+        public float Value { get => m_TargetAlpha; set => m_TargetAlpha = value; }
+        public float Duration { get => m_FadeTime; set => m_FadeTime = value; }
+        public bool Lerped { get; set; }
+        public bool Reticles { get; set; }
+        public bool Glass { get; set; }
+        public bool Gameplay { get; set; }
     }
 }

@@ -104,5 +104,13 @@ namespace Carbon
 
         /// <summary>RaiseEvent under the name the HUD controllers use.</summary>
         public void DispatchEvent<T>(T ev) => RaiseEvent(ev);
+
+        /// <summary>RaiseEvent, BindEvent and UnbindEvent under the names the HUD's glass controller uses.</summary>
+        public void TriggerEvent<T>(T ev) => RaiseEvent(ev);
+        public void RegisterListener<T>(Action<T> handler) => BindEvent(handler);
+        public void UnregisterListener<T>(Action<T> handler) => UnbindEvent(handler);
+
+        /// <summary>The time of the frame that the events are raised in, unscaled (it runs while the game is paused).</summary>
+        public float DeltaTime => UnityEngine.Time.unscaledDeltaTime;
     }
 }

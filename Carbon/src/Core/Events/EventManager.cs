@@ -51,5 +51,11 @@ namespace Carbon.Core.Events
         public static void AddHandler<T>(Action<T> handler) => Subscribe(handler);
         public static void RemoveHandler<T>(Action<T> handler) => Unsubscribe(handler);
         public static void StopListening<T>(Action<T> handler) => Unsubscribe(handler);
+
+        /// <summary>Whether an event system runs (a service context holds one).</summary>
+        public static bool IsInit => Get() != null;
+
+        /// <summary>The running event system, null while none runs.</summary>
+        public static Carbon.EventSystem Get() => ServiceManager.Find<IEventSystem>() as Carbon.EventSystem;
     }
 }
