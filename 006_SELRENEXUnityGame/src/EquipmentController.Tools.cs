@@ -154,5 +154,7 @@ namespace SELRENEX.Unity.Game
         {
             InterruptCurrentUserAction();
         }
+        public Equipment GetActiveEquipment() => ActiveEquipment;
+        public bool IsEquipped(Equipment equipment) => !mNothingEquipped && ActiveEquipment == equipment;
     }
 }

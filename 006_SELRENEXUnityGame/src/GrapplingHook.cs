@@ -1546,5 +1546,13 @@ namespace SELRENEX.Unity.Game
         public Entity RecoverTarget => m_GrabController != null && m_GrabController.IsPullingPushing ? GrappleTarget : Entity.Null;
         public Entity ShipTargettingGrappleTarget => GrappleTarget;
         public global::Unity.Transforms.Translation ShipTargettingGrappleTranslation => new global::Unity.Transforms.Translation { Value = new float3(GrappledRigidbodyLocalHitPoint.x, GrappledRigidbodyLocalHitPoint.y, GrappledRigidbodyLocalHitPoint.z) };
+        /// <summary>Where the rope leaves the gun: the barrel the range checks measure from.</summary>
+        public Transform m_RopeStart => m_GrapplingGunBarrel;
+        public float MaxFireDistance => m_GrapplingHookAsset.Data.MaxDistance;
+        /// <summary>Fire distance with the upgrade modifier, as UpdateClosestGrapplePoint casts it.</summary>
+        public float CurrentMaxFireDistance => MaxFireDistance + mMaxDistanceMod;
+        public LayerMask HookableLayerMask => GameLayers.Grapplable;
+        public bool InRange(Vector3 worldPos) => Vector3.Distance(m_RopeStart.position, worldPos) <= CurrentMaxFireDistance;
+        public EquipmentController.Equipment ActiveEquipmentType() => EquipmentController.Equipment.GrappleHook;
     }
 }

@@ -348,5 +348,6 @@ namespace SELRENEX.Unity.Game
 
             soundToPlay.PostEventClient(trigger);
         }
+        public GunMode Mode => m_CurrentGunMode;
     }
 }
