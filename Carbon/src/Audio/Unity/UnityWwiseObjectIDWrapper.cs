@@ -37,6 +37,9 @@ namespace Carbon.Audio.Unity
 
         public uint Play(GameObject gameObject) => Post(gameObject);
 
+        /// <summary>Plays the wrapped event on no object (globally).</summary>
+        public uint Play() => Post();
+
         /// <summary>An unset field (null) is no id.</summary>
         public static implicit operator WwiseShortID(UnityWwiseObjectIDWrapper wrapper) => wrapper == null ? default : wrapper.Get();
     }
