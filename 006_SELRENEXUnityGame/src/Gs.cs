@@ -30,5 +30,17 @@ namespace SELRENEX.Unity.Game
                 mConnections.RemoveAt(i);
             }
         }
+
+        /// <summary>Drops one handler that was connected with Connect.</summary>
+        public void Disconnect<T>(Action<T> handler)
+        {
+            for (int i = mConnections.Count - 1; i >= 0; --i)
+            {
+                if (!Equals(mConnections[i].handler, handler))
+                    continue;
+                mConnections[i].disconnect();
+                mConnections.RemoveAt(i);
+            }
+        }
     }
 }

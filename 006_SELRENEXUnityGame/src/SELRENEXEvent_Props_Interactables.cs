@@ -147,6 +147,8 @@ namespace SELRENEX.Unity.Game
 
         public SpawnState State { get; set; }
         public SpawnType Type { get; set; }
+        /// <summary>True once the spawning it reports has finished.</summary>
+        public bool IsComplete => State == SpawnState.Complete;
         public ShipPreview ShipPreview { get; set; }
         /// <summary>The world the ship was spawned in and its manifest entity.</summary>
         public global::Unity.Entities.World World { get; set; }

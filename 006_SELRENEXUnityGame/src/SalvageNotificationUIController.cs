@@ -9,7 +9,6 @@ using Carbon.Core;
 using Carbon.Core.Events;
 using Unity.Collections;
 using Unity.Entities;
-using Carbon.Core.Memory;
 using UnityEngine;
 using UnityEngine.Serialization;
 

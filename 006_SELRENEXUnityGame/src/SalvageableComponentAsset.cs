@@ -21,6 +21,7 @@ namespace SELRENEX.Unity.Game
             Furnace = (2 << 1),
             Processor = (2 << 2),
             Destroy = (2 << 3),
+            Trash = (2 << 4),
         }
 
         [Serializable]
