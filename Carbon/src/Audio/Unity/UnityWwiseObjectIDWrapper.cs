@@ -39,5 +39,11 @@ namespace Carbon.Audio.Unity
 
         /// <summary>An unset field (null) is no id.</summary>
         public static implicit operator WwiseShortID(UnityWwiseObjectIDWrapper wrapper) => wrapper == null ? default : wrapper.Get();
+
+        /// <summary>True when the field names an event.</summary>
+        public bool IsSet => IsValid();
+
+        /// <summary>The poster of the named event; null when the field names none.</summary>
+        public WwiseObjectIDComponent FetchOperator() => IsSet ? new WwiseObjectIDComponent(this) : null;
     }
 }
