@@ -156,5 +156,19 @@ namespace SELRENEX.Unity.Game
         }
         public Equipment GetActiveEquipment() => ActiveEquipment;
         public bool IsEquipped(Equipment equipment) => !mNothingEquipped && ActiveEquipment == equipment;
+
+        /// <summary>
+        /// Set by the grapple reticule: locked while its aim may be fired at (a target in range, or nothing to
+        /// chase), unlocked while a hookable target lies out of range.
+        /// </summary>
+        public bool RopeLocked { get; private set; }
+        public void LockRope() => RopeLocked = true;
+        public void UnlockRope() => RopeLocked = false;
+
+        /// <summary>A tool by its settings: Config.Type is the equipment that it is.</summary>
+        [Serializable] public class ToolByConfig { public ToolConfig Config = new ToolConfig(); }
+        [Serializable] public class ToolConfig { public Equipment Type; }
+        /// <summary>The grapple's pulling variant, whose reticule grips close to a fixed width.</summary>
+        public ToolByConfig PullThrustEquipment = new ToolByConfig { Config = { Type = Equipment.GravityGrapple } };
     }
 }

@@ -127,7 +127,7 @@ namespace SELRENEX.Unity.Game
         public void Awake()
         {
             sInstance = this;
-            sGunModeCount = System.Enum.GetValues(typeof(GunMode)).Length;
+            sGunModeCount = CycledModeCount();
             Services.Events.Register<ToolShakeEvent>(OnToolShakeEvent);
         }
 

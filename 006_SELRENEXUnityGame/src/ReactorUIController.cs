@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using SELRENEX.Core.Utilities;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Game.Budget;
 using SELRENEX.Unity.Game.InCircuitNetwork;
 using SELRENEX.Unity.Game.UI;
 using Carbon.Core.Logging;
