@@ -39,7 +39,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Awake()
         {
-            mEntityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+            mEntityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
             
             mReactorQuery = mEntityManager.CreateEntityQuery(new EntityQueryDesc()
             {

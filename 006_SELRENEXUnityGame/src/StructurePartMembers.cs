@@ -512,5 +512,13 @@ namespace SELRENEX.Unity.Game
         public StructureGroup Structure => GetComponentInParent<StructureGroup>();
 
         public ObjectInfoAsset ObjectInfo => ObjectInfoAsset;
+
+        /// <summary>The part's entity, as the HUD found it (e.g. the reactor's).</summary>
+        public Entity mEntity;
+        /// <summary>Reads the part's vitalities off the given entity of the default world.</summary>
+        public void SetVitality(Entity vitalityEntity) => mVitalityController = new VitalityController(null, global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager, vitalityEntity, PulseTransform, null);
+        /// <summary>The transform that the part's HUD marker and pips follow.</summary>
+        public Transform PulseTransform { get; private set; }
+        public void SetPulseTransform(Transform pulseTransform) => PulseTransform = pulseTransform;
     }
 }

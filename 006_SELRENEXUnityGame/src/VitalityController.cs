@@ -360,5 +360,9 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The controller's first vitality as its gauges read it.</summary>
 		public VitalityGaugeData VitalityData => VitalityGaugeData.Read(this);
+
+		/// <summary>Set when the displays of this controller must redraw even though its values did not change (e.g. a marker shown again).</summary>
+		public bool PresentationDirty { get; set; }
+		public void SetPresentationDirty() => PresentationDirty = true;
 	}
 }

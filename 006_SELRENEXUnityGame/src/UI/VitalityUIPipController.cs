@@ -216,5 +216,19 @@ namespace SELRENEX.Unity.Game.UI
             }
         }
 
+        /// <summary>
+        /// Redraws the pips from the given vitality of the controller, each pip standing for healthToPip points,
+        /// when the value changed since the last draw or the controller asks for a redraw.
+        /// </summary>
+        public void Update(Transform target, VitalityController vitalityController, AssetTypeID<VitalityTypeAsset> vitalityType, float healthToPip)
+        {
+            if (vitalityController == null || !(vitalityController.GetVitality(vitalityType) is IVitality<float> vitality))
+                return;
+            if (!vitalityController.PresentationDirty && mHealthToPipValue == healthToPip && mCurrentFloatValue == vitality.Value)
+                return;
+            mHealthToPipValue = healthToPip;
+            vitalityController.PresentationDirty = false;
+            UpdateVitality(vitality);
+        }
     }
 }
