@@ -205,6 +205,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Awake()
         {
+            SystemLocator.Instance.Register(this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -224,6 +225,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
+            SystemLocator.Instance.Unregister(this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -433,5 +435,7 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public float _HeatCapacityMax = 1f;
         public float _HeatCapacity => CooldownInfo.HeatMeter * _HeatCapacityMax;
         public float _IdleHeatFailurePercent => IdleHeatPercent;
+        /// <summary>The demo charges the player's profile holds for the shift: the count the cutter starts from.</summary>
+        public GameRule<int> MaxDemoCharges { get; } = new GameRule<int>(() => PlayerProfileService.Instance?.Profile?.DemoCharges ?? 0);
     }
 }

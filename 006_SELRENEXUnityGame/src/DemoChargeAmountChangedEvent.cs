@@ -34,5 +34,8 @@ namespace SELRENEX.Unity.Game
             Amount = 0;
             MaxAmount = 0;
 		}
+
+        /// <summary>The charges left, as the HUD counts them.</summary>
+        public int CurrentCharges => Amount;
 	}
 }

@@ -377,6 +377,7 @@ namespace SELRENEX.Unity.Game
         {
           mAvailableDemoCharges = answer;
           Services.Events.Fire(DemoChargeCountChangedEvent.GetEvent(mAvailableDemoCharges));
+          Services.Events.Fire(DemoChargeAmountChangedEvent.GetEvent(mAvailableDemoCharges, PlayerProfileService.Instance?.Profile?.DemoCharges ?? 0));
         }
       }
 

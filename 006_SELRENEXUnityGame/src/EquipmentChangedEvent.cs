@@ -38,6 +38,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>Whether a tool was put in hand (else the hand was emptied), and which: the one equipped, or the one put away.</summary>
         public bool IsEquip => Equipment != EquipmentController.Equipment.None;
         public bool IsRemove => !IsEquip;
+        /// <summary>The cutter, when it is the tool just equipped; null otherwise.</summary>
+        public CuttingToolController NewCutter => Equipment == EquipmentController.Equipment.CuttingTool ? SystemLocator.Instance.Locate<CuttingToolController>() : null;
         public EquipmentController.Equipment EquipmentType => IsEquip ? Equipment : OldEquipment;
     }
 }
