@@ -20,6 +20,10 @@ namespace SELRENEX.Unity.Game
             /// <summary>Where a tutorial pointer (carat) is pivoted on the element it points at.</summary>
             [SerializeField]
             public CarbonPivot mCaratPivot = CarbonPivot.Center;
+
+            /// <summary>How far above a quest giver its active-quest marker floats.</summary>
+            [SerializeField]
+            public Vector3 mActiveQuestMarkerVerticalOffset = new Vector3(0f, 2f, 0f);
         }
 
         [SerializeField]

@@ -419,4 +419,31 @@ public class HUDMarker : MonoBehaviour
     {
         SetTransformToTrack(trans, trackOffset);
     }
+
+    /// <summary>The tracked transform and its world offset, as the marker canvas sets them.</summary>
+    public Transform mTrackedTransform { get => m_TransformToTrack; set => m_TransformToTrack = value; }
+    public Vector3 mTrackedTransformOffset { get => mTrackPositionOffset; set => mTrackPositionOffset = value; }
+    /// <summary>The marker's icon, and the arrow shown while it is clamped to the screen edge (its outline and fill).</summary>
+    public Image MarkerImage => m_DefaultImage;
+    public MarkerArrow TargetArrow => new MarkerArrow(this);
+
+    public class MarkerArrow
+    {
+        private readonly HUDMarker mMarker;
+        public MarkerArrow(HUDMarker marker) { mMarker = marker; }
+        public Color color { get => mMarker.m_ClampedImage.color; set => mMarker.m_ClampedImage.color = value; }
+        public Color fillColor { get => mMarker.m_FillImage.color; set => mMarker.m_FillImage.color = value; }
+    }
+
+    /// <summary>Starts tracking a spawned marker (the prefab it came from gives its colour).</summary>
+    public void SetupMarker(HUDMarker prefab, Transform objectToTrack, bool constrainToScreen)
+    {
+        SetTransformToTrack(objectToTrack, mTrackPositionOffset, constrainToScreen);
+        UpdateMarkerColor(prefab.m_MarkerColor);
+    }
+
+    public void DespawnMarker()
+    {
+        Destroy(gameObject);
+    }
 }

@@ -105,5 +105,19 @@ namespace SELRENEX.Unity.Game
             UpdateTrackedTransform = false;
             UpdateMarkerColor = false;
         }
+
+        /// <summary>The request as the marker canvas reads it: a create request spawns, any other despawns the named marker.</summary>
+        public bool mIsSpawning => EventType == HUDMarkerEventType.CreateMarker;
+        public string MarkerName => MarkerId;
+        public Transform MarkerTransform => TrackedTransform;
+        public Vector3 MarkerTransformOffset => TrackedTransformOffset;
+        public bool mShouldConstrainToScreen => ConstrainToScreen;
+        public MarkerPrefabReference mMarkerPrefab => MarkerPrefab != null ? new MarkerPrefabReference { mPrefab = MarkerPrefab } : null;
+
+        /// <summary>The marker prefab that a create request asks for.</summary>
+        public class MarkerPrefabReference
+        {
+            public HUDMarker mPrefab;
+        }
     }
 }

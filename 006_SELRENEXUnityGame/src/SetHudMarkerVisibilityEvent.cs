@@ -43,6 +43,9 @@ namespace SELRENEX.Unity.Game
             // No transient data
         }
 
+        /// <summary>Whether the marker canvas is to be hidden, as the canvas controller reads it.</summary>
+        public bool mHideHudMarkerLayer => !SetVisible;
+
         #endregion Public Methods - - - - - - - - - - - - - - - - - - - - - -
     }
 }
