@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using SELRENEX.Core.Utilities;
 using SELRENEX.Game.Data;
-using SELRENEX.Unity.Game.Budget;
 using SELRENEX.Unity.Game.InCircuitNetwork;
 using SELRENEX.Unity.Game.UI;
 using Carbon.Core.Logging;
@@ -40,7 +39,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Awake()
         {
-            mEntityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+            mEntityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
             
             mReactorQuery = mEntityManager.CreateEntityQuery(new EntityQueryDesc()
             {
