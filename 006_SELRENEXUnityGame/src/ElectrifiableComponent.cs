@@ -75,5 +75,9 @@ namespace SELRENEX.Unity.Game
         /// compare against.
         /// </summary>
         public static ElectrifiableComponent None;
+
+        /// <summary>Whether the entity can be electrified at all; its charge time under the name the machine part actions use.</summary>
+        public bool Electrifiable;
+        public float TimeToOverloadPoint { get => ChargeTime; set => ChargeTime = value; }
     }
 }

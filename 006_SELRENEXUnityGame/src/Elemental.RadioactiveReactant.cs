@@ -45,6 +45,10 @@ namespace SELRENEX.Unity.Game
             // will collide.
             return CurrentTime.GetHashCode();
         }
+
+        /// <summary>Whether the entity can be irradiated at all; the time it takes to reach danger under the name the machine part actions use.</summary>
+        public bool Irradiatable;
+        public float TimeToDangerPoint { get => ReactionTime; set => ReactionTime = value; }
     }
 
     /// <summary>

@@ -239,5 +239,25 @@ namespace SELRENEX.Unity.Game
 		public Entity Value => mEntity;
 		/// <summary>The rigidbody on the blueprint's object, if it has one.</summary>
 		public bool TryGetRigidbody(out Rigidbody rb) => TryGetComponent(out rb);
+		/// <summary>The world that hosts the blueprint's entity in the game.</summary>
+		public global::Unity.Entities.World GameWorldHost => World;
+		/// <summary>Whether the blueprint's part takes the given machine element.</summary>
+		public bool HasComponent<T>(MachinePartAsset.MachineElementTypeFlags element) where T : struct => MachineElementComponent.TryRead(GameWorldHost.EntityManager, mEntity, element, out _);
+		/// <summary>The state of the given machine element of the blueprint's part.</summary>
+		public T GetComponent<T>(MachinePartAsset.MachineElementTypeFlags element) where T : struct
+		{
+			MachineElementComponent.TryRead(GameWorldHost.EntityManager, mEntity, element, out MachineElementComponent component);
+			return (T)(object)component;
+		}
+		/// <summary>Marks the blueprint's machine part for a refresh of its element links when the criteria ask for one.</summary>
+		public void UpdateMachinePartState(eMachineElementConnectionUpdateCriteria criteria, bool vitalityEntityIsAssigned)
+		{
+			EntityManager entityManager = GameWorldHost.EntityManager;
+			if ((criteria & eMachineElementConnectionUpdateCriteria.RefreshFlow) == 0 || !entityManager.HasComponent<MachinePartComponent>(mEntity))
+				return;
+			MachinePartComponent part = entityManager.GetComponentData<MachinePartComponent>(mEntity);
+			part.IsDirty = true;
+			entityManager.SetComponentData(mEntity, part);
+		}
 	}
 }

@@ -47,5 +47,8 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		[MethodImpl( MethodImplOptions.NoInlining )] static FlammableComponent() { None = new FlammableComponent { ExtinguishTime = 0.0f, BurningTime = 0.0f, BurningBounds = 0.0f, BurningStrength = 0.0f, CurrentTime = 0.0f, IgnitionTime = 0.0f }; }
 		#endregion ======================================== NONE ========================================
+		/// <summary>Whether the entity can catch fire at all; the time it takes to ignite under the name the machine part actions use.</summary>
+		public bool Flammable;
+		public float TimeToFlashPoint { get => IgnitionTime; set => IgnitionTime = value; }
 	}
 }

@@ -66,5 +66,9 @@ namespace SELRENEX.Unity.Game
         /// All zero fields, used as the empty value.
         /// </summary>
         public static FreezableComponent None;
+
+        /// <summary>Whether the entity can freeze at all; its freeze time under the name the machine part actions use.</summary>
+        public bool Freezable;
+        public float TimeToFreezePoint { get => FreezeTime; set => FreezeTime = value; }
     }
 }

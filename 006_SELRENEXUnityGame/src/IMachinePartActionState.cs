@@ -14,5 +14,9 @@ namespace SELRENEX.Unity.Game
         FlammableComponent FlammableComponent { get; set; }
         FreezableComponent FreezableComponent { get; set; }
         IrradiatableComponent IrradiatableComponent { get; set; }
+        /// <summary>Triggered as a byte, and the element flags the action saw connect and disconnect.</summary>
+        byte TriggeredFlag { get; set; }
+        byte ConnectedElements { get; set; }
+        byte DisconnectedElements { get; set; }
     }
 }

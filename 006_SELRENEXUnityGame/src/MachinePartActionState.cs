@@ -26,6 +26,11 @@ namespace SELRENEX.Unity.Game
         FlammableComponent IMachinePartActionState.FlammableComponent { get => FlammableComponent; set => FlammableComponent = value; }
         FreezableComponent IMachinePartActionState.FreezableComponent { get => FreezableComponent; set => FreezableComponent = value; }
         IrradiatableComponent IMachinePartActionState.IrradiatableComponent { get => IrradiatableComponent; set => IrradiatableComponent = value; }
+        public byte ConnectedElementFlags;
+        public byte DisconnectedElementFlags;
+        byte IMachinePartActionState.TriggeredFlag { get => (byte)(Triggered ? 1 : 0); set => Triggered = value > 0; }
+        byte IMachinePartActionState.ConnectedElements { get => ConnectedElementFlags; set => ConnectedElementFlags = value; }
+        byte IMachinePartActionState.DisconnectedElements { get => DisconnectedElementFlags; set => DisconnectedElementFlags = value; }
     }
 
     /// <summary>
@@ -44,5 +49,10 @@ namespace SELRENEX.Unity.Game
         FlammableComponent IMachinePartActionState.FlammableComponent { get => FlammableComponent; set => FlammableComponent = value; }
         FreezableComponent IMachinePartActionState.FreezableComponent { get => FreezableComponent; set => FreezableComponent = value; }
         IrradiatableComponent IMachinePartActionState.IrradiatableComponent { get => IrradiatableComponent; set => IrradiatableComponent = value; }
+        public byte ConnectedElementFlags;
+        public byte DisconnectedElementFlags;
+        byte IMachinePartActionState.TriggeredFlag { get => (byte)(Triggered ? 1 : 0); set => Triggered = value > 0; }
+        byte IMachinePartActionState.ConnectedElements { get => ConnectedElementFlags; set => ConnectedElementFlags = value; }
+        byte IMachinePartActionState.DisconnectedElements { get => DisconnectedElementFlags; set => DisconnectedElementFlags = value; }
     }
 }

@@ -23,6 +23,13 @@ namespace SELRENEX.Unity.Game
             public MachinePartActionsComponent.MachinePartAction Action;
             public Entity PartEntity;
             public Entity VitalityEntity;
+
+            public PendingMachinePartAction(MachinePartActionsComponent.MachinePartAction action, Entity partEntity, Entity vitalityEntity)
+            {
+                Action = action;
+                PartEntity = partEntity;
+                VitalityEntity = vitalityEntity;
+            }
         }
 
         /// <summary>
