@@ -15,10 +15,10 @@ namespace SELRENEX.Unity.Game
         {
             // Checking Exists here keeps GetComponentData from being called on a destroyed entity.
             if(mEntityReferenceComponent.EntityReference > EntityRef.kNone &&
-               World.DefaultGameObjectInjectionWorld.IsCreated && World.DefaultGameObjectInjectionWorld.EntityManager.Exists(mEntityReferenceComponent.EntityReference))
+               global::Unity.Entities.World.DefaultGameObjectInjectionWorld.IsCreated && global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.Exists(mEntityReferenceComponent.EntityReference))
             {
-                EntityManager entityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
-                var           eventSystem   = Bootstrapper.Services.Get<EventSystem>();
+                EntityManager entityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
+                var           eventSystem   = Services.Events;
 
                 if(eventSystem != null && entityManager.HasComponent<ShipPartsComponent>(mEntityReferenceComponent.EntityReference))
                 {
@@ -26,7 +26,7 @@ namespace SELRENEX.Unity.Game
 
                     if(shipPartsComponent.BridgeEntity > EntityRef.kNone)
                     {
-                        TogglePolarisEvent ev = Bootstrapper.Services.Get<EventSystem>().GetEvent<TogglePolarisEvent>();
+                        TogglePolarisEvent ev = Services.Events.GetEvent<TogglePolarisEvent>();
                         ev.Entity  = shipPartsComponent.BridgeEntity;
                         ev.Enable = setEnabled;
                         eventSystem.QueueEvent(ev);
@@ -34,5 +34,8 @@ namespace SELRENEX.Unity.Game
                 }
             }
         }
+
+        /// <summary>The blueprint of the ship that the action works on, found from its effector up.</summary>
+        public EntityBlueprintComponent mEntityReferenceComponent => Effector.GetComponentInParent<EntityBlueprintComponent>();
     }
 }

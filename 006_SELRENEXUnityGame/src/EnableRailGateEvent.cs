@@ -10,6 +10,8 @@ namespace SELRENEX.Unity.Game
         public bool mEnableRailGate;
         public bool EnableRailGate { get { return mEnableRailGate; } set { mEnableRailGate = value; } }
 
+        public bool OverrideEnableRailGate { get { return mEnableRailGate; } set { mEnableRailGate = value; } }
+
         public override void OnEventReleased()
         {
             mEnableRailGate = false;

@@ -259,5 +259,7 @@ namespace SELRENEX.Unity.Game
 			part.IsDirty = true;
 			entityManager.SetComponentData(mEntity, part);
 		}
+		/// <summary>The blueprint's entity, as the scripts that reference it name it.</summary>
+		public Entity EntityReference => mEntity;
 	}
 }

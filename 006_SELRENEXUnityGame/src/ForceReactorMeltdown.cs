@@ -1,5 +1,4 @@
-using Carbon.Core.Debug;
-using Carbon.Core.Variables;
+using Carbon.Core;
 using Carbon.Localization.Core;
 using Unity.Entities;
 using UnityEngine;
@@ -39,7 +38,7 @@ namespace SELRENEX.Unity.Game
 		public void Start()
 		{
 			
-			mEntityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+			mEntityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 			mReactorQuery  = mEntityManager.CreateEntityQuery(typeof(ReactorSystemData), typeof(PartMeshState));
 			
 			mReactor = GetComponent<StructurePart>();

@@ -54,6 +54,8 @@ namespace SELRENEX.Unity.Game
             yield return typeof(OnElectricalDejoint);
             yield return typeof(OnCryoDejoint);
             yield return typeof(OnFuelDejoint);
+            yield return typeof(ReactorSystemData);
+            yield return typeof(PartMeshState);
             
             // The meltdown tags are added only with this flag, matching the conditional
             // AddComponentData at the end of SetComponentData.

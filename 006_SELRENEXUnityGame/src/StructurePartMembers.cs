@@ -457,6 +457,17 @@ namespace SELRENEX.Unity.Game
         public int Layer => gameObject.layer;
 
         /// <summary>Destroys the part (an impact by the given entity did).</summary>
+        /// <summary>The part's entity, by which the scripts that look for its systems' data identify it.</summary>
+        public Entity Identifier => Entity;
+        /// <summary>Destroys the part (its integrity goes to its minimum) and tells the game why.</summary>
+        public void DestroyPart(DestructibleDestroyedEvent.DestructionReason reason)
+        {
+            SetSaveState(SalvageableChangedEvent.SalvageableState.Destroyed);
+            var ev = Services.Events.GetEvent<DestructibleDestroyedEvent>();
+            ev.Part = this;
+            ev.Reason = reason;
+            Services.Events.RaiseEvent(ev);
+        }
         public void SetDestroyed(Entity destroyedBy) => SetSaveState(SalvageableChangedEvent.SalvageableState.Destroyed);
 
         /// <summary>Damage at the place of a vaporization (the mesh shatter that reads it does not run here).</summary>

@@ -291,6 +291,10 @@ namespace SELRENEX.Unity.Game
         public PlayerActionTrackerAsset Asset => this;
         /// <summary>The tracker's count, as NumTimesReceived.</summary>
         public int Value => NumTimesReceived;
+        /// <summary>The count under the name the rail gate reads, and setting it or taking from it as RaiseEvent does.</summary>
+        public int m_Value => NumTimesReceived;
+        public void SetValue(int value) => RaiseEvent(MathUtility.OperationType.Set, value);
+        public void SubtractValue(int value) => RaiseEvent(MathUtility.OperationType.Add, -value);
         
         [Serializable]
         public class PlayerActionEvent

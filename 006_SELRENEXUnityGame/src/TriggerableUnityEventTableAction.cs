@@ -46,5 +46,11 @@ namespace SELRENEX.Unity.Game
             
             DebugUtils.LogErrorFormat("Failed to find UnityEventEntry in table for key [{0}]!", key);
         }
+
+        /// <summary>Fires the table's entry under the event's key.</summary>
+        public void Trigger(TriggerableEvent<TriggerableUnityEventTableAction> triggerEvent)
+        {
+            TriggerUnityEvent(triggerEvent.Key);
+        }
     }
 }

@@ -11,6 +11,11 @@ namespace Carbon.Core
             UnityEngine.Debug.LogWarning(message);
         }
 
+        public static void LogError(string message)
+        {
+            UnityEngine.Debug.LogError(message);
+        }
+
         /// <summary>Draws, for the given seconds, the twelve edges of a box with the given centre, orientation and half size.</summary>
         public static void DrawOBB(global::Unity.Mathematics.float3 center, global::Unity.Mathematics.quaternion orientation, global::Unity.Mathematics.float3 halfSize, UnityEngine.Color color, float duration)
         {

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Events;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    public class RailGateBehaviourTests
+    {
+        [Fact]
+        public void APlayingSequenceFiresItsStepsAtTheirDelaysAndEndsTheVisit()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var fired = new List<string>();
+                var gate = new GameObject("RailGate");
+                var table = gate.AddComponent<TriggerableUnityEventTableAction>();
+                table.m_UnityEventTable = new List<TriggerableUnityEventTableAction.UnityEventEntry>();
+                foreach (string key in new[] { "Open", "Close" })
+                {
+                    var entry = new TriggerableUnityEventTableAction.UnityEventEntry { Key = key, UnityEvent = new UnityEvent() };
+                    entry.UnityEvent.AddListener(() => fired.Add(key));
+                    table.m_UnityEventTable.Add(entry);
+                }
+                var railGate = gate.AddComponent<RailGateBehaviour>();
+                railGate.m_EventTable = table;
+                railGate.m_SequenceSteps = new List<RailGateBehaviour.SequenceStep>
+                {
+                    new RailGateBehaviour.SequenceStep { SequenceStepDelay = 0.1f, SequenceStepEventKey = "Open" },
+                    new RailGateBehaviour.SequenceStep { SequenceStepDelay = 0.6f, SequenceStepEventKey = "Close" }
+                };
+                engine.Frames(1);
+                Assert.Empty(fired);
+
+                railGate.mSequencePlaying = true;
+                engine.Frames(2);
+                Assert.Equal(new[] { "Open" }, fired);
+                engine.Frames(2);
+                Assert.Equal(new[] { "Open", "Close" }, fired);
+                Assert.False(railGate.mSequencePlaying);
+                Assert.Equal(1, railGate.mRailGateVisitsThisShift);
+
+                // The gate opts in to the enable event through the game's event system.
+                var ev = Services.Events.GetEvent<EnableRailGateEvent>();
+                ev.OverrideEnableRailGate = true;
+                Services.Events.RaiseEvent(ev);
+                Assert.True(railGate.mOverrideEnableRailGate);
+            }
+        }
+    }
+}
