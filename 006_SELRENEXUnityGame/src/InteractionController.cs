@@ -564,5 +564,9 @@ namespace SELRENEX.Unity.Game
             Debug.DrawRay(middleOfTheScreenRay.origin, middleOfTheScreenRay.direction * m_MaxRaycastRange, Color.yellow);
         }
         #endregion
+
+        /// <summary>What kind of unit the interactable object is (the personal space shows an enemy's health).</summary>
+        [SerializeField] public UnitType m_UnitType;
+        public UnitType UnitType => m_UnitType;
     }
 }
