@@ -176,5 +176,10 @@ namespace SELRENEX.Unity.Game
         {
             Time.timeScale = Fixed64.UnsafeFloatValue(timeScale);
         }
+
+        /// <summary>
+        /// The player's settings (controls, gameplay).
+        /// </summary>
+        public static UserSettings UserSettings { get; set; } = new UserSettings();
     }
 }

@@ -286,5 +286,11 @@ namespace SELRENEX.Unity.Game.HUD
                 }
             }
         }
+
+        /// <summary>The height of the HUD's root in the widget kit's units, whatever the screen's height.</summary>
+        public const int kNGUIRootHeight = 1080;
+
+        /// <summary>Widget units per screen pixel.</summary>
+        public static float NGUIPixelScale => Screen.height > 0 ? (float)kNGUIRootHeight / Screen.height : 1f;
     }
 }

@@ -5,6 +5,7 @@ using SELRENEX.Core.Events;
 using SELRENEX.Unity.Core;
 using SELRENEX.Unity.Game.Events;
 using InputSystem = SELRENEX.Unity.Core.Input.InputSystem;
+using Profiler = UnityEngine.Profiling.Profiler;
 
 namespace SELRENEX.Unity.Game.UI
 {

@@ -8,7 +8,7 @@ namespace SELRENEX.Unity.Game.UI
     /// Base of the HUD panels. A panel is initialized once when it wakes, and is told when a game
     /// session starts and ends (BeginSession and EndSession, called by what runs the session), so
     /// that it hooks its buttons and the game's events only for the length of a session. A panel
-    /// that starts while a session runs joins that session at once.
+    /// that wakes while a session runs joins that session at once.
     /// </summary>
     public abstract class BlackbirdPanelBase : MonoBehaviour
     {
@@ -34,14 +34,20 @@ namespace SELRENEX.Unity.Game.UI
             }
         }
 
-        public sealed class BlackbirdPanelGlobalLifetimeDependencyContainer : BlackbirdPanelDependencyContainer { }
+        public sealed class BlackbirdPanelGlobalLifetimeDependencyContainer : BlackbirdPanelDependencyContainer
+        {
+            public BlackbirdPanelGlobalLifetimeDependencyContainer(SELRENEX.Unity.Core.Input.InputSystem inputSystem)
+            {
+                Add(inputSystem);
+            }
+        }
 
         public sealed class BlackbirdPanelSessionDependencyContainer : BlackbirdPanelDependencyContainer { }
 
         static readonly List<BlackbirdPanelBase> sPanels = new List<BlackbirdPanelBase>();
         static BlackbirdPanelSessionDependencyContainer sSession;
 
-        public static readonly BlackbirdPanelGlobalLifetimeDependencyContainer sGlobalDependencies = new BlackbirdPanelGlobalLifetimeDependencyContainer();
+        public static readonly BlackbirdPanelGlobalLifetimeDependencyContainer sGlobalDependencies = new BlackbirdPanelGlobalLifetimeDependencyContainer(ShipbreakersMain.InputSystem);
 
         bool mInSession;
 
@@ -79,10 +85,6 @@ namespace SELRENEX.Unity.Game.UI
         protected virtual void Awake()
         {
             OnInitialized();
-        }
-
-        protected virtual void Start()
-        {
             sPanels.Add(this);
             if (sSession != null)
             {
@@ -105,6 +107,7 @@ namespace SELRENEX.Unity.Game.UI
             if (!mInSession)
             {
                 mInSession = true;
+                OnAttachListeners(ShipbreakersMain.SimToPresentationEventSystem);
                 OnSessionStarted();
             }
         }
@@ -121,5 +124,8 @@ namespace SELRENEX.Unity.Game.UI
         protected virtual void OnInitialized() { }
         protected virtual void OnSessionStarted() { }
         protected virtual void OnSessionEnded() { }
+
+        /// <summary>Hooks the panel's handlers of the simulation's events for the presentation as a session starts.</summary>
+        protected virtual void OnAttachListeners(SELRENEX.Core.Events.IEventReceiver simToPresEventSystem) { }
     }
 }

@@ -181,6 +181,8 @@ namespace UnityEngine
         public static Vector2 ScreenToGUIPoint(Vector2 screenPoint) { return screenPoint; }
     }
 
+    [System.Flags]
+    public enum EventModifiers { None = 0, Shift = 1, Control = 2, Alt = 4, Command = 8, Numeric = 16, CapsLock = 32, FunctionKey = 64 }
     public enum EventType { MouseDown = 0, MouseUp = 1, MouseMove = 2, MouseDrag = 3, KeyDown = 4, KeyUp = 5, ScrollWheel = 6, Repaint = 7, Layout = 8, Used = 12 }
     public class Event
     {
