@@ -377,6 +377,8 @@ namespace SELRENEX.Game.Data
         R2 = Resource2,
         R3 = Resource3,
         Money = Resource1,
+        CU = Resource1,
+        RU = Resource2,
         /// <summary>No resource: nothing stores it, so a change to it changes nothing.</summary>
         Invalid = -1,
     }

@@ -85,5 +85,10 @@ namespace SELRENEX.Game.Simulation
                 return mCarriers.Count > 0 ? mCarriers[0] : Entity.None;
             }
         }
+
+        /// <summary>
+        /// The most units' pop cost the commander may field (its attributes' starting cap; 0 without attributes).
+        /// </summary>
+        public int PopCap => CommanderAttributes != null ? CommanderAttributes.StartingPopCap : 0;
     }
 }
