@@ -11,5 +11,9 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The XP the rank asks for.</summary>
         public float mXPRequiredForLevelUp => m_Data != null ? m_Data.RequiredXP : 0f;
+
+        /// <summary>The rank's badge and the loc ID of its name.</summary>
+        public Sprite RankIcon => m_Data != null ? m_Data.CertificationBadge : null;
+        public string RankNameID => m_Data != null ? m_Data.CertificationName : null;
     }
 }

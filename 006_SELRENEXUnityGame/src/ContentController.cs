@@ -10,5 +10,8 @@ namespace SELRENEX.Unity.Game
         /// hazard level are those of the lower ranks); 0 without a ranked profile.
         /// </summary>
         public int CertHazardLevel => System.Math.Max(0, PlayerProfileService.Instance?.mProfile?.CurrentCertificationRank ?? 0);
+
+        /// <summary>The character's place in the game: the location the player stands in.</summary>
+        public CharacterLogic CharacterLogic { get; } = new CharacterLogic();
     }
 }

@@ -60,5 +60,9 @@ namespace SELRENEX.Unity.Game {
         /// <summary>A query of the amount the player holds, read anew each time it is asked.</summary>
         public Func<float> GetPlayerQuery() => () => BankAmount;
         public AssetTypeID<CurrencyAsset> GetTypeID() => ID;
+        /// <summary>The currency as profiles key it: its type ID; and its icon.</summary>
+        public CurrencyAsset Currency => this;
+        public AssetTypeID<CurrencyAsset> CurrencyType => ID;
+        public Sprite CurrencyIcon => Data.CurrencyImage;
     }
 }

@@ -61,5 +61,7 @@ namespace SELRENEX.Unity.Game
         public CurrencyAsset mAsset => CurrencyAsset;
         /// <summary>The balance of the currency after the change.</summary>
         public float mCurrent => CurrencyController.GetCurrency(CurrencyID)?.Amount ?? 0f;
+        /// <summary>The currency that changed.</summary>
+        public CurrencyAsset targetCurrencyAsset => CurrencyAsset;
     }
 }

@@ -360,5 +360,10 @@ namespace SELRENEX.Unity.Game
         {
             set => TMProText.text = value;
         }
+
+        /// <summary>The loc ID: setting ID only stores it (SetTermWithID shows it); setting LocID shows it at once.</summary>
+        public string ID { get => m_LocalizationID; set => LocalizationString = value; }
+        public string LocID { get => m_LocalizationID; set => ChangeFieldValueByStringLocID(value); }
+        public void SetTermWithID() => ChangeFieldValueByStringLocID(m_LocalizationID);
     }
 }

@@ -183,5 +183,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The property's priority when a module list matches ship properties; 0 matches any ship.</summary>
         public int MatchAllPriority => GetPriority();
+
+        /// <summary>The property's display name; null while it has no data.</summary>
+        public string DisplayName => Data?.DisplayName;
     }
 }

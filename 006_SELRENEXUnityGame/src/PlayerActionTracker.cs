@@ -45,5 +45,9 @@ namespace SELRENEX.Unity.Game
             if (mCustomTrackers.TryGetValue(name, out CustomTracker tracker))
                 tracker.Successes++;
         }
+
+        /// <summary>The XP asked for each level, and the progression that holds the certification level (none: the level comes from the XP).</summary>
+        public PlayerLevelXPAsset LevelXPAsset;
+        public GlobalUpgradeProgressionAsset UpgradeProgressionAsset = UnityEngine.ScriptableObject.CreateInstance<GlobalUpgradeProgressionAsset>();
     }
 }

@@ -122,7 +122,7 @@ namespace SELRENEX.Unity.Game
         {
             // This runs only for front-end states other than the pre-game state. It reads
             // ActiveProfile without a null check.
-            if (ev.NewState != GameFacade.Instance.PreGameState && ev.NewState is GameFrontEndState)
+            if (ev.NewState != GameFacade.Instance.PreGameState && ev.NewState == GameSession.GameState.FrontEnd)
             {
                 UpdateCertificationData();
                 UpdateCurrencyData();

@@ -538,5 +538,36 @@ namespace SELRENEX.Unity.Game
         public ShiftRewardsData PlayerRewardsData { get; set; } = new ShiftRewardsData();
         /// <summary>The net profit of the last shift.</summary>
         public long NetProfits { get; set; }
+
+        /// <summary>The profile's balances in whole units, by currency type.</summary>
+        public Dictionary<AssetTypeID<CurrencyAsset>, CurrencyData> CurrencyData
+        {
+            get
+            {
+                var balances = new Dictionary<AssetTypeID<CurrencyAsset>, CurrencyData>();
+                if (CurrencyController != null)
+                    foreach (var currency in CurrencyController.Currencies)
+                        balances[currency.Key] = new CurrencyData { CurrencyAmount = (long)Math.Round(currency.Value.Amount) };
+                return balances;
+            }
+        }
+        /// <summary>The loan is repaid once the debt is paid off.</summary>
+        public bool LoanRepaid => DebtPaidOff;
+        /// <summary>The index of the profile's rank, and the settings assets of that rank and the next (null past the ends).</summary>
+        public int CurrentRankIndex => CurrentCertificationRank;
+        public CertificationLevelSettingsAsset CurrentRankAsset => GetRankAsset(CurrentCertificationRank);
+        public CertificationLevelSettingsAsset NextRankAsset => GetRankAsset(CurrentCertificationRank + 1);
+        public CertificationLevelSettingsAsset GetRankAsset(int rankIndex)
+        {
+            CertificationLevelSettingsAsset[] ranks = AUProfile.Levels;
+            return ranks != null && rankIndex >= 0 && rankIndex < ranks.Length ? ranks[rankIndex] : null;
+        }
+        /// <summary>Currencies of a fever the profile holds; while it holds any, its balance is highlighted instead of its debt.</summary>
+        public HashSet<CurrencyAsset> FeverCurrencyAssets { get; } = new HashSet<CurrencyAsset>();
+        public bool HasFeverCurrencyAssets() => FeverCurrencyAssets.Count > 0;
+        /// <summary>The trophies the player has won, which the level XP asset turns into a certification level.</summary>
+        public int currentTrophies { get; set; }
+        /// <summary>The debt the profile still owes, as its last payment left it.</summary>
+        public double DebtRemaining { get; set; }
     }
 }

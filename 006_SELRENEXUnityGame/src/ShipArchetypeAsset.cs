@@ -42,5 +42,8 @@ namespace SELRENEX.Unity.Game
         /// Group and value are both picked from state groups in the inspector.
         /// </summary>
         public AssetLabelReference AssetLabelReference => m_AssetLabelReference;
+
+        /// <summary>The loc ID of the model's name, as unlock lists show it.</summary>
+        public string DisplayName => m_ShipModelName;
     }
 }

@@ -89,5 +89,8 @@ namespace SELRENEX.Unity.Game
         }
         
         #endregion // Public Methods
+
+        /// <summary>The class's name, as unlock lists show it.</summary>
+        public string DisplayName => m_ClassName;
     }
 }

@@ -143,5 +143,8 @@ namespace SELRENEX.Unity.Game
             //by default our implementation is to do nothing
             //override this as needed in subclasses of this class
         }
+
+        /// <summary>The loc ID of the upgrade's name, as unlock lists show it.</summary>
+        public string DisplayName => m_UpgradeName;
     }
 }

@@ -32,5 +32,8 @@ namespace SELRENEX.Unity.Game
 			// Resets the state on release so a reused instance never carries the old value.
 			State = default(XPBarUIController.AnimationState);
 		}
+
+		/// <summary>The bar's state as panels read it: idle when off or done, paused on a level-up, else filling.</summary>
+		public XPBarState NewState => State == XPBarUIController.AnimationState.Off || State == XPBarUIController.AnimationState.Complete ? XPBarState.Idle : State == XPBarUIController.AnimationState.LevelUp ? XPBarState.Paused : XPBarState.Filling;
 	}
 }
