@@ -4,6 +4,7 @@ using Carbon.Audio;
 using Carbon.Audio.Unity;
 using Carbon.Core;
 using Carbon.Core.Unity;
+using Carbon.Localization;
 using Carbon.Localization.Core;
 using TMPro;
 using UnityEngine;
@@ -174,10 +175,16 @@ namespace SELRENEX.Unity.Game
         public void OnGameStateChangedEvent(GameStateChangedEvent ev)
         {
             var gameState = ev.GameState;
-            if (gameState != GameState.LEVEL) return;
+            if (gameState != GameSession.GameState.Gameplay) return;
             
             m_MPAddedNotificationContainer.SetActive(false);
             m_RankUpNotificationContainer.SetActive(false);
+        }
+
+        /// <summary>Once the player's career is known, the bar shows it with nothing pending.</summary>
+        public void OnPlayerInfoPopulated()
+        {
+            ResetBarForShift();
         }
     }
 }

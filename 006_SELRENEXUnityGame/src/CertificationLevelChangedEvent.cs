@@ -29,5 +29,9 @@ namespace SELRENEX.Unity.Game
 			// Resets to the enum default so a reused instance holds no previous level.
 			NewCertificationLevel = default(CertificationLevel);
 		}
+
+		/// <summary>Adds or removes a listener of this event on the game's event system.</summary>
+		public static void RegisterListener(System.Action<CertificationLevelChangedEvent> listener) => Services.Events.Register(listener);
+		public static void UnregisterListener(System.Action<CertificationLevelChangedEvent> listener) => Services.Events.Unregister(listener);
 	}
 }

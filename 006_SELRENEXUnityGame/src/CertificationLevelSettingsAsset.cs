@@ -15,5 +15,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>The rank's badge and the loc ID of its name.</summary>
         public Sprite RankIcon => m_Data != null ? m_Data.CertificationBadge : null;
         public string RankNameID => m_Data != null ? m_Data.CertificationName : null;
+        /// <summary>The loc ID of the rank's title.</summary>
+        public TextID titleTextID => new TextID { LocID = RankNameID };
+        public struct TextID { public string LocID; }
     }
 }

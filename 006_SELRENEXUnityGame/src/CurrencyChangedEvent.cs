@@ -63,5 +63,9 @@ namespace SELRENEX.Unity.Game
         public float mCurrent => CurrencyController.GetCurrency(CurrencyID)?.Amount ?? 0f;
         /// <summary>The currency that changed.</summary>
         public CurrencyAsset targetCurrencyAsset => CurrencyAsset;
+
+        /// <summary>Adds or removes a listener of this event on the game's event system.</summary>
+        public static void RegisterListener(System.Action<CurrencyChangedEvent> listener) => Services.Events.Register(listener);
+        public static void UnregisterListener(System.Action<CurrencyChangedEvent> listener) => Services.Events.Unregister(listener);
     }
 }

@@ -122,5 +122,8 @@ namespace SELRENEX.Unity.Game
     
         /// <summary>The mode's id in statistic names.</summary>
         public string Id => m_DifficultyName;
+        /// <summary>The lives the mode gives, and whether the UI counts them (only a mode of limited lives).</summary>
+        public int numLives => m_NumLives;
+        public bool displayRemainingLivesInUI => m_LimitedLives;
     }
 }

@@ -40,5 +40,8 @@ namespace SELRENEX.Unity.Game
 		{
 			
 		}
+
+		/// <summary>The pending MP after the change.</summary>
+		public float NewPendingMp => m_MP;
 	}
 }

@@ -53,5 +53,9 @@ namespace SELRENEX.Unity.Game
             m_DamageTypeID = default;
             m_Instigator = Entity.Null;
         }
+
+        /// <summary>Adds or removes a listener of this event on the game's event system.</summary>
+        public static void RegisterListener(System.Action<PlayerDeathEvent> listener) => Services.Events.Register(listener);
+        public static void UnregisterListener(System.Action<PlayerDeathEvent> listener) => Services.Events.Unregister(listener);
     }
 }

@@ -121,5 +121,26 @@ namespace SELRENEX.Unity.Game
                 m_CurrencyText.text = SalvageMassCountUI.GetFormattedAmount(curAmount);
             }
         }
+
+        /// <summary>
+        /// Each debt milestone of the profile's difficulty that the debt has come down to is counted on
+        /// its tracker, once.
+        /// </summary>
+        public void UpdateDebtMilestones(double debtRemaining)
+        {
+            DifficultyModeAsset difficulty = ProfileHandler.mInstance.mCurrentProfile?.mDifficultySettings;
+            if (difficulty == null || difficulty.DebtMilestones == null)
+            {
+                return;
+            }
+
+            foreach (DebtMilestoneAsset milestone in difficulty.DebtMilestones)
+            {
+                if (milestone != null && milestone.DebtMilestonePAT != null && debtRemaining <= milestone.DebtMilestone && milestone.DebtMilestonePAT.NumTimesReceived == 0)
+                {
+                    milestone.DebtMilestonePAT.Increment(1);
+                }
+            }
+        }
     }
 }

@@ -569,5 +569,14 @@ namespace SELRENEX.Unity.Game
         public int currentTrophies { get; set; }
         /// <summary>The debt the profile still owes, as its last payment left it.</summary>
         public double DebtRemaining { get; set; }
+        /// <summary>The settings of the profile's difficulty mode.</summary>
+        public DifficultyModeAsset mDifficultySettings => mDifficultyMode;
+        /// <summary>The profile's balance of the currency; false when it holds none.</summary>
+        public bool TryGetCurrencyAmount(CurrencyAsset currencyAsset, out double amount)
+        {
+            CurrencyInstance currency = currencyAsset != null ? CurrencyController?.GetCurrency(currencyAsset.ID) : null;
+            amount = currency != null ? currency.Amount : 0d;
+            return currency != null;
+        }
     }
 }

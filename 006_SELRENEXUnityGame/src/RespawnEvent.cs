@@ -23,5 +23,9 @@ namespace SELRENEX.Unity.Game
             State = default;
             ToggleWorkOrderUIOpen = default;
         }
+
+        /// <summary>Adds or removes a listener of this event on the game's event system.</summary>
+        public static void RegisterListener(System.Action<RespawnEvent> listener) => Services.Events.Register(listener);
+        public static void UnregisterListener(System.Action<RespawnEvent> listener) => Services.Events.Unregister(listener);
     }
 }

@@ -106,5 +106,60 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(screen.mButtonsList[1].m_UnlockedRankContainer.activeSelf);
             }
         }
+            /// <summary>
+        /// The rank progress bar shows how far the player's XP is into the rank it has reached, and pending MP
+        /// that would complete the rank shows the MP notification and the rank-up one.
+        /// </summary>
+        [Fact]
+        public void RankProgressBarShowsTheXPIntoTheRankAndAPendingRankUp()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var levels = new CertificationLevelSettingsAsset[3];
+                float[] required = { 0f, 100f, 300f };
+                for (int i = 0; i < levels.Length; ++i)
+                {
+                    levels[i] = ScriptableObject.CreateInstance<CertificationLevelSettingsAsset>();
+                    levels[i].m_Data = new CertificationLevelSettings { m_CertLevel = i, m_RequiredXP = required[i] };
+                }
+                var certification = ScriptableObject.CreateInstance<CertificationSettingsAsset>();
+                certification.m_Data = new CertificationSettings { m_CertificationLevelAssets = levels };
+                var main = new GameObject("Main");
+                main.SetActive(false);
+                Main.Instance = main.AddComponent<Main>();
+                Main.Instance.MainSettings = new MainSettings { m_CertificationSettingsAsset = certification };
+                var tracker = new PlayerXPTracker { mPreviousXP = 150f };
+                PlayerProfileService.Instance = new PlayerProfileService { Profile = new PlayerProfile { XPTracker = tracker } };
+
+                var go = new GameObject("CertBar");
+                go.SetActive(false);
+                var bar = go.AddComponent<CertProgressBarController>();
+                bar.m_CertRankText = new GameObject("rank").AddComponent<TextMeshProUGUI>();
+                bar.m_BarFillImage = new GameObject("fill").AddComponent<UnityEngine.UI.Image>();
+                bar.m_CurrentMPText = new GameObject("current").AddComponent<TextMeshProUGUI>();
+                bar.m_RequiredMPText = new GameObject("required").AddComponent<TextMeshProUGUI>();
+                bar.m_MPAddedNotificationContainer = new GameObject("added");
+                bar.m_MPAddedNotificationText = bar.m_MPAddedNotificationContainer.AddComponent<TextMeshProUGUI>();
+                bar.m_RankUpNotificationContainer = new GameObject("rankUp");
+                bar.m_RankReachedEvent = new Carbon.Audio.Unity.UnityWwiseObjectIDWrapper();
+                go.SetActive(true);
+                engine.Frames(1);
+
+                // 150 XP is 50 into rank 2, which spans 100 to 300.
+                Assert.Equal("50", bar.m_CurrentMPText.text);
+                Assert.Equal("200", bar.m_RequiredMPText.text);
+                Assert.Equal(0.25f, bar.m_BarFillImage.fillAmount, 3);
+                Assert.EndsWith(" 2", bar.m_CertRankText.text);
+                Assert.False(bar.m_RankUpNotificationContainer.activeSelf);
+
+                // 160 pending MP would reach 310: the notification shows it, and the rank-up is pending.
+                Services.Events.RaiseEvent(PendingMpChangedEvent.GetEvent(160f));
+                Assert.True(bar.m_MPAddedNotificationContainer.activeSelf);
+                bar.CheckForPendingRankUp();
+                Assert.True(bar.m_RankUpNotificationContainer.activeSelf);
+                Object.Destroy(go);
+                engine.Frames(1);
+            }
+        }
     }
 }

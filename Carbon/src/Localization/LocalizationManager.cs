@@ -19,5 +19,6 @@ namespace Carbon.Localization
         /// <summary>The text of the key in the table (the table names the group of strings the key belongs to, such as "ui").</summary>
         public static string GetLocalizedText(string table, string key) => Loc.Get(key);
         public static string GetLocalization(string locId) => Loc.Get(locId);
+        public static string GetTermTranslation(string term) => Loc.Get(term);
     }
 }

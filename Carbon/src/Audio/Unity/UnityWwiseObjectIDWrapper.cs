@@ -26,6 +26,7 @@ namespace Carbon.Audio.Unity
 
         /// <summary>Posts the wrapped event on the sound engine, on no object (globally).</summary>
         public uint Post() => AkSoundEngine.PostEvent(mID, null);
+        public uint PostEvent() => Post();
 
         /// <summary>Posts the wrapped event on the given object.</summary>
         public uint PostEventClient(GameObject gameObject) => AkSoundEngine.PostEvent(mID, gameObject);
