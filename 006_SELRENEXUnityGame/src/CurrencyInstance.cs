@@ -89,5 +89,8 @@ namespace SELRENEX.Unity.Game
         {
             return mCurrencyAssetID.GetHashCode();
         }
+        /// <summary>The balance, and the most the currency can hold.</summary>
+        public float GetCurrencyValue() => Amount;
+        public float GetTotalMaxCurrencyValue() => Range != null ? Range.Max : Amount;
     }
 }

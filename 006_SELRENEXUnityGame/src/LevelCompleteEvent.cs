@@ -30,5 +30,8 @@ namespace SELRENEX.Unity.Game
 			NPCSalvageID = default;
 			LevelCompletePAT = null;
 		}
+
+		/// <summary>The level's result, which its sender fills.</summary>
+		public LevelResult Result { get; set; } = new LevelResult();
 	}
 }

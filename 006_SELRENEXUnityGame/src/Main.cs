@@ -550,6 +550,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<PlayerActionTrackerService>(new PlayerActionTrackerService());
             // Vaporizes the structures that scripted actions name.
             mGlobalServices.Add<VaporizationService>(new VaporizationService());
+            // Turns the shift's salvage, reward tiers and completed levels into XP rewards.
+            mGlobalServices.Add<ShiftXPTrackerService>(new ShiftXPTrackerService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -214,4 +214,14 @@ public class PlayerXPTracker
 
     /// <summary>The XP earned before this shift, past the start of the previous level.</summary>
     public float GetXPSincePreviousLevel() => mPreviousXP - GetRequiredTotalXP(GetCurrentLevel() - 1);
+    /// <summary>The XP rewards of the shift by their key; each adds to the XP pending.</summary>
+    public Dictionary<string, int> mXPRewards = new Dictionary<string, int>();
+    public void ModifyCurrencyValueFor(string rewardKey, int amount)
+    {
+        mXPRewards.TryGetValue(rewardKey, out int current);
+        mXPRewards[rewardKey] = current + amount;
+        PendingXP += amount;
+    }
+    /// <summary>The currencies of the tracker's owner, the active profile (empty without one).</summary>
+    public Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance> ownerCurrencyCache => PlayerProfileService.Instance?.mProfile?.CurrencyController?.Currencies ?? new Dictionary<AssetTypeID<CurrencyAsset>, CurrencyInstance>();
 }

@@ -190,5 +190,9 @@ namespace SELRENEX.Unity.Game
 		public enum Type { DESTROYED = SalvageableState.Destroyed, PROCESSED = SalvageableState.Processed }
 		public Type mType => (Type)m_State;
 		public Entity mSalvageableEntity => m_SalvagedEntity;
+
+		/// <summary>What the salvaged object paid: the credits of a processed object (salvage here pays no sigils).</summary>
+		public struct SalvageablePayout { public float Credits; public float Sigils; }
+		public SalvageablePayout mSalvageable => new SalvageablePayout { Credits = m_State == SalvageableState.Processed && m_SalvageableInfo != null ? m_SalvageableInfo.m_ItemValue : 0f };
 	}
 }

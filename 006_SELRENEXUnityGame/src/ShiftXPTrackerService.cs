@@ -28,6 +28,9 @@ namespace SELRENEX.Unity.Game
 
 		void ISetUp.SetUp()
 		{
+			// The shift's XP is tracked anew, and tier rewards read the balance of the credits.
+			mXpTracker = new PlayerXPTracker();
+			mCreditCurrency = Main.Instance?.MainSettings?.PlayerSettings?.CreditsCurrencyAsset?.ID ?? mCreditCurrency;
 			EventSystemAccessor.Acquire().BindToAny<RewardTierStateChangedEvent>(OnRewardTierStateChangedEvent);
 			EventSystemAccessor.Acquire().BindToAny<SalvageableChangedEvent>(OnSalvageableChanged);
 			EventSystemAccessor.Acquire().BindToAny<LevelCompleteEvent>(OnLevelComplete);
@@ -40,13 +43,13 @@ namespace SELRENEX.Unity.Game
 
 		public void OnRewardTierStateChangedEvent(RewardTierStateChangedEvent ev)
 		{
-			if (ev.Tier.mRewardState == RewardTierState.UNLOCKED)
+			if (ev.State == RewardTierState.UNLOCKED)
 			{
 				// An unlocked tier adds the current credits minus the total max, cast to int. For
 				// example, 300 credits with a max of 500 gives -200.
 				mXpTracker.ModifyCurrencyValueFor("[xpReward][hidden]tier", (int)mXpTracker.ownerCurrencyCache[mCreditCurrency].GetCurrencyValue() - (int)mXpTracker.ownerCurrencyCache[mCreditCurrency].GetTotalMaxCurrencyValue());
 			}
-			else if(ev.Tier.mRewardState == RewardTierState.OBTAINED)
+			else if(ev.State == RewardTierState.OBTAINED)
 			{
 				// An obtained tier always adds a flat 1000.
 				mXpTracker.ModifyCurrencyValueFor("[xpReward][hidden]tier", 1000);
