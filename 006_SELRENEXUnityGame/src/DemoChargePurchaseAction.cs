@@ -2,6 +2,7 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using SELRENEX.Unity.Game.Analytics;
 using Carbon.Core;
+using Carbon.Services;
 using UnityEngine;
 using UnityEngine.Events;
 using Debug = UnityEngine.Debug;

@@ -459,5 +459,11 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The state of the game, as this session sees it.</summary>
 		public GameState CurrentState => CurrentGameState;
+
+		/// <summary>The session that Main runs, or null between sessions.</summary>
+		public static GameSession Instance => Main.Instance != null ? Main.Instance.CurrentGameSession : null;
+
+		/// <summary>What the screens read of the session: its type, as a level's data names it.</summary>
+		public LevelAsset.LevelData SessionData => new LevelAsset.LevelData { SessionType = CurrentSessionType };
 	}
 }

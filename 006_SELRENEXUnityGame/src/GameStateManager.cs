@@ -49,5 +49,8 @@ namespace SELRENEX.Unity.Game
             InGame
         }
         public Status GameStatus => IsPlaying ? Status.InGame : Status.NotInGame;
+
+        /// <summary>Whether the game stands in its pause state.</summary>
+        public bool IsPaused() => GameSession.CurrentGameState == GameSession.GameState.Paused;
     }
 }

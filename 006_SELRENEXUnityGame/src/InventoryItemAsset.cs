@@ -91,5 +91,18 @@ namespace SELRENEX.Unity.Game
         /// <summary>The item's ID: its asset name.</summary>
         public string AssetID => name;
         public bool IsOfType<T>() where T : InventoryItemAsset => this is T;
+
+        /// <summary>The item's stats: the buffs of its properties, summed per category.</summary>
+        public IEnumerable<KeyValuePair<BuffableCategory, double>> AllStats
+        {
+            get
+            {
+                var stats = new Dictionary<BuffableCategory, double>();
+                if (m_Properties != null && m_Properties.Data.m_Buffs != null)
+                    foreach (BuffableAttributeAsset.BuffData buff in m_Properties.Data.m_Buffs)
+                        stats[buff.Category] = (stats.TryGetValue(buff.Category, out double sum) ? sum : 0d) + buff.Value;
+                return stats;
+            }
+        }
     }
 }

@@ -25,5 +25,11 @@ namespace SELRENEX.Unity.Game
         {
 
         }
+
+        /// <summary>Shows one stat: its name and its value as the bar's fill.</summary>
+        public void SetValue(BuffableCategory stat, float value)
+        {
+            Initialize(new DisplayPropertyData { Name = stat.ToString(), Percent = value });
+        }
     }
 }

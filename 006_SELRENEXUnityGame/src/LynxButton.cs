@@ -86,5 +86,28 @@ namespace SELRENEX.Unity.Game
             OnSelected = null;
             OnDeselected = null;
         }
+
+        /// <summary>Selects the button; with force even while it is not interactable.</summary>
+        public void Select(bool force, bool notify)
+        {
+            if (m_Button == null || (!force && !m_Button.interactable))
+                return;
+            m_Button.Select();
+            if (notify)
+                OnSelect(null);
+        }
+
+        /// <summary>Shows the button as the active one of its list, or not.</summary>
+        public void SetActive(bool active)
+        {
+            IsSelected = active;
+        }
+
+        /// <summary>Takes the button out of use: it no longer reacts or takes focus.</summary>
+        public void Deactivate()
+        {
+            Interactable = false;
+            Selectable = false;
+        }
     }
 }

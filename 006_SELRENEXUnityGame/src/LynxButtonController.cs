@@ -147,5 +147,21 @@ namespace SELRENEX.Unity.Game
             }
             return false;
         }
+
+        /// <summary>
+        /// The buttons a screen may start on, in order of preference, whether they are selected by
+        /// force, and how many frames to wait before the selection when a screen opens.
+        /// </summary>
+        [SerializeField] public LynxButton[] mStartingButtons = new LynxButton[0];
+        [SerializeField] public bool mStartingForce;
+        [SerializeField] public int mSelectAfterFrames;
+
+        /// <summary>Waits mSelectAfterFrames frames, then selects the first button.</summary>
+        public System.Collections.IEnumerator SelectExternal()
+        {
+            for (int i = 0; i < mSelectAfterFrames; i++)
+                yield return null;
+            TrySelectFirstButton();
+        }
     }
 }

@@ -455,6 +455,8 @@ namespace SELRENEX.Unity.Game
             {
                 mGlobalServices.Add<IProgramProfileProvider>(new ProgramProfileProvider(resetGameProfileSetting,
                                                                                         useInMemoryProgramProfile));
+                // What the store keeps of the player across levels.
+                PlayerPersistentData.Instance = new PlayerPersistentData();
             }
         }
 
@@ -550,6 +552,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<PlayerActionTrackerService>(new PlayerActionTrackerService());
             // Vaporizes the structures that scripted actions name.
             mGlobalServices.Add<VaporizationService>(new VaporizationService());
+            // The checkout that the vending machines' demolition-charge purchases go through.
+            mGlobalServices.Add<Analytics.DemoCheckoutService>(new Analytics.DemoCheckoutService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -18,4 +18,18 @@ public class StoreTabUI : MonoBehaviour
         // called.
         Label.color = (selected == true) ? m_TextSelectedColor : m_TextUnselectedColor;
     }
+
+    /// <summary>The item container that this tab shows.</summary>
+    public Transform Tab { get; set; }
+
+    public void SetText(string text)
+    {
+        Label.text = text;
+    }
+
+    /// <summary>Marks this tab the shown one, or not.</summary>
+    public void SetActive(bool active)
+    {
+        SetSelected(active);
+    }
 }

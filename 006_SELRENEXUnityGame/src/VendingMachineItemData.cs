@@ -13,7 +13,7 @@ namespace SELRENEX.Unity.Game
 	/// showing and buying it.
 	/// </summary>
 	[Serializable]
-	public class VendingMachineItemData
+	public class VendingMachineItemData : ScriptableObject
 	{
 		#region Fields/Properties
 
@@ -58,7 +58,7 @@ namespace SELRENEX.Unity.Game
 		/// action side by side.
 		/// </summary>
 		[Header("Content"), SerializeField] public InventoryItemAsset m_ItemAsset;
-		public InventoryItemAsset ItemAsset { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ItemAsset; } }
+		public InventoryItemAsset ItemAsset { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ItemAsset; } set { m_ItemAsset = value; } }
 
 		[SerializeField] public AssetReferenceModuleConstructionAsset m_ModuleConstructionAsset;
 		public AssetReferenceModuleConstructionAsset ModuleConstructionAsset { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ModuleConstructionAsset; } }
@@ -81,5 +81,17 @@ namespace SELRENEX.Unity.Game
 		public List<PlayerActionTrackerAsset> RequiredPATs { [MethodImpl(MethodImplOptions.NoInlining)] get { return m_RequiredPATs; } }
 
 		#endregion // Fields/Properties
+
+		/// <summary>
+		/// The store's order and gates: the unlock level sorts the items, the rank requirement asks
+		/// for a personal best on a level at or below a score, the unlock condition names a level
+		/// the player must have unlocked, and the purchase limit caps how often it is bought (-1:
+		/// no cap).
+		/// </summary>
+		[Header("Store"), SerializeField] public int m_UnlockLevel;
+		[SerializeField] public int m_RankReqLevel;
+		[SerializeField] public int m_RankReqScore;
+		[SerializeField] public string m_UnlockCondition;
+		[SerializeField] public int m_PurchaseLimit = -1;
 	}
 }

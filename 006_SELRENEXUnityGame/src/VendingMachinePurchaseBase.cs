@@ -34,5 +34,15 @@ namespace SELRENEX.Unity.Game
                 trigger.ForceTrigger();
             callback?.Invoke( canPurchase );
         }
+
+        /// <summary>
+        /// Redraws the buttons of every vending machine screen, so a purchase shows at once in
+        /// their states.
+        /// </summary>
+        public void UpdateDisplays()
+        {
+            foreach ( VendingMachineUIController screen in FindObjectsOfType<VendingMachineUIController>() )
+                screen.UpdateButtonStates();
+        }
     }
 }

@@ -111,16 +111,16 @@ namespace SELRENEX.Unity.Game
             base.Awake();
 
             //Register for events
-            GameEventMessage.RegisterEvent<GameStateChangedEvent>(OnGameStateChanged);
-            GameEventMessage.RegisterEvent<RespawnEvent>(OnRespawn);
+            Services.Events.Register<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Register<RespawnEvent>(OnRespawn);
         }
 
 
 
         public void OnDestroy()
         {
-            GameEventMessage.UnregisterEvent<GameStateChangedEvent>(OnGameStateChanged);
-            GameEventMessage.UnregisterEvent<RespawnEvent>(OnRespawn);
+            Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChanged);
+            Services.Events.Unregister<RespawnEvent>(OnRespawn);
         }
 
         #endregion
@@ -137,7 +137,7 @@ namespace SELRENEX.Unity.Game
             {
                 switch (session.SessionData.SessionType)
                 {
-                    case GameSession.SessionType.WeeklyChallenges:
+                    case GameSession.SessionType.WeeklyShip:
                         return m_WeeklyShipStoreTab;
                 }
             }
@@ -332,7 +332,7 @@ namespace SELRENEX.Unity.Game
             if (item == null)
                 return;
 
-            foreach (KeyValuePair<StatType, double> stat in item.AllStats)
+            foreach (KeyValuePair<BuffableCategory, double> stat in item.AllStats)
             {
                 InventoryPropertyBar newProperty = Instantiate(m_PropertyBarPrefab, m_PropertyTransform);
                 newProperty.SetValue(stat.Key, (float)stat.Value);

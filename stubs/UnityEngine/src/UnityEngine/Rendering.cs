@@ -230,6 +230,7 @@ namespace UnityEngine
         public void SetVector(string name, Vector4 value) { m_Props[Shader.PropertyToID(name)] = value; }
         public void SetVector(int nameID, Vector4 value) { m_Props[nameID] = value; }
         public void SetTexture(int nameID, Texture value) { m_Props[nameID] = value; }
+        public void SetTexture(string name, Texture value) { m_Props[Shader.PropertyToID(name)] = value; }
         public void SetMatrix(int nameID, Matrix4x4 value) { m_Props[nameID] = value; }
         public void SetFloatArray(int nameID, float[] values) { m_Props[nameID] = values; }
         public void SetVectorArray(int nameID, Vector4[] values) { m_Props[nameID] = values; }
@@ -426,6 +427,7 @@ namespace UnityEngine
         public static void Blit(Texture source, RenderTexture dest, Material mat, int pass) { }
         public static void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material, int layer) { }
         public static void DrawMesh(Mesh mesh, Vector3 position, Quaternion rotation, Material material, int layer) { }
+        public static void DrawMesh(Mesh mesh, Vector3 position, Quaternion rotation, Material material, int layer, Camera camera, int submeshIndex, MaterialPropertyBlock properties, bool castShadows) { }
         public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count, MaterialPropertyBlock properties) { }
     }
 
