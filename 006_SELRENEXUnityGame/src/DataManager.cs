@@ -55,5 +55,10 @@ namespace SELRENEX.Unity.Game
             }
             return section;
         }
+
+        public static DataManager I => instance;
+
+        /// <summary>The player's saved progress: the current profile.</summary>
+        public PlayerProfile m_PlayerSave => CurrentProfile;
     }
 }

@@ -93,5 +93,27 @@ namespace SELRENEX.Unity.Game
         public EquipmentButton()
         {
         }
+
+        /// <summary>
+        /// A slot's button: it shows the item equipped in the slot of inventoryType, and nothing
+        /// while the slot is empty.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Initialize(InventoryTypeAsset inventoryType, InventoryScreen screenRef)
+        {
+            if (Inventory.I != null && Inventory.I.TryGetEquippedItemForSlot(inventoryType, out InventoryItemAsset item))
+            {
+                Initialize(item, screenRef);
+                return;
+            }
+
+            mItem = null;
+            mScreenRef = screenRef;
+            m_Quality.sprite = null;
+            m_Quality.color = Color.clear;
+            m_Icon.sprite = null;
+            m_Icon.color = Color.clear;
+            gameObject.SetActive(true);
+        }
     }
 }

@@ -88,5 +88,8 @@ namespace SELRENEX.Unity.Game
             }
             return null;
         }
+
+        /// <summary>Destroys the object after delay seconds.</summary>
+        public static void Destroy(this GameObject gameObject, float delay) => Object.Destroy(gameObject, delay);
     }
 }

@@ -314,5 +314,80 @@ namespace SELRENEX.Unity.Game
 			}
 			return false;
 		}
+
+		/// <summary>The equipped item of each type: regular equipment, unique equipment and consumables apart.</summary>
+		public Dictionary<InventoryTypeAsset, InventoryItemAsset> m_Equipment => EquippedWhere(type => !type.IsConsumable && !type.IsUnique);
+		public Dictionary<InventoryTypeAsset, InventoryItemAsset> m_UniqueEquipment => EquippedWhere(type => !type.IsConsumable && type.IsUnique);
+		public Dictionary<InventoryTypeAsset, InventoryItemAsset> m_Consumables => EquippedWhere(type => type.IsConsumable);
+
+		public Dictionary<InventoryTypeAsset, InventoryItemAsset> EquippedWhere(Func<InventoryTypeAsset, bool> ofType)
+		{
+			var equipped = new Dictionary<InventoryTypeAsset, InventoryItemAsset>();
+			foreach (KeyValuePair<InventoryTypeAsset, Slot> slot in mInventories)
+				if (ofType(slot.Key) && slot.Value.TryGetEquippedItem(out InventoryItemAsset item))
+					equipped[slot.Key] = item;
+			return equipped;
+		}
+
+		/// <summary>Puts the item in its slot, when it is not there, and equips it; notify raises OnEquipmentChanged.</summary>
+		public void AddEquipmentItem(InventoryItemAsset item, bool notify = true)
+		{
+			if (!ContainsItemInInventory(item))
+				AddItemToInventory(item, false);
+			mInventories[item.m_Type].EquipItem(item);
+			if (notify)
+				OnEquipmentChanged?.Invoke(item);
+		}
+
+		/// <summary>Unequips the item, when it is the equipped one of its slot; it stays in the inventory.</summary>
+		public void RemoveEquipmentItem(InventoryItemAsset item, bool notify = true)
+		{
+			if (!IsEquippedItem(item))
+				return;
+			mInventories[item.m_Type].EquipItem(-1);
+			if (notify)
+				OnEquipmentChanged?.Invoke(item);
+		}
+
+		public void SetConsumableItem(InventoryItemAsset item) => AddEquipmentItem(item);
+		public void RemoveConsumableItem(InventoryItemAsset item) => RemoveEquipmentItem(item);
+		public bool IsItemEquipped(InventoryItemAsset item) => IsEquippedItem(item);
+
+		/// <summary>
+		/// Whether the item asks a higher expertise (certification rank) than the player's; a
+		/// player with no rank yet counts as rank 0.
+		/// </summary>
+		public bool IsItemLocked(InventoryItemAsset item)
+		{
+			PlayerProfile profile = PlayerProfileService.Instance != null ? PlayerProfileService.Instance.Profile : null;
+			return item.RequiredLevel > (profile != null ? Math.Max(0, profile.CurrentCertificationRank) : 0);
+		}
+
+		/// <summary>The items of the type whose id is given, one row each.</summary>
+		public IEnumerable<RowData<InventoryItemAsset>> GetItemDatasByType(string typeId)
+		{
+			foreach (KeyValuePair<InventoryTypeAsset, Slot> slot in mInventories)
+				if (slot.Key.Id == typeId)
+					foreach (InventoryItemAsset item in slot.Value.mItems)
+						yield return new RowData<InventoryItemAsset>(item);
+		}
+
+		/// <summary>The places to equip into, one per type, and how many of them hold an item.</summary>
+		public int GetAvailableLocks() => mInventories.Count;
+		public int LockOccupiedCount
+		{
+			get
+			{
+				int count = 0;
+				foreach (InventoryItemAsset item in GetAllEquippedItems())
+					count++;
+				return count;
+			}
+		}
+
+		/// <summary>The character that wears the equipment: the local player.</summary>
+		public Player Character => Player.mInstance;
+
+		public static implicit operator bool(Inventory inventory) => inventory != null;
 	}
 }

@@ -9,7 +9,7 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// Item definition that can also be shown as a notification.
     /// </summary>
-    public class InventoryItemAsset : ScriptableObject, INotificationData
+    public class InventoryItemAsset : ScriptableObject, INotificationData, IDisplayEquipmentProperties
     {
         [SerializeField]
         public InventoryTypeAsset m_Type;
@@ -103,6 +103,34 @@ namespace SELRENEX.Unity.Game
                         stats[buff.Category] = (stats.TryGetValue(buff.Category, out double sum) ? sum : 0d) + buff.Value;
                 return stats;
             }
+        }
+
+        /// <summary>Whether the item is listed among the items of its type.</summary>
+        public enum Visibility
+        {
+            Visible,
+            Hidden
+        }
+
+        [SerializeField]
+        public Visibility m_Visibility = Visibility.Visible;
+
+        public ItemQualityTypeAsset Quality => m_QualityAsset;
+        /// <summary>The tint of the item's quality; white without one.</summary>
+        public Color ColorTint => m_QualityAsset != null ? m_QualityAsset.Color : Color.white;
+        /// <summary>How the item looks on the whole character (the paper doll).</summary>
+        public Sprite FullBody => m_PaperDollSprite;
+        public string Label => m_ItemName;
+        /// <summary>The item's equipment data: its properties, as the tooltip shows them.</summary>
+        public IDisplayEquipmentProperties EquipmentData => this;
+
+        /// <summary>The equip places of the inventory and how many are taken, as a tooltip last read them.</summary>
+        public int LockAvailableCount { get; set; }
+        public int LockOccupiedCount { get; set; }
+
+        public List<DisplayPropertyData> GetDisplayPropertyDatas(Player character)
+        {
+            return m_DisplayProperties ?? new List<DisplayPropertyData>();
         }
     }
 }

@@ -93,7 +93,7 @@ namespace SELRENEX.Unity.Game
 
             // Without a local player controller the id falls back to 0, so the label then reads
             // "Player: 1".
-            var playerId = HUD.I.HasLocalPlayerController ? HUD.I.LocalPlayerController.PlayerState.PlayerId : (ushort)0;
+            var playerId = Player.mInstance != null ? System.Math.Max(0, Services.LocalPlayers.IndexOf(Player.mInstance)) : 0;
             m_PlayerName.text = $"Player: {playerId + 1}";
         }
 

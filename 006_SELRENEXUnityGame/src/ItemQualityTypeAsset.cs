@@ -17,5 +17,11 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public Color Color { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_Color; } }
         public string QualityName { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return m_QualityName; } }
+
+        [SerializeField]
+        public Sprite m_DisplaySprite;
+
+        public Sprite DisplaySprite => m_DisplaySprite;
+        public string DisplayName => m_QualityName;
     }
 }

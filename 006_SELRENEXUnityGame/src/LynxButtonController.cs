@@ -163,5 +163,41 @@ namespace SELRENEX.Unity.Game
                 yield return null;
             TrySelectFirstButton();
         }
+
+        /// <summary>Buttons set aside: they take no focus until removed from the list again.</summary>
+        public System.Collections.Generic.List<LynxButton> mIgnoredButtons = new System.Collections.Generic.List<LynxButton>();
+        /// <summary>The button last set aside, the one that took the input.</summary>
+        public LynxButton mLastInputDeviceButton;
+
+        /// <summary>Starts anew on the button at index (the first one when out of range).</summary>
+        public void Initialize(int startingButton)
+        {
+            if (mButtons != null && startingButton >= 0 && startingButton < mButtons.Length)
+                mFirstActiveButton = mButtons[startingButton];
+            mInitialized = false;
+            Initialize(true);
+        }
+
+        /// <summary>Lets the next Initialize start anew.</summary>
+        public void Shutdown()
+        {
+            mInitialized = false;
+            mButtonToSelect = null;
+        }
+
+        public void AddIgnoredButton(LynxButton button)
+        {
+            if (button == null || mIgnoredButtons.Contains(button))
+                return;
+            mIgnoredButtons.Add(button);
+            mLastInputDeviceButton = button;
+            button.Selectable = false;
+        }
+
+        public void RemoveIgnoredButton(LynxButton button)
+        {
+            if (button != null && mIgnoredButtons.Remove(button))
+                button.Selectable = true;
+        }
     }
 }

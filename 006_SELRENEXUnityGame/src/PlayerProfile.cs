@@ -38,6 +38,7 @@ namespace SELRENEX.Unity.Game
             RandomSceneHistory = new List<PlayerActionTrackerAsset>(2);
             StickerPlacements = new Dictionary<StickerSlotAsset, StickerAsset>();
             NarrativeInventory = new NarrativeInventory();
+            Inventory = new Inventory();
 
             FoodChoice = LynxFoodOption.None;
 
@@ -538,5 +539,8 @@ namespace SELRENEX.Unity.Game
         public ShiftRewardsData PlayerRewardsData { get; set; } = new ShiftRewardsData();
         /// <summary>The net profit of the last shift.</summary>
         public long NetProfits { get; set; }
+
+        /// <summary>The credits the player holds.</summary>
+        public float CreditBalance => mCredits;
     }
 }

@@ -165,6 +165,7 @@ namespace InControl
 
         public InputControl LeftBumper { get { return GetControl(InputControlType.LeftBumper); } }
         public InputControl RightBumper { get { return GetControl(InputControlType.RightBumper); } }
+        public InputControl Action2 { get { return GetControl(InputControlType.Action2); } }
 
         /// <summary>The control of a mouse button or direction; only a mouse device moves these.</summary>
         public InputControl GetMouseControl(Mouse mouse)
