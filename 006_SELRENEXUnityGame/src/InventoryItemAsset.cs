@@ -9,7 +9,7 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// Item definition that can also be shown as a notification.
     /// </summary>
-    public class InventoryItemAsset : ScriptableObject, INotificationData
+    public class InventoryItemAsset : ScriptableObject, INotificationData, IDisplayEquipmentProperties
     {
         [SerializeField]
         public InventoryTypeAsset m_Type;
@@ -91,5 +91,46 @@ namespace SELRENEX.Unity.Game
         /// <summary>The item's ID: its asset name.</summary>
         public string AssetID => name;
         public bool IsOfType<T>() where T : InventoryItemAsset => this is T;
+
+        /// <summary>The item's stats: the buffs of its properties, summed per category.</summary>
+        public IEnumerable<KeyValuePair<BuffableCategory, double>> AllStats
+        {
+            get
+            {
+                var stats = new Dictionary<BuffableCategory, double>();
+                if (m_Properties != null && m_Properties.Data.m_Buffs != null)
+                    foreach (BuffableAttributeAsset.BuffData buff in m_Properties.Data.m_Buffs)
+                        stats[buff.Category] = (stats.TryGetValue(buff.Category, out double sum) ? sum : 0d) + buff.Value;
+                return stats;
+            }
+        }
+
+        /// <summary>Whether the item is listed among the items of its type.</summary>
+        public enum Visibility
+        {
+            Visible,
+            Hidden
+        }
+
+        [SerializeField]
+        public Visibility m_Visibility = Visibility.Visible;
+
+        public ItemQualityTypeAsset Quality => m_QualityAsset;
+        /// <summary>The tint of the item's quality; white without one.</summary>
+        public Color ColorTint => m_QualityAsset != null ? m_QualityAsset.Color : Color.white;
+        /// <summary>How the item looks on the whole character (the paper doll).</summary>
+        public Sprite FullBody => m_PaperDollSprite;
+        public string Label => m_ItemName;
+        /// <summary>The item's equipment data: its properties, as the tooltip shows them.</summary>
+        public IDisplayEquipmentProperties EquipmentData => this;
+
+        /// <summary>The equip places of the inventory and how many are taken, as a tooltip last read them.</summary>
+        public int LockAvailableCount { get; set; }
+        public int LockOccupiedCount { get; set; }
+
+        public List<DisplayPropertyData> GetDisplayPropertyDatas(Player character)
+        {
+            return m_DisplayProperties ?? new List<DisplayPropertyData>();
+        }
     }
 }

@@ -147,5 +147,57 @@ namespace SELRENEX.Unity.Game
             }
             return false;
         }
+
+        /// <summary>
+        /// The buttons a screen may start on, in order of preference, whether they are selected by
+        /// force, and how many frames to wait before the selection when a screen opens.
+        /// </summary>
+        [SerializeField] public LynxButton[] mStartingButtons = new LynxButton[0];
+        [SerializeField] public bool mStartingForce;
+        [SerializeField] public int mSelectAfterFrames;
+
+        /// <summary>Waits mSelectAfterFrames frames, then selects the first button.</summary>
+        public System.Collections.IEnumerator SelectExternal()
+        {
+            for (int i = 0; i < mSelectAfterFrames; i++)
+                yield return null;
+            TrySelectFirstButton();
+        }
+
+        /// <summary>Buttons set aside: they take no focus until removed from the list again.</summary>
+        public System.Collections.Generic.List<LynxButton> mIgnoredButtons = new System.Collections.Generic.List<LynxButton>();
+        /// <summary>The button last set aside, the one that took the input.</summary>
+        public LynxButton mLastInputDeviceButton;
+
+        /// <summary>Starts anew on the button at index (the first one when out of range).</summary>
+        public void Initialize(int startingButton)
+        {
+            if (mButtons != null && startingButton >= 0 && startingButton < mButtons.Length)
+                mFirstActiveButton = mButtons[startingButton];
+            mInitialized = false;
+            Initialize(true);
+        }
+
+        /// <summary>Lets the next Initialize start anew.</summary>
+        public void Shutdown()
+        {
+            mInitialized = false;
+            mButtonToSelect = null;
+        }
+
+        public void AddIgnoredButton(LynxButton button)
+        {
+            if (button == null || mIgnoredButtons.Contains(button))
+                return;
+            mIgnoredButtons.Add(button);
+            mLastInputDeviceButton = button;
+            button.Selectable = false;
+        }
+
+        public void RemoveIgnoredButton(LynxButton button)
+        {
+            if (button != null && mIgnoredButtons.Remove(button))
+                button.Selectable = true;
+        }
     }
 }
