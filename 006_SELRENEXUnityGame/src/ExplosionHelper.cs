@@ -48,6 +48,10 @@ namespace SELRENEX.Unity.Game
                 return Damage;
             }   
         }
+        public Vector3 ExplosionOrigin;
+        public float ForceModifier;
+        public float DestructivePower => Damage;
+        public float ExplosionRadius => Radius;
     }
 
     public class ExplosionHelper
