@@ -8,5 +8,8 @@ namespace SELRENEX.Unity.Game
     public struct RequestBoundSFXDynamicBinding : IComponentData
     {
         public Entity ConstantPosition;
+        /// <summary>The entity the sound follows, or the point it plays at.</summary>
+        public Entity BindTargetEntity;
+        public global::Unity.Mathematics.float3 BindTargetPosition;
     }
 }

@@ -41,5 +41,21 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The entity data that the group was spawned with (its properties), null when it has none.</summary>
         public GameEntity GameEntity => GetComponent<GameEntity>();
+
+        /// <summary>
+        /// What VaporizationSystem reads of a group: its definition and the state its definition leaves it in,
+        /// the mesh it draws, its root and active parts, and who hears that a boss or turret part of it starts
+        /// to be destroyed.
+        /// </summary>
+        [UnityEngine.SerializeField]
+        public PartDefinition m_PartDefinition = new PartDefinition();
+        public PartDefinition PartDefinition => m_PartDefinition;
+        public StructureState mDefinitionState = new StructureState();
+        public StructureState DefinitionState { get => mDefinitionState; set => mDefinitionState = value; }
+        public global::Unity.Rendering.RenderMesh? GroupRenderMesh { get; set; }
+        public StructurePart RootStructurePart => CoreParts.Count > 0 ? CoreParts[0] : GetComponentInChildren<StructurePart>();
+        public List<StructurePart> ActiveParts => new List<StructurePart>(System.Array.FindAll(GetComponentsInChildren<StructurePart>(), part => part.isActiveAndEnabled));
+        public System.Action<StructureGroup> OnBossPartDestructionStart;
+        public System.Action<StructureGroup> OnTurretPartDestructionStart;
     }
 }

@@ -512,5 +512,50 @@ namespace SELRENEX.Unity.Game
         public StructureGroup Structure => GetComponentInParent<StructureGroup>();
 
         public ObjectInfoAsset ObjectInfo => ObjectInfoAsset;
+
+        /// <summary>
+        /// What VaporizationSystem reads of a part: its definition, the mesh it draws (its entity's, else its
+        /// renderer's), the group it vaporizes with and the top group of those, and the vaporization the part
+        /// holds until its entity has taken it over (ClearComponent).
+        /// </summary>
+        [SerializeField]
+        public PartDefinition m_PartDefinition = new PartDefinition();
+        public PartDefinition PartDefinition => m_PartDefinition;
+        public global::Unity.Rendering.RenderMesh? mRenderMesh;
+        public MonoAuthoring.VaporizationComponent mVaporizationComponent;
+
+        public global::Unity.Rendering.RenderMesh? RenderMesh
+        {
+            get
+            {
+                if (mRenderMesh.HasValue)
+                    return mRenderMesh;
+                if (TryGetEntity(out var entityManager, out var entity) && entityManager.Exists(entity) && entityManager.HasComponent<global::Unity.Rendering.RenderMesh>(entity))
+                    return entityManager.GetSharedComponentData<global::Unity.Rendering.RenderMesh>(entity);
+                var meshFilter = GetComponent<MeshFilter>();
+                var meshRenderer = GetComponent<Renderer>();
+                if (meshFilter == null || meshFilter.sharedMesh == null || meshRenderer == null)
+                    return null;
+                return new global::Unity.Rendering.RenderMesh(meshFilter.sharedMesh, meshRenderer.sharedMaterials, null);
+            }
+            set { mRenderMesh = value; }
+        }
+
+        public Entity VaporizationGroup => ParentEntity;
+
+        public Entity RootVaporizationGroup
+        {
+            get
+            {
+                var groups = GetComponentsInParent<StructureGroup>();
+                return groups.Length > 0 && groups[groups.Length - 1].TryGetEntity(out _, out Entity rootEntity) ? rootEntity : VaporizationGroup;
+            }
+        }
+
+        public void ClearComponent(MonoAuthoring.VaporizationComponent component)
+        {
+            if (mVaporizationComponent == component)
+                mVaporizationComponent = null;
+        }
     }
 }

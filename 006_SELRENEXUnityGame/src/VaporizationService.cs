@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using SELRENEX.Unity.Game.MonoAuthoring;
 using Unity.Entities;
 
 namespace SELRENEX.Unity.Game
@@ -22,13 +23,34 @@ namespace SELRENEX.Unity.Game
             SELRENEX.Unity.VaporizationSettings settings = MainSettings.Instance?.VaporizationSettings;
             if (settings == null || !settings.TryGetVaporizationDefinition(vaporizationType, out VaporizationDefinition definition))
                 return false;
-            if (!part.TryGetEntity(out EntityManager _, out Entity _))
+            if (!part.TryGetEntity(out EntityManager partEntityManager, out Entity partEntity))
                 return false;
 
             StructureHelpers.TryVaporizePart(definition, part);
+            StartVaporization(settings, definition, part, vaporizationType, partEntityManager, partEntity);
             if (vaporizeGroup && group.TryGetEntity(out EntityManager entityManager, out Entity groupEntity))
                 StructureHelpers.AddVaporizeComponent(definition, ref entityManager, ref groupEntity);
             return true;
+        }
+
+        /// <summary>
+        /// Hands the part's entity a vaporization of the type that lasts the full vaporization time;
+        /// VaporizationSystem counts it down, plays its effect and sound and removes what is left.
+        /// </summary>
+        public static void StartVaporization(SELRENEX.Unity.VaporizationSettings settings, VaporizationDefinition definition, StructurePart part,
+            VaporizationType vaporizationType, EntityManager entityManager, Entity entity)
+        {
+            if (entityManager.HasComponent<VaporizationComponent>(entity))
+                return;
+
+            var vaporization = new VaporizationComponent { VaporizationType = vaporizationType, VaporizationOverallAmount = settings.FullVaporizationTime };
+            part.PartDefinition.VaporizationComponent = definition;
+            part.mVaporizationComponent = vaporization;
+            entityManager.AddComponentObject(entity, vaporization);
+            if (!entityManager.HasComponent<StructurePart>(entity))
+                entityManager.AddComponentObject(entity, part);
+            if (!entityManager.HasComponent<PrefabKeyComponent>(entity))
+                entityManager.AddComponentData(entity, new PrefabKeyComponent());
         }
     }
 }

@@ -82,11 +82,42 @@ namespace SELRENEX.Unity.Game
 		public readonly ComponentTypes   mRemoveComponentsFromPartWhenVaporized;
 		public readonly ComponentTypes   mRemoveComponentsFromGroupWhenVaporized;
 
-		protected override void OnCreate()
+		/// <summary>
+		/// Parts and groups that are vaporizing: a part entity holds its StructurePart, a group
+		/// entity its StructureGroup with its root part; both carry their prefab key. Their render
+		/// components and the vaporization itself go when they are vaporized.
+		/// </summary>
+		public VaporizationSystem()
 		{
+			mUpdateQueryDesc = new EntityQueryDesc { All = new[] { ComponentType.ReadWrite<VaporizationComponent>(), ComponentType.ReadOnly<StructurePart>(), ComponentType.ReadOnly<PrefabKeyComponent>() } };
+			mPartQueryDesc = new EntityQueryDesc { All = mUpdateQueryDesc.All, None = new[] { ComponentType.ReadOnly<StructureGroup>() } };
+			mGroupQueryDesc = new EntityQueryDesc { All = new[] { ComponentType.ReadWrite<VaporizationComponent>(), ComponentType.ReadOnly<StructureGroup>(), ComponentType.ReadOnly<StructurePart>(), ComponentType.ReadOnly<PrefabKeyComponent>() } };
+			mRemoveComponentsFromPartWhenVaporized = new ComponentTypes(ComponentType.ReadWrite<RenderMesh>(), ComponentType.ReadWrite<RenderBounds>(), ComponentType.ReadWrite<WorldRenderBounds>(), ComponentType.ReadWrite<VaporizationComponent>());
+			mRemoveComponentsFromGroupWhenVaporized = mRemoveComponentsFromPartWhenVaporized;
 		}
 
-		protected override void OnDestroy()
+		public override void OnCreate()
+		{
+			mPropertyBlock = new MaterialPropertyBlock();
+			mPendingAudio = new List<PendingAudio>(kExpectedAudio);
+			mPendingFX = new List<PendingVfx>(kExpectedFX);
+			mPendingGroupDejoints = new NativeList<Entity>(kExpectedGroupDejoints, Allocator.Persistent);
+			mPendingPartDejoints = new List<StructurePart>(kExpectedPartDejoints);
+
+			mUpdateQuery = GetEntityQuery(mUpdateQueryDesc);
+			mPartQuery = GetEntityQuery(mPartQueryDesc);
+			mGroupQuery = GetEntityQuery(mGroupQueryDesc);
+			mVFXEventArchetype = EntityManager.CreateArchetype(typeof(FXPoolSpawnProperties));
+
+			// The settings are the main settings' unless the world was given its own.
+			var settings = MainSettings.Instance != null ? MainSettings.Instance.VaporizationSettings : null;
+			if (settings != null && !HasSingleton<VaporizationSettings>())
+				EntityManager.AddComponentObject(EntityManager.CreateEntity(), settings);
+			RequireSingletonForUpdate<VaporizationSettings>();
+			RequireForUpdate(mUpdateQuery);
+		}
+
+		public override void OnDestroy()
 		{
 			if (mPendingGroupDejoints.IsCreated)
 				mPendingGroupDejoints.Dispose();
@@ -96,7 +127,7 @@ namespace SELRENEX.Unity.Game
 		/// Parts go before groups, then FX, audio and dejoints are flushed, so everything queued
 		/// this frame plays on the same frame.
 		/// </summary>
-		protected override void OnUpdate()
+		public override void OnUpdate()
 		{
 			PendingDestructionSystem.LogIfErrorOrWarningHaveBeenLoggedFromUser("[CLIENT]");
 

@@ -229,5 +229,24 @@ namespace SELRENEX.Unity
         {
             return mSpawnProperties;
         }
+
+        /// <summary>
+        /// What the vaporization system reads: when the effect and the sound start (seconds left of
+        /// the vaporization), the effect, its event and how long it fades, the layer a vaporizing
+        /// object moves to, and the component a vaporization starts from. A definition with an
+        /// assembly key draws only on the root of its vaporization group.
+        /// </summary>
+        public struct VfxTiming { public float WaitTimeSeconds; public FXElement VfxPrefab; public int VfxEventID; public float VaporizationLifetime; }
+        public struct AudioTiming { public float WaitTimeSeconds; public WwiseShortID AudioEvent; }
+        [SerializeField] public float m_VfxWaitTimeSeconds;
+        [SerializeField] public float m_AudioWaitTimeSeconds;
+        [SerializeField] public string m_OverrideVaporizationAssemblyKey;
+        [SerializeField] public int m_VaporizingLayer;
+        [SerializeField] public SELRENEX.Unity.Game.MonoAuthoring.VaporizationComponent m_VaporizationComponent = new SELRENEX.Unity.Game.MonoAuthoring.VaporizationComponent();
+        public VfxTiming VfxProperties => new VfxTiming { WaitTimeSeconds = m_VfxWaitTimeSeconds, VfxPrefab = m_VaporizationFX, VfxEventID = VFXEventID, VaporizationLifetime = m_DissolveTime };
+        public AudioTiming AudioProperties => new AudioTiming { WaitTimeSeconds = m_AudioWaitTimeSeconds, AudioEvent = VaporizationAudioEventID };
+        public string OverrideVaporizationAssemblyKey => m_OverrideVaporizationAssemblyKey;
+        public int VaporizingLayer => m_VaporizingLayer;
+        public SELRENEX.Unity.Game.MonoAuthoring.VaporizationComponent VaporizationComponent => m_VaporizationComponent;
     }
 }

@@ -47,5 +47,19 @@ namespace SELRENEX.Unity
                 : null;
             return vaporizationDefinition != null;
         }
+
+        /// <summary>
+        /// How long a full vaporization takes, and the curves of its shader's intensity and alpha over its progress.
+        /// </summary>
+        [Serializable]
+        public class VfxCurves
+        {
+            public AnimationCurve VaporizationIntensityCurve = AnimationCurve.Linear(0f, 0f, 1f, 1f);
+            public AnimationCurve VaporizationAlphaCurve = AnimationCurve.Linear(0f, 1f, 1f, 0f);
+        }
+        [SerializeField] public float m_FullVaporizationTime = 1f;
+        [SerializeField] public VfxCurves m_VfxProperties = new VfxCurves();
+        public float FullVaporizationTime => m_FullVaporizationTime;
+        public VfxCurves VfxProperties => m_VfxProperties;
     }
 }

@@ -90,5 +90,13 @@ namespace Carbon.Core.Unity
 
         /// <summary>Readies a copy taken from the pool as a fresh effect: its own object, no custom parameters.</summary>
         public void PostAwake() => InitializeFXElement();
+
+        /// <summary>
+        /// The effect as an entity prefab with the object it drives, the id of its object pool and how copies are spawned from it.
+        /// </summary>
+        public global::Unity.Entities.Entity EntityAsPrefab;
+        public GameObject UnitySpawnEntity;
+        public int GameObjectPoolID => gameObject.GetInstanceID();
+        public UnityObjectPoolAttributes.PoolsSpawnProperties SpawnProperties = new UnityObjectPoolAttributes.PoolsSpawnProperties();
     }
 }

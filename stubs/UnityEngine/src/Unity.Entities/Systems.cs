@@ -227,6 +227,7 @@ namespace Unity.Entities
             value = Entity.Null; return false;
         }
         public DynamicBuffer<T> GetSingletonBuffer<T>() where T : struct { return SingletonQuery<T>().GetSingletonBuffer<T>(); }
+        public bool HasSingletonBuffer<T>() where T : struct { return HasSingleton<T>(); }
 
         public bool HasComponent<T>(Entity entity) { return EntityManager.HasComponent<T>(entity); }
         public T GetComponent<T>(Entity entity) { return EntityManager.GetComponentData<T>(entity); }

@@ -75,6 +75,16 @@ namespace Unity.Rendering
         public int layer;
         public UnityEngine.Rendering.ShadowCastingMode castShadows;
         public bool receiveShadows;
+        UnityEngine.Material[] m_Materials;
+        /// <summary>A mesh drawn with one material per sub-mesh (the first is also its material) and the property block set on them.</summary>
+        public RenderMesh(UnityEngine.Mesh mesh, UnityEngine.Material[] materialArray, UnityEngine.MaterialPropertyBlock propertyBlock) : this()
+        {
+            this.mesh = mesh;
+            m_Materials = materialArray;
+            material = materialArray != null && materialArray.Length > 0 ? materialArray[0] : null;
+            if (propertyBlock != null) foreach (UnityEngine.Material m in m_Materials ?? new UnityEngine.Material[0]) if (m != null) m.CopyPropertiesFromMaterialPropertyBlock(propertyBlock);
+        }
+        public UnityEngine.Material[] materials { get { return m_Materials ?? (material != null ? new[] { material } : new UnityEngine.Material[0]); } set { m_Materials = value; } }
         public bool Equals(RenderMesh o) { return mesh == o.mesh && material == o.material && subMesh == o.subMesh && layer == o.layer && castShadows == o.castShadows && receiveShadows == o.receiveShadows; }
         public override bool Equals(object o) { return o is RenderMesh && Equals((RenderMesh)o); }
         public override int GetHashCode() { return (mesh != null ? mesh.GetHashCode() : 0) ^ (material != null ? material.GetHashCode() : 0) * 31 ^ subMesh; }

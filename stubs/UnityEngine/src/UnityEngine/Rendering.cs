@@ -215,6 +215,7 @@ namespace UnityEngine
         public bool IsKeywordEnabled(string keyword) { return m_Keywords.Contains(keyword); }
         public bool SetPass(int pass) { return true; }
         public void CopyPropertiesFromMaterial(Material mat) { foreach (KeyValuePair<int, object> p in mat.m_Props) m_Props[p.Key] = p.Value; }
+        public void CopyPropertiesFromMaterialPropertyBlock(MaterialPropertyBlock block) { block.CopyTo(m_Props); }
     }
 
     public sealed class MaterialPropertyBlock
@@ -238,6 +239,7 @@ namespace UnityEngine
         public Color GetColor(string name) { return GetColor(Shader.PropertyToID(name)); }
         public Vector4 GetVector(int nameID) { object v; return m_Props.TryGetValue(nameID, out v) && v is Vector4 ? (Vector4)v : Vector4.zero; }
         internal void CopyTo(MaterialPropertyBlock other) { foreach (KeyValuePair<int, object> p in m_Props) other.m_Props[p.Key] = p.Value; }
+        internal void CopyTo(Dictionary<int, object> props) { foreach (KeyValuePair<int, object> p in m_Props) props[p.Key] = p.Value; }
     }
 
     public class Mesh : Object
