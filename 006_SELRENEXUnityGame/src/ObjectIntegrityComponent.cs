@@ -73,5 +73,6 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public float Current, Min, Max, Base;
         public float BaseMin, BaseMax;
+        public float CurrentIntegrity => Current;
     }
 }

@@ -12,6 +12,8 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using UnityEngine;
+using PrefabEntityTag = Unity.Entities.Prefab;
+using MarkedForDestroyEntityTag = SELRENEX.Unity.Game.DestroyEntityTag;
 
 namespace SELRENEX.Unity.Game
 {

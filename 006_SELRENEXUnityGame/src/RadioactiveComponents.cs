@@ -37,6 +37,15 @@ namespace SELRENEX.Unity.Game
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set { FXContainerPrefabGuid = value; }
         }
+
+        /// <summary>
+        /// The integrity at which the object last shed a cloud, and the radii of its cloud, which a
+        /// loaded object's cloud is rebuilt with.
+        /// </summary>
+        public float mLastIntegrity;
+        public float mNormalRadius;
+        public float mBurningRadius;
+        public int4 mFXPrefabGuid => FXContainerPrefabGuid;
     }
 
     public struct RadioactiveCloudComponent : IComponentData, IElementalBounds, IElementalStrength

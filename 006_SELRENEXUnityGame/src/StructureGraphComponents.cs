@@ -68,6 +68,9 @@ namespace SELRENEX.Unity.Game
 		public Entity StartNodeEntity => NodeEntity1;
 		public Entity EndNodeEntity => NodeEntity2;
 		public int StartNodeGraphKey;
+		/// <summary>The two structure entities the edge joins (a structure's node is its own entity).</summary>
+		public Entity EntityA => NodeEntity1;
+		public Entity EntityB => NodeEntity2;
 	}
 
 	public struct StructureGraphJointPointBufferElement : IBufferElementData

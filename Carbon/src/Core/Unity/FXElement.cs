@@ -98,5 +98,12 @@ namespace Carbon.Core.Unity
         public GameObject UnitySpawnEntity;
         public int GameObjectPoolID => gameObject.GetInstanceID();
         public UnityObjectPoolAttributes.PoolsSpawnProperties SpawnProperties = new UnityObjectPoolAttributes.PoolsSpawnProperties();
+
+        /// <summary>Sets a vector parameter of the effect (FXInterfaceIDs) on its materials.</summary>
+        public void SetVector4(int id, Vector4 value)
+        {
+            foreach (Renderer renderer in FXObject.GetComponentsInChildren<Renderer>(true))
+                renderer.material.SetVector(id, value);
+        }
     }
 }

@@ -29,5 +29,15 @@ namespace Carbon.Core.Unity
             FXElement fxElement = instance.GetComponent<FXElement>();
             return fxElement != null ? fxElement : instance.AddComponent<FXElement>();
         }
+
+        /// <summary>
+        /// Instantiates the prefab and hands back its FX element.
+        /// </summary>
+        public Task<FXElement> SpawnFXGameObject(GameObject prefab)
+        {
+            GameObject instance = Object.Instantiate(prefab);
+            FXElement fxElement = instance.GetComponent<FXElement>();
+            return Task.FromResult(fxElement != null ? fxElement : instance.AddComponent<FXElement>());
+        }
     }
 }

@@ -114,6 +114,7 @@ namespace Unity.Entities
         public int Capacity { get { return m_List.Capacity; } set { m_List.Capacity = value; } }
         public bool IsEmpty { get { return m_List.Length == 0; } }
         public T this[int index] { get { return m_List[index]; } set { m_List[index] = value; } }
+        public ref T ElementAt(int index) { return ref m_List.ElementAt(index); }
         public int Add(T elem) { m_List.Add(elem); return m_List.Length - 1; }
         public void AddRange(NativeArray<T> newElems) { m_List.AddRange(newElems); }
         public void Insert(int index, T elem) { m_List.Insert(index, elem); }
