@@ -143,6 +143,8 @@ namespace SELRENEX.Unity.Game
                 case VolumeTypes.Environment: SetRTPC(LynxAudioUserOptions.sSettingsVolSuitAmb, LynxAudioUserOptions.sSuitAmbVolumeRaw.Value * volume); break;
                 case VolumeTypes.Dialogue: SetRTPC(LynxAudioUserOptions.sSettingsVolSpeech, LynxAudioUserOptions.sSpeechVolumeRaw.Value * volume); break;
             }
+        }
+
         /// <summary>Plays the event globally, in the given group (an AudioGroup as its number).</summary>
         public uint PlayBroadcast(uint eventId, int audioGroup)
         {

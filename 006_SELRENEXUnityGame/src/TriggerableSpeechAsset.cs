@@ -71,6 +71,9 @@ namespace SELRENEX.Unity.Game
 		{
 			Services.Events.RaiseEvent(LynxSpeechCancelEvent.GetEvent(null, true));
 			onStopped?.Invoke(default, default);
+		}
+
+		/// <summary>Plays the asset's speech.</summary>
 		public void Start() => Trigger();
 
 		/// <summary>Cancels the speech that is playing.</summary>
