@@ -144,5 +144,30 @@ namespace SELRENEX.Unity.Game
                 case VolumeTypes.Dialogue: SetRTPC(LynxAudioUserOptions.sSettingsVolSpeech, LynxAudioUserOptions.sSpeechVolumeRaw.Value * volume); break;
             }
         }
+
+        /// <summary>The handlers of the tags (markers) of the sounds playing on each object, by tag name.</summary>
+        public readonly Dictionary<GameObject, Dictionary<string, System.Action<WwiseShortID, WwiseShortID>>> mTagCallbacks = new Dictionary<GameObject, Dictionary<string, System.Action<WwiseShortID, WwiseShortID>>>();
+
+        public void RegisterTagForGameObjectCallback(WwiseGameObject wwiseObject, string tag, System.Action<WwiseShortID, WwiseShortID> callback)
+        {
+            if (wwiseObject?.GameObject == null)
+                return;
+            if (!mTagCallbacks.TryGetValue(wwiseObject.GameObject, out var callbacks))
+                mTagCallbacks[wwiseObject.GameObject] = callbacks = new Dictionary<string, System.Action<WwiseShortID, WwiseShortID>>();
+            callbacks[tag] = callback;
+        }
+
+        public void UnregisterTagForGameObjectCallback(WwiseGameObject wwiseObject, string tag)
+        {
+            if (wwiseObject?.GameObject != null && mTagCallbacks.TryGetValue(wwiseObject.GameObject, out var callbacks))
+                callbacks.Remove(tag);
+        }
+
+        /// <summary>A sound playing on the object reached the tag: its handler is called with the event and playing ids.</summary>
+        public void OnTagReached(GameObject gameObject, string tag, WwiseShortID eventID, WwiseShortID playingID)
+        {
+            if (gameObject != null && mTagCallbacks.TryGetValue(gameObject, out var callbacks) && callbacks.TryGetValue(tag, out var callback))
+                callback(eventID, playingID);
+        }
     }
 }

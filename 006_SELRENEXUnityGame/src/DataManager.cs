@@ -55,5 +55,8 @@ namespace SELRENEX.Unity.Game
             }
             return section;
         }
+
+        /// <summary>The variables of the active profile (none without a profile).</summary>
+        public LocalPlayerProfileAsset GetActiveProfile() => CurrentProfile != null ? LocalPlayerProfileAsset.For(CurrentProfile) : null;
     }
 }

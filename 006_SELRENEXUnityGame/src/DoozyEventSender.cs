@@ -60,5 +60,10 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>Sends the event, as SendEvent does.</summary>
 		public void SendMessage() => SendEvent();
+
+		/// <summary>The signal the sender stands for: its category and its name (the game event).</summary>
+		[SerializeField] public string m_SignalCategory;
+		public string SignalCategory => m_SignalCategory;
+		public string SignalName => m_GameEvent;
 	}
 }

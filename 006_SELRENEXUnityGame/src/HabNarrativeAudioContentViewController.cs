@@ -233,5 +233,33 @@ namespace SELRENEX.Unity.Game
         }
 
         #endregion // Functions
+
+        /// <summary>The game's audio manager, which posts the logs and calls back at their tags.</summary>
+        public static AudioManager Audio => AudioManager.Instance;
+
+        /// <summary>Whether the queued log plays as soon as it is loaded.</summary>
+        public bool PlaySample { get; set; }
+
+        /// <summary>Queues the log with its audio settings and length (milliseconds); plays it at once when PlaySample is set.</summary>
+        public void LoadAudioFilesAssociatedWithAudioLogAsset(NarrativeContentAudioAsset audioLog)
+        {
+            mNextAudioLog = audioLog;
+            if (NarrativeSettings.Instance != null)
+                mActiveAudioSettings = NarrativeSettings.Instance.GetAudioSettingsForContent(audioLog);
+            mCurrentPlayingLogDuration = audioLog != null && audioLog.AudioClip != null ? audioLog.AudioClip.Duration * 1000.0f : 0.0f;
+            mElapsedTimePlayingLog = 0.0f;
+            if (PlaySample)
+                StartPlayingAudioLog(audioLog);
+        }
+
+        /// <summary>Stops the log playing (nothing when none plays).</summary>
+        public void StopAudioSample()
+        {
+            if (mAudioLogIsPlaying)
+            {
+                StopPlayingAudioLog();
+                m_PlayingView.Hide(true);
+            }
+        }
     }
 }

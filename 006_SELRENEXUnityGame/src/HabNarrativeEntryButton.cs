@@ -6,7 +6,6 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using Carbon.Core;
 using Doozy.Engine.UI;
-using Game.Core;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -403,5 +402,12 @@ namespace SELRENEX.Unity.Game
         }
 
         #endregion //Functions
+
+        /// <summary>The contents of the button's entry, as one folder.</summary>
+        public NarrativeInventory.CollectedNarrativeContentData ContentData => new NarrativeInventory.CollectedNarrativeContentData
+        {
+            EntryID = mCollectedEntryData?.EntryData?.EntryID,
+            Contents = mCollectedEntryData?.EntryData?.Contents,
+        };
     }
 }

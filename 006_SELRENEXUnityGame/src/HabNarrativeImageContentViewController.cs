@@ -2,7 +2,6 @@
 
 using Doozy.Engine;
 using Doozy.Engine.UI;
-using Game.Core;
 using UnityEngine;
 using UnityEngine.UI;
 

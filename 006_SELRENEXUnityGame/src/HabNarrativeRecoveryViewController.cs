@@ -10,12 +10,12 @@ using Carbon.Audio.Unity;
 using Carbon.Core;
 using Carbon.Core.Unity;
 using Doozy.Engine.UI;
-using Game.Core;
 using UnityEngine;
 using UnityEngine.UI;
 using Color = UnityEngine.Color;
 using Debug = UnityEngine.Debug;
 using Random = UnityEngine.Random;
+using Stopwatch = SELRENEX.Unity.Game.AnimationStopwatch;
 
 #endregion // using
 

@@ -5,18 +5,13 @@ using System.Collections.Generic;
 using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using Carbon.Core;
-using DataModel;
 using Doozy.Engine;
 using Doozy.Engine.UI;
-using Game.Core;
-using Game.Core.Data;
-using Game.Core.Localization;
-using Game.UI;
 using TMPro;
-using UI.Screens.UpgradeHangar;
 using Unity.Entities;
 using UnityEngine;
 using UnityEngine.UI;
+using LocalizedUiText = SELRENEX.Unity.Game.LocalizedTextMeshProUGUI;
 
 using SELRENEX.Unity;
 
@@ -1146,5 +1141,24 @@ namespace SELRENEX.Unity.Game
         }
         
         #endregion // Functions
+
+        /// <summary>The screen's layout helpers (the name its layout calls reach before the engine's Screen).</summary>
+        public static class Screen
+        {
+            /// <summary>Fits a view's layout to its content: a rebuild is queued, or done at once.</summary>
+            public class CarbonContentFitter : MonoBehaviour
+            {
+                public void QueueLayoutRebuild(bool immediate = false)
+                {
+                    RectTransform rect = GetComponent<RectTransform>();
+                    if (rect == null)
+                        return;
+                    if (immediate)
+                        LayoutRebuilder.ForceRebuildLayoutImmediate(rect);
+                    else
+                        LayoutRebuilder.MarkLayoutForRebuild(rect);
+                }
+            }
+        }
     }
 }

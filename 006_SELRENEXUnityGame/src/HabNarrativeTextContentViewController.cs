@@ -180,5 +180,52 @@ namespace SELRENEX.Unity.Game
 				}
 			}
 		}
+
+		/// <summary>The owner (a localization id) whose log is shown; it heads the text.</summary>
+		public string mOwnerLocID;
+
+		/// <summary>The text fields of the view (the content text first).</summary>
+		public LocalizedTextMeshProUGUI[] TextFields => new[] { this.m_LocContentText };
+
+		public void AssignOwnerCharacterData(string ownerLocID)
+		{
+			this.mOwnerLocID = ownerLocID;
+		}
+
+		public void AssignAudioLog(NarrativeContentAudioAsset audioLog)
+		{
+			this.CurrentContent = audioLog;
+		}
+
+		/// <summary>Shows the current content: a text's text, an audio log's transcript or an image's description, headed by the owner.</summary>
+		public void UpdateDisplayedData()
+		{
+			switch (this.mCurrentContent)
+			{
+				case NarrativeContentTextAsset textAsset:
+					this.m_LocContentText.SetTerm(textAsset.Content);
+					break;
+				case NarrativeContentAudioAsset audioAsset:
+					var keys = new List<string>();
+					foreach (NarrativeContentAudioAsset.TranscriptLine line in audioAsset.RawTextLines)
+						keys.Add(line.LocalizationKey);
+					this.m_LocContentText.Key = string.Join(kSeparator, keys);
+					break;
+				case NarrativeContentImageAsset imageAsset:
+					this.m_LocContentText.SetTerm(imageAsset.ContentDescription);
+					break;
+			}
+			this.m_LocContentText.LocalizedPrefixWith(this.mOwnerLocID);
+			this.ShowAudioButtons(this.mCurrentContent is NarrativeContentAudioAsset);
+		}
+
+		/// <summary>Clears the view: no content, no owner, no text.</summary>
+		public void ResetData()
+		{
+			this.mCurrentContent = null;
+			this.mOwnerLocID = null;
+			this.m_LocContentText.ClearLocalizedID("");
+			this.ShowAudioButtons(false);
+		}
 	}
 }

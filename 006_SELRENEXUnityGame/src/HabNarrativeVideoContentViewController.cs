@@ -90,5 +90,13 @@ namespace SELRENEX.Unity.Game
 			this.PlayOrPauseVideo();
 			yield break;
 		}
+
+		/// <summary>The video content shown; UpdateDisplayedData puts its clip in the player.</summary>
+		public NarrativeContentVideoAsset CurrentContent { get; set; }
+
+		public void UpdateDisplayedData()
+		{
+			this.CurrentClip = this.CurrentContent != null ? this.CurrentContent.Content : null;
+		}
 	}
 }

@@ -360,5 +360,22 @@ namespace SELRENEX.Unity.Game
         {
             set => TMProText.text = value;
         }
+
+        /// <summary>The text shown (the label's text).</summary>
+        public string text => TMProText != null ? TMProText.text : null;
+
+        /// <summary>The text shown; setting it shows that text as it is (no localization key).</summary>
+        public string Text
+        {
+            get => text;
+            set { if (TMProText != null) ChangeFieldByStringContent(value); }
+        }
+
+        /// <summary>The localization key shown; setting it shows the key's text.</summary>
+        public string Key
+        {
+            get => m_LocalizationID;
+            set => SetLocKey(value);
+        }
     }
 }

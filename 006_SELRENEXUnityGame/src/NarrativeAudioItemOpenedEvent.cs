@@ -43,5 +43,16 @@ namespace SELRENEX.Unity.Game
             // Clears the asset reference once the event has been handled.
             Asset = null;
         }
+
+        /// <summary>The audio log and its sender, as the listeners read them.</summary>
+        public NarrativeContentAudioAsset m_AudioLog => Asset;
+        public string m_OwnerLocID => OwnerLocID;
+
+        /// <summary>The handlers of the event, on the game's event system.</summary>
+        public static event System.Action<NarrativeAudioItemOpenedEvent> Listener
+        {
+            add => SELRENEX.Unity.Game.Services.Events.Register(value);
+            remove => SELRENEX.Unity.Game.Services.Events.Unregister(value);
+        }
     }
 }

@@ -20,5 +20,13 @@ namespace SELRENEX.Unity.Game
 		[Min(1)]
 		public float m_CategorySpawnWeight = 1;
 		public float CategorySpawnWeight => m_CategorySpawnWeight;
+
+		/// <summary>The name of the folder's owner, which names the category (entries are filed by it).</summary>
+		public string OwnerName => m_CategoryName;
+		public string Name => OwnerName;
+
+		/// <summary>Hex colour (no '#') of the category's buttons in the narrative screen; empty for the default one.</summary>
+		[SerializeField]
+		public string m_CategoryColor = "";
 	}
 }

@@ -22,6 +22,9 @@ namespace SELRENEX.Unity.Game
 		[LocalizeField]
 		public string m_ContentDisplayName = "";
 		public string ContentDisplayName => m_ContentDisplayName;
+
+		/// <summary>The name the content is logged under (its asset name).</summary>
+		public string XmlName => name;
 	}
 
 	// Concrete thing that is a Narrative. HOLD something.
@@ -39,6 +42,12 @@ namespace SELRENEX.Unity.Game
 		[LocalizeField(UseTextArea = true)]
 		public string m_ContentDescription = "";
 		public string ContentDescription => m_ContentDescription;
+
+		/// <summary>The image as the narrative screen's file list previews it.</summary>
+		public Sprite View => m_Content;
+
+		[System.NonSerialized] public UnityEngine.UI.Image mImagePreview;
+		public UnityEngine.UI.Image ImagePreview => mImagePreview != null ? mImagePreview : (mImagePreview = new GameObject(name + " Preview").AddComponent<UnityEngine.UI.Image>());
 	}
 
 	/// <summary>
@@ -71,6 +80,33 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The speech that plays the log.</summary>
 		public TriggerableSpeechAsset AudioClip => m_Content;
+
+		/// <summary>The entry the log was found in (set when the inventory lists the logs available).</summary>
+		[System.NonSerialized] public NarrativeEntryAsset m_ParentEntry;
+
+		/// <summary>One line of the transcript, by its localization key.</summary>
+		public struct TranscriptLine
+		{
+			public string LocalizationKey;
+		}
+
+		/// <summary>The transcript's lines, in order.</summary>
+		public System.Collections.Generic.List<TranscriptLine> RawTextLines
+		{
+			get
+			{
+				var lines = new System.Collections.Generic.List<TranscriptLine>();
+				if (!string.IsNullOrEmpty(m_ContentTranscript))
+				{
+					foreach (string line in m_ContentTranscript.Split('\n'))
+					{
+						if (line.Trim().Length > 0)
+							lines.Add(new TranscriptLine { LocalizationKey = line.Trim() });
+					}
+				}
+				return lines;
+			}
+		}
 	}
 
 	/// <summary>
@@ -82,6 +118,9 @@ namespace SELRENEX.Unity.Game
 		[LocalizeField(UseTextArea = true)]
 		public string m_Content = "";
 		public string Content => m_Content;
+
+		/// <summary>Sets the text (a localization term) the content shows.</summary>
+		public void SetTerm(string term) => m_Content = term;
 	}
 
 	/// <summary>
@@ -92,5 +131,13 @@ namespace SELRENEX.Unity.Game
 		[SerializeField]
 		public VideoClip m_Content = null;
 		public VideoClip Content => m_Content;
+
+		/// <summary>The still that previews the video in the narrative screen's file list.</summary>
+		[SerializeField]
+		public Sprite m_Preview = null;
+		public Sprite Preview => m_Preview;
+
+		[System.NonSerialized] public UnityEngine.UI.Image mVideoPreview;
+		public UnityEngine.UI.Image VideoPreview => mVideoPreview != null ? mVideoPreview : (mVideoPreview = new GameObject(name + " Preview").AddComponent<UnityEngine.UI.Image>());
 	}
 }

@@ -126,5 +126,11 @@ namespace SELRENEX.Unity.Game
 			content = m_Contents[System.Math.Min(index, m_Contents.Length - 1)];
 			return content != null;
 		}
+
+		/// <summary>The entry's title: its device's name.</summary>
+		public string EntryTitle => m_DeviceName;
+
+		/// <summary>The entry's id as the profile keys it: its asset name.</summary>
+		public string EntryID => name;
 	}
 }

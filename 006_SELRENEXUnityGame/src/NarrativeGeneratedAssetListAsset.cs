@@ -11,5 +11,7 @@ namespace SELRENEX.Unity.Game
 		[SerializeField]
 		public List<NarrativeEntryAsset> m_NarrativeEntries = new List<NarrativeEntryAsset>();
 		public List<NarrativeEntryAsset> NarrativeEntries { get => m_NarrativeEntries; set => m_NarrativeEntries = value; }
+
+		public void ClearList() => m_NarrativeEntries.Clear();
 	}
 }

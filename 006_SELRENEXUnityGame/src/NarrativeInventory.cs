@@ -40,7 +40,7 @@ namespace SELRENEX.Unity.Game
         public List<NarrativeMessageAsset> ReconciledMessages => m_ReconciledMessages;
 
         [Serializable]
-        public struct CollectedNarrativeEntryData : IEquatable<CollectedNarrativeEntryData>
+        public class CollectedNarrativeEntryData : IEquatable<CollectedNarrativeEntryData>
         {
             public NarrativeEntryAsset EntryAsset;
             public string RecoveredFromShipName;
@@ -53,7 +53,7 @@ namespace SELRENEX.Unity.Game
             /// </summary>
             public bool Equals(CollectedNarrativeEntryData other)
             {
-                return EntryAsset == other.EntryAsset
+                return other is object && EntryAsset == other.EntryAsset
                     && RecoveredFromShipName == other.RecoveredFromShipName
                     && TimeCollectedMs == other.TimeCollectedMs
                     && IsNew == other.IsNew;
@@ -78,6 +78,34 @@ namespace SELRENEX.Unity.Game
                     return hash;
                 }
             }
+
+            /// <summary>The entry collected.</summary>
+            public NarrativeEntryAsset EntryData => EntryAsset;
+
+            /// <summary>Who the entry belongs to: its category (the folder it is filed in).</summary>
+            public NarrativeCategoryAsset OwnerData => EntryAsset != null ? EntryAsset.Category : null;
+
+            /// <summary>What kind of log the entry is, by the content it holds (an audio log first, then a video, then an image).</summary>
+            public NarrativeOwnerType OwnerType
+            {
+                get
+                {
+                    NarrativeOwnerType type = NarrativeOwnerType.TextLog;
+                    if (EntryAsset != null && EntryAsset.Contents != null)
+                    {
+                        foreach (NarrativeContentAsset content in EntryAsset.Contents)
+                        {
+                            if (content is NarrativeContentAudioAsset)
+                                return NarrativeOwnerType.AudioLog;
+                            if (content is NarrativeContentVideoAsset)
+                                type = NarrativeOwnerType.VideoLog;
+                            else if (content is NarrativeContentImageAsset && type == NarrativeOwnerType.TextLog)
+                                type = NarrativeOwnerType.ImageLog;
+                        }
+                    }
+                    return type;
+                }
+            }
         }
 
         [Serializable]
@@ -89,6 +117,139 @@ namespace SELRENEX.Unity.Game
             /// </summary>
             public NarrativeMessageAsset Asset;
             public long TimeCollected;
+        }
+
+        /// <summary>The narrative inventory of the active profile (none without one).</summary>
+        public static NarrativeInventory Instance => PlayerProfileService.Instance?.Profile?.NarrativeInventory;
+
+        /// <summary>The contents of one folder of an entry, as the narrative screen lists them.</summary>
+        public class CollectedNarrativeContentData
+        {
+            public string EntryID;
+            public NarrativeContentAsset[] Contents;
+
+            /// <summary>The first content (the one the folder opens on).</summary>
+            public NarrativeContentAsset Asset => Contents != null && Contents.Length > 0 ? Contents[0] : null;
+        }
+
+        /// <summary>The entries that can be found in the game (the narrative settings' list), by their category.</summary>
+        public Dictionary<NarrativeCategoryAsset, List<NarrativeEntryAsset>> m_DiscoverableDataEntries
+        {
+            get
+            {
+                var entries = new Dictionary<NarrativeCategoryAsset, List<NarrativeEntryAsset>>();
+                List<NarrativeEntryAsset> assets = MainSettings.Instance?.NarrativeSettings?.NarrativeAssetList?.NarrativeEntries;
+                if (assets == null)
+                    return entries;
+                foreach (NarrativeEntryAsset entry in assets)
+                {
+                    if (entry == null || entry.Category == null)
+                        continue;
+                    if (!entries.TryGetValue(entry.Category, out List<NarrativeEntryAsset> list))
+                        entries.Add(entry.Category, list = new List<NarrativeEntryAsset>());
+                    list.Add(entry);
+                }
+                return entries;
+            }
+        }
+
+        /// <summary>The categories of the entries that can be found, and of those collected, by their owner name.</summary>
+        public Dictionary<string, NarrativeCategoryAsset> m_DiscoverableDataCategories
+        {
+            get
+            {
+                var categories = new Dictionary<string, NarrativeCategoryAsset>();
+                foreach (NarrativeCategoryAsset category in m_DiscoverableDataEntries.Keys)
+                    categories[category.OwnerName] = category;
+                foreach (CollectedNarrativeEntryData entry in GetAllCollectedEntries())
+                {
+                    if (entry.OwnerData != null)
+                        categories[entry.OwnerData.OwnerName] = entry.OwnerData;
+                }
+                return categories;
+            }
+        }
+
+        /// <summary>The audio logs of the identified entries, each knowing the entry it came from.</summary>
+        public List<NarrativeContentAudioAsset> m_AudioLogsAvailable
+        {
+            get
+            {
+                var logs = new List<NarrativeContentAudioAsset>();
+                foreach (CollectedNarrativeEntryData entry in GetCollectedEntries())
+                {
+                    if (entry.EntryAsset == null || entry.EntryAsset.Contents == null)
+                        continue;
+                    foreach (NarrativeContentAsset content in entry.EntryAsset.Contents)
+                    {
+                        if (content is NarrativeContentAudioAsset audioLog && !logs.Contains(audioLog))
+                        {
+                            audioLog.m_ParentEntry = entry.EntryAsset;
+                            logs.Add(audioLog);
+                        }
+                    }
+                }
+                return logs;
+            }
+        }
+
+        /// <summary>The identified entries, every copy collected.</summary>
+        public List<CollectedNarrativeEntryData> GetCollectedEntries() => Flatten(m_CollectedIdentifiedNarrativeEntries);
+
+        /// <summary>The entries collected but not identified yet.</summary>
+        public List<CollectedNarrativeEntryData> GetUncollectedEntries() => Flatten(m_CollectedUnidentifiedNarrativeEntries);
+
+        public List<CollectedNarrativeEntryData> GetAllCollectedEntries()
+        {
+            List<CollectedNarrativeEntryData> entries = GetCollectedEntries();
+            entries.AddRange(GetUncollectedEntries());
+            return entries;
+        }
+
+        /// <summary>How many copies of the entry are collected (identified or not).</summary>
+        public int GetEntryCount(NarrativeEntryAsset entry)
+        {
+            int count = 0;
+            foreach (CollectedNarrativeEntryData collected in GetAllCollectedEntries())
+            {
+                if (collected.EntryAsset == entry)
+                    count++;
+            }
+            return count;
+        }
+
+        public NarrativeCategoryAsset GetCategoryForOwnerID(string ownerName)
+        {
+            return ownerName != null && m_DiscoverableDataCategories.TryGetValue(ownerName, out NarrativeCategoryAsset category) ? category : null;
+        }
+
+        /// <summary>The first identified copy of the entry (none while it is not identified).</summary>
+        public CollectedNarrativeEntryData GetCollectedEntryDataFromEntry(NarrativeEntryAsset entry)
+        {
+            foreach (CollectedNarrativeEntryData collected in GetCollectedEntries())
+            {
+                if (collected.EntryAsset == entry)
+                    return collected;
+            }
+            return null;
+        }
+
+        /// <summary>Adds the collected entries (each once) to the list of devices that the narrative screen shows.</summary>
+        public void BuildNarrativeDevicesRef(ref NarrativeGeneratedAssetListAsset devices)
+        {
+            foreach (CollectedNarrativeEntryData collected in GetAllCollectedEntries())
+            {
+                if (collected.EntryAsset != null && !devices.NarrativeEntries.Contains(collected.EntryAsset))
+                    devices.NarrativeEntries.Add(collected.EntryAsset);
+            }
+        }
+
+        static List<CollectedNarrativeEntryData> Flatten(Dictionary<AssetTypeID<NarrativeEntryAsset>, List<CollectedNarrativeEntryData>> map)
+        {
+            var entries = new List<CollectedNarrativeEntryData>();
+            foreach (List<CollectedNarrativeEntryData> copies in map.Values)
+                entries.AddRange(copies);
+            return entries;
         }
     }
 }

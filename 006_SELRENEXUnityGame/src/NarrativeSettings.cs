@@ -74,6 +74,10 @@ namespace SELRENEX.Unity.Game
             public float SFXVolume => m_SFXVolume;
             public float EnvironmentVolume => m_EnvironmentVolume;
             public float DialogVolume => m_DialogVolume;
+
+            /// <summary>The events that play and stop an audio log in the narrative screen.</summary>
+            [SerializeField] public UnityWwiseObjectIDWrapper m_AudioLogPlaybackEvent = new UnityWwiseObjectIDWrapper();
+            [SerializeField] public UnityWwiseObjectIDWrapper m_AudioLogStopEvent = new UnityWwiseObjectIDWrapper();
         }
 
         [SerializeField] public NarrativeGeneratedAssetListAsset m_NarrativeAssetList;
@@ -110,5 +114,33 @@ namespace SELRENEX.Unity.Game
         public PlayerActionTrackerAsset FurnaceDeathPAT => m_FurnaceDeathPAT;
         public PlayerActionTrackerAsset ShiftsUntilNextPlayAttemptPAT => m_ShiftsUntilNextPlayAttemptPAT;
         public List<NarrativeRandomizableSceneAsset> SceneListAssets => m_SceneListAssets;
+
+        /// <summary>The narrative settings of the game's main settings.</summary>
+        public static NarrativeSettings Instance => MainSettings.Instance?.NarrativeSettings;
+
+        [Header("Narrative Screen")]
+        [SerializeField] public string m_UnidentifiedHighlightColor = "7F7F7F";
+        [SerializeField] public string m_DefaultCategoryColor = "E5E2D9";
+        [SerializeField, Min(0)] public float m_PreRecoveryAnimationTimeMs = 250f;
+        [SerializeField, Range(0f, 1f)] public float m_DefragAnimationBadLuckChanceAmount = 0.05f;
+
+        /// <summary>Hex colour (no '#') of the buttons of entries not identified yet.</summary>
+        public string UnidentifiedHighlightColor => m_UnidentifiedHighlightColor;
+        /// <summary>How long the recovery animation of an entry runs, in seconds: the device recovery time.</summary>
+        public float FileRecoveryAnimationDuration => m_DeviceRecoveryTime;
+        public float PreRecoveryAnimationTimeMs => m_PreRecoveryAnimationTimeMs;
+        public float DefragAnimationBadLuckChanceAmount => m_DefragAnimationBadLuckChanceAmount;
+
+        /// <summary>Hex colour (no '#') of a category's buttons: its own, else the default one.</summary>
+        public string GetNarrativeCategoryColor(NarrativeCategoryAsset category)
+        {
+            return category != null && !string.IsNullOrEmpty(category.m_CategoryColor) ? category.m_CategoryColor : m_DefaultCategoryColor;
+        }
+
+        /// <summary>The audio settings that play the log: the default ones, or its own overrides.</summary>
+        public NarrativeAudioSettings GetAudioSettingsForContent(NarrativeContentAudioAsset audioLog)
+        {
+            return audioLog == null || audioLog.UseDefaultNarrativeAudioSettings ? m_DefaultNarrativeAudioSettings : audioLog.OverrideNarrativeAudioSettings;
+        }
     }
 }

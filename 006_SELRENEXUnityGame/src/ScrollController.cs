@@ -308,5 +308,13 @@ namespace SELRENEX.Unity.Game
                 }
             }
         }
+
+        /// <summary>What the controller keeps scrolled into view (none to scroll freely).</summary>
+        public RectTransform ScrollTarget { get; set; }
+
+        /// <summary>The scroll view that the controller drives, and its content.</summary>
+        public ScrollController Scroller => this;
+        public ScrollRect SimpleScrollArea => m_ScrollRect != null ? m_ScrollRect : (m_ScrollRect = GetComponent<ScrollRect>());
+        public RectTransform scroll_content => SimpleScrollArea != null ? SimpleScrollArea.content : null;
     }
 }

@@ -37,6 +37,9 @@ namespace SELRENEX.Unity.Game
         }
 
         void ISerializationCallbackReceiver.OnAfterDeserialize() { }
+
+        /// <summary>The asset's GUID (its name while it has none).</summary>
+        public string GetGUID() => string.IsNullOrEmpty(m_AssetGUID) ? name : m_AssetGUID;
     }
 
     /// <summary>

@@ -78,5 +78,8 @@ namespace Carbon.Audio
 
         public static bool operator ==(WwiseShortID a, WwiseShortID b) => a.mValue == b.mValue;
         public static bool operator !=(WwiseShortID a, WwiseShortID b) => a.mValue != b.mValue;
+
+        /// <summary>The 32-bit short id (this id: short ids are 32 bits here).</summary>
+        public WwiseShortID GetShortID32() => this;
     }
 }

@@ -39,5 +39,6 @@ namespace Carbon.Audio.Unity
 
         /// <summary>An unset field (null) is no id.</summary>
         public static implicit operator WwiseShortID(UnityWwiseObjectIDWrapper wrapper) => wrapper == null ? default : wrapper.Get();
+        public WwiseShortID GetShortID() => Get();
     }
 }

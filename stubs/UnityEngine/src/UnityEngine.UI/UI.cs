@@ -60,6 +60,7 @@ namespace UnityEngine.UI
         public bool preserveAspect { get; set; }
         public float alphaHitTestMinimumThreshold { get; set; }
         public override Texture mainTexture { get { return m_Sprite != null ? m_Sprite.texture : null; } }
+        public float preferredWidth { get { return m_Sprite != null ? m_Sprite.rect.width : 0f; } }
     }
 
     public class RawImage : MaskableGraphic

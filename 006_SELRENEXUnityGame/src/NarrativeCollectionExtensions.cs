@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>Shuffles of the UI's lists (with the engine's random numbers).</summary>
+    public static class NarrativeCollectionExtensions
+    {
+        /// <summary>Shuffles the list in place.</summary>
+        public static void Shuffle<T>(this List<T> list)
+        {
+            for (int i = list.Count - 1; i > 0; i--)
+            {
+                int j = Random.Range(0, i + 1);
+                T swap = list[i];
+                list[i] = list[j];
+                list[j] = swap;
+            }
+        }
+
+        /// <summary>The items in a shuffled list.</summary>
+        public static List<T> Shuffled<T>(this IEnumerable<T> items)
+        {
+            var list = new List<T>(items);
+            list.Shuffle();
+            return list;
+        }
+    }
+}
