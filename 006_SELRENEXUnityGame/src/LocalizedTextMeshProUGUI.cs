@@ -377,5 +377,17 @@ namespace SELRENEX.Unity.Game
             get => m_LocalizationID;
             set => SetLocKey(value);
         }
+
+        /// <summary>Sets the key and shows its text at once.</summary>
+        public void SetLocKeyAndUpdate(string key) => ChangeFieldValueByStringLocID(key);
+
+        /// <summary>Whether the letter spacing is set from code; spacing then sets the text's character spacing.</summary>
+        public bool modifySpacing;
+
+        public float spacing
+        {
+            get => TMProText != null ? TMProText.characterSpacing : 0f;
+            set { if (modifySpacing && TMProText != null) TMProText.characterSpacing = value; }
+        }
     }
 }

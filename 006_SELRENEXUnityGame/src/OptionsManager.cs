@@ -75,5 +75,19 @@ namespace SELRENEX.Unity.Game
                 return (T)Enum.ToObject(typeof(T), Convert.ToInt64(value));
             return (T)Convert.ChangeType(value, typeof(T), System.Globalization.CultureInfo.InvariantCulture);
         }
+
+        /// <summary>The user options as an object, by group: the accessibility options.</summary>
+        public static Options Instance { get; } = new Options();
+
+        public class Options
+        {
+            public Accessibility AccessibilityOptions { get; } = new Accessibility();
+        }
+
+        public class Accessibility
+        {
+            /// <summary>The subtitle font size option's raw value.</summary>
+            public int SubtitleFontSize => LynxGameUserOptions.sSubtitleFontSizeOptionRaw.Value;
+        }
     }
 }

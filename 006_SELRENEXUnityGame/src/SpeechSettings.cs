@@ -92,5 +92,26 @@ namespace SELRENEX.Unity.Game
             }
             return 0;
         }
+
+        /// <summary>
+        /// When the speech shown was last set up (0 while none is), and the copy of it that Store keeps
+        /// and Restore puts back (when the subtitles are disabled and enabled again); Clear forgets both.
+        /// </summary>
+        public float LastSetupTimestamp { get; set; }
+        public float mStoredSetupTimestamp = -1f;
+
+        public void Store() => mStoredSetupTimestamp = LastSetupTimestamp;
+
+        public void Restore()
+        {
+            if (mStoredSetupTimestamp >= 0f)
+                LastSetupTimestamp = mStoredSetupTimestamp;
+        }
+
+        public void Clear()
+        {
+            LastSetupTimestamp = 0f;
+            mStoredSetupTimestamp = -1f;
+        }
     }
 }

@@ -7,6 +7,8 @@ using UnityEngine.UI;
 
 namespace SELRENEX.Unity.Game
 {
+    using Game = SELRENEX.Unity.Game.GameRoot;
+
     public class SubtitleEntry : MonoBehaviour
     {
         #region Constants & Enums
@@ -270,5 +272,9 @@ namespace SELRENEX.Unity.Game
         }
 
         #endregion // Helper Methods
+
+        /// <summary>The character whose subtitles this entry stands for, and whether they show.</summary>
+        [SerializeField] public string m_Character;
+        [SerializeField] public bool m_ShouldShow = true;
     }
 }

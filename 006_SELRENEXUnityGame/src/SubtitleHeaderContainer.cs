@@ -75,5 +75,11 @@ namespace SELRENEX.Unity.Game
 			m_HeaderLayout.enabled = true;
 		}
 		#endregion
+
+		public void UpdateLocationText(string locationID) => m_LocCharacterLocation.ChangeFieldValueByStringLocID(locationID);
+
+		public void UpdateNameText(string characterID) => m_LocCharacterName.ChangeFieldValueByStringLocID(characterID);
+
+		public void Show() => gameObject.SetActive(true);
 	}
 }

@@ -56,5 +56,42 @@ namespace SELRENEX.Unity.Game
 			m_DistortionController.m_CameraShakeSettings = shakeSettings;
 		}
 		#endregion
+
+		/// <summary>The background shown behind the head.</summary>
+		[SerializeField] public RawImage m_HeadBackground = null;
+
+		/// <summary>The head: the portrait image and its distortion shake.</summary>
+		public Head m_Head => new Head(this);
+
+		public class Head
+		{
+			public readonly SubtitleTalkingHeadContainer Container;
+
+			public Head(SubtitleTalkingHeadContainer container)
+			{
+				Container = container;
+			}
+
+			public Sprite sprite
+			{
+				get => Container.m_PortraitImage.sprite;
+				set => Container.m_PortraitImage.sprite = value;
+			}
+
+			public void ApplyCameraShakeSettings(PortraitDistortionCameraShakeSettings shakeSettings)
+			{
+				Container.m_DistortionController.m_CameraShakeSettings = shakeSettings;
+			}
+		}
+
+		public void SetHeadBackgroundImage(Texture background)
+		{
+			if (m_HeadBackground != null)
+				m_HeadBackground.texture = background;
+		}
+
+		public void Show() => gameObject.SetActive(true);
+
+		public void Hide() => gameObject.SetActive(false);
 	}
 }

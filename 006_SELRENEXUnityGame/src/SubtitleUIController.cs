@@ -1,4 +1,5 @@
 using Carbon.Core;
+using Carbon.Localization;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine;
@@ -140,6 +141,7 @@ namespace SELRENEX.Unity.Game
             // Holds the split segments of all pending entries; the head is the one on screen.
             mSubtitleSegmentQueue = new Queue<SubtitleSegment>( capacity: 2 );
             mSubtitleEntries = new Queue<SubtitleEntry>();
+            mSpeechSettings = MainSettings.Instance?.SpeechSettings ?? new SpeechSettings();
             mIsInHab = true;
         }
 
@@ -230,7 +232,7 @@ namespace SELRENEX.Unity.Game
         {
             // Only hides when something is visible, so leaving to the menu with an empty queue
             // does nothing.
-            if ( ev.NewState.IsMainMenu && mSubtitlesVisible )
+            if ( ev.NewState == GameSession.GameState.FrontEnd && mSubtitlesVisible )
             {
                 HideAllSubtitles();
                 mSpeechSettings.Clear();
@@ -569,6 +571,7 @@ namespace SELRENEX.Unity.Game
             public float SpeakerFontSize;
             public float SubtitleFontSize;
             public int   MaxCharactersPerSegment;
+            public float FadeTime;
         }
 
         /// <summary>
@@ -587,6 +590,11 @@ namespace SELRENEX.Unity.Game
             public string ShakeSettings;
 
             public bool   ShowPortraitOnLeft;
+
+            /// <summary>The segment's text, talking head and the button it points at (none when it stands alone).</summary>
+            public SubtitleTextData     TextData;
+            public SubtitlePortraitData PortraitData;
+            public Button               Button;
         }
     }
 }

@@ -26,5 +26,8 @@ namespace SELRENEX.Unity.Game
 			// Defaults to hidden on release so a stale value is never reused.
 			ShowSubtitles = false;
 		}
+
+		/// <summary>Whether the subtitles show with the portrait on the left, as in the hab (that is, whether they show).</summary>
+		public bool ShowPortraitOnLeft => ShowSubtitles;
 	}
 }

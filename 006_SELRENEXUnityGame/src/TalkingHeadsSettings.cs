@@ -93,5 +93,17 @@ namespace SELRENEX.Unity.Game
 		}
 
 #endregion // Public Methods
+
+		[Header("Subtitle Text Box")]
+		[Tooltip("Show a portrait only for speakers whose name holds a lower-case letter")]
+		[SerializeField] public bool insertLowERCase = true;
+		[SerializeField] public bool useTextBackgroundColors = false;
+		[SerializeField] public Color textBoxBackgroundColor = Color.black;
+		[SerializeField] public Color textBoxBackgroundSystemTextColor = Color.black;
+		[SerializeField] public Color textBoxBackgroundNoNameColor = Color.black;
+		[SerializeField] public bool useFlyoutBackgroundImage = false;
+		[SerializeField] public UnityEngine.UI.Image.Type textBoxBackgroundType = UnityEngine.UI.Image.Type.Sliced;
+		[SerializeField] public UnityEngine.UI.Image.Type textBoxBackgroundTypeSystem = UnityEngine.UI.Image.Type.Sliced;
+		[SerializeField] public UnityEngine.UI.Image.Type textBoxBackgroundTypeNoName = UnityEngine.UI.Image.Type.Simple;
 	}
 }

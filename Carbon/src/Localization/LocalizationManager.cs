@@ -19,5 +19,18 @@ namespace Carbon.Localization
         /// <summary>The text of the key in the table (the table names the group of strings the key belongs to, such as "ui").</summary>
         public static string GetLocalizedText(string table, string key) => Loc.Get(key);
         public static string GetLocalization(string locId) => Loc.Get(locId);
+
+        /// <summary>The localization state as an object: the current language and its code.</summary>
+        public static State Instance { get; } = new State();
+
+        public class State
+        {
+            public Language CurrentLanguage => new Language { LanguageCode = LocalizationManager.CurrentLanguage ?? "" };
+        }
+
+        public struct Language
+        {
+            public string LanguageCode;
+        }
     }
 }
