@@ -35,5 +35,8 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public float MaxBreakerResistanceDistance = 10f;
         [SerializeField] public float MaxBreakerResistanceChance = 0.5f;
         [SerializeField] public float MaxBreakerTrainingDistance = 10f;
+
+        /// <summary>The player's character (its narrative inventory).</summary>
+        public PlayerCharacterManager GaCharacterManager { get; } = new PlayerCharacterManager();
     }
 }

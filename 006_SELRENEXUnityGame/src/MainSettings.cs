@@ -803,5 +803,11 @@ namespace SELRENEX.Unity.Game
         #endregion Settings Reference
         /////////////////////////////////////////////////////////////////////
         public HardModeAccessibilitySettings HardModeAccessibilitySettings { get; set; } = new HardModeAccessibilitySettings();
+
+        /// <summary>The narrative spawn limits and categories, from the narrative settings.</summary>
+        public int MaxEntryRange => NarrativeSettings.m_MaxEntryRange;
+        public int MaxRetryCount => NarrativeSettings.m_MaxRetryCount;
+        public float ClosenessThreshold => NarrativeSettings.m_ClosenessThreshold;
+        public NarrativeSettings NarrativeCategories => NarrativeSettings;
     }
 }

@@ -28,5 +28,38 @@ namespace SELRENEX.Unity.Game
 		/// <summary>Hex colour (no '#') of the category's buttons in the narrative screen; empty for the default one.</summary>
 		[SerializeField]
 		public string m_CategoryColor = "";
+
+		/// <summary>The category's spawn weight.</summary>
+		public float Weight => m_CategorySpawnWeight;
+
+		/// <summary>The entries of the category in the narrative settings' asset list.</summary>
+		public System.Collections.Generic.List<NarrativeEntryAsset> Entries
+		{
+			get
+			{
+				var entries = new System.Collections.Generic.List<NarrativeEntryAsset>();
+				var assets = MainSettings.Instance?.NarrativeSettings?.NarrativeAssetList?.NarrativeEntries;
+				if (assets != null)
+				{
+					foreach (NarrativeEntryAsset entry in assets)
+					{
+						if (entry != null && entry.Category == this)
+							entries.Add(entry);
+					}
+				}
+				return entries;
+			}
+		}
+
+		/// <summary>Whether an entry of the category can be found on the ship.</summary>
+		public bool IsEligibleForEntryData(ShipRoot shipRoot)
+		{
+			foreach (NarrativeEntryAsset entry in Entries)
+			{
+				if (entry.IsEligibleForEntryData(shipRoot))
+					return true;
+			}
+			return false;
+		}
 	}
 }

@@ -132,5 +132,23 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The entry's id as the profile keys it: its asset name.</summary>
 		public string EntryID => name;
+
+		/// <summary>How many times the entry may be handed out.</summary>
+		[SerializeField]
+		[Min(1)]
+		public int m_SpawnCount = 1;
+		public int SpawnCount => m_SpawnCount;
+
+		/// <summary>A unique entry is collected once.</summary>
+		public bool Unique => m_OneTimeCollectible;
+
+		/// <summary>How many copies the player collected.</summary>
+		public int Count => NarrativeInventory.Instance != null ? NarrativeInventory.Instance.GetEntryCount(this) : 0;
+
+		/// <summary>Whether the entry can be found on the ship: not when it is unique and collected already.</summary>
+		public bool IsEligibleForEntryData(ShipRoot shipRoot)
+		{
+			return !(Unique && Count > 0);
+		}
 	}
 }

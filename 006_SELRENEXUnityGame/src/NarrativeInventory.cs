@@ -106,6 +106,9 @@ namespace SELRENEX.Unity.Game
                     return type;
                 }
             }
+
+            /// <summary>Whether the entry was identified (set when the player identifies it).</summary>
+            public bool Identified;
         }
 
         [Serializable]
@@ -117,6 +120,15 @@ namespace SELRENEX.Unity.Game
             /// </summary>
             public NarrativeMessageAsset Asset;
             public long TimeCollected;
+
+            /// <summary>The captain's log copy of the message: when it came, its category, sender, subject and text, and whether it was opened.</summary>
+            public long DateOfReceiptTicks;
+            public DateTime DateTimeOfReceipt;
+            public NarrativeCategoryAsset Category;
+            public string Sender;
+            public string Subject;
+            public string Message;
+            public bool Opened;
         }
 
         /// <summary>The narrative inventory of the active profile (none without one).</summary>
@@ -250,6 +262,37 @@ namespace SELRENEX.Unity.Game
             foreach (List<CollectedNarrativeEntryData> copies in map.Values)
                 entries.AddRange(copies);
             return entries;
+        }
+
+        /// <summary>The captain's log: the messages received, by their asset name; whether the first one was told already.</summary>
+        public readonly Dictionary<string, CollectedMessageData> CollectedMessages = new Dictionary<string, CollectedMessageData>();
+        public bool HasShownCollectMessageNotification;
+
+        /// <summary>The audio logs listened to.</summary>
+        public readonly List<NarrativeContentAudioAsset> CollectedAudio = new List<NarrativeContentAudioAsset>();
+
+        /// <summary>How often an entry was handed out lately (its rolling count), and the weight left to a category.</summary>
+        public class SpawnableEntryData
+        {
+            public int Count;
+        }
+
+        public class SpawnableCategoryData
+        {
+            public float Weight;
+            public float CurrentCategoryTotalWeight;
+        }
+
+        public readonly Dictionary<NarrativeEntryAsset, SpawnableEntryData> m_SpawnableEntries = new Dictionary<NarrativeEntryAsset, SpawnableEntryData>();
+        public readonly Dictionary<NarrativeCategoryAsset, SpawnableCategoryData> m_SpawnableCategories = new Dictionary<NarrativeCategoryAsset, SpawnableCategoryData>();
+
+        /// <summary>Forgets every entry collected (identified or not) and the rolling counts.</summary>
+        public void ClearAllNarratives()
+        {
+            m_CollectedIdentifiedNarrativeEntries.Clear();
+            m_CollectedUnidentifiedNarrativeEntries.Clear();
+            m_SpawnableEntries.Clear();
+            m_SpawnableCategories.Clear();
         }
     }
 }

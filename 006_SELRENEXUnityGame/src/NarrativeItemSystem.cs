@@ -43,10 +43,16 @@ namespace SELRENEX.Unity.Game
 
         public override void OnCreate()
         {
+            Services.Events.Register<NarrativeItemEvent>(OnNarrativeItemEvent);
+            Services.Events.Register<NarrativeMessageReceivedEvent>(OnNarrativeMessageEvent);
+            Services.Events.Register<NarrativeMessageOpenedEvent>(OnNarrativeMessageOpened);
         }
         
         public override void OnDestroy()
         {
+            Services.Events.Unregister<NarrativeItemEvent>(OnNarrativeItemEvent);
+            Services.Events.Unregister<NarrativeMessageReceivedEvent>(OnNarrativeMessageEvent);
+            Services.Events.Unregister<NarrativeMessageOpenedEvent>(OnNarrativeMessageOpened);
         }
 
         public override void OnUpdate() { }
@@ -242,7 +248,7 @@ namespace SELRENEX.Unity.Game
             // Add them to the dictionary if they don't already exist, clear any invalid ones that already exist.
             // The dictionary should now contain the full list of categories.
 
-            string shipID = (EntityManager.HasComponent<AssetID<ObjectInfoAsset>>(shipRoot.Entity) == true ? EntityManager.GetComponentData<AssetID<ObjectInfoAsset>>(shipRoot.Entity).Value : "Unspecified Ship");
+            string shipID = (EntityManager.HasComponent<AssetID<ObjectInfoAsset>>(shipRoot.Entity) == true ? EntityManager.GetComponentData<AssetID<ObjectInfoAsset>>(shipRoot.Entity).Value.ToString() : "Unspecified Ship");
 
             // Categories already present are never rebuilt, so a later ship does not refill their
             // entry lists; they are only removed once they stop being eligible.
@@ -442,6 +448,24 @@ namespace SELRENEX.Unity.Game
             narrativeInventory.ClearAllNarratives();
             narrativeInventory.CollectedAudio.Clear();
             narrativeInventory.CollectedMessages.Clear();
+        }
+
+        /// <summary>The rolling count of the entry in the active profile's narrative inventory (made on first use).</summary>
+        public NarrativeInventory.SpawnableEntryData GetNarrativeRollingCountFromEntry(NarrativeEntryAsset entry)
+        {
+            var spawnable = Settings.GameSettings.GaCharacterManager.NarrativeInventory.m_SpawnableEntries;
+            if (!spawnable.TryGetValue(entry, out NarrativeInventory.SpawnableEntryData data))
+                spawnable.Add(entry, data = new NarrativeInventory.SpawnableEntryData());
+            return data;
+        }
+
+        /// <summary>The weight left to the category in the active profile's narrative inventory (its own weight at first).</summary>
+        public NarrativeInventory.SpawnableCategoryData GetNarrativeRollingCountFromCategory(NarrativeCategoryAsset category)
+        {
+            var spawnable = Settings.GameSettings.GaCharacterManager.NarrativeInventory.m_SpawnableCategories;
+            if (!spawnable.TryGetValue(category, out NarrativeInventory.SpawnableCategoryData data))
+                spawnable.Add(category, data = new NarrativeInventory.SpawnableCategoryData { Weight = category.Weight });
+            return data;
         }
     }
 }

@@ -50,5 +50,7 @@ namespace SELRENEX.Unity.Game
             MessageAsset = null;
             TargetInventory = null;
         }
+
+        public NarrativeMessageAsset Message => MessageAsset;
     }
 }

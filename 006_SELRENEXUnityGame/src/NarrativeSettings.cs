@@ -142,5 +142,29 @@ namespace SELRENEX.Unity.Game
         {
             return audioLog == null || audioLog.UseDefaultNarrativeAudioSettings ? m_DefaultNarrativeAudioSettings : audioLog.OverrideNarrativeAudioSettings;
         }
+
+        [Header("Narrative Spawning")]
+        [Tooltip("How many times an entry may be handed out before it rests")]
+        [SerializeField, Min(1)] public int m_MaxEntryRange = 3;
+        [SerializeField, Min(0)] public int m_MaxRetryCount = 10;
+        [SerializeField, Min(0)] public float m_ClosenessThreshold = 0.01f;
+
+        /// <summary>The categories of the entries in the narrative asset list, each once.</summary>
+        public List<NarrativeCategoryAsset> Entries
+        {
+            get
+            {
+                var categories = new List<NarrativeCategoryAsset>();
+                if (m_NarrativeAssetList != null)
+                {
+                    foreach (NarrativeEntryAsset entry in m_NarrativeAssetList.NarrativeEntries)
+                    {
+                        if (entry != null && entry.Category != null && !categories.Contains(entry.Category))
+                            categories.Add(entry.Category);
+                    }
+                }
+                return categories;
+            }
+        }
     }
 }

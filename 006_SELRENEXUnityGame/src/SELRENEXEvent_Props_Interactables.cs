@@ -218,6 +218,20 @@ namespace SELRENEX.Unity.Game
             World = default;
             ShipEntity = default;
         }
+
+        /// <summary>The ship's root object: the one of the spawned ship's entity.</summary>
+        public ShipRoot ShipRoot
+        {
+            get
+            {
+                foreach (ShipRoot root in UnityEngine.Object.FindObjectsOfType<ShipRoot>())
+                {
+                    if (root.Entity == ShipEntity)
+                        return root;
+                }
+                return null;
+            }
+        }
     }
 
     public class ShipSpawningEvent : SynchronousEvent<ShipSpawningEvent>

@@ -23,5 +23,8 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public ShipPreview SourceShipPreview = null;
         #endregion
+
+        /// <summary>The ship's entity.</summary>
+        public global::Unity.Entities.Entity Entity;
     }
 }

@@ -120,6 +120,13 @@ namespace SELRENEX.Unity.Game
         public string Recipient => m_ReceiverLocIDs?.FirstOrDefault();
         /// <summary>The first image among the attachments, or null.</summary>
         public NarrativeContentImageAsset Image => m_Attachments?.OfType<NarrativeContentImageAsset>().FirstOrDefault();
+
+        /// <summary>Whether the message is kept in the captain's log, and what the log shows of it.</summary>
+        [SerializeField] public bool m_CaptainsLogEnabled;
+        public bool CaptainsLogEnabled => m_CaptainsLogEnabled;
+        public NarrativeCategoryAsset SendingType => m_Category;
+        public string Sender => m_SenderLocID;
+        public string Message => m_MessageTextAsset != null ? m_MessageTextAsset.Content : "";
     }
 
     /// <summary>

@@ -36,5 +36,8 @@ namespace SELRENEX.Unity.Game
         {
             mHelmetMalfunctionTimer = seconds;
         }
+
+        /// <summary>The toast of messages added to the captain's log.</summary>
+        public NarrativeMessageToastController narrativeMessageToastController;
     }
 }
