@@ -365,5 +365,33 @@ namespace SELRENEX.Unity.Game
         public string ID { get => m_LocalizationID; set => LocalizationString = value; }
         public string LocID { get => m_LocalizationID; set => ChangeFieldValueByStringLocID(value); }
         public void SetTermWithID() => ChangeFieldValueByStringLocID(m_LocalizationID);
+        /// <summary>The text shown (the label's text).</summary>
+        public string text => TMProText != null ? TMProText.text : null;
+
+        /// <summary>The text shown; setting it shows that text as it is (no localization key).</summary>
+        public string Text
+        {
+            get => text;
+            set { if (TMProText != null) ChangeFieldByStringContent(value); }
+        }
+
+        /// <summary>The localization key shown; setting it shows the key's text.</summary>
+        public string Key
+        {
+            get => m_LocalizationID;
+            set => SetLocKey(value);
+        }
+
+        /// <summary>Sets the key and shows its text at once.</summary>
+        public void SetLocKeyAndUpdate(string key) => ChangeFieldValueByStringLocID(key);
+
+        /// <summary>Whether the letter spacing is set from code; spacing then sets the text's character spacing.</summary>
+        public bool modifySpacing;
+
+        public float spacing
+        {
+            get => TMProText != null ? TMProText.characterSpacing : 0f;
+            set { if (modifySpacing && TMProText != null) TMProText.characterSpacing = value; }
+        }
     }
 }

@@ -20,5 +20,18 @@ namespace Carbon.Localization
         public static string GetLocalizedText(string table, string key) => Loc.Get(key);
         public static string GetLocalization(string locId) => Loc.Get(locId);
         public static string GetTermTranslation(string term) => Loc.Get(term);
+
+        /// <summary>The localization state as an object: the current language and its code.</summary>
+        public static State Instance { get; } = new State();
+
+        public class State
+        {
+            public Language CurrentLanguage => new Language { LanguageCode = LocalizationManager.CurrentLanguage ?? "" };
+        }
+
+        public struct Language
+        {
+            public string LanguageCode;
+        }
     }
 }

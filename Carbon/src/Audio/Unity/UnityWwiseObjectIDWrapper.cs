@@ -49,5 +49,6 @@ namespace Carbon.Audio.Unity
 
         /// <summary>The poster of the named event; null when the field names none.</summary>
         public WwiseObjectIDComponent FetchOperator() => IsSet ? new WwiseObjectIDComponent(this) : null;
+        public WwiseShortID GetShortID() => Get();
     }
 }
