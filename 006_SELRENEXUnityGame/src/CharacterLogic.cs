@@ -8,8 +8,12 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class CharacterLogic
     {
-        public ScriptableObject CurrentLocation { get; set; }
+        public SELRENEX.Core.Navigation.Location CurrentLocation { get; set; }
 
         public MainDestinationAsset MainDestinationAsset { get; set; }
+
+        /// <summary>The days the player has spent in the hab, the first being 0, and the hab's tutorials done.</summary>
+        public int DayIndex { get; set; }
+        public HabitatProgressAsset HabitatProgressAsset { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace SELRENEX.Unity.Game
     /// The main destination: the location the player sets out to from the hab, where only part of
     /// a rank's unlocks can be had.
     /// </summary>
-    public class MainDestinationAsset : ScriptableObject
+    public class MainDestinationAsset : LocationAsset
     {
     }
 }
