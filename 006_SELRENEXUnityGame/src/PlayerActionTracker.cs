@@ -46,6 +46,10 @@ namespace SELRENEX.Unity.Game
                 tracker.Successes++;
         }
 
+        /// <summary>The XP asked for each level, and the progression that holds the certification level (none: the level comes from the XP).</summary>
+        public PlayerLevelXPAsset LevelXPAsset;
+        public GlobalUpgradeProgressionAsset UpgradeProgressionAsset = UnityEngine.ScriptableObject.CreateInstance<GlobalUpgradeProgressionAsset>();
+
         /// <summary>The steps of the sequence this tracker follows (the tutorial's, or the habitat's after a shift).</summary>
         public readonly System.Collections.Generic.List<PATStepAsset> mSteps = new System.Collections.Generic.List<PATStepAsset>();
 
