@@ -16,11 +16,12 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
-        /// Default does nothing; subclasses fill the view from the data.
+        /// Default keeps the data in m_ItemData; subclasses fill the view from the data.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetData(T data)
         {
+            m_ItemData = data;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -83,5 +84,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Name of the bold title font, which is shown at a smaller size.</summary>
         public const string kTitilliumBold = "TitilliumWeb-Bold SDF";
+
+        /// <summary>The data last shown.</summary>
+        public T m_ItemData;
     }
 }

@@ -261,6 +261,9 @@ namespace SELRENEX.Unity.Game
         {
             if (player != null) {
                 PlayerEntity = player.Entity;
+                var world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
+                if (world != null && world.EntityManager.Exists(PlayerEntity))
+                    world.EntityManager.AddComponentData(PlayerEntity, new IdentifierComponent { Name = ProfileName ?? string.Empty });
                 mPlayerController = player;
                 return;
             }

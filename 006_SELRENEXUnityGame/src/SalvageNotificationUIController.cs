@@ -52,6 +52,13 @@ namespace SELRENEX.Unity.Game
                 Mass += salvageData.Mass;
             }
         }
+
+        /// <summary>The notice as its view reads it: no actor of its own, the object's name, its value, and its mass when it has one.</summary>
+        public GameActor m_GameActor => null;
+        public string m_ItemName => ObjectName;
+        public float m_Value => Value;
+        public bool m_ShowMass => Mass > 0.0f;
+        public float m_Mass => Mass;
     }
     
     public class SalvageNotificationUIController : NotificationControllerBase<SalvageUIData>

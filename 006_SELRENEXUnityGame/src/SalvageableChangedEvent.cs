@@ -190,5 +190,26 @@ namespace SELRENEX.Unity.Game
 		public enum Type { DESTROYED = SalvageableState.Destroyed, PROCESSED = SalvageableState.Processed }
 		public Type mType => (Type)m_State;
 		public Entity mSalvageableEntity => m_SalvagedEntity;
+
+		/// <summary>The salvage as the salvage notice reads it; null for a detection, which salvages nothing.</summary>
+		public SalvageBaseInfo SalvageBase => m_State == SalvageableState.Processed || m_State == SalvageableState.Destroyed ? new SalvageBaseInfo(this) : null;
+
+		public class SalvageBaseInfo
+		{
+			private readonly SalvageableChangedEvent mEvent;
+			public SalvageBaseInfo(SalvageableChangedEvent ev) { mEvent = ev; }
+
+			/// <summary>A processed object is taken away as a corpse, and its hull is gone like a destroyed one's.</summary>
+			public SalvagePlacementState PlacementState => mEvent.m_State == SalvageableState.Processed ? SalvagePlacementState.Corpse : SalvagePlacementState.InPlace;
+			public SalvageHullState HullState => SalvageHullState.Dead;
+			/// <summary>Scrapped objects count as trash.</summary>
+			public SalvageableComponentAsset.PossibleSalvageableOptions Archetypes => mEvent.m_Scrapped ? SalvageableComponentAsset.PossibleSalvageableOptions.Trash : SalvageableComponentAsset.PossibleSalvageableOptions.None;
+			/// <summary>The player's entity when the player salvaged it.</summary>
+			public Entity SalvagerPlayerIdentifier => mEvent.m_SalvagedBy == SalvagedBy.Player && PlayerProfileService.Instance?.Profile != null ? PlayerProfileService.Instance.Profile.PlayerEntity : Entity.Null;
+			public Entity Entity => mEvent.m_SalvagedEntity;
+			/// <summary>The credits earned (the item's value; else the size of the value change), and the mass taken.</summary>
+			public float NumCredits => mEvent.m_SalvageableInfo != null ? mEvent.m_SalvageableInfo.m_ItemValue : System.Math.Abs(mEvent.ValueDelta);
+			public float NumKgInCorpse => mEvent.m_Mass;
+		}
 	}
 }

@@ -87,6 +87,16 @@ namespace Unity.Collections
         public override bool Equals(object obj) { return obj is FixedString64Bytes && Equals((FixedString64Bytes)obj); }
         public override int GetHashCode() { return ToString().GetHashCode(); }
         public int CompareTo(FixedString64Bytes other) { return string.CompareOrdinal(ToString(), other.ToString()); }
+
+        /// <summary>Which characters DynamicCleanString drops: control characters, or with AscII every character outside printable ASCII too.</summary>
+        public enum UTF8ControlCharactersString { Default, AscII }
+        public string DynamicCleanString(UTF8ControlCharactersString characters)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in ToString())
+                if (!char.IsControl(c) && (characters != UTF8ControlCharactersString.AscII || (c >= ' ' && c <= '~'))) sb.Append(c);
+            return sb.ToString();
+        }
     }
 
     public unsafe struct FixedString128 : IEquatable<FixedString128>, IComparable<FixedString128>
