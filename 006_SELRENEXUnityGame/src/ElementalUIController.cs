@@ -49,7 +49,7 @@ namespace SELRENEX.Unity.Game
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void Start()
 		{
-			mEntityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+			mEntityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 			mTimedCache = new Dictionary<GameObject, DateTime>();
 		}
 
@@ -74,7 +74,7 @@ namespace SELRENEX.Unity.Game
 		{
 			if (mEntityManager.Exists(mEntity))
 			{
-				Position position = mEntityManager.GetComponentData<Position>(mEntity);
+				Translation position = mEntityManager.GetComponentData<Translation>(mEntity);
 
 				// Player box has half-extents of 2, so it spans 4 units per axis around the player
 				// position.
