@@ -37,6 +37,7 @@ public class PulsingUI : MonoBehaviour
     }
 
     public void Pulse() { DoPulse(); }
+    public bool IsPulsing => mActive;
 
     public void Update()
     {

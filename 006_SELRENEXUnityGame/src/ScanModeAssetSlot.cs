@@ -29,5 +29,19 @@ namespace SELRENEX.Unity.Game
         {
             IsActive = false;
         }
+
+        /// <summary>The scanner's mode after (or before) this one, wrapping around; this mode when the scanner holds no other.</summary>
+        /// <summary>Whether the player has unlocked the mode.</summary>
+        public bool CheckUnlocked() => Unlocked;
+        public ScanModeAsset Next() => Step(1);
+        public ScanModeAsset Previous() => Step(-1);
+
+        private ScanModeAsset Step(int step)
+        {
+            Scanner scanner = FindObjectOfType<Scanner>();
+            var modes = scanner != null ? scanner.ScanModes : null;
+            int index = modes != null ? System.Array.IndexOf((ScanModeAsset[])scanner.UnlockedModes, this) : -1;
+            return index < 0 ? this : modes[(index + step + modes.Count) % modes.Count];
+        }
     }
 }

@@ -99,7 +99,9 @@ namespace SELRENEX.Unity.Game
         public enum ScannerState
         {
             Deactivated,
-            Activated
+            Activated,
+            // The scanner switched off, as the scanner HUD names it.
+            Off = Deactivated
         }
 
         /// <summary>What became of a scanned object: scanned, or (in older data) processed or destroyed.</summary>
@@ -541,5 +543,25 @@ namespace SELRENEX.Unity.Game
             Off,
             Scan
         }
+
+        /// <summary>The scan modes in slot order (primary first), as the scanner HUD lists them in its tabs.</summary>
+        public System.Collections.Generic.IReadOnlyList<ScanModeAsset> ScanModes => mUnlockedModes ?? new ScanModeAsset[0];
+        /// <summary>The mode scanning now; setting a mode the scanner does not hold changes nothing.</summary>
+        public ScanModeAsset CurrentMode
+        {
+            get => TryGetScanMode();
+            set { int index = System.Array.IndexOf(mUnlockedModes, value); if (index >= 0) CurrentScanMode = index; }
+        }
+        /// <summary>Whether a scan runs: the scanner is on and has a part in its sights.</summary>
+        public bool IsScanning => mScannerState == ScannerState.Activated && mHightestPriorityObject != null && !IsAborted;
+        /// <summary>Set when the player broke a scan off, until the scanner is switched off.</summary>
+        public bool IsAborted { get; set; }
+        public void AbortScan() => IsAborted = true;
+        /// <summary>The part the scanner is aimed at.</summary>
+        public StructurePart ScannerTarget => mHightestPriorityObject;
+        /// <summary>Whether the target lies within the blurry-distance of the scanner, where it can be read.</summary>
+        public bool LineOfSightCheck() => mHightestPriorityObject != null && Vector3.Distance(transform.position, mHightestPriorityObject.transform.position) <= m_ScanRangeBlurryDistance;
+        /// <summary>Set by the HUD while the target is out of sight, so the scanner keeps watching it from afar.</summary>
+        public bool IsMonitoring { get; set; }
     }
 }

@@ -34,5 +34,8 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
         }
+
+        /// <summary>For a mode change: whether the next mode (else the previous one) is asked for.</summary>
+        public bool ChangeScannerModeForward = true;
     }
 }

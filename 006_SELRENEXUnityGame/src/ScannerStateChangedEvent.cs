@@ -15,6 +15,8 @@ namespace SELRENEX.Unity.Game
         public ScanModeAsset ScanMode { [MethodImpl( MethodImplOptions.AggressiveInlining )] get; [MethodImpl( MethodImplOptions.AggressiveInlining )] set; }
         /// <summary>Whether the scanner is on after this change.</summary>
         public bool IsActive => State == Scanner.ScannerState.Activated;
+        /// <summary>The new state, as the scanner HUD reads it.</summary>
+        public Scanner.ScannerState ScannerState => State;
 
         [MethodImpl( MethodImplOptions.AggressiveInlining )]
         public static ScannerStateChangedEvent GetEvent( Scanner.ScannerState state, ScanModeAsset scanMode )

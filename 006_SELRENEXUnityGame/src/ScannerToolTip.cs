@@ -84,5 +84,28 @@ namespace SELRENEX.Unity.Game
             if (!string.IsNullOrEmpty(category) || cutGrade != null)
                 m_LocCategoryText.RefreshText();
         }
+
+        /// <summary>The object that holds the whole tool tip, shown while a part is pointed at.</summary>
+        [SerializeField]
+        public GameObject m_RootObject = null;
+        public StructurePart mActiveStructurePart;
+
+        /// <summary>Shows the part's name and description (from its object info) when it is another part than the one shown.</summary>
+        public void UpdateActiveStructurePart(StructurePart part)
+        {
+            if (part == mActiveStructurePart)
+                return;
+            mActiveStructurePart = part;
+            ObjectInfoAsset info = part.ObjectInfoAsset;
+            PopulateToolTip(info != null ? info.Data.ObjectName : part.name, info != null ? info.Data.Description : null, null, null, null, false, m_ValueText.color);
+        }
+
+        /// <summary>Forgets the part shown and hides the tool tip.</summary>
+        public void Reset()
+        {
+            mActiveStructurePart = null;
+            if (m_RootObject != null)
+                m_RootObject.SetActive(false);
+        }
     }
 }

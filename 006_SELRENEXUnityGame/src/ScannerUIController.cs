@@ -1,6 +1,7 @@
 using SELRENEX.Unity.Game;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
+using Carbon.Core.Events;
 using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
