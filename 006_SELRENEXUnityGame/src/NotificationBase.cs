@@ -16,11 +16,12 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
-        /// Default does nothing; subclasses fill the view from the data.
+        /// Default keeps the data in m_ItemData; subclasses fill the view from the data.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetData(T data)
         {
+            m_ItemData = data;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -95,5 +96,7 @@ namespace SELRENEX.Unity.Game
             gameObject.SetActive(true);
             SetFade(1.0f, 0.0f);
         }
+        /// <summary>The data last shown.</summary>
+        public T m_ItemData;
     }
 }
