@@ -10,6 +10,8 @@ namespace SELRENEX.Unity.Game
         public bool mEnablePolaris;
         public bool EnablePolaris { get { return mEnablePolaris; } set { mEnablePolaris = value; } }
 
+        public bool boolean { get { return mEnablePolaris; } set { mEnablePolaris = value; } }
+
         public override void OnEventReleased()
         {
             mEnablePolaris = false;

@@ -538,5 +538,21 @@ namespace SELRENEX.Unity.Game
         public ShiftRewardsData PlayerRewardsData { get; set; } = new ShiftRewardsData();
         /// <summary>The net profit of the last shift.</summary>
         public long NetProfits { get; set; }
+
+        /// <summary>Where the visiting ship docks: the hub of the current dock, and how many docks (shifts) the profile completed.</summary>
+        public class DockingState
+        {
+            public SceneLoader.HubLevels DockingLevel;
+            public int LastLocation;
+        }
+        public DockingState m_CurrentDocking = new DockingState();
+        public DockingState mFirstCompletedDock => new DockingState { DockingLevel = m_CurrentDocking.DockingLevel, LastLocation = NumberOfShifts };
+
+        /// <summary>What the profile shows of its player: the profile's name.</summary>
+        public class ProfileMetadata
+        {
+            public string mUserName;
+        }
+        public ProfileMetadata Metadata => new ProfileMetadata { mUserName = ProfileName };
     }
 }

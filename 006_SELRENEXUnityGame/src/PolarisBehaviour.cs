@@ -63,7 +63,7 @@ namespace SELRENEX.Unity.Game
                 return;
             }
             
-            var hubDimension = State.Find<SceneManager>().Hub.m_Dimension;
+            var hubDimension = State.Find<SceneLoader>().Hub.m_Dimension;
             var currentLocation = State.Find<TransitionManager>().mCurrentSceneCarbonDimension;
 
             // The enable event bypasses the hub check, but TryScheduleVisit recomputes
@@ -161,10 +161,10 @@ namespace SELRENEX.Unity.Game
             // The trigger name follows the docking level. Any level not listed uses "Dock".
             switch (mProfile.m_CurrentDocking.DockingLevel)
             {
-                case SceneManager.HubLevels.PolarisHabModuleTxvm:
+                case SceneLoader.HubLevels.PolarisHabModuleTxvm:
                     animStr = "HubDock";
                     break;
-                case SceneManager.HubLevels.HumanityDock:
+                case SceneLoader.HubLevels.HumanityDock:
                     animStr = "HumanityDock";
                     break;
                 default:

@@ -1286,5 +1286,21 @@ namespace SELRENEX.Unity.Game
             this.m_LoadCompleteTextObject.SetActive(false);
         }
         #endregion
+
+        /// <summary>The hubs the visiting ship docks at.</summary>
+        public enum HubLevels
+        {
+            None,
+            PolarisHabModuleTxvm,
+            HumanityDock
+        }
+
+        /// <summary>The hub, by the kind of scene it is.</summary>
+        public class HubScene
+        {
+            public SceneType m_Dimension = SceneType.Hab;
+        }
+
+        public readonly HubScene Hub = new HubScene();
     }
 }
