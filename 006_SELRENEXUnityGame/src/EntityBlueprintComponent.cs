@@ -261,5 +261,7 @@ namespace SELRENEX.Unity.Game
 		}
 		/// <summary>The blueprint's entity, as the scripts that reference it name it.</summary>
 		public Entity EntityReference => mEntity;
+		/// <summary>The rigidbody on the blueprint's object, under the names the hierarchy's code uses; null when it has none.</summary>
+		public BlueprintRigidBody RigidBodyComponent => TryGetRigidbody(out Rigidbody rb) ? new BlueprintRigidBody(rb) : null;
 	}
 }

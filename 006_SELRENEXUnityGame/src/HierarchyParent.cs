@@ -274,5 +274,103 @@ namespace SELRENEX.Unity.Game
             mEntityBlueprint.RigidBodyComponent.CollisionDetection = StoredCollisionMode;
         }
         #endregion
+
+        #region Construction
+        /// <summary>The object the hierarchy's rigidbody and blueprint are on: its root part's object.</summary>
+        public GameObject GameObject { get; set; }
+        /// <summary>The scene's global hierarchy joint container; null when the scene has none.</summary>
+        public HierarchyJointContainer JointContainer => JointHelper.TryGetGlobalJointContainer(out var jointContainer) ? jointContainer : null;
+        public StructurePart mRootPart;
+        /// <summary>The parts under the root part (the hierarchy's nodes), in the order of the hierarchy.</summary>
+        public readonly System.Collections.Generic.List<StructurePart> mNodeChildren = new System.Collections.Generic.List<StructurePart>();
+        /// <summary>The structure graph the joint container found for this hierarchy.</summary>
+        public Entity mStructureGraphEntity;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void PreInitializeStructurePart(StructurePart rootPart)
+        {
+            mRootPart = rootPart;
+            GameObject = rootPart.gameObject;
+            ResetPivot();
+        }
+
+        /// <summary>Collects the parts under the root part as the hierarchy's nodes.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeBuffers()
+        {
+            mNodeChildren.Clear();
+            foreach (StructurePart part in mRootPart.GetComponentsInChildren<StructurePart>(true))
+            {
+                if (part != mRootPart)
+                    mNodeChildren.Add(part);
+            }
+        }
+
+        /// <summary>Puts the node under the given parent; a null parent leaves it where it is.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void PreInitializeStructurePartChildAt(int index, Transform parent)
+        {
+            if (parent != null && index < mNodeChildren.Count)
+                mNodeChildren[index].transform.SetParent(parent, true);
+        }
+
+        /// <summary>
+        /// Makes the hierarchy's root entity (the root components, this hierarchy as its managed
+        /// component) on the root part's blueprint, and returns that blueprint.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EntityBlueprintComponent InitializeEntity(GameObject instanceObject)
+        {
+            if (GameObject == null)
+                GameObject = instanceObject;
+            if (GameObject.GetComponent<EntityBlueprintComponent>() == null)
+                GameObject.AddComponent<EntityBlueprintComponent>();
+            Prepare();
+
+            if (!mEntityBlueprint.TryGetEntity(out Entity entity))
+            {
+                EntityManager entityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
+                entity = entityManager.CreateEntity();
+                mEntityBlueprint.mEntityManager = entityManager;
+                mEntityBlueprint.mEntity = entity;
+            }
+            EntityManager manager = mEntityBlueprint.EntityManager;
+            for (int i = 0; i < sHierarchyRootComponents.Length; ++i)
+            {
+                ComponentType type = sHierarchyRootComponents.GetComponentType(i);
+                if (!manager.HasComponent(entity, type))
+                    manager.AddComponent(entity, type);
+            }
+            manager.SetComponentData(entity, new EntityBlueprintGameObjectReference { InstanceID = GameObject.GetInstanceID() });
+            manager.SetComponentData(entity, new StructureGraphComponent { GraphEntity = mStructureGraphEntity });
+            manager.AddComponentObject(entity, this);
+            return mEntityBlueprint;
+        }
+
+        /// <summary>Makes the node's entity a member of the hierarchy under the root.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeStructurePartChild(int index, EntityBlueprintComponent root)
+        {
+            StructurePart child = mNodeChildren[index];
+            if (!child.TryGetEntity(out EntityManager entityManager, out Entity childEntity))
+                return;
+            HierarchyMember member = entityManager.HasComponent<HierarchyMember>(childEntity) ? entityManager.GetComponentData<HierarchyMember>(childEntity) : default;
+            member.Parent = root.Entity;
+            if (entityManager.HasComponent<HierarchyMember>(childEntity))
+                entityManager.SetComponentData(childEntity, member);
+            else
+                entityManager.AddComponentData(childEntity, member);
+        }
+
+        /// <summary>Adds the node to the hierarchy's centre point (the mean of the nodes relative to the root); the pivot is set with the last node.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeNodePivotAt(int index, Transform root)
+        {
+            if (index == 0)
+                TotalCenterPoint = float3.zero;
+            TotalCenterPoint += (float3)root.InverseTransformPoint(mNodeChildren[index].transform.position) / NumNodeChildren;
+            mPivotInitialized = index == NumNodeChildren - 1;
+        }
+        #endregion
     }
 }

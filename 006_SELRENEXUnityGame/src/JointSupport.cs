@@ -35,6 +35,47 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class HierarchyJointContainer : MonoBehaviour
     {
+        /// <summary>The structure graphs of the level's hierarchies, by their key and by their id.</summary>
+        public readonly Dictionary<int, Entity> mGraphsByKeyId = new Dictionary<int, Entity>();
+        public readonly Dictionary<int, Entity> mGraphsById = new Dictionary<int, Entity>();
+
+        /// <summary>The object of the instance that holds its structure's data.</summary>
+        public GameObjectSerializable GetPrefabStructureDataFrom(GameObject instanceObject)
+        {
+            return instanceObject.GetComponentInChildren<GameObjectSerializable>(true);
+        }
+
+        /// <summary>The number of parts under the structure's root part (the nodes of its rigidbody); inactive ones count when asked.</summary>
+        public int IterateRigidBody(GameObjectSerializable serializableRoot, bool includeInactive)
+        {
+            StructurePart root = serializableRoot.GetComponent<StructurePart>();
+            int count = 0;
+            foreach (StructurePart part in serializableRoot.GetComponentsInChildren<StructurePart>(includeInactive))
+            {
+                if (part != root)
+                    ++count;
+            }
+            return count;
+        }
+
+        /// <summary>Joints the parts of the structure into the hierarchy: each is whole again.</summary>
+        public void JointStructureFrom(GameObjectSerializable serializableRoot, HierarchyParent hierarchyParent)
+        {
+            foreach (StructurePart part in serializableRoot.GetComponentsInChildren<StructurePart>(true))
+                part.SetJointIntegrity(1f);
+            hierarchyParent.PreviousParentEntity = Entity.Null;
+        }
+
+        /// <summary>Hands the hierarchy the structure graph kept under the key (or id); false when there is none.</summary>
+        public bool TryGetStructureGraphsFrom(int key, HierarchyParent hierarchyParent)
+        {
+            if (mGraphsByKeyId.TryGetValue(key, out Entity graph) || mGraphsById.TryGetValue(key, out graph))
+            {
+                hierarchyParent.mStructureGraphEntity = graph;
+                return true;
+            }
+            return false;
+        }
     }
 
     /// <summary>

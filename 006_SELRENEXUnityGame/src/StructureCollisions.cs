@@ -126,6 +126,20 @@ namespace SELRENEX.Unity.Game
 
         public float ImpactDamageScalar => m_ImpactDamageScalar;
 
+        /// <summary>The sound played once the structure's parts are jointed.</summary>
+        [SerializeField] public Carbon.Audio.Unity.UnityWwiseObjectIDWrapper m_JointAudioEvent;
+        /// <summary>The id of the structure in play tests, its id in the level, and whether it is in the level's hierarchy.</summary>
+        [SerializeField] public int m_PlaytestStructureID;
+        public int mStructureID;
+        public bool mInLevelHierarchy;
+        public bool mPivotInitialized;
+
+        public int GetPlaytestStructureID() => m_PlaytestStructureID;
+        public void SetStructureID(int structureID) => mStructureID = structureID;
+        public void SetLevelHierarchyMask() => mInLevelHierarchy = true;
+        /// <summary>The pivot is set again from the structure's joints.</summary>
+        public void ResetPivot() => mPivotInitialized = false;
+
         public bool ShouldUseAudioDepthRTPC()
         {
             return m_UseAudioDepthRTPC;

@@ -458,6 +458,9 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Destroys the part (an impact by the given entity did).</summary>
         /// <summary>The part's entity, by which the scripts that look for its systems' data identify it.</summary>
+        /// <summary>The part's pivot is set again from its joints (its hierarchy's pivot, when it has one).</summary>
+        public bool mPivotInitialized;
+        public void ResetPivot() => mPivotInitialized = false;
         public Entity Identifier => Entity;
         /// <summary>Destroys the part (its integrity goes to its minimum) and tells the game why.</summary>
         public void DestroyPart(DestructibleDestroyedEvent.DestructionReason reason)
