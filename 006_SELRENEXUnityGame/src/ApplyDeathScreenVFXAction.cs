@@ -1,6 +1,4 @@
 using Carbon.Core.Events;
-using Carbon.Core.Diagnostics;
-using Carbon.Core.Messaging;
 using Carbon.Audio;
 
 using Unity.Mathematics;
@@ -8,9 +6,6 @@ using Unity.Entities;
 
 
 using UnityEngine;
-using SELRENEX.Game.Animation;
-using SELRENEX.Unity.Core.Audio.Runtime;
-using Carbon.Presentation.Unity;
 
 namespace SELRENEX.Unity.Game
 {

@@ -461,6 +461,16 @@ namespace SELRENEX.Unity.Game
         /// <summary>The part's pivot is set again from its joints (its hierarchy's pivot, when it has one).</summary>
         public bool mPivotInitialized;
         public void ResetPivot() => mPivotInitialized = false;
+        /// <summary>Adds the tracks of the part's presentation playback with the name (or starting with it) to the list.</summary>
+        public void GetPlaybackTracks(System.Collections.Generic.List<SELRENEXEntityPlaybackTrack> tracks, string name, bool startsWith)
+        {
+            if (TryGetEntity(out EntityManager entityManager, out Entity entity) && entityManager.HasComponent<PlaybackPrivateData>(entity)
+                && MessagePack<SELRENEXEntityPlayback>.Instance.Lookup(entityManager.GetComponentData<PlaybackPrivateData>(entity).playbackEntryIndex, out SELRENEXEntityPlayback playback))
+                playback.GetPlaybackTracks(tracks, name, startsWith);
+        }
+        /// <summary>Where the part is, and the entity that stands for it.</summary>
+        public global::Unity.Transforms.Translation Translation => new global::Unity.Transforms.Translation { Value = transform.position };
+        public Entity ObjectAsociatedWithThisID => Entity;
         public Entity Identifier => Entity;
         /// <summary>Destroys the part (its integrity goes to its minimum) and tells the game why.</summary>
         public void DestroyPart(DestructibleDestroyedEvent.DestructionReason reason)

@@ -1,5 +1,4 @@
 using Carbon.Core.Events;
-using Carbon.Core.Diagnostics;
 
 using Unity.Mathematics;
 using Unity.Entities;
@@ -10,7 +9,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using System.Diagnostics;
 using Carbon.Core.Services;
-using Carbon.Simulation.DebugDraw;
 
 namespace SELRENEX.Unity.Game
 {
