@@ -30,6 +30,8 @@ namespace SELRENEX.Unity.Game
             Delaying,
             Holding,
             Fading,
+            Show, // Shown until told to hide (a notification that plays for as long as it likes)
+            Hide, // Hidden, the queue drains on the next update
         }
         
         public virtual NotificationBase<T> Notification { get; }
@@ -89,7 +91,11 @@ namespace SELRENEX.Unity.Game
             // Setting the state to None hides the notification and stops Update from advancing any
             // timer while the controller is disabled.
             SetState(NotificationState.None);
+            EventBus<T>.Unregister(new EventBusRegistrationData<T>(AddToQueue, this));
         }
+
+        /// <summary>Data published on the event bus for the controller's type is queued as sent.</summary>
+        public virtual void OnEnable() => EventBus<T>.Register(new EventBusRegistrationData<T>(AddToQueue, this));
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetActiveHoldTimeForNextNotif(float time)
@@ -163,6 +169,12 @@ namespace SELRENEX.Unity.Game
                         mElapsedTime += Time.deltaTime;
                     }
                     break;
+                case NotificationState.Hide:
+                    if (QueueCount() > 0)
+                        SetNotificationData(Dequeue(), true);
+                    else
+                        mState = NotificationState.Off;
+                    break;
                 case NotificationState.None:
                 default:
                     break;
@@ -222,6 +234,7 @@ namespace SELRENEX.Unity.Game
             {
                 case NotificationState.None:
                 case NotificationState.Off:
+                case NotificationState.Hide:
                     
                     // Hiding is skipped when already Off, so a repeated Off or None does not
                     // re-hide the notification.
@@ -240,6 +253,7 @@ namespace SELRENEX.Unity.Game
                     break;
                 // Show the notification
                 case NotificationState.Holding:
+                case NotificationState.Show:
                     // Coming from Fading, the fade-in and the hold override are left to
                     // SetNotificationData. Without this check the hold override would be used up
                     // twice.
@@ -370,5 +384,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>The data last handed to a notification view, and how long the view holds it.</summary>
         public T m_NotificationData;
         [SerializeField] public float m_NotificationDisplayTimeInSeconds = 3.0f;
+
+        /// <summary>The notification category that the controller is for.</summary>
+        public NotificationCategory NotificationQueueType => m_NotificationIsFor;
     }
 }
