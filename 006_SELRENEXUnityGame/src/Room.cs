@@ -90,6 +90,11 @@ namespace SELRENEX.Unity.Game
         /// <summary>Index of the room's group in the room group chunk.</summary>
         public int IndexInRoomGroupChunk;
         public Entity mRoomGroupEntity { get => RoomGroupEntity; set => RoomGroupEntity = value; }
+        /// <summary>The level (deck) of the ship the room is on.</summary>
+        public RoomLevelIndex RoomLevel;
+        /// <summary>Set when the room must be updated again (after a load); IsRebuilding while its state is rebuilt.</summary>
+        public bool IsDirty;
+        public bool IsRebuilding;
     }
     /// <summary>
     /// Shared-component form of the room type, used to group room entities into chunks by type.

@@ -220,6 +220,19 @@ namespace SELRENEX.Unity.Game
             World = default;
             ShipEntity = default;
         }
+
+        /// <summary>The ship the event is about, as the spawning systems read it.</summary>
+        public ShipSpawnInfo ShipToSpawn => new ShipSpawnInfo(Type == SpawnType.SpawnFromSave, ShipPreview);
+    }
+
+    public static partial class CarbonEvents
+    {
+        /// <summary>The spawn events raised on the game's event system (Services.Events).</summary>
+        public static event System.Action<ShipAllSpawnWrapperEvent> ShipAllSpawnWrapperEvent
+        {
+            add { Services.Events.Register(value); }
+            remove { Services.Events.Unregister(value); }
+        }
     }
 
     public class ShipSpawningEvent : SynchronousEvent<ShipSpawningEvent>

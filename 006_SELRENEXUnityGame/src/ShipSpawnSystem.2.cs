@@ -12,7 +12,6 @@ using System.Linq;
 using Unity.Transforms;
 using System;
 using Unity.Mathematics;
-using Carbon.Presentation.Unity;
 using Carbon.Core.Unity;
 using Carbon.Audio.Unity;
 using Unity.Physics;
@@ -61,7 +60,7 @@ namespace SELRENEX.Unity.Game
             {
                 // If the singleton is missing, spawningInfo stays default and IsSpawningFromLoad
                 // reads false.
-                World.DefaultGameObjectInjectionWorld.GetExistingSystem<ShipSpawnSystem>().TryGetSingleton(out SingletonShipSpawning spawningInfo);
+                global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<ShipSpawnSystem>().TryGetSingleton(out SingletonShipSpawning spawningInfo);
 
                 // Gives true for every state except Spawned, including Invalid, even when no load
                 // is running.
@@ -88,7 +87,7 @@ namespace SELRENEX.Unity.Game
             get
             {
                 EState state = DefaultWorldGetState();
-                World.DefaultGameObjectInjectionWorld.GetExistingSystem<ShipSpawnSystem>().TryGetSingleton(out SingletonShipSpawning spawningInfo);
+                global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<ShipSpawnSystem>().TryGetSingleton(out SingletonShipSpawning spawningInfo);
 
                 return (state == EState.Spawning || state == EState.NotSpawned) && spawningInfo.IsSpawningFromLoad;
             }
@@ -300,7 +299,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static EState DefaultWorldGetState()
         {
-            return World.DefaultGameObjectInjectionWorld.GetExistingSystem<ShipSpawnSystem>().GetState();
+            return global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<ShipSpawnSystem>().GetState();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
