@@ -15,5 +15,9 @@ namespace SELRENEX.Unity.Game
         public Difficulty Difficulty;
         public int SaveLoadVersion;
         public bool CampaignPersistenceToggled;
+        /// <summary>The string ids of the level's name and map description, and its splash art.</summary>
+        public string NameLocId;
+        public string MapDescriptionLocId;
+        public StreamableAssetContainer SplashArtAsset;
     }
 }

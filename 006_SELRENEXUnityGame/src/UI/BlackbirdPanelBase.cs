@@ -39,6 +39,8 @@ namespace SELRENEX.Unity.Game.UI
             public BlackbirdPanelGlobalLifetimeDependencyContainer(SELRENEX.Unity.Core.Input.InputSystem inputSystem)
             {
                 Add(inputSystem);
+                Add(new UISystem());
+                Add<SELRENEX.Unity.Game.Localize.IGameLocalization>(new SELRENEX.Unity.Game.Localize.GameLocalization());
             }
         }
 

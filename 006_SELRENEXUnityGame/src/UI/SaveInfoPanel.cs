@@ -11,6 +11,7 @@ using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Localize;
 using SELRENEX.Unity.Game.World;
 using UnityEngine;
+using Math = System.Math;
 
 namespace SELRENEX.Unity.Game.UI
 {
@@ -111,7 +112,7 @@ namespace SELRENEX.Unity.Game.UI
             {
                 // The format is looked up through Localization first, so a localized date/time
                 // order can replace the default "{0} {1}".
-                m_Date.text = string.Format(Localization.Get(m_DateFormatLocID),
+                m_Date.text = string.Format(global::Localization.Get(m_DateFormatLocID),
                     info.SaveTime.ToShortDateString(),
                     info.SaveTime.ToShortTimeString());
             }
@@ -121,7 +122,7 @@ namespace SELRENEX.Unity.Game.UI
                 // Minutes are floored from the total, so play time past an hour keeps counting
                 // minutes: 3725 seconds gives 62 minutes and 5 seconds, shown as "62:05" with the
                 // default format.
-                m_PlayTime.text = string.Format(Localization.Get(m_PlaytimeFormatLocID),
+                m_PlayTime.text = string.Format(global::Localization.Get(m_PlaytimeFormatLocID),
                         Math.Floor(info.PlayTime.TotalMinutes),
                         info.PlayTime.Seconds);
             }
@@ -306,6 +307,18 @@ namespace SELRENEX.Unity.Game.UI
             public string MapNameID;
             public string MapDescriptionID;
             public CommanderDescSaveState[] CommanderDescs;
+        }
+
+        private SELRENEX.Unity.Game.Localize.IGameLocalization mLocalizationManager;
+
+        /// <summary>Takes the grid's entries out of it.</summary>
+        private static void ClearGrid(UIGrid grid)
+        {
+            foreach (Transform child in grid.transform)
+            {
+                Destroy(child.gameObject);
+            }
+            grid.transform.DetachChildren();
         }
     }
 }

@@ -15,5 +15,17 @@ namespace SELRENEX.Unity.Game.UI
         {
             ShipbreakersMain.PresentationSaving -= handler;
         }
+
+        /// <summary>The string ids of the game's enum values.</summary>
+        public static EnumLocIDTable EnumLocalizationTable { get; set; } = EnumLocIDTable.CreateDefault();
+
+        /// <summary>Puts each localized label under the object into the text of its key again.</summary>
+        public static void TriggerLocalizeOnGameObjectAndChildren(UnityEngine.GameObject gameObject)
+        {
+            foreach (UILocalize localize in gameObject.GetComponentsInChildren<UILocalize>(true))
+            {
+                localize.key = localize.key;
+            }
+        }
     }
 }

@@ -123,6 +123,9 @@ namespace SELRENEX.Core.Utility.FixedPoint
             return (float)UnsafeDoubleValue(value);
         }
 
+        /// <summary>The value as a double.</summary>
+        public double UnsafeDoubleValue() => UnsafeDoubleValue(this);
+
         public static double UnsafeDoubleValue(Fixed64 value)
         {
             return value.RawValue / 4294967296.0;
