@@ -1,6 +1,6 @@
 using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Game.Components;
-using GameResources;
+using Unity.Rendering;
 using RetroLook;
 using RetroLook.Effects;
 using Sirenix.OdinInspector;

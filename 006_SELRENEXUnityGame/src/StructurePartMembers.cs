@@ -501,6 +501,12 @@ namespace SELRENEX.Unity.Game
 
         public List<RendererEntry> RendererData => new List<RendererEntry>(System.Array.ConvertAll(GetComponentsInChildren<Renderer>(), renderer => new RendererEntry { Renderer = renderer }));
 
+        /// <summary>True when the part is drawn by a skinned renderer.</summary>
+        public bool UseSkinning => GetComponentInChildren<SkinnedMeshRenderer>() != null;
+
+        /// <summary>The material that impacts on the part's renderer of the index meet (the part has one material).</summary>
+        public StructurePartMaterial GetImpactMaterial(int rendererIndex) => m_Material;
+
         /// <summary>The body the part moves with.</summary>
         public Rigidbody RigidBody => GetComponentInParent<Rigidbody>();
 

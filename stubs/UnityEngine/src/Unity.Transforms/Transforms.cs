@@ -17,6 +17,7 @@ namespace Unity.Transforms
     public struct CopyTransformToGameObject : IComponentData { }
     public struct CopyTransformFromGameObject : IComponentData { }
     public struct Static : IComponentData { }
+    public struct RotationMatrix : IComponentData { public float4x4 Value; }
 
     public struct LocalToWorld : IComponentData
     {

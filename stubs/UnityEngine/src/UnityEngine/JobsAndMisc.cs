@@ -75,6 +75,9 @@ namespace Unity.Rendering
         public int layer;
         public UnityEngine.Rendering.ShadowCastingMode castShadows;
         public bool receiveShadows;
+        public bool needMotionVectorPass;
+        public uint layerMask;
+        public int reflectionProbeIndex;
         public bool Equals(RenderMesh o) { return mesh == o.mesh && material == o.material && subMesh == o.subMesh && layer == o.layer && castShadows == o.castShadows && receiveShadows == o.receiveShadows; }
         public override bool Equals(object o) { return o is RenderMesh && Equals((RenderMesh)o); }
         public override int GetHashCode() { return (mesh != null ? mesh.GetHashCode() : 0) ^ (material != null ? material.GetHashCode() : 0) * 31 ^ subMesh; }
@@ -82,6 +85,21 @@ namespace Unity.Rendering
     public struct RenderBounds : Unity.Entities.IComponentData { public Unity.Mathematics.AABB Value; }
     public struct WorldRenderBounds : Unity.Entities.IComponentData { public Unity.Mathematics.AABB Value; }
     public struct DisableRendering : Unity.Entities.IComponentData { }
+    public struct PerInstanceCullingTag : Unity.Entities.IComponentData { }
+    public struct CastShadowsTag_ContinuousTemporal : Unity.Entities.IComponentData { }
+    public struct SHProbeTag : Unity.Entities.ISharedComponentData { }
+    public struct ReceiveShadowsTag : Unity.Entities.ISharedComponentData { }
+    public struct WriteMotionVectorTag : Unity.Entities.ISharedComponentData { }
+    /// <summary>The id the renderer draws a mesh's submesh at a level of detail by (made from the mesh's instance id).</summary>
+    public struct BatchMeshID
+    {
+        public static int Create(UnityEngine.Mesh mesh, int subMesh, int lod) { return mesh == null ? 0 : (mesh.GetInstanceID() * 31 + subMesh) * 8 + lod; }
+    }
+    public static class ShadowCastingModeExtensions
+    {
+        /// <summary>The engine's shadow mode as the entity renderer takes it (the same modes here).</summary>
+        public static UnityEngine.Rendering.ShadowCastingMode Convert(this UnityEngine.Rendering.ShadowCastingMode mode) { return mode; }
+    }
 }
 
 namespace Unity.Mathematics
@@ -89,6 +107,7 @@ namespace Unity.Mathematics
     public struct AABB
     {
         public float3 Center, Extents;
+        public static implicit operator AABB(UnityEngine.Bounds b) { return new AABB { Center = b.center, Extents = b.extents }; }
         public float3 Size { get { return Extents * 2f; } }
         public float3 Min { get { return Center - Extents; } }
         public float3 Max { get { return Center + Extents; } }

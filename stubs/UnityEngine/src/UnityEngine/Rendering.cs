@@ -251,6 +251,8 @@ namespace UnityEngine
         public int[] triangles { get; set; } = new int[0];
         public int vertexCount { get { return m_Vertices.Length; } }
         public int subMeshCount { get; set; } = 1;
+        /// <summary>A submesh's bounds: those of the whole mesh, which keeps one vertex list here.</summary>
+        public Rendering.SubMeshDescriptor GetSubMesh(int index) { return new Rendering.SubMeshDescriptor { bounds = bounds }; }
         public Bounds bounds { get; set; }
         public bool isReadable { get { return true; } }
         public void Clear() { m_Vertices = new Vector3[0]; normals = new Vector3[0]; uv = new Vector2[0]; colors = new Color[0]; triangles = new int[0]; bounds = default(Bounds); }
@@ -309,6 +311,7 @@ namespace UnityEngine
         public MotionVectorGenerationMode motionVectorGenerationMode { get; set; }
         public bool useLightProbes { get; set; } = true;
         public Rendering.ReflectionProbeUsage reflectionProbeUsage { get; set; } = Rendering.ReflectionProbeUsage.BlendProbes;
+        public int reflectionProbeIndex { get; set; } = -1;
         public void SetPropertyBlock(MaterialPropertyBlock properties) { m_Block.Clear(); if (properties != null) properties.CopyTo(m_Block); }
         public void GetPropertyBlock(MaterialPropertyBlock dest) { dest.Clear(); m_Block.CopyTo(dest); }
         public bool HasPropertyBlock() { return !m_Block.isEmpty; }
@@ -468,6 +471,9 @@ namespace UnityEngine
 
 namespace UnityEngine.Rendering
 {
+    /// <summary>A submesh of a mesh: its bounds.</summary>
+    public struct SubMeshDescriptor { public Bounds bounds { get; set; } }
+
     public enum ShadowCastingMode { Off, On, TwoSided, ShadowsOnly }
     public enum ReflectionProbeUsage { Off, BlendProbes, BlendProbesAndSkybox, Simple }
     public enum CameraEvent { BeforeDepthTexture, AfterDepthTexture, BeforeDepthNormalsTexture, AfterDepthNormalsTexture, BeforeGBuffer, AfterGBuffer, BeforeLighting, AfterLighting, BeforeFinalPass, AfterFinalPass, BeforeForwardOpaque, AfterForwardOpaque, BeforeImageEffectsOpaque, AfterImageEffectsOpaque, BeforeSkybox, AfterSkybox, BeforeForwardAlpha, AfterForwardAlpha, BeforeImageEffects, AfterImageEffects, AfterEverything }
