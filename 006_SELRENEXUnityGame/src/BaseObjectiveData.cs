@@ -64,5 +64,8 @@ namespace SELRENEX.Unity.Game
         public static bool operator !=(BaseObjectiveData a, BaseObjectiveData b) => !(a == b);
         public override bool Equals(object obj) => obj is BaseObjectiveData other && this == other;
         public override int GetHashCode() => Entity.GetHashCode();
+
+        /// <summary>Where the objective stands: paid out, complete, failed, else in progress.</summary>
+        public ObjectiveCompletionStatus completionStatus => IsPaidOut ? ObjectiveCompletionStatus.PaidOut : IsComplete ? ObjectiveCompletionStatus.Complete : IsFailed ? ObjectiveCompletionStatus.PrematureError : ObjectiveCompletionStatus.InProgress;
     }
 }

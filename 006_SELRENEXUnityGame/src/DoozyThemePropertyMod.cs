@@ -178,5 +178,20 @@ namespace SELRENEX.Unity.Game
         mod?.Apply(element);
       }
     }
+
+    /// <summary>Whether the mod is in force: turning it on applies it to its target.</summary>
+    public bool mEnabled;
+    public bool enabled
+    {
+      get => mEnabled;
+      set
+      {
+        mEnabled = value;
+        if (value)
+        {
+          Apply();
+        }
+      }
+    }
   }
 }

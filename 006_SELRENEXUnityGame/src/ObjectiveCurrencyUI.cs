@@ -135,7 +135,7 @@ namespace SELRENEX.Unity.Game
 
             m_CurrencyEntryPrefab.SetActive(true);
 
-            var completionStatus = World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentData<ObjectiveComponent>(mObjective).completionStatus;
+            var completionStatus = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentData<BaseObjectiveData>(mObjective).completionStatus;
             var completeStatus = completionStatus.IsComplete();
             // The work-order look applies only to objectives that are not complete while hab
             // objectives can still be completed. It also suppresses the in-progress look.
