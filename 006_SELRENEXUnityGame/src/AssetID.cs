@@ -15,5 +15,8 @@ namespace SELRENEX.Unity.Game
         public bool Equals(AssetID<T> other) => Value.Equals(other.Value);
         public override bool Equals(object obj) => obj is AssetID<T> other && Equals(other);
         public override int GetHashCode() => Value.GetHashCode();
+
+        /// <summary>The first part of the ID; a player action's carries its action type (PlayerActionTypeID).</summary>
+        public static explicit operator int(AssetID<T> id) => id.Value.x;
     }
 }

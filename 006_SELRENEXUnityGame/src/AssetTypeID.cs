@@ -150,6 +150,9 @@ namespace SELRENEX.Unity.Game
 
             writer.Write(id);
         }
+
+        /// <summary>The asset's ID as its shared component holds it.</summary>
+        public static implicit operator AssetTypeID<T>(AssetID<T> id) => new AssetTypeID<T>(id.Value);
     }
 
 

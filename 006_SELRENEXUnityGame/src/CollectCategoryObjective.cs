@@ -27,5 +27,9 @@ namespace SELRENEX.Unity.Game
 
         public bool IsFailed(BaseObjectiveData baseObjectiveData)
         { return false; }
+
+        /// <summary>The handle of what the objective asks for (its category), and its standing as the progress system reads it.</summary>
+        public AssetTypeID<CategoryAsset> Asset => CategoryID;
+        public PlayerObjectiveData.ECompletionStatus Status { get; set; }
     }
 }

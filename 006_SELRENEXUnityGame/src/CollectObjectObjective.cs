@@ -27,5 +27,9 @@ namespace SELRENEX.Unity.Game
 
         public bool IsFailed(BaseObjectiveData baseObjectiveData)
         { return false; }
+
+        /// <summary>The handle of what the objective asks for (its object), and its standing as the progress system reads it.</summary>
+        public AssetTypeID<ObjectInfoAsset> Asset => InfoID;
+        public PlayerObjectiveData.ECompletionStatus Status { get; set; }
     }
 }

@@ -35,5 +35,11 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public float MaxBreakerResistanceDistance = 10f;
         [SerializeField] public float MaxBreakerResistanceChance = 0.5f;
         [SerializeField] public float MaxBreakerTrainingDistance = 10f;
+
+        /// <summary>The objectives posted, their progress reports, the action trackers' settings and the player's entity.</summary>
+        public ObjectiveDatabase ObjectiveSettings { get; } = new ObjectiveDatabase();
+        public PlayerObjectiveSystem PlayerObjectiveSystem { get; } = new PlayerObjectiveSystem();
+        public TrackerSettings TrackerSettings { get; } = new TrackerSettings();
+        public GaGameManager GaGameManager { get; } = new GaGameManager();
     }
 }

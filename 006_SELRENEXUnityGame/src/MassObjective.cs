@@ -35,5 +35,9 @@ namespace SELRENEX.Unity.Game
 
             return (baseObjectiveData.QuantityCompleted + remainingMass < baseObjectiveData.TargetQuantity);
         }
+
+        /// <summary>What the objective asks for (its category's salvage, in credits), and its standing as the progress system reads it.</summary>
+        public ObjectiveDefinitionHandle Asset => ObjectiveDefinition.Of(CategoryID, ObjectiveDefinition.CreditsID);
+        public PlayerObjectiveData.ECompletionStatus Status { get; set; }
     }
 }

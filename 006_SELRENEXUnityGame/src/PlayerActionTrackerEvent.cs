@@ -36,5 +36,24 @@ namespace SELRENEX.Unity.Game
             TrackingOperationType = MathUtility.OperationType.Add;
             TrackingOperationValue = 1;
         }
+
+        /// <summary>
+        /// The action as the control objectives report it: its tracker (by ID; the tracking asset's when unset),
+        /// its uses, the player, and whether it is active or failed.
+        /// </summary>
+        public AssetTypeID<PlayerActionTrackerAsset> mActionID;
+        public AssetTypeID<PlayerActionTrackerAsset> ActionID { get => !mActionID.IsValid && TrackingAsset != null ? TrackingAsset.ID : mActionID; set => mActionID = value; }
+        public int UseCount { get; set; }
+        public int TotalUseCount { get; set; }
+        public global::Unity.Entities.Entity ActivePlayerEntity { get; set; }
+        public bool IsActive { get; set; }
+        public bool Failed { get; set; }
+        public AssetTypeID<PlayerActionTrackerAsset> Asset { get; set; }
+
+        /// <summary>Reports the action of the action's entity to the game's listeners.</summary>
+        public static void PackIn_Entity(global::Unity.Entities.EntityManager entityManager, global::Unity.Entities.Entity actionEntity, PlayerActionTrackerEvent ev)
+        {
+            Services.Events.RaiseEvent(ev);
+        }
     }
 }

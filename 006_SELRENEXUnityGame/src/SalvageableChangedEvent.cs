@@ -20,6 +20,8 @@ namespace SELRENEX.Unity.Game
 			Destroyed,
 			Processed,
 			Detected,
+			/// <summary>The name the objective trackers give a processed salvageable.</summary>
+			Salvaged = Processed,
 			/// <summary>No state of its own: a salvage trigger set to Default applies its damage instead.</summary>
 			Default
 		}
@@ -194,5 +196,10 @@ namespace SELRENEX.Unity.Game
 		/// <summary>What the salvaged object paid: the credits of a processed object (salvage here pays no sigils).</summary>
 		public struct SalvageablePayout { public float Credits; public float Sigils; }
 		public SalvageablePayout mSalvageable => new SalvageablePayout { Credits = m_State == SalvageableState.Processed && m_SalvageableInfo != null ? m_SalvageableInfo.m_ItemValue : 0f };
+
+		/// <summary>The salvaged object's info ID, the IDs of its categories, and what it paid in currency (credits).</summary>
+		public AssetTypeID<ObjectInfoAsset> ObjectID => RewardInfo.ObjectInfoAsset != null ? RewardInfo.ObjectInfoAsset.ID : default;
+		public List<AssetTypeID<CategoryAsset>> CategoryIDs => m_Categories != null ? m_Categories.ConvertAll(category => category.ID) : new List<AssetTypeID<CategoryAsset>>();
+		public List<ProcessedSalvageableCurrencyInfo> Rewards => new List<ProcessedSalvageableCurrencyInfo> { new ProcessedSalvageableCurrencyInfo { CurrencyID = ObjectiveDefinition.CreditsID, Amount = m_SalvageableInfo != null ? m_SalvageableInfo.m_ItemValue : 0f } };
 	}
 }

@@ -24,6 +24,15 @@ namespace SELRENEX.Unity.Game
 			public SalvagedBy m_SalvagedBy;
 		}
 
+		/// <summary>
+		/// An amount of one currency that a salvaged entity paid.
+		/// </summary>
+		public struct ProcessedSalvageableCurrencyInfo
+		{
+			public AssetTypeID<CurrencyAsset> CurrencyID;
+			public float Amount;
+		}
+
 		public EntityQuery mSalvagedQuery;
 		public Dictionary<Entity, ProcessedSalvageableInfo> mProcessedSalvageables;
 		public Dictionary<Entity, ProcessedSalvageableInfo> mDestroyedSalvageables;

@@ -55,12 +55,22 @@ namespace SELRENEX.Unity.Game
             mEntityCommandBufferSystem = World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
             mSalvagedItems = new List<SalvagedItem>();
             mObjectiveActions = new List<ActionModification>();
+
+            // The objectives that salvage counts toward, and the events that report the salvage and the actions.
+            mCollectObjectObjectiveQuery = GetEntityQuery(ComponentType.ReadOnly<CollectObjectObjective>(), ComponentType.ReadOnly<BaseObjectiveData>());
+            mCollectCategoryObjectiveQuery = GetEntityQuery(ComponentType.ReadOnly<CollectCategoryObjective>(), ComponentType.ReadOnly<BaseObjectiveData>());
+            mMassObjectiveQuery = GetEntityQuery(ComponentType.ReadOnly<MassObjective>(), ComponentType.ReadOnly<BaseObjectiveData>());
+            mYieldObjectiveQuery = GetEntityQuery(ComponentType.ReadOnly<YieldObjective>(), ComponentType.ReadOnly<BaseObjectiveData>());
+            Services.Events.Register<SalvageableChangedEvent>(SalvageableChangedEventHandler);
+            Services.Events.Register<PlayerActionTrackerEvent>(OnPlayerActionTrackerEvent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnDestroy()
         {
             base.OnDestroy();
+            Services.Events.Unregister<SalvageableChangedEvent>(SalvageableChangedEventHandler);
+            Services.Events.Unregister<PlayerActionTrackerEvent>(OnPlayerActionTrackerEvent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -27,7 +27,7 @@ namespace SELRENEX.Unity.Game
                     },
                     All = new ComponentType[]
                     {
-                        ComponentType.ReadOnly<ObjectiveComponent>()
+                        ComponentType.ReadOnly<BaseObjectiveData>()
                     }
                 }
             );
