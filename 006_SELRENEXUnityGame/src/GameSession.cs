@@ -59,7 +59,12 @@ namespace SELRENEX.Unity.Game
 			GOTD = 14,
 			CHAPTER_LOCK = 15,
 			BOOST_GRAB = 16,
-			DIALOGUE = 17
+			DIALOGUE = 17,
+			// The states under the names the HUD's glass mode uses; the bokeh of the radial menu is
+			// a state that nothing here enters yet.
+			InFlight = Gameplay,
+			Death = GameOver,
+			RMBokeh = 18
 		}
 
 		/// <summary>
@@ -459,5 +464,11 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The state of the game, as this session sees it.</summary>
 		public GameState CurrentState => CurrentGameState;
+
+		/// <summary>The session that Main runs, or null between sessions.</summary>
+		public static GameSession Instance => Main.Instance != null ? Main.Instance.CurrentGameSession : null;
+
+		/// <summary>What the screens read of the session: its type, as a level's data names it.</summary>
+		public LevelAsset.LevelData SessionData => new LevelAsset.LevelData { SessionType = CurrentSessionType };
 	}
 }

@@ -455,6 +455,8 @@ namespace SELRENEX.Unity.Game
             {
                 mGlobalServices.Add<IProgramProfileProvider>(new ProgramProfileProvider(resetGameProfileSetting,
                                                                                         useInMemoryProgramProfile));
+                // What the store keeps of the player across levels.
+                PlayerPersistentData.Instance = new PlayerPersistentData();
             }
         }
 
@@ -552,6 +554,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<VaporizationService>(new VaporizationService());
             // Turns the shift's salvage, reward tiers and completed levels into XP rewards.
             mGlobalServices.Add<ShiftXPTrackerService>(new ShiftXPTrackerService());
+            // The checkout that the vending machines' demolition-charge purchases go through.
+            mGlobalServices.Add<Analytics.DemoCheckoutService>(new Analytics.DemoCheckoutService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

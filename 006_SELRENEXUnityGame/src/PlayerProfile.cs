@@ -38,6 +38,7 @@ namespace SELRENEX.Unity.Game
             RandomSceneHistory = new List<PlayerActionTrackerAsset>(2);
             StickerPlacements = new Dictionary<StickerSlotAsset, StickerAsset>();
             NarrativeInventory = new NarrativeInventory();
+            Inventory = new Inventory();
 
             FoodChoice = LynxFoodOption.None;
 
@@ -578,5 +579,7 @@ namespace SELRENEX.Unity.Game
             amount = currency != null ? currency.Amount : 0d;
             return currency != null;
         }
+        /// <summary>The credits the player holds.</summary>
+        public float CreditBalance => mCredits;
     }
 }

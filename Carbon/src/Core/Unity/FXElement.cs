@@ -90,5 +90,20 @@ namespace Carbon.Core.Unity
 
         /// <summary>Readies a copy taken from the pool as a fresh effect: its own object, no custom parameters.</summary>
         public void PostAwake() => InitializeFXElement();
+
+        /// <summary>
+        /// The effect as an entity prefab with the object it drives, the id of its object pool and how copies are spawned from it.
+        /// </summary>
+        public global::Unity.Entities.Entity EntityAsPrefab;
+        public GameObject UnitySpawnEntity;
+        public int GameObjectPoolID => gameObject.GetInstanceID();
+        public UnityObjectPoolAttributes.PoolsSpawnProperties SpawnProperties = new UnityObjectPoolAttributes.PoolsSpawnProperties();
+
+        /// <summary>Sets a vector parameter of the effect (FXInterfaceIDs) on its materials.</summary>
+        public void SetVector4(int id, Vector4 value)
+        {
+            foreach (Renderer renderer in FXObject.GetComponentsInChildren<Renderer>(true))
+                renderer.material.SetVector(id, value);
+        }
     }
 }
