@@ -38,5 +38,10 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The player's character (its narrative inventory).</summary>
         public PlayerCharacterManager GaCharacterManager { get; } = new PlayerCharacterManager();
+        /// <summary>The objectives posted, their progress reports, the action trackers' settings and the player's entity.</summary>
+        public ObjectiveDatabase ObjectiveSettings { get; } = new ObjectiveDatabase();
+        public PlayerObjectiveSystem PlayerObjectiveSystem { get; } = new PlayerObjectiveSystem();
+        public TrackerSettings TrackerSettings { get; } = new TrackerSettings();
+        public GaGameManager GaGameManager { get; } = new GaGameManager();
     }
 }

@@ -20,6 +20,8 @@ namespace SELRENEX.Unity.Game
 			Destroyed,
 			Processed,
 			Detected,
+			/// <summary>The name the objective trackers give a processed salvageable.</summary>
+			Salvaged = Processed,
 			/// <summary>No state of its own: a salvage trigger set to Default applies its damage instead.</summary>
 			Default
 		}
@@ -214,5 +216,10 @@ namespace SELRENEX.Unity.Game
 			public float NumCredits => mEvent.m_SalvageableInfo != null ? mEvent.m_SalvageableInfo.m_ItemValue : System.Math.Abs(mEvent.ValueDelta);
 			public float NumKgInCorpse => mEvent.m_Mass;
 		}
+
+		/// <summary>The salvaged object's info ID, the IDs of its categories, and what it paid in currency (credits).</summary>
+		public AssetTypeID<ObjectInfoAsset> ObjectID => RewardInfo.ObjectInfoAsset != null ? RewardInfo.ObjectInfoAsset.ID : default;
+		public List<AssetTypeID<CategoryAsset>> CategoryIDs => m_Categories != null ? m_Categories.ConvertAll(category => category.ID) : new List<AssetTypeID<CategoryAsset>>();
+		public List<ProcessedSalvageableCurrencyInfo> Rewards => new List<ProcessedSalvageableCurrencyInfo> { new ProcessedSalvageableCurrencyInfo { CurrencyID = ObjectiveDefinition.CreditsID, Amount = m_SalvageableInfo != null ? m_SalvageableInfo.m_ItemValue : 0f } };
 	}
 }
