@@ -60,5 +60,7 @@ namespace SELRENEX.Unity.Game {
         /// <summary>A query of the amount the player holds, read anew each time it is asked.</summary>
         public Func<float> GetPlayerQuery() => () => BankAmount;
         public AssetTypeID<CurrencyAsset> GetTypeID() => ID;
+
+        public AssetTypeID<CurrencyAsset> AssetTypeID => ID;
     }
 }

@@ -150,5 +150,23 @@ namespace SELRENEX.Unity.Game
             foreach (KeyValuePair<AssetTypeID<CurrencyAsset>, CurrencyAsset> currency in CurrencyAssets)
                 currency.Value.mBankAmount = Currencies.TryGetValue(currency.Key, out CurrencyInstance instance) ? instance.Amount : 0f;
         }
+
+        /// <summary>The player's balance of a currency: credits are the profile's, the others this controller's.</summary>
+        public float GetAmount(AssetTypeID<CurrencyAsset> currencyAssetId)
+        {
+            if (mCreditsAsset != null && mCreditsAsset.ID == currencyAssetId)
+                return PlayerProfileService.Instance?.Profile?.mCredits ?? 0f;
+            CurrencyInstance instance = GetCurrency(currencyAssetId);
+            return instance != null ? instance.Amount : 0f;
+        }
+
+        /// <summary>Takes amount of the currency from the player's balance, for the reason given.</summary>
+        public void SubtractAmount(float amount, CurrencyAsset currency, TransactionType transactionType)
+        {
+            if (currency == mCreditsAsset && PlayerProfileService.Instance?.Profile != null)
+                PlayerProfileService.Instance.Profile.mCredits -= amount;
+            else
+                ChangeCurrency(currency.ID, amount, false);
+        }
     }
 }

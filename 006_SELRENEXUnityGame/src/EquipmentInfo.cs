@@ -43,5 +43,11 @@ namespace SELRENEX.Unity.Game
             hashCode = hashCode * -1521134295 + System.StringComparer.InvariantCulture.GetHashCode(m_EquipmentName);
             return hashCode;
         }
+
+        /// <summary>The kinds of equipment whose upgrades are counted per certification rank.</summary>
+        public static readonly EquipmentInfo LifeSupport = new EquipmentInfo { m_EquipmentName = nameof(LifeSupport) };
+        public static readonly EquipmentInfo Vehicle = new EquipmentInfo { m_EquipmentName = nameof(Vehicle) };
+        public static readonly EquipmentInfo ResourceBin = new EquipmentInfo { m_EquipmentName = nameof(ResourceBin) };
+        public static readonly EquipmentInfo NonResourceBin = new EquipmentInfo { m_EquipmentName = nameof(NonResourceBin) };
     }
 }

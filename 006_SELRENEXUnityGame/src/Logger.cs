@@ -7,5 +7,11 @@ namespace SELRENEX.Unity.Game
 		{
 			LynxDebug.Log(message);
 		}
+
+		/// <summary>Logs an error whose text fills the format's {0}, {1} ... slots with args.</summary>
+		public static void LogError(string format, params object[] args)
+		{
+			LynxDebug.LogError(args.Length > 0 ? string.Format(format, args) : format);
+		}
 	}
 }

@@ -554,6 +554,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<VaporizationService>(new VaporizationService());
             // The checkout that the vending machines' demolition-charge purchases go through.
             mGlobalServices.Add<Analytics.DemoCheckoutService>(new Analytics.DemoCheckoutService());
+            // Checks and runs the purchases of upgrades.
+            mGlobalServices.Add<UpgradeService>(new UpgradeService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -542,5 +542,15 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The credits the player holds.</summary>
         public float CreditBalance => mCredits;
+
+        /// <summary>The upgrades bought, the balances they are paid from, and the tier held in a certification.</summary>
+        public BuyableUpgradeData BuyableUpgradeData => new BuyableUpgradeData(Upgrades);
+        public CurrencyController PlayerCredits => CurrencyController;
+        public CertificationRankData GetCertificationDataForType(CertificationType type) => new CertificationRankData(CertificationTiers.TryGetValue(type, out int tier) ? tier : 0);
+
+        /// <summary>The upgrade trees of the life support, the cargo bins and the vehicle.</summary>
+        public UpgradeTreeAsset LifeSupportUpgradeTree { get; set; }
+        public UpgradeTreeAsset CargoUpgradeTree { get; set; }
+        public UpgradeTreeAsset VehicleUpgradeTree { get; set; }
     }
 }

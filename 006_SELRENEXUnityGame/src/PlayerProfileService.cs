@@ -499,5 +499,7 @@ namespace SELRENEX.Unity.Game
         public bool IsEquipped(string itemID) => mEquippedItemIDs.Contains(itemID);
         /// <summary>An equipped item is taken off, one not equipped is put on.</summary>
         public void OnItemEquipped(InventoryItemAsset item) { if (!mEquippedItemIDs.Remove(item.AssetID)) mEquippedItemIDs.Add(item.AssetID); }
+
+        public PlayerProfile CurrentProfile => mProfile;
     }
 }

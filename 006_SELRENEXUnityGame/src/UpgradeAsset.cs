@@ -143,5 +143,15 @@ namespace SELRENEX.Unity.Game
             //by default our implementation is to do nothing
             //override this as needed in subclasses of this class
         }
+
+        /// <summary>Upgrades that require this one, linked by UpgradeService where no tree links them.</summary>
+        [SerializeField]
+        public List<UpgradeAsset> m_DependentUpgrades = new List<UpgradeAsset>();
+
+        public List<UpgradeAsset> DependentUpgrades => m_DependentUpgrades;
+
+        /// <summary>The key the profile keeps a bought upgrade by: the profile holds the upgrade assets themselves.</summary>
+        public UpgradeAsset AssetTypeID => this;
+        public UpgradeAsset GetAssetTypeID() => this;
     }
 }

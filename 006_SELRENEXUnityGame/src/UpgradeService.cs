@@ -1,14 +1,11 @@
 using System.Collections.Generic;
 
-using SELRENEX.CloudkickerAPI;
-
 using Carbon.Audio.Unity;
 using Carbon.Core.Services;
 
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 
-using Logger = Cloudkicker.Logger;
 
 namespace SELRENEX.Unity.Game
 {
@@ -31,8 +28,8 @@ namespace SELRENEX.Unity.Game
 
         void ISetUp.SetUp()
         {
-            mPlayerProfileService = Core.Instance.GetService<PlayerProfileService>();
-            mSettings = Core.Instance.GetService<MainSettings>();
+            mPlayerProfileService = PlayerProfileService.Instance;
+            mSettings = MainSettings.Instance;
 
             UpgradeService.Instance = this;
         }
@@ -48,7 +45,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void CreateUpgradeDependencies()
         {
-            var allUpgrades = Game.Instance.mEquipmentUpgradeAssetCollection.Items;
+            var allUpgrades = Services.Get<Attribute2022>().Upgrades.mResolver.Upgrades.Keys;
             foreach (var upgrade in allUpgrades)
             {
                 foreach (var subUpgrade in upgrade.DependentUpgrades)
@@ -212,7 +209,7 @@ namespace SELRENEX.Unity.Game
 
             //okay we can buy this upgrade, but do we have the credits to purchase it?
             bool canPurchaseUpgrade = true;
-            var credits = Core.Instance.GetService<PlayerProfileService>().CurrentProfile.PlayerCredits;
+            var credits = mPlayerProfileService.CurrentProfile.PlayerCredits;
             foreach (var price in upgrade.Price)
             {
                 var amount = credits.GetAmount(price.CurrencyAsset.AssetTypeID);
@@ -299,14 +296,14 @@ namespace SELRENEX.Unity.Game
             upgrade.ApplyUpgrade();
 
             //process any PATs
-            if (upgrade.UpgradePurchasedPAT != null && SELRENEX.Core.IsInitialized && Core.Instance.PlayerActionTracker != null)
+            if (upgrade.UpgradePurchasedPAT != null && PlayerActionTrackerService.Instance != null)
             {
                 // Reports only when the core and tracker exist, so purchases made before
                 // initialization skip the tracker.
-                Core.Instance.PlayerActionTracker.ReportAction(upgrade.UpgradePurchasedPAT.AssetTypeID);
+                Services.Events.RaiseEvent(PlayerActionTrackerEvent.GetEvent(upgrade.UpgradePurchasedPAT));
             }
 
-            Core.Instance.EventSystem.Send(new UpgradePurchasedEvent { AppliedUpgrade = upgrade });
+            Services.Events.RaiseEvent(UpgradePurchasedEvent.GetEvent(upgrade));
         }
 
         /// <summary>

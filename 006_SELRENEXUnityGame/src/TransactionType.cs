@@ -1,0 +1,10 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// Why currency left or reached the player's balance.
+    /// </summary>
+    public enum TransactionType
+    {
+        UpgradePurchased
+    }
+}
