@@ -91,5 +91,11 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Destroys the object after delay seconds.</summary>
         public static void Destroy(this GameObject gameObject, float delay) => Object.Destroy(gameObject, delay);
+
+        /// <summary>The T on the component's object.</summary>
+        public static T GetCachedComponent<T>(this Component component) where T : Component => component.GetComponent<T>();
+
+        /// <summary>Destroys the object (a material, a texture ...) at the end of the frame.</summary>
+        public static void Destroy(this Object obj) => Object.Destroy(obj);
     }
 }

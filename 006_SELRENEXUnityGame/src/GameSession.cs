@@ -59,7 +59,16 @@ namespace SELRENEX.Unity.Game
 			GOTD = 14,
 			CHAPTER_LOCK = 15,
 			BOOST_GRAB = 16,
-			DIALOGUE = 17
+			DIALOGUE = 17,
+			// Where the player is, as the camera's layers and the ambience follow it: in the hab, at
+			// the debrief, boarding or in a ship, boarding or in the transport, or between them.
+			InHab = 18,
+			Debrief = 19,
+			InShip = 20,
+			BoardShip = 21,
+			BoardTransport = 22,
+			InTransport = 23,
+			InTransition = 24
 		}
 
 		/// <summary>

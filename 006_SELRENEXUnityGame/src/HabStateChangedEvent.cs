@@ -20,7 +20,11 @@ namespace SELRENEX.Unity.Game
             Close,
             Destroyed,
             StartHab,
-            EndHab
+            EndHab,
+            // The hab's loading steps: laying out its modules (an enforced or a new layout), then done.
+            HabLoadEnforcedLayout,
+            HabLoadNewLayout,
+            HabLoadComplete
         }
 
         /// <summary>The Hab's new mode (the state).</summary>

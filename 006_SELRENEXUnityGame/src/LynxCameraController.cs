@@ -2,14 +2,11 @@ using Carbon.Audio.Unity;
 using UnityEngine;
 using Cinemachine;
 using Carbon.Audio;
-using CarbonUnity.Core.Audio;
 using Carbon.Core.Events;
 using Carbon.Localization.Core;
-using CarbonUnity.Core;
 using static SELRENEX.Unity.Game.GameSession;
 using System.Collections.Generic;
 using System.Linq;
-using CarbonUnity.Localization;
 using Carbon.Core.Unity.Tools;
 using UnityEngine.Rendering;
 
@@ -160,10 +157,19 @@ namespace SELRENEX.Unity.Game
 			{
 				m_MainCamera   = GetComponent<Camera>();
 			}
+
+            Services.Events.Register<HabStateChangedEvent>(OnHabStateChangedEvent);
+            Services.Events.Register<GameStateChangedEvent>(OnGameStateChangedEvent);
+            Services.Events.Register<ApplyDeathScreenVFXEvent>(ShowDeathScreenVFX);
+            Services.Events.Register<ScannerStateChangedEvent>(OnScannerStateChangedEvent);
         }
 
         public void OnDestroy()
         {
+            Services.Events.Unregister<HabStateChangedEvent>(OnHabStateChangedEvent);
+            Services.Events.Unregister<GameStateChangedEvent>(OnGameStateChangedEvent);
+            Services.Events.Unregister<ApplyDeathScreenVFXEvent>(ShowDeathScreenVFX);
+            Services.Events.Unregister<ScannerStateChangedEvent>(OnScannerStateChangedEvent);
         }
 
         public void Start()
@@ -218,13 +224,13 @@ namespace SELRENEX.Unity.Game
 
 		public void OnGameStateChangedEvent(GameStateChangedEvent ev)
 		{
-			mCameraLayerManager?.UpdateCameraLayers(DataCenter.GameSession.GameState);
+			mCameraLayerManager?.UpdateCameraLayers(CurrentGameState);
 
 			// The camera layers are updated even when the event carries no analog. Only the
 			// ambience swap depends on it.
-			if (ev.Analog == null) return;
+			if (ev == null) return;
 
-			switch (ev.Analog.mNewState)
+			switch (ev.GameState)
 			{
 				case GameState.BoardShip:
 				case GameState.InShip:
@@ -272,7 +278,7 @@ namespace SELRENEX.Unity.Game
 
 	        if (mCameraLayerManager != null)
 	        {
-		        mCameraLayerManager.UpdateCameraLayers(DataCenter.GameSession.GameState);
+		        mCameraLayerManager.UpdateCameraLayers(CurrentGameState);
 	        }
         }
     }

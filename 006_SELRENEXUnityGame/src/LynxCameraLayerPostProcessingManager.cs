@@ -1,6 +1,5 @@
 using System.Collections.Generic;
-using Carbon.Core.Debug;
-using Carbon.Core.Unity.Tools;using Carbon.Core.Variables;
+using Carbon.Core.Unity.Tools;
 using RetroLookProHDRP.Effects.DigitalDistortion;
 using Unity.Entities;
 using UnityEngine;
@@ -57,7 +56,7 @@ namespace SELRENEX.Unity.Game
 		{
 			// Falls back to the current game state when the hab state is not one of the load
 			// states listed below.
-			var state = Instance.GameState;
+			var state = CurrentGameState;
 	        
 			switch (habState)
 			{
@@ -92,7 +91,7 @@ namespace SELRENEX.Unity.Game
 			// reapplied only when the camera is at the 15 field of view, the cut state is not
 			// Default, or the custom pass volume is not global. Otherwise the call does nothing.
 			if (mLayerSettings.TryGetValue(state, out var settings)
-				&& (state != Instance.GameState || mCamera.fieldOfView == 15 ||
+				&& (state != CurrentGameState || mCamera.fieldOfView == 15 ||
 				    AffectedElementsRendering.mInstance.mCustomCutState != AffectedElementsRendering.CustomeCutState.Default ||
 				    AffectedElementsRendering.mInstance.mCustomPass.volume.isGlobal == false
 				))
@@ -234,7 +233,7 @@ namespace SELRENEX.Unity.Game
         
 		public void ApplyDeathScreenVFX()
 		{
-			var mEntityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+			var mEntityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 			var query     = mEntityManager.CreateEntityQuery(typeof(ApplyDeathScreenVFX));
 			// GetSingletonEntity throws unless exactly one entity carries ApplyDeathScreenVFX.
 			var tag = query.GetSingletonEntity();

@@ -533,5 +533,24 @@ namespace SELRENEX.Unity.Game
         }
 
         #endregion
+
+        /// <summary>
+        /// The quad the store is drawn onto in the hab, and the full-screen pass that draws it with
+        /// a copy of the preview material.
+        /// </summary>
+        [SerializeField]
+        public GameObject m_RenderingQuad;
+
+        public GameObject RenderingQuad => m_RenderingQuad;
+
+        public AffectedElementsRendering.ScreenPass SetupCustomPassVolume()
+        {
+            return new AffectedElementsRendering.ScreenPass
+            {
+                name = "VendingMachineQuad",
+                targetDisplay = 0,
+                fullscreenPassMaterial = new Material(m_PreviewMaterial)
+            };
+        }
     }
 }
