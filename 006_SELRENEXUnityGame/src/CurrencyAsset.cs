@@ -64,5 +64,7 @@ namespace SELRENEX.Unity.Game {
         public CurrencyAsset Currency => this;
         public AssetTypeID<CurrencyAsset> CurrencyType => ID;
         public Sprite CurrencyIcon => Data.CurrencyImage;
+
+        public AssetTypeID<CurrencyAsset> AssetTypeID => ID;
     }
 }

@@ -65,6 +65,15 @@ namespace SELRENEX.Unity.Game
 			InFlight = Gameplay,
 			Death = GameOver,
 			RMBokeh = 18
+			// Where the player is, as the camera's layers and the ambience follow it: in the hab, at
+			// the debrief, boarding or in a ship, boarding or in the transport, or between them.
+			InHab = 18,
+			Debrief = 19,
+			InShip = 20,
+			BoardShip = 21,
+			BoardTransport = 22,
+			InTransport = 23,
+			InTransition = 24
 		}
 
 		/// <summary>

@@ -23,6 +23,10 @@ namespace SELRENEX.Unity.Game
             EndHab,
             /// <summary>The habitat is coming back from its pause.</summary>
             Unpausing
+            // The hab's loading steps: laying out its modules (an enforced or a new layout), then done.
+            HabLoadEnforcedLayout,
+            HabLoadNewLayout,
+            HabLoadComplete
         }
 
         /// <summary>The Hab's new mode (the state).</summary>

@@ -556,6 +556,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<ShiftXPTrackerService>(new ShiftXPTrackerService());
             // The checkout that the vending machines' demolition-charge purchases go through.
             mGlobalServices.Add<Analytics.DemoCheckoutService>(new Analytics.DemoCheckoutService());
+            // Checks and runs the purchases of upgrades.
+            mGlobalServices.Add<UpgradeService>(new UpgradeService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -146,5 +146,14 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The loc ID of the upgrade's name, as unlock lists show it.</summary>
         public string DisplayName => m_UpgradeName;
+        /// <summary>Upgrades that require this one, linked by UpgradeService where no tree links them.</summary>
+        [SerializeField]
+        public List<UpgradeAsset> m_DependentUpgrades = new List<UpgradeAsset>();
+
+        public List<UpgradeAsset> DependentUpgrades => m_DependentUpgrades;
+
+        /// <summary>The key the profile keeps a bought upgrade by: the profile holds the upgrade assets themselves.</summary>
+        public UpgradeAsset AssetTypeID => this;
+        public UpgradeAsset GetAssetTypeID() => this;
     }
 }
