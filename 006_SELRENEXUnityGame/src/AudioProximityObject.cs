@@ -170,5 +170,8 @@ namespace SELRENEX.Unity.Game
 
             mInitialized = false;
         }
+
+        /// <summary>The range the proximity is measured within, as set from outside (a cloud's radius).</summary>
+        public float ProximityOverride { get => CurrentRange; set => CurrentRange = value; }
     }
 }

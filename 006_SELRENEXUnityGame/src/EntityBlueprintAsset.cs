@@ -365,5 +365,18 @@ namespace SELRENEX.Unity.Game
             // same.
             System.Array.Sort(m_ComponentDataAssets, kComponentDataAssetTypeComparer);
         }
+
+        /// <summary>
+        /// Whether one of the blueprint's component assets gives its entity a T.
+        /// </summary>
+        public bool UsesComponent<T>()
+        {
+            foreach (var asset in m_ComponentDataAssets)
+            {
+                if (asset != null && System.Linq.Enumerable.Contains(asset.GetTypes(), typeof(T)))
+                    return true;
+            }
+            return false;
+        }
     }
 }

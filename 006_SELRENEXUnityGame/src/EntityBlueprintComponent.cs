@@ -239,5 +239,7 @@ namespace SELRENEX.Unity.Game
 		public Entity Value => mEntity;
 		/// <summary>The rigidbody on the blueprint's object, if it has one.</summary>
 		public bool TryGetRigidbody(out Rigidbody rb) => TryGetComponent(out rb);
+		/// <summary>The blueprint the entity is spawned from.</summary>
+		public EntityBlueprintAsset EntityBlueprint => m_BlueprintAsset;
 	}
 }

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.VFX;
+using EventSystem = Carbon.EventSystem;
 
 namespace SELRENEX.Unity.Game
 {

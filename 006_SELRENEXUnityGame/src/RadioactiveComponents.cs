@@ -79,6 +79,12 @@ namespace SELRENEX.Unity.Game
         public float BurningPlayerDamageMinHealthThreshold;
 
         /// <summary>
+        /// The cloud's state and its radius in that state, grown by what it has grown.
+        /// </summary>
+        public CloudState State => CurrentState;
+        public float Radius => (CurrentState == CloudState.Burning ? BurningRadius : NormalRadius) + CurrentRadiusGrowth;
+
+        /// <summary>
         /// Bounds and Strength both map onto NormalRadius, so setting either one changes the other.
         /// The burning values are never touched by them.
         /// </summary>
