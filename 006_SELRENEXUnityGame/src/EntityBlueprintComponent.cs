@@ -241,6 +241,10 @@ namespace SELRENEX.Unity.Game
 		public bool TryGetRigidbody(out Rigidbody rb) => TryGetComponent(out rb);
 		/// <summary>The blueprint the entity is spawned from.</summary>
 		public EntityBlueprintAsset EntityBlueprint => m_BlueprintAsset;
+		/// <summary>The entity the blueprint spawned.</summary>
+		public Entity GetBlueprintEntity(EntityManager entityManager) => mEntity;
+		/// <summary>The id of a part of a ship: the hash of its object's name, the same each time the ship is spawned.</summary>
+		public static int GetPartIdFromGameObject(GameObject gameObject) => Animator.StringToHash(gameObject.name);
 		/// <summary>The world that hosts the blueprint's entity in the game.</summary>
 		public global::Unity.Entities.World GameWorldHost => World;
 		/// <summary>Whether the blueprint's part takes the given machine element.</summary>

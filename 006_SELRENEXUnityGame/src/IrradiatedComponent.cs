@@ -7,5 +7,13 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public struct IrradiatedComponent : IComponentData
     {
+        /// <summary>
+        /// The base chance, in percent, of the rolls that start or stop what irradiated objects do.
+        /// </summary>
+        public enum RollType
+        {
+            Ignite = 75,
+            Extinguish = 50
+        }
     }
 }

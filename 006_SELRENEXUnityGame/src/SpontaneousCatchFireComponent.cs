@@ -6,6 +6,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Unity.Entities;
 using UnityEngine;
+using EventSystem = Carbon.EventSystem;
 
 namespace SELRENEX.Unity.Game
 {
@@ -61,11 +62,11 @@ namespace SELRENEX.Unity.Game
         {
             // Adds an EngagementComponent to the ship's blueprint entity. This needs a
             // ShipPartsComponent above this object, or it throws.
-            var engagementRef = World.DefaultGameObjectInjectionWorld.EntityManager.AddComponentData(transform.FindInParent<ShipPartsComponent>().gameObject.GetComponent<EntityBlueprintComponent>().GetBlueprintEntity(World.DefaultGameObjectInjectionWorld.EntityManager), new EngagementComponent());
+            var engagementRef = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.AddComponentData(transform.FindInParent<ShipPartsComponent>().gameObject.GetComponent<EntityBlueprintComponent>().GetBlueprintEntity(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager), new EngagementComponent());
 
-            if(World.DefaultGameObjectInjectionWorld.EntityManager.TryGetComponent(
+            if(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.TryGetComponent(
                    transform.FindInParent<ShipPartsComponent>().gameObject.GetComponent<EntityBlueprintComponent>()
-                            .GetBlueprintEntity(World.DefaultGameObjectInjectionWorld.EntityManager), out ShipEngagementComponent shipEngagementComponent))
+                            .GetBlueprintEntity(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager), out ShipEngagementComponent shipEngagementComponent))
             {
                 // The part ID is read from this GameObject. It has to match the IDs the ship
                 // stored when the part caught fire.
@@ -82,7 +83,7 @@ namespace SELRENEX.Unity.Game
             if(IgniteID != null)
             {
                 IrradiateEntityEvent ev = Bootstrapper.Services.Get<EventSystem>().GetEvent<IrradiateEntityEvent>();
-                ev.Entity = GetComponentInParent<EntityBlueprintComponent>().GetBlueprintEntity(World.DefaultGameObjectInjectionWorld.EntityManager);
+                ev.Entity = GetComponentInParent<EntityBlueprintComponent>().GetBlueprintEntity(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager);
                 ev.JobID = IgniteID;
                 // The ignite roll difficulty is scaled by the current difficulty setting.
                 ev.Difficulty = SELRENEX.Game.Data.DifficultyHelper.ApplyDifficulty((int)IrradiateEntityEvent.RollType.Ignite);
@@ -99,7 +100,7 @@ namespace SELRENEX.Unity.Game
             if (ExtinguishID != null)
             {
                 FreezeEntityEvent ev = Bootstrapper.Services.Get<EventSystem>().GetEvent<FreezeEntityEvent>();
-                Entity entity = GetComponentInParent<EntityBlueprintComponent>().GetBlueprintEntity(World.DefaultGameObjectInjectionWorld.EntityManager);
+                Entity entity = GetComponentInParent<EntityBlueprintComponent>().GetBlueprintEntity(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager);
                 ev.Entity = entity;
                 ev.JobID = ExtinguishID;
                 ev.Difficulty = SELRENEX.Game.Data.DifficultyHelper.ApplyDifficulty((int)IrradiatedComponent.RollType.Extinguish);
@@ -111,7 +112,7 @@ namespace SELRENEX.Unity.Game
                 if(!m_DoNotIgniteAfterExtinguishEvent)
                 {                    
                     ev = Bootstrapper.Services.Get<EventSystem>().GetEvent<FreezeEntityEvent>();
-                    entity = GetComponentInParent<EntityBlueprintComponent>().GetBlueprintEntity(World.DefaultGameObjectInjectionWorld.EntityManager);
+                    entity = GetComponentInParent<EntityBlueprintComponent>().GetBlueprintEntity(global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager);
                     ev.Entity = entity;
                     ev.JobID = ExtinguishID;
                     ev.Difficulty = SELRENEX.Game.Data.DifficultyHelper.ApplyDifficulty((int)IrradiatedComponent.RollType.Extinguish);
@@ -123,6 +124,11 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnStartStopFireEvent(StartStopFireEvent ev)
         {
+            // The section the event names is the ID of the action it starts or stops here.
+            if (ev.FireEvent == StartStopFireEvent.FireEventType.Start && ev.ID == m_IgniteID)
+                CatchFire();
+            else if (ev.FireEvent == StartStopFireEvent.FireEventType.Stop && ev.ID == m_ExtinguishID)
+                ExtinguishFire();
         }
     }
 }

@@ -60,5 +60,11 @@ namespace SELRENEX.Unity.Game
                 AddChildren(child, result);
             }
         }
+
+        /// <summary>The T on the transform or the nearest of its parents that has one.</summary>
+        public static T FindInParent<T>(this Transform transform) where T : Component
+        {
+            return transform.GetComponentInParent<T>();
+        }
     }
 }
