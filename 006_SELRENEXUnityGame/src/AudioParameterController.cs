@@ -24,6 +24,11 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static AudioParameterController Instance = null;
 
+        public AudioParameterController()
+        {
+            mParameterModifiers = new List<ParameterModifier>();
+        }
+
         void IProcessor.Initialize()
         {
             Instance                                             = this;

@@ -173,5 +173,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The range the proximity is measured within, as set from outside (a cloud's radius).</summary>
         public float ProximityOverride { get => CurrentRange; set => CurrentRange = value; }
+
+        /// <summary>The audio parameter the object drives (its settings').</summary>
+        public AudioProximityData mSourcePactAudioParameter => m_ProximitySettingsAsset.GetSettingsReference();
     }
 }

@@ -19,5 +19,9 @@ namespace SELRENEX.Unity.Game
 		public AudioProximityObject ProximityObject { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
 		public ProximityObjectState State { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+		/// <summary>The object, and whether it starts (Initialize) or stops driving its parameter.</summary>
+		public AudioProximityObject mObject => ProximityObject;
+		public bool mAdd => State == ProximityObjectState.Initialize;
 	}
 }

@@ -187,6 +187,7 @@ namespace SELRENEX.Unity.Game
 			processors.Set(new CineCutsceneProcessor());
 			processors.Set(new EntityManagementProcessor());
 			processors.Set(new AmbientSoundProcessor());
+			processors.Set(new AudioParameterController());
 			processors.Set(new FuelStateProcessor());
 			processors.Set(new InteriorLightingStateProcessor());
 			processors.Set(new HapticStateProcessor());

@@ -215,5 +215,35 @@ namespace SELRENEX.Unity.Game
                 }
             }
         }
+
+        public ParameterModifier()
+        {
+        }
+
+        public ParameterModifier(WwiseShortID parameterID)
+        {
+            ParameterID = parameterID;
+        }
+
+        /// <summary>
+        /// What AudioParameterController reads of a modifier: the parameter it drives, the limits of
+        /// its range (which limit events widen or narrow), and the curve that turns a proximity
+        /// object's proximity into its share of the parameter's value.
+        /// </summary>
+        public Carbon.Audio.Unity.UnityWwiseObjectIDWrapper mParameter => new Carbon.Audio.Unity.UnityWwiseObjectIDWrapper { WwiseObjectID = ParameterID };
+        public float mCurrentMinLimit { get => mCurrentRange.m_Min; set => mCurrentRange.m_Min = value; }
+        public float mCurrentMaxLimit { get => mCurrentRange.m_Max; set => mCurrentRange.m_Max = value; }
+        public ProximityCurve mParameterCurve;
+
+        public class ProximityCurve
+        {
+            public WwiseShortID mParameterID;
+            public AnimationCurve m_Curve = AnimationCurve.Linear(0f, 0f, 1f, 1f);
+
+            public float AudioParameterProximity(ParameterModifier modifier, AudioProximityObject proximityObject)
+            {
+                return m_Curve.Evaluate(proximityObject.ProximityAmount);
+            }
+        }
     }
 }
