@@ -149,6 +149,8 @@ namespace SELRENEX.Unity.Game
         public uint PlayBroadcast(uint eventId, int audioGroup)
         {
             return PostAudioEvent(eventId, null);
+        }
+
         /// <summary>The handlers of the tags (markers) of the sounds playing on each object, by tag name.</summary>
         public readonly Dictionary<GameObject, Dictionary<string, System.Action<WwiseShortID, WwiseShortID>>> mTagCallbacks = new Dictionary<GameObject, Dictionary<string, System.Action<WwiseShortID, WwiseShortID>>>();
 

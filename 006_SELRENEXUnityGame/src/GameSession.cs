@@ -64,7 +64,7 @@ namespace SELRENEX.Unity.Game
 			// a state that nothing here enters yet.
 			InFlight = Gameplay,
 			Death = GameOver,
-			RMBokeh = 18
+			RMBokeh = 25,
 			// Where the player is, as the camera's layers and the ambience follow it: in the hab, at
 			// the debrief, boarding or in a ship, boarding or in the transport, or between them.
 			InHab = 18,

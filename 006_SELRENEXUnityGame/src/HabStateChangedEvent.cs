@@ -22,7 +22,7 @@ namespace SELRENEX.Unity.Game
             StartHab,
             EndHab,
             /// <summary>The habitat is coming back from its pause.</summary>
-            Unpausing
+            Unpausing,
             // The hab's loading steps: laying out its modules (an enforced or a new layout), then done.
             HabLoadEnforcedLayout,
             HabLoadNewLayout,

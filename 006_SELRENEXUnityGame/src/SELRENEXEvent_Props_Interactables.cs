@@ -233,6 +233,8 @@ namespace SELRENEX.Unity.Game
                 }
                 return null;
             }
+        }
+
         /// <summary>The ship the event is about, as the spawning systems read it.</summary>
         public ShipSpawnInfo ShipToSpawn => new ShipSpawnInfo(Type == SpawnType.SpawnFromSave, ShipPreview);
     }
