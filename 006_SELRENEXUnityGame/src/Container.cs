@@ -10,5 +10,12 @@ namespace SELRENEX.Unity.Game
         public static readonly DurabilityBuffCalculatorPatch mDurabilityPatch = new DurabilityBuffCalculatorPatch();
         public static readonly DamageTypeAssetsContainer mDamageTypeAssetsContainer = new DamageTypeAssetsContainer();
         public static readonly DurabilityRangeAssetsContainer mDurabilityRangeAssetsContainer = new DurabilityRangeAssetsContainer();
+
+        /// <summary>What survives a restart, the controls' tuning, the durability handlers, the refresh of an action's interaction prompt, and the demolition charges' sounds.</summary>
+        public static readonly RestartProvider mRestartProvider = new RestartProvider();
+        public static ControlsTuningAsset mControlsTuningAsset;
+        public static readonly DurabilityDelegater mDurabilityDelegater = new DurabilityDelegater();
+        public static readonly UnityEngine.Events.UnityEvent<ScriptingAction> mInteractionHandler = new UnityEngine.Events.UnityEvent<ScriptingAction>();
+        public static readonly AudioBankAssetDataContainer mAudioBankAssetDataContainer = new AudioBankAssetDataContainer();
     }
 }

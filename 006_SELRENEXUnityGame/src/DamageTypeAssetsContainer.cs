@@ -4,5 +4,8 @@ namespace SELRENEX.Unity.Game
     public class DamageTypeAssetsContainer
     {
         public DamageTypeAsset Furnace;
+
+        /// <summary>The damage a demolition charge takes when a swing hits it as a ball.</summary>
+        public DamageTypeAsset DemoChargeBallHit;
     }
 }

@@ -34,5 +34,7 @@ namespace SELRENEX.Unity.Game
             Amount = 0;
             MaxAmount = 0;
 		}
+
+        public int amountChanged => Amount;
 	}
 }

@@ -1323,5 +1323,14 @@ namespace SELRENEX.Unity.Game
     {
       mDurabilityHandler.mDurabilitySliderUI.ForceUpdateProgress();
     }
+
+    /// <summary>
+    /// Whether the charge is awake (armed and about to go off), the detonator the player holds,
+    /// the charges taken back into the base and every charge placed.
+    /// </summary>
+    public bool m_IsAwake;
+    public DemoChargeDetonator DetonatorSingleton => new DemoChargeDetonator(this);
+    public readonly List<DemoChargeRetrievalController> DemoChargesInBase = new List<DemoChargeRetrievalController>();
+    public readonly List<DemoChargeRetrievalController> AllDemoCharges = new List<DemoChargeRetrievalController>();
   }
 }

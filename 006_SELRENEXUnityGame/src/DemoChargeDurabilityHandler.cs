@@ -300,5 +300,7 @@ namespace SELRENEX.Unity.Game
                 SetPropertyBlock(meshRenderer, amri.mNormalizedDamageValue);
             }
         }
+
+        public bool IsEquipped() => mToolEquipped;
     }
 }

@@ -57,11 +57,21 @@ namespace SELRENEX.Unity.Game
             // Registration in Start is paired with deregistration in OnDestroy. Both must stay so
             // the delegater never holds a destroyed handler.
             Container.mDurabilityDelegater.DemoChargeDelegater.RegisterHandler(this);
+
+            Services.Events.Register<DemoChargeDeployedEvent>(OnDemoChargeDeployed);
+            Services.Events.Register<DemoChargeFreeFloatingEvent>(OnDemoChargeFreeFloating);
+            Services.Events.Register<DemoChargeDetonatingEvent>(OnDemoChargeDetonating);
+            Services.Events.Register<DemoChargeAmountChangedEvent>(OnDemoChargeAmountChanged);
         }
 
         public void OnDestroy()
         {
             Container.mDurabilityDelegater.DemoChargeDelegater.DeregisterHandler(this);
+
+            Services.Events.Unregister<DemoChargeDeployedEvent>(OnDemoChargeDeployed);
+            Services.Events.Unregister<DemoChargeFreeFloatingEvent>(OnDemoChargeFreeFloating);
+            Services.Events.Unregister<DemoChargeDetonatingEvent>(OnDemoChargeDetonating);
+            Services.Events.Unregister<DemoChargeAmountChangedEvent>(OnDemoChargeAmountChanged);
         }
 
         public void CollectDemoCharge()

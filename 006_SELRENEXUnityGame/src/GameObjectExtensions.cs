@@ -97,5 +97,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Destroys the object (a material, a texture ...) at the end of the frame.</summary>
         public static void Destroy(this Object obj) => Object.Destroy(obj);
+
+        /// <summary>Raises the event on the game's events, from the component.</summary>
+        public static void FireEvent<T>(this Component sender, T ev) => Services.Events.RaiseEvent(ev);
     }
 }

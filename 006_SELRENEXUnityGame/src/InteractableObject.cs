@@ -244,5 +244,14 @@ namespace SELRENEX.Unity.Game
         {
             IsOutlined = false;
         }
+
+        /// <summary>The action that the interaction runs, and the asset the interaction falls back to on a reset.</summary>
+        public ScriptingAction mAction;
+        public InteractableObjectAsset m_ResetAsset;
+
+        public void Initialize(ScriptingAction action)
+        {
+            mAction = action;
+        }
     }
 }

@@ -98,5 +98,7 @@ namespace SELRENEX.Unity.Game
                 StatusEffect = Instance.m_ReducedDurabilityStatusEffect,
             });
         }
+
+        public static PlayerController SingletonInstance => Instance;
     }
 }

@@ -22,4 +22,29 @@ public class ScriptingAction : MonoBehaviour
     /// </summary>
     public GameObject Effector { get => mEffector != null ? mEffector : gameObject; set => mEffector = value; }
     public GameObject mEffector;
+
+    /// <summary>
+    /// The sound the action plays, its entity, whether it is to be deactivated and whether its
+    /// light stays on, and a trigger that arrived while it was inactive.
+    /// </summary>
+    public SELRENEX.Unity.Game.PostAudioTemp m_AudioSource = new SELRENEX.Unity.Game.PostAudioTemp();
+    public SELRENEX.Unity.Game.ScriptingEntity m_Entity;
+    public bool m_Deactivate;
+    public bool m_LightOn;
+    public bool m_IncomingTrigger;
+    public bool m_IncomingTriggerPending;
+
+    /// <summary>Whether the action runs: enabled on an active object and not deactivated.</summary>
+    public bool IsActive() => isActiveAndEnabled && !m_Deactivate;
+
+    /// <summary>The action succeeded or failed: its entity plays its activation.</summary>
+    public virtual void OnSuccess(Unity.Entities.Entity entity, Unity.Entities.EntityManager entityManager, Unity.Entities.EntityCommandBuffer commandBuffer)
+    {
+        commandBuffer.AddComponent<SELRENEX.Unity.Game.ActivationActionPlayable>(entity);
+    }
+
+    public virtual void OnFail(Unity.Entities.Entity entity, Unity.Entities.EntityManager entityManager, Unity.Entities.EntityCommandBuffer commandBuffer)
+    {
+        commandBuffer.AddComponent<SELRENEX.Unity.Game.ActivationActionPlayable>(entity);
+    }
 }

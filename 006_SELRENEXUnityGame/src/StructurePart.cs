@@ -705,5 +705,14 @@ namespace SELRENEX.Unity.Game
                 }
             }
         }
+
+        /// <summary>Places the part at position and rotation.</summary>
+        public void Initialize(Vector3 position, Quaternion rotation)
+        {
+            transform.position = position;
+            transform.rotation = rotation;
+        }
+
+        public void SetActive(bool active) => gameObject.SetActive(active);
     }
 }
