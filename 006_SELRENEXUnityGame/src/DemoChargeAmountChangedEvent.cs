@@ -37,5 +37,6 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The charges left, as the HUD counts them.</summary>
         public int CurrentCharges => Amount;
+        public int amountChanged => Amount;
 	}
 }
