@@ -1,4 +1,3 @@
-using SELRENEX.Game.CoreIntegration;
 using Carbon.Analytics;
 using Unity.Entities;
 using UnityEngine;
@@ -32,6 +31,14 @@ namespace SELRENEX.Unity.Game
             OnCollectionFound.Trigger();
             mNarrativeItemSystem.ProcessAction(m_CollectedObjectAction, narrativeAsset);
             Destroy(gameObject);
+        }
+
+        /// <summary>The running system of the type (in the default world), else the scene's object of it.</summary>
+        public static new T FindObjectOfType<T>() where T : class
+        {
+            if (typeof(ComponentSystemBase).IsAssignableFrom(typeof(T)))
+                return global::Unity.Entities.World.DefaultGameObjectInjectionWorld?.GetExistingSystem(typeof(T)) as T;
+            return UnityEngine.Object.FindObjectOfType(typeof(T)) as T;
         }
     }
 }

@@ -467,5 +467,14 @@ namespace SELRENEX.Unity.Game
                 spawnable.Add(category, data = new NarrativeInventory.SpawnableCategoryData { Weight = category.Weight });
             return data;
         }
+
+        /// <summary>A narrative item was collected: the action is counted and the entry is collected (and shown).</summary>
+        public void ProcessAction(PlayerActionTrackerAsset collectedAction, NarrativeEntryAsset entry)
+        {
+            if (collectedAction != null)
+                collectedAction.Increment(1);
+            if (entry != null)
+                Services.Events.RaiseEvent(NarrativeItemEvent.Collect(entry));
+        }
     }
 }

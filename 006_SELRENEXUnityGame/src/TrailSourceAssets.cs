@@ -361,6 +361,10 @@ namespace SELRENEX.Unity.Game
         public string TrackCategory => m_TrackCategory;
         public int TrackSuccessCondition => m_TrackSuccessCondition;
         public bool RecordEvent => m_RecordEvent;
+
+        /// <summary>The narrative entry that performing the action hands out (none for most actions).</summary>
+        [SerializeField] public NarrativeEntryAsset m_AssociatedNarrative;
+        public NarrativeEntryAsset AssociatedNarrative => m_AssociatedNarrative;
     }
 
 }

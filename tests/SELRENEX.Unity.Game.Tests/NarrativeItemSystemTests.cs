@@ -6,7 +6,7 @@ namespace SELRENEX.Unity.Game.Tests
 {
     /// <summary>
     /// The narrative item system hands out entries by category weight among those the ship can hold, files a
-    /// salvaged entry in the profile's inventory for the narrative screen to recover, and keeps captain's log messages.
+    /// picked-up item's entry in the profile's inventory for the narrative screen to recover, and keeps captain's log messages.
     /// </summary>
     public class NarrativeItemSystemTests : System.IDisposable
     {
@@ -46,7 +46,13 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Same(log, system.GetRandomValidNarrativeEntry());
                 Assert.Equal(1, profile.NarrativeInventory.m_SpawnableEntries[log].Count);
 
-                Services.Events.RaiseEvent(NarrativeItemEvent.Collect(log));
+                // Picking the item up counts its action and salvages its entry.
+                var found = ScriptableObject.CreateInstance<PlayerActionTrackerAsset>();
+                found.m_AssociatedNarrative = log;
+                var item = new GameObject("DataDrive").AddComponent<NarrativeItemComponent>();
+                item.m_CollectedObjectAction = found;
+                item.Collect();
+                Assert.Equal(1, found.NumTimesReceived);
                 NarrativeInventory.CollectedNarrativeEntryData salvaged = Assert.Single(profile.NarrativeInventory.GetUncollectedEntries());
                 Assert.Same(log, salvaged.EntryAsset);
                 Assert.True(salvaged.IsNew);
