@@ -38,6 +38,7 @@ namespace SELRENEX.Unity.Game
             RandomSceneHistory = new List<PlayerActionTrackerAsset>(2);
             StickerPlacements = new Dictionary<StickerSlotAsset, StickerAsset>();
             NarrativeInventory = new NarrativeInventory();
+            Inventory = new Inventory();
 
             FoodChoice = LynxFoodOption.None;
 
@@ -538,5 +539,47 @@ namespace SELRENEX.Unity.Game
         public ShiftRewardsData PlayerRewardsData { get; set; } = new ShiftRewardsData();
         /// <summary>The net profit of the last shift.</summary>
         public long NetProfits { get; set; }
+
+        /// <summary>The profile's balances in whole units, by currency type.</summary>
+        public Dictionary<AssetTypeID<CurrencyAsset>, CurrencyData> CurrencyData
+        {
+            get
+            {
+                var balances = new Dictionary<AssetTypeID<CurrencyAsset>, CurrencyData>();
+                if (CurrencyController != null)
+                    foreach (var currency in CurrencyController.Currencies)
+                        balances[currency.Key] = new CurrencyData { CurrencyAmount = (long)Math.Round(currency.Value.Amount) };
+                return balances;
+            }
+        }
+        /// <summary>The loan is repaid once the debt is paid off.</summary>
+        public bool LoanRepaid => DebtPaidOff;
+        /// <summary>The index of the profile's rank, and the settings assets of that rank and the next (null past the ends).</summary>
+        public int CurrentRankIndex => CurrentCertificationRank;
+        public CertificationLevelSettingsAsset CurrentRankAsset => GetRankAsset(CurrentCertificationRank);
+        public CertificationLevelSettingsAsset NextRankAsset => GetRankAsset(CurrentCertificationRank + 1);
+        public CertificationLevelSettingsAsset GetRankAsset(int rankIndex)
+        {
+            CertificationLevelSettingsAsset[] ranks = AUProfile.Levels;
+            return ranks != null && rankIndex >= 0 && rankIndex < ranks.Length ? ranks[rankIndex] : null;
+        }
+        /// <summary>Currencies of a fever the profile holds; while it holds any, its balance is highlighted instead of its debt.</summary>
+        public HashSet<CurrencyAsset> FeverCurrencyAssets { get; } = new HashSet<CurrencyAsset>();
+        public bool HasFeverCurrencyAssets() => FeverCurrencyAssets.Count > 0;
+        /// <summary>The trophies the player has won, which the level XP asset turns into a certification level.</summary>
+        public int currentTrophies { get; set; }
+        /// <summary>The debt the profile still owes, as its last payment left it.</summary>
+        public double DebtRemaining { get; set; }
+        /// <summary>The settings of the profile's difficulty mode.</summary>
+        public DifficultyModeAsset mDifficultySettings => mDifficultyMode;
+        /// <summary>The profile's balance of the currency; false when it holds none.</summary>
+        public bool TryGetCurrencyAmount(CurrencyAsset currencyAsset, out double amount)
+        {
+            CurrencyInstance currency = currencyAsset != null ? CurrencyController?.GetCurrency(currencyAsset.ID) : null;
+            amount = currency != null ? currency.Amount : 0d;
+            return currency != null;
+        }
+        /// <summary>The credits the player holds.</summary>
+        public float CreditBalance => mCredits;
     }
 }

@@ -72,5 +72,16 @@ namespace SELRENEX.Unity.Game
 			Services.Events.RaiseEvent(LynxSpeechCancelEvent.GetEvent(null, true));
 			onStopped?.Invoke(default, default);
 		}
+
+		/// <summary>Plays the asset's speech.</summary>
+		public void Start() => Trigger();
+
+		/// <summary>Cancels the speech that is playing.</summary>
+		public void Stop()
+		{
+			var ev = Carbon.Core.Events.GlobalPool.Get<TriggerableCancelSpeechEvent>();
+			ev.CancelAllSpeech = true;
+			Services.Events.RaiseEvent(ev);
+		}
 	}
 }

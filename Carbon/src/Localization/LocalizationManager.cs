@@ -32,5 +32,7 @@ namespace Carbon.Localization
         {
             public string LanguageCode;
         }
+
+        public static string GetTermTranslation(string term) => Loc.Get(term);
     }
 }

@@ -215,6 +215,7 @@ namespace UnityEngine
         public bool IsKeywordEnabled(string keyword) { return m_Keywords.Contains(keyword); }
         public bool SetPass(int pass) { return true; }
         public void CopyPropertiesFromMaterial(Material mat) { foreach (KeyValuePair<int, object> p in mat.m_Props) m_Props[p.Key] = p.Value; }
+        public void CopyPropertiesFromMaterialPropertyBlock(MaterialPropertyBlock block) { block.CopyTo(m_Props); }
     }
 
     public sealed class MaterialPropertyBlock
@@ -230,6 +231,7 @@ namespace UnityEngine
         public void SetVector(string name, Vector4 value) { m_Props[Shader.PropertyToID(name)] = value; }
         public void SetVector(int nameID, Vector4 value) { m_Props[nameID] = value; }
         public void SetTexture(int nameID, Texture value) { m_Props[nameID] = value; }
+        public void SetTexture(string name, Texture value) { m_Props[Shader.PropertyToID(name)] = value; }
         public void SetMatrix(int nameID, Matrix4x4 value) { m_Props[nameID] = value; }
         public void SetFloatArray(int nameID, float[] values) { m_Props[nameID] = values; }
         public void SetVectorArray(int nameID, Vector4[] values) { m_Props[nameID] = values; }
@@ -238,6 +240,7 @@ namespace UnityEngine
         public Color GetColor(string name) { return GetColor(Shader.PropertyToID(name)); }
         public Vector4 GetVector(int nameID) { object v; return m_Props.TryGetValue(nameID, out v) && v is Vector4 ? (Vector4)v : Vector4.zero; }
         internal void CopyTo(MaterialPropertyBlock other) { foreach (KeyValuePair<int, object> p in m_Props) other.m_Props[p.Key] = p.Value; }
+        internal void CopyTo(Dictionary<int, object> props) { foreach (KeyValuePair<int, object> p in m_Props) props[p.Key] = p.Value; }
     }
 
     public class Mesh : Object
@@ -426,6 +429,7 @@ namespace UnityEngine
         public static void Blit(Texture source, RenderTexture dest, Material mat, int pass) { }
         public static void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material, int layer) { }
         public static void DrawMesh(Mesh mesh, Vector3 position, Quaternion rotation, Material material, int layer) { }
+        public static void DrawMesh(Mesh mesh, Vector3 position, Quaternion rotation, Material material, int layer, Camera camera, int submeshIndex, MaterialPropertyBlock properties, bool castShadows) { }
         public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count, MaterialPropertyBlock properties) { }
     }
 
