@@ -175,5 +175,11 @@ namespace SELRENEX.Unity.Game
             if (gameObject != null && mTagCallbacks.TryGetValue(gameObject, out var callbacks) && callbacks.TryGetValue(tag, out var callback))
                 callback(eventID, playingID);
         }
+
+        /// <summary>Plays the event globally, in the given group (an AudioGroup as its number).</summary>
+        public uint PlayBroadcast(uint eventId, int audioGroup)
+        {
+            return PostAudioEvent(eventId, null);
+        }
     }
 }

@@ -56,6 +56,9 @@ namespace SELRENEX.Unity.Game
             return section;
         }
 
+        /// <summary>The variables of the active profile (none without a profile).</summary>
+        public LocalPlayerProfileAsset GetActiveProfile() => CurrentProfile != null ? LocalPlayerProfileAsset.For(CurrentProfile) : null;
+
         public static DataManager I => instance;
 
         /// <summary>The player's saved progress: the current profile.</summary>

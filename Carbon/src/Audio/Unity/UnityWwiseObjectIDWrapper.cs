@@ -43,6 +43,7 @@ namespace Carbon.Audio.Unity
 
         /// <summary>An unset field (null) is no id.</summary>
         public static implicit operator WwiseShortID(UnityWwiseObjectIDWrapper wrapper) => wrapper == null ? default : wrapper.Get();
+        public WwiseShortID GetShortID() => Get();
 
         /// <summary>True when the field names an event.</summary>
         public bool IsSet => IsValid();
