@@ -10,5 +10,11 @@ namespace SELRENEX.Unity.Game
     public class AssetReferenceLevelAsset : AssetReferenceT<LevelAsset>
     {
         public AssetReferenceLevelAsset(string guid) : base(guid) { }
+
+        /// <summary>The loaded level; null until it is loaded.</summary>
+        public new LevelAsset Asset => base.Asset as LevelAsset;
+
+        /// <summary>Whether a level is set.</summary>
+        public static implicit operator bool(AssetReferenceLevelAsset reference) => (object)reference != null && reference.RuntimeKeyIsValid();
     }
 }

@@ -10,5 +10,8 @@ namespace SELRENEX.Unity.Game
     public class AssetReferencePropertyContainerAsset : AssetReferenceT<PropertyContainerAsset>
     {
         public AssetReferencePropertyContainerAsset(string guid) : base(guid) { }
+
+        /// <summary>The referenced container as loaded; null until it is loaded.</summary>
+        public PropertyContainerAsset EditorObject => Asset as PropertyContainerAsset;
     }
 }

@@ -135,6 +135,17 @@ namespace SELRENEX.Unity.Game
             /// </summary>
             [SerializeField]
             public Vector3 SpawnLocation;
+
+            /// <summary>The level's button image in place of its thumbnail, the level loaded instead of it, what the player starts with, and its audio environment.</summary>
+            public bool IsOverrideButtonThumbnail;
+            public AssetReferenceTexture OverrideThumbnail;
+            public AssetReferenceLevelAsset AlternateLevelAsset;
+            public LevelStartingResourceAsset LevelStartingResource;
+            public AssetReference AudioEnvironment;
+
+            /// <summary>The thumbnail and base scene under the names the level select uses.</summary>
+            public AssetReferenceTexture ThumbnailRef => LevelThumbnailImageRef;
+            public AssetReferenceScene Scene => BaseSceneRef;
         }
 
         #endregion
@@ -157,6 +168,9 @@ namespace SELRENEX.Unity.Game
         {
             return this.Data;
         }
+
+        /// <summary>The level's base scene.</summary>
+        public AssetReferenceScene Scene => Data.Scene;
 
         public void OnDestroy()
         {

@@ -386,7 +386,7 @@ namespace SELRENEX.Unity.Game
             {
                 foreach (var entry in tutorialSetting.StateOverrides)
                 {
-                    if (entry.StateName == playerProfile.TutorialState)
+                    if (entry.StateName == playerProfile.CurrentTutorialPlayerState)
                     {
                         stateOverrideData = entry;
                         return true;

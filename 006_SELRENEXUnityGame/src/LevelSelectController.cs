@@ -60,5 +60,18 @@ namespace SELRENEX.Unity.Game
         public List<AssetReferencePropertyContainerAsset> mPropertyOverridesList;
         public List<GameObject> mLevelSelectButtonList;
         public bool mLastBackButtonEnabledState;
+
+        /// <summary>The main menu's view of the player, and the level selected last.</summary>
+        public MainMenuContainer mMainMenuContainer = new MainMenuContainer();
+        public LevelAsset.LevelData mSelectedLevel;
+
+        /// <summary>Shows the selected level's name and descriptions.</summary>
+        public void SelectLevel(LevelAsset.LevelData level)
+        {
+            mSelectedLevel = level;
+            if (m_LocMissionNameField != null) m_LocMissionNameField.SetLocKey(level.LevelDisplayName);
+            if (m_LocMissionDescriptionFieldShort != null) m_LocMissionDescriptionFieldShort.SetLocKey(level.LevelDescriptionShort);
+            if (m_LocMissionDescriptionFieldLong != null) m_LocMissionDescriptionFieldLong.SetLocKey(level.LevelDescriptionFull);
+        }
     }
 }

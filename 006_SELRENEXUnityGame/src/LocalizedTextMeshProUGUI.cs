@@ -365,5 +365,16 @@ namespace SELRENEX.Unity.Game
         public string ID { get => m_LocalizationID; set => LocalizationString = value; }
         public string LocID { get => m_LocalizationID; set => ChangeFieldValueByStringLocID(value); }
         public void SetTermWithID() => ChangeFieldValueByStringLocID(m_LocalizationID);
+
+        /// <summary>Text shown as it is, without localization: the localization ID is cleared so a refresh keeps it.</summary>
+        public string NonLocalizedText
+        {
+            get => TMProText.text;
+            set
+            {
+                m_LocalizationID = null;
+                TMProText.text = value;
+            }
+        }
     }
 }

@@ -27,7 +27,19 @@ namespace SELRENEX.Unity.Game
     public class SaveLoadSettingsAsset : BaseSettingsAsset<SaveLoadSettings> { }
     public class SpeechSettingsAsset : BaseSettingsAsset<SpeechSettings> { }
     public class StickerSettingsAsset : BaseSettingsAsset<StickerSettings> { }
-    public class TutorialSettingsAsset : BaseSettingsAsset<TutorialSettings> { }
+    public class TutorialSettingsAsset : BaseSettingsAsset<TutorialSettings>
+    {
+        public const string kCareerModeTutorialID = "CareerMode";
+
+        /// <summary>The tutorial settings of the running game.</summary>
+        public static TutorialSettingsAsset Instance { get; set; }
+
+        /// <summary>The ID of the tutorial these settings are for.</summary>
+        [UnityEngine.SerializeField] public string m_TutorialID = kCareerModeTutorialID;
+
+        /// <summary>The settings by the ID of their tutorial.</summary>
+        public System.Collections.Generic.Dictionary<string, TutorialSettings> TutorialSettingsDictionary => new System.Collections.Generic.Dictionary<string, TutorialSettings> { { m_TutorialID, m_Data } };
+    }
     public class UpgradeSettingsAsset : BaseSettingsAsset<UpgradeSettings> { }
     public class VaporizationSettingsAsset : BaseSettingsAsset<SELRENEX.Unity.VaporizationSettings> { }
     public class WorkOrderSettingsAsset : BaseSettingsAsset<WorkOrderSettings> { }

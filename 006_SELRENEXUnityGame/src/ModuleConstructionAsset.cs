@@ -324,5 +324,9 @@ namespace SELRENEX.Unity.Game
 		{
 			properties = PropertyContainer.CreateFromAsset(Data.PropertyData, random);
 		}
+
+		/// <summary>The ship's name (the asset's) and its roles, from its property data.</summary>
+		public string Name => name;
+		public ModuleProperty[] ModuleCategoryList => Data.m_PropertyData != null ? Data.m_PropertyData.m_Role : null;
 	}
 }

@@ -26,5 +26,8 @@ namespace SELRENEX.Unity.Game {
 				m_Percent = value;
 			}
 		}
+
+		/// <summary>The name of the property's asset.</summary>
+		public string name => Asset != null ? Asset.name : null;
 	}
 }

@@ -192,5 +192,9 @@ namespace SELRENEX.Unity.Game {
 			}
 			container.UnionWith(rolled);
 		}
+
+		/// <summary>The ship a level with these properties starts with.</summary>
+		public AssetReferenceModuleConstructionAsset m_StartingShipAsset;
+		public AssetReferenceModuleConstructionAsset StartingShipAsset => m_StartingShipAsset;
 	}
 }

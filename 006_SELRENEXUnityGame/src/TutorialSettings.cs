@@ -55,7 +55,14 @@ namespace SELRENEX.Unity.Game
 			public int  Seed;
 			public bool LoadWithHabStart;
 			public AssetReferencePropertyContainerAsset PropertyOverrides;
+			/// <summary>The player's tutorial state this override is for, and the objectives it adds then.</summary>
+			public PlayerProfile.TutorialState StateName;
+			public List<ObjectiveGroupEntry> ObjectivesToAdd;
 		}
+
+		/// <summary>The overrides by the player's tutorial state.</summary>
+		[SerializeField]
+		public List<StateOverrideData> StateOverrides = new List<StateOverrideData>();
 
 		public string CurrentFunnelName
 		{
