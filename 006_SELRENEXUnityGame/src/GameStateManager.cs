@@ -10,7 +10,8 @@ namespace SELRENEX.Unity.Game
 
         private static GameStateManager sInstance;
 
-        public static GameStateManager Get() => sInstance ??= new GameStateManager();
+        /// <summary>The game's state manager: the one the running services hold, else one of its own.</summary>
+        public static GameStateManager Get() => Services.Exists<GameStateManager>() ? Services.Get<GameStateManager>() : sInstance ??= new GameStateManager();
 
         /// <summary>The state that the game session is in.</summary>
         public GameSession.GameState CurrentGameState => GameSession.CurrentGameState;
