@@ -87,5 +87,17 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The data last shown.</summary>
         public T m_ItemData;
+
+        /// <summary>The notification category that the view belongs to; its controller acts only for its own.</summary>
+        [SerializeField] public NotificationCategory m_NotificationQueueType = NotificationCategory.Unset;
+        public NotificationCategory NotificationQueueType => m_NotificationQueueType;
+
+        /// <summary>Fills the view from the data and shows it at once (a queued notification is shown the same way).</summary>
+        public virtual void SetNotificationData(T data, bool isQueuedNotification)
+        {
+            SetData(data);
+            gameObject.SetActive(true);
+            SetFade(1.0f, 0.0f);
+        }
     }
 }

@@ -211,5 +211,9 @@ namespace SELRENEX.Unity.Game
 			public float NumCredits => mEvent.m_SalvageableInfo != null ? mEvent.m_SalvageableInfo.m_ItemValue : System.Math.Abs(mEvent.ValueDelta);
 			public float NumKgInCorpse => mEvent.m_Mass;
 		}
+
+		/// <summary>What the salvaged object paid: the credits of a processed object (salvage here pays no sigils).</summary>
+		public struct SalvageablePayout { public float Credits; public float Sigils; }
+		public SalvageablePayout mSalvageable => new SalvageablePayout { Credits = m_State == SalvageableState.Processed && m_SalvageableInfo != null ? m_SalvageableInfo.m_ItemValue : 0f };
 	}
 }

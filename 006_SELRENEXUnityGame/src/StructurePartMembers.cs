@@ -457,6 +457,17 @@ namespace SELRENEX.Unity.Game
         public int Layer => gameObject.layer;
 
         /// <summary>Destroys the part (an impact by the given entity did).</summary>
+        /// <summary>The part's entity, by which the scripts that look for its systems' data identify it.</summary>
+        public Entity Identifier => Entity;
+        /// <summary>Destroys the part (its integrity goes to its minimum) and tells the game why.</summary>
+        public void DestroyPart(DestructibleDestroyedEvent.DestructionReason reason)
+        {
+            SetSaveState(SalvageableChangedEvent.SalvageableState.Destroyed);
+            var ev = Services.Events.GetEvent<DestructibleDestroyedEvent>();
+            ev.Part = this;
+            ev.Reason = reason;
+            Services.Events.RaiseEvent(ev);
+        }
         public void SetDestroyed(Entity destroyedBy) => SetSaveState(SalvageableChangedEvent.SalvageableState.Destroyed);
 
         /// <summary>Damage at the place of a vaporization (the mesh shatter that reads it does not run here).</summary>
@@ -520,5 +531,49 @@ namespace SELRENEX.Unity.Game
         /// <summary>The transform that the part's HUD marker and pips follow.</summary>
         public Transform PulseTransform { get; private set; }
         public void SetPulseTransform(Transform pulseTransform) => PulseTransform = pulseTransform;
+        /// <summary>
+        /// What VaporizationSystem reads of a part: its definition, the mesh it draws (its entity's, else its
+        /// renderer's), the group it vaporizes with and the top group of those, and the vaporization the part
+        /// holds until its entity has taken it over (ClearComponent).
+        /// </summary>
+        [SerializeField]
+        public PartDefinition m_PartDefinition = new PartDefinition();
+        public PartDefinition PartDefinition => m_PartDefinition;
+        public global::Unity.Rendering.RenderMesh? mRenderMesh;
+        public MonoAuthoring.VaporizationComponent mVaporizationComponent;
+
+        public global::Unity.Rendering.RenderMesh? RenderMesh
+        {
+            get
+            {
+                if (mRenderMesh.HasValue)
+                    return mRenderMesh;
+                if (TryGetEntity(out var entityManager, out var entity) && entityManager.Exists(entity) && entityManager.HasComponent<global::Unity.Rendering.RenderMesh>(entity))
+                    return entityManager.GetSharedComponentData<global::Unity.Rendering.RenderMesh>(entity);
+                var meshFilter = GetComponent<MeshFilter>();
+                var meshRenderer = GetComponent<Renderer>();
+                if (meshFilter == null || meshFilter.sharedMesh == null || meshRenderer == null)
+                    return null;
+                return new global::Unity.Rendering.RenderMesh(meshFilter.sharedMesh, meshRenderer.sharedMaterials, null);
+            }
+            set { mRenderMesh = value; }
+        }
+
+        public Entity VaporizationGroup => ParentEntity;
+
+        public Entity RootVaporizationGroup
+        {
+            get
+            {
+                var groups = GetComponentsInParent<StructureGroup>();
+                return groups.Length > 0 && groups[groups.Length - 1].TryGetEntity(out _, out Entity rootEntity) ? rootEntity : VaporizationGroup;
+            }
+        }
+
+        public void ClearComponent(MonoAuthoring.VaporizationComponent component)
+        {
+            if (mVaporizationComponent == component)
+                mVaporizationComponent = null;
+        }
     }
 }
