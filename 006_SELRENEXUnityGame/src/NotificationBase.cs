@@ -85,6 +85,9 @@ namespace SELRENEX.Unity.Game
         /// <summary>Name of the bold title font, which is shown at a smaller size.</summary>
         public const string kTitilliumBold = "TitilliumWeb-Bold SDF";
 
+        /// <summary>The data last shown.</summary>
+        public T m_ItemData;
+
         /// <summary>The notification category that the view belongs to; its controller acts only for its own.</summary>
         [SerializeField] public NotificationCategory m_NotificationQueueType = NotificationCategory.Unset;
         public NotificationCategory NotificationQueueType => m_NotificationQueueType;
