@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine.SceneManagement;
 using Carbon.Audio;
-using Carbon.Core.Unity.Components;
 using Unity.Burst.Intrinsics;
 using UnityEngine.UI;
 using static Unity.Entities.SystemAPI;
@@ -167,6 +166,28 @@ namespace SELRENEX.Unity.Game
 			};
 
 			messages.Global.Raw.Send(ev);
+		}
+
+		/// <summary>
+		/// The environmental control unit's entity (the one with its definition): made on first use,
+		/// with its link buffers and marked as not yet set up.
+		/// </summary>
+		public Entity getECUSingleton(MessageBus messages)
+		{
+			EntityManager em = messages.EntityManager;
+			EntityQuery query = em.CreateEntityQuery(ComponentType.ReadOnly<SSFECUDefinition>());
+			NativeArray<Entity> units = query.ToEntityArray(Allocator.Temp);
+			Entity ecu = units.Length > 0 ? units[0] : Entity.Null;
+			units.Dispose();
+			if (ecu == Entity.Null)
+			{
+				ecu = em.CreateEntity();
+				em.AddComponentData(ecu, new SSFECUDefinition());
+				em.AddComponentData(ecu, new ECUInitTag());
+				em.AddBuffer<SSFVentProbeLinkDefinition>(ecu);
+				em.AddBuffer<VentLink>(ecu);
+			}
+			return ecu;
 		}
 	}
 }

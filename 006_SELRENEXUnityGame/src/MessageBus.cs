@@ -11,7 +11,7 @@ namespace SELRENEX.Unity.Game
     /// Its handlers, the public On... methods that take one game event, are registered with the
     /// game's event system (Services.Events) while it is subscribed.
     /// </summary>
-    public static class MessageBus
+    public class MessageBus
     {
         public static readonly HashSet<object> Subscribers = new HashSet<object>();
 
@@ -58,5 +58,15 @@ namespace SELRENEX.Unity.Game
                 }
             }
         }
+
+        /// <summary>
+        /// The bus as scripts send on it: the game's global bus, the entities of the game's world,
+        /// and Send, which raises the message to its listeners on the game's event system.
+        /// </summary>
+        public static readonly MessageBus sGlobal = new MessageBus();
+        public global::Unity.Entities.EntityManager EntityManager => global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
+        public MessageBus Global => this;
+        public MessageBus Raw => this;
+        public void Send<T>(T message) => Services.Events.RaiseEvent(message);
     }
 }

@@ -127,5 +127,23 @@ namespace SELRENEX.Unity.Game
         public void DestroyProbeObject()
         {
         }
+
+        /// <summary>The probe's entity as the environmental control unit links it; made on registering.</summary>
+        public Entity mProbeEntity = Entity.Null;
+
+        /// <summary>Gives the probe an entity with its room and its atmosphere role for the environmental control unit to link.</summary>
+        public void registerProbeWithECU()
+        {
+            EntityManager entityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
+            if (mProbeEntity == Entity.Null || !entityManager.Exists(mProbeEntity))
+                mProbeEntity = entityManager.CreateEntity();
+            var definition = new SSFRoomProbeDefinition { RoomEntity = RoomEntity, IsAtmosphereRegulator = IsAtmosphereRegulator };
+            if (entityManager.HasComponent<SSFRoomProbeDefinition>(mProbeEntity))
+                entityManager.SetComponentData(mProbeEntity, definition);
+            else
+                entityManager.AddComponentData(mProbeEntity, definition);
+            if (!entityManager.HasComponent<SSFRoomProbeState>(mProbeEntity))
+                entityManager.AddComponentData(mProbeEntity, new SSFRoomProbeState());
+        }
     }    
 }

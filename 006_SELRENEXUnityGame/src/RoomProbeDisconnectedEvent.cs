@@ -11,6 +11,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public delegate void GetConnectedPartsCallback(EntityManager entityManager, NativeList<Entity> connectionData);
         public RoomProbe DisconnectedProbe { get; set; }
+        public RoomProbe DisconnectedRoomProbe => DisconnectedProbe;
 
         /// <summary>
         /// Carries only the probe; any connected-part data is not held in this event.
