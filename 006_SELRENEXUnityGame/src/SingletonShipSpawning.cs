@@ -64,6 +64,12 @@ namespace SELRENEX.Unity.Game
         // potentially happen if we loaded a new game from the pause menu.
         public bool SpawnFromSaveCleanup;
 
+        // a ship spawned from a save file starts where it was saved, unless the file was missing
+        public bool FromSaveFile;
+        public bool FlagIsMissingFile;
+        public global::Unity.Mathematics.float3 Position;
+        public global::Unity.Mathematics.quaternion Rotation;
+
         ///////////////////////////////////////////////////////////////////////
         // PROPERTIES
 
