@@ -150,5 +150,14 @@ namespace SELRENEX.Unity.Game
         {
             return PostAudioEvent(eventId, null);
         }
+
+        /// <summary>Posts the event on no object (globally); none posts nothing.</summary>
+        public static void PostEventGlobal(WwiseShortID? eventId)
+        {
+            if (eventId.HasValue)
+            {
+                Instance.PostAudioEvent(eventId.Value.mValue, null);
+            }
+        }
     }
 }

@@ -53,5 +53,18 @@ namespace SELRENEX.Unity.Game
 
         [SerializeField]
         public TransitionSettings mTransitions = new TransitionSettings();
+
+        /// <summary>The loaded game event group of the category (its asset's name); null when none is loaded.</summary>
+        public GameEventGroupAsset GetAssetInCategory(string category)
+        {
+            foreach (GameEventGroupAsset group in UnityEngine.Resources.FindObjectsOfTypeAll<GameEventGroupAsset>())
+            {
+                if (group.name == category)
+                {
+                    return group;
+                }
+            }
+            return null;
+        }
     }
 }

@@ -29,5 +29,8 @@ namespace SELRENEX.Unity.Game
         {
             return mPlayerElementalState;
         }
+
+        /// <summary>The entity of the active profile's player; Entity.Null without one.</summary>
+        public static global::Unity.Entities.Entity PlayerEntity => PlayerProfileService.Instance?.mProfile?.PlayerEntity ?? global::Unity.Entities.Entity.Null;
     }
 }

@@ -46,6 +46,12 @@ namespace SELRENEX.Unity.Game
       public abstract bool TryCreateObjective(ModulePropertyAsset difficulty, bool shipScoped, System.Random random, out Entity objective);
       #endregion
 
+      /// <summary>How far the player engaged with the objective this shift.</summary>
+      [SerializeField]
+      public ObjectiveEngagementState m_EngagementState;
+      public bool HasEngagedAndCompleted() => m_EngagementState == ObjectiveEngagementState.COMPLETED;
+      public bool HasAttempted() => !m_EngagementState.IsNeutral();
+
    }
 
    /// <summary>

@@ -22,6 +22,16 @@ namespace SELRENEX.Unity.Game
 			public bool m_IsDestroyedBySalvage;
 			public bool m_Scrapped;
 			public SalvagedBy m_SalvagedBy;
+
+			/// <summary>The object's name and hull quality, its value multiplier, mass and the share of it intact, and whether its salvage failed.</summary>
+			public string objectName;
+			public SalvageQuality hullQuality;
+			public float currencyMult = 1f;
+			public float baseMass;
+			public float massIntegrity = 1f;
+			public bool failedReason;
+			/// <summary>The value the object brought in, before its multiplier.</summary>
+			public float GetBaseValueFromSalvageable(AssetTypeID<CurrencyAsset> currencyTypeID) => m_ItemValue;
 		}
 
 		/// <summary>

@@ -22,5 +22,25 @@ namespace SELRENEX.Unity.Game
                 Object.Destroy(component.gameObject);
             }
         }
+
+        /// <summary>Fits the object's rect to its content: its height becomes the sum of its active children's heights.</summary>
+        public static void DoAsyncContentFitter(this GameObject gameObject)
+        {
+            RectTransform rect = gameObject.GetComponent<RectTransform>();
+            if (rect == null)
+            {
+                return;
+            }
+            float height = 0f;
+            for (int i = 0; i < rect.childCount; ++i)
+            {
+                RectTransform child = rect.GetChild(i) as RectTransform;
+                if (child != null && child.gameObject.activeSelf)
+                {
+                    height += child.rect.height;
+                }
+            }
+            rect.sizeDelta = new Vector2(rect.sizeDelta.x, height);
+        }
     }
 }

@@ -203,5 +203,28 @@ namespace SELRENEX.Unity.Game
         /// loads.
         /// </summary>
         public static int sTotalObjectiveCount;
+
+        /// <summary>The weekly board as the last fetch brought it.</summary>
+        public LeaderboardResult mWeeklyLeaderboardResult;
+
+        /// <summary>
+        /// Asks the game's leaderboard service for the board of the weekly mode (named by the mode's online tag); the
+        /// fetch status follows the request. Without a service or a weekly mode the fetch fails at once.
+        /// </summary>
+        public void FetchLeaderboard()
+        {
+            ILeaderboard leaderboards = Services.Exists<ILeaderboard>() ? Services.Get<ILeaderboard>() : null;
+            if (leaderboards == null || m_weeklyModeDifficultyAsset == null)
+            {
+                CurrentFetchStatus = LeaderboardScreenHelper.FetchStatus.Fail;
+                return;
+            }
+            CurrentFetchStatus = LeaderboardScreenHelper.FetchStatus.Fetching;
+            leaderboards.FetchLeaderboard(result =>
+            {
+                mWeeklyLeaderboardResult = result;
+                CurrentFetchStatus = LeaderboardScreenHelper.FetchStatus.Success;
+            }, error => CurrentFetchStatus = LeaderboardScreenHelper.FetchStatus.Fail, m_weeklyModeDifficultyAsset.OnlineTag.ToString(), m_EntryAmount, true);
+        }
     }
 }

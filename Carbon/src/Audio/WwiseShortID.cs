@@ -78,5 +78,8 @@ namespace Carbon.Audio
 
         public static bool operator ==(WwiseShortID a, WwiseShortID b) => a.mValue == b.mValue;
         public static bool operator !=(WwiseShortID a, WwiseShortID b) => a.mValue != b.mValue;
+
+        /// <summary>The id, or none when it names nothing (0).</summary>
+        public WwiseShortID? AsNullable() => mValue != 0 ? this : (WwiseShortID?)null;
     }
 }

@@ -27,6 +27,8 @@ namespace Carbon.Audio.Unity
         /// <summary>Posts the wrapped event on the sound engine, on no object (globally).</summary>
         public uint Post() => AkSoundEngine.PostEvent(mID, null);
         public uint PostEvent() => Post();
+        /// <summary>The event's id as external sources name it.</summary>
+        public WwiseShortID mExternalSourceID => Get();
 
         /// <summary>Posts the wrapped event on the given object.</summary>
         public uint PostEventClient(GameObject gameObject) => AkSoundEngine.PostEvent(mID, gameObject);
