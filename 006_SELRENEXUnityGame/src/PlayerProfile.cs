@@ -568,8 +568,21 @@ namespace SELRENEX.Unity.Game
         public bool HasFeverCurrencyAssets() => FeverCurrencyAssets.Count > 0;
         /// <summary>The trophies the player has won, which the level XP asset turns into a certification level.</summary>
         public int currentTrophies { get; set; }
-        /// <summary>The debt the profile still owes, as its last payment left it.</summary>
-        public double DebtRemaining { get; set; }
+        /// <summary>
+        /// The debt the profile still owes: its balance of the currency that the ranks' debt goals track; without
+        /// such a goal, none once paid off, else the debt its difficulty starts with.
+        /// </summary>
+        public double DebtRemaining
+        {
+            get
+            {
+                foreach (CertificationLevelSettingsAsset rank in AUProfile.Levels ?? new CertificationLevelSettingsAsset[0])
+                    foreach (DebtRemainingGoal goal in rank.Data?.m_DebtRemainingGoals ?? new DebtRemainingGoal[0])
+                        if (goal != null && goal.m_DebtCurrencyAsset != null)
+                            return TryGetCurrencyAmount(goal.m_DebtCurrencyAsset, out double debt) ? debt : 0d;
+                return DebtPaidOff || mDifficultyMode == null ? 0d : mDifficultyMode.StartingDebtAmount;
+            }
+        }
         /// <summary>The settings of the profile's difficulty mode.</summary>
         public DifficultyModeAsset mDifficultySettings => mDifficultyMode;
         /// <summary>The profile's balance of the currency; false when it holds none.</summary>

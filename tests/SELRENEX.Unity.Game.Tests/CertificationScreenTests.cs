@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Doozy.Engine.Themes;
 using TMPro;
 using UnityEngine;
 using Xunit;
@@ -159,6 +160,87 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.True(bar.m_RankUpNotificationContainer.activeSelf);
                 Object.Destroy(go);
                 engine.Frames(1);
+            }
+        }
+            /// <summary>
+        /// The rank badge panel shows the rank the profile holds, its debt and its balance when the front end
+        /// opens, with the debt highlighted while any is owed; paying the debt off refreshes it and moves the
+        /// highlight to the balance.
+        /// </summary>
+        [Fact]
+        public void RankBadgePanelShowsRankDebtAndBalanceAndFollowsTheDebt()
+        {
+            using (new EngineWorld())
+            {
+                var debt = ScriptableObject.CreateInstance<CurrencyAsset>();
+                debt.m_ID = new AssetTypeID<CurrencyAsset>(7);
+                debt.Data.Range = new SELRENEX.Unity.Core.Utility.RangeDefinition(0f, 1000000f);
+                var balance = ScriptableObject.CreateInstance<CurrencyAsset>();
+                balance.m_ID = new AssetTypeID<CurrencyAsset>(8);
+                balance.Data.Range = new SELRENEX.Unity.Core.Utility.RangeDefinition(0f, 1000000f);
+                var playerSettings = ScriptableObject.CreateInstance<PlayerSettingsAsset>();
+                playerSettings.m_Data = new PlayerSettings { m_CurrencyAssets = new List<CurrencyAsset> { debt, balance }, m_CreditsCurrencyAsset = balance };
+                var levels = new CertificationLevelSettingsAsset[2];
+                for (int i = 0; i < levels.Length; ++i)
+                {
+                    levels[i] = ScriptableObject.CreateInstance<CertificationLevelSettingsAsset>();
+                    levels[i].m_Data = new CertificationLevelSettings { m_CertLevel = i, m_CertificationName = "RANK_" + i };
+                }
+                levels[1].m_Data.m_DebtRemainingGoals = new[] { new DebtRemainingGoal { m_DebtCurrencyAsset = debt } };
+                var certification = ScriptableObject.CreateInstance<CertificationSettingsAsset>();
+                certification.m_Data = new CertificationSettings { m_CertificationLevelAssets = levels };
+                var main = new GameObject("Main");
+                main.SetActive(false);
+                Main.Instance = main.AddComponent<Main>();
+                Main.Instance.MainSettings = new MainSettings { m_PlayerSettingsAsset = playerSettings, m_CertificationSettingsAsset = certification };
+                var profile = new PlayerProfile { CurrentCertificationRank = 0, TutorialCompleted = true };
+                PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+                profile.CurrencyController.ChangeCurrency(debt.ID, 12000f, true);
+                profile.CurrencyController.ChangeCurrency(balance.ID, 300f, true);
+
+                var panel = new GameObject("Badge").AddComponent<PlayerLevelXPContainerController>();
+                panel.m_RankBadgeImage = new GameObject("badge").AddComponent<UnityEngine.UI.Image>();
+                panel.m_RankNumberText = new GameObject("number").AddComponent<TextMeshProUGUI>();
+                panel.m_DebtLabelText = LocText(new GameObject("debtLabel"));
+                panel.m_DebtText = new GameObject("debt").AddComponent<TextMeshProUGUI>();
+                panel.m_LTText = new GameObject("balance").AddComponent<TextMeshProUGUI>();
+                panel.m_LocRankNameText = LocText(new GameObject("rankName"));
+                panel.m_DebtLoc = "MENU_DEBT";
+                ColorTargetImage Highlight(string name)
+                {
+                    var go = new GameObject(name);
+                    go.AddComponent<UnityEngine.UI.Image>();
+                    var target = go.AddComponent<ColorTargetImage>();
+                    target.enabled = false;
+                    return target;
+                }
+                panel.m_DebtColorTargetImage = Highlight("debtHighlight");
+                panel.m_BalanceColorTargetImage = Highlight("balanceHighlight");
+                panel.m_DebtCurrencyAsset = debt;
+                panel.m_LTCurrencyAsset = balance;
+                panel.OnEnable();
+                try
+                {
+                    Services.Events.RaiseEvent(GameStateChangedEvent.GetEvent(GameSession.GameState.FrontEnd));
+                    Assert.Equal("01", panel.m_RankNumberText.text);
+                    Assert.Equal("RANK_0", panel.m_LocRankNameText.LocalizationID);
+                    Assert.Equal("12,000", panel.m_DebtText.text);
+                    Assert.Equal("300", panel.m_LTText.text);
+                    Assert.True(panel.m_DebtColorTargetImage.enabled);
+                    Assert.False(panel.m_BalanceColorTargetImage.enabled);
+
+                    profile.CurrencyController.ChangeCurrency(debt.ID, 12000f, false);
+                    var paid = CurrencyChangedEvent.Get();
+                    paid.CurrencyID = debt.ID;
+                    Services.Events.RaiseEvent(paid);
+                    Assert.Equal("0", panel.m_DebtText.text);
+                    Assert.False(panel.m_DebtColorTargetImage.enabled);
+                    Assert.True(panel.m_BalanceColorTargetImage.enabled);
+                }
+                finally
+                {
+                    panel.OnDestroy();
+                }
             }
         }
     }
