@@ -180,6 +180,13 @@ namespace SELRENEX.Unity.Game
         public uint PlayBroadcast(uint eventId, int audioGroup)
         {
             return PostAudioEvent(eventId, null);
+        /// <summary>Posts the event on no object (globally); none posts nothing.</summary>
+        public static void PostEventGlobal(WwiseShortID? eventId)
+        {
+            if (eventId.HasValue)
+            {
+                Instance.PostAudioEvent(eventId.Value.mValue, null);
+            }
         }
     }
 }

@@ -81,5 +81,7 @@ namespace Carbon.Audio
 
         /// <summary>The 32-bit short id (this id: short ids are 32 bits here).</summary>
         public WwiseShortID GetShortID32() => this;
+        /// <summary>The id, or none when it names nothing (0).</summary>
+        public WwiseShortID? AsNullable() => mValue != 0 ? this : (WwiseShortID?)null;
     }
 }
