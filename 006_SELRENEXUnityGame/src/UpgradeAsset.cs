@@ -153,5 +153,42 @@ namespace SELRENEX.Unity.Game
         /// <summary>The key the profile keeps a bought upgrade by: the profile holds the upgrade assets themselves.</summary>
         public UpgradeAsset AssetTypeID => this;
         public UpgradeAsset GetAssetTypeID() => this;
+
+        /// <summary>A stat the upgrade changes: its text and its amount at each tier.</summary>
+        [System.Serializable]
+        public class UpgradeStat
+        {
+            [LocalizeField] public string StatText;
+            public float[] Amounts = new float[0];
+        }
+
+        /// <summary>A text key to show and, for the upgrade itself, its description key.</summary>
+        public struct UpgradeText
+        {
+            public string Name;
+            public string Description;
+        }
+
+        [SerializeField]
+        [Header("Upgrade Screen")]
+        public ToolType m_ToolType = default;
+
+        [SerializeField]
+        public UpgradeType m_Type = default;
+
+        [SerializeField]
+        public UpgradeStatModificationType m_StatModificationType = default;
+
+        [SerializeField]
+        public UpgradeStat m_HealthStat = new UpgradeStat();
+
+        public ToolType ToolType => m_ToolType;
+        public UpgradeType type => m_Type;
+        public UpgradeStatModificationType statModificationType => m_StatModificationType;
+        public int CertificationRequiredIndex => m_RequiredTier;
+        public int requiredTier => m_RequiredTier;
+        public UpgradePrice[] m_CurrencyCost => m_Price;
+        public UpgradeText toolCategory => new UpgradeText { Name = m_ToolName };
+        public UpgradeText dataAsset => new UpgradeText { Name = m_UpgradeName, Description = m_Description };
     }
 }

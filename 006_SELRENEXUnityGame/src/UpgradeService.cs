@@ -306,6 +306,52 @@ namespace SELRENEX.Unity.Game
             Services.Events.RaiseEvent(UpgradePurchasedEvent.GetEvent(upgrade));
         }
 
+        /// <summary>Whether the player owns the upgrade already, so there is nothing more to buy.</summary>
+        public bool IsUpgradeMaxedOut(UpgradeAsset upgrade)
+        {
+            return mPlayerProfileService.CurrentProfile.BuyableUpgradeData.PurchasedUpgrades.Contains(upgrade.AssetTypeID);
+        }
+
+        /// <summary>
+        /// Whether the player can pay every price of the upgrade (Item1) and passes its
+        /// certification and order checks (Item2).
+        /// </summary>
+        public (bool, bool) CanPlayerPurchaseUpgrade(UpgradeAsset upgrade)
+        {
+            var credits = mPlayerProfileService.CurrentProfile.PlayerCredits;
+            bool canAfford = true;
+            foreach (var price in upgrade.Price)
+            {
+                if (credits.GetAmount(price.CurrencyAsset.AssetTypeID) < price.Amount)
+                {
+                    canAfford = false;
+                }
+            }
+            return (canAfford, CanPurchaseUpgrade(upgrade, out _));
+        }
+
+        /// <summary>Buys the upgrade when it may be bought; NoChange for one owned already.</summary>
+        public UpgradePurchaseResult TryPurchaseUpgrade(UpgradeAsset upgrade)
+        {
+            TryPurchaseUpgrade(upgrade, out UpgradePurchaseResult result);
+            return result == UpgradePurchaseResult.AlreadyHasUpgrade ? UpgradePurchaseResult.NoChange : result;
+        }
+
+        /// <summary>
+        /// How far the player has come along the chain that ends in the upgrade: the index of the
+        /// last owned upgrade of the chain, counted from its first (-1 when none is owned).
+        /// </summary>
+        public int GetPlayerUpgradeLevel(UpgradeAsset upgrade)
+        {
+            var chain = new List<UpgradeAsset>();
+            for (var current = upgrade; current != null; current = current.PreviousUpgrade)
+            {
+                chain.Insert(0, current);
+            }
+            var purchased = mPlayerProfileService.CurrentProfile.BuyableUpgradeData.PurchasedUpgrades;
+            return chain.FindLastIndex(purchased.Contains);
+        }
+
         /// <summary>
         /// Numeric values may be stored or compared elsewhere, so keep them stable.
         /// </summary>
@@ -315,7 +361,9 @@ namespace SELRENEX.Unity.Game
             InvalidCertification = 1,
             InvalidPurchaseOrder = 2,
             InsufficientCredits = 3,
-            Success = 4
+            Success = 4,
+            // A purchase asked for an upgrade that is owned already: nothing changed.
+            NoChange = 5
         }
     }
 }
