@@ -9,5 +9,7 @@ namespace SELRENEX.Unity.Game
     public class ComponentView
     {
         public GameObject GameObject;
+        /// <summary>The renderer of the view's object.</summary>
+        public Renderer Renderer => GameObject != null ? GameObject.GetComponent<Renderer>() : null;
     }
 }

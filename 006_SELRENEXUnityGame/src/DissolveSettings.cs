@@ -44,5 +44,24 @@ namespace SELRENEX.Unity.Game
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get => m_EdgeFadeOutTime;
 		}
+
+		/// <summary>
+		/// What DissolvingSystem reads: how long a dissolve lasts, the curves of its ash fill, size,
+		/// cutoff and intensity, and the ash prefab it leaves with the seconds that lasts.
+		/// </summary>
+		[SerializeField] public float m_DissolveDuration = 1f;
+		[SerializeField] public ParticleSystem.MinMaxCurve m_AshCurve;
+		[SerializeField] public ParticleSystem.MinMaxCurve m_DissolveAmount;
+		[SerializeField] public ParticleSystem.MinMaxCurve m_DissolveCutoff;
+		[SerializeField] public ParticleSystem.MinMaxCurve m_DissolveIntensity;
+		[SerializeField] public GameObject m_AshPrefab;
+		[SerializeField] public float m_AshFXDuration = 5f;
+		public float DissolveDuration => m_DissolveDuration;
+		public ParticleSystem.MinMaxCurve AshCurve => m_AshCurve;
+		public ParticleSystem.MinMaxCurve DissolveAmount => m_DissolveAmount;
+		public ParticleSystem.MinMaxCurve DissolveCutoff => m_DissolveCutoff;
+		public ParticleSystem.MinMaxCurve DissolveIntensity => m_DissolveIntensity;
+		public GameObject AshPrefab => m_AshPrefab;
+		public float AshFXDuration => m_AshFXDuration;
 	}
 }

@@ -11,6 +11,7 @@ using Unity.Mathematics;
 using Carbon.Audio;
 using UnityEngine;
 using System.Diagnostics;
+using Framework = Carbon.Core.Framework;
 
 namespace SELRENEX.Unity.Game
 {
@@ -46,7 +47,7 @@ namespace SELRENEX.Unity.Game
             base.OnCreate();
             // Everything depends on a DissolveSettings in the scene. If none exists the system
             // stays inert, and the lists below stay null.
-            this.mSettings = UnityEngine.Object.FindObjectOfType<DissolveSettings>();
+            this.mSettings = MainSettings.Instance?.DissolveSettings;
 
             this.mDissolvingQuery = GetEntityQuery(ComponentType.ReadOnly<DissolvingEvent>(), ComponentType.ReadOnly<DissolveComplete>(),
                 ComponentType.ReadOnly<DestructionTag>(), ComponentType.ReadOnly<DependentEBCReference>(), ComponentType.ReadOnly<StructurePart>(),

@@ -378,5 +378,17 @@ namespace SELRENEX.Unity.Game
             }
             return false;
         }
+
+        /// <summary>
+        /// The prefab the blueprint's entity is shown with.
+        /// </summary>
+        [Serializable]
+        public class PrefabAsset
+        {
+            public GameObject Prefab;
+        }
+
+        [SerializeField] public PrefabAsset m_Asset = new PrefabAsset();
+        public PrefabAsset Asset => m_Asset;
     }
 }

@@ -243,6 +243,9 @@ namespace SELRENEX.Unity.Game
 		public EntityBlueprintAsset EntityBlueprint => m_BlueprintAsset;
 		/// <summary>The entity the blueprint spawned.</summary>
 		public Entity GetBlueprintEntity(EntityManager entityManager) => mEntity;
+		/// <summary>The object the blueprint was placed from (its prefab's, else its own), and its blueprint's name.</summary>
+		public GameObject SourceFileView => m_PrefabAsset != null ? m_PrefabAsset.gameObject : gameObject;
+		public string AssetName => m_BlueprintAsset != null ? m_BlueprintAsset.name : string.Empty;
 		/// <summary>The id of a part of a ship: the hash of its object's name, the same each time the ship is spawned.</summary>
 		public static int GetPartIdFromGameObject(GameObject gameObject) => Animator.StringToHash(gameObject.name);
 		/// <summary>The world that hosts the blueprint's entity in the game.</summary>

@@ -550,6 +550,7 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<PlayerActionTrackerService>(new PlayerActionTrackerService());
             // Vaporizes the structures that scripted actions name.
             mGlobalServices.Add<VaporizationService>(new VaporizationService());
+            mGlobalServices.Add<IEntityPrefabResolverService>(new EntityPrefabResolverService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -568,5 +568,18 @@ namespace SELRENEX.Unity.Game
             if (mVaporizationComponent == component)
                 mVaporizationComponent = null;
         }
+
+        /// <summary>
+        /// What the part becomes when it is destroyed (ash, or ash debris of a destruction or an impact),
+        /// the asset of that, the sound its damage direction plays, and whether it leaves ash.
+        /// </summary>
+        [SerializeField] public StructurePartType m_MyAssetType;
+        [SerializeField] public ScriptableObject m_AssetType;
+        [SerializeField] public Carbon.Audio.Unity.UnityWwiseObjectIDWrapper m_DamageDirectionEvent;
+        [SerializeField] public bool m_EmitAshFX;
+        public StructurePartType MyAssetType => m_MyAssetType;
+        public ScriptableObject AssetType => m_AssetType;
+        public Carbon.Audio.WwiseShortID DamageDirectionEvent => m_DamageDirectionEvent != null ? m_DamageDirectionEvent.Id : default;
+        public bool EmitAshFX => m_EmitAshFX;
     }
 }

@@ -185,10 +185,13 @@ namespace Unity.Entities
                     else if (t.IsValueType) args[i] = store.Get(e, t);
                     else args[i] = FindObject(store, e, t);
                 }
+                // a ref parameter is the component itself: only what the lambda changed is written back, so a write
+                // the lambda made through the entity manager meanwhile stays
+                object[] before = (object[])args.Clone();
                 try { action.DynamicInvoke(args); }
                 catch (TargetInvocationException x) { ExceptionDispatchInfo.Capture(x.InnerException ?? x).Throw(); }
                 for (int i = 0; i < ps.Length; i++)
-                    if (ps[i].ParameterType.IsByRef && !ps[i].IsIn && types[i].IsValueType && types[i] != typeof(Entity) && store.Record(e) != null && store.Record(e).Components.ContainsKey(types[i]))
+                    if (ps[i].ParameterType.IsByRef && !ps[i].IsIn && types[i].IsValueType && types[i] != typeof(Entity) && store.Record(e) != null && store.Record(e).Components.ContainsKey(types[i]) && !Equals(before[i], args[i]))
                         store.Set(e, types[i], args[i]);
             }
             return new ForEachRun();

@@ -37,6 +37,8 @@ namespace UnityEngine
             public MinMaxCurve(float constant) : this() { this.constant = constant; constantMin = constant; constantMax = constant; }
             public static implicit operator MinMaxCurve(float constant) { return new MinMaxCurve(constant); }
             public float Evaluate(float time) { return constant; }
+            /// <summary>Between the two constants by the lerp factor, or the constant when they are one.</summary>
+            public float Evaluate(float time, float lerpFactor) { return constantMin == constantMax ? constant : Mathf.Lerp(constantMin, constantMax, lerpFactor); }
         }
 
         public struct MinMaxGradient

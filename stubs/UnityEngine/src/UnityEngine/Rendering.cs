@@ -238,6 +238,7 @@ namespace UnityEngine
         public Color GetColor(int nameID) { object v; return m_Props.TryGetValue(nameID, out v) && v is Color ? (Color)v : Color.clear; }
         public Color GetColor(string name) { return GetColor(Shader.PropertyToID(name)); }
         public Vector4 GetVector(int nameID) { object v; return m_Props.TryGetValue(nameID, out v) && v is Vector4 ? (Vector4)v : Vector4.zero; }
+        public Vector4 GetVector(string name) { return GetVector(Shader.PropertyToID(name)); }
         internal void CopyTo(MaterialPropertyBlock other) { foreach (KeyValuePair<int, object> p in m_Props) other.m_Props[p.Key] = p.Value; }
         internal void CopyTo(Dictionary<int, object> props) { foreach (KeyValuePair<int, object> p in m_Props) props[p.Key] = p.Value; }
     }
