@@ -558,6 +558,7 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<Analytics.DemoCheckoutService>(new Analytics.DemoCheckoutService());
             // Checks and runs the purchases of upgrades.
             mGlobalServices.Add<UpgradeService>(new UpgradeService());
+            mGlobalServices.Add<IEntityPrefabResolverService>(new EntityPrefabResolverService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
