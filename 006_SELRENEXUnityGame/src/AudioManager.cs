@@ -176,10 +176,6 @@ namespace SELRENEX.Unity.Game
                 callback(eventID, playingID);
         }
 
-        /// <summary>Plays the event globally, in the given group (an AudioGroup as its number).</summary>
-        public uint PlayBroadcast(uint eventId, int audioGroup)
-        {
-            return PostAudioEvent(eventId, null);
         /// <summary>Posts the event on no object (globally); none posts nothing.</summary>
         public static void PostEventGlobal(WwiseShortID? eventId)
         {

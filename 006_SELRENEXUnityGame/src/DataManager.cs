@@ -63,7 +63,5 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The player's saved progress: the current profile.</summary>
         public PlayerProfile m_PlayerSave => CurrentProfile;
-        /// <summary>The variables of the active profile (none without a profile).</summary>
-        public LocalPlayerProfileAsset GetActiveProfile() => CurrentProfile != null ? LocalPlayerProfileAsset.For(CurrentProfile) : null;
     }
 }

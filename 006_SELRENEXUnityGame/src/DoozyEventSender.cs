@@ -82,9 +82,5 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The option the event was last sent for.</summary>
 		public object mLastOption;
-		/// <summary>The signal the sender stands for: its category and its name (the game event).</summary>
-		[SerializeField] public string m_SignalCategory;
-		public string SignalCategory => m_SignalCategory;
-		public string SignalName => m_GameEvent;
 	}
 }

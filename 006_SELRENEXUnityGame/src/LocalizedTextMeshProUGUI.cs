@@ -394,10 +394,6 @@ namespace SELRENEX.Unity.Game
             set { if (modifySpacing && TMProText != null) TMProText.characterSpacing = value; }
         }
 
-        /// <summary>The loc ID: setting ID only stores it (SetTermWithID shows it); setting LocID shows it at once.</summary>
-        public string ID { get => m_LocalizationID; set => LocalizationString = value; }
-        public string LocID { get => m_LocalizationID; set => ChangeFieldValueByStringLocID(value); }
-        public void SetTermWithID() => ChangeFieldValueByStringLocID(m_LocalizationID);
 
         /// <summary>Text shown as it is, without localization: the localization ID is cleared so a refresh keeps it.</summary>
         public string NonLocalizedText

@@ -99,7 +99,5 @@ namespace SELRENEX.Unity.Game
             gameObject.SetActive(true);
             SetFade(1.0f, 0.0f);
         }
-        /// <summary>The data last shown.</summary>
-        public T m_ItemData;
     }
 }

@@ -221,8 +221,5 @@ namespace SELRENEX.Unity.Game
 		public AssetTypeID<ObjectInfoAsset> ObjectID => RewardInfo.ObjectInfoAsset != null ? RewardInfo.ObjectInfoAsset.ID : default;
 		public List<AssetTypeID<CategoryAsset>> CategoryIDs => m_Categories != null ? m_Categories.ConvertAll(category => category.ID) : new List<AssetTypeID<CategoryAsset>>();
 		public List<ProcessedSalvageableCurrencyInfo> Rewards => new List<ProcessedSalvageableCurrencyInfo> { new ProcessedSalvageableCurrencyInfo { CurrencyID = ObjectiveDefinition.CreditsID, Amount = m_SalvageableInfo != null ? m_SalvageableInfo.m_ItemValue : 0f } };
-		/// <summary>What the salvaged object paid: the credits of a processed object (salvage here pays no sigils).</summary>
-		public struct SalvageablePayout { public float Credits; public float Sigils; }
-		public SalvageablePayout mSalvageable => new SalvageablePayout { Credits = m_State == SalvageableState.Processed && m_SalvageableInfo != null ? m_SalvageableInfo.m_ItemValue : 0f };
 	}
 }

@@ -33,7 +33,5 @@ namespace Carbon.Localization
         {
             public string LanguageCode;
         }
-
-        public static string GetTermTranslation(string term) => Loc.Get(term);
     }
 }

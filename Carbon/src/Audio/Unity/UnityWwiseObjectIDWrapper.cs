@@ -52,7 +52,6 @@ namespace Carbon.Audio.Unity
 
         /// <summary>The poster of the named event; null when the field names none.</summary>
         public WwiseObjectIDComponent FetchOperator() => IsSet ? new WwiseObjectIDComponent(this) : null;
-        public WwiseShortID GetShortID() => Get();
 
         /// <summary>Posts the event on the object; nothing when no event is named.</summary>
         public static uint SendEvent(UnityWwiseObjectIDWrapper audioEvent, GameObject gameObject) => audioEvent != null && audioEvent.IsSet ? audioEvent.Post(gameObject) : 0;
