@@ -64,7 +64,7 @@ namespace SELRENEX.Unity.Game
         }
 
 		/// <summary>The entry that the event is about: the one collected, else the one identified.</summary>
-		public NarrativeEntryAsset Item => EntryToCollect != null ? EntryToCollect : EntryToIdentify.EntryAsset;
+		public NarrativeEntryAsset Item => EntryToCollect != null ? EntryToCollect : EntryToIdentify?.EntryAsset;
 
 		/// <summary>The state of the item: salvaged once collected.</summary>
 		public enum EState

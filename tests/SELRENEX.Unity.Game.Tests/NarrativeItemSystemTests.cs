@@ -48,11 +48,13 @@ namespace SELRENEX.Unity.Game.Tests
 
                 // Picking the item up counts its action and salvages its entry.
                 var found = ScriptableObject.CreateInstance<PlayerActionTrackerAsset>();
+                found.m_ID = new AssetTypeID<PlayerActionTrackerAsset>(70411);
                 found.m_AssociatedNarrative = log;
                 var item = new GameObject("DataDrive").AddComponent<NarrativeItemComponent>();
                 item.m_CollectedObjectAction = found;
                 item.Collect();
                 Assert.Equal(1, found.NumTimesReceived);
+                found.PurgeHistory();
                 NarrativeInventory.CollectedNarrativeEntryData salvaged = Assert.Single(profile.NarrativeInventory.GetUncollectedEntries());
                 Assert.Same(log, salvaged.EntryAsset);
                 Assert.True(salvaged.IsNew);
