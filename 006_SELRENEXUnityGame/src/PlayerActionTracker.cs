@@ -46,10 +46,6 @@ namespace SELRENEX.Unity.Game
                 tracker.Successes++;
         }
 
-        /// <summary>The XP asked for each level, and the progression that holds the certification level (none: the level comes from the XP).</summary>
-        public PlayerLevelXPAsset LevelXPAsset;
-        public GlobalUpgradeProgressionAsset UpgradeProgressionAsset = UnityEngine.ScriptableObject.CreateInstance<GlobalUpgradeProgressionAsset>();
-
         /// <summary>The steps of the sequence this tracker follows (the tutorial's, or the habitat's after a shift).</summary>
         public readonly System.Collections.Generic.List<PATStepAsset> mSteps = new System.Collections.Generic.List<PATStepAsset>();
 
@@ -69,5 +65,8 @@ namespace SELRENEX.Unity.Game
             state = new EntityConditionState { Condition = condition, CurrentState = condition.AreRequirementsMet() ? EntityConditionState.State.Satisfied : EntityConditionState.State.Unsatisfied };
             return true;
         }
+        /// <summary>The XP asked for each level, and the progression that holds the certification level (none: the level comes from the XP).</summary>
+        public PlayerLevelXPAsset LevelXPAsset;
+        public GlobalUpgradeProgressionAsset UpgradeProgressionAsset = UnityEngine.ScriptableObject.CreateInstance<GlobalUpgradeProgressionAsset>();
     }
 }
