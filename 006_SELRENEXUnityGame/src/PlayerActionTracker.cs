@@ -69,8 +69,5 @@ namespace SELRENEX.Unity.Game
             state = new EntityConditionState { Condition = condition, CurrentState = condition.AreRequirementsMet() ? EntityConditionState.State.Satisfied : EntityConditionState.State.Unsatisfied };
             return true;
         }
-        /// <summary>The XP asked for each level, and the progression that holds the certification level (none: the level comes from the XP).</summary>
-        public PlayerLevelXPAsset LevelXPAsset;
-        public GlobalUpgradeProgressionAsset UpgradeProgressionAsset = UnityEngine.ScriptableObject.CreateInstance<GlobalUpgradeProgressionAsset>();
     }
 }
