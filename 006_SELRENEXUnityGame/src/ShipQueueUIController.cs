@@ -4,6 +4,8 @@ using UnityEngine;
 using System.Runtime.CompilerServices;
 using Carbon.Audio.Unity;
 using Doozy.Engine;
+using static Carbon.Core.ServiceLocator;
+using static SELRENEX.Unity.Game.GameEventSubscriber;
 
 namespace SELRENEX.Unity.Game
 {
@@ -84,7 +86,7 @@ namespace SELRENEX.Unity.Game
 
             var currentShip = SPContext.Salvage.Ships.CurrentShip;
             var offeredShip = SPContext.Salvage.Ships.OfferedShip;
-            var offeredShipModelCode = Localization.ToUpper(offeredShip.IsEmpty == false ? Debug_SalvageData.UseFakeShip ? offeredShip.FakeModelCode : offeredShip.ModelCode : "");
+            var offeredShipModelCode = global::Localization.ToUpper(offeredShip.IsEmpty == false ? Debug_SalvageData.UseFakeShip ? offeredShip.FakeModelCode : offeredShip.ModelCode : "");
             var shipAvailable = currentShip.IsEmpty == false;
 
             var shouldShowQueuedShip = offeredShip.IsEmpty == false && offeredShip.Name != currentShip.Name && offeredShip.ModelCode != currentShip.ModelCode;

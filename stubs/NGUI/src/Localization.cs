@@ -11,4 +11,10 @@ public static class Localization
     {
         return key != null && Strings.TryGetValue(key, out string text) ? text : key;
     }
+
+    /// <summary>The text in capitals, as the language loaded writes them.</summary>
+    public static string ToUpper(string text)
+    {
+        return text == null ? null : text.ToUpper(System.Globalization.CultureInfo.CurrentCulture);
+    }
 }
