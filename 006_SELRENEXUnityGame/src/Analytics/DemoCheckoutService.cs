@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 namespace SELRENEX.Unity.Game.Analytics
 {
     /// <summary>
+    /// Stands in, in part, for the payment service that is not here (it answers unpaid).
     /// The checkout that demolition-charge purchases at a vending machine go through. It hands out
     /// only charges that a payment has been recorded for; the program records none, so a request
     /// is refused unless a payment was recorded first.
