@@ -50,5 +50,6 @@ namespace SELRENEX.Unity.Game
         public AnimationCurve Curve => m_Data.Curve;
         /// <summary>The curve itself.</summary>
         public AnimationCurve Value => m_Data.m_Curve;
+        public AnimationCurve value => m_Data.m_Curve;
     }
 }

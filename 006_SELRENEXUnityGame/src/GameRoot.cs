@@ -27,5 +27,8 @@ namespace SELRENEX.Unity.Game
         public string CurrentLocale => (Carbon.Localization.LocalizationManager.CurrentLanguage ?? "").ToUpperInvariant();
 
         public RectTransform RectTransform => GetComponent<RectTransform>();
+
+        /// <summary>The object that plays the UI's one-shot sounds: the root itself.</summary>
+        public static GameObject GetQuickplayAudioSource() => instance.gameObject;
     }
 }

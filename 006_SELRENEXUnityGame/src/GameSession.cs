@@ -73,7 +73,8 @@ namespace SELRENEX.Unity.Game
 			BoardShip = 21,
 			BoardTransport = 22,
 			InTransport = 23,
-			InTransition = 24
+			InTransition = 24,
+			InteriorHab = Hab
 		}
 
 		/// <summary>

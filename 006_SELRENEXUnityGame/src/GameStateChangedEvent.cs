@@ -52,5 +52,6 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The state the game changed to.</summary>
         public GameSession.GameState NewState => GameState;
+        public GameSession.GameState current => GameState;
     }
 }

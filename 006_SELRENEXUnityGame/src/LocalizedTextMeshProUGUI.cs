@@ -405,5 +405,19 @@ namespace SELRENEX.Unity.Game
                 TMProText.text = value;
             }
         }
+
+        /// <summary>Shows the key's text again with the suffix after it (an empty suffix shows the text alone).</summary>
+        public void AppendPostTokenSuffix(string suffix)
+        {
+            RefreshText();
+            if (!string.IsNullOrEmpty(suffix) && TMProText != null) TMProText.text += suffix;
+        }
+
+        /// <summary>The colour of the text.</summary>
+        public Color color
+        {
+            get => TMProText != null ? TMProText.color : Color.white;
+            set { if (TMProText != null) TMProText.color = value; }
+        }
     }
 }

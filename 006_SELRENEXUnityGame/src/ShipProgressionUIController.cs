@@ -7,9 +7,14 @@ using System.Runtime.CompilerServices;
 using Carbon.Audio;
 using Carbon.Audio.Unity;
 using UnityEngine.UI;
+using static Carbon.Core.ServiceLocator;
+using static SELRENEX.Unity.Game.GameEventSubscriber;
 
 namespace SELRENEX.Unity.Game
 {
+    using Game = SELRENEX.Unity.Game.GameRoot;
+    using EGameState = SELRENEX.Unity.Game.GameSession.GameState;
+
     /// <summary>
     /// Drives the salvage progress bar, ship labels and weekly mass threshold markers. It refreshes
     /// on salvage and spawn events.
@@ -148,7 +153,7 @@ namespace SELRENEX.Unity.Game
                     
                     // The text is passed as a loc key made of inline TMP markup, so it is shown
                     // as-is, inside a highlighted box.
-                    m_LocShipModel.SetLocKey(shipAvailable ? $"<mark=#00000064 padding=\"4, 4, 0, 0\">[{Localization.ToUpper(newModel)}{kRoleSpacer}{Localization.ToUpper(newRole)}]</mark>" : "");
+                    m_LocShipModel.SetLocKey(shipAvailable ? $"<mark=#00000064 padding=\"4, 4, 0, 0\">[{(global::Localization.ToUpper(newModel))}{kRoleSpacer}{(global::Localization.ToUpper(newRole))}]</mark>" : "");
                 }
                 
                 if (m_LocShipRole)
