@@ -10,6 +10,8 @@ namespace SELRENEX.Unity.Game {
         None = 0,
         Ready = 1,
         Cutting = 2,
-        Disabled = 3
+        Disabled = 3,
+        /// <summary>The beam has been switched off after a cut; FX that track the beam start from here.</summary>
+        Stopped = 4
     }
 }

@@ -5,6 +5,7 @@ namespace SELRENEX.Unity.Game
     public class ScalpelStateChangedEvent : SynchronousEvent<ScalpelStateChangedEvent>
     {
         public CuttingState State { get; set; }
+        public CuttingState mState => State;
 
         /// <summary>
         /// Passes the cutting state through unchanged.
