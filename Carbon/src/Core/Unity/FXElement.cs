@@ -105,5 +105,14 @@ namespace Carbon.Core.Unity
             foreach (Renderer renderer in FXObject.GetComponentsInChildren<Renderer>(true))
                 renderer.material.SetVector(id, value);
         }
+
+        /// <summary>Plays the effect: its particle systems (those under it too, if asked) and its visual effects.</summary>
+        public void Play(bool withChildren)
+        {
+            foreach (ParticleSystem particles in withChildren ? FXObject.GetComponentsInChildren<ParticleSystem>(true) : FXObject.GetComponents<ParticleSystem>())
+                particles.Play(false);
+            foreach (UnityEngine.VFX.VisualEffect effect in withChildren ? FXObject.GetComponentsInChildren<UnityEngine.VFX.VisualEffect>(true) : FXObject.GetComponents<UnityEngine.VFX.VisualEffect>())
+                effect.Play();
+        }
     }
 }
