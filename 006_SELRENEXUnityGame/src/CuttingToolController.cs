@@ -206,6 +206,7 @@ namespace SELRENEX.Unity.Game
         public void Awake()
         {
             SystemLocator.Instance.Register(this);
+            global::SELRENEX.Unity.Game.State.GetBBInitialized().mScalpelEntity = (m_ScalpelController, this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -226,6 +227,8 @@ namespace SELRENEX.Unity.Game
         public void OnDestroy()
         {
             SystemLocator.Instance.Unregister(this);
+            var blackboard = global::SELRENEX.Unity.Game.State.GetBBInitialized();
+            if (blackboard.mScalpelEntity?.controller == this) blackboard.mScalpelEntity = null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -35,6 +35,9 @@ namespace SELRENEX.Unity.Game
 
         public static void Dispatch<T>(T ev) => Services.Events.RaiseEvent(ev);
 
+        /// <summary>The player's scalpel on the blackboard: its controller and the cutting tool that holds it, once the tool is awake.</summary>
+        public (ScalpelController entity, CuttingToolController controller)? mScalpelEntity;
+
         /// <summary>The manager of the type: the scene's object of it, or the running service of it.</summary>
         public static T Find<T>() where T : class
         {
