@@ -131,6 +131,8 @@ namespace SELRENEX.Unity.Game
         /// instance.
         /// </summary>
         public MaterialPropertyBlock mPropertyBlock;
+        /// <summary>The first-person beam's muzzle: the beam FX controller moves it to the cut line's start each frame.</summary>
+        public Transform mFppFxMuzzle;
         /// <summary>
         /// The shader property id is looked up once and kept; setting by id avoids a string lookup
         /// each frame.
