@@ -442,5 +442,8 @@ namespace SELRENEX.Unity.Game
         public float _IdleHeatFailurePercent => IdleHeatPercent;
         /// <summary>The demo charges the player's profile holds for the shift: the count the cutter starts from.</summary>
         public GameRule<int> MaxDemoCharges { get; } = new GameRule<int>(() => PlayerProfileService.Instance?.Profile?.DemoCharges ?? 0);
+    
+        /// <summary>The first-person beam FX controller, which sets itself here when awake.</summary>
+        public ScalpelFXController mFppFx;
     }
 }

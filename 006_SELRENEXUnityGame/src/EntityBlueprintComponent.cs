@@ -272,5 +272,29 @@ namespace SELRENEX.Unity.Game
 		public Entity EntityReference => mEntity;
 		/// <summary>The rigidbody on the blueprint's object, under the names the hierarchy's code uses; null when it has none.</summary>
 		public BlueprintRigidBody RigidBodyComponent => TryGetRigidbody(out Rigidbody rb) ? new BlueprintRigidBody(rb) : null;
+	
+		/// <summary>
+		/// Applies the blueprint onto the entity (a new one when it doesn't exist): it becomes the
+		/// blueprint's entity and gets the pending managed components. Returns that entity.
+		/// </summary>
+		public Entity TryApply(EntityManager entityManager, Entity entity)
+		{
+			if (!entityManager.Exists(entity))
+				entity = entityManager.CreateEntity();
+			mEntityManager = entityManager;
+			mEntity = entity;
+			foreach (object componentObject in mPendingComponentObjects)
+				entityManager.AddComponentObject(entity, componentObject);
+			mPendingComponentObjects.Clear();
+			return entity;
+		}
+		/// <summary>Lets go of the entity the blueprint was applied onto; false when it wasn't this blueprint's.</summary>
+		public bool TryRemove(EntityManager entityManager, Entity entity)
+		{
+			if (mEntity != entity || !entityManager.Exists(entity))
+				return false;
+			mEntity = Entity.Null;
+			return true;
+		}
 	}
 }

@@ -100,5 +100,7 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Raises the event on the game's events, from the component.</summary>
         public static void FireEvent<T>(this Component sender, T ev) => Services.Events.RaiseEvent(ev);
+        /// <summary>The object's component of the type, added first when it has none.</summary>
+        public static T GetOrAddComponent<T>(this GameObject gameObject) where T : Component => gameObject.TryGetComponent(out T component) ? component : gameObject.AddComponent<T>();
     }
 }

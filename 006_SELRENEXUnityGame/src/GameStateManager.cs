@@ -60,5 +60,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>Whether the game stands in its pause state.</summary>
         public bool IsPaused() => GameSession.CurrentGameState == GameSession.GameState.Paused;
+    
+        /// <summary>The player index of each player input id.</summary>
+        public readonly System.Collections.Generic.Dictionary<int, int> mPlayerInputIndexMap = new System.Collections.Generic.Dictionary<int, int>();
     }
 }

@@ -439,6 +439,7 @@ namespace SELRENEX.Unity.Game
             // requests on and play the lines with their subtitles.
             SpeechService = new SpeechService();
             mGlobalServices.Add<SpeechService>(SpeechService);
+            mGlobalServices.Add<GameManager>(GameManager.Instance);
             mGlobalServices.Add<IEventSystem>(EventSystem);
             mGlobalServices.Add<IAudioService>(new WwiseAudioService());
             mGlobalServices.Add<SubtitleService>(new SubtitleService());

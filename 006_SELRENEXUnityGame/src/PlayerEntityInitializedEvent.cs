@@ -27,5 +27,8 @@ namespace SELRENEX.Unity.Game
             // Subscribers are invoked here, when the event is released.
             CarbonEvents.PlayerEntityInitializedEvent(this);
         }
+    
+        /// <summary>The input id of the player whose entity was initialized.</summary>
+        public int mPlayer;
     }
 }

@@ -22,5 +22,9 @@ namespace SELRENEX.Unity.Game
         /// <summary>The cutting state of this frame and of the frame before; a cut continues while both are Cutting.</summary>
         public CuttingState mState = CuttingState.Ready;
         public CuttingState mPrevState = CuttingState.Ready;
+    
+        /// <summary>The scalpel's cutting line while it aims at something to cut; null without a target.</summary>
+        public CuttingLine mScalpelCC;
+        public bool HasTarget() => mScalpelCC != null;
     }
 }

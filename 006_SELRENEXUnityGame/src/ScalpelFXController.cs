@@ -245,5 +245,8 @@ namespace SELRENEX.Unity.Game
             mHitFX.transform.position = hitPosition;
             mHitFX.transform.rotation = Quaternion.identity;
         }
+    
+        /// <summary>The engine's entity world (the game's namespace World hides the engine type of that name here).</summary>
+        private static class World { public static global::Unity.Entities.World Active => global::Unity.Entities.World.Active; }
     }
 }

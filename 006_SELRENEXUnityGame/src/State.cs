@@ -45,5 +45,8 @@ namespace SELRENEX.Unity.Game
                 return UnityEngine.Object.FindObjectOfType(typeof(T)) as T;
             return Carbon.Services.ServiceManager.Find<T>();
         }
+    
+        /// <summary>The players' entities on the blackboard, by player index.</summary>
+        public readonly List<EntityBlueprintComponent> mPlayers = new List<EntityBlueprintComponent>();
     }
 }

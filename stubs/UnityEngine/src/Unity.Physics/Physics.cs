@@ -208,6 +208,7 @@ namespace Unity.Physics
     /// <summary>A point in physics space; the game only names the type (as a component of its cut lines).</summary>
     public struct Point
     {
+        public float3 Position;
     }
 
     public struct RaycastHit { public float3 Position, SurfaceNormal; public float Fraction; public int RigidBodyIndex; public Entity Entity; }
