@@ -131,6 +131,8 @@ namespace SELRENEX.Unity.Game
         /// instance.
         /// </summary>
         public MaterialPropertyBlock mPropertyBlock;
+        /// <summary>The first-person beam's muzzle: the beam FX controller moves it to the cut line's start each frame.</summary>
+        public Transform mFppFxMuzzle;
         /// <summary>
         /// The shader property id is looked up once and kept; setting by id avoids a string lookup
         /// each frame.
@@ -206,6 +208,7 @@ namespace SELRENEX.Unity.Game
         public void Awake()
         {
             SystemLocator.Instance.Register(this);
+            global::SELRENEX.Unity.Game.State.GetBBInitialized().mScalpelEntity = (m_ScalpelController, this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -226,6 +229,8 @@ namespace SELRENEX.Unity.Game
         public void OnDestroy()
         {
             SystemLocator.Instance.Unregister(this);
+            var blackboard = global::SELRENEX.Unity.Game.State.GetBBInitialized();
+            if (blackboard.mScalpelEntity?.controller == this) blackboard.mScalpelEntity = null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -437,5 +442,8 @@ namespace SELRENEX.Unity.Game
         public float _IdleHeatFailurePercent => IdleHeatPercent;
         /// <summary>The demo charges the player's profile holds for the shift: the count the cutter starts from.</summary>
         public GameRule<int> MaxDemoCharges { get; } = new GameRule<int>(() => PlayerProfileService.Instance?.Profile?.DemoCharges ?? 0);
+    
+        /// <summary>The first-person beam FX controller, which sets itself here when awake.</summary>
+        public ScalpelFXController mFppFx;
     }
 }
