@@ -52,5 +52,10 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The state the game changed to.</summary>
         public GameSession.GameState NewState => GameState;
+
+        /// <summary>The new state as the HUD systems name it, and their binding to this event.</summary>
+        public GameStateType nextState => (GameStateType)GameState;
+        public static void Subscribe(System.Action<GameStateChangedEvent> handler) => EventManager.Subscribe(handler);
+        public static void Unsubscribe(System.Action<GameStateChangedEvent> handler) => EventManager.Unsubscribe(handler);
     }
 }

@@ -58,5 +58,19 @@ namespace SELRENEX.Unity.Game
         public PATStepAsset PostCutscene_Hab_StartShift_STEP { get; set; }
         public global::FrontEndActions.FrontEndActionSet LeaveToHangarFromMorningHAB_ACT { get; set; }
         public global::FrontEndActions.FrontEndActionSet PostCutscene_Hab_BedroomToCQ_ACT { get; set; }
+
+        /// <summary>
+        /// What the HUD's objective tracker reads: whether its data is set, whether the objectives
+        /// are unhidden (after the first ship control), the objective group's HUD model, the exterior
+        /// ship type last seen, and the HUD materials cached while a game ran.
+        /// </summary>
+        public static bool ObjectiveUpdateFlag { get; set; }
+        public static bool UnHideObjectives { get; set; }
+        public static bool HasActiveObjective { get; set; }
+        public static UnityEngine.GameObject UIObjectiveGroup { get; set; }
+        public static ShipType CachedExteriorShipType { get; set; }
+        public static readonly System.Collections.Generic.List<UnityEngine.Material> CachedMaterials = new System.Collections.Generic.List<UnityEngine.Material>();
+
+        public static void CleanUpCachedMaterials() => CachedMaterials.Clear();
     }
 }

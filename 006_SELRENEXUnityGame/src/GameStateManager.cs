@@ -15,6 +15,11 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The state that the game session is in.</summary>
         public GameSession.GameState CurrentGameState => GameSession.CurrentGameState;
+
+        /// <summary>The game's state manager and its current state as the HUD systems ask for them.</summary>
+        public static GameStateManager Instance => Get();
+        public GameStateManager GetCurrent() => this;
+        public GameStateType GameStateType => (GameStateType)CurrentGameState;
     }
 
     /// <summary>

@@ -9,6 +9,7 @@ using UnityEngine.UI;
 using UnityEngine.Rendering;
 using Carbon.Core.Unity;
 using TMPro;
+using GameState = SELRENEX.Unity.Game.GameStateData;
 
 namespace SELRENEX.Unity.Game
 {
@@ -106,14 +107,14 @@ namespace SELRENEX.Unity.Game
 					bool visibility = EntityManager.IsComponentEnabled<HideableEntityTag>( trackerAnchorEntity );
 					// Writes back the same enabled state that was read, syncing the entity's
 					// enable with its HideableEntityTag.
-					SetEntityEnable( trackerAnchorEntity, visibility );
+					EntityManager.SetEnabled( trackerAnchorEntity, visibility );
 				}
 
 				if ( trackerTwoLink.Reference != Entity.Null && HasComponent<HideableEntityTag>( trackerTwoLink.Reference ) )
 				{
 					Entity trackerAnchorEntity = trackerTwoLink.Reference;
 					bool visibility = EntityManager.IsComponentEnabled<HideableEntityTag>( trackerAnchorEntity );
-					SetEntityEnable( trackerAnchorEntity, visibility );
+					EntityManager.SetEnabled( trackerAnchorEntity, visibility );
 				}
 
 				// Turn off this flag so that we don't update the tracker group every tick.

@@ -231,6 +231,7 @@ namespace Unity.Entities
             EntityRecord r = m_Store.Require(entity);
             if (value) r.DisabledComponents.Remove(typeof(T)); else r.DisabledComponents.Add(typeof(T));
         }
+        public void SetEnabled(Entity entity, bool enabled) { if (enabled) RemoveComponent<Disabled>(entity); else if (!HasComponent<Disabled>(entity)) AddComponent<Disabled>(entity); }
 
         public void AddComponentObject(Entity entity, object componentData) { m_Store.Add(entity, componentData.GetType(), componentData); }
         public T GetComponentObject<T>(Entity entity)
