@@ -69,7 +69,7 @@ namespace SELRENEX.Unity.Game
 		/// <summary>Cancels the speech playing, then calls back.</summary>
 		public void Stop(Action<Carbon.Audio.WwiseShortID, Carbon.Audio.WwiseShortID> onStopped, GameObject sourceObject)
 		{
-			Services.Events.RaiseEvent(LynxSpeechCancelEvent.GetEvent(null, true));
+			Stop();
 			onStopped?.Invoke(default, default);
 		}
 
