@@ -66,5 +66,8 @@ namespace SELRENEX.Unity.Game {
         public Sprite CurrencyIcon => Data.CurrencyImage;
 
         public AssetTypeID<CurrencyAsset> AssetTypeID => ID;
+
+        /// <summary>The currency's index as screens name it: the first lane of its type ID.</summary>
+        public int CurrencyIndex => ID.Value;
     }
 }

@@ -19,5 +19,9 @@ namespace SELRENEX.Unity.Game {
         public float PreviousDurability;
         public float CurrentDurability;
         public float MaxDurability;
+
+        /// <summary>The durability and the tool type under the names the equipment screen reads.</summary>
+        public float Durability { get => CurrentDurability; set => CurrentDurability = value; }
+        public ToolType Type => ToolType;
     }
 }

@@ -26,6 +26,11 @@ namespace SELRENEX.Unity.Game
         {
             ModifiedDurabilityComponent = default;
             durabilitySystem = null;
+            Tool = default;
         }
+
+        /// <summary>The tool entity whose durability changed, and its tool type.</summary>
+        public global::Unity.Entities.Entity Tool { get; set; }
+        public ToolType Type => ModifiedDurabilityComponent.ToolType;
     }
 }

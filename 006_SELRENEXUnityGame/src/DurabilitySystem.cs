@@ -2,9 +2,10 @@ namespace SELRENEX.Unity.Game
 {
     /// <summary>
     /// A tool's durability as its handlers see it: the component that holds it, and in mConfig the
-    /// state values (DSV) of the handler that drives it.
+    /// state values (DSV) of the handler that drives it. The world's instance repairs the tools'
+    /// durability components and takes the repair's price from the player.
     /// </summary>
-    public class DurabilitySystem
+    public class DurabilitySystem : global::Unity.Entities.ComponentSystem
     {
         public class Config
         {
@@ -17,6 +18,34 @@ namespace SELRENEX.Unity.Game
         public DurabilityComponent GetDurability()
         {
             return mDurability;
+        }
+
+        /// <summary>Durability changes are the tools' handlers' work and the repairs'; a frame steps nothing here.</summary>
+        public override void OnUpdate()
+        {
+        }
+
+        /// <summary>Brings the tool's durability back to its maximum.</summary>
+        public void RepairItem(global::Unity.Entities.Entity tool)
+        {
+            if (!EntityManager.TryGetComponentData(tool, out DurabilityComponent durability))
+            {
+                return;
+            }
+
+            durability.PreviousDurability = durability.CurrentDurability;
+            durability.CurrentDurability = durability.MaxDurability;
+            EntityManager.SetComponentData(tool, durability);
+        }
+
+        /// <summary>Takes the amount of the currency (by index) from the player's balance when the player is the local one.</summary>
+        public void DecrementCurrency(global::Unity.Entities.Entity player, int currencyIndex, int amount)
+        {
+            CurrencyService currencyService = Services.RequestSingleton<CurrencyService>();
+            if (currencyService != null && currencyService.Player == player)
+            {
+                currencyService.DecrementPlayerCurrency(currencyIndex, amount, TransactionType.ToolRepaired);
+            }
         }
     }
 

@@ -49,5 +49,12 @@ namespace SELRENEX.Unity.Game
         public static readonly EquipmentInfo Vehicle = new EquipmentInfo { m_EquipmentName = nameof(Vehicle) };
         public static readonly EquipmentInfo ResourceBin = new EquipmentInfo { m_EquipmentName = nameof(ResourceBin) };
         public static readonly EquipmentInfo NonResourceBin = new EquipmentInfo { m_EquipmentName = nameof(NonResourceBin) };
+
+        /// <summary>The tool entity of the equipment in the running game (the entity holding its durability), and the tool the screens work on.</summary>
+        [System.NonSerialized] public global::Unity.Entities.Entity Owner;
+        [System.NonSerialized] public global::Unity.Entities.Entity ToolEntity;
+        /// <summary>The localization keys of the name and the description.</summary>
+        public string NameKey => m_EquipmentName;
+        public string DescriptionKey => m_EquipmentDescription;
     }
 }

@@ -7,5 +7,9 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class EquipmentInfoSettingsAsset : ScriptableObject
     {
+        [SerializeField]
+        public EquipmentInfo m_EquipmentInfo;
+
+        public EquipmentInfo EquipmentInfo => m_EquipmentInfo;
     }
 }

@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
-using SELRENEX.Core.Unity;
+using GameState = SELRENEX.Unity.Game.GameSession.GameState;
 using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core.GUI;
 using SELRENEX.Unity.Core.Player;
@@ -159,7 +159,7 @@ namespace SELRENEX.Unity.Game
         public void OnEnable()
         {
             mButtons = new List<EquipmentSelectButton>();
-            var _inventoryService = Utilities.RequestSingleton<InventoryService>(true);
+            var _inventoryService = Services.RequestSingleton<InventoryService>(true);
             for (int i = 0; i < _inventoryService.CurrentEquipment.Length; i++)
             {
                 GameObject _newEquipmentButton = Instantiate(m_EquipmentButtonPrefab, m_EquipmentListContainer);
@@ -172,7 +172,7 @@ namespace SELRENEX.Unity.Game
                 mButtons.Add(_eqButton);
             }
 
-            EntityManager _entityManager = World.DefaultGameObjectInjectionWorld.GetExistingSystem<DurabilitySystem>().EntityManager;
+            EntityManager _entityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetOrCreateSystem<DurabilitySystem>().EntityManager;
             var _repairKits = InventoryHelper.GetPlayerBackpackInventoryEntities(_entityManager,InventoryIndices.Accessories);
 
             // The kit label shows the number of entities in the accessories backpack slot.
@@ -181,7 +181,7 @@ namespace SELRENEX.Unity.Game
             
             if (mButtons != null && mButtons.Count > 0)
             {
-                Utilities.RequestSingleton<GameStateService>().GetGameState(out var state);
+                GameStateManager.Get().GetGameState(out var state);
                 // The first button is not selected during the tutorial. The selection is then
                 // restored a frame later from LastSelectedButton.
                 if (state != GameState.TUTORIAL)
@@ -214,7 +214,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void AttemptQuickRepair()
         {
-            var inventory = Utilities.RequestSingleton<InventoryService>();
+            var inventory = Services.RequestSingleton<InventoryService>();
 
             if(inventory == null || inventory.CurrentEquipment == null)
             {
@@ -224,7 +224,7 @@ namespace SELRENEX.Unity.Game
             // Quick repair is ignored on the front end. It repairs the tool currently shown in
             // EquipmentScreenController, but only if at least one equipped item has a repairable
             // type.
-            var _gameStateService = Utilities.RequestSingleton<GameStateService>();
+            var _gameStateService = GameStateManager.Get();
             if (_gameStateService.GetGameState(out var _state))
             {
                 switch (_state)
@@ -280,13 +280,13 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void SetRightSelection(Button button)
         {
-            var _playerAdapter = Utilities.RequestSingleton<PlayerAdapter>();
+            var _playerAdapter = Services.RequestSingleton<PlayerAdapter>();
             if (_playerAdapter == null || _playerAdapter.Player == Entity.Null)
             {
                 return;
             }
 
-            var _IEntityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+            var _IEntityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
             var _component = _IEntityManager.GetComponentData<ReloadComponent>(_playerAdapter.Player);
             _component.ForceToolReload = false;
             _IEntityManager.SetComponentData<ReloadComponent>(_playerAdapter.Player, _component);

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using SELRENEX.Core.Utilities;
-using SELRENEX.GameData;
+using Carbon.Core.Unity;
 using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core.GUI;
 using Carbon.Audio;
@@ -118,9 +118,9 @@ namespace SELRENEX.Unity.Game
         {
             EventDispatcher.RegisterListener<BlockDurabilityEvent>(OnBlockDurabilityEvent);
             EventDispatcher.RegisterListener<DurabilityModifiedEvent>(OnDurabilityChangedEvent);
-            mDurabilitySystem = World.DefaultGameObjectInjectionWorld.GetExistingSystem<DurabilitySystem>();
+            mDurabilitySystem = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetOrCreateSystem<DurabilitySystem>();
 
-            mSettings = Utilities.RequestSingleton<MainSettings>(true);
+            mSettings = Services.RequestSingleton<MainSettings>(true);
         }
         public void OnDestroy()
         {
@@ -189,7 +189,7 @@ namespace SELRENEX.Unity.Game
             // currency before the item is repaired.
             mNumRepairKits--;
             m_LocRepairKitAmountText.UpdateText((int)mNumRepairKits);
-            mDurabilitySystem.DecrementCurrency(Utilities.RequestSingleton<CurrencyService>().Player, m_RepairKitCurrencyAsset.CurrencyIndex, 1);
+            mDurabilitySystem.DecrementCurrency(Services.RequestSingleton<CurrencyService>().Player, m_RepairKitCurrencyAsset.CurrencyIndex, 1);
             mDurabilitySystem.RepairItem(mEquipmentInfo.Owner);
 
             mQueueDurabilityRepairUpdate = true;
@@ -208,7 +208,7 @@ namespace SELRENEX.Unity.Game
                 return;
             }
 
-            var _currencyService = Utilities.RequestSingleton<CurrencyService>();
+            var _currencyService = Services.RequestSingleton<CurrencyService>();
             if (!m_LocRepairKitAmountText.IsNull())
             {
                 mNumRepairKits = _currencyService.GetPlayerCurrencyAmount(m_RepairKitCurrencyAsset.CurrencyIndex);
@@ -224,7 +224,7 @@ namespace SELRENEX.Unity.Game
         {
             ShowDurabilityTexts(false);
             DurabilityComponent durabilityComponent;
-            if (World.DefaultGameObjectInjectionWorld.EntityManager.TryGetComponentData(mEquipmentInfo.Owner, out durabilityComponent))
+            if (global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.TryGetComponentData(mEquipmentInfo.Owner, out durabilityComponent))
             {
                 ShowDurabilityTexts(true);
 
@@ -250,7 +250,7 @@ namespace SELRENEX.Unity.Game
                         m_ColorTarget = m_LowDurabilityColorTargets[i];
                     }
 
-                    var _themeServce = Utilities.RequestSingleton<ThemeService>();
+                    var _themeServce = Services.RequestSingleton<ThemeService>();
                     var _themePropertyModData = new ThemePropertyModData(m_ColorTarget, false);
 
                     _themeServce.SetThemePropertyMod(_themePropertyModData);
@@ -282,11 +282,11 @@ namespace SELRENEX.Unity.Game
 
             var durability = ev.Type switch
             {
-                ToolType.Bomb => Utilities
+                ToolType.Bomb => Services
                     .GetPlayer()
                     .GetComponentData<BombItemLoadoutComponent>()
                     .Durability,
-                ToolType.Smg => Utilities
+                ToolType.Smg => Services
                     .GetPlayer()
                     .GetComponentData<SMGItemLoadoutComponent>()
                     .Durability,

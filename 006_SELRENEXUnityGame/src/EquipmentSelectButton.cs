@@ -1,5 +1,4 @@
 using Carbon.Core;
-using SELRENEX.Core.Unity;
 using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core.GUI;
 using Unity.Entities;
@@ -51,7 +50,7 @@ namespace SELRENEX.Unity.Game
             EventDispatcher.RegisterListener<DurabilityModifiedEvent>(OnDurabilityModified);
             mIsSelected = false;
 
-            mSettings = Utilities.RequestSingleton<MainSettings>(true);
+            mSettings = Services.RequestSingleton<MainSettings>(true);
         }
 
         public void OnDestroy()
@@ -99,7 +98,7 @@ namespace SELRENEX.Unity.Game
         public void OnSelect(BaseEventData eventData)
         {
             mIsSelected = true;
-            SELRENEX.Unity.Core.Unity.EventDispatcher.TriggerEvent(new ToolButtonSelectedEvent(EquipmentInfo));
+            EventDispatcher.TriggerEvent(new ToolButtonSelectedEvent(EquipmentInfo));
             SetRightSelection(m_Button);
             UpdateDurability();
         }
@@ -121,7 +120,7 @@ namespace SELRENEX.Unity.Game
             DurabilityComponent durabilityComponent;
             // Called every frame from the list. Durability is shown only for entities that have a
             // DurabilityComponent with a non-Default type, and only once the settings are loaded.
-            if (World.DefaultGameObjectInjectionWorld.EntityManager.TryGetComponentData(mEquipmentInfo.Owner, out durabilityComponent))
+            if (global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.TryGetComponentData(mEquipmentInfo.Owner, out durabilityComponent))
             {
                 if (mSettings && durabilityComponent.Type != ToolType.Default)
                 {
@@ -138,7 +137,7 @@ namespace SELRENEX.Unity.Game
                                 m_LowDurabilityColorTargets[i] :
                                 m_HighDurabilityColorTargets[i];
 
-                        var _themeService = Utilities.RequestSingleton<ThemeService>();
+                        var _themeService = Services.RequestSingleton<ThemeService>();
                         var _themePropertyModData = new ThemePropertyModData(m_ColorTarget, false);
 
                         _themeService.SetThemePropertyMod(_themePropertyModData);

@@ -74,7 +74,11 @@ namespace SELRENEX.Unity.Game
 			BoardTransport = 22,
 			InTransport = 23,
 			InTransition = 24,
-			InteriorHab = Hab
+			InteriorHab = Hab,
+			// The states under the names the equipment screen tests: the front end, and the tutorial,
+			// which nothing here enters yet.
+			FRONTEND = FrontEnd,
+			TUTORIAL = 26
 		}
 
 		/// <summary>

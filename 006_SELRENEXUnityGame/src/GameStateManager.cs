@@ -20,6 +20,13 @@ namespace SELRENEX.Unity.Game
         public static GameStateManager Instance => Get();
         public GameStateManager GetCurrent() => this;
         public GameStateType GameStateType => (GameStateType)CurrentGameState;
+
+        /// <summary>The state that the game session is in; false while no session has set one.</summary>
+        public bool GetGameState(out GameSession.GameState state)
+        {
+            state = CurrentGameState;
+            return state != GameSession.GameState.None;
+        }
     }
 
     /// <summary>

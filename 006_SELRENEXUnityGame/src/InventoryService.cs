@@ -77,5 +77,53 @@ namespace SELRENEX.Unity.Game
 		//---------------------------------------
 		#endregion
 		//---------------------------------------
+
+		/// <summary>
+		/// The player's equipment as the equipment screen lists it: the equipment of the upgrade
+		/// settings, each with its tool entity (the entity holding the durability of its tool type;
+		/// Entity.Null when the world has none).
+		/// </summary>
+		public EquipmentInfo[] CurrentEquipment
+		{
+			get
+			{
+				var equipment = new System.Collections.Generic.List<EquipmentInfo>();
+				var settings = MainSettings.Instance?.UpgradeSettings?.EquipmentInfoSettingsAssets;
+				if (settings == null)
+				{
+					return equipment.ToArray();
+				}
+
+				global::Unity.Entities.World world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
+				foreach (EquipmentInfoSettingsAsset asset in settings)
+				{
+					if (asset == null || asset.EquipmentInfo == null)
+					{
+						continue;
+					}
+
+					EquipmentInfo info = asset.EquipmentInfo;
+					info.Owner = world != null ? FindTool(world.EntityManager, info.ToolType) : Entity.Null;
+					equipment.Add(info);
+				}
+				return equipment.ToArray();
+			}
+		}
+
+		/// <summary>The entity whose durability is of the tool type, or Entity.Null.</summary>
+		public static Entity FindTool(EntityManager entityManager, ToolType toolType)
+		{
+			using (var tools = entityManager.CreateEntityQuery(ComponentType.ReadOnly<DurabilityComponent>()).ToEntityArray(global::Unity.Collections.Allocator.Temp))
+			{
+				foreach (Entity tool in tools)
+				{
+					if (entityManager.GetComponentData<DurabilityComponent>(tool).ToolType == toolType)
+					{
+						return tool;
+					}
+				}
+			}
+			return Entity.Null;
+		}
 	}
 }

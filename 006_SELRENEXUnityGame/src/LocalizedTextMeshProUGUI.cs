@@ -419,5 +419,13 @@ namespace SELRENEX.Unity.Game
             get => TMProText != null ? TMProText.color : Color.white;
             set { if (TMProText != null) TMProText.color = value; }
         }
+
+        /// <summary>Shows the key's text again, formatted with the values given (a count, a percentage ...).</summary>
+        public void UpdateText(params object[] formatParams)
+        {
+            mFormatParams = formatParams;
+            mHasFormatParams = formatParams != null && formatParams.Length > 0;
+            RefreshText();
+        }
     }
 }

@@ -232,6 +232,8 @@ namespace SELRENEX.Unity.Game
             mUpdateRegistry = new UpdateRegistry();
             mCoreServices.Add<IUpdateService>(mUpdateRegistry);
             mCoreServices.Add(new AutomationService());
+            // The settings, as the screens request them.
+            mCoreServices.Add<MainSettings>(settings);
 
             InitializeCoreWwiseServices(settings);
 
@@ -501,6 +503,9 @@ namespace SELRENEX.Unity.Game
             var backButton = new BackButtonService();
             mGlobalServices.Add(backButton);
             mUpdateRegistry.Add(backButton);
+
+            // Puts the screens' theme mods in force.
+            mGlobalServices.Add<SELRENEX.Unity.Core.GUI.ThemeService>(new SELRENEX.Unity.Core.GUI.ThemeService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -559,6 +564,10 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<Analytics.DemoCheckoutService>(new Analytics.DemoCheckoutService());
             // Checks and runs the purchases of upgrades.
             mGlobalServices.Add<UpgradeService>(new UpgradeService());
+            // The player's equipment, currencies and character as the equipment screen reads them.
+            mGlobalServices.Add<InventoryService>(new InventoryService());
+            mGlobalServices.Add<CurrencyService>(new CurrencyService());
+            mGlobalServices.Add<SELRENEX.Unity.Core.Player.PlayerAdapter>(SELRENEX.Unity.Core.Player.PlayerAdapter.Instance);
             mGlobalServices.Add<IEntityPrefabResolverService>(new EntityPrefabResolverService());
         }
 

@@ -809,5 +809,13 @@ namespace SELRENEX.Unity.Game
         public int MaxRetryCount => NarrativeSettings.m_MaxRetryCount;
         public float ClosenessThreshold => NarrativeSettings.m_ClosenessThreshold;
         public NarrativeSettings NarrativeCategories => NarrativeSettings;
+
+        /// <summary>The durability below which a tool shows its low colours, and the durability from which a repair kit is not spent on it.</summary>
+        [SerializeField] public float m_BeginHighDurabilityColorThreshold = 25f;
+        [SerializeField] public float m_MaxRepairDurabilityKitThreshold = 100f;
+        public float BeginHighDurabilityColorThreshold => m_BeginHighDurabilityColorThreshold;
+        public float MaxRepairDurabilityKitThreshold => m_MaxRepairDurabilityKitThreshold;
+        /// <summary>Whether the settings are there (loaded), as scripts test a settings asset.</summary>
+        public static implicit operator bool(MainSettings settings) => settings != null;
     }
 }

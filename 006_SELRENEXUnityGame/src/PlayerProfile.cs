@@ -191,7 +191,7 @@ namespace SELRENEX.Unity.Game
         #endregion
 
         public Dictionary<AssetTypeID<IndustrialActionShipAsset>, ShipPreview> IndustrialActionShips { get; private set; }
-        public Dictionary<ToolType, DurabilityComponent> StoredDurabilityMap { get; private set; }
+        public Dictionary<ToolType, DurabilityComponent> StoredDurabilityMap { get; private set; } = new Dictionary<ToolType, DurabilityComponent>();
 
         public DifficultyModeAsset mDifficultyMode;
         public DifficultyModeAsset DifficultyMode => mDifficultyMode;

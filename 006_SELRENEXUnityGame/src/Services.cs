@@ -29,5 +29,14 @@ namespace SELRENEX.Unity.Game
 
         public static T Use<T>() where T : class => Get<T>();
         public static bool IsInitialized<T>() where T : class => Exists<T>();
+
+        /// <summary>
+        /// The running service of type T, as the screens ask for one: null when none runs, unless it
+        /// is required, when its absence throws as Get does.
+        /// </summary>
+        public static T RequestSingleton<T>(bool required = false) where T : class => required ? Get<T>() : Carbon.Services.ServiceManager.Find<T>();
+
+        /// <summary>The local player's character entity (Entity.Null while no player is spawned).</summary>
+        public static global::Unity.Entities.Entity GetPlayer() => SELRENEX.Unity.Core.Player.PlayerAdapter.Instance.Player;
     }
 }

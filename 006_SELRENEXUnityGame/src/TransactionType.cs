@@ -5,6 +5,8 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public enum TransactionType
     {
-        UpgradePurchased
+        UpgradePurchased,
+        // A repair kit spent on a tool.
+        ToolRepaired
     }
 }

@@ -37,6 +37,9 @@ namespace SELRENEX.Unity.Game
             {
                 BlockState = false;
             }
+
+            /// <summary>Whether repairs are blocked, as the equipment screen reads the block state.</summary>
+            public bool BlockRepairs => BlockState;
         }
 
 

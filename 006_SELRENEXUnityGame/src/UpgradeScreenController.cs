@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SELRENEX.Core.Unity;
 using SELRENEX.Unity.Core.Data;
 using SELRENEX.Unity.Core.Player;
 using Carbon.Audio;
@@ -104,7 +103,7 @@ namespace SELRENEX.Unity.Game
                 return;
             }
 
-            var _upgradeService = Utilities.RequestSingleton<UpgradeService>();
+            var _upgradeService = Services.RequestSingleton<UpgradeService>();
 
             if (_upgradeService.IsUpgradeMaxedOut(SelectedUpgrade))
             {
@@ -116,7 +115,7 @@ namespace SELRENEX.Unity.Game
                 var _purchaseResult = _upgradeService.TryPurchaseUpgrade(SelectedUpgrade);
 
                 // multiple popups were displaying at the same time which was causing double dipping
-                bool _isInCurrencyShop = m_ShowUpgradeConfirmation.transform.parent.GetComponentInChildren<SELRENEX.Unity.Game.CurrencyShopController>(true);
+                bool _isInCurrencyShop = m_ShowUpgradeConfirmation.transform.parent.GetComponentInChildren<SELRENEX.Unity.Game.VendingMachineUIController>(true);
                 if (!_isInCurrencyShop && gameObject.activeInHierarchy)
                     m_ShowUpgradeConfirmation.Send();
 
@@ -139,7 +138,7 @@ namespace SELRENEX.Unity.Game
                 return;
             }
 
-            var _upgradeService = Utilities.RequestSingleton<UpgradeService>();
+            var _upgradeService = Services.RequestSingleton<UpgradeService>();
 
             //set Upgrade Name and Tool Name
             //if upgrade is default, set the tool name to be whatever the tool is, else set the upgrade
@@ -183,7 +182,7 @@ namespace SELRENEX.Unity.Game
         public void PopulateStats()
         {
             // handle purchasing index != upgrade tier. Need to iterate over purchasing upgrade tiers to get stat number
-            var _upgradeService = Utilities.RequestSingleton<UpgradeService>();
+            var _upgradeService = Services.RequestSingleton<UpgradeService>();
 
             switch (mSelectedUpgrade.statModificationType)
             {
@@ -231,7 +230,7 @@ namespace SELRENEX.Unity.Game
                 return;
             }
 
-            var _upgradeService = Utilities.RequestSingleton<UpgradeService>();
+            var _upgradeService = Services.RequestSingleton<UpgradeService>();
             var _canPurchase = _upgradeService.CanPlayerPurchaseUpgrade(SelectedUpgrade);
 
             if (_canPurchase.Item1 && _canPurchase.Item2)
@@ -249,6 +248,37 @@ namespace SELRENEX.Unity.Game
         public void EnablePurchaseUpgradePrompt(bool enabled)
         {
             m_PurchaseButton.interactable = enabled;
+        }
+
+        /// <summary>The upgrade screen that woke last; the tree hands its buttons to it.</summary>
+        public static UpgradeScreenController Instance;
+
+        /// <summary>Which kind of upgrades the screen shows: 0 the tools', 1 the second kind, laid out edge to edge.</summary>
+        public int activeUpgradeTypeIndex;
+
+        /// <summary>The tree buttons the screen shows, in the tree's build order.</summary>
+        public List<UpgradeTreeButton> m_TreeButtons = new List<UpgradeTreeButton>();
+
+        public void Awake()
+        {
+            Instance = this;
+        }
+
+        /// <summary>
+        /// A node of the tree got the focus: its upgrade becomes the selected one and the info panel
+        /// shows it. A node of no upgrade shows nothing.
+        /// </summary>
+        public void ProcessSelection(UpgradeTreeButton button)
+        {
+            if (button == null || button.GetUpgradeAsset() == null)
+            {
+                return;
+            }
+
+            LastSelectedButton = button;
+            mLastSelectedButtonIndex = System.Math.Max(0, m_UpgradeTreeController.GetIndexOf(button));
+            SelectedUpgrade = button.GetUpgradeAsset();
+            DrawUpgrade();
         }
     }
 }

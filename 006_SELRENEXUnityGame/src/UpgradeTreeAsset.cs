@@ -16,5 +16,30 @@ namespace SELRENEX.Unity.Game
 
         public UpgradeAsset[] Upgrades => m_Upgrades;
         public UpgradeTreeAsset[] Branches => m_Branches;
+
+        /// <summary>
+        /// The tree node by node, as the upgrade screen walks it: the node's upgrade is the first of
+        /// the chain (null for a node of no upgrade); Length2 holds the rest of the chain, on the
+        /// node's row; after the chain's last upgrade Length0 holds the first branch and Length1
+        /// the other branches, each on a new row (with more than two, an empty node whose
+        /// children are those branches).
+        /// </summary>
+        public UpgradeAsset UpgradeAsset => m_Upgrades != null && m_Upgrades.Length > 0 ? m_Upgrades[0] : null;
+        public UpgradeTreeAsset Length0 => IsChainEnd && BranchCount > 0 ? m_Branches[0] : null;
+        public UpgradeTreeAsset Length1 => IsChainEnd && BranchCount > 1 ? (BranchCount == 2 ? m_Branches[1] : mOtherBranches ??= Node(new UpgradeAsset[0], m_Branches[1..])) : null;
+        public UpgradeTreeAsset Length2 => m_Upgrades != null && m_Upgrades.Length > 1 ? mRestOfChain ??= Node(m_Upgrades[1..], m_Branches) : null;
+
+        public bool IsChainEnd => m_Upgrades == null || m_Upgrades.Length <= 1;
+        public int BranchCount => m_Branches != null ? m_Branches.Length : 0;
+        [System.NonSerialized] public UpgradeTreeAsset mRestOfChain;
+        [System.NonSerialized] public UpgradeTreeAsset mOtherBranches;
+
+        public static UpgradeTreeAsset Node(UpgradeAsset[] upgrades, UpgradeTreeAsset[] branches)
+        {
+            var node = CreateInstance<UpgradeTreeAsset>();
+            node.m_Upgrades = upgrades;
+            node.m_Branches = branches;
+            return node;
+        }
     }
 }

@@ -334,5 +334,29 @@ namespace SELRENEX.Unity.Game
             m_UpgradeScreenController.ProcessSelection(button);
             return true;
         }
+
+        /// <summary>The tree's buttons in build order.</summary>
+        public UpgradeTreeButton[] UpgradeTreeButtons => mTreeButtons != null ? mTreeButtons.ToArray() : new UpgradeTreeButton[0];
+
+        /// <summary>
+        /// Shows the tree of the equipment that the equipment panel shows (built anew when it is
+        /// other equipment) and hands the tree's buttons to the upgrade screen; each build tells the
+        /// listeners of the tree's updates that the tree is up.
+        /// </summary>
+        public void UpdateUpgradeTree()
+        {
+            if (OnUpdate == null)
+            {
+                OnUpdate = shown => EventDispatcher.TriggerEvent(UpgradeTreeUpdateEvent.GetEvent(shown));
+            }
+
+            EquipmentInfo = m_EquipmentListController.m_EquipmentScreenController.EquipmentInfo;
+
+            m_UpgradeScreenController.m_TreeButtons.Clear();
+            if (mTreeButtons != null)
+            {
+                m_UpgradeScreenController.m_TreeButtons.AddRange(mTreeButtons);
+            }
+        }
     }
 }
