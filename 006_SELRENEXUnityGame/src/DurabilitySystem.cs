@@ -2,8 +2,8 @@ namespace SELRENEX.Unity.Game
 {
     /// <summary>
     /// A tool's durability as its handlers see it: the component that holds it, and in mConfig the
-    /// state values (DSV) of the handler that drives it. The world's instance repairs the tools'
-    /// durability components and takes the repair's price from the player.
+    /// state values (DSV) of the handler that drives it. The world's instance keeps the profile's
+    /// copy of the tools' durability, repairs the tools and takes the repair's price from the player.
     /// </summary>
     public class DurabilitySystem : global::Unity.Entities.ComponentSystem
     {
@@ -20,9 +20,25 @@ namespace SELRENEX.Unity.Game
             return mDurability;
         }
 
-        /// <summary>Durability changes are the tools' handlers' work and the repairs'; a frame steps nothing here.</summary>
+        /// <summary>
+        /// Hands each tool's durability to the current profile, which keeps one per tool type (the
+        /// tools the player holds, as the screens read them).
+        /// </summary>
         public override void OnUpdate()
         {
+            PlayerProfile profile = PlayerProfileService.Instance?.CurrentProfile;
+            if (profile == null)
+            {
+                return;
+            }
+
+            using (var tools = EntityManager.CreateEntityQuery(global::Unity.Entities.ComponentType.ReadOnly<DurabilityComponent>()).ToEntityArray(global::Unity.Collections.Allocator.Temp))
+            {
+                foreach (global::Unity.Entities.Entity tool in tools)
+                {
+                    profile.UpdateStoredDurability(EntityManager.GetComponentData<DurabilityComponent>(tool));
+                }
+            }
         }
 
         /// <summary>Brings the tool's durability back to its maximum.</summary>

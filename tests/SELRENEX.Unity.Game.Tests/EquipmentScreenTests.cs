@@ -89,7 +89,6 @@ namespace SELRENEX.Unity.Game.Tests
                 Entity cutter = engine.EntityManager.CreateEntity();
                 var durability = new DurabilityComponent { ToolType = ToolType.Cutter, PreviousDurability = 40f, CurrentDurability = 40f, MaxDurability = 100f };
                 engine.EntityManager.AddComponentData(cutter, durability);
-                profile.UpdateStoredDurability(durability);
 
                 var services = new ServiceContext();
                 services.Add(Main.Instance.MainSettings);
@@ -169,12 +168,14 @@ namespace SELRENEX.Unity.Game.Tests
                 equipment.m_EquipmentListController = upgrades.m_EquipmentListController = treeView.m_EquipmentListController = list;
 
                 screen.SetActive(true);
+                engine.Frames(1);
 
-                // The list shows the player's cutter with its durability.
+                // The list shows the player's cutter with its durability, which the profile keeps.
                 EquipmentSelectButton tool = Assert.Single(list.mButtons);
                 Assert.Same(cutterInfo, tool.EquipmentInfo);
                 Assert.Equal(cutter, tool.EquipmentInfo.Owner);
                 Assert.Equal("40", tool.m_DurabilityText.text);
+                Assert.Equal(40f, profile.StoredDurabilityMap[ToolType.Cutter].CurrentDurability);
 
                 // Pressing the tool shows its details, the kits held and its upgrade tree.
                 tool.Select();
