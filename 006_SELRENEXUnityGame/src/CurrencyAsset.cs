@@ -7,7 +7,7 @@ namespace SELRENEX.Unity.Game {
     /// Asset that defines one currency.
     /// </summary>
     [System.Serializable]
-    public class CurrencyAsset : TypeAsset<CurrencyAsset>
+    public class CurrencyAsset : TypeAsset<CurrencyAsset>, IClaimableAsset
     {
         public CurrencyData Data;
         /// <summary>
@@ -66,5 +66,9 @@ namespace SELRENEX.Unity.Game {
         public Sprite CurrencyIcon => Data.CurrencyImage;
 
         public AssetTypeID<CurrencyAsset> AssetTypeID => ID;
+        /// <summary>A unit of a currency that a ship holds claims one unit of it.</summary>
+        public int BaseClaimableAmount => 1;
+        /// <summary>The currency's name, localized, set before an amount of it ("Credits 1,500").</summary>
+        public string CurrencyLabel => Carbon.Localization.Loc.Get(Data.Name) + " ";
     }
 }

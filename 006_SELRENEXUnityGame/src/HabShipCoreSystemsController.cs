@@ -127,5 +127,18 @@ namespace SELRENEX.Unity.Game
                 }
             }
         }
+
+        /// <summary>Shows the core systems of the ship summary's preview from its first page; Clear empties every slot and drops the preview.</summary>
+        public void Setup(ShipClassInfo shipClass, ShipCoreSystemsInfo coreSystems) => RefreshPage(coreSystems.Preview);
+
+        public void Clear()
+        {
+            mLastSetShipPreview = null;
+            mCurrPageStartingIndex = 0;
+            foreach (HabShipCoreSystemsEntry entry in mCoreSystemEntries)
+                entry.SetInactive();
+            if (m_NextPagePromptGO != null)
+                m_NextPagePromptGO.SetActive(false);
+        }
     }
 }

@@ -39,5 +39,18 @@ namespace SELRENEX.Unity.Game
                 }
             }
         }
+
+        /// <summary>The raycaster of the hazard rows: their hover tips take pointer events only while it is enabled.</summary>
+        [SerializeField]
+        public GraphicRaycaster m_Raycaster;
+        public GraphicRaycaster Raycaster => m_Raycaster;
+
+        /// <summary>Shows the hazards of the ship summary's preview and turns the rows' pointer events on or off.</summary>
+        public void Setup(ShipCoreSystemsInfo hazards, bool enableRaycaster)
+        {
+            RefreshPage(hazards.Preview);
+            if (m_Raycaster != null)
+                m_Raycaster.enabled = enableRaycaster;
+        }
     }
 }

@@ -158,5 +158,15 @@ namespace SELRENEX.Unity.Game
                 mMaterialEntries.Add(newMatEntry);
             }
         }
+
+        /// <summary>Shows the category shares of the ship summary's preview; Clear empties every row.</summary>
+        public void Setup(ShipClassInfo shipClass, ShipCoreSystemsInfo coreSystems, List<ShipMaterial> materials) => RefreshPage(coreSystems.Preview);
+
+        public void Clear()
+        {
+            foreach (HabShipMaterialEntry entry in mMaterialEntries)
+                if (entry != null)
+                    entry.m_PercentField.text = "";
+        }
     }
 }

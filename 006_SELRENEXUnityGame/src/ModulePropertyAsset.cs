@@ -186,5 +186,7 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The property's display name; null while it has no data.</summary>
         public string DisplayName => Data?.DisplayName;
+        /// <summary>The affix's title as the hab's ship summary lists it.</summary>
+        public string ShipAffixTitle => DisplayName;
     }
 }

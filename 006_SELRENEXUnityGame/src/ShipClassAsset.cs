@@ -92,5 +92,9 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The class's name, as unlock lists show it.</summary>
         public string DisplayName => m_ClassName;
+
+        /// <summary>The logos of the class's maker and of its ships' previous owner, as the hab's ship summary shows them.</summary>
+        [SerializeField] public UnityEngine.AddressableAssets.AssetReferenceSprite m_ManufacturerLogoRef;
+        [SerializeField] public UnityEngine.AddressableAssets.AssetReferenceSprite m_PreviousOwnerLogoRef;
     }
 }

@@ -1471,5 +1471,38 @@ namespace SELRENEX.Unity.Game
 		}
 
 		public string ShipClassName => mShipClassAsset != null ? mShipClassAsset.name : string.Empty;
+
+		/// <summary>The ship as the hab's summary view reads it (HabShipSummaryViewController): class, owner records and core systems (null without a class or core systems), what it holds, its hazards and affixes, its name as ID, its mass and days.</summary>
+		public ShipClassInfo ShipClass => mShipClassAsset != null ? new ShipClassInfo(this, mShipClassAsset) : null;
+		public ShipCoreSystemsInfo ShipCoreSystems => mCoreSystemList != null ? new ShipCoreSystemsInfo(this) : null;
+		public ShipCoreSystemsInfo ShipHazards => mHazardCounts != null ? ShipCoreSystems : null;
+		public List<ModulePropertyAsset> ShipAffixes => mAffixes;
+		public string ShipID => Title;
+		public float ShipMass => mMass;
+		public decimal TotalMass => (decimal)mMass;
+		public decimal SalvageDays => mDaysRemaining;
+
+		/// <summary>Each simulated currency value as a count of its currency (null while none are simulated); only the credits currency, as RefreshSalvagedValue takes it, has its asset.</summary>
+		public List<ShipMaterial> ShipMaterialInformation
+		{
+			get
+			{
+				CurrencyAsset credits = ISingleton<HabShipBuildConstsAsset>.SingletonAsset?.CreditsCurrency;
+				return mSimulatedCurrencyValues?.ConvertAll(value => new ShipMaterial(credits != null && credits.ID.Equals(value.Currency) ? credits : null, (int)value.Value));
+			}
+		}
+
+		/// <summary>The mass its categories hold and the worth of its structures, as whole numbers.</summary>
+		public ShipContents Contents
+		{
+			get
+			{
+				float categoryMass = 0f;
+				if (mCategoryMassList != null)
+					foreach (CategoryMassInfo categoryMassInfo in mCategoryMassList)
+						categoryMass += categoryMassInfo.Mass;
+				return new ShipContents { CurrentMass = mCategoryMassList != null ? categoryMass.ToString("F0") : null, CurrentValue = mTotalSalvageableValue.ToString("F0") };
+			}
+		}
 	}
 }
