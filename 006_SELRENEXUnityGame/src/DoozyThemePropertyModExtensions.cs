@@ -11,6 +11,14 @@ namespace SELRENEX.Unity.Game
             DoozyThemePropertyMod.ApplyModsToTaggedElements(element, mods);
         }
 
+        /// <summary>Applies the mods of a button state (the state and element tags name which; each mod holds its own target).</summary>
+        public static void ApplyDoozyPropertyMods(this List<DoozyThemePropertyMod> mods, string stateName, params string[] elementTags)
+        {
+            if (mods != null)
+                foreach (DoozyThemePropertyMod mod in mods)
+                    mod?.Apply();
+        }
+
         public static void ApplyModsToTaggedElement(this List<DoozyThemePropertyMod> mods, GameObject element)
         {
             if (mods != null)

@@ -66,5 +66,8 @@ namespace SELRENEX.Unity.Game
             }
             return null;
         }
+
+        /// <summary>The running service of type T (null when no service context holds one).</summary>
+        public static T GetService<T>() where T : class => Carbon.Services.ServiceManager.Find<T>();
     }
 }

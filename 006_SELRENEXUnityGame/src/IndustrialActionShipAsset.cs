@@ -21,5 +21,9 @@ namespace SELRENEX.Unity.Game
 		}
 
 		public IndustrialActionShipData Data;
+
+		/// <summary>The key of the ship's name, as the job board lists it among the ship's systems.</summary>
+		[SerializeField] public string m_NameKey;
+		public string NameKey => m_NameKey;
 	}
 }

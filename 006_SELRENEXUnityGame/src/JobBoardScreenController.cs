@@ -269,7 +269,7 @@ namespace SELRENEX.Unity.Game
         {
             mPlayerProfileService = GameDatabase.GetService<PlayerProfileService>();
 
-            mEntityManager = World.DefaultGameObjectInjectionWorld.EntityManager;
+            mEntityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
             mSpawnedCoreSystems = new List<LocalizedTextMeshProUGUI>();
         }
 
@@ -463,7 +463,7 @@ namespace SELRENEX.Unity.Game
                             continue;
 
                         // Seed the random number generator with a hash of the construction ID.
-                        Unity.Mathematics.Random seedableRandom = new Unity.Mathematics.Random();
+                        global::Unity.Mathematics.Random seedableRandom = new global::Unity.Mathematics.Random();
                         // XOR of the run seed with the construction GUID hash gives each ship the
                         // same preview every time within one run.
                         seedableRandom.InitState(
@@ -565,7 +565,7 @@ namespace SELRENEX.Unity.Game
                     preview.LastOwnerText = shipPreviewAsset.LastOwnerText;
 
                     // Seed the random number generator with a hash of the construction ID.
-                    Unity.Mathematics.Random seedableRandom = new Unity.Mathematics.Random();
+                    global::Unity.Mathematics.Random seedableRandom = new global::Unity.Mathematics.Random();
                     // Same per-ship seed as newly unlocked ships, so the gear roll stays the same
                     // within a run.
                     seedableRandom.InitState(

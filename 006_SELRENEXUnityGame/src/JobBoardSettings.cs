@@ -52,5 +52,10 @@ namespace SELRENEX.Unity.Game
         public List<string> HazardRatingLocIDs => m_HazardRatingLocIDs;
         public List<int> HazardRatingRange => m_HazardRatingRange;
         public List<int> StarRatingRange => m_StarRatingRange;
+
+        /// <summary>The medical services category the ship view names, the hull ship doctor module that ships of classes met before lose, and the hazard levels of catalogue ships.</summary>
+        [SerializeField] public ObjectInfoAsset m_MedicalServicesCategoryAsset;
+        [SerializeField] public SupplementalModuleAsset m_HullShipDoctorModule;
+        [SerializeField] public List<ShipHazardLevelAsset> m_CatalogueShipHazardAssets;
     }
 }

@@ -385,6 +385,10 @@ namespace SELRENEX.Unity.Game
         /// <summary>Sets the key and shows its text at once.</summary>
         public void SetLocKeyAndUpdate(string key) => ChangeFieldValueByStringLocID(key);
 
+        /// <summary>The key the next BuildString shows (set without showing it).</summary>
+        public string messageKeyId { get => m_LocalizationID; set => m_LocalizationID = value; }
+        public void BuildString() => ChangeFieldValueByStringLocID(m_LocalizationID);
+
         /// <summary>Whether the letter spacing is set from code; spacing then sets the text's character spacing.</summary>
         public bool modifySpacing;
 

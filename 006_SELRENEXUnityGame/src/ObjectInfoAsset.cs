@@ -121,5 +121,7 @@ namespace SELRENEX.Unity.Game
         public int objectUniqueIDFragments => objectUniqueID.fragments;
         public float objectMass;
         public string objectGUID;
+        /// <summary>The localization ID of the object's name, as the job board lists a ship's systems.</summary>
+        public string DisplayName => m_Data.m_ObjectName;
     }
 }

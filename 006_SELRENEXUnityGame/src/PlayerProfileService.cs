@@ -501,5 +501,65 @@ namespace SELRENEX.Unity.Game
         public void OnItemEquipped(InventoryItemAsset item) { if (!mEquippedItemIDs.Remove(item.AssetID)) mEquippedItemIDs.Add(item.AssetID); }
 
         public PlayerProfile CurrentProfile => mProfile;
+
+        /// <summary>
+        /// The job board's view of the profile: this run's board record and seed, the ship in the bay (the newest registered
+        /// ship), the board settings' classes, industrial-action chase, medical category, hull ship doctor module and catalogue
+        /// hazard levels, the ships available now (the profile's previews) and the highest class among them.
+        /// </summary>
+        public ShiftRunData CurrentShiftRunData { get; } = new ShiftRunData();
+        public ShipRunState CurrentShipRunState { get; } = new ShipRunState();
+        public ShipClassAsset HighestAvailableShipClassWhenLastVisitedThisShiftRun { get; set; }
+        public int NumberOfRefreshesSinceUnlockingPartnerShip { get; set; }
+        public List<ShipClassAsset> ShipClassesPlayerHasEncountered { get; } = new List<ShipClassAsset>();
+        public List<ShipHazardLevelAsset> ShipHazardLevelsDuringLastRefresh { get; } = new List<ShipHazardLevelAsset>();
+        public ShipPreview ActiveShipInventory => mProfile != null && mProfile.mRegisteredShips.Count > 0 ? mProfile.mRegisteredShips[mProfile.mRegisteredShips.Count - 1].Ship : null;
+        public HabShipModuleConstructionAsset ActiveShipModuleConstruction => ActiveShipInventory?.ModuleConstruction;
+        public bool IsTrainingRequired => mProfile != null && !mProfile.TutorialCompleted;
+        public JobBoardSettings JobBoardSettings => mMainSettings?.m_HabSettingsAsset != null ? mMainSettings.HabSettings.JobBoardSettings : null;
+        public List<IndustrialActionShipAsset> IndustrialActionShipChase => JobBoardSettings?.IndustrialActionShips ?? new List<IndustrialActionShipAsset>();
+        public ObjectInfoAsset MedicalServicesCategoryAsset => JobBoardSettings?.m_MedicalServicesCategoryAsset;
+        public SupplementalModuleAsset HullShipDoctorModuleProperties => JobBoardSettings?.m_HullShipDoctorModule;
+        public List<ShipHazardLevelAsset> CatalogueShipHazardAssets => JobBoardSettings?.m_CatalogueShipHazardAssets ?? new List<ShipHazardLevelAsset>();
+        public int MaxAvailableShips => JobBoardSettings != null && JobBoardSettings.ShipClasses != null ? JobBoardSettings.MaxShipsToGeneratePerClass * JobBoardSettings.ShipClasses.Length : 0;
+
+        public int CurrentlyAvailableShips
+        {
+            get
+            {
+                int count = 0;
+                if (mProfile?.ShipClassToAvailablePreviewsMap != null)
+                    foreach (ShipPreview[] previews in mProfile.ShipClassToAvailablePreviewsMap.Values)
+                        count += previews != null ? previews.Length : 0;
+                return count;
+            }
+        }
+
+        public ShipClassAsset CurrentHighestAvailableShipClass
+        {
+            get
+            {
+                ShipClassAsset highest = null;
+                if (mProfile?.ShipClassToAvailablePreviewsMap != null)
+                    foreach (ShipClassAsset shipClass in mProfile.ShipClassToAvailablePreviewsMap.Keys)
+                        if (shipClass > highest)
+                            highest = shipClass;
+                return highest;
+            }
+        }
+
+        /// <summary>The board's classes up to the highest at the last refresh, the catalogue the player may claim from.</summary>
+        public List<ShipClassAsset> CatalogueShipClasses
+        {
+            get
+            {
+                var classes = new List<ShipClassAsset>();
+                if (JobBoardSettings?.ShipClasses != null)
+                    foreach (ShipClassAsset shipClass in JobBoardSettings.ShipClasses)
+                        if (shipClass <= CurrentShiftRunData.HighestAvailableShipClassDuringLastRefresh)
+                            classes.Add(shipClass);
+                return classes;
+            }
+        }
     }
 }

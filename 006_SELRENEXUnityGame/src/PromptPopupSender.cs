@@ -33,6 +33,18 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>The popup's object, made from the prefab on first use; screens show and close the prompt by setting it active.</summary>
+        /// <summary>Shows the popup with, when asked, the header and the new hazard level's text key in its confirm label.</summary>
+        public bool displayHeaderText;
+        public bool displayHazardLevel;
+        public string hazardLevelNewText;
+
+        public void SendPopup()
+        {
+            ShowPopup();
+            if (displayHazardLevel && !string.IsNullOrEmpty(hazardLevelNewText) && mPopup.m_OnConfirmLabel != null)
+                mPopup.m_OnConfirmLabel.SetLocKey(hazardLevelNewText);
+        }
+
         public GameObject gameObject
         {
             get

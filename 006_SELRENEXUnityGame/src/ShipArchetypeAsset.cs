@@ -45,5 +45,7 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The loc ID of the model's name, as unlock lists show it.</summary>
         public string DisplayName => m_ShipModelName;
+        /// <summary>The model's name, localized, as the job board heads a ship's role.</summary>
+        public string GetDisplayName() => Carbon.Localization.Loc.Get(m_ShipModelName);
     }
 }

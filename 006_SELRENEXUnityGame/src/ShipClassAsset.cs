@@ -38,6 +38,20 @@ namespace SELRENEX.Unity.Game
             public ShipArchetypeAsset ShipArchetype;
             public AssetReferencePropertyContainerAsset OverrideRef;
             public bool Guaranteed;
+
+            /// <summary>The job board's names: the ship's construction, the hazard levels that other constructions of the pair force, and the hazard level the catalogue gave it.</summary>
+            public AssetReferenceModuleConstructionAsset constructionReference => ShipRef;
+            public List<HazardOverride> HazardOverrides;
+            public ShipHazardLevelAsset HazardAsset;
+            public void SetHazardAsset(ShipHazardLevelAsset hazardAsset) => HazardAsset = hazardAsset;
+        }
+
+        /// <summary>A construction that the catalogue shows at a fixed hazard level.</summary>
+        [Serializable]
+        public struct HazardOverride
+        {
+            public AssetReferenceModuleConstructionAsset constructionReference;
+            public int HazardLevel;
         }
         
         #endregion // Public Data Types
@@ -96,5 +110,36 @@ namespace SELRENEX.Unity.Game
         /// <summary>The logos of the class's maker and of its ships' previous owner, as the hab's ship summary shows them.</summary>
         [SerializeField] public UnityEngine.AddressableAssets.AssetReferenceSprite m_ManufacturerLogoRef;
         [SerializeField] public UnityEngine.AddressableAssets.AssetReferenceSprite m_PreviousOwnerLogoRef;
+
+        /// <summary>What the job board's cards show of the class: its rank number (its grade), the plural name of its ships' role, the theme of its training hull, and the mass and loan value of its ships.</summary>
+        [SerializeField] public string m_ShipRolePluralDisplayName;
+        [SerializeField] public string m_TrainingHullTheme;
+        public int Number => m_ShipGrade;
+        public string ShipRolePluralDisplayName => m_ShipRolePluralDisplayName;
+        public string TrainingHullTheme => m_TrainingHullTheme;
+        public int MassKg { get; set; }
+        public int LoanValueCredits { get; set; }
+
+        /// <summary>
+        /// Classes rank by grade along the job board's classes (JobBoardSettings.ShipClasses); null is no class yet: every class
+        /// ranks above it, it ranks at or below none. A class plus n is the class n ranks higher (null past the highest; null
+        /// plus 1 is the lowest).
+        /// </summary>
+        public static bool operator >(ShipClassAsset a, ShipClassAsset b) => a != null && (b == null || a.ShipGrade > b.ShipGrade);
+        public static bool operator <(ShipClassAsset a, ShipClassAsset b) => a != null && b != null && a.ShipGrade < b.ShipGrade;
+        public static bool operator >=(ShipClassAsset a, ShipClassAsset b) => a != null && (b == null || a.ShipGrade >= b.ShipGrade);
+        public static bool operator <=(ShipClassAsset a, ShipClassAsset b) => a != null && b != null && a.ShipGrade <= b.ShipGrade;
+        public static ShipClassAsset operator ++(ShipClassAsset shipClass) => shipClass + 1;
+        public static ShipClassAsset operator +(ShipClassAsset shipClass, int ranks)
+        {
+            List<ShipClassAsset> classes = new List<ShipClassAsset>(PlayerProfileService.Instance?.JobBoardSettings?.ShipClasses ?? new ShipClassAsset[0]);
+            classes.RemoveAll(c => c == null);
+            classes.Sort((x, y) => x.ShipGrade.CompareTo(y.ShipGrade));
+            int index = shipClass == null ? -1 : classes.FindIndex(c => c.ShipGrade > shipClass.ShipGrade) - 1;
+            if (shipClass != null && index < -1)
+                return null;
+            index += ranks;
+            return index >= 0 && index < classes.Count ? classes[index] : null;
+        }
     }
 }

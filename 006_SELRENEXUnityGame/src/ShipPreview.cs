@@ -1472,6 +1472,56 @@ namespace SELRENEX.Unity.Game
 
 		public string ShipClassName => mShipClassAsset != null ? mShipClassAsset.name : string.Empty;
 
+		/// <summary>The preview as the job board's cards read it: its construction reference, whether it stands for an empty bay, mass, value, archetype, role (else theme), hazard level, picture, categories and the gear of their modules, last owner, its construction with the module slots filled, and that construction's entity.</summary>
+		public AssetReferenceModuleConstructionAsset ShipModuleConstructionReference { get => mConstructionAssetRef; set => mConstructionAssetRef = value; }
+		public bool IsEmptyBay { get; set; }
+		public float MassKg { get => mMass; set => mMass = value; }
+		public float ValueCredits { get => mTotalCreditValue; set => mTotalCreditValue = value; }
+		public string ShipArchetypeName { get => mArchetype; set => mArchetype = value; }
+		public ShipArchetypeAsset ShipRoleAsset { get; set; }
+		public string ShipRoleOrTheme => string.IsNullOrEmpty(mRole) ? mTheme : mRole;
+		public int HazardLevel { get; set; }
+		public ShipHazardLevelAsset HazardLevelAsset { get; set; }
+		public Texture ResultingImage { get => BaseModulePreview; set => BaseModulePreview = value; }
+		public ObjectInfoAsset[] CategoryAssets { get; set; }
+		public ModuleGearProperties[][] ModuleProperties { get; set; }
+		public Sprite LastOwnerLogoAsset { get; set; }
+		public string LastOwnerText { get; set; }
+		public HabShipModuleConstructionAsset mModuleConstruction;
+		public HabShipModuleConstructionAsset ModuleConstruction => mModuleConstruction ??= new HabShipModuleConstructionAsset(ConstructionAsset);
+		public HabShipModuleConstructionAsset ShipModuleConstruction => ConstructionAsset != null || (mModuleConstruction != null && mModuleConstruction.ModuleSlots.Count > 0) ? ModuleConstruction : null;
+		public Entity ShipModuleConstructionEntity => mSpawnedManifest;
+
+		public bool HasCategory(ObjectInfoAsset category) => category != null && CategoryAssets != null && Array.IndexOf(CategoryAssets, category) >= 0;
+
+		/// <summary>Whether a module of the preview holds the gear.</summary>
+		public bool HoldsGear(ScriptableObject gear)
+		{
+			if (gear == null || ModuleProperties == null)
+				return false;
+			foreach (ModuleGearProperties[] modules in ModuleProperties)
+				if (modules != null)
+					foreach (ModuleGearProperties module in modules)
+						if (module != null && module.SlotGear.Exists(entry => entry.GearAsset == gear))
+							return true;
+			return false;
+		}
+
+		/// <summary>Drops the modules that hold the core system's gear (new arrays; those of a catalogue asset are left as they are).</summary>
+		public void RemoveCoreSystemAndAssociatedModules(SupplementalModuleAsset coreSystem)
+		{
+			if (coreSystem == null || ModuleProperties == null)
+				return;
+			var kept = new ModuleGearProperties[ModuleProperties.Length][];
+			for (int categoryIndex = 0; categoryIndex < ModuleProperties.Length; ++categoryIndex)
+			{
+				var modules = new List<ModuleGearProperties>(ModuleProperties[categoryIndex] ?? new ModuleGearProperties[0]);
+				modules.RemoveAll(module => module != null && module.SlotGear.Exists(entry => entry.GearAsset == coreSystem));
+				kept[categoryIndex] = modules.ToArray();
+			}
+			ModuleProperties = kept;
+		}
+
 		/// <summary>The ship as the hab's summary view reads it (HabShipSummaryViewController): class, owner records and core systems (null without a class or core systems), what it holds, its hazards and affixes, its name as ID, its mass and days.</summary>
 		public ShipClassInfo ShipClass => mShipClassAsset != null ? new ShipClassInfo(this, mShipClassAsset) : null;
 		public ShipCoreSystemsInfo ShipCoreSystems => mCoreSystemList != null ? new ShipCoreSystemsInfo(this) : null;

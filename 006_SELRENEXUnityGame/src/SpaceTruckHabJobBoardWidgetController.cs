@@ -31,5 +31,8 @@ namespace SELRENEX.Unity.Game
         public void UpdateIcons(ShipPreview shipPreview)
         {
         }
+
+        /// <summary>The trackers that unlock the space truck; the job board hands in its own while the truck is locked.</summary>
+        public List<PlayerActionTrackerAsset> m_RequiredPATs;
     }
 }

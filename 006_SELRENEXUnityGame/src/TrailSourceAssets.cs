@@ -369,6 +369,19 @@ namespace SELRENEX.Unity.Game
         /// <summary>The narrative entry that performing the action hands out (none for most actions).</summary>
         [SerializeField] public NarrativeEntryAsset m_AssociatedNarrative;
         public NarrativeEntryAsset AssociatedNarrative => m_AssociatedNarrative;
+        /// <summary>Whether the profile has unlocked every tracker of the list (an empty list is done; without a profile, nothing is).</summary>
+        public static bool AreAllPATsCompleted(List<PlayerActionTrackerAsset> trackers)
+        {
+            if (trackers == null || trackers.Count == 0)
+                return true;
+            return PlayerProfileService.Instance?.mProfile != null && PlayerProfileService.Instance.ArePATsUnlocked(trackers);
+        }
+
+        /// <summary>Whether every condition of the list is met (an empty list is).</summary>
+        public static bool AreAllPATsCompleted(List<PATConditionAsset> conditions)
+        {
+            return conditions == null || conditions.TrueForAll(condition => condition == null || condition.AreConditionsMet());
+        }
     }
 
 }
