@@ -18,5 +18,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>The loc ID of the rank's title.</summary>
         public TextID titleTextID => new TextID { LocID = RankNameID };
         public struct TextID { public string LocID; }
+        /// <summary>The loc term of the rank's description.</summary>
+        public LocTerm m_LocDescription => new LocTerm { Term = RankNameID };
+        public struct LocTerm { public string Term; }
     }
 }

@@ -125,5 +125,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>The lives the mode gives, and whether the UI counts them (only a mode of limited lives).</summary>
         public int numLives => m_NumLives;
         public bool displayRemainingLivesInUI => m_LimitedLives;
+        /// <summary>The mode's image as the profile card takes it; null without one.</summary>
+        public ModeImage m_DifficultyModeImage => m_DifficultyImage != null ? new ModeImage { mSprite = m_DifficultyImage } : null;
+        public class ModeImage { public Sprite mSprite; }
     }
 }

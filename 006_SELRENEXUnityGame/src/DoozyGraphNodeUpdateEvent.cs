@@ -54,5 +54,8 @@ namespace SELRENEX.Unity.Game
         {
             return System.Enum.TryParse(node, out ActiveGraphGames game) ? game : ActiveGraphGames.None;
         }
+
+        /// <summary>The node that became active.</summary>
+        public string ActiveGraphNodeID => ActiveNode;
     }
 }

@@ -98,5 +98,9 @@ namespace SELRENEX.Unity.Game
       this.Controller.ShowInfo(this.transform);
     }
     #endregion
+
+    /// <summary>The profile slot the button shows (-1 for none) and the rank badge of its profile.</summary>
+    public int m_ProfileIndex = -1;
+    public Image m_RankBadgeImage;
   }
 }

@@ -169,5 +169,30 @@ namespace SELRENEX.Unity.Game
     #endregion
 
     #endregion
+
+    /// <summary>
+    /// Shows the button's profile: the card of an existing profile (its difficulty, when the button names none, is
+    /// the profile's own), or the new-profile container for an empty slot.
+    /// </summary>
+    public void SyncToProfile(FrontEndProfileButton button)
+    {
+      this.CurrentlySelectedProfileButton = button;
+      if (this.DifficultyModeAsset == null && this.PlayerProfile != null)
+      {
+        this.DifficultyModeAsset = this.PlayerProfile.DifficultyMode;
+      }
+      if (this.m_ExistingProfileContainer != null)
+      {
+        this.m_ExistingProfileContainer.SetActive(this.PlayerProfile != null);
+      }
+      if (this.m_NewProfileContainer != null)
+      {
+        this.m_NewProfileContainer.SetActive(this.PlayerProfile == null);
+      }
+      if (this.DifficultyModeAsset != null)
+      {
+        this.FillCardData();
+      }
+    }
   }
 }

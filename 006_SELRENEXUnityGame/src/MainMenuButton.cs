@@ -56,5 +56,10 @@ namespace SELRENEX.Unity.Game
                 propertyMod.Apply();
             }
         }
+        /// <summary>The button, its menu button and its controller navigation, as a button found or added at Awake.</summary>
+        public Button MainButton { get; set; }
+        public UIButton UIButton { get => m_UIButton; set => m_UIButton = value; }
+        public UIInControlBridge<Button> UINavigation { get; set; }
+        [SerializeField] public TextMeshProUGUI m_ButtonText;
     }
 }

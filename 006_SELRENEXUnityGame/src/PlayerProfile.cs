@@ -623,5 +623,25 @@ namespace SELRENEX.Unity.Game
         public UpgradeTreeAsset LifeSupportUpgradeTree { get; set; }
         public UpgradeTreeAsset CargoUpgradeTree { get; set; }
         public UpgradeTreeAsset VehicleUpgradeTree { get; set; }
+
+        /// <summary>The profile's name as the front end shows it.</summary>
+        public string Name { get => ProfileName; set => ProfileName = value; }
+        /// <summary>The loc parameters of the profile card that the required rank and the money fill in.</summary>
+        public const string kRequiredRankReplaceLocParam = "REQUIRED_RANK";
+        public const string kCurrentMoneyReplaceLocParam = "CURRENT_MONEY";
+        public CertificationLevelSettingsAsset m_RankAsset => CurrentRankAsset;
+        public int mPlayerRankIndex => CurrentCertificationRank;
+        public CertificationLevelSettingsAsset GetRankAtIndex(int rankIndex) => GetRankAsset(rankIndex);
+        /// <summary>When the profile was last played, and its certification dates.</summary>
+        public DateTime LastProfileAccessDateTime { get; set; }
+        public DateTime CertificationDate { get; set; }
+        public DateTime CertificationAchievedDate { get; set; }
+        /// <summary>The profile's ID online, made once, when first asked for.</summary>
+        public string mProtocolID;
+        public string ProtocolID { get => mProtocolID ??= Guid.NewGuid().ToString("N").Substring(0, 12).ToUpperInvariant(); set => mProtocolID = value; }
+        /// <summary>The badge of the profile's certification rank.</summary>
+        public Sprite CertBadge => CurrentRankAsset != null ? CurrentRankAsset.RankIcon : null;
+        /// <summary>The profile as it was read from the cloud save.</summary>
+        public byte[] CloudSaveBytes { get; set; }
     }
 }

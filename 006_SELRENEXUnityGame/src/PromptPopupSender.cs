@@ -44,5 +44,12 @@ namespace SELRENEX.Unity.Game
                 return mPopup.gameObject;
             }
         }
+
+        /// <summary>Runs when the prompt is confirmed: a listener of its confirm action.</summary>
+        public event UnityEngine.Events.UnityAction OnYesEvent
+        {
+            add => (m_PopupActions.m_OnConfirm ??= new UnityEngine.Events.UnityEvent()).AddListener(value);
+            remove => m_PopupActions.m_OnConfirm?.RemoveListener(value);
+        }
     }
 } // namespace SELRENEX.Unity.Game

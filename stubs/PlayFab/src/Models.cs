@@ -112,6 +112,34 @@ namespace PlayFab.ClientModels
         public string FunctionName;
         public object FunctionResult;
     }
+
+    public class UpdateUserDataRequest
+    {
+        public Dictionary<string, string> Data;
+        public List<string> KeysToRemove;
+    }
+
+    public class UpdateUserDataResult
+    {
+        public uint DataVersion;
+    }
+
+    public class GetUserDataRequest
+    {
+        public List<string> Keys;
+    }
+
+    public class UserDataRecord
+    {
+        public string Value;
+        public System.DateTime LastUpdated;
+    }
+
+    public class GetUserDataResult
+    {
+        public Dictionary<string, UserDataRecord> Data;
+        public uint DataVersion;
+    }
 }
 
 namespace PlayFab.CloudScriptModels

@@ -76,6 +76,31 @@ namespace PlayFab
             }
         }
 
+        /// <summary>Writes the signed-in player's data: each key of Data is set, each of KeysToRemove removed.</summary>
+        public static void UpdateUserData(UpdateUserDataRequest request, Action<UpdateUserDataResult> resultCallback, Action<PlayFabError> errorCallback, object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            if (!IsClientLoggedIn())
+            {
+                PlayFabTitle.Fail("/Client/UpdateUserData", PlayFabErrorCode.NotAuthenticated, "Must be logged in to call this method", errorCallback);
+                return;
+            }
+            uint version = PlayFabTitle.UpdateUserData(request.Data, request.KeysToRemove);
+            if (resultCallback != null) resultCallback(new UpdateUserDataResult { DataVersion = version });
+        }
+
+        /// <summary>Reads the signed-in player's data: the keys asked for, or all of it when Keys is null.</summary>
+        public static void GetUserData(GetUserDataRequest request, Action<GetUserDataResult> resultCallback, Action<PlayFabError> errorCallback, object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            if (!IsClientLoggedIn())
+            {
+                PlayFabTitle.Fail("/Client/GetUserData", PlayFabErrorCode.NotAuthenticated, "Must be logged in to call this method", errorCallback);
+                return;
+            }
+            uint version;
+            Dictionary<string, UserDataRecord> data = PlayFabTitle.GetUserData(request.Keys, out version);
+            if (resultCallback != null) resultCallback(new GetUserDataResult { Data = data, DataVersion = version });
+        }
+
         private static void Login(string api, string kind, string key, bool createAccount, Action<LoginResult> resultCallback, Action<PlayFabError> errorCallback)
         {
             if (string.IsNullOrEmpty(key))

@@ -1,4 +1,4 @@
-// Stand-in for the online service (PlayFab) itself: the title's players, their linked accounts, its news, and the
+// Stand-in for the online service (PlayFab) itself: the title's players, their linked accounts and their data, its news, and the
 // cloud-script functions, held in this process. Statistics that are posted are kept and read back by the leaderboard
 // and statistic functions; FetchBuildInfo compares the client's version with the live build the title publishes; a
 // function that the title does not hold answers CloudScriptNotFound.
@@ -211,6 +211,54 @@ namespace PlayFab
             written["Body"] = Get(parameter, "Body");
             Events.Add(written);
             return new { EventData = written };
+        }
+            private static readonly Dictionary<string, Dictionary<string, UserDataRecord>> s_UserData = new Dictionary<string, Dictionary<string, UserDataRecord>>();
+        private static uint s_UserDataVersion;
+
+        /// <summary>Sets and removes keys of the signed-in player's data; answers the data's new version.</summary>
+        internal static uint UpdateUserData(Dictionary<string, string> data, List<string> keysToRemove)
+        {
+            Dictionary<string, UserDataRecord> records;
+            if (!s_UserData.TryGetValue(Player, out records))
+            {
+                records = new Dictionary<string, UserDataRecord>();
+                s_UserData[Player] = records;
+            }
+            if (data != null)
+            {
+                foreach (KeyValuePair<string, string> entry in data)
+                {
+                    records[entry.Key] = new UserDataRecord { Value = entry.Value, LastUpdated = DateTime.UtcNow };
+                }
+            }
+            if (keysToRemove != null)
+            {
+                foreach (string key in keysToRemove)
+                {
+                    records.Remove(key);
+                }
+            }
+            return ++s_UserDataVersion;
+        }
+
+        /// <summary>The signed-in player's records of the keys (all when keys is null); keys it does not hold are left out.</summary>
+        internal static Dictionary<string, UserDataRecord> GetUserData(List<string> keys, out uint version)
+        {
+            version = s_UserDataVersion;
+            Dictionary<string, UserDataRecord> result = new Dictionary<string, UserDataRecord>();
+            Dictionary<string, UserDataRecord> records;
+            if (!s_UserData.TryGetValue(Player, out records))
+            {
+                return result;
+            }
+            foreach (KeyValuePair<string, UserDataRecord> entry in records)
+            {
+                if (keys == null || keys.Contains(entry.Key))
+                {
+                    result[entry.Key] = entry.Value;
+                }
+            }
+            return result;
         }
     }
 }

@@ -1,0 +1,25 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// The front end's state: the node of the menu graph that is active, as the graph reports it, and whether this
+    /// session skips the tutorial.
+    /// </summary>
+    public class StateMachineManager
+    {
+        public static readonly StateMachineManager Instance = new StateMachineManager();
+
+        public string mCurrentStateID;
+
+        public bool ShouldSkipTutorialOnThisSession { get; set; }
+
+        public StateMachineManager()
+        {
+            Services.Events.Register<DoozyGraphNodeUpdateEvent>(OnGraphNodeUpdated);
+        }
+
+        public void OnGraphNodeUpdated(DoozyGraphNodeUpdateEvent ev)
+        {
+            mCurrentStateID = ev.ActiveNode;
+        }
+    }
+}

@@ -1,0 +1,119 @@
+using System.Collections.Generic;
+using System.IO;
+using Carbon.Audio.Unity;
+using TMPro;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    public class FrontEndProfileScreenTests : System.IDisposable
+    {
+        readonly PlayerProfileService mProfileService = PlayerProfileService.Instance;
+        readonly string mSavePath = LynxSettings.loadedSaveData.savePath;
+        readonly string mDir = Path.Combine(Path.GetTempPath(), "frontend-profiles-" + System.Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            PlayerProfileService.Instance = mProfileService;
+            LynxSettings.loadedSaveData.savePath = mSavePath;
+            PlayerProfileManager.Instance.mProfiles.Clear();
+            PlayerProfileManager.Instance.CurrentSaveSlotIndex = 0;
+            FrontEndProfileUIController.sInstance = null;
+            if (Directory.Exists(mDir))
+                Directory.Delete(mDir, true);
+        }
+
+        static LocalizedTextMeshProUGUI LocText(string name)
+        {
+            var go = new GameObject(name);
+            var loc = go.AddComponent<LocalizedTextMeshProUGUI>();
+            loc.m_TMProText = go.AddComponent<TextMeshProUGUI>();
+            return loc;
+        }
+
+        /// <summary>
+        /// The profile screen names the saved profiles on its slot buttons; selecting a slot in the main menu makes
+        /// its profile the active one and shows it on the card, and confirming the delete prompt deletes it.
+        /// </summary>
+        [Fact]
+        public void ProfileScreenListsTheProfilesLoadsTheSelectedOneAndDeletesIt()
+        {
+            using (var engine = new EngineWorld())
+            {
+                LynxSettings.loadedSaveData.savePath = mDir;
+                PlayerProfileManager.Instance.mProfiles.Clear();
+                PlayerProfileManager.Instance.CurrentSaveSlotIndex = 0;
+                foreach (string profileName in new[] { "Ann", "Bob" })
+                    Assert.True(ProfileChecker.TrySavePlayerProfile(new PlayerProfile { ProfileName = profileName }, out _));
+                PlayerProfileService.Instance = new PlayerProfileService { Profile = new PlayerProfile { ProfileName = "Ann", TutorialCompleted = true } };
+                new GameObject("EventSystem").AddComponent<EventSystem>();
+
+                var features = new GameObject("Features").AddComponent<FeatureManager>();
+                var leftMenu = new GameObject("LeftMenu").AddComponent<LeftMenuTextConfigurationFeature>();
+                leftMenu.transform.SetParent(features.transform);
+                leftMenu.m_OnlineCurrentUUID = leftMenu.gameObject.AddComponent<TextMeshProUGUI>();
+
+                var go = new GameObject("ProfileScreen");
+                go.SetActive(false);
+                var screen = go.AddComponent<FrontEndProfileUIController>();
+                screen.m_DeleteProfilePrompt = new PromptPopupSender { m_PopupActions = new PromptPopupData() };
+                screen.m_DeleteConfirmedAudioEvent = new UnityWwiseObjectIDWrapper();
+                screen.m_FillStopAudioEvent = new UnityWwiseObjectIDWrapper();
+                screen.m_ProfileDeleteButtonFill = new GameObject("Fill").AddComponent<Image>();
+                screen.m_LoadedProfileCertBadge = new GameObject("Badge").AddComponent<Image>();
+                screen.m_LocLoadedProfileDebtText = LocText("Debt");
+                screen.m_LocLoadedProfileIDText = LocText("ID");
+                screen.m_LocLoadedProfileLTText = LocText("LT");
+                screen.m_LocLivesRemainingText = LocText("Lives");
+                var info = new GameObject("Card");
+                info.SetActive(false);
+                screen.m_ProfileInfoBox = info.AddComponent<FrontEndProfileInfo>();
+                screen.m_ProfileInfoBox.m_UserNameText = info.AddComponent<TextMeshProUGUI>();
+                screen.m_ProfileInfoBox.m_UserNameText.font = ScriptableObject.CreateInstance<TMP_FontAsset>();
+                screen.m_ProfileInfoBox.m_UserRankText = new GameObject("Rank").AddComponent<TextMeshProUGUI>();
+                screen.m_ProfileInfoBox.m_RequiredRankText = new GameObject("Required").AddComponent<TextMeshProUGUI>();
+                screen.m_ProfileInfoBox.m_DifficultyImage = new GameObject("Difficulty").AddComponent<Image>();
+                info.SetActive(true);
+                screen.m_ProfileButtons = new List<FrontEndProfileButton>();
+                for (int i = 0; i < 3; ++i)
+                {
+                    var button = new GameObject("Slot" + i).AddComponent<FrontEndProfileButton>();
+                    button.transform.SetParent(go.transform);
+                    button.m_ButtonText = new GameObject("Label").AddComponent<TextMeshProUGUI>();
+                    button.m_RankBadgeImage = new GameObject("RankBadge").AddComponent<Image>();
+                    button.m_DifficultyModeAsset = ScriptableObject.CreateInstance<DifficultyModeAsset>();
+                    button.Controller = screen;
+                    screen.m_ProfileButtons.Add(button);
+                }
+                var pastProfiles = new GameObject("PastProfiles");
+                pastProfiles.AddComponent<Doozy.Engine.UI.UIButton>();
+                screen.m_PastProfilesButton = pastProfiles.AddComponent<MainMenuButton>();
+                screen.m_PastProfilesButton.m_UIButton = pastProfiles.GetComponent<Doozy.Engine.UI.UIButton>();
+                go.SetActive(true);
+
+                screen.SetUp();
+
+                Assert.Equal(new[] { "1: Ann", "2: Bob", "" }, screen.m_ProfileButtons.ConvertAll(b => b.m_ButtonText.text));
+                Assert.False(screen.m_ProfileButtons[2].Interactable);
+                Assert.True(screen.m_PastProfilesButton.Interactable);
+
+                // Selecting Bob's slot in the main menu makes Bob the active profile and shows him on the card.
+                Services.Events.RaiseEvent(DoozyGraphNodeUpdateEvent.GetEvent(MainMenuStateController.kMainMenuState, null, "FrontEnd"));
+                screen.m_ProfileButtons[1].UIButton.Select();
+                Assert.Equal("Bob", PlayerProfileManager.Instance.ActiveProfile.ProfileName);
+                Assert.Equal(1, PlayerProfileManager.Instance.CurrentSaveSlotIndex);
+                Assert.Equal("Bob", screen.m_ProfileInfoBox.m_UserNameText.text);
+
+                // Confirming the delete prompt deletes Bob's file and slot; Ann is left, and active.
+                screen.m_DeleteProfilePrompt.m_PopupActions.OnConfirm();
+                engine.Frames(2);
+                Assert.False(ProfileChecker.DoesProfileExist("Bob"));
+                Assert.Equal(new[] { "1: Ann", "", "" }, screen.m_ProfileButtons.ConvertAll(b => b.m_ButtonText.text));
+                Assert.Equal("Ann", PlayerProfileManager.Instance.ActiveProfile.ProfileName);
+            }
+        }
+    }
+}
