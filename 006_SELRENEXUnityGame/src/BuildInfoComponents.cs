@@ -45,6 +45,8 @@ namespace SELRENEX.Unity.Game
                 // BuildInfoResult.
                 BuildInfoResult buildInfoResult = mSerializer.DeserializeObject<BuildInfoResult>(mSerializer.SerializeObject(((JsonObject)response.FunctionResult)["BuildData"]));
                 mClientUpToDateCache.RecordLoadedCache(buildInfoResult);
+                // The service's time sets the game's server clock.
+                if (DateTime.TryParse(buildInfoResult.ServerTimeUTC, null, System.Globalization.DateTimeStyles.RoundtripKind, out DateTime serverTime)) ServerTimeManager.Instance.SyncServerTime(serverTime);
                 // The in-progress flag is cleared only on success. The error path leaves it
                 // unchanged.
                 mFetchBuildInfoInProgress = false;

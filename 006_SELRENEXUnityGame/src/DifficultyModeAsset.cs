@@ -125,5 +125,10 @@ namespace SELRENEX.Unity.Game
         /// <summary>The lives the mode gives, and whether the UI counts them (only a mode of limited lives).</summary>
         public int numLives => m_NumLives;
         public bool displayRemainingLivesInUI => m_LimitedLives;
+
+        /// <summary>The board of this mode is named by its online tag; the mode as the player roster knows it.</summary>
+        public string m_LeaderboardName => m_OnlineTag.ToString();
+        [SerializeField]
+        public PlayerRoster.DifficultyMode m_PlayerRosterDifficultyMode;
     }
 }

@@ -82,5 +82,8 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The option the event was last sent for.</summary>
 		public object mLastOption;
+
+		/// <summary>Sends the event, as SendEvent does.</summary>
+		public void SendCustomEvent() => SendEvent();
 	}
 }

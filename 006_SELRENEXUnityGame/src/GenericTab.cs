@@ -92,5 +92,8 @@ namespace SELRENEX.Unity.Game
         {
             DeselectTab();
         }
+
+        /// <summary>The toggle on the tab's object that switches to it.</summary>
+        public Toggle Tab => GetComponent<Toggle>();
     }
 }

@@ -22,5 +22,11 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>One AuthUtility for every sign-in, so its retry wait keeps growing across attempts.</summary>
         static readonly AuthUtility sAuthUtility = new AuthUtility();
+
+        /// <summary>Whether the player may see the platform's community (friends) through this sign-in: once signed in.</summary>
+        bool HasCommunityPermission() => IsAuthenticated();
+
+        /// <summary>The token of the platform's multiplayer service, which only a platform sign-in that has one hands out.</summary>
+        string GetMultiplayerToken() => null;
     }
 }

@@ -109,5 +109,34 @@ namespace SELRENEX.Unity.Game
             }
 #endif
         }
+
+        /// <summary>
+        /// Runs the service's leaderboard function for the first offset + entryCount entries and hands on
+        /// those from the offset on.
+        /// </summary>
+        public void FetchLeaderboard(string leaderboardName, int entryCount, int offset, Action<LeaderboardResult> result, Action<ErrorResult> error)
+        {
+            RunLeaderboardFunction(CloudScriptFunctions.kGetLeaderboard, new { LeaderboardName = leaderboardName, EntryCount = entryCount + offset }, offset, result, error);
+        }
+
+        public void ShowPlayerLeaderboard(string leaderboardName, bool showSteamFriends, string xboxToken, int entryCount, int offset, bool includePlayerEntry, Action<LeaderboardResult> result, Action<ErrorResult> error)
+        {
+            RunLeaderboardFunction(CloudScriptFunctions.kGetFriendLeaderboard, new { LeaderboardName = leaderboardName, IncludeSteamFriends = showSteamFriends, XboxToken = xboxToken, EntryCount = entryCount + offset, IncludePlayerEntry = includePlayerEntry }, offset, result, error);
+        }
+
+        public void RunLeaderboardFunction(string functionName, object parameter, int offset, Action<LeaderboardResult> result, Action<ErrorResult> error)
+        {
+            PlayFab.ISerializerPlugin serializer = mSerializer ?? PlayFab.PluginManager.GetPlugin<PlayFab.ISerializerPlugin>(PlayFab.PluginContract.PlayFab_Serializer);
+            PlayFab.PlayFabCloudScriptAPI.ExecuteEntityCloudScript(new PlayFab.CloudScriptModels.ExecuteEntityCloudScriptRequest { FunctionName = functionName, FunctionParameter = parameter },
+            response =>
+            {
+                LeaderboardResult board = serializer.DeserializeObject<LeaderboardResult>(serializer.SerializeObject(response.FunctionResult));
+                board.Leaderboard = board.Leaderboard ?? new System.Collections.Generic.List<LeaderboardEntry>();
+                board.Leaderboard.RemoveRange(0, Math.Min(offset, board.Leaderboard.Count));
+                board.SetIsCacheData(false);
+                result?.Invoke(board);
+            },
+            errorResponse => PlayFabUtil.OnPlayFabError(errorResponse, error));
+        }
     }
 }

@@ -112,5 +112,11 @@ namespace SELRENEX.Unity.Game
 			}
 		}
 		#endregion
+
+		/// <summary>The panel's main and second line (the player's rank and score on the player's own row).</summary>
+		[SerializeField] public TMPro.TextMeshProUGUI m_MainText;
+		[SerializeField] public TMPro.TextMeshProUGUI m_SubText;
+		public TMPro.TextMeshProUGUI MainText => m_MainText;
+		public TMPro.TextMeshProUGUI SubText => m_SubText;
 	}
 }

@@ -30,5 +30,8 @@ namespace SELRENEX.Unity.Game
         {
             IsCacheData = isCache;
         }
+
+        /// <summary>The board's entries (Leaderboard).</summary>
+        public List<LeaderboardEntry> Entries => Leaderboard;
     }
 }

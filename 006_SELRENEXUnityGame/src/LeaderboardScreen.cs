@@ -1,11 +1,11 @@
 using Doozy.Engine.UI;
-using Carbon.UI;
+using SELRENEX.Unity.Game.UI;
 using UnityEngine;
 using InControl;
 using TMPro;
 using System.Collections.Generic;
 using UnityEngine.UI;
-using Carbon.Controls;
+using InputManager = InControl.InputManager;
 using System.Collections;
 using Carbon.Localization.Core;
 using Carbon.Audio.Unity;

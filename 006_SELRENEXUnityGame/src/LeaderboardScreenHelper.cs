@@ -19,7 +19,10 @@ namespace SELRENEX.Unity.Game
       None,
       Fetching,
       Success,
-      Fail
+      Fail,
+      IDLE = None,
+      LEADERBOARD_FETCHING = Fetching,
+      PLAYER_LEADERBOARD_FETCHING = Fail + 1
     }
 
     /// <summary>
@@ -27,5 +30,18 @@ namespace SELRENEX.Unity.Game
     /// not requested twice.
     /// </summary>
     public static Dictionary<string, XblUserProfile[]> mCachedProfiles;
+
+    /// <summary>
+    /// Whether a board fetched at the last refresh stamp (seconds of server time) may still be shown
+    /// from the cache: not once the board has been reset since, nor once the refresh time has passed.
+    /// </summary>
+    public static void CalculateCacheExpiration(System.DateTime nextReset, float lastRefreshInSec, ref bool isCacheData)
+    {
+      ServerTimeManager clock = ServerTimeManager.Instance;
+      if (nextReset != default(System.DateTime) && clock.GetCurrentTime() >= nextReset)
+        isCacheData = false;
+      else if (clock.GetCurrentTimeInSeconds() - lastRefreshInSec >= GlobalSetting.Variables.LEADERBOARD_REFRESH_TIMER_SEC)
+        isCacheData = false;
+    }
   }
 }

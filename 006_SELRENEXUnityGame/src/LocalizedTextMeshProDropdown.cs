@@ -44,5 +44,8 @@ namespace SELRENEX.Unity.Game
             }
             mLeaderboardStatDropdown.RefreshShownValue();
         }
+
+        /// <summary>Shows the options in the loaded language again.</summary>
+        public void UpdateLocalizedValue() => LocalizeDropdown();
     }
 }

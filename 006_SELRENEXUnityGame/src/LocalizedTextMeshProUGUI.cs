@@ -419,5 +419,9 @@ namespace SELRENEX.Unity.Game
             get => TMProText != null ? TMProText.color : Color.white;
             set { if (TMProText != null) TMProText.color = value; }
         }
+
+        /// <summary>The localization ID (m_LocalizationID) under the name the screens set it by; UpdateLocalizedValue shows it.</summary>
+        public string m_Localization { get => m_LocalizationID; set => m_LocalizationID = value; }
+        public void UpdateLocalizedValue() => RefreshText();
     }
 }

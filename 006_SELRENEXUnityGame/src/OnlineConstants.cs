@@ -24,6 +24,7 @@ namespace SELRENEX.Unity.Game
             NA,
             OC,
             SA,
+            GLOBAL = NONE,
         }
 
         /// <summary>
@@ -301,5 +302,43 @@ namespace SELRENEX.Unity.Game
             None,
             DownFromZero
         }
+
+        /// <summary>
+        /// The leaderboard screen's modes (its mode tabs, in DifficutyModeType order) and the statistics a
+        /// board can be shown by (its stat dropdown, in declaration order), with the board's page size.
+        /// </summary>
+        public enum LeaderboardModes
+        {
+            STANDARD,
+            NO_REVIVE,
+            LIMITED_REVIVE,
+            CASUAL
+        }
+
+        /// <summary>The score, the deaths (left out in casual, whose lives are unlimited) and the objectives met.</summary>
+        public enum StatisticsType
+        {
+            STANDARD_BP,
+            MISSED_NOTES_TIMING,
+            AVERAGE_STREAK
+        }
+
+        public static readonly Dictionary<int, StatisticNameTags> LeaderboardIndexToStatTag = new Dictionary<int, StatisticNameTags>()
+        {
+            { (int)StatisticsType.STANDARD_BP, StatisticNameTags.SCORES },
+            { (int)StatisticsType.MISSED_NOTES_TIMING, StatisticNameTags.DEATH_COUNT },
+            { (int)StatisticsType.AVERAGE_STREAK, StatisticNameTags.OBJECTIVE_COUNT },
+        };
+
+        public static readonly Dictionary<PlayerRoster.DifficultyMode, ModeTagTypes> DifficultyToModeTags = new Dictionary<PlayerRoster.DifficultyMode, ModeTagTypes>()
+        {
+            { PlayerRoster.DifficultyMode.STANDARD, ModeTagTypes.STANDARD },
+            { PlayerRoster.DifficultyMode.NO_REVIVE, ModeTagTypes.NO_REVIVE },
+            { PlayerRoster.DifficultyMode.LIMITED_REVIVE, ModeTagTypes.LIMITED },
+            { PlayerRoster.DifficultyMode.CASUAL, ModeTagTypes.CASUAL },
+        };
+
+        public static int mLeaderboardNumEntries = kLeaderboardEntryAmount;
+        public static int mLeaderboardOffsetEntries = 0;
     }
 }

@@ -316,5 +316,16 @@ namespace SELRENEX.Unity.Game
         public ScrollController Scroller => this;
         public ScrollRect SimpleScrollArea => m_ScrollRect != null ? m_ScrollRect : (m_ScrollRect = GetComponent<ScrollRect>());
         public RectTransform scroll_content => SimpleScrollArea != null ? SimpleScrollArea.content : null;
+
+        /// <summary>Selects the row at the index (the first by default) of the content, or the last one when there are fewer, and scrolls to it.</summary>
+        public void SelectFirstEntry(int index = 0)
+        {
+            if (mContentContainer == null || mContentContainer.childCount == 0)
+                return;
+            RectTransform entry = mContentContainer.GetChild(Mathf.Clamp(index, 0, mContentContainer.childCount - 1)) as RectTransform;
+            if (UnityEngine.EventSystems.EventSystem.current != null)
+                UnityEngine.EventSystems.EventSystem.current.SetSelectedGameObject(entry.gameObject);
+            UpdateSelectedItem(entry);
+        }
     }
 }

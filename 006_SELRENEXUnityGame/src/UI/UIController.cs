@@ -80,5 +80,10 @@ namespace SELRENEX.Unity.Game.UI
             if (ev.ActivatedGraphGames == DoozyGraphNodeUpdateEvent.ActiveGraphGames.MainMenu_NewsUpdates)
                 OnMainMenuNewsUpdateNode?.Invoke();
         }
+
+        public static UIController Instance => instance;
+
+        /// <summary>Whether the game session is over (its game-over state), when the menus take no input.</summary>
+        public bool IsExtrasGameOver() => GameSession.Instance != null && GameSession.Instance.CurrentState == GameSession.GameState.GameOver;
     }
 }

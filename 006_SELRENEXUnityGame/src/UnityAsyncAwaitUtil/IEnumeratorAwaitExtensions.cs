@@ -44,6 +44,12 @@ public static class IEnumeratorAwaitExtensions
         awaiter.Complete();
     }
 
+    /// <summary>Runs the coroutine on the async coroutine runner, without an object of its own; awaiting it waits for its end.</summary>
+    public static SimpleCoroutineAwaiter RunAsync(this IEnumerator routine)
+    {
+        return Run(routine);
+    }
+
     public class SimpleCoroutineAwaiter : INotifyCompletion
     {
         Action mContinuation;

@@ -35,6 +35,7 @@ namespace PlayFab
             s_Functions["UpdatePlayerStatistic"] = UpdatePlayerStatistic;
             s_Functions["FetchPlayerStatistic"] = FetchPlayerStatistic;
             s_Functions["GetLeaderboard"] = GetLeaderboard;
+            s_Functions["GetFriendLeaderboard"] = GetFriendLeaderboard;
             s_Functions["UpdatePlayerTitleData"] = UpdatePlayerTitleData;
             s_Functions["GetPlayerTitleData"] = GetPlayerTitleData;
             s_Functions["UpdatePlayerEvent"] = p => WriteEvent("player", p);
@@ -172,6 +173,22 @@ namespace PlayFab
                 .Take(count)
                 .Select((p, i) => (object)new { DisplayName = p.Key, PlayFabId = p.Key, Position = i, StatValue = p.Value[name] })
                 .ToList();
+            return new { Leaderboard = entries, Version = Get(parameter, "LeaderboardVersion") ?? 0L };
+        }
+
+        /// <summary>
+        /// LeaderboardName, IncludePlayerEntry: the board of the player's friends. The title holds no friend lists, so the
+        /// board holds the player's own posted value alone, when it is asked for.
+        /// </summary>
+        private static object GetFriendLeaderboard(JsonObject parameter)
+        {
+            string name = Get(parameter, "LeaderboardName") as string;
+            List<object> entries = new List<object>();
+            long value;
+            if (Convert.ToBoolean(Get(parameter, "IncludePlayerEntry") ?? false) && name != null && StatisticsOf(Player).TryGetValue(name, out value))
+            {
+                entries.Add(new { DisplayName = Player, PlayFabId = Player, Position = 0, StatValue = value });
+            }
             return new { Leaderboard = entries, Version = Get(parameter, "LeaderboardVersion") ?? 0L };
         }
 
