@@ -128,5 +128,10 @@ namespace SELRENEX.Unity.Game
         /// <summary>The mode's image as the profile card takes it; null without one.</summary>
         public ModeImage m_DifficultyModeImage => m_DifficultyImage != null ? new ModeImage { mSprite = m_DifficultyImage } : null;
         public class ModeImage { public Sprite mSprite; }
+
+        /// <summary>The board of this mode is named by its online tag; the mode as the player roster knows it.</summary>
+        public string m_LeaderboardName => m_OnlineTag.ToString();
+        [SerializeField]
+        public PlayerRoster.DifficultyMode m_PlayerRosterDifficultyMode;
     }
 }

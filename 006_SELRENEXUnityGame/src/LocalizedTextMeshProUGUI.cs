@@ -431,5 +431,8 @@ namespace SELRENEX.Unity.Game
             mHasFormatParams = formatParams != null && formatParams.Length > 0;
             RefreshText();
         }
+        /// <summary>The localization ID (m_LocalizationID) under the name the screens set it by; UpdateLocalizedValue shows it.</summary>
+        public string m_Localization { get => m_LocalizationID; set => m_LocalizationID = value; }
+        public void UpdateLocalizedValue() => RefreshText();
     }
 }
