@@ -153,6 +153,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The asset's ID as its shared component holds it.</summary>
         public static implicit operator AssetTypeID<T>(AssetID<T> id) => new AssetTypeID<T>(id.Value);
+        /// <summary>The asset's id as an int (the first lane), as the objective flow compares it.</summary>
+        public int mID => AssetID.x;
     }
 
 

@@ -6,5 +6,9 @@ namespace SELRENEX.Unity.Game
         public static readonly CheatManager instance = new CheatManager();
 
         public readonly PlayerInventory PlayerInventory = new PlayerInventory();
+
+        public static CheatManager Instance => instance;
+        /// <summary>Runs the tutorial's objective groups one after another with no delay between them.</summary>
+        public bool TutorialNonStop;
     }
 }

@@ -58,5 +58,12 @@ namespace SELRENEX.Unity.Game
         public GameStateType nextState => (GameStateType)GameState;
         public static void Subscribe(System.Action<GameStateChangedEvent> handler) => EventManager.Subscribe(handler);
         public static void Unsubscribe(System.Action<GameStateChangedEvent> handler) => EventManager.Unsubscribe(handler);
+
+        /// <summary>The new state as the objective flow reads it.</summary>
+        public enum State
+        {
+            PAUSING = GameSession.GameState.Paused
+        }
+        public State mNewState => (State)GameState;
     }
 }

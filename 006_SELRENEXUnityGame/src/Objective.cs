@@ -51,6 +51,9 @@ namespace SELRENEX.Unity.Game
       public ObjectiveEngagementState m_EngagementState;
       public bool HasEngagedAndCompleted() => m_EngagementState == ObjectiveEngagementState.COMPLETED;
       public bool HasAttempted() => !m_EngagementState.IsNeutral();
+      /// <summary>What keeping the objective open costs each step of the hub's objective flow.</summary>
+      [SerializeField]
+      public int m_CostToMaintain;
 
    }
 

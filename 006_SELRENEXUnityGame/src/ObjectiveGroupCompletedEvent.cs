@@ -38,5 +38,8 @@ namespace SELRENEX.Unity.Game
             // Reset to the default Entity so a released event holds no handle.
             CompletedObjectiveGroup = new Entity();
         }
+
+        /// <summary>The index of the finished group in the objective flow's queue; -1 when the sender gives none.</summary>
+        public int mGroupIndex { get; set; } = -1;
     }
 }

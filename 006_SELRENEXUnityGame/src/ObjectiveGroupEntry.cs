@@ -78,11 +78,33 @@ namespace SELRENEX.Unity.Game
       public ObjectiveGroupEntry prefab => this;
       public T GetComponent<T>() where T : class => this as T;
 
-      /// <summary>An objective of the group as the objective flow reads it: its kind, and whether it makes a player action tracker.</summary>
+      /// <summary>An objective of the group as the objective flow reads it: its kind, whether it makes a player action tracker (and the tracker's ID), its name, how many it asks for and what it costs to maintain.</summary>
       public struct ObjectivePair
       {
          public ObjectiveGroupType ObjectiveType;
          public bool IsCreatePAT;
+         public ObjectiveEntry Objective;
+         public int ID;
+         public string Description;
+         public int Count;
+         public int CostToMaintain;
+
+         public static ObjectivePair From(ObjectiveEntry objective)
+         {
+            switch (objective)
+            {
+               case CollectionObjectiveEntry collection:
+                  return new ObjectivePair { ObjectiveType = ObjectiveGroupType.CollectionObjective, Objective = objective, Description = collection.TargetName, Count = (int)collection.RequiredAmount, CostToMaintain = objective.m_CostToMaintain };
+               case MassObjectiveEntry mass:
+                  return new ObjectivePair { ObjectiveType = ObjectiveGroupType.MassObjective, Objective = objective, Description = mass.TargetName, Count = (int)mass.RequiredAmount, CostToMaintain = objective.m_CostToMaintain };
+               case PATObjectiveEntry tracker:
+                  return new ObjectivePair { ObjectiveType = ObjectiveGroupType.PATObjective, IsCreatePAT = true, Objective = objective, ID = tracker.m_ObjectivePAT != null ? tracker.PATID.Value : 0, Description = tracker.m_ObjectiveName, Count = 1, CostToMaintain = objective.m_CostToMaintain };
+               case ControlActionObjectiveEntry control:
+                  return new ObjectivePair { ObjectiveType = ObjectiveGroupType.ControlActionObjective, Objective = objective, Description = control.m_ObjectiveName, Count = 1, CostToMaintain = objective.m_CostToMaintain };
+               default:
+                  return default;
+            }
+         }
       }
 
       /// <summary>The group's first and second objectives, in the order collection, mass, tracker, control action.</summary>
@@ -91,13 +113,39 @@ namespace SELRENEX.Unity.Game
 
       public ObjectivePair GetObjectivePair(int index)
       {
-         foreach ((int count, ObjectiveGroupType type) in new[] { (m_CollectionObjectives?.Count ?? 0, ObjectiveGroupType.CollectionObjective), (m_MassObjectives?.Count ?? 0, ObjectiveGroupType.MassObjective), (m_PATObjectives?.Count ?? 0, ObjectiveGroupType.PATObjective), (m_ControlActionObjectives?.Count ?? 0, ObjectiveGroupType.ControlActionObjective) })
+         foreach (IEnumerable<ObjectiveEntry> objectives in new IEnumerable<ObjectiveEntry>[] { m_CollectionObjectives, m_MassObjectives, m_PATObjectives, m_ControlActionObjectives })
          {
-            if (index < count)
-               return new ObjectivePair { ObjectiveType = type, IsCreatePAT = type == ObjectiveGroupType.PATObjective };
-            index -= count;
+            foreach (ObjectiveEntry objective in objectives ?? new ObjectiveEntry[0])
+            {
+               if (index-- == 0)
+                  return ObjectivePair.From(objective);
+            }
          }
          return default;
       }
+
+      /// <summary>How the hub's objective flow runs the group: what it waits for, whether it completes by itself, its skip button, cutscene, titles, camera and the actions it adds.</summary>
+      [Header("Hub")]
+      [SerializeField] public ObjectiveWaitType m_WaitType;
+      [SerializeField] public bool m_AutomaticCompletion;
+      [SerializeField] public string m_SkipButtonText;
+      [SerializeField] public string m_CutsceneData;
+      [SerializeField] public string m_AreaNameText;
+      [SerializeField] public string m_TitleText;
+      [SerializeField] public ObjectiveCameraDefinition m_CameraDefinition;
+      [SerializeField] public List<PlayerActionTrackerAsset.PlayerActionEvent> m_AdditionalActions;
+
+      public ObjectiveWaitType WaitType => m_WaitType;
+      public bool AutomaticCompletion => m_AutomaticCompletion;
+      public string SkipButtonText => m_SkipButtonText;
+      public string CutsceneData => m_CutsceneData;
+      public string AreaNameText => m_AreaNameText;
+      public string TitleText => m_TitleText;
+      public ObjectiveCameraDefinition CameraDefinition => m_CameraDefinition;
+      public List<PlayerActionTrackerAsset.PlayerActionEvent> AdditionalActions => m_AdditionalActions;
+      /// <summary>The entry's ID as the objectives that belong to it carry it (UpdateObjectiveStatus.mID).</summary>
+      public int ObjectiveID => ID.Value;
+      /// <summary>The group's kind: the kind of its first objective.</summary>
+      public ObjectiveGroupType.Kind Type => Objective0Pair.ObjectiveType.mKind;
    }
 }

@@ -22,5 +22,9 @@ namespace SELRENEX.Unity.Game
 
         public int mCurrentIndex;
         public State mState;
+
+        /// <summary>A new random number each time a group is activated or completes, so readers tell a new activation from a repeat.</summary>
+        public int mSerialNumber;
+        public bool mDisplayAfterCompleteCutscene;
     }
 }

@@ -49,5 +49,9 @@ namespace SELRENEX.Unity.Game
         public override void OnEventReleased()
         {
         }
+
+        /// <summary>The tracker's type, and how many of that type remain in the player's stock (-1 when the sender gives none).</summary>
+        public AssetTypeID<PlayerActionTrackerAsset> mPATType => TrackingAssetID;
+        public int mTotalRemainingInStock { get; set; } = -1;
     }
 }

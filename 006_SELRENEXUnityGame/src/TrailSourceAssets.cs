@@ -369,6 +369,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>The narrative entry that performing the action hands out (none for most actions).</summary>
         [SerializeField] public NarrativeEntryAsset m_AssociatedNarrative;
         public NarrativeEntryAsset AssociatedNarrative => m_AssociatedNarrative;
+        /// <summary>The tracker type that this asset stands for, by which the objective flow counts the trackers made.</summary>
+        public AssetTypeID<PlayerActionTrackerAsset> LinkedTypeID => ID;
     }
 
 }

@@ -15,7 +15,7 @@ namespace SELRENEX.Unity.Game
   /// </summary>
   [UpdateInGroup( typeof( PreDestroyObjectSystemGroup ) )]
   [UpdateAfter( typeof( EndPreDestroyObjectEntityCommandBufferSystem ) )]
-  public class UpdateActiveObjectiveGroupSystem : ComponentSystem
+  public class UpdateActiveObjectiveGroupSystem : EventComponentSystem
   {
 #region INTRO & TUTORIAL FUNNEL
 
@@ -399,9 +399,9 @@ namespace SELRENEX.Unity.Game
 
       if (mActiveObjectiveGroup != Entity.Null)
       {
-        var status = EntityManager.GetComponentData<ObjectiveStatus>( mActiveObjectiveGroup );
+        var status = GetSingleton<ObjectiveStatus>();
         status.mSerialNumber = Random.Range(int.MinValue, int.MaxValue);
-        EntityManager.SetComponentData( mActiveObjectiveGroup, status );
+        SetSingleton( status );
       }
     }
 
@@ -441,7 +441,7 @@ namespace SELRENEX.Unity.Game
                 0.0f,
                 newEntry.WaitType
             );
-            Entity newGroup = EntityManager.CreateEntity( typeof( ObjectiveGroup ) );
+            Entity newGroup = EntityManager.CreateEntity( typeof( ObjectiveGroup ), typeof( ObjectiveGroupType ), typeof( LevelTitleData ), typeof( ObjectiveCameraDefinition ) );
             // Set active before the other data is read back, so the new entity is live before the
             // shared type is assigned.
             SetActiveObjectiveGroup( newGroup );
@@ -562,12 +562,12 @@ namespace SELRENEX.Unity.Game
               CreateEvent<BeginObjectiveGroupCompleteEvent>();
 
               // When the objective completes, make sure that we don't get another trigger the next time we re-enter this state
-              ObjectiveStatus status = EntityManager.GetComponentData<ObjectiveStatus>( mActiveObjectiveGroup );
+              ObjectiveStatus status = GetSingleton<ObjectiveStatus>();
               // Moving the status back to IN_PROGRESS stops the completion from firing again the
               // next time this state is entered.
               status.mState = ObjectiveStatus.State.IN_PROGRESS;
               status.mSerialNumber = Random.Range(int.MinValue, int.MaxValue);
-              EntityManager.SetComponentData( mActiveObjectiveGroup, status );
+              SetSingleton( status );
               QueueNextObjectiveEntry();
               // We are actually waiting for the weapon highlight to stop, right now that the code for this doesn't exist.
               // So, remove when that happens. What currently happens is that the objective completes, and the highlight
