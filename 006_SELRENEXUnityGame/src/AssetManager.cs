@@ -6,5 +6,20 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class AssetManager
     {
+
+        /// <summary>The loaded asset of the type with the GUID; null when none is loaded.</summary>
+        public static T GetOrDefaultAssetOfType<T>(string guid) where T : TypeAsset
+        {
+            if (string.IsNullOrEmpty(guid))
+                return null;
+
+            foreach (T asset in UnityEngine.Resources.FindObjectsOfTypeAll<T>())
+            {
+                if (asset.AssetGUID == guid)
+                    return asset;
+            }
+
+            return null;
+        }
     }
 }

@@ -66,5 +66,21 @@ namespace SELRENEX.Unity.Game {
         public Sprite CurrencyIcon => Data.CurrencyImage;
 
         public AssetTypeID<CurrencyAsset> AssetTypeID => ID;
+
+        /// <summary>
+        /// What a salvageable of the value pays in this currency: the value times the currency's mass-to-value
+        /// curve at the fraction of its initial mass the entity still has (the full value without a curve or masses).
+        /// </summary>
+        public float GetBaseValue(global::Unity.Entities.EntityManager entityManager, global::Unity.Entities.Entity entity, float value, global::Unity.Mathematics.float3 position)
+        {
+            if (m_SalvageableMassToValueCurve == null || !entityManager.HasComponent<MassComponent>(entity) || !entityManager.HasComponent<InitialMass>(entity))
+                return value;
+
+            float initialMass = entityManager.GetComponentData<InitialMass>(entity).Value;
+            if (initialMass <= 0f)
+                return value;
+
+            return value * m_SalvageableMassToValueCurve.Evaluate(entityManager.GetComponentData<MassComponent>(entity).Value / initialMass);
+        }
     }
 }

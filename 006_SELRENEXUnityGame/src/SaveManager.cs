@@ -27,5 +27,20 @@ namespace SELRENEX.Unity.Game
                 mData[typeof(T)] = data;
             }
         }
+
+        /// <summary>The version of the game that wrote the save entry being played; 0.0.0 until one is read.</summary>
+        public sealed class SaveEntry
+        {
+            public int MajorVersion;
+            public int MinorVersion;
+            public int PatchVersion;
+        }
+
+        public static SaveEntry SaveEntryData = new SaveEntry();
+
+        /// <summary>Values saved under a key (SaveConstants).</summary>
+        public static readonly Dictionary<string, object> mValues = new Dictionary<string, object>();
+
+        public static void Set(string key, object value) => mValues[key] = value;
     }
 }

@@ -615,5 +615,10 @@ namespace SELRENEX.Unity.Game
                     EntityManager.SetComponentData(singletonEntity, spawningInfo);
             }
         }
+
+        /// <summary>The spawn configuration being carried out, the save data it loads from, and its spawned copies per entry.</summary>
+        public ShipSpawnConfigAsset ActiveConfig;
+        public LevelSaveData ActiveSaveData;
+        public readonly Dictionary<ShipSpawnConfigAsset.Entry, List<ShipSpawnConfigAsset.Instance>> ActiveInstances = new Dictionary<ShipSpawnConfigAsset.Entry, List<ShipSpawnConfigAsset.Instance>>();
     }
 }

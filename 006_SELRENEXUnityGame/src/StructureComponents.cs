@@ -250,6 +250,12 @@ namespace SELRENEX.Unity.Game
             public int JointPointBufferSliceStart;
             public int JointPointBufferSliceLength;
         }
+
+        /// <summary>Whether the graph has had a frame since it was created.</summary>
+        public bool CheckIfComponentSystemHasRun() => LastSystemVersion != 0;
+
+        /// <summary>Whether removals of destroyed nodes are still queued on the graph.</summary>
+        public bool CheckGraphHasRemoveDestroyedEntityOperations => mQueuedOperations.IsCreated && System.Linq.Enumerable.Any(mQueuedOperations.ToArray(Allocator.Temp), op => op.Type == QueuedGraphOpType.RemoveNode);
     }
 
     /// <summary>

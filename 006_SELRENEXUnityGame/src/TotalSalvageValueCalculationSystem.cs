@@ -42,8 +42,6 @@ namespace SELRENEX.Unity.Game
         {
             base.OnCreate();
 
-            // The descriptors are readonly and never assigned, so the queries are built from null
-            // descriptors.
             mSalvageablePartsQuery = GetEntityQuery(mSalvageablePartsDesc);
             mSalvageableGroupsQuery = GetEntityQuery(mSalvageableGroupsDesc);
         }
@@ -91,6 +89,20 @@ namespace SELRENEX.Unity.Game
             }
 
             return finalSalvageValue;
+        }
+
+        /// <summary>The parts are the salvageables that are not structure groups; the groups are the structure groups.</summary>
+        public TotalSalvageValueCalculationSystem()
+        {
+            mSalvageablePartsDesc = new EntityQueryDesc
+            {
+                All = new ComponentType[] { ComponentType.ReadOnly<Salvageable>(), ComponentType.ReadOnly<BuildingValue>() },
+                None = new ComponentType[] { ComponentType.ReadOnly<StructureGroupEntityTag>() },
+            };
+            mSalvageableGroupsDesc = new EntityQueryDesc
+            {
+                All = new ComponentType[] { ComponentType.ReadOnly<Salvageable>(), ComponentType.ReadOnly<BuildingValue>(), ComponentType.ReadOnly<StructureGroupEntityTag>() },
+            };
         }
     }
 }

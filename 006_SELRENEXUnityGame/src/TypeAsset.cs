@@ -40,6 +40,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The asset's GUID (its name while it has none).</summary>
         public string GetGUID() => string.IsNullOrEmpty(m_AssetGUID) ? name : m_AssetGUID;
+
+        public static implicit operator AssetTypeID<T>(TypeAsset<T> asset) => asset != null ? asset.ID : AssetTypeID<T>.None;
     }
 
     /// <summary>

@@ -55,5 +55,7 @@ namespace SELRENEX.Unity.Game
             position = component.Position2D;
             return true;
         }
+
+        public static global::Unity.Mathematics.float3 ToFloat3(this Vector3 vector) => new global::Unity.Mathematics.float3(vector.x, vector.y, vector.z);
     }
 }

@@ -1,0 +1,102 @@
+using System.Collections.Generic;
+using Unity.Collections;
+using Unity.Entities;
+using Unity.Mathematics;
+using Unity.Transforms;
+using UnityEngine;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    public class ShipSpawnFinishTests
+    {
+        /// <summary>
+        /// After a load, a load-time piece is placed on the ship entity with its pairing id and kept; a piece
+        /// that pairs with nothing is removed, and the energy fields are told to set themselves up.
+        /// </summary>
+        [Fact]
+        public void LoadTimePiecesArePlacedOnTheirShipEntityAndUnpairedOnesRemoved()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager entityManager = engine.EntityManager;
+                new GameObject("Spawner").AddComponent<ShipSpawnManager>();
+                entityManager.CreateEntity(typeof(SingletonShipSpawning));
+                Entity energyField = entityManager.CreateEntity(typeof(EnergyFieldInitializationRequest));
+
+                var prefabNames = new FixedList512Bytes<FixedString64>();
+                prefabNames.Add("Hull");
+                Entity ship = entityManager.CreateEntity();
+                entityManager.AddComponentData(ship, new CarbonEntityPairId { Id = 1, PrefabNames = prefabNames });
+                entityManager.AddComponentData(ship, new Translation { Value = new float3(1f, 2f, 3f) });
+                Entity paired = LoadTimePiece(entityManager, 1);
+                Entity unpaired = LoadTimePiece(entityManager, 2);
+
+                engine.World.GetOrCreateSystem<SpawnFromSaveCleanUpSystem>().Update();
+
+                Assert.True(entityManager.Exists(paired));
+                Assert.Equal(new float3(1f, 2f, 3f), entityManager.GetComponentData<Translation>(paired).Value);
+                Assert.False(entityManager.Exists(unpaired));
+                Assert.True(entityManager.GetComponentData<EnergyFieldInitializationRequest>(energyField).ShouldInit);
+            }
+        }
+
+        static Entity LoadTimePiece(EntityManager entityManager, int pairId)
+        {
+            Entity piece = entityManager.CreateEntity(typeof(LoadTimeShipObject), typeof(LoadTimeShipObjectOriginalPosition), typeof(GameObjectHierarchyId));
+            entityManager.AddComponentData(piece, new LoadTimeEntityPairId { Id = pairId });
+            entityManager.AddComponentData(piece, new PrefabName { Names = "Hull" });
+            return piece;
+        }
+
+        /// <summary>
+        /// The late spawn starts its configuration, starts the spawned copies' animators when it stops and hands
+        /// control over; the next frame it finishes: the configuration is done and told so, the spawn singleton
+        /// is gone and the game master keeps its start values.
+        /// </summary>
+        [Fact]
+        public void LateSpawnHandsControlOverAndFinishesTheConfiguration()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager entityManager = engine.EntityManager;
+                var spawnSystem = engine.World.GetOrCreateSystem<ShipSpawnSystem>();
+                var structureGraph = engine.World.GetOrCreateSystem<StructureGraphSystem>();
+                structureGraph.Update();
+                var lateSpawn = engine.World.GetOrCreateSystem<LateSimulationShipSpawnSystem>();
+                Entity singleton = entityManager.CreateEntity(typeof(SingletonShipSpawning));
+                var gameMaster = new GameMaster();
+                gameMaster.MaxBuildingValue.Value = 250f;
+                entityManager.AddComponentObject(entityManager.CreateEntity(), gameMaster);
+
+                var prefab = new GameObject("Crane");
+                var animator = prefab.AddComponent<Animator>();
+                prefab.AddComponent<AnimationDirector>().m_StartState = "Idle";
+                var config = ScriptableObject.CreateInstance<ShipSpawnConfigAsset>();
+                config.Entries.Add(new ShipSpawnConfigAsset.Entry { Prefab = prefab });
+                config.State.Value = ShipSpawnConfigAsset.StateId.Idle;
+                bool? finishedFailed = null;
+                config.OnFinishedLoad = failed => finishedFailed = failed;
+                spawnSystem.ActiveConfig = config;
+                spawnSystem.ActiveSaveData = new LevelSaveData();
+                spawnSystem.ActiveInstances[config.Entries[0]] = new List<ShipSpawnConfigAsset.Instance> { new ShipSpawnConfigAsset.Instance { GameObject = prefab } };
+
+                lateSpawn.Update();
+                Assert.Equal(ShipSpawnConfigAsset.StateId.Active, config.State.Value);
+
+                lateSpawn.Enabled = false;
+                lateSpawn.Update();
+                Assert.Equal(Animator.StringToHash("Idle"), animator.GetCurrentAnimatorStateInfo(0).shortNameHash);
+                Assert.Equal(ShipSpawnConfigAsset.StateId.Roaming, config.State.Value);
+
+                lateSpawn.Enabled = true;
+                lateSpawn.Update();
+                Assert.Equal(ShipSpawnConfigAsset.StateId.Inactive, config.State.Value);
+                Assert.False(finishedFailed);
+                Assert.Null(spawnSystem.ActiveConfig);
+                Assert.False(entityManager.Exists(singleton));
+                Assert.Equal(250f, gameMaster.StartupBuildValueSave);
+            }
+        }
+    }
+}
