@@ -382,6 +382,8 @@ namespace SELRENEX.Unity.Game
         {
             return conditions == null || conditions.TrueForAll(condition => condition == null || condition.AreConditionsMet());
         }
+        /// <summary>The tracker type that this asset stands for, by which the objective flow counts the trackers made.</summary>
+        public AssetTypeID<PlayerActionTrackerAsset> LinkedTypeID => ID;
     }
 
 }
