@@ -226,6 +226,16 @@ namespace SELRENEX.Unity.Game
         }
 
         public bool IsEmpty => mHash == 0 || mHash == kOffsetBasis;
+
+        public static readonly HashFNV1a64 defaultInstance = new HashFNV1a64();
+
+        /// <summary>This hash with the key code added: the hash of a child at that index under this one.</summary>
+        public HashFNV1a64 ConcatWithKeyCode(int keyCode)
+        {
+            HashFNV1a64 hash = new HashFNV1a64(this);
+            hash.Add((uint)keyCode);
+            return hash;
+        }
     }
 
     /// <summary>

@@ -56,5 +56,6 @@ namespace SELRENEX.Unity.Game
 		/// Seed for this instance.
 		/// </summary>
 		public int Value;
+		public int Seed => Value;
 	}
 }

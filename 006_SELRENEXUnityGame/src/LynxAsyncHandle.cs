@@ -171,5 +171,16 @@ namespace SELRENEX.Unity.Game
         public LynxAsyncHandle()
         {
         }
+
+        /// <summary>A handle that runs the function and then holds the result it was made for.</summary>
+        public static LynxAsyncHandle<TObject> Create<TObject>(TObject result, Func<LynxAsyncHandle<TObject>, Task<AsyncOperationStatus>> func) where TObject : class
+        {
+            return LynxAsyncHandle<TObject>.Start(async handle =>
+            {
+                AsyncOperationStatus status = await func(handle);
+                handle.SetResult(result);
+                return status;
+            });
+        }
     }
 }

@@ -221,6 +221,9 @@ namespace SELRENEX.Unity.Game
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get { return m_CatalogueImageRef; }
 			}
+
+			[System.NonSerialized] public ModuleConstructionAsset mAsset;
+			public ModuleConstructionAsset GetAsset() => mAsset;
 		}
 		
 		public ModuleConstructionData		Data = new ModuleConstructionData();
@@ -328,5 +331,22 @@ namespace SELRENEX.Unity.Game
 		/// <summary>The ship's name (the asset's) and its roles, from its property data.</summary>
 		public string Name => name;
 		public ModuleProperty[] ModuleCategoryList => Data.m_PropertyData != null ? Data.m_PropertyData.m_Role : null;
+
+		/// <summary>A resource the ship leaves to be sold, and how much of it.</summary>
+		[System.Serializable]
+		public class SaleItem
+		{
+			public CurrencyAsset Currency;
+			public float Amount;
+		}
+
+		public SaleItem[] m_ResidueItems = new SaleItem[0];
+		public SaleItem[] ResidueItems => m_ResidueItems;
+		public ModuleDifficultySettings.VariableLossRangeResources[] m_VariableLossRangeResources;
+		/// <summary>The ship's difficulty property.</summary>
+		public ScriptableObject m_PropertyAsset;
+		public ScriptableObject PropertyAsset => m_PropertyAsset;
+		public ModuleTagsAsset m_CustomTags;
+		public ModuleTagsAsset CustomTags => m_CustomTags != null ? m_CustomTags : (m_CustomTags = CreateInstance<ModuleTagsAsset>());
 	}
 }

@@ -217,6 +217,71 @@ namespace SELRENEX.Unity.Game
                 }
             }
         }
+
+        /// <summary>The module group of the ship being spawned (the spawning ship preview's); null when none is.</summary>
+        public static ModuleGroup Get()
+        {
+            ShipSpawnSystem spawnSystem = global::Unity.Entities.World.DefaultGameObjectInjectionWorld?.GetExistingSystem<ShipSpawnSystem>();
+            return spawnSystem != null && spawnSystem.TryGetSpawningShipPreview(out ShipPreview preview) ? preview.mModuleGroup : null;
+        }
+
+        public sealed class TypedItem<T> where T : class
+        {
+            public T Item;
+            public bool Initialized => Item != null;
+        }
+
+        /// <summary>The construction assets of the group, as items.</summary>
+        public IEnumerable<TypedItem<ModuleConstructionAsset>> Items
+        {
+            get
+            {
+                foreach (ModuleConstructionAsset asset in ModuleConstructionAssets)
+                    yield return new TypedItem<ModuleConstructionAsset> { Item = asset };
+            }
+        }
+
+        /// <summary>The construction data of the ship a manifest stands for: the group's first construction asset.</summary>
+        public ModuleConstructionAsset.ModuleConstructionData GetModuleConstructionData(global::Unity.Entities.Entity manifestEntity)
+        {
+            ModuleConstructionAsset asset = ModuleConstructionAssets.Count > 0 ? ModuleConstructionAssets[0] : null;
+            if (asset == null)
+                return null;
+
+            asset.Data.mAsset = asset;
+            return asset.Data;
+        }
+
+        /// <summary>The resources the group's ships leave to be sold: ResidueItemsSum0 totals what its manifests may yield.</summary>
+        public sealed class ResourceVault
+        {
+            public float ResidueItemsSum0;
+
+            /// <summary>The most the residue items can yield: each amount less the least loss its currency may take.</summary>
+            public float CalculateResourceMaxSum(ModuleConstructionAsset.SaleItem[] residueItems, ModuleDifficultySettings.VariableLossRangeResources[] variableLossRanges)
+            {
+                float sum = 0f;
+                foreach (ModuleConstructionAsset.SaleItem item in residueItems ?? Array.Empty<ModuleConstructionAsset.SaleItem>())
+                {
+                    float loss = 0f;
+                    foreach (ModuleDifficultySettings.VariableLossRangeResources range in variableLossRanges ?? Array.Empty<ModuleDifficultySettings.VariableLossRangeResources>())
+                    {
+                        if (range.Currency == item.Currency)
+                            loss = Mathf.Clamp01(range.MinLoss);
+                    }
+
+                    sum += item.Amount * (1f - loss);
+                }
+
+                return sum;
+            }
+        }
+
+        public ResourceVault Vault { get; private set; }
+
+        public bool HasVault() => Vault != null;
+
+        public void AddVault() => Vault = new ResourceVault();
     }
 
     public static class ModuleGroupSerializationExtensions

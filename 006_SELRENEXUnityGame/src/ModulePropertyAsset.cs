@@ -186,5 +186,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The property's display name; null while it has no data.</summary>
         public string DisplayName => Data?.DisplayName;
+
+        /// <summary>How much the sale index of a ship with this property is corrected by.</summary>
+        public float m_SaleIndexCorrection;
     }
 }

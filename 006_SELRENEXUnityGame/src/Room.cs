@@ -469,6 +469,9 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The ship the member belongs to, as its manifest entity stands for it.</summary>
         public Entity ParentShip => ManifestEntity;
+
+        public Entity ParentEntity { get => ManifestEntity; set => ManifestEntity = value; }
+        public HashFNV1a64 HashCode;
     }
 
     /// <summary>

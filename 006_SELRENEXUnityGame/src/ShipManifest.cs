@@ -84,5 +84,10 @@ namespace SELRENEX.Unity.Game
         public List<GameObject> mParts = new List<GameObject>();
         public List<GameObject> GetAllCores() => mCores;
         public List<GameObject> GetAllParts() => mParts;
+
+        /// <summary>The manifest entity of the ship, whether the ship is being cloned, and the seed of its preview's base.</summary>
+        public global::Unity.Entities.Entity m_Entity;
+        public bool m_IsCloning;
+        public int shipSeed;
     }
 }

@@ -1471,5 +1471,8 @@ namespace SELRENEX.Unity.Game
 		}
 
 		public string ShipClassName => mShipClassAsset != null ? mShipClassAsset.name : string.Empty;
+
+		/// <summary>The transform of the preview's object in the scene; the ship's manifest is parented to it.</summary>
+		public Transform transform;
 	}
 }

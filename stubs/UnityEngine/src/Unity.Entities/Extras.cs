@@ -84,12 +84,16 @@ namespace Unity.Entities
     {
         public enum Mode { ConvertAndDestroy, ConvertAndInjectGameObject }
         public Mode ConversionMode = Mode.ConvertAndInjectGameObject;
+        /// <summary>What the conversion made: the entity of the GameObject.</summary>
+        public struct ConversionData { public Entity Entity; }
+        public ConversionData m_ConversionData;
 
         protected virtual void Awake()
         {
             World world = World.DefaultGameObjectInjectionWorld;
             if (world == null || !world.IsCreated) return;
             Entity e = GameObjectEntity.AddToEntityManager(world.EntityManager, gameObject);
+            m_ConversionData.Entity = e;
             OnConverted(world, e);
             if (ConversionMode == Mode.ConvertAndDestroy) Destroy(gameObject);
         }
