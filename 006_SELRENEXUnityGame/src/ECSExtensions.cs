@@ -469,5 +469,11 @@ namespace SELRENEX.Unity.Game
           component = entityManager.HasComponent<ComponentView>(entity) ? entityManager.GetComponentObject<ComponentView>(entity) : null;
           return component != null;
         }
+
+        /// <summary>Finds a component object of an entity of the default world.</summary>
+        public static bool TryGetComponentObject<TComponent>(this Entity entity, out TComponent component) where TComponent : Component
+        {
+            return global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.TryGetComponentObject(entity, out component);
+        }
     }
 }

@@ -560,6 +560,8 @@ namespace SELRENEX.Unity.Game
             // Checks and runs the purchases of upgrades.
             mGlobalServices.Add<UpgradeService>(new UpgradeService());
             mGlobalServices.Add<IEntityPrefabResolverService>(new EntityPrefabResolverService());
+            // Keeps the player's sticker placements and shows them on the scene's sticker slots.
+            mGlobalServices.Add<StickerApplicationService>(new StickerApplicationService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -623,5 +623,9 @@ namespace SELRENEX.Unity.Game
         public UpgradeTreeAsset LifeSupportUpgradeTree { get; set; }
         public UpgradeTreeAsset CargoUpgradeTree { get; set; }
         public UpgradeTreeAsset VehicleUpgradeTree { get; set; }
+
+        /// <summary>The sticker placements by slot key, and the owned count of each sticker (its collection record).</summary>
+        public Dictionary<StickerSlotAsset, StickerAsset> WeaponStickerPlacements => StickerPlacements;
+        public StickerCounts Stickers => new StickerCounts(this);
     }
 }

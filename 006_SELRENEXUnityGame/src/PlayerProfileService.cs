@@ -501,5 +501,7 @@ namespace SELRENEX.Unity.Game
         public void OnItemEquipped(InventoryItemAsset item) { if (!mEquippedItemIDs.Remove(item.AssetID)) mEquippedItemIDs.Add(item.AssetID); }
 
         public PlayerProfile CurrentProfile => mProfile;
+        /// <summary>The data of the loaded profile.</summary>
+        public PlayerProfile GetData() => mProfile;
     }
 }

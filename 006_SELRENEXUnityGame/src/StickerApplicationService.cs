@@ -19,6 +19,8 @@ namespace SELRENEX.Unity.Game
         public static PlayerProfileService mPlayerProfileService;
         void ISetUp.SetUp()
         {
+            Instance = this;
+            mStickerApplicationSystem = global::Unity.Entities.World.DefaultGameObjectInjectionWorld?.GetOrCreateSystem<StickerApplicationSystem>();
             InitializeStickerSlots();
         }
 

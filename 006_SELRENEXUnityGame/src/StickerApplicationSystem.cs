@@ -9,14 +9,14 @@ namespace SELRENEX.Unity.Game {
     [UpdateInGroup(typeof(InitializationSystemGroup))]
     public partial class StickerApplicationSystem : ComponentSystem {
         [BetterReadOnly] public EntityQuery mSlotQuery;
-        protected override void OnCreate() {
+        public override void OnCreate() {
             mSlotQuery = EntityAllocationUtility.GetEntityQuery(typeof(StickerSlotComponent));
         }
         
         /// <summary>
         /// Both arrays come from the same query, so index i in one matches index i in the other.
         /// </summary>
-        protected override void OnUpdate() {
+        public override void OnUpdate() {
             var slots = mSlotQuery.ToComponentDataArray<StickerSlotComponent>(Allocator.Temp);
             var slotRootEntities = mSlotQuery.ToEntityArray(Allocator.Temp);
 
@@ -183,5 +183,8 @@ namespace SELRENEX.Unity.Game {
                 StickerReferenceEntityCache = originCache
             });
         }
+
+        /// <summary>Registers the stickers of the slots now, as the next update would.</summary>
+        public void ApplyStickers() { Update(); }
     }
 }

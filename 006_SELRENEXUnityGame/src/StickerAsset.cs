@@ -135,5 +135,8 @@ namespace SELRENEX.Unity.Game
                 return history != null && history.TryGetValue(this, out var data) && data.Count > 0;
             }
         }
+
+        /// <summary>The key under which the profile keeps this sticker: the asset itself.</summary>
+        public StickerAsset GetId() => this;
     }
 }

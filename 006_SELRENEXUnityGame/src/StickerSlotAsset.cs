@@ -23,5 +23,8 @@ namespace SELRENEX.Unity.Game
             RightHand,
             MasterJack
         }
+
+        /// <summary>The key under which the profile keeps this slot's placement: the asset itself.</summary>
+        public StickerSlotAsset GetId() => this;
     }
 }

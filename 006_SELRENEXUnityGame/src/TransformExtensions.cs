@@ -66,5 +66,11 @@ namespace SELRENEX.Unity.Game
         {
             return transform.GetComponentInParent<T>();
         }
+
+        public static void SetLocalPose(this Transform transform, Vector3 localPosition, Quaternion localRotation)
+        {
+            transform.localPosition = localPosition;
+            transform.localRotation = localRotation;
+        }
     }
 }

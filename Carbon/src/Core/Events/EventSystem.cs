@@ -23,5 +23,8 @@ namespace Carbon.Core.Events
         {
             ServiceManager.Find<IEventSystem>()?.RaiseEvent(ev);
         }
+
+        /// <summary>The running event system, null while none runs.</summary>
+        public static IEventSystem Instance => ServiceManager.Find<IEventSystem>();
     }
 }

@@ -23,5 +23,6 @@ namespace Carbon.Core.Events
         // Raises the event later, when the queued events are raised at the end of the frame.
         void QueueEvent<T>(T ev);
         void RaiseQueuedEvents();
+        void FireEvent<T>(T ev) => RaiseEvent(ev);
     }
 }
