@@ -607,5 +607,57 @@ namespace SELRENEX.Unity.Game
         public ScriptableObject AssetType => m_AssetType;
         public Carbon.Audio.WwiseShortID DamageDirectionEvent => m_DamageDirectionEvent != null ? m_DamageDirectionEvent.Id : default;
         public bool EmitAshFX => m_EmitAshFX;
+
+        /// <summary>
+        /// The mesh, colliders and body that the mega cutter splits: the part's mesh filter, its box collider, its
+        /// connector collider, its physics body, and whether it can still be cut.
+        /// </summary>
+        [SerializeField] public MeshFilter mMeshFilter;
+        [SerializeField] public BoxCollider mBoxCollider;
+        [SerializeField] public Collider mConnectorCollider;
+        [SerializeField] public Rigidbody mRigidBody;
+        public bool mIsCuttable = true;
+
+        /// <summary>Shows the new mesh, each material switched to its entry in the map (if it has one).</summary>
+        public void SwitchMesh(Mesh mesh, Dictionary<Material, Material> materialMap)
+        {
+            mMeshFilter.sharedMesh = mesh;
+            if (mMeshFilter.TryGetComponent(out MeshRenderer meshRenderer))
+            {
+                Material[] materials = meshRenderer.sharedMaterials;
+                for (int i = 0; i < materials.Length; i++)
+                {
+                    if (materials[i] != null && materialMap.TryGetValue(materials[i], out Material switched))
+                        materials[i] = switched;
+                }
+                meshRenderer.sharedMaterials = materials;
+                meshRenderer.enabled = true;
+            }
+        }
+
+        /// <summary>
+        /// A new part beside this one, with the split-off mesh: a copy of this part in the same place, held there
+        /// (its body kinematic) until a collapse check lets it go, its box collider fitted to the new mesh less the
+        /// gap, so the two pieces do not touch across the cut.
+        /// </summary>
+        public StructurePart SplitPart(Mesh newSplitMesh, float gap)
+        {
+            GameObject copy = Instantiate(gameObject, transform.parent);
+            copy.name = gameObject.name + "_Split";
+            copy.transform.SetPositionAndRotation(transform.position, transform.rotation);
+            copy.transform.localScale = transform.localScale;
+
+            StructurePart newPart = copy.GetComponent<StructurePart>();
+            newPart.mMeshFilter.sharedMesh = newSplitMesh;
+            if (newPart.mRigidBody != null)
+                newPart.mRigidBody.isKinematic = true;
+            if (newPart.mBoxCollider != null)
+            {
+                Bounds bounds = newSplitMesh.bounds;
+                newPart.mBoxCollider.center = bounds.center;
+                newPart.mBoxCollider.size = Vector3.Max(bounds.size - Vector3.one * gap, Vector3.zero);
+            }
+            return newPart;
+        }
     }
 }
