@@ -63,5 +63,17 @@ namespace SELRENEX.Unity.Game
         public void DeferComponentRemoval(Entity entity, ComponentTypes types) => PostUpdateCommands.RemoveComponent(entity, types);
 
         public readonly ElementalDamageUtility mElementalDamageUtility = new ElementalDamageUtility();
+
+        /// <summary>
+        /// The monsters, elite monsters, their data and their cooking in vats, as the elemental effects read them, and
+        /// the data of the monster kinds in use.
+        /// </summary>
+        public readonly MonsterSystem mMonsterSystem = new MonsterSystem();
+        public readonly EliteMonsterSystem mEliteMonsterSystem = new EliteMonsterSystem();
+        public readonly AssetSystem mAssetSystem = new AssetSystem();
+        public readonly VatSystem mVatSystem = new VatSystem();
+        public ComponentDataFromEntity<VatCook> mCookingState => GetComponentDataFromEntity<VatCook>(true);
+        public MonsterAsset mMonsterAsset;
+        public EliteMonsterAsset mEliteMonsterAsset;
     }
 }

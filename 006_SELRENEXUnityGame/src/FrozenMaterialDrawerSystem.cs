@@ -3,6 +3,7 @@ using Unity.Burst;
 using Carbon.Core;
 using UnityEngine;
 using System.Collections.Generic;
+using DestroyEntity = SELRENEX.Unity.Game.DestroyEntityTag;
 
 namespace SELRENEX.Unity.Game
 {
@@ -86,7 +87,7 @@ namespace SELRENEX.Unity.Game
                         if (!mIsFrozen && isCooked == CookingClockSimulant.NotCooked)
                         {
                             mIsFrozen = true;
-                            FX testset = FX.Get();
+                            FXEntityPool testset = FXEntityPool.Get();
                             var fx = testset.Acquire((uint)ElementalPrefabs.Freeze, EntityManager).GetComponentData<FXReferenceData>().Value;
                             fx.transform.SetParent(meshRenderer.Value.transform);
                             fx.transform.localPosition = mMonsterAsset.localPositionOffset;
@@ -114,7 +115,7 @@ namespace SELRENEX.Unity.Game
                         if (!mIsFrozen && isCooked == CookingClockSimulant.NotCooked)
                         {
                             mIsFrozen = true;
-                            FX.Get().Acquire((uint)ElementalPrefabs.Freeze, EntityManager);
+                            FXEntityPool.Get().Acquire((uint)ElementalPrefabs.Freeze, EntityManager);
                         }
                         else if(isCooked > CookingClockSimulant.NotCooked)
                         {

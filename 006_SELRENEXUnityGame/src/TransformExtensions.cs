@@ -72,5 +72,12 @@ namespace SELRENEX.Unity.Game
             transform.localPosition = localPosition;
             transform.localRotation = localRotation;
         }
+
+        /// <summary>Takes the parent's rotation and scale: no local rotation, unit local scale.</summary>
+        public static void ResetTransformationFromParent(this Transform transform)
+        {
+            transform.localRotation = Quaternion.identity;
+            transform.localScale = Vector3.one;
+        }
     }
 }

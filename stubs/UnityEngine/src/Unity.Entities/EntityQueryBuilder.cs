@@ -94,8 +94,10 @@ namespace Unity.Entities
 
         public EntityQuery Build(EntityManager entityManager) { return m_Query ?? entityManager.CreateEntityQuery(Desc(new List<ComponentType>())); }
         public EntityQuery ToEntityQuery() { return m_Query ?? m_System.GetEntityQuery(Desc(new List<ComponentType>())); }
-        /// <summary>Hands the query of the components named so far to the field, and visits that query.</summary>
-        public EntityQueryBuilder WithStoreEntityQueryInField(ref EntityQuery query) { query = m_Query = ToEntityQuery(); return this; }
+        /// <summary>Hands the query of the components named so far to the field; ForEach visits that query narrowed by
+        /// the lambda's components.</summary>
+        public EntityQueryBuilder WithStoreEntityQueryInField(ref EntityQuery query) { query = m_Query = ToEntityQuery(); m_Stored = true; return this; }
+        bool m_Stored;
         public EntityQueryBuilder WithoutBurst() { return this; }
 
         EntityQueryDesc Desc(List<ComponentType> fromLambda)
@@ -168,7 +170,7 @@ namespace Unity.Entities
                 if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(DynamicBuffer<>)) fromLambda.Add(t.GetGenericArguments()[0]);
                 else fromLambda.Add(t);
             }
-            EntityQuery query = m_Query ?? m_System.GetEntityQuery(Desc(fromLambda));
+            EntityQuery query = m_Query != null && !m_Stored ? m_Query : m_System.GetEntityQuery(Desc(fromLambda));
             EntityStore store = query.m_Store;
             Entity[] entities = query.Matching();
             object[] args = new object[ps.Length];
