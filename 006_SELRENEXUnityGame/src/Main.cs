@@ -569,6 +569,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<CurrencyService>(new CurrencyService());
             mGlobalServices.Add<SELRENEX.Unity.Core.Player.PlayerAdapter>(SELRENEX.Unity.Core.Player.PlayerAdapter.Instance);
             mGlobalServices.Add<IEntityPrefabResolverService>(new EntityPrefabResolverService());
+            // Keeps the player's sticker placements and shows them on the scene's sticker slots.
+            mGlobalServices.Add<StickerApplicationService>(new StickerApplicationService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -643,5 +643,8 @@ namespace SELRENEX.Unity.Game
         public Sprite CertBadge => CurrentRankAsset != null ? CurrentRankAsset.RankIcon : null;
         /// <summary>The profile as it was read from the cloud save.</summary>
         public byte[] CloudSaveBytes { get; set; }
+        /// <summary>The sticker placements by slot key, and the owned count of each sticker (its collection record).</summary>
+        public Dictionary<StickerSlotAsset, StickerAsset> WeaponStickerPlacements => StickerPlacements;
+        public StickerCounts Stickers => new StickerCounts(this);
     }
 }

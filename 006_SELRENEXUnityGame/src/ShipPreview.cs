@@ -1554,5 +1554,7 @@ namespace SELRENEX.Unity.Game
 				return new ShipContents { CurrentMass = mCategoryMassList != null ? categoryMass.ToString("F0") : null, CurrentValue = mTotalSalvageableValue.ToString("F0") };
 			}
 		}
+		/// <summary>The transform of the preview's object in the scene; the ship's manifest is parented to it.</summary>
+		public Transform transform;
 	}
 }
