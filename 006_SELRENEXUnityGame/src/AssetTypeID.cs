@@ -153,6 +153,10 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The asset's ID as its shared component holds it.</summary>
         public static implicit operator AssetTypeID<T>(AssetID<T> id) => new AssetTypeID<T>(id.Value);
+        /// <summary>True for the unset ID; the asset it names, loaded; and the ID of an asset (None for none).</summary>
+        public bool IsDefault() => !IsValid;
+        public T GetAsset() => Carbon.Core.Loading.AssetLoader.GetAsset(this);
+        public static implicit operator AssetTypeID<T>(TypeAsset<T> typeAsset) => typeAsset == null ? None : new AssetTypeID<T>(typeAsset);
     }
 
 

@@ -48,5 +48,8 @@ namespace SELRENEX.Unity.Game
         public CameraController mCurrentMainCameraController => this;
         public CameraShakeController AddShakeController => mShakeController != null ? mShakeController : (mShakeController = UnityEngine.Object.FindObjectOfType<CameraShakeController>());
         private CameraShakeController mShakeController;
+    
+        /// <summary>The UI drawn over this camera's view that holds the health markers.</summary>
+        public SELRENEX.Unity.Game.UI.ObjectHealthUIController UIComponent => UnityEngine.Object.FindObjectOfType<SELRENEX.Unity.Game.UI.ObjectHealthUIController>();
     }
 }

@@ -296,5 +296,22 @@ namespace SELRENEX.Unity.Game
 			mEntity = Entity.Null;
 			return true;
 		}
+
+		/// <summary>
+		/// Hands the chunks that hold this blueprint's entity to the callback, if the entity has a
+		/// component of that type; the callback is not called otherwise.
+		/// </summary>
+		public void QueryForChunksWithComponent(System.Type componentType, System.Action<List<ArchetypeChunk>, EntityManager> onChunks)
+		{
+			if (!TryGetEntity(out Entity entity) || !mEntityManager.Exists(entity) || !mEntityManager.HasComponent(entity, componentType))
+				return;
+			var chunks = new List<ArchetypeChunk>();
+			foreach (ArchetypeChunk chunk in mEntityManager.CreateEntityQuery(componentType).CreateArchetypeChunkArray(global::Unity.Collections.Allocator.Temp))
+			{
+				if (System.Array.IndexOf(chunk.GetNativeArray(default(EntityTypeHandle)).ToArray(), entity) >= 0)
+					chunks.Add(chunk);
+			}
+			onChunks(chunks, mEntityManager);
+		}
 	}
 }

@@ -42,5 +42,8 @@ namespace SELRENEX.Unity.Game
                 mConnections.RemoveAt(i);
             }
         }
+
+        /// <summary>The player of this machine: the player controller that is awake.</summary>
+        public PlayerController GetLocalPlayer() => PlayerController.Instance;
     }
 }

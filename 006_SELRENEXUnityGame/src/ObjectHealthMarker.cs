@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using SELRENEX.Core.Utilities;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core;
-using SELRENEX.Unity.Game.Budget;
 using SELRENEX.Unity.Game.UI;
 using SELRENEX.Unity.Game.InCircuitNetwork;
 using Unity.Jobs;
@@ -539,6 +538,35 @@ namespace SELRENEX.Unity.Game
         public void SetLeftHealthActive(bool active)
         {
             m_LeftHealthParent.SetActive(active);
+        }
+
+        /// <summary>
+        /// The settings its spawning controller fills in, the space truck side that removes the
+        /// marker, and whether health only shows while the object is highlighted.
+        /// </summary>
+        public OutOfScanRangeMarker OutOfScanRangeMarker => mOutOfScanRangeMarker ?? (mOutOfScanRangeMarker = new OutOfScanRangeMarker(this));
+        public OutOfScanRangeMarker mOutOfScanRangeMarker;
+        public SpaceTruckMarker SpaceTruckMarker { get; } = new SpaceTruckMarker();
+        public bool M_ShowHealthOnHoverOnly;
+        public bool mHighlighted;
+
+        /// <summary>
+        /// Highlighted, the marker shows its health (on the left only if it always faces left); no longer highlighted, it
+        /// hides it if health shows on hover only.
+        /// </summary>
+        public void SetHighlighted(bool highlighted)
+        {
+            mHighlighted = highlighted;
+            if (highlighted || !M_ShowHealthOnHoverOnly)
+            {
+                SetRightHealthActive(m_FlipBehaviour != MarkerFlipBehaviour.AlwaysLeft);
+                SetLeftHealthActive(m_FlipBehaviour == MarkerFlipBehaviour.AlwaysLeft);
+            }
+            else
+            {
+                SetRightHealthActive(false);
+                SetLeftHealthActive(false);
+            }
         }
     }
 }

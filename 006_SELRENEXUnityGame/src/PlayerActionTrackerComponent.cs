@@ -7,5 +7,7 @@ namespace SELRENEX.Unity.Game
     public struct PlayerActionTrackerComponent : IComponentData
     {
         public NativeHashMap<AssetTypeID<PlayerActionTrackerAsset>, PlayerActionTrackerData> ActionMap;
+        /// <summary>On an entity that requires a tracker (a space truck part): that tracker.</summary>
+        public AssetTypeID<PlayerActionTrackerAsset> AssetTypeID;
     }
 }

@@ -100,5 +100,8 @@ namespace SELRENEX.Unity.Game
         }
 
         public static PlayerController SingletonInstance => Instance;
+    
+        /// <summary>The camera the player looks through.</summary>
+        public CameraController CameraController => CameraController.Get();
     }
 }

@@ -349,7 +349,10 @@ namespace SELRENEX.Unity.Game
         {
             None,
             Start,
-            Stop
+            Stop,
+            Added = Start,
+            Removed = Stop,
+            Changed
         }
         public HighlightType Type { get; set; }
         public HighlightState State { get; set; }
@@ -397,6 +400,12 @@ namespace SELRENEX.Unity.Game
             HierarchyObject = default;
             VirtualObject = default;
         }
+
+        /// <summary>The highlight as the HUD reads it: the object's transform and its structure part.</summary>
+        public HighlightType mHighlightType => Type;
+        public HighlightState mHighlightState => State;
+        public Transform mHighlightParent => HierarchyObject != null ? HierarchyObject.transform : null;
+        public StructurePart mHighlightStructure => HierarchyObject != null ? HierarchyObject.GetComponentInParent<StructurePart>() : null;
     }
     
     public class TriggerableSpeechEvent : SynchronousEvent<TriggerableSpeechEvent>
@@ -544,7 +553,11 @@ namespace SELRENEX.Unity.Game
         {
             None,
             Add,
-            Remove
+            Remove,
+            Appear = Add,
+            Disappear = Remove,
+            Fade,
+            FadeComplete
         }
         public StructurePart Part { get; set; }
         public DisplayState State { get; set; }
@@ -577,5 +590,10 @@ namespace SELRENEX.Unity.Game
             Part = default;
             State = default;
         }
+
+        /// <summary>The popup as the HUD reads it: its state, and the part's transform.</summary>
+        public DisplayState InfoState => State;
+        public StructurePart ObjectStructure => Part;
+        public Transform ObjectTransform => Part != null ? Part.transform : null;
     }
 }

@@ -21,7 +21,11 @@ namespace SELRENEX.Unity.Game
             Object      = 1 << 1,
             Systems     = 1 << 2,
             HazardDetector  = 1 << 3,
-            FloatingObjects = 1 << 4
+            FloatingObjects = 1 << 4,
+            PartialMap = 1 << 5,
+            ShowMap = 1 << 6,
+            ShowMapWithNames = 1 << 7,
+            ShowMapWithNamesAndResources = 1 << 8
         }
 
         /// <summary>

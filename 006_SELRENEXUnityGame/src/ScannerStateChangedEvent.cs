@@ -47,5 +47,9 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>What the scanner reports about the object in its beam (set by the raiser).</summary>
         public ScannerController.State mState;
+
+        /// <summary>Whether the scanner is on, and its mode, as the health markers read them.</summary>
+        public bool Scanned => IsActive;
+        public ScanModeAsset CurrentScannerMode => ScanMode;
     }
 }

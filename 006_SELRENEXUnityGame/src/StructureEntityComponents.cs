@@ -258,5 +258,26 @@ namespace SELRENEX.Unity.Game
             }
             return false;
         }
+
+        /// <summary>
+        /// The GameObject of an entity of the default world: that of its Transform, else that of the
+        /// blueprint whose entity it is; null when there is none.
+        /// </summary>
+        public static UnityEngine.GameObject ToGameObject(this Entity entity)
+        {
+            var world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
+            if (world != null && world.EntityManager.Exists(entity) && world.EntityManager.HasComponent<UnityEngine.Transform>(entity))
+            {
+                return world.EntityManager.GetComponentObject<UnityEngine.Transform>(entity).gameObject;
+            }
+            foreach (var ebc in UnityEngine.Object.FindObjectsOfType<EntityBlueprintComponent>())
+            {
+                if (ebc.Entity == entity && entity != Entity.Null)
+                {
+                    return ebc.gameObject;
+                }
+            }
+            return null;
+        }
     }
 }

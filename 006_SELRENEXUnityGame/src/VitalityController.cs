@@ -286,6 +286,7 @@ namespace SELRENEX.Unity.Game
 			var vitalitiesToCreate = m_Asset.GetVitalityIDs();
 			var vitalityBuffer = entityManager.AddBuffer<AliveComponentBufferElement>( entity );
 			var vitalityInfoBuffer = entityManager.AddBuffer<VitalityInfoBufferElement>( entity );
+			entityManager.AddComponentData( entity, new Vitality() );
 
 			foreach( var vitalityID in vitalitiesToCreate )
 			{
@@ -364,5 +365,8 @@ namespace SELRENEX.Unity.Game
 		/// <summary>Set when the displays of this controller must redraw even though its values did not change (e.g. a marker shown again).</summary>
 		public bool PresentationDirty { get; set; }
 		public void SetPresentationDirty() => PresentationDirty = true;
+
+		/// <summary>The values of the vitality of that type as the entity holds them now (all 0 while it has none).</summary>
+		public VitalityGaugeValue GetTypeData(AssetTypeID<VitalityTypeAsset> id) => VitalityGaugeValue.From(GetVitality(id), 0f);
 	}
 }

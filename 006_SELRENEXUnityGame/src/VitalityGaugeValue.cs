@@ -45,5 +45,7 @@ namespace SELRENEX.Unity.Game
 		int IVitality<int>.BaseValueMax { get => (int)BaseValueMax; set => BaseValueMax = value; }
 		int IVitality<int>.LowDamagePoints => (int)LowDamagePoints;
 		float IVitality<float>.LowDamagePoints => LowDamagePoints;
+		/// <summary>The value now, as the health markers read it.</summary>
+		public float CurrentValue => Value;
 	}
 }

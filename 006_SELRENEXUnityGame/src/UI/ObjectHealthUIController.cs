@@ -6,6 +6,7 @@ using Unity.Entities;
 using Unity.Transforms;
 using UnityEngine;
 using UnityEngine.UI;
+using ObjectScannerMode = SELRENEX.Unity.Game.ScanModeAsset.ScannerMode;
 
 namespace SELRENEX.Unity.Game.UI
 {
@@ -471,6 +472,17 @@ namespace SELRENEX.Unity.Game.UI
 
             parentStructurePart = EntityManager.GetComponentData<StructurePart>(parentEntity);
             return true;
+        }
+
+        public EntityManager EntityManager => global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
+
+        /// <summary>Destroys a marker that this controller spawned, through the marker's own callback (a dead object's marker removes itself).</summary>
+        public void RemoveMarker(ObjectHealthMarker marker)
+        {
+            if (mSpawnedHealthMarkers.ContainsValue(marker))
+            {
+                marker.SpaceTruckMarker.DestroyMarker();
+            }
         }
     }
 }

@@ -283,6 +283,7 @@ namespace Unity.Entities
 
         // ---- queries ----
         public EntityQuery CreateEntityQuery(params ComponentType[] requiredComponents) { return new EntityQuery(m_Store, new EntityQueryDesc { All = requiredComponents }); }
+        public ComponentTypeHandle<T> GetArchetypeChunkComponentType<T>(bool isReadOnly = false) { return new ComponentTypeHandle<T>(isReadOnly); }
         public EntityQuery CreateEntityQuery(params EntityQueryDesc[] queriesDesc) { return new EntityQuery(m_Store, queriesDesc); }
         public EntityQueryMask GetEntityQueryMask(EntityQuery query) { return query.GetEntityQueryMask(); }
         public Entity GetSingletonEntity<T>() { return CreateEntityQuery(ComponentType.ReadOnly<T>()).GetSingletonEntity(); }
