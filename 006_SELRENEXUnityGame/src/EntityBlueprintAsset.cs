@@ -380,6 +380,21 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
+        /// Whether the entity made from the blueprint (in the destruction world) holds a T, and that
+        /// component (boxed; null when it has none).
+        /// </summary>
+        public bool HasComponent<T>(Entity entity)
+        {
+            var world = DestructionUtility.DestructionWorld;
+            return world != null && world.EntityManager.Exists(entity) && world.EntityManager.HasComponent<T>(entity);
+        }
+
+        public object GetComponent<T>(Entity entity)
+        {
+            return HasComponent<T>(entity) ? (object)DestructionUtility.DestructionWorld.EntityManager.GetComponentData<T>(entity) : null;
+        }
+
+        /// <summary>
         /// The prefab the blueprint's entity is shown with.
         /// </summary>
         [Serializable]

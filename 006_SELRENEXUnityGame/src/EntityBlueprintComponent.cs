@@ -225,7 +225,13 @@ namespace SELRENEX.Unity.Game
 		/// <summary>Raised for every blueprint that finished making its entity.</summary>
 		public static event OnInitializedDelegate OnEntityBlueprintInitialized;
 
-		public static void RaiseEntityBlueprintInitialized(EntityBlueprintComponent ebc) => OnEntityBlueprintInitialized?.Invoke(ebc);
+		public static void RaiseEntityBlueprintInitialized(EntityBlueprintComponent ebc)
+		{
+			OnEntityBlueprintInitialized?.Invoke(ebc);
+			Services.Events.Fire(EntityBlueprintComponentInitializedEvent.GetEvent(ebc));
+		}
+		/// <summary>The entity that holds the data the blueprint gave it, as the blueprint's readers name it.</summary>
+		public Entity EBD => mEntity;
 
 		/// <summary>The world the blueprint's entity lives in (the destruction world).</summary>
 		public global::Unity.Entities.World World => DestructionUtility.DestructionWorld;
@@ -286,6 +292,7 @@ namespace SELRENEX.Unity.Game
 			foreach (object componentObject in mPendingComponentObjects)
 				entityManager.AddComponentObject(entity, componentObject);
 			mPendingComponentObjects.Clear();
+			RaiseEntityBlueprintInitialized(this);
 			return entity;
 		}
 		/// <summary>Lets go of the entity the blueprint was applied onto; false when it wasn't this blueprint's.</summary>

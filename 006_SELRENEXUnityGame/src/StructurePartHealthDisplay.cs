@@ -15,6 +15,9 @@ namespace SELRENEX.Unity.Game
         public bool ShowHealthInPartialMap => m_ShowHealthInPartialMap;
         public bool ShowHealthInFullMap => m_ShowHealthInFullMap;
 
+        /// <summary>The part's public ID, as the IDComponents of its structure give it.</summary>
+        public int PublicId => EntityBlueprintComponent.GetPartIdFromGameObject(gameObject);
+
         /// <summary>The entity of the part's structure: its hierarchy root, else the part's own entity (Entity.Null while it has none).</summary>
         public Entity StructureMain
         {

@@ -6,6 +6,7 @@ using Carbon.Core;
 using Doozy.Engine;
 using TMPro;
 using Unity.Collections;
+using Unity.Entities;
 using UnityEngine;
 using UnityEngine.Serialization;
 
@@ -21,7 +22,7 @@ namespace SELRENEX.Unity.Game.UI
 
         public void Awake()
         {
-            EventEntry<EntityBlueprintComponentInitializedEvent>.Add(OnEntityBlueprintInitialized);
+            EventEntry<EntityBlueprintComponentInitializedEvent>.Add(OnEntityBlueprintInitializedEvent);
         }
 
         /// <summary>
@@ -97,5 +98,13 @@ namespace SELRENEX.Unity.Game.UI
             }
         }
 
+        public EntityManager EntityManager => global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
+
+        public void OnDestroy()
+        {
+            EventEntry<EntityBlueprintComponentInitializedEvent>.Remove(OnEntityBlueprintInitializedEvent);
+        }
+
+        public void OnEntityBlueprintInitializedEvent(EntityBlueprintComponentInitializedEvent ev) => OnEntityBlueprintInitialized(ev.Component);
     }
 }

@@ -64,6 +64,8 @@ namespace Unity.Entities
 
         public string Name { get; private set; }
         public bool IsCreated { get; private set; }
+        /// <summary>Whether the world still exists (RoomScannerUIContainer.cs checks it).</summary>
+        public bool Valid { get { return IsCreated; } }
         public ulong SequenceNumber { get { return (ulong)s_All.IndexOf(this); } }
         public EntityManager EntityManager { get { return new EntityManager(m_Store); } }
         /// <summary>The world's unmanaged side (SalvageIndicatorController.cs checks it).</summary>
