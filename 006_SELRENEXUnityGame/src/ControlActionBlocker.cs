@@ -8,7 +8,15 @@ namespace SELRENEX.Unity.Game
         public enum ControlActionBlock
         {
             CutterModeSwap,
-            ToolMenu
+            ToolMenu,
+            // The use of each tool, which the tool wheel disables while it is blocked.
+            UseMiningBeam,
+            UseScanner,
+            UseMagnetVacBeam,
+            UsePipeLayer,
+            UseWelder,
+            UsePacket,
+            UseCutter
         }
     }
 }

@@ -91,6 +91,10 @@ namespace SELRENEX.Unity.Game
       this.m_ProgressBar.fillAmount = percentage;
     }
 
+    /// <summary>Whether the bar belongs to the tool highlighted in the tool wheel; its fill is read again from the inventory on the next draw.</summary>
+    public bool mActive;
+    public void UpdateFillAmount() => ForceUpdateProgress();
+
     public void ForceUpdateProgress()
     {
       // Reset this so that it'll fetch any new values...

@@ -14,6 +14,20 @@ namespace SELRENEX.Unity.Game
         /// Pooled instances are reused, so this sets Equipment and returns the shared object rather
         /// than a new allocation.
         /// </summary>
+        public EquipmentChangedEvent()
+        {
+        }
+
+        /// <summary>A change to the equipment, made now (immediate) or once the tool in hand is put away.</summary>
+        public EquipmentChangedEvent(EquipmentController.Equipment equipment, bool immediate)
+        {
+            Equipment = equipment;
+            NewEquipment = equipment;
+            Immediate = immediate;
+        }
+
+        public bool Immediate { get; set; }
+
         public static EquipmentChangedEvent GetEvent(EquipmentController.Equipment equipment)
         {
             var evt = GlobalPool.Get<EquipmentChangedEvent>();

@@ -146,7 +146,9 @@ namespace SELRENEX.Unity.Game
             TractorBeam = Scanner,
             // The grapple and its flinging mode, as the mass meter names them.
             GrapplingHook = GrappleHook,
-            SlingShot = GravityGrapple
+            SlingShot = GravityGrapple,
+            // The tool wheel's other tools.
+            MiningBeam = WorkGlove + 1, BucketMag, RepairTorch, Packet
         }
 
         /// <summary>Where a piece of equipment is held: the hands' tool, or the helmet's light.</summary>

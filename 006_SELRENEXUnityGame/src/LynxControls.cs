@@ -875,6 +875,9 @@ namespace SELRENEX.Unity.Game
 				ActionId = actionId;
 			}
 
+			/// <summary>A blocked control action as the action it blocks (the control set's action of that number).</summary>
+			public static implicit operator ActionSetAndId(ControlActionBlocker.ControlActionBlock block) => new ActionSetAndId(LynxControls.ActionSet.Control, (int)block);
+
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			public override bool Equals(object obj)
 			{

@@ -23,5 +23,9 @@ namespace SELRENEX.Unity.Game
         public readonly List<string> mDevices = new List<string>();
 
         public int NumDevices => mDevices.Count;
+
+        /// <summary>The local player's input, and its actions as LynxControls has them loaded.</summary>
+        public static PlayerInput instance => Default;
+        public readonly InControlMapping inControlMapping = new InControlMapping();
     }
 }

@@ -23,5 +23,9 @@ namespace SELRENEX.Unity.Game
         {
             _Pool.Release(this);
         }
+
+        /// <summary>The tool the menu is for, and whether it is to show, as the tool wheel reads them.</summary>
+        public EquipmentController.Equipment showForTool => Tool;
+        public bool showMenu => Visible;
     }
 }

@@ -37,6 +37,9 @@ namespace SELRENEX.Unity.Game
             {
                 BlockState = false;
             }
+
+            /// <summary>A blocked durability hides the durability bars.</summary>
+            public bool VisibleDurabilityBar => !BlockState;
         }
 
 

@@ -236,8 +236,8 @@ namespace SELRENEX.Unity.Game.UI
         /// <returns></returns>
         public static float GetNavigationDegree()
         {
-            float x = InputManager.GetPlayerInput().inControlMapping.GetActionValue(ActionSet.MenuWheelNavigation, ActionId.MenuNavigateHorizontal);
-            float y = InputManager.GetPlayerInput().inControlMapping.GetActionValue(ActionSet.MenuWheelNavigation, ActionId.MenuNavigateVertical);
+            float x = PlayerInput.instance.inControlMapping.GetActionValue(ActionSet.MenuWheelNavigation, ActionId.MenuNavigateHorizontal);
+            float y = PlayerInput.instance.inControlMapping.GetActionValue(ActionSet.MenuWheelNavigation, ActionId.MenuNavigateVertical);
             // Atan2 + π/2 puts straight up at a quarter turn, and 1 - x/2π flips the direction.
             // For y = 1, x = 0: (π/2 + π/2)/2π = 0.5, giving 0.5. The modulo keeps the result
             // below 1.

@@ -35,6 +35,8 @@ namespace Carbon.Audio.Unity
 
         /// <summary>Posts the wrapped event on the given object, which the sound follows.</summary>
         public uint Post(GameObject gameObject) => AkSoundEngine.PostEvent(mID, gameObject);
+        /// <summary>Posts the event on the object (the tool wheel's sounds).</summary>
+        public uint SendSoundEvent(GameObject gameObject) => Post(gameObject);
 
         public uint PostAttached(GameObject gameObject) => Post(gameObject);
 
