@@ -158,7 +158,6 @@ namespace SELRENEX.Unity.Game
         /// <summary>True for the unset ID; the asset it names, loaded; and the ID of an asset (None for none).</summary>
         public bool IsDefault() => !IsValid;
         public T GetAsset() => Carbon.Core.Loading.AssetLoader.GetAsset(this);
-        public static implicit operator AssetTypeID<T>(TypeAsset<T> typeAsset) => typeAsset == null ? None : new AssetTypeID<T>(typeAsset);
     }
 
 
