@@ -10,8 +10,6 @@ namespace SELRENEX.Unity.Game
     {
         public RectTransform mInteractiveElement;
 
-        public RectTransform InteractiveElement => mInteractiveElement;
-
         public void SetInteractiveElement(RectTransform element)
         {
             mInteractiveElement = element;

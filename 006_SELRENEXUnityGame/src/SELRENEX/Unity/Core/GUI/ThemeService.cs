@@ -1,16 +1,13 @@
-using System.Collections.Generic;
 using SELRENEX.Unity.Game;
 
 namespace SELRENEX.Unity.Core.GUI
 {
     /// <summary>
-    /// Puts the theme mods of the screens in force: each mod applies its property to its target;
-    /// the service keeps the mods it applied, newest last.
+    /// Puts the theme mods of the screens in force: each mod applies its property to its target,
+    /// at once when the screen asks for it.
     /// </summary>
     public class ThemeService
     {
-        public readonly List<DoozyThemePropertyMod> mAppliedMods = new List<DoozyThemePropertyMod>();
-
         public void SetThemePropertyMod(ThemePropertyModData data)
         {
             if (data.Mod == null)
@@ -26,9 +23,6 @@ namespace SELRENEX.Unity.Core.GUI
             {
                 data.Mod.Apply();
             }
-
-            mAppliedMods.Remove(data.Mod);
-            mAppliedMods.Add(data.Mod);
         }
     }
 }
