@@ -221,7 +221,7 @@ namespace SELRENEX.Unity.Game
             {
                 // A branch child takes its key from the branch button's sibling position and its
                 // row's sibling position. Two children of the same branch button therefore get the
-                // same key, and Dictionary.Add throws on the duplicate.
+                // same key; the grid keeps the first of them.
                 key = new Vector2Int(possibleBranchButton.transform.GetSiblingIndex(), possibleBranchButton.transform.parent.GetSiblingIndex());
             }
             else
@@ -230,7 +230,7 @@ namespace SELRENEX.Unity.Game
                 key = new Vector2Int(mTreeButtons.Count - offset, height);
             }
             
-            mButtonGrid.Add(key, button.GetComponent<UpgradeTreeButton>());
+            mButtonGrid.TryAdd(key, button.GetComponent<UpgradeTreeButton>());
             
             // A node starts a row if it hangs from a branch button, or if it is the only child of
             // its layout group so far.

@@ -158,7 +158,6 @@ namespace SELRENEX.Unity.Game.Tests
                 upgrades.m_PriceListController = Make<PriceListController>("Prices", upgrades.transform);
                 upgrades.m_PriceListController.m_PriceLabelPrefab = pricePrefab.gameObject;
                 var treeView = Make<UpgradeTreeController>("Tree", screen.transform);
-                Make<RectTransform>("Header", treeView.transform);
                 treeView.m_VerticalLayoutGroup = Make<VerticalLayoutGroup>("Rows", treeView.transform).transform;
                 treeView.m_HorizontalLayoutGroupPrefab = rowPrefab.gameObject;
                 treeView.m_UpgradeNodePrefab = treeView.m_EmptyNodePrefab = nodePrefab.gameObject;
@@ -185,6 +184,7 @@ namespace SELRENEX.Unity.Game.Tests
                 UpgradeTreeButton[] nodes = treeView.UpgradeTreeButtons;
                 Assert.Equal(new[] { grip, strongGrip }, System.Array.ConvertAll(nodes, node => node.GetUpgradeAsset()));
                 Assert.True(nodes[0].Button.interactable);
+                Assert.Same(nodes[0], treeView.FirstButton);
 
                 // A node of the tree shows its upgrade; the purchase button buys it.
                 Assert.True(treeView.SelectButtonAt(0));
