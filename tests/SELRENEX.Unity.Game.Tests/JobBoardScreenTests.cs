@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Carbon.Core.Services;
 using Doozy.Engine.UI;
 using TMPro;
+using Unity.Entities;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
@@ -54,14 +55,14 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         /// <summary>
-        /// The job board opens on the ship in the bay and the ships newly unlocked since the last refresh; selecting a
+        /// The job board opens, when the scene loader asks for it, on the ship in the bay and the ships newly unlocked since the last refresh; selecting a
         /// card marks it selected, shows its details and offers to claim it.
         /// </summary>
         [Fact]
         public void TheJobBoardShowsTheShipsAndSelectingACardShowsItsDetails()
         {
             PlayerProfileService previousProfiles = PlayerProfileService.Instance;
-            using (new EngineWorld())
+            using (var engine = new EngineWorld())
             {
                 var model = ScriptableObject.CreateInstance<ShipArchetypeAsset>();
                 model.m_ShipModelName = "l_Model_Mule";
@@ -105,7 +106,11 @@ namespace SELRENEX.Unity.Game.Tests
                     board.m_ContinueShipButton = Child<UIButton>(screen, "Continue");
                     board.m_StartTrainingButton = Child<UIButton>(screen, "StartTraining");
 
-                    board.ShowJobBoard();
+                    Entity request = engine.EntityManager.CreateEntity();
+                    engine.EntityManager.AddComponentData(request, new cActivateJobBoard { mSkipCutscene = true });
+                    engine.World.GetOrCreateSystem<JobBoardActivationSystem>().Update();
+
+                    Assert.False(engine.EntityManager.Exists(request));
 
                     Assert.Equal("Vagrant Dawn", board.m_CurrentShipCardController.m_ShipNameField.text);
                     Assert.Equal(ShipCardController.ShipCardType.CurrentShip, board.m_CurrentShipCardController.CardType);
