@@ -54,9 +54,50 @@ namespace SELRENEX.Unity.Game.Tests
             return card;
         }
 
+        /// <summary>A profile whose bay holds a ship of the hauler class, with the hauler as the board's only class.</summary>
+        static PlayerProfileService Profiles(ShipClassAsset hauler, JobBoardSettings settings)
+        {
+            var habSettings = ScriptableObject.CreateInstance<HabSettingsAsset>();
+            settings.m_ShipClasses = new[] { hauler };
+            settings.m_MaxShipsToGeneratePerClass = 3;
+            settings.m_IndustrialActionShips = new List<IndustrialActionShipAsset>();
+            habSettings.m_Data = new HabSettings { m_JobBoardSettings = settings };
+            var profile = new PlayerProfile();
+            profile.mRegisteredShips.Add(new ShipRegistration { Ship = new ShipPreview { mShipName = "Vagrant Dawn", mShipClassAsset = hauler } });
+            var profiles = new PlayerProfileService { Profile = profile, mMainSettings = new MainSettings { m_HabSettingsAsset = habSettings } };
+            new ServiceContext().Add(profiles);
+            return profiles;
+        }
+
+        /// <summary>A job board with its bay and training cards, one pooled ship card, its ship details and buttons.</summary>
+        static JobBoardScreenController Board(GameObject screen)
+        {
+            var board = screen.AddComponent<JobBoardScreenController>();
+            board.m_CurrentShipCardController = Card(screen, "CurrentShip");
+            board.m_TrainingShipCardController = Card(screen, "TrainingShip");
+            board.m_AvailableShipsCardControllers = new List<ShipCardController> { Card(screen, "ShipCard 0") };
+            board.m_IndustrialActionShipCardControllers = new List<ShipCardController>();
+            board.m_ShipCardParent = screen.transform;
+            board.m_SpaceTruckRequiredPATs = new List<PlayerActionTrackerAsset>();
+            board.m_TrainingConditionAssets = new List<PATConditionAsset>();
+            board.m_SpaceTruckHideEvents = new UnityEvent();
+            board.m_RegularShipContentContainer = new GameObject("Regular");
+            board.m_EmptyBayShipContentContainer = new GameObject("EmptyBayInfo");
+            board.m_TotalMassField = Child<TextMeshProUGUI>(screen, "Mass");
+            board.m_TotalValueField = Child<TextMeshProUGUI>(screen, "Value");
+            board.m_ShipNameField = Child<TextMeshProUGUI>(screen, "ShipName");
+            board.m_ShipArchetypeField = Label(screen, "ShipArchetype");
+            board.m_ShipRoleText = Child<TextMeshProUGUI>(screen, "ShipRole");
+            board.m_ShipInfoParent = new GameObject("ShipInfo").transform;
+            board.m_SelectShipButton = Child<UIButton>(screen, "Claim");
+            board.m_ContinueShipButton = Child<UIButton>(screen, "Continue");
+            board.m_StartTrainingButton = Child<UIButton>(screen, "StartTraining");
+            return board;
+        }
+
         /// <summary>
-        /// The job board opens, when the scene loader asks for it, on the ship in the bay and the ships newly unlocked since the last refresh; selecting a
-        /// card marks it selected, shows its details and offers to claim it.
+        /// The job board opens, when the scene loader asks for it, on the ship in the bay and the ships newly unlocked since
+        /// the last refresh; selecting a card marks it selected, shows its details and offers to claim it.
         /// </summary>
         [Fact]
         public void TheJobBoardShowsTheShipsAndSelectingACardShowsItsDetails()
@@ -71,47 +112,20 @@ namespace SELRENEX.Unity.Game.Tests
                 hauler.m_ShipRolePluralDisplayName = "l_Role_Haulers";
                 var shipRef = new AssetReferenceModuleConstructionAsset("5c9f0e2a7b3d4e1f8a6b2c4d0e9f1a3b");
                 hauler.m_GeneratableShips = new[] { new ShipClassAsset.GeneratableShipOverridePair { ShipRef = shipRef, ShipArchetype = model, HazardOverrides = new List<ShipClassAsset.HazardOverride>() } };
-
-                var habSettings = ScriptableObject.CreateInstance<HabSettingsAsset>();
-                habSettings.m_Data = new HabSettings { m_JobBoardSettings = new JobBoardSettings { m_ShipClasses = new[] { hauler }, m_MaxShipsToGeneratePerClass = 3, m_IndustrialActionShips = new List<IndustrialActionShipAsset>() } };
-                var profile = new PlayerProfile();
-                var bayShip = new ShipPreview { mShipName = "Vagrant Dawn", mShipClassAsset = hauler };
-                profile.mRegisteredShips.Add(new ShipRegistration { Ship = bayShip });
-                var profiles = new PlayerProfileService { Profile = profile, mMainSettings = new MainSettings { m_HabSettingsAsset = habSettings } };
-                new ServiceContext().Add(profiles);
+                PlayerProfileService profiles = Profiles(hauler, new JobBoardSettings());
                 profiles.HighestAvailableShipClassWhenLastVisitedThisShiftRun = hauler;
 
                 var screen = new GameObject("JobBoard");
-                var board = screen.AddComponent<JobBoardScreenController>();
                 try
                 {
-                    board.m_CurrentShipCardController = Card(screen, "CurrentShip");
-                    board.m_TrainingShipCardController = Card(screen, "TrainingShip");
-                    ShipCardController newCard = Card(screen, "ShipCard 0");
-                    board.m_AvailableShipsCardControllers = new List<ShipCardController> { newCard };
-                    board.m_IndustrialActionShipCardControllers = new List<ShipCardController>();
-                    board.m_ShipCardParent = screen.transform;
-                    board.m_SpaceTruckRequiredPATs = new List<PlayerActionTrackerAsset>();
-                    board.m_TrainingConditionAssets = new List<PATConditionAsset>();
-                    board.m_SpaceTruckHideEvents = new UnityEvent();
-                    board.m_RegularShipContentContainer = new GameObject("Regular");
-                    board.m_EmptyBayShipContentContainer = new GameObject("EmptyBayInfo");
-                    board.m_TotalMassField = Child<TextMeshProUGUI>(screen, "Mass");
-                    board.m_TotalValueField = Child<TextMeshProUGUI>(screen, "Value");
-                    board.m_ShipNameField = Child<TextMeshProUGUI>(screen, "ShipName");
-                    board.m_ShipArchetypeField = Label(screen, "ShipArchetype");
-                    board.m_ShipRoleText = Child<TextMeshProUGUI>(screen, "ShipRole");
-                    board.m_ShipInfoParent = new GameObject("ShipInfo").transform;
-                    board.m_SelectShipButton = Child<UIButton>(screen, "Claim");
-                    board.m_ContinueShipButton = Child<UIButton>(screen, "Continue");
-                    board.m_StartTrainingButton = Child<UIButton>(screen, "StartTraining");
+                    JobBoardScreenController board = Board(screen);
+                    ShipCardController newCard = board.m_AvailableShipsCardControllers[0];
 
                     Entity request = engine.EntityManager.CreateEntity();
                     engine.EntityManager.AddComponentData(request, new cActivateJobBoard { mSkipCutscene = true });
                     engine.World.GetOrCreateSystem<JobBoardActivationSystem>().Update();
 
                     Assert.False(engine.EntityManager.Exists(request));
-
                     Assert.Equal("Vagrant Dawn", board.m_CurrentShipCardController.m_ShipNameField.text);
                     Assert.Equal(ShipCardController.ShipCardType.CurrentShip, board.m_CurrentShipCardController.CardType);
                     Assert.False(board.m_TrainingShipCardController.gameObject.activeSelf);
@@ -127,6 +141,79 @@ namespace SELRENEX.Unity.Game.Tests
                     Assert.Equal("l_Model_Mule - ", board.m_ShipRoleText.text);
                     Assert.True(board.m_SelectShipButton.gameObject.activeSelf);
                     Assert.False(board.m_ContinueShipButton.gameObject.activeSelf);
+                }
+                finally
+                {
+                    PlayerProfileService.Instance = previousProfiles;
+                    Object.DestroyImmediate(screen);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A catalogue ship of a class already met is fitted with the starter gear of its hazard level, which sets its level,
+        /// mass and value; claiming it records a catalogue ship for the shift, its construction and the treasure it holds.
+        /// </summary>
+        [Fact]
+        public void ClaimingACatalogueShipRecordsItForTheShiftWithItsTreasure()
+        {
+            PlayerProfileService previousProfiles = PlayerProfileService.Instance;
+            using (new EngineWorld())
+            {
+                var model = ScriptableObject.CreateInstance<ShipArchetypeAsset>();
+                model.m_ShipModelName = "l_Model_Barge";
+                var hauler = ScriptableObject.CreateInstance<ShipClassAsset>();
+                hauler.m_ShipGrade = 1;
+                var shipRef = new AssetReferenceModuleConstructionAsset("7a1d3c5e9b2f4a6c8e0d1b3f5a7c9e2d");
+                hauler.m_GeneratableShips = new[] { new ShipClassAsset.GeneratableShipOverridePair { ShipRef = shipRef, ShipArchetype = model,
+                    HazardOverrides = new List<ShipClassAsset.HazardOverride> { new ShipClassAsset.HazardOverride { constructionReference = shipRef, HazardLevel = 2 } } } };
+
+                var catalogueEntry = ScriptableObject.CreateInstance<ShipPreviewAsset>();
+                catalogueEntry.m_ConstructionRef = shipRef;
+                catalogueEntry.m_CategoryAsset = ScriptableObject.CreateInstance<ObjectInfoAsset>();
+                catalogueEntry.m_ModuleProperties = new[] { new[] { new ModuleGearProperties { SlotGear = new List<SlotGearEntry> { new SlotGearEntry { Slot = 4 } } } } };
+                catalogueEntry.m_MassKg = 1000f;
+                catalogueEntry.m_ValueCredits = 5000f;
+                catalogueEntry.m_ShipRoleAsset = model;
+                ShipPreviewDatabaseAccessor.Register(catalogueEntry);
+
+                var vault = ScriptableObject.CreateInstance<SupplementalModuleAsset>();
+                vault.m_Treasure = true;
+                vault.m_MassKg = 100f;
+                vault.m_ValueCredits = 250f;
+                var lowHazard = ScriptableObject.CreateInstance<ShipHazardLevelAsset>();
+                lowHazard.m_HazardLevel = 1;
+                var highHazard = ScriptableObject.CreateInstance<ShipHazardLevelAsset>();
+                highHazard.m_HazardLevel = 2;
+                highHazard.m_StarterGear.Add(vault);
+                PlayerProfileService profiles = Profiles(hauler, new JobBoardSettings { m_CatalogueShipHazardAssets = new List<ShipHazardLevelAsset> { highHazard, lowHazard } });
+                profiles.CurrentShiftRunData.HighestAvailableShipClassDuringLastRefresh = hauler;
+                profiles.HighestAvailableShipClassWhenLastVisitedThisShiftRun = hauler;
+                profiles.ShipClassesPlayerHasEncountered.Add(hauler);
+
+                var screen = new GameObject("JobBoard");
+                try
+                {
+                    JobBoardScreenController board = Board(screen);
+                    ShipCardController catalogueCard = board.m_AvailableShipsCardControllers[0];
+
+                    board.ShowJobBoard();
+
+                    Assert.Equal(ShipCardController.ShipCardType.AvailableShip, catalogueCard.CardType);
+                    Assert.Same(highHazard, catalogueCard.ShipPreview.HazardLevelAsset);
+                    Assert.Equal("2", catalogueCard.m_HazardLevelDisplayController.m_HazardLevelNumberTextField.text);
+
+                    catalogueCard.OnSelect();
+                    Assert.Equal("1100 KG", board.m_TotalMassField.text);
+                    Assert.Equal("$ 5250", board.m_TotalValueField.text);
+
+                    board.ClaimNewShipButtonClicked();
+
+                    ShiftRunData shiftRun = profiles.CurrentShiftRunData;
+                    Assert.True(shiftRun.UsedGeneratedShipThisVisit);
+                    Assert.True(shiftRun.UsedCatalogueShipThisVisit);
+                    Assert.Equal(shipRef.RuntimeKey, shiftRun.ShipModuleConstructionAssetReferenceRuntimeKey);
+                    Assert.Equal(1, shiftRun.ShiftTreasuresFoundThisRun);
                 }
                 finally
                 {
