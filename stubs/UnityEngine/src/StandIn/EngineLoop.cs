@@ -81,11 +81,13 @@ namespace UnityEngine.StandIn
         }
 
         /// <summary>Makes a script of the given type run on the given GameObject, as the engine would: a component is
-        /// added with its serialized values, if the game ships them, and Awake and OnEnable are called now; an ECS
-        /// system is created in the default world (which each frame updates after the scripts' Update); a
+        /// added with its serialized values, if the game ships them, and Awake and OnEnable are called now (the default
+        /// world made first, as the engine makes it before any script); an ECS system is created in the default world (which each frame updates after the scripts' Update); a
         /// ScriptableObject is created; any other script is attached.</summary>
         public static object Create(Type type, GameObject host)
         {
+            // the engine makes its default world before any script wakes, so a script's Awake finds it
+            if (Unity.Entities.World.DefaultGameObjectInjectionWorld == null) Unity.Entities.World.DefaultGameObjectInjectionWorld = new Unity.Entities.World("Default World");
             if (typeof(Component).IsAssignableFrom(type))
             {
                 // the engine gives a scene's script its serialized field values before Awake; here they come from
@@ -101,7 +103,6 @@ namespace UnityEngine.StandIn
             }
             if (typeof(Unity.Entities.ComponentSystemBase).IsAssignableFrom(type))
             {
-                if (Unity.Entities.World.DefaultGameObjectInjectionWorld == null) Unity.Entities.World.DefaultGameObjectInjectionWorld = new Unity.Entities.World("Default World");
                 return Unity.Entities.World.DefaultGameObjectInjectionWorld.GetOrCreateSystem(type);
             }
             if (typeof(ScriptableObject).IsAssignableFrom(type) && Find(type, "SetParent", 1) == null && Find(type, "Update", 0) == null)
