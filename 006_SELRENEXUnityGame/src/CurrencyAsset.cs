@@ -66,9 +66,27 @@ namespace SELRENEX.Unity.Game {
         public Sprite CurrencyIcon => Data.CurrencyImage;
 
         public AssetTypeID<CurrencyAsset> AssetTypeID => ID;
+
+        /// <summary>The currency's index as screens name it: the first lane of its type ID.</summary>
+        public int CurrencyIndex => ID.Value;
         /// <summary>A unit of a currency that a ship holds claims one unit of it.</summary>
         public int BaseClaimableAmount => 1;
         /// <summary>The currency's name, localized, set before an amount of it ("Credits 1,500").</summary>
         public string CurrencyLabel => Carbon.Localization.Loc.Get(Data.Name) + " ";
+        /// <summary>
+        /// What a salvageable of the value pays in this currency: the value times the currency's mass-to-value
+        /// curve at the fraction of its initial mass the entity still has (the full value without a curve or masses).
+        /// </summary>
+        public float GetBaseValue(global::Unity.Entities.EntityManager entityManager, global::Unity.Entities.Entity entity, float value, global::Unity.Mathematics.float3 position)
+        {
+            if (m_SalvageableMassToValueCurve == null || !entityManager.HasComponent<MassComponent>(entity) || !entityManager.HasComponent<InitialMass>(entity))
+                return value;
+
+            float initialMass = entityManager.GetComponentData<InitialMass>(entity).Value;
+            if (initialMass <= 0f)
+                return value;
+
+            return value * m_SalvageableMassToValueCurve.Evaluate(entityManager.GetComponentData<MassComponent>(entity).Value / initialMass);
+        }
     }
 }

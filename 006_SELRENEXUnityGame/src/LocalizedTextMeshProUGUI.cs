@@ -423,5 +423,16 @@ namespace SELRENEX.Unity.Game
             get => TMProText != null ? TMProText.color : Color.white;
             set { if (TMProText != null) TMProText.color = value; }
         }
+
+        /// <summary>Shows the key's text again, formatted with the values given (a count, a percentage ...).</summary>
+        public void UpdateText(params object[] formatParams)
+        {
+            mFormatParams = formatParams;
+            mHasFormatParams = formatParams != null && formatParams.Length > 0;
+            RefreshText();
+        }
+        /// <summary>The localization ID (m_LocalizationID) under the name the screens set it by; UpdateLocalizedValue shows it.</summary>
+        public string m_Localization { get => m_LocalizationID; set => m_LocalizationID = value; }
+        public void UpdateLocalizedValue() => RefreshText();
     }
 }

@@ -188,5 +188,8 @@ namespace SELRENEX.Unity.Game
         public string DisplayName => Data?.DisplayName;
         /// <summary>The affix's title as the hab's ship summary lists it.</summary>
         public string ShipAffixTitle => DisplayName;
+
+        /// <summary>How much the sale index of a ship with this property is corrected by.</summary>
+        public float m_SaleIndexCorrection;
     }
 }

@@ -561,5 +561,7 @@ namespace SELRENEX.Unity.Game
                 return classes;
             }
         }
+        /// <summary>The data of the loaded profile.</summary>
+        public PlayerProfile GetData() => mProfile;
     }
 }
