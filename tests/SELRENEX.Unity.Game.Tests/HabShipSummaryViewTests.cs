@@ -24,7 +24,8 @@ namespace SELRENEX.Unity.Game.Tests
 
         /// <summary>
         /// The hab's ship summary shows the targeted ship's identity, class keys, owner, credit
-        /// value, affixes and what it holds, and the hazards view beside it counts its hazards.
+        /// value, affixes and what it holds, and the hazards view beside it counts its hazards; a
+        /// ship with less known clears the rest.
         /// </summary>
         [Fact]
         public void TheShipSummaryShowsTheTargetedShip()
@@ -104,6 +105,18 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal("9,500kg", view.m_SalvagedMass.text);
                 Assert.Equal(new[] { true, true, false }, fuel.m_Stars.ConvertAll(star => star.gameObject.activeSelf));
                 Assert.True(hazards.Raycaster.enabled);
+
+                // A ship known only by name clears what it lacks: class, owner, value, mass, affixes and held mass, and the
+                // hazard rows stop taking pointer events.
+                view.RefreshShipSummary(new ShipPreview { mShipName = "Drifter", mMass = -1f });
+                Assert.Contains("Drifter", view.m_ShipID.text);
+                Assert.Equal("", view.m_LocShipModel.text);
+                Assert.Equal("", view.m_ShipOwner.text);
+                Assert.Equal("", view.m_ShipValue.text);
+                Assert.Equal("", view.m_ShipMass.text);
+                Assert.Equal("", view.m_SalvagedMass.text);
+                Assert.False(view.m_ShipAffixes[0].activeSelf);
+                Assert.False(hazards.Raycaster.enabled);
             }
             finally
             {
