@@ -9,6 +9,7 @@ using I2.Loc;
 using Carbon.Audio.Unity;
 using Sirenix.OdinInspector;
 using Object = UnityEngine.Object;
+using Carbon.Core.Events;
 
 namespace SELRENEX.Unity.Game
 {

@@ -128,5 +128,7 @@ namespace SELRENEX.Unity.Game
         /// <summary>The mode's image as the profile card takes it; null without one.</summary>
         public ModeImage m_DifficultyModeImage => m_DifficultyImage != null ? new ModeImage { mSprite = m_DifficultyImage } : null;
         public class ModeImage { public Sprite mSprite; }
+        /// <summary>Makes this mode the active profile's, whose gameplay then follows it.</summary>
+        public void SetStateObjectGameplaySettings() => PlayerProfileManager.Instance.ActiveProfile?.SetDifficulty(this);
     }
 }

@@ -82,7 +82,7 @@ namespace SELRENEX.Unity.Game
             RefreshMainMenuText();
         }
 
-        /// <summary>Shows the card of the profile of the button at the transform.</summary>
+        /// <summary>Shows the card of the profile of the button at the transform; an empty slot gets a new profile to fill in.</summary>
         public void ShowInfo(Transform buttonTransform)
         {
             FrontEndProfileButton button = buttonTransform.GetComponent<FrontEndProfileButton>();
@@ -92,6 +92,11 @@ namespace SELRENEX.Unity.Game
             }
             button.Controller = this;
             button.PlayerProfile = PlayerProfileManager.Instance.GetProfile(button.m_ProfileIndex);
+            if (button.PlayerProfile == null)
+            {
+                // An empty slot: the contract fills in a new profile for it.
+                mCurProfileContainer = new ProfileContainer { mPlayerProfile = PlayerProfileManager.Instance.CreateNewProfile() };
+            }
             CurrentlySelectedProfileButton = button;
         }
 
@@ -100,11 +105,14 @@ namespace SELRENEX.Unity.Game
             m_ProfileInfoBox.FillCardData();
         }
 
-        /// <summary>Creates a profile of the name and difficulty in the current slot, saves it, and holds it in the container.</summary>
+        /// <summary>
+        /// Creates a profile of the name and difficulty in the current slot (the container's new profile, when it holds
+        /// one), saves it, and holds it in the container.
+        /// </summary>
         public IEnumerator CreateProfile(string profileName, DifficultyModeAsset difficultyMode, ProfileContainer container)
         {
             mAsyncOpInProgress = true;
-            PlayerProfile profile = PlayerProfileManager.Instance.CreateNewProfile();
+            PlayerProfile profile = container.mPlayerProfile ?? PlayerProfileManager.Instance.CreateNewProfile();
             profile.ProfileName = profileName;
             profile.SetDifficulty(difficultyMode);
             PlayerProfileManager.Instance.CreateProfile(profile);

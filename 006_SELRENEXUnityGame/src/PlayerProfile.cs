@@ -74,7 +74,9 @@ namespace SELRENEX.Unity.Game
             Chicken,
             PlasticFree,
             Vegetarian,
-            Entomotarian
+            Entomotarian,
+            ChickenMeal = Chicken,
+            EntomotarianMeal = Entomotarian
         }
         public PlayerController mPlayerController;
         // the infrequent case that our player doesn't haver a valid Entity
@@ -643,5 +645,30 @@ namespace SELRENEX.Unity.Game
         public Sprite CertBadge => CurrentRankAsset != null ? CurrentRankAsset.RankIcon : null;
         /// <summary>The profile as it was read from the cloud save.</summary>
         public byte[] CloudSaveBytes { get; set; }
+        /// <summary>The meal picked in the contract.</summary>
+        public LynxFoodOption SelectedMeal { get => FoodChoice; set => FoodChoice = value; }
+        /// <summary>The parts of the tutorial the profile has been through, and its tutorial state.</summary>
+        public GlobalTutorialState mGlobalTutorialState = new GlobalTutorialState();
+        public class GlobalTutorialState { public bool mIsTutorialNISPlayed, mIsTutorialContractCompleted, mPickupDroppedEventTriggered, mIsCompletedHUD; }
+        [NonSerialized] public TutorialStateController.TutorialProgress mTutorialStateControllerData;
+        public TutorialStateController.TutorialProgress mTutorialStateController => mTutorialStateControllerData ??= new TutorialStateController.TutorialProgress { mProfile = this };
+        /// <summary>The summary of the level played last.</summary>
+        public static LevelSummary LevelSummaryInfo { get; } = new LevelSummary();
+        public class LevelSummary { public float Score; }
+        /// <summary>The profile's object in the front end's scene, made when first asked for.</summary>
+        [NonSerialized] public GameObject mGameObject;
+        public GameObject gameObject => mGameObject != null ? mGameObject : (mGameObject = new GameObject("PlayerProfile " + ProfileName));
+        public static PlayerProfile GetCurrentPlayerProfile() => PlayerProfileManager.Instance.ActiveProfile;
+        public void SetCurrentLevelNumber(int levelNumber) => mLastSceneLoaded = levelNumber;
+        /// <summary>A level the online save takes: a positive level number.</summary>
+        public static bool IsValidServerLevelNumber(int levelNumber) => levelNumber > 0;
+        /// <summary>Saves the profile to disk, and to the cloud save of its slot when signed in.</summary>
+        public void SaveToServer()
+        {
+            ProfileChecker.TrySavePlayerProfile(this, out _);
+            int slot = PlayerProfileManager.Instance.mProfiles.IndexOf(this);
+            if (PlayFab.PlayFabAuthService.Instance.IsUserLoggedIn() && slot >= 0 && slot < LoadSaveHandler.SaveSlots.Length)
+                CloudSaveManager.Instance.SaveData(LoadSaveHandler.SaveSlots[slot], CloudSaveManager.SerializeProfile(this));
+        }
     }
 }

@@ -25,5 +25,8 @@ namespace SELRENEX.Unity.Game
         {
             //No transient data
         }
+
+        /// <summary>The voice chosen.</summary>
+        public int mNewVoice => VoiceIndex;
     }
 }

@@ -34,6 +34,54 @@ namespace SELRENEX.Unity.Game.Tests
             return loc;
         }
 
+        /// <summary>The profile screen as the front-end scene holds it: its slot buttons, card, texts and the left menu.</summary>
+        static FrontEndProfileUIController BuildScreen()
+        {
+            var features = new GameObject("Features").AddComponent<FeatureManager>();
+            var leftMenu = new GameObject("LeftMenu").AddComponent<LeftMenuTextConfigurationFeature>();
+            leftMenu.transform.SetParent(features.transform);
+            leftMenu.m_OnlineCurrentUUID = leftMenu.gameObject.AddComponent<TextMeshProUGUI>();
+
+            var go = new GameObject("ProfileScreen");
+            go.SetActive(false);
+            var screen = go.AddComponent<FrontEndProfileUIController>();
+            screen.m_DeleteProfilePrompt = new PromptPopupSender { m_PopupActions = new PromptPopupData() };
+            screen.m_DeleteConfirmedAudioEvent = new UnityWwiseObjectIDWrapper();
+            screen.m_FillStopAudioEvent = new UnityWwiseObjectIDWrapper();
+            screen.m_ProfileDeleteButtonFill = new GameObject("Fill").AddComponent<Image>();
+            screen.m_LoadedProfileCertBadge = new GameObject("Badge").AddComponent<Image>();
+            screen.m_LocLoadedProfileDebtText = LocText("Debt");
+            screen.m_LocLoadedProfileIDText = LocText("ID");
+            screen.m_LocLoadedProfileLTText = LocText("LT");
+            screen.m_LocLivesRemainingText = LocText("Lives");
+            var info = new GameObject("Card");
+            info.SetActive(false);
+            screen.m_ProfileInfoBox = info.AddComponent<FrontEndProfileInfo>();
+            screen.m_ProfileInfoBox.m_UserNameText = info.AddComponent<TextMeshProUGUI>();
+            screen.m_ProfileInfoBox.m_UserNameText.font = ScriptableObject.CreateInstance<TMP_FontAsset>();
+            screen.m_ProfileInfoBox.m_UserRankText = new GameObject("Rank").AddComponent<TextMeshProUGUI>();
+            screen.m_ProfileInfoBox.m_RequiredRankText = new GameObject("Required").AddComponent<TextMeshProUGUI>();
+            screen.m_ProfileInfoBox.m_DifficultyImage = new GameObject("Difficulty").AddComponent<Image>();
+            info.SetActive(true);
+            screen.m_ProfileButtons = new List<FrontEndProfileButton>();
+            for (int i = 0; i < 3; ++i)
+            {
+                var button = new GameObject("Slot" + i).AddComponent<FrontEndProfileButton>();
+                button.transform.SetParent(go.transform);
+                button.m_ButtonText = new GameObject("Label").AddComponent<TextMeshProUGUI>();
+                button.m_RankBadgeImage = new GameObject("RankBadge").AddComponent<Image>();
+                button.m_DifficultyModeAsset = ScriptableObject.CreateInstance<DifficultyModeAsset>();
+                button.Controller = screen;
+                screen.m_ProfileButtons.Add(button);
+            }
+            var pastProfiles = new GameObject("PastProfiles");
+            pastProfiles.AddComponent<Doozy.Engine.UI.UIButton>();
+            screen.m_PastProfilesButton = pastProfiles.AddComponent<MainMenuButton>();
+            screen.m_PastProfilesButton.m_UIButton = pastProfiles.GetComponent<Doozy.Engine.UI.UIButton>();
+            go.SetActive(true);
+            return screen;
+        }
+
         /// <summary>
         /// The profile screen names the saved profiles on its slot buttons; selecting a slot in the main menu makes
         /// its profile the active one and shows it on the card, and confirming the delete prompt deletes it.
@@ -51,48 +99,7 @@ namespace SELRENEX.Unity.Game.Tests
                 PlayerProfileService.Instance = new PlayerProfileService { Profile = new PlayerProfile { ProfileName = "Ann", TutorialCompleted = true } };
                 new GameObject("EventSystem").AddComponent<EventSystem>();
 
-                var features = new GameObject("Features").AddComponent<FeatureManager>();
-                var leftMenu = new GameObject("LeftMenu").AddComponent<LeftMenuTextConfigurationFeature>();
-                leftMenu.transform.SetParent(features.transform);
-                leftMenu.m_OnlineCurrentUUID = leftMenu.gameObject.AddComponent<TextMeshProUGUI>();
-
-                var go = new GameObject("ProfileScreen");
-                go.SetActive(false);
-                var screen = go.AddComponent<FrontEndProfileUIController>();
-                screen.m_DeleteProfilePrompt = new PromptPopupSender { m_PopupActions = new PromptPopupData() };
-                screen.m_DeleteConfirmedAudioEvent = new UnityWwiseObjectIDWrapper();
-                screen.m_FillStopAudioEvent = new UnityWwiseObjectIDWrapper();
-                screen.m_ProfileDeleteButtonFill = new GameObject("Fill").AddComponent<Image>();
-                screen.m_LoadedProfileCertBadge = new GameObject("Badge").AddComponent<Image>();
-                screen.m_LocLoadedProfileDebtText = LocText("Debt");
-                screen.m_LocLoadedProfileIDText = LocText("ID");
-                screen.m_LocLoadedProfileLTText = LocText("LT");
-                screen.m_LocLivesRemainingText = LocText("Lives");
-                var info = new GameObject("Card");
-                info.SetActive(false);
-                screen.m_ProfileInfoBox = info.AddComponent<FrontEndProfileInfo>();
-                screen.m_ProfileInfoBox.m_UserNameText = info.AddComponent<TextMeshProUGUI>();
-                screen.m_ProfileInfoBox.m_UserNameText.font = ScriptableObject.CreateInstance<TMP_FontAsset>();
-                screen.m_ProfileInfoBox.m_UserRankText = new GameObject("Rank").AddComponent<TextMeshProUGUI>();
-                screen.m_ProfileInfoBox.m_RequiredRankText = new GameObject("Required").AddComponent<TextMeshProUGUI>();
-                screen.m_ProfileInfoBox.m_DifficultyImage = new GameObject("Difficulty").AddComponent<Image>();
-                info.SetActive(true);
-                screen.m_ProfileButtons = new List<FrontEndProfileButton>();
-                for (int i = 0; i < 3; ++i)
-                {
-                    var button = new GameObject("Slot" + i).AddComponent<FrontEndProfileButton>();
-                    button.transform.SetParent(go.transform);
-                    button.m_ButtonText = new GameObject("Label").AddComponent<TextMeshProUGUI>();
-                    button.m_RankBadgeImage = new GameObject("RankBadge").AddComponent<Image>();
-                    button.m_DifficultyModeAsset = ScriptableObject.CreateInstance<DifficultyModeAsset>();
-                    button.Controller = screen;
-                    screen.m_ProfileButtons.Add(button);
-                }
-                var pastProfiles = new GameObject("PastProfiles");
-                pastProfiles.AddComponent<Doozy.Engine.UI.UIButton>();
-                screen.m_PastProfilesButton = pastProfiles.AddComponent<MainMenuButton>();
-                screen.m_PastProfilesButton.m_UIButton = pastProfiles.GetComponent<Doozy.Engine.UI.UIButton>();
-                go.SetActive(true);
+                var screen = BuildScreen();
 
                 screen.SetUp();
 
@@ -113,6 +120,63 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(ProfileChecker.DoesProfileExist("Bob"));
                 Assert.Equal(new[] { "1: Ann", "", "" }, screen.m_ProfileButtons.ConvertAll(b => b.m_ButtonText.text));
                 Assert.Equal("Ann", PlayerProfileManager.Instance.ActiveProfile.ProfileName);
+            }
+        }
+
+        /// <summary>
+        /// The contract of a new profile enables its submit button once the name is long enough; submitting creates
+        /// the profile in the selected empty slot with the difficulty picked, makes it active and starts a new game.
+        /// </summary>
+        [Fact]
+        public void ContractCreatesTheProfileInTheEmptySlotAndStartsANewGame()
+        {
+            using (var engine = new EngineWorld())
+            {
+                LynxSettings.loadedSaveData.savePath = mDir;
+                PlayerProfileManager.Instance.mProfiles.Clear();
+                PlayerProfileManager.Instance.CurrentSaveSlotIndex = 0;
+                PlayerProfileService.Instance = new PlayerProfileService();
+                var screen = BuildScreen();
+                var difficulty = ScriptableObject.CreateInstance<DifficultyModeAsset>();
+                screen.mSelectedDifficultyMode = difficulty;
+                var events = new List<string>();
+                System.Action<Doozy.Engine.GameEventMessage> listener = m => events.Add(m.EventName);
+                Doozy.Engine.GameEventMessage.AddListener(listener);
+                try
+                {
+                    screen.ShowInfo(screen.m_ProfileButtons[0].transform);
+
+                    var go = new GameObject("Contract");
+                    go.SetActive(false);
+                    var contract = go.AddComponent<ContractToggleCheck>();
+                    contract.m_ProfileNameUI = new ContractToggleCheck.ProfileNameUI { m_RequiredInputField = go.AddComponent<TMPro.TMP_InputField>() };
+                    contract.m_SubmitInformationButton = new GameObject("Submit").AddComponent<Button>();
+                    contract.m_SkipTutorialToggle = new GameObject("Skip").AddComponent<Toggle>();
+                    contract.m_FinishCreatingProfile = go.AddComponent<DoozyEventSender>();
+                    contract.m_FrontEndProfileUIController = screen;
+                    go.SetActive(true);
+
+                    contract.m_ProfileNameUI.m_RequiredInputField.text = "Al";
+                    contract.OnInputTextUpdated("Al");
+                    Assert.False(contract.m_SubmitInformationButton.interactable);
+                    contract.m_ProfileNameUI.m_RequiredInputField.text = "Alex";
+                    contract.OnInputTextUpdated("Alex");
+                    Assert.True(contract.m_SubmitInformationButton.interactable);
+
+                    contract.SubmitContract();
+                    engine.Frames(3);
+
+                    Assert.True(ProfileChecker.DoesProfileExist("Alex"));
+                    PlayerProfile profile = PlayerProfileManager.Instance.ActiveProfile;
+                    Assert.Equal("Alex", profile.ProfileName);
+                    Assert.Same(difficulty, profile.DifficultyMode);
+                    Assert.Equal("1: Alex", screen.m_ProfileButtons[0].m_ButtonText.text);
+                    Assert.Contains(FrontEndMenuController.kStartNewGameEvent, events);
+                }
+                finally
+                {
+                    Doozy.Engine.GameEventMessage.RemoveListener(listener);
+                }
             }
         }
     }
