@@ -278,7 +278,7 @@ namespace SELRENEX.Unity.Game
                     {
                         case ControlSet.Keyboard:
                         {
-                            newSpriteName = m_FEAction.Action.ToString();
+                            newSpriteName = m_FEAction.ToString();
                             newHandle = LynxUiAtlasManager.SharedInstance.GetMenuAton(newSpriteName, true);
 
                             break;
@@ -354,7 +354,7 @@ namespace SELRENEX.Unity.Game
                     {
                         case ControlSet.Keyboard:
                         {
-                            newSpriteName = m_PausedAction.Action.ToString();
+                            newSpriteName = m_PausedAction.ToString();
                             newHandle = LynxUiAtlasManager.SharedInstance.GetMenuAton(newSpriteName, true);
 
                             break;
@@ -419,7 +419,7 @@ namespace SELRENEX.Unity.Game
                     {
                         case ControlSet.Keyboard:
                         {
-                            newSpriteName = m_NISAction.Action.ToString();
+                            newSpriteName = m_NISAction.ToString();
                             newHandle = LynxUiAtlasManager.SharedInstance.GetMenuAton(newSpriteName, true);
                             
                             break;
@@ -471,7 +471,7 @@ namespace SELRENEX.Unity.Game
                     {
                         case ControlSet.Keyboard:
                         {
-                            newSpriteName = m_GameplayAction.Action.ToString();
+                            newSpriteName = m_GameplayAction.ToString();
                             newHandle = LynxUiAtlasManager.SharedInstance.GetMenuAton(newSpriteName, true);
                             break;
                         }
@@ -591,7 +591,7 @@ namespace SELRENEX.Unity.Game
         {
             LynxConfigurableControlOptions.ConfigKey configKey = LynxConfigurableControlOptions.ConfigKey.INVALID;
             // Looked up on every call, and this runs several times per ChangeControlType.
-            LynxConfigurableControlOptions configurableOptions = SystemLocator.Instance.Locate<LynxConfigurableControlOptions>(); // pretty sure this is the most performantly it can be
+            LynxConfigurableControlOptions.ActionBinds configurableOptions = LynxConfigurableControlOptions.Binds; // pretty sure this is the most performantly it can be
 
             switch (m_ControlActionSet)
             {

@@ -419,5 +419,15 @@ namespace SELRENEX.Unity.Game
             get => TMProText != null ? TMProText.color : Color.white;
             set { if (TMProText != null) TMProText.color = value; }
         }
+
+        /// <summary>Sets the key for the platform and shows its text; the DEFAULT key serves every platform.</summary>
+        public void SetKey(PLATFORM_TYPES platform, string key) => SetLocKey(key);
+
+        /// <summary>The key's override for the current language (the key with the language's suffix) when the texts hold one, else the key.</summary>
+        public string FindOverrideForLocale(string key)
+        {
+            string overrideKey = key + "_" + LocalizationManager.CurrentLanguage;
+            return !string.IsNullOrEmpty(key) && LocalizationManager.CurrentLanguage != null && Loc.Get(overrideKey) != overrideKey ? overrideKey : key;
+        }
     }
 }

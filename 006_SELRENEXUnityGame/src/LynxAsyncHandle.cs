@@ -171,5 +171,11 @@ namespace SELRENEX.Unity.Game
         public LynxAsyncHandle()
         {
         }
+
+        /// <summary>The load the handle was started for, while it has one: its status task and the object it loaded.</summary>
+        public SourceLoad? SourceLoadOp { get; set; }
+        public struct SourceLoad { public Task<AsyncOperationStatus> Task; public object Result; }
+        /// <summary>The loaded object to hand on to its target; cleared once handed on.</summary>
+        public object SetReference { get; set; }
     }
 }

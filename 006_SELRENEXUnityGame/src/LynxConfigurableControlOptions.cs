@@ -1308,6 +1308,53 @@ namespace SELRENEX.Unity.Game
             /// <summary>The controls' option values that the option rows read through ControlsConfigurables.</summary>
             ControlsMouseSensitivity = 2000,
             ControlsRollSensitivity = 2001,
+            /// <summary>No binding found for an action (the button prompts' lookups).</summary>
+            INVALID = -1,
+        }
+
+        /// <summary>The keyboard and gamepad bindings of one action of each action set, as the button prompts read them.</summary>
+        public class FrontEndActionBindMap { public FrontEndActions.FrontEndActionSet mFrontEndActionSet; public ConfigKey mKeyboardActionBind, mGamepadActionBind; }
+        public class PausedActionBindMap { public PausedActions.PausedActionSet mPausedActionSet; public ConfigKey mKeyboardActionBind, mGamepadActionBind; }
+        public class NISActionBindMap { public NISActions.NISActionSet mNISActionSet; public ConfigKey mKeyboardActionBind, mGamepadActionBind; }
+        public class GameplayActionBindMap { public GameplayActions.GameplayActionSet mGameplayActionSet; public ConfigKey mKeyboardActionBind, mGamepadActionBind; }
+
+        /// <summary>The bind maps of the loadable mappings.</summary>
+        public static readonly ActionBinds Binds = new ActionBinds();
+
+        public class ActionBinds
+        {
+            public List<FrontEndActionBindMap> GetFrontEndActionBinds() => GetBinds(PlayerActionSetTypes.FEActions, (id, kbm, pad) => new FrontEndActionBindMap { mFrontEndActionSet = (FrontEndActions.FrontEndActionSet)id, mKeyboardActionBind = kbm, mGamepadActionBind = pad });
+            public List<PausedActionBindMap> GetPausedActionBinds() => GetBinds(PlayerActionSetTypes.PausedActions, (id, kbm, pad) => new PausedActionBindMap { mPausedActionSet = (PausedActions.PausedActionSet)id, mKeyboardActionBind = kbm, mGamepadActionBind = pad });
+            public List<NISActionBindMap> GetNISActionBinds() => GetBinds(PlayerActionSetTypes.NISActions, (id, kbm, pad) => new NISActionBindMap { mNISActionSet = (NISActions.NISActionSet)id, mKeyboardActionBind = kbm, mGamepadActionBind = pad });
+            public List<GameplayActionBindMap> GetGameplayActionBinds() => GetBinds(PlayerActionSetTypes.GameplayActions, (id, kbm, pad) => new GameplayActionBindMap { mGameplayActionSet = (GameplayActions.GameplayActionSet)id, mKeyboardActionBind = kbm, mGamepadActionBind = pad });
+
+            /// <summary>
+            /// One map per action of the set that has loadable mappings: its primary PC binding and its console
+            /// binding (INVALID where it has none).
+            /// </summary>
+            public static List<T> GetBinds<T>(PlayerActionSetTypes setType, Func<int, ConfigKey, ConfigKey, T> create)
+            {
+                var binds = new List<T>();
+                if (LoadableMappings == null)
+                    return binds;
+                foreach (KeyValuePair<ActionSetAndId, ConfigVarAndMappingContext[]> mapping in LoadableMappings)
+                {
+                    if (mapping.Key.PlayerActionSetType != setType)
+                        continue;
+                    ConfigKey keyboard = ConfigKey.INVALID, gamepad = ConfigKey.INVALID;
+                    foreach (ConfigVarAndMappingContext context in mapping.Value)
+                    {
+                        if (context.ConfigEnumVar == null)
+                            continue;
+                        if (context.IsPrimary && (context.MainContext & MappingContextFlags.PC) != 0 && keyboard == ConfigKey.INVALID)
+                            keyboard = context.ConfigEnumVar.Value;
+                        else if ((context.MainContext & MappingContextFlags.Consoles) != 0 && gamepad == ConfigKey.INVALID)
+                            gamepad = context.ConfigEnumVar.Value;
+                    }
+                    binds.Add(create(mapping.Key.ActionId, keyboard, gamepad));
+                }
+                return binds;
+            }
         }
     }
 }
