@@ -130,5 +130,10 @@ namespace SELRENEX.Unity.Game
         public class ModeImage { public Sprite mSprite; }
         /// <summary>Makes this mode the active profile's, whose gameplay then follows it.</summary>
         public void SetStateObjectGameplaySettings() => PlayerProfileManager.Instance.ActiveProfile?.SetDifficulty(this);
+
+        /// <summary>The board of this mode is named by its online tag; the mode as the player roster knows it.</summary>
+        public string m_LeaderboardName => m_OnlineTag.ToString();
+        [SerializeField]
+        public PlayerRoster.DifficultyMode m_PlayerRosterDifficultyMode;
     }
 }

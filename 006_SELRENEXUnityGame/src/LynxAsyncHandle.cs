@@ -177,5 +177,15 @@ namespace SELRENEX.Unity.Game
         public struct SourceLoad { public Task<AsyncOperationStatus> Task; public object Result; }
         /// <summary>The loaded object to hand on to its target; cleared once handed on.</summary>
         public object SetReference { get; set; }
+        /// <summary>A handle that runs the function and then holds the result it was made for.</summary>
+        public static LynxAsyncHandle<TObject> Create<TObject>(TObject result, Func<LynxAsyncHandle<TObject>, Task<AsyncOperationStatus>> func) where TObject : class
+        {
+            return LynxAsyncHandle<TObject>.Start(async handle =>
+            {
+                AsyncOperationStatus status = await func(handle);
+                handle.SetResult(result);
+                return status;
+            });
+        }
     }
 }

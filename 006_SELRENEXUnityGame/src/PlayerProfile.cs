@@ -193,7 +193,7 @@ namespace SELRENEX.Unity.Game
         #endregion
 
         public Dictionary<AssetTypeID<IndustrialActionShipAsset>, ShipPreview> IndustrialActionShips { get; private set; }
-        public Dictionary<ToolType, DurabilityComponent> StoredDurabilityMap { get; private set; }
+        public Dictionary<ToolType, DurabilityComponent> StoredDurabilityMap { get; private set; } = new Dictionary<ToolType, DurabilityComponent>();
 
         public DifficultyModeAsset mDifficultyMode;
         public DifficultyModeAsset DifficultyMode => mDifficultyMode;
@@ -670,5 +670,8 @@ namespace SELRENEX.Unity.Game
             if (PlayFab.PlayFabAuthService.Instance.IsUserLoggedIn() && slot >= 0 && slot < LoadSaveHandler.SaveSlots.Length)
                 CloudSaveManager.Instance.SaveData(LoadSaveHandler.SaveSlots[slot], CloudSaveManager.SerializeProfile(this));
         }
+        /// <summary>The sticker placements by slot key, and the owned count of each sticker (its collection record).</summary>
+        public Dictionary<StickerSlotAsset, StickerAsset> WeaponStickerPlacements => StickerPlacements;
+        public StickerCounts Stickers => new StickerCounts(this);
     }
 }

@@ -66,5 +66,18 @@ namespace SELRENEX.Unity.Game
         {
             return transform.GetComponentInParent<T>();
         }
+
+        public static void SetLocalPose(this Transform transform, Vector3 localPosition, Quaternion localRotation)
+        {
+            transform.localPosition = localPosition;
+            transform.localRotation = localRotation;
+        }
+
+        /// <summary>Takes the parent's rotation and scale: no local rotation, unit local scale.</summary>
+        public static void ResetTransformationFromParent(this Transform transform)
+        {
+            transform.localRotation = Quaternion.identity;
+            transform.localScale = Vector3.one;
+        }
     }
 }
