@@ -42,6 +42,7 @@ namespace SELRENEX.Unity.Game
         public void OnEnable()
         {
             CloudSaveManager.Instance.OnSaveDataDeleted += OnCloudSaveDeleted;
+            StateMachineManager.Instance.Follow();
         }
 
         public void OnDisable()

@@ -12,8 +12,14 @@ namespace SELRENEX.Unity.Game
 
         public bool ShouldSkipTutorialOnThisSession { get; set; }
 
-        public StateMachineManager()
+        public bool mFollowing;
+
+        /// <summary>Follows the menu graph's active node from now on (once; the front end calls it when it is enabled).</summary>
+        public void Follow()
         {
+            if (mFollowing)
+                return;
+            mFollowing = true;
             Services.Events.Register<DoozyGraphNodeUpdateEvent>(OnGraphNodeUpdated);
         }
 
