@@ -35,5 +35,29 @@ namespace SELRENEX.Unity.Game
         /// Timescale from before the popup, kept so it can be put back afterwards.
         /// </summary>
         public float mPreviousTimescale;
+
+        /// <summary>A certification level was reached and waits to be shown on the popup.</summary>
+        public bool mLevelUpPending;
+
+        public void Awake()
+        {
+            Services.Events.AddListener<CertificationCompletedEvent>(OnCertificationCompleted);
+        }
+
+        public void OnDestroy()
+        {
+            Services.Events.RemoveListener<CertificationCompletedEvent>(OnCertificationCompleted);
+        }
+
+        public void OnCertificationCompleted(CertificationCompletedEvent ev)
+        {
+            mLevelUpPending = true;
+            if (mPopup != null)
+                mPopup.Show();
+        }
+
+        /// <summary>Whether a level-up waits and the popup is not open yet; whether the popup is open.</summary>
+        public bool ShouldShow() => mLevelUpPending && !IsShowing();
+        public bool IsShowing() => mPopup != null && mPopup.gameObject.activeInHierarchy && mPopup.Visibility.WillBeVisible;
     }
 } // namespace SELRENEX.Unity.Game

@@ -40,5 +40,26 @@ namespace SELRENEX.Unity.Game
         /// Holds the timescale from before the popup so it can be put back when the popup closes.
         /// </summary>
         public float mPreviousTimescale;
+
+        /// <summary>The reward tiers the shift earned and lost, by tier index, that the popup lists.</summary>
+        public System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<RewardTiersAsset.SelectedRewards.DataPair>> mRewards;
+        public System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<RewardTiersAsset.SelectedRewards.DataPair>> mLostData;
+
+        /// <summary>The popup was asked for and is not shown yet.</summary>
+        public bool mTriggered;
+
+        /// <summary>Asks for the popup: it opens when it has a popup view.</summary>
+        public void Trigger()
+        {
+            mTriggered = true;
+            if (mPopup != null)
+            {
+                mPopup.Show();
+                mTriggered = false;
+            }
+        }
+
+        public bool ShouldShow() => mTriggered && mPopup != null && !IsShowing();
+        public bool IsShowing() => mPopup != null && mPopup.gameObject.activeInHierarchy && mPopup.Visibility.WillBeVisible;
     }
 } // namespace SELRENEX.Unity.Game

@@ -66,5 +66,24 @@ namespace SELRENEX.Unity.Game {
         public Sprite CurrencyIcon => Data.CurrencyImage;
 
         public AssetTypeID<CurrencyAsset> AssetTypeID => ID;
+
+        /// <summary>The index of each currency in the game's currency list, by which the salvage summary names it.</summary>
+        public const int kIndexOfXP = 0;
+        public const int kIndexOfLT = 1;
+        public const int kIndexOfCurrency = 2;
+        public const int kIndexOfRepairKit = 3;
+
+        /// <summary>The currency as a request names it.</summary>
+        public CurrencyAsset AssetRef => this;
+
+        /// <summary>An amount of a currency: a plain amount, an amount of XP, or an item's value.</summary>
+        public readonly struct CurrencyValue
+        {
+            public readonly float Value;
+
+            public CurrencyValue(int value) { Value = value; }
+            public CurrencyValue(uint xp) { Value = xp; }
+            public CurrencyValue(float value) { Value = value; }
+        }
     }
 }

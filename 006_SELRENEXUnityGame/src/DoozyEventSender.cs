@@ -85,5 +85,15 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>Sends the event, as SendEvent does.</summary>
 		public void SendCustomEvent() => SendEvent();
+
+		/// <summary>Sends the event, as SendEvent does (Execute, SendEvents: the names the post-mission screen uses).</summary>
+		public void Execute() => SendEvent();
+		public void SendEvents() => SendEvent();
+
+		/// <summary>Readies the sender so that its next send goes out even in the frame of an earlier one.</summary>
+		public void Prepare()
+		{
+			mLastFrameSent = -1;
+		}
 	}
 }

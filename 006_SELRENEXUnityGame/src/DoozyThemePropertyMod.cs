@@ -193,5 +193,11 @@ namespace SELRENEX.Unity.Game
         }
       }
     }
+
+    /// <summary>Takes the mod's property off the target: the target shows its theme's own value again.</summary>
+    public void Restore()
+    {
+      ThemesManager.SetProperty(this.m_ThemeTarget, string.Empty);
+    }
   }
 }

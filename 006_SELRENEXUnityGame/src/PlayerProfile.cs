@@ -623,5 +623,52 @@ namespace SELRENEX.Unity.Game
         public UpgradeTreeAsset LifeSupportUpgradeTree { get; set; }
         public UpgradeTreeAsset CargoUpgradeTree { get; set; }
         public UpgradeTreeAsset VehicleUpgradeTree { get; set; }
+
+        /// <summary>
+        /// The certification levels (cadet marathon) under the post-mission summary's names: whether the
+        /// player takes them, the level reached (the certification rank), the XP held, the table of levels
+        /// keyed by their number as text, and the configs spawned on a level-up.
+        /// </summary>
+        public bool IsCadetMarathonActive { get; set; }
+        public int PlayerLevel { get => CurrentCertificationRank; set => CurrentCertificationRank = value; }
+        public float PlayerCurrentXP => XPTracker != null ? XPTracker.CurrentXP : 0f;
+        public static Dictionary<string, LevelTableEntry> LevelTable;
+        public LevelConfig ExpeditionLevelConfig { get; set; } = new LevelConfig();
+
+        public class LevelTableEntry
+        {
+            public CodeStage.AntiCheat.ObscuredTypes.ObscuredFloat ObscuredXPToNextLevel;
+        }
+
+        public class LevelConfig
+        {
+            public List<string> m_SpawnableConfigsForLevelUp = new List<string>();
+        }
+
+        /// <summary>Set when the UI is to show the profile's level and XP again; the UI clears it once shown.</summary>
+        public bool mUIDataExportRequested;
+        public void RequestsUIDataExport() => mUIDataExportRequested = true;
+
+        /// <summary>The profile's LT and repair kits, and its credits as a held amount.</summary>
+        public LTCurrencyComponent LTCurrency { get; } = new LTCurrencyComponent();
+        public RepairKitCurrencyComponent RepairKitCurrency { get; } = new RepairKitCurrencyComponent();
+        public ProfileCurrency Credits => new ProfileCurrency { mValue = (int)mCredits };
+
+        /// <summary>The XP the last shift added: the credits held at its end times the credits-to-XP multiplier.</summary>
+        public float mXPEarnedThisShift;
+
+        /// <summary>Adds the shift's XP (of the credits the player holds at its end in the shift's world) to the profile's XP.</summary>
+        public void AddCertificationXP(global::Unity.Entities.World world)
+        {
+            mXPEarnedThisShift = (int)(Credits.GetCurrencyPlayerHeld() * CreditsToXPAsset.Instance.mCreditsToXPMultiplier);
+            if (XPTracker != null)
+            {
+                XPTracker.PreviousXP = XPTracker.CurrentXP;
+                XPTracker.CurrentXP += mXPEarnedThisShift;
+                XPTracker.CurrentShipXP = mXPEarnedThisShift;
+            }
+        }
+
+        public float GetNumPlayerXPEarned() => mXPEarnedThisShift;
     }
 }

@@ -25,5 +25,13 @@ namespace SELRENEX.Unity.Game
             /// <summary>The amount repaid on a contract when the profile was loaded.</summary>
             public double ContractRepaidAmount;
         }
+
+        /// <summary>The profile the player plays now (its expedition), as the post-mission summary asks for it.</summary>
+        public struct ExpeditionProfile
+        {
+            public PlayerProfile Profile;
+        }
+
+        public ExpeditionProfile GetCurrentExpeditionProfile() => new ExpeditionProfile { Profile = ActiveProfile };
     }
 }

@@ -15,6 +15,7 @@ using static SELRENEX.Unity.Game.JobBoardAsset;
 using Carbon.Audio.Unity;
 using SELRENEX.Unity.Game.UI;
 using static SELRENEX.Unity.Game.CreditsPaymentAsset;
+using EventManager = SELRENEX.Unity.Game.Message;
 
 namespace SELRENEX.Unity.Game
 {
@@ -205,13 +206,13 @@ namespace SELRENEX.Unity.Game
 
             // The system is created if it does not exist yet, so salvage data can be read later
             // even when this screen is the first to ask for it.
-            mSalvageableSystem = World.DefaultGameObjectInjectionWorld.GetOrCreateSystemManaged<SalvageableSystem>();
+            mSalvageableSystem = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetOrCreateSystemManaged<SalvageableSystem>();
         }
 
         public void OnDestroy()
         {
             // If the default world is gone, as during shutdown, removing the listeners is skipped.
-            if (World.DefaultGameObjectInjectionWorld == null)
+            if (global::Unity.Entities.World.DefaultGameObjectInjectionWorld == null)
             {
                 return;
             }
@@ -299,7 +300,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnRewardTierStateChangedEvent(RewardTierStateChangedEvent ev)
         {
-            if (ev.m_NewState == RewardTierStateChangedEvent.State.GoalPassedOnReachFoundInHistory)
+            if (ev.m_NewState == TierIndicatorController.TierState.GoalPassedOnReachFoundInHistory)
             {
                 int key = ev.mTierIndex;
 
@@ -312,7 +313,7 @@ namespace SELRENEX.Unity.Game
                     Debug.LogErrorFormat(kTierReachedDictionaryHasKey, key);
                 }
             }
-            else if (ev.m_NewState == RewardTierStateChangedEvent.State.HistoryMarkedGoalAsReachedPreviously)
+            else if (ev.m_NewState == TierIndicatorController.TierState.HistoryMarkedGoalAsReachedPreviously)
             {
                 int key = ev.mTierIndex;
 
@@ -336,7 +337,7 @@ namespace SELRENEX.Unity.Game
                 return;
             }
             
-            World.DefaultGameObjectInjectionWorld.EntityManager.CreateEntity(typeof(UserFeedback.ProcessDataComponent));
+            global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.CreateEntity(typeof(UserFeedback.ProcessDataComponent));
         }
 
         public void ClearRewardData()
@@ -370,7 +371,7 @@ namespace SELRENEX.Unity.Game
         {
             AnalyticsManager.EndSalvageShift();
 
-            var Manager = World.DefaultGameObjectInjectionWorld.EntityManager;
+            var Manager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 
             Manager.DestroyEntity(Manager.UniversalQueryBuilder(Allocator.Temp).WithAll<WorkOrder>().Build());
 
@@ -528,7 +529,7 @@ namespace SELRENEX.Unity.Game
         {
             var currentPlayerProfile = PlayerProfileManager.Instance.GetCurrentExpeditionProfile().Profile;
 
-            currentPlayerProfile.AddCertificationXP(World.DefaultGameObjectInjectionWorld);
+            currentPlayerProfile.AddCertificationXP(global::Unity.Entities.World.DefaultGameObjectInjectionWorld);
 
             currentPlayerProfile.RequestsUIDataExport();
 
@@ -878,10 +879,10 @@ namespace SELRENEX.Unity.Game
         public void EndShiftAndLoadHabAsync()
         {
             // Marks every stalled mission task done before going to the hab.
-            foreach (Entity entity in World.DefaultGameObjectInjectionWorld.EntityManager.UniversalQueryBuilder(Allocator.Temp)
+            foreach (Entity entity in global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.UniversalQueryBuilder(Allocator.Temp)
                 .WithAll<TransformComponent, MissionComponent, SpawnableStalledTaskComponent>().Build().ToEntityArray(Allocator.Temp))
             {
-                World.DefaultGameObjectInjectionWorld.EntityManager.AddComponent(entity, typeof(SpawnableStalledTaskComplete));
+                global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.AddComponent(entity, typeof(SpawnableStalledTaskComplete));
             }
 
             StartFlowManager.Instance.TransToHab();
@@ -937,27 +938,27 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void SetInputAllowed()
         {
-            EntityQuery uiInputQuery = World.DefaultGameObjectInjectionWorld.EntityManager.UniversalQueryBuilder().WithAllLookup<UIInputComponent>().WithAll<UIInputComponent>().Build();
-            EntityQuery allowagentquery = World.DefaultGameObjectInjectionWorld.EntityManager.UniversalQueryBuilder().WithAllLookup<AllowAgentUpdateComponent>().WithAll<AllowAgentUpdateComponent>().Build();
-            EntityQuery missionStatequery = World.DefaultGameObjectInjectionWorld.EntityManager.UniversalQueryBuilder().WithAllLookup<MissionStateComponent>().WithAll<MissionStateComponent>().Build();
+            EntityQuery uiInputQuery = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.UniversalQueryBuilder().WithAllLookup<UIInputComponent>().WithAll<UIInputComponent>().Build();
+            EntityQuery allowagentquery = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.UniversalQueryBuilder().WithAllLookup<AllowAgentUpdateComponent>().WithAll<AllowAgentUpdateComponent>().Build();
+            EntityQuery missionStatequery = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.UniversalQueryBuilder().WithAllLookup<MissionStateComponent>().WithAll<MissionStateComponent>().Build();
 
             if (!uiInputQuery.IsEmpty)
             {
-                World.DefaultGameObjectInjectionWorld.EntityManager.SetComponentData(uiInputQuery.GetSingletonEntity(), new UIInputComponent(true));
+                global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.SetComponentData(uiInputQuery.GetSingletonEntity(), new UIInputComponent(true));
             }
 
             if (!allowagentquery.IsEmpty)
             {
-                World.DefaultGameObjectInjectionWorld.EntityManager.SetComponentData(allowagentquery.GetSingletonEntity(), new AllowAgentUpdateComponent(true));
+                global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.SetComponentData(allowagentquery.GetSingletonEntity(), new AllowAgentUpdateComponent(true));
             }
 
             if (!missionStatequery.IsEmpty)
             {
-                var missionStateComp = World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentData<MissionStateComponent>(missionStatequery.GetSingletonEntity());
+                var missionStateComp = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.GetComponentData<MissionStateComponent>(missionStatequery.GetSingletonEntity());
 
                 if (missionStateComp.Value == MissionStateComponent.State.InMissionFailSequence)
                 {
-                    World.DefaultGameObjectInjectionWorld.EntityManager.SetComponentData(missionStatequery.GetSingletonEntity(), new MissionStateComponent(MissionStateComponent.State.InMissionEnd));
+                    global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.SetComponentData(missionStatequery.GetSingletonEntity(), new MissionStateComponent(MissionStateComponent.State.InMissionEnd));
                 }
             }
         }

@@ -34,5 +34,10 @@ namespace SELRENEX.Unity.Game
             mRewards = null;
             previousState = default(RewardStateSystem.RewardTierState);
         }
+
+        /// <summary>The new state, the tier and its rewards under the names the post-mission screen reads.</summary>
+        public TierIndicatorController.TierState m_NewState => mState;
+        public int mTierIndex => mTier;
+        public List<RewardTiersAsset.SelectedRewards.DataPair> rewards => mRewards;
     }
 }

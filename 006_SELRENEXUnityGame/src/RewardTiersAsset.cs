@@ -116,6 +116,11 @@ namespace SELRENEX.Unity.Game
 					writer.Write((int)dataPair.Type);
 					writer.Write(dataPair.Amount);
 				}
+
+				/// <summary>The pair as a reward value: its type (m_AssetType) and amount (m_Value).</summary>
+				public DataPair m_RewardValue => this;
+				public RewardTypeWeightsAsset.RewardType m_AssetType => Type;
+				public float m_Value => Amount;
 			}
 
 			/// <summary>

@@ -45,7 +45,10 @@ namespace SELRENEX.Unity.Game
 			/// <summary>The cash paid for a shift that met its quota, or failed it; None is no reward.</summary>
 			CashSuccess,
 			CashFailure,
-			None
+			None,
+			/// <summary>The LT and the credits under the names the post-mission summary uses.</summary>
+			LTT = LT,
+			Currency = Credits
 		}
 
 		[System.Serializable]

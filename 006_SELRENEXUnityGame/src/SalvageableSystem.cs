@@ -32,6 +32,12 @@ namespace SELRENEX.Unity.Game
 			public bool failedReason;
 			/// <summary>The value the object brought in, before its multiplier.</summary>
 			public float GetBaseValueFromSalvageable(AssetTypeID<CurrencyAsset> currencyTypeID) => m_ItemValue;
+
+			/// <summary>The name, quality and value kind under the names the post-mission summary reads.</summary>
+			public string m_ObjectName => objectName;
+			public SalvageQuality m_Quality => hullQuality;
+			public SalvageValue mValueType;
+			public SalvageValue.Ref m_ValueType => new SalvageValue.Ref { asset = mValueType ?? SalvageValue.None };
 		}
 
 		/// <summary>
@@ -93,6 +99,33 @@ namespace SELRENEX.Unity.Game
 					PostUpdateCommands.RemoveComponent<Salvageable>(entity);
 				}
 			}
+		}
+
+		/// <summary>The rows the post-mission summary lists for each currency it shows.</summary>
+		public Dictionary<AssetTypeID<CurrencyAsset>, PostMissionScreenSalvageInfoAsset> m_ScreenInfoAssetPerCurrency = new Dictionary<AssetTypeID<CurrencyAsset>, PostMissionScreenSalvageInfoAsset>();
+
+		/// <summary>The ship instances whose salvage ended with the shift.</summary>
+		public List<Entity> mEndOfSalvageInstances = new List<Entity>();
+
+		/// <summary>Keeps the ship instances that ended the shift and takes in what was salvaged up to now.</summary>
+		public void StoreDataDuringSalvage(List<Entity> instances)
+		{
+			mEndOfSalvageInstances = new List<Entity>(instances);
+			Update();
+		}
+
+		/// <summary>
+		/// The currencies the summary shows (null when none), the salvage that was destroyed (null when none),
+		/// and for each currency the salvage that was brought in.
+		/// </summary>
+		public (List<AssetTypeID<CurrencyAsset>>, Dictionary<Entity, ProcessedSalvageableInfo>, Dictionary<AssetTypeID<CurrencyAsset>, Dictionary<Entity, ProcessedSalvageableInfo>>) GetProcessedSalvageData()
+		{
+			var currencies = new List<AssetTypeID<CurrencyAsset>>(m_ScreenInfoAssetPerCurrency.Keys);
+			var perCurrency = new Dictionary<AssetTypeID<CurrencyAsset>, Dictionary<Entity, ProcessedSalvageableInfo>>();
+			foreach (AssetTypeID<CurrencyAsset> currency in currencies)
+				perCurrency[currency] = mProcessedSalvageables;
+			Dictionary<Entity, ProcessedSalvageableInfo> destroyed = currencies.Count > 0 && mDestroyedSalvageables.Count > 0 ? mDestroyedSalvageables : null;
+			return (currencies.Count > 0 ? currencies : null, destroyed, perCurrency);
 		}
 	}
 }

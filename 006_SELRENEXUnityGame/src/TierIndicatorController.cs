@@ -73,7 +73,9 @@ namespace SELRENEX.Unity.Game
 			NotReachedPrevious,
 			LostPrevious,
 			Complete,
-			Off
+			Off,
+			GoalPassedOnReachFoundInHistory = Reached,
+			HistoryMarkedGoalAsReachedPreviously = Lost
 		}
 
 		public List<RewardTiersAsset.SelectedRewards.DataPair> RewardsList { get; set; }

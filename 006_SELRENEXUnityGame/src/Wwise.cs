@@ -19,5 +19,14 @@ namespace SELRENEX.Unity.Game
         {
             Instance = this;
         }
+
+        /// <summary>The emitter that character speech plays on, and the speech events it triggers on it.</summary>
+        public Wwise CharacterSpeechAudioSystem => this;
+
+        public void TriggerSpeechEvents(TriggerableSpeechAsset speech)
+        {
+            if (speech != null)
+                TriggerableSpeechAsset.SendSpeechEvent(speech, CharacterSpeechAudioEmitter.gameObject);
+        }
     }
 }

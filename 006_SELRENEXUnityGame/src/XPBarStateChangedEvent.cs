@@ -35,5 +35,9 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The bar's state as panels read it: idle when off or done, paused on a level-up, else filling.</summary>
 		public XPBarState NewState => State == XPBarUIController.AnimationState.Off || State == XPBarUIController.AnimationState.Complete ? XPBarState.Idle : State == XPBarUIController.AnimationState.LevelUp ? XPBarState.Paused : XPBarState.Filling;
+
+		/// <summary>The bar's state as its event type; the screen the bar reports to (null reaches no screen).</summary>
+		public XPBarUIController.AnimationState m_Type => State;
+		public object m_Receiver;
 	}
 }

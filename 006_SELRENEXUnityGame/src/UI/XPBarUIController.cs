@@ -386,5 +386,11 @@ namespace SELRENEX.Unity.Game.UI
             return requiredXP;
         }
         
+
+        /// <summary>The state in which the bar has written the profile's new XP (the UI data export is done).</summary>
+        public const AnimationState kUIDataExportCompletedState = AnimationState.Complete;
+
+        /// <summary>Whether the bar is still writing XP: it animates, neither off nor complete.</summary>
+        public bool ProcessingXGPWrite() => BarState != AnimationState.Off && BarState != AnimationState.Complete;
     }
 }

@@ -1,0 +1,126 @@
+using System.Collections.Generic;
+using Doozy.Engine;
+using Doozy.Engine.UI;
+using SELRENEX.Unity.Game.UI;
+using TMPro;
+using Unity.Entities;
+using UnityEngine;
+using Xunit;
+
+namespace SELRENEX.Unity.Game.Tests
+{
+    public class PostMissionScreenTests : System.IDisposable
+    {
+        readonly PlayerProfileService mProfileService = PlayerProfileService.Instance;
+
+        public void Dispose()
+        {
+            PlayerProfileService.Instance = mProfileService;
+        }
+
+        static TextMeshProUGUI Text(string name) => new GameObject(name).AddComponent<TextMeshProUGUI>();
+
+        static DoozyEventSender Sender(string gameEvent)
+        {
+            var sender = new GameObject(gameEvent).AddComponent<DoozyEventSender>();
+            sender.m_GameEvent = gameEvent;
+            return sender;
+        }
+
+        /// <summary>
+        /// When the shift reaches its post-mission state, the summary lists the salvage brought in per object and
+        /// quality, adds the shift's XP for the credits held and shows the tier XP earned, ends a failing mission and
+        /// asks for the reward popup; on the salvage tab, Continue closes the summary, ends the career shift and goes
+        /// on to the salvage screen.
+        /// </summary>
+        [Fact]
+        public void PostMissionStateFillsTheSummaryAndContinueClosesIt()
+        {
+            using (var world = new EngineWorld())
+            {
+                var profile = new PlayerProfile { mCredits = 1250f, XPTracker = new PlayerXPTracker() };
+                PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+                CreditsToXPAsset.Instance.mCreditsToXPMultiplier = 0.4f;
+                new GameObject("Audio").AddComponent<Wwise>();
+                Entity mission = world.EntityManager.CreateEntity(typeof(MissionStateComponent));
+                world.EntityManager.SetComponentData(mission, new MissionStateComponent(MissionStateComponent.State.InMissionFailSequence));
+
+                var screen = new GameObject("PostMission").AddComponent<PostMissionScreen>();
+                screen.m_SalvageList = new GameObject("Salvage").AddComponent<RectTransform>();
+                var row = new GameObject("Row");
+                row.SetActive(false);
+                var rowObject = row.AddComponent<ItemSalvageScreenObject>();
+                rowObject.m_ItemBG = new GameObject("BG");
+                rowObject.m_ItemBG.transform.SetParent(row.transform);
+                rowObject.m_ObjectName = Text("Name");
+                rowObject.m_ObjectName.fontSharedMaterial = new Material((Shader)null) { name = "Plain" };
+                rowObject.m_ObjectName.transform.SetParent(row.transform);
+                rowObject.m_ObjectCount = Text("Count");
+                rowObject.m_ObjectCount.transform.SetParent(row.transform);
+                var yield = Text("Yield");
+                rowObject.m_ObjectYield = yield.gameObject.AddComponent<PrefixedText>();
+                yield.transform.SetParent(row.transform);
+                screen.m_EntryPrefab = row;
+                foreach (string name in new[] { "m_ShipXPFromTiers", "m_CreditsFromTiers", "m_LTFromTiers", "m_RepairKitsFromTiers", "m_CurrentCreditsSalvaged", "m_XpPerCreditMultiplier", "m_ShipXPFromShift", "m_ShipTierXPMultiplier", "m_TotalXPFromShift" })
+                    typeof(PostMissionScreen).GetField(name).SetValue(screen, Text(name));
+                screen.m_CreditsFromTiersContainer = new GameObject("CreditsFromTiers");
+                screen.m_RepairKitsFromTiersContainer = new GameObject("RepairKitsFromTiers");
+                screen.m_CertificationNotification = new GameObject("Cert").AddComponent<CertPopup>();
+                screen.m_CertRewardNotification = new GameObject("CertReward").AddComponent<CertRewardPopup>();
+                var rewardPopup = new GameObject("RewardPopup");
+                rewardPopup.SetActive(false);
+                screen.m_CertRewardNotification.mPopup = rewardPopup.AddComponent<UIPopup>();
+                screen.m_XPBar = new GameObject("XPBar").AddComponent<XPBarUIController>();
+                screen.m_GoToHandInWorkOrder = Sender("GoToHandInWorkOrder");
+                screen.m_GoToWorkOrderScreen = Sender("GoToWorkOrderScreen");
+                screen.m_GoToNextSender = Sender("GoToNext");
+                screen.m_GoToSalvageScreen = Sender("GoToSalvageScreen");
+                screen.m_WorkOrderReviewActive = new[] { new DoozyThemePropertyMod(), new DoozyThemePropertyMod() };
+                screen.m_SalvageSummaryActive = new[] { new DoozyThemePropertyMod(), new DoozyThemePropertyMod() };
+                screen.mWorkOrder = new WorkOrder { m_JobSource = JobBoardAsset.JobSource.Career };
+
+                var currency = ScriptableObject.CreateInstance<CurrencyAsset>();
+                var info = ScriptableObject.CreateInstance<PostMissionScreenSalvageInfoAsset>();
+                info.m_Data = new[] { new PostMissionScreenSalvageInfoAsset.Entry { m_ObjectName = "Hull Plate", m_SalvageQuality = SalvageQuality.Good, m_Value = new SalvageValue { m_IsPlainAmount = true, m_Amount = 30 } } };
+                screen.mSalvageableSystem.m_ScreenInfoAssetPerCurrency[currency.ID] = info;
+                screen.mSalvageableSystem.mProcessedSalvageables[new Entity { Index = 11 }] = new SalvageableSystem.ProcessedSalvageableInfo { objectName = "Hull Plate", hullQuality = SalvageQuality.Good, m_ItemValue = 100f };
+                screen.mSalvageableSystem.mProcessedSalvageables[new Entity { Index = 12 }] = new SalvageableSystem.ProcessedSalvageableInfo { objectName = "Hull Plate", hullQuality = SalvageQuality.Good, m_ItemValue = 100f };
+                screen.mSalvageableSystem.mProcessedSalvageables[new Entity { Index = 13 }] = new SalvageableSystem.ProcessedSalvageableInfo { objectName = "Hull Plate", hullQuality = SalvageQuality.Damaged, m_ItemValue = 100f };
+
+                screen.OnEngineStateEvent(EngineStateEvent.GetEvent(EngineStateEvent.EngineState.Gameplay));
+                Services.Events.RaiseEvent(new RewardTierStateChangedEvent { mTier = 1, mState = TierIndicatorController.TierState.Reached, mRewards = new List<RewardTiersAsset.SelectedRewards.DataPair> { new RewardTiersAsset.SelectedRewards.DataPair { Type = RewardTypeWeightsAsset.RewardType.XP, Amount = 40f } } });
+                screen.OnEngineStateEvent(EngineStateEvent.GetEvent(EngineStateEvent.EngineState.PostMission));
+
+                ItemSalvageScreenObject[] rows = screen.m_SalvageList.GetComponentsInChildren<ItemSalvageScreenObject>(true);
+                Assert.Single(rows);
+                Assert.Equal("Good Hull Plate", rows[0].m_ObjectName.text);
+                Assert.Equal("x2", rows[0].m_ObjectCount.text);
+                Assert.Equal("+ 200.00", rows[0].m_ObjectYield.GetComponent<TextMeshProUGUI>().text);
+                Assert.Equal("+ 40", screen.m_ShipXPFromTiers.text);
+                Assert.Equal("+ 500", screen.m_ShipXPFromShift.text);
+                Assert.Equal(500f, profile.XPTracker.CurrentXP);
+                Assert.Equal(MissionStateComponent.State.InMissionEnd, world.EntityManager.GetComponentData<MissionStateComponent>(mission).Value);
+
+                world.Frames(1);
+                Assert.True(screen.m_CertRewardNotification.IsShowing());
+
+                var sent = new List<string>();
+                System.Action<GameEventMessage> onSent = m => sent.Add(m.EventName);
+                GameEventMessage.AddListener(onSent);
+                int careerShifts = CareerModeManager.Instance.mCareerShiftsCompleted;
+                try
+                {
+                    screen.TabRight();
+                    screen.ContinueFlow();
+                }
+                finally
+                {
+                    GameEventMessage.RemoveListener(onSent);
+                }
+                Assert.Equal(1, screen.mCurrentTab);
+                Assert.Equal(new List<string> { "GoToNext", "GoToSalvageScreen" }, sent);
+                Assert.Equal(careerShifts + 1, CareerModeManager.Instance.mCareerShiftsCompleted);
+            }
+        }
+    }
+}
