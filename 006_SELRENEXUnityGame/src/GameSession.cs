@@ -436,6 +436,7 @@ namespace SELRENEX.Unity.Game
 				Carbon.Core.GameSession.Processors.Get<IPauseStateProcessor>().Off(true);
 			}
 			CurrentGameState = newGameState;
+			EngineStateEvent.RaiseFor(newGameState);
 		}
 
 

@@ -87,9 +87,9 @@ namespace SELRENEX.Unity.Game.Tests
                 screen.mSalvageableSystem.mProcessedSalvageables[new Entity { Index = 12 }] = new SalvageableSystem.ProcessedSalvageableInfo { objectName = "Hull Plate", hullQuality = SalvageQuality.Good, m_ItemValue = 100f };
                 screen.mSalvageableSystem.mProcessedSalvageables[new Entity { Index = 13 }] = new SalvageableSystem.ProcessedSalvageableInfo { objectName = "Hull Plate", hullQuality = SalvageQuality.Damaged, m_ItemValue = 100f };
 
-                screen.OnEngineStateEvent(EngineStateEvent.GetEvent(EngineStateEvent.EngineState.Gameplay));
+                EngineStateEvent.RaiseFor(GameSession.GameState.Gameplay);
                 Services.Events.RaiseEvent(new RewardTierStateChangedEvent { mTier = 1, mState = TierIndicatorController.TierState.Reached, mRewards = new List<RewardTiersAsset.SelectedRewards.DataPair> { new RewardTiersAsset.SelectedRewards.DataPair { Type = RewardTypeWeightsAsset.RewardType.XP, Amount = 40f } } });
-                screen.OnEngineStateEvent(EngineStateEvent.GetEvent(EngineStateEvent.EngineState.PostMission));
+                EngineStateEvent.RaiseFor(GameSession.GameState.GameComplete);
 
                 ItemSalvageScreenObject[] rows = screen.m_SalvageList.GetComponentsInChildren<ItemSalvageScreenObject>(true);
                 Assert.Single(rows);
@@ -120,6 +120,7 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(1, screen.mCurrentTab);
                 Assert.Equal(new List<string> { "GoToNext", "GoToSalvageScreen" }, sent);
                 Assert.Equal(careerShifts + 1, CareerModeManager.Instance.mCareerShiftsCompleted);
+                Object.DestroyImmediate(screen.gameObject);
             }
         }
     }
