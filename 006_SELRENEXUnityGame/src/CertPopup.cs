@@ -53,7 +53,10 @@ namespace SELRENEX.Unity.Game
         {
             mLevelUpPending = true;
             if (mPopup != null)
+            {
                 mPopup.Show();
+                mLevelUpPending = false;
+            }
         }
 
         /// <summary>Whether a level-up waits and the popup is not open yet; whether the popup is open.</summary>

@@ -632,7 +632,22 @@ namespace SELRENEX.Unity.Game
         public bool IsCadetMarathonActive { get; set; }
         public int PlayerLevel { get => CurrentCertificationRank; set => CurrentCertificationRank = value; }
         public float PlayerCurrentXP => XPTracker != null ? XPTracker.CurrentXP : 0f;
-        public static Dictionary<string, LevelTableEntry> LevelTable;
+        public static Dictionary<string, LevelTableEntry> LevelTable => BuildLevelTable();
+
+        /// <summary>The certification levels of the game's settings, each with the XP that reaches it; null without settings.</summary>
+        public static Dictionary<string, LevelTableEntry> BuildLevelTable()
+        {
+            CertificationSettingsAsset certification = Main.Instance != null && Main.Instance.MainSettings != null ? Main.Instance.MainSettings.m_CertificationSettingsAsset : null;
+            if (certification == null || certification.m_Data == null || certification.m_Data.m_CertificationLevelAssets == null)
+                return null;
+            var table = new Dictionary<string, LevelTableEntry>();
+            foreach (CertificationLevelSettingsAsset level in certification.m_Data.m_CertificationLevelAssets)
+            {
+                if (level != null && level.m_Data != null)
+                    table[level.m_Data.m_CertLevel.ToString()] = new LevelTableEntry { ObscuredXPToNextLevel = level.m_Data.m_RequiredXP };
+            }
+            return table;
+        }
         public LevelConfig ExpeditionLevelConfig { get; set; } = new LevelConfig();
 
         public class LevelTableEntry

@@ -27,6 +27,45 @@ namespace SELRENEX.Unity.Game.Tests
             return sender;
         }
 
+        /// <summary>The summary with its texts, salvage row, popups, senders and tab mods, for a career work order.</summary>
+        static PostMissionScreen Screen()
+        {
+            var screen = new GameObject("PostMission").AddComponent<PostMissionScreen>();
+            screen.m_SalvageList = new GameObject("Salvage").AddComponent<RectTransform>();
+            var row = new GameObject("Row");
+            row.SetActive(false);
+            var rowObject = row.AddComponent<ItemSalvageScreenObject>();
+            rowObject.m_ItemBG = new GameObject("BG");
+            rowObject.m_ItemBG.transform.SetParent(row.transform);
+            rowObject.m_ObjectName = Text("Name");
+            rowObject.m_ObjectName.fontSharedMaterial = new Material((Shader)null) { name = "Plain" };
+            rowObject.m_ObjectName.transform.SetParent(row.transform);
+            rowObject.m_ObjectCount = Text("Count");
+            rowObject.m_ObjectCount.transform.SetParent(row.transform);
+            var yield = Text("Yield");
+            rowObject.m_ObjectYield = yield.gameObject.AddComponent<PrefixedText>();
+            yield.transform.SetParent(row.transform);
+            screen.m_EntryPrefab = row;
+            foreach (string name in new[] { "m_ShipXPFromTiers", "m_CreditsFromTiers", "m_LTFromTiers", "m_RepairKitsFromTiers", "m_CurrentCreditsSalvaged", "m_XpPerCreditMultiplier", "m_ShipXPFromShift", "m_ShipTierXPMultiplier", "m_TotalXPFromShift" })
+                typeof(PostMissionScreen).GetField(name).SetValue(screen, Text(name));
+            screen.m_CreditsFromTiersContainer = new GameObject("CreditsFromTiers");
+            screen.m_RepairKitsFromTiersContainer = new GameObject("RepairKitsFromTiers");
+            screen.m_CertificationNotification = new GameObject("Cert").AddComponent<CertPopup>();
+            screen.m_CertRewardNotification = new GameObject("CertReward").AddComponent<CertRewardPopup>();
+            var rewardPopup = new GameObject("RewardPopup");
+            rewardPopup.SetActive(false);
+            screen.m_CertRewardNotification.mPopup = rewardPopup.AddComponent<UIPopup>();
+            screen.m_XPBar = new GameObject("XPBar").AddComponent<XPBarUIController>();
+            screen.m_GoToHandInWorkOrder = Sender("GoToHandInWorkOrder");
+            screen.m_GoToWorkOrderScreen = Sender("GoToWorkOrderScreen");
+            screen.m_GoToNextSender = Sender("GoToNext");
+            screen.m_GoToSalvageScreen = Sender("GoToSalvageScreen");
+            screen.m_WorkOrderReviewActive = new[] { new DoozyThemePropertyMod(), new DoozyThemePropertyMod() };
+            screen.m_SalvageSummaryActive = new[] { new DoozyThemePropertyMod(), new DoozyThemePropertyMod() };
+            screen.mWorkOrder = new WorkOrder { m_JobSource = JobBoardAsset.JobSource.Career };
+            return screen;
+        }
+
         /// <summary>
         /// When the shift reaches its post-mission state, the summary lists the salvage brought in per object and
         /// quality, adds the shift's XP for the credits held and shows the tier XP earned, ends a failing mission and
@@ -45,39 +84,7 @@ namespace SELRENEX.Unity.Game.Tests
                 Entity mission = world.EntityManager.CreateEntity(typeof(MissionStateComponent));
                 world.EntityManager.SetComponentData(mission, new MissionStateComponent(MissionStateComponent.State.InMissionFailSequence));
 
-                var screen = new GameObject("PostMission").AddComponent<PostMissionScreen>();
-                screen.m_SalvageList = new GameObject("Salvage").AddComponent<RectTransform>();
-                var row = new GameObject("Row");
-                row.SetActive(false);
-                var rowObject = row.AddComponent<ItemSalvageScreenObject>();
-                rowObject.m_ItemBG = new GameObject("BG");
-                rowObject.m_ItemBG.transform.SetParent(row.transform);
-                rowObject.m_ObjectName = Text("Name");
-                rowObject.m_ObjectName.fontSharedMaterial = new Material((Shader)null) { name = "Plain" };
-                rowObject.m_ObjectName.transform.SetParent(row.transform);
-                rowObject.m_ObjectCount = Text("Count");
-                rowObject.m_ObjectCount.transform.SetParent(row.transform);
-                var yield = Text("Yield");
-                rowObject.m_ObjectYield = yield.gameObject.AddComponent<PrefixedText>();
-                yield.transform.SetParent(row.transform);
-                screen.m_EntryPrefab = row;
-                foreach (string name in new[] { "m_ShipXPFromTiers", "m_CreditsFromTiers", "m_LTFromTiers", "m_RepairKitsFromTiers", "m_CurrentCreditsSalvaged", "m_XpPerCreditMultiplier", "m_ShipXPFromShift", "m_ShipTierXPMultiplier", "m_TotalXPFromShift" })
-                    typeof(PostMissionScreen).GetField(name).SetValue(screen, Text(name));
-                screen.m_CreditsFromTiersContainer = new GameObject("CreditsFromTiers");
-                screen.m_RepairKitsFromTiersContainer = new GameObject("RepairKitsFromTiers");
-                screen.m_CertificationNotification = new GameObject("Cert").AddComponent<CertPopup>();
-                screen.m_CertRewardNotification = new GameObject("CertReward").AddComponent<CertRewardPopup>();
-                var rewardPopup = new GameObject("RewardPopup");
-                rewardPopup.SetActive(false);
-                screen.m_CertRewardNotification.mPopup = rewardPopup.AddComponent<UIPopup>();
-                screen.m_XPBar = new GameObject("XPBar").AddComponent<XPBarUIController>();
-                screen.m_GoToHandInWorkOrder = Sender("GoToHandInWorkOrder");
-                screen.m_GoToWorkOrderScreen = Sender("GoToWorkOrderScreen");
-                screen.m_GoToNextSender = Sender("GoToNext");
-                screen.m_GoToSalvageScreen = Sender("GoToSalvageScreen");
-                screen.m_WorkOrderReviewActive = new[] { new DoozyThemePropertyMod(), new DoozyThemePropertyMod() };
-                screen.m_SalvageSummaryActive = new[] { new DoozyThemePropertyMod(), new DoozyThemePropertyMod() };
-                screen.mWorkOrder = new WorkOrder { m_JobSource = JobBoardAsset.JobSource.Career };
+                PostMissionScreen screen = Screen();
 
                 var currency = ScriptableObject.CreateInstance<CurrencyAsset>();
                 var info = ScriptableObject.CreateInstance<PostMissionScreenSalvageInfoAsset>();
@@ -121,6 +128,73 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(new List<string> { "GoToNext", "GoToSalvageScreen" }, sent);
                 Assert.Equal(careerShifts + 1, CareerModeManager.Instance.mCareerShiftsCompleted);
                 Object.DestroyImmediate(screen.gameObject);
+            }
+        }
+        /// <summary>
+        /// In the cadet marathon, a shift whose XP reaches the next certification level raises the profile's level,
+        /// shows the certification popup and keeps the summary open until the popup is closed.
+        /// </summary>
+        [Fact]
+        public void MarathonLevelUpShowsTheCertificationPopupAndClosesOnceItIsDone()
+        {
+            using (var world = new EngineWorld())
+            {
+                Main previousMain = Main.Instance;
+                try
+                {
+                    var levels = new CertificationLevelSettingsAsset[3];
+                    for (int i = 0; i < levels.Length; ++i)
+                    {
+                        levels[i] = ScriptableObject.CreateInstance<CertificationLevelSettingsAsset>();
+                        levels[i].m_Data = new CertificationLevelSettings { m_CertLevel = i, m_RequiredXP = 400f * i };
+                    }
+                    var certification = ScriptableObject.CreateInstance<CertificationSettingsAsset>();
+                    certification.m_Data = new CertificationSettings { m_CertificationLevelAssets = levels };
+                    var main = new GameObject("Main");
+                    main.SetActive(false);
+                    Main.Instance = main.AddComponent<Main>();
+                    Main.Instance.MainSettings = new MainSettings { m_CertificationSettingsAsset = certification };
+
+                    var profile = new PlayerProfile { mCredits = 1250f, XPTracker = new PlayerXPTracker(), IsCadetMarathonActive = true, CurrentCertificationRank = 0 };
+                    profile.ExpeditionLevelConfig.m_SpawnableConfigsForLevelUp.Add("LevelUpCrate");
+                    PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+                    CreditsToXPAsset.Instance.mCreditsToXPMultiplier = 0.4f;
+                    new GameObject("Audio").AddComponent<Wwise>();
+                    PostMissionScreen screen = Screen();
+                    var certPopup = new GameObject("CertPopupView");
+                    certPopup.SetActive(false);
+                    screen.m_CertificationNotification.mPopup = certPopup.AddComponent<UIPopup>();
+
+                    EngineStateEvent.RaiseFor(GameSession.GameState.GameComplete);
+                    world.Frames(1);
+
+                    Assert.Equal(1, profile.PlayerLevel);
+                    Assert.True(screen.m_CertificationNotification.IsShowing());
+                    Assert.False(screen.m_CertRewardNotification.IsShowing());
+                    Assert.True(screen.mWaitForLevelUp);
+
+                    var sent = new List<string>();
+                    System.Action<GameEventMessage> onSent = m => sent.Add(m.EventName);
+                    GameEventMessage.AddListener(onSent);
+                    try
+                    {
+                        world.Frames(1);
+                        Assert.Empty(sent);
+                        certPopup.SetActive(false);
+                        world.Frames(1);
+                    }
+                    finally
+                    {
+                        GameEventMessage.RemoveListener(onSent);
+                    }
+                    Assert.Equal(new List<string> { "GoToNext" }, sent);
+                    Assert.False(screen.mWaitForLevelUp);
+                    Object.DestroyImmediate(screen.gameObject);
+                }
+                finally
+                {
+                    Main.Instance = previousMain;
+                }
             }
         }
     }
