@@ -118,5 +118,12 @@ namespace SELRENEX.Unity.Game
             for (int i = 0; i < mProfiles.Count && i < LoadSaveHandler.SaveSlots.Length; i++)
                 CloudSaveManager.Instance.SaveData(LoadSaveHandler.SaveSlots[i], CloudSaveManager.SerializeProfile(mProfiles[i]));
         }
+        /// <summary>The profile the player plays now (its expedition), as the post-mission summary asks for it.</summary>
+        public struct ExpeditionProfile
+        {
+            public PlayerProfile Profile;
+        }
+
+        public ExpeditionProfile GetCurrentExpeditionProfile() => new ExpeditionProfile { Profile = ActiveProfile };
     }
 }
