@@ -7,5 +7,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The rewards of objectives and their icons.</summary>
         public readonly ObjectiveRewardDatabase Objective = new ObjectiveRewardDatabase();
+
+        /// <summary>The campaigns, by ID.</summary>
+        public readonly CampaignDatabase Campaign = new CampaignDatabase();
     }
 }

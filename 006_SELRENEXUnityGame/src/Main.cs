@@ -559,6 +559,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<Analytics.DemoCheckoutService>(new Analytics.DemoCheckoutService());
             // Checks and runs the purchases of upgrades.
             mGlobalServices.Add<UpgradeService>(new UpgradeService());
+            // Builds the work orders' objectives for missions and single tutorials.
+            mGlobalServices.Add<WorkOrderService>(new WorkOrderService());
             mGlobalServices.Add<IEntityPrefabResolverService>(new EntityPrefabResolverService());
         }
 

@@ -186,5 +186,21 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The property's display name; null while it has no data.</summary>
         public string DisplayName => Data?.DisplayName;
+
+        /// <summary>Whether the work order's objective pool may hand out one objective more than once.</summary>
+        public enum RepeatablePullRule
+        {
+            NoRepeats,
+            Repeatable
+        }
+
+        /// <summary>The work order's yield under this difficulty: whether a yield is guaranteed and how much, the pull rule, and the entity of its dynamic modifier.</summary>
+        [SerializeField] public bool m_IsYieldGuaranteed;
+        [SerializeField] public float m_YieldRequired;
+        [SerializeField] public RepeatablePullRule m_Tag;
+        public bool IsYieldGuaranteed => m_IsYieldGuaranteed;
+        public float YieldRequired => m_YieldRequired;
+        public RepeatablePullRule Tag => m_Tag;
+        public global::Unity.Entities.Entity DMEntity;
     }
 }

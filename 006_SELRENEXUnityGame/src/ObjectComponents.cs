@@ -13,7 +13,11 @@ namespace SELRENEX.Unity.Game
 	public enum ObjectiveType
 	{
 		COLLECT,
-		MASS
+		MASS,
+		// The kinds that a work order hands out: the ship's yield, an object, or a category of objects.
+		Yield,
+		CollectObject,
+		CollectCategory
 	}
 
 	public struct OverrideLODOnMoveableMass : IComponentData

@@ -8,7 +8,7 @@ using Unity.Collections;
 namespace SELRENEX.Unity.Game
 {
    [Serializable]
-   public abstract class ObjectiveEntry : TypeAsset<ObjectiveEntry>
+   public class ObjectiveEntry : TypeAsset<ObjectiveEntry>
    {
       #region Enums
       /// <summary>
@@ -43,7 +43,7 @@ namespace SELRENEX.Unity.Game
       /// Returns false when no objective was created. The entity in the out parameter is meaningful
       /// only when the result is true.
       /// </summary>
-      public abstract bool TryCreateObjective(ModulePropertyAsset difficulty, bool shipScoped, System.Random random, out Entity objective);
+      public virtual bool TryCreateObjective(ModulePropertyAsset difficulty, bool shipScoped, System.Random random, out Entity objective) { objective = Entity.Null; return false; }
       #endregion
 
       /// <summary>How far the player engaged with the objective this shift.</summary>
@@ -54,6 +54,40 @@ namespace SELRENEX.Unity.Game
       /// <summary>What keeping the objective open costs each step of the hub's objective flow.</summary>
       [SerializeField]
       public int m_CostToMaintain;
+
+      /// <summary>
+      /// The objective as a work order hands it out: its type, the two properties it asks for, how many, whether
+      /// its kind is limited in the pool, and the collect groups and categories that offer it.
+      /// </summary>
+      [Serializable]
+      public struct GroupBound
+      {
+         public string ParentType;
+         public string Name;
+      }
+
+      [Serializable]
+      public class CollectGroup
+      {
+         public GroupBound m_LowerBounds;
+         public GroupBound m_UpperBounds;
+      }
+
+      [Serializable]
+      public class CollectObjectives
+      {
+         public bool canBeInHabWorkTable;
+         public bool isMainWorkTable = true;
+         public System.Collections.Generic.List<CollectGroup> groupsToCollect = new System.Collections.Generic.List<CollectGroup>();
+         public System.Collections.Generic.List<CollectGroup> categoriesToCollect = new System.Collections.Generic.List<CollectGroup>();
+      }
+
+      public ObjectiveType objectiveType;
+      public string property1;
+      public string property2;
+      public int count = 1;
+      public bool limitTypesGenerated;
+      public CollectObjectives m_CollectObjectives = new CollectObjectives();
 
    }
 

@@ -35,6 +35,10 @@ namespace SELRENEX.Unity.Game
 		public string mCutsceneData;
 		public System.Collections.Generic.List<PlayerActionTrackerAsset.PlayerActionEvent> mAdditionalActions;
 
+		/// <summary>The work order's group: its entity and the object that shows it.</summary>
+		public Entity Entity;
+		public UnityEngine.GameObject GameObject;
+
 		public ObjectiveGroup(ObjectiveEntry objective0, ObjectiveEntry objective1, LevelBounds bounds, bool noDelayOnInitAndComplete, float timeActive, ObjectiveWaitType waitType) : this()
 		{
 			ObjectiveGroupEntry.ObjectivePair pair0 = ObjectiveGroupEntry.ObjectivePair.From(objective0);

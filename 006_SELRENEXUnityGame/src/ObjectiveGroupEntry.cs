@@ -147,5 +147,23 @@ namespace SELRENEX.Unity.Game
       public int ObjectiveID => ID.Value;
       /// <summary>The group's kind: the kind of its first objective.</summary>
       public ObjectiveGroupType.Kind Type => Objective0Pair.ObjectiveType.mKind;
+
+      /// <summary>The group as a work order builds it: whether it draws on the shared level groups, its objectives, how many a shared level objective makes, whether it is a map or breach group, its upgrade tree paths, and the entity and object made for it.</summary>
+      [Serializable]
+      public struct SharedGroupSettings
+      {
+         public bool m_UseSharedGroups;
+      }
+
+      [SerializeField] public SharedGroupSettings sharedGroups;
+      [SerializeField] public List<ObjectiveEntry> objectives = new List<ObjectiveEntry>();
+      [SerializeField] public int numObjectives = 1;
+      [SerializeField] public bool isMapObjectiveGroup;
+      [SerializeField] public bool isBreachObjectiveGroup;
+      [SerializeField] public UpgradeTreePathAsset[] m_UpgradeTreePaths;
+      public global::Unity.Entities.Entity entity;
+      public GameObject gridObject;
+
+      public UpgradeTreePathAsset[] GetUpgradeTreePaths() => m_UpgradeTreePaths ?? new UpgradeTreePathAsset[0];
    }
 }

@@ -91,10 +91,16 @@ namespace SELRENEX.Unity.Game
             var objectiveToCollectCount = ObjectiveUtility.TrulyFinalObjectives.Length;
             mCheckedCollectObjectObjectives = new bool[objectiveToCollectCount];
             mCheckedCollectCategoryObjectives = new bool[objectiveToCollectCount];
+
+            Services.Events.Register<SellModuleEvent>(SellModuleHandler);
+            Services.Events.Register<LoadFrontEndEvent>(OnLoadFrontEnd);
         }
 
         void ISetUp.TearDown()
         {
+            Services.Events.Unregister<SellModuleEvent>(SellModuleHandler);
+            Services.Events.Unregister<LoadFrontEndEvent>(OnLoadFrontEnd);
+
             // Destroys the objective group's scene object only when a group entity exists, then
             // resets the group to its default.
             if (UpgradeTreeUtility.CurrentObjectiveGroup.Entity != Entity.Null)
@@ -106,7 +112,6 @@ namespace SELRENEX.Unity.Game
 
             if (mSettings != null)
             {
-                Resources.UnloadAsset(mSettings);
                 mSettings = null;
             }
 
@@ -630,7 +635,7 @@ namespace SELRENEX.Unity.Game
 
                 if( TryFindNextGuaranteedYield( manifestEntity, difficulty, out remainingYield, out entity ) )
                 {
-                    var tags = new[] { new TagType.Data() };
+                    var tags = new[] { TagType.Default };
                     AddTags( entity, tags );
                 }
             }
@@ -640,7 +645,7 @@ namespace SELRENEX.Unity.Game
 
                 if( TryFindNormalYield( manifestEntity, difficulty, out entity ) )
                 {
-                    var tags = new[] { new TagType.Data() };
+                    var tags = new[] { TagType.Default };
                     AddTags( entity, tags );
                 }
             }
@@ -842,6 +847,7 @@ namespace SELRENEX.Unity.Game
             mWeightedObjectives.Clear();
             mCollectObjectObjectives.Clear();
             mCollectCategoryObjectives.Clear();
+            NewObjectives.Clear();
         }
 
         public void SellModuleHandler(SellModuleEvent ev)
@@ -853,5 +859,8 @@ namespace SELRENEX.Unity.Game
         {
             ClearContainers();
         }
+
+        /// <summary>The entities of the game's world, where the work order's objectives and groups are made.</summary>
+        public EntityManager EntityManager => global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
     }
 }

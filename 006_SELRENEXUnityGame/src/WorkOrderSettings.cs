@@ -95,5 +95,13 @@ namespace SELRENEX.Unity.Game
       public List<ObjectivePATDeathPair> DeathPATPairs => m_DeathPATs;
       public List<VelocityReachedPATPair> VelocityPATs => m_VelocityPATs;
       #endregion
+
+      /// <summary>The objectives of the campaign's work orders, and the objective groups of its levels.</summary>
+      [SerializeField]
+      public List<global::Objective.ObjectiveData> m_Objectives = new List<global::Objective.ObjectiveData>();
+      [SerializeField]
+      public List<ObjectiveGroupEntry> m_LevelGroups = new List<ObjectiveGroupEntry>();
+      public List<global::Objective.ObjectiveData> Objectives => m_Objectives;
+      public List<ObjectiveGroupEntry> LevelGroups => m_LevelGroups;
    }
 }
