@@ -8,5 +8,11 @@ namespace SELRENEX.Unity.Core.Rendering
     /// </summary>
     public class SetRenderSettings : MonoBehaviour
     {
+        /// <summary>The level's fog while the sensors are up, and its fog in play.</summary>
+        [SerializeField] public FogSettingsAsset m_SensorsFogSettings;
+        [SerializeField] public FogSettingsAsset m_GameFogSettings;
+
+        public FogSettingsAsset SensorsFogSettings => m_SensorsFogSettings;
+        public FogSettingsAsset GameFogSettings => m_GameFogSettings;
     }
 }
