@@ -1,7 +1,4 @@
-using SELRENEX.Core.Archives;
 using SELRENEX.Game.Data;
-using Core.Serialization;
-using Gameplay.Archives;
 using UnityEngine;
 using UnityEngine.VFX;
 using Unity.Entities;
@@ -9,8 +6,6 @@ using Carbon.Core.Unity;
 using Unity.Collections;
 using Unity.Physics;
 using UnityEngine.Assertions;
-using Gameplay.Components;
-using Gameplay.ECS.Systems;
 using Unity.Physics.Systems;
 using Carbon.Core;
 using RetroLookProHDRP.Effects.DigitalDistortion;
