@@ -232,6 +232,8 @@ namespace SELRENEX.Unity.Game
             mUpdateRegistry = new UpdateRegistry();
             mCoreServices.Add<IUpdateService>(mUpdateRegistry);
             mCoreServices.Add(new AutomationService());
+            // The settings, as the screens request them.
+            mCoreServices.Add<MainSettings>(settings);
 
             InitializeCoreWwiseServices(settings);
 
@@ -501,6 +503,9 @@ namespace SELRENEX.Unity.Game
             var backButton = new BackButtonService();
             mGlobalServices.Add(backButton);
             mUpdateRegistry.Add(backButton);
+
+            // Puts the screens' theme mods in force.
+            mGlobalServices.Add<SELRENEX.Unity.Core.GUI.ThemeService>(new SELRENEX.Unity.Core.GUI.ThemeService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -561,7 +566,13 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<UpgradeService>(new UpgradeService());
             // Builds the work orders' objectives for missions and single tutorials.
             mGlobalServices.Add<WorkOrderService>(new WorkOrderService());
+            // The player's equipment, currencies and character as the equipment screen reads them.
+            mGlobalServices.Add<InventoryService>(new InventoryService());
+            mGlobalServices.Add<CurrencyService>(new CurrencyService());
+            mGlobalServices.Add<SELRENEX.Unity.Core.Player.PlayerAdapter>(SELRENEX.Unity.Core.Player.PlayerAdapter.Instance);
             mGlobalServices.Add<IEntityPrefabResolverService>(new EntityPrefabResolverService());
+            // Keeps the player's sticker placements and shows them on the scene's sticker slots.
+            mGlobalServices.Add<StickerApplicationService>(new StickerApplicationService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

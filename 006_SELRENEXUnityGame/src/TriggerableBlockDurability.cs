@@ -37,6 +37,11 @@ namespace SELRENEX.Unity.Game
             {
                 BlockState = false;
             }
+
+            /// <summary>Whether repairs are blocked, as the equipment screen reads the block state.</summary>
+            public bool BlockRepairs => BlockState;
+            /// <summary>A blocked durability hides the durability bars.</summary>
+            public bool VisibleDurabilityBar => !BlockState;
         }
 
 
