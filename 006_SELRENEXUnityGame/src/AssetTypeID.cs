@@ -153,6 +153,29 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The asset's ID as its shared component holds it.</summary>
         public static implicit operator AssetTypeID<T>(AssetID<T> id) => new AssetTypeID<T>(id.Value);
+
+        public static AssetTypeID<T> INVALID_ASSET_ID => None;
+
+        /// <summary>The asset an entity stands for (its AssetTypeIDComponent); None when it names none.</summary>
+        public static AssetTypeID<T> GetIDFromComponent(global::Unity.Entities.Entity entity, global::Unity.Entities.EntityManager entityManager)
+        {
+            return entityManager.Exists(entity) && entityManager.HasComponent<AssetTypeIDComponent<T>>(entity) ? entityManager.GetComponentData<AssetTypeIDComponent<T>>(entity).ID : None;
+        }
+
+        public static AssetTypeID<T> GetIDFromComponent(global::Unity.Entities.Entity entity)
+        {
+            return GetIDFromComponent(entity, global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager);
+        }
+
+        /// <summary>Takes the entity's navigation off its ship, as it is taken along another navigation.</summary>
+        public static void SwapNavigationComponents(global::Unity.Entities.Entity entity, global::Unity.Entities.EntityManager entityManager, global::Unity.Entities.EntityCommandBuffer commandBuffer)
+        {
+            if (!entityManager.HasComponent<NavigationComponent>(entity))
+                return;
+            NavigationComponent navigation = entityManager.GetComponentData<NavigationComponent>(entity);
+            navigation.ParentShip = global::Unity.Entities.Entity.Null;
+            commandBuffer.SetComponent(entity, navigation);
+        }
     }
 
 

@@ -10,7 +10,6 @@ using static Unity.Entities.ComponentType;
 using Part = SELRENEX.Unity.Game.PartComponent;
 using static Unity.Mathematics.math;
 using float3 = Unity.Mathematics.float3;
-using Collider = SELRENEX.Unity.Game.Collider;
 
 namespace SELRENEX.Unity.Game {
     [UpdateBefore(typeof(AccelerationForceApplicationSystem))]
@@ -20,12 +19,12 @@ namespace SELRENEX.Unity.Game {
 
         public BargeSettings Settings => GBD2Settings.GetSettingsObjectInResources<BargeSettings>() ?? BargeSettings.DefaultBargeSettings;
 
-        protected override void OnCreate() {
+        public override void OnCreate() {
             mBargeSystem = World.GetOrCreateSystem<BargeSystem>();
-            Utilities.VerifyInitialization(this);
+            BargeUtilities.VerifyInitialization(this);
         }
 
-        protected override void OnUpdate() {
+        public override void OnUpdate() {
             this.RunOnBarge();
         }
 
@@ -36,6 +35,18 @@ namespace SELRENEX.Unity.Game {
             var pushedVelocity = ((Vector3) affectedRigidbody.position + forceVelocity) - (Vector3) affectedRigidbody.position;
             var pushAcceleration = forceStrength * pushedVelocity.normalized;
             return pushAcceleration;
+        }
+
+        /// <summary>Pushes the bodies of the objects being salvaged onto the barge in through its valid entrance.</summary>
+        public void RunOnBarge() {
+            var settings = Settings;
+            foreach (var gameObj in mBargeSystem.HighlightedValidObjects) {
+                var body = gameObj != null ? gameObj.GetComponent<UnityEngine.Rigidbody>() : null;
+                if (body == null || body.isKinematic) {
+                    continue;
+                }
+                body.AddForce(GetForceToAdd(settings.ValidEntranceDirection, settings.ForceStrength, body), ForceMode.Acceleration);
+            }
         }
     }
 }

@@ -77,5 +77,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The share of its health a part loses as the barge takes it in.</summary>
         public float bargeBaseDamage;
+
+        /// <summary>The settings used when none are found in the resources.</summary>
+        public static BargeSettings DefaultBargeSettings => new BargeSettings();
     }
 }

@@ -87,11 +87,11 @@ namespace SELRENEX.Unity.Game {
             }
         }
 
-        protected override void OnCreate() {
-            Utilities.VerifyInitialization(this);
+        public override void OnCreate() {
+            BargeUtilities.VerifyInitialization(this);
         }
 
-        protected override void OnDestroy() {
+        public override void OnDestroy() {
             CleanBarge();
         }
 
@@ -99,7 +99,7 @@ namespace SELRENEX.Unity.Game {
         /// Each frame the barge indicator and highlight sets are reset first, then rebuilt from the
         /// current hover target.
         /// </summary>
-        protected override void OnUpdate() {
+        public override void OnUpdate() {
             // The barge quadrant object must be registered in IDtoObject; only the first indicator
             // found under it is used.
             var quadrantIndicatorArray = GBD2Core.IDtoObject[SharedStatePlayerProspector.BargeQuadrantID].GetComponentsInChildren<BargeQuadrantIndicatorReference>();
@@ -295,7 +295,7 @@ namespace SELRENEX.Unity.Game {
 
             if (hierarchyParentObject.TryGetComponent(out RespawnerComponent respawnerReference)) {
                 var settingsRef = SharedStateCustomerCoreConfiguration.GameSettingsReference;
-                var world = World.DefaultGameObjectInjectionWorld;
+                var world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
                 var respawn = world.EntityManager;
 
                 var respawnerEntity = respawnerReference.RespawnEntity;
@@ -545,14 +545,14 @@ namespace SELRENEX.Unity.Game {
             SalvageableHelpers.CurrentID = 0;
             SharedStatePlayerProspector.BargeCameraAnchorPoint.transform.localPosition = new Vector3(0, 0, 0);
 
-            Utilities.FillObj(RootEntitySet);
-            Utilities.FillObj(RootEntitySet);
-            Utilities.FillObj(HighlightedValidObjects);
-            Utilities.FillObj(HighlightedInvalidObjects);
-            Utilities.FillObj(CurrentHighlightCubes);
+            BargeUtilities.FillObj(RootEntitySet);
+            BargeUtilities.FillObj(RootEntitySet);
+            BargeUtilities.FillObj(HighlightedValidObjects);
+            BargeUtilities.FillObj(HighlightedInvalidObjects);
+            BargeUtilities.FillObj(CurrentHighlightCubes);
 
-            Utilities.FillObj(SharedStatePlayerProspector.SpotterAPI.FoundCubes);
-            Utilities.FillObj(SharedStatePlayerProspector.BargeCameraAnchorPoint.HighlightsTaken);
+            BargeUtilities.FillObj(SharedStatePlayerProspector.SpotterAPI.FoundCubes);
+            BargeUtilities.FillObj(SharedStatePlayerProspector.BargeCameraAnchorPoint.HighlightsTaken);
             // needs to reset on state change
             SalvageStickerRelayScoreUtilities.FirstBoardingAccountedItems.Clear();
         }
@@ -560,6 +560,14 @@ namespace SELRENEX.Unity.Game {
         public struct EntityPendingSalvage {
             public Entity EntityToSalvage;
             public GameObject HierarchyParentObject;
+        }
+
+        /// <summary>
+        /// The fixed parts of the ship (objects without a body of their own) go first, then the loose ones, each in
+        /// the order they came; entries without a scene object go last.
+        /// </summary>
+        public static IEnumerable<EntityPendingSalvage> SortEntitiesThatNeedToBeSalvagedIntoValidSalvageOrder(List<EntityPendingSalvage> pending) {
+            return pending.OrderBy(entry => entry.HierarchyParentObject == null ? 2 : entry.HierarchyParentObject.GetComponent<Rigidbody>() != null ? 1 : 0);
         }
     }
 }

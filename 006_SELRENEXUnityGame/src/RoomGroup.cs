@@ -9,6 +9,8 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public struct RoomGroup : IComponentData
     {
+        /// <summary>What the barge quadrant shows for the group.</summary>
+        public BargeQuadrantData BargeQuadrantData;
         public PressurizationState PressurizationState;
         public PressurizationState TargetPressurizationState;
         /// <summary>The pressurization state at which the doors between the group's rooms open.</summary>

@@ -72,6 +72,12 @@ namespace Unity.Entities
             AddToEntity(entityManager, gameObject, e);
             return e;
         }
+        /// <summary>Queues a new entity that carries the component, for when the buffer plays back.</summary>
+        public static void AddToEntity(EntityCommandBuffer commandBuffer, Component component)
+        {
+            Entity e = commandBuffer.CreateEntity();
+            commandBuffer.AddComponentObject(e, component);
+        }
         public static void AddToEntity(EntityManager entityManager, GameObject gameObject, Entity entity)
         {
             foreach (Component c in gameObject.GetComponents<Component>())

@@ -59,6 +59,9 @@ namespace UnityEngine
         public float angularDrag { get; set; } = 0.05f;
         public bool useGravity { get; set; } = true;
         public bool isKinematic { get; set; }
+        /// <summary>The same flags under the names the game's entity copies of a body use.</summary>
+        public bool IsKinematic { get { return isKinematic; } set { isKinematic = value; } }
+        public float Mass { get { return mass; } set { mass = value; } }
         public bool detectCollisions { get; set; } = true;
         public float maxAngularVelocity { get; set; } = 7f;
         public Vector3 centerOfMass { get; set; }

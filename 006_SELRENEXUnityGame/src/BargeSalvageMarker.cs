@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>Where on the barge a salvaged object is put.</summary>
+    public class BargeSalvageMarker : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>An objective of a mission.</summary>
+    public class ObjectiveAsset : TypeAsset<ObjectiveAsset>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>How far the resources of a respawn request are loaded.</summary>
+    public enum ResourceLoadFlag
+    {
+        ResourceUnloaded,
+        ResourceLoading,
+        ResourcedLoaded,
+    }
+}

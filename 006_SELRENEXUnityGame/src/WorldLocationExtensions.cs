@@ -1,0 +1,13 @@
+using Unity.Entities;
+
+namespace SELRENEX.Unity.Game
+{
+    public static class WorldLocationExtensions
+    {
+        /// <summary>Where the entity is; an entity without a location is at the origin of world 0.</summary>
+        public static WorldLocationComponent GetComponentDataWorldLocation(this EntityManager entityManager, Entity entity)
+        {
+            return entityManager.HasComponent<WorldLocationComponent>(entity) ? entityManager.GetComponentData<WorldLocationComponent>(entity) : default;
+        }
+    }
+}
