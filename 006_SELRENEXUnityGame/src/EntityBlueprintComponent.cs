@@ -225,7 +225,13 @@ namespace SELRENEX.Unity.Game
 		/// <summary>Raised for every blueprint that finished making its entity.</summary>
 		public static event OnInitializedDelegate OnEntityBlueprintInitialized;
 
-		public static void RaiseEntityBlueprintInitialized(EntityBlueprintComponent ebc) => OnEntityBlueprintInitialized?.Invoke(ebc);
+		public static void RaiseEntityBlueprintInitialized(EntityBlueprintComponent ebc)
+		{
+			OnEntityBlueprintInitialized?.Invoke(ebc);
+			Services.Events.Fire(EntityBlueprintComponentInitializedEvent.GetEvent(ebc));
+		}
+		/// <summary>The entity that holds the data the blueprint gave it, as the blueprint's readers name it.</summary>
+		public Entity EBD => mEntity;
 
 		/// <summary>The world the blueprint's entity lives in (the destruction world).</summary>
 		public global::Unity.Entities.World World => DestructionUtility.DestructionWorld;
@@ -286,6 +292,7 @@ namespace SELRENEX.Unity.Game
 			foreach (object componentObject in mPendingComponentObjects)
 				entityManager.AddComponentObject(entity, componentObject);
 			mPendingComponentObjects.Clear();
+			RaiseEntityBlueprintInitialized(this);
 			return entity;
 		}
 		/// <summary>Lets go of the entity the blueprint was applied onto; false when it wasn't this blueprint's.</summary>
@@ -295,6 +302,23 @@ namespace SELRENEX.Unity.Game
 				return false;
 			mEntity = Entity.Null;
 			return true;
+		}
+
+		/// <summary>
+		/// Hands the chunks that hold this blueprint's entity to the callback, if the entity has a
+		/// component of that type; the callback is not called otherwise.
+		/// </summary>
+		public void QueryForChunksWithComponent(System.Type componentType, System.Action<List<ArchetypeChunk>, EntityManager> onChunks)
+		{
+			if (!TryGetEntity(out Entity entity) || !mEntityManager.Exists(entity) || !mEntityManager.HasComponent(entity, componentType))
+				return;
+			var chunks = new List<ArchetypeChunk>();
+			foreach (ArchetypeChunk chunk in mEntityManager.CreateEntityQuery(componentType).CreateArchetypeChunkArray(global::Unity.Collections.Allocator.Temp))
+			{
+				if (System.Array.IndexOf(chunk.GetNativeArray(default(EntityTypeHandle)).ToArray(), entity) >= 0)
+					chunks.Add(chunk);
+			}
+			onChunks(chunks, mEntityManager);
 		}
 	}
 }
