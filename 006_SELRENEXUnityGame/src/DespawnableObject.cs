@@ -2,9 +2,14 @@ using UnityEngine;
 
 namespace SELRENEX.Unity.Game
 {
-    /// <summary>The entity groups of the structures.</summary>
-    public static class StructureData
+    /// <summary>The entity groups of the structures, and the data of a structure group: its hit points and the size
+    /// of its parts in the world and in grid cells.</summary>
+    public class StructureData
     {
+        public float HitPoints;
+        public global::Unity.Mathematics.float3 PartDimensionsWS = new global::Unity.Mathematics.float3(1f, 1f, 1f);
+        public global::Unity.Mathematics.int2 PartDimensionsGS = new global::Unity.Mathematics.int2(1, 1);
+
         /// <summary>The group of fodder: small pieces that are swept away rather than crushed.</summary>
         public const int kFodderEntityID = 1;
     }

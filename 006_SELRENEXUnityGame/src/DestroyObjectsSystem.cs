@@ -195,5 +195,22 @@ namespace SELRENEX.Unity.Game
         }
 
         #endregion
+
+        /// <summary>
+        /// The structure-grid entities that are held (grabbed) right now, and the grabbed or physics entities that
+        /// were handed to each structure group to destroy with it.
+        /// </summary>
+        public readonly HashSet<Entity> mStructureGridGrabbedEntities = new HashSet<Entity>();
+        public readonly Dictionary<int, List<Entity>> mGroupEntities = new Dictionary<int, List<Entity>>();
+
+        public bool IsInStructureGridGrabbedList(Entity entity) => mStructureGridGrabbedEntities.Contains(entity);
+
+        public void AddGrabbedOrPhysicsEntityToGroup(Entity entity, int groupIndex)
+        {
+            if (!mGroupEntities.TryGetValue(groupIndex, out List<Entity> entities))
+                mGroupEntities[groupIndex] = entities = new List<Entity>();
+            if (!entities.Contains(entity))
+                entities.Add(entity);
+        }
     }
 }

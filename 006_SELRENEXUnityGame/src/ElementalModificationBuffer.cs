@@ -18,5 +18,6 @@ namespace SELRENEX.Unity.Game {
         public ElementalType Type { get => ModType; set => ModType = value; }
         /// <summary>What a machine part holds of this element: its stored amount and capacity.</summary>
         public ElementalModificationComponent Modification;
+        public Entity Modifier { get => Instigator; set => Instigator = value; }
     }
 }

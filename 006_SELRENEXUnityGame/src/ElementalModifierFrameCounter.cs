@@ -8,5 +8,8 @@ namespace SELRENEX.Unity.Game
     public struct ElementalModifierFrameCounter : IComponentData
     {
         public int FramesRemaining;
+        /// <summary>The frames an entity marked for destruction still lives, and a counter that starts there.</summary>
+        public const int kDefaultDestructionFrameDepth = 3;
+        public static ElementalModifierFrameCounter Default => new ElementalModifierFrameCounter { FramesRemaining = kDefaultDestructionFrameDepth };
     }
 }

@@ -135,5 +135,15 @@ namespace SELRENEX.Unity.Game
 			public int PreloadCount;
 			public int MaxPerFrame;
 		}
+
+		/// <summary>How long an explosion lasts: the explosion system waits that long before the next.</summary>
+		[SerializeField] public ExplosionSettings m_Explosion = new ExplosionSettings();
+		public ExplosionSettings Explosion => m_Explosion;
+
+		[System.Serializable]
+		public class ExplosionSettings
+		{
+			public float Duration;
+		}
 	}
 }

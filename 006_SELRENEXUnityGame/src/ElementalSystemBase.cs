@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Unity.Entities;
+using Unity.Mathematics;
 
 namespace SELRENEX.Unity.Game
 {
@@ -75,5 +76,31 @@ namespace SELRENEX.Unity.Game
         public ComponentDataFromEntity<VatCook> mCookingState => GetComponentDataFromEntity<VatCook>(true);
         public MonsterAsset mMonsterAsset;
         public EliteMonsterAsset mEliteMonsterAsset;
+
+        /// <summary>
+        /// What the explosions work with: the structures, destruction, forces, effects, settings, clocks, aggravated
+        /// rats, the explosion system itself, and the barriers that play back their commands.
+        /// </summary>
+        StructureSystem mStructureSystemInstance;
+        public StructureSystem mStructureSystem => mStructureSystemInstance ??= new StructureSystem(this);
+        public DestroyObjectsSystem mDestroyObjectsSystem => World.GetOrCreateSystem<DestroyObjectsSystem>();
+        public ExplosionSystem mExplosionSystem => World.GetOrCreateSystem<ExplosionSystem>();
+        public readonly VirtualGenSystem mVirtualGenSystem = new VirtualGenSystem();
+        public readonly FXSystem mFXSystem = new FXSystem();
+        public readonly SettingsSystem mSettingsSystem = new SettingsSystem();
+        public readonly ClockSystem mClockSystem = new ClockSystem();
+        public readonly RatRecursionSystem mRatResursionSystem = new RatRecursionSystem();
+        public EntityCommandBufferSystem mElementalBarrier => World.GetOrCreateSystem<CarbonEntityCommandBufferSystem>();
+        public EntityCommandBufferSystem mPostEndPresSimBarrier => World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
+
+        /// <summary>
+        /// The share of a structure group's damage that one part takes: the damage spread over the cells of the
+        /// group's face across the two given axes.
+        /// </summary>
+        public float CalculateSubdividedSGDamage(StructureData data, StructureState state, StructurePart part, float damage, int axis0, int axis1)
+        {
+            int3 cells = new int3(data.PartDimensionsGS, 1);
+            return damage / math.max(1, cells[axis0] * cells[axis1]);
+        }
     }
 }

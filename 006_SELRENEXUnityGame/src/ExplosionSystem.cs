@@ -10,6 +10,8 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using CarbonUtility;
 using Profiling = Unity.Profiling;
+using DestroyEntity = SELRENEX.Unity.Game.DestroyEntityTag;
+using Prefab = SELRENEX.Unity.Game.FXPrefabAsset;
 
 namespace SELRENEX.Unity.Game
 {
@@ -427,7 +429,7 @@ namespace SELRENEX.Unity.Game
                     {
                         if (mFXSystem.UtilizeMaterialsSharedFXGraph(exploderEntity, EntityManager, m))
                         {
-                            FX fxData = FX.Get();
+                            FXEntityPool fxData = FXEntityPool.Get();
                             ref MaterialPropertyFXData materialPropertyFxData = ref fxData.AcquireNoFlush((uint)ModifiablePrefabs.MaterialProperties);
                             
                             materialPropertyFxData.Material = meshRenderer.Value.materials[m];
@@ -970,5 +972,11 @@ namespace SELRENEX.Unity.Game
             }
             ProfilerExtension.EndSample();
         }
+
+        /// <summary>The damage and push that explosions give the player, where a setting overrides them.</summary>
+        public ExplosiveDamageSettings? mPlayerDamageOverride;
+        public ExplosiveForceSettings? mPlayerForceOverride;
+        public ExplosiveDamageSettings GetOverriddenPlayerDamageSettings(out bool isValid) { isValid = mPlayerDamageOverride.HasValue; return mPlayerDamageOverride.GetValueOrDefault(); }
+        public ExplosiveForceSettings GetOverriddenPlayerForceSettings(out bool isValid) { isValid = mPlayerForceOverride.HasValue; return mPlayerForceOverride.GetValueOrDefault(); }
     }
 }

@@ -14,5 +14,7 @@ namespace SELRENEX.Unity.Game {
         public float ExplosionDamage;
         public float PlayerDamageRadius;
         public float PlayerExplosionDamage;
+        /// <summary>The damage of the blast.</summary>
+        public float Damage;
     }
 }

@@ -11,5 +11,13 @@ namespace SELRENEX.Unity.Game {
     public struct ExplosiveShatterSettings : IComponentData
     {
         public VaporizationInfo VaporizationInfo;
+        /// <summary>
+        /// Whether only parts of the explosive's own structure group shatter, whether a connection may shatter, how
+        /// far from the explosive a part still shatters, and the integrity damage a part outside the group takes.
+        /// </summary>
+        public bool RequireSGToShatter;
+        public bool AllowConnectionShatter;
+        public float MaxDistFromIncendiary;
+        public float IntegrityDamage;
     }
 }

@@ -39,6 +39,8 @@ namespace SELRENEX.Unity.Game
         /// default(ModifyHealth) with every field zeroed and Instigator equal to Entity.Null.
         /// </summary>
         static public ModifyHealth None {[MethodImpl(MethodImplOptions.NoInlining)]get; }
+        /// <summary>The instigator, under the name the explosions use.</summary>
+        public Entity Entity { get => mInstigator; set => mInstigator = value; }
     }
 
     /// <summary>
@@ -110,5 +112,7 @@ namespace SELRENEX.Unity.Game
         /// zeroed.
         /// </summary>
         static public ModifyObjectIntegrity None {[MethodImpl(MethodImplOptions.NoInlining)]get; }
+        /// <summary>The instigator, under the name the explosions use.</summary>
+        public Entity Entity { get => mInstigator; set => mInstigator = value; }
     }
 }

@@ -20,5 +20,7 @@ namespace SELRENEX.Unity.Game
     {
         public float3 Value;
         public static Velocity None => default;
+        /// <summary>The linear velocity.</summary>
+        public float3 Linear { get => Value; set => Value = value; }
     }
 }

@@ -57,7 +57,15 @@ namespace SELRENEX.Unity.Game
             Part2 = null;
             JointTransformTo1 = default;
             JointTransformTo2 = default;
+            IslandIndex = 0;
+            SplitChunk = default;
+            SGMember = default;
         }
+
+        /// <summary>The island a shatter splits, the chunk it breaks off and how, and the structure group member.</summary>
+        public int IslandIndex;
+        public (global::Unity.Entities.Entity, BreakChunkType) SplitChunk;
+        public StructureGroupMember SGMember;
     }
 
     /// <summary>

@@ -50,5 +50,8 @@ namespace SELRENEX.Unity.Game
 		{
 			return GroupEntity.GetHashCode();
 		}
+		/// <summary>The group entity, and the index of the member in its group.</summary>
+		public Entity Entity => GroupEntity;
+		public int Index;
 	}
 }

@@ -452,7 +452,7 @@ namespace SELRENEX.Unity.Game
         public StructurePartMaterial Material => m_Material;
 
         public Entity StructureEntity => Entity;
-        public Vector3 WorldPosition => transform.position;
+        public global::Unity.Mathematics.float3 WorldPosition => transform.position;
         public CursorState Icon => CursorState.None;
         public int Layer => gameObject.layer;
 
@@ -659,5 +659,21 @@ namespace SELRENEX.Unity.Game
             }
             return newPart;
         }
+
+        /// <summary>
+        /// Where the part sits in its structure's grid (its cell, and its offset in cells from the structure's
+        /// centre), its rotation in the world, its integrity (the object integrity of its entity), the hash of its
+        /// data, how it breaks off, and the structure that owns it (the root structure group, else itself).
+        /// </summary>
+        [SerializeField] public global::Unity.Mathematics.int3 m_GridPosition;
+        [SerializeField] public global::Unity.Mathematics.int3 m_GridDisp;
+        [SerializeField] public int m_BreakChunkType;
+        public global::Unity.Mathematics.int3 GridPosition => m_GridPosition;
+        public global::Unity.Mathematics.int3 GridDisp => m_GridDisp;
+        public int BreakChunkType => m_BreakChunkType;
+        public global::Unity.Mathematics.quaternion WorldRotation => transform.rotation;
+        public int DataHash => m_StructurePartAsset != null ? m_StructurePartAsset.GetHashCode() : name.GetHashCode();
+        public float Integrity => TryGetEntity(out EntityManager em, out Entity entity) && em.HasComponent<ObjectIntegrityComponent>(entity) ? em.GetComponentData<ObjectIntegrityComponent>(entity).Value : 0f;
+        public Entity Owner => RootVaporizationGroup != Entity.Null ? RootVaporizationGroup : (TryGetEntity(out _, out Entity entity) ? entity : Entity.Null);
     }
 }

@@ -114,5 +114,8 @@ namespace Carbon.Core.Unity
             foreach (UnityEngine.VFX.VisualEffect effect in withChildren ? FXObject.GetComponentsInChildren<UnityEngine.VFX.VisualEffect>(true) : FXObject.GetComponents<UnityEngine.VFX.VisualEffect>())
                 effect.Play();
         }
+
+        /// <summary>The component that carries the effect's game object.</summary>
+        public FXElement GameEntity => this;
     }
 }

@@ -1,0 +1,9 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>
+    /// An effect prefab, named by its asset ID.
+    /// </summary>
+    public class FXPrefabAsset : TypeAsset<FXPrefabAsset>
+    {
+    }
+}
