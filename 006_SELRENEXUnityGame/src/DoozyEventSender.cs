@@ -82,5 +82,9 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The option the event was last sent for.</summary>
 		public object mLastOption;
+
+		/// <summary>Sends the event, as SendEvent does.</summary>
+		public void Send() => SendEvent();
+		public void SendCustomEvent() => SendEvent();
 	}
 }

@@ -385,6 +385,10 @@ namespace SELRENEX.Unity.Game
         /// <summary>Sets the key and shows its text at once.</summary>
         public void SetLocKeyAndUpdate(string key) => ChangeFieldValueByStringLocID(key);
 
+        /// <summary>The key the next BuildString shows (set without showing it).</summary>
+        public string messageKeyId { get => m_LocalizationID; set => m_LocalizationID = value; }
+        public void BuildString() => ChangeFieldValueByStringLocID(m_LocalizationID);
+
         /// <summary>Whether the letter spacing is set from code; spacing then sets the text's character spacing.</summary>
         public bool modifySpacing;
 
@@ -419,5 +423,16 @@ namespace SELRENEX.Unity.Game
             get => TMProText != null ? TMProText.color : Color.white;
             set { if (TMProText != null) TMProText.color = value; }
         }
+
+        /// <summary>Shows the key's text again, formatted with the values given (a count, a percentage ...).</summary>
+        public void UpdateText(params object[] formatParams)
+        {
+            mFormatParams = formatParams;
+            mHasFormatParams = formatParams != null && formatParams.Length > 0;
+            RefreshText();
+        }
+        /// <summary>The localization ID (m_LocalizationID) under the name the screens set it by; UpdateLocalizedValue shows it.</summary>
+        public string m_Localization { get => m_LocalizationID; set => m_LocalizationID = value; }
+        public void UpdateLocalizedValue() => RefreshText();
     }
 }
