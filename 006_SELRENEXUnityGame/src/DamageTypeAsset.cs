@@ -40,5 +40,9 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>The damage type of impacts, as the vitality settings name it.</summary>
         public static DamageTypeAsset Impact => Main.Instance?.MainSettings?.VitalitySettings?.m_ImpactDamageType;
+
+        /// <summary>What the game-over report may say of a death by this damage (localization IDs).</summary>
+        [SerializeField] public string[] m_Descriptions = new string[0];
+        public string[] Descriptions => m_Descriptions;
     }
 }

@@ -261,6 +261,7 @@ public partial class GameOverMessageController : MonoBehaviour
 
     private void Awake()
     {
+        EventBus.Register(this);
         mDeathEventsCalled = false;
         Int32 temp;
         // Requests the work-order-failed damage type up front, with the same arguments
@@ -290,6 +291,7 @@ public partial class GameOverMessageController : MonoBehaviour
 
     private void OnDestroy()
     {
+        EventBus.Unregister(this);
     }
 
     private void OnEnable()

@@ -68,5 +68,11 @@ namespace SELRENEX.Unity.Game
     
         /// <summary>The player index of each player input id.</summary>
         public readonly System.Collections.Generic.Dictionary<int, int> mPlayerInputIndexMap = new System.Collections.Generic.Dictionary<int, int>();
+
+        /// <summary>The mission, the level, the engine settings and the profiles, as the game-over report reaches them.</summary>
+        public MissionController MissionController { get; } = new MissionController();
+        public LevelController LevelController { get; } = new LevelController();
+        public EngineSettingsManager EngineSettingsManager { get; } = new EngineSettingsManager();
+        public PlayerProfileManager PlayerProfileManager => PlayerProfileManager.Instance;
     }
 }

@@ -419,5 +419,19 @@ namespace SELRENEX.Unity.Game
             get => TMProText != null ? TMProText.color : Color.white;
             set { if (TMProText != null) TMProText.color = value; }
         }
+
+        /// <summary>The text's localization ID, set as the game-over report sets it; and the arguments its text is formatted with.</summary>
+        public string String
+        {
+            get => LocalizationID;
+            set => ChangeFieldValueByStringLocID(value);
+        }
+
+        public void SetExternalArguments(object[] arguments)
+        {
+            mFormatParams = arguments;
+            mHasFormatParams = arguments != null && arguments.Length > 0;
+            RefreshText();
+        }
     }
 }

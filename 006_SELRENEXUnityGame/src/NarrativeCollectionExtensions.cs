@@ -11,7 +11,7 @@ namespace SELRENEX.Unity.Game
         {
             for (int i = list.Count - 1; i > 0; i--)
             {
-                int j = Random.Range(0, i + 1);
+                int j = UnityEngine.Random.Range(0, i + 1);
                 T swap = list[i];
                 list[i] = list[j];
                 list[j] = swap;
@@ -24,6 +24,24 @@ namespace SELRENEX.Unity.Game
             var list = new List<T>(items);
             list.Shuffle();
             return list;
+        }
+
+        /// <summary>Shuffles the array in place.</summary>
+        public static void Shuffle<T>(this T[] array)
+        {
+            for (int i = array.Length - 1; i > 0; i--)
+            {
+                int j = UnityEngine.Random.Range(0, i + 1);
+                T swap = array[i];
+                array[i] = array[j];
+                array[j] = swap;
+            }
+        }
+
+        /// <summary>A random item of the array, which must not be empty.</summary>
+        public static T Random<T>(this T[] array)
+        {
+            return array[UnityEngine.Random.Range(0, array.Length)];
         }
     }
 }

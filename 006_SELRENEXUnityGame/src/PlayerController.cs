@@ -103,5 +103,16 @@ namespace SELRENEX.Unity.Game
     
         /// <summary>The camera the player looks through.</summary>
         public CameraController CameraController => CameraController.Get();
+
+        /// <summary>Brings the player back after a game over: the respawn starts and finishes for those that follow it.</summary>
+        public void RespawnPlayer()
+        {
+            var started = RespawnEvent.GetEvent();
+            started.State = RespawnEvent.RespawnState.Started;
+            Services.Events.Fire(started);
+            var finished = RespawnEvent.GetEvent();
+            finished.State = RespawnEvent.RespawnState.Finished;
+            Services.Events.Fire(finished);
+        }
     }
 }

@@ -52,7 +52,20 @@ namespace SELRENEX.Unity.Game
         {
             m_DamageTypeID = default;
             m_Instigator = Entity.Null;
+            m_CanRespawn = true;
+            DeathsTilTermination = 0;
+            killerType = KillerType.Unknown;
+            damageTakenEvent = null;
         }
+
+        /// <summary>
+        /// Whether the player comes back from this death, how many deaths are left before the
+        /// profile ends, and what killed it: a kind of killer, or the damage that did.
+        /// </summary>
+        public bool m_CanRespawn = true;
+        public int DeathsTilTermination;
+        public KillerType killerType;
+        public DamageTakenEvent? damageTakenEvent;
 
         /// <summary>Adds or removes a listener of this event on the game's event system.</summary>
         public static void RegisterListener(System.Action<PlayerDeathEvent> listener) => Services.Events.Register(listener);

@@ -25,5 +25,8 @@ namespace SELRENEX.Unity.Game
             /// <summary>The amount repaid on a contract when the profile was loaded.</summary>
             public double ContractRepaidAmount;
         }
+
+        /// <summary>The profile the game-over report shows.</summary>
+        public PlayerProfileAsset SelectedPlayerProfile { get; set; }
     }
 }

@@ -219,6 +219,16 @@ namespace SELRENEX.Unity.Game
             set => sCounts[ID] = value;
         }
 
+        /// <summary>The tracker's count (NumTimesReceived) as the game-over report reads and counts it.</summary>
+        public RegisteredCounter registeredCounter => new RegisteredCounter(this);
+
+        public class RegisteredCounter
+        {
+            public readonly PlayerActionTrackerAsset mTracker;
+            public RegisteredCounter(PlayerActionTrackerAsset tracker) { mTracker = tracker; }
+            public int Count { get => mTracker.NumTimesReceived; set => mTracker.NumTimesReceived = value; }
+        }
+
         /// <summary>The count of the tracker with the ID; -1 for a tracker never counted.</summary>
         public static int GetPATCountFromID(AssetTypeID<PlayerActionTrackerAsset> id)
         {

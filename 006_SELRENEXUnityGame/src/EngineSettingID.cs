@@ -1,0 +1,8 @@
+namespace SELRENEX.Unity.Game
+{
+    /// <summary>The engine settings by name.</summary>
+    public enum EngineSettingID
+    {
+        TrainingRankLevel
+    }
+}
