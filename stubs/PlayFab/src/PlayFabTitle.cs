@@ -1,4 +1,4 @@
-// Stand-in for the online service (PlayFab) itself: the title's players, their linked accounts, its news, and the
+// Stand-in for the online service (PlayFab) itself: the title's players, their linked accounts and their data, its news, and the
 // cloud-script functions, held in this process. Statistics that are posted are kept and read back by the leaderboard
 // and statistic functions; FetchBuildInfo compares the client's version with the live build the title publishes; a
 // function that the title does not hold answers CloudScriptNotFound.
@@ -35,6 +35,7 @@ namespace PlayFab
             s_Functions["UpdatePlayerStatistic"] = UpdatePlayerStatistic;
             s_Functions["FetchPlayerStatistic"] = FetchPlayerStatistic;
             s_Functions["GetLeaderboard"] = GetLeaderboard;
+            s_Functions["GetFriendLeaderboard"] = GetFriendLeaderboard;
             s_Functions["UpdatePlayerTitleData"] = UpdatePlayerTitleData;
             s_Functions["GetPlayerTitleData"] = GetPlayerTitleData;
             s_Functions["UpdatePlayerEvent"] = p => WriteEvent("player", p);
@@ -175,6 +176,22 @@ namespace PlayFab
             return new { Leaderboard = entries, Version = Get(parameter, "LeaderboardVersion") ?? 0L };
         }
 
+        /// <summary>
+        /// LeaderboardName, IncludePlayerEntry: the board of the player's friends. The title holds no friend lists, so the
+        /// board holds the player's own posted value alone, when it is asked for.
+        /// </summary>
+        private static object GetFriendLeaderboard(JsonObject parameter)
+        {
+            string name = Get(parameter, "LeaderboardName") as string;
+            List<object> entries = new List<object>();
+            long value;
+            if (Convert.ToBoolean(Get(parameter, "IncludePlayerEntry") ?? false) && name != null && StatisticsOf(Player).TryGetValue(name, out value))
+            {
+                entries.Add(new { DisplayName = Player, PlayFabId = Player, Position = 0, StatValue = value });
+            }
+            return new { Leaderboard = entries, Version = Get(parameter, "LeaderboardVersion") ?? 0L };
+        }
+
         private static object UpdatePlayerTitleData(JsonObject parameter)
         {
             s_TitleData[Player] = parameter;
@@ -211,6 +228,54 @@ namespace PlayFab
             written["Body"] = Get(parameter, "Body");
             Events.Add(written);
             return new { EventData = written };
+        }
+            private static readonly Dictionary<string, Dictionary<string, UserDataRecord>> s_UserData = new Dictionary<string, Dictionary<string, UserDataRecord>>();
+        private static uint s_UserDataVersion;
+
+        /// <summary>Sets and removes keys of the signed-in player's data; answers the data's new version.</summary>
+        internal static uint UpdateUserData(Dictionary<string, string> data, List<string> keysToRemove)
+        {
+            Dictionary<string, UserDataRecord> records;
+            if (!s_UserData.TryGetValue(Player, out records))
+            {
+                records = new Dictionary<string, UserDataRecord>();
+                s_UserData[Player] = records;
+            }
+            if (data != null)
+            {
+                foreach (KeyValuePair<string, string> entry in data)
+                {
+                    records[entry.Key] = new UserDataRecord { Value = entry.Value, LastUpdated = DateTime.UtcNow };
+                }
+            }
+            if (keysToRemove != null)
+            {
+                foreach (string key in keysToRemove)
+                {
+                    records.Remove(key);
+                }
+            }
+            return ++s_UserDataVersion;
+        }
+
+        /// <summary>The signed-in player's records of the keys (all when keys is null); keys it does not hold are left out.</summary>
+        internal static Dictionary<string, UserDataRecord> GetUserData(List<string> keys, out uint version)
+        {
+            version = s_UserDataVersion;
+            Dictionary<string, UserDataRecord> result = new Dictionary<string, UserDataRecord>();
+            Dictionary<string, UserDataRecord> records;
+            if (!s_UserData.TryGetValue(Player, out records))
+            {
+                return result;
+            }
+            foreach (KeyValuePair<string, UserDataRecord> entry in records)
+            {
+                if (keys == null || keys.Contains(entry.Key))
+                {
+                    result[entry.Key] = entry.Value;
+                }
+            }
+            return result;
         }
     }
 }
