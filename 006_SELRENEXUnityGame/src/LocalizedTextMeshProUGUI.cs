@@ -443,5 +443,14 @@ namespace SELRENEX.Unity.Game
         /// <summary>The localization ID (m_LocalizationID) under the name the screens set it by; UpdateLocalizedValue shows it.</summary>
         public string m_Localization { get => m_LocalizationID; set => m_LocalizationID = value; }
         public void UpdateLocalizedValue() => RefreshText();
+
+        /// <summary>The text's localization ID, set as the game-over report sets it; and the arguments its text is formatted with.</summary>
+        public string String
+        {
+            get => LocalizationID;
+            set => ChangeFieldValueByStringLocID(value);
+        }
+
+        public void SetExternalArguments(object[] arguments) => UpdateText(arguments);
     }
 }

@@ -125,5 +125,8 @@ namespace SELRENEX.Unity.Game
         }
 
         public ExpeditionProfile GetCurrentExpeditionProfile() => new ExpeditionProfile { Profile = ActiveProfile };
+
+        /// <summary>The profile the game-over report shows.</summary>
+        public PlayerProfileAsset SelectedPlayerProfile { get; set; }
     }
 }
