@@ -87,6 +87,8 @@ namespace SELRENEX.Unity.Game {
                 return value;
 
             return value * m_SalvageableMassToValueCurve.Evaluate(entityManager.GetComponentData<MassComponent>(entity).Value / initialMass);
+        }
+
         /// <summary>The index of each currency in the game's currency list, by which the salvage summary names it.</summary>
         public const int kIndexOfXP = 0;
         public const int kIndexOfLT = 1;
