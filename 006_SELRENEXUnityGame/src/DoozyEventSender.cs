@@ -85,5 +85,6 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>Sends the event, as SendEvent does.</summary>
 		public void Send() => SendEvent();
+		public void SendCustomEvent() => SendEvent();
 	}
 }
