@@ -22,9 +22,9 @@ namespace SELRENEX.Unity.Game
         /// the chain (null for a node of no upgrade); Length2 holds the rest of the chain, on the
         /// node's row; after the chain's last upgrade Length0 holds the first branch and Length1
         /// the other branches, each on a new row (with more than two, an empty node whose
-        /// children are those branches).
+        /// children are those branches). The upgrade of an empty node is a missing asset.
         /// </summary>
-        public UpgradeAsset UpgradeAsset => m_Upgrades != null && m_Upgrades.Length > 0 ? m_Upgrades[0] : null;
+        public UpgradeAsset UpgradeAsset => m_Upgrades != null && m_Upgrades.Length > 0 ? m_Upgrades[0] : MissingUpgrade;
         public UpgradeTreeAsset Length0 => IsChainEnd && BranchCount > 0 ? m_Branches[0] : null;
         public UpgradeTreeAsset Length1 => IsChainEnd && BranchCount > 1 ? (BranchCount == 2 ? m_Branches[1] : mOtherBranches ??= Node(new UpgradeAsset[0], m_Branches[1..])) : null;
         public UpgradeTreeAsset Length2 => m_Upgrades != null && m_Upgrades.Length > 1 ? mRestOfChain ??= Node(m_Upgrades[1..], m_Branches) : null;
@@ -33,6 +33,24 @@ namespace SELRENEX.Unity.Game
         public int BranchCount => m_Branches != null ? m_Branches.Length : 0;
         [System.NonSerialized] public UpgradeTreeAsset mRestOfChain;
         [System.NonSerialized] public UpgradeTreeAsset mOtherBranches;
+
+        /// <summary>
+        /// A missing upgrade asset: it compares equal to null, as the engine's missing references
+        /// do, while its fields still read as an empty upgrade's.
+        /// </summary>
+        public static UpgradeAsset MissingUpgrade
+        {
+            get
+            {
+                if (ReferenceEquals(sMissingUpgrade, null))
+                {
+                    sMissingUpgrade = CreateInstance<UpgradeAsset>();
+                    DestroyImmediate(sMissingUpgrade);
+                }
+                return sMissingUpgrade;
+            }
+        }
+        public static UpgradeAsset sMissingUpgrade;
 
         public static UpgradeTreeAsset Node(UpgradeAsset[] upgrades, UpgradeTreeAsset[] branches)
         {

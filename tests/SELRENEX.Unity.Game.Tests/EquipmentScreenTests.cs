@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Carbon.Audio.Unity;
 using Carbon.Core.Services;
 using SELRENEX.Unity.Core.GUI;
@@ -37,6 +38,27 @@ namespace SELRENEX.Unity.Game.Tests
             var text = Make<LocalizedTextMeshProUGUI>(name, parent);
             text.m_TMProText = text.gameObject.AddComponent<TextMeshProUGUI>();
             return text;
+        }
+
+        /// <summary>A tree view with its rows first under it, and its row and node prefabs.</summary>
+        static UpgradeTreeController TreeView(Transform parent)
+        {
+            var treeView = Make<UpgradeTreeController>("Tree", parent);
+            treeView.m_VerticalLayoutGroup = Make<VerticalLayoutGroup>("Rows", treeView.transform).transform;
+            treeView.m_HorizontalLayoutGroupPrefab = Make<HorizontalLayoutGroup>("HorizontalLayoutGroup").gameObject;
+            var nodePrefab = Make<UpgradeTreeButton>("Node");
+            nodePrefab.m_Button = nodePrefab.gameObject.AddComponent<Button>();
+            nodePrefab.m_ButtonBackground = Make<Image>("Background", nodePrefab.transform);
+            nodePrefab.m_UpgradeIcon = Make<Image>("Icon", nodePrefab.transform);
+            nodePrefab.m_InvalidCertificationObject = new GameObject("Invalid");
+            nodePrefab.m_InvalidCertificationObject.transform.SetParent(nodePrefab.transform, false);
+            nodePrefab.m_RequiredCertificationText = Make<TextMeshProUGUI>("Certification", nodePrefab.transform);
+            nodePrefab.m_RightLine = Make<Image>("RightLine", nodePrefab.transform).gameObject;
+            nodePrefab.m_LeftLine = Make<Image>("LeftLine", nodePrefab.transform).gameObject;
+            nodePrefab.m_UnPurchasedColor = Color.white;
+            nodePrefab.m_LockedColor = Color.gray;
+            treeView.m_UpgradeNodePrefab = treeView.m_EmptyNodePrefab = nodePrefab.gameObject;
+            return treeView;
         }
 
         static UpgradeAsset Upgrade(string name, CurrencyAsset credits)
@@ -99,24 +121,12 @@ namespace SELRENEX.Unity.Game.Tests
                 services.Add(PlayerAdapter.Instance);
                 EventSystem.current = new GameObject("events").AddComponent<EventSystem>();
 
-                // The prefabs: a tool button, a tree row and node, a price label.
+                // The prefabs: a tool button and a price label.
                 var toolPrefab = Make<EquipmentSelectButton>("Tool");
                 toolPrefab.m_Button = toolPrefab.gameObject.AddComponent<Button>();
                 toolPrefab.m_LocEquipmentNameText = Text("Name", toolPrefab.transform);
                 toolPrefab.m_DurabilityText = Make<TextMeshProUGUI>("Durability", toolPrefab.transform);
                 toolPrefab.m_HighDurabilityColorTargets = toolPrefab.m_LowDurabilityColorTargets = toolPrefab.m_SelectedDurabilityColorTargets = new DoozyThemePropertyMod[0];
-                var rowPrefab = Make<HorizontalLayoutGroup>("HorizontalLayoutGroup");
-                var nodePrefab = Make<UpgradeTreeButton>("Node");
-                nodePrefab.m_Button = nodePrefab.gameObject.AddComponent<Button>();
-                nodePrefab.m_ButtonBackground = Make<Image>("Background", nodePrefab.transform);
-                nodePrefab.m_UpgradeIcon = Make<Image>("Icon", nodePrefab.transform);
-                nodePrefab.m_InvalidCertificationObject = new GameObject("Invalid");
-                nodePrefab.m_InvalidCertificationObject.transform.SetParent(nodePrefab.transform, false);
-                nodePrefab.m_RequiredCertificationText = Make<TextMeshProUGUI>("Certification", nodePrefab.transform);
-                nodePrefab.m_RightLine = Make<Image>("RightLine", nodePrefab.transform).gameObject;
-                nodePrefab.m_LeftLine = Make<Image>("LeftLine", nodePrefab.transform).gameObject;
-                nodePrefab.m_UnPurchasedColor = Color.white;
-                nodePrefab.m_LockedColor = Color.gray;
                 var pricePrefab = Make<UpgradePriceLabel>("Price");
                 pricePrefab.m_CurrencyTypeText = Text("Currency", pricePrefab.transform);
                 pricePrefab.m_CurrentCurrencyText = Make<TextMeshProUGUI>("Held", pricePrefab.transform);
@@ -157,10 +167,7 @@ namespace SELRENEX.Unity.Game.Tests
                 upgrades.m_ShowUpgradeConfirmation = Make<DoozyEventSender>("Confirm", upgrades.transform);
                 upgrades.m_PriceListController = Make<PriceListController>("Prices", upgrades.transform);
                 upgrades.m_PriceListController.m_PriceLabelPrefab = pricePrefab.gameObject;
-                var treeView = Make<UpgradeTreeController>("Tree", screen.transform);
-                treeView.m_VerticalLayoutGroup = Make<VerticalLayoutGroup>("Rows", treeView.transform).transform;
-                treeView.m_HorizontalLayoutGroupPrefab = rowPrefab.gameObject;
-                treeView.m_UpgradeNodePrefab = treeView.m_EmptyNodePrefab = nodePrefab.gameObject;
+                var treeView = TreeView(screen.transform);
                 list.m_EquipmentScreenController = equipment;
                 list.m_UpgradeScreenController = equipment.m_UpgradeScreenController = treeView.m_UpgradeScreenController = upgrades;
                 list.m_UpgradeTreeController = equipment.m_UpgradeTreeController = upgrades.m_UpgradeTreeController = treeView;
@@ -200,6 +207,62 @@ namespace SELRENEX.Unity.Game.Tests
                 equipment.RepairSelectedEquipment();
                 Assert.Equal(100f, engine.EntityManager.GetComponentData<DurabilityComponent>(cutter).CurrentDurability);
                 Assert.Equal(1f, profile.CurrencyController.GetAmount(kits.ID));
+            }
+        }
+
+        /// <summary>
+        /// A tree with three branches after its first upgrade is laid out node by node, the branches
+        /// past the first under an empty node; a node above the player's rank, or of a tool the
+        /// player does not hold, is locked and names the rank that unlocks it.
+        /// </summary>
+        [Fact]
+        public void UpgradeTreeLaysOutBranchesAndLocksWhatThePlayerCannotBuy()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var levels = new List<CertificationLevelSettingsAsset>();
+                foreach (string rank in new[] { "1A", "1B", "2A", "2B", "3A" })
+                {
+                    var level = ScriptableObject.CreateInstance<CertificationLevelSettingsAsset>();
+                    level.m_Data = new CertificationLevelSettings { m_CertificationName = rank };
+                    levels.Add(level);
+                }
+                var certification = ScriptableObject.CreateInstance<CertificationSettingsAsset>();
+                certification.m_Data = new CertificationSettings { m_CertificationLevelAssets = levels.ToArray() };
+                var main = new GameObject("Main");
+                main.SetActive(false);
+                Main.Instance = main.AddComponent<Main>();
+                Main.Instance.MainSettings = new MainSettings { m_CertificationSettingsAsset = certification };
+                var profile = new PlayerProfile { CurrentCertificationRank = 1 };
+                PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+                profile.UpdateStoredDurability(new DurabilityComponent { ToolType = ToolType.Cutter });
+
+                UpgradeAsset grip = Upgrade("LOC_GRIP", null), far = Upgrade("LOC_FAR", null), near = Upgrade("LOC_NEAR", null), magnet = Upgrade("LOC_MAGNET", null);
+                far.m_RequiredTier = 3;
+                magnet.m_ToolType = ToolType.MagnetGun;
+                UpgradeTreeAsset Tree(UpgradeAsset upgrade, params UpgradeTreeAsset[] branches)
+                {
+                    var node = ScriptableObject.CreateInstance<UpgradeTreeAsset>();
+                    node.m_Upgrades = new[] { upgrade };
+                    node.m_Branches = branches;
+                    return node;
+                }
+
+                var screen = new GameObject("UpgradeScreen", typeof(RectTransform));
+                Make<UpgradeScreenController>("Upgrades", screen.transform);
+                UpgradeTreeController treeView = TreeView(screen.transform);
+                treeView.EquipmentInfo = new EquipmentInfo { m_ToolType = ToolType.Cutter, m_UpgradeTrees = new[] { Tree(grip, Tree(far), Tree(near), Tree(magnet)) } };
+
+                UpgradeTreeButton[] nodes = treeView.UpgradeTreeButtons;
+                Assert.Equal(5, nodes.Length);
+                Assert.Equal(new[] { grip, far, near, magnet }, new[] { nodes[0], nodes[1], nodes[3], nodes[4] }.Select(node => node.GetUpgradeAsset()));
+                Assert.True(nodes[2].GetUpgradeAsset() == null);
+                Assert.True(nodes[0].Button.interactable);
+                Assert.True(nodes[3].Button.interactable);
+                Assert.False(nodes[1].Button.interactable);
+                Assert.Equal("2B.", nodes[1].m_RequiredCertificationText.text);
+                Assert.False(nodes[4].Button.interactable);
+                Assert.Equal("2A.", nodes[4].m_RequiredCertificationText.text);
             }
         }
     }
