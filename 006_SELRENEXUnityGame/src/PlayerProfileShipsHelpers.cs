@@ -25,19 +25,29 @@ namespace SELRENEX.Unity.Game
             return activeShip?.ShipClassAsset != null ? activeShip.ShipClassAsset : (ShipClassAsset)null + 1;
         }
 
-        /// <summary>The profile's preview of the industrial-action ship; else one made from the ship's own construction, overrides, seed and class.</summary>
+        /// <summary>
+        /// The profile's preview of the industrial-action ship; else one made from the ship's own construction, overrides,
+        /// seed and class. Its hazard level, which the claim prompt names, is the one its gear gives.
+        /// </summary>
         public static ShipPreview GetIndustrialActionShipPreview(IndustrialActionShipAsset shipAsset)
         {
             PlayerProfile profile = PlayerProfileService.Instance?.mProfile;
-            if (profile?.IndustrialActionShips != null && profile.IndustrialActionShips.TryGetValue(shipAsset.ID, out ShipPreview preview) && preview != null)
-                return preview;
-            return new ShipPreview
+            if (profile?.IndustrialActionShips == null || !profile.IndustrialActionShips.TryGetValue(shipAsset.ID, out ShipPreview preview) || preview == null)
             {
-                ShipModuleConstructionReference = shipAsset.Data.ModuleConstructionAssetRef,
-                PropertyOverridesRef = shipAsset.Data.PropertyOverridesRef,
-                Seed = shipAsset.Data.Seed,
-                ShipClassAsset = shipAsset.Data.ShipClass,
-            };
+                preview = new ShipPreview
+                {
+                    ShipModuleConstructionReference = shipAsset.Data.ModuleConstructionAssetRef,
+                    PropertyOverridesRef = shipAsset.Data.PropertyOverridesRef,
+                    Seed = shipAsset.Data.Seed,
+                    ShipClassAsset = shipAsset.Data.ShipClass,
+                };
+            }
+            if (preview.HazardLevelAsset == null)
+            {
+                preview.HazardLevelAsset = PickStarterGearShipHazardLevelAsset(preview);
+                preview.HazardLevel = preview.HazardLevelAsset != null ? preview.HazardLevelAsset.HazardLevel : 0;
+            }
+            return preview;
         }
 
         /// <summary>One of the profile's available previews of the class, picked with the random; without any, a preview of one of the class's generatable ships.</summary>

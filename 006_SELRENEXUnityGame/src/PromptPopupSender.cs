@@ -33,7 +33,7 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>The popup's object, made from the prefab on first use; screens show and close the prompt by setting it active.</summary>
-        /// <summary>Shows the popup with, when asked, the header and the new hazard level's text key in its confirm label.</summary>
+        /// <summary>Shows the popup; one asked to display the hazard level names the new level (hazardLevelNewText, a text key) after its message.</summary>
         public bool displayHeaderText;
         public bool displayHazardLevel;
         public string hazardLevelNewText;
@@ -41,8 +41,8 @@ namespace SELRENEX.Unity.Game
         public void SendPopup()
         {
             ShowPopup();
-            if (displayHazardLevel && !string.IsNullOrEmpty(hazardLevelNewText) && mPopup.m_OnConfirmLabel != null)
-                mPopup.m_OnConfirmLabel.SetLocKey(hazardLevelNewText);
+            if (displayHazardLevel && !string.IsNullOrEmpty(hazardLevelNewText) && mPopup.m_MessageText != null)
+                mPopup.m_MessageText.PostfixWith(" " + Carbon.Localization.Loc.Get(hazardLevelNewText));
         }
 
         public GameObject gameObject

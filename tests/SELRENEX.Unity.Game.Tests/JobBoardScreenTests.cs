@@ -222,5 +222,58 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// An industrial-action ship shows once enough refreshes passed since the player last took a job; clicking its card
+        /// puts the board in its popup state and asks with the ship's hazard level.
+        /// </summary>
+        [Fact]
+        public void AnIndustrialActionShipShowsAfterItsRefreshesAndItsCardAsksWithItsHazardLevel()
+        {
+            PlayerProfileService previousProfiles = PlayerProfileService.Instance;
+            using (new EngineWorld())
+            {
+                var hauler = ScriptableObject.CreateInstance<ShipClassAsset>();
+                hauler.m_GeneratableShips = new ShipClassAsset.GeneratableShipOverridePair[0];
+                var strikeShip = ScriptableObject.CreateInstance<IndustrialActionShipAsset>();
+                strikeShip.m_ID = new AssetTypeID<IndustrialActionShipAsset>(4401);
+                strikeShip.Data.ModuleConstructionAssetRef = new AssetReferenceModuleConstructionAsset("3e5b7d9f1a2c4e6a8c0e2a4c6e8a0c2e");
+                var lowHazard = ScriptableObject.CreateInstance<ShipHazardLevelAsset>();
+                lowHazard.m_HazardLevel = 1;
+                lowHazard.m_HazardTextKey = "l_Hazard_Low";
+                var settings = new JobBoardSettings { m_CatalogueShipHazardAssets = new List<ShipHazardLevelAsset> { lowHazard } };
+                PlayerProfileService profiles = Profiles(hauler, settings);
+                settings.m_IndustrialActionShips.Add(strikeShip);
+                profiles.CurrentShiftRunData.RefreshesSinceLastActionTaken = 1;
+
+                var screen = new GameObject("JobBoard");
+                try
+                {
+                    JobBoardScreenController board = Board(screen);
+                    ShipCardController strikeCard = Card(screen, "IndustrialActionShip0");
+                    board.m_IndustrialActionShipCardControllers.Add(strikeCard);
+                    var popup = Child<PromptPopup>(screen, "Prompt");
+                    popup.m_MessageText = Label(popup.gameObject, "Message");
+                    board.m_IndustrialActionShipPopup = new PromptPopupSender { m_PopupActions = new PromptPopupData { m_Message = "l_Prompt_Strike" }, mPopup = popup };
+
+                    board.ShowJobBoard();
+
+                    Assert.True(strikeCard.gameObject.activeSelf);
+                    Assert.Equal(ShipCardController.ShipCardType.IndustrialAction, strikeCard.CardType);
+                    Assert.Same(strikeShip, strikeCard.IndustrialActionShipAsset);
+                    Assert.False(strikeCard.m_HazardLevelDisplayController.gameObject.activeSelf);
+
+                    strikeCard.OnClick();
+
+                    Assert.Equal(JobBoardScreenController.JobBoardScreenState.Popup, board.mJobBoardScreenState);
+                    Assert.EndsWith(" l_Hazard_Low", popup.m_MessageText.text);
+                }
+                finally
+                {
+                    PlayerProfileService.Instance = previousProfiles;
+                    Object.DestroyImmediate(screen);
+                }
+            }
+        }
     }
 }
