@@ -19,7 +19,7 @@ namespace SELRENEX.Unity.Game
         public ModuleConstructionAsset Object => Asset as ModuleConstructionAsset ?? (RuntimeKeyIsValid() ? LoadAssetAsync().WaitForCompletion() : null);
 
         /// <summary>
-        /// How far the player took ships of this construction, by its trackers in the profile: its completed-work-order tracker
+        /// How far the player took ships of this construction, by its trackers: its completed-work-order tracker
         /// done is StandardComplete, only its encountered tracker PartiallyStandardComplete; a construction that does not load
         /// is IncompatibleDueToAssets.
         /// </summary>

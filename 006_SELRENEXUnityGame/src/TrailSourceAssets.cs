@@ -369,12 +369,10 @@ namespace SELRENEX.Unity.Game
         /// <summary>The narrative entry that performing the action hands out (none for most actions).</summary>
         [SerializeField] public NarrativeEntryAsset m_AssociatedNarrative;
         public NarrativeEntryAsset AssociatedNarrative => m_AssociatedNarrative;
-        /// <summary>Whether the profile has unlocked every tracker of the list (an empty list is done; without a profile, nothing is).</summary>
+        /// <summary>Whether every tracker of the list was received at least once (an empty list is done).</summary>
         public static bool AreAllPATsCompleted(List<PlayerActionTrackerAsset> trackers)
         {
-            if (trackers == null || trackers.Count == 0)
-                return true;
-            return PlayerProfileService.Instance?.mProfile != null && PlayerProfileService.Instance.ArePATsUnlocked(trackers);
+            return trackers == null || trackers.TrueForAll(tracker => tracker == null || tracker.NumTimesReceived > 0);
         }
 
         /// <summary>Whether every condition of the list is met (an empty list is).</summary>

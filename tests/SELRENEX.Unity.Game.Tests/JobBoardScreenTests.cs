@@ -275,5 +275,68 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Until the space truck's trackers are received the board shows the space truck widget with them; after, while a
+        /// training condition is unmet, the ship in the bay is offered as the training ship, whose card offers to start
+        /// training and whose class counts as met.
+        /// </summary>
+        [Fact]
+        public void TheBoardShowsTheSpaceTruckUntilItIsUnlockedThenTheTrainingShip()
+        {
+            PlayerProfileService previousProfiles = PlayerProfileService.Instance;
+            var spaceTruck = ScriptableObject.CreateInstance<PlayerActionTrackerAsset>();
+            spaceTruck.m_ID = new AssetTypeID<PlayerActionTrackerAsset>(4501);
+            var trainingDone = ScriptableObject.CreateInstance<PlayerActionTrackerAsset>();
+            trainingDone.m_ID = new AssetTypeID<PlayerActionTrackerAsset>(4502);
+            using (new EngineWorld())
+            {
+                var hauler = ScriptableObject.CreateInstance<ShipClassAsset>();
+                hauler.m_GeneratableShips = new ShipClassAsset.GeneratableShipOverridePair[0];
+                hauler.m_TrainingHullTheme = "l_Theme_Training";
+                PlayerProfileService profiles = Profiles(hauler, new JobBoardSettings());
+                var training = ScriptableObject.CreateInstance<PATConditionAsset>();
+                training.m_All = new List<PATConditionAsset.PATCounter> { new PATConditionAsset.PATCounter { m_PAT = trainingDone, m_CountIrrelevant = true } };
+                training.m_Any = new List<PATConditionAsset.PATCounter>();
+                training.m_None = new List<PATConditionAsset.PATCounter>();
+
+                var screen = new GameObject("JobBoard");
+                try
+                {
+                    JobBoardScreenController board = Board(screen);
+                    board.m_SpaceTruckRequiredPATs.Add(spaceTruck);
+                    board.m_TrainingConditionAssets.Add(training);
+                    board.m_SpaceTruckWidget = Child<SpaceTruckHabJobBoardWidgetController>(screen, "SpaceTruck");
+                    int widgetShown = 0;
+                    board.m_SpaceTruckDisplayEvents = new UnityEvent();
+                    board.m_SpaceTruckDisplayEvents.AddListener(() => widgetShown++);
+
+                    board.ShowJobBoard();
+                    Assert.Equal(1, widgetShown);
+                    Assert.Same(board.m_SpaceTruckRequiredPATs, board.m_SpaceTruckWidget.m_RequiredPATs);
+
+                    spaceTruck.NumTimesReceived = 1;
+                    board.ShowJobBoard();
+
+                    ShipCardController trainingCard = board.m_TrainingShipCardController;
+                    Assert.Equal(1, widgetShown);
+                    Assert.True(trainingCard.gameObject.activeSelf);
+                    Assert.Equal(ShipCardController.ShipCardType.TutorialShip, trainingCard.CardType);
+                    Assert.Equal("l_Theme_Training", trainingCard.m_ShipThemeField.messageKeyId);
+                    Assert.Contains(hauler, profiles.ShipClassesPlayerHasEncountered);
+
+                    trainingCard.OnSelect();
+                    Assert.True(board.m_StartTrainingButton.gameObject.activeSelf);
+                    Assert.False(board.m_SelectShipButton.gameObject.activeSelf);
+                }
+                finally
+                {
+                    spaceTruck.PurgeHistory();
+                    trainingDone.PurgeHistory();
+                    PlayerProfileService.Instance = previousProfiles;
+                    Object.DestroyImmediate(screen);
+                }
+            }
+        }
     }
 }
