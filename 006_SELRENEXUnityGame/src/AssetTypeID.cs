@@ -158,6 +158,29 @@ namespace SELRENEX.Unity.Game
         /// <summary>True for the unset ID; the asset it names, loaded; and the ID of an asset (None for none).</summary>
         public bool IsDefault() => !IsValid;
         public T GetAsset() => Carbon.Core.Loading.AssetLoader.GetAsset(this);
+
+        public static AssetTypeID<T> INVALID_ASSET_ID => None;
+
+        /// <summary>The asset an entity stands for (its AssetTypeIDComponent); None when it names none.</summary>
+        public static AssetTypeID<T> GetIDFromComponent(global::Unity.Entities.Entity entity, global::Unity.Entities.EntityManager entityManager)
+        {
+            return entityManager.Exists(entity) && entityManager.HasComponent<AssetTypeIDComponent<T>>(entity) ? entityManager.GetComponentData<AssetTypeIDComponent<T>>(entity).ID : None;
+        }
+
+        public static AssetTypeID<T> GetIDFromComponent(global::Unity.Entities.Entity entity)
+        {
+            return GetIDFromComponent(entity, global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager);
+        }
+
+        /// <summary>Takes the entity's navigation off its ship, as it is taken along another navigation.</summary>
+        public static void SwapNavigationComponents(global::Unity.Entities.Entity entity, global::Unity.Entities.EntityManager entityManager, global::Unity.Entities.EntityCommandBuffer commandBuffer)
+        {
+            if (!entityManager.HasComponent<NavigationComponent>(entity))
+                return;
+            NavigationComponent navigation = entityManager.GetComponentData<NavigationComponent>(entity);
+            navigation.ParentShip = global::Unity.Entities.Entity.Null;
+            commandBuffer.SetComponent(entity, navigation);
+        }
     }
 
 

@@ -424,6 +424,15 @@ namespace SELRENEX.Unity.Game
             set { if (TMProText != null) TMProText.color = value; }
         }
 
+        /// <summary>Sets the key for the platform and shows its text; the DEFAULT key serves every platform.</summary>
+        public void SetKey(PLATFORM_TYPES platform, string key) => SetLocKey(key);
+
+        /// <summary>The key's override for the current language (the key with the language's suffix) when the texts hold one, else the key.</summary>
+        public string FindOverrideForLocale(string key)
+        {
+            string overrideKey = key + "_" + LocalizationManager.CurrentLanguage;
+            return !string.IsNullOrEmpty(key) && LocalizationManager.CurrentLanguage != null && Loc.Get(overrideKey) != overrideKey ? overrideKey : key;
+        }
         /// <summary>Shows the key's text again, formatted with the values given (a count, a percentage ...).</summary>
         public void UpdateText(params object[] formatParams)
         {
@@ -434,5 +443,14 @@ namespace SELRENEX.Unity.Game
         /// <summary>The localization ID (m_LocalizationID) under the name the screens set it by; UpdateLocalizedValue shows it.</summary>
         public string m_Localization { get => m_LocalizationID; set => m_LocalizationID = value; }
         public void UpdateLocalizedValue() => RefreshText();
+
+        /// <summary>The text's localization ID, set as the game-over report sets it; and the arguments its text is formatted with.</summary>
+        public string String
+        {
+            get => LocalizationID;
+            set => ChangeFieldValueByStringLocID(value);
+        }
+
+        public void SetExternalArguments(object[] arguments) => UpdateText(arguments);
     }
 }

@@ -172,6 +172,11 @@ namespace SELRENEX.Unity.Game
         {
         }
 
+        /// <summary>The load the handle was started for, while it has one: its status task and the object it loaded.</summary>
+        public SourceLoad? SourceLoadOp { get; set; }
+        public struct SourceLoad { public Task<AsyncOperationStatus> Task; public object Result; }
+        /// <summary>The loaded object to hand on to its target; cleared once handed on.</summary>
+        public object SetReference { get; set; }
         /// <summary>A handle that runs the function and then holds the result it was made for.</summary>
         public static LynxAsyncHandle<TObject> Create<TObject>(TObject result, Func<LynxAsyncHandle<TObject>, Task<AsyncOperationStatus>> func) where TObject : class
         {

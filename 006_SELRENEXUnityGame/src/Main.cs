@@ -564,6 +564,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<Analytics.DemoCheckoutService>(new Analytics.DemoCheckoutService());
             // Checks and runs the purchases of upgrades.
             mGlobalServices.Add<UpgradeService>(new UpgradeService());
+            // Builds the work orders' objectives for missions and single tutorials.
+            mGlobalServices.Add<WorkOrderService>(new WorkOrderService());
             // The player's equipment, currencies and character as the equipment screen reads them.
             mGlobalServices.Add<InventoryService>(new InventoryService());
             mGlobalServices.Add<CurrencyService>(new CurrencyService());
