@@ -107,10 +107,6 @@ namespace SELRENEX.Unity.Game
         /// <summary>The class's name, as unlock lists show it.</summary>
         public string DisplayName => m_ClassName;
 
-        /// <summary>The logos of the class's maker and of its ships' previous owner, as the hab's ship summary shows them.</summary>
-        [SerializeField] public UnityEngine.AddressableAssets.AssetReferenceSprite m_ManufacturerLogoRef;
-        [SerializeField] public UnityEngine.AddressableAssets.AssetReferenceSprite m_PreviousOwnerLogoRef;
-
         /// <summary>What the job board's cards show of the class: its rank number (its grade), the plural name of its ships' role, the theme of its training hull, and the mass and loan value of its ships.</summary>
         [SerializeField] public string m_ShipRolePluralDisplayName;
         [SerializeField] public string m_TrainingHullTheme;
