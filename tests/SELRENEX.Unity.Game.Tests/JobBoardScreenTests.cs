@@ -222,5 +222,121 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// An industrial-action ship shows once enough refreshes passed since the player last took a job; clicking its card
+        /// puts the board in its popup state and asks with the ship's hazard level.
+        /// </summary>
+        [Fact]
+        public void AnIndustrialActionShipShowsAfterItsRefreshesAndItsCardAsksWithItsHazardLevel()
+        {
+            PlayerProfileService previousProfiles = PlayerProfileService.Instance;
+            using (new EngineWorld())
+            {
+                var hauler = ScriptableObject.CreateInstance<ShipClassAsset>();
+                hauler.m_GeneratableShips = new ShipClassAsset.GeneratableShipOverridePair[0];
+                var strikeShip = ScriptableObject.CreateInstance<IndustrialActionShipAsset>();
+                strikeShip.m_ID = new AssetTypeID<IndustrialActionShipAsset>(4401);
+                strikeShip.Data.ModuleConstructionAssetRef = new AssetReferenceModuleConstructionAsset("3e5b7d9f1a2c4e6a8c0e2a4c6e8a0c2e");
+                var lowHazard = ScriptableObject.CreateInstance<ShipHazardLevelAsset>();
+                lowHazard.m_HazardLevel = 1;
+                lowHazard.m_HazardTextKey = "l_Hazard_Low";
+                var settings = new JobBoardSettings { m_CatalogueShipHazardAssets = new List<ShipHazardLevelAsset> { lowHazard } };
+                PlayerProfileService profiles = Profiles(hauler, settings);
+                settings.m_IndustrialActionShips.Add(strikeShip);
+                profiles.CurrentShiftRunData.RefreshesSinceLastActionTaken = 1;
+
+                var screen = new GameObject("JobBoard");
+                try
+                {
+                    JobBoardScreenController board = Board(screen);
+                    ShipCardController strikeCard = Card(screen, "IndustrialActionShip0");
+                    board.m_IndustrialActionShipCardControllers.Add(strikeCard);
+                    var popup = Child<PromptPopup>(screen, "Prompt");
+                    popup.m_MessageText = Label(popup.gameObject, "Message");
+                    board.m_IndustrialActionShipPopup = new PromptPopupSender { m_PopupActions = new PromptPopupData { m_Message = "l_Prompt_Strike" }, mPopup = popup };
+
+                    board.ShowJobBoard();
+
+                    Assert.True(strikeCard.gameObject.activeSelf);
+                    Assert.Equal(ShipCardController.ShipCardType.IndustrialAction, strikeCard.CardType);
+                    Assert.Same(strikeShip, strikeCard.IndustrialActionShipAsset);
+                    Assert.False(strikeCard.m_HazardLevelDisplayController.gameObject.activeSelf);
+
+                    strikeCard.OnClick();
+
+                    Assert.Equal(JobBoardScreenController.JobBoardScreenState.Popup, board.mJobBoardScreenState);
+                    Assert.EndsWith(" l_Hazard_Low", popup.m_MessageText.text);
+                }
+                finally
+                {
+                    PlayerProfileService.Instance = previousProfiles;
+                    Object.DestroyImmediate(screen);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Until the space truck's trackers are received the board shows the space truck widget with them; after, while a
+        /// training condition is unmet, the ship in the bay is offered as the training ship, whose card offers to start
+        /// training and whose class counts as met.
+        /// </summary>
+        [Fact]
+        public void TheBoardShowsTheSpaceTruckUntilItIsUnlockedThenTheTrainingShip()
+        {
+            PlayerProfileService previousProfiles = PlayerProfileService.Instance;
+            var spaceTruck = ScriptableObject.CreateInstance<PlayerActionTrackerAsset>();
+            spaceTruck.m_ID = new AssetTypeID<PlayerActionTrackerAsset>(4501);
+            var trainingDone = ScriptableObject.CreateInstance<PlayerActionTrackerAsset>();
+            trainingDone.m_ID = new AssetTypeID<PlayerActionTrackerAsset>(4502);
+            using (new EngineWorld())
+            {
+                var hauler = ScriptableObject.CreateInstance<ShipClassAsset>();
+                hauler.m_GeneratableShips = new ShipClassAsset.GeneratableShipOverridePair[0];
+                hauler.m_TrainingHullTheme = "l_Theme_Training";
+                PlayerProfileService profiles = Profiles(hauler, new JobBoardSettings());
+                var training = ScriptableObject.CreateInstance<PATConditionAsset>();
+                training.m_All = new List<PATConditionAsset.PATCounter> { new PATConditionAsset.PATCounter { m_PAT = trainingDone, m_CountIrrelevant = true } };
+                training.m_Any = new List<PATConditionAsset.PATCounter>();
+                training.m_None = new List<PATConditionAsset.PATCounter>();
+
+                var screen = new GameObject("JobBoard");
+                try
+                {
+                    JobBoardScreenController board = Board(screen);
+                    board.m_SpaceTruckRequiredPATs.Add(spaceTruck);
+                    board.m_TrainingConditionAssets.Add(training);
+                    board.m_SpaceTruckWidget = Child<SpaceTruckHabJobBoardWidgetController>(screen, "SpaceTruck");
+                    int widgetShown = 0;
+                    board.m_SpaceTruckDisplayEvents = new UnityEvent();
+                    board.m_SpaceTruckDisplayEvents.AddListener(() => widgetShown++);
+
+                    board.ShowJobBoard();
+                    Assert.Equal(1, widgetShown);
+                    Assert.Same(board.m_SpaceTruckRequiredPATs, board.m_SpaceTruckWidget.m_RequiredPATs);
+
+                    spaceTruck.NumTimesReceived = 1;
+                    board.ShowJobBoard();
+
+                    ShipCardController trainingCard = board.m_TrainingShipCardController;
+                    Assert.Equal(1, widgetShown);
+                    Assert.True(trainingCard.gameObject.activeSelf);
+                    Assert.Equal(ShipCardController.ShipCardType.TutorialShip, trainingCard.CardType);
+                    Assert.Equal("l_Theme_Training", trainingCard.m_ShipThemeField.messageKeyId);
+                    Assert.Contains(hauler, profiles.ShipClassesPlayerHasEncountered);
+
+                    trainingCard.OnSelect();
+                    Assert.True(board.m_StartTrainingButton.gameObject.activeSelf);
+                    Assert.False(board.m_SelectShipButton.gameObject.activeSelf);
+                }
+                finally
+                {
+                    spaceTruck.PurgeHistory();
+                    trainingDone.PurgeHistory();
+                    PlayerProfileService.Instance = previousProfiles;
+                    Object.DestroyImmediate(screen);
+                }
+            }
+        }
     }
 }
