@@ -83,15 +83,26 @@ namespace SELRENEX.Unity.Game
             callback?.Invoke(key, cloudError, data);
         }
 
-        public static byte[] SerializeProfile(PlayerProfile profile)
+        /// <summary>A profile as the cloud keeps it: its name (which the profile's own fields do not hold) and its fields as JSON.</summary>
+        [Serializable]
+        public class ProfileSave
         {
-            return Encoding.UTF8.GetBytes(JsonUtility.ToJson(profile));
+            public string ProfileName;
+            public string ProfileJson;
         }
 
-        /// <summary>Fills the profile with the one saved in the bytes.</summary>
+        public static byte[] SerializeProfile(PlayerProfile profile)
+        {
+            var save = new ProfileSave { ProfileName = profile.ProfileName, ProfileJson = JsonUtility.ToJson(profile) };
+            return Encoding.UTF8.GetBytes(JsonUtility.ToJson(save));
+        }
+
+        /// <summary>Fills the profile with the one saved in the bytes, its name too.</summary>
         public void LoadProfileFromBytes(PlayerProfile profile, byte[] data)
         {
-            JsonUtility.FromJsonOverwrite(Encoding.UTF8.GetString(data), profile);
+            ProfileSave save = JsonUtility.FromJson<ProfileSave>(Encoding.UTF8.GetString(data));
+            JsonUtility.FromJsonOverwrite(save.ProfileJson, profile);
+            profile.ProfileName = save.ProfileName;
         }
 
         /// <summary>The profile read from the cloud becomes the local one: it is written to the profiles folder.</summary>

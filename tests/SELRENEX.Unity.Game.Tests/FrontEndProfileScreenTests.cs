@@ -179,5 +179,51 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Signed in, the profiles are saved to the cloud slot by slot; when the menu graph reaches the cloud-save
+        /// prompt the slot's cloud save is offered, and accepting it brings the profile back as the active one.
+        /// </summary>
+        [Fact]
+        public void CloudSaveOfTheSlotIsOfferedAndLoadedBack()
+        {
+            using (var engine = new EngineWorld())
+            {
+                LynxSettings.loadedSaveData.savePath = mDir;
+                PlayerProfileManager.Instance.mProfiles.Clear();
+                PlayerProfileManager.Instance.CurrentSaveSlotIndex = 0;
+                PlayerProfileService.Instance = new PlayerProfileService();
+                PlayFab.PlayFabClientAPI.LoginWithCustomID(new PlayFab.ClientModels.LoginWithCustomIDRequest { CustomId = "front-cloud-" + System.Guid.NewGuid().ToString("N"), CreateAccount = true }, r => { }, e => { });
+                try
+                {
+                    Assert.True(ProfileChecker.TrySavePlayerProfile(new PlayerProfile { ProfileName = "Cleo" }, out _));
+                    PlayerProfileManager.Instance.GetAllProfilesNames();
+                    PlayerProfileManager.Instance.SaveAllProfiles();
+                    File.Delete(ProfileChecker.GetProfileFilePath("Cleo"));
+                    PlayerProfileManager.Instance.mProfiles.Clear();
+
+                    var screen = BuildScreen();
+                    var popup = new GameObject("CloudPrompt").AddComponent<PromptPopup>();
+                    screen.m_CloudSaveProfilePrompt = new PromptPopupSender { m_PopupPrefab = popup, m_PopupActions = new PromptPopupData() };
+                    screen.m_GoToMainMenu = screen.gameObject.AddComponent<DoozyEventSender>();
+                    screen.RefreshProfiles();
+                    Assert.Equal(new[] { "", "", "" }, screen.m_ProfileButtons.ConvertAll(b => b.m_ButtonText.text));
+
+                    screen.OnActiveGraphNodeUpdated(DoozyGraphNodeUpdateEvent.GetEvent("CloudSavePrompt", null, "FrontEnd"));
+                    engine.Frames(3);
+                    Assert.NotNull(screen.mCloudSaveProfileData);
+                    Assert.NotNull(screen.m_CloudSaveProfilePrompt.mPopup);
+
+                    screen.OnCloudSaveLoadClicked();
+                    Assert.Equal("Cleo", PlayerProfileManager.Instance.ActiveProfile.ProfileName);
+                    Assert.True(ProfileChecker.DoesProfileExist("Cleo"));
+                    Assert.Equal("1: Cleo", screen.m_ProfileButtons[0].m_ButtonText.text);
+                }
+                finally
+                {
+                    PlayFab.PlayFabAuthService.Instance.SignOut();
+                }
+            }
+        }
     }
 }
