@@ -225,5 +225,50 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Going on from the main menu, a profile away from the game for at least the session's oxygen days (by the
+        /// configured date) gets the oxygen-drain prompt and its certification dates reset; a profile back sooner
+        /// goes straight to the weekly ship.
+        /// </summary>
+        [Fact]
+        public void ProfileAwayForTheOxygenDaysGetsTheDrainPromptElseGoesToTheWeeklyShip()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var profile = new PlayerProfile { ProfileName = "Dee", TutorialCompleted = true };
+                PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+                var screen = BuildScreen();
+                FeatureManager features = FeatureManager.Instance;
+                features.gameObject.AddComponent<SessionManager>().m_DaysUntilOxygenDepletes = 3;
+                var date = ScriptableObject.CreateInstance<CurrentDateTimeConfig>();
+                features.m_FeatureSettings = ScriptableObject.CreateInstance<FeatureSettings>();
+                features.m_FeatureSettings.m_Assets.Add(date);
+                screen.m_OxygenDrainPrompt = new PromptPopupSender { m_PopupPrefab = new GameObject("DrainPrompt").AddComponent<PromptPopup>(), m_PopupActions = new PromptPopupData() };
+                screen.m_GoToWeeklyShip = screen.gameObject.AddComponent<DoozyEventSender>();
+                screen.m_GoToWeeklyShip.m_GameEvent = "WeeklyShip";
+                var events = new List<string>();
+                System.Action<Doozy.Engine.GameEventMessage> listener = m => events.Add(m.EventName);
+                Doozy.Engine.GameEventMessage.AddListener(listener);
+                try
+                {
+                    profile.LastProfileAccessDateTime = System.DateTime.Now.AddDays(-2);
+                    engine.Frames(1);
+                    screen.GoToNext(false);
+                    Assert.Equal(new[] { "WeeklyShip" }, events);
+                    Assert.Null(screen.m_OxygenDrainPrompt.mPopup);
+
+                    date.m_DaysOffset = 1.5;
+                    screen.GoToNext(false);
+                    Assert.Single(events);
+                    Assert.NotNull(screen.m_OxygenDrainPrompt.mPopup);
+                    Assert.True(profile.CertificationDate > System.DateTime.Now);
+                }
+                finally
+                {
+                    Doozy.Engine.GameEventMessage.RemoveListener(listener);
+                }
+            }
+        }
     }
 }
