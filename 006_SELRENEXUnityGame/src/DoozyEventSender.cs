@@ -84,6 +84,7 @@ namespace SELRENEX.Unity.Game
 		public object mLastOption;
 
 		/// <summary>Sends the event, as SendEvent does.</summary>
+		public void Send() => SendEvent();
 		public void SendCustomEvent() => SendEvent();
 
 		/// <summary>Sends the event, as SendEvent does (Execute, SendEvents: the names the post-mission screen uses).</summary>

@@ -33,6 +33,18 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>The popup's object, made from the prefab on first use; screens show and close the prompt by setting it active.</summary>
+        /// <summary>Shows the popup with, when asked, the header and the new hazard level's text key in its confirm label.</summary>
+        public bool displayHeaderText;
+        public bool displayHazardLevel;
+        public string hazardLevelNewText;
+
+        public void SendPopup()
+        {
+            ShowPopup();
+            if (displayHazardLevel && !string.IsNullOrEmpty(hazardLevelNewText) && mPopup.m_OnConfirmLabel != null)
+                mPopup.m_OnConfirmLabel.SetLocKey(hazardLevelNewText);
+        }
+
         public GameObject gameObject
         {
             get
@@ -43,6 +55,13 @@ namespace SELRENEX.Unity.Game
                 }
                 return mPopup.gameObject;
             }
+        }
+
+        /// <summary>Runs when the prompt is confirmed: a listener of its confirm action.</summary>
+        public event UnityEngine.Events.UnityAction OnYesEvent
+        {
+            add => (m_PopupActions.m_OnConfirm ??= new UnityEngine.Events.UnityEvent()).AddListener(value);
+            remove => m_PopupActions.m_OnConfirm?.RemoveListener(value);
         }
     }
 } // namespace SELRENEX.Unity.Game
