@@ -15,7 +15,7 @@ namespace SELRENEX.Unity.Game.Tests
 
         /// <summary>
         /// The build information that the service publishes reaches the caller as a BuildInfoResult,
-        /// telling an older client that it is out of date.
+        /// telling an older client that it is out of date, and its server time sets the game's server clock.
         /// </summary>
         [Fact]
         public void BuildInfoFetchTellsAnOlderClientThatItIsOutOfDate()
@@ -34,6 +34,9 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal("1.2.0", fetched.LiveBuildVersion);
                 Assert.True(fetched.ClientIsOutOfDate);
                 Assert.False(buildInfo.mFetchBuildInfoInProgress);
+                // The service's time sets the game's server clock.
+                Assert.True(ServerTimeManager.Instance.mIsServerTimeInit);
+                Assert.Equal(DateTime.Parse(fetched.ServerTimeUTC, null, System.Globalization.DateTimeStyles.RoundtripKind), ServerTimeManager.Instance.mServerTimeAtSync);
             }
             finally
             {
