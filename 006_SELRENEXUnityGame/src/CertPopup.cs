@@ -42,11 +42,20 @@ namespace SELRENEX.Unity.Game
         public void Awake()
         {
             Services.Events.AddListener<CertificationCompletedEvent>(OnCertificationCompleted);
+            Services.Events.AddListener<NotificationCloseEvent>(OnNotificationClose);
         }
 
         public void OnDestroy()
         {
             Services.Events.RemoveListener<CertificationCompletedEvent>(OnCertificationCompleted);
+            Services.Events.RemoveListener<NotificationCloseEvent>(OnNotificationClose);
+        }
+
+        /// <summary>An open popup closes when the screen asks the open notifications to close.</summary>
+        public void OnNotificationClose(NotificationCloseEvent ev)
+        {
+            if (IsShowing())
+                mPopup.Hide();
         }
 
         public void OnCertificationCompleted(CertificationCompletedEvent ev)

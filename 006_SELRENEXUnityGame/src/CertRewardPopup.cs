@@ -61,5 +61,22 @@ namespace SELRENEX.Unity.Game
 
         public bool ShouldShow() => mTriggered && mPopup != null && !IsShowing();
         public bool IsShowing() => mPopup != null && mPopup.gameObject.activeInHierarchy && mPopup.Visibility.WillBeVisible;
+
+        public void Awake()
+        {
+            Services.Events.AddListener<NotificationCloseEvent>(OnNotificationClose);
+        }
+
+        public void OnDestroy()
+        {
+            Services.Events.RemoveListener<NotificationCloseEvent>(OnNotificationClose);
+        }
+
+        /// <summary>An open popup closes when the screen asks the open notifications to close.</summary>
+        public void OnNotificationClose(NotificationCloseEvent ev)
+        {
+            if (IsShowing())
+                mPopup.Hide();
+        }
     }
 } // namespace SELRENEX.Unity.Game

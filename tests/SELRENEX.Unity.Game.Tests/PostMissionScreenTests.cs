@@ -69,8 +69,8 @@ namespace SELRENEX.Unity.Game.Tests
         /// <summary>
         /// When the shift reaches its post-mission state, the summary lists the salvage brought in per object and
         /// quality, adds the shift's XP for the credits held and shows the tier XP earned, ends a failing mission and
-        /// asks for the reward popup; on the salvage tab, Continue closes the summary, ends the career shift and goes
-        /// on to the salvage screen.
+        /// asks for the reward popup; on the salvage tab, Continue closes the summary and its popup, ends the career shift
+        /// and goes on to the salvage screen.
         /// </summary>
         [Fact]
         public void PostMissionStateFillsTheSummaryAndContinueClosesIt()
@@ -127,6 +127,7 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(1, screen.mCurrentTab);
                 Assert.Equal(new List<string> { "GoToNext", "GoToSalvageScreen" }, sent);
                 Assert.Equal(careerShifts + 1, CareerModeManager.Instance.mCareerShiftsCompleted);
+                Assert.False(screen.m_CertRewardNotification.IsShowing());
                 Object.DestroyImmediate(screen.gameObject);
             }
         }
