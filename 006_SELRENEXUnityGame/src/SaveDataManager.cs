@@ -1,8 +1,17 @@
 namespace SELRENEX.Unity.Game
 {
-    /// <summary>Holds the save controller in charge of the running level; null while no level is saved.</summary>
+    /// <summary>
+    /// Holds the save controller in charge of the running level: the one set, else the game's save/load service;
+    /// null while neither is there.
+    /// </summary>
     public static class SaveDataManager
     {
-        public static ILevelController Controller { get; set; }
+        public static ILevelController sController;
+
+        public static ILevelController Controller
+        {
+            get => sController ?? SaveLoadService.Instance;
+            set => sController = value;
+        }
     }
 }

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.IO;
+using Carbon.IO.PersistentStorage.Unity;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Mathematics;
@@ -96,6 +98,52 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Null(spawnSystem.ActiveConfig);
                 Assert.False(entityManager.Exists(singleton));
                 Assert.Equal(250f, gameMaster.StartupBuildValueSave);
+            }
+        }
+
+        /// <summary>
+        /// The save/load service writes the level's repeating orientations and, bound again on the next start,
+        /// reads them back as the level controller; a ship loaded from its save then places a repeated piece at
+        /// the saved orientation.
+        /// </summary>
+        [Fact]
+        public void SavedLevelOrientationPlacesTheRepeatedPieceOnLoad()
+        {
+            string persistentDataPath = Application.persistentDataPath;
+            Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "level-" + System.Guid.NewGuid().ToString("N"));
+            try
+            {
+                var saving = new SaveLoadService();
+                saving.Bind(new UnityPersistentStorageService());
+                saving.Instance_ActiveLevelSaveData.StructureSaveData.RepeatingOrientations["1,Hull"] = new Dictionary<int, int> { { 1, 1 } };
+                saving.AutosaveCurrentLevel();
+                var loading = new SaveLoadService();
+                loading.Bind(new UnityPersistentStorageService());
+                SaveDataManager.Controller = loading;
+
+                using (var engine = new EngineWorld())
+                {
+                    EntityManager entityManager = engine.EntityManager;
+                    var spawner = new GameObject("Spawner").AddComponent<ShipSpawnManager>();
+                    spawner.RepeatingOrientations.Add(PositionOrientationConfig.Identity);
+                    spawner.RepeatingOrientations.Add(new PositionOrientationConfig { Position = new float3(0f, 0f, 5f), Rotation = quaternion.identity });
+                    entityManager.AddComponentData(entityManager.CreateEntity(), new SingletonShipSpawning { FromSaveFile = true, Rotation = quaternion.identity });
+                    var prefabNames = new FixedList512Bytes<FixedString64>();
+                    prefabNames.Add("Hull");
+                    Entity ship = entityManager.CreateEntity();
+                    entityManager.AddComponentData(ship, new CarbonEntityPairId { Id = 1, PrefabNames = prefabNames });
+                    entityManager.AddComponentData(ship, new Translation { Value = new float3(1f, 2f, 3f) });
+                    Entity piece = LoadTimePiece(entityManager, 1);
+
+                    engine.World.GetOrCreateSystem<SpawnFromSaveCleanUpSystem>().Update();
+
+                    Assert.Equal(new float3(1f, 2f, 8f), entityManager.GetComponentData<Translation>(piece).Value);
+                }
+            }
+            finally
+            {
+                SaveDataManager.Controller = null;
+                Application.persistentDataPath = persistentDataPath;
             }
         }
     }
