@@ -10,7 +10,7 @@ namespace SELRENEX.Unity.Game.Tests
         static readonly string[] kEffectChildren = { "Placeholder", "Inserc", "FlashCorona", "IonRing", "IonRingHalo", "PS-Spinner" };
 
         /// <summary>
-        /// A salvage asked for on the hovered target highlights its part as valid, takes the part off its entity
+        /// The barge quadrant registers itself; a salvage asked for on the hovered target highlights its part as valid, takes the part off its entity
         /// onto the barge (grabbed outliners, effects hidden, a respawner from its navigation, its pose kept on
         /// the object), accounts the objective and clears the request.
         /// </summary>
@@ -20,11 +20,11 @@ namespace SELRENEX.Unity.Game.Tests
             using (var engine = new EngineWorld())
             {
                 EntityManager entityManager = engine.EntityManager;
-                var quadrant = new GameObject("BargeQuadrant");
-                var indicator = new GameObject("Indicator").AddComponent<BargeQuadrantIndicatorReference>();
-                indicator.transform.SetParent(quadrant.transform);
                 SharedStatePlayerProspector.BargeQuadrantID = 7;
-                GBD2Core.IDtoObject[7] = quadrant;
+                var quadrant = new GameObject("BargeQuadrant");
+                var indicatorObject = new GameObject("Indicator");
+                indicatorObject.transform.SetParent(quadrant.transform);
+                indicatorObject.AddComponent<BargeQuadrantIndicatorReference>();
                 SharedStatePlayerProspector.SpotterAPI = new ProspectorSpotter();
                 SharedStateCustomerCoreConfiguration.EnviroController = new EnviroController();
 
@@ -44,6 +44,7 @@ namespace SELRENEX.Unity.Game.Tests
                 barge.Update();
                 commandBuffers.Update();
 
+                Assert.Same(quadrant, GBD2Core.IDtoObject[7]);
                 Assert.Contains(partObject, barge.HighlightedValidObjects);
                 Assert.Contains(partObject, SharedStatePlayerProspector.SpotterAPI.RenderedHighlights);
                 Assert.Equal(BargeControl.FSMStatus.SALVAGE_GRABBED, part.MountOccupancies.OutlinerStatus);
