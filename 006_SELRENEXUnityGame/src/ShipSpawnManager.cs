@@ -12,6 +12,8 @@ namespace SELRENEX.Unity.Game
     /// </summary>
     public class ShipSpawnManager : MonoBehaviour
     {
+        /// <summary>What the level spawns; handed to the ship spawn system when the scene starts.</summary>
+        public ShipSpawnConfigAsset m_SpawnConfig;
         public PositionOrientationConfig StartConfig = PositionOrientationConfig.Identity;
         public GameplayStartData GameplayStartData;
 
@@ -53,6 +55,32 @@ namespace SELRENEX.Unity.Game
                 entityManager.SetComponentData(entity, component);
             else
                 entityManager.AddComponentData(entity, component);
+        }
+
+        /// <summary>
+        /// Starts the level's spawn configuration, unless another is running: each entry's prefab is copied into
+        /// the scene once per position it lists (numbered in spawn order), the level's save data is handed along and the spawn waits for the
+        /// late ship spawn to take it up.
+        /// </summary>
+        public void Start()
+        {
+            ShipSpawnSystem spawnSystem = global::Unity.Entities.World.DefaultGameObjectInjectionWorld?.GetExistingSystem<ShipSpawnSystem>();
+            if (m_SpawnConfig == null || spawnSystem == null || spawnSystem.ActiveConfig != null)
+                return;
+
+            spawnSystem.ActiveConfig = m_SpawnConfig;
+            spawnSystem.ActiveSaveData = SaveDataManager.Controller?.Instance_ActiveLevelSaveData ?? new LevelSaveData();
+            spawnSystem.ActiveInstances.Clear();
+            int spawned = 0;
+            foreach (ShipSpawnConfigAsset.Entry entry in m_SpawnConfig.ActiveEntries)
+            {
+                var instances = new List<ShipSpawnConfigAsset.Instance>();
+                for (int copy = System.Math.Max(1, entry.PositioningOrientations.Count); copy > 0; --copy)
+                    instances.Add(new ShipSpawnConfigAsset.Instance { GameObject = Instantiate(entry.Prefab), EntityUUIDAsInt = spawned++ });
+                spawnSystem.ActiveInstances[entry] = instances;
+            }
+
+            m_SpawnConfig.State.Value = ShipSpawnConfigAsset.StateId.Waiting;
         }
     }
 }

@@ -52,19 +52,19 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         /// <summary>
-        /// The late spawn starts its configuration, starts the spawned copies' animators when it stops and hands
-        /// control over; the next frame it finishes: the configuration is done and told so, the spawn singleton
-        /// is gone and the game master keeps its start values.
+        /// The scene's spawner hands the level's configuration to the ship spawn, copying its prefab once per
+        /// position; the late spawn starts it, starts the copies' animators when it stops and hands control over;
+        /// the next frame it finishes: the configuration is done and told so, the spawn singleton is gone and the
+        /// game master keeps its start values.
         /// </summary>
         [Fact]
-        public void LateSpawnHandsControlOverAndFinishesTheConfiguration()
+        public void SpawnerStartsTheConfigurationAndTheLateSpawnFinishesIt()
         {
             using (var engine = new EngineWorld())
             {
                 EntityManager entityManager = engine.EntityManager;
                 var spawnSystem = engine.World.GetOrCreateSystem<ShipSpawnSystem>();
-                var structureGraph = engine.World.GetOrCreateSystem<StructureGraphSystem>();
-                structureGraph.Update();
+                engine.World.GetOrCreateSystem<StructureGraphSystem>().Update();
                 var lateSpawn = engine.World.GetOrCreateSystem<LateSimulationShipSpawnSystem>();
                 Entity singleton = entityManager.CreateEntity(typeof(SingletonShipSpawning));
                 var gameMaster = new GameMaster();
@@ -72,23 +72,30 @@ namespace SELRENEX.Unity.Game.Tests
                 entityManager.AddComponentObject(entityManager.CreateEntity(), gameMaster);
 
                 var prefab = new GameObject("Crane");
-                var animator = prefab.AddComponent<Animator>();
+                prefab.AddComponent<Animator>();
                 prefab.AddComponent<AnimationDirector>().m_StartState = "Idle";
                 var config = ScriptableObject.CreateInstance<ShipSpawnConfigAsset>();
-                config.Entries.Add(new ShipSpawnConfigAsset.Entry { Prefab = prefab });
-                config.State.Value = ShipSpawnConfigAsset.StateId.Idle;
+                var entry = new ShipSpawnConfigAsset.Entry { Prefab = prefab };
+                entry.PositioningOrientations.Add(PositionOrientationConfig.Identity);
+                entry.PositioningOrientations.Add(new PositionOrientationConfig { Position = new float3(10f, 0f, 0f), Rotation = quaternion.identity });
+                config.Entries.Add(entry);
                 bool? finishedFailed = null;
                 config.OnFinishedLoad = failed => finishedFailed = failed;
-                spawnSystem.ActiveConfig = config;
-                spawnSystem.ActiveSaveData = new LevelSaveData();
-                spawnSystem.ActiveInstances[config.Entries[0]] = new List<ShipSpawnConfigAsset.Instance> { new ShipSpawnConfigAsset.Instance { GameObject = prefab } };
+                var spawner = new GameObject("Spawner").AddComponent<ShipSpawnManager>();
+                spawner.m_SpawnConfig = config;
+
+                spawner.Start();
+                Assert.Same(config, spawnSystem.ActiveConfig);
+                List<ShipSpawnConfigAsset.Instance> copies = spawnSystem.ActiveInstances[entry];
+                Assert.Equal(2, copies.Count);
+                Assert.Equal(ShipSpawnConfigAsset.StateId.Waiting, config.State.Value);
 
                 lateSpawn.Update();
                 Assert.Equal(ShipSpawnConfigAsset.StateId.Active, config.State.Value);
 
                 lateSpawn.Enabled = false;
                 lateSpawn.Update();
-                Assert.Equal(Animator.StringToHash("Idle"), animator.GetCurrentAnimatorStateInfo(0).shortNameHash);
+                Assert.Equal(Animator.StringToHash("Idle"), copies[1].GameObject.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).shortNameHash);
                 Assert.Equal(ShipSpawnConfigAsset.StateId.Roaming, config.State.Value);
 
                 lateSpawn.Enabled = true;
