@@ -74,7 +74,9 @@ namespace SELRENEX.Unity.Game
             Chicken,
             PlasticFree,
             Vegetarian,
-            Entomotarian
+            Entomotarian,
+            ChickenMeal = Chicken,
+            EntomotarianMeal = Entomotarian
         }
         public PlayerController mPlayerController;
         // the infrequent case that our player doesn't haver a valid Entity
@@ -643,8 +645,94 @@ namespace SELRENEX.Unity.Game
         public Sprite CertBadge => CurrentRankAsset != null ? CurrentRankAsset.RankIcon : null;
         /// <summary>The profile as it was read from the cloud save.</summary>
         public byte[] CloudSaveBytes { get; set; }
+        /// <summary>The meal picked in the contract.</summary>
+        public LynxFoodOption SelectedMeal { get => FoodChoice; set => FoodChoice = value; }
+        /// <summary>The parts of the tutorial the profile has been through, and its tutorial state.</summary>
+        public GlobalTutorialState mGlobalTutorialState = new GlobalTutorialState();
+        public class GlobalTutorialState { public bool mIsTutorialNISPlayed, mIsTutorialContractCompleted, mPickupDroppedEventTriggered, mIsCompletedHUD; }
+        [NonSerialized] public TutorialStateController.TutorialProgress mTutorialStateControllerData;
+        public TutorialStateController.TutorialProgress mTutorialStateController => mTutorialStateControllerData ??= new TutorialStateController.TutorialProgress { mProfile = this };
+        /// <summary>The summary of the level played last.</summary>
+        public static LevelSummary LevelSummaryInfo { get; } = new LevelSummary();
+        public class LevelSummary { public float Score; }
+        /// <summary>The profile's object in the front end's scene, made when first asked for.</summary>
+        [NonSerialized] public GameObject mGameObject;
+        public GameObject gameObject => mGameObject != null ? mGameObject : (mGameObject = new GameObject("PlayerProfile " + ProfileName));
+        public static PlayerProfile GetCurrentPlayerProfile() => PlayerProfileManager.Instance.ActiveProfile;
+        public void SetCurrentLevelNumber(int levelNumber) => mLastSceneLoaded = levelNumber;
+        /// <summary>A level the online save takes: a positive level number.</summary>
+        public static bool IsValidServerLevelNumber(int levelNumber) => levelNumber > 0;
+        /// <summary>Saves the profile to disk, and to the cloud save of its slot when signed in.</summary>
+        public void SaveToServer()
+        {
+            ProfileChecker.TrySavePlayerProfile(this, out _);
+            int slot = PlayerProfileManager.Instance.mProfiles.IndexOf(this);
+            if (PlayFab.PlayFabAuthService.Instance.IsUserLoggedIn() && slot >= 0 && slot < LoadSaveHandler.SaveSlots.Length)
+                CloudSaveManager.Instance.SaveData(LoadSaveHandler.SaveSlots[slot], CloudSaveManager.SerializeProfile(this));
+        }
         /// <summary>The sticker placements by slot key, and the owned count of each sticker (its collection record).</summary>
         public Dictionary<StickerSlotAsset, StickerAsset> WeaponStickerPlacements => StickerPlacements;
         public StickerCounts Stickers => new StickerCounts(this);
+        /// <summary>
+        /// The certification levels (cadet marathon) under the post-mission summary's names: whether the
+        /// player takes them, the level reached (the certification rank), the XP held, the table of levels
+        /// keyed by their number as text, and the configs spawned on a level-up.
+        /// </summary>
+        public bool IsCadetMarathonActive { get; set; }
+        public int PlayerLevel { get => CurrentCertificationRank; set => CurrentCertificationRank = value; }
+        public float PlayerCurrentXP => XPTracker != null ? XPTracker.CurrentXP : 0f;
+        public static Dictionary<string, LevelTableEntry> LevelTable => BuildLevelTable();
+
+        /// <summary>The certification levels of the game's settings, each with the XP that reaches it; null without settings.</summary>
+        public static Dictionary<string, LevelTableEntry> BuildLevelTable()
+        {
+            CertificationSettingsAsset certification = Main.Instance != null && Main.Instance.MainSettings != null ? Main.Instance.MainSettings.m_CertificationSettingsAsset : null;
+            if (certification == null || certification.m_Data == null || certification.m_Data.m_CertificationLevelAssets == null)
+                return null;
+            var table = new Dictionary<string, LevelTableEntry>();
+            foreach (CertificationLevelSettingsAsset level in certification.m_Data.m_CertificationLevelAssets)
+            {
+                if (level != null && level.m_Data != null)
+                    table[level.m_Data.m_CertLevel.ToString()] = new LevelTableEntry { ObscuredXPToNextLevel = level.m_Data.m_RequiredXP };
+            }
+            return table;
+        }
+        public LevelConfig ExpeditionLevelConfig { get; set; } = new LevelConfig();
+
+        public class LevelTableEntry
+        {
+            public CodeStage.AntiCheat.ObscuredTypes.ObscuredFloat ObscuredXPToNextLevel;
+        }
+
+        public class LevelConfig
+        {
+            public List<string> m_SpawnableConfigsForLevelUp = new List<string>();
+        }
+
+        /// <summary>Set when the UI is to show the profile's level and XP again; the UI clears it once shown.</summary>
+        public bool mUIDataExportRequested;
+        public void RequestsUIDataExport() => mUIDataExportRequested = true;
+
+        /// <summary>The profile's LT and repair kits, and its credits as a held amount.</summary>
+        public LTCurrencyComponent LTCurrency { get; } = new LTCurrencyComponent();
+        public RepairKitCurrencyComponent RepairKitCurrency { get; } = new RepairKitCurrencyComponent();
+        public ProfileCurrency Credits => new ProfileCurrency { mValue = (int)mCredits };
+
+        /// <summary>The XP the last shift added: the credits held at its end times the credits-to-XP multiplier.</summary>
+        public float mXPEarnedThisShift;
+
+        /// <summary>Adds the shift's XP (of the credits the player holds at its end in the shift's world) to the profile's XP.</summary>
+        public void AddCertificationXP(global::Unity.Entities.World world)
+        {
+            mXPEarnedThisShift = (int)(Credits.GetCurrencyPlayerHeld() * CreditsToXPAsset.Instance.mCreditsToXPMultiplier);
+            if (XPTracker != null)
+            {
+                XPTracker.PreviousXP = XPTracker.CurrentXP;
+                XPTracker.CurrentXP += mXPEarnedThisShift;
+                XPTracker.CurrentShipXP = mXPEarnedThisShift;
+            }
+        }
+
+        public float GetNumPlayerXPEarned() => mXPEarnedThisShift;
     }
 }

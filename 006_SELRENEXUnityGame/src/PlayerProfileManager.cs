@@ -118,5 +118,15 @@ namespace SELRENEX.Unity.Game
             for (int i = 0; i < mProfiles.Count && i < LoadSaveHandler.SaveSlots.Length; i++)
                 CloudSaveManager.Instance.SaveData(LoadSaveHandler.SaveSlots[i], CloudSaveManager.SerializeProfile(mProfiles[i]));
         }
+        /// <summary>The profile the player plays now (its expedition), as the post-mission summary asks for it.</summary>
+        public struct ExpeditionProfile
+        {
+            public PlayerProfile Profile;
+        }
+
+        public ExpeditionProfile GetCurrentExpeditionProfile() => new ExpeditionProfile { Profile = ActiveProfile };
+
+        /// <summary>The profile the game-over report shows.</summary>
+        public PlayerProfileAsset SelectedPlayerProfile { get; set; }
     }
 }
