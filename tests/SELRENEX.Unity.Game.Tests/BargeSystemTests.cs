@@ -10,9 +10,9 @@ namespace SELRENEX.Unity.Game.Tests
         static readonly string[] kEffectChildren = { "Placeholder", "Inserc", "FlashCorona", "IonRing", "IonRingHalo", "PS-Spinner" };
 
         /// <summary>
-        /// The barge quadrant registers itself; a salvage asked for on the hovered target highlights its part as valid, takes the part off its entity
+        /// The barge quadrant registers itself; a salvage asked for on the hovered target highlights its parts as valid, takes the first part off its entity
         /// onto the barge (grabbed outliners, effects hidden, a respawner from its navigation, its pose kept on
-        /// the object), accounts the objective and clears the request.
+        /// the object), accounts the objective and clears the request; the parts beyond the per-frame cap are left.
         /// </summary>
         [Fact]
         public void SalvageRequestTakesThePartOntoTheBarge()
@@ -35,13 +35,26 @@ namespace SELRENEX.Unity.Game.Tests
                 Entity partEntity = entityManager.CreateEntity(typeof(ManifestLODControllerSettings), typeof(Respawner));
                 entityManager.AddComponentData(partEntity, new NavigationComponent { ParentShip = entityManager.CreateEntity() });
                 entityManager.AddComponentData(partEntity, new Translation { Value = new global::Unity.Mathematics.float3(4f, 0f, 0f) });
+                var drumObject = new GameObject("Drum");
+                drumObject.AddComponent<PartComponent>();
+                Entity drumEntity = entityManager.CreateEntity(typeof(Respawner));
                 Entity target = entityManager.CreateEntity();
-                entityManager.AddComponentData(target, new SalvageEvent { SalvageEntries = new[] { new SalvageEvent.Entry { SalvageEntity = partEntity, SalvageReferenceCache = partObject } } });
+                entityManager.AddComponentData(target, new SalvageEvent { SalvageEntries = new[] { new SalvageEvent.Entry { SalvageEntity = partEntity, SalvageReferenceCache = partObject }, new SalvageEvent.Entry { SalvageEntity = drumEntity, SalvageReferenceCache = drumObject } } });
                 SharedStatePlayerProspector.CurrentFrameSpotter = new SpotterFrame { CurrentHoverTarget = target };
 
                 var commandBuffers = engine.World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
                 var barge = engine.World.GetOrCreateSystem<BargeSystem>();
-                barge.Update();
+                UnityPhysicsSettings physicsSettings = UnityPhysicsSettings.GetOrCreateSettings();
+                int cap = physicsSettings.MaxSalvageableObjectsPerFrame;
+                physicsSettings.MaxSalvageableObjectsPerFrame = 1;
+                try
+                {
+                    barge.Update();
+                }
+                finally
+                {
+                    physicsSettings.MaxSalvageableObjectsPerFrame = cap;
+                }
                 commandBuffers.Update();
 
                 Assert.Same(quadrant, GBD2Core.IDtoObject[7]);
@@ -52,6 +65,7 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.True(partObject.TryGetComponentDataFromEntity(partEntity, out Translation pose));
                 Assert.Equal(4f, pose.Value.x);
                 Assert.Equal(ResourceLoadFlag.ResourcedLoaded, entityManager.GetComponentData<Respawner>(partEntity).RequestStatus);
+                Assert.Equal(ResourceLoadFlag.ResourceUnloaded, entityManager.GetComponentData<Respawner>(drumEntity).RequestStatus);
                 Assert.Equal(Entity.Null, entityManager.GetComponentData<NavigationComponent>(partEntity).ParentShip);
                 Assert.Single(SharedStateCustomerCoreConfiguration.EnviroController.MissionState.ObjectiveManager.AccountedObjectives);
                 Assert.False(entityManager.HasComponent<SalvageEvent>(target));
