@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.IO;
+using Carbon.IO.PersistentStorage.Unity;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Mathematics;
@@ -50,19 +52,19 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         /// <summary>
-        /// The late spawn starts its configuration, starts the spawned copies' animators when it stops and hands
-        /// control over; the next frame it finishes: the configuration is done and told so, the spawn singleton
-        /// is gone and the game master keeps its start values.
+        /// The scene's spawner hands the level's configuration to the ship spawn, copying its prefab once per
+        /// position; the late spawn starts it, starts the copies' animators when it stops and hands control over;
+        /// the next frame it finishes: the configuration is done and told so, the spawn singleton is gone and the
+        /// game master keeps its start values.
         /// </summary>
         [Fact]
-        public void LateSpawnHandsControlOverAndFinishesTheConfiguration()
+        public void SpawnerStartsTheConfigurationAndTheLateSpawnFinishesIt()
         {
             using (var engine = new EngineWorld())
             {
                 EntityManager entityManager = engine.EntityManager;
                 var spawnSystem = engine.World.GetOrCreateSystem<ShipSpawnSystem>();
-                var structureGraph = engine.World.GetOrCreateSystem<StructureGraphSystem>();
-                structureGraph.Update();
+                engine.World.GetOrCreateSystem<StructureGraphSystem>().Update();
                 var lateSpawn = engine.World.GetOrCreateSystem<LateSimulationShipSpawnSystem>();
                 Entity singleton = entityManager.CreateEntity(typeof(SingletonShipSpawning));
                 var gameMaster = new GameMaster();
@@ -70,23 +72,30 @@ namespace SELRENEX.Unity.Game.Tests
                 entityManager.AddComponentObject(entityManager.CreateEntity(), gameMaster);
 
                 var prefab = new GameObject("Crane");
-                var animator = prefab.AddComponent<Animator>();
+                prefab.AddComponent<Animator>();
                 prefab.AddComponent<AnimationDirector>().m_StartState = "Idle";
                 var config = ScriptableObject.CreateInstance<ShipSpawnConfigAsset>();
-                config.Entries.Add(new ShipSpawnConfigAsset.Entry { Prefab = prefab });
-                config.State.Value = ShipSpawnConfigAsset.StateId.Idle;
+                var entry = new ShipSpawnConfigAsset.Entry { Prefab = prefab };
+                entry.PositioningOrientations.Add(PositionOrientationConfig.Identity);
+                entry.PositioningOrientations.Add(new PositionOrientationConfig { Position = new float3(10f, 0f, 0f), Rotation = quaternion.identity });
+                config.Entries.Add(entry);
                 bool? finishedFailed = null;
                 config.OnFinishedLoad = failed => finishedFailed = failed;
-                spawnSystem.ActiveConfig = config;
-                spawnSystem.ActiveSaveData = new LevelSaveData();
-                spawnSystem.ActiveInstances[config.Entries[0]] = new List<ShipSpawnConfigAsset.Instance> { new ShipSpawnConfigAsset.Instance { GameObject = prefab } };
+                var spawner = new GameObject("Spawner").AddComponent<ShipSpawnManager>();
+                spawner.m_SpawnConfig = config;
+
+                spawner.Start();
+                Assert.Same(config, spawnSystem.ActiveConfig);
+                List<ShipSpawnConfigAsset.Instance> copies = spawnSystem.ActiveInstances[entry];
+                Assert.Equal(2, copies.Count);
+                Assert.Equal(ShipSpawnConfigAsset.StateId.Waiting, config.State.Value);
 
                 lateSpawn.Update();
                 Assert.Equal(ShipSpawnConfigAsset.StateId.Active, config.State.Value);
 
                 lateSpawn.Enabled = false;
                 lateSpawn.Update();
-                Assert.Equal(Animator.StringToHash("Idle"), animator.GetCurrentAnimatorStateInfo(0).shortNameHash);
+                Assert.Equal(Animator.StringToHash("Idle"), copies[1].GameObject.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).shortNameHash);
                 Assert.Equal(ShipSpawnConfigAsset.StateId.Roaming, config.State.Value);
 
                 lateSpawn.Enabled = true;
@@ -96,6 +105,52 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Null(spawnSystem.ActiveConfig);
                 Assert.False(entityManager.Exists(singleton));
                 Assert.Equal(250f, gameMaster.StartupBuildValueSave);
+            }
+        }
+
+        /// <summary>
+        /// The save/load service writes the level's repeating orientations and, bound again on the next start,
+        /// reads them back as the level controller; a ship loaded from its save then places a repeated piece at
+        /// the saved orientation.
+        /// </summary>
+        [Fact]
+        public void SavedLevelOrientationPlacesTheRepeatedPieceOnLoad()
+        {
+            string persistentDataPath = Application.persistentDataPath;
+            Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "level-" + System.Guid.NewGuid().ToString("N"));
+            try
+            {
+                var saving = new SaveLoadService();
+                saving.Bind(new UnityPersistentStorageService());
+                saving.Instance_ActiveLevelSaveData.StructureSaveData.RepeatingOrientations["1,Hull"] = new Dictionary<int, int> { { 1, 1 } };
+                saving.AutosaveCurrentLevel();
+                var loading = new SaveLoadService();
+                loading.Bind(new UnityPersistentStorageService());
+                SaveDataManager.Controller = loading;
+
+                using (var engine = new EngineWorld())
+                {
+                    EntityManager entityManager = engine.EntityManager;
+                    var spawner = new GameObject("Spawner").AddComponent<ShipSpawnManager>();
+                    spawner.RepeatingOrientations.Add(PositionOrientationConfig.Identity);
+                    spawner.RepeatingOrientations.Add(new PositionOrientationConfig { Position = new float3(0f, 0f, 5f), Rotation = quaternion.identity });
+                    entityManager.AddComponentData(entityManager.CreateEntity(), new SingletonShipSpawning { FromSaveFile = true, Rotation = quaternion.identity });
+                    var prefabNames = new FixedList512Bytes<FixedString64>();
+                    prefabNames.Add("Hull");
+                    Entity ship = entityManager.CreateEntity();
+                    entityManager.AddComponentData(ship, new CarbonEntityPairId { Id = 1, PrefabNames = prefabNames });
+                    entityManager.AddComponentData(ship, new Translation { Value = new float3(1f, 2f, 3f) });
+                    Entity piece = LoadTimePiece(entityManager, 1);
+
+                    engine.World.GetOrCreateSystem<SpawnFromSaveCleanUpSystem>().Update();
+
+                    Assert.Equal(new float3(1f, 2f, 8f), entityManager.GetComponentData<Translation>(piece).Value);
+                }
+            }
+            finally
+            {
+                SaveDataManager.Controller = null;
+                Application.persistentDataPath = persistentDataPath;
             }
         }
     }
