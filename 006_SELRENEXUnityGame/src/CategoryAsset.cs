@@ -28,6 +28,10 @@ namespace SELRENEX.Unity.Game
 		#region Public Properties
 
 		public string CategoryName => m_CategoryName;
+
+		/// <summary>The kind of category (minerals, crafted parts ...).</summary>
+		public CategoryType m_CategoryType;
+		public CategoryType CategoryType => m_CategoryType;
 		public Sprite Icon => m_Icon;
 		public string LocalizedName => Carbon.Localization.Loc.Get(m_CategoryName);
 

@@ -33,6 +33,20 @@ namespace SELRENEX.Unity.Game
     [SerializeField]
     public string targetLocStringName;
 
+    public DoozyThemePropertyMod()
+    {
+    }
+
+    /// <summary>A mod that sets the value on its owner's text (a colour).</summary>
+    public DoozyThemePropertyMod(ThemePropertyType type, ThemeData value, ThemeOwnershipMode ownershipMode, UnityEngine.Object owner)
+    {
+        targetColor = value.Color;
+        property = owner;
+    }
+
+    /// <summary>The value the mod sets: its colour.</summary>
+    public ThemeData Value => new ThemeData(targetColor);
+
     /// <summary>
     /// Passes the stored property name to ThemesManager together with the target.
     /// </summary>

@@ -43,5 +43,37 @@ namespace SELRENEX.Unity.Game
         /// <summary>The interaction steps as scripted triggers name them.</summary>
         public enum Type { END = InteractionType.End, PROGRESS_COMPLETE = InteractionType.ProgressComplete, PROGRESS_CHANGE = InteractionType.ProgressChange }
         public Type mType => (Type)Interaction;
+
+        /// <summary>The interaction as the prompt follows it: shown, progressing, finished, hidden.</summary>
+        public enum InteractionEventType
+        {
+            ADD,
+            UPDATE,
+            FINISH,
+            REMOVE
+        }
+
+        public InteractionEventType EventType
+        {
+            get
+            {
+                switch (Interaction)
+                {
+                    case InteractionType.Init:
+                    case InteractionType.UI_Start:
+                        return InteractionEventType.ADD;
+                    case InteractionType.ProgressComplete:
+                    case InteractionType.UI_Complete:
+                        return InteractionEventType.FINISH;
+                    case InteractionType.End:
+                    case InteractionType.UI_End:
+                        return InteractionEventType.REMOVE;
+                    default:
+                        return InteractionEventType.UPDATE;
+                }
+            }
+        }
+
+        public InteractableObject Interactable => InteractableObject;
     }
 }

@@ -60,14 +60,14 @@ namespace SELRENEX.Unity.Game
         {
             // Caches the first category asset of the crafted-part type; it stays null if the
             // collection has none.
-            GameEventMessage.RegisterEvent<InteractionEvent>(OnInteractionEvent);
+            Services.Events.Register<InteractionEvent>(OnInteractionEvent);
             InventoryAssetCollection inventoryAssets = InventoryManager.Instance.m_InventoryAssetCollection;
             for (int i = 0; i < inventoryAssets.m_Assets.Count; ++i)
             {
                 InventoryItemAsset item = inventoryAssets[(uint)i];
-                if (item != null && item is CategoryAsset)
+                if (item != null && (object)item is CategoryAsset)
                 {
-                    CategoryAsset categoryAsset = item as CategoryAsset;
+                    CategoryAsset categoryAsset = (object)item as CategoryAsset;
                     if (categoryAsset.CategoryType == CategoryType.Upgrade_CraftedPart)
                     {
                         mSpaceTruckPartCategoryAsset = categoryAsset;
@@ -79,7 +79,7 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            GameEventMessage.UnregisterEvent<InteractionEvent>(OnInteractionEvent);
+            Services.Events.Unregister<InteractionEvent>(OnInteractionEvent);
         }
 
         // Update is called once per frame
@@ -123,7 +123,7 @@ namespace SELRENEX.Unity.Game
                 {
                     if (ev.Interactable == mCurrentInteractable)
                     {
-                        SetButtonState(mCurrentInteractable.IsPressed());
+                        SetButtonState(mCurrentInteractable.IsPressed);
                         SetProgress(mCurrentInteractable.GetProgress());
                         SetContent(mCurrentInteractable);
                     }
@@ -141,7 +141,7 @@ namespace SELRENEX.Unity.Game
                     ev.Interactable.transform.parent.gameObject.layer != LayerMask.NameToLayer("LeatherMan")))
                 {
                     mCurrentInteractable = ev.Interactable;
-                    SetButtonState(mCurrentInteractable.IsPressed());
+                    SetButtonState(mCurrentInteractable.IsPressed);
                     SetProgress(mCurrentInteractable.GetProgress());
                     SetContent(mCurrentInteractable);
                 }
@@ -170,12 +170,12 @@ namespace SELRENEX.Unity.Game
                 // Upper-cases the text just resolved from the key; when the flag is off the key is
                 // blanked so the label is empty.
                 if (interactable.ShowName && m_NameLabel.Text != null)
-                    m_NameLabel.Text.text = m_NameLabel.Text.text.ToUpper();
+                    m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.ToUpper();
                 else
                     m_NameLabel.LocalizationID = "";
 
                 if(interactable.ShowDescription && m_DescriptionLabel.Text != null)
-                    m_DescriptionLabel.Text.text = m_DescriptionLabel.Text.text.ToUpper();
+                    m_DescriptionLabel.TMProText.text = m_DescriptionLabel.TMProText.text.ToUpper();
                 else
                     m_DescriptionLabel.LocalizationID = "";
 
@@ -188,7 +188,7 @@ namespace SELRENEX.Unity.Game
                     m_ValueLabel.text = "";
                 }
 
-                SetButtonState(interactable.IsPressed());
+                SetButtonState(interactable.IsPressed);
                 SetProgress(interactable.GetProgress());
                 SetComplete(interactable.HasFinished());
             }
@@ -292,12 +292,12 @@ namespace SELRENEX.Unity.Game
         {
             if (interactable.m_RefLinkActor != null)
             {
-                m_NameLabel.Text.text = m_NameLabel.Text.text.Replace(interactable.m_RefLinkActor.DisplayName, "");
-                m_NameLabel.Text.text = m_NameLabel.Text.text.Replace(".", "");
-                m_NameLabel.Text.text = m_NameLabel.Text.text.Replace("-", "");
-                m_NameLabel.Text.text = m_NameLabel.Text.text.Replace(m_NameLabel.LocalizationID + ":", "");
-                m_NameLabel.Text.text = m_NameLabel.Text.text.Replace(" " + m_NameLabel.LocalizationID, "");
-                m_NameLabel.Text.text = m_NameLabel.Text.text.Replace(m_NameLabel.LocalizationID, "");
+                m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(interactable.m_RefLinkActor.DisplayName, "");
+                m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(".", "");
+                m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace("-", "");
+                m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(m_NameLabel.LocalizationID + ":", "");
+                m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(" " + m_NameLabel.LocalizationID, "");
+                m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(m_NameLabel.LocalizationID, "");
 
                 string formattedName = interactable.m_RefLinkActor.DisplayName;
 
@@ -306,7 +306,7 @@ namespace SELRENEX.Unity.Game
                     formattedName = FriendlyNameFormattingHelper.FormatActorFriendlyNameForDisplay(interactable.m_RefLinkActor, 20);
                 }
 
-                m_NameLabel.Text.text = m_NameLabel.Text.text + formattedName;
+                m_NameLabel.TMProText.text = m_NameLabel.TMProText.text + formattedName;
             }
         }
 

@@ -44,5 +44,20 @@ namespace SELRENEX.Unity.Game
             }
             return level;
         }
+
+        /// <summary>The inventory's item assets: the loaded collection (an empty one while none is).</summary>
+        public InventoryAssetCollection m_InventoryAssetCollection
+        {
+            get
+            {
+                if (mInventoryAssetCollection == null)
+                {
+                    var loaded = UnityEngine.Resources.FindObjectsOfTypeAll<InventoryAssetCollection>();
+                    mInventoryAssetCollection = loaded.Length > 0 ? loaded[0] : UnityEngine.ScriptableObject.CreateInstance<InventoryAssetCollection>();
+                }
+                return mInventoryAssetCollection;
+            }
+        }
+        private InventoryAssetCollection mInventoryAssetCollection;
     }
 }

@@ -443,5 +443,16 @@ namespace SELRENEX.Unity.Game
         }
 
         public void SetExternalArguments(object[] arguments) => UpdateText(arguments);
+
+        /// <summary>The theme modifiers put on the text; its colour is that of the first mod of the first one.</summary>
+        public System.Collections.Generic.List<ThemePropertyMod> ThemeModifiers { get; } = new System.Collections.Generic.List<ThemePropertyMod>();
+
+        public void SetColorFromTheme()
+        {
+            if (ThemeModifiers.Count > 0 && ThemeModifiers[0].DoozyThemePropertyMods != null && ThemeModifiers[0].DoozyThemePropertyMods.Length > 0 && ThemeModifiers[0].DoozyThemePropertyMods[0] != null && TMProText != null)
+            {
+                TMProText.color = ThemeModifiers[0].DoozyThemePropertyMods[0].Value.Color;
+            }
+        }
     }
 }
