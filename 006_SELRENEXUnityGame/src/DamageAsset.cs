@@ -7,5 +7,8 @@ namespace SELRENEX.Unity.Game {
     public class DamageAsset : ScriptableObject
     {
         public DamageData Data;
+
+        /// <summary>The asset's GUID, by which world damage names it: its name.</summary>
+        public string GUID => name;
     }
 }

@@ -81,5 +81,7 @@ namespace SELRENEX.Unity.Game
         public LevelController LevelController { get; } = new LevelController();
         public EngineSettingsManager EngineSettingsManager { get; } = new EngineSettingsManager();
         public PlayerProfileManager PlayerProfileManager => PlayerProfileManager.Instance;
+        /// <summary>The kind of level being played (null before one is).</summary>
+        public LevelConfig CurrentLevelType { get; set; }
     }
 }

@@ -137,9 +137,9 @@ namespace SELRENEX.Unity.Game
         {
             // Registers only when no handler for this event exists yet on the mode manager, so a
             // second instance does not add another.
-            if (!GameEventMessage.EventExists<StateChangedEvent>(ModeManager.Instance))
+            if (!ModeManager.EventExists<StateChangedEvent>(ModeManager.Instance))
             {
-                GameEventMessage.RegisterEvent<StateChangedEvent>(ModeManager.Instance, (ev) =>
+                ModeManager.RegisterEvent<StateChangedEvent>(ModeManager.Instance, (ev) =>
                 {
                     if (ev.State == ModeState.Loading)
                     {
@@ -356,7 +356,7 @@ namespace SELRENEX.Unity.Game
 
             if (m_PlayableAreaText.ThemeModifiers.Count < 1)
             {
-                ThemePropertyMod themeProperty = new ThemePropertyMod(new DoozyThemePropertyMod[] { colorTarget }, GetComponent<UIElement>());
+                ThemePropertyMod themeProperty = new ThemePropertyMod(new DoozyThemePropertyMod[] { colorTarget }, GetComponent<Doozy.Engine.UI.UIElement>());
                 m_PlayableAreaText.ThemeModifiers.Add(themeProperty);
             }
             else

@@ -86,4 +86,16 @@ public class PulsingUI : MonoBehaviour
         mCurrentTime = 0f;
         ApplyAlpha(0f);
     }
+
+    /// <summary>
+    /// Sets the pulse up and turns it on or off: its speed divides the pulse time, and a pulse that
+    /// is turned on starts at once.
+    /// </summary>
+    public void SetPulse(float speed, float pulseTime, bool on, bool looping)
+    {
+        PulseTime = speed > 0f ? pulseTime / speed : pulseTime;
+        Looping = looping;
+        TogglePulse(on);
+        if (on) { DoPulse(); }
+    }
 }

@@ -83,5 +83,9 @@ namespace SELRENEX.Unity.Game
 			ev.CancelAllSpeech = true;
 			Services.Events.RaiseEvent(ev);
 		}
+
+		/// <summary>The line's sound bank entry, and its playing on an object.</summary>
+		public SoundBankWrapper m_SoundBankWrapper = new SoundBankWrapper();
+		public void PostEvent(GameObject sourceObject) => SendSpeechEvent(this, sourceObject);
 	}
 }
