@@ -11,5 +11,7 @@ namespace SELRENEX.Unity.Game {
     public struct AirPressureStateSource : IComponentData
     {
         public Entity Value;
+        /// <summary>The followed entity, as the UI markers name it.</summary>
+        public Entity m_Entity => Value;
     }
 }

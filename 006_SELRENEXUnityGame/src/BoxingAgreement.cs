@@ -16,6 +16,9 @@ namespace SELRENEX.Unity.Game
         {
             AgreementObject = agreementObject;
         }
+
+        /// <summary>The object that contains the agreement's object (its parent), null for a root object.</summary>
+        public GameObject OwningContainer => AgreementObject != null && AgreementObject.transform.parent != null ? AgreementObject.transform.parent.gameObject : null;
     }
 
     public delegate void BoxingAgreementReader(in BoxingAgreement agreement);

@@ -62,5 +62,9 @@ namespace SELRENEX.Unity.Game
 			hash = hash * 23 + Value.GetHashCode();
 			return hash;
 		}
+
+		/// <summary>The connection's key: the room the connection leads into (its Value).</summary>
+		public ConnectionKey Key => new ConnectionKey { Room = Value };
+		public struct ConnectionKey { public Entity Room; }
 	}
 }

@@ -326,6 +326,9 @@ namespace SELRENEX.Unity.Game
 
         public static bool operator ==(AirPressureState a, AirPressureState b) => a.Value == b.Value;
         public static bool operator !=(AirPressureState a, AirPressureState b) => a.Value != b.Value;
+        /// <summary>The state's pressure in bars and its oxygen fraction, as the UI markers read them.</summary>
+        public float m_AtmosAirPressureBars => DecimalAirPressureStateValue.BarsOf(Value);
+        public float m_AtmosOxygenFraction => DecimalAirPressureStateValue.OxygenFractionOf(Value);
     }
     public struct PreviousAirPressureState : IComponentData, IEquatable<PreviousAirPressureState>, IEquatable<AirPressureState>
     {
@@ -343,6 +346,9 @@ namespace SELRENEX.Unity.Game
         public override int GetHashCode() => Value.GetHashCode();
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static explicit operator AirPressureState(PreviousAirPressureState other) => new AirPressureState { Value = other.Value };
+        /// <summary>The state's pressure in bars and its oxygen fraction, as the UI markers read them.</summary>
+        public float m_AtmosAirPressureBars => DecimalAirPressureStateValue.BarsOf(Value);
+        public float m_AtmosOxygenFraction => DecimalAirPressureStateValue.OxygenFractionOf(Value);
     }
 
 

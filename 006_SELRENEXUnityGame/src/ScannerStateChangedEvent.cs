@@ -51,5 +51,11 @@ namespace SELRENEX.Unity.Game
         /// <summary>Whether the scanner is on, and its mode, as the health markers read them.</summary>
         public bool Scanned => IsActive;
         public ScanModeAsset CurrentScannerMode => ScanMode;
+
+        /// <summary>Who turned the scanner (Entity.Null when it turns off), the scanner's entity, and whether its ray hit.</summary>
+        public global::Unity.Entities.Entity Activator { get; set; }
+        public global::Unity.Entities.Entity ScannerEntity { get; set; }
+        public RaycastType RayType { get; set; }
+        public enum RaycastType { Hit, Miss }
     }
 }

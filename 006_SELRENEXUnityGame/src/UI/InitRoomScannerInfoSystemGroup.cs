@@ -1,15 +1,14 @@
 using Carbon.Core;
 using Carbon.Core.Unity;
-using Carbon.Core.Unity.Extensions;
 using Unity.Entities;
 using UnityEngine;
 using Unity.Mathematics;
-using Carbon.Core.Agreements;
 using Unity.Collections;
 using Unity.Burst;
 using Unity.Jobs;
 using Unity.Transforms;
 using System.Runtime.CompilerServices;
+using EventManager = SELRENEX.Unity.Game.Message;
 
 namespace SELRENEX.Unity.Game.UI
 {
@@ -52,7 +51,7 @@ namespace SELRENEX.Unity.Game.UI
                 {
                     // TryGetComponent also matches derived types, which is what lets the cast
                     // below succeed.
-                    if (boxing.AgreementObject.TryGetComponent(out AirPressureStateSource airSource))
+                    if (boxing.AgreementObject.TryGetComponent(out UIAirPressureStateSource airSource))
                     {
                         // Direct cast: throws InvalidCastException when the source is an
                         // AirPressureStateSource but not a UIAirPressureStateSource.
@@ -154,10 +153,10 @@ namespace SELRENEX.Unity.Game.UI
                 {
                     // A marker reacts to its own SoleScanner, or otherwise only to the player's
                     // exploration tool.
-                    if (ev.Scanner != scannerinfo.SoleScanner)
+                    if (ev.ScannerEntity != scannerinfo.SoleScanner)
                     {
                         Entity scannerToolEntity = GetPlayerToolEntity(PlayerStateProperty.Value.Exploration);
-                        if (ev.Scanner != scannerToolEntity)
+                        if (ev.ScannerEntity != scannerToolEntity)
                             return;
                     }
                     if (!visibleFromEntity.HasComponent(entity))

@@ -7,7 +7,7 @@ using static UIGraphExtensions;
 
 namespace SELRENEX.Unity.Game.UI
 {
-    public class RoomInfoMarker : MonoBehaviour
+    public class RoomInfoMarker : MonoBehaviour, IRoomScannerInfo
     {
         [SerializeField] public LocalizedTextMeshProUGUI m_LocRoomNameLabel;
         [SerializeField] public GameObject m_PressurizedImage;
@@ -36,5 +36,8 @@ namespace SELRENEX.Unity.Game.UI
             m_BreachingImage.SetActive(airPressureState == AirPressureState.Breaching);
             m_BreachedImage.SetActive(airPressureState == AirPressureState.Breached);
         }
+
+        /// <summary>The marker shows the room's name.</summary>
+        public void Init(string roomName, GameObject owningContainer) => SetRoomName(roomName);
     }
 }
