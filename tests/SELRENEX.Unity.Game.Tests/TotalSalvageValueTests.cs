@@ -14,9 +14,9 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         /// <summary>
-        /// The ship's salvage value is saved each frame: each salvageable part pays its value times its fraction
-        /// in credits plus its building value, each structure group likewise, and a group inside another group
-        /// is not counted again.
+        /// The ship's salvage value is saved each frame: each salvageable part pays its value, by the credits'
+        /// curve at the mass it has left, times its fraction, plus its building value; each structure group
+        /// likewise, and a group inside another group is not counted again.
         /// </summary>
         [Fact]
         public void SalvageValueOfPartsAndGroupsIsSaved()
@@ -25,6 +25,9 @@ namespace SELRENEX.Unity.Game.Tests
             {
                 var credits = ScriptableObject.CreateInstance<CurrencyAsset>();
                 credits.m_AssetGUID = "credits";
+                var massToValue = ScriptableObject.CreateInstance<CurveAsset>();
+                massToValue.m_Data.m_Curve = AnimationCurve.Linear(0f, 0f, 1f, 1f);
+                credits.m_SalvageableMassToValueCurve = massToValue;
                 var playerSettings = ScriptableObject.CreateInstance<PlayerSettingsAsset>();
                 playerSettings.m_Data = new PlayerSettings { m_CreditsCurrencyAsset = credits };
                 var main = new GameObject("Main");
@@ -33,7 +36,9 @@ namespace SELRENEX.Unity.Game.Tests
                 Main.Instance.MainSettings = new MainSettings { m_PlayerSettingsAsset = playerSettings };
 
                 EntityManager entityManager = engine.EntityManager;
-                Salvageable(entityManager, 100f, 0.5f, 20f);
+                Entity part = Salvageable(entityManager, 100f, 0.5f, 20f);
+                entityManager.AddComponentData(part, new MassComponent { Value = 50f });
+                entityManager.AddComponentData(part, new InitialMass { Value = 100f });
                 Entity group = Salvageable(entityManager, 40f, 1f, 0f);
                 entityManager.AddComponentData(group, new StructureGroupEntityTag());
                 Entity innerGroup = Salvageable(entityManager, 1000f, 1f, 0f);
@@ -42,7 +47,7 @@ namespace SELRENEX.Unity.Game.Tests
 
                 engine.World.GetOrCreateSystem<TotalSalvageValueCalculationSystem>().Update();
 
-                Assert.Equal(110f, (float)SaveManager.mValues[SaveConstants.kShipSalvageValue]);
+                Assert.Equal(85f, (float)SaveManager.mValues[SaveConstants.kShipSalvageValue]);
             }
         }
 
