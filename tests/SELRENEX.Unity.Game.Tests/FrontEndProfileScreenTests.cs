@@ -179,5 +179,96 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Signed in, the profiles are saved to the cloud slot by slot; when the menu graph reaches the cloud-save
+        /// prompt the slot's cloud save is offered, and accepting it brings the profile back as the active one.
+        /// </summary>
+        [Fact]
+        public void CloudSaveOfTheSlotIsOfferedAndLoadedBack()
+        {
+            using (var engine = new EngineWorld())
+            {
+                LynxSettings.loadedSaveData.savePath = mDir;
+                PlayerProfileManager.Instance.mProfiles.Clear();
+                PlayerProfileManager.Instance.CurrentSaveSlotIndex = 0;
+                PlayerProfileService.Instance = new PlayerProfileService();
+                PlayFab.PlayFabClientAPI.LoginWithCustomID(new PlayFab.ClientModels.LoginWithCustomIDRequest { CustomId = "front-cloud-" + System.Guid.NewGuid().ToString("N"), CreateAccount = true }, r => { }, e => { });
+                try
+                {
+                    Assert.True(ProfileChecker.TrySavePlayerProfile(new PlayerProfile { ProfileName = "Cleo" }, out _));
+                    PlayerProfileManager.Instance.GetAllProfilesNames();
+                    PlayerProfileManager.Instance.SaveAllProfiles();
+                    File.Delete(ProfileChecker.GetProfileFilePath("Cleo"));
+                    PlayerProfileManager.Instance.mProfiles.Clear();
+
+                    var screen = BuildScreen();
+                    var popup = new GameObject("CloudPrompt").AddComponent<PromptPopup>();
+                    screen.m_CloudSaveProfilePrompt = new PromptPopupSender { m_PopupPrefab = popup, m_PopupActions = new PromptPopupData() };
+                    screen.m_GoToMainMenu = screen.gameObject.AddComponent<DoozyEventSender>();
+                    screen.RefreshProfiles();
+                    Assert.Equal(new[] { "", "", "" }, screen.m_ProfileButtons.ConvertAll(b => b.m_ButtonText.text));
+
+                    screen.OnActiveGraphNodeUpdated(DoozyGraphNodeUpdateEvent.GetEvent("CloudSavePrompt", null, "FrontEnd"));
+                    engine.Frames(3);
+                    Assert.NotNull(screen.mCloudSaveProfileData);
+                    Assert.NotNull(screen.m_CloudSaveProfilePrompt.mPopup);
+
+                    screen.OnCloudSaveLoadClicked();
+                    Assert.Equal("Cleo", PlayerProfileManager.Instance.ActiveProfile.ProfileName);
+                    Assert.True(ProfileChecker.DoesProfileExist("Cleo"));
+                    Assert.Equal("1: Cleo", screen.m_ProfileButtons[0].m_ButtonText.text);
+                }
+                finally
+                {
+                    PlayFab.PlayFabAuthService.Instance.SignOut();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Going on from the main menu, a profile away from the game for at least the session's oxygen days (by the
+        /// configured date) gets the oxygen-drain prompt and its certification dates reset; a profile back sooner
+        /// goes straight to the weekly ship.
+        /// </summary>
+        [Fact]
+        public void ProfileAwayForTheOxygenDaysGetsTheDrainPromptElseGoesToTheWeeklyShip()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var profile = new PlayerProfile { ProfileName = "Dee", TutorialCompleted = true };
+                PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+                var screen = BuildScreen();
+                FeatureManager features = FeatureManager.Instance;
+                features.gameObject.AddComponent<SessionManager>().m_DaysUntilOxygenDepletes = 3;
+                var date = ScriptableObject.CreateInstance<CurrentDateTimeConfig>();
+                features.m_FeatureSettings = ScriptableObject.CreateInstance<FeatureSettings>();
+                features.m_FeatureSettings.m_Assets.Add(date);
+                screen.m_OxygenDrainPrompt = new PromptPopupSender { m_PopupPrefab = new GameObject("DrainPrompt").AddComponent<PromptPopup>(), m_PopupActions = new PromptPopupData() };
+                screen.m_GoToWeeklyShip = screen.gameObject.AddComponent<DoozyEventSender>();
+                screen.m_GoToWeeklyShip.m_GameEvent = "WeeklyShip";
+                var events = new List<string>();
+                System.Action<Doozy.Engine.GameEventMessage> listener = m => events.Add(m.EventName);
+                Doozy.Engine.GameEventMessage.AddListener(listener);
+                try
+                {
+                    profile.LastProfileAccessDateTime = System.DateTime.Now.AddDays(-2);
+                    engine.Frames(1);
+                    screen.GoToNext(false);
+                    Assert.Equal(new[] { "WeeklyShip" }, events);
+                    Assert.Null(screen.m_OxygenDrainPrompt.mPopup);
+
+                    date.m_DaysOffset = 1.5;
+                    screen.GoToNext(false);
+                    Assert.Single(events);
+                    Assert.NotNull(screen.m_OxygenDrainPrompt.mPopup);
+                    Assert.True(profile.CertificationDate > System.DateTime.Now);
+                }
+                finally
+                {
+                    Doozy.Engine.GameEventMessage.RemoveListener(listener);
+                }
+            }
+        }
     }
 }
