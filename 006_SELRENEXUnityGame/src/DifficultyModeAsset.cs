@@ -128,6 +128,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>The mode's image as the profile card takes it; null without one.</summary>
         public ModeImage m_DifficultyModeImage => m_DifficultyImage != null ? new ModeImage { mSprite = m_DifficultyImage } : null;
         public class ModeImage { public Sprite mSprite; }
+        /// <summary>Makes this mode the active profile's, whose gameplay then follows it.</summary>
+        public void SetStateObjectGameplaySettings() => PlayerProfileManager.Instance.ActiveProfile?.SetDifficulty(this);
 
         /// <summary>The board of this mode is named by its online tag; the mode as the player roster knows it.</summary>
         public string m_LeaderboardName => m_OnlineTag.ToString();
