@@ -546,6 +546,8 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitializeGameplayServices()
         {
+            // The loaded player profile, which the inventory, currency and sticker services bind to.
+            mGlobalServices.Add<PlayerProfileService>(new PlayerProfileService());
             // The game flow's state, which the thrusters check each frame.
             mGlobalServices.Add<GameStateManager>(new GameStateManager());
             // What killed the player of the current profile, which its past profile keeps.

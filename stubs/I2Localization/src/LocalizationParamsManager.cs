@@ -1,4 +1,4 @@
-// Stand-in for the I2 localization product: the parameters that a localized text fills in. A parameter named NAME
+// Stand-in for the localization library (I2.Loc): the parameters that a localized text fills in. A parameter named NAME
 // replaces {[NAME]} in the text of the object's text component; the text as first found is kept as the template.
 using System.Collections.Generic;
 using TMPro;
