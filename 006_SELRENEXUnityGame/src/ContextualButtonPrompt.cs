@@ -590,7 +590,7 @@ namespace SELRENEX.Unity.Game
         public LynxConfigurableControlOptions.ConfigKey GetConfigKey(bool shouldGetGamepadBinding)
         {
             LynxConfigurableControlOptions.ConfigKey configKey = LynxConfigurableControlOptions.ConfigKey.INVALID;
-            // Looked up on every call, and this runs several times per ChangeControlType.
+            // The static bind maps, read on every call; this runs several times per ChangeControlType.
             LynxConfigurableControlOptions.ActionBinds configurableOptions = LynxConfigurableControlOptions.Binds; // pretty sure this is the most performantly it can be
 
             switch (m_ControlActionSet)
