@@ -448,7 +448,10 @@ namespace SELRENEX.Game.Data
         /// <summary>The states under the names the scripts use: a sensed unit is visible, a contacted one detected.</summary>
         Visible = Sensed,
         Detected = Contacted,
-        Certain = Sensed
+        Certain = Sensed,
+        /// <summary>The names the unit view uses: hidden is undetected, sensed is visible on sensors.</summary>
+        Undetected = Hidden,
+        VisibleOnSensors = Sensed
     }
 
     public enum ModifierType
