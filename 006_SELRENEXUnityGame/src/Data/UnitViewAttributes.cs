@@ -17,12 +17,11 @@ namespace SELRENEX.Unity.Game.Data
             public string[] StateAnimationTriggers;
         }
 
-        /// <summary>A tread whose material (matched by name prefix) is scrolled as the unit moves.</summary>
+        /// <summary>A tread, found by its material's name prefix.</summary>
         [System.Serializable]
         public class TreadAttributes
         {
             public string MaterialName;
-            public float ScrollSpeed = 1.0f;
         }
 
         /// <summary>A wheel, found by its collider's name, and the names of the unit effects played on it.</summary>
