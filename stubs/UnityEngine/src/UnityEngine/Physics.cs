@@ -182,6 +182,8 @@ namespace UnityEngine
         public bool convex { get; set; }
         internal override Bounds LocalBounds { get { return sharedMesh != null ? sharedMesh.bounds : base.LocalBounds; } }
     }
+    public struct WheelFrictionCurve { public float extremumSlip, extremumValue, asymptoteSlip, asymptoteValue, stiffness; }
+    public struct JointSpring { public float spring, damper, targetPosition; }
     public struct WheelHit { public Vector3 point; public Vector3 normal; public float force; public Collider collider; }
     public class WheelCollider : Collider
     {
@@ -194,6 +196,9 @@ namespace UnityEngine
         public float rpm { get { return 0f; } }
         public bool isGrounded { get { return false; } }
         public float mass { get; set; } = 20f;
+        public WheelFrictionCurve forwardFriction { get; set; }
+        public WheelFrictionCurve sidewaysFriction { get; set; }
+        public JointSpring suspensionSpring { get; set; }
         public bool GetGroundHit(out WheelHit hit) { hit = new WheelHit(); return false; }
         public void GetWorldPose(out Vector3 pos, out Quaternion quat) { pos = transform.position; quat = transform.rotation; }
         internal override Bounds LocalBounds { get { return new Bounds(center, Vector3.one * radius * 2f); } }

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace SELRENEX.Unity.Game.Data
+{
+    /// <summary>
+    /// The presentation of a weapon, matched to the unit's weapon by name.
+    /// </summary>
+    public class WeaponViewAttributes : ScriptableObject
+    {
+        /// <summary>The name of the weapon (in the unit's loadout) this view belongs to.</summary>
+        public string Name;
+    }
+}
