@@ -69,8 +69,9 @@ namespace SELRENEX.Unity.Game {
 
         /// <summary>The currency's index as screens name it: the first lane of its type ID.</summary>
         public int CurrencyIndex => ID.Value;
-        /// <summary>A unit of a currency that a ship holds claims one unit of it.</summary>
-        public int BaseClaimableAmount => 1;
+        /// <summary>What one unit of the currency that a ship holds pays when claimed (one unit of it unless the asset says otherwise).</summary>
+        [SerializeField] public int m_BaseClaimableAmount = 1;
+        public int BaseClaimableAmount => m_BaseClaimableAmount;
         /// <summary>The currency's name, localized, set before an amount of it ("Credits 1,500").</summary>
         public string CurrencyLabel => Carbon.Localization.Loc.Get(Data.Name) + " ";
         /// <summary>

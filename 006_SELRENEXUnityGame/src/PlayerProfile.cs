@@ -721,7 +721,7 @@ namespace SELRENEX.Unity.Game
         /// <summary>The XP the last shift added: the credits held at its end times the credits-to-XP multiplier.</summary>
         public float mXPEarnedThisShift;
 
-        /// <summary>Adds the shift's XP (of the credits the player holds at its end in the shift's world) to the profile's XP.</summary>
+        /// <summary>Adds the shift's XP (of the credits the profile holds at its end; the world is not read) to the profile's XP.</summary>
         public void AddCertificationXP(global::Unity.Entities.World world)
         {
             mXPEarnedThisShift = (int)(Credits.GetCurrencyPlayerHeld() * CreditsToXPAsset.Instance.mCreditsToXPMultiplier);

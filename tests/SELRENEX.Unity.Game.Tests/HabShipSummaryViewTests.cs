@@ -33,6 +33,7 @@ namespace SELRENEX.Unity.Game.Tests
             var credits = ScriptableObject.CreateInstance<CurrencyAsset>();
             credits.m_ID = new AssetTypeID<CurrencyAsset>(731);
             credits.Data.Name = "Credits";
+            credits.m_BaseClaimableAmount = 500;
             var consts = ScriptableObject.CreateInstance<HabShipBuildConstsAsset>();
             consts.m_CreditsCurrency = credits;
             ISingleton<HabShipBuildConstsAsset>.RegisterSingleton(consts);
@@ -54,7 +55,7 @@ namespace SELRENEX.Unity.Game.Tests
                 mDaysRemaining = 3,
                 mShipClassAsset = shipClass,
                 mAffixes = new List<ModulePropertyAsset> { affix },
-                mSimulatedCurrencyValues = new List<SimulatedCurrencyValue> { new SimulatedCurrencyValue { Currency = credits.ID, Value = 1500f } },
+                mSimulatedCurrencyValues = new List<SimulatedCurrencyValue> { new SimulatedCurrencyValue { Currency = credits.ID, Value = 3f } },
                 mCategoryMassList = new List<ShipPreview.CategoryMassInfo> { new ShipPreview.CategoryMassInfo { Mass = 7000f }, new ShipPreview.CategoryMassInfo { Mass = 2500f } },
                 mCoreSystemList = new List<ShipPreview.CoreSystemInfo> { new ShipPreview.CoreSystemInfo { IsFuel = true }, new ShipPreview.CoreSystemInfo { IsFuel = true } },
                 mHazardCounts = new Dictionary<HabShipHazardEntry.HazardType, int>(),
