@@ -140,13 +140,7 @@ namespace SELRENEX.Unity.Game
 
         public static void ShuffleList<T>(this List<T> list)
         {
-            for (int i = list.Count - 1; i > 0; i--)
-            {
-                int j = UnityEngine.Random.Range(0, i + 1);
-                T swap = list[i];
-                list[i] = list[j];
-                list[j] = swap;
-            }
+            list.Shuffle();
         }
 
         /// <summary>The first yield objective that the manifest offers and that has no tag yet.</summary>
