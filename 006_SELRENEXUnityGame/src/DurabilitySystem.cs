@@ -32,7 +32,7 @@ namespace SELRENEX.Unity.Game
                 return;
             }
 
-            using (var tools = EntityManager.CreateEntityQuery(global::Unity.Entities.ComponentType.ReadOnly<DurabilityComponent>()).ToEntityArray(global::Unity.Collections.Allocator.Temp))
+            using (var tools = GetEntityQuery(global::Unity.Entities.ComponentType.ReadOnly<DurabilityComponent>()).ToEntityArray(global::Unity.Collections.Allocator.Temp))
             {
                 foreach (global::Unity.Entities.Entity tool in tools)
                 {
