@@ -7,28 +7,18 @@ using SELRENEX.Core.Utility;
 using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game.Simulation;
 using System.Linq;
-using SELRENEX.Unity.Core.Debugging;
 using SELRENEX.Core;
 using SELRENEX.Core.Data;
 using SELRENEX.Unity.Core.World;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.World;
 using SELRENEX.Unity.Game.HUD;
-using SELRENEX.Unity.Game.Players;
 using SELRENEX.Game.Events;
 using SELRENEX.Unity.Core.Rendering;
-using SELRENEX.Game.Constants.Network.Serialization;
-using SELRENEX.Game.Lockstep;
 using SELRENEX.Game;
 using SELRENEX.Unity.Game.UI;
 using SELRENEX.Unity.Game.Utility;
-using SELRENEX.SteamWrapper;
-using UserNet = SELRENEX.SteamWrapper.UserNet;
 using SELRENEX.Unity.Game.FX;
-using SELRENEX.Unity.Utility;
-using SELRENEX.Unity.Core.Debug;
-using SELRENEX.StringTable;
-using SELRENEX.Unity.Game.Constants.Network.Serialization;
 
 namespace SELRENEX.Unity.Game.World
 {

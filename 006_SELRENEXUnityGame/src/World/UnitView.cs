@@ -21,7 +21,6 @@ using SELRENEX.Game.Simulation;
 using Object = UnityEngine.Object;
 
 using SELRENEX.Core.Utility.FixedPoint;
-using SELRENEX.Unity.Game.Tween;
 using SELRENEX.Unity.Game.UI;
 
 using Fabric;
