@@ -22,6 +22,7 @@ namespace SELRENEX.Game.Data
         SINGLE_PLAYER = SinglePlayer,
         MULTIPLAYER_VERSUS = Multiplayer,
         REPLAY = Replay,
+        DevMode = 5,
     }
 
     /// <summary>

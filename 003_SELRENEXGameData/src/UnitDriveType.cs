@@ -19,5 +19,6 @@ namespace SELRENEX.Game.Data
         Tank = Tracked, BoatHull = Tracked, TRACK_STEER = Tracked, CRAWL_LIKE = Tracked,
         STEERABLE_THRUST = Air, SKIDRADER_LIKE = Air,
         HOVER_360 = Hover, HOVER_LIKE = Hover,
+        ThreeD = Wheeled, Velocity = Hover,
     }
 }

@@ -181,5 +181,35 @@ namespace SELRENEX.Unity.Game
         /// The player's settings (controls, gameplay).
         /// </summary>
         public static UserSettings UserSettings { get; set; } = new UserSettings();
+
+        /// <summary>The roots under which the game parents the objects it spawns at run time, by kind.</summary>
+        public enum DynamicRootIndex
+        {
+            ExplosionDebris,
+            Routes,
+        }
+
+        private static readonly System.Collections.Generic.Dictionary<DynamicRootIndex, Transform> sDynamicRoots = new System.Collections.Generic.Dictionary<DynamicRootIndex, Transform>();
+
+        /// <summary>The root for spawned objects of the kind, made the first time it is asked for (or again once destroyed).</summary>
+        public static Transform GetDynamicRoot(DynamicRootIndex index)
+        {
+            Transform root;
+            if (!sDynamicRoots.TryGetValue(index, out root) || root == null)
+            {
+                root = new GameObject("DynamicRoot_" + index).transform;
+                sDynamicRoots[index] = root;
+            }
+            return root;
+        }
+
+        /// <summary>The prefab of the fog-of-war range shown around a unit's sensors; null while none is set.</summary>
+        public static GameObject FOWRangePrefab { get; set; }
+
+        /// <summary>The kind of game being played.</summary>
+        public static SELRENEX.Game.Data.GameMode GameMode { get; set; } = SELRENEX.Game.Data.GameMode.SinglePlayer;
+
+        /// <summary>The sim frame the presentation's fixed update shows: the last simulated one.</summary>
+        public static SimStateFrame FixedUpdateFrame { get { return CurrentSimFrame; } }
     }
 }

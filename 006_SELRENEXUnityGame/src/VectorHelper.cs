@@ -57,5 +57,11 @@ namespace SELRENEX.Unity.Game
         }
 
         public static global::Unity.Mathematics.float3 ToFloat3(this Vector3 vector) => new global::Unity.Mathematics.float3(vector.x, vector.y, vector.z);
+
+        /// <summary>The world rotation that faces the map orientation's forward, upright.</summary>
+        public static Quaternion SimOrientationToUnityOrientation(this Orientation2 orientation)
+        {
+            return Quaternion.LookRotation(orientation.Forward.SimVector2ToUnityVector3(), Vector3.up);
+        }
     }
 }

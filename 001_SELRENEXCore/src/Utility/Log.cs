@@ -61,6 +61,7 @@ namespace SELRENEX.Core.Utility
         public static void Error(Channel channel, string format, params object[] args) { Message(Severity.Error, channel, format, args); }
         public static void Error(object sender, Channel channel, string format, params object[] args) { Message(sender, Severity.Error, channel, format, args); }
         public static void Warn(Channel channel, string format, params object[] args) { Message(Severity.Warning, channel, format, args); }
+        public static void Warn(object sender, Channel channel, string format, params object[] args) { Message(sender, Severity.Warning, channel, format, args); }
         public static void Info(Channel channel, string format, params object[] args) { Message(Severity.Info, channel, format, args); }
         public static void Debug(Channel channel, string format, params object[] args) { Message(Severity.Debug, channel, format, args); }
 

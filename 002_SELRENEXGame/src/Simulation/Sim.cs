@@ -256,6 +256,10 @@ namespace SELRENEX.Game.Simulation
                 int maxHitpoints = health != null ? health.MaxHealth : unit.Attributes != null ? unit.Attributes.MaxHealth : 0;
                 UnitState state = new UnitState(health != null ? health.CurrentHealth : maxHitpoints, maxHitpoints);
                 state.OwnerCommander = unit.CommanderID;
+                state.EntityID = entity;
+                state.TypeID = entity.GetTypeName();
+                Maneuvering maneuvering = entity.GetComponent<Maneuvering>(ComponentType.Maneuvering);
+                if (maneuvering != null) state.StartOfFrameDynamicState = maneuvering.DynamicState;
                 state.IsDocked = IsEntityDocked(entity);
                 Targets targets = entity.GetComponent<Targets>(ComponentType.Targets);
                 state.TargetSetEntityIDs = targets != null ? new List<Entity>(targets.TargetSet).ToArray() : new Entity[0];

@@ -381,7 +381,8 @@ namespace SELRENEX.Game.Simulation
         TRACTION_DRIFT,
         HOVER_STOPPED,
         HOVER_SLOW,
-        HOVER_FAST
+        HOVER_FAST,
+        Drifting = TRACTION_DRIFT
     }
 
     public enum SceneEntityType

@@ -8,7 +8,7 @@ namespace SELRENEX.Game.Simulation
     /// per second), the rate at which it takes its MaxSpeedTurnRadius at full speed, so slower
     /// means tighter, down to the radius at its minimum cruise speed.
     /// </summary>
-    internal static class UnitDynamicsAttributesExtensions
+    public static class UnitDynamicsAttributesExtensions
     {
         /// <summary>Forward acceleration, speed units per second.</summary>
         public static Fixed64 AccelerationRate(this UnitDynamicsAttributes dynamics)

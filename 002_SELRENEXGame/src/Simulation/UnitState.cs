@@ -29,5 +29,20 @@ namespace SELRENEX.Game.Simulation
 
         /// <summary>True once the unit has no hitpoints left.</summary>
         public bool UnitIsDead { get { return Hitpoints <= 0; } }
+
+        /// <summary>The unit's entity.</summary>
+        public SELRENEX.Core.ComponentModel.Entity EntityID { get; set; }
+
+        /// <summary>The name of the unit's entity type, by which its type attributes are found.</summary>
+        public string TypeID { get; set; }
+
+        /// <summary>Where the unit stood and how it moved at the start of the frame; invalid (no dynamics) for a unit that does not move.</summary>
+        public UnitDynamicState StartOfFrameDynamicState { get; set; }
+
+        /// <summary>Which way each of the unit's turrets faced, by turret index; null when the frame does not record them.</summary>
+        public SELRENEX.Core.Utility.Orientation2[] TurretOrientations { get; set; }
+
+        /// <summary>True while the unit was suspended (taken out of the simulation by a script) in the frame.</summary>
+        public bool IsSuspended { get; set; }
     }
 }

@@ -3,8 +3,6 @@ using SELRENEX.Core.Utility;
 using SELRENEX.Game.Commands;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Simulation;
-using SELRENEX.Unity.Core.Game.Components;
-using SELRENEX.Unity.Core.ScriptlessAssets;
 using SELRENEX.Unity.Game.Data;
 using UnityEngine;
 

@@ -123,6 +123,12 @@ namespace SELRENEX.Core.Utility.FixedPoint
             return (float)UnsafeDoubleValue(value);
         }
 
+        /// <summary>This value as a float (the presentation's form of the call).</summary>
+        public float UnsafeFloatValue()
+        {
+            return UnsafeFloatValue(this);
+        }
+
         /// <summary>The value as a double.</summary>
         public double UnsafeDoubleValue() => UnsafeDoubleValue(this);
 

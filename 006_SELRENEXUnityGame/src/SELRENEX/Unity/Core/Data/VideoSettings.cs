@@ -5,5 +5,15 @@ namespace SELRENEX.Unity.Core.Data
     {
         public bool EnableBloom = true;
         public bool EnableAA = true;
+        /// <summary>Whether small units grow on screen as the camera pulls away (near-linear icon/pixel scaling).</summary>
+        public bool NLIPSEnabled = true;
+        /// <summary>Which kinds of unit effects are shown.</summary>
+        public UnitFXToggleSettings UnitFXToggles = new UnitFXToggleSettings();
+
+        public class UnitFXToggleSettings
+        {
+            /// <summary>Fire and smoke on a unit's damaged quadrants.</summary>
+            public bool DamageFX = true;
+        }
     }
 }
