@@ -134,5 +134,8 @@ namespace SELRENEX.Unity.Game
 		public override void Initialize(EntityManager entityManager, Entity entity)
 		{
 		}
+
+		/// <summary>The LOD settings of the group: its initial LOD data.</summary>
+		public LODData Settings => m_InitialLODData;
 	}
 }

@@ -23,5 +23,8 @@ namespace SELRENEX.Unity.Game
                 : new GameObject("FX " + id);
             return fx.GetOrAddComponent<Carbon.Core.Unity.FXElement>();
         }
+
+        /// <summary>The object pools of the scene by name (the pool library's), where despawned unit models go back.</summary>
+        public static Dictionary<string, PathologicalGames.SpawnPool> Pools => PathologicalGames.PoolManager.Pools;
     }
 }
