@@ -165,6 +165,10 @@ namespace SELRENEX.Game.Data
         ReleaseComplete,      // The state where the drone has completely lifted off (corvette & fighter only)
         UnDockLiftComplete,   // After hover has finished lifting out of the bay (mostly for corvettes)
         Reset,                // instant to reset robotics.  Updates exactly once (ok if to take a frame.  robotics don't auto-forget anyway)
+        Begin,                // instant a unit starts to dock: it and its bay play their docking animations
+        BeginEnterNotReady,   // instant a unit starts to leave its bay before the bay is ready for it
+        BeginExitRelease,     // instant a leaving unit starts to release from its bay (coupling FX and lift)
+        ReleaseBoneReset,     // instant the bay's guide bone is reset after the unit has left
     }
 
     public enum SessionChangeReason

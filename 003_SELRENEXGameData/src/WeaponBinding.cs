@@ -8,5 +8,7 @@ namespace SELRENEX.Game.Data
         int TurretIndex { get; }
         /// <summary>The inventory ID of the ammunition the weapon fires; empty for a weapon that needs none.</summary>
         string AmmoID { get; }
+        /// <summary>The binding's index in the unit's WeaponLoadout.</summary>
+        int WeaponBindingIndex { get; }
     }
 }

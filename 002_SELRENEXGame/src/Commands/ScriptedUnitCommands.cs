@@ -222,6 +222,7 @@ namespace SELRENEX.Game.Commands
                 {
                     if (UnitTypes.Length > 0 && System.Array.IndexOf(UnitTypes, unit.GetTypeName()) < 0) continue;
                     hangar.Undock(unit);
+                    UnitHangar.PostBayDockingSteps(unit, carrier, false);
                     Sim.PostEvent(new DockingUnitOperationEvent(unit, carrier, HangarOperationTriggers.DockingUnitTrigger.UndockingUnitComplete));
                     if (carrierPosition != null)
                     {

@@ -18,7 +18,10 @@ namespace SELRENEX.Game.Events
             PowerLevelDecreased,
             MaxPowerReached,
             MaintainingPower,
-            MaintainingNoPower
+            MaintainingNoPower,
+            /// <summary>The shunted power speeds up the carrier's production; its view shows the shunt as active.</summary>
+            ProductionBonus,
+            ProductionBonusExpired
         }
 
         public PowerShuntEvent(Entity entity, PowerSystemAttributes powerSystemAttributes, EventType action, int currentPowerLevelInEffectIndex, int maxPowerLevelIndex)

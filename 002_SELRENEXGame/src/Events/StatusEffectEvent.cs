@@ -12,7 +12,10 @@ namespace SELRENEX.Game.Events
         public enum EventType
         {
             Applied,
-            Removed
+            Removed,
+            /// <summary>The effect came into effect on the entity (the views' name).</summary>
+            Entered = Applied,
+            Exited = Removed
         }
 
         public StatusEffectEvent(Entity affectedEntity, StatusEffectAttributes statusEffectAttributes, EventType action)

@@ -10,7 +10,12 @@ namespace SELRENEX.Game.Events
     {
         public enum Command
         {
-            WeaponFired
+            WeaponFired,
+            OutOfAmmo,
+            /// <summary>The weapon's timers changed whether it may fire.</summary>
+            DaffTimerUpdate,
+            /// <summary>The weapon cannot fire at its target.</summary>
+            BadTarget
         }
 
         public WeaponEvent(Entity weaponOwner, Command weaponCommand)
@@ -21,5 +26,16 @@ namespace SELRENEX.Game.Events
 
         public Entity WeaponOwner { get; private set; }
         public Command WeaponCommand { get; private set; }
+
+        /// <summary>The command for one weapon: its index in the owner's loadout, and whether it may fire now.</summary>
+        public WeaponEvent(Entity weaponOwner, Command weaponCommand, int weaponBindingIndex, bool weaponEnabled)
+            : this(weaponOwner, weaponCommand)
+        {
+            WeaponBindingIndex = weaponBindingIndex;
+            WeaponEnabled = weaponEnabled;
+        }
+
+        public int WeaponBindingIndex { get; private set; }
+        public bool WeaponEnabled { get; private set; }
     }
 }

@@ -137,6 +137,7 @@ namespace SELRENEX.Game.Simulation
             if (hangar != null)
             {
                 hangar.Dock(unit, UnitHangar.HangarOccupancyState.OccupiedCooling);
+                UnitHangar.PostBayDockingSteps(unit, ReturnCarrier, true);
                 return;
             }
             Sim.DestroyEntity(unit);

@@ -44,7 +44,15 @@ namespace SELRENEX.Game.Simulation
 			SetEntityLandingMode,
 			SetGroundReceivingMode,
 			/// <summary>A unit has left its hangar.</summary>
-			UndockingUnitComplete
+			UndockingUnitComplete,
+			/// <summary>A unit starts to dock in a bay: it is guided to the bay's bone from here on.</summary>
+			BeginDockingUnit,
+			/// <summary>A unit has docked in its bay.</summary>
+			EndDockingUnit,
+			/// <summary>A unit starts to leave its bay, put on the bay's bone.</summary>
+			UnDockingUnit,
+			/// <summary>A leaving unit is clear of its bay: the bay's bone goes back and the simulation moves the unit again.</summary>
+			UnDockingUnitResetBone
 		}
 
 		/// <summary>

@@ -112,7 +112,8 @@ namespace SELRENEX.Game.Simulation
 
         internal void NotifyWeaponFired(WeaponFireOperation weapon, WeaponFireTrigger trigger)
         {
-            if (trigger == WeaponFireTrigger.Fire) Sim.PostEvent(new SELRENEX.Game.Events.WeaponEvent(Entity, SELRENEX.Game.Events.WeaponEvent.Command.WeaponFired));
+            if (trigger == WeaponFireTrigger.Fire) Sim.PostEvent(new SELRENEX.Game.Events.WeaponEvent(Entity, SELRENEX.Game.Events.WeaponEvent.Command.WeaponFired,
+                weapon.WeaponBinding != null ? weapon.WeaponBinding.WeaponBindingIndex : -1, weapon.RequestEnabled && !weapon.DisabledBySharedTurretWeapon));
             if (OnUnitFiredWeapon != null)
             {
                 OnUnitFiredWeapon(this, weapon, trigger);

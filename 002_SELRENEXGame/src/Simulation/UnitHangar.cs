@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Game.Data;
+using SELRENEX.Game.Events;
 
 namespace SELRENEX.Game.Simulation
 {
@@ -51,6 +53,32 @@ namespace SELRENEX.Game.Simulation
                 {
                     yield return mStoredEntities[i];
                 }
+            }
+        }
+
+        /// <summary>
+        /// Tells the views that the unit docks in (docking) or leaves the bay of the hangar that holds its class, on
+        /// the bay's guide bone; the hangar takes or gives the unit in one frame, so the step begins and ends at once.
+        /// Nothing is told when the hangar's data has no such bay.
+        /// </summary>
+        internal static void PostBayDockingSteps(Entity unit, Entity hangarEntity, bool docking)
+        {
+            UnitHangarAttributes hangarAttributes = hangarEntity.GetTypeAttributes<UnitHangarAttributes>();
+            UnitAttributes unitAttributes = unit.GetTypeAttributes<UnitAttributes>();
+            HangarBay[] bays = hangarAttributes != null && unitAttributes != null ? hangarAttributes.HangarBays : null;
+            for (int bay = 0; bays != null && bay < bays.Length; ++bay)
+            {
+                if (bays[bay] == null || (bays[bay].UsesStrictClassMatching ? unitAttributes.Class != bays[bay].HoldsClass
+                    : (unitAttributes.Class & bays[bay].HoldsClass) != bays[bay].HoldsClass))
+                {
+                    continue;
+                }
+                string bone = docking ? bays[bay].DockPresCtrlBone : bays[bay].UndockPresCtrlBone;
+                Sim.PostEvent(new DockingUnitOperationEvent(unit, hangarEntity, docking ? HangarOperationTriggers.DockingUnitTrigger.BeginDockingUnit
+                    : HangarOperationTriggers.DockingUnitTrigger.UnDockingUnit, bay, bone));
+                Sim.PostEvent(new DockingUnitOperationEvent(unit, hangarEntity, docking ? HangarOperationTriggers.DockingUnitTrigger.EndDockingUnit
+                    : HangarOperationTriggers.DockingUnitTrigger.UnDockingUnitResetBone, bay, bone));
+                return;
             }
         }
     }

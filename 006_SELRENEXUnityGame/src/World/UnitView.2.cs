@@ -22,6 +22,7 @@ using SELRENEX.Unity.Game.FX;
 
 namespace SELRENEX.Unity.Game.World
 {
+    using StatusEffectEvent = SELRENEX.Game.Events.StatusEffectEvent;
     public partial class UnitView : MonoBehaviour
     {
         private void OnSpawned( SpawnSettings settings ) 

@@ -27,6 +27,7 @@ using Fabric;
 
 namespace SELRENEX.Unity.Game.World
 {
+	using SalvageEvent = SELRENEX.Game.Events.SalvageEvent;
 	public partial class UnitView : MonoBehaviour
 	{
 		private void OnSensorsAnimUpdate( float value )
