@@ -381,6 +381,12 @@ namespace SELRENEX.Game.Data
         RU = Resource2,
         /// <summary>No resource: nothing stores it, so a change to it changes nothing.</summary>
         Invalid = -1,
+        /// <summary>A wreck: salvaged section by section, each giving the resources of its spawnables.</summary>
+        Wreck = 3,
+        /// <summary>The three resources under the names the unit view's salvage effects use.</summary>
+        Metal = Resource1,
+        Gas = Resource2,
+        Organic = Resource3,
     }
 
     public enum PlayerType

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Unity.Game.World;
 using UnityEngine;
@@ -18,6 +19,40 @@ namespace SELRENEX.Unity.Game
         {
             EntityView view = EntityView.Find(entity);
             return view != null ? view.transform : null;
+        }
+
+        private static readonly Dictionary<Entity, List<Component>> sViewComponents = new Dictionary<Entity, List<Component>>();
+
+        /// <summary>Counts the component among the views of the entity (see GetComponent); none for an invalid entity.</summary>
+        public static void RegisterView(this Entity entity, Component view)
+        {
+            List<Component> views;
+            if (!entity.IsValid()) return;
+            if (!sViewComponents.TryGetValue(entity, out views)) sViewComponents[entity] = views = new List<Component>();
+            if (!views.Contains(view)) views.Add(view);
+        }
+
+        public static void UnregisterView(this Entity entity, Component view)
+        {
+            List<Component> views;
+            if (sViewComponents.TryGetValue(entity, out views) && views.Remove(view) && views.Count == 0) sViewComponents.Remove(entity);
+        }
+
+        /// <summary>The view of type T that shows the entity: one registered for it, else one on its EntityView's
+        /// object; null when none.</summary>
+        public static T GetComponent<T>(this Entity entity) where T : Component
+        {
+            List<Component> views;
+            if (sViewComponents.TryGetValue(entity, out views))
+            {
+                foreach (Component view in views)
+                {
+                    T found = view as T;
+                    if (found != null) return found;
+                }
+            }
+            EntityView entityView = EntityView.Find(entity);
+            return entityView != null ? entityView.GetComponent<T>() : null;
         }
     }
 }

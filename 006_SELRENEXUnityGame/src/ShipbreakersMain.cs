@@ -120,9 +120,15 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
-        /// The last simulated frame, set by what advances the simulation; null before the first.
+        /// The last simulated frame, set by what advances the simulation; null before the first. Each new frame is handed
+        /// to the unit interface's NewFrameFromSim.
         /// </summary>
-        public static SimStateFrame CurrentSimFrame { get; set; }
+        public static SimStateFrame CurrentSimFrame
+        {
+            get { return sCurrentSimFrame; }
+            set { sCurrentSimFrame = value; if (value != null) UnitInterfaceController.OnNewFrameFromSim(value); }
+        }
+        private static SimStateFrame sCurrentSimFrame;
 
         /// <summary>
         /// The last simulated frame's number; Zero before the first.

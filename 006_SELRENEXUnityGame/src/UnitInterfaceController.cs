@@ -41,5 +41,13 @@ namespace SELRENEX.Unity.Game
                 }
             }
         }
+
+        /// <summary>Raised with each new frame of the simulation as it is shown (ShipbreakersMain.CurrentSimFrame).</summary>
+        public event System.Action<SimStateFrame> NewFrameFromSim;
+
+        internal void OnNewFrameFromSim(SimStateFrame frame)
+        {
+            if (NewFrameFromSim != null) NewFrameFromSim(frame);
+        }
     }
 }

@@ -11,6 +11,7 @@ namespace SELRENEX.Game.Simulation
         {
             ResourceType = resourceType;
             RemainingAmount = amount;
+            MaxAmount = amount;
         }
 
         public ResourceType ResourceType { get; private set; }
@@ -26,5 +27,8 @@ namespace SELRENEX.Game.Simulation
         /// A disabled deposit can't be harvested.
         /// </summary>
         public bool Disabled { get; set; }
+
+        /// <summary>The amount the deposit started with.</summary>
+        public int MaxAmount { get; private set; }
     }
 }

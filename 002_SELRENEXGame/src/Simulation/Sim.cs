@@ -236,7 +236,7 @@ namespace SELRENEX.Game.Simulation
                 Resource resource = entity.GetComponent<Resource>(ComponentType.Resource);
                 if (resource != null)
                 {
-                    frame.AddObject(entity.ID, new ResourceState(resource));
+                    frame.AddObject(entity.ID, NewResourceState(entity, resource));
                 }
                 PowerShunt shunt = entity.GetComponent<PowerShunt>(ComponentType.PowerShunt);
                 if (shunt != null)
@@ -300,6 +300,14 @@ namespace SELRENEX.Game.Simulation
             {
                 return DetectionState.Visible;
             }
+            return SensedVisibility(entity, local);
+        }
+
+        /// <summary>
+        /// How the local team's units sense the entity where it stands (see LocalVisibility); hidden when it has no place.
+        /// </summary>
+        private DetectionState SensedVisibility(Entity entity, Commander local)
+        {
             Position position = entity.GetComponent<Position>(ComponentType.Position);
             if (position == null)
             {
@@ -329,6 +337,25 @@ namespace SELRENEX.Game.Simulation
                 }
             }
             return best;
+        }
+
+        /// <summary>
+        /// The resource's record for the frame: its entity and type, how the local player sees it (all resources while
+        /// the local player's fog of war is off, else as its team's units sense it) and a copy of a wreck's sections.
+        /// </summary>
+        private ResourceState NewResourceState(Entity entity, Resource resource)
+        {
+            ResourceState state = new ResourceState(resource);
+            state.EntityID = entity;
+            state.TypeID = entity.GetTypeName();
+            Commander local = CommanderManager.GetCommanderFromID(CommanderManager.LocalCommanderID);
+            state.Visibility = local == null || local.FogOfWarDisabled ? DetectionState.Visible : SensedVisibility(entity, local);
+            Wreck wreck = entity.GetComponent<Wreck>(ComponentType.Wreck);
+            if (wreck != null)
+            {
+                state.WreckSections = System.Array.ConvertAll(wreck.Sections, section => new WreckSection(section));
+            }
+            return state;
         }
 
         /// <summary>

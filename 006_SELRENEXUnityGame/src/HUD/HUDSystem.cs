@@ -292,5 +292,25 @@ namespace SELRENEX.Unity.Game.HUD
 
         /// <summary>Widget units per screen pixel.</summary>
         public static float NGUIPixelScale => Screen.height > 0 ? (float)kNGUIRootHeight / Screen.height : 1f;
+
+        private readonly List<NGUIIconController> mIcons = new List<NGUIIconController>();
+
+        /// <summary>A copy of the icon prefab made at once under the parent, following the object when one is given
+        /// (null: none); it lives until RetireIcon. Null for no prefab.</summary>
+        public NGUIIconController SpawnIconPrefabImmediate(NGUIIconController prefab, GameObject objectToTrack, Transform parent)
+        {
+            if (prefab == null) return null;
+            NGUIIconController icon = NGUITools.AddChild(parent != null ? parent.gameObject : null, prefab.gameObject).GetComponent<NGUIIconController>();
+            icon.ObjectToTrack = objectToTrack;
+            icon.TrackPosition = objectToTrack != null;
+            mIcons.Add(icon);
+            return icon;
+        }
+
+        /// <summary>Takes down an icon that SpawnIconPrefabImmediate made.</summary>
+        public void RetireIcon(NGUIIconController icon)
+        {
+            if (icon != null && mIcons.Remove(icon)) SELRENEX.Unity.Game.UI.UISystem.DeactivateAndDestroy(icon.gameObject);
+        }
     }
 }

@@ -27,5 +27,13 @@ namespace SELRENEX.Unity.Game.UI
                 localize.key = localize.key;
             }
         }
+
+        /// <summary>Switches the object off at once and destroys it (at the end of the frame).</summary>
+        public static void DeactivateAndDestroy(UnityEngine.GameObject gameObject)
+        {
+            if (gameObject == null) return;
+            gameObject.SetActive(false);
+            UnityEngine.Object.Destroy(gameObject);
+        }
     }
 }

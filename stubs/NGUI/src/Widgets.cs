@@ -48,6 +48,18 @@ public class UITexture : UIWidget
     public Texture mainTexture;
 }
 
+/// <summary>A bar filled to its value, from 0 (empty) to 1 (full).</summary>
+public class UIProgressBar : MonoBehaviour
+{
+    private float m_Value = 1f;
+
+    public float value
+    {
+        get { return m_Value; }
+        set { m_Value = Mathf.Clamp01(value); }
+    }
+}
+
 /// <summary>A panel, with the alpha (0..1) that the widgets under it are drawn with.</summary>
 public class UIPanel : MonoBehaviour
 {
@@ -155,6 +167,9 @@ public class UICamera : MonoBehaviour
 
     /// <summary>The touch of the event being sent: -1 the left mouse button, -2 the right, -3 the middle.</summary>
     public static int currentTouchID = -1;
+
+    /// <summary>The object under the mouse that gets the hover events; null for none.</summary>
+    public static GameObject hoveredObject;
 }
 
 /// <summary>The shared tooltip: Show puts the text up, an empty text takes it down.</summary>
