@@ -312,5 +312,19 @@ namespace SELRENEX.Unity.Game.HUD
         {
             if (icon != null && mIcons.Remove(icon)) SELRENEX.Unity.Game.UI.UISystem.DeactivateAndDestroy(icon.gameObject);
         }
+
+        /// <summary>The attribute assets of the HUD's skin (unit interaction, icons ...), one of each type.</summary>
+        public readonly List<ScriptableObject> HUDSkinAttributes = new List<ScriptableObject>();
+
+        /// <summary>The skin's attributes of type T; null when the skin has none.</summary>
+        public T GetHUDSkinAttributes<T>() where T : ScriptableObject
+        {
+            foreach (ScriptableObject attributes in HUDSkinAttributes)
+            {
+                T found = attributes as T;
+                if (found != null) return found;
+            }
+            return null;
+        }
     }
 }
