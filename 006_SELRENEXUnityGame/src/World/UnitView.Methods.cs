@@ -62,6 +62,7 @@ namespace SELRENEX.Unity.Game.World
 
         private void OnDisable()
         {
+            EntityID.UnregisterView( this );
             var events = ShipbreakersMain.SimToPresentationEventSystem;
             events.RemoveHandler<WeaponEvent>( OnSimWeaponEvent );
             events.RemoveHandler<StatusEffectEvent>( OnSimStatusEffectEvent );
@@ -139,6 +140,8 @@ namespace SELRENEX.Unity.Game.World
         {
             mCurrentUnitState = state;
             mUnitInterpolator.CurrentSimState = state;
+            // From its first state on, the view is found from its entity (entity.GetComponent<UnitView>()).
+            EntityID.RegisterView( this );
             mSecondsSinceSimFrame = 0.0f;
             if( mTurretData != null )
             {

@@ -9,7 +9,7 @@ namespace SELRENEX.Unity.Game.World
     public class UnitViewPhysics
     {
         public AirUnitViewPhysics Air = new AirUnitViewPhysics();
-        public HitReactionPhysicsAttributes HitReactionPhysics;
+        public HitReactionPhysicsAttributes HitReactionPhysics = new HitReactionPhysicsAttributes();
         public GroundUnitDestructionAttributes GroundDestruction;
     }
 }
