@@ -15,11 +15,10 @@ namespace SELRENEX.Unity.Game.World
             public float BankDuration = 1.0f;
         }
 
-        /// <summary>A hovering unit pauses in the air as it dies, then drops.</summary>
+        /// <summary>A hovering unit pauses in the air as it dies, then drops (it holds no tunings of its own).</summary>
         [System.Serializable]
         public class Hovering
         {
-            public float HoverHeight = 10.0f;
         }
 
         /// <summary>A dying unit's engine stops after the explosion and chatters as it dies.</summary>

@@ -28,7 +28,7 @@ namespace SELRENEX.Unity.Game.World
 
         public float Value { get; private set; }
 
-        public bool IsAnimating { get; private set; }
+        private bool IsAnimating { get; set; }
 
         public void Animate( float from, float to )
         {
