@@ -7,7 +7,7 @@ namespace SELRENEX.Unity.Game.UI
     /// The panel of the hover info: for the length of a session it runs a HoverInfoController with its settings, its
     /// info icons under the panel; it hands the controller the unit or resource view of the object the mouse comes
     /// over (UICamera.hoveredObject or one of its parents) and takes it back as the mouse leaves, and updates it each
-    /// frame.
+    /// frame while the simulation has a frame to show.
     /// </summary>
     public class HoverInfoPanel : BlackbirdPanelBase
     {
@@ -35,7 +35,8 @@ namespace SELRENEX.Unity.Game.UI
 
         protected override void Update()
         {
-            if (mHoverInfoController == null)
+            // The controller looks the hovered object up in the shown sim frame, so nothing is hovered before the first.
+            if (mHoverInfoController == null || ShipbreakersMain.CurrentSimFrame == null)
             {
                 return;
             }
