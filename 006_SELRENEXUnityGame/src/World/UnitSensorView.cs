@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
@@ -87,48 +86,6 @@ namespace SELRENEX.Unity.Game.World
             var instance = Object.Instantiate( prefab, owner.position, owner.rotation ) as GameObject;
             instance.transform.parent = owner;
             return instance;
-        }
-
-        /// <summary>
-        /// Animates a shown range from one value to another over a short time, handing each value to its callback as the
-        /// view steps it with Update.
-        /// </summary>
-        public class RangeAnimation
-        {
-            private readonly Action<float> mOnUpdate;
-            private float mFrom;
-            private float mTo;
-            private float mElapsedSeconds;
-
-            public RangeAnimation( Action<float> onUpdate, float durationSeconds = 0.5f )
-            {
-                mOnUpdate = onUpdate;
-                DurationSeconds = durationSeconds;
-            }
-
-            public float DurationSeconds { get; set; }
-            public bool IsAnimating { get; private set; }
-
-            public void Animate( float from, float to )
-            {
-                mFrom = from;
-                mTo = to;
-                mElapsedSeconds = 0.0f;
-                IsAnimating = true;
-                mOnUpdate( from );
-            }
-
-            public void Update( float deltaTime )
-            {
-                if( !IsAnimating )
-                {
-                    return;
-                }
-                mElapsedSeconds += deltaTime;
-                float t = DurationSeconds > 0.0f ? Mathf.Clamp01( mElapsedSeconds / DurationSeconds ) : 1.0f;
-                IsAnimating = t < 1.0f;
-                mOnUpdate( Mathf.Lerp( mFrom, mTo, t ) );
-            }
         }
     }
 }
