@@ -39,6 +39,8 @@ namespace SELRENEX.Unity.Game.Data
             public string Name;
             public string Bone;
             public Transform Effect;
+            /// <summary>The kind of frill the effect is: it says the trigger states and events that play and stop it.</summary>
+            public Utility.FrillType Frill;
         }
 
         /// <summary>The effect shown at a bone while the unit is producing.</summary>

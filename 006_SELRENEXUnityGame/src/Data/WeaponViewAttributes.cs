@@ -9,8 +9,7 @@ namespace SELRENEX.Unity.Game.Data
     {
         /// <summary>The name of the weapon (in the unit's loadout) this view belongs to.</summary>
         public string Name;
-
-        /// <summary>The weapon's effects, each on a bone of its turret (else of the model), switched by the frill kind it is named after.</summary>
-        public UnitViewAttributes.UnitEffectDefinition[] WeaponEffectDefs = new UnitViewAttributes.UnitEffectDefinition[0];
+        /// <summary>The weapon's effects, each on a bone under its turret's bone (a muzzle, a barrel ...).</summary>
+        public UnitViewAttributes.UnitEffectDefinition[] WeaponEffects = new UnitViewAttributes.UnitEffectDefinition[0];
     }
 }

@@ -4,7 +4,6 @@ using SELRENEX.Game.Data;
 using SELRENEX.Unity.Core.World;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.FX;
-using SELRENEX.Unity.Game.Utility;
 using UnityEngine;
 
 namespace SELRENEX.Unity.Game.World
@@ -57,7 +56,7 @@ namespace SELRENEX.Unity.Game.World
                 {
                     requestedFXBoneNames.Add( def.Bone );
                 }
-                AddFXEmitter( emitters, def, bone, owner );
+                emitters.Add( new UnitFXEmitter( def.Name, def.Frill, bone, def.Effect ) );
             }
             return emitters;
         }
@@ -74,7 +73,7 @@ namespace SELRENEX.Unity.Game.World
         private WeaponFXController GenerateWeaponFXControllerForTurret( WeaponBinding weaponBinding, WeaponViewAttributes weaponView )
         {
             Transform turretBone = mTurretData[weaponBinding.TurretIndex].Bone;
-            var emitters = CreateFXEmitters( weaponView.WeaponEffectDefs, turretBone != null ? turretBone : mTransform, null, weaponView.Name );
+            var emitters = CreateFXEmitters( weaponView.WeaponEffects, turretBone != null ? turretBone : mTransform, null, weaponView.Name );
             return new WeaponFXController( emitters, weaponBinding.Weapon );
         }
 
@@ -97,21 +96,9 @@ namespace SELRENEX.Unity.Game.World
                     Log.Error( Log.Channel.FX, "{0}: {1} has no bone '{2}' for effect '{3}'", name, owner, def.Bone, def.Name );
                     continue;
                 }
-                AddFXEmitter( emitters, def, bone, owner );
+                emitters.Add( new UnitFXEmitter( def.Name, def.Frill, bone, def.Effect ) );
             }
             return emitters;
-        }
-
-        /// <summary>Adds the emitter of the effect on the bone; an effect is named after its kind of frill.</summary>
-        private void AddFXEmitter( List<UnitFXEmitter> emitters, UnitViewAttributes.UnitEffectDefinition def, Transform bone, string owner )
-        {
-            FrillType frill;
-            if( !System.Enum.TryParse( def.Name, true, out frill ) )
-            {
-                Log.Error( Log.Channel.FX, "{0}: {1} effect '{2}' is named after no kind of frill", name, owner, def.Name );
-                return;
-            }
-            emitters.Add( new UnitFXEmitter( def.Name, frill, bone, def.Effect ) );
         }
 
         private IEnumerable<UnitFXController> AllFXControllers()
