@@ -22,6 +22,7 @@ namespace SELRENEX.Game.Data
         SINGLE_PLAYER = SinglePlayer,
         MULTIPLAYER_VERSUS = Multiplayer,
         REPLAY = Replay,
+        DevMode = 5,
     }
 
     /// <summary>
@@ -165,6 +166,10 @@ namespace SELRENEX.Game.Data
         ReleaseComplete,      // The state where the drone has completely lifted off (corvette & fighter only)
         UnDockLiftComplete,   // After hover has finished lifting out of the bay (mostly for corvettes)
         Reset,                // instant to reset robotics.  Updates exactly once (ok if to take a frame.  robotics don't auto-forget anyway)
+        Begin,                // instant a unit starts to dock: it and its bay play their docking animations
+        BeginEnterNotReady,   // instant a unit starts to leave its bay before the bay is ready for it
+        BeginExitRelease,     // instant a leaving unit starts to release from its bay (coupling FX and lift)
+        ReleaseBoneReset,     // instant the bay's guide bone is reset after the unit has left
     }
 
     public enum SessionChangeReason
@@ -381,6 +386,12 @@ namespace SELRENEX.Game.Data
         RU = Resource2,
         /// <summary>No resource: nothing stores it, so a change to it changes nothing.</summary>
         Invalid = -1,
+        /// <summary>A wreck: salvaged section by section, each giving the resources of its spawnables.</summary>
+        Wreck = 3,
+        /// <summary>The three resources under the names the unit view's salvage effects use.</summary>
+        Metal = Resource1,
+        Gas = Resource2,
+        Organic = Resource3,
     }
 
     public enum PlayerType
