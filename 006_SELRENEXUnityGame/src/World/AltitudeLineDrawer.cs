@@ -17,14 +17,11 @@ namespace SELRENEX.Unity.Game.World
         /// <summary>How far above the ground the line starts.</summary>
         public float AltitudeHeightLineGroundOffset;
         /// <summary>How far down from the unit the ground is looked for.</summary>
-        public float MaxGroundDistance = 1000.0f;
+        private const float kMaxGroundDistance = 1000.0f;
 
         private Color mGroundIndicatorColour = Color.white;
         private Color mHeightLineGroundColour = Color.white;
         private Color mHeightLineUnitColour = Color.white;
-
-        /// <summary>Where the line met the ground in the last frame it was drawn.</summary>
-        public Vector3 GroundPoint { get; private set; }
 
         public void SetColours( Color groundIndicatorColour, Color heightLineGroundColour, Color heightLineUnitColour )
         {
@@ -37,8 +34,8 @@ namespace SELRENEX.Unity.Game.World
         {
             Vector3 unitPoint = transform.position;
             RaycastHit hit;
-            float groundHeight = Physics.Raycast( new Ray( unitPoint, Vector3.down ), out hit, MaxGroundDistance ) ? hit.point.y : 0.0f;
-            GroundPoint = new Vector3( unitPoint.x, Mathf.Min( groundHeight + AltitudeHeightLineGroundOffset, unitPoint.y ), unitPoint.z );
+            float groundHeight = Physics.Raycast( new Ray( unitPoint, Vector3.down ), out hit, kMaxGroundDistance ) ? hit.point.y : 0.0f;
+            var groundPoint = new Vector3( unitPoint.x, Mathf.Min( groundHeight + AltitudeHeightLineGroundOffset, unitPoint.y ), unitPoint.z );
 
             float worldUnitsPerPixel = WorldUnitsPerPixel( unitPoint );
             var line = GetComponentInChildren<LineRenderer>();
@@ -46,7 +43,7 @@ namespace SELRENEX.Unity.Game.World
             {
                 line.useWorldSpace = true;
                 line.positionCount = 2;
-                line.SetPosition( 0, GroundPoint );
+                line.SetPosition( 0, groundPoint );
                 line.SetPosition( 1, unitPoint );
                 line.SetWidth( LineWidthPixels * worldUnitsPerPixel, LineWidthPixels * worldUnitsPerPixel );
                 line.SetColors( mHeightLineGroundColour, mHeightLineUnitColour );
@@ -55,7 +52,7 @@ namespace SELRENEX.Unity.Game.World
             if( indicator != null )
             {
                 indicator.color = mGroundIndicatorColour;
-                indicator.transform.position = GroundPoint;
+                indicator.transform.position = groundPoint;
                 indicator.transform.localScale = Vector3.one * ( SpriteWidthPixels * worldUnitsPerPixel );
             }
         }

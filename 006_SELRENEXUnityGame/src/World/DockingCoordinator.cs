@@ -7,8 +7,8 @@ namespace SELRENEX.Unity.Game.World
     /// <summary>
     /// Moves a unit's view in and out of a hangar's bay while the hangar, not the simulation, controls it: on docking
     /// it aligns the unit from where it flies to the bay's guide bone (over the hangar's AlignmentTime and
-    /// ApproachTime), playing the hangar's triggers of each docking phase; on undocking it holds the unit while the
-    /// bay lifts it out. The view steps it every frame with Update.
+    /// ApproachTime), playing the hangar's triggers of each docking phase; on undocking it counts down the time the
+    /// bay takes to lift the unit out. The view steps it every frame with Update.
     /// </summary>
     public class DockingCoordinator
     {
@@ -28,13 +28,10 @@ namespace SELRENEX.Unity.Game.World
         private float mReleaseRemainingSeconds;
 
         /// <summary>True from InitiateAlignment until the unit touches down on the guide bone.</summary>
-        public bool IsAligning { get; private set; }
+        private bool IsAligning { get; set; }
 
         /// <summary>True while a released unit is still lifted out of its bay.</summary>
-        public bool IsReleasing { get { return mReleaseRemainingSeconds > 0.0f; } }
-
-        /// <summary>The bay the unit docks in or leaves; -1 for none.</summary>
-        public int DockSlotIndex { get { return mDockSlotIndex; } }
+        private bool IsReleasing { get { return mReleaseRemainingSeconds > 0.0f; } }
 
         /// <summary>
         /// Starts to bring the unit into the bay: from its position, leaving with its velocity, to the guide bone, with
@@ -62,7 +59,7 @@ namespace SELRENEX.Unity.Game.World
             SetHangarAnimationState( DockingPhase.Alignment, unitAnimation, hangarAttributes, dockSlotIndex, unitClass );
         }
 
-        /// <summary>Holds the unit for liftTime seconds while its bay lifts it out.</summary>
+        /// <summary>Starts the liftTime seconds in which the unit's bay lifts it out (IsReleasing meanwhile).</summary>
         public void InitiateRelease( float liftTime, int dockSlotIndex )
         {
             IsAligning = false;
@@ -93,14 +90,14 @@ namespace SELRENEX.Unity.Game.World
 
         /// <summary>
         /// Moves the docking unit on by deltaTime: along a curve that leaves with its velocity and ends on the guide
-        /// bone, turning to the bone's rotation. Returns true while it moves or holds the unit.
+        /// bone, turning to the bone's rotation. Returns true while it moves the unit.
         /// </summary>
         public bool Update( float deltaTime )
         {
             if( IsReleasing )
             {
+                // The bay's bone lifts a released unit; the coordinator only counts the lift down.
                 mReleaseRemainingSeconds -= deltaTime;
-                return true;
             }
             if( !IsAligning )
             {

@@ -16,14 +16,10 @@ namespace SELRENEX.Unity.Game.World
         /// <summary>The animator's bool that turns the firing layer on while a weapon fires.</summary>
         public const string kFiringParameter = "Firing";
 
-        private UnitView mOwner;
         private Animator mAnimator;
         private UnitViewAttributes.AnimationAttributes mDefinitions;
         private readonly HashSet<string> mActiveStates = new HashSet<string>();
         private readonly HashSet<string> mRaisedTriggers = new HashSet<string>();
-
-        /// <summary>The view whose model this manager animates; null before Initialize.</summary>
-        public UnitView Owner { get { return mOwner; } }
 
         /// <summary>
         /// A hangar's animation trigger for one of its bays: the bays are counted from 1 in the triggers' names (for
@@ -41,7 +37,6 @@ namespace SELRENEX.Unity.Game.World
 
         public void Initialize( UnitView owner, UnitViewAttributes.AnimationAttributes definitions )
         {
-            mOwner = owner;
             mDefinitions = definitions;
             mAnimator = owner.GetComponentInChildren<Animator>( true );
             if( mAnimator == null )
