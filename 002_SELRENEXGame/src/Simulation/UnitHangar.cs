@@ -58,8 +58,8 @@ namespace SELRENEX.Game.Simulation
 
         /// <summary>
         /// Tells the views that the unit docks in (docking) or leaves the bay of the hangar that holds its class, on
-        /// the bay's guide bone; the hangar takes or gives the unit in one frame, so the step begins and ends at once.
-        /// Nothing is told when the hangar's data has no such bay.
+        /// the bay's guide bone, and the hangar that its bay prepares for it and is done; the hangar takes or gives the
+        /// unit in one frame, so the step begins and ends at once. Nothing is told when the hangar's data has no such bay.
         /// </summary>
         internal static void PostBayDockingSteps(Entity unit, Entity hangarEntity, bool docking)
         {
@@ -74,10 +74,12 @@ namespace SELRENEX.Game.Simulation
                     continue;
                 }
                 string bone = docking ? bays[bay].DockPresCtrlBone : bays[bay].UndockPresCtrlBone;
+                Sim.PostEvent(new HangarOperationEvent(hangarEntity, docking ? DockingPhase.PrepForDocking : DockingPhase.PrepForUndocking, bay, unitAttributes.Class));
                 Sim.PostEvent(new DockingUnitOperationEvent(unit, hangarEntity, docking ? HangarOperationTriggers.DockingUnitTrigger.BeginDockingUnit
                     : HangarOperationTriggers.DockingUnitTrigger.UnDockingUnit, bay, bone));
                 Sim.PostEvent(new DockingUnitOperationEvent(unit, hangarEntity, docking ? HangarOperationTriggers.DockingUnitTrigger.EndDockingUnit
                     : HangarOperationTriggers.DockingUnitTrigger.UnDockingUnitResetBone, bay, bone));
+                Sim.PostEvent(new HangarOperationEvent(hangarEntity, docking ? DockingPhase.PostDocking : DockingPhase.PostUndocking, bay, unitAttributes.Class));
                 return;
             }
         }
