@@ -12,10 +12,8 @@ namespace SELRENEX.Unity.Game.FX
     /// </summary>
     public class UnitFXEmitter
     {
-        public readonly string Name;
-        public readonly FrillType Frill;
-        public readonly Transform Bone;
-        public readonly Transform Effect;
+        private readonly Transform mBone;
+        private readonly Transform mEffect;
 
         private readonly FXTriggerStateFlags mOnStates;
         private readonly FXTriggerEventFlags mOnEvents;
@@ -27,12 +25,10 @@ namespace SELRENEX.Unity.Game.FX
         /// <summary>The copy of the effect playing now; null when the emitter is off or plays one-shots.</summary>
         public Transform Instance => mInstance;
 
-        public UnitFXEmitter(string name, FrillType frill, Transform bone, Transform effect)
+        public UnitFXEmitter(FrillType frill, Transform bone, Transform effect)
         {
-            Name = name;
-            Frill = frill;
-            Bone = bone;
-            Effect = effect;
+            mBone = bone;
+            mEffect = effect;
             UnitFrillHelper.GetOnOffTriggersForFrillType(frill, out mOnStates, out mOnEvents, out mOffStates, out mOffEvents);
         }
 
@@ -92,11 +88,11 @@ namespace SELRENEX.Unity.Game.FX
 
         private Transform Spawn(FXSpawnDependencies dependencies)
         {
-            if (Effect == null || Bone == null)
+            if (mEffect == null || mBone == null)
             {
                 return null;
             }
-            return FXElement.Spawn(Effect, Bone.position, Bone.rotation, Bone, dependencies);
+            return FXElement.Spawn(mEffect, mBone.position, mBone.rotation, mBone, dependencies);
         }
     }
 }

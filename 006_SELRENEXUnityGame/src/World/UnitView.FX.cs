@@ -56,7 +56,7 @@ namespace SELRENEX.Unity.Game.World
                 {
                     requestedFXBoneNames.Add( def.Bone );
                 }
-                emitters.Add( new UnitFXEmitter( def.Name, def.Frill, bone, def.Effect ) );
+                emitters.Add( new UnitFXEmitter( def.Frill, bone, def.Effect ) );
             }
             return emitters;
         }
@@ -96,7 +96,7 @@ namespace SELRENEX.Unity.Game.World
                     Log.Error( Log.Channel.FX, "{0}: {1} has no bone '{2}' for effect '{3}'", name, owner, def.Bone, def.Name );
                     continue;
                 }
-                emitters.Add( new UnitFXEmitter( def.Name, def.Frill, bone, def.Effect ) );
+                emitters.Add( new UnitFXEmitter( def.Frill, bone, def.Effect ) );
             }
             return emitters;
         }
