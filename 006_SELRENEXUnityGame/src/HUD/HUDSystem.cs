@@ -326,5 +326,20 @@ namespace SELRENEX.Unity.Game.HUD
             }
             return null;
         }
+
+        /// <summary>The ground size of one screen pixel where the active camera looks (straight ahead, down to the ground
+        /// plane, else at the camera's height); 1 with no camera.</summary>
+        public float MetersPerPixel
+        {
+            get
+            {
+                var camera = ActiveUserCamera != null && ActiveUserCamera.ActiveCamera != null ? ActiveUserCamera.ActiveCamera : Camera.main;
+                if (camera == null || Screen.height <= 0)
+                    return 1f;
+                Vector3 forward = camera.transform.forward;
+                float distance = forward.y < -1e-4f ? camera.transform.position.y / -forward.y : Mathf.Abs(camera.transform.position.y);
+                return 2f * distance * Mathf.Tan(camera.fieldOfView * 0.5f * Mathf.Deg2Rad) / Screen.height;
+            }
+        }
     }
 }
