@@ -83,5 +83,8 @@ namespace SELRENEX.Unity.Game
         public PlayerProfileManager PlayerProfileManager => PlayerProfileManager.Instance;
         /// <summary>The kind of level being played (null before one is).</summary>
         public LevelConfig CurrentLevelType { get; set; }
+        /// <summary>Whether the player's loaded action sets take input (off while a key is being captured).</summary>
+        public bool InputEnabled { get => mInputEnabled; set { mInputEnabled = value; if (LynxControls.Instance != null) foreach (LynxPlayerActionSetBase set in LynxControls.Instance.m_LoadedPlayerActionSets.Values) set.Enabled = value; } }
+        public bool mInputEnabled = true;
     }
 }
