@@ -213,5 +213,8 @@ namespace SELRENEX.Unity.Game
     {
       ThemesManager.SetProperty(this.m_ThemeTarget, string.Empty);
     }
+  
+    /// <summary>Applies this mod to the element.</summary>
+    public void SetMod(GameObject element) => ApplyModsToTaggedElements(element, new[] { this });
   }
 }

@@ -877,6 +877,10 @@ namespace SELRENEX.Unity.Game
 
 			/// <summary>A blocked control action as the action it blocks (the control set's action of that number).</summary>
 			public static implicit operator ActionSetAndId(ControlActionBlocker.ControlActionBlock block) => new ActionSetAndId(LynxControls.ActionSet.Control, (int)block);
+			public PlayerActionSetTypes setID => PlayerActionSetType;
+			/// <summary>Whether the entry is an action of its set (not a rebind-only entry).</summary>
+			public enum ActionOrRebindRM { Action, Rebind }
+			public ActionOrRebindRM ActionOrRebind() => ActionOrRebindRM.Action;
 
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			public override bool Equals(object obj)

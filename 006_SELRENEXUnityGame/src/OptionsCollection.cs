@@ -35,5 +35,6 @@ namespace SELRENEX.Unity.Game
         public IEnumerator<KeyValuePair<string, T>> GetEnumerator() => mEntries.GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public void Clear() => mEntries.Clear();
     }
 }

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using static SELRENEX.Unity.Game.LynxControls;
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// Rebinds the player's actions for the control-remapping screen: a new input is written to the
+	/// action's saved binding (the gamepad one for a gamepad code, else the keyboard and mouse one),
+	/// which is what the game's controls read.
+	/// </summary>
+	public static class CDIControllerInput
+	{
+		public static readonly HashSet<PlayerActionSetTypes> sRemappedSets = new HashSet<PlayerActionSetTypes>();
+
+		public static ActionSetAndId GetActionAndSetIDForControllableID(LynxInControlConfigurableOptions.ConfigKey key) => key.Action;
+
+		/// <summary>Whether an action of the set has been rebound since the game started.</summary>
+		public static bool HasBeenRemapped(PlayerActionSetTypes set) => sRemappedSets.Contains(set);
+
+		public static void RemapInput(ActionSetAndId action, ButtonControlInput input)
+		{
+			LynxInControlConfigurableOptions.ConfigKey key = LynxInControlConfigurableOptions.For(action);
+			bool gamepad = input.Key > LynxConfigurableControlOptions.ConfigKey.NoneGamepad;
+			Carbon.Core.ConfigEnumVar<LynxConfigurableControlOptions.ConfigKey> binding = gamepad ? key.ControllerVar : key.KBMVar;
+			if (binding == null)
+				return;
+			binding.Value = input.Key;
+			sRemappedSets.Add(action.PlayerActionSetType);
+		}
+	}
+}

@@ -1,0 +1,77 @@
+using static SELRENEX.Unity.Game.LynxControls;
+
+namespace SELRENEX.Unity.Game
+{
+	/// <summary>
+	/// The rebind button's work: it shows the binding of its action and input set, and a click
+	/// starts capturing a new input, which its screen binds at once or, when another action holds
+	/// it, after the player confirms the conflict.
+	/// </summary>
+	public partial class RebindButton
+	{
+		public LynxInControlConfigurableOptions.ConfigKey mCurrentCategory;
+
+		/// <summary>The input shown on the button, then the one captured while mapping.</summary>
+		public ButtonControlInput mCurrentInput;
+
+		public bool mIsInteractable;
+
+		public void Init(RebindableActionEntry.BindingInputSet inputSet, ActionSetAndId action, UnityEngine.UI.ScrollRect scrollRect, ControlRemappingScreenController screenController, bool isFirst, bool isLast)
+		{
+			mBindingInputSet = inputSet;
+			mActionSetAndId = action;
+			mScreenController = screenController;
+			mCurrentCategory = LynxInControlConfigurableOptions.For(action);
+			mIsInteractable = inputSet == RebindableActionEntry.BindingInputSet.Gamepad ? mCurrentCategory.HasControllerInput : mCurrentCategory.HasKeyboardMouseInput;
+			RefreshBinding();
+			if (m_Button != null)
+				m_Button.Button.onClick.AddListener(StartMapping);
+		}
+
+		/// <summary>Shows the binding that the action holds for this button's input set.</summary>
+		public void RefreshBinding()
+		{
+			mCurrentInput = mBindingInputSet == RebindableActionEntry.BindingInputSet.Gamepad ? mCurrentCategory.InputController : mCurrentCategory.InputKBM;
+			if (m_ShownBindName != null)
+				m_ShownBindName.text = mIsInteractable ? mCurrentInput.Key.ToString() : kUnavailableLabel;
+		}
+
+		public void StartMapping()
+		{
+			if (!mIsInteractable)
+				return;
+			mIsActivelyMapping = true;
+			mScreenController.SetCurrentState(ControlRemappingScreenController.MappingState.ActiveMapping, this);
+		}
+
+		/// <summary>
+		/// Takes the captured input: bound at once if no other action holds it, else the screen asks
+		/// about the conflict first.
+		/// </summary>
+		public void OnInputCaptured(ButtonControlInput input)
+		{
+			mIsActivelyMapping = false;
+			mCurrentInput = input;
+			if (IsHeldByAnotherAction(input))
+				mScreenController.SetCurrentState(ControlRemappingScreenController.MappingState.Conflict, this);
+			else
+				mScreenController.ConflictContinue();
+			RefreshBinding();
+		}
+
+		public bool IsHeldByAnotherAction(ButtonControlInput input)
+		{
+			if (LynxConfigurableControlOptions.LoadableMappings == null)
+				return false;
+			foreach (ActionSetAndId other in LynxConfigurableControlOptions.LoadableMappings.Keys)
+			{
+				if (other == mActionSetAndId)
+					continue;
+				LynxInControlConfigurableOptions.ConfigKey key = LynxInControlConfigurableOptions.For(other);
+				if ((key.HasKeyboardMouseInput && key.InputKBM == input) || (key.HasControllerInput && key.InputController == input))
+					return true;
+			}
+			return false;
+		}
+	}
+}
