@@ -35,6 +35,9 @@ namespace SELRENEX.Unity.Game
 
 		public event Action OnRebindSettingsChanged;
 
+		/// <summary>The secret menu navigation bindings by action; none are set up unless a menu fills it.</summary>
+		public Dictionary<ActionSetAndId, List<ConfigKey>> mAllSecretRebindActionsMenuMapList;
+
 		public class ConfigKey
 		{
 			public readonly ActionSetAndId Action;

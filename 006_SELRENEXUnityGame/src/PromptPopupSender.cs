@@ -19,6 +19,7 @@ namespace SELRENEX.Unity.Game
         /// The popup made from the prefab the first time it is shown; later calls show it again.
         /// </summary>
         public PromptPopup mPopup;
+        public PromptPopup Popup => mPopup;
 
         /// <summary>
         /// Shows the prompt popup with this sender's actions.
