@@ -86,5 +86,6 @@ namespace SELRENEX.Unity.Game
         /// <summary>Whether the player's loaded action sets take input (off while a key is being captured).</summary>
         public bool InputEnabled { get => mInputEnabled; set { mInputEnabled = value; if (LynxControls.Instance != null) foreach (LynxPlayerActionSetBase set in LynxControls.Instance.m_LoadedPlayerActionSets.Values) set.Enabled = value; } }
         public bool mInputEnabled = true;
+        public AudioManager AudioManager => AudioManager.Instance;
     }
 }
