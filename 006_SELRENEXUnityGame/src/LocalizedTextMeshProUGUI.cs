@@ -463,5 +463,7 @@ namespace SELRENEX.Unity.Game
                 TMProText.color = ThemeModifiers[0].DoozyThemePropertyMods[0].Value.Color;
             }
         }
+        /// <summary>Shows the text as given (already localized).</summary>
+        public void SetText(string text) { if (m_TMProText != null) m_TMProText.text = text; }
     }
 }

@@ -162,7 +162,7 @@ namespace SELRENEX.Unity.Game
 
 		/// <summary>The list row of the entry's option, for an option chosen from a list.</summary>
 		public OptionEntryList OptionEntryList => mOptionEntryList ?? (mOptionEntryList = new OptionEntryList { ReferencedOption = Option, ItemList = new System.Collections.Generic.List<string>(Option.Items) });
-    		/// <summary>Whether the entry's binding clashes with the one being captured.</summary>
+		/// <summary>Whether the entry's binding clashes with the one being captured.</summary>
 		public bool IsConflict;
 		public Action<OptionEntry> OnResetOption;
     }
