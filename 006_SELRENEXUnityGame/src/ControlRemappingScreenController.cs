@@ -703,27 +703,27 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static bool DetectGameplayConflict(LynxConfigurableControlOptions.ConfigKey key)
         {
-            mGrappleMappings.TryGetValue(key.ActionSetAndId, out List<LynxConfigurableControlOptions.ConfigKey> process);
+            mGrappleMappings.TryGetValue(key.ActionSetAndId(), out List<LynxConfigurableControlOptions.ConfigKey> process);
             if (process != null && process.Count > 0)
             {
                 return true;
             }
-            mCutterMappings.TryGetValue(key.ActionSetAndId, out process);
+            mCutterMappings.TryGetValue(key.ActionSetAndId(), out process);
             if (process != null && process.Count > 0)
             {
                 return true;
             }
-            mScannerMappings.TryGetValue(key.ActionSetAndId, out process);
+            mScannerMappings.TryGetValue(key.ActionSetAndId(), out process);
             if (process != null && process.Count > 0)
             {
                 return true;
             }
-            mMovementMappings.TryGetValue(key.ActionSetAndId, out process);
+            mMovementMappings.TryGetValue(key.ActionSetAndId(), out process);
             if (process != null && process.Count > 0)
             {
                 return true;
             }
-            mMiscMappings.TryGetValue(key.ActionSetAndId, out process);
+            mMiscMappings.TryGetValue(key.ActionSetAndId(), out process);
             if (process != null && process.Count > 0 && TBetUtilities.IsGameplayMap())
             {
                 return true;
@@ -736,12 +736,12 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static bool DetectMenuConflict(LynxConfigurableControlOptions.ConfigKey key)
         {
-            mMenuMappings.TryGetValue(key.ActionSetAndId, out List<LynxConfigurableControlOptions.ConfigKey> process);
+            mMenuMappings.TryGetValue(key.ActionSetAndId(), out List<LynxConfigurableControlOptions.ConfigKey> process);
             if (process != null && process.Count > 0)
             {
                 return true;
             }
-            else if (TBetUtilities.IsGameplayMap() && mMiscMappings.TryGetValue(key.ActionSetAndId, out process) && process != null && process.Count > 0)
+            else if (TBetUtilities.IsGameplayMap() && mMiscMappings.TryGetValue(key.ActionSetAndId(), out process) && process != null && process.Count > 0)
             {
                 return true;
             }
