@@ -107,5 +107,8 @@ namespace SELRENEX.Unity.Game
                 Time.timeScale = mPreviousTimescale;
             }
         }
+
+        /// <summary>Shows the prompt again with the data it was last given.</summary>
+        public void Show() => OnShow(mPromptData);
     }
 } // namespace SELRENEX.Unity.Game

@@ -19,7 +19,18 @@ namespace SELRENEX.Unity.Game
         /// The popup made from the prefab the first time it is shown; later calls show it again.
         /// </summary>
         public PromptPopup mPopup;
-        public PromptPopup Popup => mPopup;
+        public PromptPopup Popup
+        {
+            get
+            {
+                if (mPopup == null)
+                {
+                    mPopup = Object.Instantiate(m_PopupPrefab);
+                    mPopup.mPromptData = m_PopupActions;
+                }
+                return mPopup;
+            }
+        }
 
         /// <summary>
         /// Shows the prompt popup with this sender's actions.

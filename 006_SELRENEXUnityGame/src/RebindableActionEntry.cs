@@ -1,4 +1,5 @@
 using SELRENEX.Unity.Game.Localization;
+using Carbon.Localization;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
