@@ -58,6 +58,18 @@ namespace SELRENEX.Unity.Game
 			public ButtonControlInput InputController => ControllerVar != null ? ControllerVar.Value : default;
 			public ButtonControlInput DefaultInputKBM => KBMVar != null ? KBMVar.DefaultValue : default;
 			public ButtonControlInput DefaultInputController => ControllerVar != null ? ControllerVar.DefaultValue : default;
+
+			/// <summary>The key of the action that saves a binding under the entry's option name; the free-control key when none does.</summary>
+			public static implicit operator ConfigKey(OptionEntryParameter parameter)
+			{
+				string name = parameter?.Option?.Name;
+				if (name != null && LynxConfigurableControlOptions.LoadableMappings != null)
+					foreach (KeyValuePair<ActionSetAndId, LynxConfigurableControlOptions.ConfigVarAndMappingContext[]> kv in LynxConfigurableControlOptions.LoadableMappings)
+						foreach (LynxConfigurableControlOptions.ConfigVarAndMappingContext v in kv.Value)
+							if (v.ConfigEnumVar != null && v.ConfigEnumVar.Key == name)
+								return For(kv.Key);
+				return FreeControlKey;
+			}
 		}
 
 		/// <summary>The action's key, its first keyboard binding and its gamepad binding.</summary>
