@@ -184,5 +184,15 @@ namespace SELRENEX.Unity.Game
                 Instance.PostAudioEvent(eventId.Value.mValue, null);
             }
         }
+
+        /// <summary>The menus' confirm sound; none until the UI's sound data sets it.</summary>
+        public uint mScreenConfirmEventId;
+
+        /// <summary>A confirm was pressed on a screen: its confirm sound is posted.</summary>
+        public void OnScreenConfirmPressed()
+        {
+            if (mScreenConfirmEventId != 0)
+                PostAudioEvent(mScreenConfirmEventId, null);
+        }
     }
 }

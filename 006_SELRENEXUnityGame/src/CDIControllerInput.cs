@@ -26,6 +26,29 @@ namespace SELRENEX.Unity.Game
 				return;
 			binding.Value = input.Key;
 			sRemappedSets.Add(action.PlayerActionSetType);
+			// The screen's lookups hold the bound codes, so they are read again.
+			ControlRemappingScreenController.ReInitializeConfigDictionaries();
+		}
+
+		/// <summary>
+		/// The keyboard and mouse binding of an action of that number whose binding was changed from its
+		/// default; false when no such action has one.
+		/// </summary>
+		public static bool TryGetRemappedKeyboardMouseBindingAssociatedWithAControlAction(eAction action, out ButtonControlInput.KeyAndModifier input)
+		{
+			input = default;
+			if (LynxConfigurableControlOptions.LoadableMappings == null)
+				return false;
+			foreach (ActionSetAndId candidate in LynxConfigurableControlOptions.LoadableMappings.Keys)
+			{
+				LynxInControlConfigurableOptions.ConfigKey key = LynxInControlConfigurableOptions.For(candidate);
+				if (candidate.id == action && key.HasKeyboardMouseInput && key.InputKBM != key.DefaultInputKBM)
+				{
+					input.Key = key.InputKBM.Key;
+					return true;
+				}
+			}
+			return false;
 		}
 	}
 }

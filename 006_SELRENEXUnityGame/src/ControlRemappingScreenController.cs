@@ -431,7 +431,7 @@ namespace SELRENEX.Unity.Game
                     // Actions with an empty key list get category none and are skipped.
                     if (kv.Value != null && kv.Value.Count > 0)
                     {
-                        configMappingCategory = kv.Value[0].CategoryMask;
+                        configMappingCategory = kv.Value[0].CategoryMask();
                     }
                     if (configMappingCategory == LynxConfigurableControlOptions.MappingCategory.Basic)
                     {

@@ -28,6 +28,13 @@ namespace SELRENEX.Unity.Game
             Misc,
             Menus,
             DemoCharge,
+            /// <summary>
+            /// Masks of the remapping screen's two tabs, past the categories' own values: Basic holds the
+            /// misc and menu controls, Gameplay the movement and tool controls; none is no category.
+            /// </summary>
+            none = 1 << 7,
+            Basic = 1 << 8,
+            Gameplay = 1 << 9,
         }
         
         /// <summary>
@@ -1004,6 +1011,14 @@ namespace SELRENEX.Unity.Game
             /// for example All, while MainContext is PC.
             /// </summary>
             public readonly MappingContextFlags IncludedInContexts;
+
+            public ConfigVarAndMappingContext(ConfigEnumVar<ConfigKey> configEnumVar, bool isPrimary, MappingContextFlags mainContext, MappingContextFlags includedInContexts)
+            {
+                ConfigEnumVar = configEnumVar;
+                IsPrimary = isPrimary;
+                MainContext = mainContext;
+                IncludedInContexts = includedInContexts;
+            }
         }
         
         /// <summary>

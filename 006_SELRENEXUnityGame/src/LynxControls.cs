@@ -881,6 +881,8 @@ namespace SELRENEX.Unity.Game
 			/// <summary>Whether the entry is an action of its set (not a rebind-only entry).</summary>
 			public enum ActionOrRebindRM { Action, Rebind }
 			public ActionOrRebindRM ActionOrRebind() => ActionOrRebindRM.Action;
+			/// <summary>The action by its number in its set, as the remapping screen names it.</summary>
+			public eAction id => (eAction)ActionId;
 
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			public override bool Equals(object obj)

@@ -59,6 +59,20 @@ namespace SELRENEX.Unity.Game
 			public ButtonControlInput DefaultInputKBM => KBMVar != null ? KBMVar.DefaultValue : default;
 			public ButtonControlInput DefaultInputController => ControllerVar != null ? ControllerVar.DefaultValue : default;
 
+			/// <summary>The binding column that the key was read from (its option's saved variable).</summary>
+			public EnumLocalizationTable.ControlCategoryLocID Title = EnumLocalizationTable.ControlCategoryLocID.ctrlKbmDefaultBinding;
+
+			/// <summary>The entry of the options list that shows the action; its title is the action's key.</summary>
+			public OptionListEntry OptionEntryList => new OptionListEntry(this);
+
+			/// <summary>The text key of the action's name; the action itself when it has no name.</summary>
+			public override string ToString()
+			{
+				if (LynxConfigurableControlOptions.BindingLocNames != null && LynxConfigurableControlOptions.BindingLocNames.TryGetValue(Action, out EnumLocalizationTable.BindingNameLocID name))
+					return "LocID:" + (int)name;
+				return Action.PlayerActionSetType + " " + Action.ActionId;
+			}
+
 			/// <summary>The key of the action that saves a binding under the entry's option name; the free-control key when none does.</summary>
 			public static implicit operator ConfigKey(OptionEntryParameter parameter)
 			{
@@ -67,8 +81,24 @@ namespace SELRENEX.Unity.Game
 					foreach (KeyValuePair<ActionSetAndId, LynxConfigurableControlOptions.ConfigVarAndMappingContext[]> kv in LynxConfigurableControlOptions.LoadableMappings)
 						foreach (LynxConfigurableControlOptions.ConfigVarAndMappingContext v in kv.Value)
 							if (v.ConfigEnumVar != null && v.ConfigEnumVar.Key == name)
-								return For(kv.Key);
+							{
+								ConfigKey key = For(kv.Key);
+								key.Title = v.MainContext == LynxConfigurableControlOptions.MappingContextFlags.Consoles ? EnumLocalizationTable.ControlCategoryLocID.ctrlController
+									: v.IsPrimary ? EnumLocalizationTable.ControlCategoryLocID.ctrlKbmDefaultBinding : EnumLocalizationTable.ControlCategoryLocID.ctrlKbmAlternateBinding;
+								return key;
+							}
 				return FreeControlKey;
+			}
+		}
+
+		/// <summary>An action's entry in the options list, titled by the action's key.</summary>
+		public class OptionListEntry
+		{
+			public readonly ConfigKey Title;
+
+			public OptionListEntry(ConfigKey title)
+			{
+				Title = title;
 			}
 		}
 

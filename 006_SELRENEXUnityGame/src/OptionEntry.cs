@@ -165,5 +165,14 @@ namespace SELRENEX.Unity.Game
 		/// <summary>Whether the entry's binding clashes with the one being captured.</summary>
 		public bool IsConflict;
 		public Action<OptionEntry> OnResetOption;
+
+		/// <summary>An entry for a list entry: its option and value are the list's, and a change of it goes to onDataChanged.</summary>
+		public OptionEntry(OptionEntryList list, Action<OptionEntry> onDataChanged)
+		{
+			mOptionEntryList = list;
+			Option = list.ReferencedOption;
+			OptionValueApplied = OptionValueDirty = Option.GetOptionValue();
+			mOnDataChanged = onDataChanged;
+		}
     }
 }

@@ -5,7 +5,7 @@ namespace SELRENEX.Unity.Game
     /// <summary>
     /// The value of a configurable option (a number or a text), compared by what it holds.
     /// </summary>
-    public sealed class OptionValue : IEquatable<OptionValue>
+    public class OptionValue : IEquatable<OptionValue>
     {
         public readonly object Value;
 

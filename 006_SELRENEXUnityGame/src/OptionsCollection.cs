@@ -36,5 +36,8 @@ namespace SELRENEX.Unity.Game
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         public void Clear() => mEntries.Clear();
+
+        /// <summary>Files an entry under its option's name; one with no option under the bound key's name.</summary>
+        public void Add(LynxConfigurableControlOptions.ConfigKey key, T entry) => mEntries.Add(new KeyValuePair<string, T>(entry.Option != null ? entry.Option.Name : key.ToString(), entry));
     }
 }

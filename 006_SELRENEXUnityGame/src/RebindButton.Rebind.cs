@@ -3,9 +3,9 @@ using static SELRENEX.Unity.Game.LynxControls;
 namespace SELRENEX.Unity.Game
 {
 	/// <summary>
-	/// The rebind button's work: it shows the binding of its action and input set, and a click
-	/// starts capturing a new input, which its screen binds at once or, when another action holds
-	/// it, after the player confirms the conflict.
+	/// The rebind button's work: it shows the binding of its action and input set (again whenever
+	/// the bindings change), and a click starts capturing a new input, which its screen binds at once
+	/// or, when another action holds it, after the player confirms the conflict.
 	/// </summary>
 	public partial class RebindButton
 	{
@@ -26,6 +26,13 @@ namespace SELRENEX.Unity.Game
 			RefreshBinding();
 			if (m_Button != null)
 				m_Button.Button.onClick.AddListener(StartMapping);
+			LynxInControlConfigurableOptions.Instance.OnRebindSettingsChanged -= RefreshBinding;
+			LynxInControlConfigurableOptions.Instance.OnRebindSettingsChanged += RefreshBinding;
+		}
+
+		public void OnDestroy()
+		{
+			LynxInControlConfigurableOptions.Instance.OnRebindSettingsChanged -= RefreshBinding;
 		}
 
 		/// <summary>Shows the binding that the action holds for this button's input set.</summary>
@@ -56,7 +63,6 @@ namespace SELRENEX.Unity.Game
 				mScreenController.SetCurrentState(ControlRemappingScreenController.MappingState.Conflict, this);
 			else
 				mScreenController.ConflictContinue();
-			RefreshBinding();
 		}
 
 		public bool IsHeldByAnotherAction(ButtonControlInput input)

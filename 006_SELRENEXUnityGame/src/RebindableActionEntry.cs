@@ -72,7 +72,7 @@ namespace SELRENEX.Unity.Game
             LynxConfigurableControlOptions.ConfigKey configKey = mapping.Value[0];
             // The title comes from the first config key's localized title followed by its control
             // name.
-            m_ActionName.SetText(LocalizationManager.GetLocalizedText("ui", configKey.OptionEntryList.Title.ToString()) + configKey.ControlName);
+            m_ActionName.SetText(LocalizationManager.GetLocalizedText("ui", configKey.OptionEntryList().Title.ToString()) + configKey.ControlName());
             m_KBMDefaultBindingButton.Init(BindingInputSet.KBMPrimary, mapping.Key, scrollRect, screenController, isFirst, isLast);
             m_KBMAltBindingButton.Init(BindingInputSet.KBMSecondary, mapping.Key, scrollRect, screenController, isFirst, isLast);
             m_ControllerBindingButton.Init(BindingInputSet.Gamepad, mapping.Key, scrollRect, screenController, isFirst, isLast);

@@ -108,7 +108,13 @@ namespace SELRENEX.Unity.Game.Localization
             Cutter = 807,
             Misc = 9492,
             Menus = 9493,
-            DemoCharge = 9801
+            DemoCharge = 9801,
+            /// <summary>The remapping screen's tabs and binding columns; the movement tab is the movement category's name.</summary>
+            ctrlRtccTab = 9494,
+            ctrlMovementTab = Movement,
+            ctrlKbmDefaultBinding = 9495,
+            ctrlKbmAlternateBinding = 9496,
+            ctrlController = 9497
         }
 
         public enum HabAudioPlayerLocID

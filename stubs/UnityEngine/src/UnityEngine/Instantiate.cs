@@ -1,6 +1,7 @@
 // Stand-in for the game engine's object copying (Object.Instantiate): as the engine does, a copy gets fresh objects
 // whose serialized fields (public or SerializeField, not NonSerialized) hold copies of the original's; references to
-// objects inside the copied hierarchy point at their copies. The engine's own components copy all their state.
+// objects inside the copied hierarchy point at their copies. The engine's own components copy all their state but the
+// listeners added to their events at run time.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -23,7 +24,8 @@ namespace UnityEngine
                     if (f.IsInitOnly || f.IsLiteral) continue;
                     if (!engine && (f.IsNotSerialized || !f.IsPublic && f.GetCustomAttribute<SerializeField>() == null)) continue;
                     object v = f.GetValue(from);
-                    f.SetValue(to, engine ? Remap(v, map) : Value(v, f.FieldType, map, 0));
+                    // An engine component's event starts without the listeners added to the original at run time.
+                    f.SetValue(to, engine ? (v is Events.UnityEventBase ? Activator.CreateInstance(v.GetType(), true) : Remap(v, map)) : Value(v, f.FieldType, map, 0));
                 }
             }
         }
