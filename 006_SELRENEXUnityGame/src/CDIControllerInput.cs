@@ -26,8 +26,11 @@ namespace SELRENEX.Unity.Game
 				return;
 			binding.Value = input.Key;
 			sRemappedSets.Add(action.PlayerActionSetType);
-			// The screen's lookups hold the bound codes, so they are read again.
+			// The screen's lookups hold the bound codes, so they are read again, and the loaded set
+			// of the action takes the new binding.
 			ControlRemappingScreenController.ReInitializeConfigDictionaries();
+			if (LynxControls.Instance != null && LynxControls.Instance.GetPlayerActionSetIsLoaded(action.PlayerActionSetType, out LynxPlayerActionSetBase set))
+				LynxControls.ApplyConfiguredBindings(set);
 		}
 
 		/// <summary>

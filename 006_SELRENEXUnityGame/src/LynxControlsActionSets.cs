@@ -53,22 +53,22 @@ namespace SELRENEX.Unity.Game
 
 		public GameplayActions LoadDefaultGameplayActions()
 		{
-			return GameplayActions.CreateWithDefaultBindings();
+			return ApplyConfiguredBindings(GameplayActions.CreateWithDefaultBindings());
 		}
 
 		public FrontEndActions LoadDefaultFEActions()
 		{
-			return FrontEndActions.CreateWithDefaultBindings();
+			return ApplyConfiguredBindings(FrontEndActions.CreateWithDefaultBindings());
 		}
 
 		public NISActions LoadDefaultNISActions()
 		{
-			return NISActions.CreateWithDefaultBindings();
+			return ApplyConfiguredBindings(NISActions.CreateWithDefaultBindings());
 		}
 
 		public PausedActions LoadDefaultPausedActions()
 		{
-			return PausedActions.CreateWithDefaultBindings();
+			return ApplyConfiguredBindings(PausedActions.CreateWithDefaultBindings());
 		}
 
 		public void RegisterEventHandlers()

@@ -65,6 +65,62 @@ namespace SELRENEX.Unity.Game
 				mScreenController.ConflictContinue();
 		}
 
+		/// <summary>The input being held while mapping, bound once held for the hold threshold.</summary>
+		public LynxConfigurableControlOptions.ConfigKey mHeldInput;
+
+		/// <summary>
+		/// While mapping, the input held on this button's kind of device (keyboard and mouse, or the
+		/// gamepad) is bound once it has been held for kButtonHoldThreshold seconds; letting go or
+		/// switching to another input starts the count again.
+		/// </summary>
+		public void Update()
+		{
+			if (!mIsActivelyMapping)
+				return;
+			LynxConfigurableControlOptions.ConfigKey held = HeldInput();
+			if (held == LynxConfigurableControlOptions.ConfigKey.None || held != mHeldInput)
+			{
+				mHeldInput = held;
+				mButtonHoldTime = 0f;
+				return;
+			}
+			mButtonHoldTime += UnityEngine.Time.unscaledDeltaTime;
+			if (mButtonHoldTime >= kButtonHoldThreshold)
+			{
+				mHeldInput = LynxConfigurableControlOptions.ConfigKey.None;
+				mButtonHoldTime = 0f;
+				OnInputCaptured(held);
+			}
+		}
+
+		/// <summary>The code of the first input held on the devices this button binds; None when none is.</summary>
+		public LynxConfigurableControlOptions.ConfigKey HeldInput()
+		{
+			bool gamepad = mBindingInputSet == RebindableActionEntry.BindingInputSet.Gamepad;
+			foreach (InControl.InputDevice device in InControl.InputManager.Devices)
+			{
+				if (!gamepad && device is InControl.KeyboardDevice keyboard)
+				{
+					foreach (InControl.Key key in System.Enum.GetValues(typeof(InControl.Key)))
+						if (key != InControl.Key.None && keyboard.GetKeyControl(key).IsPressed && System.Enum.TryParse(key.ToString(), out LynxConfigurableControlOptions.ConfigKey code) && code < LynxConfigurableControlOptions.ConfigKey.NoneMouse)
+							return code;
+				}
+				else if (!gamepad && device.DeviceClass == InControl.InputDeviceClass.Mouse)
+				{
+					foreach (InControl.Mouse mouse in System.Enum.GetValues(typeof(InControl.Mouse)))
+						if (mouse != InControl.Mouse.None && device.GetMouseControl(mouse).IsPressed && System.Enum.TryParse(mouse.ToString(), out LynxConfigurableControlOptions.ConfigKey code) && code > LynxConfigurableControlOptions.ConfigKey.NoneMouse && code < LynxConfigurableControlOptions.ConfigKey.NoneGamepad)
+							return code;
+				}
+				else if (gamepad && device.DeviceClass == InControl.InputDeviceClass.Controller)
+				{
+					foreach (InControl.InputControlType control in System.Enum.GetValues(typeof(InControl.InputControlType)))
+						if (control != InControl.InputControlType.None && device.GetControl(control).IsPressed && System.Enum.TryParse(control.ToString(), out LynxConfigurableControlOptions.ConfigKey code) && code > LynxConfigurableControlOptions.ConfigKey.NoneGamepad)
+							return code;
+				}
+			}
+			return LynxConfigurableControlOptions.ConfigKey.None;
+		}
+
 		public bool IsHeldByAnotherAction(ButtonControlInput input)
 		{
 			if (LynxConfigurableControlOptions.LoadableMappings == null)

@@ -2,8 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using Carbon.Core;
 using Doozy.Engine.UI;
+using InControl;
+using InputManager = InControl.InputManager;
 using TMPro;
 using UnityEngine;
+using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
 using static SELRENEX.Unity.Game.LynxConfigurableControlOptions;
@@ -29,6 +32,15 @@ namespace SELRENEX.Unity.Game.Tests
             button.m_Button = go.AddComponent<UIButton>();
             button.m_ShownBindName = go.AddComponent<TextMeshProUGUI>();
             return button;
+        }
+
+        /// <summary>Holds the key down for a second and a quarter of frames, then lets it go.</summary>
+        static void Hold(EngineWorld engine, KeyboardDevice keyboard, Key key)
+        {
+            keyboard.GetKeyControl(key).SetSimulatedInputStateChange(SimulatedInputState.TransitionInIfPossible, 0f);
+            engine.Frames(6);
+            keyboard.GetKeyControl(key).SetSimulatedInputStateChange(SimulatedInputState.TransitionOutIfPossible, 0f);
+            engine.Frames(1);
         }
 
         static ControlRemappingScreenController BuildScreen()
@@ -73,17 +85,20 @@ namespace SELRENEX.Unity.Game.Tests
 
         /// <summary>
         /// The screen lists the basic tab's action with its bindings, and the movement tab's on its tab button; a key
-        /// captured by a binding button is bound at once, and one that another action holds is bound once the
-        /// conflict is confirmed.
+        /// held on a binding button is bound at once and the game's action answers to it, and one that another action
+        /// holds is bound once the conflict is confirmed.
         /// </summary>
         [Fact]
         public void TheScreenListsAnActionsBindingAndItsButtonRebindsIt()
         {
             var savedMappings = LoadableMappings;
-            using (new EngineWorld())
+            var keyboard = new KeyboardDevice();
+            using (var engine = new EngineWorld())
             {
                 try
                 {
+                    InputManager.AttachDevice(keyboard);
+                    InputManager.ActiveDevice = keyboard;
                     var interactKey = new ConfigEnumVar<ConfigKey>(kInteractPrimaryKey, ConfigKey.E, category: kMiscCategoryName);
                     var interactPad = new ConfigEnumVar<ConfigKey>(kInteractGamepadKey, ConfigKey.Action1, category: kMiscCategoryName);
                     var forwardKey = new ConfigEnumVar<ConfigKey>(kThrustMoveForwardPrimaryKey, ConfigKey.W, category: kMovementCategoryName);
@@ -95,6 +110,8 @@ namespace SELRENEX.Unity.Game.Tests
                         { forward, new[] { new ConfigVarAndMappingContext(forwardKey, true, MappingContextFlags.PC, MappingContextFlags.PC) } },
                     };
                     ControlRemappingScreenController.ReInitializeConfigDictionaries();
+                    var controls = (LynxControls)EngineLoop.Create(typeof(LynxControls), new GameObject("Controls"));
+                    Assert.True(controls.TryLoadPlayerActionSet(PlayerActionSetTypes.GameplayActions, out LynxPlayerActionSetBase gameplay));
 
                     ControlRemappingScreenController screen = BuildScreen();
                     screen.ShowScreen();
@@ -113,24 +130,32 @@ namespace SELRENEX.Unity.Game.Tests
                     primary.m_Button.Button.onClick.Invoke();
                     Assert.Equal(ControlRemappingScreenController.MappingState.ActiveMapping, ControlRemappingScreenController.CurrentState);
                     Assert.True(screen.m_HoldKeyToBindInstruction.activeSelf);
-                    primary.OnInputCaptured(ConfigKey.F);
+                    Hold(engine, keyboard, Key.F);
                     Assert.Equal(ConfigKey.F, interactKey.Value);
                     Assert.Equal("F", primary.m_ShownBindName.text);
                     Assert.False(screen.m_MouseInputBlocker.activeSelf);
+                    keyboard.GetKeyControl(Key.F).SetSimulatedInputStateChange(SimulatedInputState.TransitionInIfPossible, 0f);
+                    engine.Frames(1);
+                    Assert.True(controls.GetInputIsPressed(GameplayActions.GameplayActionSet.ButtonA));
+                    keyboard.GetKeyControl(Key.F).SetSimulatedInputStateChange(SimulatedInputState.TransitionOutIfPossible, 0f);
+                    keyboard.GetKeyControl(Key.E).SetSimulatedInputStateChange(SimulatedInputState.TransitionInIfPossible, 0f);
+                    engine.Frames(1);
+                    Assert.False(controls.GetInputIsPressed(GameplayActions.GameplayActionSet.ButtonA));
+                    keyboard.GetKeyControl(Key.E).SetSimulatedInputStateChange(SimulatedInputState.TransitionOutIfPossible, 0f);
 
                     primary.m_Button.Button.onClick.Invoke();
-                    primary.OnInputCaptured(ConfigKey.W);
+                    Hold(engine, keyboard, Key.W);
                     Assert.Equal(ControlRemappingScreenController.MappingState.Conflict, ControlRemappingScreenController.CurrentState);
                     Assert.Equal(ConfigKey.F, interactKey.Value);
                     screen.ConflictContinue();
                     Assert.Equal(ConfigKey.W, interactKey.Value);
-
                 }
                 finally
                 {
                     LoadableMappings = savedMappings;
                     ControlRemappingScreenController.CurrentState = ControlRemappingScreenController.MappingState.Default;
                     GameManager.Instance.InputEnabled = true;
+                    InputManager.DetachDevice(keyboard);
                 }
             }
         }
