@@ -5,21 +5,28 @@ namespace SELRENEX.Unity.Game
 {
 	/// <summary>
 	/// Rebinds the player's actions for the control-remapping screen: a new input is written to the
-	/// action's saved binding (the gamepad one for a gamepad code, else the keyboard and mouse one),
-	/// which is what the game's controls read.
+	/// action's saved binding (the gamepad one for a gamepad code, else the keyboard and mouse one of
+	/// the key last asked about, its primary one otherwise), which is what the game's controls read.
 	/// </summary>
 	public static class CDIControllerInput
 	{
 		public static readonly HashSet<PlayerActionSetTypes> sRemappedSets = new HashSet<PlayerActionSetTypes>();
 
-		public static ActionSetAndId GetActionAndSetIDForControllableID(LynxInControlConfigurableOptions.ConfigKey key) => key.Action;
+		/// <summary>The key last asked about: the binding that the next remap of its action writes.</summary>
+		public static LynxInControlConfigurableOptions.ConfigKey sRemapTarget;
+
+		public static ActionSetAndId GetActionAndSetIDForControllableID(LynxInControlConfigurableOptions.ConfigKey key)
+		{
+			sRemapTarget = key;
+			return key.Action;
+		}
 
 		/// <summary>Whether an action of the set has been rebound since the game started.</summary>
 		public static bool HasBeenRemapped(PlayerActionSetTypes set) => sRemappedSets.Contains(set);
 
 		public static void RemapInput(ActionSetAndId action, ButtonControlInput input)
 		{
-			LynxInControlConfigurableOptions.ConfigKey key = LynxInControlConfigurableOptions.For(action);
+			LynxInControlConfigurableOptions.ConfigKey key = sRemapTarget != null && sRemapTarget.Action == action ? sRemapTarget : LynxInControlConfigurableOptions.For(action);
 			bool gamepad = input.Key > LynxConfigurableControlOptions.ConfigKey.NoneGamepad;
 			Carbon.Core.ConfigEnumVar<LynxConfigurableControlOptions.ConfigKey> binding = gamepad ? key.ControllerVar : key.KBMVar;
 			if (binding == null)

@@ -82,7 +82,7 @@ namespace SELRENEX.Unity.Game
 						foreach (LynxConfigurableControlOptions.ConfigVarAndMappingContext v in kv.Value)
 							if (v.ConfigEnumVar != null && v.ConfigEnumVar.Key == name)
 							{
-								ConfigKey key = For(kv.Key);
+								ConfigKey key = For(kv.Key, !v.IsPrimary && v.MainContext != LynxConfigurableControlOptions.MappingContextFlags.Consoles);
 								key.Title = v.MainContext == LynxConfigurableControlOptions.MappingContextFlags.Consoles ? EnumLocalizationTable.ControlCategoryLocID.ctrlController
 									: v.IsPrimary ? EnumLocalizationTable.ControlCategoryLocID.ctrlKbmDefaultBinding : EnumLocalizationTable.ControlCategoryLocID.ctrlKbmAlternateBinding;
 								return key;
@@ -102,8 +102,11 @@ namespace SELRENEX.Unity.Game
 			}
 		}
 
-		/// <summary>The action's key, its first keyboard binding and its gamepad binding.</summary>
-		public static ConfigKey For(ActionSetAndId action)
+		/// <summary>
+		/// The action's key with its keyboard binding (the primary one, or the secondary one when asked;
+		/// none when the action has no such binding) and its gamepad binding.
+		/// </summary>
+		public static ConfigKey For(ActionSetAndId action, bool secondary = false)
 		{
 			ConfigEnumVar<LynxConfigurableControlOptions.ConfigKey> kbm = null, pad = null;
 			if (LynxConfigurableControlOptions.LoadableMappings != null && LynxConfigurableControlOptions.LoadableMappings.TryGetValue(action, out LynxConfigurableControlOptions.ConfigVarAndMappingContext[] vars))
@@ -112,6 +115,8 @@ namespace SELRENEX.Unity.Game
 				{
 					if (v.MainContext == LynxConfigurableControlOptions.MappingContextFlags.Consoles)
 						pad ??= v.ConfigEnumVar;
+					else if (secondary)
+						kbm ??= v.IsPrimary ? null : v.ConfigEnumVar;
 					else if (v.IsPrimary || kbm == null)
 						kbm = v.IsPrimary ? v.ConfigEnumVar : kbm ?? v.ConfigEnumVar;
 				}

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using static SELRENEX.Unity.Game.LynxControls;
 
 namespace SELRENEX.Unity.Game
@@ -21,7 +22,7 @@ namespace SELRENEX.Unity.Game
 			mBindingInputSet = inputSet;
 			mActionSetAndId = action;
 			mScreenController = screenController;
-			mCurrentCategory = LynxInControlConfigurableOptions.For(action);
+			mCurrentCategory = LynxInControlConfigurableOptions.For(action, inputSet == RebindableActionEntry.BindingInputSet.KBMSecondary);
 			mIsInteractable = inputSet == RebindableActionEntry.BindingInputSet.Gamepad ? mCurrentCategory.HasControllerInput : mCurrentCategory.HasKeyboardMouseInput;
 			RefreshBinding();
 			if (m_Button != null)
@@ -121,17 +122,18 @@ namespace SELRENEX.Unity.Game
 			return LynxConfigurableControlOptions.ConfigKey.None;
 		}
 
+		/// <summary>Whether a saved binding of another action holds the input.</summary>
 		public bool IsHeldByAnotherAction(ButtonControlInput input)
 		{
 			if (LynxConfigurableControlOptions.LoadableMappings == null)
 				return false;
-			foreach (ActionSetAndId other in LynxConfigurableControlOptions.LoadableMappings.Keys)
+			foreach (KeyValuePair<ActionSetAndId, LynxConfigurableControlOptions.ConfigVarAndMappingContext[]> other in LynxConfigurableControlOptions.LoadableMappings)
 			{
-				if (other == mActionSetAndId)
+				if (other.Key == mActionSetAndId)
 					continue;
-				LynxInControlConfigurableOptions.ConfigKey key = LynxInControlConfigurableOptions.For(other);
-				if ((key.HasKeyboardMouseInput && key.InputKBM == input) || (key.HasControllerInput && key.InputController == input))
-					return true;
+				foreach (LynxConfigurableControlOptions.ConfigVarAndMappingContext binding in other.Value)
+					if (binding.ConfigEnumVar != null && binding.ConfigEnumVar.Value != LynxConfigurableControlOptions.ConfigKey.None && binding.ConfigEnumVar.Value == input.Key)
+						return true;
 			}
 			return false;
 		}

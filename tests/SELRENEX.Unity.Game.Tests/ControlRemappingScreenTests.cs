@@ -93,6 +93,9 @@ namespace SELRENEX.Unity.Game.Tests
         {
             var savedMappings = LoadableMappings;
             var keyboard = new KeyboardDevice();
+            var exceptions = new List<string>();
+            Application.LogCallback onLog = (text, stack, type) => { if (type == LogType.Exception) exceptions.Add(text); };
+            Application.logMessageReceived += onLog;
             using (var engine = new EngineWorld())
             {
                 try
@@ -100,13 +103,14 @@ namespace SELRENEX.Unity.Game.Tests
                     InputManager.AttachDevice(keyboard);
                     InputManager.ActiveDevice = keyboard;
                     var interactKey = new ConfigEnumVar<ConfigKey>(kInteractPrimaryKey, ConfigKey.E, category: kMiscCategoryName);
+                    var interactAlternate = new ConfigEnumVar<ConfigKey>(kInteractSecondaryKey, ConfigKey.G, category: kMiscCategoryName);
                     var interactPad = new ConfigEnumVar<ConfigKey>(kInteractGamepadKey, ConfigKey.Action1, category: kMiscCategoryName);
                     var forwardKey = new ConfigEnumVar<ConfigKey>(kThrustMoveForwardPrimaryKey, ConfigKey.W, category: kMovementCategoryName);
                     var interact = new ActionSetAndId(PlayerActionSetTypes.GameplayActions, (int)GameplayActions.GameplayActionSet.ButtonA);
                     var forward = new ActionSetAndId(PlayerActionSetTypes.GameplayActions, (int)GameplayActions.GameplayActionSet.MoveForward);
                     LoadableMappings = new Dictionary<ActionSetAndId, ConfigVarAndMappingContext[]>
                     {
-                        { interact, new[] { new ConfigVarAndMappingContext(interactKey, true, MappingContextFlags.PC, MappingContextFlags.PC), new ConfigVarAndMappingContext(interactPad, true, MappingContextFlags.Consoles, MappingContextFlags.Consoles) } },
+                        { interact, new[] { new ConfigVarAndMappingContext(interactKey, true, MappingContextFlags.PC, MappingContextFlags.PC), new ConfigVarAndMappingContext(interactAlternate, false, MappingContextFlags.PC, MappingContextFlags.PC), new ConfigVarAndMappingContext(interactPad, true, MappingContextFlags.Consoles, MappingContextFlags.Consoles) } },
                         { forward, new[] { new ConfigVarAndMappingContext(forwardKey, true, MappingContextFlags.PC, MappingContextFlags.PC) } },
                     };
                     ControlRemappingScreenController.ReInitializeConfigDictionaries();
@@ -118,6 +122,7 @@ namespace SELRENEX.Unity.Game.Tests
 
                     RebindableActionEntry row = (RebindableActionEntry)screen.m_OptionEntries.Single().Value.OptionEntryList;
                     Assert.Equal("E", row.m_KBMDefaultBindingButton.m_ShownBindName.text);
+                    Assert.Equal("G", row.m_KBMAltBindingButton.m_ShownBindName.text);
                     Assert.Equal("Action1", row.m_ControllerBindingButton.m_ShownBindName.text);
 
                     screen.mCategoryEntries[1].mButton.onClick.Invoke();
@@ -149,6 +154,7 @@ namespace SELRENEX.Unity.Game.Tests
                     Assert.Equal(ConfigKey.F, interactKey.Value);
                     screen.ConflictContinue();
                     Assert.Equal(ConfigKey.W, interactKey.Value);
+                    Assert.Empty(exceptions);
                 }
                 finally
                 {
@@ -156,6 +162,7 @@ namespace SELRENEX.Unity.Game.Tests
                     ControlRemappingScreenController.CurrentState = ControlRemappingScreenController.MappingState.Default;
                     GameManager.Instance.InputEnabled = true;
                     InputManager.DetachDevice(keyboard);
+                    Application.logMessageReceived -= onLog;
                 }
             }
         }
