@@ -86,7 +86,7 @@ namespace SELRENEX.Unity.Game.Tests
         /// <summary>
         /// The screen lists the basic tab's action with its bindings, and the movement tab's on its tab button; a key
         /// held on a binding button is bound at once and the game's action answers to it, and one that another action
-        /// holds is bound once the conflict is confirmed.
+        /// holds is bound once the conflict is confirmed; restoring the defaults binds the default key again.
         /// </summary>
         [Fact]
         public void TheScreenListsAnActionsBindingAndItsButtonRebindsIt()
@@ -154,6 +154,10 @@ namespace SELRENEX.Unity.Game.Tests
                     Assert.Equal(ConfigKey.F, interactKey.Value);
                     screen.ConflictContinue();
                     Assert.Equal(ConfigKey.W, interactKey.Value);
+
+                    screen.ResetOptionsToDefaults();
+                    Assert.Equal(ConfigKey.E, interactKey.Value);
+                    Assert.Equal("E", primary.m_ShownBindName.text);
                     Assert.Empty(exceptions);
                 }
                 finally
