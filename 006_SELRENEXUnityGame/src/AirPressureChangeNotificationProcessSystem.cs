@@ -133,6 +133,16 @@ namespace SELRENEX.Unity.Game
                 roomChangeNotification [notification.Item] = notification;
             }
 
+            // Each room's change is told to its listeners (the room HUD, the room watchers).
+            foreach (var notification in roomChangeNotification.Values)
+            {
+                var changeEvent = AirPressureStateChangeEvent.Get();
+                changeEvent.Entity = notification.Item;
+                changeEvent.AirPressureState = notification.AirPressureState;
+                changeEvent.PreviousAirPressureState = notification.PreviousState;
+                Services.Events.RaiseEvent(changeEvent);
+            }
+
             var probeChanges = new List<ProbeChangeNotification>();
 
             // Probes are gathered first and entities created afterwards, since creating entities

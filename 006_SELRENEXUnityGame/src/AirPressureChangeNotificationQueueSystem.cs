@@ -85,7 +85,7 @@ namespace SELRENEX.Unity.Game
                     {
                         // Item holds the entity itself; the processing system keys rooms by this
                         // value.
-                        CommandBuffer.AddComponent (chunkIndex, entity, new AirPressureStateNotification () { AirPressureState = currentPressureState.Value, Item = entity});
+                        CommandBuffer.AddComponent (chunkIndex, entity, new AirPressureStateNotification () { AirPressureState = currentPressureState.Value, Item = entity, CurrentState = currentPressureState, PreviousState = previousPressureState });
                     }
                 }
             }

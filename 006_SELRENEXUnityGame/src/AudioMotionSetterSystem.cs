@@ -50,6 +50,21 @@ namespace SELRENEX.Unity.Game
             mPendingRTPCQueue = new NativeQueue<PendingRTPC>(
                 Allocator.Persistent
             );
+
+            // Every tracker; the cluster emitters, whose positions decide whether this runs; the trackers that are
+            // part of a cluster (a member or a host of members) and the lone ones.
+            mMotionTrackerQuery = GetEntityQuery(ComponentType.ReadOnly<AudioMotionTracker>());
+            mClusterEmitterQuery = GetEntityQuery(ComponentType.ReadOnly<ClusterEmitter>(), ComponentType.ReadOnly<EmitterPosition>());
+            mClusteredTrackerQuery = GetEntityQuery(new EntityQueryDesc
+            {
+                All = new ComponentType[] { ComponentType.ReadOnly<AudioMotionTracker>() },
+                Any = new ComponentType[] { ComponentType.ReadOnly<ClusterMember>(), ComponentType.ReadOnly<HostedClusterMemberBuffer>() },
+            });
+            mNonClusteredTrackerQuery = GetEntityQuery(new EntityQueryDesc
+            {
+                All = new ComponentType[] { ComponentType.ReadOnly<AudioMotionTracker>() },
+                None = new ComponentType[] { ComponentType.ReadOnly<ClusterMember>(), ComponentType.ReadOnly<HostedClusterMemberBuffer>() },
+            });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -320,5 +320,7 @@ namespace SELRENEX.Unity.Game
 			}
 			onChunks(chunks, mEntityManager);
 		}
+		/// <summary>An ECS component's data on the blueprint's entity, as the hybrid scripts read it off the blueprint; any other type as on every object.</summary>
+		public new T GetComponent<T>() => typeof(T).IsValueType && typeof(IComponentData).IsAssignableFrom(typeof(T)) ? mEntityManager.GetComponentData<T>(mEntity) : base.GetComponent<T>();
 	}
 }

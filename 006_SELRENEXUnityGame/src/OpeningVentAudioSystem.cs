@@ -20,6 +20,7 @@ namespace SELRENEX.Unity.Game
 
 		public override void OnCreate()
 		{
+			mQuery = GetEntityQuery(ComponentType.ReadWrite<Shattered>());
 			RequireForUpdate(mQuery);
 		}
 
@@ -55,6 +56,11 @@ namespace SELRENEX.Unity.Game
 
 		public override void OnCreate()
 		{
+			// Venting openings; each holds its pending destruction state, and a shattered one its shatter.
+			mQuery = GetEntityQuery(ComponentType.ReadOnly<OpeningComponent>(), ComponentType.ReadOnly<OpeningVentingStage>(), ComponentType.ReadOnly<PendingDestruction>());
+			mEntityCommandBufferSystem = World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
+			// No settings name the vents' sounds: their ids stay empty (0) unless set.
+			mShatterAudioID = mShatterAudioID ?? new WwiseObjectIDWrapper(); mStartAudioID = mStartAudioID ?? new WwiseObjectIDWrapper(); mStopAudioID = mStopAudioID ?? new WwiseObjectIDWrapper();
 			RequireForUpdate(mQuery);
 		}
 

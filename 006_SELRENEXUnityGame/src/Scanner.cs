@@ -505,6 +505,9 @@ namespace SELRENEX.Unity.Game
             {
                 GameWwiseUtils.PostEvent(GameWwiseUtils.kScannerCloseScanner);
             }
+
+            // The scanner's HUD, sky, markers and effects follow the change, with the mode it scans in.
+            Services.Events.RaiseEvent(ScannerStateChangedEvent.GetEvent(mScannerState, mUnlockedModes != null && mCurrentScanMode < mNumUnlockedModes ? TryGetScanMode() : null));
         }
 
         public void ResetScanner()

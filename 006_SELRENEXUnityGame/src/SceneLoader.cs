@@ -934,7 +934,11 @@ namespace SELRENEX.Unity.Game
             progressTracker.AdvanceToNextSegment();
 
             // The gameplay level stands: its listeners (the controls push the gameplay actions) take over.
-            Services.Events.RaiseEvent(LevelLoadEvent.GetEvent(LevelLoadEvent.LoadState.Complete));
+            // It is a gameplay level (no hab), reached at its spawn point, as the pause menu reads it.
+            LevelLoadEvent levelLoaded = LevelLoadEvent.GetEvent(LevelLoadEvent.LoadState.Complete);
+            levelLoaded.LoadType = LevelLoadEvent.LevelLoadType.StartToSpawnPoint;
+            levelLoaded.Level = new LevelLoadEvent.LoadedLevel { LevelData = new LevelLoadData { m_LevelType = LevelLoadData.LevelType.Level } };
+            Services.Events.RaiseEvent(levelLoaded);
         }
 
         #region Helpers

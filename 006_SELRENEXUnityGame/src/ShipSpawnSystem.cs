@@ -334,6 +334,9 @@ namespace SELRENEX.Unity.Game
         public override void OnCreate()
         {
             mSpawnSystem = World.GetExistingSystem<ShipSpawnSystem>();
+            // The level's strike lookup and the structure systems' group, which the finished spawn reads.
+            World.GetOrCreateSystem<LevelStrikeManagerSystem>();
+            World.GetOrCreateSystem<AllStructureSystemsGroup>();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,3 +1,4 @@
+using System;
 using Unity.Collections;
 using Unity.Entities;
 using Xunit;
@@ -20,10 +21,17 @@ namespace SELRENEX.Unity.Game.Tests
                 Entity otherProbe = em.CreateEntity();
                 em.AddComponentData(otherProbe, new RoomProbeComponent { RoomEntity = otherRoom, AnimatorEntity = animator, AnimatorEvent = 7 });
                 Entity note = em.CreateEntity();
-                em.AddComponentData(note, new AirPressureStateNotification { Item = room, AirPressureState = RoomPressurization.Depressurized });
+                em.AddComponentData(note, new AirPressureStateNotification { Item = room, AirPressureState = RoomPressurization.Depressurized, PreviousState = new PreviousAirPressureState { Value = RoomPressurization.Pressurized } });
                 engine.World.GetOrCreateSystem<AirPressureChangeNotificationProcessSystem>();
+                var told = new System.Collections.Generic.List<(Entity, RoomPressurization, RoomPressurization)>();
+                Action<AirPressureStateChangeEvent> onChange = ev => told.Add((ev.Entity, ev.AirPressureState.Value, ev.PreviousAirPressureState.Value));
+                EventEntry<AirPressureStateChangeEvent>.Add(onChange);
 
                 engine.Frames(1);
+                EventEntry<AirPressureStateChangeEvent>.Remove(onChange);
+
+                // The room's change is told to the listeners once, with its new and its previous state.
+                Assert.Equal(new[] { (room, RoomPressurization.Depressurized, RoomPressurization.Pressurized) }, told);
 
                 // Only the probe of the notified room gets a one-off request, carrying the mapped value.
                 EntityQuery requests = em.CreateEntityQuery(ComponentType.ReadOnly<AnimatorEventRequest>());

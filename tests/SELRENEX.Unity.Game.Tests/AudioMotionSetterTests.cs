@@ -15,9 +15,6 @@ namespace SELRENEX.Unity.Game.Tests
                 em.AddComponentData(em.CreateEntity(), new AudioMotionTracker { Velocity = 4f, Angle = 0.25f });
                 var system = engine.World.GetOrCreateSystem<AudioMotionSetterSystem>();
                 system.mSettings = new AudioMotionTrackerSettings { m_Tracker = 900, m_MotionObjects = new ulong[] { 71, 72 } };
-                system.mClusterEmitterQuery = em.CreateEntityQuery(typeof(EmitterPosition));
-                system.mClusteredTrackerQuery = em.CreateEntityQuery(typeof(AudioMotionTracker), typeof(ClusterMember));
-                system.mNonClusteredTrackerQuery = em.CreateEntityQuery(typeof(AudioMotionTracker));
 
                 system.Update();
                 Assert.NotEqual(AKRESULT.AK_Success, AkSoundEngine.GetRTPCValue(900, 71, out float velocity));

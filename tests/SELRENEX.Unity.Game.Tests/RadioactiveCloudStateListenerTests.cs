@@ -12,6 +12,11 @@ namespace SELRENEX.Unity.Game.Tests
             public override IEnumerable<Type> GetTypes() { yield return typeof(IrradiatedComponent); }
         }
 
+        private class CloudAsset : EntityComponentDataAssetBase
+        {
+            public override IEnumerable<Type> GetTypes() { yield return typeof(RadioactiveCloudComponent); }
+        }
+
         /// <summary>
         /// Once the ship has spawned, the listener's next refresh walks up to the irradiated object
         /// that listens for the cloud (none sheds one here); a frozen cloud switches its collider and
@@ -43,6 +48,39 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(6.5f, listener.m_SphereCollider.radius);
                 Assert.False(listener.m_SphereCollider.enabled);
                 listener.OnDestroy();
+            }
+        }
+
+        /// <summary>
+        /// Under a cloud, the refresh reads the cloud entity's radius and sizes the view and its
+        /// collider by it: a burning cloud of radius 3 with multiplier 2 and 0.5 added gives 6.5.
+        /// </summary>
+        [Fact]
+        public void UnderACloudTheRefreshSizesTheViewByTheCloudsRadius()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var cloud = new GameObject("Cloud");
+                var blueprint = ScriptableObject.CreateInstance<EntityBlueprintAsset>();
+                blueprint.m_ComponentDataAssets = new EntityComponentDataAssetBase[] { ScriptableObject.CreateInstance<CloudAsset>() };
+                var cloudBlueprint = cloud.AddComponent<EntityBlueprintComponent>();
+                cloudBlueprint.m_BlueprintAsset = blueprint;
+                var entity = cloudBlueprint.TryApply(engine.EntityManager, engine.EntityManager.CreateEntity());
+                engine.EntityManager.AddComponentData(entity, new RadioactiveCloudComponent { CurrentState = RadioactiveCloudComponent.CloudState.Burning, BurningRadius = 3f });
+                var view = new GameObject("Cloud view");
+                view.transform.parent = cloud.transform;
+                var listener = view.AddComponent<RadioactiveCloudStateListener>();
+                listener.m_Transform = view.transform;
+                listener.m_SphereCollider = view.AddComponent<SphereCollider>();
+                listener.m_RadiusMultiplierModifier = 2f;
+                listener.m_RadiusAdditiveModifier = 0.5f;
+
+                listener.OnShipAllSpawnWrapperEvent(new ShipAllSpawnWrapperEvent());
+                listener.RefreshCloudComponent();
+
+                Assert.Same(cloudBlueprint, listener.mCloudEBC);
+                Assert.Equal(6.5f, listener.m_SphereCollider.radius);
+                Assert.Equal(new Vector3(6.5f, 6.5f, 6.5f), view.transform.localScale);
             }
         }
     }

@@ -19,17 +19,20 @@ namespace SELRENEX.Unity.Game.Tests
                 controller.m_Volume = volume;
                 controller.m_StartingSkyBox = new CubemapParameter(null);
                 controller.m_ScanModeSkyBox = new CubemapParameter(null);
+                Scanner scanner = new GameObject("scanner").AddComponent<Scanner>();
                 try
                 {
-                    Services.Events.RaiseEvent(ScannerStateChangedEvent.GetEvent(Scanner.ScannerState.Activated, null));
+                    // The scanner is turned on, then off: it tells the sky each time.
+                    scanner.State = Scanner.ScannerState.Activated;
                     Assert.Same(controller.m_ScanModeSkyBox, sky.hdriSky);
 
-                    Services.Events.RaiseEvent(ScannerStateChangedEvent.GetEvent(Scanner.ScannerState.Deactivated, null));
+                    scanner.State = Scanner.ScannerState.Deactivated;
                     Assert.Same(controller.m_StartingSkyBox, sky.hdriSky);
                 }
                 finally
                 {
                     controller.OnDestroy();
+                    scanner.OnDestroy();
                 }
             }
         }

@@ -28,7 +28,7 @@ namespace SELRENEX.Unity.Game.Tests
             File.WriteAllText(Path.Combine(dir, "Ships", "hauler.json"), "{}");
             PlayerProfileService profileService = PlayerProfileService.Instance;
             int levelLoadsCompleted = 0;
-            Action<LevelLoadEvent> onLevelLoad = ev => levelLoadsCompleted += ev.State == LevelLoadEvent.LoadState.Complete ? 1 : 0;
+            Action<LevelLoadEvent> onLevelLoad = ev => levelLoadsCompleted += ev.State == LevelLoadEvent.LoadState.Complete && ev.Level.LevelData.m_LevelType == LevelLoadData.LevelType.Level ? 1 : 0;
             Services.Events.Register(onLevelLoad);
             try
             {
