@@ -55,7 +55,7 @@ namespace SELRENEX.Unity.Game.Tests
         /// The scene's spawner hands the level's configuration to the ship spawn, copying its prefab once per
         /// position; the late spawn starts it, starts the copies' animators when it stops and hands control over;
         /// the next frame it finishes: the configuration is done and told so, the spawn singleton is gone and the
-        /// game master keeps its start values.
+        /// game master keeps its start values and takes in collector changes again.
         /// </summary>
         [Fact]
         public void SpawnerStartsTheConfigurationAndTheLateSpawnFinishesIt()
@@ -69,7 +69,9 @@ namespace SELRENEX.Unity.Game.Tests
                 Entity singleton = entityManager.CreateEntity(typeof(SingletonShipSpawning));
                 var gameMaster = new GameMaster();
                 gameMaster.MaxBuildingValue.Value = 250f;
-                entityManager.AddComponentObject(entityManager.CreateEntity(), gameMaster);
+                Entity master = entityManager.CreateEntity();
+                entityManager.AddComponentObject(master, gameMaster);
+                entityManager.AddComponent<ComponentGroupIgnoreCollectorChangesTag>(master);
 
                 var prefab = new GameObject("Crane");
                 prefab.AddComponent<Animator>();
@@ -105,6 +107,8 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Null(spawnSystem.ActiveConfig);
                 Assert.False(entityManager.Exists(singleton));
                 Assert.Equal(250f, gameMaster.StartupBuildValueSave);
+                // The structure systems' group stands, so the game master takes in collector changes again.
+                Assert.False(entityManager.HasComponent<ComponentGroupIgnoreCollectorChangesTag>(master));
             }
         }
 
