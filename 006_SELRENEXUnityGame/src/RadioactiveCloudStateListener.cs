@@ -96,6 +96,9 @@ namespace SELRENEX.Unity.Game
             mListenerEBC = tmpListen;
         }
 
+        /// <summary>The view follows its cloud each frame.</summary>
+        public void Update() => RefreshCloudComponent();
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void RefreshCloudComponent()
         {

@@ -52,8 +52,9 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         /// <summary>
-        /// Under a cloud, the refresh reads the cloud entity's radius and sizes the view and its
-        /// collider by it: a burning cloud of radius 3 with multiplier 2 and 0.5 added gives 6.5.
+        /// Once the ship has spawned, the view under a cloud follows the cloud entity's radius each frame
+        /// and sizes itself and its collider by it: a burning cloud of radius 3 with multiplier 2 and 0.5
+        /// added gives 6.5.
         /// </summary>
         [Fact]
         public void UnderACloudTheRefreshSizesTheViewByTheCloudsRadius()
@@ -75,12 +76,13 @@ namespace SELRENEX.Unity.Game.Tests
                 listener.m_RadiusMultiplierModifier = 2f;
                 listener.m_RadiusAdditiveModifier = 0.5f;
 
-                listener.OnShipAllSpawnWrapperEvent(new ShipAllSpawnWrapperEvent());
-                listener.RefreshCloudComponent();
+                Services.Events.RaiseEvent(new ShipAllSpawnWrapperEvent());
+                engine.Frames(1);
 
                 Assert.Same(cloudBlueprint, listener.mCloudEBC);
                 Assert.Equal(6.5f, listener.m_SphereCollider.radius);
                 Assert.Equal(new Vector3(6.5f, 6.5f, 6.5f), view.transform.localScale);
+                listener.OnDestroy();
             }
         }
     }
