@@ -60,7 +60,9 @@ namespace SELRENEX.Unity.Game
 			mQuery = GetEntityQuery(ComponentType.ReadOnly<OpeningComponent>(), ComponentType.ReadOnly<OpeningVentingStage>(), ComponentType.ReadOnly<PendingDestruction>());
 			mEntityCommandBufferSystem = World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
 			// No settings name the vents' sounds: their ids stay empty (0) unless set.
-			mShatterAudioID = mShatterAudioID ?? new WwiseObjectIDWrapper(); mStartAudioID = mStartAudioID ?? new WwiseObjectIDWrapper(); mStopAudioID = mStopAudioID ?? new WwiseObjectIDWrapper();
+			mShatterAudioID = mShatterAudioID ?? new WwiseObjectIDWrapper();
+			mStartAudioID = mStartAudioID ?? new WwiseObjectIDWrapper();
+			mStopAudioID = mStopAudioID ?? new WwiseObjectIDWrapper();
 			RequireForUpdate(mQuery);
 		}
 
