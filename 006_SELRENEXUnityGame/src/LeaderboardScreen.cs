@@ -142,6 +142,11 @@ namespace SELRENEX.Unity.Game
             mLeaderboardStatDropDownLocalizer = m_LeaderboardStatDropDown.gameObject.GetComponent<LocalizedTextMeshProDropdown>();
             mLeaderboardRegionDropDownLocalizer = m_LeaderboardRegionDropDown.gameObject.GetComponent<LocalizedTextMeshProDropdown>();
             mLeaderboardStatHeaderLocalizer = m_LeaderboardStatHeader.GetComponent<LocalizedTextMeshProUGUI>();
+            mLeaderboardService ??= Services.RequestSingleton<ILeaderboard>();
+            mPlayerLeaderboardService ??= Services.RequestSingleton<IPlayerLeaderboard>();
+            mFriendLeaderboardService ??= Services.RequestSingleton<IFriendLeaderboard>();
+            mPlayerStatisticService ??= Services.RequestSingleton<IPlayerStatistic>();
+            mAuthProviderService ??= Services.RequestSingleton<IAuthProvider>();
         }
 
         public void OnDestroy()

@@ -541,6 +541,16 @@ namespace SELRENEX.Unity.Game
                 mTelemetry = new TelemetryService();
                 mGlobalServices.Add<ITelemetryProvider>(mTelemetry);
             }
+
+            // The back end's leaderboards and statistics, and the player's sign-in as PlayfabOnlineService picks it;
+            // the leaderboard screens take them from here.
+            PlayfabOnlineService online = new PlayfabOnlineService { PlaystreamService = new PlaystreamComponents() };
+            online.InitializeAuthProvider(PlayfabOnlineService.AuthenticationProvider.Playfab);
+            mGlobalServices.Add<IAuthProvider>(online.AuthProviderService);
+            mGlobalServices.Add<ILeaderboard>(new LeaderboardComponents());
+            mGlobalServices.Add<IPlayerLeaderboard>(new PlayerLeaderboardComponents());
+            mGlobalServices.Add<IFriendLeaderboard>(new FriendLeaderboardComponents());
+            mGlobalServices.Add<IPlayerStatistic>(new PlayerStatisticComponents());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -86,11 +86,13 @@ namespace SELRENEX.Unity.Game
 			// The counter goes up in Awake and down in OnDestroy, so every instance adds one for
 			// as long as it exists.
 			NotificationManager.shared.ActiveNotificationsCount++;
+			Services.Events.Register<RewardTierStateChangedEvent>(OnNewTierStateEvent);
 			base.Awake();
 		}
 		public override void OnDestroy()
 		{
 			NotificationManager.shared.ActiveNotificationsCount--;
+			Services.Events.Unregister<RewardTierStateChangedEvent>(OnNewTierStateEvent);
 			base.OnDestroy();
 		}
 		public void OnNewTierStateEvent(RewardTierStateChangedEvent ev)

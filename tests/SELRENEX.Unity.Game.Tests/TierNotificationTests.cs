@@ -27,7 +27,7 @@ namespace SELRENEX.Unity.Game.Tests
                 hud.SetActive(true);
                 engine.Frames(1);
 
-                controller.OnNewTierStateEvent(new RewardTierStateChangedEvent { mTier = 2 });
+                Services.Events.RaiseEvent(new RewardTierStateChangedEvent { mTier = 2 });
                 engine.Frames(1);
                 Assert.True(view.activeSelf);
                 Assert.Equal("2 reached", notice.m_TierInfoTextField.text);
