@@ -551,6 +551,8 @@ namespace SELRENEX.Unity.Game
             mGlobalServices.Add<IPlayerLeaderboard>(new PlayerLeaderboardComponents());
             mGlobalServices.Add<IFriendLeaderboard>(new FriendLeaderboardComponents());
             mGlobalServices.Add<IPlayerStatistic>(new PlayerStatisticComponents());
+            // Holds them for the stat trackers and signs the player in once data collection is chosen.
+            mGlobalServices.Add(LynxOnlineService.Instance = new LynxOnlineService());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,8 +8,8 @@ namespace SELRENEX.Unity.Game.Tests
     public class LynxOnlineServiceTests
     {
         /// <summary>
-        /// Once data collection is set for a known machine and user, the online service signs in through its
-        /// provider after the retry delay, and the connection is marked as reaching the service.
+        /// Once data collection is chosen on its screen for a known machine and user, the online service of Main's
+        /// start signs in through its provider after the retry delay, and the connection is marked as reaching the service.
         /// </summary>
         [Fact]
         public void DataCollectionSetSignsInThroughTheProviderAfterTheDelay()
@@ -21,12 +21,16 @@ namespace SELRENEX.Unity.Game.Tests
                 var auth = new GameObject("Auth").AddComponent<AuthSystem>();
                 auth.machineID = "machine";
                 auth.userID = "user";
-                var provider = new CustomAuthProvider { mCustomId = "online-" + Guid.NewGuid().ToString("N") };
-                var service = new LynxOnlineService();
-                service.Bind(provider);
+                var main = new GameObject("Main");
+                main.SetActive(false);
+                Main game = main.AddComponent<Main>();
+                game.mGlobalServices = new Carbon.Core.Services.ServiceContext();
+                game.mGlobalServices.Add<Carbon.Core.Events.IEventSystem>(Main.EventSystem);
+                game.InitializeOnlineServices();
+                var provider = (CustomAuthProvider)LynxOnlineService.Instance.AuthProvider;
                 try
                 {
-                    service.OnDataCollectionSet(new SetDataCollectionEvent { SetDataCollection = true });
+                    new GameObject("DataCollection").AddComponent<DataCollectionScreenController>().SetDataCollection(true);
                     engine.Frames(20);
                     Assert.False(provider.IsAuthenticated());
 
