@@ -85,8 +85,9 @@ namespace SELRENEX.Unity.Game.Tests
 
         /// <summary>
         /// The screen lists the basic tab's action with its bindings, and the movement tab's on its tab button; a key
-        /// held on a binding button is bound at once and the game's action answers to it, and one that another action
-        /// holds is bound once the conflict is confirmed; restoring the defaults binds the default key again.
+        /// held on a binding button for the hold time (not a tap) is bound at once and the game's action answers to
+        /// it, and one that another action holds is bound once the conflict is confirmed; restoring the defaults
+        /// binds the default key again.
         /// </summary>
         [Fact]
         public void TheScreenListsAnActionsBindingAndItsButtonRebindsIt()
@@ -135,6 +136,11 @@ namespace SELRENEX.Unity.Game.Tests
                     primary.m_Button.Button.onClick.Invoke();
                     Assert.Equal(ControlRemappingScreenController.MappingState.ActiveMapping, ControlRemappingScreenController.CurrentState);
                     Assert.True(screen.m_HoldKeyToBindInstruction.activeSelf);
+                    keyboard.GetKeyControl(Key.F).SetSimulatedInputStateChange(SimulatedInputState.TransitionInIfPossible, 0f);
+                    engine.Frames(2);
+                    keyboard.GetKeyControl(Key.F).SetSimulatedInputStateChange(SimulatedInputState.TransitionOutIfPossible, 0f);
+                    engine.Frames(4);
+                    Assert.Equal(ConfigKey.E, interactKey.Value);
                     Hold(engine, keyboard, Key.F);
                     Assert.Equal(ConfigKey.F, interactKey.Value);
                     Assert.Equal("F", primary.m_ShownBindName.text);
