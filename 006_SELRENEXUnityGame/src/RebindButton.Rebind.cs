@@ -36,12 +36,13 @@ namespace SELRENEX.Unity.Game
 			LynxInControlConfigurableOptions.Instance.OnRebindSettingsChanged -= RefreshBinding;
 		}
 
-		/// <summary>Shows the binding that the action holds for this button's input set.</summary>
+		/// <summary>Shows the binding that the action holds for this button's input set (the none or unavailable text when it holds none).</summary>
 		public void RefreshBinding()
 		{
 			mCurrentInput = mBindingInputSet == RebindableActionEntry.BindingInputSet.Gamepad ? mCurrentCategory.InputController : mCurrentCategory.InputKBM;
 			if (m_ShownBindName != null)
-				m_ShownBindName.text = mIsInteractable ? mCurrentInput.Key.ToString() : kUnavailableLabel;
+				m_ShownBindName.text = !mIsInteractable ? Carbon.Localization.Loc.Get(kUnavailableLabel)
+					: mCurrentInput.Key == LynxConfigurableControlOptions.ConfigKey.None ? Carbon.Localization.Loc.Get(kNoneKeyLabel) : mCurrentInput.Key.ToString();
 		}
 
 		public void StartMapping()
