@@ -54,8 +54,8 @@ namespace SELRENEX.Unity.Game
 		}
 
 		/// <summary>
-		/// Takes the captured input: bound at once if no other action holds it, else the screen asks
-		/// about the conflict first.
+		/// Takes the captured input: bound at once, with the rebind sound, if no other action holds it,
+		/// else the screen asks about the conflict first.
 		/// </summary>
 		public void OnInputCaptured(ButtonControlInput input)
 		{
@@ -64,7 +64,10 @@ namespace SELRENEX.Unity.Game
 			if (IsHeldByAnotherAction(input))
 				mScreenController.SetCurrentState(ControlRemappingScreenController.MappingState.Conflict, this);
 			else
+			{
 				mScreenController.ConflictContinue();
+				m_RebindSuccessAudioEvent?.SendSoundEvent(gameObject);
+			}
 		}
 
 		/// <summary>The input being held while mapping, bound once held for the hold threshold.</summary>
