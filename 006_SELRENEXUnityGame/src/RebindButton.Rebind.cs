@@ -61,7 +61,7 @@ namespace SELRENEX.Unity.Game
 		{
 			mIsActivelyMapping = false;
 			mCurrentInput = input;
-			if (IsHeldByAnotherAction(input))
+			if (input.Key.ActionSetAndId() != mActionSetAndId && (ControlRemappingScreenController.DetectGameplayConflict(input.Key) || ControlRemappingScreenController.DetectMenuConflict(input.Key)))
 				mScreenController.SetCurrentState(ControlRemappingScreenController.MappingState.Conflict, this);
 			else
 			{
@@ -124,22 +124,6 @@ namespace SELRENEX.Unity.Game
 				}
 			}
 			return LynxConfigurableControlOptions.ConfigKey.None;
-		}
-
-		/// <summary>Whether a saved binding of another action holds the input.</summary>
-		public bool IsHeldByAnotherAction(ButtonControlInput input)
-		{
-			if (LynxConfigurableControlOptions.LoadableMappings == null)
-				return false;
-			foreach (KeyValuePair<ActionSetAndId, LynxConfigurableControlOptions.ConfigVarAndMappingContext[]> other in LynxConfigurableControlOptions.LoadableMappings)
-			{
-				if (other.Key == mActionSetAndId)
-					continue;
-				foreach (LynxConfigurableControlOptions.ConfigVarAndMappingContext binding in other.Value)
-					if (binding.ConfigEnumVar != null && binding.ConfigEnumVar.Value != LynxConfigurableControlOptions.ConfigKey.None && binding.ConfigEnumVar.Value == input.Key)
-						return true;
-			}
-			return false;
 		}
 	}
 }
