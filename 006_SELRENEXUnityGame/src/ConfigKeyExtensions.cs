@@ -13,19 +13,8 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static LynxControls.ActionSetAndId ActionSetAndId(this LynxConfigurableControlOptions.ConfigKey key)
         {
-            if (LynxConfigurableControlOptions.LoadableMappings == null)
-                return default;
-            foreach (KeyValuePair<LynxControls.ActionSetAndId, LynxConfigurableControlOptions.ConfigVarAndMappingContext[]> kv in LynxConfigurableControlOptions.LoadableMappings)
-            {
-                foreach (LynxConfigurableControlOptions.ConfigVarAndMappingContext mapping in kv.Value)
-                {
-                    if (mapping.ConfigEnumVar != null && mapping.ConfigEnumVar.Value == key)
-                        return kv.Key;
-                }
-            }
-            return default;
+            return Holder(key, out LynxControls.ActionSetAndId action, out _) ? action : default;
         }
-    
 
         /// <summary>
         /// The tab of the remapping screen that the key's binding belongs to, by the category its saved
@@ -34,21 +23,34 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static LynxConfigurableControlOptions.MappingCategory CategoryMask(this LynxConfigurableControlOptions.ConfigKey key)
         {
+            if (!Holder(key, out _, out LynxConfigurableControlOptions.ConfigVarAndMappingContext mapping))
+                return LynxConfigurableControlOptions.MappingCategory.none;
+            string category = mapping.ConfigEnumVar.Category;
+            return category == LynxConfigurableControlOptions.kMiscCategoryName || category == LynxConfigurableControlOptions.kMenuCategoryName
+                ? LynxConfigurableControlOptions.MappingCategory.Basic : LynxConfigurableControlOptions.MappingCategory.Gameplay;
+        }
+
+        /// <summary>The first saved binding that holds the key, with its action; false when none does.</summary>
+        private static bool Holder(LynxConfigurableControlOptions.ConfigKey key, out LynxControls.ActionSetAndId action, out LynxConfigurableControlOptions.ConfigVarAndMappingContext mapping)
+        {
             if (LynxConfigurableControlOptions.LoadableMappings != null)
             {
-                foreach (LynxConfigurableControlOptions.ConfigVarAndMappingContext[] mappings in LynxConfigurableControlOptions.LoadableMappings.Values)
+                foreach (KeyValuePair<LynxControls.ActionSetAndId, LynxConfigurableControlOptions.ConfigVarAndMappingContext[]> kv in LynxConfigurableControlOptions.LoadableMappings)
                 {
-                    foreach (LynxConfigurableControlOptions.ConfigVarAndMappingContext mapping in mappings)
+                    foreach (LynxConfigurableControlOptions.ConfigVarAndMappingContext held in kv.Value)
                     {
-                        if (mapping.ConfigEnumVar == null || mapping.ConfigEnumVar.Value != key)
-                            continue;
-                        string category = mapping.ConfigEnumVar.Category;
-                        return category == LynxConfigurableControlOptions.kMiscCategoryName || category == LynxConfigurableControlOptions.kMenuCategoryName
-                            ? LynxConfigurableControlOptions.MappingCategory.Basic : LynxConfigurableControlOptions.MappingCategory.Gameplay;
+                        if (held.ConfigEnumVar != null && held.ConfigEnumVar.Value == key)
+                        {
+                            action = kv.Key;
+                            mapping = held;
+                            return true;
+                        }
                     }
                 }
             }
-            return LynxConfigurableControlOptions.MappingCategory.none;
+            action = default;
+            mapping = default;
+            return false;
         }
 
         /// <summary>The options list's entry of the action whose saved bindings hold the key.</summary>
