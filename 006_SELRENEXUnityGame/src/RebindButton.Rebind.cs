@@ -98,6 +98,21 @@ namespace SELRENEX.Unity.Game
 			}
 		}
 
+		/// <summary>The keyboard keys, mouse buttons and gamepad controls that a binding can hold, each with its code, found once.</summary>
+		private static readonly KeyValuePair<InControl.Key, LynxConfigurableControlOptions.ConfigKey>[] kKeyCodes = Codes<InControl.Key>(LynxConfigurableControlOptions.ConfigKey.None, LynxConfigurableControlOptions.ConfigKey.NoneMouse);
+		private static readonly KeyValuePair<InControl.Mouse, LynxConfigurableControlOptions.ConfigKey>[] kMouseCodes = Codes<InControl.Mouse>(LynxConfigurableControlOptions.ConfigKey.NoneMouse, LynxConfigurableControlOptions.ConfigKey.NoneGamepad);
+		private static readonly KeyValuePair<InControl.InputControlType, LynxConfigurableControlOptions.ConfigKey>[] kControlCodes = Codes<InControl.InputControlType>(LynxConfigurableControlOptions.ConfigKey.NoneGamepad, (LynxConfigurableControlOptions.ConfigKey)int.MaxValue);
+
+		/// <summary>The values of the input enum whose names are binding codes between the two bounds (both left out), with their codes.</summary>
+		private static KeyValuePair<T, LynxConfigurableControlOptions.ConfigKey>[] Codes<T>(LynxConfigurableControlOptions.ConfigKey above, LynxConfigurableControlOptions.ConfigKey below) where T : struct, System.Enum
+		{
+			List<KeyValuePair<T, LynxConfigurableControlOptions.ConfigKey>> codes = new List<KeyValuePair<T, LynxConfigurableControlOptions.ConfigKey>>();
+			foreach (T value in System.Enum.GetValues(typeof(T)))
+				if (System.Enum.TryParse(value.ToString(), out LynxConfigurableControlOptions.ConfigKey code) && code > above && code < below)
+					codes.Add(new KeyValuePair<T, LynxConfigurableControlOptions.ConfigKey>(value, code));
+			return codes.ToArray();
+		}
+
 		/// <summary>The code of the first input held on the devices this button binds; None when none is.</summary>
 		public LynxConfigurableControlOptions.ConfigKey HeldInput()
 		{
@@ -106,21 +121,21 @@ namespace SELRENEX.Unity.Game
 			{
 				if (!gamepad && device is InControl.KeyboardDevice keyboard)
 				{
-					foreach (InControl.Key key in System.Enum.GetValues(typeof(InControl.Key)))
-						if (key != InControl.Key.None && keyboard.GetKeyControl(key).IsPressed && System.Enum.TryParse(key.ToString(), out LynxConfigurableControlOptions.ConfigKey code) && code < LynxConfigurableControlOptions.ConfigKey.NoneMouse)
-							return code;
+					foreach (KeyValuePair<InControl.Key, LynxConfigurableControlOptions.ConfigKey> key in kKeyCodes)
+						if (keyboard.GetKeyControl(key.Key).IsPressed)
+							return key.Value;
 				}
 				else if (!gamepad && device.DeviceClass == InControl.InputDeviceClass.Mouse)
 				{
-					foreach (InControl.Mouse mouse in System.Enum.GetValues(typeof(InControl.Mouse)))
-						if (mouse != InControl.Mouse.None && device.GetMouseControl(mouse).IsPressed && System.Enum.TryParse(mouse.ToString(), out LynxConfigurableControlOptions.ConfigKey code) && code > LynxConfigurableControlOptions.ConfigKey.NoneMouse && code < LynxConfigurableControlOptions.ConfigKey.NoneGamepad)
-							return code;
+					foreach (KeyValuePair<InControl.Mouse, LynxConfigurableControlOptions.ConfigKey> mouse in kMouseCodes)
+						if (device.GetMouseControl(mouse.Key).IsPressed)
+							return mouse.Value;
 				}
 				else if (gamepad && device.DeviceClass == InControl.InputDeviceClass.Controller)
 				{
-					foreach (InControl.InputControlType control in System.Enum.GetValues(typeof(InControl.InputControlType)))
-						if (control != InControl.InputControlType.None && device.GetControl(control).IsPressed && System.Enum.TryParse(control.ToString(), out LynxConfigurableControlOptions.ConfigKey code) && code > LynxConfigurableControlOptions.ConfigKey.NoneGamepad)
-							return code;
+					foreach (KeyValuePair<InControl.InputControlType, LynxConfigurableControlOptions.ConfigKey> control in kControlCodes)
+						if (device.GetControl(control.Key).IsPressed)
+							return control.Value;
 				}
 			}
 			return LynxConfigurableControlOptions.ConfigKey.None;
