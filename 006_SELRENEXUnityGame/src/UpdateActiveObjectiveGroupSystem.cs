@@ -568,7 +568,8 @@ namespace SELRENEX.Unity.Game
               status.mState = ObjectiveStatus.State.IN_PROGRESS;
               status.mSerialNumber = Random.Range(int.MinValue, int.MaxValue);
               SetSingleton( status );
-              QueueNextObjectiveEntry();
+              // The next entry is queued once the short wait below has run out, not here as well: a second
+              // advance would replace the entry just queued before it started.
               // We are actually waiting for the weapon highlight to stop, right now that the code for this doesn't exist.
               // So, remove when that happens. What currently happens is that the objective completes, and the highlight
               // turns off immediately.

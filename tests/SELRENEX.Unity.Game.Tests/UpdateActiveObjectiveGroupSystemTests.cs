@@ -60,6 +60,7 @@ namespace SELRENEX.Unity.Game.Tests
                     engine.Frames(2);
                     Assert.NotEqual(Entity.Null, system.ActiveObjectiveGroup);
                     Assert.NotEqual(firstGroup, system.ActiveObjectiveGroup);
+                    Assert.Equal("Cut", em.GetComponentData<LevelTitleData>(system.ActiveObjectiveGroup).mObjectiveTitle);
                     Assert.Equal(2, begun.Count);
                 }
                 finally
