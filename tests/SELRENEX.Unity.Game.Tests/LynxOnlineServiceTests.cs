@@ -44,5 +44,29 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// With no scene object that knows the player, choosing data collection through Main's online service makes
+        /// the auth system blank and signs no one in, without an exception.
+        /// </summary>
+        [Fact]
+        public void DataCollectionSetWithNoKnownPlayerSignsNoOneIn()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var main = new GameObject("Main");
+                main.SetActive(false);
+                Main game = main.AddComponent<Main>();
+                game.mGlobalServices = new Carbon.Core.Services.ServiceContext();
+                game.mGlobalServices.Add<Carbon.Core.Events.IEventSystem>(Main.EventSystem);
+                game.InitializeOnlineServices();
+
+                new GameObject("DataCollection").AddComponent<DataCollectionScreenController>().SetDataCollection(true);
+                engine.Frames(45);
+
+                Assert.Null(ComponentSingleton<AuthSystem>.Instance.userID);
+                Assert.False(LynxOnlineService.Instance.AuthProvider.IsAuthenticated());
+            }
+        }
     }
 }
