@@ -11,6 +11,8 @@ using Utility = SELRENEX.Unity.Core.Utility;
 
 namespace SELRENEX.Unity.Game.Utilities
 {
+    using Utility = SELRENEX.Unity.Core.Utility;
+
     public static partial class RigidbodyUtils
     {
         public const string defaultLayerMaskName = "Default";

@@ -34,6 +34,11 @@ namespace Carbon.Core.Pooling
             mOnRelease = onRelease;
         }
 
+        /// <summary>A pool of the given capacity that may not grow: what it creates, what it does to an object given back and to one taken.</summary>
+        public StackPool(int capacity, Func<T> create, Action<T> onRelease, Action<T> onReserve) : this(capacity, 0, create, onReserve, onRelease)
+        {
+        }
+
         public T Reserve()
         {
             if (!TryReserve(out T item))

@@ -38,4 +38,4 @@ namespace UnityEngine.Rendering.UI { internal static class RenderingUINamespace 
 namespace UnityEngine.Networking { internal static class NetworkingNamespace { } }
 namespace UnityEngine.Experimental { internal static class ExperimentalNamespace { } }
 namespace UnityEngine.SocialPlatforms { internal static class SocialPlatformsNamespace { } }
-namespace UnityEngine.Internal { public sealed class ExcludeFromDocsAttribute : global::System.Attribute { } }
+namespace UnityEngine.Internal { public sealed class ExcludeFromDocsAttribute : global::System.Attribute { } public sealed class DefaultValueAttribute : global::System.Attribute { public DefaultValueAttribute(string value) { } } }

@@ -16,6 +16,8 @@ namespace SELRENEX.Unity.Core.Utility
         public float Min => Minimum;
         public float Max => Maximum;
 
+        public float Clamp(float value) => Mathf.Clamp(value, Minimum, Maximum);
+
         /// <summary>
         /// A number drawn evenly between Minimum and Maximum from the given generator.
         /// </summary>

@@ -86,5 +86,7 @@ namespace SELRENEX.Unity.Core.Utility
     {
         float Min { get; }
         float Max { get; }
+        /// <summary>The value kept inside the range.</summary>
+        float Clamp(float value);
     }
 }
