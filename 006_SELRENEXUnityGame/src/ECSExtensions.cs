@@ -475,5 +475,31 @@ namespace SELRENEX.Unity.Game
         {
             return global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager.TryGetComponentObject(entity, out component);
         }
+
+        /// <summary>Adds each of the types that the entity lacks; those it has keep their data.</summary>
+        public static void AddComponentIfAbsent(this EntityManager entityManager, Entity entity, ComponentType[] types)
+        {
+            foreach (ComponentType type in types)
+            {
+                if (!entityManager.HasComponent(entity, type))
+                    entityManager.AddComponent(entity, type);
+            }
+        }
+
+        /// <summary>The entity that holds this very component data, or a new one made with it.</summary>
+        public static Entity GetOrCreate<T>(this EntityManager entityManager, T componentData) where T : struct, IComponentData
+        {
+            using (NativeArray<Entity> entities = entityManager.CreateEntityQuery(typeof(T)).ToEntityArray(Allocator.Temp))
+            {
+                foreach (Entity entity in entities)
+                {
+                    if (entityManager.GetComponentData<T>(entity).Equals(componentData))
+                        return entity;
+                }
+            }
+            Entity created = entityManager.CreateEntity(typeof(T));
+            entityManager.SetComponentData(created, componentData);
+            return created;
+        }
     }
 }

@@ -5,6 +5,8 @@ using UnityEngine;
 
 namespace SELRENEX.Unity.Game
 {
+	using Mass = MassComponent;
+
 	public struct VFXTracker : IComponentData
 	{
 		public const int kMandatoryTypesCount = 5;
