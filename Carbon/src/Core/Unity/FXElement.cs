@@ -117,5 +117,9 @@ namespace Carbon.Core.Unity
 
         /// <summary>The component that carries the effect's game object.</summary>
         public FXElement GameEntity => this;
+
+        /// <summary>Whether the element holds an effect: an object to spawn (ContentReference, the effect's object).</summary>
+        public bool HasValue => ContentReference != null;
+        public GameObject ContentReference => this != null ? FXObject : null;
     }
 }

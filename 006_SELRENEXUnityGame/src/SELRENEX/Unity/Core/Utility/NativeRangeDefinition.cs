@@ -18,6 +18,9 @@ namespace SELRENEX.Unity.Core.Utility
 
         public float Clamp(float value) => Mathf.Clamp(value, Minimum, Maximum);
 
+        /// <summary>The range by value, as jobs and components carry it.</summary>
+        public static implicit operator NativeRangeDefinition(RangeDefinition range) => new NativeRangeDefinition { Minimum = range.Min, Maximum = range.Max };
+
         /// <summary>
         /// A number drawn evenly between Minimum and Maximum from the given generator.
         /// </summary>
