@@ -30,6 +30,8 @@ namespace SELRENEX.Unity.Game.World
         /// <summary>The drag a dying unit slows down to, over kKillSlowdownSeconds.</summary>
         private const float kDyingDrag = 5.0f;
         private const float kKillSlowdownSeconds = 0.5f;
+        /// <summary>How far above an air unit the ray down to the terrain starts.</summary>
+        private const float kGroundRaycastHeight = 1000.0f;
 
         private void Awake()
         {
@@ -131,6 +133,12 @@ namespace SELRENEX.Unity.Game.World
             if( mLODToken != null )
             {
                 mLODToken.Position = Position;
+            }
+            if( AirUnitViewPhysics != null && AirUnitViewPhysics.HasAirUnitPhysics )
+            {
+                // The terrain under an air unit: it flies at its desired height above the last hit (see MakeVisible).
+                Physics.Raycast( new Vector3( Position.x, Position.y + kGroundRaycastHeight, Position.z ), Vector3.down, out mGroundRaycastInfo,
+                                 float.PositiveInfinity, 1 << Core.Rendering.RenderLayer.TerrainLayer );
             }
             ProcessAndUpdateAllFXTriggers( deltaTime );
         }
