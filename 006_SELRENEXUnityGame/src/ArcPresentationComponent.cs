@@ -12,7 +12,7 @@ namespace SELRENEX.Unity.Game
     [RequireComponent(typeof(LineRenderer))]
     [RequireComponent(typeof(EntityBlueprintComponent))]
     [RequireComponent(typeof(CapsuleCollider))]
-    public class ArcPresentationComponent : MonoBehaviour
+    public partial class ArcPresentationComponent : MonoBehaviour
     {
         public const int kExpectedSegments = 300;
         public const int kExpectedFX = 20;
@@ -243,11 +243,12 @@ namespace SELRENEX.Unity.Game
             mEntityBlueprint = GetComponent<EntityBlueprintComponent>();
             mAudioChildren = GetComponentsInChildren<ElementalAudioChild>();
             mPropertyBlock = new MaterialPropertyBlock();
+            mSegments = mSegments ?? new List<Segment>(kExpectedSegments);
         }
 
         public void ResetFlickerData()
         {
-            mTotalFlickers = m_Flickers.Random();
+            mTotalFlickers = (int)m_Flickers.Random();
             mCurrentFlickers = 0;
             mNextFlickerRate = m_FlickerRate.Random();
             mLastFlickerTime = Time.time;

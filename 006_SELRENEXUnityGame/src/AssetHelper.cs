@@ -9,5 +9,13 @@ namespace SELRENEX.Unity.Game
         {
             return Resources.Load<T>(path);
         }
+
+        /// <summary>The helper that holds the shared asset data below.</summary>
+        public static AssetHelper Instance { get; } = new AssetHelper();
+
+        /// <summary>The points of an arc's shape from its source to its target, each with its jitter applied.</summary>
+        public Vector3[] mJitteredArcPoints = new Vector3[0];
+        /// <summary>The points of an arc's shape from its source to its target.</summary>
+        public Vector3[] mArcPoints = new Vector3[0];
     }
 }

@@ -117,5 +117,52 @@ namespace Carbon.Core.Unity
 
         /// <summary>The component that carries the effect's game object.</summary>
         public FXElement GameEntity => this;
+
+        /// <summary>The parts of the effect, in order; each starts at its distance from the effect's source.</summary>
+        public List<EffectElement> EffectElementsList = new List<EffectElement>();
+
+        [System.Serializable]
+        public class EffectElement
+        {
+            public float StartingDistance;
+        }
+
+        /// <summary>The effects this effect plays for its events, each under its event's id.</summary>
+        public List<EventPackage> EventPackages = new List<EventPackage>();
+
+        /// <summary>The effect played for the event; null when the effect plays none for it.</summary>
+        public EventPackage FindEventPackage(int eventID) => EventPackages.Find(package => package != null && package.EventID == eventID);
+
+        [System.Serializable]
+        public class EventPackage
+        {
+            public int EventID;
+            public PoolReference Effect = new PoolReference();
+
+            /// <summary>A copy of the event's effect from its pool at the position, playing; null without an effect.</summary>
+            public FXElement PositionToPool(Vector3 position)
+            {
+                GameObject instance = Effect.SpawnScoped(position, Quaternion.identity, null, true).Value;
+                FXElement element = instance != null ? instance.GetComponent<FXElement>() : null;
+                if (element != null)
+                {
+                    element.mPool = Effect.mPool;
+                    element.Play(true);
+                }
+                return element;
+            }
+        }
+
+        /// <summary>The pool a copy was taken from; null for an effect that was not.</summary>
+        public PrefabPoolBase mPool;
+
+        /// <summary>Gives a pooled copy back to its pool; another is removed.</summary>
+        public void Release()
+        {
+            if (mPool != null)
+                mPool.Destroy(gameObject);
+            else
+                Destroy();
+        }
     }
 }

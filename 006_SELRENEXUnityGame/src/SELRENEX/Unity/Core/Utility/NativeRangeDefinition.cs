@@ -23,5 +23,14 @@ namespace SELRENEX.Unity.Core.Utility
         {
             return Minimum + rand.NextDouble() * (Maximum - Minimum);
         }
+
+        /// <summary>How far Maximum lies above Minimum.</summary>
+        public float Range => Maximum - Minimum;
+
+        /// <summary>A number drawn evenly between Minimum and Maximum from the engine's generator.</summary>
+        public float Random()
+        {
+            return UnityEngine.Random.Range(Minimum, Maximum);
+        }
     }
 }
