@@ -5,12 +5,12 @@ namespace Carbon.Core.Unity
     /// </summary>
     public static class FXElementPool
     {
-        /// <summary>Gives back an effect that is done: its object is removed (nothing when it is already gone).</summary>
+        /// <summary>Gives back an effect that is done: to the pool it was taken from, else its object is removed (nothing when it is already gone).</summary>
         public static void Release(FXElement fx)
         {
             if (fx.IsNotNullOrDestroyed())
             {
-                fx.Destroy();
+                fx.Release();
             }
         }
     }
