@@ -16,6 +16,11 @@ namespace SELRENEX.Unity.Core.Utility
         public float Min => Minimum;
         public float Max => Maximum;
 
+        public float Clamp(float value) => Mathf.Clamp(value, Minimum, Maximum);
+
+        /// <summary>The range by value, as jobs and components carry it.</summary>
+        public static implicit operator NativeRangeDefinition(RangeDefinition range) => new NativeRangeDefinition { Minimum = range.Min, Maximum = range.Max };
+
         /// <summary>
         /// A number drawn evenly between Minimum and Maximum from the given generator.
         /// </summary>
