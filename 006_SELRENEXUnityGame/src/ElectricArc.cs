@@ -10,19 +10,19 @@ namespace SELRENEX.Unity.Game
     {
         public static class StartProperties
         {
-            public static readonly int From01 = Shader.PropertyToID( "_StartFrom01" );
-            public static readonly int To01 = Shader.PropertyToID( "_StartTo01" );
+            public static readonly int From01 = Shader.PropertyToID("_StartFrom01");
+            public static readonly int To01 = Shader.PropertyToID("_StartTo01");
         }
 
         public static class MiddleProperties
         {
-            public static readonly int From01 = Shader.PropertyToID( "_MiddleFrom01" );
-            public static readonly int To01 = Shader.PropertyToID( "_MiddleTo01" );
+            public static readonly int From01 = Shader.PropertyToID("_MiddleFrom01");
+            public static readonly int To01 = Shader.PropertyToID("_MiddleTo01");
         }
 
         public static class EndProperties
         {
-            public static readonly int To01 = Shader.PropertyToID( "_EndTo01" );
+            public static readonly int To01 = Shader.PropertyToID("_EndTo01");
         }
     }
 }

@@ -10,13 +10,13 @@ namespace SELRENEX.Unity.Game
         {
             public readonly WwiseShortID id;
 
-            public GameParameter( string name )
+            public GameParameter(string name)
             {
-                id = new WwiseShortID( name );
+                id = new WwiseShortID(name);
             }
         }
 
         /// <summary>How far a continuous elemental arc has decayed (0 as it flickers, 1 once it has faded out).</summary>
-        public static readonly GameParameter _rtpcElementalArcContinousDecayAmount = new GameParameter( "ElementalArc_Continuous_Decay_Amount" );
+        public static readonly GameParameter _rtpcElementalArcContinousDecayAmount = new GameParameter("ElementalArc_Continuous_Decay_Amount");
     }
 }
