@@ -168,9 +168,5 @@ namespace Carbon.Core.Unity
             else
                 Destroy();
         }
-
-        /// <summary>Whether the element holds an effect: an object to spawn (ContentReference, the effect's object).</summary>
-        public bool HasValue => ContentReference != null;
-        public GameObject ContentReference => this != null ? FXObject : null;
     }
 }
