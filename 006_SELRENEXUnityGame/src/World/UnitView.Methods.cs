@@ -60,6 +60,8 @@ namespace SELRENEX.Unity.Game.World
             events.AddHandler<HangarOperationEvent>( OnHangarOperationEvent );
             events.AddHandler<PowerShuntEvent>( OnSimPowerShuntEvent );
             events.AddHandler<RelicEvent>( OnSimRelicEvent );
+            events.AddHandler<UnitDestroyedEvent>( OnSimUnitDestroyedEvent );
+            events.AddHandler<ProductionEvent>( OnSimProductionEvent );
         }
 
         private void OnDisable()
@@ -75,6 +77,8 @@ namespace SELRENEX.Unity.Game.World
             events.RemoveHandler<HangarOperationEvent>( OnHangarOperationEvent );
             events.RemoveHandler<PowerShuntEvent>( OnSimPowerShuntEvent );
             events.RemoveHandler<RelicEvent>( OnSimRelicEvent );
+            events.RemoveHandler<UnitDestroyedEvent>( OnSimUnitDestroyedEvent );
+            events.RemoveHandler<ProductionEvent>( OnSimProductionEvent );
         }
 
         // The simulation's events reach the handlers of the view of the unit they are about.
@@ -87,6 +91,18 @@ namespace SELRENEX.Unity.Game.World
         private void OnSimDockingUnitOperationEvent( DockingUnitOperationEvent ev ) { if( IsMine( ev.DockingEntity ) ) OnDockingUnitOperationEvent( ev ); }
         private void OnSimPowerShuntEvent( PowerShuntEvent ev ) { if( IsMine( ev.Entity ) ) OnPowerShuntEvent( ev ); }
         private void OnSimRelicEvent( RelicEvent ev ) { if( IsMine( ev.TriggeringEntity ) || IsMine( ev.TransferredFromEntity ) ) OnRelicEvent( ev ); }
+        private void OnSimUnitDestroyedEvent( UnitDestroyedEvent ev ) { if( IsMine( ev.DestroyedEntity ) ) TriggerUnitDestruction( false ); }
+        // A producer shows its production effects from the start of a unit's production until it is complete or cancelled.
+        private void OnSimProductionEvent( ProductionEvent ev )
+        {
+            if( IsMine( ev.ProducerEntity ) && mUnitFXController != null && mSpawnSettings.UnitViewSettings.ProductionEffects != null )
+            {
+                foreach( var effect in mSpawnSettings.UnitViewSettings.ProductionEffects )
+                {
+                    OnProducingEffect( ev.CurrentProductionState == ProductionEvent.ProductionState.Started, effect );
+                }
+            }
+        }
 
         private void Update()
         {
