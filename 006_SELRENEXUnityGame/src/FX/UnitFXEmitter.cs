@@ -8,7 +8,8 @@ namespace SELRENEX.Unity.Game.FX
     /// One effect of a unit on one bone, switched by the trigger states and events of its frill kind
     /// (UnitFrillHelper). A state kind plays while all its on states are set; an event kind starts at one of its on
     /// events. Either stops at one of its off states or events, when an on state goes, or when the unit is no longer
-    /// visible; a state kind stopped by an off event waits until its on states go and come again. An event kind with no off trigger is a one-shot: each on event spawns a new copy that ends by itself.
+    /// visible; a state kind stopped by an off event waits until its on states go and come again. An event kind with
+    /// no off trigger is a one-shot: each on event spawns a new copy that ends by itself.
     /// </summary>
     public class UnitFXEmitter
     {
