@@ -218,10 +218,14 @@ namespace SELRENEX.Unity.Game.World
             }
         }
 
-        /// <summary>The root of the model: the first child of the unit's object (the unit's own transform without one).</summary>
+        /// <summary>
+        /// The root of the model: the object its renderers hang from (under the carcass bones of an authored model);
+        /// the unit's own transform when it has no renderers or they hang from nothing (taken off as it dies).
+        /// </summary>
         private Transform GetModelRootTransform()
         {
-            return mTransform.childCount > 0 ? mTransform.GetChild( 0 ) : mTransform;
+            var modelRoot = mGeoRenderObjects != null && mGeoRenderObjects.Length > 0 && mGeoRenderObjects[0] != null ? mGeoRenderObjects[0].transform.parent : null;
+            return modelRoot != null ? modelRoot : mTransform;
         }
 
         /// <summary>The bone of the model of that name (the unit's own transform searched when the model has none), looked up once.</summary>
