@@ -18,6 +18,7 @@ namespace SELRENEX.Unity.Game
 			// Creates the singleton that holds the active camera, read by
 			// ActiveCameraTransformSystem through GetSingleton.
 			mSingletonActiveCameraEntity = EntityManager.CreateEntity(new ComponentType[] { typeof(ActiveCameraEntityComponent) });
+			mCameraQuery = GetEntityQuery(ComponentType.ReadOnly<CameraPriorityComponent>());
 		}
 
 		public override void OnUpdate()

@@ -13,6 +13,7 @@ namespace SELRENEX.Unity.Game
 
 		public override void OnCreate()
 		{
+			mQuery = GetEntityQuery(ComponentType.ReadOnly<TrackedCameraComponent>());
 		}
 
 		public override void OnUpdate()

@@ -95,10 +95,15 @@ namespace Unity.Entities
             system.OnCreate();
             if (!IsRootGroup(system.GetType()))
             {
-                UpdateInGroupAttribute g = system.GetType().GetCustomAttribute<UpdateInGroupAttribute>(true);
-                Type groupType = g != null ? g.GroupType : typeof(SimulationSystemGroup);
-                ComponentSystemGroup group = GetOrCreateSystem(groupType) as ComponentSystemGroup;
-                if (group != null && group != (object)system) group.AddSystemToUpdateList(system);
+                // a system joins each group that an UpdateInGroup names
+                List<Type> groupTypes = new List<Type>();
+                foreach (UpdateInGroupAttribute g in system.GetType().GetCustomAttributes<UpdateInGroupAttribute>(true)) groupTypes.Add(g.GroupType);
+                if (groupTypes.Count == 0) groupTypes.Add(typeof(SimulationSystemGroup));
+                foreach (Type groupType in groupTypes)
+                {
+                    ComponentSystemGroup group = GetOrCreateSystem(groupType) as ComponentSystemGroup;
+                    if (group != null && group != (object)system) group.AddSystemToUpdateList(system);
+                }
             }
             return system;
         }
@@ -303,8 +308,9 @@ namespace Unity.Entities
             };
             Func<ComponentSystemBase, int> rank = s =>
             {
-                UpdateInGroupAttribute g = s.GetType().GetCustomAttribute<UpdateInGroupAttribute>(true);
-                return g == null ? 1 : g.OrderFirst ? 0 : g.OrderLast ? 2 : 1;
+                foreach (UpdateInGroupAttribute g in s.GetType().GetCustomAttributes<UpdateInGroupAttribute>(true))
+                    if (g.GroupType.IsInstanceOfType(this)) return g.OrderFirst ? 0 : g.OrderLast ? 2 : 1;
+                return 1;
             };
             left.Sort((a, b) => rank(a) - rank(b));
             while (left.Count > 0)
