@@ -62,8 +62,9 @@ namespace SELRENEX.Unity.Game.FX
 
         private void LateUpdate()
         {
-            foreach (LODToken token in mTokens.ToArray())
+            for (int i = mTokens.Count - 1; i >= 0; --i)
             {
+                LODToken token = mTokens[i];
                 float viewspaceHeight;
                 QueryLODInstantaneous(token.Position, token.BoundingSphereRadius, out viewspaceHeight);
                 token.UpdateViewspaceHeight(viewspaceHeight, true);

@@ -61,10 +61,9 @@ namespace SELRENEX.Unity.Game.FX
         {
             var events = mRaisedEvents;
             mRaisedEvents = FXTriggerEventFlags.None;
-            var dependencies = GetSpawnDependencies(lod);
             foreach (var emitter in mEmitters)
             {
-                emitter.UpdateTriggers(mStateFlags, events, dependencies);
+                emitter.UpdateTriggers(mStateFlags, events, this, lod);
             }
             if (events != FXTriggerEventFlags.None)
             {
@@ -134,7 +133,7 @@ namespace SELRENEX.Unity.Game.FX
         }
 
         /// <summary>The objects handed to the effects this controller spawns.</summary>
-        protected virtual FXSpawnDependencies GetSpawnDependencies(LODGroupController.ModelLOD lod)
+        protected internal virtual FXSpawnDependencies GetSpawnDependencies(LODGroupController.ModelLOD lod)
         {
             return new FXSpawnDependencies(lod);
         }

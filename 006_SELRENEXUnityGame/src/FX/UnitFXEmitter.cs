@@ -35,8 +35,8 @@ namespace SELRENEX.Unity.Game.FX
 
         private bool IsOneShot => mOnEvents != FXTriggerEventFlags.None && mOffStates == FXTriggerStateFlags.None && mOffEvents == FXTriggerEventFlags.None;
 
-        /// <summary>Applies the controller's states and the events raised since the last update.</summary>
-        public void UpdateTriggers(FXTriggerStateFlags states, FXTriggerEventFlags events, FXSpawnDependencies dependencies)
+        /// <summary>Applies the controller's states and the events raised since the last update; an effect spawned gets the controller's dependencies at the LOD.</summary>
+        public void UpdateTriggers(FXTriggerStateFlags states, FXTriggerEventFlags events, UnitFXController controller, LODGroupController.ModelLOD lod)
         {
             bool onStates = mOnStates != FXTriggerStateFlags.None && (states & mOnStates) == mOnStates && (states & FXTriggerStateFlags.Visible) != 0;
             bool offEvent = (events & mOffEvents) != 0;
@@ -54,18 +54,18 @@ namespace SELRENEX.Unity.Game.FX
             {
                 if (mInstance == null && !mLatchedOff)
                 {
-                    mInstance = Spawn(dependencies);
+                    mInstance = Spawn(controller.GetSpawnDependencies(lod));
                 }
             }
             else if ((events & mOnEvents) != 0)
             {
                 if (IsOneShot)
                 {
-                    Spawn(dependencies);
+                    Spawn(controller.GetSpawnDependencies(lod));
                 }
                 else if (mInstance == null)
                 {
-                    mInstance = Spawn(dependencies);
+                    mInstance = Spawn(controller.GetSpawnDependencies(lod));
                 }
             }
         }

@@ -46,7 +46,7 @@ namespace SELRENEX.Unity.Game.FX
             Weapon = weapon;
         }
 
-        protected override FXSpawnDependencies GetSpawnDependencies(LODGroupController.ModelLOD lod)
+        protected internal override FXSpawnDependencies GetSpawnDependencies(LODGroupController.ModelLOD lod)
         {
             return new FXSpawnDependencies(lod, Weapon);
         }

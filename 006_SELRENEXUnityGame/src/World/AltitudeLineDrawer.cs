@@ -19,6 +19,8 @@ namespace SELRENEX.Unity.Game.World
         /// <summary>How far down from the unit the ground is looked for.</summary>
         private const float kMaxGroundDistance = 1000.0f;
 
+        private LineRenderer mLine;
+        private SpriteRenderer mIndicator;
         private Color mGroundIndicatorColour = Color.white;
         private Color mHeightLineGroundColour = Color.white;
         private Color mHeightLineUnitColour = Color.white;
@@ -30,6 +32,12 @@ namespace SELRENEX.Unity.Game.World
             mHeightLineUnitColour = heightLineUnitColour;
         }
 
+        private void Awake()
+        {
+            mLine = GetComponentInChildren<LineRenderer>();
+            mIndicator = GetComponentInChildren<SpriteRenderer>();
+        }
+
         private void LateUpdate()
         {
             Vector3 unitPoint = transform.position;
@@ -38,7 +46,7 @@ namespace SELRENEX.Unity.Game.World
             var groundPoint = new Vector3( unitPoint.x, Mathf.Min( groundHeight + AltitudeHeightLineGroundOffset, unitPoint.y ), unitPoint.z );
 
             float worldUnitsPerPixel = WorldUnitsPerPixel( unitPoint );
-            var line = GetComponentInChildren<LineRenderer>();
+            var line = mLine;
             if( line != null )
             {
                 line.useWorldSpace = true;
@@ -48,7 +56,7 @@ namespace SELRENEX.Unity.Game.World
                 line.SetWidth( LineWidthPixels * worldUnitsPerPixel, LineWidthPixels * worldUnitsPerPixel );
                 line.SetColors( mHeightLineGroundColour, mHeightLineUnitColour );
             }
-            var indicator = GetComponentInChildren<SpriteRenderer>();
+            var indicator = mIndicator;
             if( indicator != null )
             {
                 indicator.color = mGroundIndicatorColour;

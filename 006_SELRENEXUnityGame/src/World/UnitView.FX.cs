@@ -136,9 +136,23 @@ namespace SELRENEX.Unity.Game.World
         private void ProcessAndUpdateAllFXTriggers( float deltaTime )
         {
             var lod = mLODToken != null ? mLODToken.CurrLOD : LODGroupController.ModelLOD.LOD0_FullDetail;
-            foreach( var controller in AllFXControllers() )
+            if( mUnitFXController != null )
             {
-                controller.UpdateTriggers( lod );
+                mUnitFXController.UpdateTriggers( lod );
+            }
+            if( mWheelFXControllers != null )
+            {
+                foreach( var kvp in mWheelFXControllers )
+                {
+                    kvp.Value.UpdateTriggers( lod );
+                }
+            }
+            if( mWeaponFXControllers != null )
+            {
+                foreach( var kvp in mWeaponFXControllers )
+                {
+                    kvp.Value.UpdateTriggers( lod );
+                }
             }
         }
 
