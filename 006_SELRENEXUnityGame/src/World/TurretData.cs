@@ -13,7 +13,7 @@ namespace SELRENEX.Unity.Game.World
         public TurretData( UnitViewAttributes.TurretAttributes attributes, GameObject unit, Quaternion startOrientation )
         {
             Attributes = attributes;
-            Bone = FindBone( unit.transform, attributes.Name );
+            Bone = string.IsNullOrEmpty( attributes.Name ) ? null : UnitView.FindNamedTransform( unit.transform, attributes.Name );
             if( Bone != null )
             {
                 mRestRotation = Bone.localRotation;
@@ -35,27 +35,6 @@ namespace SELRENEX.Unity.Game.World
             {
                 Bone.localRotation = mRestRotation;
             }
-        }
-
-        private static Transform FindBone( Transform root, string boneName )
-        {
-            if( string.IsNullOrEmpty( boneName ) )
-            {
-                return null;
-            }
-            if( root.name == boneName )
-            {
-                return root;
-            }
-            for( int i = 0; i < root.childCount; ++i )
-            {
-                var found = FindBone( root.GetChild( i ), boneName );
-                if( found != null )
-                {
-                    return found;
-                }
-            }
-            return null;
         }
     }
 }

@@ -43,20 +43,16 @@ namespace SELRENEX.Unity.Game.World
                     Log.Error( Log.Channel.FX, "{0}: {1} {2} names effect '{3}', which the unit's effects do not hold", name, owner, wheelIndex, effectName );
                     continue;
                 }
-                var bone = string.IsNullOrEmpty( def.Bone ) ? wheelRoot : FindNamedTransform( wheelRoot, def.Bone );
-                if( bone == null )
+                var emitter = CreateFXEmitter( def, wheelRoot, required, owner + " " + wheelIndex );
+                if( emitter == null )
                 {
-                    if( required )
-                    {
-                        Log.Error( Log.Channel.FX, "{0}: {1} {2} has no bone '{3}' for effect '{4}'", name, owner, wheelIndex, def.Bone, def.Name );
-                    }
                     continue;
                 }
                 if( !string.IsNullOrEmpty( def.Bone ) )
                 {
                     requestedFXBoneNames.Add( def.Bone );
                 }
-                emitters.Add( new UnitFXEmitter( def.Frill, bone, def.Effect ) );
+                emitters.Add( emitter );
             }
             return emitters;
         }
@@ -90,15 +86,31 @@ namespace SELRENEX.Unity.Game.World
                 {
                     continue;
                 }
-                var bone = string.IsNullOrEmpty( def.Bone ) ? root : FindNamedTransform( root, def.Bone );
-                if( bone == null )
+                var emitter = CreateFXEmitter( def, root, true, owner );
+                if( emitter != null )
                 {
-                    Log.Error( Log.Channel.FX, "{0}: {1} has no bone '{2}' for effect '{3}'", name, owner, def.Bone, def.Name );
-                    continue;
+                    emitters.Add( emitter );
                 }
-                emitters.Add( new UnitFXEmitter( def.Frill, bone, def.Effect ) );
             }
             return emitters;
+        }
+
+        /// <summary>
+        /// The emitter of the effect on its bone under root (root itself when it names none); null without the bone,
+        /// which is logged when required.
+        /// </summary>
+        private UnitFXEmitter CreateFXEmitter( UnitViewAttributes.UnitEffectDefinition def, Transform root, bool required, string owner )
+        {
+            var bone = string.IsNullOrEmpty( def.Bone ) ? root : FindNamedTransform( root, def.Bone );
+            if( bone == null )
+            {
+                if( required )
+                {
+                    Log.Error( Log.Channel.FX, "{0}: {1} has no bone '{2}' for effect '{3}'", name, owner, def.Bone, def.Name );
+                }
+                return null;
+            }
+            return new UnitFXEmitter( def.Frill, bone, def.Effect );
         }
 
         private IEnumerable<UnitFXController> AllFXControllers()

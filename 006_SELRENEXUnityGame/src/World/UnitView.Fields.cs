@@ -163,7 +163,7 @@ namespace SELRENEX.Unity.Game.World
         }
 
         /// <summary>The first transform named boneName under root (root included); null when there is none.</summary>
-        private static Transform FindNamedTransform( Transform root, string boneName )
+        internal static Transform FindNamedTransform( Transform root, string boneName )
         {
             if( root.name == boneName )
             {
