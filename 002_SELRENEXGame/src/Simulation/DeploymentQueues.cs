@@ -90,24 +90,20 @@ namespace SELRENEX.Game.Simulation
 			// Bays are searched in insertion order and the first match wins.
 			foreach (DeployQueue queue in mBays)
 			{
-				if (queue.UsesStrictClassMatching)
+				if (BayHoldsClass(queue.UsesStrictClassMatching, queue.BayClassType, classFilter))
 				{
-					if (queue.BayClassType == classFilter)
-					{
-						return queue;
-					}
-				}
-				else
-				{
-					// Non-strict bays match when the class contains all of the bay's class flags,
-					// so a broad class can land in the first compatible bay.
-					if ((queue.BayClassType & classFilter) == queue.BayClassType)
-					{
-						return queue;
-					}
+					return queue;
 				}
 			}
 			return null;
+		}
+
+		/// <summary>Whether a bay of the class takes a unit of the class: strict bays take their class alone.</summary>
+		internal static bool BayHoldsClass(bool strictClassMatching, UnitClass bayClass, UnitClass unitClass)
+		{
+			// Non-strict bays match when the class contains all of the bay's class flags,
+			// so a broad class can land in the first compatible bay.
+			return strictClassMatching ? unitClass == bayClass : (bayClass & unitClass) == bayClass;
 		}
 
 		public void ClearEntity(Entity ent)

@@ -68,8 +68,7 @@ namespace SELRENEX.Game.Simulation
             HangarBay[] bays = hangarAttributes != null && unitAttributes != null ? hangarAttributes.HangarBays : null;
             for (int bay = 0; bays != null && bay < bays.Length; ++bay)
             {
-                if (bays[bay] == null || (bays[bay].UsesStrictClassMatching ? unitAttributes.Class != bays[bay].HoldsClass
-                    : (unitAttributes.Class & bays[bay].HoldsClass) != bays[bay].HoldsClass))
+                if (bays[bay] == null || !DeploymentQueues.BayHoldsClass(bays[bay].UsesStrictClassMatching, bays[bay].HoldsClass, unitAttributes.Class))
                 {
                     continue;
                 }
