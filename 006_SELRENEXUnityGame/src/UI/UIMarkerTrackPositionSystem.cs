@@ -72,6 +72,11 @@ namespace SELRENEX.Unity.Game.UI
                 bool hasDistanceScale = chunk.Has(UIMarkerDistanceScaleRO), hasInitialScale = chunk.Has(UIMarkerInitialScaleRO);
                 bool hasScaleClamp = chunk.Has(UIMarkerScaleClampRO), hasDistanceClamp = chunk.Has(UIMarkerDistanceClampRO);
                 bool hasOffset = chunk.Has(UIMarkerWorldSpaceOffsetRO);
+                var offsets = chunk.GetNativeArray(UIMarkerWorldSpaceOffsetRO);
+                var distanceClamps = chunk.GetNativeArray(UIMarkerDistanceClampRO);
+                var initialScales = chunk.GetNativeArray(UIMarkerInitialScaleRO);
+                var distanceScales = chunk.GetNativeArray(UIMarkerDistanceScaleRO);
+                var scaleClamps = chunk.GetNativeArray(UIMarkerScaleClampRO);
 
                 for (int i = 0; i < chunk.Count; ++i)
                 {
@@ -96,26 +101,26 @@ namespace SELRENEX.Unity.Game.UI
                     }
 
                     if (hasOffset)
-                        position += chunk.GetNativeArray(UIMarkerWorldSpaceOffsetRO)[i].Value;
+                        position += offsets[i].Value;
 
                     float3 toMarker = position - CameraPosition;
                     float distance = math.length(toMarker);
-                    bool inClamp = !hasDistanceClamp || (distance >= chunk.GetNativeArray(UIMarkerDistanceClampRO)[i].Minimum && distance <= chunk.GetNativeArray(UIMarkerDistanceClampRO)[i].Maximum);
+                    bool inClamp = !hasDistanceClamp || (distance >= distanceClamps[i].Minimum && distance <= distanceClamps[i].Maximum);
                     if (math.dot(toMarker, CameraForward) <= 0 || !inClamp)
                     {
                         CommandBuffer.RemoveComponent(chunkIndex, entity, typeof(NativeWorldPosition));
                         continue;
                     }
 
-                    float scale = hasInitialScale ? chunk.GetNativeArray(UIMarkerInitialScaleRO)[i].Value : 1.0f;
+                    float scale = hasInitialScale ? initialScales[i].Value : 1.0f;
                     if (hasDistanceScale)
                     {
-                        UIMarkerDistanceScale distanceScale = chunk.GetNativeArray(UIMarkerDistanceScaleRO)[i];
+                        UIMarkerDistanceScale distanceScale = distanceScales[i];
                         float t = distanceScale.Distance > 0 ? math.saturate(distance / distanceScale.Distance) : 1.0f;
                         scale *= math.lerp(distanceScale.MinimumScale, distanceScale.MaximumScale, t);
                     }
                     if (hasScaleClamp)
-                        scale = math.clamp(scale, chunk.GetNativeArray(UIMarkerScaleClampRO)[i].Minimum, chunk.GetNativeArray(UIMarkerScaleClampRO)[i].Maximum);
+                        scale = math.clamp(scale, scaleClamps[i].Minimum, scaleClamps[i].Maximum);
 
                     CommandBuffer.SetComponent(chunkIndex, entity, new UIMarkerTrackPosition { Entity = track.Entity, Scalar = scale });
                     CommandBuffer.AddComponent(chunkIndex, entity, new NativeWorldPosition { Value = position });
