@@ -266,9 +266,9 @@ namespace SELRENEX.Unity.Game
         public static UnityEngine.GameObject ToGameObject(this Entity entity)
         {
             var world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
-            if (world != null && world.EntityManager.Exists(entity) && world.EntityManager.HasComponent<UnityEngine.Transform>(entity))
+            if (world != null && world.EntityManager.Exists(entity) && world.EntityManager.TryGetComponentObject(entity, out UnityEngine.Transform transform))
             {
-                return world.EntityManager.GetComponentObject<UnityEngine.Transform>(entity).gameObject;
+                return transform.gameObject;
             }
             foreach (var ebc in UnityEngine.Object.FindObjectsOfType<EntityBlueprintComponent>())
             {

@@ -26,9 +26,9 @@ namespace SELRENEX.Unity.Game
                 if (EntityBlueprintComponent == null)
                     return Entity.Null;
                 Entity entity = Entity;
-                if (entity != Entity.Null && EntityManager.HasComponent<HierarchyMember>(entity))
+                if (entity != Entity.Null && EntityManager.TryGetComponent(entity, out HierarchyMember member))
                 {
-                    Entity root = EntityManager.GetComponentData<HierarchyMember>(entity).RootEntity;
+                    Entity root = member.RootEntity;
                     if (root != Entity.Null && EntityManager.Exists(root))
                         return root;
                 }

@@ -673,7 +673,7 @@ namespace SELRENEX.Unity.Game
         public int BreakChunkType => m_BreakChunkType;
         public global::Unity.Mathematics.quaternion WorldRotation => transform.rotation;
         public int DataHash => m_StructurePartAsset != null ? m_StructurePartAsset.GetHashCode() : name.GetHashCode();
-        public float Integrity => TryGetEntity(out EntityManager em, out Entity entity) && em.HasComponent<ObjectIntegrityComponent>(entity) ? em.GetComponentData<ObjectIntegrityComponent>(entity).Value : 0f;
+        public float Integrity => TryGetEntity(out EntityManager em, out Entity entity) && em.TryGetComponent(entity, out ObjectIntegrityComponent integrity) ? integrity.Value : 0f;
         public Entity Owner => RootVaporizationGroup != Entity.Null ? RootVaporizationGroup : (TryGetEntity(out _, out Entity entity) ? entity : Entity.Null);
     }
 }

@@ -46,18 +46,17 @@ namespace SELRENEX.Unity.Game
 
         bool TryGetMember(Entity entity, out StructureGroupMember member)
         {
-            bool isMember = EntityManager.Exists(entity) && EntityManager.HasComponent<StructureGroupMember>(entity);
-            member = isMember ? EntityManager.GetComponentData<StructureGroupMember>(entity) : default;
-            return isMember;
+            member = default;
+            return EntityManager.Exists(entity) && EntityManager.TryGetComponent(entity, out member);
         }
 
         /// <summary>The explosive's shatter, damage and force settings; what it lacks stays default.</summary>
         public void GetExplosiveSpecificStructureComponents(Entity explosive, out ExplosiveShatterSettings shatter, out ExplosiveDamageSettings damage, out ExplosiveForceSettings force)
         {
             EntityManager em = EntityManager;
-            shatter = em.HasComponent<ExplosiveShatterSettings>(explosive) ? em.GetComponentData<ExplosiveShatterSettings>(explosive) : default;
-            damage = em.HasComponent<ExplosiveDamageSettings>(explosive) ? em.GetComponentData<ExplosiveDamageSettings>(explosive) : default;
-            force = em.HasComponent<ExplosiveForceSettings>(explosive) ? em.GetComponentData<ExplosiveForceSettings>(explosive) : default;
+            em.TryGetComponent(explosive, out shatter);
+            em.TryGetComponent(explosive, out damage);
+            em.TryGetComponent(explosive, out force);
         }
 
         public StructurePart GetStructurePart(Entity entity)

@@ -7,7 +7,8 @@ namespace SELRENEX.Unity.Game
         /// <summary>Where the entity is; an entity without a location is at the origin of world 0.</summary>
         public static WorldLocationComponent GetComponentDataWorldLocation(this EntityManager entityManager, Entity entity)
         {
-            return entityManager.HasComponent<WorldLocationComponent>(entity) ? entityManager.GetComponentData<WorldLocationComponent>(entity) : default;
+            entityManager.TryGetComponent(entity, out WorldLocationComponent location);
+            return location;
         }
     }
 }

@@ -45,7 +45,7 @@ namespace SELRENEX.Unity.Game.RouteComponents
 
         public void UpdateRotation(Orientation2 orientation)
         {
-            mVertex.transform.rotation = Quaternion.LookRotation(VectorHelper.SimVector2ToUnityVector3(orientation.Forward), Vector3.up);
+            mVertex.transform.rotation = orientation.SimOrientationToUnityOrientation();
         }
 
         /// <summary>Keeps the marker its size in pixels at the given ground scale.</summary>
