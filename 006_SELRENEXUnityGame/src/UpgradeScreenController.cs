@@ -256,7 +256,7 @@ namespace SELRENEX.Unity.Game
         /// <summary>Which kind of upgrades the screen shows: 0 the tools', 1 the second kind, laid out edge to edge.</summary>
         public int activeUpgradeTypeIndex;
 
-        /// <summary>The tree buttons the screen shows, in the tree's build order.</summary>
+        /// <summary>Tree buttons held for the screen, emptied when the tree is turned off; the tree's own are UpgradeTreeController.UpgradeTreeButtons.</summary>
         public List<UpgradeTreeButton> m_TreeButtons = new List<UpgradeTreeButton>();
 
         public void Awake()

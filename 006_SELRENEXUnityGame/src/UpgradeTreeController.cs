@@ -340,8 +340,7 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>
         /// Shows the tree of the equipment that the equipment panel shows (built anew when it is
-        /// other equipment) and hands the tree's buttons to the upgrade screen; each build tells the
-        /// listeners of the tree's updates that the tree is up.
+        /// other equipment); each build tells the listeners of the tree's updates that the tree is up.
         /// </summary>
         public void UpdateUpgradeTree()
         {
@@ -351,12 +350,6 @@ namespace SELRENEX.Unity.Game
             }
 
             EquipmentInfo = m_EquipmentListController.m_EquipmentScreenController.EquipmentInfo;
-
-            m_UpgradeScreenController.m_TreeButtons.Clear();
-            if (mTreeButtons != null)
-            {
-                m_UpgradeScreenController.m_TreeButtons.AddRange(mTreeButtons);
-            }
         }
     }
 }
