@@ -41,8 +41,13 @@ namespace SELRENEX.Unity.Game
 
         public bool TryGetValue(StickerAsset sticker, out int count)
         {
-            count = ContainsKey(sticker) ? History[sticker].Count : 0;
-            return ContainsKey(sticker);
+            if (sticker != null && History.TryGetValue(sticker, out var data))
+            {
+                count = data.Count;
+                return true;
+            }
+            count = 0;
+            return false;
         }
 
         public IEnumerator<KeyValuePair<StickerAsset, int>> GetEnumerator()

@@ -16,6 +16,7 @@ namespace SELRENEX.Unity.Game.UI
 
         private HoverInfoController mHoverInfoController;
         private Component mHoveredMapObject;
+        private GameObject mLastHoveredObject;
 
         protected override void OnSessionStarted()
         {
@@ -31,6 +32,7 @@ namespace SELRENEX.Unity.Game.UI
                 mHoverInfoController = null;
             }
             mHoveredMapObject = null;
+            mLastHoveredObject = null;
         }
 
         protected override void Update()
@@ -41,7 +43,14 @@ namespace SELRENEX.Unity.Game.UI
                 return;
             }
 
-            Component hovered = FindMapObject(UICamera.hoveredObject);
+            // The views are searched for only when the mouse comes over another object (or its object is gone).
+            GameObject hoveredObject = UICamera.hoveredObject;
+            Component hovered = mHoveredMapObject;
+            if (hoveredObject == null || !ReferenceEquals(hoveredObject, mLastHoveredObject))
+            {
+                mLastHoveredObject = hoveredObject;
+                hovered = FindMapObject(hoveredObject);
+            }
             if (hovered != mHoveredMapObject)
             {
                 mHoveredMapObject = hovered;

@@ -330,7 +330,7 @@ namespace SELRENEX.Unity.Game.World
                 }
                 renderers.Add( renderer );
             }
-            var lodGroup = GetComponent<LODGroup>() ?? gameObject.AddComponent<LODGroup>();
+            var lodGroup = gameObject.GetOrAddComponent<LODGroup>();
             var lods = new LOD[levels.Count];
             int index = 0;
             foreach( var level in levels.Values )
