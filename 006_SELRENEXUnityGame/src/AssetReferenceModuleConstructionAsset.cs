@@ -36,6 +36,6 @@ namespace SELRENEX.Unity.Game
             }
         }
 
-        static bool IsTrackerDone(PlayerActionTrackerAsset tracker) => tracker != null && PlayerActionTrackerAsset.AreAllPATsCompleted(new System.Collections.Generic.List<PlayerActionTrackerAsset> { tracker });
+        static bool IsTrackerDone(PlayerActionTrackerAsset tracker) => tracker != null && tracker.NumTimesReceived > 0;
     }
 }

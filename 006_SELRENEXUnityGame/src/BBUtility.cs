@@ -62,7 +62,7 @@ namespace SELRENEX.Unity.Game
         /// <summary>Puts the tags on the entity's tag buffer.</summary>
         public static void AddTags(Entity entity, TagType[] tags)
         {
-            DynamicBuffer<ObjectiveTag> buffer = EntityManager.HasComponent<ObjectiveTag>(entity) ? EntityManager.GetBuffer<ObjectiveTag>(entity) : EntityManager.AddBuffer<ObjectiveTag>(entity);
+            DynamicBuffer<ObjectiveTag> buffer = EntityManager.GetOrCreateBuffer<ObjectiveTag>(entity);
             foreach (TagType tag in tags)
                 buffer.Add(new ObjectiveTag { Value = tag });
         }
@@ -91,9 +91,7 @@ namespace SELRENEX.Unity.Game
             {
                 if (holder == Entity.Null || !EntityManager.Exists(holder))
                     continue;
-                if (!EntityManager.HasComponent<ObjectiveBufferElement>(holder))
-                    EntityManager.AddBuffer<ObjectiveBufferElement>(holder);
-                EntityManager.GetBuffer<ObjectiveBufferElement>(holder).Add(new ObjectiveBufferElement { entity = objective });
+                EntityManager.GetOrCreateBuffer<ObjectiveBufferElement>(holder).Add(new ObjectiveBufferElement { entity = objective });
             }
         }
 

@@ -6,18 +6,12 @@ namespace SELRENEX.Unity.Game
     /// <summary>Copies of an entity's components kept on its scene object (EntityDataCache) when it leaves the entities.</summary>
     public static class GameObjectEntityDataExtensions
     {
-        static EntityDataCache Cache(GameObject gameObject)
-        {
-            EntityDataCache cache = gameObject.GetComponent<EntityDataCache>();
-            return cache != null ? cache : gameObject.AddComponent<EntityDataCache>();
-        }
-
         public static bool TryAddComponentDataFromEntity<T>(this GameObject gameObject, ComponentDataFromEntity<T> lookup, Entity entity)
         {
             if (!lookup.HasComponent(entity))
                 return false;
 
-            Cache(gameObject).Values[typeof(T)] = lookup[entity];
+            gameObject.GetOrAddComponent<EntityDataCache>().Values[typeof(T)] = lookup[entity];
             return true;
         }
 
@@ -26,7 +20,7 @@ namespace SELRENEX.Unity.Game
             if (!lookup.HasComponent(entity))
                 return false;
 
-            Cache(gameObject).Values[typeof(T[])] = lookup[entity].ToNativeArray(global::Unity.Collections.Allocator.Temp).ToArray();
+            gameObject.GetOrAddComponent<EntityDataCache>().Values[typeof(T[])] = lookup[entity].ToNativeArray(global::Unity.Collections.Allocator.Temp).ToArray();
             return true;
         }
 

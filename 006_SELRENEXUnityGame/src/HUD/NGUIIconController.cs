@@ -85,23 +85,10 @@ namespace SELRENEX.Unity.Game.HUD
             Transform widget;
             if (!mWidgets.TryGetValue(widgetName, out widget) || widget == null)
             {
-                widget = FindChild(transform, widgetName);
+                widget = transform.gameObject.FindChildWithName(widgetName, true)?.transform;
                 mWidgets[widgetName] = widget;
             }
             return widget;
-        }
-
-        private static Transform FindChild(Transform parent, string childName)
-        {
-            foreach (Transform child in parent)
-            {
-                Transform found = child.name == childName ? child : FindChild(child, childName);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
         }
     }
 }

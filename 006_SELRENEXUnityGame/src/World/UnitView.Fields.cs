@@ -169,15 +169,7 @@ namespace SELRENEX.Unity.Game.World
             {
                 return root;
             }
-            for( int i = 0; i < root.childCount; ++i )
-            {
-                var found = FindNamedTransform( root.GetChild( i ), boneName );
-                if( found != null )
-                {
-                    return found;
-                }
-            }
-            return null;
+            return root.gameObject.FindChildWithName( boneName, true )?.transform;
         }
 
         /// <summary>The component T on the transform named childName under root; null when there is none.</summary>
