@@ -83,15 +83,19 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         StructureSystem mStructureSystemInstance;
         public StructureSystem mStructureSystem => mStructureSystemInstance ??= new StructureSystem(this);
-        public DestroyObjectsSystem mDestroyObjectsSystem => World.GetOrCreateSystem<DestroyObjectsSystem>();
-        public ExplosionSystem mExplosionSystem => World.GetOrCreateSystem<ExplosionSystem>();
+        DestroyObjectsSystem mDestroyObjectsSystemInstance;
+        public DestroyObjectsSystem mDestroyObjectsSystem => mDestroyObjectsSystemInstance ??= World.GetOrCreateSystem<DestroyObjectsSystem>();
+        ExplosionSystem mExplosionSystemInstance;
+        public ExplosionSystem mExplosionSystem => mExplosionSystemInstance ??= World.GetOrCreateSystem<ExplosionSystem>();
         public readonly VirtualGenSystem mVirtualGenSystem = new VirtualGenSystem();
         public readonly FXSystem mFXSystem = new FXSystem();
         public readonly SettingsSystem mSettingsSystem = new SettingsSystem();
         public readonly ClockSystem mClockSystem = new ClockSystem();
         public readonly RatRecursionSystem mRatResursionSystem = new RatRecursionSystem();
-        public EntityCommandBufferSystem mElementalBarrier => World.GetOrCreateSystem<CarbonEntityCommandBufferSystem>();
-        public EntityCommandBufferSystem mPostEndPresSimBarrier => World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
+        EntityCommandBufferSystem mElementalBarrierInstance;
+        public EntityCommandBufferSystem mElementalBarrier => mElementalBarrierInstance ??= World.GetOrCreateSystem<CarbonEntityCommandBufferSystem>();
+        EntityCommandBufferSystem mPostEndPresSimBarrierInstance;
+        public EntityCommandBufferSystem mPostEndPresSimBarrier => mPostEndPresSimBarrierInstance ??= World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
 
         /// <summary>
         /// The share of a structure group's damage that one part takes: the damage spread over the cells of the

@@ -37,6 +37,8 @@ namespace SELRENEX.Unity.Game
         public override void Update()
         {
             base.Update();
+            if (mCreatedEvents.Count == 0)
+                return;
             Action[] created = mCreatedEvents.ToArray();
             mCreatedEvents.Clear();
             foreach (Action raise in created)

@@ -69,8 +69,12 @@ namespace SELRENEX.Unity.Game.HUD
 
         private void LateUpdate()
         {
+            if (!TrackPosition || ObjectToTrack == null)
+            {
+                return;
+            }
             Camera camera = Camera.main;
-            if (!TrackPosition || ObjectToTrack == null || camera == null)
+            if (camera == null)
             {
                 return;
             }
