@@ -69,8 +69,12 @@ namespace SELRENEX.Unity.Game.HUD
 
         private void LateUpdate()
         {
+            if (!TrackPosition || ObjectToTrack == null)
+            {
+                return;
+            }
             Camera camera = Camera.main;
-            if (!TrackPosition || ObjectToTrack == null || camera == null)
+            if (camera == null)
             {
                 return;
             }
@@ -85,23 +89,10 @@ namespace SELRENEX.Unity.Game.HUD
             Transform widget;
             if (!mWidgets.TryGetValue(widgetName, out widget) || widget == null)
             {
-                widget = FindChild(transform, widgetName);
+                widget = transform.gameObject.FindChildWithName(widgetName, true)?.transform;
                 mWidgets[widgetName] = widget;
             }
             return widget;
-        }
-
-        private static Transform FindChild(Transform parent, string childName)
-        {
-            foreach (Transform child in parent)
-            {
-                Transform found = child.name == childName ? child : FindChild(child, childName);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
         }
     }
 }
