@@ -221,6 +221,8 @@ namespace SELRENEX.Game.Simulation
             }
 
             SimStateFrame frame = new SimStateFrame(frameNumber, new Checksum());
+            Commander local = CommanderManager.GetCommanderFromID(CommanderManager.LocalCommanderID);
+            List<Entity> sensors = LocalSensors(local);
             foreach (Entity entity in EntitySystem)
             {
                 UnitHangar hangar = entity.GetComponent<UnitHangar>(ComponentType.UnitHangar);
@@ -236,7 +238,7 @@ namespace SELRENEX.Game.Simulation
                 Resource resource = entity.GetComponent<Resource>(ComponentType.Resource);
                 if (resource != null)
                 {
-                    frame.AddObject(entity.ID, NewResourceState(entity, resource));
+                    frame.AddObject(entity.ID, NewResourceState(entity, resource, local, sensors));
                 }
                 PowerShunt shunt = entity.GetComponent<PowerShunt>(ComponentType.PowerShunt);
                 if (shunt != null)
@@ -263,7 +265,7 @@ namespace SELRENEX.Game.Simulation
                 state.IsDocked = IsEntityDocked(entity);
                 Targets targets = entity.GetComponent<Targets>(ComponentType.Targets);
                 state.TargetSetEntityIDs = targets != null ? new List<Entity>(targets.TargetSet).ToArray() : new Entity[0];
-                DetectionState visibility = LocalVisibility(entity, unit);
+                DetectionState visibility = LocalVisibility(entity, unit, local, sensors);
                 if (unit.Visibility.HasValue && visibility != unit.Visibility.Value)
                 {
                     PostEvent(new SELRENEX.Game.Events.VisibilityChangedEvent(entity, unit.Visibility.Value, visibility));
@@ -296,21 +298,40 @@ namespace SELRENEX.Game.Simulation
         /// one of the local team's units (the range that scripts set for Visible, else the unit type's sensor radius),
         /// detected within the range set for Detected, else hidden.
         /// </summary>
-        private DetectionState LocalVisibility(Entity entity, Unit unit)
+        private DetectionState LocalVisibility(Entity entity, Unit unit, Commander local, List<Entity> sensors)
         {
-            Commander local = CommanderManager.GetCommanderFromID(CommanderManager.LocalCommanderID);
             Commander owner = CommanderManager.GetCommanderFromID(unit.CommanderID);
             if (local == null || unit.AlwaysVisible || local.FogOfWarDisabled || (owner != null && owner.TeamID == local.TeamID))
             {
                 return DetectionState.Visible;
             }
-            return SensedVisibility(entity, local);
+            return SensedVisibility(entity, sensors);
         }
 
         /// <summary>
-        /// How the local team's units sense the entity where it stands (see LocalVisibility); hidden when it has no place.
+        /// The local team's live units that have a place: those that sense for the local player this frame; none
+        /// without a local player.
         /// </summary>
-        private DetectionState SensedVisibility(Entity entity, Commander local)
+        private List<Entity> LocalSensors(Commander local)
+        {
+            List<Entity> sensors = new List<Entity>();
+            foreach (Entity sensorEntity in EntitySystem)
+            {
+                Unit sensor = sensorEntity.GetComponent<Unit>(ComponentType.Unit);
+                Commander sensorOwner = sensor != null ? CommanderManager.GetCommanderFromID(sensor.CommanderID) : null;
+                if (local != null && sensorOwner != null && sensorOwner.TeamID == local.TeamID
+                    && sensorEntity.GetComponent<Position>(ComponentType.Position) != null && !IsEntityDead(sensorEntity))
+                {
+                    sensors.Add(sensorEntity);
+                }
+            }
+            return sensors;
+        }
+
+        /// <summary>
+        /// How the local team's sensors sense the entity where it stands (see LocalVisibility); hidden when it has no place.
+        /// </summary>
+        private DetectionState SensedVisibility(Entity entity, List<Entity> sensors)
         {
             Position position = entity.GetComponent<Position>(ComponentType.Position);
             if (position == null)
@@ -318,15 +339,10 @@ namespace SELRENEX.Game.Simulation
                 return DetectionState.Hidden;
             }
             DetectionState best = DetectionState.Hidden;
-            foreach (Entity sensorEntity in EntitySystem)
+            foreach (Entity sensorEntity in sensors)
             {
                 Unit sensor = sensorEntity.GetComponent<Unit>(ComponentType.Unit);
                 Position sensorPosition = sensorEntity.GetComponent<Position>(ComponentType.Position);
-                Commander sensorOwner = sensor != null ? CommanderManager.GetCommanderFromID(sensor.CommanderID) : null;
-                if (sensorPosition == null || sensorOwner == null || sensorOwner.TeamID != local.TeamID || IsEntityDead(sensorEntity))
-                {
-                    continue;
-                }
                 Fixed64 distance = Vector2r.Distance(position.Position2D, sensorPosition.Position2D);
                 int range;
                 Fixed64 visibleRange = sensor.SensorRanges.TryGetValue(DetectionState.Visible, out range) ? Fixed64.FromInt(range)
@@ -347,13 +363,12 @@ namespace SELRENEX.Game.Simulation
         /// The resource's record for the frame: its entity and type, how the local player sees it (all resources while
         /// the local player's fog of war is off, else as its team's units sense it) and a copy of a wreck's sections.
         /// </summary>
-        private ResourceState NewResourceState(Entity entity, Resource resource)
+        private ResourceState NewResourceState(Entity entity, Resource resource, Commander local, List<Entity> sensors)
         {
             ResourceState state = new ResourceState(resource);
             state.EntityID = entity;
             state.TypeID = entity.GetTypeName();
-            Commander local = CommanderManager.GetCommanderFromID(CommanderManager.LocalCommanderID);
-            state.Visibility = local == null || local.FogOfWarDisabled ? DetectionState.Visible : SensedVisibility(entity, local);
+            state.Visibility = local == null || local.FogOfWarDisabled ? DetectionState.Visible : SensedVisibility(entity, sensors);
             Wreck wreck = entity.GetComponent<Wreck>(ComponentType.Wreck);
             if (wreck != null)
             {
