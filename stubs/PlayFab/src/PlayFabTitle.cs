@@ -121,6 +121,17 @@ namespace PlayFab
             return statistics;
         }
 
+        private static Dictionary<string, UserDataRecord> UserDataOf(string playFabId)
+        {
+            Dictionary<string, UserDataRecord> records;
+            if (!s_UserData.TryGetValue(playFabId, out records))
+            {
+                records = new Dictionary<string, UserDataRecord>();
+                s_UserData[playFabId] = records;
+            }
+            return records;
+        }
+
         private static object Get(JsonObject obj, string key)
         {
             object value;
@@ -235,12 +246,7 @@ namespace PlayFab
         /// <summary>Sets and removes keys of the signed-in player's data; answers the data's new version.</summary>
         internal static uint UpdateUserData(Dictionary<string, string> data, List<string> keysToRemove)
         {
-            Dictionary<string, UserDataRecord> records;
-            if (!s_UserData.TryGetValue(Player, out records))
-            {
-                records = new Dictionary<string, UserDataRecord>();
-                s_UserData[Player] = records;
-            }
+            Dictionary<string, UserDataRecord> records = UserDataOf(Player);
             if (data != null)
             {
                 foreach (KeyValuePair<string, string> entry in data)
@@ -263,12 +269,7 @@ namespace PlayFab
         {
             version = s_UserDataVersion;
             Dictionary<string, UserDataRecord> result = new Dictionary<string, UserDataRecord>();
-            Dictionary<string, UserDataRecord> records;
-            if (!s_UserData.TryGetValue(Player, out records))
-            {
-                return result;
-            }
-            foreach (KeyValuePair<string, UserDataRecord> entry in records)
+            foreach (KeyValuePair<string, UserDataRecord> entry in UserDataOf(Player))
             {
                 if (keys == null || keys.Contains(entry.Key))
                 {

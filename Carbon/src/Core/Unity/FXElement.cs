@@ -146,25 +146,25 @@ namespace Carbon.Core.Unity
             /// <summary>A copy of the event's effect from its pool at the position, playing; null without an effect.</summary>
             public FXElement PositionToPool(Vector3 position)
             {
-                GameObject instance = Effect.SpawnScoped(position, Quaternion.identity, null, true).Value;
-                FXElement element = instance != null ? instance.GetComponent<FXElement>() : null;
+                ScopedManagedSpawnedObject spawned = Effect.SpawnScoped(position, Quaternion.identity, null, true);
+                FXElement element = spawned.Value != null ? spawned.Value.GetComponent<FXElement>() : null;
                 if (element != null)
                 {
-                    element.mPool = Effect.mPool;
+                    element.mSpawned = spawned;
                     element.Play(true);
                 }
                 return element;
             }
         }
 
-        /// <summary>The pool a copy was taken from; null for an effect that was not.</summary>
-        public PrefabPoolBase mPool;
+        /// <summary>The copy as taken from its pool; without a pool for an effect that was not.</summary>
+        public ScopedManagedSpawnedObject mSpawned;
 
         /// <summary>Gives a pooled copy back to its pool; another is removed.</summary>
         public void Release()
         {
-            if (mPool != null)
-                mPool.Destroy(gameObject);
+            if (mSpawned.Pool != null)
+                mSpawned.Dispose();
             else
                 Destroy();
         }
