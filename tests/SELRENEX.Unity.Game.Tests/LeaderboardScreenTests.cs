@@ -72,11 +72,7 @@ namespace SELRENEX.Unity.Game.Tests
                     }
                     screen.m_standardModeAsset = Mode(OnlineConstants.ModeTagTypes.STANDARD);
                     screen.m_casualModeAsset = Mode(OnlineConstants.ModeTagTypes.CASUAL);
-                    var main = new GameObject("Main");
-                    main.SetActive(false);
-                    Main game = main.AddComponent<Main>();
-                    game.mGlobalServices = new Carbon.Core.Services.ServiceContext();
-                    game.InitializeOnlineServices();
+                    OnlineStart.StartMainOnlineServices(false);
                     int fetched = -1;
                     Action<int> onFetch = count => fetched = count;
                     AppEventHolder.Instance.Playfab.OnPlayerLeaderboardFetch.Raised += onFetch;

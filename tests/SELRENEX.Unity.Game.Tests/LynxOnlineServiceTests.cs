@@ -21,12 +21,7 @@ namespace SELRENEX.Unity.Game.Tests
                 var auth = new GameObject("Auth").AddComponent<AuthSystem>();
                 auth.machineID = "machine";
                 auth.userID = "user";
-                var main = new GameObject("Main");
-                main.SetActive(false);
-                Main game = main.AddComponent<Main>();
-                game.mGlobalServices = new Carbon.Core.Services.ServiceContext();
-                game.mGlobalServices.Add<Carbon.Core.Events.IEventSystem>(Main.EventSystem);
-                game.InitializeOnlineServices();
+                OnlineStart.StartMainOnlineServices(true);
                 var provider = (CustomAuthProvider)LynxOnlineService.Instance.AuthProvider;
                 try
                 {
@@ -54,12 +49,7 @@ namespace SELRENEX.Unity.Game.Tests
         {
             using (var engine = new EngineWorld())
             {
-                var main = new GameObject("Main");
-                main.SetActive(false);
-                Main game = main.AddComponent<Main>();
-                game.mGlobalServices = new Carbon.Core.Services.ServiceContext();
-                game.mGlobalServices.Add<Carbon.Core.Events.IEventSystem>(Main.EventSystem);
-                game.InitializeOnlineServices();
+                OnlineStart.StartMainOnlineServices(true);
 
                 new GameObject("DataCollection").AddComponent<DataCollectionScreenController>().SetDataCollection(true);
                 engine.Frames(45);
