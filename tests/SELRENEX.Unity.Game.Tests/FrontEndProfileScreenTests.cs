@@ -6,6 +6,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
+using static SELRENEX.Unity.Game.Tests.LocTexts;
 
 namespace SELRENEX.Unity.Game.Tests
 {
@@ -24,14 +25,6 @@ namespace SELRENEX.Unity.Game.Tests
             FrontEndProfileUIController.sInstance = null;
             if (Directory.Exists(mDir))
                 Directory.Delete(mDir, true);
-        }
-
-        static LocalizedTextMeshProUGUI LocText(string name)
-        {
-            var go = new GameObject(name);
-            var loc = go.AddComponent<LocalizedTextMeshProUGUI>();
-            loc.m_TMProText = go.AddComponent<TextMeshProUGUI>();
-            return loc;
         }
 
         /// <summary>The profile screen as the front-end scene holds it: its slot buttons, card, texts and the left menu.</summary>

@@ -3,6 +3,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using static SELRENEX.Unity.Game.Tests.LocTexts;
 
 namespace SELRENEX.Unity.Game.Tests
 {
@@ -20,14 +21,6 @@ namespace SELRENEX.Unity.Game.Tests
             damageType.m_ID = new AssetTypeID<DamageTypeAsset>(id);
             damageType.m_Descriptions = descriptions;
             return damageType;
-        }
-
-        static LocalizedTextMeshProUGUI LocText(string name)
-        {
-            var go = new GameObject(name);
-            var loc = go.AddComponent<LocalizedTextMeshProUGUI>();
-            loc.m_TMProText = go.AddComponent<TextMeshProUGUI>();
-            return loc;
         }
 
         [Fact]

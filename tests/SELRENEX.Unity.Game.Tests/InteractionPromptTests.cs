@@ -2,19 +2,12 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using static SELRENEX.Unity.Game.Tests.LocTexts;
 
 namespace SELRENEX.Unity.Game.Tests
 {
     public class InteractionPromptTests
     {
-        static LocalizedTextMeshProUGUI LocText(string name)
-        {
-            var go = new GameObject(name);
-            var loc = go.AddComponent<LocalizedTextMeshProUGUI>();
-            loc.m_TMProText = go.AddComponent<TextMeshProUGUI>();
-            return loc;
-        }
-
         [Fact]
         public void ThePromptShowsTheInteractableItIsShownForFollowsItsProgressAndHidesWhenItEnds()
         {
