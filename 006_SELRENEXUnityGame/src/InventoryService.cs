@@ -2,6 +2,7 @@ using Carbon.Core.Pooling;
 using Carbon.Core.Services;
 
 
+using Unity.Collections;
 using Unity.Entities;
 
 namespace SELRENEX.Unity.Game
@@ -95,32 +96,34 @@ namespace SELRENEX.Unity.Game
 				}
 
 				global::Unity.Entities.World world = global::Unity.Entities.World.DefaultGameObjectInjectionWorld;
-				foreach (EquipmentInfoSettingsAsset asset in settings)
+				EntityManager entityManager = world != null ? world.EntityManager : default;
+				using (EntityQuery query = world != null ? entityManager.CreateEntityQuery(ComponentType.ReadOnly<DurabilityComponent>()) : null)
+				using (NativeArray<Entity> tools = query != null ? query.ToEntityArray(Allocator.Temp) : new NativeArray<Entity>(0, Allocator.Temp))
 				{
-					if (asset == null || asset.EquipmentInfo == null)
+					foreach (EquipmentInfoSettingsAsset asset in settings)
 					{
-						continue;
-					}
+						if (asset == null || asset.EquipmentInfo == null)
+						{
+							continue;
+						}
 
-					EquipmentInfo info = asset.EquipmentInfo;
-					info.Owner = world != null ? FindTool(world.EntityManager, info.ToolType) : Entity.Null;
-					equipment.Add(info);
+						EquipmentInfo info = asset.EquipmentInfo;
+						info.Owner = FindTool(entityManager, tools, info.ToolType);
+						equipment.Add(info);
+					}
 				}
 				return equipment.ToArray();
 			}
 		}
 
-		/// <summary>The entity whose durability is of the tool type, or Entity.Null.</summary>
-		public static Entity FindTool(EntityManager entityManager, ToolType toolType)
+		/// <summary>The first of the tool entities whose durability is of the tool type, or Entity.Null.</summary>
+		public static Entity FindTool(EntityManager entityManager, NativeArray<Entity> tools, ToolType toolType)
 		{
-			using (var tools = entityManager.CreateEntityQuery(ComponentType.ReadOnly<DurabilityComponent>()).ToEntityArray(global::Unity.Collections.Allocator.Temp))
+			foreach (Entity tool in tools)
 			{
-				foreach (Entity tool in tools)
+				if (entityManager.GetComponentData<DurabilityComponent>(tool).ToolType == toolType)
 				{
-					if (entityManager.GetComponentData<DurabilityComponent>(tool).ToolType == toolType)
-					{
-						return tool;
-					}
+					return tool;
 				}
 			}
 			return Entity.Null;
