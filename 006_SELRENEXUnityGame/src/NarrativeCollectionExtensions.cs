@@ -6,8 +6,8 @@ namespace SELRENEX.Unity.Game
     /// <summary>Shuffles of the UI's lists (with the engine's random numbers).</summary>
     public static class NarrativeCollectionExtensions
     {
-        /// <summary>Shuffles the list in place.</summary>
-        public static void Shuffle<T>(this List<T> list)
+        /// <summary>Shuffles the list or array in place.</summary>
+        public static void Shuffle<T>(this IList<T> list)
         {
             for (int i = list.Count - 1; i > 0; i--)
             {
@@ -24,18 +24,6 @@ namespace SELRENEX.Unity.Game
             var list = new List<T>(items);
             list.Shuffle();
             return list;
-        }
-
-        /// <summary>Shuffles the array in place.</summary>
-        public static void Shuffle<T>(this T[] array)
-        {
-            for (int i = array.Length - 1; i > 0; i--)
-            {
-                int j = UnityEngine.Random.Range(0, i + 1);
-                T swap = array[i];
-                array[i] = array[j];
-                array[j] = swap;
-            }
         }
 
         /// <summary>A random item of the array, which must not be empty.</summary>
