@@ -19,11 +19,11 @@ namespace SELRENEX.Unity.Game
 
         public override void OnUpdate()
         {
+            if (mRequestQuery.IsEmpty)
+                return;
+
             using (NativeArray<Entity> requests = mRequestQuery.ToEntityArray(Allocator.Temp))
             {
-                if (requests.Length == 0)
-                    return;
-
                 JobBoardScreenController jobBoard = UnityEngine.Object.FindObjectOfType<JobBoardScreenController>();
                 if (jobBoard == null)
                     return;
