@@ -19,11 +19,7 @@ namespace SELRENEX.Unity.Game
 				public static void SetInputEnabled(bool enabled) => GameManager.Instance.InputEnabled = enabled;
 
 				/// <summary>True while the gameplay action set is loaded and enabled.</summary>
-				public static bool IsGameplayMap()
-				{
-					LynxPlayerActionSetBase set = LynxControls.Instance != null ? LynxControls.Instance.TryGetLoadedActionSet(PlayerActionSetTypes.GameplayActions) : null;
-					return set != null && set.Enabled;
-				}
+				public static bool IsGameplayMap() => PlayerInput.instance.inControlMapping.ActionIsActive(PlayerActionSetTypes.GameplayActions);
 			}
 		}
 	}
