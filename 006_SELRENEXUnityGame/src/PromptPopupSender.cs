@@ -44,7 +44,6 @@ namespace SELRENEX.Unity.Game
             mPopup.OnShow(m_PopupActions);
         }
 
-        /// <summary>The popup's object, made from the prefab on first use; screens show and close the prompt by setting it active.</summary>
         /// <summary>Shows the popup; one asked to display the hazard level names the new level (hazardLevelNewText, a text key) after its message.</summary>
         public bool displayHeaderText;
         public bool displayHazardLevel;
@@ -57,6 +56,7 @@ namespace SELRENEX.Unity.Game
                 mPopup.m_MessageText.PostfixWith(" " + Carbon.Localization.Loc.Get(hazardLevelNewText));
         }
 
+        /// <summary>The popup's object, made from the prefab on first use; screens show and close the prompt by setting it active.</summary>
         public GameObject gameObject
         {
             get
