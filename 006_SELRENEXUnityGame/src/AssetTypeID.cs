@@ -9,6 +9,7 @@ namespace SELRENEX.Unity.Game
     /// Typed identifier for an asset. It stores the asset's GUID as an int4 so that it fits in
     /// unmanaged data.
     /// </summary>
+    [Serializable]
     public readonly struct AssetTypeID<T> : IEquatable<AssetTypeID<T>>, IComparable<AssetTypeID<T>> where T : TypeAsset<T>
     {
         // PROPERTIES

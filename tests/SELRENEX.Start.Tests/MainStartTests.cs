@@ -19,16 +19,22 @@ namespace SELRENEX.Start.Tests
             return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", "006_SELRENEXUnityGame"));
         }
 
-        [Fact]
-        public void MainBringsUpItsServicesFromTheShippedSettings()
+        static Main StartMain()
         {
             EngineLoop.Reset();
             Application.dataPath = GameDataFolder();
+            Main main = (Main)EngineLoop.Create(typeof(Main), new GameObject("Game"));
+            for (int frame = 0; frame < 3; frame++)
+                EngineLoop.Frame(1f / 60f);
+            return main;
+        }
+
+        [Fact]
+        public void MainBringsUpItsServicesFromTheShippedSettings()
+        {
             try
             {
-                Main main = (Main)EngineLoop.Create(typeof(Main), new GameObject("Game"));
-                for (int frame = 0; frame < 3; frame++)
-                    EngineLoop.Frame(1f / 60f);
+                Main main = StartMain();
 
                 Assert.Same(main, Main.Instance);
                 Assert.Same(main.LocalizationService, main.mCoreServices.Get<LocalizationService>());
@@ -41,6 +47,38 @@ namespace SELRENEX.Start.Tests
                 Assert.True(profile.TryLoad(0, out byte[] read));
                 Assert.Equal(save, read);
                 Directory.Delete(Path.GetDirectoryName(((Carbon.IO.PersistentStorage.Unity.UnityPersistentStorageService)main.mCoreServices.Get<IPersistentStorageService>()).GetFilePath(main.MainSettings.SaveLoadSettings.GameDataLocation, "x")), true);
+            }
+            finally
+            {
+                EngineLoop.Reset();
+            }
+        }
+
+        [Fact]
+        public void NewProfileBuysAnUpgradeWithEnoughCreditsOfTheShippedCurrencyAndNotWithTooFew()
+        {
+            try
+            {
+                Main main = StartMain();
+                CurrencyAsset credits = main.MainSettings.PlayerSettings.CreditsCurrencyAsset;
+                PlayerProfile profile = PlayerProfileManager.Instance.CreateNewProfile();
+                PlayerProfileManager.Instance.SetActiveProfile(profile);
+                profile.mCredits = 100f;
+                UpgradeAsset Upgrade(int price)
+                {
+                    UpgradeAsset upgrade = ScriptableObject.CreateInstance<UpgradeAsset>();
+                    upgrade.m_Price = new[] { new UpgradePrice { m_CurrencyAsset = credits, m_Amount = price } };
+                    return upgrade;
+                }
+                UpgradeService upgrades = main.mGlobalServices.Get<UpgradeService>();
+
+                Assert.Same(credits, main.mGlobalServices.Get<CurrencyService>().GetCurrency(CarbonConstants.c_creditCurrencyIndex));
+                Assert.True(upgrades.TryPurchaseUpgrade(Upgrade(60), out UpgradeService.UpgradePurchaseResult result));
+                Assert.Equal(40f, profile.mCredits);
+                Assert.False(upgrades.TryPurchaseUpgrade(Upgrade(41), out result));
+                Assert.Equal(UpgradeService.UpgradePurchaseResult.InsufficientCredits, result);
+                Assert.Equal(40f, profile.mCredits);
+                Assert.Single(profile.Upgrades);
             }
             finally
             {
