@@ -56,7 +56,7 @@ namespace SELRENEX.Unity.Game
 
         public string ProfileName { get; set; }
         // flag for if the player has done the tutorial sequence
-        public bool TutorialCompleted { get; set; } = false;
+        [field: SerializeField] public bool TutorialCompleted { get; set; } = false;
         // the current ObjectiveGroupEntry for this player's progression
         public ObjectiveGroupEntry CurrentObjectiveGroupEntry { get; set; }
         // for the special case that the debt is paid off it seems

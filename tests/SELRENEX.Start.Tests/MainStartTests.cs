@@ -85,5 +85,34 @@ namespace SELRENEX.Start.Tests
                 EngineLoop.Reset();
             }
         }
+
+        [Fact]
+        public void SavedProfileLoadsBackWithItsNameVoiceAndTutorialFlag()
+        {
+            string savePath = LynxSettings.loadedSaveData.savePath;
+            LynxSettings.loadedSaveData.savePath = Path.Combine(Path.GetTempPath(), "StartTests-" + System.Guid.NewGuid().ToString("N"));
+            try
+            {
+                PlayerProfileService profiles = StartMain().mGlobalServices.Get<PlayerProfileService>();
+                PlayerProfile saved = PlayerProfileManager.Instance.CreateNewProfile();
+                saved.ProfileName = "Orla Vance";
+                saved.VoiceIndex = 2;
+                saved.TutorialCompleted = true;
+                PlayerProfileManager.Instance.SetActiveProfile(saved);
+
+                Assert.True(profiles.TrySavePlayerProfile(out _));
+                Assert.True(profiles.TryLoadPlayerProfile("Orla Vance", out _));
+                Assert.NotSame(saved, profiles.Profile);
+                Assert.Equal("Orla Vance", profiles.Profile.ProfileName);
+                Assert.Equal(2, profiles.Profile.VoiceIndex);
+                Assert.True(profiles.Profile.TutorialCompleted);
+            }
+            finally
+            {
+                Directory.Delete(LynxSettings.loadedSaveData.savePath, true);
+                LynxSettings.loadedSaveData.savePath = savePath;
+                EngineLoop.Reset();
+            }
+        }
     }
 }
