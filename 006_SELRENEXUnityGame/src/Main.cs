@@ -391,6 +391,8 @@ namespace SELRENEX.Unity.Game
             }
 
             mCoreServices.Add<LocalizationService>(mLocalizationService);
+            // The texts that the game's data names by key are looked up in the game's localization.
+            SELRENEX.Game.Data.TemplateVariables.Localization = new Localize.GameLocalization();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -2,6 +2,7 @@ using System.IO;
 using Carbon.Core;
 using Carbon.IO.PersistentStorage;
 using Carbon.Persistence;
+using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
 using UnityEngine;
 using UnityEngine.StandIn;
@@ -111,6 +112,20 @@ namespace SELRENEX.Start.Tests
             {
                 Directory.Delete(LynxSettings.loadedSaveData.savePath, true);
                 LynxSettings.loadedSaveData.savePath = savePath;
+                EngineLoop.Reset();
+            }
+        }
+
+        [Fact]
+        public void TemplateTextByKeyIsExpandedFromTheGamesLocalization()
+        {
+            try
+            {
+                StartMain();
+                Assert.Equal("{0}: {1}", TemplateVariables.ExpandLocalizedStringBlobAssetByKey("~GENERIC_SUBTITLE_FORMAT~", "none").Get());
+            }
+            finally
+            {
                 EngineLoop.Reset();
             }
         }
