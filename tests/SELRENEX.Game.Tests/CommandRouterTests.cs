@@ -22,7 +22,7 @@ namespace SELRENEX.Game.Tests
             public override void Reset() { }
         }
 
-        private static CommandRouter LocalRouter(TestWorld world, out SimCommandBuffer buffer)
+        internal static CommandRouter LocalRouter(TestWorld world, out SimCommandBuffer buffer)
         {
             NetworkPlayerID local = new NetworkPlayerID(41);
             NetworkPlayerIDManager.Instance.LocalPlayerID = local;

@@ -163,7 +163,7 @@ namespace SELRENEX.Game.Tests
             public bool Equals(NavMeshAttributes other) { return ReferenceEquals(this, other); }
         }
 
-        private sealed class TestFormationSettings : GlobalFormationAttributes
+        internal sealed class TestFormationSettings : GlobalFormationAttributes
         {
             public NavMeshAttributes FormationDefaultNavMesh { get; } = new TestNavMesh();
             public Fixed64 MaximumSpeedPenaltyDistance { get { return Fixed64.FromInt(20); } }

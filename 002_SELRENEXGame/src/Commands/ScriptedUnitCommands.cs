@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Data;
 using SELRENEX.Game.Data;
 using SELRENEX.Game.Events;
 using SELRENEX.Game.Simulation;
@@ -18,6 +19,17 @@ namespace SELRENEX.Game.Commands
 
         public Entity[] Entities { get; private set; }
         public bool IsSuspended { get; private set; }
+
+        /// <summary>Each live entity gets the Suspended component, or loses it: the simulation steps no suspended entity.</summary>
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                if (Sim.IsEntityDead(entity)) continue;
+                if (IsSuspended) entity.AddComponent(ComponentType.Suspended, new Suspended());
+                else entity.RemoveComponent(ComponentType.Suspended);
+            }
+        }
     }
 
     /// <summary>Takes units out of the game: destroyed (they die) or removed (they leave it without dying); a scripted command of this machine.</summary>
@@ -161,28 +173,33 @@ namespace SELRENEX.Game.Commands
         {
             foreach (Entity entity in Entities)
             {
-                Health health = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Health>(ComponentType.Health);
-                if (health == null) continue;
-                Unit unit = entity.GetComponent<Unit>(ComponentType.Unit);
-                GodModeType mode = GodModeType.Off;
-                if (unit != null)
-                {
-                    Commander commander = sim.CommanderManager.GetCommanderFromID(unit.CommanderID);
-                    mode = unit.GodMode | (commander != null ? commander.GodMode : GodModeType.Off);
-                }
-                if ((mode & (GodModeType.Invulnerable | GodModeType.IntelMoment)) != 0) continue;
-                int before = health.CurrentHealth;
-                int remaining = before - Amount;
-                health.CurrentHealth = (mode & GodModeType.Immortal) != 0 ? System.Math.Max(1, remaining) : remaining;
-                if (health.CurrentHealth != before)
-                {
-                    Sim.PostEvent(new UnitHealthModifiedEvent(entity, health.CurrentHealth - before, health.CurrentHealthPercentage, null, null));
-                }
-                if (health.CurrentHealth == 0)
-                {
-                    Sim.PostEvent(new UnitDestroyedEvent(entity, Entity.None));
-                    Sim.DestroyEntity(entity);
-                }
+                Damage(sim, entity, Amount, Entity.None);
+            }
+        }
+
+        /// <summary>Takes the amount off the entity's health as this command does; a weapon of the killing entity hits the same way.</summary>
+        internal static void Damage(Sim sim, Entity entity, int amount, Entity killingEntity)
+        {
+            Health health = Sim.IsEntityDead(entity) ? null : entity.GetComponent<Health>(ComponentType.Health);
+            if (health == null) return;
+            Unit unit = entity.GetComponent<Unit>(ComponentType.Unit);
+            GodModeType mode = GodModeType.Off;
+            if (unit != null)
+            {
+                Commander commander = sim.CommanderManager.GetCommanderFromID(unit.CommanderID);
+                mode = unit.GodMode | (commander != null ? commander.GodMode : GodModeType.Off);
+            }
+            if ((mode & (GodModeType.Invulnerable | GodModeType.IntelMoment)) != 0) return;
+            int before = health.CurrentHealth;
+            int remaining = before - amount;
+            health.CurrentHealth = (mode & GodModeType.Immortal) != 0 ? System.Math.Max(1, remaining) : remaining;
+            if (health.CurrentHealth != before)
+            {
+                Sim.PostEvent(new UnitHealthModifiedEvent(entity, health.CurrentHealth - before, health.CurrentHealthPercentage, null, null));
+            }
+            if (health.CurrentHealth == 0)
+            {
+                Sim.KillEntity(entity, killingEntity);
             }
         }
     }
@@ -380,6 +397,28 @@ namespace SELRENEX.Game.Commands
         public Entity[] Entities { get; private set; }
         public AttributeBuffSet BuffSet { get; private set; }
         public bool Add { get; private set; }
+
+        /// <summary>
+        /// Each live unit gets an entity type of its own the first time (a copy of its commander's, see
+        /// Sim.GetCommanderEntityType), whose movement attributes take the set's unit buffs or lose them (BuffChangedEvent).
+        /// </summary>
+        internal override void Execute(Sim sim)
+        {
+            foreach (Entity entity in Entities)
+            {
+                if (Sim.IsEntityDead(entity)) continue;
+                EntityTypeAttributes commanderType = sim.GetCommanderEntityType(entity.GetTypeName(), Sim.GetEntityCommanderID(entity));
+                if (commanderType == null) continue;
+                UnitMovementAttributes movement = commanderType.Get<UnitMovementAttributes>();
+                if (entity.GetEntityType() == commanderType || entity.GetEntityType() == sim.EntityTypes.GetEntityType(entity.GetTypeName()))
+                {
+                    EntityTypeAttributes own = new EntityTypeAttributes(commanderType);
+                    if (movement != null) own.Replace(movement, new BuffedUnitMovementAttributes(movement));
+                    ((EntitySystem)sim.EntitySystem).SetEntityType(entity, own);
+                }
+                ModifyEntityTypeBuffCommand.ApplyBuffs(entity, BuffSet, Add);
+            }
+        }
     }
 
     /// <summary>
@@ -407,5 +446,49 @@ namespace SELRENEX.Game.Commands
         public FlagOperator FlagOperator { get; private set; }
         public AttributeBuffSet BuffSet { get; private set; }
         public bool Add { get; private set; }
+
+        /// <summary>
+        /// The target commander's copy of each matching type (Sim.GetCommanderEntityType) takes the set's unit buffs or
+        /// loses them; the commander's live units of those types read that copy from then on (BuffChangedEvent).
+        /// </summary>
+        internal override void Execute(Sim sim)
+        {
+            List<string> names = new List<string>();
+            foreach (string name in sim.EntityTypes.GetAllEntityTypeNames())
+            {
+                bool nameMatches = UseAsPrefix ? name.StartsWith(UnitType, System.StringComparison.OrdinalIgnoreCase) : string.Equals(name, UnitType, System.StringComparison.OrdinalIgnoreCase);
+                UnitAttributes unit = sim.EntityTypes.GetEntityType(name).Get<UnitAttributes>();
+                if (unit == null) continue;
+                bool classMatches = UnitClass == UnitClass.None || (FlagOperator == FlagOperator.And ? (unit.Class & UnitClass) == UnitClass : (unit.Class & UnitClass) != 0);
+                if (nameMatches && classMatches) names.Add(name);
+            }
+            foreach (string name in names)
+            {
+                EntityTypeAttributes commanderType = sim.GetCommanderEntityType(name, Target);
+                BuffedUnitMovementAttributes movement = commanderType.Get<BuffedUnitMovementAttributes>();
+                if (movement != null && Add) movement.AddBuffs(BuffSet.GetBuffs(Buff.Category.Unit));
+                else if (movement != null) movement.RemoveBuffs(BuffSet.GetBuffs(Buff.Category.Unit));
+                foreach (Entity entity in new List<Entity>(sim.EntitySystem))
+                {
+                    if (Sim.GetEntityCommanderID(entity) != Target || !string.Equals(entity.GetTypeName(), name, System.StringComparison.OrdinalIgnoreCase)) continue;
+                    if (entity.GetEntityType() == sim.EntityTypes.GetEntityType(name)) ((EntitySystem)sim.EntitySystem).SetEntityType(entity, commanderType);
+                    ApplyBuffs(entity, null, Add);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds the set's unit buffs to the entity's own buffed attributes or takes them off (none: only tells), points its
+        /// drive at its type's dynamics and tells the change (BuffChangedEvent).
+        /// </summary>
+        internal static void ApplyBuffs(Entity entity, AttributeBuffSet buffSet, bool add)
+        {
+            BuffedUnitMovementAttributes movement = entity.GetTypeAttributes<BuffedUnitMovementAttributes>();
+            if (movement != null && buffSet != null && add) movement.AddBuffs(buffSet.GetBuffs(Buff.Category.Unit));
+            else if (movement != null && buffSet != null) movement.RemoveBuffs(buffSet.GetBuffs(Buff.Category.Unit));
+            Maneuvering maneuvering = entity.GetComponent<Maneuvering>(ComponentType.Maneuvering);
+            if (maneuvering != null && movement != null) maneuvering.SetDynamics(movement.Dynamics);
+            Sim.PostEvent(new BuffChangedEvent(entity, add ? BuffChangedEvent.BuffChangeType.Added : BuffChangedEvent.BuffChangeType.Removed, buffSet, null));
+        }
     }
 }

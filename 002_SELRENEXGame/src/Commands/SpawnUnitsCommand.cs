@@ -34,7 +34,8 @@ namespace SELRENEX.Game.Commands
 
         /// <summary>
         /// Creates one unit per type that the simulation knows, at Position or at the hangar offset by Position, with
-        /// the type's health, and answers with the units spawned (none when the hangar is gone or no type is known).
+        /// the type's health and weapons, ready to take goals (see Sim.CreateUnit), and answers with the units spawned
+        /// (none when the hangar is gone or no type is known).
         /// </summary>
         internal override void Execute(Sim sim)
         {
@@ -49,18 +50,12 @@ namespace SELRENEX.Game.Commands
             }
             foreach (string unitType in placed ? UnitTypes : new string[0])
             {
-                EntityTypeAttributes entityType = sim.EntityTypes.GetEntityType(unitType);
-                UnitAttributes attributes = entityType != null ? entityType.Get<UnitAttributes>() : null;
-                if (attributes == null)
+                Entity entity = sim.CreateUnit(unitType, Owner, position, Orientation);
+                if (!entity.IsValid())
                 {
                     Log.Warn(Log.Channel.Gameplay, "Cannot spawn unknown unit type {0}", unitType);
                     continue;
                 }
-                EntitySystem store = sim.EntitySystem as EntitySystem;
-                Entity entity = store != null ? store.CreateEntity(unitType, entityType) : sim.EntitySystem.CreateEntity(unitType);
-                entity.AddComponent(ComponentType.Unit, new Unit(entity, Owner, attributes));
-                entity.AddComponent(ComponentType.Position, new Position(position));
-                entity.AddComponent(ComponentType.Health, new Health(attributes.MaxHealth));
                 entity.AddComponent(ComponentType.Tags, new Tags(Tags));
                 spawned.Add(entity);
             }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.IO.Streams;
 using SELRENEX.Core.Utility;
@@ -36,6 +37,67 @@ namespace SELRENEX.Game.Commands
 
         /// <summary>The pattern of the formation that a formation goal gathers the units in.</summary>
         public FormationPatternType FormationPattern { get; internal set; }
+
+        /// <summary>
+        /// Each of the owner's live units takes the goal, replacing its orders or queued behind them (Additive): a move,
+        /// an attack on the targets, an attack-move or guard (a guard at the position or of the target), a hold, a
+        /// retire into the target, the ability's goal; a formation goal gathers the units in a formation of the pattern
+        /// that moves to the position. Idle takes the units off their goals.
+        /// </summary>
+        internal override void Execute(Sim sim)
+        {
+            List<Entity> units = new List<Entity>();
+            foreach (Entity entity in Entities)
+            {
+                if (!Sim.IsEntityDead(entity) && Sim.GetEntityCommanderID(entity) == Owner) units.Add(entity);
+            }
+            SelectedUnitManager.AddMode mode = Additive ? SelectedUnitManager.AddMode.Add : SelectedUnitManager.AddMode.NewSet;
+            Orientation2 orientation = TargetOrientation ?? Orientation2.LocalForward;
+            Entity target = TargetEntities.Length > 0 ? TargetEntities[0] : Entity.None;
+            if (GoalType == GoalType.UseWeaponAbility || GoalType == GoalType.ProduceUnitAbility)
+            {
+                new UseAbilityCommand(Owner, AbilityTypeName, AbilityAction.Activate, units.ToArray(), TargetEntities, TargetPosition,
+                    target.IsValid() ? AbilityTargetingType.UnitPreferEnemy : AbilityTargetingType.Position, mode, false).Execute(sim);
+                return;
+            }
+            foreach (Entity unit in units)
+            {
+                EntityGoalBase goal = null;
+                switch (GoalType)
+                {
+                    case GoalType.MoveTo:
+                    case GoalType.Formation:
+                        goal = new MoveToGoal(TargetPosition, orientation);
+                        break;
+                    case GoalType.Attack:
+                        goal = new AttackGoal(TargetEntities, Additive);
+                        break;
+                    case GoalType.AttackMove:
+                        goal = new GuardGoal(TargetPosition, true);
+                        break;
+                    case GoalType.Guard:
+                        goal = target.IsValid() ? new GuardGoal(target) : new GuardGoal(TargetPosition, true);
+                        break;
+                    case GoalType.Hold:
+                        goal = new HoldGoal(AbilityTypeName);
+                        break;
+                    case GoalType.Retire:
+                        goal = new RetireGoal(target, AbilityTypeName);
+                        break;
+                    case GoalType.Idle:
+                        EntityGoalsCollection.ClearGoals(unit);
+                        break;
+                    default:
+                        Log.Warn(Log.Channel.Gameplay, "No goal of type {0} for {1}", GoalType, unit.ToFriendlyString());
+                        break;
+                }
+                if (goal != null) EntityGoalsCollection.AddGoal(unit, goal, mode);
+            }
+            if (GoalType == GoalType.Formation && units.Count > 0)
+            {
+                Formation.CreateFormationEntity(units, FormationPattern, true);
+            }
+        }
 
         protected override void WriteContent(BinaryStreamWriter writer)
         {

@@ -39,11 +39,12 @@ namespace SELRENEX.Game.Simulation
         public const int Abilities = 26;
         public const int Tags = 27;
         public const int TriggerVolume = 28;
+        public const int Suspended = 29;
 
         /// <summary>
         /// Number of component slots an entity has.
         /// </summary>
-        public const int Count = 29;
+        public const int Count = 30;
 
         private static readonly Dictionary<Type, int> sIDsByType = new Dictionary<Type, int>();
 

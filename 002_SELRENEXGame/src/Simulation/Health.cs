@@ -7,6 +7,7 @@ namespace SELRENEX.Game.Simulation
     /// </summary>
     public sealed class Health
     {
+        [SELRENEX.Core.Data.StateData("CurrentHealth")]
         private int mCurrentHealth;
 
         public Health(int maxHealth)
@@ -15,6 +16,7 @@ namespace SELRENEX.Game.Simulation
             mCurrentHealth = maxHealth;
         }
 
+        [SELRENEX.Core.Data.StateData("MaxHealth")]
         public int MaxHealth { get; private set; }
 
         public int CurrentHealth

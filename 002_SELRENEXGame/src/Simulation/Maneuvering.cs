@@ -375,6 +375,17 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
+        /// The unit drives with the dynamics from now on (its buffs changed); its plan starts again from where it is.
+        /// </summary>
+        public void SetDynamics(UnitDynamicsAttributes dynamics)
+        {
+            UnitDynamicState state = DynamicState;
+            DynamicState = new UnitDynamicState(state.Position, state.Velocity, state.Orientation, state.Acceleration,
+                state.AngularMomentum, dynamics, state.Maneuvers);
+            mTimeline = new ManeuverTimeline(DynamicState);
+        }
+
+        /// <summary>
         /// Within one unit length of the position.
         /// </summary>
         public bool WithinArrivalDistanceOf(Vector2r position)

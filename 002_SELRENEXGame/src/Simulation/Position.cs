@@ -12,6 +12,7 @@ namespace SELRENEX.Game.Simulation
             Position2D = position2D;
         }
 
+        [SELRENEX.Core.Data.StateData("Position2D")]
         public Vector2r Position2D { get; set; }
     }
 }

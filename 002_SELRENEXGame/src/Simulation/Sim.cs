@@ -43,6 +43,9 @@ namespace SELRENEX.Game.Simulation
 
         public CommanderManager CommanderManager { get; private set; }
 
+        /// <summary>The frame being run or last run (RunFrame).</summary>
+        public SimFrameNumber CurrentFrame { get; private set; }
+
         public SimSettings Settings { get; private set; }
 
         public SimMap Map { get; private set; }
@@ -67,12 +70,28 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
-        /// The attributes of type T of the named entity type as the commander's buffs leave them;
-        /// the simulation applies no buffs to type attributes, so these are the type's own.
+        /// The attributes of type T of the named entity type as the commander's buffs leave them (see
+        /// GetCommanderEntityType), or null.
         /// </summary>
         public static T GetBuffedEntityTypeAttributes<T>(string typeName, CommanderID commanderID) where T : class
         {
-            return GetEntityTypeAttributes<T>(typeName);
+            EntityTypeAttributes entityType = Instance.GetCommanderEntityType(typeName, commanderID);
+            return entityType == null ? null : entityType.Get<T>();
+        }
+
+        /// <summary>
+        /// The commander's own copy of the named entity type, its units' type: its movement attributes take the buffs
+        /// that are added to the commander's units of that type (BuffedUnitMovementAttributes). Null for an unknown type.
+        /// </summary>
+        internal EntityTypeAttributes GetCommanderEntityType(string typeName, CommanderID commanderID)
+        {
+            EntityTypeAttributes entityType = typeName == null ? null : EntityTypes.GetCommanderSpecificEntityType(typeName, commanderID.ID);
+            UnitMovementAttributes movement = entityType == null ? null : entityType.Get<UnitMovementAttributes>();
+            if (movement != null && !(movement is BuffedUnitMovementAttributes))
+            {
+                entityType.Replace(movement, new BuffedUnitMovementAttributes(movement));
+            }
+            return entityType;
         }
 
         /// <summary>
@@ -148,6 +167,65 @@ namespace SELRENEX.Game.Simulation
             return unit != null ? unit.CommanderID : CommanderID.None;
         }
 
+        /// <summary>
+        /// A unit of the named type for the commander, of the commander's own copy of the type (see
+        /// GetCommanderEntityType), at the position facing the orientation, with the type's health and weapons (the
+        /// first its primary), ready to take goals and, when its type moves, to drive. Entity.None for a type without
+        /// unit attributes.
+        /// </summary>
+        internal Entity CreateUnit(string unitType, CommanderID owner, Vector2r position, Orientation2 orientation)
+        {
+            EntityTypeAttributes entityType = GetCommanderEntityType(unitType, owner);
+            UnitAttributes attributes = entityType == null ? null : entityType.Get<UnitAttributes>();
+            if (attributes == null)
+            {
+                return Entity.None;
+            }
+            Entity entity = ((EntitySystem)EntitySystem).CreateEntity(unitType, entityType);
+            entity.AddComponent(ComponentType.Unit, new Unit(entity, owner, attributes));
+            entity.AddComponent(ComponentType.Position, new Position(position));
+            entity.AddComponent(ComponentType.Health, new Health(attributes.MaxHealth));
+            UnitMovementAttributes movement = entityType.Get<UnitMovementAttributes>();
+            if (movement != null && movement.Dynamics != null)
+            {
+                entity.AddComponent(ComponentType.Maneuvering, new Maneuvering(entity, new UnitDynamicState(position, Vector2r.Zero, orientation,
+                    Vector2r.Zero, Fixed64.Zero, movement.Dynamics, movement.Maneuvers)));
+            }
+            if (attributes.WeaponLoadout != null && attributes.WeaponLoadout.Length > 0)
+            {
+                Armed armed = new Armed();
+                foreach (WeaponBinding binding in attributes.WeaponLoadout)
+                {
+                    armed.Weapons.Add(new WeaponFireOperation(entity, binding));
+                }
+                armed.Weapons[0].IsPrimaryWeapon = true;
+                entity.AddComponent(ComponentType.Armed, armed);
+                entity.AddComponent(ComponentType.WeaponFireOperation, armed.Weapons);
+            }
+            EntityGoalsCollection.Create(entity);
+            return entity;
+        }
+
+        /// <summary>
+        /// The entity dies (UnitDestroyedEvent) and leaves the game; a unit whose type has WreckAttributes leaves its
+        /// wreck where it stood: a resource entity of its type, with the type's resource amount and wreck sections.
+        /// </summary>
+        public static void KillEntity(Entity entity, Entity killingEntity)
+        {
+            PostEvent(new SELRENEX.Game.Events.UnitDestroyedEvent(entity, killingEntity));
+            WreckAttributes wreckAttributes = entity.GetTypeAttributes<WreckAttributes>();
+            Position position = entity.GetComponent<Position>(ComponentType.Position);
+            if (wreckAttributes != null && position != null)
+            {
+                Entity wreck = ((EntitySystem)Instance.EntitySystem).CreateEntity(entity.GetTypeName(), entity.GetEntityType());
+                ResourceAttributes resource = entity.GetTypeAttributes<ResourceAttributes>();
+                wreck.AddComponent(ComponentType.Position, new Position(position.Position2D));
+                wreck.AddComponent(ComponentType.Resource, resource != null ? new Resource(resource.ResourceType, resource.StartingAmount) : new Resource(default(ResourceType), 0));
+                wreck.AddComponent(ComponentType.Wreck, new Wreck(wreckAttributes));
+            }
+            DestroyEntity(entity);
+        }
+
         public static void DestroyEntity(Entity entity)
         {
             if (Instance != null && Instance.EntitySystem.ContainsEntity(entity))
@@ -182,15 +260,20 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
-        /// Runs the frame: carries out its commands in the order they were scheduled, then records the state the
-        /// frame ends with (the air sorties under way run a tick; each hangar's slots, resource point's amount left, storage's inventories and power shunt's levels; the trigger volumes tell who entered and left them, the artifacts under analysis count down a tick, a unit whose visibility to the local player changed tells it): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
+        /// Runs the frame: carries out its commands in the order they were scheduled, steps the entities a tick (see
+        /// StepEntities), then records the state the
+        /// frame ends with (the air sorties under way run a tick; each hangar's slots, resource point's amount left, storage's inventories and power shunt's levels; the trigger volumes tell who entered and left them, the artifacts under analysis count down a tick, a unit whose visibility to the local player changed tells it): each unit's health and owner, and each commander's carriers, stored resources and pop cap. The frame's checksum
+        /// adds the timers and each unit's reference, place and health.
         /// </summary>
         public SimStateFrame RunFrame(SimFrameNumber frameNumber, IEnumerable<SELRENEX.Game.Commands.SimCommandBase> commands)
         {
+            CurrentFrame = frameNumber;
             foreach (SELRENEX.Game.Commands.SimCommandBase command in commands)
             {
                 command.Execute(this);
             }
+            Checksum checksum = new Checksum();
+            StepEntities(checksum);
             foreach (AirSortie sortie in AirSorties.ToArray())
             {
                 sortie.Update(this);
@@ -220,7 +303,7 @@ namespace SELRENEX.Game.Simulation
                 }
             }
 
-            SimStateFrame frame = new SimStateFrame(frameNumber, new Checksum());
+            SimStateFrame frame = new SimStateFrame(frameNumber, checksum);
             Commander local = CommanderManager.GetCommanderFromID(CommanderManager.LocalCommanderID);
             List<Entity> sensors = LocalSensors(local);
             foreach (Entity entity in EntitySystem)
@@ -272,7 +355,12 @@ namespace SELRENEX.Game.Simulation
                 }
                 unit.Visibility = visibility;
                 state.Visibility = visibility;
+                state.IsSuspended = entity.HasComponent(ComponentType.Suspended);
                 frame.AddObject(entity.ID, state);
+                Position position = entity.GetComponent<Position>(ComponentType.Position);
+                checksum.Add(entity.ToReference());
+                checksum.Add(position != null ? position.Position2D.GetHashCode() : 0);
+                checksum.Add(state.Hitpoints);
                 if (unit.Attributes != null && !IsEntityDead(entity))
                 {
                     int usage;
@@ -290,6 +378,58 @@ namespace SELRENEX.Game.Simulation
                     storage != null ? storage.Snapshot() : null, popCap, usage));
             }
             return frame;
+        }
+
+        /// <summary>
+        /// Steps the entities a tick, in a fixed order: the timers (which add to the checksum); each formation's goal,
+        /// path and move; when units drive, who must avoid whom, then each unit that is not suspended, its goal and then
+        /// its drive (around the obstacle it avoids, if any); the push apart of overlapping units; each unit's place; then the weapons of armed units.
+        /// </summary>
+        private void StepEntities(Checksum checksum)
+        {
+            List<Entity> entities = new List<Entity>(EntitySystem);
+            foreach (Entity entity in entities)
+            {
+                if (entity.HasComponent(ComponentType.Timer)) TimerProcessor.ProcessTimers(entity, checksum);
+            }
+            foreach (Entity entity in entities)
+            {
+                Formation formation = entity.IsValid() ? entity.GetComponent<Formation>(ComponentType.Formation) : null;
+                if (formation == null) continue;
+                entity.GetComponent<EntityGoalsCollection>(ComponentType.EntityGoalsCollection).Update(formation);
+                ManeuverUpdater.ResolveFormationPaths();
+                FormationProcessor.UpdateFormation(entity);
+                if (entity.IsValid()) FormationProcessor.MoveFormation(entity);
+            }
+            List<Maneuvering> moving = new List<Maneuvering>();
+            foreach (Entity entity in entities)
+            {
+                Maneuvering maneuvering = IsEntityDead(entity) || entity.HasComponent(ComponentType.Suspended) ? null : entity.GetComponent<Maneuvering>(ComponentType.Maneuvering);
+                if (maneuvering != null) moving.Add(maneuvering);
+            }
+            if (moving.Count > 0) AvoidanceProcessor.SetAvoidanceState();
+            foreach (Maneuvering maneuvering in moving)
+            {
+                Entity entity = maneuvering.OwnerEntity;
+                EntityGoalsCollection goals = entity.GetComponent<EntityGoalsCollection>(ComponentType.EntityGoalsCollection);
+                if (goals != null) goals.Update(maneuvering);
+                if (entity.HasComponent(ComponentType.Avoidance)) AvoidanceProcessor.UpdateAvoidance(entity);
+                else ManeuverUpdater.Update(maneuvering);
+            }
+            foreach (Maneuvering maneuvering in moving)
+            {
+                if (maneuvering.OwnerEntity.HasComponent(ComponentType.ReversePolarity)) ReversePolarityProcessor.AccumulateReversePolarity(maneuvering.OwnerEntity);
+            }
+            foreach (Maneuvering maneuvering in moving)
+            {
+                if (maneuvering.OwnerEntity.HasComponent(ComponentType.ReversePolarity)) ReversePolarityProcessor.ApplyReversePolarity(maneuvering.OwnerEntity);
+                Position position = maneuvering.OwnerEntity.GetComponent<Position>(ComponentType.Position);
+                if (position != null) position.Position2D = maneuvering.DynamicState.Position;
+            }
+            foreach (Entity entity in entities)
+            {
+                if (!IsEntityDead(entity) && entity.HasComponent(ComponentType.Armed) && !entity.HasComponent(ComponentType.Suspended)) WeaponsProcessor.FireWeapons(entity);
+            }
         }
 
         /// <summary>

@@ -49,6 +49,9 @@ namespace SELRENEX.Game.Simulation
 
         public Entity CurrentTarget { get; internal set; }
 
+        /// <summary>The milliseconds left before the weapon may fire again.</summary>
+        public int CooldownRemainingMS { get; set; }
+
         public void ClearCurrentTarget()
         {
             CurrentTarget = Entity.None;

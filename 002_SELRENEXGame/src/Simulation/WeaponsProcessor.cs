@@ -1,5 +1,6 @@
 using SELRENEX.Core.ComponentModel;
 using SELRENEX.Core.Utility;
+using SELRENEX.Core.Utility.FixedPoint;
 using SELRENEX.Game.Data;
 
 namespace SELRENEX.Game.Simulation
@@ -30,6 +31,31 @@ namespace SELRENEX.Game.Simulation
         public static HeightAdvantageThreshold CurrentHeightAdvantageThresholdFor(Vector2r sourcePosition, Vector2r targetPosition)
         {
             return null;
+        }
+
+        /// <summary>
+        /// Runs the entity's weapons for a tick against its primary target: a weapon that has cooled down fires when the
+        /// target may be attacked and stands within its range bands; each shot deals BaseDamagePerRound per damage packet
+        /// (see DamageEntityCommand.Damage), and the weapon then waits CooldownTimeMS before the next.
+        /// </summary>
+        public static void FireWeapons(Entity entity)
+        {
+            Armed armed = entity.GetComponent<Armed>(ComponentType.Armed);
+            Entity target = Targets.PrimaryTarget(entity);
+            Unit unit = entity.GetComponent<Unit>(ComponentType.Unit);
+            foreach (WeaponFireOperation weapon in armed.Weapons)
+            {
+                weapon.CooldownRemainingMS = System.Math.Max(0, weapon.CooldownRemainingMS - 125);
+                if (weapon.CooldownRemainingMS > 0 || !TargetAcquisitionProcessor.IsTargetEntityTargetable(entity, target)) continue;
+                WeaponAttributes attributes = weapon.WeaponBinding.Weapon;
+                Fixed64 distance = (target.GetComponent<Position>(ComponentType.Position).Position2D - weapon.TurretWorldPosition).Length;
+                if (distance > WeaponHelperShared.GetMaximumRange(attributes) || distance < WeaponHelperShared.GetMinimumRange(attributes)) continue;
+                weapon.CurrentTarget = target;
+                if (unit != null) unit.NotifyWeaponFired(weapon, WeaponFireTrigger.Fire);
+                Fixed64 damage = attributes.BaseDamagePerRound * Fixed64.FromInt(System.Math.Max(1, attributes.DamagePacketsPerShot));
+                SELRENEX.Game.Commands.DamageEntityCommand.Damage(Sim.Instance, target, Fixed64.IntValue(damage), entity);
+                weapon.CooldownRemainingMS = attributes.CooldownTimeMS;
+            }
         }
 
         /// <summary>

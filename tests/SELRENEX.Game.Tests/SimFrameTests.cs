@@ -1,0 +1,173 @@
+using System.Collections.Generic;
+using System.Linq;
+using SELRENEX.Core.ComponentModel;
+using SELRENEX.Core.Data;
+using SELRENEX.Core.Utility;
+using SELRENEX.Core.Utility.FixedPoint;
+using SELRENEX.Game.Commands;
+using SELRENEX.Game.Data;
+using SELRENEX.Game.Events;
+using SELRENEX.Game.SaveLoad;
+using SELRENEX.Game.Simulation;
+using Xunit;
+using Assert = Xunit.Assert;
+
+namespace SELRENEX.Game.Tests
+{
+    /// <summary>Orders given through the command router, carried out frame by frame by Sim.RunFrame.</summary>
+    public class SimFrameTests
+    {
+        private readonly TestWorld mWorld = new TestWorld();
+        private readonly Commander mPlayer;
+        private readonly Commander mEnemy;
+        private readonly CommandRouter mRouter;
+        private readonly SimCommandBuffer mBuffer;
+        private uint mFrame;
+
+        public SimFrameTests()
+        {
+            mPlayer = mWorld.AddCommander(1, 1, PlayerType.Human, 41);
+            mEnemy = mWorld.AddCommander(2, 2);
+            mWorld.Sim.Settings.GlobalFormationAttributes = new FormationTests.TestFormationSettings();
+            var tank = new EntityTypeAttributes("Tank");
+            var band = Attributes.Make<RangeBasedWeaponAttributes>(new Dictionary<string, object> { { "Distance", Fixed64.FromInt(30) } });
+            var gun = Attributes.Make<WeaponAttributes>(new Dictionary<string, object> { { "Ranges", new[] { band } }, { "BaseDamagePerRound", Fixed64.FromInt(50) }, { "CooldownTimeMS", 500 } });
+            var binding = Attributes.Make<WeaponBinding>(new Dictionary<string, object> { { "Weapon", gun }, { "WeaponID", "Gun" } });
+            tank.Add(Attributes.Make<UnitAttributes>(new Dictionary<string, object> { { "MaxHealth", 140 }, { "WeaponLoadout", new[] { binding } } }));
+            tank.Add(Attributes.Make<UnitMovementAttributes>(new Dictionary<string, object> { { "Dynamics", new TestDynamics() }, { "Maneuvers", new TestManeuvers() } }));
+            tank.Add(Attributes.Make<WreckAttributes>(new Dictionary<string, object>()));
+            mWorld.Sim.EntityTypes.Add(tank);
+            mRouter = CommandRouterTests.LocalRouter(mWorld, out mBuffer);
+        }
+
+        /// <summary>Runs the frames as the program steps them: the router, then the simulation with the frame's commands (and the given ones first).</summary>
+        private SimStateFrame Run(int frames, params SimCommandBase[] commands)
+        {
+            SimStateFrame frame = null;
+            for (int i = 0; i < frames; ++i, ++mFrame)
+            {
+                SimFrameNumber number = new SimFrameNumber(mFrame);
+                mRouter.Update(number);
+                frame = mWorld.Sim.RunFrame(number, (i == 0 ? commands : new SimCommandBase[0]).Concat(mBuffer.GetCommandsForFrame(number)).ToList());
+            }
+            return frame;
+        }
+
+        private Entity[] Spawn(Commander owner, params int[] xs)
+        {
+            Run(1, xs.Select(x => (SimCommandBase)new SpawnUnitsCommand(owner.ID, new[] { "Tank" }, null, Entity.None, At(x, 0), Orientation2.LocalForward)).ToArray());
+            return mWorld.Sim.TakePostedEvents().OfType<UnitSpawnCommandFeedbackEvent>().SelectMany(e => e.TargetEntityIDs).ToArray();
+        }
+
+        private void Order(GoalType goal, Entity[] units, Vector2r position, params Entity[] targets)
+        {
+            Assert.True(mRouter.ScheduleCommand(new UnitGoalCommand(mPlayer.ID, goal, units, targets, position, null) { FormationPattern = FormationPatternType.Rectangular }));
+        }
+
+        private static Vector2r At(int x, int y) { return new Vector2r(Fixed64.FromInt(x), Fixed64.FromInt(y)); }
+
+        private static Vector2r Where(Entity unit) { return unit.GetComponent<Position>(ComponentType.Position).Position2D; }
+
+        [Fact]
+        public void MoveOrderBringsTheUnitsToThePointAndASuspendedUnitWaits()
+        {
+            Entity[] units = Spawn(mPlayer, 0, 10, 20);
+            Run(1, new SetSuspendedComponentCommand(mPlayer.ID, new[] { units[2] }, true));
+            Order(GoalType.MoveTo, units, At(5, 120));
+            Run(160);
+
+            Assert.All(units.Take(2), u => Assert.True((Where(u) - At(5, 120)).Length < Fixed64.FromInt(4), "a unit stopped at " + Where(u)));
+            Assert.Equal(At(20, 0), Where(units[2]));
+            Run(1, new SetSuspendedComponentCommand(mPlayer.ID, new[] { units[2] }, false));
+            Run(8);
+            Assert.NotEqual(At(20, 0), Where(units[2]));
+        }
+
+        [Fact]
+        public void AttackOrderKillsTheTargetWhichLeavesItsWreck()
+        {
+            Entity attacker = Spawn(mPlayer, 0)[0];
+            Entity target = Spawn(mEnemy, 80)[0];
+            Order(GoalType.Attack, new[] { attacker }, Vector2r.Zero, target);
+            Run(120);
+
+            Assert.False(target.IsValid());
+            Assert.Contains(mWorld.Sim.TakePostedEvents().OfType<UnitDestroyedEvent>(), e => e.DestroyedEntity == target && e.KillingEntity == attacker);
+            Entity wreck = mWorld.Entities.Single(e => e.HasComponent(ComponentType.Wreck));
+            Assert.Equal(At(80, 0), Where(wreck));
+            // It stopped about its weapon's range of 30 away rather than running over the target.
+            Fixed64 distance = (Where(attacker) - At(80, 0)).Length;
+            Assert.True(distance > Fixed64.FromInt(20) && distance < Fixed64.FromInt(40), "the attacker stopped at " + Where(attacker));
+        }
+
+        [Fact]
+        public void FormationOrderGathersTheUnitsAndTheFormationArrives()
+        {
+            Entity[] units = Spawn(mPlayer, 0, 8, -8, 16, -16);
+            Order(GoalType.Formation, units, At(0, 150));
+            Run(10);
+            Entity formation = mWorld.Entities.Single(e => e.HasComponent(ComponentType.Formation));
+            EntityGoalsCollection goals = formation.GetComponent<EntityGoalsCollection>(ComponentType.EntityGoalsCollection);
+            for (int frames = 0; frames < 800 && goals.CurrentGoal != null; ++frames) Run(1);
+            Run(200);
+
+            Assert.All(units, u => Assert.True((Where(u) - At(0, 150)).Length < Fixed64.FromInt(15), "a member stands at " + Where(u)));
+            Assert.Null(goals.CurrentGoal);
+        }
+
+        [Fact]
+        public void SpeedBuffOnACommandersUnitTypeMovesItsUnitsFartherUntilItIsRemoved()
+        {
+            Entity mine = Spawn(mPlayer, 0)[0];
+            Entity theirs = Spawn(mEnemy, 50)[0];
+            var buffSet = new UnitBuffs { new AttributeBuff(BuffedUnitMovementAttributes.kMaxSpeed, AttributeBuffMode.AddPercent, 100) };
+            Run(1, new ModifyEntityTypeBuffCommand(mPlayer.ID, mPlayer.ID, "Tank", false, UnitClass.None, FlagOperator.Or, buffSet, true),
+                new UnitGoalCommand(mPlayer.ID, GoalType.MoveTo, new[] { mine }, null, At(0, 1000), null),
+                new UnitGoalCommand(mEnemy.ID, GoalType.MoveTo, new[] { theirs }, null, At(50, 1000), null));
+            Run(60);
+            Assert.True(Where(mine).Y > Where(theirs).Y + Fixed64.FromInt(20), "buffed " + Where(mine) + ", not buffed " + Where(theirs));
+
+            Run(1, new ModifyEntityTypeBuffCommand(mPlayer.ID, mPlayer.ID, "Tank", false, UnitClass.None, FlagOperator.Or, buffSet, false));
+            Run(60);
+            Vector2r mineFrom = Where(mine), theirsFrom = Where(theirs);
+            Run(16);
+            Assert.True(Fixed64.Abs((Where(mine) - mineFrom).Length - (Where(theirs) - theirsFrom).Length) < Fixed64.FromRational(1, 100));
+        }
+
+        private sealed class UnitBuffs : List<AttributeBuff>, AttributeBuffSet
+        {
+            public IEnumerable<AttributeBuff> GetBuffs(Buff.Category category) { return category == Buff.Category.Unit ? this : new List<AttributeBuff>(); }
+            public IEnumerable<AttributeBuff> GetBuffs(Buff.Category category, string weaponID) { return GetBuffs(category); }
+        }
+
+        [Fact]
+        public void ChecksumFollowsTheUnitsPlaceAndHealth()
+        {
+            Entity unit = Spawn(mPlayer, 0)[0];
+            Checksum first = Run(1).Checksum;
+            Assert.Equal(first, Run(1).Checksum);
+            Assert.NotEqual(first, Run(1, new DamageEntityCommand(mPlayer.ID, new[] { unit }, 10)).Checksum);
+            Assert.NotEqual(first, Run(1, new TeleportEntityCommand(mPlayer.ID, new[] { unit }, At(3, 0), Orientation2.LocalForward, Fixed64.Zero)).Checksum);
+        }
+
+        [Fact]
+        public void SaveKeepsTheGameAtItsFrameWithItsHeaderAndCommanders()
+        {
+            mWorld.Sim.Settings.GameMode.GameSessionSettings.GameMode = GameMode.SP_Skirmish;
+            mWorld.Sim.Settings.GameMode.GameSessionSettings.TeamSetting = TeamSetting.FFA;
+            Entity unit = Spawn(mPlayer, 0)[0];
+            Run(1, new SaveGameCommand(mPlayer.ID, new SaveFileHeader { SaveName = "slot" }, new PresentationSaveState()));
+            Run(1, new DamageEntityCommand(mPlayer.ID, new[] { unit }, 100));
+
+            SaveFileHeader header = mWorld.Sim.LastSaveHeader;
+            Assert.Equal(GameMode.SP_Skirmish, header.GameSessionSettings.GameMode);
+            Assert.Equal(TeamSetting.FFA, header.GameSessionSettings.TeamSetting);
+            Assert.Equal(new[] { "c1", "c2" }, header.CommanderDescs.Select(d => d.Name).OrderBy(n => n));
+            SkirmishSaveState save = mWorld.Sim.LastSaveState;
+            Assert.Equal(2, save.CommanderManager.Commanders.Length);
+            Assert.Equal(1u, save.SimControllerState.Scheduler.CurrentFrameNumber);
+            Assert.Equal(140, ((HealthSaveState)save.EntitySystem.ComponentStates[ComponentType.Health].Values[unit.ID]).CurrentHealth);
+            Assert.Equal(40, unit.GetComponent<Health>(ComponentType.Health).CurrentHealth);
+        }
+    }
+}
