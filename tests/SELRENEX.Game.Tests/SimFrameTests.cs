@@ -116,7 +116,7 @@ namespace SELRENEX.Game.Tests
         }
 
         [Fact]
-        public void SpeedBuffOnACommandersUnitTypeMovesItsUnitsFartherUntilItIsRemoved()
+        public void SpeedBuffOnACommandersUnitTypeMovesItsUnitsFartherUntilItIsRemovedAndOnAUnitMovesItAlone()
         {
             Entity mine = Spawn(mPlayer, 0)[0];
             Entity theirs = Spawn(mEnemy, 50)[0];
@@ -132,6 +132,13 @@ namespace SELRENEX.Game.Tests
             Vector2r mineFrom = Where(mine), theirsFrom = Where(theirs);
             Run(16);
             Assert.True(Fixed64.Abs((Where(mine) - mineFrom).Length - (Where(theirs) - theirsFrom).Length) < Fixed64.FromRational(1, 100));
+
+            // The same buff on the other unit alone.
+            Run(1, new ModifyEntityBuffCommand(mEnemy.ID, new[] { theirs }, buffSet, true));
+            mineFrom = Where(mine);
+            theirsFrom = Where(theirs);
+            Run(60);
+            Assert.True((Where(theirs) - theirsFrom).Length > (Where(mine) - mineFrom).Length + Fixed64.FromInt(20));
         }
 
         private sealed class UnitBuffs : List<AttributeBuff>, AttributeBuffSet
