@@ -261,9 +261,8 @@ namespace SELRENEX.Game.Simulation
 
         /// <summary>
         /// Runs the frame: carries out its commands in the order they were scheduled, steps the entities a tick (see
-        /// StepEntities), then records the state the
-        /// frame ends with (the air sorties under way run a tick; each hangar's slots, resource point's amount left, storage's inventories and power shunt's levels; the trigger volumes tell who entered and left them, the artifacts under analysis count down a tick, a unit whose visibility to the local player changed tells it): each unit's health and owner, and each commander's carriers, stored resources and pop cap. The frame's checksum
-        /// adds the timers and each unit's reference, place and health.
+        /// StepEntities), then records the state the frame ends with (the air sorties under way run a tick; each hangar's slots, resource point's amount left, storage's inventories and power shunt's levels; the trigger volumes tell who entered and left them, the artifacts under analysis count down a tick, a unit whose visibility to the local player changed tells it): each unit's health and owner, and each commander's carriers, stored resources and pop cap.
+        /// The frame's checksum adds the timers and each unit's reference, place and health.
         /// </summary>
         public SimStateFrame RunFrame(SimFrameNumber frameNumber, IEnumerable<SELRENEX.Game.Commands.SimCommandBase> commands)
         {
