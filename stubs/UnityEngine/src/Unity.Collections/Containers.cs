@@ -20,6 +20,7 @@ namespace Unity.Collections
             public void* Buffer { get { return List->Ptr; } set { List->Ptr = value; } }
             public int Length { get { return List->m_length; } set { List->m_length = value; } }
             public int Capacity { get { return List->m_capacity; } set { List->m_capacity = value; } }
+            public T[] Pinned;
             ~Store() { NativeMemory.Free(List); }
         }
         Store m_Store;
@@ -34,6 +35,8 @@ namespace Unity.Collections
         static void Grow(Store s, int capacity)
         {
             if (capacity <= s.Capacity) return;
+            // Elements that hold managed references go to a pinned array, where the GC sees (and keeps) them.
+            if (RuntimeHelpers.IsReferenceOrContainsReferences<T>()) { T[] a = GC.AllocateArray<T>(capacity, true); s.Pinned?.AsSpan(0, s.Length).CopyTo(a); s.Pinned = a; s.Buffer = Unsafe.AsPointer(ref a[0]); s.Capacity = capacity; return; }
             void* b = NativeMemory.AllocZeroed((nuint)(capacity * Unsafe.SizeOf<T>()));
             if (s.Buffer != null) { Buffer.MemoryCopy(s.Buffer, b, (long)capacity * Unsafe.SizeOf<T>(), (long)s.Length * Unsafe.SizeOf<T>()); NativeMemory.Free(s.Buffer); }
             s.Buffer = b; s.Capacity = capacity;
@@ -74,7 +77,7 @@ namespace Unity.Collections
         public NativeArray<T> AsDeferredJobArray() { return AsArray(); }
         public Unity.Collections.LowLevel.Unsafe.UnsafeList<T>* GetUnsafeList() { return m_Store == null ? null : m_Store.List; }
         public void CopyFrom(NativeArray<T> array) { Clear(); AddRange(array); }
-        public void Dispose() { Store s = S; NativeMemory.Free(s.Buffer); s.Buffer = null; s.Length = 0; s.Capacity = 0; }
+        public void Dispose() { Store s = S; if (s.Pinned == null) NativeMemory.Free(s.Buffer); s.Pinned = null; s.Buffer = null; s.Length = 0; s.Capacity = 0; }
         public JobHandle Dispose(JobHandle inputDeps) { Dispose(); return inputDeps; }
         public ParallelWriter AsParallelWriter() { return new ParallelWriter { m_List = this }; }
         public static implicit operator NativeArray<T>(NativeList<T> list) { return list.AsArray(); }
