@@ -13,7 +13,7 @@ namespace SELRENEX.Game.AI
     /// give to the simulation through the scheduling function it was made with (the command
     /// router's ScheduleCommand).
     /// </summary>
-    internal class AICommander
+    public class AICommander
     {
         private readonly Func<SimCommandBase, bool> mScheduleCommand;
         private readonly List<AIJob> mJobs = new List<AIJob>();
@@ -35,14 +35,14 @@ namespace SELRENEX.Game.AI
 
         public AISettings Settings { get; private set; }
 
-        public IntelManager IntelManager { get; private set; }
+        internal IntelManager IntelManager { get; private set; }
 
-        public List<AIJob> Jobs
+        internal List<AIJob> Jobs
         {
             get { return mJobs; }
         }
 
-        public void AddJob(AIJob job)
+        internal void AddJob(AIJob job)
         {
             mJobs.Add(job);
         }

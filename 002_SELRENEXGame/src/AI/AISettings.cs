@@ -4,7 +4,7 @@ namespace SELRENEX.Game.AI
     /// Names an AI commander needs: the labels that tell interceptor and bomber types apart and the
     /// abilities that launch them.
     /// </summary>
-    internal class AISettings
+    public class AISettings
     {
         public string InterceptorLabel = "Interceptor";
         public string BomberLabel = "Bomber";

@@ -11,7 +11,7 @@ using SELRENEX.Game.Simulation;
 
 namespace SELRENEX.Game.Commands
 {
-    internal class CommandRouter : ResettableSubsystemBase
+    public class CommandRouter : ResettableSubsystemBase
     {
         public CommandRouter()
         {
@@ -108,7 +108,7 @@ namespace SELRENEX.Game.Commands
             }
         }
 
-        internal bool ScheduleCommand( SimCommandBase command )
+        public bool ScheduleCommand( SimCommandBase command )
         {
             if( command != null && mCommandValidator.ValidateCommand( command, mFrameManager.GetStateForMostRecentFrame() ) )
             {
@@ -170,7 +170,7 @@ namespace SELRENEX.Game.Commands
             }
         }
 
-        internal void Initialize( SimCommandBuffer commandBuffer, SimStateFrameManager frameManager, ReplayManager replayManager, SimCommandValidator validator, ConnectionManagerBase connectionManager, SessionBase session, GameMode gameMode )
+        public void Initialize( SimCommandBuffer commandBuffer, SimStateFrameManager frameManager, ReplayManager replayManager, SimCommandValidator validator, ConnectionManagerBase connectionManager, SessionBase session, GameMode gameMode )
         {
             lock( mLockObject )
             {

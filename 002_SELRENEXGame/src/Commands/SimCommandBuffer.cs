@@ -9,7 +9,7 @@ namespace SELRENEX.Game.Commands
     /// Holds the scheduled commands by the frame they run on, in the order they were scheduled. The
     /// player of a command is the network player that directs its owner.
     /// </summary>
-    internal class SimCommandBuffer
+    public class SimCommandBuffer
     {
         private readonly SortedDictionary<SimFrameNumber, List<SimCommandBase>> mCommandsByFrame = new SortedDictionary<SimFrameNumber, List<SimCommandBase>>();
         private readonly CommanderManager mCommanderManager;

@@ -7,7 +7,7 @@ namespace SELRENEX.Game.Commands
     /// Decides whether a command may be scheduled: its owner must be a commander of the game, and
     /// a unit order must name at least one unit, each alive and owned by that commander.
     /// </summary>
-    internal class SimCommandValidator
+    public class SimCommandValidator
     {
         public bool ValidateCommand(SimCommandBase command, SimStateFrame mostRecentFrame)
         {

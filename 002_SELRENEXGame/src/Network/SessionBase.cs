@@ -8,7 +8,7 @@ namespace SELRENEX.Game.Network
     /// The players of one game session: who they are, which one plays on this machine, the id of
     /// their group, and the news of a player leaving the session or exiting the game.
     /// </summary>
-    internal class SessionBase
+    public class SessionBase
     {
         private readonly List<NetworkPlayerID> mPlayerIDs;
 

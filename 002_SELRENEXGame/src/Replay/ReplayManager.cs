@@ -3,7 +3,7 @@ namespace SELRENEX.Game.Replay
     /// <summary>
     /// The replay state of a game session.
     /// </summary>
-    internal class ReplayManager
+    public class ReplayManager
     {
         public ReplayManager(ReplayMode replayMode)
         {

@@ -3,7 +3,7 @@ namespace SELRENEX.Game.Replay
     /// <summary>
     /// Whether the game is recorded or played back from a recording, or neither.
     /// </summary>
-    internal enum ReplayMode
+    public enum ReplayMode
     {
         None,
         Recording,
