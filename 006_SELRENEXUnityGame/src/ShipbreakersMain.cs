@@ -66,6 +66,23 @@ namespace SELRENEX.Unity.Game
         public static readonly UnitInterfaceController UnitInterfaceController = new UnitInterfaceController();
 
         /// <summary>
+        /// Where the mission graphs' nodes schedule their commands (through the scripting bridge), for the frame after
+        /// the last simulated one; the session runs them with the players' commands.
+        /// </summary>
+        public static readonly SELRENEX.Game.Commands.SimCommandScheduler ScriptCommandScheduler = new SELRENEX.Game.Commands.SimCommandScheduler(() => CurrentSimFrame);
+
+        /// <summary>
+        /// Raised as a game session starts, before its start event reaches the scripts: the scripting bridge starts
+        /// the scripts' session.
+        /// </summary>
+        public static event System.Action SessionStarting;
+
+        public static void OnSessionStarting()
+        {
+            if (SessionStarting != null) SessionStarting();
+        }
+
+        /// <summary>
         /// The audio event whose presets mix the game's sound (the dynamic mixer).
         /// </summary>
         public const string FabricDynamicMixer = "DynamicMixer";

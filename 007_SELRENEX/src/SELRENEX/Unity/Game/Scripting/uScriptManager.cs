@@ -19,14 +19,13 @@ namespace SELRENEX.Unity.Game.Scripting
         readonly List<BBIuScriptEventBase> mEventNodes = new List<BBIuScriptEventBase>();
         readonly HashSet<string> mSavedScriptFlags = new HashSet<string>();
         readonly List<Entity> mTempList = new List<Entity>();
-        readonly SimCommandScheduler mCommandScheduler;
         uScriptGlobalNodeSettings mGlobalNodeSettings;
         bool mTempListInUse;
         int mSpawnTagCount;
 
         uScriptManager()
         {
-            mCommandScheduler = new SimCommandScheduler(() => MostRecentFrame);
+            ShipbreakersMain.SessionStarting += StartSession;
             ShipbreakersMain.PresentationSaving += OnPresentationSaving;
         }
 
@@ -121,7 +120,7 @@ namespace SELRENEX.Unity.Game.Scripting
         }
 
         /// <summary>Where the nodes schedule the commands they give to the simulation.</summary>
-        public SimCommandScheduler CommandScheduler { get { return mCommandScheduler; } }
+        public SimCommandScheduler CommandScheduler { get { return ShipbreakersMain.ScriptCommandScheduler; } }
 
         /// <summary>True once the simulation has handed over its first frame.</summary>
         public bool FirstFrameReceived { get { return MostRecentFrame != null; } }
