@@ -60,11 +60,11 @@ namespace SELRENEX.Unity.Game
 
         private Sim mSim;
         private SimStateFrameManager mFrameManager;
+        private CommandRouter mRouter;
         private SimFrameNumber mFrame = SimFrameNumber.Zero;
         private float mSecondsToTick;
         private bool mStarted;
 
-        public CommandRouter Router { get; private set; }
         public SimCommandBuffer CommandBuffer { get; private set; }
         public List<AICommander> AICommanders { get; } = new List<AICommander>();
 
@@ -75,7 +75,7 @@ namespace SELRENEX.Unity.Game
             NetworkPlayerIDManager.Instance.LocalPlayerID = localPlayer;
             CommanderManager commanders = new CommanderManager();
             EntitySystem entities = new EntitySystem("Sim");
-            entities.Setup(4096, ComponentType.Count);
+            entities.Setup(4096, 48); // the simulation's components, and the presentation's slot of a unit's view (47)
             SimSettings simSettings = new SimSettings(new SimGameMode(settings.Session));
             mSim = new Sim(entities, commanders, simSettings);
             foreach (EntityTypeAttributes entityType in EntityTypeData.Read(Resources.Load<TextAsset>("Sim/EntityTypes").text)) mSim.EntityTypes.Add(entityType);
@@ -93,12 +93,12 @@ namespace SELRENEX.Unity.Game
 
             mFrameManager = new SimStateFrameManager();
             CommandBuffer = new SimCommandBuffer(commanders);
-            Router = new CommandRouter();
-            Router.Initialize(CommandBuffer, mFrameManager, new ReplayManager(ReplayMode.None), new SimCommandValidator(), new NoConnections(),
+            mRouter = new CommandRouter();
+            mRouter.Initialize(CommandBuffer, mFrameManager, new ReplayManager(ReplayMode.None), new SimCommandValidator(), new NoConnections(),
                 new SessionBase(localPlayer, 0, new[] { localPlayer }), settings.Session.GameMode);
             foreach (Commander commander in commanders.Commanders)
             {
-                if (commander.Director.PlayerType == PlayerType.AI) AICommanders.Add(new AICommander(commander.ID, new AISettings(), Router.ScheduleCommand));
+                if (commander.Director.PlayerType == PlayerType.AI) AICommanders.Add(new AICommander(commander.ID, new AISettings(), mRouter.ScheduleCommand));
             }
             ShipbreakersMain.GameMode = settings.Session.GameMode;
             Debug.Log("Session: " + settings.Session.GameMode + " (" + settings.Session.Difficulty + "), " + commanders.CommanderCount + " commander(s), " + AICommanders.Count + " of them AI");
@@ -117,7 +117,7 @@ namespace SELRENEX.Unity.Game
         private void Tick()
         {
             SimFrameNumber next = mFrame + 1;
-            if (Router.Update(next) != CommandRouter.UpdateStatus.AbleToAdvance) return;
+            if (mRouter.Update(next) != CommandRouter.UpdateStatus.AbleToAdvance) return;
             List<SimCommandBase> commands = new List<SimCommandBase>(CommandBuffer.GetCommandsForFrame(next));
             commands.AddRange(ShipbreakersMain.ScriptCommandScheduler.GetCommandsForFrame(next));
             if (commands.Count > 0) Debug.Log("Session: frame " + next.Value + " runs " + string.Join(", ", commands.ConvertAll(c => c.GetType().Name + " of commander " + c.Owner.ID)));

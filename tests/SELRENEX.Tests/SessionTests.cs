@@ -14,6 +14,8 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Scripting;
 using SELRENEX.Unity.Game.UI;
+using SELRENEX.Unity.Game.World;
+using SELRENEX.Unity.Game.FX;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -77,6 +79,34 @@ namespace SELRENEX.Tests
             UnitGoalCommand order = Assert.IsType<UnitGoalCommand>(Assert.Single(session.CommandBuffer.GetCommandsForFrame(ShipbreakersMain.CurrentSimFrameNumber)));
             Assert.Equal(new[] { cruiser }, order.Entities);
             Assert.Equal(new CommanderID(4), order.Owner);
+        }
+
+        [Fact]
+        public void TheSimulationsEventThatAUnitIsDestroyedReachesItsViewWhichPlaysItsDeath()
+        {
+            EngineLoop.Create(typeof(SimSession), new GameObject("Session"));
+            EngineLoop.Frame(ShipbreakersMain.kSimTickPeriodS);
+            ShipbreakersMain.ScriptCommandScheduler.ScheduleCommand(SimCommandFactory.CreateSpawnUnitsCommand(new CommanderID(1), new[] { "SupportCruiser" }, null, Vector2r.Zero, Orientation2.LocalForward));
+            EngineLoop.Frame(ShipbreakersMain.kSimTickPeriodS);
+            Entity cruiser = Sim.Instance.EntitySystem.Single(entity => entity.GetTypeName() == "SupportCruiser");
+
+            // the unit's view as the model pool hands it out, under its model's big carcass bone
+            GameObject model = new GameObject("SupportCruiser");
+            model.transform.parent = new GameObject("Carcass_Big").transform;
+            Rigidbody body = model.AddComponent<Rigidbody>();
+            model.AddComponent<UnitView>().SelectionCollider = new GameObject("Selection").AddComponent<SphereCollider>();
+            model.SendMessage("OnSpawned", new SpawnSettings
+            {
+                Entity = cruiser,
+                InitialState = ShipbreakersMain.CurrentSimFrame.FindObject<UnitState>(cruiser),
+                UnitViewSettings = ScriptableObject.CreateInstance<UnitViewAttributes>(),
+                LodController = new GameObject("LOD").AddComponent<LODGroupController>(),
+            });
+
+            new uRemoveUnitAction().In(new[] { cruiser }, UnitRemoveReason.Destroy);
+            for (int i = 0; i < 8 * 5; i++) EngineLoop.Frame(ShipbreakersMain.kSimTickPeriodS);
+            // the death sequence has run to its end: the wreck lies still
+            Assert.True(body.isKinematic);
         }
     }
 }
