@@ -33,7 +33,7 @@ namespace SELRENEX.Game.Tests
             var band = Attributes.Make<RangeBasedWeaponAttributes>(new Dictionary<string, object> { { "Distance", Fixed64.FromInt(30) } });
             var gun = Attributes.Make<WeaponAttributes>(new Dictionary<string, object> { { "Ranges", new[] { band } }, { "BaseDamagePerRound", Fixed64.FromInt(50) }, { "CooldownTimeMS", 500 } });
             var binding = Attributes.Make<WeaponBinding>(new Dictionary<string, object> { { "Weapon", gun }, { "WeaponID", "Gun" } });
-            tank.Add(Attributes.Make<UnitAttributes>(new Dictionary<string, object> { { "MaxHealth", 140 }, { "WeaponLoadout", new[] { binding } } }));
+            tank.Add(Attributes.Make<UnitAttributes>(new Dictionary<string, object> { { "MaxHealth", 140 }, { "SensorRadius", Fixed64.FromInt(50) }, { "WeaponLoadout", new[] { binding } } }));
             tank.Add(Attributes.Make<UnitMovementAttributes>(new Dictionary<string, object> { { "Dynamics", new TestDynamics() }, { "Maneuvers", new TestManeuvers() } }));
             tank.Add(Attributes.Make<WreckAttributes>(new Dictionary<string, object>()));
             mWorld.Sim.EntityTypes.Add(tank);
@@ -120,18 +120,21 @@ namespace SELRENEX.Game.Tests
         {
             Entity mine = Spawn(mPlayer, 0)[0];
             Entity theirs = Spawn(mEnemy, 50)[0];
-            var buffSet = new UnitBuffs { new AttributeBuff(BuffedUnitMovementAttributes.kMaxSpeed, AttributeBuffMode.AddPercent, 100) };
+            var buffSet = new UnitBuffs { new AttributeBuff(BuffedUnitMovementAttributes.kMaxSpeed, AttributeBuffMode.AddPercent, 100), new AttributeBuff(BuffedUnitAttributes.kSensorRadius, AttributeBuffMode.AddPercent, 100) };
             Run(1, new ModifyEntityTypeBuffCommand(mPlayer.ID, mPlayer.ID, "Tank", false, UnitClass.None, FlagOperator.Or, buffSet, true),
                 new UnitGoalCommand(mPlayer.ID, GoalType.MoveTo, new[] { mine }, null, At(0, 1000), null),
                 new UnitGoalCommand(mEnemy.ID, GoalType.MoveTo, new[] { theirs }, null, At(50, 1000), null));
             Run(60);
             Assert.True(Where(mine).Y > Where(theirs).Y + Fixed64.FromInt(20), "buffed " + Where(mine) + ", not buffed " + Where(theirs));
+            Assert.Equal(100, Fixed64.IntValue(mine.GetTypeAttributes<UnitAttributes>().SensorRadius));
+            Assert.Equal(Fixed64.FromInt(50), theirs.GetTypeAttributes<UnitAttributes>().SensorRadius);
 
             Run(1, new ModifyEntityTypeBuffCommand(mPlayer.ID, mPlayer.ID, "Tank", false, UnitClass.None, FlagOperator.Or, buffSet, false));
             Run(60);
             Vector2r mineFrom = Where(mine), theirsFrom = Where(theirs);
             Run(16);
             Assert.True(Fixed64.Abs((Where(mine) - mineFrom).Length - (Where(theirs) - theirsFrom).Length) < Fixed64.FromRational(1, 100));
+            Assert.Equal(Fixed64.FromInt(50), mine.GetTypeAttributes<UnitAttributes>().SensorRadius);
 
             // The same buff on the other unit alone.
             Run(1, new ModifyEntityBuffCommand(mEnemy.ID, new[] { theirs }, buffSet, true));

@@ -400,7 +400,8 @@ namespace SELRENEX.Game.Commands
 
         /// <summary>
         /// Each live unit gets an entity type of its own the first time (a copy of its commander's, see
-        /// Sim.GetCommanderEntityType), whose movement attributes take the set's unit buffs or lose them (BuffChangedEvent).
+        /// Sim.GetCommanderEntityType), whose unit and movement attributes take the set's unit buffs or lose them
+        /// (BuffChangedEvent).
         /// </summary>
         internal override void Execute(Sim sim)
         {
@@ -409,13 +410,13 @@ namespace SELRENEX.Game.Commands
                 if (Sim.IsEntityDead(entity)) continue;
                 EntityTypeAttributes commanderType = sim.GetCommanderEntityType(entity.GetTypeName(), Sim.GetEntityCommanderID(entity));
                 if (commanderType == null) continue;
-                UnitMovementAttributes movement = commanderType.Get<UnitMovementAttributes>();
                 if (entity.GetEntityType() == commanderType || entity.GetEntityType() == sim.EntityTypes.GetEntityType(entity.GetTypeName()))
                 {
                     EntityTypeAttributes own = new EntityTypeAttributes(commanderType);
-                    if (movement != null) own.Replace(movement, new BuffedUnitMovementAttributes(movement));
+                    Sim.WrapBuffed(own);
                     ((EntitySystem)sim.EntitySystem).SetEntityType(entity, own);
                 }
+                Sim.BuffType(entity.GetEntityType(), BuffSet, Add);
                 ModifyEntityTypeBuffCommand.ApplyBuffs(entity, BuffSet, Add);
             }
         }
@@ -465,27 +466,25 @@ namespace SELRENEX.Game.Commands
             foreach (string name in names)
             {
                 EntityTypeAttributes commanderType = sim.GetCommanderEntityType(name, Target);
-                BuffedUnitMovementAttributes movement = commanderType.Get<BuffedUnitMovementAttributes>();
-                if (movement != null && Add) movement.AddBuffs(BuffSet.GetBuffs(Buff.Category.Unit));
-                else if (movement != null) movement.RemoveBuffs(BuffSet.GetBuffs(Buff.Category.Unit));
+                Sim.BuffType(commanderType, BuffSet, Add);
                 foreach (Entity entity in new List<Entity>(sim.EntitySystem))
                 {
                     if (Sim.GetEntityCommanderID(entity) != Target || !string.Equals(entity.GetTypeName(), name, System.StringComparison.OrdinalIgnoreCase)) continue;
                     if (entity.GetEntityType() == sim.EntityTypes.GetEntityType(name)) ((EntitySystem)sim.EntitySystem).SetEntityType(entity, commanderType);
-                    ApplyBuffs(entity, null, Add);
+                    ApplyBuffs(entity, BuffSet, Add);
                 }
             }
         }
 
         /// <summary>
-        /// Adds the set's unit buffs to the entity's own buffed attributes or takes them off (none: only tells), points its
-        /// drive at its type's dynamics and tells the change (BuffChangedEvent).
+        /// Points the entity's unit at its type's unit attributes and its drive at its type's dynamics, as the set's
+        /// buffs leave them (Sim.BuffType), and tells the change (BuffChangedEvent).
         /// </summary>
         internal static void ApplyBuffs(Entity entity, AttributeBuffSet buffSet, bool add)
         {
             BuffedUnitMovementAttributes movement = entity.GetTypeAttributes<BuffedUnitMovementAttributes>();
-            if (movement != null && buffSet != null && add) movement.AddBuffs(buffSet.GetBuffs(Buff.Category.Unit));
-            else if (movement != null && buffSet != null) movement.RemoveBuffs(buffSet.GetBuffs(Buff.Category.Unit));
+            Unit unit = entity.GetComponent<Unit>(ComponentType.Unit);
+            if (unit != null) unit.Attributes = entity.GetTypeAttributes<UnitAttributes>();
             Maneuvering maneuvering = entity.GetComponent<Maneuvering>(ComponentType.Maneuvering);
             if (maneuvering != null && movement != null) maneuvering.SetDynamics(movement.Dynamics);
             Sim.PostEvent(new BuffChangedEvent(entity, add ? BuffChangedEvent.BuffChangeType.Added : BuffChangedEvent.BuffChangeType.Removed, buffSet, null));

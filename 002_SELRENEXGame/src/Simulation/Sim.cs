@@ -80,18 +80,41 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
-        /// The commander's own copy of the named entity type, its units' type: its movement attributes take the buffs
-        /// that are added to the commander's units of that type (BuffedUnitMovementAttributes). Null for an unknown type.
+        /// The commander's own copy of the named entity type, its units' type: its unit and movement attributes take the
+        /// buffs that are added to the commander's units of that type (see BuffType). Null for an unknown type.
         /// </summary>
         internal EntityTypeAttributes GetCommanderEntityType(string typeName, CommanderID commanderID)
         {
             EntityTypeAttributes entityType = typeName == null ? null : EntityTypes.GetCommanderSpecificEntityType(typeName, commanderID.ID);
-            UnitMovementAttributes movement = entityType == null ? null : entityType.Get<UnitMovementAttributes>();
-            if (movement != null && !(movement is BuffedUnitMovementAttributes))
+            if (entityType != null && !(entityType.Get<UnitAttributes>() is BuffedUnitAttributes) && !(entityType.Get<UnitMovementAttributes>() is BuffedUnitMovementAttributes))
             {
-                entityType.Replace(movement, new BuffedUnitMovementAttributes(movement));
+                WrapBuffed(entityType);
             }
             return entityType;
+        }
+
+        /// <summary>
+        /// The type's unit and movement attributes (those it has) are replaced by buffed ones over them, which take the
+        /// buffs of BuffType from then on.
+        /// </summary>
+        internal static void WrapBuffed(EntityTypeAttributes entityType)
+        {
+            UnitAttributes unit = entityType.Get<UnitAttributes>();
+            UnitMovementAttributes movement = entityType.Get<UnitMovementAttributes>();
+            if (unit != null) entityType.Replace(unit, new BuffedUnitAttributes(unit));
+            if (movement != null) entityType.Replace(movement, new BuffedUnitMovementAttributes(movement));
+        }
+
+        /// <summary>Adds the set's unit buffs to the type's buffed unit and movement attributes (see WrapBuffed), or takes them off.</summary>
+        internal static void BuffType(EntityTypeAttributes entityType, AttributeBuffSet buffSet, bool add)
+        {
+            IEnumerable<AttributeBuff> buffs = buffSet.GetBuffs(Buff.Category.Unit);
+            BuffedUnitAttributes unit = entityType.Get<BuffedUnitAttributes>();
+            BuffedUnitMovementAttributes movement = entityType.Get<BuffedUnitMovementAttributes>();
+            if (unit != null && add) unit.AddBuffs(buffs);
+            else if (unit != null) unit.RemoveBuffs(buffs);
+            if (movement != null && add) movement.AddBuffs(buffs);
+            else if (movement != null) movement.RemoveBuffs(buffs);
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace SELRENEX.Game.Simulation
 
         public CommanderID CommanderID { get; set; }
 
-        public UnitAttributes Attributes { get; private set; }
+        public UnitAttributes Attributes { get; internal set; }
 
         /// <summary>
         /// A unit that is only shown (a cinematic stand-in) and takes no part in the simulation's
