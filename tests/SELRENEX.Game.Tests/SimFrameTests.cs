@@ -167,16 +167,18 @@ namespace SELRENEX.Game.Tests
             mWorld.Sim.Settings.GameMode.GameSessionSettings.TeamSetting = TeamSetting.FFA;
             Entity unit = Spawn(mPlayer, 0)[0];
             Run(1, new SaveGameCommand(mPlayer.ID, new SaveFileHeader { SaveName = "slot" }, new PresentationSaveState()));
-            Run(1, new DamageEntityCommand(mPlayer.ID, new[] { unit }, 100));
+            Run(1, new DamageEntityCommand(mPlayer.ID, new[] { unit }, 100), new TransferUnitCommand(mPlayer.ID, new[] { unit }, mEnemy.ID));
 
             SaveFileHeader header = mWorld.Sim.LastSaveHeader;
             Assert.Equal(GameMode.SP_Skirmish, header.GameSessionSettings.GameMode);
             Assert.Equal(TeamSetting.FFA, header.GameSessionSettings.TeamSetting);
             Assert.Equal(new[] { "c1", "c2" }, header.CommanderDescs.Select(d => d.Name).OrderBy(n => n));
+            Assert.Equal(SimController.kSimTickPeriodS, header.SecondsInMission);
             SkirmishSaveState save = mWorld.Sim.LastSaveState;
             Assert.Equal(2, save.CommanderManager.Commanders.Length);
             Assert.Equal(1u, save.SimControllerState.Scheduler.CurrentFrameNumber);
             Assert.Equal(140, ((HealthSaveState)save.EntitySystem.ComponentStates[ComponentType.Health].Values[unit.ID]).CurrentHealth);
+            Assert.Equal(mPlayer.ID, ((UnitSaveState)save.EntitySystem.ComponentStates[ComponentType.Unit].Values[unit.ID]).CommanderID);
             Assert.Equal(40, unit.GetComponent<Health>(ComponentType.Health).CurrentHealth);
         }
     }

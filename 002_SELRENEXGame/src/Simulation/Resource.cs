@@ -14,8 +14,10 @@ namespace SELRENEX.Game.Simulation
             MaxAmount = amount;
         }
 
+        [SELRENEX.Core.Data.StateData("ResourceType")]
         public ResourceType ResourceType { get; private set; }
 
+        [SELRENEX.Core.Data.StateData("RemainingAmount")]
         public int RemainingAmount { get; set; }
 
         public bool Depleted
@@ -26,6 +28,7 @@ namespace SELRENEX.Game.Simulation
         /// <summary>
         /// A disabled deposit can't be harvested.
         /// </summary>
+        [SELRENEX.Core.Data.StateData("Disabled")]
         public bool Disabled { get; set; }
 
         /// <summary>The amount the deposit started with.</summary>

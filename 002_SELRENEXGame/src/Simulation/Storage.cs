@@ -46,6 +46,23 @@ namespace SELRENEX.Game.Simulation
             return copy;
         }
 
+        /// <summary>Saves each inventory, and each resource amount as an inventory without a limit.</summary>
+        [SELRENEX.Core.Data.CustomConverter(SELRENEX.Core.Data.ConverterDirection.Save, SELRENEX.Core.Data.ClassStateConversionOrder.RunStateDataConversionBefore)]
+        private void OnSave(ref SELRENEX.Game.SaveLoad.StorageSaveState state)
+        {
+            List<SELRENEX.Game.SaveLoad.InventorySaveState> inventories = new List<SELRENEX.Game.SaveLoad.InventorySaveState>();
+            foreach (KeyValuePair<string, int> amount in mAmounts)
+            {
+                inventories.Add(new SELRENEX.Game.SaveLoad.InventorySaveState { InventoryID = amount.Key, HasUnlimitedCapacity = true, CurrentAmount = amount.Value });
+            }
+            foreach (KeyValuePair<string, Inventory> inventory in Inventories)
+            {
+                inventories.Add(new SELRENEX.Game.SaveLoad.InventorySaveState { InventoryID = inventory.Key, HasUnlimitedCapacity = inventory.Value.HasUnlimitedCapacity,
+                    Capacity = inventory.Value.Capacity, CurrentAmount = inventory.Value.CurrentAmount });
+            }
+            state.Inventories = inventories.ToArray();
+        }
+
         /// <summary>
         /// Gives back the share (0 to 1) of the cost in the resource, rounded down.
         /// </summary>

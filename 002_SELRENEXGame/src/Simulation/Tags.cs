@@ -28,6 +28,12 @@ namespace SELRENEX.Game.Simulation
             }
         }
 
+        [SELRENEX.Core.Data.CustomConverter(SELRENEX.Core.Data.ConverterDirection.Save, SELRENEX.Core.Data.ClassStateConversionOrder.RunStateDataConversionBefore)]
+        private void OnSave(ref SELRENEX.Game.SaveLoad.TagsSaveState state)
+        {
+            state.Tags = mValues.ToArray();
+        }
+
         public void Remove(IEnumerable<string> values)
         {
             if (values == null) return;

@@ -21,6 +21,7 @@ namespace SELRENEX.Game.Simulation
 
         public Entity Entity { get; private set; }
 
+        [SELRENEX.Core.Data.StateData("CommanderID")]
         public CommanderID CommanderID { get; set; }
 
         public UnitAttributes Attributes { get; internal set; }
@@ -34,6 +35,7 @@ namespace SELRENEX.Game.Simulation
         /// <summary>
         /// The god mode that scripts gave this unit (GodModeType flags), besides its commander's.
         /// </summary>
+        [SELRENEX.Core.Data.StateData("GodMode")]
         public GodModeType GodMode { get; set; }
 
         /// <summary>
