@@ -61,7 +61,7 @@ namespace SELRENEX.Game.Tests
 
         private void Order(GoalType goal, Entity[] units, Vector2r position, params Entity[] targets)
         {
-            Assert.True(mRouter.ScheduleCommand(new UnitGoalCommand(mPlayer.ID, goal, units, targets, position, null) { FormationPattern = FormationPatternType.Rectangular }));
+            Assert.True(mRouter.ScheduleCommand(new UnitGoalCommand(mPlayer.ID, goal, units, targets, position, null)));
         }
 
         private static Vector2r At(int x, int y) { return new Vector2r(Fixed64.FromInt(x), Fixed64.FromInt(y)); }
@@ -104,7 +104,7 @@ namespace SELRENEX.Game.Tests
         public void FormationOrderGathersTheUnitsAndTheFormationArrives()
         {
             Entity[] units = Spawn(mPlayer, 0, 8, -8, 16, -16);
-            Order(GoalType.Formation, units, At(0, 150));
+            Assert.True(mRouter.ScheduleCommand(SimCommandFactory.CreateScriptedFormationMoveToCommand(mPlayer.ID, units, At(0, 150), false, false, FormationPatternType.Rectangular)));
             Run(10);
             Entity formation = mWorld.Entities.Single(e => e.HasComponent(ComponentType.Formation));
             EntityGoalsCollection goals = formation.GetComponent<EntityGoalsCollection>(ComponentType.EntityGoalsCollection);
@@ -113,6 +113,11 @@ namespace SELRENEX.Game.Tests
 
             Assert.All(units, u => Assert.True((Where(u) - At(0, 150)).Length < Fixed64.FromInt(15), "a member stands at " + Where(u)));
             Assert.Null(goals.CurrentGoal);
+
+            // An attack-move of the units with a pattern gathers them in a formation too.
+            Assert.True(mRouter.ScheduleCommand(SimCommandFactory.CreateScriptedFormationAttackMoveToCommand(mPlayer.ID, units, At(0, 0), false, false, FormationPatternType.Rectangular)));
+            Run(10);
+            Assert.Contains(mWorld.Entities, e => e.HasComponent(ComponentType.Formation) && e != formation);
         }
 
         [Fact]

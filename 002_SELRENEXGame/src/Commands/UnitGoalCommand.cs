@@ -41,8 +41,9 @@ namespace SELRENEX.Game.Commands
         /// <summary>
         /// Each of the owner's live units takes the goal, replacing its orders or queued behind them (Additive): a move,
         /// an attack on the targets, an attack-move or guard (a guard at the position or of the target), a hold, a
-        /// retire into the target, the ability's goal; a formation goal gathers the units in a formation of the pattern
-        /// that moves to the position. Idle takes the units off their goals.
+        /// retire into the target, the ability's goal; a formation goal, and an attack-move of several units with a
+        /// pattern, gather the units in a formation of the pattern that moves to the position. Idle takes the units off
+        /// their goals.
         /// </summary>
         internal override void Execute(Sim sim)
         {
@@ -93,7 +94,7 @@ namespace SELRENEX.Game.Commands
                 }
                 if (goal != null) EntityGoalsCollection.AddGoal(unit, goal, mode);
             }
-            if (GoalType == GoalType.Formation && units.Count > 0)
+            if ((GoalType == GoalType.Formation && units.Count > 0) || (GoalType == GoalType.AttackMove && FormationPattern != FormationPatternType.None && units.Count > 1))
             {
                 Formation.CreateFormationEntity(units, FormationPattern, true);
             }
