@@ -87,10 +87,12 @@ namespace SELRENEX.Game.Tests
             Assert.Equal(carrier, state.Carrier);
             Assert.Equal(300, state.Storage.GetCurrentAmount(ResourceType.Resource1.ToString()));
             Assert.Null(frame.FindCommanderState(new CommanderID(9)));
-            Assert.False(mWorld.Entities.ContainsEntity(escort));
             Assert.Equal(escort, Assert.IsType<UnitDestroyedEvent>(Assert.Single(mWorld.Sim.TakePostedEvents())).DestroyedEntity);
-            Assert.Equal(CommanderID.None, frame.FindEntityCommanderID(escort));
             Assert.Equal(Fixed64.FromInt(20), carrier.GetComponent<Position>().Position2D.X);
+            // The destroyed unit leaves the game after its on-death delay.
+            for (uint number = 2; number <= 4; ++number) frame = mWorld.Sim.RunFrame(new SimFrameNumber(number), new SimCommandBase[0]);
+            Assert.False(mWorld.Entities.ContainsEntity(escort));
+            Assert.Equal(CommanderID.None, frame.FindEntityCommanderID(escort));
         }
 
         [Fact]
@@ -120,7 +122,7 @@ namespace SELRENEX.Game.Tests
             Assert.Equal(GodModeType.FogToggle, owner.GodMode);
             Assert.Equal(50, guarded.GetComponent<Health>().CurrentHealth);
             Assert.Equal(1, immortal.GetComponent<Health>().CurrentHealth);
-            Assert.False(mWorld.Entities.ContainsEntity(plain));
+            Assert.True(plain.HasComponent(ComponentType.Death));
             List<EventBase> events = mWorld.Sim.TakePostedEvents();
             UnitHealthModifiedEvent hurt = Assert.IsType<UnitHealthModifiedEvent>(events[0]);
             Assert.Equal(immortal, hurt.TargetEntity);

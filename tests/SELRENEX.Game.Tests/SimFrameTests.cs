@@ -89,8 +89,13 @@ namespace SELRENEX.Game.Tests
             Entity attacker = Spawn(mPlayer, 0)[0];
             Entity target = Spawn(mEnemy, 80)[0];
             Order(GoalType.Attack, new[] { attacker }, Vector2r.Zero, target);
-            Run(120);
+            for (int frames = 0; frames < 120 && !target.HasComponent(ComponentType.Death); ++frames) Run(1);
 
+            // It dies, its killer recorded, and leaves the game after the on-death delay of 500 ms (four frames).
+            Assert.Equal(attacker, target.GetComponent<Death>(ComponentType.Death).KilledByEntity);
+            Run(3);
+            Assert.True(target.IsValid());
+            Run(1);
             Assert.False(target.IsValid());
             Assert.Contains(mWorld.Sim.TakePostedEvents().OfType<UnitDestroyedEvent>(), e => e.DestroyedEntity == target && e.KillingEntity == attacker);
             Entity wreck = mWorld.Entities.Single(e => e.HasComponent(ComponentType.Wreck));

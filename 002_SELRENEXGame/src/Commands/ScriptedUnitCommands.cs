@@ -45,7 +45,7 @@ namespace SELRENEX.Game.Commands
         public Entity[] Entities { get; private set; }
         public UnitRemoveReason Reason { get; private set; }
 
-        /// <summary>Takes each unit still in the game out of it; a destroyed one dies first (UnitDestroyedEvent).</summary>
+        /// <summary>Takes each unit still in the game out of it; a destroyed one dies instead (Sim.KillEntity).</summary>
         internal override void Execute(Sim sim)
         {
             foreach (Entity entity in Entities)
@@ -55,9 +55,9 @@ namespace SELRENEX.Game.Commands
                 {
                     Health health = entity.GetComponent<Health>(ComponentType.Health);
                     if (health != null) health.CurrentHealth = 0;
-                    Sim.PostEvent(new UnitDestroyedEvent(entity, Entity.None));
+                    Sim.KillEntity(entity, Entity.None);
                 }
-                Sim.DestroyEntity(entity);
+                else Sim.DestroyEntity(entity);
             }
         }
     }

@@ -40,11 +40,12 @@ namespace SELRENEX.Game.Simulation
         public const int Tags = 27;
         public const int TriggerVolume = 28;
         public const int Suspended = 29;
+        public const int Death = 30;
 
         /// <summary>
         /// Number of component slots an entity has.
         /// </summary>
-        public const int Count = 30;
+        public const int Count = 31;
 
         private static readonly Dictionary<Type, int> sIDsByType = new Dictionary<Type, int>();
 

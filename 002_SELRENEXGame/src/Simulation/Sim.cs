@@ -230,12 +230,25 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
-        /// The entity dies (UnitDestroyedEvent) and leaves the game; a unit whose type has WreckAttributes leaves its
-        /// wreck where it stood: a resource entity of its type, with the type's resource amount and wreck sections.
+        /// The entity dies (UnitDestroyedEvent): it takes the Death component, which records its killer and waits out the
+        /// on-death delay before the entity leaves the game (see StepDeath); an entity already dying is left alone.
         /// </summary>
         public static void KillEntity(Entity entity, Entity killingEntity)
         {
+            if (entity.HasComponent(ComponentType.Death)) return;
             PostEvent(new SELRENEX.Game.Events.UnitDestroyedEvent(entity, killingEntity));
+            entity.AddComponent(ComponentType.Death, Death.Create(killingEntity, GetEntityCommanderID(killingEntity), UnitRemoveReason.Destroy, false));
+        }
+
+        /// <summary>
+        /// The dying entity's on-death delay counts down a tick; once it is over, the entity leaves the game, and a unit
+        /// whose type has WreckAttributes leaves its wreck where it stood: a resource entity of its type, with the type's
+        /// resource amount and wreck sections.
+        /// </summary>
+        private static void StepDeath(Entity entity, Death death)
+        {
+            death.OnDeathRemainingDelayMS -= Fixed64.IntValue(SimController.kSimTickPeriodS * Fixed64.FromInt(1000));
+            if (death.WaitingForOnDeathActivity) return;
             WreckAttributes wreckAttributes = entity.GetTypeAttributes<WreckAttributes>();
             Position position = entity.GetComponent<Position>(ComponentType.Position);
             if (wreckAttributes != null && position != null)
@@ -403,13 +416,19 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
-        /// Steps the entities a tick, in a fixed order: the timers (which add to the checksum); each formation's goal,
+        /// Steps the entities a tick, in a fixed order: the dying entities' on-death delay (StepDeath); the timers (which add to the checksum); each formation's goal,
         /// path and move; when units drive, who must avoid whom, then each unit that is not suspended, its goal and then
         /// its drive (around the obstacle it avoids, if any); the push apart of overlapping units; each unit's place; then the weapons of armed units.
         /// </summary>
         private void StepEntities(Checksum checksum)
         {
             List<Entity> entities = new List<Entity>(EntitySystem);
+            foreach (Entity entity in entities)
+            {
+                Death death = entity.GetComponent<Death>(ComponentType.Death);
+                if (death != null) StepDeath(entity, death);
+            }
+            entities = new List<Entity>(EntitySystem);
             foreach (Entity entity in entities)
             {
                 if (entity.HasComponent(ComponentType.Timer)) TimerProcessor.ProcessTimers(entity, checksum);
