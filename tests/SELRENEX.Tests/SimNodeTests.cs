@@ -109,7 +109,7 @@ namespace SELRENEX.Tests
                 Assert.Equal("M01", mSim.LastSaveHeader.SceneName);
                 Assert.Equal(SELRENEX.Game.SaveLoad.SaveMode.LevelSaved, mSim.LastSaveHeader.SaveMode);
                 Assert.Equal(new[] { "BaseFound" }, mSim.LastSaveState.PresentationState.ScriptFlags);
-                Assert.IsType<Unit>(mSim.LastSaveState.EntitySystem.ComponentStates[ComponentType.Unit].Values[rachel.ID]);
+                Assert.IsType<SELRENEX.Game.SaveLoad.UnitSaveState>(mSim.LastSaveState.EntitySystem.ComponentStates[ComponentType.Unit].Values[rachel.ID]);
             }
             finally
             {
