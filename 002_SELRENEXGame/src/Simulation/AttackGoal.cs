@@ -52,7 +52,7 @@ namespace SELRENEX.Game.Simulation
             Fixed64 distance = (target.GetComponent<Position>(ComponentType.Position).Position2D - maneuvering.DynamicState.Position).Length;
             if (weapon != null && distance <= WeaponHelperShared.GetMaximumRange(weapon.WeaponBinding.Weapon))
             {
-                if (maneuvering.GoalManeuverMode != Maneuvering.ManeuverMode.FollowPath) maneuvering.SetToFollowPath(maneuvering.DynamicState.Position);
+                if (GoalState == GoalState.Pending || maneuvering.GoalManeuverMode != Maneuvering.ManeuverMode.FollowPath) maneuvering.SetToFollowPath(maneuvering.DynamicState.Position);
             }
             else
             {
