@@ -417,8 +417,8 @@ namespace SELRENEX.Game.Simulation
 
         /// <summary>
         /// Steps the entities a tick, in a fixed order: the dying entities' on-death delay (StepDeath); the timers (which add to the checksum); each formation's goal,
-        /// path and move; when units drive, who must avoid whom, then each unit that is not suspended, its goal and then
-        /// its drive (around the obstacle it avoids, if any); the push apart of overlapping units; each unit's place; then the weapons of armed units.
+        /// path and move; each unit that is not suspended, its goal and the place it drives to; when units drive, who must
+        /// avoid whom on the way there; then each such unit's drive (around the obstacle it avoids, if any); the push apart of overlapping units; each unit's place; then the weapons of armed units.
         /// </summary>
         private void StepEntities(Checksum checksum)
         {
@@ -448,13 +448,17 @@ namespace SELRENEX.Game.Simulation
                 Maneuvering maneuvering = IsEntityDead(entity) || entity.HasComponent(ComponentType.Suspended) ? null : entity.GetComponent<Maneuvering>(ComponentType.Maneuvering);
                 if (maneuvering != null) moving.Add(maneuvering);
             }
+            foreach (Maneuvering maneuvering in moving)
+            {
+                EntityGoalsCollection goals = maneuvering.OwnerEntity.GetComponent<EntityGoalsCollection>(ComponentType.EntityGoalsCollection);
+                if (goals != null) goals.Update(maneuvering);
+                maneuvering.UpdateDestination();
+                maneuvering.BehaviorOutput.DriveToPosition = maneuvering.CurrentDestination;
+            }
             if (moving.Count > 0) AvoidanceProcessor.SetAvoidanceState();
             foreach (Maneuvering maneuvering in moving)
             {
-                Entity entity = maneuvering.OwnerEntity;
-                EntityGoalsCollection goals = entity.GetComponent<EntityGoalsCollection>(ComponentType.EntityGoalsCollection);
-                if (goals != null) goals.Update(maneuvering);
-                if (entity.HasComponent(ComponentType.Avoidance)) AvoidanceProcessor.UpdateAvoidance(entity);
+                if (maneuvering.OwnerEntity.HasComponent(ComponentType.Avoidance)) AvoidanceProcessor.UpdateAvoidance(maneuvering.OwnerEntity);
                 else ManeuverUpdater.Update(maneuvering);
             }
             foreach (Maneuvering maneuvering in moving)
