@@ -34,15 +34,14 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
-        /// Runs the entity's weapons for a tick against its primary target: a weapon that has cooled down fires when the
-        /// target may be attacked and stands within its range bands; each shot deals BaseDamagePerRound per damage packet
+        /// Runs the entity's weapons for a tick against its primary target: a weapon that has cooled down fires its salvo
+        /// (ForceFireAtTarget) when the target may be attacked and stands within its range bands; each shot deals BaseDamagePerRound per damage packet
         /// (see DamageEntityCommand.Damage), and the weapon then waits CooldownTimeMS before the next.
         /// </summary>
         public static void FireWeapons(Entity entity)
         {
             Armed armed = entity.GetComponent<Armed>(ComponentType.Armed);
             Entity target = Targets.PrimaryTarget(entity);
-            Unit unit = entity.GetComponent<Unit>(ComponentType.Unit);
             foreach (WeaponFireOperation weapon in armed.Weapons)
             {
                 weapon.CooldownRemainingMS = System.Math.Max(0, weapon.CooldownRemainingMS - Fixed64.IntValue(SimController.kSimTickPeriodS * Fixed64.FromInt(1000)));
@@ -50,8 +49,7 @@ namespace SELRENEX.Game.Simulation
                 WeaponAttributes attributes = weapon.WeaponBinding.Weapon;
                 Fixed64 distance = (target.GetComponent<Position>(ComponentType.Position).Position2D - weapon.TurretWorldPosition).Length;
                 if (distance > WeaponHelperShared.GetMaximumRange(attributes) || distance < WeaponHelperShared.GetMinimumRange(attributes)) continue;
-                weapon.CurrentTarget = target;
-                if (unit != null) unit.NotifyWeaponFired(weapon, WeaponFireTrigger.Fire);
+                ForceFireAtTarget(weapon, target, false);
                 Fixed64 damage = attributes.BaseDamagePerRound * Fixed64.FromInt(System.Math.Max(1, attributes.DamagePacketsPerShot));
                 SELRENEX.Game.Commands.DamageEntityCommand.Damage(Sim.Instance, target, Fixed64.IntValue(damage), entity);
                 weapon.CooldownRemainingMS = attributes.CooldownTimeMS;
