@@ -44,7 +44,7 @@ namespace SELRENEX.Game.Simulation
         public CommanderManager CommanderManager { get; private set; }
 
         /// <summary>The frame being run or last run (RunFrame).</summary>
-        public SimFrameNumber CurrentFrame { get; private set; }
+        internal SimFrameNumber CurrentFrame { get; private set; }
 
         public SimSettings Settings { get; private set; }
 
@@ -233,7 +233,7 @@ namespace SELRENEX.Game.Simulation
         /// The entity dies (UnitDestroyedEvent): it takes the Death component, which records its killer and waits out the
         /// on-death delay before the entity leaves the game (see StepDeath); an entity already dying is left alone.
         /// </summary>
-        public static void KillEntity(Entity entity, Entity killingEntity)
+        internal static void KillEntity(Entity entity, Entity killingEntity)
         {
             if (entity.HasComponent(ComponentType.Death)) return;
             PostEvent(new SELRENEX.Game.Events.UnitDestroyedEvent(entity, killingEntity));
