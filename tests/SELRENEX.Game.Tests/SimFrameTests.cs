@@ -72,7 +72,8 @@ namespace SELRENEX.Game.Tests
         public void MoveOrderBringsTheUnitsToThePointAndASuspendedUnitWaits()
         {
             Entity[] units = Spawn(mPlayer, 0, 10, 20);
-            Run(1, new SetSuspendedComponentCommand(mPlayer.ID, new[] { units[2] }, true));
+            Run(9, new SetSuspendedComponentCommand(mPlayer.ID, new[] { units[2] }, true), new UnitGoalCommand(mEnemy.ID, GoalType.MoveTo, units, null, At(5, -120), null));
+            Assert.Equal(At(0, 0), Where(units[0])); // another commander's order is refused
             Order(GoalType.MoveTo, units, At(5, 120));
             Run(160);
 
