@@ -416,9 +416,11 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
-        /// Steps the entities a tick, in a fixed order: the dying entities' on-death delay (StepDeath); the timers (which add to the checksum); each formation's goal,
-        /// path and move; each unit that is not suspended, its goal and the place it drives to; when units drive, who must
-        /// avoid whom on the way there; then each such unit's drive (around the obstacle it avoids, if any); the push apart of overlapping units; each unit's place; then the weapons of armed units.
+        /// Steps the entities a tick, in a fixed order: the dying entities' on-death delay (StepDeath); the timers (which
+        /// add to the checksum); each formation's goal, path and move; each unit that is not suspended, its goal and the
+        /// place it drives to; when units drive, who must avoid whom on the way there; then each such unit's drive (around
+        /// the obstacle it avoids, if any); the push apart of overlapping units; each unit's place; then the weapons of
+        /// armed units.
         /// </summary>
         private void StepEntities(Checksum checksum)
         {
