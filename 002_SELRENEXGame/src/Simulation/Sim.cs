@@ -44,7 +44,7 @@ namespace SELRENEX.Game.Simulation
         public CommanderManager CommanderManager { get; private set; }
 
         /// <summary>The frame being run or last run (RunFrame).</summary>
-        public SimFrameNumber CurrentFrame { get; private set; }
+        internal SimFrameNumber CurrentFrame { get; private set; }
 
         public SimSettings Settings { get; private set; }
 
@@ -80,18 +80,41 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
-        /// The commander's own copy of the named entity type, its units' type: its movement attributes take the buffs
-        /// that are added to the commander's units of that type (BuffedUnitMovementAttributes). Null for an unknown type.
+        /// The commander's own copy of the named entity type, its units' type: its unit and movement attributes take the
+        /// buffs that are added to the commander's units of that type (see BuffType). Null for an unknown type.
         /// </summary>
         internal EntityTypeAttributes GetCommanderEntityType(string typeName, CommanderID commanderID)
         {
             EntityTypeAttributes entityType = typeName == null ? null : EntityTypes.GetCommanderSpecificEntityType(typeName, commanderID.ID);
-            UnitMovementAttributes movement = entityType == null ? null : entityType.Get<UnitMovementAttributes>();
-            if (movement != null && !(movement is BuffedUnitMovementAttributes))
+            if (entityType != null && !(entityType.Get<UnitAttributes>() is BuffedUnitAttributes) && !(entityType.Get<UnitMovementAttributes>() is BuffedUnitMovementAttributes))
             {
-                entityType.Replace(movement, new BuffedUnitMovementAttributes(movement));
+                WrapBuffed(entityType);
             }
             return entityType;
+        }
+
+        /// <summary>
+        /// The type's unit and movement attributes (those it has) are replaced by buffed ones over them, which take the
+        /// buffs of BuffType from then on.
+        /// </summary>
+        internal static void WrapBuffed(EntityTypeAttributes entityType)
+        {
+            UnitAttributes unit = entityType.Get<UnitAttributes>();
+            UnitMovementAttributes movement = entityType.Get<UnitMovementAttributes>();
+            if (unit != null) entityType.Replace(unit, new BuffedUnitAttributes(unit));
+            if (movement != null) entityType.Replace(movement, new BuffedUnitMovementAttributes(movement));
+        }
+
+        /// <summary>Adds the set's unit buffs to the type's buffed unit and movement attributes (see WrapBuffed), or takes them off.</summary>
+        internal static void BuffType(EntityTypeAttributes entityType, AttributeBuffSet buffSet, bool add)
+        {
+            IEnumerable<AttributeBuff> buffs = buffSet.GetBuffs(Buff.Category.Unit);
+            BuffedUnitAttributes unit = entityType.Get<BuffedUnitAttributes>();
+            BuffedUnitMovementAttributes movement = entityType.Get<BuffedUnitMovementAttributes>();
+            if (unit != null && add) unit.AddBuffs(buffs);
+            else if (unit != null) unit.RemoveBuffs(buffs);
+            if (movement != null && add) movement.AddBuffs(buffs);
+            else if (movement != null) movement.RemoveBuffs(buffs);
         }
 
         /// <summary>
@@ -207,12 +230,25 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
-        /// The entity dies (UnitDestroyedEvent) and leaves the game; a unit whose type has WreckAttributes leaves its
-        /// wreck where it stood: a resource entity of its type, with the type's resource amount and wreck sections.
+        /// The entity dies (UnitDestroyedEvent): it takes the Death component, which records its killer and waits out the
+        /// on-death delay before the entity leaves the game (see StepDeath); an entity already dying is left alone.
         /// </summary>
-        public static void KillEntity(Entity entity, Entity killingEntity)
+        internal static void KillEntity(Entity entity, Entity killingEntity)
         {
+            if (entity.HasComponent(ComponentType.Death)) return;
             PostEvent(new SELRENEX.Game.Events.UnitDestroyedEvent(entity, killingEntity));
+            entity.AddComponent(ComponentType.Death, Death.Create(killingEntity, GetEntityCommanderID(killingEntity), UnitRemoveReason.Destroy, false));
+        }
+
+        /// <summary>
+        /// The dying entity's on-death delay counts down a tick; once it is over, the entity leaves the game, and a unit
+        /// whose type has WreckAttributes leaves its wreck where it stood: a resource entity of its type, with the type's
+        /// resource amount and wreck sections.
+        /// </summary>
+        private static void StepDeath(Entity entity, Death death)
+        {
+            death.OnDeathRemainingDelayMS -= Fixed64.IntValue(SimController.kSimTickPeriodS * Fixed64.FromInt(1000));
+            if (death.WaitingForOnDeathActivity) return;
             WreckAttributes wreckAttributes = entity.GetTypeAttributes<WreckAttributes>();
             Position position = entity.GetComponent<Position>(ComponentType.Position);
             if (wreckAttributes != null && position != null)
@@ -380,13 +416,21 @@ namespace SELRENEX.Game.Simulation
         }
 
         /// <summary>
-        /// Steps the entities a tick, in a fixed order: the timers (which add to the checksum); each formation's goal,
-        /// path and move; when units drive, who must avoid whom, then each unit that is not suspended, its goal and then
-        /// its drive (around the obstacle it avoids, if any); the push apart of overlapping units; each unit's place; then the weapons of armed units.
+        /// Steps the entities a tick, in a fixed order: the dying entities' on-death delay (StepDeath); the timers (which
+        /// add to the checksum); each formation's goal, path and move; each unit that is not suspended, its goal and the
+        /// place it drives to; when units drive, who must avoid whom on the way there; then each such unit's drive (around
+        /// the obstacle it avoids, if any); the push apart of overlapping units; each unit's place; then the weapons of
+        /// armed units.
         /// </summary>
         private void StepEntities(Checksum checksum)
         {
             List<Entity> entities = new List<Entity>(EntitySystem);
+            foreach (Entity entity in entities)
+            {
+                Death death = entity.GetComponent<Death>(ComponentType.Death);
+                if (death != null) StepDeath(entity, death);
+            }
+            entities = new List<Entity>(EntitySystem);
             foreach (Entity entity in entities)
             {
                 if (entity.HasComponent(ComponentType.Timer)) TimerProcessor.ProcessTimers(entity, checksum);
@@ -406,13 +450,17 @@ namespace SELRENEX.Game.Simulation
                 Maneuvering maneuvering = IsEntityDead(entity) || entity.HasComponent(ComponentType.Suspended) ? null : entity.GetComponent<Maneuvering>(ComponentType.Maneuvering);
                 if (maneuvering != null) moving.Add(maneuvering);
             }
+            foreach (Maneuvering maneuvering in moving)
+            {
+                EntityGoalsCollection goals = maneuvering.OwnerEntity.GetComponent<EntityGoalsCollection>(ComponentType.EntityGoalsCollection);
+                if (goals != null) goals.Update(maneuvering);
+                maneuvering.UpdateDestination();
+                maneuvering.BehaviorOutput.DriveToPosition = maneuvering.CurrentDestination;
+            }
             if (moving.Count > 0) AvoidanceProcessor.SetAvoidanceState();
             foreach (Maneuvering maneuvering in moving)
             {
-                Entity entity = maneuvering.OwnerEntity;
-                EntityGoalsCollection goals = entity.GetComponent<EntityGoalsCollection>(ComponentType.EntityGoalsCollection);
-                if (goals != null) goals.Update(maneuvering);
-                if (entity.HasComponent(ComponentType.Avoidance)) AvoidanceProcessor.UpdateAvoidance(entity);
+                if (maneuvering.OwnerEntity.HasComponent(ComponentType.Avoidance)) AvoidanceProcessor.UpdateAvoidance(maneuvering.OwnerEntity);
                 else ManeuverUpdater.Update(maneuvering);
             }
             foreach (Maneuvering maneuvering in moving)
