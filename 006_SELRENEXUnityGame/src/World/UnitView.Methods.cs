@@ -91,8 +91,7 @@ namespace SELRENEX.Unity.Game.World
         private void OnSimDockingUnitOperationEvent( DockingUnitOperationEvent ev ) { if( IsMine( ev.DockingEntity ) ) OnDockingUnitOperationEvent( ev ); }
         private void OnSimPowerShuntEvent( PowerShuntEvent ev ) { if( IsMine( ev.Entity ) ) OnPowerShuntEvent( ev ); }
         private void OnSimRelicEvent( RelicEvent ev ) { if( IsMine( ev.TriggeringEntity ) || IsMine( ev.TransferredFromEntity ) ) OnRelicEvent( ev ); }
-        // The simulation takes a destroyed unit out of its store as it posts the event, so its entity is no longer valid here.
-        private void OnSimUnitDestroyedEvent( UnitDestroyedEvent ev ) { if( ev.DestroyedEntity != SELRENEX.Core.ComponentModel.Entity.None && ev.DestroyedEntity == EntityID ) TriggerUnitDestruction( false ); }
+        private void OnSimUnitDestroyedEvent( UnitDestroyedEvent ev ) { if( IsMine( ev.DestroyedEntity ) ) TriggerUnitDestruction( false ); }
         // A producer shows its production effects from the start of a unit's production until it is complete or cancelled.
         private void OnSimProductionEvent( ProductionEvent ev )
         {
