@@ -25,6 +25,9 @@ namespace SELRENEX.Game.Data
         public CommanderData Commander;
         public GameModeSettingsData GameModeSettings;
         public GlobalFormationData GlobalFormation;
+        public AbilityData Ability;
+        public ResourceData Resource;
+        public UnitHangarData UnitHangar;
 
         /// <summary>The entity types of the data file, each holding the attributes that it names.</summary>
         public static List<EntityTypeAttributes> Read(string json)
@@ -315,7 +318,40 @@ namespace SELRENEX.Game.Data
         public FormationPatternType FormationPattern6 { get; set; }
     }
 
-    /// <summary>The data of who directs a commander, as the entity types' data file holds it.</summary>
+    /// <summary>The data of an ability, as the entity types' data file holds it.</summary>
+    public sealed class AbilityData : AbilityAttributes
+    {
+        public string Name { get; set; }
+        public int Resource1Cost { get; set; }
+        public int Resource2Cost { get; set; }
+        public string AbilityType { get; set; }
+        public ProduceUnitAttributes ProduceUnit { get; set; }
+        public UseWeaponAttributes UseWeapon { get; set; }
+        public ChainCastingAttributes ChainCasting { get; set; }
+        public Fixed64 Cooldown { get; set; }
+        public AbilityTargetingType TargetingType { get; set; }
+    }
+
+    /// <summary>The data of a resource (a wreck's, for the unit type that leaves one), as the entity types' data file holds it.</summary>
+    public sealed class ResourceData : ResourceAttributes
+    {
+        public ResourceType ResourceType { get; set; }
+        public int StartingAmount { get; set; }
+        public int MaxHarvesters { get; set; }
+    }
+
+    /// <summary>The data of a hangar, as the entity types' data file holds it.</summary>
+    public sealed class UnitHangarData : UnitHangarAttributes
+    {
+        public HangarBay[] HangarBays { get; set; } = new HangarBay[0];
+        public UnitDockingTrigger[] UnitDockingTriggers { get; set; } = new UnitDockingTrigger[0];
+        public HangarDockingTrigger[] HangarDockingTriggers { get; set; } = new HangarDockingTrigger[0];
+        public HangarDockingBoneResetTrigger[] BoneResetTriggers { get; set; } = new HangarDockingBoneResetTrigger[0];
+        public Fixed64 AlignmentTime { get; set; }
+        public Fixed64 ApproachTime { get; set; }
+    }
+
+    /// <summary>Who directs a commander, as the session makes it from its settings.</summary>
     public sealed class CommanderDirectorData : CommanderDirectorAttributes
     {
         public NetworkPlayerID PlayerID { get; set; }

@@ -105,8 +105,10 @@ namespace SELRENEX.Tests
 
             new uRemoveUnitAction().In(new[] { cruiser }, UnitRemoveReason.Destroy);
             for (int i = 0; i < 8 * 5; i++) EngineLoop.Frame(ShipbreakersMain.kSimTickPeriodS);
-            // the death sequence has run to its end: the wreck lies still
+            // the death sequence has run to its end: the wreck lies still, and the simulation's wreck holds its type's resource
             Assert.True(body.isKinematic);
+            Resource wreck = Sim.Instance.EntitySystem.Single(entity => entity.HasComponent(ComponentType.Wreck)).GetComponent<Resource>(ComponentType.Resource);
+            Assert.Equal(300, wreck.RemainingAmount);
         }
     }
 }
