@@ -52,12 +52,6 @@ namespace SELRENEX.Unity.Game
             public override void Reset() { }
         }
 
-        private sealed class Director : CommanderDirectorAttributes
-        {
-            public NetworkPlayerID PlayerID { get; set; }
-            public PlayerType PlayerType { get; set; }
-        }
-
         private Sim mSim;
         private SimStateFrameManager mFrameManager;
         private CommandRouter mRouter;
@@ -84,7 +78,7 @@ namespace SELRENEX.Unity.Game
             foreach (CommanderSettings commanderSettings in settings.Commanders)
             {
                 bool human = commanderSettings.PlayerType == PlayerType.Human;
-                Director director = new Director { PlayerType = commanderSettings.PlayerType, PlayerID = human ? localPlayer : NetworkPlayerID.Invalid };
+                CommanderDirectorData director = new CommanderDirectorData { PlayerType = commanderSettings.PlayerType, PlayerID = human ? localPlayer : NetworkPlayerID.Invalid };
                 Commander commander = new Commander(new CommanderID(commanderSettings.ID), new TeamID(commanderSettings.Team), commanderSettings.Name, director);
                 commander.CommanderAttributes = Sim.GetEntityTypeAttributes<CommanderAttributes>(commanderSettings.CommanderType);
                 commanders.AddCommander(commander, null);
