@@ -73,7 +73,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>
         /// Raised as a game session starts, before its start event reaches the scripts: the scripting bridge starts
-        /// the scripts' session.
+        /// the scripts' session. The bridge (007 uScriptManager) subscribes when its instance is first made, so this
+        /// assumes that something made it before the session starts (the graphs' event nodes do, in their Start).
         /// </summary>
         public static event System.Action SessionStarting;
 
