@@ -8,8 +8,9 @@ namespace SELRENEX.Unity.Game
     public static class BargeUtilities
     {
         /// <summary>
-        /// Gives each public set or list field of the system that is still null an empty collection, and each
-        /// system field the system of that type in its world (an existing one for an abstract type).
+        /// Gives each public set or list field of the system that is still null an empty collection, each query
+        /// field its query made from the field of the same name ending in Desc, and each system field the system of
+        /// that type in its world (an existing one for an abstract type).
         /// </summary>
         public static void VerifyInitialization(ComponentSystemBase owner)
         {
@@ -20,6 +21,8 @@ namespace SELRENEX.Unity.Game
                 System.Type type = field.FieldType;
                 if (typeof(ComponentSystemBase).IsAssignableFrom(type))
                     field.SetValue(owner, type.IsAbstract ? owner.World.GetExistingSystem(type) : owner.World.GetOrCreateSystem(type));
+                else if (type == typeof(EntityQuery) && owner.GetType().GetField(field.Name + "Desc")?.GetValue(owner) is EntityQueryDesc desc)
+                    field.SetValue(owner, owner.GetEntityQuery(desc));
                 else if (type.IsGenericType && (type.GetGenericTypeDefinition() == typeof(HashSet<>) || type.GetGenericTypeDefinition() == typeof(List<>)))
                     field.SetValue(owner, System.Activator.CreateInstance(type));
             }

@@ -76,7 +76,8 @@ namespace SELRENEX.Unity.Game
 
         public override void OnCreate()
         {
-
+            // the camera's dust view comes with a level's scene; until then there is nothing to update
+            RequireSingletonForUpdate<Dust>();
         }
 
         public float LowPassFilter(float current, float target, float weight)

@@ -32,7 +32,8 @@ namespace SELRENEX.Unity.Game
 
         public override void OnCreate()
         {
-
+            // the camera's fog view comes with a level's scene; until then there is nothing to update
+            RequireSingletonForUpdate<Fog>();
         }
 
         public float4 LowPassFilter(float4 current, float4 target, float weight)

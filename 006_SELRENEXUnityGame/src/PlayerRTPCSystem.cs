@@ -18,6 +18,8 @@ namespace SELRENEX.Unity.Game
 			// The parameter IDs are hashed once here and shared through static fields.
 			sAudioParameterDistanceToBreach = WwiseShortID.Create("rtpc_selrenex_breach_3d_pos");
 			sAudioParameterGlobalIntensity = WwiseShortID.Create("gfx_global_intensity");
+			// the local player comes with a level; until then there is nothing to update
+			RequireSingletonForUpdate<LocalPlayer>();
 		}
 
 		/// <summary>

@@ -69,6 +69,9 @@ namespace EngineHost
             foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
                 if (field.FieldType.FullName == "Carbon.Core.Services.ServiceContext")
                     Console.WriteLine("Host: " + field.Name + ": " + (field.IsStatic || script != null ? field.GetValue(field.IsStatic ? null : script) ?? "null" : "null"));
+            // the systems that the engine's default world brought up
+            Unity.Entities.World world = Unity.Entities.World.DefaultGameObjectInjectionWorld;
+            if (world != null) Console.WriteLine("Host: " + world.Systems.Count + " system(s) in the default world: " + string.Join(", ", System.Linq.Enumerable.Select(world.Systems, s => s.GetType().Name)));
             Console.WriteLine("Host: " + (frame - 1) + " frame(s) ran" + (EngineLoop.QuitRequested ? ", the game asked to quit" : "") +
                 ", " + exceptions + " exception(s); " + type.Name + (script is UnityEngine.Object && (UnityEngine.Object)script == null ? " was destroyed" : " is alive"));
             return exceptions == 0 ? 0 : 1;

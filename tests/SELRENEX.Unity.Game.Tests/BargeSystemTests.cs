@@ -39,6 +39,8 @@ namespace SELRENEX.Unity.Game.Tests
                 drumObject.AddComponent<PartComponent>();
                 Entity drumEntity = entityManager.CreateEntity(typeof(Respawner));
                 Entity target = entityManager.CreateEntity();
+                // the system's query: the salvage event with the barge quadrant's indicator
+                entityManager.AddComponentObject(target, indicatorObject.GetComponent<BargeQuadrantIndicatorReference>());
                 entityManager.AddComponentData(target, new SalvageEvent { SalvageEntries = new[] { new SalvageEvent.Entry { SalvageEntity = partEntity, SalvageReferenceCache = partObject }, new SalvageEvent.Entry { SalvageEntity = drumEntity, SalvageReferenceCache = drumObject } } });
                 SharedStatePlayerProspector.CurrentFrameSpotter = new SpotterFrame { CurrentHoverTarget = target };
 

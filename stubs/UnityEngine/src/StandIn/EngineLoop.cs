@@ -86,8 +86,8 @@ namespace UnityEngine.StandIn
         /// ScriptableObject is created; any other script is attached.</summary>
         public static object Create(Type type, GameObject host)
         {
-            // the engine makes its default world before any script wakes, so a script's Awake finds it
-            if (Unity.Entities.World.DefaultGameObjectInjectionWorld == null) Unity.Entities.World.DefaultGameObjectInjectionWorld = new Unity.Entities.World("Default World");
+            // the engine makes its default world, with the game's systems, before any script wakes, so a script's Awake finds it
+            if (Unity.Entities.World.DefaultGameObjectInjectionWorld == null) Unity.Entities.DefaultWorldInitialization.Initialize("Default World");
             if (typeof(Component).IsAssignableFrom(type))
             {
                 // the engine gives a scene's script its serialized field values before Awake; here they come from

@@ -87,11 +87,16 @@ namespace Unity.Entities
             ComponentSystemBase s = (ComponentSystemBase)Activator.CreateInstance(type, true);
             return AddSystem(s);
         }
-        public T AddSystem<T>(T system) where T : ComponentSystemBase
+        public T AddSystem<T>(T system) where T : ComponentSystemBase { return InitSystem(Register(system)); }
+        T Register<T>(T system) where T : ComponentSystemBase
         {
             m_Systems[system.GetType()] = system;
             m_Order.Add(system);
             system.World = this;
+            return system;
+        }
+        T InitSystem<T>(T system) where T : ComponentSystemBase
+        {
             system.OnCreate();
             if (!IsRootGroup(system.GetType()))
             {
@@ -106,6 +111,22 @@ namespace Unity.Entities
                 }
             }
             return system;
+        }
+        /// <summary>As the engine makes its default world: all the systems are made first, then each one's OnCreate
+        /// runs (so it finds the others), and one whose OnCreate throws is logged and left out.</summary>
+        internal void CreateSystems(List<Type> types)
+        {
+            List<ComponentSystemBase> made = new List<ComponentSystemBase>();
+            foreach (Type t in types)
+            {
+                try { if (!m_Systems.ContainsKey(t)) made.Add(Register((ComponentSystemBase)Activator.CreateInstance(t, true))); }
+                catch (Exception e) { UnityEngine.Debug.LogException(e); }
+            }
+            foreach (ComponentSystemBase s in made)
+            {
+                try { InitSystem(s); }
+                catch (Exception e) { m_Order.Remove(s); m_Systems.Remove(s.GetType()); UnityEngine.Debug.LogException(e); }
+            }
         }
         static bool IsRootGroup(Type t) { return t == typeof(InitializationSystemGroup) || t == typeof(SimulationSystemGroup) || t == typeof(PresentationSystemGroup); }
 
@@ -139,7 +160,8 @@ namespace Unity.Entities
 
         public void Dispose()
         {
-            foreach (ComponentSystemBase s in m_Order.ToArray()) s.Destroy();
+            // as the engine does, a system that throws as it is destroyed is logged and the others still go
+            foreach (ComponentSystemBase s in m_Order.ToArray()) { try { s.Destroy(); } catch (Exception e) { UnityEngine.Debug.LogException(e); } }
             m_Order.Clear(); m_Systems.Clear();
             IsCreated = false;
             lock (s_All) s_All.Remove(this);
@@ -148,6 +170,29 @@ namespace Unity.Entities
 
         public static void DisposeAllWorlds() { World[] all; lock (s_All) all = s_All.ToArray(); foreach (World w in all) w.Dispose(); }
         public override string ToString() { return Name; }
+    }
+
+    /// <summary>The engine's making of its default world: every system type of the loaded assemblies that is not
+    /// abstract nor marked DisableAutoCreation (on itself or its assembly) is created in it and joins the groups its
+    /// UpdateInGroup attributes name, each group ordered by the systems' UpdateBefore/UpdateAfter.</summary>
+    public static class DefaultWorldInitialization
+    {
+        public static World Initialize(string defaultWorldName, bool editorWorld = false)
+        {
+            World world = new World(defaultWorldName);
+            World.DefaultGameObjectInjectionWorld = world;
+            List<Type> systems = new List<Type>();
+            foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                if (a.IsDynamic || a.GetCustomAttribute<DisableAutoCreationAttribute>() != null) continue;
+                Type[] types;
+                try { types = a.GetTypes(); } catch (ReflectionTypeLoadException e) { types = Array.FindAll(e.Types, t => t != null); }
+                systems.AddRange(Array.FindAll(types, t => typeof(ComponentSystemBase).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters && t.GetCustomAttribute<DisableAutoCreationAttribute>(false) == null));
+            }
+            world.CreateSystems(systems);
+            foreach (ComponentSystemBase s in world.Systems) { ComponentSystemGroup g = s as ComponentSystemGroup; if (g != null) g.SortSystems(); }
+            return world;
+        }
     }
 
     public abstract class ComponentSystemBase
