@@ -6,8 +6,8 @@ namespace SELRENEX.Unity.Game
 {
 	/// <summary>
 	/// Takes each entity marked salvaged once: works out what it was worth, keeps that as its processed
-	/// or destroyed salvage info, and takes its Salvageable value off so the ship's value no longer
-	/// counts it.
+	/// or destroyed salvage info, raises the SalvageableChangedEvent of it, and takes its Salvageable value
+	/// off so the ship's value no longer counts it.
 	/// </summary>
 	[UpdateInGroup(typeof(SimulationSystemGroup))]
 	public class SalvageableSystem : ComponentSystem
@@ -95,6 +95,15 @@ namespace SELRENEX.Unity.Game
 						mDestroyedSalvageables[entity] = info;
 					else
 						mProcessedSalvageables[entity] = info;
+
+					// the listeners (objectives, goals, the shift's XP, the HUD) hear of it with the object's info and mass
+					ObjectInfoAsset objectInfo = EntityManager.HasComponent<ObjectIdentifier>(entity) ? System.Array.Find(UnityEngine.Resources.FindObjectsOfTypeAll<ObjectInfoAsset>(), a => a.ID.Equals(EntityManager.GetComponentData<ObjectIdentifier>(entity).ObjectID)) : null;
+					float mass = EntityManager.HasComponent<MassComponent>(entity) ? EntityManager.GetComponentData<MassComponent>(entity).Value : objectInfo != null ? objectInfo.objectMass : 0f;
+					string name = objectInfo?.m_Data.m_ObjectName;
+					List<CategoryAsset> categories = objectInfo?.m_Data.m_Categories != null ? new List<CategoryAsset>(objectInfo.m_Data.m_Categories) : null;
+					Services.Events.RaiseEvent(info.m_IsDestroyedBySalvage
+						? SalvageableChangedEvent.DestroyObject(entity, info, mass, name, categories, info.m_Scrapped, info.m_SalvagedBy, PostUpdateCommands)
+						: SalvageableChangedEvent.ProcessObject(entity, info, mass, name, categories, info.m_IsSellOff, info.m_SalvagedBy, PostUpdateCommands));
 
 					PostUpdateCommands.RemoveComponent<Salvageable>(entity);
 				}
