@@ -70,8 +70,8 @@ namespace SELRENEX.Unity.Game
         }
         public Status GameStatus => IsPlaying ? Status.InGame : Status.NotInGame;
 
-        /// <summary>Whether the game stands in its pause state.</summary>
-        public bool IsPaused() => GameSession.CurrentGameState == GameSession.GameState.Paused;
+        /// <summary>Whether the game stands in its pause state, or the session's pause is on (the session keeps its state while paused).</summary>
+        public bool IsPaused() => GameSession.CurrentGameState == GameSession.GameState.Paused || Carbon.Core.GameSession.Processors.Get<Bootstrap.IPauseStateProcessor>()?.IsPaused() == true;
     
         /// <summary>The player index of each player input id.</summary>
         public readonly System.Collections.Generic.Dictionary<int, int> mPlayerInputIndexMap = new System.Collections.Generic.Dictionary<int, int>();

@@ -19,7 +19,8 @@ namespace SELRENEX.Unity.Game.Bootstrap
         /// <summary>False when the session is in that state already; true when the change is queued.</summary>
         public bool ChangeGameState(GameSession.GameState newState)
         {
-            GameSession.GameState current = GameSession.CurrentGameState;
+            // the session's state stays as it was while paused, so a pause is known by the pause processor
+            GameSession.GameState current = Carbon.Core.GameSession.Processors.Get<IPauseStateProcessor>()?.IsPaused() == true ? GameSession.GameState.Paused : GameSession.CurrentGameState;
             if (newState == current)
                 return false;
 
