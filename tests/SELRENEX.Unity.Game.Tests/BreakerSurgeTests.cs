@@ -13,7 +13,7 @@ namespace SELRENEX.Unity.Game.Tests
             GameSettings.Current.MaxBreakerResistanceChance = 2f; // every trip roll succeeds
             try
             {
-                using (var engine = new EngineWorld())
+                using (var engine = new EngineWorld(true))
                 {
                     EntityManager em = engine.EntityManager;
                     var breakerObject = new GameObject("Breaker");
@@ -31,8 +31,8 @@ namespace SELRENEX.Unity.Game.Tests
                     generator.mEbc.mEntity = em.CreateEntity();
                     em.AddComponentData(generator.mEbc.mEntity, new PowerGeneratorComponent { PowerRtpcValue = 0.8f, ClampedTrainedRtpcMultiplier = 2f });
 
-                    var breakers = engine.World.GetOrCreateSystem<BreakerSystem>();
-                    var generators = engine.World.GetOrCreateSystem<PowerGeneratorSystem>();
+                    var breakers = engine.World.GetExistingSystem<BreakerSystem>();
+                    var generators = engine.World.GetExistingSystem<PowerGeneratorSystem>();
                     breakers.mBreakerUpdateBuffer.Add((neighbour, 1));
                     generators.mGeneratorRtpcBuffer.Add((generator, 1f));
 

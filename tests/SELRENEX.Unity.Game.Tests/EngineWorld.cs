@@ -17,10 +17,11 @@ namespace SELRENEX.Unity.Game.Tests
     {
         public readonly World World;
 
-        public EngineWorld()
+        /// <param name="gameSystems">Whether the world is the engine's default world, made with the game's systems as the program makes it.</param>
+        public EngineWorld(bool gameSystems = false)
         {
             EngineLoop.Reset();
-            World = new World("test");
+            World = gameSystems ? DefaultWorldInitialization.Initialize("Default World") : new World("test");
             World.DefaultGameObjectInjectionWorld = World;
         }
 
