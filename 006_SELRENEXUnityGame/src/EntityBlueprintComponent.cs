@@ -57,6 +57,20 @@ namespace SELRENEX.Unity.Game
 
 		public Entity Entity => mEntity;
 
+		/// <summary>
+		/// A blueprint set to initialize itself makes its entity from its asset in the default world as it wakes,
+		/// so the scripts beside it (StructureGroup.Awake) find it spawned, or hear of it through OnInitialized.
+		/// </summary>
+		public void Awake()
+		{
+			if (!m_AutoInitialize || m_BlueprintAsset == null || mInitialized)
+				return;
+			EntityManager entityManager = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
+			m_BlueprintAsset.TryCreateEntityFromBlueprint(entityManager, gameObject, out Entity entity);
+			mInitialized = true;
+			TryApply(entityManager, entity);
+		}
+
 		public EntityManager EntityManager => mEntityManager;
 
 		/// <summary>
@@ -227,6 +241,7 @@ namespace SELRENEX.Unity.Game
 
 		public static void RaiseEntityBlueprintInitialized(EntityBlueprintComponent ebc)
 		{
+			ebc.OnInitialized?.Invoke(ebc);
 			OnEntityBlueprintInitialized?.Invoke(ebc);
 			Services.Events.Fire(EntityBlueprintComponentInitializedEvent.GetEvent(ebc));
 		}

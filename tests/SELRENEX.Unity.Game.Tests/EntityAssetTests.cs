@@ -22,6 +22,30 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void ASceneBlueprintSetToInitializeMakesItsEntityFromItsAssetAsItWakes()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var causer = ScriptableObject.CreateInstance<HauntingCauserComponentAsset>();
+                causer.m_HauntingAmount = 0.4f;
+                var blueprint = ScriptableObject.CreateInstance<EntityBlueprintAsset>();
+                blueprint.m_ComponentDataAssets = new EntityComponentDataAssetBase[] { causer };
+                var locker = new GameObject("Haunted locker");
+                locker.SetActive(false);
+                var ebc = locker.AddComponent<EntityBlueprintComponent>();
+                ebc.m_AutoInitialize = true;
+                ebc.m_BlueprintAsset = blueprint;
+                EntityBlueprintComponent heard = null;
+                ebc.OnInitialized += initialized => heard = initialized;
+
+                locker.SetActive(true);
+
+                Assert.Same(ebc, heard);
+                Assert.Equal(0.4f, engine.EntityManager.GetComponentData<HauntingCauser>(ebc.Entity).HauntingAmount);
+            }
+        }
+
+        [Fact]
         public void ARandomizedHauntingThresholdStaysWithinItsDeviationAndKeepsTheActionIntervals()
         {
             using (var engine = new EngineWorld())
