@@ -174,10 +174,10 @@ namespace Unity.Entities
 
     /// <summary>The engine's making of its default world: every system type of the loaded assemblies that is not
     /// abstract nor marked DisableAutoCreation (on itself or its assembly) is created in it and joins the groups its
-    /// UpdateInGroup attributes name, each group ordered by the systems' UpdateBefore/UpdateAfter.</summary>
+    /// UpdateInGroup attributes name (a group orders its systems by their UpdateBefore/UpdateAfter as it updates).</summary>
     public static class DefaultWorldInitialization
     {
-        public static World Initialize(string defaultWorldName, bool editorWorld = false)
+        public static World Initialize(string defaultWorldName)
         {
             World world = new World(defaultWorldName);
             World.DefaultGameObjectInjectionWorld = world;
@@ -190,7 +190,6 @@ namespace Unity.Entities
                 systems.AddRange(Array.FindAll(types, t => typeof(ComponentSystemBase).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters && t.GetCustomAttribute<DisableAutoCreationAttribute>(false) == null));
             }
             world.CreateSystems(systems);
-            foreach (ComponentSystemBase s in world.Systems) { ComponentSystemGroup g = s as ComponentSystemGroup; if (g != null) g.SortSystems(); }
             return world;
         }
     }
