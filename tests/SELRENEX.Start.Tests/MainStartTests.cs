@@ -5,7 +5,6 @@ using Carbon.Persistence;
 using SELRENEX.Unity.Game;
 using UnityEngine;
 using UnityEngine.StandIn;
-using GameSession = SELRENEX.Unity.Game.GameSession;
 using Xunit;
 
 namespace SELRENEX.Start.Tests
@@ -42,35 +41,6 @@ namespace SELRENEX.Start.Tests
                 Assert.True(profile.TryLoad(0, out byte[] read));
                 Assert.Equal(save, read);
                 Directory.Delete(Path.GetDirectoryName(((Carbon.IO.PersistentStorage.Unity.UnityPersistentStorageService)main.mCoreServices.Get<IPersistentStorageService>()).GetFilePath(main.MainSettings.SaveLoadSettings.GameDataLocation, "x")), true);
-            }
-            finally
-            {
-                EngineLoop.Reset();
-            }
-        }
-
-        [Fact]
-        public void APausedSessionResumesWhenTheGameGoesBackToGameplay()
-        {
-            EngineLoop.Reset();
-            Application.dataPath = GameDataFolder();
-            try
-            {
-                Main main = (Main)EngineLoop.Create(typeof(Main), new GameObject("Game"));
-                EngineLoop.Frame(1f / 60f);
-                main.CreateSession(GameSession.SessionType.Career);
-                main.StartSession();
-
-                GameSession.GoToState(GameSession.GameState.Paused);
-                EngineLoop.Frame(1f / 60f);
-                Assert.Equal(0f, Time.timeScale);
-                Assert.True(GameManager.Instance.IsPaused());
-
-                GameSession.GoToState(GameSession.GameState.Gameplay);
-                EngineLoop.Frame(1f / 60f);
-                Assert.Equal(1f, Time.timeScale);
-                Assert.False(GameManager.Instance.IsPaused());
-                Assert.Equal(GameSession.GameState.Paused, GameSession.PrevGameState);
             }
             finally
             {

@@ -4,18 +4,48 @@ using Unity.Entities;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.StandIn;
+using GameSession = SELRENEX.Unity.Game.GameSession;
 using Xunit;
 
 namespace SELRENEX.Start.Tests
 {
-    // The level's systems as the engine makes them in its default world when Main starts, working on what a
-    // level's scene holds.
+    // A level's jobs after Main's start: its session, and its systems as the engine makes them in its default
+    // world, working on what a level's scene holds.
     [Collection("Engine")]
-    public class LevelSystemsTests
+    public class LevelTests
     {
         static string GameDataFolder([System.Runtime.CompilerServices.CallerFilePath] string here = "")
         {
             return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", "006_SELRENEXUnityGame"));
+        }
+
+        [Fact]
+        public void APausedSessionResumesWhenTheGameGoesBackToGameplay()
+        {
+            EngineLoop.Reset();
+            Application.dataPath = GameDataFolder();
+            try
+            {
+                Main main = (Main)EngineLoop.Create(typeof(Main), new GameObject("Game"));
+                EngineLoop.Frame(1f / 60f);
+                main.CreateSession(GameSession.SessionType.Career);
+                main.StartSession();
+
+                GameSession.GoToState(GameSession.GameState.Paused);
+                EngineLoop.Frame(1f / 60f);
+                Assert.Equal(0f, Time.timeScale);
+                Assert.True(GameManager.Instance.IsPaused());
+
+                GameSession.GoToState(GameSession.GameState.Gameplay);
+                EngineLoop.Frame(1f / 60f);
+                Assert.Equal(1f, Time.timeScale);
+                Assert.False(GameManager.Instance.IsPaused());
+                Assert.Equal(GameSession.GameState.Paused, GameSession.PrevGameState);
+            }
+            finally
+            {
+                EngineLoop.Reset();
+            }
         }
 
         [Fact]
