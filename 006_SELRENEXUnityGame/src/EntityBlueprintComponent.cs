@@ -58,10 +58,10 @@ namespace SELRENEX.Unity.Game
 		public Entity Entity => mEntity;
 
 		/// <summary>
-		/// A blueprint set to initialize itself makes its entity from its asset in the default world as it wakes,
-		/// so the scripts beside it (StructureGroup.Awake) find it spawned, or hear of it through OnInitialized.
+		/// A blueprint set to initialize itself makes its entity from its asset in the default world as it starts,
+		/// after the scripts beside it (StructureGroup, BakedDecalProjector) woke and listen to OnInitialized.
 		/// </summary>
-		public void Awake()
+		public void Start()
 		{
 			if (!m_AutoInitialize || m_BlueprintAsset == null || mInitialized)
 				return;

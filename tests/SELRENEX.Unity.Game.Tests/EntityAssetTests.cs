@@ -22,7 +22,7 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
-        public void ASceneBlueprintSetToInitializeMakesItsEntityFromItsAssetAsItWakes()
+        public void ASceneBlueprintSetToInitializeMakesItsEntityFromItsAssetAsItStarts()
         {
             using (var engine = new EngineWorld())
             {
@@ -39,6 +39,7 @@ namespace SELRENEX.Unity.Game.Tests
                 ebc.OnInitialized += initialized => heard = initialized;
 
                 locker.SetActive(true);
+                engine.Frames(1);
 
                 Assert.Same(ebc, heard);
                 Assert.Equal(0.4f, engine.EntityManager.GetComponentData<HauntingCauser>(ebc.Entity).HauntingAmount);
