@@ -21,8 +21,7 @@ namespace SELRENEX.Unity.Game.Tests
         public EngineWorld(bool gameSystems = false)
         {
             EngineLoop.Reset();
-            World = gameSystems ? DefaultWorldInitialization.Initialize("Default World") : new World("test");
-            World.DefaultGameObjectInjectionWorld = World;
+            World = gameSystems ? DefaultWorldInitialization.Initialize("Default World") : World.DefaultGameObjectInjectionWorld = new World("test");
         }
 
         public EntityManager EntityManager => World.EntityManager;
