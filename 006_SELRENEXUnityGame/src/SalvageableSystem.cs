@@ -97,7 +97,7 @@ namespace SELRENEX.Unity.Game
 						mProcessedSalvageables[entity] = info;
 
 					// the listeners (objectives, goals, the shift's XP, the HUD) hear of it with the object's info and mass
-					ObjectInfoAsset objectInfo = EntityManager.HasComponent<ObjectIdentifier>(entity) ? System.Array.Find(UnityEngine.Resources.FindObjectsOfTypeAll<ObjectInfoAsset>(), a => a.ID.Equals(EntityManager.GetComponentData<ObjectIdentifier>(entity).ObjectID)) : null;
+					ObjectInfoAsset objectInfo = EntityManager.HasComponent<ObjectIdentifier>(entity) ? Carbon.Core.Loading.AssetLoader.GetAsset(EntityManager.GetComponentData<ObjectIdentifier>(entity).ObjectID) : null;
 					float mass = EntityManager.HasComponent<MassComponent>(entity) ? EntityManager.GetComponentData<MassComponent>(entity).Value : objectInfo != null ? objectInfo.objectMass : 0f;
 					string name = objectInfo?.m_Data.m_ObjectName;
 					List<CategoryAsset> categories = objectInfo?.m_Data.m_Categories != null ? new List<CategoryAsset>(objectInfo.m_Data.m_Categories) : null;
