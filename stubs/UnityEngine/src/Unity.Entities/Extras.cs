@@ -107,6 +107,7 @@ namespace Unity.Entities
     }
 
     public interface IConvertGameObjectToEntity { void Convert(Entity entity, EntityManager dstManager, GameObjectConversionSystem conversionSystem); }
+    [DisableAutoCreation]
     public class GameObjectConversionSystem : ComponentSystem
     {
         public override void OnUpdate() { }

@@ -106,7 +106,7 @@ namespace Unity.Entities
                 if (groupTypes.Count == 0) groupTypes.Add(typeof(SimulationSystemGroup));
                 foreach (Type groupType in groupTypes)
                 {
-                    ComponentSystemGroup group = GetOrCreateSystem(groupType) as ComponentSystemGroup;
+                    ComponentSystemGroup group = (groupType.IsDefined(typeof(DisableAutoCreationAttribute), false) ? GetExistingSystem(groupType) : GetOrCreateSystem(groupType)) as ComponentSystemGroup;
                     if (group != null && group != (object)system) group.AddSystemToUpdateList(system);
                 }
             }
@@ -339,8 +339,8 @@ namespace Unity.Entities
         }
         public void RemoveSystemFromUpdateList(ComponentSystemBase sys) { m_Systems.Remove(sys); }
 
-        /// <summary>Orders the group's systems by their UpdateBefore and UpdateAfter attributes, keeping the order in
-        /// which they were added where those say nothing.</summary>
+        /// <summary>Orders the group's systems: the OrderFirst ones, the others, then the OrderLast ones, each by their
+        /// UpdateBefore and UpdateAfter attributes.</summary>
         public void SortSystems()
         {
             List<ComponentSystemBase> left = new List<ComponentSystemBase>(m_Systems), sorted = new List<ComponentSystemBase>();
