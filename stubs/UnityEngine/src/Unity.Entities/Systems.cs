@@ -220,13 +220,14 @@ namespace Unity.Entities
             OnDestroy();
         }
 
-        /// <summary>The engine's rule: a system runs when each query it requires has entities; without required
-        /// queries, when any query it made has entities, or always when it made none or is marked AlwaysUpdateSystem.</summary>
+        /// <summary>The engine's rule: a system marked AlwaysUpdateSystem always runs; another runs when each query it
+        /// requires has entities; without required queries, when any query it made has entities, or always when it made none.</summary>
         public bool ShouldRunSystem()
         {
             if (!Enabled || World == null || !World.IsCreated) return false;
+            if (GetType().GetCustomAttribute<AlwaysUpdateSystemAttribute>(true) != null) return true;
             if (m_Required.Count > 0) return m_Required.TrueForAll(q => !q.IsEmpty);
-            if (m_Queries.Count == 0 || GetType().GetCustomAttribute<AlwaysUpdateSystemAttribute>(true) != null) return true;
+            if (m_Queries.Count == 0) return true;
             return m_Queries.Exists(q => !q.IsEmpty);
         }
 
