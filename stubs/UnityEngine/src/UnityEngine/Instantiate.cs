@@ -25,8 +25,8 @@ namespace UnityEngine
                     if (!engine && (f.IsNotSerialized || !f.IsPublic && f.GetCustomAttribute<SerializeField>() == null)) continue;
                     object v = f.GetValue(from);
                     // An engine component's event starts without the listeners added to the original at run time,
-                    // and its arrays (a line's points ...) are the copy's own.
-                    f.SetValue(to, engine ? (v is Events.UnityEventBase ? Activator.CreateInstance(v.GetType(), true) : v is Array ? ((Array)v).Clone() : Remap(v, map)) : Value(v, f.FieldType, map, 0));
+                    // and its arrays and lists (a line's points ...) are the copy's own.
+                    f.SetValue(to, engine ? (v is Events.UnityEventBase ? Activator.CreateInstance(v.GetType(), true) : v is Array ? ((Array)v).Clone() : v is IList ? Activator.CreateInstance(v.GetType(), v) : Remap(v, map)) : Value(v, f.FieldType, map, 0));
                 }
             }
         }
