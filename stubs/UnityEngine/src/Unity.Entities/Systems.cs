@@ -106,7 +106,7 @@ namespace Unity.Entities
                 if (groupTypes.Count == 0) groupTypes.Add(typeof(SimulationSystemGroup));
                 foreach (Type groupType in groupTypes)
                 {
-                    ComponentSystemGroup group = GetOrCreateSystem(groupType) as ComponentSystemGroup;
+                    ComponentSystemGroup group = (groupType.IsDefined(typeof(DisableAutoCreationAttribute), false) ? GetExistingSystem(groupType) : GetOrCreateSystem(groupType)) as ComponentSystemGroup;
                     if (group != null && group != (object)system) group.AddSystemToUpdateList(system);
                 }
             }
@@ -220,13 +220,14 @@ namespace Unity.Entities
             OnDestroy();
         }
 
-        /// <summary>The engine's rule: a system runs when each query it requires has entities; without required
-        /// queries, when any query it made has entities, or always when it made none or is marked AlwaysUpdateSystem.</summary>
+        /// <summary>The engine's rule: a system marked AlwaysUpdateSystem always runs; another runs when each query it
+        /// requires has entities; without required queries, when any query it made has entities, or always when it made none.</summary>
         public bool ShouldRunSystem()
         {
             if (!Enabled || World == null || !World.IsCreated) return false;
+            if (GetType().GetCustomAttribute<AlwaysUpdateSystemAttribute>(true) != null) return true;
             if (m_Required.Count > 0) return m_Required.TrueForAll(q => !q.IsEmpty);
-            if (m_Queries.Count == 0 || GetType().GetCustomAttribute<AlwaysUpdateSystemAttribute>(true) != null) return true;
+            if (m_Queries.Count == 0) return true;
             return m_Queries.Exists(q => !q.IsEmpty);
         }
 
@@ -339,8 +340,8 @@ namespace Unity.Entities
         }
         public void RemoveSystemFromUpdateList(ComponentSystemBase sys) { m_Systems.Remove(sys); }
 
-        /// <summary>Orders the group's systems by their UpdateBefore and UpdateAfter attributes, keeping the order in
-        /// which they were added where those say nothing.</summary>
+        /// <summary>Orders the group's systems: the OrderFirst ones, the others, then the OrderLast ones, each by their
+        /// UpdateBefore and UpdateAfter attributes.</summary>
         public void SortSystems()
         {
             List<ComponentSystemBase> left = new List<ComponentSystemBase>(m_Systems), sorted = new List<ComponentSystemBase>();
