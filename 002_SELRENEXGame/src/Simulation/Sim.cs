@@ -174,7 +174,7 @@ namespace SELRENEX.Game.Simulation
             }
 
             Health health = entity.GetComponent<Health>(ComponentType.Health);
-            return health != null && health.CurrentHealth <= 0;
+            return (health != null && health.CurrentHealth <= 0) || entity.HasComponent(ComponentType.Death);
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace SELRENEX.Game.Simulation
                 WeaponAttributes attributes = weapon.WeaponBinding.Weapon;
                 Fixed64 distance = (target.GetComponent<Position>(ComponentType.Position).Position2D - weapon.TurretWorldPosition).Length;
                 if (distance > WeaponHelperShared.GetMaximumRange(attributes) || distance < WeaponHelperShared.GetMinimumRange(attributes)) continue;
-                ForceFireAtTarget(weapon, target, false);
+                FireSalvo(weapon, target);
                 Fixed64 damage = attributes.BaseDamagePerRound * Fixed64.FromInt(System.Math.Max(1, attributes.DamagePacketsPerShot));
                 SELRENEX.Game.Commands.DamageEntityCommand.Damage(Sim.Instance, target, Fixed64.IntValue(damage), entity);
                 weapon.CooldownRemainingMS = attributes.CooldownTimeMS;
@@ -63,6 +63,12 @@ namespace SELRENEX.Game.Simulation
         public static void ForceFireAtTarget(WeaponFireOperation weapon, Entity target, bool ignoreFOW)
         {
             weapon.RequestEnabled = true;
+            FireSalvo(weapon, target);
+        }
+
+        // The weapon fires its salvo at the target (its owner's unit hears Fire, then SalvoFire); whether it is enabled stays as it is.
+        static void FireSalvo(WeaponFireOperation weapon, Entity target)
+        {
             weapon.CurrentTarget = target;
             weapon.IsRunning = true;
             Unit unit = weapon.Owner.IsValid() ? weapon.Owner.GetComponent<Unit>(ComponentType.Unit) : null;
