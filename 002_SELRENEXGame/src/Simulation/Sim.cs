@@ -247,7 +247,7 @@ namespace SELRENEX.Game.Simulation
         /// </summary>
         private static void StepDeath(Entity entity, Death death)
         {
-            death.OnDeathRemainingDelayMS -= Fixed64.IntValue(SimController.kSimTickPeriodS * Fixed64.FromInt(1000));
+            death.OnDeathRemainingDelayMS -= SimController.kSimTickPeriodMS;
             if (death.WaitingForOnDeathActivity) return;
             WreckAttributes wreckAttributes = entity.GetTypeAttributes<WreckAttributes>();
             Position position = entity.GetComponent<Position>(ComponentType.Position);

@@ -10,6 +10,9 @@ namespace SELRENEX.Game.Simulation
     {
         public static readonly Fixed64 kSimTickPeriodS = Fixed64.FromRational(1, 8);
 
+        /// <summary>The tick period in whole milliseconds, for the countdowns kept in milliseconds.</summary>
+        public static readonly int kSimTickPeriodMS = Fixed64.IntValue(kSimTickPeriodS * Fixed64.FromInt(1000));
+
         /// <summary>The commander of the local player; CommanderID.None while no simulation runs.</summary>
         public static CommanderID LocalPlayerCommanderID
         {

@@ -44,7 +44,7 @@ namespace SELRENEX.Game.Simulation
             Entity target = Targets.PrimaryTarget(entity);
             foreach (WeaponFireOperation weapon in armed.Weapons)
             {
-                weapon.CooldownRemainingMS = System.Math.Max(0, weapon.CooldownRemainingMS - Fixed64.IntValue(SimController.kSimTickPeriodS * Fixed64.FromInt(1000)));
+                weapon.CooldownRemainingMS = System.Math.Max(0, weapon.CooldownRemainingMS - SimController.kSimTickPeriodMS);
                 if (weapon.CooldownRemainingMS > 0 || !TargetAcquisitionProcessor.IsTargetEntityTargetable(entity, target)) continue;
                 WeaponAttributes attributes = weapon.WeaponBinding.Weapon;
                 Fixed64 distance = (target.GetComponent<Position>(ComponentType.Position).Position2D - weapon.TurretWorldPosition).Length;
