@@ -121,6 +121,10 @@ namespace SELRENEX.Unity.Game.World
                 if( state != null )
                 {
                     OnNewStateFrame( state );
+                    if( state.Visibility != mDetectionState )
+                    {
+                        UpdateVisibility( state.Visibility );
+                    }
                 }
             }
             mSecondsSinceSimFrame += deltaTime;
@@ -180,10 +184,6 @@ namespace SELRENEX.Unity.Game.World
                 var moving = dynamicState.MovementIsStopped ? FXTriggerStateFlags.GroundIdleRange : FXTriggerStateFlags.GroundMovingRange;
                 mUnitFXController.SetStateFlagsWithMask( moving, FXTriggerStateFlags.GroundIdleRange | FXTriggerStateFlags.GroundMovingRange );
                 mUnitFXController.SetStateFlagsWithMask( dynamicState.MovementIsDriftType ? FXTriggerStateFlags.Drifting : FXTriggerStateFlags.None, FXTriggerStateFlags.Drifting );
-            }
-            if( state.Visibility != mDetectionState )
-            {
-                UpdateVisibility( state.Visibility );
             }
         }
 
