@@ -37,11 +37,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void ShowPopup()
         {
-            if (mPopup == null)
-            {
-                mPopup = Object.Instantiate(m_PopupPrefab);
-            }
-            mPopup.OnShow(m_PopupActions);
+            Popup.OnShow(m_PopupActions);
         }
 
         /// <summary>Shows the popup; one asked to display the hazard level names the new level (hazardLevelNewText, a text key) after its message.</summary>
