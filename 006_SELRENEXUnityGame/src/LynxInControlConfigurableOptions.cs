@@ -118,7 +118,7 @@ namespace SELRENEX.Unity.Game
 					else if (secondary)
 						kbm ??= v.IsPrimary ? null : v.ConfigEnumVar;
 					else if (v.IsPrimary || kbm == null)
-						kbm = v.IsPrimary ? v.ConfigEnumVar : kbm ?? v.ConfigEnumVar;
+						kbm = v.ConfigEnumVar;
 				}
 			}
 			return new ConfigKey(action, kbm, pad);

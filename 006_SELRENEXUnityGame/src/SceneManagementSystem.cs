@@ -66,6 +66,6 @@ namespace SELRENEX.Unity.Game
             AudioManager.Instance.SystemsAudio.ChangeAudioInputVolume(SaveNEssentialsOption.Instance.MasterVolume / 100.0f);
             Main.Instance.mUpdateRegistry.Remove(this);
         }
-        public bool IsGameplay => GameSession.CurrentGameState == GameSession.GameState.Gameplay;
+        public bool IsGameplay => GameManager.Instance.IsPlaying;
     }
 }

@@ -497,16 +497,17 @@ namespace SELRENEX.Game.Simulation
 
         /// <summary>
         /// The local team's live units that have a place: those that sense for the local player this frame; none
-        /// without a local player.
+        /// without a local player or with its fog of war off, when nothing reads them.
         /// </summary>
         private List<Entity> LocalSensors(Commander local)
         {
             List<Entity> sensors = new List<Entity>();
+            if (local == null || local.FogOfWarDisabled) return sensors;
             foreach (Entity sensorEntity in EntitySystem)
             {
                 Unit sensor = sensorEntity.GetComponent<Unit>(ComponentType.Unit);
                 Commander sensorOwner = sensor != null ? CommanderManager.GetCommanderFromID(sensor.CommanderID) : null;
-                if (local != null && sensorOwner != null && sensorOwner.TeamID == local.TeamID
+                if (sensorOwner != null && sensorOwner.TeamID == local.TeamID
                     && sensorEntity.GetComponent<Position>(ComponentType.Position) != null && !IsEntityDead(sensorEntity))
                 {
                     sensors.Add(sensorEntity);
