@@ -48,8 +48,6 @@ namespace SELRENEX.Unity.Game
                     continue;
                 if (ProfileChecker.TryGetPlayerProfileFromFile(ProfileChecker.GetProfileFilePath(profileName), out PlayerProfile profile))
                 {
-                    // The file is named after its profile.
-                    profile.ProfileName = profileName;
                     mProfiles.Add(profile);
                 }
             }

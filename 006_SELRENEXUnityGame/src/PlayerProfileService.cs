@@ -228,8 +228,6 @@ namespace SELRENEX.Unity.Game
             {
                 if (ProfileChecker.TryGetPlayerProfileFromFile(filePath, out PlayerProfile profile))
                 {
-                    // The profile is named after its file, as PlayerProfileManager names the profiles it reads.
-                    profile.ProfileName = profileName;
                     // Make sure we've loaded the "full" data for the difficulty mode assets we use 
                     profile.DifficultyMode?.DifficultyRules.VerifyIsFullyLoaded();
 

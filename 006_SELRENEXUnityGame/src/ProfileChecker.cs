@@ -91,6 +91,8 @@ namespace SELRENEX.Unity.Game
             try
             {
                 profile = JsonUtility.FromJson<PlayerProfile>(File.ReadAllText(filePath));
+                // A profile is named after its file.
+                if (profile != null) profile.ProfileName = Path.GetFileNameWithoutExtension(filePath);
             }
             catch (Exception e)
             {
