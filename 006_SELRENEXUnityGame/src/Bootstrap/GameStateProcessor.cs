@@ -20,7 +20,7 @@ namespace SELRENEX.Unity.Game.Bootstrap
         public bool ChangeGameState(GameSession.GameState newState)
         {
             // the session's state stays as it was while paused, so a pause is known by the pause processor
-            GameSession.GameState current = Carbon.Core.GameSession.Processors.Get<IPauseStateProcessor>()?.IsPaused() == true ? GameSession.GameState.Paused : GameSession.CurrentGameState;
+            GameSession.GameState current = GameManager.Instance.IsPaused() ? GameSession.GameState.Paused : GameSession.CurrentGameState;
             if (newState == current)
                 return false;
 
