@@ -199,6 +199,7 @@ namespace Unity.Entities
         readonly List<EntityQuery> m_Queries = new List<EntityQuery>();
         readonly List<EntityQuery> m_Required = new List<EntityQuery>();
         bool m_Running;
+        bool? m_AlwaysUpdate; // whether the type is marked AlwaysUpdateSystem, looked up once
 
         public World World { get; internal set; }
         public EntityManager EntityManager { get { return World.EntityManager; } }
@@ -225,7 +226,7 @@ namespace Unity.Entities
         public bool ShouldRunSystem()
         {
             if (!Enabled || World == null || !World.IsCreated) return false;
-            if (GetType().GetCustomAttribute<AlwaysUpdateSystemAttribute>(true) != null) return true;
+            if (m_AlwaysUpdate ??= GetType().IsDefined(typeof(AlwaysUpdateSystemAttribute), true)) return true;
             if (m_Required.Count > 0) return m_Required.TrueForAll(q => !q.IsEmpty);
             if (m_Queries.Count == 0) return true;
             return m_Queries.Exists(q => !q.IsEmpty);
