@@ -1,4 +1,3 @@
-using System.IO;
 using SELRENEX.Unity.Game;
 using Unity.Entities;
 using Unity.Mathematics;
@@ -14,20 +13,12 @@ namespace SELRENEX.Start.Tests
     [Collection("Engine")]
     public class LevelTests
     {
-        static string GameDataFolder([System.Runtime.CompilerServices.CallerFilePath] string here = "")
-        {
-            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", "006_SELRENEXUnityGame"));
-        }
-
         [Fact]
         public void APausedSessionResumesWhenTheGameGoesBackToGameplay()
         {
-            EngineLoop.Reset();
-            Application.dataPath = GameDataFolder();
             try
             {
-                Main main = (Main)EngineLoop.Create(typeof(Main), new GameObject("Game"));
-                EngineLoop.Frame(1f / 60f);
+                Main main = MainStartTests.StartMain();
                 main.CreateSession(GameSession.SessionType.Career);
                 main.StartSession();
 
@@ -51,12 +42,9 @@ namespace SELRENEX.Start.Tests
         [Fact]
         public void SalvageTakenByAProcessorAdvancesACollectObjectiveAndTheShiftXP()
         {
-            EngineLoop.Reset();
-            Application.dataPath = GameDataFolder();
             try
             {
-                Main main = (Main)EngineLoop.Create(typeof(Main), new GameObject("Game"));
-                EngineLoop.Frame(1f / 60f);
+                Main main = MainStartTests.StartMain();
                 EntityManager em = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
 
                 // the scene: a pump to collect twice, a wreck of it with one part, and a processor

@@ -20,7 +20,7 @@ namespace SELRENEX.Start.Tests
             return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", "006_SELRENEXUnityGame"));
         }
 
-        static Main StartMain()
+        internal static Main StartMain()
         {
             EngineLoop.Reset();
             Application.dataPath = GameDataFolder();
