@@ -38,7 +38,7 @@ namespace SELRENEX.Unity.Game
             var ev = CurrencyChangedEvent.Get();
             ev.Operation = amount < 0f ? CurrencyChangedEvent.CurrencyOperation.Subtract : CurrencyChangedEvent.CurrencyOperation.Add;
             ev.CurrencyID = currencyID;
-            ev.Amount = amount;
+            ev.Amount = System.Math.Abs(amount);
             ev.DetailGeneral = CurrencyChangedEvent.CurrencyChangedDetailGeneral.Triggerable;
             Services.Events.RaiseEvent(ev);
             balance += amount;

@@ -341,20 +341,22 @@ namespace SELRENEX.Unity.Game
         {
             if (mProfile != null)
             {
+                // The event's amount is a magnitude; its operation gives the direction.
+                float delta = ev.Operation == CurrencyChangedEvent.CurrencyOperation.Subtract ? -ev.Amount : ev.Amount;
                 // Credits live in the profile's mCredits field, outside the currency controller.
                 // Other currencies go through ChangeCurrency, which ignores IDs missing from its
-                // asset table.
+                // asset table and adds the delta to a balance that it holds.
                 if (mProfile.CurrencyController.CreditsAsset.ID == ev.CurrencyID)
                 {
-                    mProfile.mCredits += ev.Amount;
+                    mProfile.mCredits += delta;
                 }
                 else
                 {
                     CurrencyInstance currencyInstance = mProfile.CurrencyController.GetCurrency(ev.CurrencyID);
                     if (currencyInstance != null)
-                        mProfile.CurrencyController.ChangeCurrency(ev.CurrencyID, currencyInstance.Amount + ev.Amount, true);
+                        mProfile.CurrencyController.ChangeCurrency(ev.CurrencyID, delta, true);
                     else
-                        mProfile.CurrencyController.ChangeCurrency(ev.CurrencyID, ev.Amount, true);
+                        mProfile.CurrencyController.ChangeCurrency(ev.CurrencyID, delta, true);
 
 
                 }
@@ -463,11 +465,15 @@ namespace SELRENEX.Unity.Game
         void IUse<IEventSystem>.Bind(IEventSystem service)
         {
             mEventSystem = service;
+            mEventSystem.Register<CurrencyChangedEvent>(OnCurrencyChanged);
+            mEventSystem.Register<DurabilityModifiedEvent>(OnDurabilityModified);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void IUse<IEventSystem>.Unbind(IEventSystem service)
         {
+            service.Unregister<CurrencyChangedEvent>(OnCurrencyChanged);
+            service.Unregister<DurabilityModifiedEvent>(OnDurabilityModified);
             mEventSystem = null!;
         }
 

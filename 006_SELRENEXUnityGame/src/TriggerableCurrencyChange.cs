@@ -29,5 +29,8 @@ public class TriggerableCurrencyChange : TriggerableComponent
     public List<CurrencyChange> Changes { get; }
 
 
-    override public void OnTrigger() {}
+    override public void OnTrigger()
+    {
+        CurrencyController.ApplyCurrencyChanges(m_Changes.FindAll(change => !change.ChanceToTrigger || UnityEngine.Random.value < change.PercentChance));
+    }
 }

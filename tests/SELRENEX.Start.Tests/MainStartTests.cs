@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using Carbon.Core;
 using Carbon.IO.PersistentStorage;
@@ -56,7 +57,7 @@ namespace SELRENEX.Start.Tests
         }
 
         [Fact]
-        public void NewProfileBuysAnUpgradeWithEnoughCreditsOfTheShippedCurrencyAndNotWithTooFew()
+        public void CreditsOfALevelRewardBuyAnUpgradeAndPayACost()
         {
             try
             {
@@ -64,7 +65,6 @@ namespace SELRENEX.Start.Tests
                 CurrencyAsset credits = main.MainSettings.PlayerSettings.CreditsCurrencyAsset;
                 PlayerProfile profile = PlayerProfileManager.Instance.CreateNewProfile();
                 PlayerProfileManager.Instance.SetActiveProfile(profile);
-                profile.mCredits = 100f;
                 UpgradeAsset Upgrade(int price)
                 {
                     UpgradeAsset upgrade = ScriptableObject.CreateInstance<UpgradeAsset>();
@@ -72,14 +72,29 @@ namespace SELRENEX.Start.Tests
                     return upgrade;
                 }
                 UpgradeService upgrades = main.mGlobalServices.Get<UpgradeService>();
-
                 Assert.Same(credits, main.mGlobalServices.Get<CurrencyService>().GetCurrency(CarbonConstants.c_creditCurrencyIndex));
-                Assert.True(upgrades.TryPurchaseUpgrade(Upgrade(60), out UpgradeService.UpgradePurchaseResult result));
-                Assert.Equal(40f, profile.mCredits);
-                Assert.False(upgrades.TryPurchaseUpgrade(Upgrade(41), out result));
+
+                // a level's reward: 130 credits, and a bonus whose chance is nil
+                var reward = new GameObject("Reward").AddComponent<TriggerableCurrencyChange>();
+                reward.m_Changes = new List<TriggerableCurrencyChange.CurrencyChange>
+                {
+                    new TriggerableCurrencyChange.CurrencyChange { Currency = credits, Amount = 130f },
+                    new TriggerableCurrencyChange.CurrencyChange { Currency = credits, Amount = 1000f, ChanceToTrigger = true, PercentChance = 0f },
+                };
+                reward.ForceTrigger();
+                Assert.Equal(130f, profile.mCredits);
+
+                Assert.True(upgrades.TryPurchaseUpgrade(Upgrade(80), out UpgradeService.UpgradePurchaseResult result));
+                Assert.False(upgrades.TryPurchaseUpgrade(Upgrade(95), out result));
                 Assert.Equal(UpgradeService.UpgradePurchaseResult.InsufficientCredits, result);
-                Assert.Equal(40f, profile.mCredits);
-                Assert.Single(profile.Upgrades);
+                Assert.Equal(50f, profile.mCredits);
+
+                var cost = new GameObject("Cost").AddComponent<TriggerableCost>();
+                cost.m_Currency = credits;
+                cost.m_Cost = 20f;
+                cost.m_OnTrigger = new UnityEngine.Events.UnityEvent();
+                cost.OnTriggerCost();
+                Assert.Equal(30f, profile.mCredits);
             }
             finally
             {

@@ -98,7 +98,7 @@ namespace SELRENEX.Unity.Game.Tests
                 cost.m_OnTrigger = new UnityEvent();
                 cost.m_OnTrigger.AddListener(() => triggered++);
                 cost.OnTriggerCost();
-                Assert.Equal(new List<float> { -20f }, charged);
+                Assert.Equal(new List<float> { 20f }, charged);
                 Assert.Equal(1, triggered);
 
                 // More than the player holds is not charged.
