@@ -12,5 +12,5 @@ public class TriggerableDamagePlayer : TriggerableComponent
 	public DamageAsset m_DamageAsset;
 
     
-    override public void OnTrigger() {}
+    override public void OnTrigger() { new DamageEventBuilder( PlayerController.Instance.gameObject, AppRoot.AppReferences.CoreEvents ) { Damage = m_DamageAsset }.BuildAndExecute(); }
 }

@@ -14,5 +14,10 @@ public class TriggerableThrusterCharge : TriggerableComponent
     [SerializeField]
     public float m_NumCharges;
 
-    override public void OnTrigger() {}
+    override public void OnTrigger()
+    {
+        var ev = SELRENEX.Unity.Game.UpdateThrusterChargeEvent.GetEvent(m_NumCharges, null);
+        ev.InitialCharge = FindObjectOfType<SELRENEX.Unity.Game.ThrustController>().Charge;
+        SELRENEX.Unity.Game.Services.Events.RaiseEvent(ev);
+    }
 }

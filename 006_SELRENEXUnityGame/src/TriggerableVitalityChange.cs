@@ -19,5 +19,13 @@ public class TriggerableVitalityChange : TriggerableComponent
 	public float m_Amount;
 
     
-    override public void OnTrigger() {}
+    override public void OnTrigger()
+    {
+        var settings = Main.Instance.MainSettings.VitalitySettings;
+        var entityManager = Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
+        var player = PlayerController.Instance.Entity;
+        if (m_VitalityType == settings.Health) entityManager.GetOrCreateBuffer<ModifyHealth>(player).Add(new ModifyHealth { mModType = m_ModificationType, mAmount = m_Amount });
+        if (m_VitalityType == settings.Oxygen) entityManager.GetOrCreateBuffer<ModifyOxygen>(player).Add(new ModifyOxygen { mModType = m_ModificationType, mAmount = m_Amount });
+        if (m_VitalityType == settings.Suit) entityManager.GetOrCreateBuffer<ModifySuit>(player).Add(new ModifySuit { mModType = m_ModificationType, mAmount = m_Amount });
+    }
 }
