@@ -7,5 +7,5 @@ using UnityEngine;
 [AddComponentMenu("SELRENEX Scripting/Triggerables/Level Complete (OLD)")]
 public class TriggerableLevelComplete : TriggerableComponent
 {
-    override public void OnTrigger() {}
+    override public void OnTrigger() => SELRENEX.Unity.Game.Services.Events.RaiseEvent(SELRENEX.Unity.Game.LevelCompleteEvent.Get());
 }
