@@ -7,5 +7,5 @@ using UnityEngine;
 [AddComponentMenu("SELRENEX Scripting/Triggerables/Level Reset")]
 public class TriggerableLevelReset : TriggerableComponent
 {
-    override public void OnTrigger() {}
+    override public void OnTrigger() => SELRENEX.Unity.Game.Services.Events.RaiseEvent(SELRENEX.Unity.Game.LevelResetEvent.Get());
 }
