@@ -10,5 +10,5 @@ public class TriggerableSpeech : TriggerableComponent
 	[SerializeField]
 	public TriggerableSpeechAsset m_Asset;
 	
-	override public void OnTrigger() {}
+	override public void OnTrigger() => TriggerableSpeechAsset.SendSpeechEvent(m_Asset, gameObject);
 }
