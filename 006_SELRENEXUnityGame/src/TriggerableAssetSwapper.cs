@@ -15,11 +15,17 @@ public class TriggerableAssetSwapper : TriggerableComponent
 	public ScriptableObject m_Asset;
 
 
-    public bool IsHighlightAsset { get; }
-    public bool IsBreakableAsset { get; }
+    public bool IsHighlightAsset => m_Asset is HighlightComponentAsset;
+    public bool IsBreakableAsset => m_Asset is BreakableJointComponentAsset;
 
-    public StructurePart TargetPart { get; }
+    public StructurePart TargetPart => m_TargetPart ? m_TargetPart : GetComponentInParent<StructurePart>();
 
-    override public void Awake() {}
-	override public void OnTrigger() {}
+    override public void Awake() => base.Awake();
+	override public void OnTrigger()
+	{
+		if (IsHighlightAsset)
+			StructureHelpers.TryAddHightlight((HighlightComponentAsset)m_Asset, TargetPart.gameObject, out TargetPart.mHighlight);
+		if (IsBreakableAsset)
+			TargetPart.BreakableJoint.BreakableJointAsset = (BreakableJointComponentAsset)m_Asset;
+	}
 }
