@@ -9,6 +9,15 @@ public class ForceTriggerComponent : TriggerableComponent
 	public bool IgnoreNumberOfUses;
 	public TriggerableComponent[] TriggersToForce;
 
-	override public void OnTrigger() {}
-	public void ForceTrigger(TriggerableComponent trigger) {}
+	override public void OnTrigger()
+	{
+		foreach (var trigger in TriggersToForce)
+			ForceTrigger(trigger);
+	}
+	public void ForceTrigger(TriggerableComponent trigger)
+	{
+		if (IgnoreNumberOfUses)
+			trigger.m_HasBeenTriggered = false;
+		trigger.ForceTrigger();
+	}
 }

@@ -209,6 +209,29 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void ForcedOnceOnlyTriggerFiresAgainOnlyWhenItsUsesAreIgnored()
+        {
+            using (new EngineWorld())
+            {
+                var target = new GameObject("target").AddComponent<TriggerableComponent>();
+                target.m_OnlyTriggersOnce = true;
+                int fired = 0;
+                target.m_OnTriggered = new UnityEvent();
+                target.m_OnTriggered.AddListener(() => fired++);
+                var force = new GameObject("force").AddComponent<ForceTriggerComponent>();
+                force.TriggersToForce = new[] { target };
+
+                force.ForceTrigger();
+                force.ForceTrigger();
+                Assert.Equal(1, fired);
+
+                force.IgnoreNumberOfUses = true;
+                force.ForceTrigger();
+                Assert.Equal(2, fired);
+            }
+        }
+
+        [Fact]
         public void PATSenderSetsTheTrackerAndAConditionalTriggerReacts()
         {
             using (new EngineWorld())
