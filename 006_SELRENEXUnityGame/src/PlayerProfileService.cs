@@ -352,13 +352,7 @@ namespace SELRENEX.Unity.Game
                 }
                 else
                 {
-                    CurrencyInstance currencyInstance = mProfile.CurrencyController.GetCurrency(ev.CurrencyID);
-                    if (currencyInstance != null)
-                        mProfile.CurrencyController.ChangeCurrency(ev.CurrencyID, delta, true);
-                    else
-                        mProfile.CurrencyController.ChangeCurrency(ev.CurrencyID, delta, true);
-
-
+                    mProfile.CurrencyController.ChangeCurrency(ev.CurrencyID, delta, true);
                 }
             }
         }

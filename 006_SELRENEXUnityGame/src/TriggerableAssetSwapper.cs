@@ -23,9 +23,10 @@ public class TriggerableAssetSwapper : TriggerableComponent
     override public void Awake() => base.Awake();
 	override public void OnTrigger()
 	{
+		StructurePart part = TargetPart;
 		if (IsHighlightAsset)
-			StructureHelpers.TryAddHightlight((HighlightComponentAsset)m_Asset, TargetPart.gameObject, out TargetPart.mHighlight);
+			StructureHelpers.TryAddHightlight((HighlightComponentAsset)m_Asset, part.gameObject, out part.mHighlight);
 		if (IsBreakableAsset)
-			TargetPart.BreakableJoint.BreakableJointAsset = (BreakableJointComponentAsset)m_Asset;
+			part.BreakableJoint.BreakableJointAsset = (BreakableJointComponentAsset)m_Asset;
 	}
 }
