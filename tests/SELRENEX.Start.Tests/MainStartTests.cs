@@ -5,6 +5,7 @@ using Carbon.IO.PersistentStorage;
 using Carbon.Persistence;
 using SELRENEX.Game.Data;
 using SELRENEX.Unity.Game;
+using Unity.Entities;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -95,6 +96,34 @@ namespace SELRENEX.Start.Tests
                 cost.m_OnTrigger = new UnityEngine.Events.UnityEvent();
                 cost.OnTriggerCost();
                 Assert.Equal(30f, profile.mCredits);
+            }
+            finally
+            {
+                EngineLoop.Reset();
+            }
+        }
+
+        [Fact]
+        public void VitalityChangeOfTheShippedOxygenTypeRefillsThePlayersOxygen()
+        {
+            try
+            {
+                Main main = StartMain();
+                VitalitySettings settings = main.MainSettings.VitalitySettings;
+                EntityManager entities = global::Unity.Entities.World.DefaultGameObjectInjectionWorld.EntityManager;
+                var rig = new GameObject("Player");
+                rig.AddComponent<EntityBlueprintComponent>().mEntity = entities.CreateEntity();
+                rig.AddComponent<PlayerController>();
+
+                var refill = new GameObject("Oxygen refill").AddComponent<TriggerableVitalityChange>();
+                refill.m_VitalityType = settings.Oxygen;
+                refill.m_Amount = 25f;
+                refill.ForceTrigger();
+
+                Entity player = PlayerController.Instance.Entity;
+                Assert.Equal(25f, Assert.Single(entities.GetBuffer<ModifyOxygen>(player)).mAmount);
+                Assert.False(entities.HasComponent<ModifyHealth>(player) && entities.GetBuffer<ModifyHealth>(player).Length > 0);
+                Assert.False(entities.HasComponent<ModifySuit>(player) && entities.GetBuffer<ModifySuit>(player).Length > 0);
             }
             finally
             {
