@@ -40,6 +40,16 @@ namespace SELRENEX.Core.Tests
         }
 
         [Fact]
+        public void TokenFormatFormatsAnIndexedNumberAndKeepsLaterIndexesAfterANestedToken()
+        {
+            System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+            var texts = new Texts();
+            var unit = new Unit();
+            Assert.Equal("speed 2.5 of 10.00", "speed {0:F1} of {1:F2}".TokenFormat(new object[] { 2.46, 10.0 }, texts));
+            Assert.Equal("Carrier 2.5 at 2.5", "{0:Name} at {1:0.0}".TokenFormat(new object[] { unit, 2.5 }, texts));
+        }
+
+        [Fact]
         public void LanguageConfigNamesEveryLanguageAndRejectsOthers()
         {
             Assert.Equal("ID_UI_FE_OPT_GERMAN_59", LanguageConfig.GetLanguageNameLocID(Language.German));

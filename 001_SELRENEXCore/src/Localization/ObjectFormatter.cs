@@ -20,8 +20,8 @@ namespace SELRENEX.Core.Localization
         /// {Owner.Name}, {1:Items[2]:F1}.
         /// </summary>
         private static readonly Regex sTokenRegEx = new Regex(@"\{(?<" + kIndexRegexGroupName + @">[0-9]+)?(?<" +
-            kReflectionGroupName + @">:?[_a-zA-Z][_a-zA-Z.0-9\[\]]+:?)?" +
-            @"(?<" + kFormatGroupname + @">:[0-9.f]+)?\}");
+            kReflectionGroupName + @">(?!:[0-9.fF]+\}):?[_a-zA-Z][_a-zA-Z.0-9\[\]]+:?)?" +
+            @"(?<" + kFormatGroupname + @">:[0-9.fF]+)?\}");
 
         /// <summary>
         /// Loc IDs are text ending in ID_ followed by capitals, digits or underscores.
@@ -146,8 +146,8 @@ namespace SELRENEX.Core.Localization
                 var subTokenCount = sTokenRegEx.Matches(result).Count;
                 if (subTokenCount > 0)
                 {
-                    indexOffset = i + 1;
-                    result = TokenFormat(result, sources, localizeStrings, locMan, ref indexOffset);
+                    var subIndexOffset = i + 1;
+                    result = TokenFormat(result, sources, localizeStrings, locMan, ref subIndexOffset);
                 }
 
                 // Replace substitutes every identical token text at once, so duplicate tokens get
