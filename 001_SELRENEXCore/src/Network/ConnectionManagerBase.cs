@@ -432,7 +432,10 @@ namespace SELRENEX.Core.Network
                 TimeoutDisableMessage message = new TimeoutDisableMessage();
                 // Timeout disabling is passed on to each newly opened peer so both sides stop
                 // detecting timeouts.
-                InternalSendMessage(message, e.PlayerID);
+                lock (mLockObject)
+                {
+                    InternalSendMessage(message, e.PlayerID);
+                }
             }
 
             var handler = NetworkConnectionOpen;
@@ -683,7 +686,10 @@ namespace SELRENEX.Core.Network
 
             // Respond back that everything is good
             ConnectionRequestAckMessage messageAck = new ConnectionRequestAckMessage();
-            InternalSendMessage(messageAck, fromPlayerID);
+            lock (mLockObject)
+            {
+                InternalSendMessage(messageAck, fromPlayerID);
+            }
         }
         
         private void ProcessConnectionRequestAck(BinaryStreamReader reader, INetworkAddress fromAddress)
@@ -762,6 +768,11 @@ namespace SELRENEX.Core.Network
                     {
                         Log.Error(Log.Channel.Online, "Unable to parse message of type {0}!", messageType);
                     }
+                }
+                else
+                {
+                    // The payload is still read and dropped so the next header in the packet lines up.
+                    NetworkMessageFactory.GetInstance().ConstructItem(messageType, reader);
                 }
             }
 
