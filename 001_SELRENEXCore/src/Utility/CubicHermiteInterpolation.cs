@@ -118,7 +118,7 @@ namespace SELRENEX.Core.Utility
             // Can't divide by 0.
             if (!Fixed64.BigEnough(intervalLength))
             {
-                return to.value;
+                return to.derivative;
             }
 
             from.derivative *= intervalLength;
