@@ -27,7 +27,7 @@ namespace SELRENEX.Core.Utility
             int lastValidIndex;
             if (!SequenceIsValid(vertexSequence, out lastValidIndex))
             {
-                vertexSequence.RemoveRange(lastValidIndex, vertexSequence.Count - 1 - lastValidIndex);
+                vertexSequence.RemoveRange(lastValidIndex + 1, vertexSequence.Count - 1 - lastValidIndex);
             }
             return new Polyline(vertexSequence);
         }
