@@ -66,13 +66,12 @@ namespace SELRENEX.Game.Commands
         {
             get
             {
-                PlayerFrameStatus[] retval = new PlayerFrameStatus[ mPlayerStatuses.Count ];
-                int i = 0;
+                List<PlayerFrameStatus> retval = new List<PlayerFrameStatus>( mPlayerStatuses.Count );
                 foreach( KeyValuePair<NetworkPlayerID, CommandRouterPlayerState> kvp in mPlayerStatuses )
                 {
                     if( kvp.Value.PlayerState == CommandRouterPlayerState.PlayerRouterState.Active )
                     {
-                        retval[ i++ ] = new PlayerFrameStatus( kvp.Key, kvp.Value.LastCommandsReceivedOnFrame );
+                        retval.Add( new PlayerFrameStatus( kvp.Key, kvp.Value.LastCommandsReceivedOnFrame ) );
                     }
                 }
                 return retval;
@@ -638,7 +637,7 @@ namespace SELRENEX.Game.Commands
 
         internal bool IsAbleToAdvance()
         {
-            if( mReplayManager.ReplayMode == ReplayMode.None )
+            if( mGameMode == GameMode.Replay )
             {
                 return true;
             }
