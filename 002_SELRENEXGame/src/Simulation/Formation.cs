@@ -1263,8 +1263,9 @@ namespace SELRENEX.Game.Simulation
                 return;
             }
 
-            // The validated result is thrown away, so Position is never changed by this call.
+            // The validated result becomes the formation's position.
             navMesh.NearbyValidPosition(validatedPosition, out validatedPosition);
+            Position = validatedPosition;
         }
 
         #endregion
