@@ -275,9 +275,9 @@ namespace SELRENEX.Game.Simulation
 				// before its destination; a negative distance counts as zero.
 				Fixed64 maxSpeedWhereWeCanStopAtDestination = UnitDynamics.MaxSpeedToBrakeWithinDistance(positiveMaxPathLength, minBrakingRate >> 1);
 
-				// Once the current speed is too high to stop in the remaining distance, the
-				// formation stops at once and snaps to its destination instead of decelerating.
-				if (formation.FormationSpeed >= maxSpeedWhereWeCanStopAtDestination)
+				// Once one tick of braking cannot bring the speed down to what still stops in the
+				// remaining distance, the formation stops at once and snaps to its destination.
+				if ((formation.FormationSpeed - minBrakingRate * SimController.kSimTickPeriodS) > maxSpeedWhereWeCanStopAtDestination)
 				{
 					formation.FormationSpeed = Fixed64.Zero;
 
@@ -577,7 +577,7 @@ namespace SELRENEX.Game.Simulation
 				{
 					result = candidate;
 				}
-				else if ((CompareNavMeshFlags(candidate, result) < 0) && (candidate.DistanceFromObstacles >= result.DistanceFromObstacles))
+				else if ((CompareNavMeshFlags(candidate, result) <= 0) && (candidate.DistanceFromObstacles >= result.DistanceFromObstacles))
 				{
 					result = candidate;
 				}
@@ -588,8 +588,7 @@ namespace SELRENEX.Game.Simulation
 
 		private static int CompareNavMeshFlags(NavMeshAttributes navMesh1, NavMeshAttributes navMesh2)
 		{
-			// Only the LightVehicle bits decide the category; SurfaceNotAvailable bits break ties,
-			// then clearance.
+			// Only the LightVehicle bits decide the category; SurfaceNotAvailable bits break ties.
 			UnitClass navMesh1Category = navMesh1.BlockedBy & UnitClass.LightVehicle;
 			UnitClass navMesh2Category = navMesh2.BlockedBy & UnitClass.LightVehicle;
 			if (navMesh1Category != navMesh2Category)
@@ -604,7 +603,7 @@ namespace SELRENEX.Game.Simulation
 				return ((uint)navMesh1Traversal).CompareTo((uint)navMesh2Traversal);
 			}
 
-			return navMesh1.DistanceFromObstacles.CompareTo(navMesh2.DistanceFromObstacles);
+			return 0;
 		}
 		#endregion
 
