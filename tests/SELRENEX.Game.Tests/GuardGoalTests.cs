@@ -45,5 +45,37 @@ namespace SELRENEX.Game.Tests
             Assert.Equal(Vector2r.Zero, maneuvering.CurrentDestination);
             Assert.Equal(GoalState.InProgress, goals.CurrentGoal.GoalState);
         }
+
+        [Fact]
+        public void UnarmedGuardWhoseReaggroNeedsItsWeaponRangeKeepsReturningInsideItsLeash()
+        {
+            Commander mine = mWorld.AddCommander(1, 1);
+            Commander theirs = mWorld.AddCommander(2, 2);
+            var guardType = new SELRENEX.Core.Data.EntityTypeAttributes("Guard");
+            guardType.Add(Attributes.Make<UnitAttributes>(new Dictionary<string, object> { { "AggroRange", Fixed64.FromInt(20) }, { "LeashRange", Fixed64.FromInt(30) },
+                { "UnitPositionReaggroConditions", UnitPositionReaggroConditions.WithinWeaponRange } }));
+            Entity guard = mWorld.Entities.CreateEntity("Guard", guardType);
+            guard.AddComponent(ComponentType.Unit, new Unit(guard, mine.ID, null));
+            guard.AddComponent(ComponentType.Position, new Position(Vector2r.Zero));
+            var maneuvering = new Maneuvering(guard, new UnitDynamicState(Vector2r.Zero, Vector2r.Zero, Orientation2.LocalForward, Vector2r.Zero,
+                Fixed64.Zero, new TestDynamics(), new TestManeuvers()));
+            guard.AddComponent(ComponentType.Maneuvering, maneuvering);
+            Entity enemy = mWorld.AddUnit(theirs, 10, 0);
+
+            EntityGoalsCollection.AddGoal(guard, new GuardGoal(Vector2r.Zero, true));
+            EntityGoalsCollection goals = guard.GetComponent<EntityGoalsCollection>(ComponentType.EntityGoalsCollection);
+            goals.Update(maneuvering);
+            Targets.AddTarget(guard, enemy, SelectedUnitManager.AddMode.NewSet, TargetCreator.CPU);
+            goals.Update(maneuvering);
+            maneuvering.KinematicPushByOffset(new Vector2r(Fixed64.FromInt(40), Fixed64.Zero));
+            goals.Update(maneuvering);
+
+            // Back inside its leash with the enemy still its target: it has no weapon to measure a range with.
+            maneuvering.KinematicPushByOffset(new Vector2r(Fixed64.FromInt(-35), Fixed64.Zero));
+            Targets.AddTarget(guard, enemy, SelectedUnitManager.AddMode.NewSet, TargetCreator.CPU);
+            goals.Update(maneuvering);
+            Assert.Equal(Maneuvering.ManeuverMode.FollowPath, maneuvering.GoalManeuverMode);
+            Assert.Equal(Vector2r.Zero, maneuvering.CurrentDestination);
+        }
     }
 }

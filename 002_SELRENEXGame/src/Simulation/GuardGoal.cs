@@ -167,8 +167,8 @@ namespace SELRENEX.Game.Simulation
         {
             if (section.Members.Count == 0 || !section.Members[0].IsValid())
             {
-                // With no usable first member, the range is negative infinity. The squared
-                // comparison then uses that value multiplied by itself.
+                // With no usable first member, the range is negative infinity; CanTargetBeAttacked
+                // skips such a section, as that value squared would put every target in range.
                 return Fixed64.NegativeInfinity;
             }
 
@@ -201,9 +201,10 @@ namespace SELRENEX.Game.Simulation
                     rangeToUse = unitAttribs.LeashRange;
                     break;
                 case AggroType.Weapon:
-                    // Weapon and LeashPlusWeapon dereference the primary weapon with no null
-                    // check. They need an owner that carries a primary weapon.
-                    attribs = WeaponHelper.GetPrimaryWeaponOnEntity(owner).WeaponBinding.Weapon;
+                    // Weapon and LeashPlusWeapon use the primary weapon when the owner carries
+                    // one. Without it, no weapon range is added.
+                    WeaponFireOperation primaryWeapon = WeaponHelper.GetPrimaryWeaponOnEntity(owner);
+                    attribs = primaryWeapon != null ? primaryWeapon.WeaponBinding.Weapon : null;
                     if (attribs != null)
                     {
                         rangeToUse = WeaponHelperShared.GetMaximumRange(attribs, null);
@@ -211,7 +212,8 @@ namespace SELRENEX.Game.Simulation
                     break;
                 case AggroType.LeashPlusWeapon:
                     rangeToUse = unitAttribs.LeashRange;
-                    attribs = WeaponHelper.GetPrimaryWeaponOnEntity(owner).WeaponBinding.Weapon;
+                    WeaponFireOperation leashWeapon = WeaponHelper.GetPrimaryWeaponOnEntity(owner);
+                    attribs = leashWeapon != null ? leashWeapon.WeaponBinding.Weapon : null;
                     if (attribs != null)
                     {
                         // Adds the leash range and the maximum weapon range. For example, a leash
@@ -577,13 +579,12 @@ namespace SELRENEX.Game.Simulation
                 }
             }
             bool result = foundTargets.Count > 0;
-            // The list is returned to the pool before it is passed on below. SetFormationTargets
-            // reads foundTargets after that return.
-            TransientLists.ReturnList(foundTargets);
+            // The list is returned to the pool after SetFormationTargets has read it.
             if (result)
             {
                 formationComponent.SetFormationTargets(foundTargets, TargetCreator.CPU);
             }
+            TransientLists.ReturnList(foundTargets);
 
             return result;
         }
@@ -629,7 +630,7 @@ namespace SELRENEX.Game.Simulation
                     {
                         FormationSection section = pair.Value;
 
-                        if (section.Members.Count == 0)
+                        if (section.Members.Count == 0 || !section.Members[0].IsValid())
                         {
                             continue;
                         }
