@@ -1287,10 +1287,10 @@ namespace SELRENEX.Game.Simulation.Maneuver
 
                 if (!Fixed64.BigEnough(distance))
                 {
-                    // This passes the time value back through the inverse map again. Both the
+                    // This returns the time value found by the inverse map. Both the
                     // broad phase and the bisection work in the time domain returned by
                     // InverseAngleFunction.
-                    return InverseAngleFunction(driftSegment.Descriptor, angle);
+                    return angle;
                 }
                 else
                 {
@@ -1617,7 +1617,7 @@ namespace SELRENEX.Game.Simulation.Maneuver
                     if (alignedRelative)
                     {
                         // arrival condition...
-                        isAlignedAfterEaseIn = false;
+                        isAlignedAfterEaseIn = true;
                         break;
                     }
                 }
