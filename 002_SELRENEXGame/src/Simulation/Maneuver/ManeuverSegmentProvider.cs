@@ -273,7 +273,7 @@ namespace SELRENEX.Game.Simulation.Maneuver
             // Wrt 'turnCenter' as is (so maybe suboptimal), the angle we want to travel
             var turnAngleMagnitude = UnitDynamics.CorrectedTurnAngle(driveOrientation, targetOrientation, turnRadius, driveSpeed);
             var turnAngularVelocity = _Time_.BigEnough(driveSpeed) ? driveSpeed / turnRadius : _Time_.Zero;
-            timeToDestination = _Time_.Abs(TimeToTravelDistanceAtConstantSpeed(turnAngleMagnitude, turnAngularVelocity));
+            timeToDestination = _Time_.BigEnough(turnAngularVelocity) ? _Time_.Abs(TimeToTravelDistanceAtConstantSpeed(turnAngleMagnitude, turnAngularVelocity)) : _Time_.Zero;
 
             var turnCenter = initialState.Position + turnRadius * driveOrientation.Left;
 
