@@ -49,11 +49,11 @@ namespace SELRENEX.Game.Simulation.Maneuver
             {
                 //Oh I guess the drift's over.
                 interpolationDuration = driftDescriptor.mFullControlTime % fishTailInterval;
-                // In the shortened branch, time is compared against the remainder rather than the
-                // local time in the period.
-                if ( time < interpolationDuration )
+                // In the shortened branch, the local time in the period is clamped to the remainder.
+                Fixed64 localTime = time - fishTailInterval * n;
+                if ( localTime < interpolationDuration )
                 {
-                    interpolatingTime = time;
+                    interpolatingTime = localTime;
                 }
                 else
                 {
@@ -76,7 +76,7 @@ namespace SELRENEX.Game.Simulation.Maneuver
                 derivative = endingAngle
             };
             CubicHermiteInterpolation.ValueAndDerivative interpolatedAngle =
-                CubicHermiteInterpolation.InterpolateRelative01(start, end, interpolatingTime / interpolationDuration);
+                CubicHermiteInterpolation.InterpolateRelative01(start, end, Fixed64.BigEnough(interpolationDuration) ? interpolatingTime / interpolationDuration : Fixed64.One);
 
             Orientation2 orientation = initialState.Orientation.RotatedBy(interpolatedAngle.value);
             // Dividing by the duration turns the slope on 0..1 back into a turn rate. A zero
