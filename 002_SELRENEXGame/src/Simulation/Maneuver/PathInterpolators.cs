@@ -161,7 +161,7 @@ namespace SELRENEX.Game.Simulation.Maneuver
 
         /// <summary>
         /// Sums the derivative of the slide term (-k times its velocity) and the forward ramp along
-        /// the current heading. The centripetal term v²/R is not included.
+        /// the current heading, plus the centripetal term v²/R toward the turn centre.
         /// </summary>
         public static Vector2r AccelerationAtTime(TurnOutOfDriftDescriptor descriptor, UnitDynamicState initialDynamicState, Fixed64 time)
         {
@@ -178,6 +178,7 @@ namespace SELRENEX.Game.Simulation.Maneuver
             Fixed64 invRadius = Fixed64.One / descriptor.mTurnRadius;
             Fixed64 turningAngle;
             Fixed64 radialAcceleration = Fixed64.Zero;
+            Fixed64 speed = descriptor.mTargetForwardSpeed;
 
             // After stablizeTime the speed is constant, so the along-track acceleration stays
             // zero.
@@ -185,6 +186,7 @@ namespace SELRENEX.Game.Simulation.Maneuver
             {
                 turningAngle = (accumulatedSpeed * time + Fixed64.Half * descriptor.mAccelerationRate * time * time) * invRadius;
                 radialAcceleration = descriptor.mAccelerationRate;
+                speed = accumulatedSpeed + descriptor.mAccelerationRate * time;
             }
             else
             {
@@ -192,7 +194,7 @@ namespace SELRENEX.Game.Simulation.Maneuver
                 turningAngle += descriptor.mTargetForwardSpeed * (time - stablizeTime) * invRadius;
             }
             Orientation2 intentedOrientation = initialDynamicState.Orientation.RotatedBy(turningAngle);
-            corrections += radialAcceleration * intentedOrientation.Forward;
+            corrections += radialAcceleration * intentedOrientation.Forward + speed * speed * invRadius * intentedOrientation.Left;
             return corrections;
         }
 
@@ -248,14 +250,14 @@ namespace SELRENEX.Game.Simulation.Maneuver
         }
 
         /// <summary>
-        /// This is not the integral of the decaying turn rate (which would need a divide by k). It
-        /// rotates by the initial turn rate times (1 - e), so the total rotation approaches that
-        /// initial turn rate in radians.
+        /// This is the integral of the decaying turn rate. It rotates by the initial turn rate
+        /// times (1 - e) divided by k, so the total rotation approaches that initial turn rate
+        /// divided by k, in radians.
         /// </summary>
         public static Orientation2 TractionOrientationAtTime(InertDriftDescriptor descriptor, UnitDynamicState initialDynamicState, Fixed64 time)
         {
             Fixed64 e = Fixed64.Exp(-descriptor.mExponentialConstant * time);
-            return initialDynamicState.Orientation.RotatedBy(initialDynamicState.AngularMomentum * (Fixed64.One - e));
+            return initialDynamicState.Orientation.RotatedBy(initialDynamicState.AngularMomentum * (Fixed64.One - e) / descriptor.mExponentialConstant);
         }
 
         public static Vector2r AccelerationAtTime(InertDriftDescriptor descriptor, UnitDynamicState initialDynamicState, Fixed64 time)
@@ -309,8 +311,8 @@ namespace SELRENEX.Game.Simulation.Maneuver
         }
 
         /// <summary>
-        /// Extra radius after the first phase: elapsed time times the frozen radius. This grows
-        /// linearly and does not use the radial speed reached at the switch.
+        /// Extra radius after the first phase: elapsed time times the radial speed reached at the
+        /// switch. This grows linearly.
         /// </summary>
         private static Fixed64 LinearPhaseRadialGain(PeelOutTurnDescriptor descriptor, Fixed64 time)
         {
@@ -318,7 +320,7 @@ namespace SELRENEX.Game.Simulation.Maneuver
             {
                 return Fixed64.Zero;
             }
-            return (time - descriptor.mMaxAngularAccelerationTime) * ExponentialPhaseRadialModule(descriptor, time);
+            return (time - descriptor.mMaxAngularAccelerationTime) * LinearPhaseRadialSpeed(descriptor, time);
         }
 
         private static Fixed64 ExponentialPhaseRadialSpeed(PeelOutTurnDescriptor descriptor, Fixed64 time)
@@ -454,9 +456,9 @@ namespace SELRENEX.Game.Simulation.Maneuver
             Vector2r r = Vector2r.Rotate(InitialRadialDirectionVector(initialDynamicState), AngleAtTime(descriptor, time));
 
             // Polar acceleration: the radial term is r'' - r*w², and the tangential term is 2*r'*w
-            // + r*w'. The '<< 1' doubles the value. Note that w² is not multiplied by the radius
+            // + r*w'. The '<< 1' doubles the value. Note that w² is multiplied by the radius
             // here.
-            return (radialAcc - angularVel * angularVel) * r + ((angularVel * radialVel << 1) + angularAcc * radial) * r.LeftPerpendicular();
+            return (radialAcc - radial * angularVel * angularVel) * r + ((angularVel * radialVel << 1) + angularAcc * radial) * r.LeftPerpendicular();
         }
         #endregion
     }
