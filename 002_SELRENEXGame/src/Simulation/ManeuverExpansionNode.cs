@@ -963,7 +963,7 @@ namespace SELRENEX.Game.Simulation {
             bool wasStored = false;
             Maneuver.Maneuver peelOutManeuver = Maneuver.Maneuver.GetManeuverCopy(ongoingManeuver);
             if (ManeuverProvider.PeelOutTowardsTarget(peelOutManeuver, mArrivalTarget) &&
-                !ManeuverCollides(peelOutManeuver, peelOutManeuver.RunningTime, peelOutManeuver.RunningTime)
+                !ManeuverCollides(peelOutManeuver, ongoingManeuver.RunningTime, kIterationTime)
             ) {
                 StoreExploredManeuver(ref peelOutManeuver);
                 wasStored = true;
