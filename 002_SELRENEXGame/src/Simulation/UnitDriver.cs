@@ -233,7 +233,7 @@ namespace SELRENEX.Game.Simulation
             if (fromDynamicState.MovementIsTractionType
                 && UnitDynamics.OrientationFacingTowards(fromDynamicState, targetPosition))
             {
-                return DriverAction.Brake;
+                return DriverActionToAlignedPosition(fromDynamicState, targetPosition, targetSpeed, ReverseTestType.UseReverseRegion);
             }
 
             return DriverAction.TurnToPosition;
