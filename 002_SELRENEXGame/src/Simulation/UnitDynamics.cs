@@ -530,7 +530,10 @@ namespace SELRENEX.Game.Simulation
 				currentSpeed = Fixed64.Zero;
 			}
 			var targetSpeed = TractionSpeed( targetState, dynamicState.Dynamics );
-			time += TimeToTargetSpeed( currentSpeed, targetSpeed, TractionAccelerationRate( targetSpeed, targetState, dynamicState ) );
+			var accelerationRate = MovementDirectionsAreOpposite(dynamicState.MovementState,targetState)
+				? TractionAccelerationRateFromStop( targetState, dynamicState.Dynamics )
+				: TractionAccelerationRate( targetSpeed, targetState, dynamicState );
+			time += TimeToTargetSpeed( currentSpeed, targetSpeed, accelerationRate );
 			return time;
 		}
 		
