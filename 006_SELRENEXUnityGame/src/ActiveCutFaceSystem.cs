@@ -168,6 +168,7 @@ namespace SELRENEX.Unity.Game
 					}
 				}
 			}
+			mNumActiveCuts = activeCuts;
 			faceEntities.Dispose();
 			mCutFaceMeshTypes.Dispose();
 
@@ -186,7 +187,7 @@ namespace SELRENEX.Unity.Game
 			//If any cut faces completed the later cut face lingering duration then cache it to inactive
 			if(mCutFacesToRemove.Count > 0)
 			{
-				for(int j = 0; j < mCutFacesToRemove.Count; j++)
+				for(int j = 0; j < mCutFacesToRemove.Count && j < faceMeshTypes.Length; j++)
 				{
 					for(int i = 0; i < mInactiveCutFaceEntities.Length; ++i)
 					{
@@ -273,6 +274,7 @@ namespace SELRENEX.Unity.Game
 					mActiveIntensities[i] = -1F;
 				}
 			}
+			mEntityQuery.ResetFilter();
 			faceMeshTypes.Dispose();
 			mInactiveCutFaceComponents.Dispose();
 			mInactiveCutFaceEntities.Dispose();
