@@ -34,9 +34,11 @@ namespace SELRENEX.Unity.Game
         public IEnumerator Start()
         {
             // Only the first preload list is loaded; this throws if PreloadLists is empty.
+            List< AsyncOperationHandle< UnityEngine.Object > > pending = new List< AsyncOperationHandle< UnityEngine.Object > >();
             foreach ( AssetReference reference in AddressablePreloader.Instance.PreloadLists[ 0 ].Assets )
             {
                 AsyncOperationHandle< UnityEngine.Object > obj = reference.LoadAssetAsync< UnityEngine.Object >();
+                pending.Add( obj );
                 obj.Completed += completedHandle =>
                 {
                     // Handles are stored only on completion, so TryGetAsset misses assets still
@@ -44,7 +46,11 @@ namespace SELRENEX.Unity.Game
                     this.mAssets[ reference.AssetGUID ] = completedHandle;
                 };
             }
-            // The finish callback fires after one frame, whether or not every load has completed.
+            // The finish callback fires once every load has completed.
+            foreach ( AsyncOperationHandle< UnityEngine.Object > handle in pending )
+            {
+                yield return handle;
+            }
             yield return new WaitForEndOfFrame();
             OnPreloadFinished?.Invoke();
         }
