@@ -113,11 +113,14 @@ namespace SELRENEX.Unity.Game
                 var airFlowFXTargetArray = chunk.GetNativeArray (AirFlowFXTargetRO);
                 var flowVectorArray = chunk.GetNativeArray (VFXPropertyID_FlowVectorRO);
                 var pressureImbalanceArray = chunk.GetNativeArray (PressureImbalanceRO);
-                // AirFlowFXActive is excluded by the query's None list, so this array and the
-                // AirFlowAudio array are read from chunks that the query says do not carry the
-                // first.
+                // The query's None list passes a disabled AirFlowFXActive and does not ask for
+                // AirFlowAudio, so a chunk without either has nothing to start and is skipped.
                 var airFlowFXActiveArray = chunk.GetNativeArray (AirFlowFXActiveRO);
                 var airFlowAudioArray = chunk.GetNativeArray(AirFlowAudioRO);
+                if (!chunk.Has(AirFlowFXActiveRO) || !chunk.Has(AirFlowAudioRO))
+                {
+                    return;
+                }
 
                 for (int i = 0; i < chunk.Count; i++)
                 {
