@@ -97,7 +97,7 @@ namespace SELRENEX.Unity.Game
         public List<Segment> mSegments;
         public FXElement mStartFX;
         public FXElement mEndFX;
-        public List<LineFX> mLineFXs;
+        public List<LineFX> mLineFXs = new List<LineFX>(kExpectedFX);
 
         public bool mHitTarget;
         public bool mIsDebugging;
@@ -189,7 +189,7 @@ namespace SELRENEX.Unity.Game
             if (mHitTarget)
                 mWorldSourcePos = mSource.TransformPoint(mLocalSourcePos);
             else
-                mWorldSourcePos = mSource.TransformPoint(mLocalSourcePos + (float3)(-mSource.forward * mInitialDistance));
+                mWorldSourcePos = (float3)mSource.TransformPoint(mLocalSourcePos) + (float3)(-mSource.forward * mInitialDistance);
             
             mWorldTargetPos = mTarget.TransformPoint(mLocalTargetPos);
 
@@ -215,8 +215,8 @@ namespace SELRENEX.Unity.Game
                     if (localDist < 0)
                         localDist = 0;
                     
-                    mLineRenderer.SetPosition(mStartIndex, segment.Start);
-                    mLineRenderer.SetPosition(mStartIndex + localDist, segment.End);
+                    mLineRenderer.SetPosition(mStartIndex + i, segment.Start);
+                    mLineRenderer.SetPosition(mStartIndex + i + 1, segment.End);
                 }
             }
 
@@ -274,10 +274,11 @@ namespace SELRENEX.Unity.Game
         {
             int numExpected = (mSegments.Count + AssetHelper.Instance.mJitteredArcPoints.Length + 1);
             
-            mStartIndex = numExpected;
+            mStartIndex = 0;
 
             var (point1, point2, bounds) = Utility.Default(mLineRenderer);
             mInitialDistance = math.distance(point1, point2);
+            mLineRenderer.positionCount = numExpected;
             float distance = mInitialDistance;
             for (int i = 0; i < mSegments.Count; i++)
             {
@@ -288,7 +289,7 @@ namespace SELRENEX.Unity.Game
             float3 last = mLineRenderer.GetPosition(mStartIndex + mSegments.Count - 1);
             for (int i = mSegments.Count; i < AssetHelper.Instance.mJitteredArcPoints.Length + mSegments.Count; ++i)
             {
-                float scaleX = math.distance(mSegments[i - 1].Start, AssetHelper.Instance.mArcPoints[i - mSegments.Count]) / distance;
+                float scaleX = math.distance(mSegments[mSegments.Count - 1].Start, AssetHelper.Instance.mArcPoints[i - mSegments.Count]) / distance;
                 float3 next = (float3)Vector3.right * scaleX;
                 mLineRenderer.SetPosition(mStartIndex + i, next);
                 last = next;
@@ -315,7 +316,7 @@ namespace SELRENEX.Unity.Game
             float3 last = mLineRenderer.GetPosition(mStartIndex + mSegments.Count - 1);
             for (int i = mSegments.Count; i < AssetHelper.Instance.mJitteredArcPoints.Length + mSegments.Count; ++i)
             {
-                float scaleX = math.distance(mSegments[i - 1].Start, AssetHelper.Instance.mArcPoints[i - mSegments.Count]) / distance;
+                float scaleX = math.distance(mSegments[mSegments.Count - 1].Start, AssetHelper.Instance.mArcPoints[i - mSegments.Count]) / distance;
                 float3 next = (float3)Vector3.right * scaleX;
                 mLineRenderer.SetPosition(mStartIndex + i, next);
                 last = next;
@@ -354,8 +355,8 @@ namespace SELRENEX.Unity.Game
                 if (localDist < 0)
                     localDist = 0;
             
-                mLineRenderer.SetPosition(mStartIndex, segment.Start);
-                mLineRenderer.SetPosition(mStartIndex + localDist, segment.End);
+                mLineRenderer.SetPosition(mStartIndex + i, segment.Start);
+                mLineRenderer.SetPosition(mStartIndex + i + 1, segment.End);
             }
 
             ResetFadeData();
@@ -540,7 +541,7 @@ namespace SELRENEX.Unity.Game
             int calculatedDirection = Utility.CalculateDirection(sourcePos, targetPos);
             var (direction, vector) = Utility.DirectionToAxis(calculatedDirection);
 
-            mCapsuleCollider.center = center;
+            mCapsuleCollider.center = Vector3.zero;
             mCapsuleCollider.radius = mLineRenderer.startWidth * 0.5f;
             mCapsuleCollider.direction = (int)direction;
             mCapsuleCollider.height = distance + mCapsuleCollider.radius;
