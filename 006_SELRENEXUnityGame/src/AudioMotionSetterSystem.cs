@@ -28,6 +28,8 @@ namespace SELRENEX.Unity.Game
 
         public AudioMotionTrackerSettings mSettings;
 
+        public bool mMotionActive = true;
+
         public AudioMotionTrackerSettings Settings
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -191,6 +193,10 @@ namespace SELRENEX.Unity.Game
                             {
                                 clusterMemberBuffers = trackerChunk.GetBufferAccessor(HostedClusterMemberBufferRO);
                             }
+                            else
+                            {
+                                continue;
+                            }
 
                             var trackerEntities = trackerChunk.GetNativeArray(EntityType);
                             var localTrackers = trackerChunk.GetNativeArray(AudioMotionTrackerRO);
@@ -293,7 +299,8 @@ namespace SELRENEX.Unity.Game
                     var radius = emitterMember.Radius;
 
                     // if the radius is 0, that means there is no angular velocity, and we should default to 0.
-                    if (MathUtility.IsGreaterThanOrEqualToEpsilon(radius) == false)
+                    if (MathUtility.IsGreaterThanOrEqualToEpsilon(radius) == false ||
+                        MathUtility.IsGreaterThanOrEqualToEpsilon(Math.Abs(angularVelocity)) == false)
                     {
                         angle = 0.0f;
                     }
@@ -339,7 +346,7 @@ namespace SELRENEX.Unity.Game
 
                 var changed = true;
                 // One chunk whose emitter positions did not change since the last run is enough to
-                // leave Enabled as it is.
+                // leave mMotionActive as it is.
                 foreach (var chunk in chunks)
                 {
                     // if it's outside of the system version, we haven't updated it since the last time we ran.
@@ -363,27 +370,32 @@ namespace SELRENEX.Unity.Game
                     case int count when count > 1:
                         if (clusteredTrackerQuery.CalculateEntityCountWithoutFiltering() > 1)
                         {
-                            Enabled = true;
+                            mMotionActive = true;
                             break;
                         }
                         else
                         {
-                            Enabled = nonClusteredTrackerQuery
+                            mMotionActive = nonClusteredTrackerQuery
                                 .CalculateEntityCountWithoutFiltering() >
                                 1;
                         }
 
                         break;
                     case 1:
-                        Enabled = true;
+                        mMotionActive = true;
                         break;
                     default:
-                        Enabled = nonClusteredTrackerQuery
+                        mMotionActive = nonClusteredTrackerQuery
                             .CalculateEntityCountWithoutFiltering() >
                             1;
                         break;
                     }
                 }
+            }
+
+            if (mMotionActive == false)
+            {
+                return dependsOn;
             }
 
             using (k_ProfilePostEvents.Auto())
