@@ -273,6 +273,7 @@ namespace SELRENEX.Unity.Game
                 }
                 // Marks the new index as applied so the entry no longer reads as dirty.
                 voiceOptionEntry.OptionValueApplied = voiceOptionEntry.OptionEntryList.ReferencedOption.Index; 
+                mCurrentVoiceIndex = voiceOptionEntry.OptionEntryList.ReferencedOption.Index;
             }            
         }
     }
