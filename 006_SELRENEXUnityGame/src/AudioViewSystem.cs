@@ -119,8 +119,9 @@ namespace SELRENEX.Unity.Game
         public void OnAudio2DSFXEvent(Audio2DSFXEvent ev)
         {
             // Only the one-shot object is created and placed at the origin. The sound event is
-            // never posted on it here.
+            // then posted on it.
             IAudioObject audioObject = AudioViewSystem.RequestOneShotSFX(ev.SoundEvent, Vector3.zero);
+            this.PostSFX(ev.SoundEvent, audioObject);
         }
 
         public void OnSetMasterGlobalSFXObjectEvent(SetMasterGlobalSFXObjectEvent ev)
@@ -221,10 +222,10 @@ namespace SELRENEX.Unity.Game
                 for (int clusterIndex = 0; clusterIndex < this.mAudioClusterGroups.Length; ++clusterIndex)
                     akAudioObject.PostStopClusterGroup(this.mAudioClusterGroups[clusterIndex]);
             }
-            else
+            else if (audioObject != null && !(audioObject is AudioObject))
             {
-                // This branch also runs when audioObject is null or a destroyed AudioObject, and
-                // in that case the call throws.
+                // This branch handles other IAudioObject implementations. Null or destroyed
+                // objects are skipped.
                 for (int clusterIndex = 0; clusterIndex < this.mAudioClusterGroups.Length; ++clusterIndex)
                     audioObject.PostStopClusterGroup(this.mAudioClusterGroups[clusterIndex]);
             }
@@ -266,15 +267,8 @@ namespace SELRENEX.Unity.Game
                 if (buffer.Length <= 0)
                     return;
 
-                // PostBoundSFX runs once per buffer entry, up to 63 entries. Every call posts all
-                // atoms on the entity, not just the entry at index i.
-                for (int i = 0; i < buffer.Length; ++i)
-                {
-                    if (i == 63)
-                        break;
-
-                    PostBoundSFX(entity, audioViewComp);
-                }
+                // PostBoundSFX runs once per entity. Every call posts all atoms on the entity.
+                PostBoundSFX(entity, audioViewComp);
             });
 
             // should already be cleared but just in case
@@ -295,18 +289,12 @@ namespace SELRENEX.Unity.Game
 
                     DynamicBuffer<NewBoundSFXEventTag> buffer = base.EntityManager.GetBuffer<NewBoundSFXEventTag>(entity);
 
-                    for (int bufferIndex = 0; bufferIndex < buffer.Length; ++bufferIndex)
+                    // Entities that still have a pending blueprint event are skipped. Their
+                    // tag is removed anyway, so those sounds are dropped.
+                    if (buffer.Length > 0 && !EntityManager.HasComponent<AudioViewEntityBlueprintEvent>(entity))
                     {
-                        if (bufferIndex == 63)
-                            break;
-
-                        // Entities that still have a pending blueprint event are skipped. Their
-                        // tag is removed anyway, so those sounds are dropped.
-                        if (!EntityManager.HasComponent<AudioViewEntityBlueprintEvent>(entity))
-                        {
-                            LynxAudioViewComponent audioViewComponent = base.EntityManager.GetComponentObject<LynxAudioViewComponent>(entity);
-                            PostBoundSFX(entity, audioViewComponent);
-                        }
+                        LynxAudioViewComponent audioViewComponent = base.EntityManager.GetComponentObject<LynxAudioViewComponent>(entity);
+                        PostBoundSFX(entity, audioViewComponent);
                     }
 
                     base.EntityManager.RemoveComponent<NewBoundSFXEventTag>(entity);
@@ -346,8 +334,8 @@ namespace SELRENEX.Unity.Game
                 {
                     if(!audioView.MarkedForDeath)
                     {
-                        // This queues every entity that lacks all three tags, not only the
-                        // requested entity. All of them are queued with this same view.
+                        // This queues the requested entity with this view, if it lacks all
+                        // three tags.
                         EntityQueryDesc desc = new EntityQueryDesc()
                         {
                             None = new ComponentType[]
@@ -364,7 +352,8 @@ namespace SELRENEX.Unity.Game
 
                         for (int entityIndex = 0; entityIndex < entityArray.Length; ++entityIndex)
                         {
-                            this.mQueuedAudioViews.Add(new KeyValuePair<Entity, LynxAudioViewComponent>(entityArray[entityIndex], audioView));
+                            if (entityArray[entityIndex] == entity)
+                                this.mQueuedAudioViews.Add(new KeyValuePair<Entity, LynxAudioViewComponent>(entityArray[entityIndex], audioView));
                         }
                         entityArray.Dispose();
                     }
