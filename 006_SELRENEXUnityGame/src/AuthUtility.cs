@@ -57,6 +57,11 @@ namespace SELRENEX.Unity.Game
                     mElaspedTime += Time.unscaledDeltaTime;
                     yield return null;
                 }
+                float backoff = mRetryCount > 0 ? (float)Math.Pow(3, mRetryCount) : 0f;
+                for (float waited = 0f; waited < backoff; waited += Time.unscaledDeltaTime)
+                {
+                    yield return null;
+                }
             }
 
             authProviderService.Authenticate(
