@@ -107,7 +107,8 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ForceGoBack()
         {
-            GoBackInternal();
+            PlaySFX();
+            UIButtonListener.TriggerBackEvent();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
