@@ -125,17 +125,17 @@ public partial class BarUIElement : MonoBehaviour
     public virtual void UpdateWorkOrderBar()
     {
         // Moves by at most twice the target width per second, clamped so it never overshoots. A
-        // target of exactly 0 gives 0/0, which is NaN.
+        // target of exactly 0 gives no movement.
         float width = RemainingBarTargetWidth * Time.deltaTime * 2;
-        width = width / Mathf.Abs(width) * Mathf.Min(Mathf.Abs(RemainingBarTargetWidth), Mathf.Abs(width));
+        width = Mathf.Sign(width) * Mathf.Min(Mathf.Abs(RemainingBarTargetWidth), Mathf.Abs(width));
         m_RemainingBar.rectTransform.sizeDelta = new Vector2(m_RemainingBar.rectTransform.sizeDelta.x + width, m_RemainingBar.rectTransform.sizeDelta.y);
 
         width = ProcessedBarTargetWidth * Time.deltaTime * 2;
-        width = width / Mathf.Abs(width) * Mathf.Min(Mathf.Abs(ProcessedBarTargetWidth), Mathf.Abs(width));
+        width = Mathf.Sign(width) * Mathf.Min(Mathf.Abs(ProcessedBarTargetWidth), Mathf.Abs(width));
         m_ProcessedBar.rectTransform.sizeDelta = new Vector2(m_ProcessedBar.rectTransform.sizeDelta.x + width, m_ProcessedBar.rectTransform.sizeDelta.y);
 
         width = DestroyedBarTargetWidth * Time.deltaTime * 2;
-        width = width / Mathf.Abs(width) * Mathf.Min(Mathf.Abs(DestroyedBarTargetWidth), Mathf.Abs(width));
+        width = Mathf.Sign(width) * Mathf.Min(Mathf.Abs(DestroyedBarTargetWidth), Mathf.Abs(width));
         m_DestroyedBar.rectTransform.sizeDelta = new Vector2(m_DestroyedBar.rectTransform.sizeDelta.x + width, m_DestroyedBar.rectTransform.sizeDelta.y);
 
         // Flashes stop after m_FlashTime seconds, measured from the last refresh.
