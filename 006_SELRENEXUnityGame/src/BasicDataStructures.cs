@@ -586,15 +586,15 @@ namespace SELRENEX.Unity.Game
         {
             // Maps value linearly onto 0..65535, so min writes 0 and max writes 65535, and the
             // midpoint of -1..1 (0.0) writes 32767. Reading it back must use the same min and max.
-            Write((char) (((value - min) / (max - min)) * char.MaxValue));
+            Write((ushort) (((value - min) / (max - min)) * char.MaxValue));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void WriteCompressed(Vector3 value, Vector3 min, Vector3 max)
         {
-            Write((char) (((value.x - min.x) / (max.x - min.x)) * char.MaxValue));
-            Write((char) (((value.y - min.y) / (max.y - min.y)) * char.MaxValue));
-            Write((char) (((value.z - min.z) / (max.z - min.z)) * char.MaxValue));
+            Write((ushort) (((value.x - min.x) / (max.x - min.x)) * char.MaxValue));
+            Write((ushort) (((value.y - min.y) / (max.y - min.y)) * char.MaxValue));
+            Write((ushort) (((value.z - min.z) / (max.z - min.z)) * char.MaxValue));
         }
 
         /// <summary>
