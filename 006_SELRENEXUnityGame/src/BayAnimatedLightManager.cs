@@ -212,6 +212,11 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Update()
         {
+            if (mPropertyBlock == null)
+            {
+                mPropertyBlock = new MaterialPropertyBlock();
+            }
+
             // Read again every frame, so changes to the curve asset take effect without a restart.
             mAnimationCurveLength = AnimationCurveLength;
 
