@@ -65,9 +65,8 @@ namespace SELRENEX.Unity.Game
 
             if (m_Detonations != null && mDetonated)
             {
-                // Starts every already-triggered detonation at once, not one after another. A
-                // completed entry advances the index on each frame it is seen, so the index can
-                // skip past entries.
+                // Runs the detonations one after another: each starts once the previous one
+                // completes, and the index advances past each completed entry once.
                 for (int i = mCurrentDetonation; i < 3; i++)
                 {
                     if (m_Detonations.Count > i)
@@ -78,10 +77,15 @@ namespace SELRENEX.Unity.Game
                             if (!det.IsTriggered)
                             {
                                 det.Trigger(rb, c);
+                                break;
                             }
                             else if (det.IsComplete)
                             {
-                                mCurrentDetonation++;
+                                mCurrentDetonation = i + 1;
+                            }
+                            else
+                            {
+                                break;
                             }
                         }
                     }
