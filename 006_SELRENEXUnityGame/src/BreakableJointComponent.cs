@@ -395,7 +395,11 @@ namespace SELRENEX.Unity.Game
             {
                 if(entityManager.GetComponentData<IsStuck>(new Entity() {Index = connection, Version = 1}).Value == 0) continue;
 
-                totalMass += GetMassOfBreakable();
+                var connectedEntity = new Entity() {Index = connection, Version = 1};
+                if (entityManager.HasComponent<PhysicsMass>(connectedEntity) == false) continue;
+                var connectedMass = entityManager.GetComponentData<PhysicsMass>(connectedEntity);
+                if (connectedMass.InverseMass == 0) continue;
+                totalMass += 1 / connectedMass.InverseMass;
             }
 
             return true;
