@@ -49,6 +49,7 @@ namespace SELRENEX.Unity.Game
 
       // Breaking is deferred through PostUpdateCommands, so reads in this loop still see the
       // connections from before any destruction.
+      HashSet<Entity> queuedForDestruction = new HashSet<Entity>();
       for (int i = 0; i < mBreakablesToDestroy.Count; ++i)
       {
         Entity connectedEntity = mBreakablesToDestroy[i].GetConnectedEntity;
@@ -69,12 +70,18 @@ namespace SELRENEX.Unity.Game
           DynamicBuffer<LinkedEntityGroup> linkedEntityGroups = manager.GetBuffer<LinkedEntityGroup>( mBreakablesToDestroy[i].mConnectedTo );
           for (int j = 0; j < linkedEntityGroups.Length; ++j)
           {
-            // Every linked entity is destroyed as well, so the connected object goes away with its
-            // whole group.
-            PostUpdateCommands.DestroyEntity( linkedEntityGroups[j].Value );
+            // Every linked entity is destroyed with the connected object, so the connected object
+            // goes away with its whole group.
+            if (linkedEntityGroups[j].Value != connectedEntity)
+            {
+              queuedForDestruction.Add( linkedEntityGroups[j].Value );
+            }
           }
         }
-        PostUpdateCommands.DestroyEntity( mBreakablesToDestroy[i].GetConnectedEntity );
+        if (queuedForDestruction.Add( connectedEntity ))
+        {
+          PostUpdateCommands.DestroyEntity( mBreakablesToDestroy[i].GetConnectedEntity );
+        }
       }
     }
   }
