@@ -75,6 +75,7 @@ namespace SELRENEX.Unity.Game
                             mBreakerUpdateBuffer.Remove(controllerCount);
 
                             PostUpdateCommands.AddComponent<RemoveBreakerTag>(entity);
+                            break;
                         }
                     }
                 }
