@@ -138,9 +138,11 @@ namespace SELRENEX.Unity.Game
 
         public void UpdateAddedMPNotification(float mp)
         {
-            if (mLastAddedMP != mp)
+            var changed = mLastAddedMP != mp;
+            if (changed)
             {
                 mLastAddedMP = mp;
+                UpdateBarUI();
             }
 
             if (mLastAddedMP < 1)
@@ -151,6 +153,11 @@ namespace SELRENEX.Unity.Game
             {
                 m_RankUpNotificationContainer.SetActive(false);
                 m_MPAddedNotificationContainer.SetActive(true);
+            }
+
+            if (changed)
+            {
+                CheckForPendingRankUp();
             }
         }
 
