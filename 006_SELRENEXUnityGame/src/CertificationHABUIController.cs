@@ -110,30 +110,30 @@ namespace SELRENEX.Unity.Game
 		public void SelectCurrentButton()
 		{
 			// Only the first match is handled; the return stops the scan after one selection.
-			for (int i = 0; i < mIconButtons.Count; i++)
+			for (int i = 0; i < mIconButtons.Count / 2; i++)
 			{
 				if (AUProfile.Certification == i)
 				{
 					CertificationLevelSettings certLevel = mSettings.mCertifications[i];
 
-					CertificationIconButton certIconButton = mIconButtons[i];
+					CertificationIconButton certIconButton = mIconButtons[i * 2];
 
 					m_SelectedCertificationController.SetCurrentSelectedCertification(certLevel.mLargeIcon, certLevel.mDisplayName, certIconButton.mCertificationIndex);
 
 					CertificationIconButton previousCertIconButton;
 
 					// find the next icon to select
-					if (i < mIconButtons.Count - 1)
+					if (i * 2 + 2 < mIconButtons.Count)
 					{
 						// highlight the next level icon
-						previousCertIconButton = mIconButtons[i + 1];
+						previousCertIconButton = mIconButtons[i * 2 + 2];
 
 						EventSystem.current.SetSelectedGameObject(previousCertIconButton.gameObject);
 					}
-					else if (i == mIconButtons.Count - 1)
+					else if (i * 2 + 2 == mIconButtons.Count)
 					{
 						// highlight the current level icon
-						previousCertIconButton = mIconButtons[i];
+						previousCertIconButton = mIconButtons[i * 2];
 
 						EventSystem.current.SetSelectedGameObject(previousCertIconButton.gameObject);
 					}

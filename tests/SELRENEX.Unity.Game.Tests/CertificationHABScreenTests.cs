@@ -70,7 +70,7 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(3, screen.m_RankListLayoutGroups[1].transform.childCount);
                 Assert.Equal(6, screen.mIconButtons.Count);
                 Assert.Same(levels[1].Data.CertificationBadge, selected.m_CertificationIcon.sprite);
-                Assert.Same(screen.mIconButtons[2].gameObject, eventSystem.currentSelectedGameObject);
+                Assert.Same(screen.mIconButtons[4].gameObject, eventSystem.currentSelectedGameObject);
 
                 // Refreshing rebuilds the lists rather than adding to them.
                 screen.RefreshCertScreen();
