@@ -74,6 +74,10 @@ namespace SELRENEX.Unity.Game
 
         public int mCertLevelKey;
 
+        public GameObject mSpawnedHazardLevelObj;
+
+        public float mHazardLevelBaseWidth = -1f;
+
         /// <summary>
         /// certLevelKey indexes every per-rank list in the ranks datastore, so it must be below
         /// each list's count. Only the rank-name lookup falls back when it is out of range.
@@ -95,7 +99,13 @@ namespace SELRENEX.Unity.Game
                 if (newHazardLevelLocText)
                 {
                     //Instantiate a new hazard level text box and set its text to this current hazard level
+                    if (mSpawnedHazardLevelObj)
+                    {
+                        Destroy(mSpawnedHazardLevelObj);
+                    }
+
                     GameObject newHazardLevelObj = Instantiate(m_HazardLevelTextPrefab, transform, false);
+                    mSpawnedHazardLevelObj = newHazardLevelObj;
 
                     if (newHazardLevelObj)
                     {
@@ -223,7 +233,11 @@ namespace SELRENEX.Unity.Game
                 if (m_HazardLevelContainer)
                 {
                     RectTransform hazardLevelRT = m_HazardLevelContainer.GetComponent<RectTransform>();
-                    hazardLevelRT.SetWidth(hazardLevelRT.rect.width + 27);
+                    if (mHazardLevelBaseWidth < 0f)
+                    {
+                        mHazardLevelBaseWidth = hazardLevelRT.rect.width;
+                    }
+                    hazardLevelRT.SetWidth(mHazardLevelBaseWidth + 27);
                 }
             }
         }
