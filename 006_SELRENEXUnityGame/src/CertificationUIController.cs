@@ -93,6 +93,7 @@ namespace SELRENEX.Unity.Game
             
             int count = 0;
             List<CertificationGoal> singleRow = new List<CertificationGoal>();
+            int lastEnabledIndex = goals.FindLastIndex(g => g.Goal.Data.TierEnabled);
             
             for (var i = 0; i < goals.Count; i++)
             {
@@ -101,10 +102,8 @@ namespace SELRENEX.Unity.Game
                     singleRow.Add(goals[i].Goal);
                     count++;
 
-                    // A row is closed at two goals, or at the last index. If trailing goals are
-                    // disabled, a single enabled goal left over from earlier is never placed in a
-                    // row.
-                    if (count == 2 || i == (goals.Count - 1))
+                    // A row is closed at two goals, or at the last enabled goal.
+                    if (count == 2 || i == lastEnabledIndex)
                     {
                         GameObject currentHorizontalContainer;
                         currentHorizontalContainer = Instantiate(m_QuotaHorizontalLayoutPrefab, m_QuotaContainer.transform);
