@@ -15,7 +15,7 @@ namespace SELRENEX.Unity.Game
     public class CleanInvalidDoorsSystem : ComponentSystem
     {
         /// <summary>
-        /// Entities that have a Door or RoomProvider and are not tagged for destruction.
+        /// Entities that still have a door or room connection but no longer have a Door or RoomProvider, and are not tagged for destruction.
         /// </summary>
         public EntityQuery mQuery;
         public EntityCommandBufferSystem mEntityCommandBufferSystem;
@@ -36,11 +36,11 @@ namespace SELRENEX.Unity.Game
             mEntityCommandBufferSystem = World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
             mQuery = GetEntityQuery(new EntityQueryDesc
             {
-                None = new ComponentType[] { typeof(DestroyEntityTag) },
+                None = new ComponentType[] { typeof(DestroyEntityTag), typeof(Door), typeof(RoomProvider) },
                 Any = new ComponentType[]
                 {
-                    typeof(Door),
-                    typeof(RoomProvider),
+                    typeof(DoorGateConnection),
+                    typeof(RoomConnection),
                 }
             });
 
@@ -52,7 +52,7 @@ namespace SELRENEX.Unity.Game
         {
             EntityCommandBuffer commandBuffer = mEntityCommandBufferSystem.CreateCommandBuffer();
             Entities.With(mQuery).ForEach((Entity entity) => {
-                // Removal is queued every update for each matched entity, not only for entities
+                // Removal is queued for each matched entity, which are only entities
                 // that lost a door.
                 commandBuffer.RemoveComponent(entity, mComponentsToRemove);
             });

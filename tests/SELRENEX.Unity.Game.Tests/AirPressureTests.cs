@@ -93,6 +93,35 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void StandingDoorKeepsItsLinksAndOneThatLostItsDoorDropsThem()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity room = em.CreateEntity();
+                Entity gate = em.CreateEntity();
+                Entity standing = em.CreateEntity();
+                Entity lost = em.CreateEntity();
+                foreach (Entity door in new[] { standing, lost })
+                {
+                    em.AddComponentData(door, new Door());
+                    em.AddBuffer<RoomConnection>(door).Add(new RoomConnection { Value = room });
+                    em.AddBuffer<DoorGateConnection>(door).Add(new DoorGateConnection { Value = gate });
+                }
+                em.RemoveComponent<Door>(lost);
+                engine.World.GetOrCreateSystem<CleanInvalidDoorsSystem>();
+
+                engine.Frames(2);
+
+                // The standing door keeps its room and its gate; the one whose door is gone keeps neither.
+                Assert.Equal(room, em.GetBuffer<RoomConnection>(standing)[0].Value);
+                Assert.Equal(gate, em.GetBuffer<DoorGateConnection>(standing)[0].Value);
+                Assert.False(em.HasComponent<RoomConnection>(lost));
+                Assert.False(em.HasComponent<DoorGateConnection>(lost));
+            }
+        }
+
+        [Fact]
         public void DoorGateBeingDestroyedLosesItsGateAndCloneRoles()
         {
             using (var engine = new EngineWorld())
