@@ -44,7 +44,7 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
-        /// Syncs each button's interactable flag with IsInteractable and moves selection to follow
+        /// Syncs each button's interactable flag with its canvas groups and moves selection to follow
         /// the change.
         /// </summary>
         public void RefreshButtons()
@@ -55,7 +55,7 @@ namespace SELRENEX.Unity.Game
                 if (selectable != null)
                 {
                     bool wasInteractable = selectable.interactable;
-                    bool shouldBeInteractable = selectable.IsInteractable();
+                    bool shouldBeInteractable = GroupsAllowInteraction(selectable);
                     if (shouldBeInteractable != wasInteractable)
                     {
                         selectable.interactable = shouldBeInteractable;
@@ -78,6 +78,28 @@ namespace SELRENEX.Unity.Game
                     }
                 }
             }
+        }
+
+        private static bool GroupsAllowInteraction(Selectable selectable)
+        {
+            List<CanvasGroup> groups = new List<CanvasGroup>();
+            Transform t = selectable.transform;
+            while (t != null)
+            {
+                t.GetComponents(groups);
+                bool stop = false;
+                foreach (CanvasGroup group in groups)
+                {
+                    if (group.enabled && !group.interactable)
+                        return false;
+                    if (group.ignoreParentGroups)
+                        stop = true;
+                }
+                if (stop)
+                    break;
+                t = t.parent;
+            }
+            return true;
         }
     }
 }
