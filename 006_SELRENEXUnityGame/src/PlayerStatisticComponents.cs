@@ -38,6 +38,11 @@ namespace SELRENEX.Unity.Game
             (ExecuteCloudScriptResult response) =>
             {
                 mFetchPlayerStatisticInProgress = false;
+                if (response.FunctionResult == null)
+                {
+                    error?.Invoke(new ErrorResult(PlayFabErrorCode.CloudScriptAzureFunctionsExecutionTimeExceeded, "Cloud script returned no result.", "Cloud script returned no result."));
+                    return;
+                }
                 PlayerStatisticResult playerStatisticResult = mSerializer.DeserializeObject<PlayerStatisticResult>(mSerializer.SerializeObject(((JsonObject)response.FunctionResult)["PlayerStatisticData"]));
                 // The lifetime comes from the server's StatCacheLength.
                 mFetchTimedCache.RecordLoadedCache("PlayerStatistic", playerStatisticResult, playerStatisticResult.StatCacheLength);
@@ -84,6 +89,11 @@ namespace SELRENEX.Unity.Game
             (ExecuteCloudScriptResult response) =>
             {
                 mUpdatePlayerStatisticInProgress = false;
+                if (response.FunctionResult == null)
+                {
+                    error?.Invoke(new ErrorResult(PlayFabErrorCode.CloudScriptAzureFunctionsExecutionTimeExceeded, "Cloud script returned no result.", "Cloud script returned no result."));
+                    return;
+                }
                 UpdatePlayerStatisticResult updatePlayerStatisticResult = mSerializer.DeserializeObject<UpdatePlayerStatisticResult>(mSerializer.SerializeObject(((JsonObject)response.FunctionResult)["UpdatePlayerStatisticResult"]));
                 result?.Invoke(updatePlayerStatisticResult);
             },

@@ -113,6 +113,11 @@ namespace SELRENEX.Unity.Game
             PlayFabCloudScriptAPI.ExecuteEntityCloudScript(weeklyShipRequest,
             (ExecuteCloudScriptResult response) =>
             {
+                if (response.FunctionResult == null)
+                {
+                    error?.Invoke(new ErrorResult(PlayFabErrorCode.CloudScriptAzureFunctionsExecutionTimeExceeded, "Cloud script returned no result.", "Cloud script returned no result."));
+                    return;
+                }
                 WeeklyShipResult newResult = mSerializer.DeserializeObject<WeeklyShipResult>(mSerializer.SerializeObject(((JsonObject)response.FunctionResult)["WeeklyShipData"]));
                 FetchWeeklyRaceShipPreview(
                     newResult,
