@@ -94,9 +94,16 @@ namespace SELRENEX.Unity.Game
                     float emitterScaleSqr = math.lengthsq(emitter.Extents);
                     if (emitterScaleSqr >= oldMinScaleSqrByWorldSqr)
                     {
-                        // Oversized emitters lose their audio view through deferred commands and
-                        // get no group update.
-                        PostUpdateCommands.RemoveComponent<LynxAudioViewComponent>(emitterEBC.Value);
+                        // Oversized emitters are queued for audio view shutdown and get no group
+                        // update.
+                        if (EntityManager.HasComponent<LynxAudioViewComponent>(emitterEBC.Value))
+                        {
+                            mEmittersToShutdown.Add(new PendingEmitterShutdown()
+                            {
+                                EmitterEBC = emitterEBC,
+                                AudioView = EntityManager.GetComponentObject<LynxAudioViewComponent>(emitterEBC.Value)
+                            });
+                        }
                         return;
                     }
 
