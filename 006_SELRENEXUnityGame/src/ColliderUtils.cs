@@ -82,9 +82,9 @@ public static partial class ColliderUtils
                     }, out closest);
                 }
                 
-                // The result sits at the point's own distance from the center, along direction,
-                // which the miss branch reverses.
-                pointOnCollider = (point - center).magnitude * direction  + center;
+                // The result is the surface point hit by the ray, which the miss branch casts
+                // again.
+                pointOnCollider = closest.Position;
                 return true;
             }
             case TerrainCollider _:
@@ -158,7 +158,7 @@ public static partial class ColliderUtils
                     }, out closest);
                 }
                 
-                pointOnCollider = (point - center).magnitude * direction  + center;
+                pointOnCollider = closest.Position;
                 return true;
             }
             case TerrainCollider _:
@@ -183,8 +183,8 @@ public static partial class ColliderUtils
         }
 
         // If either shape has no closest point, the pair counts as not close.
-        if (!TryGetClosestPointOnCollider(a, a.bounds.center, out var pointA) ||
-            !TryGetClosestPointOnCollider(b, b.bounds.center, out var pointB))
+        if (!TryGetClosestPointOnCollider(a, b.bounds.center, out var pointA) ||
+            !TryGetClosestPointOnCollider(b, a.bounds.center, out var pointB))
             return false;
         
         return math.distance(pointA, pointB) <= distanceThreshold;
