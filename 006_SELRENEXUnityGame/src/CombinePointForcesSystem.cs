@@ -171,7 +171,7 @@ namespace SELRENEX.Unity.Game
 
                 // The exponent is capped at 16 and the result held at least 1; e.g. distance 4
                 // with falloff 2 gives 16.
-                float distPow = math.max( 1.0f, math.pow( distanceSq, min( 16.0f, combinedData.case0Falloff ) ) );
+                float distPow = math.max( 1.0f, math.pow( distanceSq, min( 16.0f, forceEffect.mFalloff ) ) );
                 // Read before the count is increased, so the first member gives max(1, 1^0.32) = 1
                 // and the third gives 2^0.32, about 1.25.
                 float instanceAttenuation = math.max( 1.0f, math.pow( math.max( 1.0f, combinedData.objectsCombinedCount ), instanceAttenuationPower ) );
@@ -183,7 +183,7 @@ namespace SELRENEX.Unity.Game
                 combinedData.case0FalloffPowered += distPow;
                 combinedData.instanceAttenuationPowered += instanceAttenuation;
                 combinedData.accumulatedRadius += forceEffect.mRadius;
-                combinedData.accumulatedMinInstMass = math.min( forceEffect.mInstMass, combinedData.accumulatedMinInstMass );
+                combinedData.accumulatedMinInstMass = combinedData.objectsCombinedCount == 0.0f ? forceEffect.mInstMass : math.min( forceEffect.mInstMass, combinedData.accumulatedMinInstMass );
                 combinedData.accumulatedMaxInstMass = math.max( forceEffect.mInstMass, combinedData.accumulatedMaxInstMass );
                 combinedData.accumulatedNormal += forceEffect.mNormal;
                 combinedData.accumulatedStrengthFalloff += forceEffect.mFalloff;

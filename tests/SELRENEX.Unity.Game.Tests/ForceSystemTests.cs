@@ -49,5 +49,32 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(0, combine.mCombinedForceResults.Count);
             }
         }
+
+        [Fact]
+        public void APointForceFallsOffWithItsDistanceFromItsSource()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Rigidbody body = new GameObject("Hull").AddComponent<Rigidbody>();
+                Entity root = em.CreateEntity();
+                em.AddComponentObject(root, body);
+                Entity member = Member(em, root, PointForceElement.ApplyWhen.SURFACE_NORMAL);
+                DynamicBuffer<QueuedPointForceElement> forces = em.GetBuffer<QueuedPointForceElement>(member);
+                QueuedPointForceElement force = forces[0];
+                force.mPosition = new float3(2f, 0f, 0f);
+                force.mFalloff = 1f;
+                forces[0] = force;
+                CombinePointForcesSystem combine = engine.World.GetOrCreateSystem<CombinePointForcesSystem>();
+                ComponentSystemBase apply = engine.World.GetOrCreateSystem<PointForceApplicationSystem>();
+
+                combine.Update();
+                combine.MaybeApplyCombinedForces();
+                apply.Update();
+
+                // Two units from its source with falloff 1, the force of 4 is divided by 2 squared.
+                Assert.Equal(1f * Time.fixedDeltaTime, body.velocity.x, 4);
+            }
+        }
     }
 }
