@@ -20,9 +20,9 @@ public partial class CompareFloatValue : ScriptingAction
         [SerializeField]
         public OnCompareEvent m_OnFalse;
 
-        public MathUtility.ComparisonType CompareType { get; }
-        public OnCompareEvent OnTrue { get; }
-        public OnCompareEvent OnFalse { get; }
+        public MathUtility.ComparisonType CompareType { get { return m_CompareType; } }
+        public OnCompareEvent OnTrue { get { return m_OnTrue; } }
+        public OnCompareEvent OnFalse { get { return m_OnFalse; } }
     }
 
     [SerializeField]
