@@ -113,7 +113,7 @@ public partial class ContextHelpUIController : MonoBehaviour
     public void OnGrapple(GrappleEvent ev)
     {
         // The grab helper changes only on object grapples. With no hand holding an object, the
-        // previous grab helper stays shown.
+        // idle grab helper is shown.
         mIsGrappled = ev.Grappled;
         if (ev.ActionType == HovercraftRaycast.GrappleActionType.ObjectGrapple)
         {
@@ -128,6 +128,10 @@ public partial class ContextHelpUIController : MonoBehaviour
             else if (m_GrabController.IsLeftObjectHeld)
             {
                 ActivateNewGrabHelper(m_LeftGrab);
+            }
+            else
+            {
+                ActivateNewGrabHelper(m_GrabIdle);
             }
         }
     }
