@@ -250,7 +250,6 @@ namespace SELRENEX.Unity.Game
       if (this.mIsInversion)
       {
         GameProgressData.controlScheme.Value = "Y Axis Inverted";
-        this.mIsInversion                    = false;
       }
       else
       {
@@ -266,6 +265,7 @@ namespace SELRENEX.Unity.Game
 
       // TryCreateProfile()
       this.TryCreateProfile();
+      this.mIsInversion = false;
     }
 
     public void ApplyOptions()
