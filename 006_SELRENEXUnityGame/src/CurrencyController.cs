@@ -74,7 +74,7 @@ namespace SELRENEX.Unity.Game
                 }
                 else
                 {
-                    currencyInstance = new CurrencyInstance(currencyAssetId, amount);
+                    currencyInstance = new CurrencyInstance(currencyAssetId, add ? amount : -amount);
                     Currencies.Add(currencyAssetId, currencyInstance);
                 }
             }
@@ -116,7 +116,7 @@ namespace SELRENEX.Unity.Game
                         // With no balance yet, the delta itself must fit within [0, max].
                         return (delta >= 0) && (delta <= CurrencyAssets[currencyAssetId].PlayerMaxCurrency);
                     default:
-                        return (CurrencyAssets[currencyAssetId].PlayerMaxCurrency >= delta);
+                        return (0 - delta >= 0);
                 }
             }
         }
