@@ -106,6 +106,11 @@ public class CurrencyNotificationController : MonoBehaviour
             if (queuedNotification.DelayTimer <= 0f)
             {
                 // There is a notification queued for this currency
+                if (mCurrentNotification != null)
+                {
+                    DespawnNotification();
+                }
+
                 mCurrentNotification = Instantiate(m_NotificationPrefab, transform);
 
                 bool currencyAdded = queuedNotification.Operation == CurrencyChangedEvent.CurrencyOperation.Add;
