@@ -25,7 +25,8 @@ namespace SELRENEX.Unity.Game
                 CustomId = mCustomId,
                 CreateAccount = true
             };
-            // Nothing here sets mIsAuthenticationInProgress to true; both callbacks only clear it.
+            // mIsAuthenticationInProgress is set before the request; both callbacks clear it.
+            mIsAuthenticationInProgress = true;
             PlayFabClientAPI.LoginWithCustomID(request, response =>
             {
                 mIsAuthenticated = true;

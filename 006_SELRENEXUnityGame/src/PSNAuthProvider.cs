@@ -21,6 +21,7 @@ namespace SELRENEX.Unity.Game
                 AuthCode = PSNAuthManager.AuthCode,
                 CreateAccount = true
             };
+            mIsAuthenticationInProgress = true;
             PlayFabClientAPI.LoginWithPSN(request, response =>
             {
                 mIsAuthenticated = true;
