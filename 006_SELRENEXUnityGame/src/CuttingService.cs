@@ -232,7 +232,7 @@ namespace SELRENEX.Unity.Game
                             ACIntersects = LinePlaneIntersection(out intersectionB, Av, Cv, planePoints[i], planeNormals[i]);
                             BCIntersects = LinePlaneIntersection(out intersectionC, Bv, Cv, planePoints[i], planeNormals[i]);
 
-                            if (ABIntersects || ACIntersects)
+                            if ((ABIntersects || ACIntersects) && !BCIntersects)
                             {
                                 if (ABIntersects)
                                 {
@@ -247,7 +247,7 @@ namespace SELRENEX.Unity.Game
 
                                 continue;
                             }
-                            else if (ACIntersects || BCIntersects)
+                            else if (ACIntersects || (BCIntersects && !ABIntersects))
                             {
                                 if (ACIntersects)
                                 {
