@@ -210,6 +210,7 @@ public class CuttingUIController : MonoBehaviour
 		// The reticle follows the scalpel tip in world space. Nothing happens without a scalpel
 		// controller.
 		m_ScalpelReticle.transform.position = m_ScalpelController.TipPosition;
+		m_ScalpelReticle.gameObject.SetActive( isActive );
 	}
 
 	public void UpdateScalpelReticle ()
