@@ -71,7 +71,7 @@ namespace SELRENEX.Unity.Game
             foreach (Light light in lights)
             {
                 // Lights without HDAdditionalLightData are still added, with a null hdLightData.
-                // DrawLightSettings reads that field directly.
+                // DrawLightSettings skips those entries.
                 HDAdditionalLightData hdLightData = light.gameObject.GetComponent<HDAdditionalLightData>();
                 LightData data = new LightData();
                 data.hdLightData = hdLightData;
@@ -228,6 +228,9 @@ namespace SELRENEX.Unity.Game
             float settingValue;
             foreach (LightData item in mLights)
             {
+                if (item.hdLightData == null)
+                    continue;
+
                 if (item.hdLightData.useVolumetric)
                 {
                     GUILayout.BeginHorizontal("Box");
@@ -249,10 +252,12 @@ namespace SELRENEX.Unity.Game
                     settingValue = item.hdLightData.intensity;
                     GUILayout.Label("[Slider] Light Intensity");
 
-                    // Intensity is clamped to the range 0 to 7.5 by the slider, so any higher
-                    // value set elsewhere is lowered as soon as the panel draws.
+                    // The slider covers the range 0 to 7.5; a higher value set elsewhere is
+                    // kept until the slider is moved.
+                    float shownIntensity = Mathf.Clamp(settingValue, 0.0f, 7.5f);
                     settingValue = GUILayout.HorizontalSlider(settingValue, 0.0f, 7.5f, GUILayout.MaxWidth(400.0f), GUILayout.MinWidth(300.0f));
-                    item.hdLightData.intensity = settingValue;
+                    if (settingValue != shownIntensity)
+                        item.hdLightData.intensity = settingValue;
                 }
                 GUILayout.EndHorizontal();
 
