@@ -131,7 +131,6 @@ namespace SELRENEX.Unity.Game
             public NativeList<Entity> UniqueInactiveArrayRW;
             public NativeList<Entity> UniqueTotalArrayRW;
 
-            [WriteOnly]
             public NativeArray<int> CountsWO;
             
             [MethodImpl(MethodImplOptions.NoInlining)]
