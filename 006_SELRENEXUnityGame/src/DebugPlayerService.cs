@@ -109,9 +109,10 @@ namespace SELRENEX.Unity.Game
             if (GUILayout.Button(buttonText))
             {
                 SELRENEX_NoClipActionParams noClipParams = new SELRENEX_NoClipActionParams();
-                noClipParams.NoClip = !mNoClipMode;
-                // The requested state is the inverse of mNoClipMode, which this button never
-                // updates itself, so the label only changes if something else writes mNoClipMode.
+                mNoClipMode = !mNoClipMode;
+                noClipParams.NoClip = mNoClipMode;
+                // The requested state is the new value of mNoClipMode, which this button flips
+                // on each click so the label follows it.
                 mPlayer.DoAction(SELRENEX_PlayerActionsJump.kActionName, 0, noClipParams);
             }
 
