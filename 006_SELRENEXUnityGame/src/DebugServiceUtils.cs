@@ -63,9 +63,9 @@ namespace SELRENEX.Unity.Game
 
             GUILayout.Space(5f);
 
-            // The field shows the trimmed text; the ref is written only when the user actually
+            // The field shows the text as is; the ref is written only when the user actually
             // edits it, so untouched leading or trailing spaces survive.
-            string trimmedString = stringValue.Trim();
+            string trimmedString = stringValue;
 
             string userString = GUILayout.TextField(trimmedString, GUILayout.ExpandWidth(false), GUILayout.MinWidth(DebuggerServicesConstants.sMinWidthPixels));
 
