@@ -1212,12 +1212,14 @@ namespace SELRENEX.Unity.Game
       Entity demoChargeEntityRef = overrideEntity;
       Entity instantiatedDemoChargeEntity = mEntityManager.Instantiate (demoChargeEntityRef);
 
-      // Basis columns are the cut rotation's axes and c3 is the position, with no scale. With
-      // sVerticalCut (identity), c0 to c2 are (1,0,0), (0,1,0) and (0,0,1).
+      // Basis columns are the axes of the given rotation combined with the cut rotation, and c3 is
+      // the position, with no scale. With an identity rotation and sVerticalCut (identity), c0 to
+      // c2 are (1,0,0), (0,1,0) and (0,0,1).
+      Quaternion finalRotation = rotation * mCutRotation;
       LocalToWorld ltw = new LocalToWorld();
-      ltw.Value.c0.xyz = mCutRotation * Vector3.right;
-      ltw.Value.c1.xyz = mCutRotation * Vector3.up;
-      ltw.Value.c2.xyz = mCutRotation * Vector3.forward;
+      ltw.Value.c0.xyz = finalRotation * Vector3.right;
+      ltw.Value.c1.xyz = finalRotation * Vector3.up;
+      ltw.Value.c2.xyz = finalRotation * Vector3.forward;
       ltw.Value.c3.xyz = position;
       mEntityManager.SetComponentData<LocalToWorld>(instantiatedDemoChargeEntity, ltw);
       GameObject demoGO = mEntityManager.GetComponentObject<EntityGameObject>(instantiatedDemoChargeEntity).gameObject;
