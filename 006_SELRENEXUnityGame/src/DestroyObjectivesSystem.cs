@@ -29,7 +29,7 @@ namespace SELRENEX.Unity.Game
         public bool mClearCompletedAndFailed = false;
         /// <summary>
         /// Stays true after one current objective is removed, so later clearing passes skip
-        /// removing another until a destroy pass resets it.
+        /// removing another until the next update resets it.
         /// </summary>
         public bool mHasRemovedCurrentObjectiveThisFrame = false;
 
@@ -92,6 +92,7 @@ namespace SELRENEX.Unity.Game
         {
             // Destroy CompleteOrFailed objectives
             var commandBuffer = mEntityCommandBufferSystem.CreateCommandBuffer();
+            mHasRemovedCurrentObjectiveThisFrame = false;
             // Remove current objective if needed
             if (mClearCompletedAndFailed)
             {
@@ -114,8 +115,8 @@ namespace SELRENEX.Unity.Game
 
             // Reset this so we dont keep destroying stuff
             mDestroyOnNextUpdate = ObjectiveScope.None;
-            // Reset only here, after a destroy pass, so the per-frame limit on removing a current
-            // objective spans every clear until the next destroy.
+            // Also reset after a destroy pass; the per-frame limit on removing a current
+            // objective is reset at the start of every update.
             mHasRemovedCurrentObjectiveThisFrame = false;
         }
 
