@@ -31,6 +31,7 @@ namespace SELRENEX.Unity.Game {
             var groupMemberPartJobHandle = new StructureGroupMemberDestroyJob {
                 EntityType = GetEntityTypeHandle(),
                 PartConnectionRO = GetBufferTypeHandle<PartConnection>(true),
+                PartConnectionFromEntityRO = GetBufferFromEntity<PartConnection>(true),
                 PendingDestructionFromEntityRO = GetComponentDataFromEntity<PendingDestruction>(true),
                 GenerationFromEntityRO = GetComponentDataFromEntity<Generation>(true),
                 CommandBuffer = mEntityCommandBufferSystem.CreateCommandBuffer().AsParallelWriter()
@@ -43,6 +44,7 @@ namespace SELRENEX.Unity.Game {
         public struct StructureGroupMemberDestroyJob : IJobChunk {
             [ReadOnly] public EntityTypeHandle EntityType;
             [ReadOnly] public BufferTypeHandle<PartConnection> PartConnectionRO;
+            [ReadOnly] public BufferFromEntity<PartConnection> PartConnectionFromEntityRO;
             [ReadOnly] public ComponentDataFromEntity<PendingDestruction> PendingDestructionFromEntityRO;
             [ReadOnly] public ComponentDataFromEntity<Generation> GenerationFromEntityRO;
             [WriteOnly] public EntityCommandBuffer.ParallelWriter CommandBuffer;
@@ -79,9 +81,10 @@ namespace SELRENEX.Unity.Game {
                                 connectedPartEntities.Add(partConnection.OwnerDestroyGroupEntity);
                             }
                         }
-                        // Only the starting entity's connection buffer is scanned, on every
-                        // iteration, so parts reached later add only their owner group.
-                        foreach (var currPartConnection in partConnectionBuffer) {
+                        // Each collected part's connection buffer is scanned, so parts reached
+                        // later add their connections as well as their owner group.
+                        var currentPartConnectionBuffer = PartConnectionFromEntityRO.HasComponent(currentPartEntity) ? PartConnectionFromEntityRO[currentPartEntity] : partConnectionBuffer;
+                        foreach (var currPartConnection in currentPartConnectionBuffer) {
                             var connectedPartEntity = currPartConnection.ConnectedPart;
                             var destinationPartEntity = currPartConnection.DestinationPart;
                             if (connectedPartEntity != currentPartEntity) {
@@ -98,6 +101,7 @@ namespace SELRENEX.Unity.Game {
                         partConnectionEntityIndex += 1;
                     }
                     
+                    var groupMemberBuffersAdded = false;
                     foreach (var connectedPartEntity in connectedPartEntities) {
                         // The indexer throws if a collected entity has no Generation component.
                         var cachedGeneration =  GenerationFromEntityRO[connectedPartEntity];
@@ -111,12 +115,18 @@ namespace SELRENEX.Unity.Game {
                         if (currIteratedPartHasDestructionData) {
                             bool iteratedPartBelongsToPartGroup = false;
                             foreach (var destroyGroupEntityFromPart in connectedPartEntities) {
-                                // AddBuffer replaces any existing buffer, so each command leaves
-                                // only the last member added to that entity.
-                                var currIteratedPartGroupMemberBuf = CommandBuffer.AddBuffer<PartGroupMember>(chunkIndex, destroyGroupEntityFromPart);
-                                currIteratedPartGroupMemberBuf.Add(new PartGroupMember {
-                                    PartGroupMemberEntity = connectedPartEntity
-                                });
+                                // The first member creates each buffer; later members are
+                                // appended to it.
+                                if (groupMemberBuffersAdded) {
+                                    CommandBuffer.AppendToBuffer(chunkIndex, destroyGroupEntityFromPart, new PartGroupMember {
+                                        PartGroupMemberEntity = connectedPartEntity
+                                    });
+                                } else {
+                                    var currIteratedPartGroupMemberBuf = CommandBuffer.AddBuffer<PartGroupMember>(chunkIndex, destroyGroupEntityFromPart);
+                                    currIteratedPartGroupMemberBuf.Add(new PartGroupMember {
+                                        PartGroupMemberEntity = connectedPartEntity
+                                    });
+                                }
 
                                 var currConnPartIsDestroyGroupEntity = PendingDestructionFromEntityRO[connectedPartEntity].OwnerDestroyGroupEntity ==
                                             destroyGroupEntityFromPart;
@@ -124,6 +134,7 @@ namespace SELRENEX.Unity.Game {
                                     iteratedPartBelongsToPartGroup = true;        
                                 }
                             }
+                            groupMemberBuffersAdded = true;
                             if (!iteratedPartBelongsToPartGroup) {
                                 Debug.LogError($"SELRENEX Unity Game: {nameof(DestroyStructureGroupMembersSystem)} -> Part connections are dubious...");
                             }
