@@ -152,10 +152,9 @@ namespace SELRENEX.Unity.Game
             {
                 var ashCurve = this.Settings.AshCurve;
 
-                // Because of operator precedence, t = remainingTime - (dissolvingTime / (duration
-                // - dissolvingTime)). With remaining 3, dissolving 2, and duration 4, t comes to 3
-                // - 1 = 2.
-                float t = remainingTime - dissolvingTime / (this.mSettings.DissolveDuration - dissolvingTime);
+                // t = (remainingTime - dissolvingTime) / duration. With remaining 3, dissolving 2,
+                // and duration 4, t comes to 1 / 4 = 0.25.
+                float t = (remainingTime - dissolvingTime) / this.mSettings.DissolveDuration;
 
                 float ashEval = ashCurve.Evaluate(remainingTime, 1);
 
@@ -221,7 +220,11 @@ namespace SELRENEX.Unity.Game
                 if (meshRenderers[i].gameObject.CompareTag("Minigame"))
                     continue;
 
-                GameObject go = UnityEngine.Object.Instantiate(meshRenderers[i].gameObject);
+                Transform srcTransform = meshRenderers[i].transform;
+                Transform prefabRoot = destroyedVFXPrefab.transform;
+                GameObject go = UnityEngine.Object.Instantiate(meshRenderers[i].gameObject,
+                    ebcTransform.TransformPoint(prefabRoot.InverseTransformPoint(srcTransform.position)),
+                    ebcTransform.rotation * (Quaternion.Inverse(prefabRoot.rotation) * srcTransform.rotation));
                 // Each copy is detached so it falls freely. Animators are removed so they do not
                 // override the physics.
                 go.transform.SetParent(null);
