@@ -64,6 +64,10 @@ namespace SELRENEX.Unity.Game
             
             Graphics.Blit(source, destination, material, 0);
         }
+        else
+        {
+            Graphics.Blit(source, destination);
+        }
     }
   }
 }
