@@ -236,7 +236,7 @@ namespace SELRENEX.Unity.Game
 
                 var tangent = Vector3.Cross( planeNormal, hitDestination - destination );
                 var projectedPoint = default( Vector3 );
-                projectedPoint = closestPoint - Vector3.Dot( closestPoint, planeNormal ) * planeNormal;
+                projectedPoint = closestPoint - dist * planeNormal;
                 var perpTestTangent = Vector3.Cross( tangent, projectedPoint - hitDestination ).normalized;
                 // Compares the drone's position against a unit direction vector, not a point.
                 var distanceToPerpTestTangent = Vector3.Distance( transform.position, perpTestTangent );
