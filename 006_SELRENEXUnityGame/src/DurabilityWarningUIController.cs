@@ -56,9 +56,9 @@ namespace SELRENEX.Unity.Game
       }
       else
       {
-        // Removing inside a forward loop skips the entry right after a removal, so adjacent
-        // duplicates can survive.
-        for (int i = 0; i < this.mQueuedWarnings.Count; ++i)
+        // Removing inside a backward loop leaves the unvisited entries in place, so adjacent
+        // duplicates are all removed.
+        for (int i = this.mQueuedWarnings.Count - 1; i >= 0; --i)
         {
           if (this.mQueuedWarnings[i] == ev.ToolType)
           {
