@@ -177,7 +177,7 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Vector3 DetermineBaseMarkerPositionForEntity(Entity entity)
 		{
-			CompositeScale orientedMatrix = mEntityManager.GetComponentData<CompositeScale>(entity);
+			LocalToWorld orientedMatrix = mEntityManager.GetComponentData<LocalToWorld>(entity);
 			var row0 = orientedMatrix.Value.c0;
 			var row1 = orientedMatrix.Value.c1;
 			var row2 = orientedMatrix.Value.c2;
