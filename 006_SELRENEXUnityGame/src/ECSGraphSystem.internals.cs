@@ -893,6 +893,8 @@ namespace SELRENEX.Unity.Game
 
                     // construct new/sub graph.
                     {
+                        GraphTraversalBuffer2.Clear();
+
                         stack.Push(subgraphNodes[0]);
 
                         while (!stack.IsEmpty)
