@@ -111,7 +111,7 @@ namespace SELRENEX.Unity.Game
 					SetDamageInVFX = m_Actions[i].SetDamageInVFX,
 					IsMasterAudioEvent = m_Actions[i].IsMasterAudioEvent,
 					SFXEventID = m_Actions[i].SFXEvent.GetContentIDToTrigger(),
-					SpeechEvent = m_Actions[i].SpeechEvent.GetContentIDToTrigger(),
+					SpeechEvent = m_Actions[i].SpeechEvent != null ? m_Actions[i].SpeechEvent.GetContentIDToTrigger() : default,
 					Action = m_Actions[i].ElementalAction,
 					IsForReactorMeltdown = m_Actions[i].IsForReactorMeltdown
 				};
