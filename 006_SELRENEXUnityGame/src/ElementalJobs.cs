@@ -156,7 +156,7 @@ namespace SELRENEX.Unity.Game
 
                 ReactantData targetData = new ReactantData()
                 {
-                    Entity = EntitiesRO[i],
+                    Entity = EntitiesRO[firstEntityIndex + i],
                     ElementalType = elementalType,
                     ColliderValid = chunk.Has(ECSColliderTypeRO),
                     Position = chunk.GetNativeArray(LocalToWorldTypeRO)[i].Position,
@@ -194,7 +194,7 @@ namespace SELRENEX.Unity.Game
 
                 ReactorData targetData = new ReactorData()
                 {
-                    Entity = EntitiesRO[i],
+                    Entity = EntitiesRO[firstEntityIndex + i],
                     ElementalType = elementalType,
                     Strength = reactor.Strength,
                     ColliderValid = chunk.Has(ECSColliderTypeRO),
