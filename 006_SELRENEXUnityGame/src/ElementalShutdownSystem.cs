@@ -29,9 +29,9 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public void ResetShaderValues(Transform transform, params int[] keywords)
 		{
-			for(int i = 0; i < 3; i++)
+			for(int i = 0; transform != null && i < 3 && i < transform.childCount; i++)
 			{
-				// GetChild throws if the transform has fewer than three children.
+				// The loop stops at the last child, so GetChild stays in range.
 				GameObject child = transform != null ? transform.GetChild(i).gameObject : null;
 
 				if(!child)
@@ -40,9 +40,12 @@ namespace SELRENEX.Unity.Game
 				}
 
 				MaterialPropertyBlock propertyBlock = new MaterialPropertyBlock();
-				// Every child that is visited must have a MeshRenderer, or the property block
-				// calls fail.
+				// Children without a MeshRenderer are skipped.
 				MeshRenderer mr = child.GetComponent<MeshRenderer>();
+				if(!mr)
+				{
+					continue;
+				}
 				mr.GetPropertyBlock(propertyBlock);
 				// Unknown keywords are ignored; both effects can be reset in one call.
 				foreach(var keyword in keywords)
