@@ -176,9 +176,13 @@ namespace SELRENEX.Unity.Game
                     CommandBuffer = mCommandBufferSystem.CreateCommandBuffer().AsParallelWriter(),
                 };
 
-            // This handle is not registered with AddJobHandleForProducer, so playback does not
-            // wait for the job.
-            return job.Schedule(mTrailQuery, inputDeps);
+            // The buffer system must know about this handle so it does not play commands back
+            // while the job is still writing.
+            var dependsOn = job.Schedule(mTrailQuery, inputDeps);
+
+            mCommandBufferSystem.AddJobHandleForProducer(dependsOn);
+
+            return dependsOn;
         }
     }
 
