@@ -172,6 +172,7 @@ namespace SELRENEX.Unity.Game
 					}
 					
 					primaryContainer.SetActive(enable);
+					canvasGroup.interactable = enable;
 
 					// Time is stamped only when a toggle actually happens.
 					mTimedCache[primaryContainer] = DateTime.UtcNow;

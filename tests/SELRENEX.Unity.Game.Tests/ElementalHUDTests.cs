@@ -66,5 +66,23 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+
+        [Fact]
+        public void AHazardContainerTurnedOffShowsAgainWhenItsHazardReturns()
+        {
+            using (new EngineWorld())
+            {
+                var hud = new GameObject("Hazards").AddComponent<ElementalUIController>();
+                var radiation = new GameObject("Radiation");
+                radiation.AddComponent<CanvasGroup>();
+                var cue = new UnityWwiseObjectIDWrapper();
+                hud.Start();
+
+                hud.EnableElementalHUDContainer(radiation, false, cue, cue);
+                Assert.False(radiation.activeSelf);
+                hud.EnableElementalHUDContainer(radiation, true, cue, cue);
+                Assert.True(radiation.activeSelf);
+            }
+        }
     }
 }
