@@ -59,8 +59,8 @@ namespace SELRENEX.Unity.Game
                 dist += scale / 2;
                 if (dist > totalDistance)
                 {
-                    // A platform beyond the path end gets target index 0. MoveAlongPath then reads
-                    // node -1, which would throw.
+                    // A platform beyond the path end gets target index 0. MoveAlongPath then leaves
+                    // it where it is.
                     PlatformObjs[idx].mTargetIdx = 0;
                     return;
                 }
@@ -110,6 +110,11 @@ namespace SELRENEX.Unity.Game
 
         public void MoveAlongPath(int idx)
         {
+            if (PlatformObjs[idx].mTargetIdx < 1)
+            {
+                return;
+            }
+
             //set the direction a platform should move and normalize it
             var translatePos = PathNodes[PlatformObjs[idx].mTargetIdx].position - PlatformObjs[idx].mTransform.position;
             var normalizedTranslate = translatePos.normalized;
@@ -122,10 +127,9 @@ namespace SELRENEX.Unity.Game
             //actual movement logic
             PlatformObjs[idx].mTransform.position += normalizedTranslate;
 
-            // The switch happens when the platform is within segment length plus spacing of its
-            // target. This always holds on a straight segment, so the target moves forward on the
-            // first frame.
-            if (Vector3.Distance(PlatformObjs[idx].mTransform.position, PathNodes[PlatformObjs[idx].mTargetIdx].position) <= nodeDistance + Spacing)
+            // The switch happens when the platform is within one frame's movement of its
+            // target.
+            if (Vector3.Distance(PlatformObjs[idx].mTransform.position, PathNodes[PlatformObjs[idx].mTargetIdx].position) <= Speed * Time.deltaTime)
             {
                 GotoNextPoint(idx);
             }
