@@ -126,25 +126,23 @@ namespace SELRENEX.Unity.Game
                 return true;
             }
 
-            // The first batch takes assets 0 to 14; SetAllComponents then runs over every asset,
-            // including those whose types are not added yet.
+            // The first batch takes assets 0 to 14; the data is set once every type is added.
             entity = entityManager.CreateEntity(name, m_ComponentDataAssets.CalcTypes(0, maxPerAdd));
-            SetAllComponents(entityManager, entity);
             while (componentsToAddCount > maxPerAdd)
             {
-                // With 20 assets, count 20 gives 15, so the range is 0 to 15 again, the same first
-                // batch as before.
+                // With 20 assets, count 20 gives assets 15 to 19, the part after the first batch.
                 int addComponentsCurrentCount = componentsToAddCount > maxPerAdd ? maxPerAdd : componentsToAddCount;
+                int start = ComponentDataAssets.Length - componentsToAddCount + maxPerAdd;
 
-                entityManager.AddComponent(entity, m_ComponentDataAssets.CalcTypes(maxPerAdd - addComponentsCurrentCount, maxPerAdd));
-                SetAllComponents(entityManager, entity);
+                entityManager.AddComponent(entity, m_ComponentDataAssets.CalcTypes(start, start + addComponentsCurrentCount));
                 // Subtracts a full batch each pass; 20 assets loop once, 31 assets loop twice.
                 componentsToAddCount -= maxPerAdd;
             }
 
-            // Runs after SetAllComponents, so the Initialize calls overwrite data set earlier with
+            // Runs once all types are added; SetAllComponents then sets the data over the
             // defaults.
             InitializeComponents(entityManager, entity);
+            SetAllComponents(entityManager, entity);
             return true;
         }
 
@@ -179,15 +177,15 @@ namespace SELRENEX.Unity.Game
             }
 
             entityManager.AddComponent(entity, m_ComponentDataAssets.CalcTypes(0, maxPerAdd));
-            SetAllComponents(entityManager, entity);
             while (componentsToAddCount > maxPerAdd)
             {
                 int addComponentsCurrentCount = componentsToAddCount > maxPerAdd ? maxPerAdd : componentsToAddCount;
+                int start = ComponentDataAssets.Length - componentsToAddCount + maxPerAdd;
 
-                entityManager.AddComponent(entity, m_ComponentDataAssets.CalcTypes(maxPerAdd - addComponentsCurrentCount, maxPerAdd));
-                SetAllComponents(entityManager, entity);
+                entityManager.AddComponent(entity, m_ComponentDataAssets.CalcTypes(start, start + addComponentsCurrentCount));
                 componentsToAddCount -= maxPerAdd;
             }
+            SetAllComponents(entityManager, entity);
             return true;
         }
 
@@ -212,8 +210,8 @@ namespace SELRENEX.Unity.Game
         /// <param name="entity">the entity that has its component data set</param>
         public void InitializeComponents(EntityManager entityManager, Entity entity)
         {
-            // Counts assets initialised since the last reset; past 15 a new entity is created and
-            // the loop continues.
+            // Counts assets initialised since the last reset; past 15 the count resets and the
+            // loop continues on the same entity.
             int count = 0;
             foreach (var compDataAsset in m_ComponentDataAssets)
             {
@@ -221,7 +219,6 @@ namespace SELRENEX.Unity.Game
                 count++;
                 if(count > kMaxComponentsPerAdd) // max components added per call
                 {
-                    entity = entityManager.CreateEntity(m_ComponentDataAssets.CalcTypes(0, count));
                     count = 0;
                 }
             }
