@@ -353,7 +353,7 @@ namespace SELRENEX.Unity.Game
                        (ct.stack[0].function.IndexOf("player", StringComparison.OrdinalIgnoreCase) != -1) ||
                        (ct.stack[0].function.IndexOf("data", StringComparison.OrdinalIgnoreCase) != -1) ))
                     {
-                        model.Attributes.Add("criticalError", "true");
+                        model.Attributes["criticalError"] = "true";
                         break;
                     }
                 }
