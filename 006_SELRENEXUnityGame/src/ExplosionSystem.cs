@@ -50,6 +50,7 @@ namespace SELRENEX.Unity.Game
         public Dictionary<Entity, List<ModifyHealth>> mPendingHealthChanges = new Dictionary<Entity, List<ModifyHealth>>();
         public Dictionary<Entity, List<ModifyObjectIntegrity>> mPendingIntegrityChanges = new Dictionary<Entity, List<ModifyObjectIntegrity>>();
         public Dictionary<Entity, PendingShatter> mPendingShatters = new Dictionary<Entity, PendingShatter>();
+        private HashSet<Entity> mForceBufferedEntities = new HashSet<Entity>();
         public List<PendingExplosionFX> mPendingExplosionFXs = new List<PendingExplosionFX>();
 
         public float mLastExplosionTime;
@@ -173,6 +174,7 @@ namespace SELRENEX.Unity.Game
             }
 
             mPendingExplosionFXs.Clear();
+            mForceBufferedEntities.Clear();
 
             EntityCommandBuffer defaultBuffer = mElementalBarrier.CreateCommandBuffer();
 
@@ -245,9 +247,9 @@ namespace SELRENEX.Unity.Game
                     Collider collider = mColliderOverlapBuffer[colliderIdx];
 
                     Entity entity = collider.Entity();
-                    // Only colliders whose entity has InfluenceOnlyTrigger are processed; every
-                    // other collider is skipped.
-                    if (!HasComponent<InfluenceOnlyTrigger>(entity))
+                    // Colliders whose entity has InfluenceOnlyTrigger are skipped; every other
+                    // collider is processed.
+                    if (HasComponent<InfluenceOnlyTrigger>(entity))
                         continue;
 
                     StructurePart part = mStructureSystem.GetStructurePart(entity);
@@ -495,6 +497,9 @@ namespace SELRENEX.Unity.Game
                 ++index;
             }
 
+            for (int t = 0; t < numTargets; ++t)
+                defaultBuffer.RemoveComponent(targetEntities[t], mComponentTypesToRemove);
+
             // The final flush covers everything queued by exploders whose targets never hit the
             // in-loop flush.
             PostPendingShatters();
@@ -561,9 +566,12 @@ namespace SELRENEX.Unity.Game
 
             ref PartChunkData islandParentPartChunkData = ref islandParentPartChunk.Data.Value;
 
-            // If the part is missing, targetPart is default and its GridPosition is zero, and that
-            // value is queued.
-            islandParentPartChunkData.ActiveParts.TryGetValue(objectPart.GridPosition, out StructurePart targetPart);
+            // If the part is missing, nothing is queued.
+            if (!islandParentPartChunkData.ActiveParts.TryGetValue(objectPart.GridPosition, out StructurePart targetPart))
+            {
+                ProfilerExtension.EndSample();
+                return;
+            }
 
             SplitInfo tempSplitInfo = new SplitInfo()
             {
@@ -820,8 +828,14 @@ namespace SELRENEX.Unity.Game
 
             foreach (Entity entity in keys)
             {
-                DynamicBuffer<QueuedExplosionForceElement> forceBuffer = commandBuffer.AddBuffer<QueuedExplosionForceElement>(entity);
                 var pendingForces = mPendingForces[entity];
+                if (!mForceBufferedEntities.Add(entity))
+                {
+                    for (int i = 0; i < pendingForces.Count; i++)
+                        commandBuffer.AppendToBuffer(entity, pendingForces[i]);
+                    continue;
+                }
+                DynamicBuffer<QueuedExplosionForceElement> forceBuffer = commandBuffer.AddBuffer<QueuedExplosionForceElement>(entity);
                 for (int i = 0; i < pendingForces.Count; i++)
                 {
                     forceBuffer.Add(pendingForces[i]);

@@ -49,7 +49,6 @@ namespace SELRENEX.Unity.Game.Tests
                 var part = crate.AddComponent<StructurePart>();
                 Entity crateEntity = em.CreateEntity();
                 em.AddComponentObject(crateEntity, part);
-                em.AddComponentData(crateEntity, new InfluenceOnlyTrigger());
                 em.AddBuffer<ModifyHealth>(crateEntity);
                 blueprint.mEntity = crateEntity;
                 blueprint.mEntityManager = em;
