@@ -171,8 +171,9 @@ namespace SELRENEX.Unity.Game
                                               ref mSmoothVelocity,
                                               m_PositionSmoothTime );
 
-        // Only the clamp writes the transform; with m_ClampDistance off, the computed velocities
-        // never move the camera.
+        transform.position += mSmoothVelocity * Time.deltaTime;
+
+        // With m_ClampDistance on, the moved position is then held within the allowed distances.
         if ( m_ClampDistance )
         {
           Vector3 position = transform.localPosition;
