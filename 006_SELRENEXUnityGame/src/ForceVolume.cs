@@ -57,8 +57,8 @@ namespace SELRENEX.Unity.Game
                 return;
             }
             
-            // A body with several colliders is added once per collider and so receives force
-            // multiple times.
+            // A body with several colliders is added once per collider, but receives force
+            // only once per step.
             mAffectedRigidbodies.Add(rigidBody);
         }
 
@@ -98,6 +98,10 @@ namespace SELRENEX.Unity.Game
                 if (affectedRigidbody == null)
                 {
                     mAffectedRigidbodies.RemoveAt(i);
+                    continue;
+                }
+                if (mAffectedRigidbodies.IndexOf(affectedRigidbody) != i)
+                {
                     continue;
                 }
                 ApplyForce(currentVelocity, affectedRigidbody);
