@@ -130,12 +130,21 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Update()
         {
-          mCurrentDeltaTime = Time.deltaTime;
+          float lDeltaTime = Time.deltaTime;
+          bool lRefresh = false;
 
-          mAvgFpsTimeElapsed += mCurrentDeltaTime;
+          mCurrentFpsTimeElapsed += lDeltaTime;
+          if (mCurrentFpsTimeElapsed >= mFpsTimeSpan)
+          {
+            mCurrentDeltaTime = lDeltaTime;
+            mCurrentFpsTimeElapsed = 0f;
+            lRefresh = true;
+          }
+
+          mAvgFpsTimeElapsed += lDeltaTime;
           // The longest frame is tracked every frame but published only when its window closes.
-          mHighestDeltaTime = Mathf.Max(mHighestDeltaTime, mCurrentDeltaTime);
-          mAvgDeltaSum += mCurrentDeltaTime;
+          mHighestDeltaTime = Mathf.Max(mHighestDeltaTime, lDeltaTime);
+          mAvgDeltaSum += lDeltaTime;
           // Samples are counted before the window check, so the division below never divides by
           // zero.
           mAvgDeltaSamples++;
@@ -148,9 +157,10 @@ namespace SELRENEX.Unity.Game
             mAvgDeltaSum = 0f;
             mAvgDeltaSamples = 0;
             mAvgFpsTimeElapsed = 0f;
+            lRefresh = true;
           }
 
-          mLowestFpsTimeElapsed += mCurrentDeltaTime;
+          mLowestFpsTimeElapsed += lDeltaTime;
 
           // Publishes the window's longest frame, which the label shows as the lowest fps, then
           // restarts the search from 0.
@@ -159,7 +169,11 @@ namespace SELRENEX.Unity.Game
             mCurrentHighestDeltaTime = mHighestDeltaTime;
             mHighestDeltaTime = 0f;
             mLowestFpsTimeElapsed = 0f;
+            lRefresh = true;
           }
+
+          if (lRefresh && mShowFps)
+            UpdatePosition();
         }
 
         #region SERVICE_USE
