@@ -128,17 +128,16 @@ namespace SELRENEX.Unity.Game
                 entityManager.AddComponentData(rendererEntity, rendererData);
                 entityManager.AddComponentData(rendererEntity, rendererData.ToLODRenderer());
 
-                // meshFilter is read without a check, so a renderer with no MeshFilter fails here.
+                // A renderer with no MeshFilter takes its mesh from the skinned renderer instead.
                 renderer.gameObject.TryGetComponent(out MeshFilter meshFilter);
                 var meshData = new MeshInfo
                 {
                     MeshColorType = 0,
-                    Mesh = meshFilter.mesh
+                    Mesh = meshFilter != null ? meshFilter.mesh : (renderer as SkinnedMeshRenderer).sharedMesh
                 };
                 entityManager.AddComponentData(rendererEntity, meshData);
-                // Bounds come from submesh i, so the mesh needs at least as many submeshes as the
-                // part has renderers.
-                entityManager.AddComponentData(rendererEntity, new WorldRenderBounds { Value = meshFilter.mesh.GetSubMesh(i).bounds });
+                // Bounds come from the first submesh of this renderer's own mesh.
+                entityManager.AddComponentData(rendererEntity, new WorldRenderBounds { Value = meshData.Mesh.GetSubMesh(0).bounds });
                 entityManager.AddComponentData(rendererEntity, new LocalToWorld { Value = float4x4.identity });
                 entityManager.AddComponentData(rendererEntity, new Translation { Value = renderer.transform.position });
 
@@ -153,8 +152,8 @@ namespace SELRENEX.Unity.Game
                 {
                     needMotionVectorPass = renderer.motionVectorGenerationMode != MotionVectorGenerationMode.ForceNoMotion,
                     mesh = meshData.Mesh,
-                    subMesh = i,
-                    material = renderer.sharedMaterials[i],
+                    subMesh = 0,
+                    material = renderer.sharedMaterial,
                     castShadows = renderer.shadowCastingMode.Convert(),
                     layerMask = (uint)renderer.gameObject.layer,
                     reflectionProbeIndex = renderer.reflectionProbeUsage != UnityEngine.Rendering.ReflectionProbeUsage.Off ? renderer.reflectionProbeIndex : -1,
@@ -171,6 +170,7 @@ namespace SELRENEX.Unity.Game
                 // The impact material array is written back on each pass, before the source entity
                 // is destroyed after the loop.
                 entityManager.SetComponentData(entity, impactMaterial);
+                entityManager.SetComponentData(rendererEntity, impactMaterial);
             }
 
             // The original entity goes away here; from then on only the new per-renderer entities
