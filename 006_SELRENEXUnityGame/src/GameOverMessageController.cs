@@ -249,8 +249,8 @@ public partial class GameOverMessageController : MonoBehaviour
     public bool mIsLastDeath;
     public bool mIsInObjectiveFailState;
     /// <summary>
-    /// Seconds counted up in Update until they pass m_DeathEventsDelay; nothing here resets it, so
-    /// the delayed death events fire once per component lifetime.
+    /// Seconds counted up in Update until they pass m_DeathEventsDelay; OnEnable resets it, so
+    /// the delayed death events fire once each time the screen is enabled.
     /// </summary>
     public float mWaitedSeconds;
     /// <summary>
@@ -297,13 +297,15 @@ public partial class GameOverMessageController : MonoBehaviour
     private void OnEnable()
     {
         mGameOverIsActive = true;
+        mWaitedSeconds = 0f;
+        mDeathEventsCalled = false;
 
         D.Assert(GameManager.instance != null, "GameOverMessageController could not find the GameManager instance.");
         if (GameManager.instance != null)
         {
-            // The termination animations run only for a death that can still respawn outside an
-            // objective failure; a last death or a failed objective keeps them off.
-            m_TerminationAnimations.SetActive(!mIsInObjectiveFailState && !mIsLastDeath);
+            // The termination animations run only for a last death or a failed objective; a death
+            // that can still respawn outside an objective failure keeps them off.
+            m_TerminationAnimations.SetActive(mIsInObjectiveFailState || mIsLastDeath);
 
             FillProfileCard();
             RefreshMessages();
@@ -389,7 +391,7 @@ public partial class GameOverMessageController : MonoBehaviour
             int spareNumber = (int)m_RespawnedPlayerAction.registeredCounter.Count;
             m_LocDeathMessageTextField.SetExternalArguments(new object[1] { spareNumber });
 
-            m_TerminationAnimations.SetActive(!mIsInObjectiveFailState && !mIsLastDeath);
+            m_TerminationAnimations.SetActive(mIsInObjectiveFailState || mIsLastDeath);
 
             if (mIsLastDeath)
             {
