@@ -47,8 +47,7 @@ namespace SELRENEX.Unity.Game
 
         public Rigidbody mBombRigidbody;
         /// <summary>
-        /// Never cleared, so after a pooled re-trigger old bodies stay in the list, and a body may
-        /// appear twice.
+        /// Rebuilt on every trigger with the bodies in range, each listed once.
         /// </summary>
         public List<Rigidbody> mAffectedRigidbodies = new List<Rigidbody>(kMaxAffectedGravityObjects);
         public Collider[] mAffectedCollidersBuffer = new Collider[kMaxAffectedGravityObjects];
@@ -102,6 +101,7 @@ namespace SELRENEX.Unity.Game
             }
 
             // Go through and keep those that are within range
+            mAffectedRigidbodies.Clear();
             foreach (var affectedRigidbody in affectedRigidbodies)
             {
                 // Keeps only bodies whose center of mass is inside the range; the sphere query
