@@ -192,18 +192,17 @@ public class HUDMarker : MonoBehaviour
             // Cleanup UI if we get behind the player
             Vector3 direction = (m_TransformToTrack.position + mTrackPositionOffset) - UnityEngine.Camera.main.transform.position;
             // A negative dot means the target is behind the camera.
-            float dot = Vector3.Dot(-UnityEngine.Camera.main.transform.forward, direction);
+            float dot = Vector3.Dot(UnityEngine.Camera.main.transform.forward, direction);
 
             // Markers behind the camera are hidden, except those using a local offset.
             if (!mUseLocalOffset && dot < 0)
             {
                 m_CanvasGroup.alpha = 0;
-                gameObject.SetActive(false);
                 continue;
             }
-            else if(!gameObject.activeSelf)
+            else if(m_CanvasGroup.alpha == 0)
             {
-                gameObject.SetActive(true);
+                m_CanvasGroup.alpha = 1;
             }
             
             // Check if we are in the clamp zone
