@@ -116,15 +116,15 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnHUDMarkerEvent(HUDMarkerEvent ev)
         {
-            // When the event has no usable prefab or transform, the default prefab is used with
-            // the same transform.
+            // When the event has no usable prefab, the default prefab is used with the same
+            // transform; an event without a transform spawns nothing.
             if (ev.mIsSpawning)
             {
                 if (ev.mMarkerPrefab != null && ev.mMarkerPrefab.mPrefab != null && ev.MarkerTransform != null)
                 {
                     SpawnHUDMarker(ev.mMarkerPrefab.mPrefab, ev.MarkerTransform, ev.MarkerTransformOffset, ev.mShouldConstrainToScreen);
                 }
-                else
+                else if (ev.MarkerTransform != null)
                 {
                     SpawnHUDMarker(this.m_DefaultObjectiveHUDMarkerPrefab, ev.MarkerTransform, ev.MarkerTransformOffset, ev.mShouldConstrainToScreen);
                 }
