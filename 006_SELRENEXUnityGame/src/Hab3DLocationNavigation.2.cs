@@ -706,11 +706,8 @@ namespace SELRENEX.Unity.Game
 					{
 						Events.Instance.Raw._GoToHabTerminalNavigationEvent.Send(GameState.Current.PostCutscene_Hab_BedroomToCQ_ACT);
 					}
-					else if ((GameState.Current.AfterShiftPAT.GetNode(GameState.Current.HabAfterShift_ShowWatch_STEP, out var ShowWatchNode)))
-					{
-
-					}
-					else if (GameState.Current.AfterShiftPAT.TryGetConditionState(ShowWatchNode.CompletionCondition, out var ShowWatchConditionState)
+					else if (GameState.Current.AfterShiftPAT.GetNode(GameState.Current.HabAfterShift_ShowWatch_STEP, out var ShowWatchNode)
+					&& GameState.Current.AfterShiftPAT.TryGetConditionState(ShowWatchNode.CompletionCondition, out var ShowWatchConditionState)
  && ShowWatchConditionState.CurrentState == EntityConditionState.State.Satisfied)
 					{
 						EventMessageBusComponent.Ref.TryGet(out var messageBus);
