@@ -58,7 +58,7 @@ namespace SELRENEX.Unity.Game
 			if (this.mInitialized)
 			{
 				float num = this.mOriginalRectSize.x * (1f - percentage);
-				((RectTransform)this.m_ProgressBarMask.transform).offsetMax = new Vector2(num, 0f) + this.mOriginalOffsetMax;
+				((RectTransform)this.m_ProgressBarMask.transform).offsetMax = this.mOriginalOffsetMax - new Vector2(num, 0f);
 			}
 			else
 			{
