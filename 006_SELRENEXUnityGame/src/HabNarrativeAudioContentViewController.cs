@@ -131,9 +131,6 @@ namespace SELRENEX.Unity.Game
 
             // Save audio log to play the next time this view is shown
             mNextAudioLog = audioLog;
-            // The stop event in StopPlayingAudioLog reads these settings, so they must belong to
-            // the log that was started.
-            mActiveAudioSettings = NarrativeSettings.Instance.GetAudioSettingsForContent(audioLog);
 
             return true;
         }
@@ -145,6 +142,10 @@ namespace SELRENEX.Unity.Game
                 return;
             }
             
+            // The stop event in StopPlayingAudioLog reads these settings, so they must belong to
+            // the log that was started.
+            mActiveAudioSettings = NarrativeSettings.Instance.GetAudioSettingsForContent(audioLog);
+
             // Tell Wwise to play our event
             CarbonGlobalPlayer.Instance.PostAudioEvent(mActiveAudioSettings.m_AudioLogPlaybackEvent.GetShortID(), (Carbon.Audio.WwiseObject)this);
             
@@ -153,12 +154,14 @@ namespace SELRENEX.Unity.Game
             Audio.RegisterTagForGameObjectCallback((WwiseGameObject)gameObject, "NarrativeLog", OnWwiseEvent);
             
             // This flag drives the fill in Update and keeps RotateAudioIcon looping.
+            mElapsedTimePlayingLog = 0.0f;
             mAudioLogIsPlaying = true;
         }
 
         public void StopPlayingAudioLog()
         {
             CarbonGlobalPlayer.Instance.PostAudioEvent(mActiveAudioSettings.m_AudioLogStopEvent.GetShortID(), (Carbon.Audio.WwiseObject)this);
+            mElapsedTimePlayingLog = 0.0f;
             mAudioLogIsPlaying = false;
 
             // Stop listening for Wwise events for this log
@@ -240,12 +243,10 @@ namespace SELRENEX.Unity.Game
         /// <summary>Whether the queued log plays as soon as it is loaded.</summary>
         public bool PlaySample { get; set; }
 
-        /// <summary>Queues the log with its audio settings and length (milliseconds); plays it at once when PlaySample is set.</summary>
+        /// <summary>Queues the log with its length (milliseconds); plays it at once when PlaySample is set.</summary>
         public void LoadAudioFilesAssociatedWithAudioLogAsset(NarrativeContentAudioAsset audioLog)
         {
             mNextAudioLog = audioLog;
-            if (NarrativeSettings.Instance != null)
-                mActiveAudioSettings = NarrativeSettings.Instance.GetAudioSettingsForContent(audioLog);
             mCurrentPlayingLogDuration = audioLog != null && audioLog.AudioClip != null ? audioLog.AudioClip.Duration * 1000.0f : 0.0f;
             mElapsedTimePlayingLog = 0.0f;
             if (PlaySample)

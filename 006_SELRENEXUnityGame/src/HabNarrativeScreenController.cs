@@ -757,10 +757,6 @@ namespace SELRENEX.Unity.Game
             // Check if there is new audio data to queue (only update this if this is new/fresh data)
             if (m_AudioContentView.gameObject.activeSelf)
             {
-                // The settings are reset before re-cueing, so the audio view never keeps a
-                // previous entry's events. This only happens while that view is active.
-                m_AudioContentView.mActiveAudioSettings = new NarrativeSettings.NarrativeAudioSettings();
-
                 // Check to see if any of this entry's content has already been heard
                 foreach (NarrativeContentAudioAsset audioLog in NarrativeInventory.Instance.m_AudioLogsAvailable)
                 {
