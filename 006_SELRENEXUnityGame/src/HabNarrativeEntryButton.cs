@@ -196,7 +196,7 @@ namespace SELRENEX.Unity.Game
                     (m_LocNameText.text != "NULL"))
                 {
                     // An unidentified button whose label currently reads "NULL" takes the else
-                    // branch instead, which sets the title, or "NULL" again when there is no data.
+                    // branch instead, which sets a garbled name, or "NULL" again when there is no data.
                     m_LocNameText.SetTerm(MakeGarbledName());
                 }
                 else
@@ -205,7 +205,9 @@ namespace SELRENEX.Unity.Game
                     if (mCollectedEntryData != null &&
                         mCollectedEntryData.EntryData != null)
                     {
-                        m_LocNameText.SetTerm(mCollectedEntryData.EntryData.EntryTitle);
+                        m_LocNameText.SetTerm((mState == EntryState.Unidentified)
+                            ? MakeGarbledName()
+                            : mCollectedEntryData.EntryData.EntryTitle);
                     }
                     else
                     {
