@@ -340,7 +340,8 @@ namespace SELRENEX.Unity.Game
                 {
                     // Skip if we're done with this char, or we don't need to update this char yet
                     if (mFakeDefragPreviewCharInfos[charInfo].ReadState == ReadState.Good ||
-                        mFakeDefragPreviewCharInfos[charInfo].ReadState == ReadState.Bad)
+                        mFakeDefragPreviewCharInfos[charInfo].ReadState == ReadState.Bad ||
+                        ((int)mFakeDefragPreviewCharInfos[charInfo].ReadState + Random.value) / ((int)ReadState.Stage2 + 1) > percent)
                     {
                         continue;
                     }
@@ -357,6 +358,8 @@ namespace SELRENEX.Unity.Game
                     else
                     {
                         mFakeDefragPreviewCharInfos[charInfo].ReadState++;
+                        mFakeDefragPreviewCharInfos[charInfo].Char =
+                            mFakeDefragPreviewCharInfos[charInfo].ReadState == ReadState.Stage1 ? kStage1Char : kStage2Char;
                     }
                 }
                 
