@@ -307,9 +307,9 @@ namespace SELRENEX.Unity.Game
             }
             
             // Reassign currently selected content button if it's changed
-            if (!isEntryReadyToRecover && mCurrentlySelectedContentButton != null)
+            if (isEntryReadyToRecover && mCurrentlySelectedContentButton != null)
             {
-                // This branch only runs for entries that are not identified.
+                // This branch only runs for identified entries.
                 if (isEntryATextLog)
                 {
                     m_TextContentView.CurrentContent = mCurrentlySelectedContentButton.TextContent;
@@ -337,9 +337,9 @@ namespace SELRENEX.Unity.Game
         {
             // Clear any old entry buttons, or class references
             List<Transform> availableChildren = new List<Transform>();
-            // Every child without a HabNarrativeContentButton is destroyed, which covers both
-            // entry buttons and dividers.
-            for (int childIndex = 0; childIndex < m_EntryButtonContainer.childCount; childIndex++)
+            // Unless the list is kept, every child without a HabNarrativeContentButton is destroyed,
+            // which covers both entry buttons and dividers.
+            for (int childIndex = 0; !mShouldNotRebuildButtonList && childIndex < m_EntryButtonContainer.childCount; childIndex++)
             {
                 Transform child = m_EntryButtonContainer.GetChild(childIndex);
                 if (child.GetComponent<HabNarrativeContentButton>() == null)
@@ -380,6 +380,7 @@ namespace SELRENEX.Unity.Game
                     }
                 }
                 
+                mShouldNotRebuildButtonList = false;
                 return;
             }
             mShouldNotRebuildButtonList = false;
@@ -431,8 +432,8 @@ namespace SELRENEX.Unity.Game
                 NarrativeCategoryAsset categoryData = null;
                 foreach (KeyValuePair<string, NarrativeCategoryAsset> categoryPair in NarrativeInventory.Instance.m_DiscoverableDataCategories)
                 {
-                    // Linear search by key. categoryData stays null when nothing matches, and null
-                    // entries are skipped when the sections are built.
+                    // Linear search by key. categoryData stays null when nothing matches, and such
+                    // keys are not added to the list.
                     if (categoryPair.Key == sectionData.Key)
                     {
                         categoryData = categoryPair.Value;
@@ -440,7 +441,10 @@ namespace SELRENEX.Unity.Game
                     }
                 }
                 
-                orderedCategoryAssets.Add(categoryData);
+                if (categoryData != null)
+                {
+                    orderedCategoryAssets.Add(categoryData);
+                }
             }
             // Sorts categories with more collected entries first.
             orderedCategoryAssets.Sort((entry1, entry2) =>
@@ -618,20 +622,27 @@ namespace SELRENEX.Unity.Game
             mContentButtons.Clear();
             foreach (GameObject divider in mSectionDividers)
             {
-                Destroy(divider.gameObject);
+                if (divider.transform.parent == m_ContentButtonContainer)
+                {
+                    Destroy(divider.gameObject);
+                }
             }
-            mSectionDividers.Clear();
+            mSectionDividers.RemoveAll(divider => divider.transform.parent == m_ContentButtonContainer);
 
             // Try to find categories for our newly-expanded set of narrative entries
             foreach (NarrativeInventory.CollectedNarrativeEntryData fullIdentifiedEntry in NarrativeInventory.Instance.GetCollectedEntries())
             {
-                // Makes sure each collected entry's category has a count entry, adding 0 for
+                // Makes sure each collected entry's category, when found, has a count entry, adding 0 for
                 // categories not seen before.
+                if (fullIdentifiedEntry.OwnerData == null)
+                {
+                    continue;
+                }
                 NarrativeCategoryAsset category = NarrativeInventory.Instance.GetCategoryForOwnerID(fullIdentifiedEntry.OwnerData.Name);
 
                 // Don't catalogue any "0 item" folders, else our "are we there yet" counter will start at 1/2, 1/3, etc.
                 // Catalogue count when (new narrative entry found) || (found category didn't previously exist)
-                if (!mIdentifiedCategoryTotalEarnableCounts.ContainsKey(category))
+                if (category != null && !mIdentifiedCategoryTotalEarnableCounts.ContainsKey(category))
                 {
                     mIdentifiedCategoryTotalEarnableCounts.Add(category, 0);
                 }
