@@ -442,7 +442,7 @@ namespace SELRENEX.Unity.Game
 					{
 						if (shipPreview.ShipClass.ShipManufacturerLogo != null)
 						{
-							shipPreview.ShipClass.ShipManufacturerLogo.LoadAssetAsync<Sprite>().Completed += delegate(AsyncOperationHandle<Sprite> handle)
+							(shipPreview.ShipClass.ShipManufacturerLogo.OperationHandle.IsValid() ? shipPreview.ShipClass.ShipManufacturerLogo.OperationHandle.Convert<Sprite>() : shipPreview.ShipClass.ShipManufacturerLogo.LoadAssetAsync<Sprite>()).Completed += delegate(AsyncOperationHandle<Sprite> handle)
 							{
 								if (!handle.IsValid())
 								{
@@ -471,7 +471,7 @@ namespace SELRENEX.Unity.Game
 						}
 						if (shipPreview.ShipClass.PreviousOwnerLogo != null)
 						{
-							shipPreview.ShipClass.PreviousOwnerLogo.LoadAssetAsync<Sprite>().Completed += delegate(AsyncOperationHandle<Sprite> handle)
+							(shipPreview.ShipClass.PreviousOwnerLogo.OperationHandle.IsValid() ? shipPreview.ShipClass.PreviousOwnerLogo.OperationHandle.Convert<Sprite>() : shipPreview.ShipClass.PreviousOwnerLogo.LoadAssetAsync<Sprite>()).Completed += delegate(AsyncOperationHandle<Sprite> handle)
 							{
 								if (!handle.IsValid())
 								{
