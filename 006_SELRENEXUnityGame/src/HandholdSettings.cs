@@ -42,8 +42,8 @@ namespace SELRENEX.Unity.Game
 					// The expected look and negated right axes give the grab normal and up
 					// direction in this transform's frame. The position is the override's
 					// localPosition, so overrides are assumed to be direct children.
-					var localNormal = overrideTransform.TransformVector( FirstPersonCameraManager.kExpectedHandHoldLook );
-					var localVertical = overrideTransform.TransformVector( -FirstPersonCameraManager.kExpectedHandHoldRight );
+					var localNormal = overrideTransform.localRotation * FirstPersonCameraManager.kExpectedHandHoldLook;
+					var localVertical = overrideTransform.localRotation * -FirstPersonCameraManager.kExpectedHandHoldRight;
 					m_BakedOverrides.Add( new HandholdData( this, localPosition, localNormal, localVertical ) );
 				}
 			}
