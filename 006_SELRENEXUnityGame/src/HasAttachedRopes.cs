@@ -14,13 +14,19 @@ namespace SELRENEX.Unity.Game
 		//When we have only one rope on. we have to know if its from the grapple or from olops
 		public BlittableBool IsGrappled;
 
+		private static HasAttachedRopes GetState(Rigidbody rigidbody)
+		{
+			var gameObjectEntity = rigidbody.GetComponent<GameObjectEntity>();
+			return gameObjectEntity.EntityManager.GetComponentData<HasAttachedRopes>(gameObjectEntity.Entity);
+		}
+
 		/// <summary>
 		/// Read, modify, write back: the component is a copy, so it has no effect without the final
 		/// SetComponentData.
 		/// </summary>
 		public static void AddRopeToRigidbody(Rigidbody rigidbody, bool fromGrapple)
 		{
-			var state = rigidbody.GetComponent<HasAttachedRopes>();
+			var state = GetState(rigidbody);
 
 			state.RopeCount++;
 
@@ -32,7 +38,7 @@ namespace SELRENEX.Unity.Game
 
 		public static void RemoveRopeFromRigidbody(Rigidbody rigidbody, bool fromGrapple)
 		{
-			var state = rigidbody.GetComponent<HasAttachedRopes>();
+			var state = GetState(rigidbody);
 
 			state.RopeCount--;
 
