@@ -139,11 +139,11 @@ namespace SELRENEX.Unity.Game
 
         if ( mCurrentHelmet.mAudioElement != null )
         {
-          mCurrentHelmet.mAudioElement.Attach( helmet.gameObject );
+          mCurrentHelmet.mAudioElement.Attach( mCurrentHelmet.gameObject );
         }
 
-        // The source container is destroyed and hidden after its audio element has been attached
-        // to its game object.
+        // The source container is destroyed and hidden after the audio element has been attached
+        // to the new instance's game object.
         helmet.Destroy();
         helmet.gameObject.SetActive( false );
       }
