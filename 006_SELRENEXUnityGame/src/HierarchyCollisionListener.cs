@@ -148,12 +148,12 @@ namespace SELRENEX.Unity.Game
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public bool TryApplyImpactDamage(StructurePart structurepart, float mass, float velocity, float damageScalar)
     {
-      if (TimedInvulnerability.ContainsIgnoreEnabled(gameObject))
+      if (TimedInvulnerability.ContainsIgnoreEnabled(structurepart.gameObject))
       {
         return false;
       }
 
-      if (!StructureHealthManager.GetHealthComponent(gameObject, out var healthHandle))
+      if (!StructureHealthManager.GetHealthComponent(structurepart.gameObject, out var healthHandle))
       {
         return false;
       }
@@ -431,10 +431,10 @@ namespace SELRENEX.Unity.Game
 
       if (velocityIsValid)
       {
-        // GetValueOrDefault can return null for an unknown material, and the next line then
-        // dereferences it.
+        // GetValueOrDefault can return null for an unknown material, in which case the inner
+        // lookup is skipped.
         var thisMaterialFXLists     = fxAsset.mDependentObjectInteractions.GetValueOrDefault(thisMaterial);
-        var otherMaterialFXDataList = thisMaterialFXLists.GetValueOrDefault(otherMaterial);
+        var otherMaterialFXDataList = thisMaterialFXLists?.GetValueOrDefault(otherMaterial);
 
         if (otherMaterialFXDataList != null && otherMaterialFXDataList.Count != 0)
         {

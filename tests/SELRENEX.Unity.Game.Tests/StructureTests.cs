@@ -53,6 +53,34 @@ namespace SELRENEX.Unity.Game.Tests
             }
         }
 
+        /// <summary>
+        /// A hit on the player's part damages that part, not the part whose listener reports the collision, and a pair
+        /// of materials that the collision effects do not list plays no effect.
+        /// </summary>
+        [Fact]
+        public void AnImpactDamagesThePartHitAndAMaterialPairWithoutEffectsPlaysNone()
+        {
+            using (var world = new EngineWorld())
+            {
+                var hull = MakePart("hull", world.EntityManager, out _);
+                hull.MaxHealth = 10f;
+                var player = MakePart("player", world.EntityManager, out _);
+                player.MaxHealth = 10f;
+                var listener = hull.gameObject.AddComponent<HierarchyCollisionListener>();
+
+                Assert.True(listener.TryApplyImpactDamage(player, 100f, 2f, 1f));
+                Assert.Equal(8f, player.CurrentHealth, 3);
+                Assert.Equal(10f, hull.CurrentHealth, 3);
+
+                var steel = ScriptableObject.CreateInstance<FXMaterialAsset>();
+                var glass = ScriptableObject.CreateInstance<FXMaterialAsset>();
+                var effects = ScriptableObject.CreateInstance<FXCollisionAsset>();
+                effects.m_CollisionData = new System.Collections.Generic.List<FXCollisionAsset.FXData> { new FXCollisionAsset.FXData { Material1 = steel, Material2 = steel } };
+                Assert.False(HierarchyCollisionListener.MeetsCollisionConditions(effects, glass, steel, 5f, 1f, out var fxData));
+                Assert.Null(fxData);
+            }
+        }
+
         [Fact]
         public void APartsSalvageValueIsItsMassScaledByWhatIsLeftOfIt()
         {
