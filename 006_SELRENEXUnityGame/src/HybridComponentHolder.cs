@@ -678,8 +678,8 @@ namespace SELRENEX.Unity.Game
         }
         
         /// <summary>
-        /// Schedules one chunk job per vitality kind, all from the same input dependency so they
-        /// may run in parallel.
+        /// Schedules one chunk job per vitality kind, each depending on the previous one so they
+        /// never write the same UI components at once.
         /// </summary>
         public override JobHandle OnUpdate(JobHandle dependsOn)
         {
@@ -697,8 +697,8 @@ namespace SELRENEX.Unity.Game
                 UIPercentValueType =  GetComponentTypeHandle<VitalityUIPercentValue>(false),
                 UIStateType = GetComponentTypeHandle<VitalityUIState>(false)
             };
-            // Jobs writing the same UI components must not touch the same chunks; this relies on
-            // the queries selecting disjoint entities.
+            // Jobs writing the same UI components run one after another, each scheduled on the
+            // handle of the previous one.
             job = healthChunkJob.ScheduleParallel(mUIHealthQuery, dependsOn);
             jobs.Add(job);
 
@@ -713,7 +713,7 @@ namespace SELRENEX.Unity.Game
                 UIPercentValueType =  GetComponentTypeHandle<VitalityUIPercentValue>(false),
                 UIStateType = GetComponentTypeHandle<VitalityUIState>(false)
             };
-            job = oxygenChunkJob.ScheduleParallel(mUIOxygenQuery, dependsOn);
+            job = oxygenChunkJob.ScheduleParallel(mUIOxygenQuery, job);
             jobs.Add(job);
 
             var suitChunkJob = new ProcessFloatVitalityUIJob<VitalityShieldComponent, VitalityComponentUITracker>
@@ -727,7 +727,7 @@ namespace SELRENEX.Unity.Game
                 UIPercentValueType =  GetComponentTypeHandle<VitalityUIPercentValue>(false),
                 UIStateType = GetComponentTypeHandle<VitalityUIState>(false)
             };
-            job = suitChunkJob.ScheduleParallel(mUISuitQuery, dependsOn);
+            job = suitChunkJob.ScheduleParallel(mUISuitQuery, job);
             jobs.Add(job);
 
             var objectChunkJob = new ProcessFloatVitalityUIJob<VitalityObjectIntegrityComponent, VitalityComponentUITracker>
@@ -741,7 +741,7 @@ namespace SELRENEX.Unity.Game
                 UIPercentValueType =  GetComponentTypeHandle<VitalityUIPercentValue>(false),
                 UIStateType = GetComponentTypeHandle<VitalityUIState>(false)
             };
-            job = objectChunkJob.ScheduleParallel(mUIObjectIntegrityQuery, dependsOn);
+            job = objectChunkJob.ScheduleParallel(mUIObjectIntegrityQuery, job);
             jobs.Add(job);
 
             // CombineDependencies needs a NativeArray; it can be disposed right after because the
