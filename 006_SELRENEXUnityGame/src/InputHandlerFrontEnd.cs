@@ -11,22 +11,26 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public FrontEndActions.FrontEndActionSet m_Action;
         [SerializeField] public UnityEvent m_OnAction;
 
+        private bool mFired;
+
         public void Update()
         {
             var uiActions = GameController.Instance.FrontEndInput;
 
             if (!uiActions.IsActionSetActive(m_Action))
-                return;
-
-            m_OnAction.Invoke();
-
-            // Polls input until the set goes inactive, so a held input blocks the frame until it
-            // is released.
-            while (uiActions.IsActionSetActive(m_Action))
             {
-                uiActions.UpdateFrontEndInput();
+                mFired = false;
+                return;
             }
 
+            if (!mFired)
+            {
+                mFired = true;
+                m_OnAction.Invoke();
+            }
+
+            // Polls input once per frame; a held input fires the action again only after it
+            // is released.
             uiActions.UpdateFrontEndInput();
         }
     }
