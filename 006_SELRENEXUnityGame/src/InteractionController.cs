@@ -326,12 +326,11 @@ namespace SELRENEX.Unity.Game
 
                     if (mCurrentInteractable == ev.InteractableObject)
                     {
-                        EndInteraction();
-                        // Set after EndInteraction has cleared mCurrentInteractable, so the
-                        // Activate call on the next line always sees null and does nothing.
-                        mWaitingForInteractRelease = true;
-
+                        // Activated before EndInteraction clears mCurrentInteractable.
                         (mCurrentInteractable as IConsumable)?.Activate();
+
+                        EndInteraction();
+                        mWaitingForInteractRelease = true;
                     }
                     break;
             }
@@ -424,7 +423,7 @@ namespace SELRENEX.Unity.Game
 
         public IEnumerator ChangeCuttingState()
         {
-            (mCurrentInteractable as IContextSwappable).SetContext();
+            (mCurrentInteractable as IContextSwappable)?.SetContext();
             // Waits one frame so the context change is in effect before the next raycast
             // re-evaluates targets.
             yield return new WaitForEndOfFrame();
