@@ -75,9 +75,14 @@ namespace SELRENEX.Unity.Game
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool RemoveItem(InventoryItemAsset item)
 			{
+				int removedIndex = mItems.IndexOf(item);
 				bool removed = mItems.Remove(item);
 				if (removed)
 				{
+					if (removedIndex < mEquippedIndex)
+					{
+						mEquippedIndex--;
+					}
 					if (mItems.Count > 0)
 					{
 						// Keeps the same position, pulled back to the last item. Removing the
