@@ -480,9 +480,6 @@ namespace SELRENEX.Unity.Game
                         ++shipIndex;
                     }
 
-                    // Adds one to the index per class while adding no card, so mShipCardIndex runs
-                    // one ahead of the cards filled in that class.
-                    ++shipIndex; // add one more for the leading canbecome: the highest possible ship, the user hasn't seen yet.
                 }
             }
 
@@ -1082,7 +1079,7 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>
         /// Hiding takes every card; showing turns all back on and then hides the catalogue cards
-        /// past mShipCardIndex. Industrial-action cards past their count stay visible.
+        /// past mShipCardIndex and the industrial-action cards past their count.
         /// </summary>
         public void ShowAvailableShipCards(bool show)
         {
@@ -1099,7 +1096,11 @@ namespace SELRENEX.Unity.Game
             
             // If we are showing them, enable only the ones that are applicable.
             if (show)
+            {
                 DisableExcessCardControllers();
+                DisableExcessIndustrialActionCards(Math.Min(mPlayerProfileService.CurrentShiftRunData.RefreshesSinceLastActionTaken,
+                    mPlayerProfileService.IndustrialActionShipChase.Count));
+            }
         }
 
         public void ShowTrainingShip(bool show)
