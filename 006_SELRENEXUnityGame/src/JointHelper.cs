@@ -355,13 +355,14 @@ namespace SELRENEX.Unity.Game
                             }
                             else
                             {
-                                // This flips the local copy of the removed part's transform, so a
-                                // second reversed edge later in the loop flips it back.
-                                removedPartJointTransform.Position *= -1;
-                                removedPartJointTransform.Normal *= -1;
-                                removedPartJointTransform.Tangent *= -1;
-                                removedPartJointTransform.BiTangent *= -1;
-                                cutSideJointTransform = removedPartJointTransform;
+                                // This flips a per-edge copy of the removed part's transform, so
+                                // every reversed edge starts from the same orientation.
+                                var flippedJointTransform = removedPartJointTransform;
+                                flippedJointTransform.Position *= -1;
+                                flippedJointTransform.Normal *= -1;
+                                flippedJointTransform.Tangent *= -1;
+                                flippedJointTransform.BiTangent *= -1;
+                                cutSideJointTransform = flippedJointTransform;
                                 nonCutSideJointTransform = default;
                             }
                             
@@ -573,6 +574,8 @@ namespace SELRENEX.Unity.Game
                 {
                     return false;
                 }
+
+                ActiveHandle.Complete();
 
                 // Complete job data.  Job assures we wont get multiple joints for the same CoplanarJointInfo!
                 HasActiveJob = false;
