@@ -168,11 +168,11 @@ namespace SELRENEX.Unity.Game
                 {
                     await Task.WhenAll(pendingTasks);
                 }
-                int i = 0;
+                int i = string.IsNullOrEmpty(m_PropertyKey) ? 0 : -1;
                 foreach (var task in pendingTasks)
                 {
-                    // The property key placeholder task returns null and is skipped, yet it still
-                    // advances i, so with a key the Prefab entry comes from the previous index.
+                    // The property key placeholder task returns null and is skipped; i starts one
+                    // lower with a key, so after it advances i matches the module list index.
                     if (task.Result != null)
                     {
                         var properties = new PropertyContainer()
