@@ -582,8 +582,8 @@ namespace SELRENEX.Unity.Game
                     
                     //Fetch Avatar
                     Debug.LogFormat("ProfileManager| - FetchXboxGamerPicture {0}", downloadPath);
-                    // The continuation can run off the main thread, and it works on m_AvatarImage,
-                    // not on the AvatarImage property.
+                    // The continuation runs on the calling thread's synchronization context, and it
+                    // works on m_AvatarImage, not on the AvatarImage property.
                     SDKWindows.XBLinterface.FetchGamerPictureFileAsync(pictureResizeUri, downloadPath).ContinueWith(
                         (task) =>
                     {
@@ -593,7 +593,7 @@ namespace SELRENEX.Unity.Game
                         {
                             m_AvatarImage.AssignAvatarTexture(GetProfile());
                         }
-                    });
+                    }, System.Threading.Tasks.TaskScheduler.FromCurrentSynchronizationContext());
                 }
             }
         }
