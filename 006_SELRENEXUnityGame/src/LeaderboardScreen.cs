@@ -134,6 +134,8 @@ namespace SELRENEX.Unity.Game
         public IEnumerator mFirstEntrySelectSequence;
 
         public float mLeaderboardStatPanelScrollBarValue;
+
+        private bool mIsGameModeTabsInitialized;
         #endregion
 
         #region MonoBehaviour
@@ -220,6 +222,13 @@ namespace SELRENEX.Unity.Game
 
         public void InitializeGameModeTabs()
         {
+            // Listeners are added once per screen instance
+            if (mIsGameModeTabsInitialized)
+            {
+                return;
+            }
+            mIsGameModeTabsInitialized = true;
+
             // Add action to Mode Tabs
             m_GameModeTabs[(int)DifficutyModeType.STANDARD].Tab.onValueChanged.AddListener((x) => OnModeSelectButtonPressed((int)DifficutyModeType.STANDARD));
             m_GameModeTabs[(int)DifficutyModeType.NO_REVIVE].Tab.onValueChanged.AddListener((x) => OnModeSelectButtonPressed((int)DifficutyModeType.NO_REVIVE));
@@ -312,6 +321,7 @@ namespace SELRENEX.Unity.Game
                                                      AppEventHolder.Instance.Playfab.OnPlayerLeaderboardFetchFail.TryInvoke();
                                                      Logger.AssertError("Error caught trying to fetch leaderboards {0}.", error);
                                                      SetConnectingPopupActive(false);
+                                                     mCurrentFetchStatus = LeaderboardScreenHelper.FetchStatus.IDLE;
                                                      // Switch to On screen internet connection check
                                                      OnRetryLeaderboardFetch();
                                                  });
@@ -370,6 +380,7 @@ namespace SELRENEX.Unity.Game
                                                             2,
                                                             (UserLeaderboardResult result) =>
                                                             {
+                                                                mCurrentFetchStatus = LeaderboardScreenHelper.FetchStatus.IDLE;
                                                                 Logger.FilteredLog(LogFilter.Leaderboard, "Success on fetching player leaderboard " + m_SelectedPlayerNameLabel.text);
                                                             },
                                                             (ErrorResult error) =>
@@ -380,6 +391,7 @@ namespace SELRENEX.Unity.Game
                                                                 mLeaderboards[mDifficultyTagName] = null;
                                                                 AppEventHolder.Instance.Playfab.OnPlayerLeaderboardFetchFail.TryInvoke();
                                                                 Logger.AssertError("Error caught trying to fetch player leaderboards {0}.", error);
+                                                                mCurrentFetchStatus = LeaderboardScreenHelper.FetchStatus.IDLE;
                                                             });
         }
 
