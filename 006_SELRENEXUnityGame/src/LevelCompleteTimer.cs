@@ -87,7 +87,7 @@ namespace SELRENEX.Unity.Game
             if (!mTimerIsActive)
                 return;
 
-            mCurrentTime -= Time.deltaTime;
+            mCurrentTime = Mathf.Max(0f, mCurrentTime - Time.deltaTime);
 
             var minutes = Mathf.FloorToInt(mCurrentTime / 60);
             // At 125.7 seconds this gives 2 minutes and 5 seconds.
