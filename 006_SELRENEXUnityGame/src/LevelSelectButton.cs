@@ -248,12 +248,14 @@ namespace SELRENEX.Unity.Game
             // Clear existing config overrides
             ConfigOverrides.Clear();
 
+            AssetReferenceLevelAsset alternateLevelRef = m_AlternateLevelAssetRef;
+
             // A level with an alternate asset also turns off tutorial objectives.
             if (mLevelToLoad.AlternateLevelAsset)
             {
-                // This writes over the serialized field, so the alternate level stays on the
-                // button for later clicks.
-                m_AlternateLevelAssetRef = mLevelToLoad.AlternateLevelAsset;
+                // The level's alternate is used for this load only; the serialized field is
+                // left as it is.
+                alternateLevelRef = mLevelToLoad.AlternateLevelAsset;
                 ConfigOverrides.DisableTutorialObjectives = true;
             }
 
@@ -285,9 +287,9 @@ namespace SELRENEX.Unity.Game
                     ConfigOverrides.AudioEnvironment = ApplicationAssets.Instance.AudioStreetLevelEnvironment;
             }
 
-            ConfigOverrides.LoadAlternateLevel = true;
+            ConfigOverrides.LoadAlternateLevel = alternateLevelRef != null && alternateLevelRef.RuntimeKeyIsValid();
 
-            ConfigOverrides.AlternateLevelAssetRef = m_AlternateLevelAssetRef;
+            ConfigOverrides.AlternateLevelAssetRef = alternateLevelRef;
             ConfigOverrides.IsFirstSpawn = true;
 
             if (m_ForceHabStart)
