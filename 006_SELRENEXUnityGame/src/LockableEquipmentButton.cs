@@ -43,6 +43,12 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Refresh()
         {
+            // A row whose prefab holds no lock marker skips it.
+            if (m_IsLocked != null)
+            {
+                m_IsLocked.gameObject.SetActive(Inventory.I.IsItemLocked(mItem));
+            }
+
             // A locked item never shows the equipped marker, even if the inventory reports it
             // equipped.
             if (Inventory.I.IsItemLocked(mItem) ||
