@@ -376,10 +376,10 @@ namespace SELRENEX.Unity.Game
             sb.AppendFormat("{0:x2}", (byte)(xuint >> 0x00) & 0xFF);
 
             // y uses a custom order
-            sb.AppendFormat("{0:x2}", (byte)((yuint >> 0x10) & 0xFF));
-            sb.AppendFormat("{0:x2}", (byte)((yuint >> 0x18) & 0xFF));
-            sb.AppendFormat("{0:x2}", (byte)((yuint >> 0x00) & 0xFF));
             sb.AppendFormat("{0:x2}", (byte)((yuint >> 0x08) & 0xFF));
+            sb.AppendFormat("{0:x2}", (byte)((yuint >> 0x00) & 0xFF));
+            sb.AppendFormat("{0:x2}", (byte)((yuint >> 0x18) & 0xFF));
+            sb.AppendFormat("{0:x2}", (byte)((yuint >> 0x10) & 0xFF));
 
             // z / w are default order
             sb.AppendFormat("{0:x2}", (byte)((zuint >> 0x18) & 0xFF));
@@ -525,7 +525,7 @@ namespace SELRENEX.Unity.Game
             {
                 // If Addressables load asset error is detected, this can take a very very long time to complete
                 while (mHandle.IsDone == false)
-                    await Task.Delay(0);
+                    await Task.Yield();
 
                 // Success?!
                 return mHandle.IsValid() && mHandle.Result != null;
