@@ -164,8 +164,8 @@ namespace SELRENEX.Unity.Game
 		{
 			// Each component is stored at a step of 4/65535 over -2 to 2 and renormalized
 			// afterwards, so quantization error does not change the length.
-			var min = new Vector3(-2.0f, -2.0f, -1.0f);
-			var max = new Vector3(2.0f, 2.0f, 1.0f);
+			var min = new Vector3(-2.0f, -2.0f, -2.0f);
+			var max = new Vector3(2.0f, 2.0f, 2.0f);
 			var cn = ReadCompressedVector3(min, max);
 			// A zero-length vector stays zero after normalization, not a unit normal.
 			var normal = cn.normalized;
