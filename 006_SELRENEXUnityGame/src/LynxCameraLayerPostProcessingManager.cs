@@ -81,11 +81,6 @@ namespace SELRENEX.Unity.Game
 			var postFXEnabled  = save.EnablePostFX;
 			var EnableDistortion = save.EnableHUDDistortion;
 			var EnableCRT = save.EnableCRT;
-
-			// Both effects are switched off first, so each one stays off unless the checks below
-			// turn it back on.
-			mDistortionController.DisableVolume();
-			OutputEffectManager.Instance.DisableOutputEffect();
 			
 			// Settings are reapplied when the state changes. For the same state, they are
 			// reapplied only when the camera is at the 15 field of view, the cut state is not
@@ -96,6 +91,11 @@ namespace SELRENEX.Unity.Game
 				    AffectedElementsRendering.mInstance.mCustomPass.volume.isGlobal == false
 				))
 			{
+				// Both effects are switched off first, so each one stays off unless the checks below
+				// turn it back on.
+				mDistortionController.DisableVolume();
+				OutputEffectManager.Instance.DisableOutputEffect();
+
 				var layers = settings.mLayerOverride;
 				var cullingMask = settings.mCullingMask;
         
@@ -133,7 +133,8 @@ namespace SELRENEX.Unity.Game
 					OutputEffectManager.Instance.DisableOutputEffect();
 				}
 
-				if (postFXEnabled && postSettings.mEnableDigitalDistortionVolume && EnableDistortion)
+				if (postFXEnabled && postSettings.mEnableDigitalDistortionVolume && EnableDistortion &&
+				    settings.mAltLayerState != AltLayerState.ExteriorHUD)
 				{
 					mDistortionController.EnableVolume();
 				}
