@@ -1253,7 +1253,7 @@ namespace SELRENEX.Unity.Game
             TiltY = 400,
             TiltZ = 401,
             ScrollWheel = 402,
-            TouchPadTap = -1,
+            TouchPadTap = 403,
             TouchPadButton = 404,
             TouchPadXAxis = 405,
             TouchPadYAxis = 406,
