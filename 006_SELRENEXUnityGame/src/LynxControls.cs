@@ -1111,6 +1111,8 @@ namespace SELRENEX.Unity.Game
 								return (int)GameplayActions.GameplayActionSet.CameraRight;
 							case nameof(GameplayActions.GameplayActionSet.FreeLook):
 								return (int)GameplayActions.GameplayActionSet.FreeLook;
+							case nameof(GameplayActions.GameplayActionSet.ZoomLevelHalf):
+								return (int)GameplayActions.GameplayActionSet.ZoomLevelHalf;
 							case nameof(GameplayActions.GameplayActionSet.ZoomLevelCombat):
 								return (int)GameplayActions.GameplayActionSet.ZoomLevelCombat;
 							case nameof(GameplayActions.GameplayActionSet.CycleCamera):
