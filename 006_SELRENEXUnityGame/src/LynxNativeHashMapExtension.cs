@@ -34,10 +34,11 @@ namespace SELRENEX.Unity.Game
                 uniqueKeyList.TryAddUnique(key);
             }
 
-            // The key array is owned here and freed before returning, but the unique list's buffer
-            // stays live behind outputArray, and disposing it is up to the caller.
+            // The key array and the unique list are owned here and freed before returning;
+            // outputArray is a copy, and disposing it is up to the caller.
             keys.Dispose();
-            outputArray = uniqueKeyList.AsArray();
+            outputArray = uniqueKeyList.ToArray(allocator);
+            uniqueKeyList.Dispose();
             // Returns false for an empty map, even though outputArray is still assigned.
             return outputArray.Length > 0;
         }
