@@ -312,8 +312,7 @@ namespace SELRENEX.Unity.Game
 				mOnlineSupplementaryValueCache.Clear();
 
 				// When ignoreProgress is false, the mode's statistics are reset first and batching
-				// starts only after that succeeds. On this path mRecursiveIndex keeps its previous
-				// value.
+				// starts only after that succeeds. On both paths mRecursiveIndex starts from zero.
 				if (ignoreProgress)
 				{
 					mRecursiveIndex = 0;
@@ -321,6 +320,7 @@ namespace SELRENEX.Unity.Game
 				}
 				else
 				{
+					mRecursiveIndex = 0;
 					ResetStatistics(GetOnlineTagFromDifficulty(), (result) =>
 					{
 						RecursiveReportOnlineStatistic(onSuccess, onFail, currentClientVersion, forceUpdate, ignoreProgress);
