@@ -114,9 +114,8 @@ public class LynxProfilingService : ISetUp, IUpdate
             mRemainingDuration -= Time.unscaledDeltaTime;
             if (mRemainingDuration <= 0)
             {
-                // This stops the profiler with the lowest-ordered key in the dictionary. That is
-                // not necessarily this instance when more than one capture is running.
-                mParentService.TryStopCapture(mParentService.mRunningProfilers.First().Key);
+                // This stops the capture whose entry in the dictionary is this instance.
+                mParentService.TryStopCapture(mParentService.mRunningProfilers.First(kv => kv.Value == this).Key);
                 mOnTimerExpired?.Invoke();
                 // The callback is cleared after it runs so it can fire at most once.
                 mOnTimerExpired = null;
@@ -128,9 +127,9 @@ public class LynxProfilingService : ISetUp, IUpdate
         {
             do
             {
-                // An empty buffer means the header has not been written yet. The first call writes
-                // the header row, and later calls write data rows.
-                if(mStringBuilder.Length < 1)
+                // An empty buffer with no file yet means the header has not been written. The first
+                // call writes the header row, and later calls write data rows.
+                if(mStringBuilder.Length < 1 && !File.Exists(mFullPath))
                 {
                     // The first header cell is the application version rather than a column name.
                     mStringBuilder.Append(Application.version);
@@ -162,9 +161,23 @@ public class LynxProfilingService : ISetUp, IUpdate
                 }
                 else
                 {
-                    // Data columns are appended in a different order from the header columns, so
-                    // any change here has to be checked against the header block above.
+                    // Data columns are appended in the same order as the header columns, so
+                    // any change here has to be checked against the header block above. The
+                    // leading empty cell sits under the version cell.
+                    mStringBuilder.Append(',');
                     if ((mProfilingFlags & ProfileDataTypes.FrameTimes) != 0)
+                    {
+                        // The average of the first two recorders. For example, readings of 8 and 12
+                        // give 10.
+                        mStringBuilder.Append(((float)mProfileRecorders[0].LastValue + (float) mProfileRecorders[1].LastValue) / 2f);
+                        mStringBuilder.Append(',');
+                        mStringBuilder.Append(Math.Min(mProfileRecorders[0].LastValue, mProfileRecorders[1].LastValue));
+                        mStringBuilder.Append(',');
+                        mStringBuilder.Append(Math.Max(mProfileRecorders[0].LastValue, mProfileRecorders[1].LastValue));
+                        mStringBuilder.Append(',');
+                    }
+
+                    if ((mProfilingFlags & ProfileDataTypes.MemoryFootprint) != 0)
                     {
                         // Converts bytes to whole megabytes by integer division. For example,
                         // 3221225472 / 1024 / 1024 gives 3072.
@@ -172,20 +185,10 @@ public class LynxProfilingService : ISetUp, IUpdate
                         mStringBuilder.Append(',');
                     }
 
-                    // The average of the first two recorders. For example, readings of 8 and 12
-                    // give 10.
-                    mStringBuilder.Append(((float)mProfileRecorders[0].LastValue + (float) mProfileRecorders[1].LastValue) / 2f);
-                    mStringBuilder.Append(',');
                     mStringBuilder.Append(mProfileRecorders[0].LastValue);
                     mStringBuilder.Append(',');
                     mStringBuilder.Append(mProfileRecorders[1].LastValue);
                     mStringBuilder.Append(',');
-
-                    if ((mProfilingFlags & ProfileDataTypes.MemoryFootprint) != 0)
-                    {
-                        mStringBuilder.Append(mSystemUsedMemory.LastValue / 1024 / 1024);
-                        mStringBuilder.Append(',');
-                    }
 
                     // Writes the remaining recorders after the first two, which by construction
                     // are AI and physics.
@@ -210,9 +213,8 @@ public class LynxProfilingService : ISetUp, IUpdate
 
             } while (false);
 
-            // Always returns false, so Update never writes the buffer to file and disposes it
-            // every frame instead.
-            return false;
+            // Always returns true, so Update appends the buffer to the file every frame.
+            return true;
         }
 
         /// <summary>
