@@ -131,8 +131,8 @@ namespace SELRENEX.Unity.Game
 
       if ( speechNameMapping != null )
       {
-        // With no external storage, the length taken from the event duration is overwritten
-        // further down by the WAV file length.
+        // With no external storage, the length is taken from the event duration rather than the
+        // WAV file length.
         if ( speechNameMapping.mStorageLocation == ExternalAudioSourceLocation.None )
         {
           speechLineSet.mLineLength = speechLineSet.mFileID.mShortID.LocalEventDurationSeconds;
@@ -157,10 +157,13 @@ namespace SELRENEX.Unity.Game
                 ? AudioStreamingSetting.Streaming
                 : AudioStreamingSetting.Prefetch;
 
-        speechLineSet.mLineLength =
-          GetSpeechLineLength( string.Concat( filePrefix
-                                            , speechLineSet.mFileID.mLongID.LongText
-                                            , ".wav" ) );
+        if ( speechNameMapping.mStorageLocation != ExternalAudioSourceLocation.None )
+        {
+          speechLineSet.mLineLength =
+            GetSpeechLineLength( string.Concat( filePrefix
+                                              , speechLineSet.mFileID.mLongID.LongText
+                                              , ".wav" ) );
+        }
         // LowMemPrefetch lines use the mapping's low-memory fallback prefix index in place of the
         // normal one.
         speechLineSet.mPrefixIndex = speechLineSet.mLocType == AudioStreamingSetting.LowMemPrefetch
