@@ -72,9 +72,10 @@ namespace SELRENEX.Unity.Game
             if (controller == null)
                 return; 
 
-            // Removing by character ID removes the entry even if another object has since replaced
-            // it in the map.
-            controller.mSpeechObjectMap.Remove(mSpeechObject.CharacterId);
+            // The entry for the character ID is removed only while it still refers to this
+            // component's object.
+            if (controller.mSpeechObjectMap.TryGetValue(mSpeechObject.CharacterId, out var mappedObject) && mappedObject == gameObject)
+                controller.mSpeechObjectMap.Remove(mSpeechObject.CharacterId);
             controller.mSpeechViewComponentsToCancel.Remove(this);
 
             var viewController = Services.Get<LynxSpeechViewController>();
