@@ -255,7 +255,9 @@ namespace SELRENEX.Unity.Game
             // sender's tags become the file tags; the sender itself is handed on in the transaction
             // sender tag, which is where the request reads it back.
             tags.Set(WwiseEncoding.kTransactionSenderID, sender);
-            RequestSpeech(tags, sender.GetUnityAudioObject().Tags, receiver, eventStartedCallback, eventEndedCallback);
+            var fileTags = new AudioTagCollection();
+            fileTags.AddRange(sender.GetUnityAudioObject().Tags);
+            RequestSpeech(tags, fileTags, receiver, eventStartedCallback, eventEndedCallback);
         }
 
         public void RequestSpeechByFileID(GameObject sender, GameObject receiver, AudioTagCollection eventTags, WwiseShortID fileID, LynxSpeechEventCallback.EventStartedCallback eventStartedCallback = null, LynxSpeechEventCallback.EventEndedCallback eventEndedCallback = null)
