@@ -100,11 +100,11 @@ namespace SELRENEX.Unity.Game
                     //  written back to disk by accident.
                     if (sConfigStore.OpenReadOnly(sINIReadPath, FileSystem))
                     {
-                        LynxControlsUserOptions.ResetOptionsToDefaults();
+                        ReloadUserControlsSettings();
                         LynxControlsUserOptions.ApplyOptions();
-                        LynxGameUserOptions.ResetOptionsToDefaults();
+                        ReloadUserGameSettings();
                         LynxGameUserOptions.ApplyOptions();
-                        LynxAudioUserOptions.ResetOptionsToDefaults();
+                        ReloadAudioSettings();
                         LynxAudioUserOptions.ApplyOptions();
 
                         // And finally close the datastore file from the 'read' cycle

@@ -44,6 +44,29 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void TheUsersSettingsFileIsKeptWhenTheOptionsStart()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Application.persistentDataPath = folder;
+            try
+            {
+                Directory.CreateDirectory(Path.Combine(folder, "Settings"));
+                File.WriteAllLines(Path.Combine(folder, "Settings", "UserSettings.ini"), new[] { "[Audio]", "MusicVol = 0.25" });
+
+                LynxUserOptions.Initialize();
+                Assert.Equal(0.25f, LynxAudioUserOptions.MusicVolume);
+            }
+            finally
+            {
+                LynxAudioUserOptions.ResetOptionsToDefaults();
+                LynxUserOptions.IsDirty = false;
+                Application.persistentDataPath = null;
+                if (Directory.Exists(folder))
+                    Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void TheControlsScreenSavesCancelsAndResetsTheControlsOptions()
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
