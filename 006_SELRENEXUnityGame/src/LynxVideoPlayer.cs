@@ -104,14 +104,14 @@ namespace SELRENEX.Unity.Game
 			if (m_AudioStart != null) WwiseGlobalOneShot.PostEvent(m_AudioStart.Value);
 			m_VideoPlayer.Play();
 
-			// This loop only runs while skipping is allowed. When skipping is off, the start event
-			// fires at once, before the video is actually playing.
-			while (!m_VideoPlayer.isPlaying && m_CanSkip)
+			// This loop waits until the video is actually playing. Skip presses are only honoured
+			// while skipping is allowed.
+			while (!m_VideoPlayer.isPlaying)
 			{
 
 				// A skip during preparation abandons the video and loads the main manifest scene
 				// instead of raising the complete event.
-				if (IsSkipButtonPressed() == true)
+				if (m_CanSkip && IsSkipButtonPressed() == true)
 				{
 					if (m_AudioCancel != null) WwiseGlobalOneShot.PostEvent(m_AudioCancel.Value);
 					feedback.log("VideoAbandoned");
