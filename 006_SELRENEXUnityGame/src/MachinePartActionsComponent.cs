@@ -574,7 +574,13 @@ namespace SELRENEX.Unity.Game
                 var action = actionList[i];
                 if (!action.Triggered) continue;
                 action.ResetTrigger();
-                action.ShouldTrigger();
+                if (action.ShouldTrigger())
+                {
+                    var ebcHost = GetComponentInParent<EntityBlueprintComponent>();
+                    var entityManager = ebcHost.GameWorldHost.EntityManager;
+
+                    action.Trigger(entityManager, mPartEntity, mVitalityEntity);
+                }
             }
         }
     }
