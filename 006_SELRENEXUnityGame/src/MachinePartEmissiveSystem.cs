@@ -28,8 +28,11 @@ namespace SELRENEX.Unity.Game
             All = new ComponentType[]
             { 
                 typeof(MachinePartComponent),
-                typeof(MachinePartEmissiveDirtyFlag),
-                ComponentType.Exclude<PartCreationTimestampComponent>()
+                typeof(MachinePartEmissiveDirtyFlag)
+            },
+            None = new ComponentType[]
+            {
+                typeof(PartCreationTimestampComponent)
             }
         };
 
