@@ -88,13 +88,13 @@ namespace SELRENEX.Unity.Game
 
                 if (!EntityManager.HasComponent<MachineFuelReceiverToSources>(entity))
                 {
-                    // The added fuel link points at a new blank entity. The entry root must have
+                    // The added fuel link points at the entry root. The entry root must have
                     // MachineLocalFuelProviderComponent.
                     var fuelReceiver = EntityManager.AddBuffer<MachineFuelReceiverToSources>(entity);
                     fuelReceiver.Add(new MachineFuelReceiverToSources
                     {
                         ReceiverGraphKey        = 0,
-                        Source                  = EntityManager.CreateEntity(),
+                        Source                  = EntityManager.GetComponentData<MachinePartComponent>(entity).EntryNodeRoot,
                         SourceFlags             = MachineElementLinkFlags.sEntryType,
                         SourceGraphKey          = EntityManager.GetComponentData<MachineLocalFuelProviderComponent>(EntityManager.GetComponentData<MachinePartComponent>(entity).EntryNodeRoot).GraphKey,
                         SourceLocalGraphKey     = 0
@@ -114,6 +114,8 @@ namespace SELRENEX.Unity.Game
 
                 EntityManager.AddComponentData(entity, new NeedsMachineRefreshComponent());
 
+                newElementalModBuffer = EntityManager.GetBuffer<ElementalModificationBuffer>(entity);
+                newSourceToReceiversBuffer = EntityManager.GetBuffer<MachineElementalSourceToReceivers>(entity);
                 bool refreshedReactorStatus = EntityManager.GetComponentObject<ReactorStructurePartComponent>(entity).ReactorStructurePartReference.RefreshMachinePartElementalStatus(ref newElementalModBuffer, newSourceToReceiversBuffer, entity, false);
                 bool refreshedReactorIntegrity = EntityManager.GetComponentObject<ReactorStructurePartComponent>(entity).ReactorStructurePartReference.RefreshMachinePartElementalIntegrity(newSourceToReceiversBuffer, newElementalModBuffer);
                 if (refreshedReactorStatus || refreshedReactorIntegrity)
@@ -122,6 +124,8 @@ namespace SELRENEX.Unity.Game
                     EntityManager.AddComponentData(entity, new NeedsMachineRefreshComponent());
                 }
 
+                sourceToReceiversBuffer = newSourceToReceiversBuffer = EntityManager.GetBuffer<MachineElementalSourceToReceivers>(entity);
+                elementalModBuffer = newElementalModBuffer = EntityManager.GetBuffer<ElementalModificationBuffer>(entity);
                 sourceToReceiversBuffer.CopyFrom(newSourceToReceiversBuffer);
 
                 elementalModBuffer.CopyFrom(newElementalModBuffer);
