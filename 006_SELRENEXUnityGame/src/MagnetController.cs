@@ -104,6 +104,10 @@ namespace SELRENEX.Unity.Game
 				MagnetLockDown component = gameObject.GetComponent<MagnetLockDown>();
 				component.m_Duration = 0f;
 			}
+			if (mCurrentMagnets.Count >= mMagnetIndicators.Count)
+			{
+				return;
+			}
 			if (Physics.SphereCast(base.transform.position, m_EffectiveMagnetRadius, mTargetMagnetTransform.forward, out var m_Cast, m_LaunchRange, m_CheckMagnetLayerMask) == true)
 			{
                 Rigidbody component2 = m_Cast.rigidbody;
@@ -245,10 +249,12 @@ namespace SELRENEX.Unity.Game
 						return;
 					}
 					// Mass is scaled by the rescaled magnet count. RemoveMagnets divides by the
-					// value rescaled at 0, so the mass only returns to its old value when both
-					// factors are equal.
+					// same rescaled count, so the mass returns to its old value.
 					mCurrentMagnets.Add(component);
-					mMagnetIndicators[mCurrentMagnets.Count].transform.position = mTargetMagnetTransform.position + normalized * m_ForwardOffset;
+					if (mCurrentMagnets.Count < mMagnetIndicators.Count)
+					{
+						mMagnetIndicators[mCurrentMagnets.Count].transform.position = mTargetMagnetTransform.position + normalized * m_ForwardOffset;
+					}
 					component.mass *= m_RawMassRange.Rescale(mCurrentMagnets.Count, 0f, 1f, 4f, 30f);
 				}
 			}
@@ -256,9 +262,11 @@ namespace SELRENEX.Unity.Game
 
 		public void RemoveMagnets()
 		{
+			int magnetCount = 0;
 			foreach (Rigidbody mCurrentMagnet in mCurrentMagnets)
 			{
-				mCurrentMagnet.mass /= m_RawMassRange.Rescale(0f, 0f, 1f, 4f, 30f);
+				magnetCount++;
+				mCurrentMagnet.mass /= m_RawMassRange.Rescale(magnetCount, 0f, 1f, 4f, 30f);
 			}
 			mCurrentMagnets.Clear();
 		}
