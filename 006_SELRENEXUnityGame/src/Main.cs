@@ -308,7 +308,7 @@ namespace SELRENEX.Unity.Game
         {
             if (!indivMeth.IsGenericMethod && !indivMeth.IsAbstract && !indivMeth.IsVirtual && (indivMeth.DeclaringType.IsGenericType == false))
             {
-                if(indivMeth.GetParameters().Length >= 1 || indivMeth.ReturnType != null)
+                if(indivMeth.GetParameters().Length >= 1 || indivMeth.ReturnType != typeof(void))
                     return;
 
                 RuntimeHelpers.PrepareMethod(indivMeth.MethodHandle);
