@@ -24,7 +24,7 @@ namespace SELRENEX.Unity.Game
         public virtual void Awake()
         {
             // Sets the starting look, because no select or deselect event has fired yet.
-            RefreshButtonAppearance(m_UIButton.IsSelected);
+            RefreshButtonAppearance(m_UIButton != null && m_UIButton.IsSelected);
         }
 
         public virtual void OnDisable()
