@@ -52,7 +52,7 @@ namespace SELRENEX.Unity.Game
 				total += v3;
 			}
 
-			origin /= total * 4;
+			origin /= total * 3;
 			return new LocalCenterOfMass { Value = origin };
 		}
 
