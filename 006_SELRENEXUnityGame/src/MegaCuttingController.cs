@@ -59,6 +59,7 @@ namespace SELRENEX.Unity.Game
 
             // The box must be updated before the delayed query reads mCutterCenter.
             RefreshCutterParameters();
+            mLastCutTime = Time.time;
             StartCoroutine(TryCutDelayed());
         }
 
@@ -77,7 +78,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool TryGetValidCuttables()
         {
-            // The cooldown starts when the query runs, even if nothing is found.
+            // The cooldown restarts when the query runs, even if nothing is found.
             mLastCutTime = Time.time;
 
             mValidCuttables.Clear();
