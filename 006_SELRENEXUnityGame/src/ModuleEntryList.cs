@@ -39,7 +39,8 @@ namespace SELRENEX.Unity.Game
 
 			return ExecuteAsync(async handle =>
 			{
-				ModuleListAsset moduleListAsset = await ModuleListRef.LoadAssetAsync<ModuleListAsset>().Task;
+				AsyncOperationHandle<ModuleListAsset> loadHandle = ModuleListRef.OperationHandle.IsValid() ? ModuleListRef.OperationHandle.Convert<ModuleListAsset>() : ModuleListRef.LoadAssetAsync<ModuleListAsset>();
+				ModuleListAsset moduleListAsset = await loadHandle.Task;
 				if (moduleListAsset != null)
 				{
 					moduleListAsset.EntryData.GenerateModulesAsync(spawnParams, seed, LynxUtils.Rotate(scratchpad.RotationToApplyToNextModule, moduleOffset), bUseModuleDefRotationSettings, shipRestrictions, groupRestrictions, properties, scratchpad, addressableCache);
@@ -110,7 +111,7 @@ namespace SELRENEX.Unity.Game
 							ModuleEntryList entryList = entryBase as ModuleEntryList;
 							if ((null != entryList) && (null != entryList.ModuleListRef))
 							{
-								if (entryList.ModuleListRef == originalModuleListAssetRef)
+								if (EditorUtils.SameRef(entryList.ModuleListRef, originalModuleListAssetRef))
 								{
 									return false;
 								}
