@@ -373,9 +373,16 @@ namespace SELRENEX.Unity.Game
 
 				await prefabHandle.Task;
 
-				// Unlike the random path, there is no null or exception check here before building
+				// Unlike the random path, there is no exception check here before building
 				// the Module.
 				GameObject prefab = prefabHandle.Result;
+
+				if (prefab == null)
+				{
+					SELRENEXLogger.ErrorFormatted(Channel.Engine, "Null prefab! {0}", runtimePrefabRef.RuntimeKey);
+					handle.Fail();
+					return AsyncOperationStatus.Failed;
+				}
 
 				Module m = new Module(prefab);
 
