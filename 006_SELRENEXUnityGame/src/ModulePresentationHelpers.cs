@@ -367,8 +367,8 @@ namespace SELRENEX.Unity.Game
 
             meshFilter.sharedMesh.SetColors(vertexColors);
 
-            // Clearing here keeps the scratch lists empty for the next mesh. Vertices is not
-            // cleared.
+            // Clearing here keeps the scratch lists empty for the next mesh.
+            vertices.Clear();
             uvs.Clear();
             vertexColors.Clear();
             Pool<List<Vector2>>.Return(result);
