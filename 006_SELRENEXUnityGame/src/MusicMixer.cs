@@ -250,10 +250,10 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SwitchToCollection(int collectionIndex, bool randomTrack)
         {
-            // Asking for the current collection again does nothing, so repeated triggers don't
-            // restart the music. A null clip still marks the collection as used and the mixer as
-            // active.
-            if (mLastUsedCollectionIndex != collectionIndex)
+            // Asking for the current collection again while it plays does nothing, so repeated
+            // triggers don't restart the music. A null clip still marks the collection as used and
+            // the mixer as active.
+            if (mLastUsedCollectionIndex != collectionIndex || !mMixerActive)
             {
                 AudioClipCollection newCollection = MusicCollections[collectionIndex];
 
@@ -263,6 +263,7 @@ namespace SELRENEX.Unity.Game
                 {
                     AudioSource currentPrimary = GetCurrentPrimarySource();
 
+                    StopAllCoroutines();
                     // The first playback starts at full volume with no fade, because there is
                     // nothing to fade from yet.
                     if (mMixerActive)
@@ -310,6 +311,7 @@ namespace SELRENEX.Unity.Game
                 currentPrimary.clip = clip;
                 currentPrimary.Play();
 
+                StopAllCoroutines();
                 StartCoroutine(FadeVolume(currentPrimary, MusicVolume, m_CrossFadeTime));
                 StartCoroutine(FadeVolume(currentSecondary, 0.0f, m_CrossFadeTime));
             }

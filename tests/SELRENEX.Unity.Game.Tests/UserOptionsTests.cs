@@ -258,6 +258,28 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void StoppedMusicPlaysAgainWhenItsCollectionIsAskedForOnceMore()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var host = new GameObject("Music");
+                var mixer = host.AddComponent<MusicMixer>();
+                mixer.m_AudioSourceA = host.AddComponent<AudioSource>();
+                mixer.m_AudioSourceB = host.AddComponent<AudioSource>();
+                mixer.m_StartEnabled = true;
+                mixer.MusicCollections.Add(new MusicMixer.AudioClipCollection { m_CollectionName = "Menu", m_ClipList = new List<AudioClip> { AudioClip.Create("MenuTrack", 44100 * 60, 1, 44100, false) } });
+                engine.Frames(1);
+
+                mixer.StopPlaying();
+                mixer.SwitchToCollection(0);
+                engine.Frames(4);
+
+                Assert.True(mixer.GetCurrentPrimarySource().isPlaying);
+                Assert.Equal(1f, mixer.GetCurrentPrimarySource().volume);
+            }
+        }
+
+        [Fact]
         public void TheWaveformNamesThePlayingMusicAndRaisesItsBarsWithTheSound()
         {
             using (var engine = new EngineWorld())
