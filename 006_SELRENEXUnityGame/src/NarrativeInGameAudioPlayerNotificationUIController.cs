@@ -96,6 +96,7 @@ namespace SELRENEX.Unity.Game
 			{
 				NarrativeSettings.NarrativeAudioSettings audioSettings = LoadingManager.Settings.PlayerSettings.NarrativeSettings.NarrativeAudioSettings;
 				this.mIsPlaying = true;
+				this.mTimePlaying = 0f;
 				// Volumes are reapplied from the narrative audio settings when the play callback
 				// fires.
 				this.mAudioLogAsset.AudioClip.Play(delegate(WwiseShortID eventID, WwiseShortID playingID)
