@@ -156,6 +156,11 @@ namespace SELRENEX.Unity.Game
                     // a roll of 4.1, the first step leaves 2.1 and the second leaves -0.9.
                     choice -= currentCategory.Weight;
 
+                    if (choice > 0)
+                    {
+                        continue;
+                    }
+
                     // since the individual item lists can potentially be empty or not have any entries eligible to spawn at a given time, we iterate on subsequent categories until we find one with items.
                     for (var j = i; j < allCategories.Count; ++j)
                     {
@@ -190,7 +195,7 @@ namespace SELRENEX.Unity.Game
                                 mCurrentTotalCategoryWeight -= weightToRemove;
 
                                 // remove the entry from the list.
-                                mCurrentlySpawnableEntries[allCategories[j]].RemoveAt(mCurrentlySpawnableEntries[allCategories[j]].Count - 1);
+                                mCurrentlySpawnableEntries[allCategories[j]].Remove(chosenEntry);
 
                                 // Hitting the range limit returns nothing from this pass; the
                                 // outer while loop rolls again.
@@ -207,7 +212,7 @@ namespace SELRENEX.Unity.Game
                                 for (var k = 0; k < allEntries.Count; ++k)
                                 {
                                     var currentEntry = allEntries[k];
-                                    currentEntry.Remove(chosenEntry);
+                                    currentEntry.RemoveAll(entry => entry == chosenEntry);
                                 }
 
                                 NarrativeInventory.SpawnableCategoryData subtractedCategory = GetNarrativeRollingCountFromCategory(currentCategory);
