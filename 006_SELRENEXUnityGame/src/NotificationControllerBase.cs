@@ -293,7 +293,7 @@ namespace SELRENEX.Unity.Game
                 SetState(NotificationState.Holding);
                 
                 // Show stuff
-                if (m_SetActiveAfterFade)
+                if (m_SetActiveAfterFade || !Notification.gameObject.activeSelf)
                 {
                     Notification.gameObject.SetActive(true);
                 }

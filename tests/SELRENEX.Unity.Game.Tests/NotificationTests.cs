@@ -13,7 +13,7 @@ namespace SELRENEX.Unity.Game.Tests
         /// under a controller that tracks one repair currency, holds a notice 1 s and fades it in
         /// and out in 0.5 s; woken once its fields are set.
         /// </summary>
-        static RepairItemCollectedNotificationController MakeRepairNotifications(CurrencyAsset repairKit)
+        static RepairItemCollectedNotificationController MakeRepairNotifications(CurrencyAsset repairKit, bool setActiveAfterFade = true)
         {
             var hud = new GameObject("RepairNotifications");
             hud.SetActive(false);
@@ -39,7 +39,7 @@ namespace SELRENEX.Unity.Game.Tests
             controller.m_NotificationIsFor = NotificationCategory.RepairItem;
             controller.m_HoldTime = 1f;
             controller.m_FadeTime = 0.5f;
-            controller.m_SetActiveAfterFade = true;
+            controller.m_SetActiveAfterFade = setActiveAfterFade;
             hud.SetActive(true);
             return controller;
         }
@@ -89,6 +89,28 @@ namespace SELRENEX.Unity.Game.Tests
                 // After its hold and fade-out the notice is put away.
                 engine.Frames(8);
                 Assert.False(view.activeSelf);
+                Assert.Equal(0f, view.GetComponent<CanvasGroup>().alpha, 3);
+            }
+        }
+
+        [Fact]
+        public void RepairItemNoticeWithoutTheActivateOptionStillShowsAndFadesOut()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var repairKit = ScriptableObject.CreateInstance<CurrencyAsset>();
+                repairKit.m_ID = new AssetTypeID<CurrencyAsset>(7);
+                RepairItemCollectedNotificationController controller = MakeRepairNotifications(repairKit, false);
+                GameObject view = controller.m_Notification.gameObject;
+                controller.mSuppressed = NotificationSuppressionState.Enabled;
+                engine.Frames(1);
+
+                CollectRepairKits(repairKit, 3f);
+                engine.Frames(3);
+                Assert.True(view.activeSelf);
+                Assert.Equal(1f, view.GetComponent<CanvasGroup>().alpha, 3);
+
+                engine.Frames(8);
                 Assert.Equal(0f, view.GetComponent<CanvasGroup>().alpha, 3);
             }
         }
