@@ -32,7 +32,7 @@ namespace SELRENEX.Unity.Game
         {
             var meshFilter = part.GetComponent<MeshFilter>();
             var bounds = meshFilter != null && meshFilter.sharedMesh != null ? meshFilter.sharedMesh.bounds : new Bounds(Vector3.zero, Vector3.zero);
-            this = new OBB(math.transform(rigidTransform, (float3)bounds.center), rigidTransform.rot, (float3)bounds.extents);
+            this = new OBB(math.transform(rigidTransform, (float3)bounds.center), rigidTransform.rot, (float3)bounds.size);
         }
 
         public static OBB None
@@ -59,7 +59,7 @@ namespace SELRENEX.Unity.Game
             var worldCenter = transform.TransformPoint(localCenter);
             var halfSize = size * 0.5f;
 
-            var obb = new OBB(worldCenter, transform.rotation, halfSize);
+            var obb = new OBB(worldCenter, transform.rotation, size);
             return obb;
         }
 
@@ -69,7 +69,7 @@ namespace SELRENEX.Unity.Game
             var worldCenter = math.transform(parentTransform, localCenter);
             var halfSize = size * 0.5f;
 
-            var obb = new OBB(worldCenter, parentTransform.rot, halfSize);
+            var obb = new OBB(worldCenter, parentTransform.rot, size);
             return obb;
         }
 
@@ -176,9 +176,8 @@ namespace SELRENEX.Unity.Game
             var boxTransform    = math.mul(transformMatrix, new float4(0, 0, 0, 1));
 
             var pos = new float3(boxTransform.x, boxTransform.y, boxTransform.z);
-            // The result takes only rigidTransform's rotation; the box's own rotation affects only
-            // its new position.
-            var obj = new OBB(pos, rigidTransform.rot, obb.Size);
+            // The result's rotation combines rigidTransform's rotation with the box's own rotation.
+            var obj = new OBB(pos, math.mul(rigidTransform.rot, obb.Rotation), obb.Size);
 
             return obj;
         }
@@ -187,10 +186,10 @@ namespace SELRENEX.Unity.Game
         public static OBB Transform(float4x4 transform, OBB obb)
         {
             var transformedPosition = math.transform(transform, obb.Position);
-            var transformedHalfSize = math.transform(transform, obb.HalfSize);
-            var transformedAxisX    = math.transform(transform, obb.AxisX);
-            var transformedAxisY    = math.transform(transform, obb.AxisY);
-            var transformedAxisZ    = math.transform(transform, obb.AxisZ);
+            var transformedHalfSize = math.rotate(transform, obb.HalfSize);
+            var transformedAxisX    = math.rotate(transform, obb.AxisX);
+            var transformedAxisY    = math.rotate(transform, obb.AxisY);
+            var transformedAxisZ    = math.rotate(transform, obb.AxisZ);
             // The object initializer runs after the constructor, so HalfSize ends up as
             // transformedHalfSize instead of the constructor's half of the size passed in.
             var result = new OBB(transformedPosition, transformedHalfSize * 2.0f, transformedAxisX, transformedAxisY, transformedAxisZ)
