@@ -44,9 +44,9 @@ public class ObjectShake : MonoBehaviour
 		    {
 			    PerlinLayer currentLayer = noise[i];
 			    
-			    newNoise.x = Mathf.PerlinNoise(origin.x, ((time * currentLayer.DistortionSpeed)) * (currentLayer.DistortionMagnitude));
-			    newNoise.y = Mathf.PerlinNoise(origin.y, ((time * currentLayer.DistortionSpeed)) * (currentLayer.DistortionMagnitude));
-			    newNoise.z = Mathf.PerlinNoise(origin.z, ((time * currentLayer.DistortionSpeed)) * (currentLayer.DistortionMagnitude));
+			    newNoise.x = Mathf.PerlinNoise(origin.x, (time * currentLayer.DistortionSpeed)) * (currentLayer.DistortionMagnitude);
+			    newNoise.y = Mathf.PerlinNoise(origin.y, (time * currentLayer.DistortionSpeed)) * (currentLayer.DistortionMagnitude);
+			    newNoise.z = Mathf.PerlinNoise(origin.z, (time * currentLayer.DistortionSpeed)) * (currentLayer.DistortionMagnitude);
 			    
 			    if (currentLayer.LayerIsMultiplicative)
 			    {
