@@ -81,8 +81,8 @@ namespace SELRENEX.Unity.Game
          m_ObjectiveCompleteTracker = Main.Instance.MainSettings.WorkOrderSettings.m_DynamicObjectives.DynamicObjectivesPAT;
          m_ObjectiveGiver.GetComponent<LocalizedTextMeshProUGUI>().TMProText.text = "Work Order";
 
-         // Every field used here must carry a Text component, because UpdateUI recolours every
-         // item in this list.
+         // Fields without a Text component yield null and are dropped from the list, because
+         // UpdateUI recolours every item in this list.
          mObjectiveText = new List<Text>()
          {
             m_Counter.GetComponent<Text>(),
@@ -90,6 +90,7 @@ namespace SELRENEX.Unity.Game
             m_LTAmount.GetComponent<Text>(),
             m_ProgressFill.GetComponent<Text>()
          };
+         mObjectiveText.RemoveAll(t => t == null);
       }
 
       public void Deactivate()
