@@ -29,7 +29,7 @@ namespace SELRENEX.Unity.Game
 
                     if (mFetchTimedCache.IsOutdated(cacheKey) || (lastFetch == null))
                     {
-                        if (lastFetch == null)
+                        if (mFetchTimedCache == null)
                         {
                             // Safety measure to ensure we have a kill switch on this request
                             error?.Invoke(new ErrorResult(PlayFab.PlayFabErrorCode.InternalServerError, "Failed to get fetch cache", "Check why player fetch cache is not in the destroyed objects list and investigate on why our kill switch didnt kick in"));
