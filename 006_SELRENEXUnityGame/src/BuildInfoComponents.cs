@@ -41,11 +41,8 @@ namespace SELRENEX.Unity.Game
             PlayFabCloudScriptAPI.ExecuteEntityCloudScript(buildInfoRequest,
             (ExecuteCloudScriptResult response) =>
             {
-                if (response.FunctionResult == null)
-                {
-                    error?.Invoke(new ErrorResult(PlayFabErrorCode.CloudScriptAzureFunctionsExecutionTimeExceeded, "Cloud script returned no result.", "Cloud script returned no result."));
+                if (PlayFabUtil.ReportMissingFunctionResult(response.FunctionResult, error))
                     return;
-                }
                 // Round-trips the BuildData field through JSON to turn it into a typed
                 // BuildInfoResult.
                 BuildInfoResult buildInfoResult = mSerializer.DeserializeObject<BuildInfoResult>(mSerializer.SerializeObject(((JsonObject)response.FunctionResult)["BuildData"]));

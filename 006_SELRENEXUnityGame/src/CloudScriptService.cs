@@ -19,13 +19,8 @@ namespace SELRENEX.Unity.Game
                 FunctionParameter = request,
                 GeneratePlayStreamEvent = generatePlaystreamEvent
             }, response => {
-                if (response.FunctionResult == null)
-                {
-                    string message = "Cloud script returned no result.";
-                    error?.Invoke(new ErrorResult(PlayFab.PlayFabErrorCode.CloudScriptAzureFunctionsExecutionTimeExceeded, message, message, null));
+                if (PlayFabUtil.ReportMissingFunctionResult(response.FunctionResult, error))
                     return;
-                }
-
                 // FunctionResult is turned back into text and read as UTF-8 so ObjectSerializer
                 // can parse it into a CloudScriptResult.
                 MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(response.FunctionResult.ToString()));

@@ -130,11 +130,8 @@ namespace SELRENEX.Unity.Game
             PlayFab.PlayFabCloudScriptAPI.ExecuteEntityCloudScript(new PlayFab.CloudScriptModels.ExecuteEntityCloudScriptRequest { FunctionName = functionName, FunctionParameter = parameter },
             response =>
             {
-                if (response.FunctionResult == null)
-                {
-                    error?.Invoke(new ErrorResult(PlayFab.PlayFabErrorCode.CloudScriptAzureFunctionsExecutionTimeExceeded, "Cloud script returned no result.", "Cloud script returned no result."));
+                if (PlayFabUtil.ReportMissingFunctionResult(response.FunctionResult, error))
                     return;
-                }
                 LeaderboardResult board = serializer.DeserializeObject<LeaderboardResult>(serializer.SerializeObject(response.FunctionResult));
                 board.Leaderboard = board.Leaderboard ?? new System.Collections.Generic.List<LeaderboardEntry>();
                 board.Leaderboard.RemoveRange(0, Math.Min(offset, board.Leaderboard.Count));

@@ -21,5 +21,17 @@ namespace SELRENEX.Unity.Game
                 ErrorMessage = error.ErrorMessage
             });
         }
+
+        /// <summary>
+        /// A cloud script that ran but returned nothing is reported to the caller's error callback;
+        /// true when it was, so the caller reads no result.
+        /// </summary>
+        public static bool ReportMissingFunctionResult(object functionResult, Action<ErrorResult> callback)
+        {
+            if (functionResult != null)
+                return false;
+            callback?.Invoke(new ErrorResult(PlayFabErrorCode.CloudScriptAzureFunctionsExecutionTimeExceeded, "Cloud script returned no result.", "Cloud script returned no result."));
+            return true;
+        }
     }
 }

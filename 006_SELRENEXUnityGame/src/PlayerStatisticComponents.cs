@@ -38,11 +38,8 @@ namespace SELRENEX.Unity.Game
             (ExecuteCloudScriptResult response) =>
             {
                 mFetchPlayerStatisticInProgress = false;
-                if (response.FunctionResult == null)
-                {
-                    error?.Invoke(new ErrorResult(PlayFabErrorCode.CloudScriptAzureFunctionsExecutionTimeExceeded, "Cloud script returned no result.", "Cloud script returned no result."));
+                if (PlayFabUtil.ReportMissingFunctionResult(response.FunctionResult, error))
                     return;
-                }
                 PlayerStatisticResult playerStatisticResult = mSerializer.DeserializeObject<PlayerStatisticResult>(mSerializer.SerializeObject(((JsonObject)response.FunctionResult)["PlayerStatisticData"]));
                 // The lifetime comes from the server's StatCacheLength.
                 mFetchTimedCache.RecordLoadedCache("PlayerStatistic", playerStatisticResult, playerStatisticResult.StatCacheLength);
@@ -89,11 +86,8 @@ namespace SELRENEX.Unity.Game
             (ExecuteCloudScriptResult response) =>
             {
                 mUpdatePlayerStatisticInProgress = false;
-                if (response.FunctionResult == null)
-                {
-                    error?.Invoke(new ErrorResult(PlayFabErrorCode.CloudScriptAzureFunctionsExecutionTimeExceeded, "Cloud script returned no result.", "Cloud script returned no result."));
+                if (PlayFabUtil.ReportMissingFunctionResult(response.FunctionResult, error))
                     return;
-                }
                 UpdatePlayerStatisticResult updatePlayerStatisticResult = mSerializer.DeserializeObject<UpdatePlayerStatisticResult>(mSerializer.SerializeObject(((JsonObject)response.FunctionResult)["UpdatePlayerStatisticResult"]));
                 result?.Invoke(updatePlayerStatisticResult);
             },

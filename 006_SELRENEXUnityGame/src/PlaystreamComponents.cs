@@ -43,11 +43,8 @@ namespace SELRENEX.Unity.Game
             PlayFabCloudScriptAPI.ExecuteEntityCloudScript(request,
             (ExecuteCloudScriptResult response) =>
             {
-                if (response.FunctionResult == null)
-                {
-                    error?.Invoke(new ErrorResult(PlayFabErrorCode.CloudScriptAzureFunctionsExecutionTimeExceeded, "Cloud script returned no result.", "Cloud script returned no result."));
+                if (PlayFabUtil.ReportMissingFunctionResult(response.FunctionResult, error))
                     return;
-                }
                 // The EventData field is re-serialized so it can be read as a typed
                 // WriteEventResult.
                 WriteEventResult writeEventResult = mSerializer.DeserializeObject<WriteEventResult>(mSerializer.SerializeObject(((JsonObject)response.FunctionResult)["EventData"]));
@@ -73,11 +70,8 @@ namespace SELRENEX.Unity.Game
             {
                 // The flag is cleared only on success. The error callback does not clear it.
                 mUpdateTitleEventInProgress = false;
-                if (response.FunctionResult == null)
-                {
-                    error?.Invoke(new ErrorResult(PlayFabErrorCode.CloudScriptAzureFunctionsExecutionTimeExceeded, "Cloud script returned no result.", "Cloud script returned no result."));
+                if (PlayFabUtil.ReportMissingFunctionResult(response.FunctionResult, error))
                     return;
-                }
                 WriteEventResult writeEventResult = mSerializer.DeserializeObject<WriteEventResult>(mSerializer.SerializeObject(((JsonObject)response.FunctionResult)["EventData"]));
                 // Only title events are cached. Player events are not recorded.
                 mFetchTimedCache.RecordLoadedCache(writeEventResult);

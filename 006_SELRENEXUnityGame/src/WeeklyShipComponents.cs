@@ -113,11 +113,8 @@ namespace SELRENEX.Unity.Game
             PlayFabCloudScriptAPI.ExecuteEntityCloudScript(weeklyShipRequest,
             (ExecuteCloudScriptResult response) =>
             {
-                if (response.FunctionResult == null)
-                {
-                    error?.Invoke(new ErrorResult(PlayFabErrorCode.CloudScriptAzureFunctionsExecutionTimeExceeded, "Cloud script returned no result.", "Cloud script returned no result."));
+                if (PlayFabUtil.ReportMissingFunctionResult(response.FunctionResult, error))
                     return;
-                }
                 WeeklyShipResult newResult = mSerializer.DeserializeObject<WeeklyShipResult>(mSerializer.SerializeObject(((JsonObject)response.FunctionResult)["WeeklyShipData"]));
                 FetchWeeklyRaceShipPreview(
                     newResult,
