@@ -64,12 +64,10 @@ namespace SELRENEX.Unity.Game
             GUILayout.Space(5f);
 
             // The field shows the text as is; the ref is written only when the user actually
-            // edits it, so untouched leading or trailing spaces survive.
-            string trimmedString = stringValue;
+            // edits it.
+            string userString = GUILayout.TextField(stringValue, GUILayout.ExpandWidth(false), GUILayout.MinWidth(DebuggerServicesConstants.sMinWidthPixels));
 
-            string userString = GUILayout.TextField(trimmedString, GUILayout.ExpandWidth(false), GUILayout.MinWidth(DebuggerServicesConstants.sMinWidthPixels));
-
-            if (!trimmedString.Equals(userString))
+            if (!stringValue.Equals(userString))
             {
                 stringValue = userString;
             }

@@ -32,12 +32,7 @@ namespace SELRENEX.Unity.Game
 			for(int i = 0; transform != null && i < 3 && i < transform.childCount; i++)
 			{
 				// The loop stops at the last child, so GetChild stays in range.
-				GameObject child = transform != null ? transform.GetChild(i).gameObject : null;
-
-				if(!child)
-				{
-					continue;
-				}
+				GameObject child = transform.GetChild(i).gameObject;
 
 				MaterialPropertyBlock propertyBlock = new MaterialPropertyBlock();
 				// Children without a MeshRenderer are skipped.

@@ -210,17 +210,10 @@ namespace SELRENEX.Unity.Game
         /// <param name="entity">the entity that has its component data set</param>
         public void InitializeComponents(EntityManager entityManager, Entity entity)
         {
-            // Counts assets initialised since the last reset; past 15 the count resets and the
-            // loop continues on the same entity.
-            int count = 0;
+            // Every asset is initialised on the same entity.
             foreach (var compDataAsset in m_ComponentDataAssets)
             {
                 compDataAsset.Initialize(entityManager, entity);
-                count++;
-                if(count > kMaxComponentsPerAdd) // max components added per call
-                {
-                    count = 0;
-                }
             }
         }
 

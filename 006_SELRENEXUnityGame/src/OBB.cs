@@ -57,7 +57,6 @@ namespace SELRENEX.Unity.Game
             }
 
             var worldCenter = transform.TransformPoint(localCenter);
-            var halfSize = size * 0.5f;
 
             var obb = new OBB(worldCenter, transform.rotation, size);
             return obb;
@@ -67,7 +66,6 @@ namespace SELRENEX.Unity.Game
         public static OBB Create(RigidTransform parentTransform, float3 localCenter, float3 size)
         {
             var worldCenter = math.transform(parentTransform, localCenter);
-            var halfSize = size * 0.5f;
 
             var obb = new OBB(worldCenter, parentTransform.rot, size);
             return obb;
