@@ -50,8 +50,8 @@ namespace SELRENEX.Unity.Game
                 var elementalModBuffer  = EntityManager.GetBuffer<ElementalModificationBuffer>(entity);
                 var reactorStructure    = EntityManager.GetComponentObject<ReactorStructurePartComponent>(entity).ReactorStructurePartReference.StructurePart;
 
-                // DynamicBuffer is a handle, so the new buffers alias the originals. Edits apply
-                // at once, and the closing CopyFrom calls copy each buffer onto itself.
+                // DynamicBuffer is a handle, so the new buffers alias the originals and edits apply
+                // at once.
                 var newElementalModBuffer = elementalModBuffer;
 
                 var sourceToReceiversBuffer    = EntityManager.GetBuffer<MachineElementalSourceToReceivers>(entity);
@@ -123,12 +123,6 @@ namespace SELRENEX.Unity.Game
                     EntityManager.AddComponentData(entity, new MachinePartEmissiveDirtyFlag());
                     EntityManager.AddComponentData(entity, new NeedsMachineRefreshComponent());
                 }
-
-                sourceToReceiversBuffer = newSourceToReceiversBuffer = EntityManager.GetBuffer<MachineElementalSourceToReceivers>(entity);
-                elementalModBuffer = newElementalModBuffer = EntityManager.GetBuffer<ElementalModificationBuffer>(entity);
-                sourceToReceiversBuffer.CopyFrom(newSourceToReceiversBuffer);
-
-                elementalModBuffer.CopyFrom(newElementalModBuffer);
             });
         }
 
