@@ -115,18 +115,14 @@ namespace SELRENEX.Unity.Game {
                         if (currIteratedPartHasDestructionData) {
                             bool iteratedPartBelongsToPartGroup = false;
                             foreach (var destroyGroupEntityFromPart in connectedPartEntities) {
-                                // The first member creates each buffer; later members are
+                                // The first member creates each buffer; every member is
                                 // appended to it.
-                                if (groupMemberBuffersAdded) {
-                                    CommandBuffer.AppendToBuffer(chunkIndex, destroyGroupEntityFromPart, new PartGroupMember {
-                                        PartGroupMemberEntity = connectedPartEntity
-                                    });
-                                } else {
-                                    var currIteratedPartGroupMemberBuf = CommandBuffer.AddBuffer<PartGroupMember>(chunkIndex, destroyGroupEntityFromPart);
-                                    currIteratedPartGroupMemberBuf.Add(new PartGroupMember {
-                                        PartGroupMemberEntity = connectedPartEntity
-                                    });
+                                if (!groupMemberBuffersAdded) {
+                                    CommandBuffer.AddBuffer<PartGroupMember>(chunkIndex, destroyGroupEntityFromPart);
                                 }
+                                CommandBuffer.AppendToBuffer(chunkIndex, destroyGroupEntityFromPart, new PartGroupMember {
+                                    PartGroupMemberEntity = connectedPartEntity
+                                });
 
                                 var currConnPartIsDestroyGroupEntity = PendingDestructionFromEntityRO[connectedPartEntity].OwnerDestroyGroupEntity ==
                                             destroyGroupEntityFromPart;

@@ -829,16 +829,14 @@ namespace SELRENEX.Unity.Game
             foreach (Entity entity in keys)
             {
                 var pendingForces = mPendingForces[entity];
-                if (!mForceBufferedEntities.Add(entity))
+                // An entity's first flush of the frame makes its buffer; every flush appends to it.
+                if (mForceBufferedEntities.Add(entity))
                 {
-                    for (int i = 0; i < pendingForces.Count; i++)
-                        commandBuffer.AppendToBuffer(entity, pendingForces[i]);
-                    continue;
+                    commandBuffer.AddBuffer<QueuedExplosionForceElement>(entity);
                 }
-                DynamicBuffer<QueuedExplosionForceElement> forceBuffer = commandBuffer.AddBuffer<QueuedExplosionForceElement>(entity);
                 for (int i = 0; i < pendingForces.Count; i++)
                 {
-                    forceBuffer.Add(pendingForces[i]);
+                    commandBuffer.AppendToBuffer(entity, pendingForces[i]);
                 }
             }
             mPendingForces.Clear();
