@@ -43,15 +43,16 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Refresh()
         {
+            bool isLocked = Inventory.I.IsItemLocked(mItem);
             // A row whose prefab holds no lock marker skips it.
             if (m_IsLocked != null)
             {
-                m_IsLocked.gameObject.SetActive(Inventory.I.IsItemLocked(mItem));
+                m_IsLocked.gameObject.SetActive(isLocked);
             }
 
             // A locked item never shows the equipped marker, even if the inventory reports it
             // equipped.
-            if (Inventory.I.IsItemLocked(mItem) ||
+            if (isLocked ||
                 !Inventory.I.IsItemEquipped(mItem))
             {
                 m_IsEquipped.gameObject.SetActive(false);
