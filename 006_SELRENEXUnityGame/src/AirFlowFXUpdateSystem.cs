@@ -109,18 +109,18 @@ namespace SELRENEX.Unity.Game
 
             public void Execute(ArchetypeChunk chunk, int chunkIndex, int firstEntityIndex)
             {
-                var entities = chunk.GetNativeArray (EntityTypeRO);
-                var airFlowFXTargetArray = chunk.GetNativeArray (AirFlowFXTargetRO);
-                var flowVectorArray = chunk.GetNativeArray (VFXPropertyID_FlowVectorRO);
-                var pressureImbalanceArray = chunk.GetNativeArray (PressureImbalanceRO);
                 // The query's None list passes a disabled AirFlowFXActive and does not ask for
                 // AirFlowAudio, so a chunk without either has nothing to start and is skipped.
-                var airFlowFXActiveArray = chunk.GetNativeArray (AirFlowFXActiveRO);
-                var airFlowAudioArray = chunk.GetNativeArray(AirFlowAudioRO);
                 if (!chunk.Has(AirFlowFXActiveRO) || !chunk.Has(AirFlowAudioRO))
                 {
                     return;
                 }
+                var entities = chunk.GetNativeArray (EntityTypeRO);
+                var airFlowFXTargetArray = chunk.GetNativeArray (AirFlowFXTargetRO);
+                var flowVectorArray = chunk.GetNativeArray (VFXPropertyID_FlowVectorRO);
+                var pressureImbalanceArray = chunk.GetNativeArray (PressureImbalanceRO);
+                var airFlowFXActiveArray = chunk.GetNativeArray (AirFlowFXActiveRO);
+                var airFlowAudioArray = chunk.GetNativeArray(AirFlowAudioRO);
 
                 for (int i = 0; i < chunk.Count; i++)
                 {

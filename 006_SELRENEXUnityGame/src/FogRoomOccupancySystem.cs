@@ -68,11 +68,11 @@ namespace SELRENEX.Unity.Game
 
             public void Execute(ArchetypeChunk chunk, int chunkIndex, int firstEntityIndex)
             {
-                var entities = chunk.GetNativeArray(EntityType);
                 if (!chunk.Has (RoomOccupancyRO))
                 {
                     return;
                 }
+                var entities = chunk.GetNativeArray(EntityType);
                 var occupantArray = chunk.GetNativeArray (RoomOccupancyRO);
 
                 // Component presence is fixed per chunk, so it is tested once outside the loop.
