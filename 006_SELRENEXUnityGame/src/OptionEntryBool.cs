@@ -138,15 +138,13 @@ namespace SELRENEX.Unity.Game
 							if (glassModeEnabled && EAWeaponShake.instance != null)
 								EAWeaponShake.instance.UpdateLevels();
 
-							// Stops at the first character whose ToggleGlassModeEffect returns
-							// true, so at most one character is switched per click.
+							// Every character present is switched to the new glass mode state.
 							for (int k = 0; k < DataShards.AllHabConstructCharacters.Length; k++)
 							{
 								HabConstructCharacter habConstructCharacterWithCharacterType;
 								if (HabConstructCharacter.TryGetHabConstructCharacterWithCharacterType(DataShards.AllHabConstructCharacters[k], out habConstructCharacterWithCharacterType))
 								{
-									if (habConstructCharacterWithCharacterType.ToggleGlassModeEffect(glassModeEnabled))
-										break;
+									habConstructCharacterWithCharacterType.ToggleGlassModeEffect(glassModeEnabled);
 								}
 							}
 							break;
@@ -184,6 +182,8 @@ namespace SELRENEX.Unity.Game
 							GameOptions.gGameplayOptions.FlipState(GameOptions.GameplayData.DisableInputOnFocusLostBitInd);
 							break;
 					}
+					this.RefreshOptionData();
+					OnDataChanged?.Invoke(this);
 					break;
 				case OptionCategory.Video:
 					switch (this.m_VideoOption)
@@ -203,8 +203,7 @@ namespace SELRENEX.Unity.Game
 							GameOptions.gVideoOptions.FlipState(GameOptions.VideoData.AntiAliasingBitInd);
 							break;
 					}
-					// Video toggles redraw their own row at once; gameplay toggles do not redraw
-					// here.
+					// Video toggles redraw their own row at once.
 					this.RefreshOptionData();
 					break;
 				case OptionCategory.Controls:
@@ -220,8 +219,8 @@ namespace SELRENEX.Unity.Game
 							GameOptions.gControlsOptions.FlipState(GameOptions.ControlsData.MouseLockBitInd);
 							break;
 					}
-					// Only controls toggles notify listeners from this method, so a handler on
-					// OnDataChanged never sees gameplay or video flips from here.
+					// Controls toggles notify listeners from this method; a handler on
+					// OnDataChanged never sees video flips from here.
 					OnDataChanged(this);
 					break;
 			}

@@ -150,6 +150,7 @@ namespace SELRENEX.Unity.Game.Tests
                     glass.m_ToggleButton.onClick.Invoke();
 
                     Assert.True(LynxGameUserOptions.EnableGlassMode);
+                    Assert.Equal("On", glass.m_EnabledDisabledText.text);
                     Assert.False(LynxGameUserOptions.GlassModeAffectHelmet);
                     Assert.Equal("Off", helmet.m_EnabledDisabledText.text);
                     Assert.False(helmet.m_UIButton.IsInteractable);
