@@ -174,10 +174,10 @@ namespace SELRENEX.Unity.Game
                 // Every audio slider writes to the same options bus group, whichever
                 // AudioSliderOptions value this entry has.
                 SystemLocator.Instance.Locate<AudioManager>().SetGroupVolume(AudioBusGroup.kOptionsGroupId, newValue);
-                // Keeps one more digit than shown and floors, then shifts back by the decimal
-                // places. Example: 3 places, scalar 1, value 0.5 gives floor(10000 * 0.5) = 5000,
-                // times 0.001 = 5.
-                m_ValueText.SetText(string.Format(mNumFormatInfo, kValueTextFormat, Mathf.FloorToInt(Mathf.Pow(10, m_ValueTextDecimalPlaces + 1) * (newValue * m_ValueTextScalar)) * Mathf.Pow(10, -m_ValueTextDecimalPlaces)));
+                // Floors to the shown number of digits, then shifts back by the decimal
+                // places. Example: 3 places, scalar 1, value 0.5 gives floor(1000 * 0.5) = 500,
+                // times 0.001 = 0.5.
+                m_ValueText.SetText(string.Format(mNumFormatInfo, kValueTextFormat, Mathf.FloorToInt(Mathf.Pow(10, m_ValueTextDecimalPlaces) * (newValue * m_ValueTextScalar)) * Mathf.Pow(10, -m_ValueTextDecimalPlaces)));
             }
             else if(m_OptionCategory == OptionCategory.Controls) {
                 // Controls values are shown as the floored raw value, so the slider range is
@@ -227,7 +227,7 @@ namespace SELRENEX.Unity.Game
 
                 // Same formula as in SliderValueChanged, so the text matches whether it was set by
                 // a refresh or by a drag.
-                m_ValueText.SetText(string.Format(mNumFormatInfo, kValueTextFormat, Mathf.FloorToInt(Mathf.Pow(10, m_ValueTextDecimalPlaces + 1) * (configurableValue * m_ValueTextScalar)) * Mathf.Pow(10, -m_ValueTextDecimalPlaces)));
+                m_ValueText.SetText(string.Format(mNumFormatInfo, kValueTextFormat, Mathf.FloorToInt(Mathf.Pow(10, m_ValueTextDecimalPlaces) * (configurableValue * m_ValueTextScalar)) * Mathf.Pow(10, -m_ValueTextDecimalPlaces)));
             }
             else if(m_OptionCategory == OptionCategory.Controls)
             {
