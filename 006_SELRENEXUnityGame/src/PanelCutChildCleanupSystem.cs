@@ -41,9 +41,23 @@ namespace SELRENEX.Unity.Game
 				mEntitiesLinkedWithPanelsMap.Dispose();
 
 			int children = mSplitFromEntityQuery.CalculateEntityCount();
-			// Sized to the number of split entities, but each entity may add several entries, so
-			// the capacity must cover the links it adds.
-			mEntitiesLinkedWithPanelsMap = new NativeMultiHashMap<Entity, Entity>(children, Allocator.TempJob);
+			// Sized to the room and opening links of the split entities, since each entity may add
+			// several entries and the capacity must cover the links it adds.
+			dependsOn.Complete();
+			int links = 0;
+			var roomConnectionType = GetBufferTypeHandle<RoomConnection>(isReadOnly: true);
+			var openingConnectionType = GetBufferTypeHandle<OpeningConnection>(isReadOnly: true);
+			using (var chunks = mSplitFromEntityQuery.CreateArchetypeChunkArray(Allocator.Temp))
+			{
+				for (int c = 0; c < chunks.Length; c++)
+				{
+					var rooms = chunks[c].GetBufferAccessor(roomConnectionType);
+					var openings = chunks[c].GetBufferAccessor(openingConnectionType);
+					for (int e = 0; e < chunks[c].Count; e++)
+						links += rooms[e].Length + openings[e].Length;
+				}
+			}
+			mEntitiesLinkedWithPanelsMap = new NativeMultiHashMap<Entity, Entity>(links > children ? links : children, Allocator.TempJob);
 
 			//Build a map of old entities to panels
 			dependsOn = new CreateOldToNewMapJob()
@@ -115,7 +129,7 @@ namespace SELRENEX.Unity.Game
 
 						//If this object was originally linked with a panel we can update it
 						if (!EntitiesLinkedWithPanelsMap.TryGetFirstValue(panelConnection.LinkedPart, out var myPanelEntity, out _))
-							break;
+							continue;
 
 						//Find the new entity that node should hook into
 						if (!EntitiesLinkedWithPanelsMap.TryGetFirstValue(myPanelEntity, out var panelNewEntity, out var panelIterator))
@@ -147,6 +161,7 @@ namespace SELRENEX.Unity.Game
 								do
 								{
 									currentMember = HierarchyMemberFromEntityRO[panelNewEntity];
+									if (currentMember.StartBehindEntity == Entity.Null) break;
 									panelNewEntity = currentMember.StartBehindEntity;
 								} while (HierarchyMemberFromEntityRO[panelNewEntity].StartBehindEntity != Entity.Null);
 
