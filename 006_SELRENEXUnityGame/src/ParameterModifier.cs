@@ -115,10 +115,13 @@ namespace SELRENEX.Unity.Game
                 }
             }
 
-            // The value is removed by equality, not by index, so if two objects share the same
-            // CurrentRange the first matching float goes, which may not be this object's slot.
-            mProximityObjects.Remove(proximityObject);
-            mCurrentValues.Remove(proximityObject.CurrentRange);
+            // The value is removed by the object's index, so both lists drop the same slot.
+            int index = mProximityObjects.IndexOf(proximityObject);
+            if (index >= 0)
+            {
+                mProximityObjects.RemoveAt(index);
+                mCurrentValues.RemoveAt(index);
+            }
         }
 
         /// <summary>
@@ -149,8 +152,9 @@ namespace SELRENEX.Unity.Game
             {
                 case AudioParameterLimitEvent.LimitChangeType.SetMax:
                     {
-                        // Max can only widen here: a limit lower than the current Max is ignored.
-                        mCurrentRange.Max = Mathf.Max(limitValue, mCurrentRange.Max);
+                        // A Max still at kDefaultMax takes the limit; otherwise Max can only widen
+                        // here and a limit lower than the current Max is ignored.
+                        mCurrentRange.Max = mCurrentRange.Max == kDefaultMax ? limitValue : Mathf.Max(limitValue, mCurrentRange.Max);
                         break;
                     }
                 case AudioParameterLimitEvent.LimitChangeType.SetMin:
