@@ -210,13 +210,14 @@ namespace SELRENEX.Unity.Game
             
             if (Options.I.AmazonStillRunning)
             {
-                // The inventory button is made non-interactable here but is never set back to
-                // interactable in this class.
+                // The inventory button is made non-interactable here and set back to
+                // interactable once the option is cleared.
                 m_InventoryButton.SetInteractable(false);
                 m_SalvageIndicator.SetActive(false);
             }
             else
             {
+                m_InventoryButton.SetInteractable(true);
                 m_SalvageIndicator.SetActive(true);
             }
             
