@@ -192,7 +192,9 @@ namespace SELRENEX.Unity.Game
                     SetState(PlayableArea.PlayableAreaState.Safe);
                 }
                 // Unsafe state, show warning text
-                else if(!m_Player.bInPlayableArea)
+                else if(!m_Player.bInPlayableArea
+                    && prevState != PlayableArea.PlayableAreaState.Warning
+                    && prevState != PlayableArea.PlayableAreaState.Danger)
                 {
                     SetState(PlayableArea.PlayableAreaState.Warning);
                 }
@@ -211,7 +213,7 @@ namespace SELRENEX.Unity.Game
                 }
             }
 
-            // Countdown: above 0.01 it ticks down. At or below zero it is set to -1 once and the
+            // Countdown: at or above 0.01 it ticks down. Below 0.01 it is set to -1 once and the
             // state then goes to Danger if still outside, Safe if back inside. -1 stops this
             // branch from firing again.
             if (mAreaState == PlayableArea.PlayableAreaState.Warning)
@@ -222,7 +224,7 @@ namespace SELRENEX.Unity.Game
                     mRemainingTime -= Time.deltaTime;
                     m_PlayableAreaText.LocalizationID = m_WarningInMessageLocID;
                 }
-                else if (mRemainingTime <= 0.0f && mRemainingTime > -1.0f)
+                else if (mRemainingTime < 0.01f && mRemainingTime > -1.0f)
                 {
                     // Check to see if the player is outside of the minimap
                     mRemainingTime = -1.0f;

@@ -46,6 +46,8 @@ namespace SELRENEX.Unity.Game.Tests
                     Assert.Equal(PlayableArea.PlayableAreaState.Danger, ui.mAreaState);
                     Assert.Equal(ui.m_WarningOutMessageLocID, ui.m_PlayableAreaText.LocalizationID);
                     Assert.Equal(Color.red, ui.m_PlayableAreaText.m_TMProText.color);
+                    ui.Update();
+                    Assert.Equal(PlayableArea.PlayableAreaState.Danger, ui.mAreaState);
 
                     player.bInPlayableArea = true;
                     ui.Update();
