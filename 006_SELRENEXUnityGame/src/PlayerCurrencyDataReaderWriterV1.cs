@@ -25,12 +25,12 @@ namespace SELRENEX.Unity.Game
             outData.nUserEssence = reader.ReadInt32();
             outData.nUserCores = reader.ReadInt32();
 
-            // The promo count is read only when both conditions hold, while Write always emits it.
-            // When the condition is false the 4 bytes stay unread, and the chunk size check
-            // throws.
+            // The promo count is always read, since Write always emits it.
+            // It is applied only when both conditions hold.
+            int nPromoItems = reader.ReadInt32();
             if (UserProfile.User.kPromoItemDataVersion != 1 && PlayerProfile.HaveDoneMigration == SELRENEXDefs.GAME_VERSION)
             {
-                outData.nUserPromoItems = reader.ReadInt32();
+                outData.nUserPromoItems = nPromoItems;
             }
         }
 
