@@ -42,9 +42,10 @@ namespace SELRENEX.Unity.Game
                 return 0;
             }
 
-            // The value is clamped to the range, divided by the subdivisions and rounded up, then
-            // capped at MaxCount. For example, 7 with subdivisions of 3 gives ceil(2.33) = 3.
-            return (int)Mathf.Clamp((int)Mathf.Ceil((float)Mathf.Clamp(vitality.RawValue, m_VitalityRange.Min, m_VitalityRange.Max) / (float)m_Subdivisions), 0, MaxCount);
+            // The value is clamped to the range, measured from its minimum, divided by the
+            // subdivisions and rounded up, then capped at MaxCount. For example, 7 in a range from
+            // 0 with subdivisions of 3 gives ceil(2.33) = 3.
+            return (int)Mathf.Clamp((int)Mathf.Ceil((float)(Mathf.Clamp(vitality.RawValue, m_VitalityRange.Min, m_VitalityRange.Max) - m_VitalityRange.Min) / (float)m_Subdivisions), 0, MaxCount);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -55,7 +56,7 @@ namespace SELRENEX.Unity.Game
                 return 0;
             }
 
-            return (int)Mathf.Clamp((int)Mathf.Ceil((float)Mathf.Clamp(vitality.RawValue, m_VitalityRange.Min, m_VitalityRange.Max) / (float)m_Subdivisions), 0, MaxCount);
+            return (int)Mathf.Clamp((int)Mathf.Ceil((float)(Mathf.Clamp(vitality.RawValue, m_VitalityRange.Min, m_VitalityRange.Max) - m_VitalityRange.Min) / (float)m_Subdivisions), 0, MaxCount);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -132,11 +133,16 @@ namespace SELRENEX.Unity.Game
             {
                 if (mSpawnedFX != null)
                 {
-                    for (int index = fxCount; index < m_ActiveFXCount; index++)
+                    int excess = m_ActiveFXCount - fxCount;
+                    for (int index = mSpawnedFX.Count - 1; index >= 0 && excess > 0; index--)
                     {
                         // Slots are set to null, not removed, so the list keeps its length. Later
                         // additions go on the end and do not refill these slots.
-                        mSpawnedFX[index] = null; // invalidate count until reactivation
+                        if (mSpawnedFX[index] != null)
+                        {
+                            mSpawnedFX[index] = null; // invalidate count until reactivation
+                            excess--;
+                        }
                     }
                 }
             }
