@@ -161,10 +161,10 @@ namespace SELRENEX.Unity.Game
                 return false;
             }
 
-            // A default profile is created only when none exists or the current one is the
-            // untouched placeholder (placeholder name and no difficulty). Otherwise the current
-            // profile object is reused and overwritten.
-            if (mProfile == null || (mProfile.ProfileName == kInvalidProfileName && mProfile.DifficultyMode == null))
+            // A default profile is created unless the current one is a placeholder (placeholder
+            // name) that already has a difficulty set; only such a placeholder is reused and
+            // overwritten.
+            if (mProfile == null || mProfile.ProfileName != kInvalidProfileName || mProfile.DifficultyMode == null)
             {
                 mProfile = AssetLoader.CreateInstance<PlayerProfile>("DefaultPlayerProfileData");
             }
