@@ -99,10 +99,10 @@ public class PlayerXPTracker
                 continue;
             }
 
-            // Level indices run from 0 to count - 1. A level above the last index means the
-            // maximum has been passed.
+            // Level indices run from 0 to count - 1. A level at or above the last index means the
+            // maximum has been reached.
             int maxIndex = GameResourceService.Instance.GetDataEntryCount<PlayerLevelDataEntry>() - 1;
-            if (PlayerController.Instance.Level > maxIndex)
+            if (PlayerController.Instance.Level >= maxIndex)
             {
                 mMaxLevelReached = true;
             }
