@@ -92,16 +92,17 @@ namespace SELRENEX.Unity.Game
                     mesh.GetVertices(mVertices);
                     // Only submesh 0 is sampled; other submeshes contribute no points.
                     mesh.GetTriangles(mIndices = new List<int>(), 0);
-                    BuildTriangleAreas();
                 }
+
+                BuildTriangleAreas();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public Texture2D Bake()
             {
                 // A mesh with zero total area leaves the accumulated list empty or near zero, so
-                // no points are generated.
-                int length = mAccumulatedTriangleAreas.Last_() >= Epsilon.kFloat ? kTextureSize : 0;
+                // every point is parked far below the scene.
+                int length = kTextureSize;
 
                 Color[] nextDistributedPointColorArray = ArrayPool<Color>.Resize(mDistributedPointColorArray, length);
 
@@ -230,9 +231,17 @@ namespace SELRENEX.Unity.Game
             PointCache distributedCache = PointCache.Reserve(mesh);
             try
             {
+                Texture previousTexture = visualEffect.HasTexture(kPointCacheBindingID) ? visualEffect.GetTexture(kPointCacheBindingID) : null;
                 Texture2D pointCacheTexture2D = distributedCache.Bake();
 
                 visualEffect.SetTexture(kPointCacheBindingID, pointCacheTexture2D);
+                if (previousTexture != null && previousTexture != pointCacheTexture2D && previousTexture.hideFlags == HideFlags.HideAndDontSave)
+                {
+                    if (Application.isPlaying)
+                        UnityEngine.Object.Destroy(previousTexture);
+                    else
+                        UnityEngine.Object.DestroyImmediate(previousTexture);
+                }
                 // X holds the texel step, 1/16 = 0.0625.
                 visualEffect.SetVector3(kSizeBindingID, new Vector3(1.0f / PointCache.kTextureSizeSqrt, 1, 0));
             }

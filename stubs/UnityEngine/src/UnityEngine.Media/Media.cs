@@ -60,6 +60,8 @@ namespace UnityEngine.VFX
         public void SetVector4(int nameID, Vector4 v) { m_Props[nameID] = v; }
         public void SetTexture(string name, Texture t) { m_Props[Shader.PropertyToID(name)] = t; }
         public void SetTexture(int nameID, Texture t) { m_Props[nameID] = t; }
+        public bool HasTexture(int nameID) { return m_Props.ContainsKey(nameID); }
+        public Texture GetTexture(int nameID) { return Get<Texture>(nameID); }
         public void SetMesh(string name, Mesh m) { m_Props[Shader.PropertyToID(name)] = m; }
         public void SetMesh(int nameID, Mesh m) { m_Props[nameID] = m; }
         public void SetGradient(int nameID, Gradient g) { m_Props[nameID] = g; }
