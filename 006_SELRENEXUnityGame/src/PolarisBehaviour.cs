@@ -66,8 +66,8 @@ namespace SELRENEX.Unity.Game
             var hubDimension = State.Find<SceneLoader>().Hub.m_Dimension;
             var currentLocation = State.Find<TransitionManager>().mCurrentSceneCarbonDimension;
 
-            // The enable event bypasses the hub check, but TryScheduleVisit recomputes
-            // mPolarisWillVisit and drops the value the event gave.
+            // The enable event bypasses the hub check, and TryScheduleVisit keeps the
+            // mPolarisWillVisit value the event gave.
             if (mOverrideEnablePolaris)
             {
                 TryScheduleVisit();
@@ -99,8 +99,9 @@ namespace SELRENEX.Unity.Game
             {
                 // Waits until the docking clip is 98% done, then snaps to idle and triggers the
                 // next animation right away.
-                var r = m_PolarisAnimController.GetCurrentAnimatorStateInfo(0).normalizedTime;
-                if (r >= 0.98f)
+                var info = m_PolarisAnimController.GetCurrentAnimatorStateInfo(0);
+                var r = info.normalizedTime;
+                if (r >= 0.98f && !info.IsName("PolarisIdle") && !info.IsName("IdleVariations"))
                 {
                     m_PolarisAnimController.CrossFadeInFixedTime("PolarisIdle", 0f);
                     mStopAnimation = false;
@@ -124,7 +125,7 @@ namespace SELRENEX.Unity.Game
                 var state = m_PolarisAnimController.GetCurrentAnimatorStateInfo(0);
 
 
-                var current = state.shortNameHash;
+                var current = state.fullPathHash;
 
                 // Docking states are left to play out. Triggers are cleared so that no queued dock
                 // or undock fires again.
@@ -195,9 +196,9 @@ namespace SELRENEX.Unity.Game
             var min = galaxyMap.m_MinDailyVisits;
             var max = galaxyMap.m_MaxDailyVisits;
             // The int overload of Random.Range excludes the maximum. The ship visits when the
-            // completed dock count reaches the roll.
+            // completed dock count reaches the roll, unless the enable event set the value.
             var randomIndex = Random.Range(min, max);
-            mPolarisWillVisit = dockingIndex >= randomIndex;
+            mPolarisWillVisit = mOverrideEnablePolaris ? mPolarisWillVisit : dockingIndex >= randomIndex;
             // Sticky: once a visit is scheduled, OnLevelComplete ignores later completions.
             mPolarisDidVisit |= mPolarisWillVisit;
 
