@@ -212,7 +212,7 @@ namespace SELRENEX.Unity.Game
 
                 for (int edgeIndex = startEdge; ; )
                 {
-                    for (int index = 0; index < triangleEdgesCount; index += 2)
+                    for (int index = 0; index < triangleEdges.Count; index += 2)
                     {
                         if (!loopIndices.Contains(index + 0)
                             && !loopIndices.Contains(index + 1)
@@ -258,7 +258,7 @@ namespace SELRENEX.Unity.Game
                             break;
                         }
                     }
-                    if (edgeIndex == -1)
+                    if (edgeIndex == -1 || edgeIndex == startEdge)
                         break;
                 }
             }
@@ -272,7 +272,7 @@ namespace SELRENEX.Unity.Game
                 {
                     int index = loopPoints[loopPointIndex];
 
-                    for (int index2 = 0; index2 < triangleEdgesCount; index2 += 2)
+                    for (int index2 = 0; index2 < triangleEdges.Count; index2 += 2)
                     {
                         if (triangleEdges[index2 + 0] == index)
                         {
@@ -358,7 +358,7 @@ namespace SELRENEX.Unity.Game
                                 continue;
 
                             Vector3 linePoint0 = points[mTriangles[loopPooledIndices[concavityIndex + 0]]];
-                            Vector3 linePoint1 = points[mTriangles[loopPooledIndices[concavityIndex + 1]]];
+                            Vector3 linePoint1 = points[mTriangles[loopPooledIndices[(concavityIndex + 1) % loopPooledIndices.Count]]];
 
                             if (IsLinePairConcave(ref linePoint0, ref linePoint1))
                             {
@@ -689,7 +689,7 @@ namespace SELRENEX.Unity.Game
                     break;
                 }
 
-                Debug.DrawLine(points[mTriangles[otherLoop[index + 1]]], points[mTriangles[otherLoop[index]]], Color.blue, 10f);
+                Debug.DrawLine(points[mTriangles[otherLoop[(index + 1) % otherLoop.Count]]], points[mTriangles[otherLoop[index]]], Color.blue, 10f);
 
                 otherLoopIndices.Add(otherLoop[index + 0]);
                 index = (index + 1) % otherLoop.Count;
