@@ -42,12 +42,10 @@ namespace SELRENEX.Unity.Game
             // Drops the borrowed point list before pooling so a pooled triangulator does not hold
             // it.
             mPoints = null;
+            NewTriangles.Clear();
 
             // The cast works because TTriangulator is constrained to derive from this class.
-            if (!sPool.Release((TTriangulator)this))
-            {
-                NewTriangles.Clear();
-            }
+            sPool.Release((TTriangulator)this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
