@@ -247,6 +247,7 @@ namespace SELRENEX.Unity.Game
             }
             else
             {
+                mWaitForLevelUp = false;
                 ContinueAndClosePostMission();
                 OnExitedScreen();
             }
@@ -591,12 +592,12 @@ namespace SELRENEX.Unity.Game
             SetSalvageTierRewardText(m_CreditsFromTiers, RewardTypeWeightsAsset.RewardType.Currency, salvageTierRewards);
             SetSalvageTierRewardText(m_LTFromTiers, RewardTypeWeightsAsset.RewardType.LTT, salvageTierRewards);
 
-            // The popup gets the earned and lost tiers only if it is already open. Because these
-            // are shared references, the ClearRewardData call afterwards empties what it holds.
+            // The popup gets the earned and lost tiers only if it is already open. It gets copies,
+            // so the ClearRewardData call afterwards leaves what it holds intact.
             if (m_CertRewardNotification.IsShowing())
             {
-                m_CertRewardNotification.mRewards = mRewardTiersEarned;
-                m_CertRewardNotification.mLostData = mRewardTiersLost;
+                m_CertRewardNotification.mRewards = new Dictionary<int, List<RewardTiersAsset.SelectedRewards.DataPair>>(mRewardTiersEarned);
+                m_CertRewardNotification.mLostData = new Dictionary<int, List<RewardTiersAsset.SelectedRewards.DataPair>>(mRewardTiersLost);
             }
         }
 

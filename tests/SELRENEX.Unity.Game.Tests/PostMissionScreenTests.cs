@@ -198,5 +198,53 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+
+        /// <summary>Continue on the salvage tab while a level-up is pending closes the summary and ends the career shift once.</summary>
+        [Fact]
+        public void ContinueDuringAPendingLevelUpEndsTheCareerShiftOnce()
+        {
+            using (var world = new EngineWorld())
+            {
+                Main previousMain = Main.Instance;
+                try
+                {
+                    var levels = new CertificationLevelSettingsAsset[2];
+                    for (int i = 0; i < levels.Length; ++i)
+                    {
+                        levels[i] = ScriptableObject.CreateInstance<CertificationLevelSettingsAsset>();
+                        levels[i].m_Data = new CertificationLevelSettings { m_CertLevel = i, m_RequiredXP = 400f * i };
+                    }
+                    var main = new GameObject("Main");
+                    main.SetActive(false);
+                    Main.Instance = main.AddComponent<Main>();
+                    Main.Instance.MainSettings = new MainSettings { m_CertificationSettingsAsset = ScriptableObject.CreateInstance<CertificationSettingsAsset>() };
+                    Main.Instance.MainSettings.m_CertificationSettingsAsset.m_Data = new CertificationSettings { m_CertificationLevelAssets = levels };
+                    var profile = new PlayerProfile { mCredits = 1250f, XPTracker = new PlayerXPTracker(), IsCadetMarathonActive = true, CurrentCertificationRank = 0 };
+                    profile.ExpeditionLevelConfig.m_SpawnableConfigsForLevelUp.Add("LevelUpCrate");
+                    PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+                    CreditsToXPAsset.Instance.mCreditsToXPMultiplier = 0.4f;
+                    new GameObject("Audio").AddComponent<Wwise>();
+                    PostMissionScreen screen = Screen();
+                    var certPopup = new GameObject("CertPopupView");
+                    certPopup.SetActive(false);
+                    screen.m_CertificationNotification.mPopup = certPopup.AddComponent<UIPopup>();
+                    EngineStateEvent.RaiseFor(GameSession.GameState.GameComplete);
+                    world.Frames(1);
+                    Assert.True(screen.mWaitForLevelUp);
+
+                    int careerShifts = CareerModeManager.Instance.mCareerShiftsCompleted;
+                    screen.TabRight();
+                    screen.ContinueFlow();
+                    certPopup.SetActive(false);
+                    world.Frames(2);
+                    Assert.Equal(careerShifts + 1, CareerModeManager.Instance.mCareerShiftsCompleted);
+                    Object.DestroyImmediate(screen.gameObject);
+                }
+                finally
+                {
+                    Main.Instance = previousMain;
+                }
+            }
+        }
     }
 }
