@@ -37,9 +37,9 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Execute(int index)
 		{
-			// Points[index + 1] goes in as the direction argument, not as an end point. Distance
-			// stays at the RaycastCommand default.
-			RaycastCommands[index] = new RaycastCommand(Points[index], Points[index + 1], layerMask: LayerMask);
+			// The ray runs from Points[index] to Points[index + 1], limited to the segment length.
+			Vector3 segment = Points[index + 1] - Points[index];
+			RaycastCommands[index] = new RaycastCommand(Points[index], segment.normalized, distance: segment.magnitude, layerMask: LayerMask);
 		}
 	}
 }
