@@ -28,12 +28,15 @@ namespace SELRENEX.Unity.Game
         public bool mMouseWasHeld;
 
         public bool mDisabled;
+
+        private bool mLongClicked;
         
         public void OnPointerDown(PointerEventData eventData)
         {
             mMouseHeld = true;
             mMouseWasHeld = true;
             mTimeHeld = 0;
+            mLongClicked = false;
         }
 
         public void OnPointerUp(PointerEventData eventData)
@@ -50,7 +53,7 @@ namespace SELRENEX.Unity.Game
             bool mouseDown = mMouseWasHeld && !mMouseHeld;
             // On a release after a long hold, nothing here clears mMouseWasHeld or the timer until
             // the next press.
-            if (mouseDown && (mTimeHeld < 1.5f))
+            if (mouseDown && !mLongClicked && (mTimeHeld < 1.5f))
             {
                 m_Button.Click();
                 Debug.Log("Short Click!");
@@ -70,6 +73,7 @@ namespace SELRENEX.Unity.Game
                     {
                         Debug.Log("Long Click!");
                         m_Button.Click();
+                        mLongClicked = true;
 
                         // NormalizedTime calculation = 1.0f + (1.0f * (1f / N)), where N = number of cycles for the animation.
                         // Ex: 3 cycles = 1.333333...
