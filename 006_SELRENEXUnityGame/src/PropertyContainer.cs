@@ -473,8 +473,7 @@ namespace SELRENEX.Unity.Game
 
             if (!assetHandle.IsDone)
             {
-                IsLoaded = false;
-                return;
+                assetHandle.WaitForCompletion();
             }
 
             if (assetHandle.Result == null)
@@ -549,7 +548,7 @@ namespace SELRENEX.Unity.Game
             {
                 var assetRef = mAssetReferences[i];
 
-                if (!IsAssetReferenceValid(assetRef))
+                if (!IsAssetReferenceValid(assetRef) || !mAssetHandles[i].IsValid())
                     continue;
 
                 mAssetHandles[i].Release();
@@ -655,6 +654,14 @@ namespace SELRENEX.Unity.Game
 
             if (newContainer.mAffixesRef == null)
                 newContainer.mAffixesRef = new List<AssetReferenceT<ModulePropertyAsset>>();
+
+            if (a.mAffixesRef != null)
+            {
+                foreach (var c in a.mAffixesRef)
+                {
+                    ModulePropertyAssetExtensions.AddOrUpdateAffix(newContainer.mAffixesRef, c.AssetGUID, c);
+                }
+            }
 
             foreach (var c in b.mAffixesRef)
             {
