@@ -19,9 +19,9 @@ namespace SELRENEX.Unity.Game {
 				return false;
 			}
 
-			// Matching compares ToString() text, not references, so two distinct instances with
-			// equal text count as the same entry.
-			var valGUID = val.ToString();
+			// Matching compares asset GUIDs, not references, so two distinct instances with
+			// equal GUIDs count as the same entry.
+			string valGUID = val.AssetGUID;
 			foreach(var curr in container) {
 				// Null slots in the container are skipped so one empty entry does not stop the
 				// search.
@@ -29,7 +29,7 @@ namespace SELRENEX.Unity.Game {
 					continue;
 				}
 
-				if(valGUID == curr.ToString()) {
+				if(valGUID == curr.AssetGUID) {
 					return true;
 				}
 			}
@@ -114,7 +114,7 @@ namespace SELRENEX.Unity.Game {
 				}
 
 				// Called as Enumerable.Contains, so the test uses T's default equality rather than
-				// the ToString-based overload above.
+				// the GUID-based overload above.
 				if(Enumerable.Contains(source, curr)) {
 					return true;
 				}
