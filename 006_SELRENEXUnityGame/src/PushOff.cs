@@ -363,7 +363,7 @@ namespace SELRENEX.Unity.Game
 				hit = leftHit;
 				if(hitLeft && hitRight)
 				{
-					if(hit.rigidbody.mass < rightHit.rigidbody.mass)
+					if(hit.rigidbody != null && rightHit.rigidbody != null && hit.rigidbody.mass < rightHit.rigidbody.mass)
 					{
 						massRatio = hit.rigidbody.mass / rightHit.rigidbody.mass;
 						hit = rightHit;
