@@ -37,8 +37,8 @@ namespace SELRENEX.Unity.Game
 	public class RadioactiveDecaySystem : JobComponentSystem
 	{
 		/// <summary>
-		/// Initial capacity of the pending list; the decay job uses AddNoResize, so more clouds in
-		/// one frame than the capacity overflows the list.
+		/// Initial capacity of the pending list; the decay job uses AddNoResize, so the list is
+		/// grown each frame to hold one cloud per radioactive object.
 		/// </summary>
 		public const int kCloudBufferSize = 30;
 
@@ -128,6 +128,10 @@ namespace SELRENEX.Unity.Game
 			// The previous frame's cull job must finish before the list is cleared and rewritten.
 			PendingCloudBufferJobHandle.Complete();
 			mPendingCloudBuffer.Clear();
+			// Each radioactive object queues at most one cloud per frame.
+			int radioactiveCount = mRadioactiveObjectQuery.CalculateEntityCount();
+			if ( mPendingCloudBuffer.Capacity < radioactiveCount )
+				mPendingCloudBuffer.Capacity = radioactiveCount;
 
 			// Check which radioactive objects are left alone in their structure
 			NativeArray<StructureGraphEdgeComponent> structureGraphEdges = mStructureGraphEdgeQuery.ToComponentDataArrayAsync<StructureGraphEdgeComponent>( Allocator.TempJob, out JobHandle edgeJobHandle );
@@ -605,10 +609,9 @@ namespace SELRENEX.Unity.Game
 					// Disperse clouds
 					float currentTime = WorldTime;
 					bool allTimeRemains = currentTime < endTime;
-					// With dispersal on, elapsed time is negated, so yeal is negative after the
-					// start time; e.g. start 10, now 12, dispersion time 4 gives yeal -0.5.
-					float m = disperses ? -1.0f : 1.0f;
-					float elapsedTime = m * ( currentTime - startTime );
+					// Elapsed time is measured from the start time, so yeal is positive after the
+					// start time; e.g. start 10, now 12, dispersion time 4 gives yeal 0.5.
+					float elapsedTime = currentTime - startTime;
 					float yeal = ( elapsedTime / dispersionTime );
 
 					if ( growsOverTime )
