@@ -120,12 +120,14 @@ namespace SELRENEX.Unity.Game
                 m_Transform.position    = mCloudEBC.transform.position;
                 m_Transform.eulerAngles = mCloudEBC.transform.eulerAngles;
             
-                // Only the radius is pushed here, since stateChanged is false. State toggles such
-                // as Frozen take effect only when a caller passes stateChanged.
-                RefreshTransform(true, false, newRadius, newState);
-                RefreshVisualEffect(true, false, newRadius, newState);
-                RefreshSphereCollider(true, false, newRadius, newState);
-                RefreshAudioProximityObject(true, false, newRadius, newState);
+                // The radius is pushed every refresh. State toggles such as Frozen are pushed
+                // only when the state differs from the last one applied.
+                bool stateChanged = mOldCloudComponent.State != newState;
+                mOldCloudComponent = cloudComponent;
+                RefreshTransform(true, stateChanged, newRadius, newState);
+                RefreshVisualEffect(true, stateChanged, newRadius, newState);
+                RefreshSphereCollider(true, stateChanged, newRadius, newState);
+                RefreshAudioProximityObject(true, stateChanged, newRadius, newState);
             }
         }
 

@@ -85,5 +85,34 @@ namespace SELRENEX.Unity.Game.Tests
                 listener.OnDestroy();
             }
         }
+
+        /// <summary>
+        /// A frozen cloud switches its view's collider off on the first refresh after the ship spawns.
+        /// </summary>
+        [Fact]
+        public void AFrozenCloudSwitchesItsViewsColliderOff()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var cloud = new GameObject("Cloud");
+                var blueprint = ScriptableObject.CreateInstance<EntityBlueprintAsset>();
+                blueprint.m_ComponentDataAssets = new EntityComponentDataAssetBase[] { ScriptableObject.CreateInstance<CloudAsset>() };
+                var cloudBlueprint = cloud.AddComponent<EntityBlueprintComponent>();
+                cloudBlueprint.m_BlueprintAsset = blueprint;
+                var entity = cloudBlueprint.TryApply(engine.EntityManager, engine.EntityManager.CreateEntity());
+                engine.EntityManager.AddComponentData(entity, new RadioactiveCloudComponent { CurrentState = RadioactiveCloudComponent.CloudState.Frozen, NormalRadius = 2f });
+                var view = new GameObject("Cloud view");
+                view.transform.parent = cloud.transform;
+                var listener = view.AddComponent<RadioactiveCloudStateListener>();
+                listener.m_Transform = view.transform;
+                listener.m_SphereCollider = view.AddComponent<SphereCollider>();
+
+                Services.Events.RaiseEvent(new ShipAllSpawnWrapperEvent());
+                engine.Frames(1);
+
+                Assert.False(listener.m_SphereCollider.enabled);
+                listener.OnDestroy();
+            }
+        }
     }
 }
