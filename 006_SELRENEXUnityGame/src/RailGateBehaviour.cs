@@ -136,8 +136,9 @@ namespace SELRENEX.Unity.Game
                     
             mSequenceDuration = 0;
 
-            // The delay is only logged here; it is not stored.
+            // The delay is applied by starting the sequence clock below zero.
             float delayValue = Random.Range(m_RandomSequenceStartDelayRange.x, m_RandomSequenceStartDelayRange.y);
+            mSequenceDuration = -delayValue;
                             
             Debug.Log($"<color=green>Rail Gate scheduled to start animation in {delayValue} seconds.</color>");
         }
@@ -150,6 +151,7 @@ namespace SELRENEX.Unity.Game
             {
                 mAllowRailGateSpawn = false;
                 TryScheduleVisit();
+                mSequencePlaying = true;
                 mOverrideEnableRailGate = false;
             }
         }

@@ -47,5 +47,45 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.True(railGate.mOverrideEnableRailGate);
             }
         }
+
+        /// <summary>
+        /// For a player past the tutorial, a gate that the level opts in plays its sequence.
+        /// </summary>
+        [Fact]
+        public void AnOptedInGatePlaysItsSequenceForAPlayerPastTheTutorial()
+        {
+            PlayerProfileService profiles = PlayerProfileService.Instance;
+            try
+            {
+                using (var engine = new EngineWorld())
+                {
+                    PlayerProfileService.Instance = new PlayerProfileService { Profile = new PlayerProfile { TutorialCompleted = true } };
+                    var fired = new List<string>();
+                    var gate = new GameObject("RailGate");
+                    var table = gate.AddComponent<TriggerableUnityEventTableAction>();
+                    var entry = new TriggerableUnityEventTableAction.UnityEventEntry { Key = "Open", UnityEvent = new UnityEvent() };
+                    entry.UnityEvent.AddListener(() => fired.Add("Open"));
+                    table.m_UnityEventTable = new List<TriggerableUnityEventTableAction.UnityEventEntry> { entry };
+                    var railGate = gate.AddComponent<RailGateBehaviour>();
+                    railGate.m_EventTable = table;
+                    railGate.m_SequenceSteps = new List<RailGateBehaviour.SequenceStep>
+                    {
+                        new RailGateBehaviour.SequenceStep { SequenceStepDelay = 0.1f, SequenceStepEventKey = "Open" }
+                    };
+                    engine.Frames(1);
+
+                    var ev = Services.Events.GetEvent<EnableRailGateEvent>();
+                    ev.OverrideEnableRailGate = true;
+                    Services.Events.RaiseEvent(ev);
+                    engine.Frames(2);
+
+                    Assert.Equal(new[] { "Open" }, fired);
+                }
+            }
+            finally
+            {
+                PlayerProfileService.Instance = profiles;
+            }
+        }
     }
 }
