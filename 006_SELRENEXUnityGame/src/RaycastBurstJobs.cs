@@ -65,7 +65,7 @@ namespace SELRENEX.Unity.Game
 				MaxDistance = maxDistance,
 				RayCount = new int4(raycastGridCount.x, raycastGridCount.y, 1, 0),
 				CameraPosition = new float4(camera.transform.position, 1f),
-				ScreenToWorldMatrix = math.inverse(camera.projectionMatrix),
+				ScreenToWorldMatrix = math.mul(new float4x4(camera.transform.rotation, float3.zero), math.inverse(camera.projectionMatrix)),
 				RaycastScreenSize = new float4(rayRectangleSize.x, rayRectangleSize.y, 0, 0),
 				RaycastCommands = raycastCommands,
 				DebugRaycastInfos = debugRaycastInfos
@@ -86,7 +86,7 @@ namespace SELRENEX.Unity.Game
 			//<= Realtime updates input data
 			RayCount = new int4(RaysPerRow, RaysPerColumn, 1, 0);
 			CameraPosition = new float4(camera.transform.position, 1f);
-			ScreenToWorldMatrix = math.inverse(camera.projectionMatrix);
+			ScreenToWorldMatrix = math.mul(new float4x4(camera.transform.rotation, float3.zero), math.inverse(camera.projectionMatrix));
 			RaycastScreenSize = new float4(RaycastScreenWidth, RaycastScreenHeight, 0, 0);
 		}
 		
@@ -129,7 +129,7 @@ namespace SELRENEX.Unity.Game
 			
 			// Rotate the ray to fit the scene and translate it to the right position in world-space
 			localRayOrigin = math.mul(ScreenToWorldMatrix, localRayOrigin);
-			// Only the inverse projection is applied, with no camera rotation, and then the camera
+			// The inverse projection and the camera rotation are applied, and then the camera
 			// position is added.
 			float4 origin = localRayOrigin + CameraPosition;
 
@@ -181,7 +181,7 @@ namespace SELRENEX.Unity.Game
 				MaxDistance = maxDistance,
 				RayCount = new int4(raycastGridCount.x, raycastGridCount.y, 1, 0),
 				CameraPosition = new float4(camera.transform.position, 1f),
-				ScreenToWorldMatrix = math.inverse(camera.projectionMatrix),
+				ScreenToWorldMatrix = math.mul(new float4x4(camera.transform.rotation, float3.zero), math.inverse(camera.projectionMatrix)),
 				RaycastScreenSize = new float4(rayRectangleSize.x, rayRectangleSize.y, 0, 0),
 				RaycastCommands1 = raycastCommands1,
 				RaycastCommands2 = raycastCommands2,
@@ -199,7 +199,7 @@ namespace SELRENEX.Unity.Game
 			//<= Realtime updates input data
 			RayCount = new int4(RaysPerRow, RaysPerColumn, 1, 0);
 			CameraPosition = new float4(camera.transform.position, 1f);
-			ScreenToWorldMatrix = math.inverse(camera.projectionMatrix);
+			ScreenToWorldMatrix = math.mul(new float4x4(camera.transform.rotation, float3.zero), math.inverse(camera.projectionMatrix));
 			RaycastScreenSize = new float4(RaycastScreenWidth, RaycastScreenHeight, 0, 0);
 		}
 
@@ -356,7 +356,7 @@ namespace SELRENEX.Unity.Game
 			}
 			
 			// When both casts hit the same collider, no score is written.
-			if (BaseRaycastHits[index].collider == ValidSurfaceRaycastHits[index].collider)
+			if (BaseRaycastHits[index].colliderInstanceID == ValidSurfaceRaycastHits[index].colliderInstanceID)
 			{
 				return;
 			}
