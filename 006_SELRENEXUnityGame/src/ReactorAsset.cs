@@ -39,14 +39,17 @@ namespace SELRENEX.Unity.Game
         public bool ReceivesCryoAndFuel => m_ReceivesCryo && m_ReceivesFuel;
 
         /// <summary>
-        /// All reactor and event types are declared whatever the Receives flags say;
+        /// Each reactor type is declared only when its Receives flag is set, and event types always;
         /// SetComponentData then fills only the reactor components whose flag is set.
         /// </summary>
         public override IEnumerable<Type> GetTypes()
         {
-            yield return typeof(ElectricalReactor);
-            yield return typeof(CryoReactor);
-            yield return typeof(FuelReactor);
+            if(m_ReceivesElectricity == true)
+                yield return typeof(ElectricalReactor);
+            if(m_ReceivesCryo == true)
+                yield return typeof(CryoReactor);
+            if(m_ReceivesFuel == true)
+                yield return typeof(FuelReactor);
             yield return typeof(EnableTag);
             yield return typeof(OnElectricalDisconnect);
             yield return typeof(OnCryoDisconnect);
