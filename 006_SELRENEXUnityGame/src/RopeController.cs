@@ -67,6 +67,7 @@ public class RopeController : MonoBehaviour
 					}
 				}
 			}
+			fragments = null;
 		}
     }
 
@@ -96,8 +97,12 @@ public class RopeController : MonoBehaviour
             return;
         }
 
+        mLineRenderer.positionCount = fragments.Length + 2;
+
         for (int i = 0; i < fragments.Length; i++)
 		{
+			mLineRenderer.SetPosition(i + 1, fragments[i].transform.position);
+
 			// Runs once per frame, after the last link is reached, writing the first link's
 			// position and the far anchor's position.
 			if (i == fragments.Length - 1)
