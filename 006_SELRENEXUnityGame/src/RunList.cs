@@ -616,7 +616,8 @@ namespace SELRENEX.Unity.Game
                         List.RemoveAt(i);
                     }
                     // The current range is bigger above, but overlaps the prior entry
-                    else if (currentEntry.Range.Start >= priorEntry.Range.Start && currentEntry.Range.End >= priorEntry.Range.End)
+                    else if (currentEntry.Range.Start >= priorEntry.Range.Start && currentEntry.Range.End >= priorEntry.Range.End &&
+                             currentEntry.Range.Start <= priorEntry.Range.End + 1)
                     {
                         // RunRange is a struct, so the changed copy has to be written back with
                         // List[i - 1] = priorEntry.
@@ -642,7 +643,8 @@ namespace SELRENEX.Unity.Game
                         List.RemoveAt(i);
                     }
                     // The current range is bigger below, but overlaps the next entry
-                    else if (currentEntry.Range.Start <= nextEntry.Range.Start && currentEntry.Range.End <= nextEntry.Range.End)
+                    else if (currentEntry.Range.Start <= nextEntry.Range.Start && currentEntry.Range.End <= nextEntry.Range.End &&
+                             currentEntry.Range.End + 1 >= nextEntry.Range.Start)
                     {
                         nextEntry.Range.Start = currentEntry.Range.Start;
                         List[i + 1] = nextEntry;
