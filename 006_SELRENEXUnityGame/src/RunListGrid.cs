@@ -581,14 +581,13 @@ namespace SELRENEX.Unity.Game
             bool hasSameValue = false;
             bool doInsert = false;
 
-            // Starts one before mR and steps by mRpitch, so with a pitch of 1 only r = mR - 1 and
-            // r = mR are visited.
-            for (int r = range.mR - 1; r < range.mR + range.mRpitch; r += range.mRpitch)
+            // Visits r = mR - 1, r = mR and r = mR + mRpitch, the cell just after the range.
+            for (int r = range.mR - 1; r <= range.mR + range.mRpitch; r += (r < range.mR ? 1 : range.mRpitch))
             {
                 if (r < 0)
                     continue;
 
-                for (int z = range.mZ - 1; z < range.mZ + range.mZpitch; z += range.mZpitch)
+                for (int z = range.mZ - 1; z <= range.mZ + range.mZpitch; z += (z < range.mZ ? 1 : range.mZpitch))
                 {
                     if (z < 0)
                         continue;
@@ -613,7 +612,7 @@ namespace SELRENEX.Unity.Game
                     else if (z >= range.mZ + range.mZpitch)
                         doInsert = !hasSameValue;
 
-                    if (doInsert)
+                    if (doInsert && runList != null)
                         result.Add(new GridRunID() { mGridCoord = new GridCoord(r, z), mRunIndex = (ushort)runList.GetCurrentEntryIndex() });
                 }
             }
@@ -860,9 +859,10 @@ namespace SELRENEX.Unity.Game
                         {
                             if (ranges[j].HasOverlap(currMainCoord, otherCoord, currRange))
                             {
-                                // The gain is measured against runSet.Count although the IDs are
-                                // added to leftoverSet.
-                                int last = runSet.Count;
+                                // The gain is measured as the growth of leftoverSet, excluding IDs
+                                // already in runSet.
+                                leftoverSet.ExceptWith(runSet);
+                                int last = leftoverSet.Count;
                                 otherRoomInfo.GetIDInRange(ranges[j], ref leftoverSet);
                                 leftoverSet.ExceptWith(runSet);
                                 i += leftoverSet.Count - last;
