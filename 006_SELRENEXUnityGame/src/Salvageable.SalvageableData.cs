@@ -871,8 +871,8 @@ namespace SELRENEX.Unity.Game
                     commandBuffer.AddBuffer<SalvageableMassToValueCurveBuffer>(entity);
                 }
 
-                // Each call to AddMassToValueCurveDataToEntityFromAsset clears this buffer first.
-                // With several mass-based rewards, only the last reward's curve rows remain.
+                // Each mass-based reward appends its curve's rows to this buffer. A curve shared by
+                // several rewards is stored once.
                 var dynamicBuffer2 = commandBuffer.SetBuffer<SalvageableMassToValueCurveBuffer>(entity);
 
                 for (int i = 0; i < salvageableComponentAsset.Rewards.Length; i++)
@@ -918,11 +918,14 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void AddMassToValueCurveDataToEntityFromAsset(DynamicBuffer<SalvageableMassToValueCurveBuffer> massToValueCurveBuffer, CurveAsset curveAsset)
         {
-            massToValueCurveBuffer.Clear();
+            // A curve already in the buffer is not added twice; other curves' rows stay.
+            for (int i = 0; i < massToValueCurveBuffer.Length; i++)
+            {
+                if (massToValueCurveBuffer[i].CurveAssetID.Equals(curveAsset.AssetTypeID))
+                    return;
+            }
             
-            // The loop starts at the buffer's length, which is 0 right after Clear, so every
-            // keyframe gets copied.
-            for (int i = massToValueCurveBuffer.Length; i < curveAsset.GetKeyframes().Length; i++)
+            for (int i = 0; i < curveAsset.GetKeyframes().Length; i++)
             {
                 Keyframe keyframe = curveAsset.GetKeyframes()[i];
                 SalvageableMassToValueCurveBuffer curveBuffer = new SalvageableMassToValueCurveBuffer
@@ -1210,6 +1213,9 @@ namespace SELRENEX.Unity.Game
             // is a reference type, reading it throws. If it is a struct, Min equals Max, so the
             // result is 0.
             var reward = salvageableAsset.Rewards.Array.FirstOrDefault(x => x.Currency.AssetTypeID == currencyAssetId);
+
+            if (reward.MinInitialValue == reward.InitialValue && reward.MinInitialValue == reward.MaxInitialValue)
+                return reward.MinInitialValue;
             
             var valueMultiplier = 1f;
             if (reward.MassBasedValue)
@@ -1220,8 +1226,8 @@ namespace SELRENEX.Unity.Game
                 }
             }
 
-            // Same rule as GetValueFromEntityData, except that the Min == Max == Initial shortcut
-            // is absent, so a fixed reward gives 0 here.
+            // Same rule as GetValueFromEntityData, including the Min == Max == Initial shortcut
+            // above, so a fixed reward gives its fixed value here.
             if (reward.MinInitialValue < reward.MaxInitialValue)
             {
                 return valueMultiplier * reward.InitialValue;
