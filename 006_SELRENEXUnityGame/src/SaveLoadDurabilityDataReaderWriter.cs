@@ -89,11 +89,11 @@ namespace SELRENEX.Unity.Game
             var oldDataCast = (SerializedPlayerDurabilityDataV2)oldData;
             newData = default(SerializedPlayerDurabilityDataV3);
 
-            // The pattern test only passes if the V2 value, once assigned to the interface, is
-            // itself a V3. Otherwise the method returns false and newData still holds the V2
-            // value.
-            if ((newData = oldDataCast) is SerializedPlayerDurabilityDataV3 v3Data)
+            // A new V3 value is built from the V2 value and stored in newData once filled in.
+            var v3Data = new SerializedPlayerDurabilityDataV3();
             {
+                v3Data.ToolDurabilities = new Dictionary<ToolType, (float, float, float)>();
+
                 // The pending refills start cleared, while the counts carry over from the V2 data.
                 v3Data.PendingFuelRefill = false;
                 v3Data.PendingTetherRefill = false;
@@ -103,10 +103,9 @@ namespace SELRENEX.Unity.Game
                 v3Data.Tethers = oldDataCast.Tethers;
                 v3Data.DemoCharges = oldDataCast.DemoCharges;
 
+                newData = v3Data;
                 return true;
             }
-
-            return false;
         }
     }
 }
