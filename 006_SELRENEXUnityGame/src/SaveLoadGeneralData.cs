@@ -59,17 +59,20 @@ namespace SELRENEX.Unity.Game
             var oldDataCast = (SerializedPlayerGeneralDataV6)oldData;
             newData = default(SerializedPlayerGeneralDataV7);
 
-            // This succeeds only when the V6 value, once boxed, is a V7. On success
-            // ShiftsUntilPolaris is set to the upgrade default; on failure newData holds the V6
-            // value and the method returns false.
-            if ((newData = oldDataCast) is SerializedPlayerGeneralDataV7 v7Data)
+            // The V6 fields are copied into a new V7 value and ShiftsUntilPolaris is set to the
+            // upgrade default. The V6 tutorial objective is a number, not an asset, so it stays null.
+            var v7Data = new SerializedPlayerGeneralDataV7
             {
-                v7Data.ShiftsUntilPolaris = SaveLoadUpgradeUtilities.DefaultShiftsUntilPolaris;
+                ProfileName = oldDataCast.ProfileName,
+                TutorialCompleted = oldDataCast.TutorialCompleted,
+                DebtPaidOff = oldDataCast.DebtPaidOff,
+                ResetOnlineStatsRequired = oldDataCast.ResetOnlineStatsRequired,
+                ShiftsUntilPolaris = SaveLoadUpgradeUtilities.DefaultShiftsUntilPolaris
+            };
 
-                return true;
-            }
+            newData = v7Data;
 
-            return false;
+            return true;
         }
     }
 
