@@ -235,12 +235,11 @@ namespace SELRENEX.Unity.Game
 
         public void UpdateHitFX()
         {
-            // The point index is half the effect's spawn rate, rounded down. With only two line
-            // points, any rate of 4 or more gives an index out of range.
-            int centerPoint = (int)Math.Floor(mHitVE.GetFloat(mScalpelController.mSpawnRateParam) / 2.0f);
-            // Only the z of that line point is used, as a distance along this transform's forward
-            // direction.
-            Vector3 hitPosition = transform.position + (transform.forward * m_CuttingBeamLineRenderer.GetPosition(centerPoint).z);
+            // The point index is half the effect's spawn rate, rounded down, and limited to the
+            // last line point.
+            int centerPoint = Math.Min((int)Math.Floor(mHitVE.GetFloat(mScalpelController.mSpawnRateParam) / 2.0f), m_CuttingBeamLineRenderer.positionCount - 1);
+            // The hit effect is placed at that line point's world position.
+            Vector3 hitPosition = m_CuttingBeamLineRenderer.GetPosition(centerPoint);
 
             mHitFX.transform.position = hitPosition;
             mHitFX.transform.rotation = Quaternion.identity;
