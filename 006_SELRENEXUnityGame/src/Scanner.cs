@@ -467,7 +467,7 @@ namespace SELRENEX.Unity.Game
 
                 if (currentPriority != null && data.structurePart != null)
                 {
-                    if ((data.structurePart.PartType < currentPriority.PartType) && origin.sqrMagnitude < Vector3.Normalize(data.structurePart.gameObject.transform.position).sqrMagnitude)
+                    if ((data.structurePart.PartType < currentPriority.PartType) && (data.structurePart.gameObject.transform.position - origin).sqrMagnitude < (currentPriority.gameObject.transform.position - origin).sqrMagnitude)
                     {
                         currentPriority = data.structurePart;
                     }
