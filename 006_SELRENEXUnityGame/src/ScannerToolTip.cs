@@ -56,12 +56,12 @@ namespace SELRENEX.Unity.Game
 
             if (!string.IsNullOrEmpty(value) && showValue)
             {
-                // A value that fails to parse leaves res at 0, which also counts as numeric here;
-                // only a parsed negative number is shown as raw text without the credits label.
+                // A value that fails to parse, or a parsed negative number, is shown as raw text
+                // without the credits label.
                 int res = -1;
-                int.TryParse(value, out res);
+                bool parsed = int.TryParse(value, out res);
 
-                if (res >= 0)
+                if (parsed && res >= 0)
                 {
                     m_ValueText.text = Loc.Get(value);
                     m_CreditsText.enabled = true;
