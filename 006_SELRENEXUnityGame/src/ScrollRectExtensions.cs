@@ -190,7 +190,7 @@ namespace SELRENEX.Unity.Game
             if ((itemOutOfViewAbove && outOfViewData.ContentViewBottom < outOfViewData.ItemTopOffsetInView) || 
                 (itemOutOfViewBelow && outOfViewData.ContentViewTop > outOfViewData.ItemBottomOffsetInView))
             {
-                outOfViewAbove = true;
+                outOfViewAbove = itemOutOfViewAbove && outOfViewData.ContentViewBottom < outOfViewData.ItemTopOffsetInView;
                 return true;
             }
             
