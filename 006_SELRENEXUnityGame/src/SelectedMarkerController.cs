@@ -51,7 +51,7 @@ namespace SELRENEX.Unity.Game
 			mLerpPercentage = (m_MarkerSettings.Data.AnimDuration - mAnimDurationRemaining) / m_MarkerSettings.Data.AnimDuration;
 
 			// The Backward direction always overrides the state choice with the end colour.
-			Color colorToUse = mMarkerState == MarkerState.On ? m_MarkerSettings.Data.AnimOffColor : m_MarkerSettings.Data.AnimStartColor;
+			Color colorToUse = mMarkerState == MarkerState.On ? m_MarkerSettings.Data.AnimStartColor : m_MarkerSettings.Data.AnimOffColor;
 			if (mAnimDirection == AnimDirection.Backward)
 			{
 				colorToUse = m_MarkerSettings.Data.AnimEndColor;
