@@ -442,6 +442,7 @@ namespace SELRENEX.Unity.Game
                         //Grab the hierarchy and transfer it over to our new shattered pieces.
                         HandleHierarchy(cache, newShatterables1, newShatterables, singleSplitPlane, splitInfo.Planes[0],
                             isChildCut);
+                        newShatterables1 = Array.FindAll(newShatterables1, s => s != null);
 
                         //Lastly, lets handle any rigidbodies we have, forces applied to them, and other needs.
                         HandleRigidbodies(cache, newShatterables1, splitInfo, singleSplitPlane, splitInfo.Planes[0], null, isChildCut);
@@ -1148,7 +1149,7 @@ namespace SELRENEX.Unity.Game
 
             //if the new point is about the same as the old point on the cut plane, we might
             //actually have a cut face we don't want to fill in. We return true in this case.
-            if ((int)boundsThreshold == (int)newPointDistDiffrence)
+            if (newPointDistDiffrence < boundsThreshold)
             {
                 return true;
             }
