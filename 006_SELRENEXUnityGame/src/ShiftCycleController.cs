@@ -115,12 +115,12 @@ namespace SELRENEX.Unity.Game
             // Previous debt is added to this shift's expenses to give the total spending reported
             // below.
             double shiftDebt = totalShiftExpenses + playerRewardsData.mPreviousDebt.GetIntValue();
-            double newDebt = 0;
+            double newDebt = shiftDebt;
 
             int playerXPEarned = playerRewardsData.GetTotalXpEarned_HAB();
 
             // The shown new debt and the profit written to the profile both come from newDebt,
-            // which is always 0 here.
+            // which is the computed shift debt.
             m_NewDebtText.text = newDebt.ToString(kFloatFormat);
 
             AUProfile.SetPlayerNetProfits((long)newDebt);
