@@ -23,7 +23,7 @@ namespace SELRENEX.Unity.Game
         public UnityWwiseObjectIDWrapper  m_AudioStateGroup;
 
         [SerializeField]
-        [WWiseObjectIDSelector(WwiseGuidType.StatesGroup, true)]
+        [WWiseObjectIDSelector(WwiseGuidType.State, true)]
         public UnityWwiseObjectIDWrapper  m_AudioStateValue;
 
         [SerializeField]
@@ -39,7 +39,7 @@ namespace SELRENEX.Unity.Game
         public WwiseShortID     AudioStateGroup         => m_AudioStateGroup;
         public WwiseShortID     AudioStateValue         => m_AudioStateValue;
         /// <summary>
-        /// Group and value are both picked from state groups in the inspector.
+        /// The group is picked from state groups and the value from states in the inspector.
         /// </summary>
         public AssetLabelReference AssetLabelReference => m_AssetLabelReference;
 
