@@ -59,7 +59,8 @@ namespace SELRENEX.Unity.Game
         {
             All = new ComponentType[]
             {
-                typeof(ShipMemberID)
+                typeof(ShipMemberID),
+                typeof(ShipMemberComponent)
             }
         };
         
@@ -139,9 +140,9 @@ namespace SELRENEX.Unity.Game
             mMassCalculationQuery = GetEntityQuery(mMassCalculationQueryDesc);
             mShipMemberQuery = GetEntityQuery(mShipMemberQueryDesc);
 
-            // Gets an existing system rather than creating one; if none is registered, the command
-            // buffer calls in OnUpdate have nothing to run on.
-            mEntityCommandBufferSystem = World.GetExistingSystem<EntityCommandBufferSystem>();
+            // Gets the end-of-simulation command buffer system, creating it if this world does not
+            // have one yet, so the command buffer calls in OnUpdate always have a system to run on.
+            mEntityCommandBufferSystem = World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
         }
 
         public override JobHandle OnUpdate(JobHandle inputDeps)
