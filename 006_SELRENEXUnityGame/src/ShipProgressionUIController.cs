@@ -127,8 +127,8 @@ namespace SELRENEX.Unity.Game
                 if (m_LocShipModel)
                 {
                     CRC64 Hash = new CRC64();
-                    // Throws on an empty Name. It is read even when no ship is available.
-                    var newModel = currentShip.Name.Substring(0, 1);
+                    // Name is read even when no ship is available. An empty Name gives an empty letter.
+                    var newModel = FirstLetterOf(currentShip.Name);
                     if (Hash != null)
                     {
                         string hashInput, fakeId;
@@ -144,12 +144,12 @@ namespace SELRENEX.Unity.Game
                             m_LocShipModel.color = tempColor;
                         }
                         
-                        newModel = isFakeShip ? SPContext.Salvage.Ships.GenerateFakeShipNameForId(fakeId).Substring(0, 1) :
+                        newModel = isFakeShip ? FirstLetterOf(SPContext.Salvage.Ships.GenerateFakeShipNameForId(fakeId)) :
                                    Debug_SalvageData.UseLocalizedFakeShip ? currentShip.FirstLetter :
-                                   currentShip.Name.Substring(0, 1);
+                                   FirstLetterOf(currentShip.Name);
                     }
                    
-                    var newRole = currentShip.Role.Substring(0, 1);
+                    var newRole = FirstLetterOf(currentShip.Role);
                     
                     // The text is passed as a loc key made of inline TMP markup, so it is shown
                     // as-is, inside a highlighted box.
@@ -227,6 +227,11 @@ namespace SELRENEX.Unity.Game
             {
                 pulsingWeeklyShipMarker.enabled = false;
             }
+        }
+
+        private static string FirstLetterOf(string value)
+        {
+            return string.IsNullOrEmpty(value) ? string.Empty : value.Substring(0, 1);
         }
         #endregion // Unity Methods
     }

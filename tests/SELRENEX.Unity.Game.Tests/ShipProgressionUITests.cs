@@ -62,6 +62,11 @@ namespace SELRENEX.Unity.Game.Tests
 
                 Services.Events.RaiseEvent(new GameStateChangedEvent(GameSession.GameState.Hab, GameSession.GameState.Gameplay));
                 Assert.False(controller.mHasSentWeeklyMassNotify);
+
+                // An empty bay still refreshes the panel: the weekly marker hides.
+                ships.CurrentShip = new SPContext.QueuedShip();
+                controller.Refresh();
+                Assert.False(controller.m_WeeklyShipMarker.gameObject.activeSelf);
             }
             finally
             {
