@@ -29,13 +29,9 @@ namespace SELRENEX.Unity.Game
             {
                 for (int iEntity = 0; iEntity < Entities.Length; ++iEntity)
                 {
-                    for (int iShipMemberID = 0; iShipMemberID < ShipMemberIDs.Length; ++iShipMemberID)
-                    {
-                        // Indexes ShipMemberIDs with iEntity, so ShipMemberIDs must be at least as
-                        // long as Entities.
-                        if (ShipMemberIDs[iShipMemberID].Equals(ShipMemberIDs[iEntity]))
-                            ShipMemberIDToLoadedEntitiesMap.Add(ShipMemberIDs[iShipMemberID], Entities[iEntity]);
-                    }
+                    // Indexes ShipMemberIDs with iEntity, so ShipMemberIDs must be at least as
+                    // long as Entities.
+                    ShipMemberIDToLoadedEntitiesMap.Add(ShipMemberIDs[iEntity], Entities[iEntity]);
                 }
             }
         }
