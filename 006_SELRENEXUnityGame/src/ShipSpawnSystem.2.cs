@@ -62,9 +62,8 @@ namespace SELRENEX.Unity.Game
                 // reads false.
                 global::Unity.Entities.World.DefaultGameObjectInjectionWorld.GetExistingSystem<ShipSpawnSystem>().TryGetSingleton(out SingletonShipSpawning spawningInfo);
 
-                // Gives true for every state except Spawned, including Invalid, even when no load
-                // is running.
-                return !IsShipSpawned() || spawningInfo.IsSpawningFromLoad;
+                // Gives true only while a spawn is under way and that spawn is a load.
+                return IsShipSpawning() && spawningInfo.IsSpawningFromLoad;
             }
         }
 
@@ -359,6 +358,7 @@ namespace SELRENEX.Unity.Game
         public void LoadingFixupRooms(ref SingletonShipSpawning spawningInfo)
         {
             Dictionary<int, int> levelCounter = new Dictionary<int, int>();
+            Dictionary<int, GameObject> levelWrappers = new Dictionary<int, GameObject>();
 
             using (NativeArray<Entity> entities = mRoomQuery.ToEntityArray(Allocator.TempJob))
             {
@@ -371,28 +371,25 @@ namespace SELRENEX.Unity.Game
                         for (int i = 0; i < entities.Length; i++)
                         {
                             RoomComponent roomComponent = EntityManager.GetComponentData<RoomComponent>(entities[i]);
-                            // levelCounter tallies rooms per level for the log. Rooms on a level
-                            // of 0 or below each get a fresh LevelWrapper GameObject.
+                            // levelCounter tallies rooms per level for the log. Each level gets
+                            // one LevelWrapper GameObject, shared by all its rooms.
                             bool levelExists = levelCounter.TryGetValue(roomComponent.RoomLevel.RoomLevel, out int roomCount);
 
-                            if (roomComponent.RoomLevel <= 0)
+                            if (!levelExists)
                             {
                                 DebugUtility.LogNotification(LogCategory.Ship, $"Found new room level {roomComponent.RoomLevel}, creating LevelWrapper");
 
                                 GameObject levelWrapper = new GameObject($"LevelWrapper_{roomComponent.RoomLevel.RoomLevel}");
 
-                                ecb.AddComponent(entities[i], new LevelWrapperReference { LevelWrapper = levelWrapper });
-
-                                if (!levelExists)
-                                    levelCounter.Add(roomComponent.RoomLevel.RoomLevel, 1);
+                                levelWrappers.Add(roomComponent.RoomLevel.RoomLevel, levelWrapper);
+                                levelCounter.Add(roomComponent.RoomLevel.RoomLevel, 1);
                             }
                             else
                             {
-                                if (levelExists)
-                                    levelCounter[roomComponent.RoomLevel.RoomLevel]++;
-                                else
-                                    levelCounter.Add(roomComponent.RoomLevel.RoomLevel, 1);
+                                levelCounter[roomComponent.RoomLevel.RoomLevel]++;
                             }
+
+                            ecb.AddComponent(entities[i], new LevelWrapperReference { LevelWrapper = levelWrappers[roomComponent.RoomLevel.RoomLevel] });
 
                             // Every room is marked dirty and not rebuilding. Both values are
                             // written back through the buffer when playback runs.
@@ -599,7 +596,8 @@ namespace SELRENEX.Unity.Game
                         }
 
                         // The state moves to Spawned after one pass, whether or not IsDone has
-                        // become true.
+                        // become true, and the load flag is cleared with it.
+                        spawningInfo.IsSpawningFromLoad = false;
                         SetState(EState.Spawned);
                     }
                 }
