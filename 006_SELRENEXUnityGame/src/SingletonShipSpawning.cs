@@ -198,9 +198,9 @@ namespace SELRENEX.Unity.Game
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                // This requires RoomsLinked, but CanLinkRooms requires StructureGraphInitialized,
-                // so each waits on the other.
-                return (ModulesSpawned && HierarchiesInitialized && RoomsLinked && OpeningsLinked && PanelsLinked);
+                // This needs only modules and hierarchies, so it runs before any linking, which
+                // in turn waits on StructureGraphInitialized.
+                return (ModulesSpawned && HierarchiesInitialized);
             }
         }
 
