@@ -15,6 +15,7 @@ namespace SELRENEX.Unity.Game.Tests
                 volume.m_VelocitySlownessFactor = 0.5f;
                 volume.m_AngularSlownessFactor = 1f;
                 volume.m_AffectedMassRange = new RangeDefinition(0f, 10f);
+                volume.m_AffectedLayers = 1;
                 var crate = new GameObject("Crate");
                 Rigidbody body = crate.AddComponent<Rigidbody>();
                 body.mass = 5f;
