@@ -306,6 +306,7 @@ namespace SELRENEX.Unity.Game
             // Truck rig targets are stored, but LerpCamera never moves the rig.
             mTruckLerpToPos = Vector3.zero;
 
+            mCameraLerpFromFOV = m_Camera.fieldOfView;
             mCameraLerpToFOV = mDefaultCameraFOV;
 
             mLabelToAlpha = SpaceTruckLabelController.AlphaHideLabel;
@@ -363,6 +364,7 @@ namespace SELRENEX.Unity.Game
 
             mCurrentCameraIndex = sectionIndex;
 
+            mCameraLerpFromFOV = m_Camera.fieldOfView;
             mCameraLerpToFOV = part.Viewpoint.fieldOfView;
 
             mLabelToAlpha = SpaceTruckLabelController.AlphaShowLabel;

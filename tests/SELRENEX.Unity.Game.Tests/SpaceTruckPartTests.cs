@@ -211,6 +211,8 @@ namespace SELRENEX.Unity.Game.Tests
                 {
                     hab.SetActive(true);
                     engine.Frames(4);
+                    // The first glide starts from the camera's own field of view.
+                    Assert.Equal(60f, view.m_Camera.fieldOfView);
                     Message.AddListener(onDone);
 
                     Message.Send(SpaceTruckViewChangeEvent.GetEvent(section));
