@@ -94,9 +94,9 @@ namespace SELRENEX.Unity.Game
             bool foundPartForLevelInProgress = false;
             int levelRequirementsIterations = 0;
 
-            // Stops after the first requirement whose section has any part that is owned or spent
-            // this level; parts from later requirements are not gathered.
-            while (foundPartForLevelInProgress == false && (levelRequirementsIterations < levelAsset.m_LevelRequirements.Count))
+            // Gathers parts that are owned or spent this level from the sections of every
+            // requirement.
+            while (levelRequirementsIterations < levelAsset.m_LevelRequirements.Count)
             {
                 var levelRequirement = levelAsset.m_LevelRequirements[levelRequirementsIterations];
                 var levelSectionAsset = DataManager.instance.SpaceTruckSections[levelRequirement.SectionIndex];

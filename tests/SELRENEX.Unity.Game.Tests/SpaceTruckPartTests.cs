@@ -172,6 +172,60 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         /// <summary>
+        /// A level that asks for parts in two sections is ready once the parts installed in both
+        /// sections make up its total.
+        /// </summary>
+        [Fact]
+        public void PartsInstalledInTwoSectionsTogetherReadyTheLevel()
+        {
+            using (new EngineWorld())
+            {
+                var level = ScriptableObject.CreateInstance<SpaceTruckLevelAsset>();
+                var truck = ScriptableObject.CreateInstance<SpaceTruckSettingsAsset>();
+                truck.Data = new SpaceTruckAsset.SpaceTruckData
+                {
+                    TruckSections = new List<SpaceTruckSectionAsset>(),
+                    SpaceTruckLevels = new List<SpaceTruckLevelAsset> { level, ScriptableObject.CreateInstance<SpaceTruckLevelAsset>() }
+                };
+                var parts = new List<CurrencyAsset>();
+                for (int i = 0; i < 2; ++i)
+                {
+                    var part = ScriptableObject.CreateInstance<SpaceTruckPartCurrencyAsset>();
+                    part.m_ID = new AssetTypeID<CurrencyAsset>(11 + i);
+                    part.Data.Range = new SELRENEX.Unity.Core.Utility.RangeDefinition(0f, 100f);
+                    var section = ScriptableObject.CreateInstance<SpaceTruckSectionAsset>();
+                    section.m_RequiredTruckParts.Add(part);
+                    truck.Data.TruckSections.Add(section);
+                    level.m_LevelRequirements.Add(new SpaceTruckLevelRequirement { SectionIndex = i, Required = 1 });
+                    parts.Add(part);
+                }
+                var playerSettings = ScriptableObject.CreateInstance<PlayerSettingsAsset>();
+                playerSettings.m_Data = new PlayerSettings { m_CurrencyAssets = parts, m_CreditsCurrencyAsset = parts[0] };
+                var main = new GameObject("Main");
+                main.SetActive(false);
+                Main.Instance = main.AddComponent<Main>();
+                Main.Instance.MainSettings = new MainSettings { m_PlayerSettingsAsset = playerSettings, m_SpaceTruckSettingsAsset = truck };
+                var profile = new PlayerProfile();
+                PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+                foreach (CurrencyAsset part in parts)
+                    profile.CurrencyController.ChangeCurrency(part.ID, 1f, true);
+                var data = new GameObject("Data").AddComponent<DataManager>();
+                try
+                {
+                    for (int i = 0; i < 2; ++i)
+                        Assert.True(SpaceTruckHelper.TryAddToSpaceTruck(truck.Data.TruckSections[i], (SpaceTruckPartCurrencyAsset)parts[i], 1f));
+
+                    Assert.True(SpaceTruckHelper.TryGetNextLevelReadyState(out _, out SpaceTruckHelper.LevelReadyState state, out _));
+                    Assert.Equal(SpaceTruckHelper.LevelReadyState.ReadyExact, state);
+                }
+                finally
+                {
+                    Object.DestroyImmediate(data.gameObject);
+                }
+            }
+        }
+
+        /// <summary>
         /// The 3D truck view glides the camera to the section that a view change names, shows the
         /// section's name and reports the end of the glide; a hide message hides the part meshes.
         /// </summary>
