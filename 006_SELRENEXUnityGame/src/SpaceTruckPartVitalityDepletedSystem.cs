@@ -21,7 +21,8 @@ namespace SELRENEX.Unity.Game
             {
                 All = new[]
                 {
-                    ComponentType.ReadOnly<SpaceTruckPart>()
+                    ComponentType.ReadOnly<SpaceTruckPart>(),
+                    ComponentType.ReadOnly<SpaceTruckPartVitalityDepletedEvent>()
                 },
                 None = new ComponentType[] { }
             });

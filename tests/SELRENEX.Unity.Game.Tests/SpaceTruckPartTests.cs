@@ -47,7 +47,7 @@ namespace SELRENEX.Unity.Game.Tests
             using (var engine = new EngineWorld())
             {
                 EntityManager em = engine.EntityManager;
-                Entity part = em.CreateEntity(typeof(SpaceTruckPart), typeof(TrickleModel));
+                Entity part = em.CreateEntity(typeof(SpaceTruckPart), typeof(TrickleModel), typeof(SpaceTruckPartVitalityDepletedEvent));
                 Entity generator = em.CreateEntity();
                 var controller = new GameObject("Generator").AddComponent<PowerGeneratorController>();
                 controller.m_PowerGeneratorLights = new List<DynamicLight>();
