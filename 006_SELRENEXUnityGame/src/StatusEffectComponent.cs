@@ -56,6 +56,7 @@ namespace SELRENEX.Unity.Game
                             ServiceManager.Get<IGameState>().RuntimeStructureStatusEffects = new Dictionary<int, StatusEffectAsset>();
                         }
                         structureRegisterMap.SeStructureRegisterMap(ServiceManager.Get<IGameState>().RuntimeStructureStatusEffects, commandbuffer);
+                        m_StatusEffects.RemoveRange(i + 1, m_StatusEffects.Count - i - 1);
                         return;
                     }
 

@@ -44,5 +44,35 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Contains(data.ToArray(), d => d.mAssetID == id && d.mValue == 3);
             }
         }
+
+        /// <summary>An effect queued before an earlier one's lookup fails is not queued again on the retry.</summary>
+        [Fact]
+        public void AnEffectQueuedBeforeAFailedLookupIsNotQueuedAgainOnTheRetry()
+        {
+            using (var engine = new EngineWorld())
+            {
+                engine.World.GetOrCreateSystem<EndFrameBarrier>();
+                var gameState = new GameStateService();
+                var scripting = new ScriptingService();
+                var services = new ServiceContext();
+                services.Set<IGameState>(gameState);
+                services.Set<IStructureInfoManager>(new StructureInfoManager());
+                services.Set<IStatusEffectPostPresenter>(new StatusEffectPostPresenter());
+                services.Set(scripting);
+                StatusEffectAsset webbing = ScriptableObject.CreateInstance<StatusEffectAsset>(), sparks = ScriptableObject.CreateInstance<StatusEffectAsset>();
+                webbing.m_EffectName = "Webbing";
+                sparks.m_EffectName = "Sparks";
+                gameState.RuntimeStructureStatusEffects = new Dictionary<int, StatusEffectAsset> { [Animator.StringToHash("Webbing")] = webbing };
+                var component = new GameObject("Web").AddComponent<StatusEffectComponent>();
+                component.m_StatusEffects = new List<StatusEffectAsset> { webbing };
+                component.ApplyStatusEffects();
+                gameState.RuntimeStructureStatusEffects[Animator.StringToHash("Sparks")] = sparks;
+                component.m_StatusEffects = new List<StatusEffectAsset> { sparks, webbing };
+
+                component.ApplyStatusEffects();
+                component.ApplyStatusEffects();
+                Assert.Equal(2, scripting.StatusEffectEventStorage.Count);
+            }
+        }
     }
 }
