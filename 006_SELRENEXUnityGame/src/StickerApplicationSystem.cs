@@ -53,11 +53,17 @@ namespace SELRENEX.Unity.Game {
                         AddSoftLink(cache, poofed);
                         break;
                     case Unity.Platforms.Platform.PS4:
-                        if (!poofed) RegisterPS4Sticker(cache, stickerEntity);
+                        if (!poofed) {
+                            RegisterPS4Sticker(cache, stickerEntity);
+                            EntityManager.AddComponentData(literalEntity, EntityManager.GetComponentData<StickerReference>(stickerEntity));
+                        }
                         AddSoftLink(cache, poofed);
                         break;
                     case Unity.Platforms.Platform.XboxOne:
-                        if (!poofed) RegisterXB1Sticker(cache, stickerEntity);
+                        if (!poofed) {
+                            RegisterXB1Sticker(cache, stickerEntity);
+                            EntityManager.AddComponentData(literalEntity, EntityManager.GetComponentData<StickerReference>(stickerEntity));
+                        }
                         AddSoftLink(cache, poofed);
                         break;
                 }
