@@ -225,7 +225,7 @@ namespace SELRENEX.Unity.Game
 				SwitchToSlotMode();
 
 				mNextTool = GameController.StickerApplicationScreenState.MostRecentTool;
-				SwapToolViews();
+				SwapToolViews( mNextTool == StickerApplicationTool.Cutter );
 			}
 			else
 			{
