@@ -176,9 +176,9 @@ namespace SELRENEX.Unity.Game
 				{
 					m_TotalPlacementCounter.gameObject.SetActive(true);
 
-					var nextShinyTier = sticker.Tiers.First( ft => ft.TierNeeded > currentCount );
-					// nextShinyTier is chosen to exceed currentCount, so this condition is never
-					// true and the button is made non-interactable here.
+					var nextShinyTier = sticker.Tiers.First( ft => ft.TierNeeded >= currentCount );
+					// nextShinyTier is the first tier not yet exceeded, so the button is interactable
+					// once currentCount reaches its threshold.
 					m_UpgradeButton.interactable = nextShinyTier.TierNeeded <= currentCount;
 
 					SetProgress( currentCount, nextShinyTier.TierNeeded );
@@ -271,6 +271,11 @@ namespace SELRENEX.Unity.Game
 		{
 			// Unlike the button, this re-reads the original offsets on every new value, since the
 			// fill's parent can be resized between stickers.
+			if ( mProgressInitialized )
+			{
+				m_SelectedStickerProgressBarFill.rectTransform.offsetMax = mProgressOriginalOffsetMax;
+				m_SelectedStickerProgressBarFill.rectTransform.offsetMin = mProgressOriginalOffsetMin;
+			}
 			mProgressInitialized = false;
 			mQueuedProgress      = Mathf.Clamp01( percentage );
 			mProgressIsQueued    = true;
