@@ -232,7 +232,8 @@ namespace SELRENEX.Unity.Game
 			gameObject.SetActive(true);
 
 			// Update our colors
-			ApplySelectedMods();
+			if (mAsset != null && !mAsset.IsCollected) DoozyThemePropertyMod.ApplyModsToTaggedElements(gameObject, m_Uncollected);
+			else DoozyThemePropertyMod.ApplyModsToTaggedElements(gameObject, m_Deselected);
 
 			// Toggle the progress UI
 			if (m_ProgressImage != null)
