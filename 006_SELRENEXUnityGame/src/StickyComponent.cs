@@ -65,11 +65,21 @@ namespace SELRENEX.Unity.Game
         {
             if(mStuckTransform != null)
             {
-                // Needs a rigidbody once stuck, even though sticking itself allows a null one.
-                m_Rigidbody.velocity = Vector3.zero;
-                m_Rigidbody.angularVelocity = Vector3.zero;
-                m_Rigidbody.MoveRotation(Quaternion.LookRotation(mStuckTransform.TransformDirection(mStuckLocalForward), mStuckTransform.TransformDirection(mStuckLocalUp)));
-                m_Rigidbody.MovePosition(mStuckTransform.TransformPoint(mStuckLocalPosition));
+                // Moves through the rigidbody when there is one, else through the transform.
+                Quaternion stuckRotation = Quaternion.LookRotation(mStuckTransform.TransformDirection(mStuckLocalForward), mStuckTransform.TransformDirection(mStuckLocalUp));
+                Vector3 stuckPosition = mStuckTransform.TransformPoint(mStuckLocalPosition);
+                if (m_Rigidbody != null)
+                {
+                    m_Rigidbody.velocity = Vector3.zero;
+                    m_Rigidbody.angularVelocity = Vector3.zero;
+                    m_Rigidbody.MoveRotation(stuckRotation);
+                    m_Rigidbody.MovePosition(stuckPosition);
+                }
+                else
+                {
+                    transform.rotation = stuckRotation;
+                    transform.position = stuckPosition;
+                }
             }
         }
     }
