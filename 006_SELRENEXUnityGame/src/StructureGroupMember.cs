@@ -37,7 +37,7 @@ namespace SELRENEX.Unity.Game
 
 		public bool Equals(StructureGroup other)
 		{
-			return other.Equals(GroupMonoBehaviour);
+			return other != null && other.Equals(GroupMonoBehaviour);
 		}
 
 		public bool Equals(StructureGroupMember other)
