@@ -112,7 +112,7 @@ namespace SELRENEX.Unity.Game
             {
                 // With allowDuplicates false, an existing component of type T is returned instead
                 // of adding another.
-                component = obj.GetComponent<T>() ?? obj.AddComponent<T>();
+                component = obj.TryGetComponent(out T existing) ? existing : obj.AddComponent<T>();
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
