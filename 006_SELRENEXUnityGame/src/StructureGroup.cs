@@ -53,7 +53,7 @@ namespace SELRENEX.Unity.Game
                     m_ObjectInfoAssetOverride = value;
                     if (TryGetEntity(out EntityManager entityManager, out Entity entity))
                     {
-                        var bufferSystem = entityManager.World.GetOrCreateSystem<EntityCommandBufferSystem>();
+                        var bufferSystem = entityManager.World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
                         var commandbuffer = bufferSystem.CreateCommandBuffer();
                         SetObjectInfo(value, commandbuffer);
                         bufferSystem.AddJobHandleForProducer(default);
@@ -175,7 +175,7 @@ namespace SELRENEX.Unity.Game
         {
             if (TryGetEntity(out EntityManager entityManager, out Entity entity))
             {
-                var bufferSystem = entityManager.World.GetOrCreateSystem<EntityCommandBufferSystem>();
+                var bufferSystem = entityManager.World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
                 var commandBuffer = bufferSystem.CreateCommandBuffer();
                 STDestroySystem.TryPostDestroyEntityEvents(commandBuffer, entityManager, entity, false);
                 bufferSystem.AddJobHandleForProducer(default);

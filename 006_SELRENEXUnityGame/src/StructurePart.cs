@@ -165,7 +165,7 @@ namespace SELRENEX.Unity.Game
                     m_ObjectInfoAssetOverride = value;
                     if (TryGetEntity(out EntityManager entityManager, out Entity entity))
                     {
-                        var bufferSystem = entityManager.World.GetOrCreateSystem<EntityCommandBufferSystem>();
+                        var bufferSystem = entityManager.World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
                         var commandbuffer = bufferSystem.CreateCommandBuffer();
                         SetObjectInfo(value, commandbuffer);
                         bufferSystem.AddJobHandleForProducer(default);
@@ -413,6 +413,7 @@ namespace SELRENEX.Unity.Game
                         if (vitalityController != null)
                         {
                             mVitalityController = vitalityController;
+                            mVitalityController.VitalityDepletedCallback -= OnVitalityDepleted;
                             mVitalityController.VitalityDepletedCallback += OnVitalityDepleted;
                             if (m_StructurePartAsset != null)
                             {
@@ -497,6 +498,11 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDestroy()
         {
+            if (mVitalityController != null)
+            {
+                mVitalityController.VitalityDepletedCallback -= OnVitalityDepleted;
+            }
+
             // When the game is quitting, no destroy events are posted.
             if (TryGetEntity(out EntityManager entityManager, out Entity entity) && entityManager.World.IsQuittingGame())
             {
@@ -506,7 +512,7 @@ namespace SELRENEX.Unity.Game
             
             if (TryGetEntity(out var em, out var _))
             {
-                var bufferSystem = em.World.GetOrCreateSystem<EntityCommandBufferSystem>();
+                var bufferSystem = em.World.GetOrCreateSystem<EndSimulationEntityCommandBufferSystem>();
                 var commandBuffer = bufferSystem.CreateCommandBuffer();
                 STDestroySystem.TryPostDestroyEntityEvents(commandBuffer, em, entity, true);
                 bufferSystem.AddJobHandleForProducer(default);
