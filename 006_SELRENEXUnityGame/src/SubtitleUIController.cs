@@ -129,8 +129,6 @@ namespace SELRENEX.Unity.Game
 
         public float DeltaTime {
             [MethodImpl( MethodImplOptions.NoInlining )] get {
-                // Segment hide times are stored as absolute Time.time values, so comparing them to
-                // this difference only lines up while LastSetupTimestamp is zero.
                 return Time.time - mSpeechSettings.LastSetupTimestamp;
             }
         }
@@ -179,7 +177,7 @@ namespace SELRENEX.Unity.Game
             {
                 // Only the head segment is timed; later segments wait until it is dequeued, so one
                 // expired segment is removed per frame.
-                if ( DeltaTime >= mSubtitleSegmentQueue.Peek().HideTime )
+                if ( Time.time >= mSubtitleSegmentQueue.Peek().HideTime )
                 {
                     // Settings are cleared before showing the next segment, which stores them
                     // again in ShowSubtitleSegment.
@@ -280,14 +278,16 @@ namespace SELRENEX.Unity.Game
                 // segment.
                 SubtitleSegment lastItem = mSubtitleSegmentQueue.ToArray()[ mSubtitleSegmentQueue.Count - 1 ];
                 // Consecutive lines from the same character with the same emotion are merged: the
-                // text is appended to the queued segment and only the remaining duration is spread
-                // over the new segments.
+                // text is appended to the queued segment, which stays queued for the added
+                // duration.
                 if ( lastItem.Character.Equals( character ) && lastItem.Emotion.Equals( emotion ) )
                 {
                     mSpeechSettings.Clear();
                     lastItem.LocalizedContent += " " + localizedText;
-                    totalLength = lastItem.LocalizedContent.Length;
-                    totalDuration -= lastItem.Duration;
+                    lastItem.Duration += totalDuration;
+                    lastItem.HideTime += totalDuration;
+                    TryShowNextSubtitleSegment();
+                    return;
                 }
             }
 
@@ -297,15 +297,25 @@ namespace SELRENEX.Unity.Game
             // = 3 segments; an exact multiple yields a final empty segment.
             int segmentCount = localizedText.Length / segmentEndIndex + 1;
 
-            // Hide times start from the moment of enqueueing, so segments of a later entry are
-            // timed from when it arrived, not from when the previous one ends.
+            // Hide times start when the last queued segment hides, or from now when nothing is
+            // queued.
             float timeAccumulated = Time.time;
+            if ( mSubtitleSegmentQueue.Count > 0 )
+            {
+                timeAccumulated = Mathf.Max( timeAccumulated, mSubtitleSegmentQueue.ToArray()[ mSubtitleSegmentQueue.Count - 1 ].HideTime );
+            }
             float accumulatedFraction = 0;
             // Only a trailing punctuation mark lets the last segment skip the word-boundary trim
             // and the ellipsis.
             bool isEndOfLangEntry = char.IsPunctuation( localizedText[ localizedText.Length - 1 ] );
+            int nextStartIndex = 0;
             for ( int segmentIndex = 0; segmentIndex < segmentCount; segmentIndex++ )
             {
+                // A planned last segment that cannot hold the remaining text is followed by another.
+                if ( segmentIndex == segmentCount - 1 && localizedText.Length - nextStartIndex > segmentEndIndex )
+                {
+                    segmentCount++;
+                }
                 bool isLastSegment = (segmentIndex == segmentCount - 1);
                 bool isEndOfSentence = isEndOfLangEntry && isLastSegment;
                 SubtitleSegment segment = new SubtitleSegment
@@ -316,7 +326,7 @@ namespace SELRENEX.Unity.Game
                     ShowPortraitOnLeft = showPortraitOnLeft,
                 };
 
-                int startIndex = (segmentIndex * segmentEndIndex);
+                int startIndex = nextStartIndex;
                 int length = segmentEndIndex;
                 // The last segment is clamped to the characters that remain.
                 if ( startIndex + length > localizedText.Length )
@@ -331,12 +341,14 @@ namespace SELRENEX.Unity.Game
                     int lastCharacterInSegment = (startIndex + length) - 1;
                     if ( lastCharacterInSegment < localizedText.Length && !char.IsWhiteSpace( localizedText[ lastCharacterInSegment ] ) )
                     {
-                        // Cuts back to just after the last space so no word is split; with no
-                        // space in the segment, LastIndexOf returns -1 and the segment becomes
-                        // empty.
+                        // Cuts back to just after the last space so no word is split; a segment
+                        // with no space is kept whole.
                         int overflowIndex = result.LastIndexOf( ' ' ) + 1;
-                        result = result.Substring( 0, overflowIndex );
-                        length = overflowIndex;
+                        if ( overflowIndex > 0 )
+                        {
+                            result = result.Substring( 0, overflowIndex );
+                            length = overflowIndex;
+                        }
                     }
 
                     // This section measures how many characters are trimmed off by the algorithm above and
@@ -358,6 +370,8 @@ namespace SELRENEX.Unity.Game
                         totalLength += charactersIgnored;
                     }
                 }
+
+                nextStartIndex = startIndex + length;
 
                 // A last segment without closing punctuation gets an ellipsis to show the line
                 // continues.
@@ -403,9 +417,9 @@ namespace SELRENEX.Unity.Game
                 }
                 else
                 {
-                    HideAllSubtitles();
-                    // HideAllSubtitles may already have emptied the queue, so the count is checked
-                    // again before dequeuing.
+                    mSpeechSettings.Clear();
+                    mSubtitlesVisible = false;
+                    // The count is checked before dequeuing.
                     if ( mSubtitleSegmentQueue.Count > 0 )
                     {
                         mSubtitleSegmentQueue.Dequeue();

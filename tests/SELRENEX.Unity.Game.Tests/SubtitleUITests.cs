@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -40,6 +41,32 @@ namespace SELRENEX.Unity.Game.Tests
                     Assert.Single(controller.mSubtitleSegmentQueue);
                     engine.Frames(3);
                     Assert.Empty(controller.mSubtitleSegmentQueue);
+                }
+                finally
+                {
+                    LynxGameUserOptions.sSubtitleFontSizeOptionRaw.Value = fontSize;
+                }
+            }
+        }
+
+        [Fact]
+        public void ALongLineIsSplitWithoutLosingTheWordAtASegmentEnd()
+        {
+            int fontSize = LynxGameUserOptions.sSubtitleFontSizeOptionRaw.Value;
+            using (var engine = new EngineWorld())
+            {
+                var subtitles = new GameObject("Subtitles");
+                subtitles.SetActive(false);
+                var controller = subtitles.AddComponent<SubtitleUIController>();
+                controller.m_Small = new SubtitleUIController.SubtitleFontSizeData { MaxCharactersPerSegment = 40 };
+                controller.m_SubtitleEntriesContainer = new GameObject("Entries").transform;
+                subtitles.SetActive(true);
+                try
+                {
+                    LynxGameUserOptions.sSubtitleFontSizeOptionRaw.Value = SubtitleUIController.kSmallFontSizeOption;
+                    string line = "Cut along the line until the panel comes loose from the frame.";
+                    Services.Events.RaiseEvent(LynxSubtitleEvent.GetEvent(line, "Foreman", "", "", true, 4f));
+                    Assert.Equal(line, string.Concat(controller.mSubtitleSegmentQueue.Select(s => s.LocalizedContent)));
                 }
                 finally
                 {
