@@ -14,7 +14,7 @@ namespace SELRENEX.Unity.Game
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static SubtitleVisibilityChangedEvent GetEvent(bool showSubtitles)
 		{
-			SubtitleVisibilityChangedEvent lynxSubtitleEvent = GetEvent(false);
+			SubtitleVisibilityChangedEvent lynxSubtitleEvent = SynchronousEvent<SubtitleVisibilityChangedEvent>.GetEvent(false);
 			lynxSubtitleEvent.ShowSubtitles = showSubtitles;
 			return lynxSubtitleEvent;
 		}
