@@ -78,8 +78,12 @@ namespace SELRENEX.Unity.Game
 
         public void OnEntityBlueprintInitialized(EntityBlueprintComponent ebc)
         {
-            // Slaves are triggered on the first initialization seen, then the handler unsubscribes
+            // Slaves are triggered on the initialization of one of them, then the handler unsubscribes
             // so this runs only once.
+            if (!m_SlaveEntities.Exists(slave => slave.IsInteractionSlave(ebc)))
+            {
+                return;
+            }
             TryTriggerSlaves();
             EntityBlueprintComponent.OnEntityBlueprintInitialized -= OnEntityBlueprintInitialized;
         }
@@ -106,7 +110,7 @@ namespace SELRENEX.Unity.Game
 					// used pose.
 					bool use = true;
 					m_Animator.SetBool(sAnimParamUseImmediate, use);
-					m_Animator.SetBool(sAnimParamUse, use);
+					m_Animator.SetInteger(sAnimParamUse, use ? 1 : 0);
 				}
 			}
 		}

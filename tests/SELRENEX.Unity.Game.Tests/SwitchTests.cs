@@ -45,5 +45,24 @@ namespace SELRENEX.Unity.Game.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ASwitchStillActivatesItsSlaveWhenAnotherBlueprintIsUpFirst()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var door = new GameObject("Door").AddComponent<EntityBlueprintComponent>();
+                var go = new GameObject("Switch");
+                go.SetActive(false);
+                go.AddComponent<EntityBlueprintComponent>();
+                go.AddComponent<Switch>().m_SlaveEntities = new List<Switch.SwitchSlaveEntity> { new Switch.SwitchSlaveEntity { m_Slave = door } };
+                go.SetActive(true);
+
+                EntityBlueprintComponent.RaiseEntityBlueprintInitialized(new GameObject("Crate").AddComponent<EntityBlueprintComponent>());
+                door.mEntity = engine.EntityManager.CreateEntity();
+                EntityBlueprintComponent.RaiseEntityBlueprintInitialized(door);
+                Assert.True(engine.EntityManager.HasComponent<SwitchActivatedTag>(door.mEntity));
+            }
+        }
     }
 }
