@@ -344,8 +344,12 @@ namespace SELRENEX.Unity.Game
             if ( m_LineRenderer.enabled )
             {
                 HandleLifeTime( deltaTime );
+                if ( !m_LineRenderer.enabled )
+                    return;
                 HandleRetract();
                 HandleStrain();
+                if ( !m_LineRenderer.enabled )
+                    return;
                 HandleHookPositions();
             }
             else if ( mDespawnTimer > 0f )
@@ -380,9 +384,9 @@ namespace SELRENEX.Unity.Game
             mCurrentLifeTime -= deltaTime;
             if ( mCurrentLifeTime <= 0f )
             {
-                // DespawnRope does not disable the line renderer, so this lifetime path leaves it
-                // enabled.
+                // DespawnRope does not disable the line renderer, so this lifetime path disables it.
                 DespawnRope();
+                m_LineRenderer.enabled = false;
 
                 if ( mOnTetherDespawned != null )
                 {
@@ -424,8 +428,15 @@ namespace SELRENEX.Unity.Game
                     m_LineRenderer.startColor = m_SnapStartColor;
                     m_LineRenderer.endColor = m_SnapEndColor;
                     // Sets the snap colours before DespawnRope, which does not reset line colours;
-                    // the line renderer is left enabled.
+                    // the line renderer is then disabled.
                     DespawnRope();
+                    m_LineRenderer.enabled = false;
+
+                    if ( mOnTetherDespawned != null )
+                    {
+                        mOnTetherDespawned( this );
+                        mOnTetherDespawned = null;
+                    }
                 }
                 else
                 {
