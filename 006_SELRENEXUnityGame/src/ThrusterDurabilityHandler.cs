@@ -147,9 +147,9 @@ namespace SELRENEX.Unity.Game
                 {
                     if (i == currentRangeIndex)
                     {
-                        // The current range keeps its trail in whatever state it is already in, so
-                        // a range change never switches it back on.
-                        ReactivateEffectsForRange(DurabilityRangesToHandle[i]);
+                        // The current range has its trail switched on, so a range change always
+                        // shows it.
+                        ActivateEffectsForRange(DurabilityRangesToHandle[i]);
                         continue;
                     }
 
