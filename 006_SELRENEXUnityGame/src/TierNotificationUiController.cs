@@ -49,9 +49,9 @@ namespace SELRENEX.Unity.Game
 			}
 			// The lookup may rewrite the text passed by ref and gives back the font to use for it.
 			LocalizationDatabase.instance.GetFontAsset(ref mTierInfoText, out TMPro.TMP_FontAsset fontAsset);
-			// Font and size change only when the localized font matches the prefab default; other
-			// fonts keep the field's current settings.
-			if(mDefaultFontAssetName == fontAsset.name)
+			// Font and size change only when the localized font differs from the prefab default; the
+			// default font keeps the field's current settings.
+			if(mDefaultFontAssetName != fontAsset.name)
 			{
 				m_TierInfoTextField.font = fontAsset;
 				if(fontAsset.name == kTitilliumBold)
