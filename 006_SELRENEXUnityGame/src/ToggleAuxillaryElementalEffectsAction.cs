@@ -25,13 +25,13 @@ namespace SELRENEX.Unity.Game
 
 		public void DisableAuxElemEffects()
 		{
-			// A single list is shared across all parts, and it is never cleared. A later part
-			// therefore also processes the tracks of the parts before it, and its tracks.Count
-			// check sees them too.
+			// A single list is shared across all parts and is cleared for each part, so the
+			// tracks.Count check sees only the tracks of the current part.
 			List<SELRENEXEntityPlaybackTrack>       tracks = new List<SELRENEXEntityPlaybackTrack>();
 
 			foreach(StructurePart part in m_ObjectsToToggle)
 			{
+				tracks.Clear();
 				// Collects tracks for effect steps 0 to 3, named AuxillaryEffect0Start through
 				// AuxillaryEffect3Start.
 				for(uint effectStep = 0; effectStep < 4; effectStep++)
@@ -72,6 +72,7 @@ namespace SELRENEX.Unity.Game
 
 			foreach(StructurePart part in m_ObjectsToToggle)
 			{
+				tracks.Clear();
 				for(uint effectStep = 0; effectStep < 4; effectStep++)
 					part.GetPlaybackTracks(tracks, $"AuxillaryEffect{effectStep}Start", true);
 
