@@ -38,12 +38,23 @@ namespace SELRENEX.Unity.Game
         [SerializeField] public Vector3                                 m_TorqueDirectionMax;
 
         /// <summary>
-        /// Acts on the Rigidbody of the hierarchy root, not m_RigidbodyToModify; with no Rigidbody
-        /// on the root nothing happens.
+        /// Acts on m_RigidbodyToModify, or on the Rigidbody of the hierarchy root when none is set;
+        /// with no Rigidbody found nothing happens.
         /// </summary>
         public override void OnTrigger()
         {
-            ApplyForceAndTorqueToObject(transform.root.gameObject);
+            Rigidbody rb = m_RigidbodyToModify != null ? m_RigidbodyToModify : transform.root.GetComponent<Rigidbody>();
+            if (rb == null)
+                return;
+
+            if (m_ModifyMass) rb.mass = m_NewMass;
+            if (m_ModifyDrag) rb.drag = m_NewDrag;
+            if (m_ModifyAngularDrag) rb.angularDrag = m_NewyAngularDrag;
+            if (m_ModifyUseGravity) rb.useGravity = m_NewUseGravity;
+            if (m_ModifyIsKinematic) rb.isKinematic = m_NewIsKinematic;
+
+            ApplyForceToRigidbody(rb);
+            ApplyTorqueToRigidbody(rb);
         }
 
 
