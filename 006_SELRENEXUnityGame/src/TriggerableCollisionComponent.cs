@@ -100,7 +100,7 @@ namespace SELRENEX.Unity.Game
             if (Time.time - mStartTime < CollisionAsset.RequiredStartTime)
                 return;
 
-            if (collision.gameObject != null && collision.gameObject.TryGetComponent(out StructurePart otherPart))
+            if (mStructurePart != null && collision.gameObject != null && collision.gameObject.TryGetComponent(out StructurePart otherPart))
             {
                 // The two parts' multipliers are summed, so one part with a positive multiplier is
                 // enough to destroy this part on contact.
