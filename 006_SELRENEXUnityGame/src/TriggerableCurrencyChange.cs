@@ -26,7 +26,7 @@ public class TriggerableCurrencyChange : TriggerableComponent
     public List<CurrencyChange> m_Changes;
 
 
-    public List<CurrencyChange> Changes { get; }
+    public List<CurrencyChange> Changes { get { return m_Changes; } }
 
 
     override public void OnTrigger()
