@@ -91,9 +91,6 @@ namespace SELRENEX.Unity.Game
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool CurrentlyMeetsConditions(int currentRank)
             {
-                // If we're at or past the rank start, return false. We need to stop checking all of the requirements.
-                if (currentRank >= m_Rank) return false;
-
                 // If the conditions are above ourselves, we don't have to compare at all. We have met the requirements if these conditions check out as true.
                 if (m_Rank < currentRank) return true;
 
