@@ -102,9 +102,10 @@ public partial class TriggerableSimpleAnimator : TriggerableComponent
 		if(reachedEndOfAnim)
 		{ 
 			// Reversing OnUpdate events, so we don't get a stutter jump when looping anim
-			if (m_LoopType != LoopType.None)
+			if (m_LoopType == LoopType.PingPong)
 			{
 				m_CurrentPlaybackDirection = -m_CurrentPlaybackDirection;
+				m_CurrentTime = m_AnimationCurve.RangeStart() + m_AnimationCurve.RangeEnd() - m_CurrentTime;
 			}
             
 			if(m_OnAnimationComplete != null)
