@@ -57,7 +57,7 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Same(poster, bridge.ParentedPosterInstance);
                 Assert.Same(tabsRect, rect.parent);
                 Vector3 screen = camera.WorldToScreenPoint(bridge.mButtonLocationWorldspace.position);
-                Assert.Equal(new Vector2(screen.x + 960f, screen.y + 540f), rect.anchoredPosition);
+                Assert.Equal(new Vector2(screen.x - 960f, screen.y - 540f), rect.anchoredPosition);
 
                 location.mCollectedPosterImages = new List<NarrativeContentImageAsset>();
                 for (int i = 0; i < 3; i++)

@@ -167,9 +167,9 @@ namespace SELRENEX.Unity.Game.UI.Hab {
                     continue;
 
                 Vector3 buttonPosition = m_Camera.WorldToScreenPoint(button.mButtonLocationWorldspace.position);
-                // The offset adds half of a 1920x1080 reference size to the screen point, so a
-                // camera point of (100, 200) becomes an anchored position of (1060, 740).
-                buttonPosition += new Vector3(1920 * 0.5f, 1080 * 0.5f);
+                // The offset subtracts half of a 1920x1080 reference size from the screen point, so a
+                // camera point of (100, 200) becomes an anchored position of (-860, -340).
+                buttonPosition -= new Vector3(1920 * 0.5f, 1080 * 0.5f);
 
                 RectTransform rectTransform = button.ButtonInstance.GetComponent<RectTransform>();
                 rectTransform.anchoredPosition = buttonPosition;
