@@ -242,15 +242,15 @@ namespace SELRENEX.Unity.Game.UI
                 // before they are seen.
                 if (currentResourceState.Visibility != DetectionState.Visible)
                 {
-                    mActiveHoverInstance.SetValueString(kUIWreckLabelTitle, wreckHUDAttributes.LocalizedUnknownTitleStringID);
-                    mActiveHoverInstance.SetValueString(kUIWreckLabelDescription, wreckHUDAttributes.LocalizedUnknownLongDescriptionStringID);
-                    mActiveHoverInstance.SetValueString(kUIWreckLabelShort, wreckHUDAttributes.LocalizedUnknownShortDescriptionStringID);
+                    mActiveHoverInstance.SetValueString(kUIWreckLabelTitle, mLocMan.GetText(wreckHUDAttributes.LocalizedUnknownTitleStringID));
+                    mActiveHoverInstance.SetValueString(kUIWreckLabelDescription, mLocMan.GetText(wreckHUDAttributes.LocalizedUnknownLongDescriptionStringID));
+                    mActiveHoverInstance.SetValueString(kUIWreckLabelShort, mLocMan.GetText(wreckHUDAttributes.LocalizedUnknownShortDescriptionStringID));
                 }
                 else
                 {
-                    mActiveHoverInstance.SetValueString(kUIWreckLabelTitle, wreckHUDAttributes.LocalizedTitleStringID);
-                    mActiveHoverInstance.SetValueString(kUIWreckLabelDescription, wreckHUDAttributes.LocalizedLongDescriptionStringID);
-                    mActiveHoverInstance.SetValueString(kUIWreckLabelShort, wreckHUDAttributes.LocalizedShortDescriptionStringID);
+                    mActiveHoverInstance.SetValueString(kUIWreckLabelTitle, mLocMan.GetText(wreckHUDAttributes.LocalizedTitleStringID));
+                    mActiveHoverInstance.SetValueString(kUIWreckLabelDescription, mLocMan.GetText(wreckHUDAttributes.LocalizedLongDescriptionStringID));
+                    mActiveHoverInstance.SetValueString(kUIWreckLabelShort, mLocMan.GetText(wreckHUDAttributes.LocalizedShortDescriptionStringID));
                 }
             }
 
