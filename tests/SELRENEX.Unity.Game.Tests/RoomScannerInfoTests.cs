@@ -45,5 +45,24 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(0.0f, em.GetComponentData<ScannerValue>(room).Value, 3);
             }
         }
+
+        [Fact]
+        public void ARoomOfInterestGetsItsScannerInfoMarkerOnlyOnce()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var markerPrefab = new GameObject("RoomInfoMarker");
+                markerPrefab.AddComponent<UI.RoomInfoMarker>();
+                var roomObject = new GameObject("Cargo Bay");
+                roomObject.AddComponent<UI.UIAirPressureStateSource>().m_ScannerInfoMarkerPrefab = markerPrefab;
+                Entity room = engine.EntityManager.CreateEntity(typeof(Room), typeof(RoomOfInterest), typeof(LocalToWorld));
+                engine.EntityManager.AddComponentData(room, new RoomStateProperty.TaxonomyComponent { BoxingAgreementReference = GameRuntimeManager.RegisterBoxingAgreement(roomObject) });
+                engine.World.GetOrCreateSystem<UI.InitRoomScannerInfoSystem>();
+
+                engine.Frames(3);
+
+                Assert.Single(roomObject.GetComponentsInChildren<UI.RoomInfoMarker>());
+            }
+        }
     }
 }

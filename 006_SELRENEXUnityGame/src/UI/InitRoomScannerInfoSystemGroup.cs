@@ -25,7 +25,12 @@ namespace SELRENEX.Unity.Game.UI
             base.OnCreate();
 
             // Both Room and RoomOfInterest are required; rooms without interest get no marker.
-            mRoomQuery = GetEntityQuery(typeof(Room), typeof(RoomOfInterest));
+            // Rooms already queued for a marker are excluded so each room is initialised once.
+            mRoomQuery = GetEntityQuery(new EntityQueryDesc()
+            {
+                All = new ComponentType[] { typeof(Room), typeof(RoomOfInterest) },
+                None = new[] { ComponentType.ReadOnly<PendingInitScannerInfo>() }
+            });
         }
 
         public override void OnUpdate()
@@ -103,18 +108,14 @@ namespace SELRENEX.Unity.Game.UI
         public override void OnCreate()
         {
             base.OnCreate();
-            // Only markers that track a position, have tooltip tags and are not yet visible reach
-            // OnUpdate.
+            // Only markers that track a position and have tooltip tags reach OnUpdate, whether
+            // visible or not.
             EntityQueryDesc queryDesc = new EntityQueryDesc()
             {
                 All = new[]
                 {
                     ComponentType.ReadOnly<UIMarkerTrackPosition>(),
                     ComponentType.ReadOnly<HasUIToolToolTipTags>()
-                },
-                None = new[]
-                {
-                    ComponentType.ReadOnly<UIMarkerVisible>()
                 }
             };
 
@@ -244,7 +245,7 @@ namespace SELRENEX.Unity.Game.UI
                         {
                             // With no hovered or selected entity nothing is toggled, but the
                             // update flag below is still cleared.
-                            if (isEntityOfInterestHovered || isEntityOfInterestSelected)
+                            if ((isEntityOfInterestHovered || isEntityOfInterestSelected) && chunk.Has(uiMarkerHasTargetRO))
                             {
                                 var entity = entities[i];
                                 var uiMarkerHasTarget = uiMarkerHasTargetNativeArray[i];
@@ -337,6 +338,10 @@ namespace SELRENEX.Unity.Game.UI
             // The imbalance array is sized from this count and indexed by Entity.Index in both
             // jobs.
             int count = mEntityOfInterestQuery.CalculateEntityCountWithoutFiltering();
+            if (HasSingleton<HoverEntityOfInterestTag>())
+                count = math.max(count, GetSingletonEntity<HoverEntityOfInterestTag>().Index + 1);
+            if (HasSingleton<SelectedEntityOfInterestTag>())
+                count = math.max(count, GetSingletonEntity<SelectedEntityOfInterestTag>().Index + 1);
 
             if (mHasPressureImbalanceArray.IsCreated)
             {
