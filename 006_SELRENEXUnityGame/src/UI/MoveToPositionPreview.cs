@@ -202,8 +202,8 @@ namespace SELRENEX.Unity.Game.UI
 
         public void Dispose()
         {
-            // Only dots at or beyond the current selection count are destroyed here.
-            for (var i = mCurrentSelectionCount; i < mPositionDots.Count; ++i)
+            // Every dot in the list is destroyed here.
+            for (var i = 0; i < mPositionDots.Count; ++i)
             {
                 mPositionDots[i].Destroy();
             }
