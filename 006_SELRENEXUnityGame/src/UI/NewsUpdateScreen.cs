@@ -23,6 +23,7 @@ namespace SELRENEX.Unity.Game.UI
         [SerializeField] public RectMask2D m_NewsContentMask;
 
         public bool mIsNewsFetched = false;
+        private float mNewsMaskBaseWidth = -1f;
 
         #endregion Variables
 
@@ -136,9 +137,9 @@ namespace SELRENEX.Unity.Game.UI
                             string versionString = checkForNews.Substring(0, index);
                             // Check if version value is in required format across, patch update index iteration is considered.
                             string[] newsVersion = versionString.Split('_');
-                            // A news version with fewer parts than the client gets a single _0
+                            // A news version with fewer parts than the client, not ending in *, gets a single _0
                             // added to the end. For client 1.5.0 and news 1_5, this becomes 1_5_0.
-                            if (clientVersion.Length > newsVersion.Length)
+                            if (clientVersion.Length > newsVersion.Length && newsVersion[newsVersion.Length - 1] != "*")
                             {
                                 versionString = versionString.Insert(versionString.Length, "_0");
                             }
@@ -213,9 +214,13 @@ namespace SELRENEX.Unity.Game.UI
                 // twice without a deactivate subscribes twice.
                 UIController.instance.OnMainMenuNewsUpdateNode += InitializeNewsEntries;
 
-                // Shrinks the mask by 85 units each time the node activates, truncating to whole
+                // Sets the mask 85 units narrower than its width at first activation, truncating to whole
                 // units.
-                m_NewsContentMask.rectTransform.sizeDelta = new Vector2((int)(m_NewsContentMask.rectTransform.rect.width - 85f), (int)(m_NewsContentMask.rectTransform.rect.height));
+                if (mNewsMaskBaseWidth < 0f)
+                {
+                    mNewsMaskBaseWidth = m_NewsContentMask.rectTransform.rect.width;
+                }
+                m_NewsContentMask.rectTransform.sizeDelta = new Vector2((int)(mNewsMaskBaseWidth - 85f), (int)(m_NewsContentMask.rectTransform.rect.height));
             }
             else if (ev.DeactivatedGraphGames == DoozyGraphNodeUpdateEvent.ActiveGraphGames.MainMenu_NewsUpdates)
             {
