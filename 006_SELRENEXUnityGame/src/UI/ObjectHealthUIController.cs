@@ -89,22 +89,21 @@ namespace SELRENEX.Unity.Game.UI
             Transform objectTransform,
             StructurePart part)
         {
-            // The dictionaries are keyed by this transform's ID, but CreateHealthMarker keys by
-            // the StructureMain GameObject's ID; when the two differ, the lookups here miss the
-            // marker that was created.
-            var instanceID = objectTransform.gameObject.GetInstanceID();
+            // The dictionaries are keyed by the StructureMain GameObject's ID when there is one,
+            // the same key CreateHealthMarker uses.
+            var instanceID = GetMarkerInstanceID(objectTransform, part);
             switch (eventState)
             {
                 case ObjectHighlightEvent.HighlightState.Added:
                 {
+                    // Recorded before the existing-marker check, so it stays current even when the
+                    // marker is only re-highlighted.
+                    mValidMarkers[instanceID] = ShouldShowHealthMarkerForCurrentScanMode(part);
+
                     if (mOverriddenMarkers.Contains(instanceID))
                     {
                         return;
                     }
-
-                    // Recorded before the existing-marker check, so it stays current even when the
-                    // marker is only re-highlighted.
-                    mValidMarkers[instanceID] = ShouldShowHealthMarkerForCurrentScanMode(part);
                     
                     if (mSpawnedHealthMarkers.ContainsKey(instanceID))
                     {
@@ -180,7 +179,7 @@ namespace SELRENEX.Unity.Game.UI
             Transform objectTransform,
             StructurePart part)
         {
-            var instanceID = objectTransform.gameObject.GetInstanceID();
+            var instanceID = GetMarkerInstanceID(objectTransform, part);
             switch (eventState)
             {
                 case ObjectInfoDisplayedEvent.DisplayState.Appear:
@@ -391,6 +390,20 @@ namespace SELRENEX.Unity.Game.UI
 
             // Clean up from our spawned health markers 
             mSpawnedHealthMarkers.Remove(parentObjectInstanceID);
+        }
+
+        private int GetMarkerInstanceID(Transform objectTransform, StructurePart part)
+        {
+            if (part.StructureMain != Entity.Null && EntityManager.Exists(part.StructureMain))
+            {
+                var mainObject = part.StructureMain.ToGameObject();
+                if (mainObject)
+                {
+                    return mainObject.GetInstanceID();
+                }
+            }
+
+            return objectTransform.gameObject.GetInstanceID();
         }
 
         public Transform GetMarkerTransformForStructurePart(StructurePart structurePart)
