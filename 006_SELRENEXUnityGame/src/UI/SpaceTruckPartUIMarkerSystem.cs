@@ -19,7 +19,7 @@ namespace SELRENEX.Unity.Game.UI
 		public override void OnCreate()
 		{
 			base.OnCreate();
-			mSpaceTruckPartQuery = GetEntityQuery(typeof(SpaceTruckPart));
+			mSpaceTruckPartQuery = GetEntityQuery(typeof(SpaceTruckPart), ComponentType.Exclude<ScannerInfoToShowTag>());
 		}
 
 		public override void OnUpdate()
