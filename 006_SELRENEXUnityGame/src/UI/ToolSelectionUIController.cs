@@ -238,10 +238,10 @@ namespace SELRENEX.Unity.Game.UI
         {
             float x = PlayerInput.instance.inControlMapping.GetActionValue(ActionSet.MenuWheelNavigation, ActionId.MenuNavigateHorizontal);
             float y = PlayerInput.instance.inControlMapping.GetActionValue(ActionSet.MenuWheelNavigation, ActionId.MenuNavigateVertical);
-            // Atan2 + π/2 puts straight up at a quarter turn, and 1 - x/2π flips the direction.
-            // For y = 1, x = 0: (π/2 + π/2)/2π = 0.5, giving 0.5. The modulo keeps the result
-            // below 1.
-            return (1.0f - (Mathf.Atan2(y, x) + Mathf.PI / 2.0f) / (2 * Mathf.PI)) % 1.0f;
+            // Atan2 - π/2 puts straight up at zero, and 1 - x/2π flips the direction.
+            // For y = 1, x = 0: (π/2 - π/2)/2π = 0, giving 1, which the modulo folds to 0.
+            // The modulo keeps the result below 1.
+            return (1.0f - (Mathf.Atan2(y, x) - Mathf.PI / 2.0f) / (2 * Mathf.PI)) % 1.0f;
         }
 
         public void OnActionBlockerEvent(ActionBlockerEvent ev)
