@@ -236,10 +236,11 @@ namespace SELRENEX.Unity.Game.UI
             if (vitalityController.VitalityData.Type == VitalityType)
             {
                 m_ControllerReference = vitalityController;
-                // The current vitality is passed as an int vitality. The virtual overload is
-                // chosen at compile time from this static type.
+                // The current vitality is passed as an int vitality when it is one, otherwise as a
+                // float vitality. The virtual overload is chosen at compile time from this static type.
                 var vitality = vitalityController.VitalityData.Current as IVitality<int>;
-                UpdateVitality(vitality);
+                if (vitality != null) UpdateVitality(vitality);
+                else UpdateVitality(vitalityController.VitalityData.Current as IVitality<float>);
                 OnUIStart();
             }
         }
