@@ -197,13 +197,13 @@ namespace SELRENEX.Unity.Game.UI
         public override void UpdateVitality(IVitality<int> vitality)
         {
             base.UpdateVitality(vitality);
-            // If Value is above the pip count made by UpdatePips, or that call did nothing,
-            // indexing runs past the list.
+            // Value may be above the pip count made by UpdatePips, or that call may do nothing,
+            // so filling stops at the end of the list.
             int effectiveCurrent = vitality.Value;
             UpdatePips(effectiveCurrent, vitality.Maximum - vitality.Minimum);
             bool useColor = vitality.Value <= vitality.LowDamagePoints;
             
-            for (int i = 0; i < effectiveCurrent; ++i)
+            for (int i = 0; i < effectiveCurrent && i < mPipEntries.Count; ++i)
             {
    
                 mPipEntries[i].Color = useColor ? m_DangerColor : m_DefaultColor;
