@@ -95,10 +95,8 @@ namespace SELRENEX.Unity.Game
 
       // Forces Explicit mode, which leaves Unity's own automatic navigation off so that only this
       // bridge moves the selection.
-      var navigation = new Navigation
-      {
-        mode = Navigation.Mode.Explicit
-      };
+      var navigation = this.Control.navigation;
+      navigation.mode = Navigation.Mode.Explicit;
 
       this.Control.navigation = navigation;
     }
