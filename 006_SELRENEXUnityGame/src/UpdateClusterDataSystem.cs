@@ -110,7 +110,8 @@ namespace SELRENEX.Unity.Game
 			{
 				int totalMemberCount = 0;
 				int memberIndex = 0;
-				// The output index runs over every entity in every chunk, so the array must be
+				int writtenMemberCount = 0;
+				// Every entity in every chunk may be written, so the array must be
 				// sized to the full member count of all chunks.
 				int chunkCount = MemberChunks.Length;
 
@@ -124,7 +125,7 @@ namespace SELRENEX.Unity.Game
 					// false.
 					var hasTimeout = chunk.Has(TimeoutClusterMemberRO);
 
-					// End of this chunk's range in the output; e.g. with 5 members already counted
+					// End of this chunk's range over all entities; e.g. with 5 members already counted
 					// and a 3-entity chunk this is 8.
 					int memberCount = totalMemberCount + clusterMembers.Length;
 
@@ -135,9 +136,7 @@ namespace SELRENEX.Unity.Game
 						//Not the right event so skip this one
 						if (memberData.StartEvent != StartEvent)
 						{
-							// A skipped member still uses an output slot, which keeps that slot's
-							// previous contents, so later passes may read data that was not
-							// written this run.
+							// A skipped member takes no output slot.
 							++memberIndex;
 							++totalMemberCount;
 							continue;
@@ -147,7 +146,7 @@ namespace SELRENEX.Unity.Game
 						if (hasTimeout)
 							timeoutData = timeoutClusterMembers[memberIndex];
 						
-						ClusterMemberDatas[attachmentIndex] = new ClusterMemberData()
+						ClusterMemberDatas[writtenMemberCount++] = new ClusterMemberData()
 						{
 							MemberEntity = entitys[memberIndex],
 							ClusterData = memberData,
@@ -159,13 +158,13 @@ namespace SELRENEX.Unity.Game
 						++memberIndex;
 					}
 
-					// Counts all entities, skipped ones included, so MemberCount[0] is the total
-					// across all chunks and not the number that matched.
+					// Counts all entities, skipped ones included; MemberCount[0] holds only
+					// the number that matched.
 					totalMemberCount = memberCount;
 					memberIndex = 0;
 				}
 
-				MemberCount[0] = totalMemberCount;
+				MemberCount[0] = writtenMemberCount;
 			}
 		}
 
@@ -285,7 +284,7 @@ namespace SELRENEX.Unity.Game
 						if (availableIndex == -1)
 						{
 							// Opening a new cluster raises ClusterCount; AssignEmittersJob only
-							// tracks 32, so a higher index overflows its fixed lists.
+							// tracks 32 and ignores clusters beyond that.
 							++highestClusterIndex;
 							SetMemberClusterIndex(memberIndex, highestClusterIndex);
 						}
@@ -367,6 +366,7 @@ namespace SELRENEX.Unity.Game
 				// Every per-cluster fixed list is filled to this size, so emitter and cluster
 				// indices must stay below 32.
 				const int kMaxClusterCount = 32;
+				clusterCount = math.min(clusterCount, kMaxClusterCount);
 				var emitterIterated = new FixedList512Bytes<int>(); // Track the ones we iterate so we can mark the unused ones as available
 				var clusterDatas = new FixedList4096Bytes<ClusterEmitter>();
 				var usedEmitters = new FixedList512Bytes<Entity>();
@@ -439,8 +439,10 @@ namespace SELRENEX.Unity.Game
 				{
 					ClusterMemberData member = ClusterMemberDatas[memberIdx];
 
-					// A ClusterIndex of 32 or more fails here, because memberCounts only has 32
+					// A ClusterIndex of 32 or more is skipped, because memberCounts only has 32
 					// entries.
+					if (member.ClusterIndex >= kMaxClusterCount)
+						continue;
 					++memberCounts[member.ClusterIndex];
 				}
 
@@ -549,7 +551,7 @@ namespace SELRENEX.Unity.Game
 			/// </summary>
 			public void UpdateMemberEmitters(int clusterIndex, int totalMemberCount, Entity usedEmitterEntity)
 			{
-				int memberDataCount = ClusterMemberDatas.Length;
+				int memberDataCount = MemberCount[0];
 				// Update all the member with their new emitters
 				for (int memberIndex = 0; memberIndex < memberDataCount; ++memberIndex)
 				{

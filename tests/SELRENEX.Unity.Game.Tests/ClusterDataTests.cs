@@ -46,6 +46,34 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.True(math.distance(em.GetComponentData<LocalToWorld>(emitter).Position, new float3(3f, 0f, 0f)) < 1f);
             }
         }
+
+        [Fact]
+        public void AMemberOfAnotherGroupTakesNoPartInTheClusterCentre()
+        {
+            using (var engine = new EngineWorld())
+            {
+                AudioClusterSettings settings = Settings.instance.audioClusterSettings;
+                settings.m_ClusterRadius = 5f;
+                settings.m_CentroidTravelPercent = 1f;
+                settings.m_ClusterRadiusOverrides = new AudioClusterSettings.EventRadiusPair[0];
+                EntityManager em = engine.EntityManager;
+                WwiseShortID hum = WwiseShortID.Create("Play_Reactor_Hum");
+                Member(em, WwiseShortID.Create("Play_Reactor_Buzz"), new float3(-3f, 0f, 0f));
+                Member(em, hum, new float3(3f, 0f, 0f));
+                Entity emitter = em.CreateEntity();
+                em.AddComponentData(emitter, new ClusterEmitter { StartEvent = hum, Index = 0, MemberCount = 1 });
+                em.AddComponentData(emitter, new ClusterEmitterUpdateData());
+                em.AddComponentData(emitter, new LocalToWorld { Value = float4x4.identity });
+                engine.World.GetOrCreateSystem<AudioViewSystem>().mAudioClusterGroups.Add(hum);
+                engine.World.GetOrCreateSystem<UpdateClusterMemberPositionSystem>();
+                engine.World.GetOrCreateSystem<UpdateClusterDataSystem>();
+                engine.World.GetOrCreateSystem<ClusterEmitterPositionChangedSystem>();
+
+                engine.Frames(8);
+
+                Assert.Equal(new float3(3f, 0f, 0f), em.GetComponentData<ClusterEmitter>(emitter).Centroid);
+            }
+        }
     }
 }
 
