@@ -71,7 +71,7 @@ namespace SELRENEX.Unity.Game
             var activeActionTimeout = trackerSettings.ActivationTimeout;
             var playerEntity = MainSettings.Instance.GameSettings.GaGameManager.PlayerEntity;
                        
-            var actions = new NativeHashMap<AssetTypeID<PlayerActionTrackerAsset>, PlayerActionTrackerData>(actionCount, Allocator.TempJob);
+            var actions = new NativeHashMap<AssetTypeID<PlayerActionTrackerAsset>, PlayerActionTrackerData>(actionCount, Allocator.Persistent);
             Entities
                 .ForEach((Entity playerActionEntity, ref PlayerActionTrackerData actionTrackerData, ref AssetID<PlayerActionTrackerAsset> actionId) =>
                 {
@@ -111,14 +111,18 @@ namespace SELRENEX.Unity.Game
                 actions[key] = PlayerActionTrackerData.SetActivationTimeRemaining(actions[key], 0f);
             }
 
+            var previousActionMap = EntityManager.GetComponentData<PlayerActionTrackerComponent>(MainSettings.Instance.GameSettings.GaGameManager.PlayerEntity).ActionMap;
+            if (previousActionMap.IsCreated)
+            {
+                previousActionMap.Dispose();
+            }
             EntityManager.SetComponentData(MainSettings.Instance.GameSettings.GaGameManager.PlayerEntity, new PlayerActionTrackerComponent
             {
                 ActionMap = actions
             });
             
-            // The map is disposed right after it is stored in the player component, so that
-            // component must not be read for it later.
-            actions.Dispose();
+            // The map stays alive in the player component until the next update replaces
+            // and disposes it.
             keys.Dispose();
             entitiesByAction.Dispose();
         }
