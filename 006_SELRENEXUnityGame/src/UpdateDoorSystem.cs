@@ -123,6 +123,7 @@ namespace SELRENEX.Unity.Game
             // Completes at once so the main thread can write the seal map after the job has read
             // it.
             dependsOn.Complete();
+            doorSealChangeMap.Clear();
 
             // Queued changes are added only for doors with no request already in the map, so
             // direct SetDoorSealState calls win.
@@ -258,19 +259,21 @@ namespace SELRENEX.Unity.Game
                     door.IsLockedOpen = false; 
                     door.IsLockedClosed = false;
 
-                    // Both branches index entries 0 and 1, so this assumes at least two gate
-                    // links; one would throw.
+                    // Both branches update entry 0, and entry 1 only when a second gate link
+                    // remains.
                     if (DoorGateEntityMask.MatchesIgnoreFilter(gateConnections[0].DoorGate))
                     {
                         // While sealed, a link keeps its gate but clears its room group to
                         // default.
                         gateConnections[0] = new DoorGateConnection { DoorGate = gateConnections[0].DoorGate, ConnectedRoomGroup = door.IsSealed ? default : gateConnections[0].ConnectedRoomGroup };
-                        gateConnections[1] = new DoorGateConnection { DoorGate = gateConnections[1].DoorGate, ConnectedRoomGroup = door.IsSealed ? default : gateConnections[1].ConnectedRoomGroup };
+                        if (gateConnections.Length > 1)
+                            gateConnections[1] = new DoorGateConnection { DoorGate = gateConnections[1].DoorGate, ConnectedRoomGroup = door.IsSealed ? default : gateConnections[1].ConnectedRoomGroup };
                     }
                     else
                     {
                         gateConnections[0] = new DoorGateConnection { DoorGate = gateConnections[0].DoorGate, ConnectedRoomGroup = door.IsSealed ? default : gateConnections[0].ConnectedRoomGroup };
-                        gateConnections[1] = new DoorGateConnection { DoorGate = gateConnections[1].DoorGate, ConnectedRoomGroup = door.IsSealed ? default : gateConnections[1].ConnectedRoomGroup };
+                        if (gateConnections.Length > 1)
+                            gateConnections[1] = new DoorGateConnection { DoorGate = gateConnections[1].DoorGate, ConnectedRoomGroup = door.IsSealed ? default : gateConnections[1].ConnectedRoomGroup };
 
                         // When the interaction flags change, the door components are removed and
                         // the blood controller is parented to the door.

@@ -281,5 +281,24 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(Entity.Null, em.GetBuffer<DoorGateConnection>(door)[1].ConnectedRoomGroup);
             }
         }
+
+        [Fact]
+        public void ASealRequestOnADoorWithOneGateIsAppliedOnce()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                Entity group = em.CreateEntity();
+                em.AddComponentData(group, new RoomGroup());
+                Entity door = em.CreateEntity();
+                em.AddComponentData(door, new Door { IsOpenable = true, IsClosable = true, IsSealed = true, IsSealedBufferCount = 3 });
+                em.AddBuffer<DoorGateConnection>(door).Add(new DoorGateConnection { DoorGate = group, ConnectedRoomGroup = group });
+
+                engine.World.GetOrCreateSystem<UpdateDoorSystem>().SetDoorSealState(door, false);
+                engine.Frames(3);
+
+                Assert.Equal(2, em.GetComponentData<Door>(door).IsSealedBufferCount);
+            }
+        }
     }
 }
