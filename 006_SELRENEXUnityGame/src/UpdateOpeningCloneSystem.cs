@@ -51,12 +51,12 @@ namespace SELRENEX.Unity.Game
                     typeof(WorldOBBComponent)
                 };
 
-            // Any over a list that includes OpeningClone while excluding OpeningConnection;
-            // matches entities that hold at least one of the listed types.
+            // Any over a list that includes OpeningClone while requiring OpeningConnection;
+            // matches entities with a connection buffer that hold at least one of the listed types.
             mConnectedQuery = GetEntityQuery(new EntityQueryDesc
             {
                 Any = withoutPanelConnection.ToArray(),
-                None = new ComponentType[] { typeof(OpeningConnection) }
+                All = new ComponentType[] { typeof(OpeningConnection) }
             });
 
             // Added after the query above is built, so only the valid-opening query needs a panel
@@ -177,8 +177,8 @@ namespace SELRENEX.Unity.Game
                 for (int connectedIndex = 0; connectedIndex < ConnectedChunks.Length; connectedIndex++)
                 {
                     var chunk = ConnectedChunks[connectedIndex];
-                    // The connected query excludes OpeningConnection, so this check never passes
-                    // and no chunk gets past it.
+                    // The connected query requires OpeningConnection, so every chunk passes this
+                    // check.
                     if (chunk.Has(OpeningConnectionRW) == false)
                     {
                         continue;
