@@ -223,17 +223,15 @@ namespace SELRENEX.Unity.Game
                                 // passes.
                                 if (math.length(directionVector) < 0.01f)
                                 {
-                                    // Indexing RoomComponent throws if either room lacks it, even
-                                    // though TryGetRoomPosition accepted a bare centroid.
                                     CalculatePressureInfo(roomEntityA, roomEntityB, new RigidTransform(OpeningRotation, OpeningTranslation), OpeningOrientation.GetFlowAxisIndex(in localToWorld, in worldCentroidComp,
                                         WorldCentroidFromEntityRO[roomEntityA].Value, WorldCentroidFromEntityRO[roomEntityB].Value), ref pressureVectors);
 
                                 }
 
 
-                                // Always true while directionVector stays zero; the imbalance
-                                // written below then has a zero change vector.
-                                if (float.IsNegativeInfinity(directionVector.x) == false && float.IsNegativeInfinity(directionVector.y) == false)
+                                // True while directionVector stays zero and the chunk has the
+                                // imbalance; the imbalance written below then has a zero change vector.
+                                if (chunk.Has(PressureImbalanceRW) && float.IsNegativeInfinity(directionVector.x) == false && float.IsNegativeInfinity(directionVector.y) == false)
                                 {
                                     // Normalizing a zero vector gives NaN, which happens when the
                                     // pressure terms cancel.
