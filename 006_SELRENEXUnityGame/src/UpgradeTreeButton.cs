@@ -148,7 +148,7 @@ namespace SELRENEX.Unity.Game
                     // Once the flag is set it is never cleared here. Later redraws of this node
                     // then paint the vertical line in the unpurchased colour instead of rechecking
                     // the parent.
-                    if (!mVerticalColorOverwritten)
+                    if (m_VerticalLine != null && !mVerticalColorOverwritten)
                     {
                         if (InventoryManager.Instance.IsUpgradePurchased(mPreviousUpgrade.GetUpgradeAsset()))
                         {
@@ -170,7 +170,7 @@ namespace SELRENEX.Unity.Game
                             }
                         }
                     }
-                    else
+                    else if (m_VerticalLine != null)
                     {
                         var m_ParentImages = m_VerticalLine.GetComponentsInParent<Image>();
                         foreach (var parentImage in m_ParentImages)
