@@ -97,13 +97,13 @@ namespace SELRENEX.Unity.Game.Utilities
             // With force 10, clamped mass 2 and a step of 0.02, the value is (50 / 2) * 0.02 =
             // 0.5.
             var iWantedForceMass = ((force * 5f) / objMass) * Time.fixedDeltaTime;
-            // The loop counts fixed steps but yields one rendered frame per step. The count is
+            // The loop counts fixed steps and yields one fixed update per step. The count is
             // ceil(duration / fixedDeltaTime), and a duration of 0 or less applies nothing.
             for (var i = 0f; i < duration; i += Time.fixedDeltaTime)
             {
                 ApplyForce(rigidbody, iRigidbodyTransform, force, localDirection, localPosition, iWantedForceMass, forceMode);
 
-                yield return null;
+                yield return new WaitForFixedUpdate();
             }
             
             // The FX instance goes back to the pool only after the last step. If the coroutine is
@@ -241,16 +241,15 @@ namespace SELRENEX.Unity.Game.Utilities
             else if (collider is BoxCollider)
             {
                 var volume = (collider as BoxCollider);
-                // Only the x scale is used. A unit box at scale 1 gives the magnitude of (2, 2,
-                // 2), which is about 3.46.
-                return (volume.size * (2 * volume.gameObject.transform.localScale.x)).magnitude;
+                // The size is scaled per axis and the three extents are multiplied.
+                var scaledSize = Vector3.Scale(volume.size, volume.gameObject.transform.localScale);
+                return Mathf.Abs(scaledSize.x * scaledSize.y * scaledSize.z);
             }
             else if (collider is SphereCollider)
             {
                 var volume = (collider as SphereCollider);
-                // This scales the radius linearly and is not a sphere volume. Radius 0.5 at scale
-                // 1 returns 1.
-                return volume.radius * (2 * volume.gameObject.transform.localScale.x);
+                // The radius is scaled by the x scale and used in the sphere volume formula.
+                return (4.0f / 3.0f) * Mathf.PI * Mathf.Pow(Mathf.Abs(volume.radius * volume.gameObject.transform.localScale.x), 3);
             }
             else if (collider is CapsuleCollider)
             {
@@ -263,10 +262,9 @@ namespace SELRENEX.Unity.Game.Utilities
                 var radiusScaler = (2 * objectScale.x + objectScale.z) / 3;
                 var heightScaler = Mathf.Abs(objectScale.y);
 
-                // The result is a sphere (both caps) plus a cylinder whose length is the full
-                // scaled height. Because the caps are not subtracted from the height, their volume
-                // is counted twice.
-                return (((4.0f / 3.0f) * Mathf.PI * Mathf.Pow(volume.radius * radiusScaler, 3)) + (Mathf.PI * Mathf.Pow(volume.radius * radiusScaler, 2) * (volume.height * heightScaler)));
+                // The result is a sphere (both caps) plus a cylinder whose length is the scaled
+                // height minus the two caps.
+                return (((4.0f / 3.0f) * Mathf.PI * Mathf.Pow(volume.radius * radiusScaler, 3)) + (Mathf.PI * Mathf.Pow(volume.radius * radiusScaler, 2) * Mathf.Max(0f, (volume.height * heightScaler) - (2f * volume.radius * radiusScaler))));
             }
             else
                 return 0;
