@@ -314,8 +314,10 @@ namespace SELRENEX.Unity.Game.Utility
         /// </summary>
         private static string FormatMessage( object sender, Log.Severity sev, Log.Channel channel, string message, bool includeTimeStamp )
         {
-            // This reuses one shared builder. Calls are not guarded by a lock, so concurrent
-            // formatting from several threads can interleave.
+            // This reuses one shared builder. Calls lock the builder, so formatting from several
+            // threads runs one at a time.
+            lock( sFormatMessageBuilder )
+            {
             sFormatMessageBuilder.Length = 0;
 
             if( includeTimeStamp )
@@ -345,6 +347,7 @@ namespace SELRENEX.Unity.Game.Utility
             sFormatMessageBuilder.Append( message );
             
             return sFormatMessageBuilder.ToString();
+            }
         }
         #endregion
         
