@@ -168,8 +168,7 @@ namespace SELRENEX.Unity.Game
 					if (vaporizationComponent.VaporizationOverallAmount <= kVaporizationCutoffThreshold)
 					{
 						// DestroyObject also queues the part for dejoint unless the type is
-						// PlayerFreeze, and the line below adds it again, so
-						// ProcessPendingPartDejoints can see it twice.
+						// PlayerFreeze, and the line below adds it for that type only.
 						DestroyObject(entity, vaporizationComponent.VaporizationType);
 
 						//If this is a Boss Destruction, propagate this information to group to trigger final FX /score
@@ -180,7 +179,8 @@ namespace SELRENEX.Unity.Game
 							vaporizationComponent.VaporizationAmount = 1;
 
 						//Store clean up for later (destroying object here will destroy other jobs)
-						mPendingPartDejoints.Add(structurePart);
+						if (vaporizationComponent.VaporizationType == VaporizationType.PlayerFreeze)
+							mPendingPartDejoints.Add(structurePart);
 						continue;
 					}
 
@@ -336,16 +336,14 @@ namespace SELRENEX.Unity.Game
 				var entityAsPrefab = pendingFX.VfxPrefab.EntityAsPrefab;
 				var unitySpawnEntity = pendingFX.VfxPrefab.UnitySpawnEntity;
 				// When a prefab entity and a Unity spawn object both exist, it spawns directly and
-				// skips the type handling and the group events below.
+				// skips the type handling below.
 				if (entityAsPrefab != Entity.Null && unitySpawnEntity != null)
 				{
 					var fxEntity = EntityManager.Instantiate(entityAsPrefab);
 					unitySpawnEntity.transform.position = groundPos;
 					EntityManager.SetName(fxEntity, $"{part.name}_FX");
-					continue;
 				}
-
-				switch (pendingFX.VaporizationType)
+				else switch (pendingFX.VaporizationType)
 				{
 					case VaporizationType.BossDestruction:
 					case VaporizationType.RoomDestruction:
@@ -376,9 +374,8 @@ namespace SELRENEX.Unity.Game
 						break;
 					case VaporizationType.PlayerWarpIn:
 					case VaporizationType.PlayerWarpOut:
-						// Passes if either one is set, but the next lines use both, so both must
-						// be set.
-						if (pendingFX.VfxPrefab.EntityAsPrefab != Entity.Null || pendingFX.VfxPrefab.UnitySpawnEntity != null)
+						// Passes only if both are set, as the next lines use both.
+						if (pendingFX.VfxPrefab.EntityAsPrefab != Entity.Null && pendingFX.VfxPrefab.UnitySpawnEntity != null)
 						{
 							var fxEntity = EntityManager.Instantiate(pendingFX.VfxPrefab.EntityAsPrefab);
 							var unityTransform = pendingFX.VfxPrefab.UnitySpawnEntity.transform;
@@ -540,6 +537,8 @@ namespace SELRENEX.Unity.Game
 		{
 			// GetSingletonBuffer requires the FXInitComponent buffer to exist already; SpawnVFX
 			// may create it.
+			if (!HasSingletonBuffer<FXInitComponent>())
+				return false;
 			var fxInitBuffer = GetSingletonBuffer<FXInitComponent>();
 			for (int i = 0, iMax = fxInitBuffer.Length; i < iMax; i++)
 			{

@@ -63,6 +63,7 @@ namespace SELRENEX.Unity.Game.Tests
 
                 Assert.False(em.HasComponent<VaporizationComponent>(partBlueprint.mEntity));
                 var voice = em.CreateEntityQuery(typeof(QueueVoice)).GetSingletonBuffer<QueueVoice>();
+                Assert.Equal(1, voice.Length);
                 Assert.Equal(42, voice[0].mVoProfileEntry);
                 Assert.Equal(partBlueprint.mEntity, voice[0].Conversation);
             }
