@@ -328,8 +328,16 @@ namespace SELRENEX.Unity.Game
         return false;
       }
 
-      // Always reads the int component, even for types flagged as float, and does not check that
-      // the entity has it.
+      // Reads the float component for types flagged as float when the entity has it; otherwise
+      // reads the int component, and does not check that the entity has it.
+      if ( VitalityType.mIsFloat
+        && context.Entity.HasComponent<LynxHealthFData>( VitalityType.mComponentType ) )
+      {
+        IVitality<float> fVitalityData = context.Entity.GetComponentData<LynxHealthFData>( VitalityType.mComponentType );
+
+        return EvaluateVitality( fVitalityData );
+      }
+
       IVitality genericVitalityData = context.Entity.GetComponentData<LynxHealthIData>( VitalityType.mComponentType );
 
       return genericVitalityData.State == m_State;
