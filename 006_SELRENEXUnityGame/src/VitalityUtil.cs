@@ -303,11 +303,9 @@ namespace SELRENEX.Unity.Game
                 );
             }
             else if (
-                   (vrd.MinExclusiveUpperBound0Fraction < n)
+                   (n <= vrd.MinInclusiveUpperBound1Fraction)
                    ||
-                   (vrd.MinInclusiveUpperBound1Fraction <= n)
-                   ||
-                   (vrd.MaxExclusiveUpperBound1Fraction <= n)
+                   (n <= vrd.MaxExclusiveUpperBound1Fraction)
             )
             {
                 rangeState = VitalityData.VitalityRangeState.Define
