@@ -51,6 +51,7 @@ namespace SELRENEX.Unity.Game
         public DateTime mExpiredDateTime;
         public DateTime mServerDateTime;
         public int mTotalObjectiveCount;
+        private float mServerDateReceivedTime;
 
         public const int kMaintenanceInProgressLocId = 70613;
 
@@ -66,6 +67,7 @@ namespace SELRENEX.Unity.Game
             mStartDateTime = ScriptEventTimerClient.ConvertFromJavaScriptDate(weeklyShip.StartDate);
             mExpiredDateTime = ScriptEventTimerClient.ConvertFromJavaScriptDate(weeklyShip.ExpireDate);
             mServerDateTime = ScriptEventTimerClient.ConvertFromJavaScriptDate(weeklyShip.Date);
+            mServerDateReceivedTime = Time.realtimeSinceStartup;
             // An objective count above 0 passed in by the caller overrides the ship's own count.
             mTotalObjectiveCount = objectiveCount > 0 ? objectiveCount : weeklyShip.ObjectiveCount;
 
@@ -94,8 +96,8 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void LateUpdate()
         {
-            TimeSpan timeSpan = mExpiredDateTime - mServerDateTime;
-            if (timeSpan == TimeSpan.Zero || mExpiredDateTime == DateTime.MinValue)
+            TimeSpan timeSpan = mExpiredDateTime - mServerDateTime.AddSeconds(Time.realtimeSinceStartup - mServerDateReceivedTime);
+            if (timeSpan <= TimeSpan.Zero || mExpiredDateTime == DateTime.MinValue)
             {
                 m_TimeRemainLabel.text = LocalizationManager.GetLocalizedString(kMaintenanceInProgressLocId);
                 return;
