@@ -276,7 +276,7 @@ namespace SELRENEX.Unity.Game
                             // A zero in the remap table means there is no replacement for that
                             // hash.
                             uint newHash = newHashList[entry.ItemIDHash];
-                            if (newHash != 0)
+                            if (newHash != 0 && partAssets != null)
                             {
                                 int newIndex = partAssets.FindIndex(asset => asset.Info.objectUniqueIDHash == newHash);
                                 StructurePartAsset remappedAsset = newIndex >= 0 && newIndex < partAssets.Count ? partAssets[newIndex] : null;
