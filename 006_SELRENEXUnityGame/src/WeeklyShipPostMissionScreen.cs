@@ -301,10 +301,10 @@ namespace SELRENEX.Unity.Game
                 // many matched.
                 float combinedTargetValues = GetCombinedValue(salvageablesData, currencyTypeID, kvp.Value.objectName, kvp.Value.hullQuality, out int numCount);
 
-                for (int j = 0; j < numCount; ++j)
+                for (int j = 0; j < Math.Max(numCount, 1); ++j)
                 {
                     // With no intact matches the sum is 0, so the single item's own value stands
-                    // in for it. When numCount is 0 this loop adds nothing at all.
+                    // in for it. When numCount is 0 this loop still adds that one item.
                     if (combinedTargetValues == 0)
                     {
                         combinedTargetValues += baseValue * kvp.Value.currencyMult;
