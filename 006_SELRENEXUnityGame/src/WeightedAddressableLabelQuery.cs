@@ -38,9 +38,9 @@ namespace SELRENEX.Unity.Game
                 HashSet<IResourceLocation> set = sets[i];
                 if ( set.Contains( resourceLocation ) )
                 {
-                    // Every match after the first shifts one place less. With 3 sets and a base of
-                    // 4, matching sets 0 and 2 gives 4 and 4 << 1 = 8. The OR of these is 12.
-                    int weight = (baseWeight << (i - computedShift++));
+                    // Each set owns one bit, earlier sets the higher. With 3 sets, matching sets 0
+                    // and 2 gives 1 << 2 = 4 and 1 << 0 = 1. The OR of these is 5.
+                    int weight = (1 << (sets.Count - 1 - i));
                     weights.Add(weight);
                     ++matches;
                 }
