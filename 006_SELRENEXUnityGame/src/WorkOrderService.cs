@@ -155,6 +155,8 @@ namespace SELRENEX.Unity.Game
         public void CreateSingleTutorialWorkOrder(ObjectiveGroupEntry group)
         {
             WorkOrderSettings tutorialSetting = ContentDatabase.Instance.Campaign.GetCampaignByID(1).WorkOrderSettings;
+            WorkOrderSettings savedSetting = mSettings;
+            mSettings = tutorialSetting;
             // A single tutorial always uses campaign 1's settings, whatever campaign is saved.
             SellModuleSystem.SetSingleTutorialHandling();
 
@@ -162,6 +164,7 @@ namespace SELRENEX.Unity.Game
             mReservedSingleObjectiveGroup = null;
 
             RefreshObjectiveList();
+            mSettings = savedSetting;
 
             ActivateNewObjectiveGroup(group, out _);
         }
@@ -198,7 +201,7 @@ namespace SELRENEX.Unity.Game
                 ReactToGameEvents.ExecuteNow();
             }
 
-            ActiveObjectiveGroup = null;
+            ActiveObjectiveGroup = groupEntry;
 
             // The group is registered in campaign 1's level groups only once. Later calls with the
             // same entry do not add it again.
@@ -241,9 +244,8 @@ namespace SELRENEX.Unity.Game
             var isGroupEmpty = true;
 
             UpgradeTreePathAsset[] treeAssets;
-            // Dereferences ActiveObjectiveGroup, but ActivateNewObjectiveGroup sets it to null
-            // just before calling this. That path throws unless the property is assigned elsewhere
-            // in between.
+            // Dereferences ActiveObjectiveGroup, which ActivateNewObjectiveGroup sets to the new
+            // group entry just before calling this.
             if (ActiveObjectiveGroup.sharedGroups.m_UseSharedGroups)
             {
                 if (ManifestUtility.SharedGroups.LevelGroups.IsCreated == false)
