@@ -402,7 +402,7 @@ namespace SELRENEX.Unity.Game.World
                     var fxEmitters = CreateFXEmitterForUnit( mSpawnSettings.UnitViewSettings.UnitEffectDefs, requestedFXBoneNames, "UnitView" );
                     mUnitFXController = new UnitFXController( fxEmitters );
 
-                    if( UnitAttrs.WeaponLoadout != null )
+                    if( UnitAttrs != null && UnitAttrs.WeaponLoadout != null )
                     {
                         var weaponAttrsArray = UnitAttrs.WeaponLoadout;
                         // Controllers are keyed by WeaponBindingIndex, not by array position.
