@@ -153,6 +153,10 @@ namespace SELRENEX.Unity.Game.World
 								Log.Error( Log.Channel.Unit, "jdoe [hangar] UV  OnDockingUnitOperationEvent mParentGuideBone not found from name {0}", ev.BoneName );
 							}
 						}
+						else
+						{
+							mParentGuideBone = null;
+						}
 
 						// From here on, the hangar animation drives the unit's transform instead
 						// of the simulation.
@@ -217,9 +221,8 @@ namespace SELRENEX.Unity.Game.World
 					case HangarOperationTriggers.DockingUnitTrigger.UnDockingUnit:
 						PresentationControlOnly = true;
 
-						// Indexes the bays with DockSlotIndex before the index is checked below,
-						// so the index must already be a valid bay index here.
-						float liftTime = hangarAttrs.HangarBays[ev.DockSlotIndex].UndockLiftTime.UnsafeFloatValue();
+						// A negative DockSlotIndex has no bay, so no lift time is read for it.
+						float liftTime = ev.DockSlotIndex >= 0 ? hangarAttrs.HangarBays[ev.DockSlotIndex].UndockLiftTime.UnsafeFloatValue() : 0f;
 
 						foreach ( var trigger in hangarAttrs.UnitDockingTriggers )
 						{
@@ -653,13 +656,13 @@ namespace SELRENEX.Unity.Game.World
 
 			// Banking air units play the bank sequence instead of the slowdown. Instant death
 			// skips both the bank and the hover pause.
-			if( AirUnitViewPhysics.HasAirUnitPhysics && AirUnitViewPhysics.BankingSettings != null && !isInstantDeath )
+			if( AirUnitViewPhysics != null && AirUnitViewPhysics.HasAirUnitPhysics && AirUnitViewPhysics.BankingSettings != null && !isInstantDeath )
 			{
 				yield return StartCoroutine( DoBank() );
 			}
 			else
 			{
-				bool isHopping = AirUnitViewPhysics.HasAirUnitPhysics && AirUnitViewPhysics.HoveringSettings != null && !isInstantDeath;
+				bool isHopping = AirUnitViewPhysics != null && AirUnitViewPhysics.HasAirUnitPhysics && AirUnitViewPhysics.HoveringSettings != null && !isInstantDeath;
 				if( isHopping )
 				{
 					// Pause for a short bit in the air
@@ -694,7 +697,10 @@ namespace SELRENEX.Unity.Game.World
 			}
 			// Detaches the bone where the walk stopped, so it stays in place when the model is
 			// replaced by the carcass.
-			currentBone.parent = null;
+			if( currentBone != null )
+			{
+				currentBone.parent = null;
+			}
 
 			// The attach bone, if one was found, is re-parented under the spawned carcass so it
 			// follows the carcass instead of the hidden model.
@@ -720,10 +726,11 @@ namespace SELRENEX.Unity.Game.World
 			AudioEngine.Instance.RaiseFabricEvent( UnitDeathSettings.AudioDeathEvent, gameObject );
 
 			mUnitFXController.SetStateFlag( FXTriggerStateFlags.AnimDeath );
-			// Always takes child 0 and unparents it first, so the loop shrinks the child list on
-			// every pass. Children that are re-parented elsewhere still leave the root, so the
-			// loop ends.
-			while( deathHandlerRoot.childCount > 0 )
+			// Always takes child 0 and unparents it first, once for each child the root held at
+			// the start. Children re-parented back onto the root go to the end, so each child is
+			// handled once and the loop ends.
+			int childrenToHandle = deathHandlerRoot.childCount;
+			while( childrenToHandle-- > 0 )
 			{
 				var child = deathHandlerRoot.GetChild( 0 );
 				child.parent = null;
