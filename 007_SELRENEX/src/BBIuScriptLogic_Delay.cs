@@ -156,6 +156,8 @@ public class uDelayReuseAction2 : BBIuScriptLogicBase {
 			Log.Error( Log.Channel.Scripting, "Can't Resume DelayReuse node since it is already running" );
 			
 		} else {
+			// While paused the target holds the remaining ticks, so rebase it on the current frame.
+			mFutureSimTick = (int)(ShipbreakersMain.CurrentSimTick + mFutureSimTick);
 			mPaused = false;
 			mHasBeenResumed = true;
 		}
@@ -171,6 +173,8 @@ public class uDelayReuseAction2 : BBIuScriptLogicBase {
 			Log.Error( Log.Channel.Scripting, "Can't Pause DelayReuse node since it is already paused" );
 			
 		} else {
+			// Keep only the remaining ticks while paused.
+			mFutureSimTick = (int)(mFutureSimTick - ShipbreakersMain.CurrentSimTick);
 			mPaused = true;
 			mHasBeenPaused = true;
 		}

@@ -161,5 +161,26 @@ namespace SELRENEX.Tests
             Assert.Empty(launched);
             Assert.Equal(0, building);
         }
+
+        [Fact]
+        public void DelayReuseNodeKeepsTheRestOfItsDelayWhilePaused()
+        {
+            uDelayReuseAction2 delay = new uDelayReuseAction2();
+            delay.In(1f);
+            for (int i = 0; i < 4; i++) RunFrame();
+            delay.Pause(1f);
+            for (int i = 0; i < 20; i++) RunFrame();
+            delay.Resume(1f);
+
+            for (int i = 0; i < 3; i++)
+            {
+                RunFrame();
+                Assert.True(delay.Run());
+                Assert.False(delay.AfterDelay);
+            }
+            RunFrame();
+            Assert.True(delay.Run());
+            Assert.True(delay.AfterDelay);
+        }
     }
 }
