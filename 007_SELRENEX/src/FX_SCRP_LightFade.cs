@@ -70,6 +70,8 @@ public class FX_SCRP_LightFade : MonoBehaviour
 
         startTime = Time.time;
         shouldPlay = true;
+        fadingIn = false;
+        fadingOut = false;
 
         if (fadeInTime > 0 && fadeInDelayTime == 0)
         {
@@ -146,9 +148,8 @@ public class FX_SCRP_LightFade : MonoBehaviour
                 }
                 else
                 {
-                    // A zero fadeOutTime keeps intensity at 1, so it never reaches 0 and never
-                    // stops or loops.
-                    intensity = 1.0f;
+                    // A zero fadeOutTime turns the light off at once, so it stops or loops.
+                    intensity = 0;
                 }
 
                 lightObject.intensity = initialLightIntensity * intensity;

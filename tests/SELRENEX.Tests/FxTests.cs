@@ -50,6 +50,21 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void LightWithNoFadeOutGoesDarkAtTheEndOfItsLifetime()
+        {
+            GameObject go = new GameObject("Flash");
+            Light light = go.AddComponent<Light>();
+            light.intensity = 2f;
+            FX_SCRP_LightFade fade = go.AddComponent<FX_SCRP_LightFade>();
+            fade.fullIntensityTime = 1f;
+
+            Run(5, 0.1f);
+            Assert.Equal(2f, light.intensity, 3);
+            Run(10, 0.1f);
+            Assert.Equal(0f, light.intensity, 3);
+        }
+
+        [Fact]
         public void RotatingObjectTurnsWithTimeAroundEachAxisAtItsSpeed()
         {
             GameObject go = new GameObject("Rotor");
