@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// Lowers particle limits while same-tagged effects overlap this one, and restores them when the
-/// overlap count drops below zero.
+/// overlap count drops to zero.
 /// </summary>
 public class FX_SCRP_ProximityCull : MonoBehaviour
 {
@@ -56,7 +56,7 @@ public class FX_SCRP_ProximityCull : MonoBehaviour
 
     private void modifyEmitters()
     {
-        if(triggerCount >= 0)
+        if(triggerCount > 0)
         {
 	        // Example: 3 overlaps at 0.1 each give 70% of the initial maximum, with a floor of
 	        // minimumPercentage.
@@ -85,7 +85,7 @@ public class FX_SCRP_ProximityCull : MonoBehaviour
 
 	            if(ps != null)
 	            {
-                	// A negative count restores the limit straight to its initial value.
+                	// A count of zero or less restores the limit straight to its initial value.
                 	ps.maxParticles =(int)(initialAttrScript.initialMaxParticles);
 	            }
             }
