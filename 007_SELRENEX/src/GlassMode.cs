@@ -87,7 +87,7 @@ public class GlassMode : uScriptLogic
     /// The toggle key. Every other input filter in this graph feeds gate 18, which only restores
     /// the HUD.
     /// </summary>
-    KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_3 = (KeyCode)(KeyCode.Z);
+    KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_3 = (KeyCode)(KeyCode.F11);
     bool logic_uScriptAct_OnInputEventFilter_KeyDown_3 = true;
     bool logic_uScriptAct_OnInputEventFilter_KeyHeld_3 = true;
     bool logic_uScriptAct_OnInputEventFilter_KeyUp_3 = true;
