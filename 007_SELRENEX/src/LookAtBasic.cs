@@ -109,8 +109,8 @@ public class LookAtBasic : uScriptLogic
 	private bool logic_uScriptCon_CompareFloat_LessThan_13 = true;
 	private uDelayReuseAction2 logic_uDelayReuseAction2_uDelayReuseAction2_15 = new uDelayReuseAction2();
 	/// <summary>
-	/// Hold time in seconds for the timer used when Duration is above 0. Nothing in this class
-	/// assigns it from Duration.
+	/// Hold time in seconds for the timer used when Duration is above 0. Relay_In_15 assigns it
+	/// from Duration.
 	/// </summary>
 	private float logic_uDelayReuseAction2_delayInSecs_15 = (float)5;
 	private bool logic_uDelayReuseAction2_Immediate_15 = true;
@@ -122,12 +122,12 @@ public class LookAtBasic : uScriptLogic
 	private uToggleUIAction logic_uToggleUIAction_uToggleUIAction_16 = new uToggleUIAction();
 	private bool logic_uToggleUIAction_Out_16 = true;
 	private uScriptCon_Switch logic_uScriptCon_Switch_uScriptCon_Switch_17 = new uScriptCon_Switch();
-	private bool logic_uScriptCon_Switch_Loop_17 = (bool)false;
+	private bool logic_uScriptCon_Switch_Loop_17 = (bool)true;
 	/// <summary>
 	/// The switch advances on each call. The first call (from Block) raises Output1 and the second
-	/// (from Unblock) raises Output2. Loop is false.
+	/// (from Unblock) raises Output2. Loop is true, so the next call returns to Output1.
 	/// </summary>
-	private int logic_uScriptCon_Switch_MaxOutputUsed_17 = (int)6;
+	private int logic_uScriptCon_Switch_MaxOutputUsed_17 = (int)2;
 	private int logic_uScriptCon_Switch_CurrentOutput_17 = (int)0;
 	private bool logic_uScriptCon_Switch_Output1_17 = true;
 	private bool logic_uScriptCon_Switch_Output2_17 = true;
@@ -601,9 +601,9 @@ public class LookAtBasic : uScriptLogic
 	}
 	
 	/// <summary>
-	/// Duration is compared against B, which stays 0. A value greater than 0 goes to timer 15 and a
-	/// value equal to 0 goes to timer 12; both wait 5 seconds. Example: Duration 3 and Duration 0
-	/// both hold the camera for 5 seconds.
+	/// Duration is compared against B, which stays 0. A value greater than 0 goes to timer 15, which
+	/// waits Duration seconds, and a value equal to 0 goes to timer 12, which waits 5 seconds.
+	/// Example: Duration 3 holds the camera for 3 seconds and Duration 0 for 5 seconds.
 	/// </summary>
 	private void Relay_In_13()
 	{
@@ -626,10 +626,11 @@ public class LookAtBasic : uScriptLogic
 	}
 	
 	/// <summary>
-	/// Timer for a positive Duration. It passes the fixed delayInSecs_15 (5), not Duration.
+	/// Timer for a positive Duration. It passes Duration as delayInSecs_15.
 	/// </summary>
 	private void Relay_In_15()
 	{
+		logic_uDelayReuseAction2_delayInSecs_15 = external_11;
 		logic_uDelayReuseAction2_uDelayReuseAction2_15.In(logic_uDelayReuseAction2_delayInSecs_15);
 		logic_uDelayReuseAction2_Run_15 = true;
 		bool test_2 = logic_uDelayReuseAction2_uDelayReuseAction2_15.AfterDelay;
