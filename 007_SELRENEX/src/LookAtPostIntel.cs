@@ -6,9 +6,10 @@ using Object = UnityEngine.Object;
 
 /// <summary>
 /// Scripted look-at sequence. Begin moves the camera to the focus object and blocks input. When
-/// that move ends, the camera is sent back. Once the return move ends, the interface is hidden and
-/// the letterbox shown for a hold. Then input is restored, Done is raised, the letterbox is removed
-/// and finally the interface returns. Out is raised early, just after input is blocked.
+/// that move ends, the camera holds there for Duration and is then sent back. Once the return move
+/// ends, the interface is hidden and the letterbox shown for a hold. Then input is restored, Done is
+/// raised, the letterbox is removed and finally the interface returns. Out is raised early, just
+/// after input is blocked.
 /// </summary>
 [NodePath("Graphs")]
 
@@ -220,11 +221,11 @@ public class LookAtPostIntel : uScriptLogic
 
     /// <summary>
     /// The sequence advances only on OnAfterCameraMovement. Nothing is wired to OnAfterDuration, so
-    /// the return move starts when the first move reports arrival.
+    /// arrival starts the Duration timer, and the return move starts when that timer ends.
     /// </summary>
     private void Relay_OnAfterCameraMovement_0()
     {
-        Relay_FinishIntel_13();
+        Relay_In_11();
     }
 
     private void Relay_OnAfterDuration_0()
@@ -538,6 +539,10 @@ logic_uIntelCamMove_targetObj_0 = external_4;
         logic_uDelayReuseAction2_delayInSecs_11 = external_8;
         logic_uDelayReuseAction2_uDelayReuseAction2_11.In( logic_uDelayReuseAction2_delayInSecs_11 );
         logic_uDelayReuseAction2_Run_11 = true;
+        if ( logic_uDelayReuseAction2_uDelayReuseAction2_11.AfterDelay == true )
+        {
+            Relay_FinishIntel_13();
+        }
     }
 
     private void Relay_Resume_11()
@@ -568,10 +573,14 @@ logic_uIntelCamMove_targetObj_0 = external_4;
     {
         logic_uDelayReuseAction2_delayInSecs_11 = external_8;
         logic_uDelayReuseAction2_Run_11 = logic_uDelayReuseAction2_uDelayReuseAction2_11.Run(  );
-        // Result is stored so Update stops polling this timer once Run returns false. No output of
-        // this timer is wired.
+        // Result is stored so Update stops polling this timer once Run returns false. Only the
+        // after-delay output of this timer is wired.
         if( logic_uDelayReuseAction2_Run_11 == true )
         {
+            if ( logic_uDelayReuseAction2_uDelayReuseAction2_11.AfterDelay == true )
+            {
+                Relay_FinishIntel_13();
+            }
         }
     }
 
@@ -873,8 +882,8 @@ logic_uIntelCamMove_targetObj_0 = external_4;
     }
 
     uScriptCon_Switch logic_uScriptCon_Switch_uScriptCon_Switch_18 = new uScriptCon_Switch(  );
-    private bool logic_uScriptCon_Switch_Loop_18 = false;
-    private int logic_uScriptCon_Switch_MaxOutputUsed_18 = (int) 6;
+    private bool logic_uScriptCon_Switch_Loop_18 = true;
+    private int logic_uScriptCon_Switch_MaxOutputUsed_18 = (int) 2;
     private bool logic_uScriptCon_Switch_Output1_18 = (bool) true;
     private bool logic_uScriptCon_Switch_Output2_18 = (bool) true;
     private bool logic_uScriptCon_Switch_Output3_18 = (bool) true;
@@ -884,8 +893,8 @@ logic_uIntelCamMove_targetObj_0 = external_4;
     private int logic_uScriptCon_Switch_CurrentOutput_18 = (int) 0;
     /// <summary>
     /// Hide and Show both route through this switch, but only Output1 is wired (to the letterbox-on
-    /// node). Which calls turn the letterbox on therefore depends on the switch's current output;
-    /// Loop is false and MaxOutputUsed is 6.
+    /// node). Hide lands on Output1 and Show on Output2; Loop is true and MaxOutputUsed is 2, so the
+    /// next Begin's Hide turns the letterbox on again.
     /// </summary>
     private void Relay_In_18()
     {
