@@ -45,6 +45,12 @@ public partial class M01_NIS : uScriptLogic {
         logic_GetGameObjectPositionAsVector2_GetGameObjectPositionAsVector2_636.In(logic_GetGameObjectPositionAsVector2_GameObject_636);
 
     }
+
+    private void GetGameObjectPositionAsVector2_Out_636(object o, GetGameObjectPositionAsVector2.LogicEventArgs e) {
+        logic_GetGameObjectPositionAsVector2_Vector2_636 = e.Vector2;
+        local_634_UnityEngine_Vector2 = logic_GetGameObjectPositionAsVector2_Vector2_636;
+        Relay_Out_636();
+    }
     
     /// <summary>
     /// Appends local_634 to list 637; ListCount_637 receives the new count, for example 0 becomes 1
