@@ -679,7 +679,7 @@ public partial class M02_Gameplay : uScriptLogic
         logic_uEntitiesFilter_sourceEntities_457 = (local_458_System_Collections_Generic_List_1_SELRENEX_Core_ComponentModel_Entity_ as System.Collections.Generic.IEnumerable<SELRENEX.Core.ComponentModel.Entity>);
         logic_uEntitiesFilter_unitPrefix_457 = (string) local_C_SupportCruiser_System_String;
         logic_uEntitiesFilter_uEntitiesFilter_457.In(logic_uEntitiesFilter_sourceEntities_457, logic_uEntitiesFilter_explicitTag_457, logic_uEntitiesFilter_containsTag_457, logic_uEntitiesFilter_unitPrefix_457, logic_uEntitiesFilter_unitClass_457, logic_uEntitiesFilter_commander_457, logic_uEntitiesFilter_comparedList_457, out logic_uEntitiesFilter_filtered_457, out logic_uEntitiesFilter_unfiltered_457);
-        // The unfiltered output is the one kept, so the tag is applied to entities that fail the
+        // The unfiltered output is the one kept, so the tag is applied to entities that pass the
         // support-cruiser prefix check.
         local_460_System_Collections_Generic_IEnumerable_1_SELRENEX_Core_ComponentModel_Entity_ = logic_uEntitiesFilter_unfiltered_457;
         // Tagging runs only when the filter reports Satisfied.
