@@ -831,6 +831,7 @@ public partial class M02_TalkingHeads : uScriptLogic
       // The repeater is stopped before the flag is raised, matching the other triggers.
       this.Relay_Stop_219();
       this.Relay_True_221();
+      this.Relay_In_228();
     }
 
     private void Relay_OnAny_225()

@@ -13,6 +13,7 @@ using SELRENEX.Unity.Game;
 using SELRENEX.Unity.Game.Data;
 using SELRENEX.Unity.Game.Events;
 using SELRENEX.Unity.Game.Scripting;
+using SELRENEX.Unity.Game.UI;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -228,6 +229,23 @@ namespace SELRENEX.Tests
             ShipbreakersMain.PresentationEventSystem.Update();
             Assert.Equal(1, complete);
             Assert.Equal(0, failed);
+        }
+
+        [Fact]
+        public void TalkingHeadsGraphPlaysTheSandStormLineAndFreesTheTalkingHeadAfterIt()
+        {
+            new GameObject("uScript").AddComponent<uScript_MasterComponent>().Awake();
+            PortraitController portraits = (PortraitController)EngineLoop.Create(typeof(PortraitController), new GameObject("HUD"));
+            M02_TalkingHeads graph = (M02_TalkingHeads)EngineLoop.Create(typeof(M02_TalkingHeads), new GameObject("M02_TalkingHeads"));
+            EngineLoop.Frame(0.1f);
+            StartSession();
+
+            new uSendRemoteEventAction().SendCustomEvent("THSandStorm", uScriptCustomEvent.SendGroup.All, null);
+            ShipbreakersMain.PresentationEventSystem.Update();
+            EngineLoop.Frame(0.1f);
+            Assert.Equal("ID_M02_BONEYARD_HED_99_INT_17381", portraits.ShownLocalizationID);
+            for (int i = 0; i < 60; i++) EngineLoop.Frame(0.1f);
+            Assert.False(graph.bTalkingHeadActive);
         }
     }
 }
