@@ -814,13 +814,17 @@ public partial class M04_Gameplay2 : uScriptLogic {
    }
    
    /// <summary>
-   /// In, Open, Close and Toggle update only the gate state and IsOpen. None of them calls
-   /// Relay_Out_1118 or any other relay.
+   /// Open, Close and Toggle update only the gate state and IsOpen. In also raises the gate's Out
+   /// event when the gate lets the signal through, which calls Relay_Out_1118.
    /// </summary>
    private void Relay_In_1118() {
       // StartOpen and AutoCloseCount are passed on every call, so changing those fields between
       // calls changes what the next call is given.
       logic_uScriptCon_Gate_uScriptCon_Gate_1118.In(logic_uScriptCon_Gate_StartOpen_1118, logic_uScriptCon_Gate_AutoCloseCount_1118, out logic_uScriptCon_Gate_IsOpen_1118);
+   }
+   
+   private void uScriptCon_Gate_Out_1118(System.Object o, System.EventArgs e) {
+      Relay_Out_1118() ;
    }
    
    private void Relay_Open_1118() {
