@@ -2267,7 +2267,7 @@ public class M06_Core : uScriptLogic
 
     private void Relay_Locked_79()
     {
-        Relay_Start_NIS_78();
+        Relay_In_49();
     }
 
     private void Relay_Unlocked_79()
