@@ -313,7 +313,7 @@ public partial class M09_Gaalsi : uScriptLogic
 
 	private void Relay_In_748()
 	{
-		logic_uBuffEntityAction_entities_748 = local_Gaalsi_StartingCarrier1_System_Collections_Generic_List_1_SELRENEX_Core_ComponentModel_Entity_;
+		logic_uBuffEntityAction_entities_748 = local_Gaalsi_StartingCarrier2_System_Collections_Generic_List_1_SELRENEX_Core_ComponentModel_Entity_;
 		logic_uBuffEntityAction_buff_748 = BuffGC2Armor;
 		logic_uBuffEntityAction_uBuffEntityAction_748.In(logic_uBuffEntityAction_entities_748, logic_uBuffEntityAction_buff_748, logic_uBuffEntityAction_add_748);
 	}
@@ -790,11 +790,12 @@ public partial class M09_Gaalsi : uScriptLogic
 	}
 
 	/// <summary>
-	/// A failed last move of carrier 2 goes nowhere, so only a finished move on this leg reaches
-	/// Relay_In_557.
+	/// A failed last move of carrier 2 continues like a finished one, so this leg reaches
+	/// Relay_In_557 either way.
 	/// </summary>
 	private void Relay_FailedMove_783()
 	{
+		Relay_In_557();
 	}
 
 	private void Relay_In_783()
