@@ -70,7 +70,7 @@ public partial class M09_Gaalsi2 : uScriptLogic
     private void Relay_In_661()
     { logic_uScriptAct_SetInt_Value_661 = (System.Int32) local_NewGC2ReactionHealth_System_Int32;
       logic_uScriptAct_SetInt_uScriptAct_SetInt_661.In(logic_uScriptAct_SetInt_Value_661, out logic_uScriptAct_SetInt_Target_661);
-      local_NewGC2ReactionHealth_System_Int32 = logic_uScriptAct_SetInt_Target_661;
+      local_OldGC2ReactionHealth_System_Int32 = logic_uScriptAct_SetInt_Target_661;
     }
     
     /// <summary>
@@ -224,7 +224,7 @@ public partial class M09_Gaalsi2 : uScriptLogic
     
     private void Relay_In_670()
     { logic_uScriptCon_CompareInt_A_670 = (System.Int32) local_NewGC2ReactionHealth_System_Int32;
-      logic_uScriptCon_CompareInt_B_670 = (System.Int32) local_NewGC2ReactionHealth_System_Int32;
+      logic_uScriptCon_CompareInt_B_670 = (System.Int32) local_OldGC2ReactionHealth_System_Int32;
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_670.In(logic_uScriptCon_CompareInt_A_670, logic_uScriptCon_CompareInt_B_670);
       if(logic_uScriptCon_CompareInt_uScriptCon_CompareInt_670.LessThan)
       { Relay_SendCustomEvent_676();
