@@ -536,7 +536,7 @@ public partial class M09_Siidim : uScriptLogic
 	private string local_85_System_String = "SiidimRanged" ;
 
     
-	private System.String[] local_859_System_StringArray = new System.String[]{"SiidmLAVs"} ;
+	private System.String[] local_859_System_StringArray = new System.String[]{"SiidimLAVs"} ;
 
     
 	private string local_86_System_String = "Siidim" ;
