@@ -2389,6 +2389,8 @@ public class M09_Test : uScriptLogic
     }
     private void Relay_In_69()
     {
+        logic_uScriptAct_GetComponentsVector3_InputVector3_69 = local_65_UnityEngine_Vector3;
+        
         logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_69.In( logic_uScriptAct_GetComponentsVector3_InputVector3_69, out logic_uScriptAct_GetComponentsVector3_X_69, out logic_uScriptAct_GetComponentsVector3_Y_69, out logic_uScriptAct_GetComponentsVector3_Z_69 );
         local_75_System_Single = logic_uScriptAct_GetComponentsVector3_X_69;
         local_76_System_Single = logic_uScriptAct_GetComponentsVector3_Y_69;
