@@ -845,6 +845,11 @@ public partial class M10_NIS : uScriptLogic
         logic_uTeleportEntityAction3_uTeleportEntityAction3_263.In(logic_uTeleportEntityAction3_objectToTeleportTo_263, logic_uTeleportEntityAction3_toPoint_263, logic_uTeleportEntityAction3_entities_263, logic_uTeleportEntityAction3_degrees_263, logic_uTeleportEntityAction3_initialSpeedFactor_263);
     }
 
+    private void uTeleportEntityAction3_Out_263(object o, System.EventArgs e)
+    {
+        Relay_Out_263();
+    }
+
     /// <summary>
     /// Starts the delay. DrivenDelay is set to true so that Relay_DrivenDelay_266 keeps polling on
     /// later frames. AfterDelay can already be true on this call, and then the teleport runs now.
