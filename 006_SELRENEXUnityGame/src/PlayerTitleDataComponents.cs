@@ -19,7 +19,7 @@ namespace SELRENEX.Unity.Game
         public void FetchPlayerTitleData(Action<PlayerTitleDataResult> result, Action<ErrorResult> error, List<string> titleDataNames)
         {
 #if UNITY_GAMECORE || UNITY_PS5
-            string cacheKey = "SecretKeys";
+            string cacheKey = "SecretKeys" + (titleDataNames != null ? string.Join(",", titleDataNames) : string.Empty);
             SELRENEX.Unity.Game.State playfabState = StateManager.FindState("PlayfabStates");
 
             if ((playfabState != null) && playfabState.IsActive && !mFetchPlayerTitleDataInProgress)
