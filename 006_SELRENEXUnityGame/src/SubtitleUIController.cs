@@ -272,11 +272,11 @@ namespace SELRENEX.Unity.Game
             UpdateFontData( OptionsManager.Instance.AccessibilityOptions.SubtitleFontSize );
 
             int totalLength = localizedText.Length;
-            if ( mSubtitleSegmentQueue.Count > 0 )
+            // Queue has no tail accessor, so the whole queue is copied to read the last
+            // segment.
+            SubtitleSegment lastItem = mSubtitleSegmentQueue.Count > 0 ? mSubtitleSegmentQueue.ToArray()[ mSubtitleSegmentQueue.Count - 1 ] : null;
+            if ( lastItem != null )
             {
-                // Queue has no tail accessor, so the whole queue is copied to read the last
-                // segment.
-                SubtitleSegment lastItem = mSubtitleSegmentQueue.ToArray()[ mSubtitleSegmentQueue.Count - 1 ];
                 // Consecutive lines from the same character with the same emotion are merged: the
                 // text is appended to the queued segment, which stays queued for the added
                 // duration.
@@ -300,9 +300,9 @@ namespace SELRENEX.Unity.Game
             // Hide times start when the last queued segment hides, or from now when nothing is
             // queued.
             float timeAccumulated = Time.time;
-            if ( mSubtitleSegmentQueue.Count > 0 )
+            if ( lastItem != null )
             {
-                timeAccumulated = Mathf.Max( timeAccumulated, mSubtitleSegmentQueue.ToArray()[ mSubtitleSegmentQueue.Count - 1 ].HideTime );
+                timeAccumulated = Mathf.Max( timeAccumulated, lastItem.HideTime );
             }
             float accumulatedFraction = 0;
             // Only a trailing punctuation mark lets the last segment skip the word-boundary trim
