@@ -11,10 +11,12 @@ namespace SELRENEX.Unity.Game.Tests
 {
     public class PostMissionScreenTests : System.IDisposable
     {
+        readonly Main mMain = Main.Instance;
         readonly PlayerProfileService mProfileService = PlayerProfileService.Instance;
 
         public void Dispose()
         {
+            Main.Instance = mMain;
             PlayerProfileService.Instance = mProfileService;
         }
 
@@ -63,6 +65,37 @@ namespace SELRENEX.Unity.Game.Tests
             screen.m_WorkOrderReviewActive = new[] { new DoozyThemePropertyMod(), new DoozyThemePropertyMod() };
             screen.m_SalvageSummaryActive = new[] { new DoozyThemePropertyMod(), new DoozyThemePropertyMod() };
             screen.mWorkOrder = new WorkOrder { m_JobSource = JobBoardAsset.JobSource.Career };
+            return screen;
+        }
+
+        /// <summary>
+        /// The summary for a cadet-marathon career shift: Main holds three certification levels 400 XP apart, the
+        /// active profile holds 1250 credits, which give 500 XP, and the certification popup's view starts closed.
+        /// </summary>
+        static PostMissionScreen MarathonScreen(out PlayerProfile profile, out GameObject certPopup)
+        {
+            var levels = new CertificationLevelSettingsAsset[3];
+            for (int i = 0; i < levels.Length; ++i)
+            {
+                levels[i] = ScriptableObject.CreateInstance<CertificationLevelSettingsAsset>();
+                levels[i].m_Data = new CertificationLevelSettings { m_CertLevel = i, m_RequiredXP = 400f * i };
+            }
+            var certification = ScriptableObject.CreateInstance<CertificationSettingsAsset>();
+            certification.m_Data = new CertificationSettings { m_CertificationLevelAssets = levels };
+            var main = new GameObject("Main");
+            main.SetActive(false);
+            Main.Instance = main.AddComponent<Main>();
+            Main.Instance.MainSettings = new MainSettings { m_CertificationSettingsAsset = certification };
+
+            profile = new PlayerProfile { mCredits = 1250f, XPTracker = new PlayerXPTracker(), IsCadetMarathonActive = true, CurrentCertificationRank = 0 };
+            profile.ExpeditionLevelConfig.m_SpawnableConfigsForLevelUp.Add("LevelUpCrate");
+            PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+            CreditsToXPAsset.Instance.mCreditsToXPMultiplier = 0.4f;
+            new GameObject("Audio").AddComponent<Wwise>();
+            PostMissionScreen screen = Screen();
+            certPopup = new GameObject("CertPopupView");
+            certPopup.SetActive(false);
+            screen.m_CertificationNotification.mPopup = certPopup.AddComponent<UIPopup>();
             return screen;
         }
 
@@ -140,62 +173,33 @@ namespace SELRENEX.Unity.Game.Tests
         {
             using (var world = new EngineWorld())
             {
-                Main previousMain = Main.Instance;
+                PostMissionScreen screen = MarathonScreen(out PlayerProfile profile, out GameObject certPopup);
+
+                EngineStateEvent.RaiseFor(GameSession.GameState.GameComplete);
+                world.Frames(1);
+
+                Assert.Equal(1, profile.PlayerLevel);
+                Assert.True(screen.m_CertificationNotification.IsShowing());
+                Assert.False(screen.m_CertRewardNotification.IsShowing());
+                Assert.True(screen.mWaitForLevelUp);
+
+                var sent = new List<string>();
+                System.Action<GameEventMessage> onSent = m => sent.Add(m.EventName);
+                GameEventMessage.AddListener(onSent);
                 try
                 {
-                    var levels = new CertificationLevelSettingsAsset[3];
-                    for (int i = 0; i < levels.Length; ++i)
-                    {
-                        levels[i] = ScriptableObject.CreateInstance<CertificationLevelSettingsAsset>();
-                        levels[i].m_Data = new CertificationLevelSettings { m_CertLevel = i, m_RequiredXP = 400f * i };
-                    }
-                    var certification = ScriptableObject.CreateInstance<CertificationSettingsAsset>();
-                    certification.m_Data = new CertificationSettings { m_CertificationLevelAssets = levels };
-                    var main = new GameObject("Main");
-                    main.SetActive(false);
-                    Main.Instance = main.AddComponent<Main>();
-                    Main.Instance.MainSettings = new MainSettings { m_CertificationSettingsAsset = certification };
-
-                    var profile = new PlayerProfile { mCredits = 1250f, XPTracker = new PlayerXPTracker(), IsCadetMarathonActive = true, CurrentCertificationRank = 0 };
-                    profile.ExpeditionLevelConfig.m_SpawnableConfigsForLevelUp.Add("LevelUpCrate");
-                    PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
-                    CreditsToXPAsset.Instance.mCreditsToXPMultiplier = 0.4f;
-                    new GameObject("Audio").AddComponent<Wwise>();
-                    PostMissionScreen screen = Screen();
-                    var certPopup = new GameObject("CertPopupView");
-                    certPopup.SetActive(false);
-                    screen.m_CertificationNotification.mPopup = certPopup.AddComponent<UIPopup>();
-
-                    EngineStateEvent.RaiseFor(GameSession.GameState.GameComplete);
                     world.Frames(1);
-
-                    Assert.Equal(1, profile.PlayerLevel);
-                    Assert.True(screen.m_CertificationNotification.IsShowing());
-                    Assert.False(screen.m_CertRewardNotification.IsShowing());
-                    Assert.True(screen.mWaitForLevelUp);
-
-                    var sent = new List<string>();
-                    System.Action<GameEventMessage> onSent = m => sent.Add(m.EventName);
-                    GameEventMessage.AddListener(onSent);
-                    try
-                    {
-                        world.Frames(1);
-                        Assert.Empty(sent);
-                        certPopup.SetActive(false);
-                        world.Frames(1);
-                    }
-                    finally
-                    {
-                        GameEventMessage.RemoveListener(onSent);
-                    }
-                    Assert.Equal(new List<string> { "GoToNext" }, sent);
-                    Assert.False(screen.mWaitForLevelUp);
-                    Object.DestroyImmediate(screen.gameObject);
+                    Assert.Empty(sent);
+                    certPopup.SetActive(false);
+                    world.Frames(1);
                 }
                 finally
                 {
-                    Main.Instance = previousMain;
+                    GameEventMessage.RemoveListener(onSent);
                 }
+                Assert.Equal(new List<string> { "GoToNext" }, sent);
+                Assert.False(screen.mWaitForLevelUp);
+                Object.DestroyImmediate(screen.gameObject);
             }
         }
 
@@ -205,45 +209,18 @@ namespace SELRENEX.Unity.Game.Tests
         {
             using (var world = new EngineWorld())
             {
-                Main previousMain = Main.Instance;
-                try
-                {
-                    var levels = new CertificationLevelSettingsAsset[2];
-                    for (int i = 0; i < levels.Length; ++i)
-                    {
-                        levels[i] = ScriptableObject.CreateInstance<CertificationLevelSettingsAsset>();
-                        levels[i].m_Data = new CertificationLevelSettings { m_CertLevel = i, m_RequiredXP = 400f * i };
-                    }
-                    var main = new GameObject("Main");
-                    main.SetActive(false);
-                    Main.Instance = main.AddComponent<Main>();
-                    Main.Instance.MainSettings = new MainSettings { m_CertificationSettingsAsset = ScriptableObject.CreateInstance<CertificationSettingsAsset>() };
-                    Main.Instance.MainSettings.m_CertificationSettingsAsset.m_Data = new CertificationSettings { m_CertificationLevelAssets = levels };
-                    var profile = new PlayerProfile { mCredits = 1250f, XPTracker = new PlayerXPTracker(), IsCadetMarathonActive = true, CurrentCertificationRank = 0 };
-                    profile.ExpeditionLevelConfig.m_SpawnableConfigsForLevelUp.Add("LevelUpCrate");
-                    PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
-                    CreditsToXPAsset.Instance.mCreditsToXPMultiplier = 0.4f;
-                    new GameObject("Audio").AddComponent<Wwise>();
-                    PostMissionScreen screen = Screen();
-                    var certPopup = new GameObject("CertPopupView");
-                    certPopup.SetActive(false);
-                    screen.m_CertificationNotification.mPopup = certPopup.AddComponent<UIPopup>();
-                    EngineStateEvent.RaiseFor(GameSession.GameState.GameComplete);
-                    world.Frames(1);
-                    Assert.True(screen.mWaitForLevelUp);
+                PostMissionScreen screen = MarathonScreen(out _, out GameObject certPopup);
+                EngineStateEvent.RaiseFor(GameSession.GameState.GameComplete);
+                world.Frames(1);
+                Assert.True(screen.mWaitForLevelUp);
 
-                    int careerShifts = CareerModeManager.Instance.mCareerShiftsCompleted;
-                    screen.TabRight();
-                    screen.ContinueFlow();
-                    certPopup.SetActive(false);
-                    world.Frames(2);
-                    Assert.Equal(careerShifts + 1, CareerModeManager.Instance.mCareerShiftsCompleted);
-                    Object.DestroyImmediate(screen.gameObject);
-                }
-                finally
-                {
-                    Main.Instance = previousMain;
-                }
+                int careerShifts = CareerModeManager.Instance.mCareerShiftsCompleted;
+                screen.TabRight();
+                screen.ContinueFlow();
+                certPopup.SetActive(false);
+                world.Frames(2);
+                Assert.Equal(careerShifts + 1, CareerModeManager.Instance.mCareerShiftsCompleted);
+                Object.DestroyImmediate(screen.gameObject);
             }
         }
     }

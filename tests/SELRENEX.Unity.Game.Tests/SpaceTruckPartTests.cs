@@ -109,6 +109,36 @@ namespace SELRENEX.Unity.Game.Tests
             return part;
         }
 
+        /// <summary>A truck part currency with a range of 0 to 100, and a section that asks for it.</summary>
+        static SpaceTruckPartCurrencyAsset MakeTruckPart(int id, out SpaceTruckSectionAsset section)
+        {
+            var part = ScriptableObject.CreateInstance<SpaceTruckPartCurrencyAsset>();
+            part.m_ID = new AssetTypeID<CurrencyAsset>(id);
+            part.Data.Range = new SELRENEX.Unity.Core.Utility.RangeDefinition(0f, 100f);
+            section = ScriptableObject.CreateInstance<SpaceTruckSectionAsset>();
+            section.m_RequiredTruckParts.Add(part);
+            return part;
+        }
+
+        /// <summary>
+        /// Main with truck settings of these sections and levels and player settings of these parts, the
+        /// first standing as credits, and an active profile that holds nothing yet.
+        /// </summary>
+        static PlayerProfile StartTruck(List<SpaceTruckSectionAsset> sections, List<SpaceTruckLevelAsset> levels, List<CurrencyAsset> parts)
+        {
+            var truck = ScriptableObject.CreateInstance<SpaceTruckSettingsAsset>();
+            truck.Data = new SpaceTruckAsset.SpaceTruckData { TruckSections = sections, SpaceTruckLevels = levels };
+            var playerSettings = ScriptableObject.CreateInstance<PlayerSettingsAsset>();
+            playerSettings.m_Data = new PlayerSettings { m_CurrencyAssets = parts, m_CreditsCurrencyAsset = parts[0] };
+            var main = new GameObject("Main");
+            main.SetActive(false);
+            Main.Instance = main.AddComponent<Main>();
+            Main.Instance.MainSettings = new MainSettings { m_PlayerSettingsAsset = playerSettings, m_SpaceTruckSettingsAsset = truck };
+            var profile = new PlayerProfile();
+            PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+            return profile;
+        }
+
         /// <summary>
         /// Owned parts installed in the section of the current level count toward the level in
         /// progress: the exact amount readies the next level, and reaching the last level completes
@@ -119,29 +149,12 @@ namespace SELRENEX.Unity.Game.Tests
         {
             using (new EngineWorld())
             {
-                var engine = ScriptableObject.CreateInstance<SpaceTruckPartCurrencyAsset>();
-                engine.m_ID = new AssetTypeID<CurrencyAsset>(11);
-                engine.Data.Range = new SELRENEX.Unity.Core.Utility.RangeDefinition(0f, 100f);
-                var section = ScriptableObject.CreateInstance<SpaceTruckSectionAsset>();
-                section.m_RequiredTruckParts.Add(engine);
+                SpaceTruckPartCurrencyAsset engine = MakeTruckPart(11, out SpaceTruckSectionAsset section);
                 var first = ScriptableObject.CreateInstance<SpaceTruckLevelAsset>();
                 first.m_LevelRequirements.Add(new SpaceTruckLevelRequirement { SectionIndex = 0, Required = 2 });
                 var last = ScriptableObject.CreateInstance<SpaceTruckLevelAsset>();
                 last.SpaceTruckLevel = 1;
-                var truck = ScriptableObject.CreateInstance<SpaceTruckSettingsAsset>();
-                truck.Data = new SpaceTruckAsset.SpaceTruckData
-                {
-                    TruckSections = new List<SpaceTruckSectionAsset> { section },
-                    SpaceTruckLevels = new List<SpaceTruckLevelAsset> { first, last }
-                };
-                var playerSettings = ScriptableObject.CreateInstance<PlayerSettingsAsset>();
-                playerSettings.m_Data = new PlayerSettings { m_CurrencyAssets = new List<CurrencyAsset> { engine }, m_CreditsCurrencyAsset = engine };
-                var main = new GameObject("Main");
-                main.SetActive(false);
-                Main.Instance = main.AddComponent<Main>();
-                Main.Instance.MainSettings = new MainSettings { m_PlayerSettingsAsset = playerSettings, m_SpaceTruckSettingsAsset = truck };
-                var profile = new PlayerProfile();
-                PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+                PlayerProfile profile = StartTruck(new List<SpaceTruckSectionAsset> { section }, new List<SpaceTruckLevelAsset> { first, last }, new List<CurrencyAsset> { engine });
                 profile.CurrencyController.ChangeCurrency(engine.ID, 3f, true);
                 var data = new GameObject("Data").AddComponent<DataManager>();
                 int completions = 0;
@@ -181,39 +194,22 @@ namespace SELRENEX.Unity.Game.Tests
             using (new EngineWorld())
             {
                 var level = ScriptableObject.CreateInstance<SpaceTruckLevelAsset>();
-                var truck = ScriptableObject.CreateInstance<SpaceTruckSettingsAsset>();
-                truck.Data = new SpaceTruckAsset.SpaceTruckData
-                {
-                    TruckSections = new List<SpaceTruckSectionAsset>(),
-                    SpaceTruckLevels = new List<SpaceTruckLevelAsset> { level, ScriptableObject.CreateInstance<SpaceTruckLevelAsset>() }
-                };
+                var sections = new List<SpaceTruckSectionAsset>();
                 var parts = new List<CurrencyAsset>();
                 for (int i = 0; i < 2; ++i)
                 {
-                    var part = ScriptableObject.CreateInstance<SpaceTruckPartCurrencyAsset>();
-                    part.m_ID = new AssetTypeID<CurrencyAsset>(11 + i);
-                    part.Data.Range = new SELRENEX.Unity.Core.Utility.RangeDefinition(0f, 100f);
-                    var section = ScriptableObject.CreateInstance<SpaceTruckSectionAsset>();
-                    section.m_RequiredTruckParts.Add(part);
-                    truck.Data.TruckSections.Add(section);
+                    parts.Add(MakeTruckPart(11 + i, out SpaceTruckSectionAsset section));
+                    sections.Add(section);
                     level.m_LevelRequirements.Add(new SpaceTruckLevelRequirement { SectionIndex = i, Required = 1 });
-                    parts.Add(part);
                 }
-                var playerSettings = ScriptableObject.CreateInstance<PlayerSettingsAsset>();
-                playerSettings.m_Data = new PlayerSettings { m_CurrencyAssets = parts, m_CreditsCurrencyAsset = parts[0] };
-                var main = new GameObject("Main");
-                main.SetActive(false);
-                Main.Instance = main.AddComponent<Main>();
-                Main.Instance.MainSettings = new MainSettings { m_PlayerSettingsAsset = playerSettings, m_SpaceTruckSettingsAsset = truck };
-                var profile = new PlayerProfile();
-                PlayerProfileService.Instance = new PlayerProfileService { Profile = profile };
+                PlayerProfile profile = StartTruck(sections, new List<SpaceTruckLevelAsset> { level, ScriptableObject.CreateInstance<SpaceTruckLevelAsset>() }, parts);
                 foreach (CurrencyAsset part in parts)
                     profile.CurrencyController.ChangeCurrency(part.ID, 1f, true);
                 var data = new GameObject("Data").AddComponent<DataManager>();
                 try
                 {
                     for (int i = 0; i < 2; ++i)
-                        Assert.True(SpaceTruckHelper.TryAddToSpaceTruck(truck.Data.TruckSections[i], (SpaceTruckPartCurrencyAsset)parts[i], 1f));
+                        Assert.True(SpaceTruckHelper.TryAddToSpaceTruck(sections[i], (SpaceTruckPartCurrencyAsset)parts[i], 1f));
 
                     Assert.True(SpaceTruckHelper.TryGetNextLevelReadyState(out _, out SpaceTruckHelper.LevelReadyState state, out _));
                     Assert.Equal(SpaceTruckHelper.LevelReadyState.ReadyExact, state);
