@@ -1408,6 +1408,7 @@ public class M12_Core : uScriptLogic
     private void Relay_OnAny_22()
     {
         Relay_Prime_48();
+        Relay_Prime_46();
     }
 
     void Relay_OnGameStart_22()

@@ -125,6 +125,26 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void CoreGraphMarksTheWreckOnTheMapWhenAUnitReachesItAfterTheWreckMarkerEvent()
+        {
+            new GameObject("uScript").AddComponent<uScript_MasterComponent>().Awake();
+            new GameObject("Wreck01").AddComponent<SELRENEX.Unity.Game.World.SceneResourceEntity>().EntityID = mEntities.CreateEntity("Wreck");
+            Entity volume = mEntities.CreateEntity("WreckVolume");
+            volume.AddComponent(ComponentType.Tags, new Tags(new[] { "Wreck01_Marker" }));
+            new GameObject("Wreck01_Marker").AddComponent<SELRENEX.Unity.Game.World.TriggerCircleEntity>().EntityID = volume;
+            EngineLoop.Create(typeof(M12_Core), new GameObject("M12_Core"));
+            EngineLoop.Frame(0.1f);
+
+            StartSession();
+            new uSendRemoteEventAction().SendCustomEvent("PrimeWreckArtifactMarker", uScriptCustomEvent.SendGroup.All, null);
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new TriggerVolumeEvent(volume, Unit("Scout"), TriggerVolumeEvent.TriggerVolumeReason.EntityEnter));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            ShipbreakersMain.PresentationEventSystem.Update();
+
+            Assert.NotNull(ShipbreakersMain.HUD.GetMapMarker("Wreck01_MarkerID"));
+        }
+
+        [Fact]
         public void FirstMissionGraphTakesTheLockedAbilitiesFromThePlayersUnitTypesAsTheSessionStarts()
         {
             new GameObject("uScript").AddComponent<uScript_MasterComponent>().Awake();
