@@ -224,13 +224,15 @@ using UnityEngine;
 			external_18 = Waypoint5;
 			external_17 = Waypoint6;
 			// The passed-in list is stored here, and every append step rebuilds this field from
-			// it. The finished list reaches listeners only through the Done event arguments.
+			// it. The finished list reaches listeners through the Done event arguments and is
+			// written back to Pathlist when the chain returns.
 			external_30 = Pathlist;
 			// The whole path is built from this single call. Each step's Out handler starts the
 			// next step, so waypoint positions are read and appended strictly in order 1 to 6. The
 			// previous contents of Pathlist are kept and the new points go after them. That is how
 			// several of these nodes fed the same list can make a path longer than six points.
 			Relay_In_2();
+			Pathlist = external_30;
 		}
 
 		/// <summary>
