@@ -475,7 +475,7 @@ public class RoamArea : uScriptLogic
                  uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_36 = new uScriptCon_Gate( );
                    /// <summary>
                    /// The gate starts open and has no auto-close count. In the flow wired here,
-                   /// only the halt sequence changes it, and only by closing it.
+                   /// the halt sequence closes it and Start opens it again.
                    /// </summary>
                    bool logic_uScriptCon_Gate_StartOpen_36 = (bool)true;
                    int logic_uScriptCon_Gate_AutoCloseCount_36 = (int)0;
@@ -881,6 +881,7 @@ private void Attacked_HealthDecreased_45(System.Object o, Attacked.LogicEventArg
 			external_31 = MaxFloat;
 			external_40 = Units;
 			external_33 = WaitDelay;
+		Relay_Open_36();
 					// Pass event up into Relay_() function.
 		Relay_In_14();
 
@@ -952,7 +953,10 @@ private void Attacked_HealthDecreased_45(System.Object o, Attacked.LogicEventArg
 
 		
 
+		if ( logic_uScriptCon_Gate_IsOpen_36 == true )
+		{
 		Relay_In_0();
+		}
 	
 	}// End Relay_Elapsed_2().
 
@@ -1203,7 +1207,10 @@ private void Attacked_HealthDecreased_45(System.Object o, Attacked.LogicEventArg
 
 		
 
+		if ( logic_uScriptCon_Gate_IsOpen_36 == true )
+		{
 		Relay_In_0();
+		}
 	
 	}// End Relay_Elapsed_10().
 

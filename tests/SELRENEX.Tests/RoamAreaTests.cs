@@ -97,5 +97,28 @@ namespace SELRENEX.Tests
             List<UnitGoalCommand> back = RunUntilMoved(30);
             Assert.Equal(new Vector2(500f, 500f).UnityVector2ToSimVector2(), Assert.Single(back).TargetPosition);
         }
+
+        [Fact]
+        public void RoamAreaAbortedDuringTheWaitBeforeAMoveOnlyHaltsTheUnitsAndStartsRoamingAgainOnTheNextStart()
+        {
+            Entity unit = mEntities.CreateEntity("Frigate");
+            unit.AddComponent(ComponentType.Unit, new Unit(unit, mPlayer.ID, null));
+            unit.AddComponent(ComponentType.Position, new Position(new Vector2(0f, 0f).UnityVector2ToSimVector2()));
+            RunFrame();
+            GameObject centre = new GameObject("RoamCentre");
+            centre.transform.position = new Vector3(500f, 0f, 500f);
+            RoamArea roam = (RoamArea)EngineLoop.Create(typeof(RoamArea), new GameObject("Roam"));
+
+            roam._Start(centre, 80f, 120f, new[] { unit }, 1f);
+            Assert.Empty(Frame());
+            roam.Abort(centre, 80f, 120f, new[] { unit }, 1f);
+            List<UnitGoalCommand> moves = new List<UnitGoalCommand>();
+            for (int i = 0; i < 20; i++) moves.AddRange(Frame());
+            Assert.Equal(Vector2.zero.UnityVector2ToSimVector2(), Assert.Single(moves).TargetPosition);
+
+            roam._Start(centre, 80f, 120f, new[] { unit }, 1f);
+            Vector2 spot = Assert.Single(RunUntilMoved(20)).TargetPosition.SimVector2ToUnityVector2();
+            Assert.InRange(Mathf.Abs(spot.x - 500f), 80f, 120f);
+        }
     }
 }
