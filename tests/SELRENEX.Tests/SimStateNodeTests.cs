@@ -142,6 +142,27 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void AirSortieNodeOrdersNothingWhenItsOnlyInterceptorIsStillDocked()
+        {
+            SELRENEX.Core.Data.EntityTypeAttributes type = new SELRENEX.Core.Data.EntityTypeAttributes("Interceptor");
+            type.Add(SimNodeTests.TypeAttributes.Make<UnitAttributes>(new Dictionary<string, object> { { "Class", UnitClass.Air } }));
+            Entity carrier = Unit(mPlayer, "Carrier", 0, 0), interceptor = mEntities.CreateEntity("Interceptor", type);
+            interceptor.AddComponent(ComponentType.Unit, new Unit(interceptor, mPlayer.ID, null));
+            UnitHangar hangar = new UnitHangar();
+            hangar.Dock(interceptor, UnitHangar.HangarOccupancyState.OccupiedReady);
+            carrier.AddComponent(ComponentType.UnitHangar, hangar);
+            RunFrame();
+            uAirSortieAction sortie = new uAirSortieAction();
+            sortie.Out += (sender, args) => { };
+            IEnumerable<Entity> eventEntity, group;
+
+            sortie.In(new[] { interceptor }, null, new GameObject("Loiter"), false, false, 30f, 500f, new[] { carrier }, null, out eventEntity, out group);
+
+            Assert.Empty(group);
+            Assert.Empty(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(mFrame)));
+        }
+
+        [Fact]
         public void DockedUnitsNodeReadsTheHangarSlotsOfTheFrameShown()
         {
             Entity carrier = Unit(mPlayer, "Carrier", 0, 0), ready = Unit(mPlayer, "Fighter", 0, 0), cooling = Unit(mPlayer, "Bomber", 0, 0);

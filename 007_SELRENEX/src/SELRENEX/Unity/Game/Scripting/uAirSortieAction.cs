@@ -142,6 +142,8 @@ namespace SELRENEX.Unity.Game.Scripting
 				}
 			}
 
+			if( mTrackedEntities.Count == 0 ) { return; }
+
 			// Handlers are attached before the command is scheduled, so the node is already
 			// listening when the sortie starts.
 			AttachHandlers();
