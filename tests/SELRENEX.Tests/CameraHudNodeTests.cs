@@ -143,6 +143,28 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void CameraMoveToHoldsTheCameraUntilItHasArrivedThenGivesItBack()
+        {
+            UserCamera camera = MainCamera();
+            camera.transform.position = new Vector3(0f, 300f, -200f);
+            SELRENEX.Unity.Game.Scripting.uCameraMoveTo node = new SELRENEX.Unity.Game.Scripting.uCameraMoveTo();
+
+            node.In(camera.gameObject, 0f, new Vector3(100f, 0f, 100f), null, 1f, false, Vector3.zero, Vector3.zero);
+            EngineLoop.Frame(0.25f);
+            Assert.True(node.Driven());
+            Assert.True(camera.IsCinematicMode);
+            node.In(camera.gameObject, 0f, new Vector3(100f, 0f, 100f), null, 1f, false, Vector3.zero, Vector3.zero);
+            int frames = 0;
+            while (node.Driven() && frames++ < 20)
+            {
+                Assert.True(camera.IsCinematicMode);
+                EngineLoop.Frame(0.25f);
+            }
+            Assert.Equal(new Vector3(100f, 450f, -160f), camera.transform.position);
+            Assert.False(camera.IsCinematicMode);
+        }
+
+        [Fact]
         public void SetCameraMovesOnlyWhatItIsToldAndKeepsTheRest()
         {
             UserCamera camera = MainCamera();

@@ -50,6 +50,9 @@ namespace SELRENEX.Unity.Game.Scripting {
 			} }
 
 		private void Lock() {
+			if (this.mCameraLock != null) {
+				return;
+			}
 			this.mUserCamera = SELRENEX.Unity.Game.Scripting.uScriptManager.Instance.HUD.ActiveUserCamera as SELRENEX.Unity.Game.World.UserCamera;
 			if (this.mUserCamera == null) {
 				SELRENEX.Core.Utility.Log.Error(SELRENEX.Core.Utility.Log.Channel.UserInterface,  "CameraMoveTo needs the main camera {0} to have a UserCamera script", Camera.main.name );
@@ -205,8 +208,10 @@ namespace SELRENEX.Unity.Game.Scripting {
 				}
 				
 			}			
-			// Runs every driven frame; the null check in UnLock makes the repeat calls harmless.
-			this.UnLock();
+			// Runs once the finishing frames have elapsed; the null check in UnLock makes the repeat calls harmless.
+			if (mFramesUntilFinished == 0) {
+				this.UnLock();
+			}
 			
 			// True keeps the node driven; false once the finishing frames have elapsed.
 			return !(mFramesUntilFinished == 0);
