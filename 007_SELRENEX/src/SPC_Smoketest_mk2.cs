@@ -232,7 +232,7 @@ public class SPC_Smoketest_mk2 : uScriptLogic
 
         if (null == local_23_UnityEngine_GameObjectArray[5] || !m_RegisteredForEvents)
         {
-            local_23_UnityEngine_GameObjectArray[5] = GameObject.Find(", WP3C");
+            local_23_UnityEngine_GameObjectArray[5] = GameObject.Find("/SPC_Smoketest_mk2/SmokeTest Related/Patrol/WP3C");
         }
 
         if (null == local_24_UnityEngine_GameObjectArray[0] || !m_RegisteredForEvents)
