@@ -182,7 +182,7 @@ public class SimpleParticleSysTree : SimpleParticleSystem
 				if(nodeParent != null)
 				{
 					reach = 100f;
-					dir = (node.pos - nodeParent.pos).normalized;
+					dir = (node.startPos - nodeParent.startPos).normalized;
 				}
 
 				Vector3 pc = VecUtil.uniformPointOnSphere(reach, node.childRadius);
