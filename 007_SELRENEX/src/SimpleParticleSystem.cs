@@ -29,7 +29,7 @@ public class SimpleParticleSystem : MonoBehaviour
 	{
 		for(int i = 0; i < count; i++)
 		{
-			if(i + this.particleCount + 1 < this.maxParticleCount)
+			if(this.particleCount < this.maxParticleCount)
 			{
 				this.particleArray[this.particleCount] = new ParticleSystem.Particle();
 
