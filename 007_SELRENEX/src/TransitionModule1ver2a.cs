@@ -571,8 +571,8 @@ public class TransitionModule1ver2a : uScriptLogic
 		external_44 = Focus_Entity;
 		external_45 = Focus_GameObject;
 		// Gate 40 sits between the end of the restore chain and the Sequence Complete event. This
-		// entry closes it before starting.
-		Relay_Close_40();
+		// entry opens it before starting.
+		Relay_Open_40();
 		Relay_In_2();
 	}
 
