@@ -329,7 +329,7 @@ public class TransitionModule2v3 : uScriptLogic
         external_33 = BlackPolygon;
         external_13 = AllPlayerUnits;
         external_14 = Suspend_units;
-        Relay_Close_28();
+        Relay_Open_28();
         // Entering at BeginNISSequence skips toggle 41 and delay 2. The named BlackPolygon is
         // therefore not shown here and Out_ is not raised.
         Relay_In_1();
@@ -856,8 +856,8 @@ public class TransitionModule2v3 : uScriptLogic
 
     /// <summary>
     /// Gate state lives on these instances. Gates 25 and 28 start open and gate 36 starts closed.
-    /// Nothing in this node opens 25 or 28 or closes 36, so once an entry point changes a gate it
-    /// stays that way for later runs.
+    /// Nothing in this node opens 25 or closes 36, so once an entry point changes one of those gates
+    /// it stays that way for later runs.
     /// </summary>
     bool logic_uScriptCon_Gate_StartOpen_25 = (bool)true;
     int logic_uScriptCon_Gate_AutoCloseCount_25 = (int)0;

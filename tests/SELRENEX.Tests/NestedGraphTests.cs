@@ -202,6 +202,45 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void TransitionModulePlaySequenceEndsWithSequenceCompleteOnceItsNISIsDone()
+        {
+            EngineLoop.Reset();
+            GameObject cam = new GameObject("Main Camera");
+            cam.tag = "MainCamera";
+            cam.AddComponent<Camera>();
+            ShipbreakersMain.HUD.ActiveUserCamera = cam.AddComponent<SELRENEX.Unity.Game.World.UserCamera>();
+            GameObject master = new GameObject("Master");
+            master.AddComponent<uScript_MasterComponent>();
+            GameObject nis = new GameObject("NIS_Arrival");
+            TransitionModule2v3 graph = (TransitionModule2v3)EngineLoop.Create(typeof(TransitionModule2v3), new GameObject("Graph"));
+            int complete = 0;
+            graph.Sequence_Complete += (sender, args) => complete++;
+            uint number = 3;
+            System.Action<int> run = (frames) =>
+            {
+                for (int i = 0; i < frames; i++)
+                {
+                    ShipbreakersMain.CurrentSimFrame = new SimStateFrame(new SimFrameNumber(number++), new Checksum());
+                    EngineLoop.Frame(0.1f);
+                }
+            };
+            try
+            {
+                graph.PlaySequence(nis, new GameObject[0], new Entity[0], new Entity[0]);
+                run(10);
+                uScriptCustomEvent.BroadcastCustomEvent("CutsceneDone", "NIS_Arrival", master);
+                run(30);
+                Assert.Equal(1, complete);
+            }
+            finally
+            {
+                ShipbreakersMain.HUD.ActiveUserCamera = null;
+                ShipbreakersMain.CurrentSimFrame = null;
+                EngineLoop.Reset();
+            }
+        }
+
+        [Fact]
         public void FailureModuleLocksOnTheLossOfItsUnitsThenPlaysTheNISIntoTheDebriefAndTheFail()
         {
             EngineLoop.Reset();
