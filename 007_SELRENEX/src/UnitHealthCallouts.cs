@@ -1004,7 +1004,7 @@ public class UnitHealthCallouts : uScriptLogic
     {
         this.logic_uScriptCon_CompareFloat_A_32 = this.local_3_System_Single;
         this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_32.In(logic_uScriptCon_CompareFloat_A_32, logic_uScriptCon_CompareFloat_B_32);
-        bool test = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_32.LessThanOrEqualTo;
+        bool test = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_32.GreaterThanOrEqualTo;
         if (test)
         {
             Relay_False_16();
@@ -1015,7 +1015,7 @@ public class UnitHealthCallouts : uScriptLogic
     {
         this.logic_uScriptCon_CompareFloat_A_33 = this.local_3_System_Single;
         this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33.In(logic_uScriptCon_CompareFloat_A_33, logic_uScriptCon_CompareFloat_B_33);
-        bool test = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33.LessThanOrEqualTo;
+        bool test = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33.GreaterThanOrEqualTo;
         if (test)
         {
             Relay_False_21();
