@@ -207,11 +207,11 @@ public class uCheckProximity2 : BBIuScriptLogicBase
         }
 		// This clears mStopped, but only on a tick that got past the stopped check above.
 		ResetTriggers();
-		mTriggered.Clear();
-        mDetected.Clear();
 	
-        if (ShipbreakersMain.CurrentSimFrameNumber.FrameNumber >= mFutureSimTick)
+        if (mRunning && ShipbreakersMain.CurrentSimFrameNumber.FrameNumber >= mFutureSimTick)
         {
+			mTriggered.Clear();
+	        mDetected.Clear();
 			mCheck = true;
             mLastResult = OnPeriod();
         }
@@ -287,6 +287,11 @@ public class uCheckProximity2 : BBIuScriptLogicBase
             //Loop through our triggering entities checking distance
             foreach(var triggerer in mTriggers)
             {
+                UnitState triggererData;
+                if(!uScriptManager.Instance.GetMostRecentUnitState(triggerer, out triggererData))
+                {
+                    continue;
+                }
                 Vector2r trPos = Vector2r.Zero;
                 if(!triggerer.GetSimPosition(ref trPos))
                 {

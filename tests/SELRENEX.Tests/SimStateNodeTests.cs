@@ -163,6 +163,30 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void ProximityNodeIdlesWithoutTriggersAndKeepsItsLastCheckUntilTheNext()
+        {
+            Entity scout = Unit(mPlayer, "Scout", 0, 0), raider = Unit(mEnemy, "Raider", 3, 0);
+            uCheckProximity2 proximity = new uCheckProximity2();
+            bool result;
+            IEnumerable<Entity> detected, triggering;
+
+            proximity.In(1f, uCheckProximity2.DistanceMode.ExplicitDistance, new[] { scout }, null, uCheckProximity2.DetectionMode.All, uCheckProximity2.DetectionMode.All, 10f, out result, out detected, out triggering);
+            Assert.True(proximity.CheckFrequency(out result, out detected, out triggering));
+            Assert.False(proximity.OnCheck);
+
+            RunFrame();
+            Entity arriving = Unit(mEnemy, "Arriving", 5, 0);
+            proximity.In(1f, uCheckProximity2.DistanceMode.ExplicitDistance, new[] { scout }, new[] { raider, arriving }, uCheckProximity2.DetectionMode.All, uCheckProximity2.DetectionMode.All, 10f, out result, out detected, out triggering);
+            proximity.CheckFrequency(out result, out detected, out triggering);
+            Assert.True(proximity.OnTriggered);
+            proximity.CheckFrequency(out result, out detected, out triggering);
+            Assert.False(proximity.OnCheck);
+            Assert.True(result);
+            Assert.Equal(new[] { scout }, detected);
+            Assert.Equal(new[] { raider }, triggering);
+        }
+
+        [Fact]
         public void DockedUnitsNodeReadsTheHangarSlotsOfTheFrameShown()
         {
             Entity carrier = Unit(mPlayer, "Carrier", 0, 0), ready = Unit(mPlayer, "Fighter", 0, 0), cooling = Unit(mPlayer, "Bomber", 0, 0);
