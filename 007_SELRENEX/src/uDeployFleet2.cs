@@ -134,7 +134,7 @@ public class uDeployFleet2 : BBIuScriptLogicBase
 	private void CheckUnitsDeployed()
 	{
 		// Null until the feedback event supplies the launched entities.
-		if (mDeployingEntities.IsNullOrEmpty())
+		if (mAllUnitsDeployed || mDeployingEntities.IsNullOrEmpty())
 		{
 			return;
 		}

@@ -140,7 +140,7 @@ public class uDeployFleet3 : BBIuScriptLogicBase
 	{
 		// Empty until feedback arrives, which keeps early controllable events from completing the
 		// node.
-		if (mDeployingEntities.IsNullOrEmpty())
+		if (mAllUnitsDeployed || mDeployingEntities.IsNullOrEmpty())
 		{
 			return;
 		}

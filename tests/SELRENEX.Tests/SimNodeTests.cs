@@ -315,6 +315,9 @@ namespace SELRENEX.Tests
             ShipbreakersMain.PresentationEventSystem.Post(new SELRENEX.Game.Events.UnitControllableEvent(fighter));
             ShipbreakersMain.PresentationEventSystem.Update();
             Assert.Equal(1, complete);
+            ShipbreakersMain.PresentationEventSystem.Post(new SELRENEX.Game.Events.UnitControllableEvent(bomber));
+            ShipbreakersMain.PresentationEventSystem.Update();
+            Assert.Equal(1, complete);
         }
 
         [Fact]
