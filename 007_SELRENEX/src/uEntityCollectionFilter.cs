@@ -44,7 +44,7 @@ public class uEntityCollectionFilter : BBIuScriptLogicBase
 	{
 		// Out is fired only from ResetFilter. In never fires it.
 		mCollectedEntities.Clear();
-		Out(this, EventArgs.Empty);
+		if(Out != null) Out(this, EventArgs.Empty);
 	}
 
 	public void In(
@@ -99,7 +99,7 @@ public class uEntityCollectionFilter : BBIuScriptLogicBase
 					{
 						// In All mode this fires on every later call once the whole group has been
 						// collected, because collected entities are skipped.
-						AllEntitiesCollected(this, EventArgs.Empty);
+						if(AllEntitiesCollected != null) AllEntitiesCollected(this, EventArgs.Empty);
 					}
 					break;
 				}
@@ -110,7 +110,7 @@ public class uEntityCollectionFilter : BBIuScriptLogicBase
 						if(collectEntities.Contains(entity))
 						{
 							// Any mode keeps no state and fires at most once per call.
-							AllEntitiesCollected(this, EventArgs.Empty);
+							if(AllEntitiesCollected != null) AllEntitiesCollected(this, EventArgs.Empty);
 							return;
 						}
 					}
