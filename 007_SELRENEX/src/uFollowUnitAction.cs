@@ -19,8 +19,7 @@ using SELRENEX.Game.Events;
 public class uFollowUnitAction : SELRENEX.Unity.Game.Scripting.BBIuScriptLogicBase
 {
     /// <summary>
-    /// mValid is never reset to false, so once one call succeeds, OnSuccess stays true on later
-    /// failed calls.
+    /// mValid is reset to false on each call, so OnSuccess reflects only the latest call.
     /// </summary>
     bool mValid;
 
@@ -40,6 +39,7 @@ public class uFollowUnitAction : SELRENEX.Unity.Game.Scripting.BBIuScriptLogicBa
         [FriendlyName("Lead Units", "Unit group from where to follow one of them.")] IEnumerable<Entity> leadUnits,
         [FriendlyName("Gap Between Units", "The gap to exist between units in the formation")] float formationGap)
     {
+        mValid = false;
         // Only the first lead unit is checked for validity. If the lead or following groups are
         // null or empty, the node does nothing and logs nothing.
         if (!leadUnits.IsNullOrEmpty() && EnumerableExtensions.First(leadUnits).IsValid() && !followingUnits.IsNullOrEmpty())
