@@ -276,9 +276,12 @@ public class uIntelCamFinish2 : uIntelligenceCamBase
 		mUserCamera.OverrideAllowedMaxAltitude = false;
 		camToken.EndCinematicSequence();
 
-		// Invoke throws if no handler is subscribed, and that would stop the control strip from
-		// being shown again.
-		OnAfterCameraMovement.Invoke(this, null);
+		// Invoke is skipped when no handler is subscribed, so the control strip is always shown
+		// again.
+		if(OnAfterCameraMovement != null)
+		{
+			OnAfterCameraMovement.Invoke(this, null);
+		}
         SELRENEX.Unity.Game.ShipbreakersMain.SetControlStripVisible(true);
     }
 

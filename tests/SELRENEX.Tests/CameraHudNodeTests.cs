@@ -379,6 +379,28 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void IntelFinishGivesTheControlStripBackWhenNothingListensForItsEnd()
+        {
+            UserCamera camera = MainCamera();
+            camera.transform.position = new Vector3(0f, 400f, -300f);
+            camera.transform.rotation = Quaternion.Euler(50f, 0f, 0f);
+            UserCamera.CinematicControllerToken token = camera.BeginCinematicSequence(null, null);
+            token.StartCinematicSequence();
+            ShipbreakersMain.HUD.ControlStripVisible = false;
+            try
+            {
+                new uIntelCamFinish2().FinishIntel(token, false, false, true, true, 0.5f, true, SELRENEX.Unity.Game.Data.uIntelCamFinishGlobalSettings.ReturnOptionsFromIntel.InitialModeBeforeIntel, false, null, Vector3.zero, 3000f);
+                Run(1f);
+                Assert.False(camera.IsCinematicMode);
+                Assert.True(ShipbreakersMain.HUD.ControlStripVisible);
+            }
+            finally
+            {
+                ShipbreakersMain.HUD.ControlStripVisible = true;
+            }
+        }
+
+        [Fact]
         public void BlockInputBlocksTheCameraAndHotkeysAndTheNisFinishFreesAllInput()
         {
             SELRENEX.Unity.Core.Input.InputSystem input = ShipbreakersMain.InputSystem;
