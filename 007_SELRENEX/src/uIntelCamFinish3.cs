@@ -317,9 +317,12 @@ public class uIntelCamFinish3 : uIntelligenceCamBase
 		mUserCamera.OverrideAllowedMaxAltitude = false;
 		camToken.EndCinematicSequence();
 
-		// Invoke throws when no handler is subscribed, which would skip restoring the control
-		// strip.
-		OnAfterCameraMovement.Invoke(this, null);
+		// The completion signal is raised only when a handler is subscribed; the control strip is
+		// restored either way.
+		if (OnAfterCameraMovement != null)
+		{
+			OnAfterCameraMovement.Invoke(this, null);
+		}
         SELRENEX.Unity.Game.ShipbreakersMain.SetControlStripVisible(true);
     }
 
