@@ -68,7 +68,7 @@ public class uIntelCamMoveToGameObject : uIntelligenceCamBase
                 gameObjectDestination.transform.LookAt(gameObjectTolookAt.transform);
                 // The coroutine runs on the user camera, so it keeps going after this node
                 // returns. The callback fires only after the move has finished.
-                mUserCamera.StartCoroutine(IntelCoroutine(camToken, null, 0.0f, gameObjectDestination.transform.position, gameObjectDestination.transform.localRotation, transitionTime, transitionCurve, OnAfterCameraMovement));
+                mUserCamera.StartCoroutine(IntelCoroutine(camToken, null, 0.0f, gameObjectDestination.transform.position, gameObjectDestination.transform.rotation, transitionTime, transitionCurve, OnAfterCameraMovement));
             }
             else
             {
