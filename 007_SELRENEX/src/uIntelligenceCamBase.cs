@@ -38,9 +38,12 @@ public abstract class uIntelligenceCamBase : BBIuScriptLogicBase
                                         "Attempted to do some form of intel camera transition with a negative value for the transition time. Something is wrong in the data. Using a single frame transition as a fallback." );
             
             // A negative time skips the loop, and the camera lands at the end pose straight away.
-            // A zero time still enters the loop, where 0/0 gives NaN, which Clamp01 leaves
-            // unhandled.
+            // A zero time is handled the same way below, so the loop never divides by zero.
             lerpAmt = 1.0f; 
+        }
+        else if (transitionTime == 0.0f)
+        {
+            lerpAmt = 1.0f;
         }
 
         // The loop ends only when the eased value reaches 1. A custom curve that never reaches 1
@@ -120,6 +123,10 @@ public abstract class uIntelligenceCamBase : BBIuScriptLogicBase
                                         "Something is wrong in the data. Using a single frame transition as a fallback." );
             
             lerpAmt = 1.0f; 
+        }
+        else if (transitionTime == 0.0f)
+        {
+            lerpAmt = 1.0f;
         }
 
         while (lerpAmt < 1.0f)
