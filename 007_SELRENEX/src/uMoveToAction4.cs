@@ -106,7 +106,7 @@ public class uMoveToAction4 : BBIuScriptLogicBase
         }
 
         //Edge Case, fallback on individual move if you're trying to do a group move with 1 unit would be pointless
-        if (grouping == GroupBehavior.Formation && entities.Count() < 2)
+        if (grouping == GroupBehavior.Formation && entities != null && entities.Count() < 2)
         {
             // A formation of fewer than two units falls back to an individual move, so the goal to
             // watch is the unit goal, not FormationMoving.
