@@ -32,9 +32,11 @@ public class uOnAbilityCooldownCompleteEvent : BBIuScriptEventBase
         {
             if (!string.IsNullOrEmpty(ev.AbilityName))
             {
-                // Invoked without a null check, so a node with this output unwired throws on each
-                // valid event.
-                AbilityCooldownCompleteEvent(this, new uOnAbilityCooldownCompleteEventArgs(ev.Entity, ev.AbilityName));
+                // Only invoked when the output is wired.
+                if (AbilityCooldownCompleteEvent != null)
+                {
+                    AbilityCooldownCompleteEvent(this, new uOnAbilityCooldownCompleteEventArgs(ev.Entity, ev.AbilityName));
+                }
             }
             else
             {
