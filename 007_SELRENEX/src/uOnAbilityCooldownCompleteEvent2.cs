@@ -31,9 +31,11 @@ public class uOnAbilityCooldownCompleteEvent2 : BBIuScriptEventBase
         {
             if (!string.IsNullOrEmpty(ev.AbilityName))
             {
-                // AbilityCooldownCompleteEvent is invoked with no null check, so it throws if the
-                // output is not wired.
-                AbilityCooldownCompleteEvent(this, new uOnAbilityCooldownCompleteEventArgs2(ev.Entity, ev.AbilityName));
+                // AbilityCooldownCompleteEvent is invoked only when the output is wired.
+                if (AbilityCooldownCompleteEvent != null)
+                {
+                    AbilityCooldownCompleteEvent(this, new uOnAbilityCooldownCompleteEventArgs2(ev.Entity, ev.AbilityName));
+                }
             }
             else
             {
