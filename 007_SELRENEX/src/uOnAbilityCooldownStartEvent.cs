@@ -32,8 +32,11 @@ public class uOnAbilityCooldownStartEvent : BBIuScriptEventBase
         {
             if (!string.IsNullOrEmpty(ev.AbilityName))
             {
-                // Raised with no null check, so it throws when the output is unwired.
-                AbilityCooldownStartEvent(this, new uOnAbilityCooldownStartEventArgs(ev.Entity, ev.AbilityName));
+                // Raised only when the output is wired.
+                if (AbilityCooldownStartEvent != null)
+                {
+                    AbilityCooldownStartEvent(this, new uOnAbilityCooldownStartEventArgs(ev.Entity, ev.AbilityName));
+                }
             }
             else
             {
