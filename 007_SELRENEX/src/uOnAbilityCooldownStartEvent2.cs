@@ -32,8 +32,11 @@ public class uOnAbilityCooldownStartEvent2 : BBIuScriptEventBase
         {
             if (!string.IsNullOrEmpty(ev.AbilityName))
             {
-                // Raised with no null check, so it throws when the output is unwired.
-                AbilityCooldownStartEvent(this, new uOnAbilityCooldownStartEventArgs2(ev.Entity, ev.AbilityName));
+                // Raised only when the output is wired.
+                if (AbilityCooldownStartEvent != null)
+                {
+                    AbilityCooldownStartEvent(this, new uOnAbilityCooldownStartEventArgs2(ev.Entity, ev.AbilityName));
+                }
             }
             else
             {
