@@ -50,9 +50,12 @@ public class uOnUnitDeathEvent2 : BBIuScriptEventBase
        // The combined death-or-hacked event fires before the death-only event, so a graph wired to
        // both sees the combined output first.
        UnitRemovedHandler(ev.DestroyedEntity, ev.KillingEntity);
-       // OnUnitDeath is invoked without a null check, so this throws if nothing subscribes to it;
+       // OnUnitDeath is invoked only when something subscribes to it;
        // the list holds only the destroyed unit, not the killer.
-       OnUnitDeath(this, new uEntityArgs(new List<global::SELRENEX.Core.ComponentModel.Entity> { ev.DestroyedEntity }));
+       if(OnUnitDeath != null)
+       {
+           OnUnitDeath(this, new uEntityArgs(new List<global::SELRENEX.Core.ComponentModel.Entity> { ev.DestroyedEntity }));
+       }
     }
 
     private void UnitHackedHandler(UnitHackedSuccessfullyEvent ev)
@@ -60,7 +63,10 @@ public class uOnUnitDeathEvent2 : BBIuScriptEventBase
         UnitRemovedHandler(ev.HackedEntity, ev.HackerEntity);
         // As with death, only the hacked unit goes into the list; the hacker is passed only
         // through the combined event.
-        OnUnitHacked(this, new uEntityArgs(new List<global::SELRENEX.Core.ComponentModel.Entity> { ev.HackedEntity }));
+        if(OnUnitHacked != null)
+        {
+            OnUnitHacked(this, new uEntityArgs(new List<global::SELRENEX.Core.ComponentModel.Entity> { ev.HackedEntity }));
+        }
     }
 
     private void UnitRemovedHandler(global::SELRENEX.Core.ComponentModel.Entity unit, 
