@@ -47,15 +47,21 @@ public class uOnUnitDeathEvent3 : BBIuScriptEventBase
        // The combined event is raised first, then the specific death event with the same unit and
        // killer.
        UnitRemovedHandler(ev.DestroyedEntity, ev.KillingEntity);
-       // Invoked without a null check, so an unsubscribed OnUnitDeath throws here.
-       OnUnitDeath(this, new uUnitDeathArgs(ev.DestroyedEntity, ev.KillingEntity));
+       // Invoked only when OnUnitDeath has subscribers.
+       if(OnUnitDeath != null)
+       {
+           OnUnitDeath(this, new uUnitDeathArgs(ev.DestroyedEntity, ev.KillingEntity));
+       }
     }
 
     private void UnitHackedHandler(UnitHackedSuccessfullyEvent ev)
     {
         UnitRemovedHandler(ev.HackedEntity, ev.HackerEntity);
         // The hacker is passed as the acting entity, matching the killer slot used for deaths.
-        OnUnitHacked(this, new uUnitDeathArgs(ev.HackedEntity, ev.HackerEntity));
+        if(OnUnitHacked != null)
+        {
+            OnUnitHacked(this, new uUnitDeathArgs(ev.HackedEntity, ev.HackerEntity));
+        }
     }
 
     private void UnitRemovedHandler(global::SELRENEX.Core.ComponentModel.Entity unit, 
@@ -63,7 +69,7 @@ public class uOnUnitDeathEvent3 : BBIuScriptEventBase
     {
         if(OnUnitDeathOrHacked != null)
         {
-            // Only the combined event is null-checked; the specific events are not.
+            // Each event is null-checked before it is raised.
             OnUnitDeathOrHacked(this, new uUnitDeathArgs(unit, actionEntity));
         }
     }

@@ -55,6 +55,24 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void UnitDeathOrHackedNodeStillReportsWhenOnlyItsCombinedOutputIsWired()
+        {
+            EntitySystem entities = new EntitySystem("deaths3");
+            entities.Setup(16, ComponentType.Count);
+            Entity destroyed = entities.CreateEntity("Destroyed"), hacked = entities.CreateEntity("Hacked"), hacker = entities.CreateEntity("Hacker");
+            uOnUnitDeathEvent3 node = (uOnUnitDeathEvent3)EngineLoop.Create(typeof(uOnUnitDeathEvent3), new GameObject("Events"));
+            EngineLoop.Frame(0.1f);
+            List<Entity> reported = new List<Entity>();
+            node.OnUnitDeathOrHacked += (sender, args) => reported.AddRange(args.Victim);
+
+            uScriptManager.Instance.StartSession();
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new UnitDestroyedEvent(destroyed, hacker));
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new UnitHackedSuccessfullyEvent(hacked, hacker));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            Assert.Equal(new[] { destroyed, hacked }, reported);
+        }
+
+        [Fact]
         public void AnyAliveGraphSaysYesWhileOneQueriedUnitHasHitpointsInTheShownFrame()
         {
             EntitySystem entities = new EntitySystem("alive");
