@@ -169,7 +169,10 @@ public class uPatrolAction : BBIuScriptLogicBase
     // ordered.
     if (patrolRoute != null && patrolRoute.Length > 1)
     {
-      SetPatrolEnabled(true);
+      if (mPatrolStopped == true)
+      {
+        SetPatrolEnabled(true);
+      }
       mCurrentRouteIndex = 0;
       mDirection = Direction.Forward;
       // Every unit counts as idle so the first command moves the whole group towards node 0.
