@@ -196,10 +196,12 @@ public class uPatrolAction : BBIuScriptLogicBase
 
     // Resuming orders units towards the node they were heading for when stopped, and only while
     // stopped, so a repeated call does not queue the units twice.
-    if (patrolRoute != null && patrolRoute.Length >= 1)
+    // A single-node route is allowed in Loop mode; PingPong, like In, requires more than one.
+    if (patrolRoute != null && patrolRoute.Length >= 1 && (mMode == RepeatMode.Loop || patrolRoute.Length > 1))
     {
       if (mPatrolStopped == true)
       {
+        mRoute = patrolRoute;
         mIdlingUnits.AddRange(mPatrollingEntities);
         BroadcastCommand();
         SetPatrolEnabled(true);

@@ -198,8 +198,8 @@ public class uPatrolAction2 : BBIuScriptLogicBase
     {
         encounteredEnemies = mEncounteredEnemies;
         nodeIndex = mCurrentRouteIndex;
-        // The check allows a single-node route here, unlike In, which requires more than one.
-        if (patrolRoute == null || patrolRoute.Length < 1)
+        // The check allows a single-node route here in Loop mode; PingPong, like In, requires more than one.
+        if (patrolRoute == null || patrolRoute.Length < 1 || (mMode == RepeatMode.PingPong && patrolRoute.Length < 2))
         {
             Out(this, EventArgs.Empty);
             Log.Error(Log.Channel.Scripting, "Scripting tried to continue a patrol that does not have a patrol route.");	
@@ -207,6 +207,7 @@ public class uPatrolAction2 : BBIuScriptLogicBase
         }
         // Only units known to be alive are re-commanded; they are sent toward the current index
         // without resetting it.
+        mRoute = patrolRoute;
         mIdlingUnits.Clear();
         foreach (Entity unit in mPatrollingEntities)
         {

@@ -321,6 +321,27 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void PatrolNodeContinuesOnTheRouteItIsGivenAfterAStartWithoutOne()
+        {
+            Entity unit = Unit("Frigate", 0, 0);
+            unit.AddComponent(ComponentType.Health, new Health(100));
+            RunFrame();
+            GameObject first = new GameObject("WP1"), second = new GameObject("WP2");
+            first.transform.position = new Vector3(10f, 0f, 20f);
+            uPatrolAction2 patrol = new uPatrolAction2();
+            patrol.Out += (sender, args) => { };
+            int index;
+            IEnumerable<Entity> enemies;
+
+            patrol.In(new[] { unit }, null, uPatrolAction2.RepeatMode.Loop, uPatrolAction2.Action.Move, out index, out enemies);
+            patrol.ContinuePatrol(new[] { unit }, new[] { first, second }, uPatrolAction2.RepeatMode.Loop, uPatrolAction2.Action.Move, out index, out enemies);
+
+            UnitGoalCommand command = Assert.IsType<UnitGoalCommand>(Assert.Single(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(mFrame))));
+            Assert.Equal(new[] { unit }, command.Entities);
+            Assert.Equal(new Vector2(10f, 20f).UnityVector2ToSimVector2(), command.TargetPosition);
+        }
+
+        [Fact]
         public void TriggerVolumeNodeHearsUnitsEnterItsVolumeOnlyWhileTheToggleNodeLeavesItEnabled()
         {
             Entity volume = mEntities.CreateEntity("Gate");
