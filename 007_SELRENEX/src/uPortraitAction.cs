@@ -14,7 +14,7 @@ public class uPortraitAction : BBIuScriptLogicBase
 	{
 		get
 		{
-			return mNodeStarted;
+			return mOut;
 		}
 	}
 
@@ -39,6 +39,8 @@ public class uPortraitAction : BBIuScriptLogicBase
 	[ScriptData]
 	private string mLocalizationID;
 
+	private bool mOut;
+
 	protected override void OnScriptDataLoadComplete()
 	{
 		// A portrait that was still playing when the game was saved is posted again after loading,
@@ -51,6 +53,7 @@ public class uPortraitAction : BBIuScriptLogicBase
 
 	public void In([FriendlyName("Localized ID", "The Localized audio and text ID.")]string localizationID, [FriendlyName("Portrait ID", "The id of the character for the portrait.")] string portraitID)
 	{
+        mOut = true;
         mNodeStarted = true;
 		mClipFinished = false;
 		mLocalizationID = localizationID;
@@ -70,7 +73,7 @@ public class uPortraitAction : BBIuScriptLogicBase
     public bool Drive()
     {
         // Out is true only until the first update after In.
-        mNodeStarted = false;
+        mOut = false;
         if (!mFiredClipFinished && mClipFinished)
         {
             mFiredClipFinished = true;
@@ -80,6 +83,7 @@ public class uPortraitAction : BBIuScriptLogicBase
         {
             mFiredClipFinished = false;
             mClipFinished = false;
+            mNodeStarted = false;
             return false;
         }
         return true;
