@@ -212,9 +212,8 @@ public class uPowerShuntingAction : BBIuScriptLogicBase
 		else if( !tmpValids.IsNullOrEmpty() )
 		{
 			CommanderID commanderId = uScriptManager.Instance.ReturnCommanderIDOfFirstValidEntity( tmpValids );
-			// The baseline is read from the first element of the unfiltered list, not the first
-			// valid entity, so it may belong to an entity the command skips.
-			Entity tmpFirstEntity = mEntities.ElementAt( 0 );
+			// The baseline is read from the first valid entity, which the command includes.
+			Entity tmpFirstEntity = tmpValids[0];
 			var tmpShuntState = uScriptManager.Instance.MostRecentFrame.FindObject<PowerShuntState>( tmpFirstEntity );
 			if( tmpShuntState != null )
 			{
@@ -367,15 +366,14 @@ public class uPowerShuntingAction : BBIuScriptLogicBase
 					}
 					break;
 				case ModifyPowerSystemAction.SetPowerLevelToMax:
-					// This compares the maximum index with the user value, not with the current
-					// level, so the result depends on what value the script passes.
-					if( ev.MaxPowerLevelIndex >= mValue)
+					// This compares the current level with the maximum index of the system.
+					if( ev.CurrentPowerLevelInEffectIndex >= ev.MaxPowerLevelIndex)
 					{
 						tmpOutFlag = true;
 					}
 					break;
 				case ModifyPowerSystemAction.SetPowerLevelToZero:
-					if( ev.MaxPowerLevelIndex <= mValue)
+					if( ev.CurrentPowerLevelInEffectIndex == 0)
 					{
 						tmpOutFlag = true;
 					}

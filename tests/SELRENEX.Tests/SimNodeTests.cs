@@ -180,6 +180,26 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void PowerShuntingNodeShuntsTheValidCarriersPastALostOneAndCompletesOnceTheSystemIsDown()
+        {
+            Entity carrier = Unit("Carrier", 0, 0), lost = Unit("Lost", 5, 5);
+            PowerShunt shunt = new PowerShunt(Data<PowerShuntAttributes>("PowerSystems", new PowerSystemAttributes[0]), 20);
+            shunt.AddPowerSystem(new PowerSystem(PowerSystemType.Offsense, 3, 2));
+            carrier.AddComponent(ComponentType.PowerShunt, shunt);
+            uScriptManager.Instance.CommandScheduler.ScheduleCommand(SimCommandFactory.CreateModifyPowerSystemCommand(mPlayer.ID, new[] { carrier }, PowerSystemType.Offsense, ModifyPowerSystemAction.SetPowerLevel, 2, false));
+            RunFrame();
+            mEntities.DestroyEntity(lost);
+            uPowerShuntingAction node = new uPowerShuntingAction();
+
+            node.In(new[] { lost, carrier }, PowerSystemType.Offsense, ModifyPowerSystemAction.SetPowerLevelToZero, 0, false);
+            RunFrame();
+            node.Run();
+
+            Assert.True(node.PowerSystemOffline);
+            Assert.True(node.ShuntingTaskComplete);
+        }
+
+        [Fact]
         public void WeaponFireNodeFiresWhenTheUnitsViewHasSeenItsWeaponFireTheRequiredNumberOfTimes()
         {
             Entity rachel = mEntities.CreateEntity("Rachel");
