@@ -84,6 +84,7 @@ public class uProgressBarAction2 : BBIuScriptLogicBase
 		// Only restore the last progress bar update node
 		if( !mIsLastUpdateNode )
 			return;
+		UpdateLastProgressBarNode();
 
 		if( mLastShowFlag )
 		{
