@@ -53,19 +53,28 @@ public class uResearchEvent : BBIuScriptEventBase
         {
             case ResearchEvent.EventReason.Started:
             {
-                // The four research events are invoked without null checks, so an unwired output
-                // throws when its reason arrives.
-                ResearchStarted(this, new uResearchEventArgs(Commander, Name));
+                // The four research events are invoked only when their output is wired, so an unwired
+                // output is skipped when its reason arrives.
+                if (ResearchStarted != null)
+                {
+                    ResearchStarted(this, new uResearchEventArgs(Commander, Name));
+                }
                 break;
             }
             case ResearchEvent.EventReason.Cancelled:
             {
-                ResearchCancelled(this, new uResearchEventArgs(Commander, Name));
+                if (ResearchCancelled != null)
+                {
+                    ResearchCancelled(this, new uResearchEventArgs(Commander, Name));
+                }
                 break;
             }
             case ResearchEvent.EventReason.Completed:
             {
-                ResearchCompleted(this, new uResearchEventArgs(Commander, Name));
+                if (ResearchCompleted != null)
+                {
+                    ResearchCompleted(this, new uResearchEventArgs(Commander, Name));
+                }
                 break;
             }
             default:
@@ -79,6 +88,9 @@ public class uResearchEvent : BBIuScriptEventBase
     private void OnResearchDeniedEvent(ResearchDeniedEvent ev)
     {
         // The denied event supplies the item name directly rather than a research item.
-        ResearchDenied(this, new uResearchEventArgs(ev.Commander.ID, ev.ResearchItemName));
+        if (ResearchDenied != null)
+        {
+            ResearchDenied(this, new uResearchEventArgs(ev.Commander.ID, ev.ResearchItemName));
+        }
     }
 }
