@@ -62,6 +62,8 @@ public class uResourceGatheredEvent : BBIuScriptEventBase, ISceneEntityCreationL
             SceneResourceEntity res_ent = gameObject.GetComponent<SceneResourceEntity>();
             if(res_ent == null)
             {
+                mResourceEntity = Entity.None;
+                ShipbreakersMain.SimToPresentationEventSystem.RemoveHandler<ResourceGatheredEvent>(ResourceGatheredHandler);
                 ShipbreakersMain.SimToPresentationEventSystem.AddHandler<ResourceGatheredEvent>(ResourceGatheredHandler);
             }
             else
