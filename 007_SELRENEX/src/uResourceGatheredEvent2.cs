@@ -60,6 +60,8 @@ public class uResourceGatheredEvent2 : BBIuScriptEventBase, ISceneEntityCreation
             SceneResourceEntity res_ent = gameObject.GetComponent<SceneResourceEntity>();
             if(res_ent == null)
             {
+                mResourceEntity = Entity.None;
+                ShipbreakersMain.SimToPresentationEventSystem.RemoveHandler<ResourceGatheredEvent>(ResourceGatheredHandler);
                 ShipbreakersMain.SimToPresentationEventSystem.AddHandler<ResourceGatheredEvent>(ResourceGatheredHandler);
             }
             else

@@ -510,6 +510,26 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void GatheredNodeWithoutAResourcePointHearsNoGathersOnceTheSessionEnded()
+        {
+            Entity point = mEntities.CreateEntity("Point"), harvester = Unit("Harvester", 0, 0);
+            uResourceGatheredEvent2 node = (uResourceGatheredEvent2)EngineLoop.Create(typeof(uResourceGatheredEvent2), new GameObject("Events"));
+            EngineLoop.Frame(0.1f);
+            int heard = 0;
+            node.OnResourceGathered += (sender, args) => heard++;
+            uScriptManager.Instance.StartSession();
+            ((ISceneEntityCreationListener)node).OnSceneEntityCreated(new SELRENEX.Game.Events.SceneEntityCreatedEvent(mEntities.CreateEntity("Events")));
+
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResourceGatheredEvent(point, harvester, ResourceType.Resource1, 5, 40));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            Assert.Equal(1, heard);
+            uScriptManager.Instance.EndSession();
+            ShipbreakersMain.SimToPresentationEventSystem.Post(new SELRENEX.Game.Events.ResourceGatheredEvent(point, harvester, ResourceType.Resource1, 5, 35));
+            ShipbreakersMain.SimToPresentationEventSystem.Update();
+            Assert.Equal(1, heard);
+        }
+
+        [Fact]
         public void BankDepositNodeReportsDepositsIntoLinkedStoresWithTheStoresOwnerFromTheFrame()
         {
             Entity store = Unit("Store", 0, 0), courier = Unit("Courier", 2, 2);
