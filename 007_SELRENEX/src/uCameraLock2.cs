@@ -18,6 +18,11 @@ public class uCameraLock2 : BBIuScriptLogicBase
 
 	public void Lock([FriendlyName("Allowed Motions", "The camera motions left to the player while locked")] UserCamera.CameraMotionTypes[] allowedMotions)
 	{
+		if (mCameraLock != null)
+		{
+			return;
+		}
+
 		UserCamera userCamera = uScriptManager.Instance.HUD.ActiveUserCamera as UserCamera;
 		if (userCamera == null)
 		{

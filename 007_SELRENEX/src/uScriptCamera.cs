@@ -101,6 +101,10 @@ public class uCameraLock : BBIuScriptLogicBase
 
 	public void Lock()
 	{
+		if (mLocked)
+		{
+			return;
+		}
 
 		mUserCamera = uScriptManager.Instance.HUD.ActiveUserCamera as UserCamera;
 

@@ -143,6 +143,27 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void CameraLockNodesLockedTwiceStillGiveTheCameraBackOnUnlock()
+        {
+            UserCamera camera = MainCamera();
+            uCameraLock old = new uCameraLock();
+            old.Lock();
+            old.Lock();
+            Assert.True(old.Locked);
+            old.UnLock();
+            Assert.False(camera.IsCinematicMode);
+
+            uCameraLock2 node = new uCameraLock2();
+            int unlocked = 0;
+            node.Unlocked += (sender, args) => unlocked++;
+            node.Lock(null);
+            node.Lock(null);
+            node.UnLock(null);
+            Assert.Equal(1, unlocked);
+            Assert.False(camera.IsCinematicMode);
+        }
+
+        [Fact]
         public void CameraMoveToHoldsTheCameraUntilItHasArrivedThenGivesItBack()
         {
             UserCamera camera = MainCamera();
