@@ -432,8 +432,9 @@ public class uSpawnFactory : BBIuScriptLogicBase
                         mUnitDestroyedHandler = false;
                         ShipbreakersMain.SimToPresentationEventSystem.RemoveHandler<UnitDestroyedEvent>(OnUnitDestroyed);
                     }
-                    // No null check, unlike CheckAllSpawned; this throws if nothing is subscribed.
-                    OnAllUnitsReady(this, EventArgs.Empty);
+                    // Null checked as in CheckAllSpawned, so nothing fires if no handler is subscribed.
+                    if (OnAllUnitsReady != null)
+                        OnAllUnitsReady(this, EventArgs.Empty);
                 }
             }
         }
