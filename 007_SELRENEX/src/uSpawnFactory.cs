@@ -135,7 +135,8 @@ public class uSpawnFactory : BBIuScriptLogicBase
 
         // Out fires before any validation or spawning, so it fires even when the data is invalid
         // and nothing spawns.
-        Out(this, EventArgs.Empty);
+        if (Out != null)
+            Out(this, EventArgs.Empty);
 
         if (spawnFactoryData == null)
         {

@@ -59,7 +59,10 @@ public class uSpawnFactory2 : SELRENEXSpawnNodeLogicBase
 
         // Out fires before any validation or spawning, so downstream nodes run even when the data
         // is null or the commander is invalid.
-        Out(this, System.EventArgs.Empty);
+        if (Out != null)
+        {
+            Out(this, System.EventArgs.Empty);
+        }
 
         if (spawnFactoryData == null)
         {
