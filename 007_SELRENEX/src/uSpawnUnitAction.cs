@@ -263,6 +263,7 @@ public class uSpawnUnitAction : BBIuScriptLogicBase
 				mCommandFeedbackHandler = false;
 				ShipbreakersMain.SimToPresentationEventSystem.RemoveHandler<UnitSpawnCommandFeedbackEvent>(OnUnitSpawnInSim);
 				mAllSimUnitsSpawned = true;
+				CheckAllPresUnitsSpawned();
 			}
 		}
 	}
@@ -290,11 +291,21 @@ public class uSpawnUnitAction : BBIuScriptLogicBase
 		}
 	}
 
+	// Runs once the sim has reported, for units that were ready before that or died before they were.
+	void CheckAllPresUnitsSpawned()
+	{
+		if (mAllSimUnitsSpawned && !mAllPresUnitsSpawned && mSimSpawnedEntities.All(mPresSpawnedEntities.Contains))
+		{
+			mAllPresUnitsSpawned = true;
+			mPresUnitReadyHandler = false;
+			ShipbreakersMain.PresentationEventSystem.RemoveHandler<PresUnitReadyEvent>(OnPresUnitReadyEvent);
+		}
+	}
+
 	void OnUnitDestroyed(UnitDestroyedEvent ev)
 	{
-		// Destroy events are ignored until the wave is marked spawned, so a unit lost before then
-		// stays in the list.
-		if (mWaveSpawned && mSimSpawnedEntities.Count > 0)
+		// Destroy events count whether or not the wave is marked spawned yet.
+		if (mSimSpawnedEntities.Count > 0)
 		{
 			// Only one matching entry is removed per event. OnAllUnitsKilled fires on each destroy
 			// event that arrives while the list is already empty.
@@ -304,6 +315,7 @@ public class uSpawnUnitAction : BBIuScriptLogicBase
 				if (sim == ev.DestroyedEntity)
 				{
 					mSimSpawnedEntities.Remove(sim);
+					CheckAllPresUnitsSpawned();
 					break;
 				}
 			}

@@ -284,6 +284,10 @@ public class uSpawnUnitAction2 : BBIuScriptLogicBase {
 					ShipbreakersMain.PresentationEventSystem.RemoveHandler<PresUnitReadyEvent>(this.OnPresUnitReadyEvent);
 					mAllPresUnitsSpawned = true;
 				}
+				else
+				{
+					TryCompletePresReady();
+				}
 			}
 		}
 	}
@@ -316,18 +320,36 @@ public class uSpawnUnitAction2 : BBIuScriptLogicBase {
 		}
 	}
 
+	private void TryCompletePresReady()
+	{
+		if (mAllSimUnitsSpawned && !mAllPresUnitsSpawned && mUnitsBeingCreated.IsSubsetOf(mUnitsReady))
+		{
+			mSpawnedUnits = mUnitsBeingCreated.ToList();
+			mPresUnitReadyHandler = false;
+			ShipbreakersMain.PresentationEventSystem.RemoveHandler<PresUnitReadyEvent>(this.OnPresUnitReadyEvent);
+			mAllPresUnitsSpawned = true;
+		}
+	}
+
 	/// <summary>
-	/// Only counts losses after the wave has been reported spawned, so deaths before On Spawn are
-	/// not removed from the set. The all-killed event fires only on the removal that empties the
-	/// set, and only when something subscribes.
+	/// Losses are removed from the set whether or not the wave has been reported spawned. The
+	/// all-killed event fires only on the removal that empties the set, and only when something
+	/// subscribes.
 	/// </summary>
 	void OnUnitDestroyed( UnitDestroyedEvent ev )
 	{
-		if (mWaveSpawned && mUnitsBeingCreated.Count > 0)
+		if (mUnitsBeingCreated.Count > 0)
         {
 			if (mUnitsBeingCreated.Remove(ev.DestroyedEntity))
 			{
-                mSpawnedUnits = mUnitsBeingCreated.ToList();
+                if (mAllPresUnitsSpawned)
+                {
+                    mSpawnedUnits = mUnitsBeingCreated.ToList();
+                }
+                else
+                {
+                    TryCompletePresReady();
+                }
 			}
 			if (mUnitsBeingCreated.Count == 0 && OnAllUnitsKilled != null)
 			{

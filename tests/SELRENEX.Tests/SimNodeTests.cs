@@ -671,5 +671,49 @@ namespace SELRENEX.Tests
                 Assert.Equal(90, ShipbreakersMain.CurrentSimFrame.FindObject<UnitState>(unit).Hitpoints);
             });
         }
+
+        [Fact]
+        public void SpawnNodeHandsOnUnitsReadyBeforeTheSimulationsFeedbackAndEndsOnceTheLastDies()
+        {
+            SELRENEX.Game.Data.Scripting.UnitSpawnWaveData wave = new SELRENEX.Game.Data.Scripting.UnitSpawnWaveData
+            {
+                UnitsToSpawn = new[] { new SELRENEX.Game.Data.Scripting.WaveUnit { TypeID = "Frigate", QuantityMedium = 2 } }
+            };
+            uSpawnUnitAction2 node = new uSpawnUnitAction2();
+            int killed = 0;
+            node.OnAllUnitsKilled += (sender, args) => killed++;
+            List<Entity> spawned;
+            IEnumerable<Entity> spawnedEnumerable;
+            Action<Entity[]> ready = units =>
+            {
+                foreach (Entity unit in units) ShipbreakersMain.PresentationEventSystem.Post(new SELRENEX.Unity.Game.Events.PresUnitReadyEvent(unit, SELRENEX.Unity.Game.Events.PresUnitReadyEvent.PresUnitReadyState.ReadyInWorld));
+                ShipbreakersMain.PresentationEventSystem.Update();
+            };
+            Action<SELRENEX.Core.Events.EventBase> sim = ev =>
+            {
+                ShipbreakersMain.SimToPresentationEventSystem.Post(ev);
+                ShipbreakersMain.SimToPresentationEventSystem.Update();
+            };
+
+            node.In(wave, Vector3.zero, 0, out spawned, out spawnedEnumerable, null, new GameObject[0], false, null, 1);
+            Entity[] first = { Unit("First", 0, 0), Unit("Second", 0, 0) };
+            ready(first);
+            sim(new SELRENEX.Game.Events.UnitSpawnCommandFeedbackEvent(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(mFrame)).Last(), true, first));
+            Assert.True(node.CheckForSpawn(out spawned, out spawnedEnumerable));
+            Assert.True(node.OnUnitSpawn);
+            Assert.Equal(first, spawned);
+
+            node.In(wave, Vector3.zero, 0, out spawned, out spawnedEnumerable, null, new GameObject[0], false, null, 1);
+            Entity[] next = { Unit("Third", 0, 0), Unit("Fourth", 0, 0) };
+            sim(new SELRENEX.Game.Events.UnitSpawnCommandFeedbackEvent(uScriptManager.Instance.CommandScheduler.GetCommandsForFrame(new SimFrameNumber(mFrame)).Last(), true, next));
+            ready(next);
+            sim(new SELRENEX.Game.Events.UnitDestroyedEvent(next[0], Entity.None));
+            Assert.True(node.CheckForSpawn(out spawned, out spawnedEnumerable));
+            Assert.True(node.OnUnitSpawn);
+            Assert.Equal(new[] { next[1] }, spawned);
+            sim(new SELRENEX.Game.Events.UnitDestroyedEvent(next[1], Entity.None));
+            Assert.Equal(1, killed);
+            Assert.False(node.CheckForSpawn(out spawned, out spawnedEnumerable));
+        }
     }
 }
