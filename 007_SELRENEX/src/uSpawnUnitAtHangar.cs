@@ -331,8 +331,9 @@ public class uSpawnUnitAtHangar : BBIuScriptLogicBase
                         ShipbreakersMain.SimToPresentationEventSystem.RemoveHandler<UnitDestroyedEvent>(OnUnitDestroyed);
                     }
 
-                    // Not null-checked here, unlike in CheckAllSpawned.
-                    OnAllUnitsReady(this, EventArgs.Empty);
+                    // Null-checked here, as in CheckAllSpawned.
+                    if (OnAllUnitsReady != null)
+                        OnAllUnitsReady(this, EventArgs.Empty);
                 }
             }
         }
