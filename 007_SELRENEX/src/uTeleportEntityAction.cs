@@ -152,7 +152,7 @@ public class uTeleportEntityAction3 : BBIuScriptLogicBase
 			Log.Error(Log.Channel.Script, "No valid target entities found!");
 		}
 
-		// Out is invoked without a null check, so the event must have a subscriber in the graph.
-		Out(this, EventArgs.Empty);
+		// Out is invoked only when something in the graph subscribes to it.
+		if (Out != null) Out(this, EventArgs.Empty);
 	}
 }
