@@ -99,8 +99,15 @@ public class uTriggerOnWeaponFire : BBIuScriptLogicBase
 
         // The output is the shared list itself, so callers see it change whenever a unit fires.
         weaponFiredEntities = mWeaponFiredEntities;
-        // Each call replaces the previous watch set, but handlers on earlier units are not removed
-        // here.
+        // Each call replaces the previous watch set; handlers on earlier units are removed first.
+        foreach (KeyValuePair<Entity, int> keyValuePair in mWeaponFiredEntitiesCounter)
+        {
+            EntityView oldUnitView = EntityView.Find(keyValuePair.Key);
+            if (oldUnitView != null)
+            {
+                oldUnitView.FiredWeaponBurst -= OnBurstFired;
+            }
+        }
         mWeaponFiredEntitiesCounter.Clear();
 
         if (entities.IsNullOrEmpty() == false)
@@ -127,6 +134,7 @@ public class uTriggerOnWeaponFire : BBIuScriptLogicBase
             if (mWeaponFiredEntitiesCounter[unitView.EntityID] <= 0)
             {
                 unitView.FiredWeaponBurst -= OnBurstFired;
+                mWeaponFiredEntitiesCounter.Remove(unitView.EntityID);
 
                 mWeaponFiredEntities.Clear();
                 mWeaponFiredEntities.Add(unitView.EntityID);

@@ -221,6 +221,27 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void WeaponFireNodeGivenTheSameUnitAgainCountsEachBurstOnce()
+        {
+            Entity rachel = mEntities.CreateEntity("Rachel");
+            rachel.AddComponent(ComponentType.Unit, new Unit(rachel, mPlayer.ID, null));
+            new GameObject("Rachel").AddComponent<EntityView>().Entity = rachel;
+            uTriggerOnWeaponFire node = new uTriggerOnWeaponFire();
+            int fired = 0;
+            node.OnWeaponFire += (sender, args) => fired++;
+            IEnumerable<Entity> firedUnits;
+            node.In(new[] { rachel }, 2, out firedUnits);
+            node.In(new[] { rachel }, 2, out firedUnits);
+
+            WeaponsProcessor.ForceFireAtTarget(new WeaponFireOperation(rachel, null), rachel, true);
+            RunFrame();
+            Assert.Equal(0, fired);
+            WeaponsProcessor.ForceFireAtTarget(new WeaponFireOperation(rachel, null), rachel, true);
+            RunFrame();
+            Assert.Equal(1, fired);
+        }
+
+        [Fact]
         public void CommanderNodesReadTheCarriersAndResourcesOfTheFrameShownNotTheLiveOnes()
         {
             Entity carrier = Unit("Carrier", 0, 0);
