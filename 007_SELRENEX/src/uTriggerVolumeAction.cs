@@ -72,6 +72,8 @@ public class uTriggerVolumeAction : BBIuScriptLogicBase
         // The output is the shared list, so its contents change on each later enter or exit event.
         entities = mEntities;
 
+        RemoveTriggerVolumeHandler();
+
         mTriggerVolumeGameObject = triggerVolume;
         // Counts are reset on every Activate, even when the handler is already registered.
         mTimesToTriggerEnter = timesToTriggerEnter;

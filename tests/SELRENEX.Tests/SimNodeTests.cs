@@ -421,6 +421,30 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void TriggerVolumeNodeActivatedAgainOnAnotherVolumeHearsTheNewOne()
+        {
+            Entity dock = mEntities.CreateEntity("Dock");
+            dock.AddComponent(ComponentType.Position, new Position(new Vector2(100f, 0f).UnityVector2ToSimVector2()));
+            dock.AddComponent(ComponentType.TriggerVolume, new TriggerVolume(SELRENEX.Core.Utility.FixedPoint.Fixed64.FromInt(10)));
+            dock.AddComponent(ComponentType.Tags, new Tags(new[] { "Dock" }));
+            GameObject gate = new GameObject("Gate"), dockObject = new GameObject("Dock");
+            gate.AddComponent<SELRENEX.Unity.Game.World.TriggerCircleEntity>().EntityID = mEntities.CreateEntity("Gate");
+            dockObject.AddComponent<SELRENEX.Unity.Game.World.TriggerCircleEntity>().EntityID = dock;
+            Entity unit = Unit("Scout", 50, 50);
+            uTriggerVolumeAction trigger = new uTriggerVolumeAction();
+            int entered = 0;
+            trigger.OnTriggerEnter += (sender, args) => entered++;
+            List<Entity> who;
+            trigger.Activate(-1, -1, gate, out who);
+            trigger.Activate(-1, -1, dockObject, out who);
+
+            uScriptManager.Instance.CommandScheduler.ScheduleCommand(SimCommandFactory.CreateTeleportEntityCommand(mPlayer.ID, new[] { unit },
+                new Vector2(100f, 0f).UnityVector2ToSimVector2(), Orientation2.LocalForward, SELRENEX.Core.Utility.FixedPoint.Fixed64.Zero));
+            RunFrame();
+            Assert.Equal(1, entered);
+        }
+
+        [Fact]
         public void StorageNodeAddsToTheStoredResourceAndTransferNodeHandsTheUnitToAnotherCommander()
         {
             mSim.CommanderManager.AddCommander(new Commander(new CommanderID(2), new TeamID(2), "ally", new Director()), null);
