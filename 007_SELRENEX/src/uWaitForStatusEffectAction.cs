@@ -109,10 +109,10 @@ public class uWaitForStatusEffectAction : BBIuScriptLogicBase
                 switch (ev.Action)
                 {
                     case StatusEffectEvent.EventType.Applied:
-                        OnStatusEffectApplied(this, EventArgs.Empty);
+                        if (OnStatusEffectApplied != null) OnStatusEffectApplied(this, EventArgs.Empty);
                         break;
                     case StatusEffectEvent.EventType.Removed:
-                        OnStatusEffectRemoved(this, EventArgs.Empty);
+                        if (OnStatusEffectRemoved != null) OnStatusEffectRemoved(this, EventArgs.Empty);
                         break;
                     default:
                         Log.Error(Log.Channel.Scripting, "uWaitForStatusEffect received a status effect event but didn't know what to do with the Action: {0}", ev.Action);
