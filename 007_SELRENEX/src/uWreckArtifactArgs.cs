@@ -35,12 +35,12 @@ public class uWreckArtifactArgs : System.EventArgs
 
 	public uWreckArtifactArgs(Entity artifactEntity, string artifactType, Entity holdingEntity, Entity previousEntity, Vector2r spawnPosition)
 	{
-		// Each entity gets its own one-element array, even when that entity is null.
+		// The artifact and holding entities each get their own one-element array, even when that entity is null.
 		mArtifactEntity = new Entity[] { artifactEntity };
 		mArtifactType = artifactType;
 		mHoldingEntity = new Entity[] { holdingEntity };
-		// A previous entity that is null still yields an array of length one.
-		mPreviousEntity = new Entity[] { previousEntity };
+		// No previous holder (Entity.None) yields an empty array.
+		mPreviousEntity = previousEntity != Entity.None ? new Entity[] { previousEntity } : new Entity[0];
 		mSpawnPosition = spawnPosition;
 	}
 
