@@ -177,42 +177,14 @@ namespace SELRENEX.Tests
                 health(-150, 0.7f);
                 health(-250, 0.45f);
                 Assert.Equal(new[] { "Hull75", "Hull75", "Hull50" }, portraits);
-            }
-            finally
-            {
-                ShipbreakersMain.PresentationEventSystem.RemoveHandler(heard);
-            }
-        }
 
-        [Fact]
-        public void UnitHealthCalloutsReplayTheHalfHealthPortraitOnlyAfterARepairToAtLeast55Percent()
-        {
-            EntitySystem entities = new EntitySystem("callouts");
-            entities.Setup(16, ComponentType.Count);
-            Entity carrier = entities.CreateEntity("Carrier");
-            UnitHealthCallouts callouts = (UnitHealthCallouts)EngineLoop.Create(typeof(UnitHealthCallouts), new GameObject("Callouts"));
-            List<string> portraits = new List<string>();
-            SELRENEX.Core.Events.EventHandler<PortraitEvent> heard = e => portraits.Add(e.LocalizationID);
-            ShipbreakersMain.PresentationEventSystem.AddHandler(heard);
-            Action<int, float> health = (delta, share) =>
-            {
-                ShipbreakersMain.SimToPresentationEventSystem.Post(new UnitHealthModifiedEvent(carrier, delta, Fixed64.UnsafeFromFloat(share), new Entity[0], new Entity[0]));
-                ShipbreakersMain.SimToPresentationEventSystem.Update();
-                EngineLoop.Frame(0.1f);
-                ShipbreakersMain.PresentationEventSystem.Update();
-            };
-            try
-            {
-                callouts.In(new[] { carrier }, true, "Hull75", "Hull50", "Hull25", null);
-                health(-300, 0.7f);
-                health(-250, 0.45f);
+                // the half-health callout re-arms only at 0.55 or more
                 health(70, 0.52f);
                 health(-40, 0.48f);
-                Assert.Equal(new[] { "Hull75", "Hull50" }, portraits);
-
+                Assert.Equal(new[] { "Hull75", "Hull75", "Hull50" }, portraits);
                 health(120, 0.6f);
                 health(-120, 0.48f);
-                Assert.Equal(new[] { "Hull75", "Hull50", "Hull50" }, portraits);
+                Assert.Equal(new[] { "Hull75", "Hull75", "Hull50", "Hull50" }, portraits);
             }
             finally
             {

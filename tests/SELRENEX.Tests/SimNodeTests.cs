@@ -199,8 +199,10 @@ namespace SELRENEX.Tests
             Assert.True(node.ShuntingTaskComplete);
         }
 
-        [Fact]
-        public void WeaponFireNodeFiresWhenTheUnitsViewHasSeenItsWeaponFireTheRequiredNumberOfTimes()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void WeaponFireNodeFiresWhenTheUnitsViewHasSeenItsWeaponFireTheRequiredNumberOfTimes(bool givenTwice)
         {
             Entity rachel = mEntities.CreateEntity("Rachel");
             rachel.AddComponent(ComponentType.Unit, new Unit(rachel, mPlayer.ID, null));
@@ -210,6 +212,7 @@ namespace SELRENEX.Tests
             node.OnWeaponFire += (sender, args) => fired++;
             IEnumerable<Entity> firedUnits;
             node.In(new[] { rachel }, 2, out firedUnits);
+            if (givenTwice) node.In(new[] { rachel }, 2, out firedUnits);
 
             WeaponsProcessor.ForceFireAtTarget(new WeaponFireOperation(rachel, null), rachel, true);
             RunFrame();
@@ -218,27 +221,6 @@ namespace SELRENEX.Tests
             RunFrame();
             Assert.Equal(1, fired);
             Assert.Equal(new[] { rachel }, firedUnits);
-        }
-
-        [Fact]
-        public void WeaponFireNodeGivenTheSameUnitAgainCountsEachBurstOnce()
-        {
-            Entity rachel = mEntities.CreateEntity("Rachel");
-            rachel.AddComponent(ComponentType.Unit, new Unit(rachel, mPlayer.ID, null));
-            new GameObject("Rachel").AddComponent<EntityView>().Entity = rachel;
-            uTriggerOnWeaponFire node = new uTriggerOnWeaponFire();
-            int fired = 0;
-            node.OnWeaponFire += (sender, args) => fired++;
-            IEnumerable<Entity> firedUnits;
-            node.In(new[] { rachel }, 2, out firedUnits);
-            node.In(new[] { rachel }, 2, out firedUnits);
-
-            WeaponsProcessor.ForceFireAtTarget(new WeaponFireOperation(rachel, null), rachel, true);
-            RunFrame();
-            Assert.Equal(0, fired);
-            WeaponsProcessor.ForceFireAtTarget(new WeaponFireOperation(rachel, null), rachel, true);
-            RunFrame();
-            Assert.Equal(1, fired);
         }
 
         [Fact]
