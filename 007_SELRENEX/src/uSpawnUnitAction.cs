@@ -271,29 +271,18 @@ public class uSpawnUnitAction : BBIuScriptLogicBase
 	void OnPresUnitReadyEvent(PresUnitReadyEvent ev)
 	{
 		// Entities are recorded whether or not they belong to this wave. The containment check
-		// below ignores the extra ones.
+		// in CheckAllPresUnitsSpawned ignores the extra ones.
 		mPresSpawnedEntities.Add(ev.NewEntity);
-		if (mAllSimUnitsSpawned && !mAllPresUnitsSpawned && mPresSpawnedEntities.Count > 0)
-		{
-			mAllPresUnitsSpawned = true;
-			foreach (var item in mSimSpawnedEntities)
-			{
-				// Every sim-reported entity must be in the presentation list. An entity ready
-				// before the sim feedback arrived is still counted, because all ready events are
-				// recorded above.
-				mAllPresUnitsSpawned &= mPresSpawnedEntities.Contains(item);
-			}
-			if (mAllPresUnitsSpawned)
-			{
-				mPresUnitReadyHandler = false;
-				ShipbreakersMain.PresentationEventSystem.RemoveHandler<PresUnitReadyEvent>(OnPresUnitReadyEvent);
-			}
-		}
+		CheckAllPresUnitsSpawned();
 	}
 
-	// Runs once the sim has reported, for units that were ready before that or died before they were.
+	// Runs on each ready event, once the sim has reported (for units that were ready before that),
+	// and on each loss (for units that died before they were ready).
 	void CheckAllPresUnitsSpawned()
 	{
+		// Every sim-reported entity must be in the presentation list. An entity ready before the
+		// sim feedback arrived is still counted, because all ready events are recorded in
+		// OnPresUnitReadyEvent.
 		if (mAllSimUnitsSpawned && !mAllPresUnitsSpawned && mSimSpawnedEntities.All(mPresSpawnedEntities.Contains))
 		{
 			mAllPresUnitsSpawned = true;

@@ -300,24 +300,7 @@ public class uSpawnUnitAction2 : BBIuScriptLogicBase {
 	void OnPresUnitReadyEvent( PresUnitReadyEvent ev )
 	{
         mUnitsReady.Add(ev.NewEntity);
-        if (mAllSimUnitsSpawned && !mAllPresUnitsSpawned && mUnitsReady.Count > 0)
-		{
-			mAllPresUnitsSpawned = true;
-			foreach (var id in mUnitsBeingCreated)
-			{
-				mAllPresUnitsSpawned &= mUnitsReady.Contains(id);
-				if (!mAllPresUnitsSpawned)
-				{
-					break;
-				}
-			}
-            if (mAllPresUnitsSpawned)
-            {
-                mSpawnedUnits = mUnitsBeingCreated.ToList();
-                mPresUnitReadyHandler = false;
-                ShipbreakersMain.PresentationEventSystem.RemoveHandler<PresUnitReadyEvent>(this.OnPresUnitReadyEvent);
-            }
-		}
+        TryCompletePresReady();
 	}
 
 	private void TryCompletePresReady()
