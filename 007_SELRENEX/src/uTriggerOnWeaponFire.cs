@@ -44,14 +44,7 @@ public class uTriggerOnWeaponFire : BBIuScriptLogicBase
 
     protected override void OnSessionEnded()
     {
-        foreach (KeyValuePair<Entity, int> keyValuePair in mWeaponFiredEntitiesCounter)
-        {
-            EntityView unitView = EntityView.Find(keyValuePair.Key);
-            if (unitView != null)
-            {
-                unitView.FiredWeaponBurst -= OnBurstFired;
-            }
-        }
+        UnsubscribeWatchedUnits();
 
         mWeaponFiredEntitiesCounter.Clear();
     }
@@ -63,14 +56,7 @@ public class uTriggerOnWeaponFire : BBIuScriptLogicBase
     /// </summary>
     protected override void OnScriptDataLoadStart()
     {
-        foreach (KeyValuePair<Entity, int> keyValuePair in mWeaponFiredEntitiesCounter)
-        {
-            EntityView unitView = EntityView.Find(keyValuePair.Key);
-            if (unitView != null)
-            {
-                unitView.FiredWeaponBurst -= OnBurstFired;
-            }
-        }
+        UnsubscribeWatchedUnits();
     }
 
     /// <summary>
@@ -100,14 +86,7 @@ public class uTriggerOnWeaponFire : BBIuScriptLogicBase
         // The output is the shared list itself, so callers see it change whenever a unit fires.
         weaponFiredEntities = mWeaponFiredEntities;
         // Each call replaces the previous watch set; handlers on earlier units are removed first.
-        foreach (KeyValuePair<Entity, int> keyValuePair in mWeaponFiredEntitiesCounter)
-        {
-            EntityView oldUnitView = EntityView.Find(keyValuePair.Key);
-            if (oldUnitView != null)
-            {
-                oldUnitView.FiredWeaponBurst -= OnBurstFired;
-            }
-        }
+        UnsubscribeWatchedUnits();
         mWeaponFiredEntitiesCounter.Clear();
 
         if (entities.IsNullOrEmpty() == false)
@@ -142,6 +121,22 @@ public class uTriggerOnWeaponFire : BBIuScriptLogicBase
                 // Fires once per unit; with several units, each fires separately as its own count
                 // runs out.
                 OnWeaponFire(this, null);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Removes this node's handler from every unit in the counter map; the map itself is left as
+    /// it is.
+    /// </summary>
+    void UnsubscribeWatchedUnits()
+    {
+        foreach (KeyValuePair<Entity, int> keyValuePair in mWeaponFiredEntitiesCounter)
+        {
+            EntityView unitView = EntityView.Find(keyValuePair.Key);
+            if (unitView != null)
+            {
+                unitView.FiredWeaponBurst -= OnBurstFired;
             }
         }
     }
