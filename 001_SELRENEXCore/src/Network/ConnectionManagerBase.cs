@@ -758,21 +758,18 @@ namespace SELRENEX.Core.Network
             lock (mLockObject)
             {
                 Connection connection = InternalGetConnectionForAddress(fromAddress);
+                // The factory is called while the lock is held so that the reader is read in
+                // the same order as the packet loop. The payload is still read when there is no
+                // connection so the next header in the packet lines up; the message is then
+                // dropped below because playerID stays invalid.
+                message = NetworkMessageFactory.GetInstance().ConstructItem(messageType, reader);
                 if (connection != null)
                 {
                     playerID = connection.PlayerID;
-                    // The factory is called while the lock is held so that the reader is read in
-                    // the same order as the packet loop.
-                    message = NetworkMessageFactory.GetInstance().ConstructItem(messageType, reader);
                     if (message == null)
                     {
                         Log.Error(Log.Channel.Online, "Unable to parse message of type {0}!", messageType);
                     }
-                }
-                else
-                {
-                    // The payload is still read and dropped so the next header in the packet lines up.
-                    NetworkMessageFactory.GetInstance().ConstructItem(messageType, reader);
                 }
             }
 
