@@ -520,9 +520,10 @@ namespace SELRENEX.Game.Simulation
 		{
 			Fixed64 time = Fixed64.Zero;
 			var currentSpeed = Fixed64.Abs (dynamicState.DriveSpeed);
+			var directionsAreOpposite = MovementDirectionsAreOpposite(dynamicState.MovementState,targetState);
 			
 			// Time to brake to zero is added before the time to reach the new target speed.
-			if( MovementDirectionsAreOpposite(dynamicState.MovementState,targetState) )
+			if( directionsAreOpposite )
 			{
 				// Passing STOPPED as the target gets the braking rate, since STOPPED is opposite
 				// to any moving traction state.
@@ -530,7 +531,7 @@ namespace SELRENEX.Game.Simulation
 				currentSpeed = Fixed64.Zero;
 			}
 			var targetSpeed = TractionSpeed( targetState, dynamicState.Dynamics );
-			var accelerationRate = MovementDirectionsAreOpposite(dynamicState.MovementState,targetState)
+			var accelerationRate = directionsAreOpposite
 				? TractionAccelerationRateFromStop( targetState, dynamicState.Dynamics )
 				: TractionAccelerationRate( targetSpeed, targetState, dynamicState );
 			time += TimeToTargetSpeed( currentSpeed, targetSpeed, accelerationRate );
