@@ -684,7 +684,6 @@ namespace SELRENEX.Unity.Game
         public override JobHandle OnUpdate(JobHandle dependsOn)
         {
             JobHandle job;
-            var jobs = new List<JobHandle>();
             
             var healthChunkJob = new ProcessIntVitalityUIJob<VitalityHealthComponent, VitalityComponentUITracker>
             {
@@ -700,7 +699,6 @@ namespace SELRENEX.Unity.Game
             // Jobs writing the same UI components run one after another, each scheduled on the
             // handle of the previous one.
             job = healthChunkJob.ScheduleParallel(mUIHealthQuery, dependsOn);
-            jobs.Add(job);
 
             var oxygenChunkJob = new ProcessIntVitalityUIJob<VitalityOxygenComponent, VitalityComponentUITracker>
             {
@@ -714,7 +712,6 @@ namespace SELRENEX.Unity.Game
                 UIStateType = GetComponentTypeHandle<VitalityUIState>(false)
             };
             job = oxygenChunkJob.ScheduleParallel(mUIOxygenQuery, job);
-            jobs.Add(job);
 
             var suitChunkJob = new ProcessFloatVitalityUIJob<VitalityShieldComponent, VitalityComponentUITracker>
             {
@@ -728,7 +725,6 @@ namespace SELRENEX.Unity.Game
                 UIStateType = GetComponentTypeHandle<VitalityUIState>(false)
             };
             job = suitChunkJob.ScheduleParallel(mUISuitQuery, job);
-            jobs.Add(job);
 
             var objectChunkJob = new ProcessFloatVitalityUIJob<VitalityObjectIntegrityComponent, VitalityComponentUITracker>
             {
@@ -742,15 +738,8 @@ namespace SELRENEX.Unity.Game
                 UIStateType = GetComponentTypeHandle<VitalityUIState>(false)
             };
             job = objectChunkJob.ScheduleParallel(mUIObjectIntegrityQuery, job);
-            jobs.Add(job);
 
-            // CombineDependencies needs a NativeArray; it can be disposed right after because the
-            // combined handle does not reference it.
-            var jobHandles = new NativeArray<JobHandle>(jobs.ToArray(), Allocator.TempJob);
-            var vitalityCompileVisualsHandle = JobHandle.CombineDependencies(jobHandles);
-            jobHandles.Dispose();
-            // Returning the combined handle lets later systems wait on all four jobs.
-            return vitalityCompileVisualsHandle;
+            return job;
         }
         #endregion
     }
