@@ -207,14 +207,9 @@ namespace SELRENEX.Unity.Game
             }
             else
             {
-                int length = mLineRenderer.positionCount;
                 for (int i = 0; i < mSegments.Count; i++)
                 {
                     Segment segment = mSegments[i];
-                    var localDist = length - (i * 4);
-                    if (localDist < 0)
-                        localDist = 0;
-                    
                     mLineRenderer.SetPosition(mStartIndex + i, segment.Start);
                     mLineRenderer.SetPosition(mStartIndex + i + 1, segment.End);
                 }
@@ -347,14 +342,9 @@ namespace SELRENEX.Unity.Game
             if (Time.time < (mLastFlickerTime + mNextFlickerRate))
                 return;
             
-            int length = mLineRenderer.positionCount;
             for (int i = 0; i < mSegments.Count; i++)
             {
                 Segment segment = mSegments[i];
-                var localDist = length - (i * 4);
-                if (localDist < 0)
-                    localDist = 0;
-            
                 mLineRenderer.SetPosition(mStartIndex + i, segment.Start);
                 mLineRenderer.SetPosition(mStartIndex + i + 1, segment.End);
             }
