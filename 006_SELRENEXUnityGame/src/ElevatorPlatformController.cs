@@ -121,9 +121,6 @@ namespace SELRENEX.Unity.Game
             //set the translation distance
             normalizedTranslate *= Speed * Time.deltaTime;
 
-            //calculate the distance between the previous node and the target node
-            var nodeDistance = Vector3.Distance(PathNodes[PlatformObjs[idx].mTargetIdx - 1].position, PathNodes[PlatformObjs[idx].mTargetIdx].position);
-
             //actual movement logic
             PlatformObjs[idx].mTransform.position += normalizedTranslate;
 
