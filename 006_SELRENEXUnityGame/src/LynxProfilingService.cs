@@ -438,10 +438,6 @@ public class LynxProfilingService : ISetUp, IUpdate
                     }
                     File.AppendAllText(profiler.mFullPath, profiler.mStringBuilder.ToStringAndCache());
                 }
-                else
-                {
-                    profiler.mStringBuilder.Dispose();
-                }
 
                 // Every profiler gets a new buffer each frame, so a buffer only ever holds text
                 // from a single TryWriteToLog call.
