@@ -311,16 +311,16 @@ namespace SELRENEX.Unity.Game
 
 				mOnlineSupplementaryValueCache.Clear();
 
+				mRecursiveIndex = 0;
+
 				// When ignoreProgress is false, the mode's statistics are reset first and batching
-				// starts only after that succeeds. On both paths mRecursiveIndex starts from zero.
+				// starts only after that succeeds.
 				if (ignoreProgress)
 				{
-					mRecursiveIndex = 0;
 					RecursiveReportOnlineStatistic(onSuccess, onFail, currentClientVersion, forceUpdate, ignoreProgress);
 				}
 				else
 				{
-					mRecursiveIndex = 0;
 					ResetStatistics(GetOnlineTagFromDifficulty(), (result) =>
 					{
 						RecursiveReportOnlineStatistic(onSuccess, onFail, currentClientVersion, forceUpdate, ignoreProgress);
