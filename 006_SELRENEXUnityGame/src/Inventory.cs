@@ -76,9 +76,10 @@ namespace SELRENEX.Unity.Game
 			public bool RemoveItem(InventoryItemAsset item)
 			{
 				int removedIndex = mItems.IndexOf(item);
-				bool removed = mItems.Remove(item);
+				bool removed = removedIndex >= 0;
 				if (removed)
 				{
+					mItems.RemoveAt(removedIndex);
 					if (removedIndex < mEquippedIndex)
 					{
 						mEquippedIndex--;
