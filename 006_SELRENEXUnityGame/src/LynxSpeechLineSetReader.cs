@@ -131,13 +131,6 @@ namespace SELRENEX.Unity.Game
 
       if ( speechNameMapping != null )
       {
-        // With no external storage, the length is taken from the event duration rather than the
-        // WAV file length.
-        if ( speechNameMapping.mStorageLocation == ExternalAudioSourceLocation.None )
-        {
-          speechLineSet.mLineLength = speechLineSet.mFileID.mShortID.LocalEventDurationSeconds;
-        }
-
         string filePrefix = speechNameMapping.mLanguagePrefix;
         // Each language placeholder form is replaced, so a prefix such as "VO_{0}_" with mLanguage
         // "EN" becomes "VO_EN_".
@@ -157,7 +150,13 @@ namespace SELRENEX.Unity.Game
                 ? AudioStreamingSetting.Streaming
                 : AudioStreamingSetting.Prefetch;
 
-        if ( speechNameMapping.mStorageLocation != ExternalAudioSourceLocation.None )
+        // With no external storage, the length is taken from the event duration rather than the
+        // WAV file length.
+        if ( speechNameMapping.mStorageLocation == ExternalAudioSourceLocation.None )
+        {
+          speechLineSet.mLineLength = speechLineSet.mFileID.mShortID.LocalEventDurationSeconds;
+        }
+        else
         {
           speechLineSet.mLineLength =
             GetSpeechLineLength( string.Concat( filePrefix
