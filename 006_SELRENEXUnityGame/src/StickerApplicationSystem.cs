@@ -53,17 +53,11 @@ namespace SELRENEX.Unity.Game {
                         AddSoftLink(cache, poofed);
                         break;
                     case Unity.Platforms.Platform.PS4:
-                        if (!poofed) {
-                            RegisterPS4Sticker(cache, stickerEntity);
-                            EntityManager.AddComponentData(literalEntity, EntityManager.GetComponentData<StickerReference>(stickerEntity));
-                        }
+                        if (!poofed) RegisterPS4Sticker(cache, stickerEntity, literalEntity);
                         AddSoftLink(cache, poofed);
                         break;
                     case Unity.Platforms.Platform.XboxOne:
-                        if (!poofed) {
-                            RegisterXB1Sticker(cache, stickerEntity);
-                            EntityManager.AddComponentData(literalEntity, EntityManager.GetComponentData<StickerReference>(stickerEntity));
-                        }
+                        if (!poofed) RegisterXB1Sticker(cache, stickerEntity, literalEntity);
                         AddSoftLink(cache, poofed);
                         break;
                 }
@@ -112,7 +106,7 @@ namespace SELRENEX.Unity.Game {
             }
         }
 
-        protected void RegisterXB1Sticker(FXEntityCache originCache, Entity e) {
+        protected void RegisterXB1Sticker(FXEntityCache originCache, Entity e, Entity literalSlotEntity) {
             var o = EntityManager.GetComponentObject<GameObjectEntity>(e).gameObject;
             
             // The vertex array needs at least 4 positions: 0 and 3 span the height, and the pair
@@ -148,14 +142,14 @@ namespace SELRENEX.Unity.Game {
             o.SetActive(true);
 
             // Create MonoBehaviour Reference on the entity we slot into the world
-            EntityManager.AddComponentData(e, new StickerReference {
+            EntityManager.AddComponentData(literalSlotEntity, new StickerReference {
                 StickerReferenceEntity = e,
                 StickerReferenceWorld = World,
                 StickerReferenceEntityCache = originCache
             });
         }
         
-        protected void RegisterPS4Sticker(FXEntityCache originCache, Entity e) {
+        protected void RegisterPS4Sticker(FXEntityCache originCache, Entity e, Entity literalSlotEntity) {
             var o = EntityManager.GetComponentObject<StandaloneStickerReference>(e).StandaloneStorageObject;
             
             var transforms = o.GetComponentInChildren<StandAloneStickerVertices>().mPositions;
@@ -183,7 +177,7 @@ namespace SELRENEX.Unity.Game {
             o.SetActive(true);
 
             // Create MonoBehaviour Reference on the entity we slot into the world
-            EntityManager.AddComponentData(e, new StickerReference {
+            EntityManager.AddComponentData(literalSlotEntity, new StickerReference {
                 StickerReferenceEntity = e,
                 StickerReferenceWorld = World,
                 StickerReferenceEntityCache = originCache
