@@ -419,11 +419,7 @@ namespace SELRENEX.Unity.Game
                 {
                     mSpeechSettings.Clear();
                     mSubtitlesVisible = false;
-                    // The count is checked before dequeuing.
-                    if ( mSubtitleSegmentQueue.Count > 0 )
-                    {
-                        mSubtitleSegmentQueue.Dequeue();
-                    }
+                    mSubtitleSegmentQueue.Dequeue();
                     // Recurses until a showable segment is found or the queue is empty.
                     TryShowNextSubtitleSegment();
                 }
