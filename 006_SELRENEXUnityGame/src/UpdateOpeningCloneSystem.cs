@@ -177,13 +177,6 @@ namespace SELRENEX.Unity.Game
                 for (int connectedIndex = 0; connectedIndex < ConnectedChunks.Length; connectedIndex++)
                 {
                     var chunk = ConnectedChunks[connectedIndex];
-                    // The connected query requires OpeningConnection, so every chunk passes this
-                    // check.
-                    if (chunk.Has(OpeningConnectionRW) == false)
-                    {
-                        continue;
-                    }
-
                     var entities = chunk.GetNativeArray(EntityType);
                     var connectionBufferAccessor = chunk.GetBufferAccessor(OpeningConnectionRW);
                     for (int i = 0; i < entities.Length; i++)
