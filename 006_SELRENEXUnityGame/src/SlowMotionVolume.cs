@@ -28,7 +28,7 @@ namespace SELRENEX.Unity.Game
         {
             Rigidbody rigidbody = other.attachedRigidbody;
 
-            if (rigidbody == null || (m_AffectedLayers.value & (1 << rigidbody.gameObject.layer)) == 0)
+            if (rigidbody == null || !LayerUtility.IsInMask(rigidbody.gameObject.layer, m_AffectedLayers))
             { return; }
 
             // A body with several colliders is added once per collider, so it is slowed that many
