@@ -199,7 +199,6 @@ namespace SELRENEX.Unity.Game
             List<int> triangleEdges = mTriangleEdges;
             List<PooledIndices> loops = mLoops;
 
-            int triangleEdgesCount = triangleEdges.Count;
             int edgeCount = edges.Count;
 
             for (int loopEdgeIndex = 0, loopCount = 0; loopEdgeIndex < edgeCount; loopEdgeIndex += 2, loopCount += 2)

@@ -134,8 +134,6 @@ namespace SELRENEX.Unity.Game
             if (mRailGateVisitsThisShift >= 1 && !m_AllowMultipleTimesInOneShift)
                 return;
                     
-            mSequenceDuration = 0;
-
             // The delay is applied by starting the sequence clock below zero.
             float delayValue = Random.Range(m_RandomSequenceStartDelayRange.x, m_RandomSequenceStartDelayRange.y);
             mSequenceDuration = -delayValue;

@@ -23,16 +23,12 @@ namespace SELRENEX.Unity.Game
 
         public static bool TryCreate(IResourceLocation resourceLocation, IList<HashSet<IResourceLocation>> sets, out WeightedAddressableLocation result, int minMatches = 1 )
         {
-            // Requires sets.Count >= minMatches, or the shift count goes negative. For example, 3
-            // sets with minMatches 1 give a base of 1 << 2 = 4.
-            int baseWeight = 1 << (sets.Count - minMatches);
             int matches = 0;
             // The pooled list is not returned to the pool in this method.
             List<int> weights = ListPool< int >.Get( sets.Count );
 
             // We need to produce a unique weight number for each subset.  By accumulating the bits
             // in the index for the weight, we guarantee we will not accidentally duplicate a weight.
-            int computedShift = 0;
             for ( int i = 0; i < sets.Count; ++i )
             {
                 HashSet<IResourceLocation> set = sets[i];
