@@ -87,25 +87,22 @@ namespace SELRENEX.Unity.Game
         public bool TryUpgrade(ISaveLoadSerializedData oldData, out ISaveLoadSerializedData newData)
         {
             var oldDataCast = (SerializedPlayerDurabilityDataV2)oldData;
-            newData = default(SerializedPlayerDurabilityDataV3);
 
             // A new V3 value is built from the V2 value and stored in newData once filled in.
             var v3Data = new SerializedPlayerDurabilityDataV3();
-            {
-                v3Data.ToolDurabilities = new Dictionary<ToolType, (float, float, float)>();
+            v3Data.ToolDurabilities = new Dictionary<ToolType, (float, float, float)>();
 
-                // The pending refills start cleared, while the counts carry over from the V2 data.
-                v3Data.PendingFuelRefill = false;
-                v3Data.PendingTetherRefill = false;
-                v3Data.PendingDemoChargeRefill = false;
+            // The pending refills start cleared, while the counts carry over from the V2 data.
+            v3Data.PendingFuelRefill = false;
+            v3Data.PendingTetherRefill = false;
+            v3Data.PendingDemoChargeRefill = false;
 
-                v3Data.ThrusterCharge = oldDataCast.ThrusterCharge;
-                v3Data.Tethers = oldDataCast.Tethers;
-                v3Data.DemoCharges = oldDataCast.DemoCharges;
+            v3Data.ThrusterCharge = oldDataCast.ThrusterCharge;
+            v3Data.Tethers = oldDataCast.Tethers;
+            v3Data.DemoCharges = oldDataCast.DemoCharges;
 
-                newData = v3Data;
-                return true;
-            }
+            newData = v3Data;
+            return true;
         }
     }
 }

@@ -57,7 +57,6 @@ namespace SELRENEX.Unity.Game
         public bool TryUpgrade(ISaveLoadSerializedData oldData, out ISaveLoadSerializedData newData)
         {
             var oldDataCast = (SerializedPlayerGeneralDataV6)oldData;
-            newData = default(SerializedPlayerGeneralDataV7);
 
             // The V6 fields are copied into a new V7 value and ShiftsUntilPolaris is set to the
             // upgrade default. The V6 tutorial objective is a number, not an asset, so it stays null.
