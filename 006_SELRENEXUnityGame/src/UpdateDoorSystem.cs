@@ -125,8 +125,8 @@ namespace SELRENEX.Unity.Game
             dependsOn.Complete();
             doorSealChangeMap.Clear();
 
-            // Queued changes are added only for doors with no request already in the map, so
-            // direct SetDoorSealState calls win.
+            // The map was just cleared, so only the first queued change for each door is kept;
+            // SetDoorSealState calls before the next update are resolved against it.
             while (doorChangeQueue.TryDequeue(out DoorChangeEntry entry))
             {
                 if (doorSealChangeMap.TryGetValue(entry.Entity, out int sealValue) == false)
