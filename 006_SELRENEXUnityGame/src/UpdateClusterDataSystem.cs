@@ -108,8 +108,6 @@ namespace SELRENEX.Unity.Game
 
 			public void Execute()
 			{
-				int totalMemberCount = 0;
-				int memberIndex = 0;
 				int writtenMemberCount = 0;
 				// Every entity in every chunk may be written, so the array must be
 				// sized to the full member count of all chunks.
@@ -125,11 +123,7 @@ namespace SELRENEX.Unity.Game
 					// false.
 					var hasTimeout = chunk.Has(TimeoutClusterMemberRO);
 
-					// End of this chunk's range over all entities; e.g. with 5 members already counted
-					// and a 3-entity chunk this is 8.
-					int memberCount = totalMemberCount + clusterMembers.Length;
-
-					for (int attachmentIndex = totalMemberCount; attachmentIndex < memberCount; ++attachmentIndex)
+					for (int memberIndex = 0; memberIndex < clusterMembers.Length; ++memberIndex)
 					{
 						ClusterMember memberData = clusterMembers[memberIndex];
 
@@ -137,8 +131,6 @@ namespace SELRENEX.Unity.Game
 						if (memberData.StartEvent != StartEvent)
 						{
 							// A skipped member takes no output slot.
-							++memberIndex;
-							++totalMemberCount;
 							continue;
 						}
 
@@ -154,14 +146,7 @@ namespace SELRENEX.Unity.Game
 							TimeoutData = timeoutData,
 							ClusterIndex = 0
 						};
-
-						++memberIndex;
 					}
-
-					// Counts all entities, skipped ones included; MemberCount[0] holds only
-					// the number that matched.
-					totalMemberCount = memberCount;
-					memberIndex = 0;
 				}
 
 				MemberCount[0] = writtenMemberCount;
