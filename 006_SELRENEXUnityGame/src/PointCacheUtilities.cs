@@ -102,12 +102,9 @@ namespace SELRENEX.Unity.Game
             {
                 // A mesh with zero total area leaves the accumulated list empty or near zero, so
                 // every point is parked far below the scene.
-                int length = kTextureSize;
+                Color[] nextDistributedPointColorArray = ArrayPool<Color>.Resize(mDistributedPointColorArray, kTextureSize);
 
-                Color[] nextDistributedPointColorArray = ArrayPool<Color>.Resize(mDistributedPointColorArray, length);
-
-                // The null-conditional Length stops the loop when the resized array is null.
-                for (int i = 0; i < nextDistributedPointColorArray?.Length; ++i)
+                for (int i = 0; i < nextDistributedPointColorArray.Length; ++i)
                 {
                     nextDistributedPointColorArray[i] = Vector3ToColor(GetNextDistributedPoint());
                 }
