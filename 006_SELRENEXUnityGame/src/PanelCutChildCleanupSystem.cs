@@ -43,18 +43,21 @@ namespace SELRENEX.Unity.Game
 			int children = mSplitFromEntityQuery.CalculateEntityCount();
 			// Sized to the room and opening links of the split entities, since each entity may add
 			// several entries and the capacity must cover the links it adds.
-			dependsOn.Complete();
 			int links = 0;
-			var roomConnectionType = GetBufferTypeHandle<RoomConnection>(isReadOnly: true);
-			var openingConnectionType = GetBufferTypeHandle<OpeningConnection>(isReadOnly: true);
-			using (var chunks = mSplitFromEntityQuery.CreateArchetypeChunkArray(Allocator.Temp))
+			if (children > 0)
 			{
-				for (int c = 0; c < chunks.Length; c++)
+				dependsOn.Complete();
+				var roomConnectionType = GetBufferTypeHandle<RoomConnection>(isReadOnly: true);
+				var openingConnectionType = GetBufferTypeHandle<OpeningConnection>(isReadOnly: true);
+				using (var chunks = mSplitFromEntityQuery.CreateArchetypeChunkArray(Allocator.Temp))
 				{
-					var rooms = chunks[c].GetBufferAccessor(roomConnectionType);
-					var openings = chunks[c].GetBufferAccessor(openingConnectionType);
-					for (int e = 0; e < chunks[c].Count; e++)
-						links += rooms[e].Length + openings[e].Length;
+					for (int c = 0; c < chunks.Length; c++)
+					{
+						var rooms = chunks[c].GetBufferAccessor(roomConnectionType);
+						var openings = chunks[c].GetBufferAccessor(openingConnectionType);
+						for (int e = 0; e < chunks[c].Count; e++)
+							links += rooms[e].Length + openings[e].Length;
+					}
 				}
 			}
 			mEntitiesLinkedWithPanelsMap = new NativeMultiHashMap<Entity, Entity>(links > children ? links : children, Allocator.TempJob);
