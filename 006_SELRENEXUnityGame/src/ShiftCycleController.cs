@@ -115,15 +115,14 @@ namespace SELRENEX.Unity.Game
             // Previous debt is added to this shift's expenses to give the total spending reported
             // below.
             double shiftDebt = totalShiftExpenses + playerRewardsData.mPreviousDebt.GetIntValue();
-            double newDebt = shiftDebt;
 
             int playerXPEarned = playerRewardsData.GetTotalXpEarned_HAB();
 
-            // The shown new debt and the profit written to the profile both come from newDebt,
-            // which is the computed shift debt.
-            m_NewDebtText.text = newDebt.ToString(kFloatFormat);
+            // The shown new debt and the profit written to the profile both come from the shift
+            // debt.
+            m_NewDebtText.text = shiftDebt.ToString(kFloatFormat);
 
-            AUProfile.SetPlayerNetProfits((long)newDebt);
+            AUProfile.SetPlayerNetProfits((long)shiftDebt);
           
 
             /////--- XP ---//////
