@@ -978,11 +978,9 @@ namespace SELRENEX.Core.Network
 
             // Send the message out
             Connection connection = InternalGetConnectionForPlayerID(playerID);
-            bool tempSentState = mTransportLayer.SendNetworkData(mOutgoingMessageBuffer, 
-                                                                 mOutgoingMessageNumBytesToSend, 
-                                                                 connection.Address);
-
-            return tempSentState;
+            return mTransportLayer.SendNetworkData(mOutgoingMessageBuffer, 
+                                                   mOutgoingMessageNumBytesToSend, 
+                                                   connection.Address);
         }
 
         private void InternalSerializeMessageToBuffer(Message message, ref byte[] data, out int numBytesToSend)
