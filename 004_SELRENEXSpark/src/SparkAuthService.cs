@@ -408,12 +408,12 @@ namespace SELRENEX.Spark
                 // "success" check. A failed response can still replace the retry limits and
                 // timeouts that the retry branch below reads.
                 SetSparkServicesParameters(HttpRequest.responseData);
-                JsonData requestData = JsonMapper.ToObject(HttpRequest.responseData);
+                JsonData responseData = JsonMapper.ToObject(HttpRequest.responseData);
                 CloseHttpRequestStream();
 
                 // This branch runs when "success" is missing or cannot be read. A present but
                 // false "success" goes on to the archway branch with mAuthSuccess set to false.
-                if (!GetBoolFromJsonObject(requestData, "success", ref mAuthSuccess))
+                if (!GetBoolFromJsonObject(responseData, "success", ref mAuthSuccess))
                 {
                     if (mRetryCount < mMaxRetryAttempts)
                     {
@@ -430,7 +430,7 @@ namespace SELRENEX.Spark
                 else 
                 {
                     JsonData archwayObject = null;
-                    if (GetObjectFromJsonObject(requestData, "archway", ref archwayObject))
+                    if (GetObjectFromJsonObject(responseData, "archway", ref archwayObject))
                     {
                         // The archway request_id is kept as mAuthToken. It is reused as the path
                         // suffix for verify, as the EULA query's request_id, and as the request_id
@@ -637,7 +637,7 @@ namespace SELRENEX.Spark
 
             if (HttpRequest.status == SparkHttpRequest.HTTPStatus.Done)
             {
-                JsonData requestData = JsonMapper.ToObject(HttpRequest.responseData);
+                JsonData responseData = JsonMapper.ToObject(HttpRequest.responseData);
                 CloseHttpRequestStream();
 
                 mEULAs.Clear();
@@ -645,12 +645,12 @@ namespace SELRENEX.Spark
                 // The fetch counts as successful even when "eulas" is an empty array, and the
                 // service is marked verified with no agreements loaded. SignEULAs and DeclineEULA
                 // then refuse because the list is empty.
-                if (ObjectHasAttribute(requestData, "eulas") && requestData["eulas"].IsArray)
+                if (ObjectHasAttribute(responseData, "eulas") && responseData["eulas"].IsArray)
                 {
                     mEULAs.Clear();
 
                     int index = 0;
-                    foreach (JsonData data in requestData["eulas"])
+                    foreach (JsonData data in responseData["eulas"])
                     {
                         int id = 0;
                         string version = "";
@@ -715,7 +715,7 @@ namespace SELRENEX.Spark
 
             if (HttpRequest.status == SparkHttpRequest.HTTPStatus.Done)
             {
-                JsonData requestData = JsonMapper.ToObject(HttpRequest.responseData);
+                JsonData responseData = JsonMapper.ToObject(HttpRequest.responseData);
                 CloseHttpRequestStream();
 
                 bool success = true;
@@ -723,7 +723,7 @@ namespace SELRENEX.Spark
                 // and the helper has left success false. On a retry the state goes to
                 // SendVerifyRequest, which re-runs verification rather than resending the
                 // agreements.
-                if (!GetBoolFromJsonObject(requestData, "success", ref success) && !success)
+                if (!GetBoolFromJsonObject(responseData, "success", ref success) && !success)
                 {
                     if (mRetryCount < mVerifyMaxRetryAttempts)
                     {
@@ -740,7 +740,7 @@ namespace SELRENEX.Spark
                 else
                 {
                     string agreementsToSign = "";
-                    if (GetStringFromJsonObject(requestData, "sign_agreements", ref agreementsToSign))
+                    if (GetStringFromJsonObject(responseData, "sign_agreements", ref agreementsToSign))
                     {
                         if (string.Equals(agreementsToSign, "NO_AGREEMENTS_TO_SIGN", StringComparison.OrdinalIgnoreCase))
                         {
