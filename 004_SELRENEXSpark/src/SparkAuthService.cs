@@ -785,11 +785,11 @@ namespace SELRENEX.Spark
 				CloseHttpRequestStream();
 
 				bool success = true;
-				bool hasNoFailure = GetBoolFromJsonObject(responseData, "success", ref success);
+				bool successRead = GetBoolFromJsonObject(responseData, "success", ref success);
 				// A missing or false "success" is treated as failure. A server message is
 				// preferred over retrying, because those errors are meant for the player and a
 				// resend would fail the same way.
-				if (!hasNoFailure || !success)
+				if (!successRead || !success)
 				{
 					if (ObjectHasAttribute(responseData, "messages") && responseData["messages"].IsArray)
 					{
