@@ -1078,9 +1078,9 @@ namespace SELRENEX.Spark
         /// The raw response is mapped onto the settings type with unknown keys ignored. A null
         /// result leaves the previous settings and retry parameters unchanged.
         /// </summary>
-        private void SetSparkServicesParameters(string JsonData)
+        private void SetSparkServicesParameters(string jsonText)
         {
-            JsonReader reader = new JsonReader(JsonData);
+            JsonReader reader = new JsonReader(jsonText);
             reader.IgnoreExtraKeys = true;
             
             SparkServiceSettingCollectionData result = JsonMapper.ToObject<SparkServiceSettingCollectionData>(reader);
