@@ -26,7 +26,7 @@ namespace SELRENEX.Game.Simulation
             List<Entity> entitiesInRadius = Game.Utility.TransientLists.GetList<Entity>();
             // The search uses twice this entity's radius, so a neighbour with a larger radius can
             // still overlap without being found from this side.
-            Sim.Instance.Map.SpatialHash.FindEntitiesInCircle((Vector2r)position.Position2D, Fixed64.Two * reversePolarity.RepelRadius, entitiesInRadius);
+            Sim.Instance.Map.SpatialHash.FindEntitiesInCircle(position.Position2D, Fixed64.Two * reversePolarity.RepelRadius, entitiesInRadius);
 
             for (int i = 0; i < entitiesInRadius.Count; ++i)
             {
@@ -58,7 +58,7 @@ namespace SELRENEX.Game.Simulation
                 // If it's not, wait until the opposing entity processes its repel to get its
                 // accumulated translation from it, instead of applying both
                 {
-                    Vector2r delta = (Vector2r)position.Position2D - (Vector2r)otherPosition.Position2D;
+                    Vector2r delta = position.Position2D - otherPosition.Position2D;
                     // Pairs are processed once: the entity with the lower reference handles the
                     // pair if its radius is at least ours, or if we sit inside its radius.
                     // Otherwise this entity handles it, and both sides' accumulators are written
@@ -72,7 +72,7 @@ namespace SELRENEX.Game.Simulation
                 }
 
                 // How much these two boids are overlapping
-                Fixed64 overLap = reversePolarity.RepelRadius + otherBitReversePolarity.RepelRadius - Vector2r.Distance((Vector2r)position.Position2D, (Vector2r)otherPosition.Position2D);
+                Fixed64 overLap = reversePolarity.RepelRadius + otherBitReversePolarity.RepelRadius - Vector2r.Distance(position.Position2D, otherPosition.Position2D);
 
                 // Overlaps at or below working precision are ignored, which avoids jitter from
                 // tiny fixed-point residues.
@@ -88,7 +88,7 @@ namespace SELRENEX.Game.Simulation
                     continue;
                 }
 
-                Vector2r translationDirection = (Vector2r)position.Position2D - (Vector2r)otherPosition.Position2D;
+                Vector2r translationDirection = position.Position2D - otherPosition.Position2D;
                 if (translationDirection.LongEnough())
                 {
                     translationDirection.Normalize();
