@@ -1590,7 +1590,7 @@ namespace SELRENEX.Game.Simulation
             Maneuver.Maneuver pullManeuver = Maneuver.Maneuver.GetEmptyManeuver(fromState);
             // The aim point sits far along the target forward vector, so facing it means matching
             // the target orientation.
-            Vector2r tchirginPoint = targetPosition + kAlignFarAwayDistance * targetOrientation.Forward;
+            Vector2r aimPoint = targetPosition + kAlignFarAwayDistance * targetOrientation.Forward;
             ManeuverProvider.ManeuverOption perturbationOption = ManeuverProvider.ManeuverOption.TURN_DIRECT;
 
             // If we're facing almost the opposite direction already, if our orientation and the target orientation are opposite
@@ -1606,7 +1606,7 @@ namespace SELRENEX.Game.Simulation
                 }
             }
 
-            ManeuverProvider.TractionValidFaceToTargetOption(perturbationOption, TurnAlignment.Forward, tchirginPoint, pullManeuver);
+            ManeuverProvider.TractionValidFaceToTargetOption(perturbationOption, TurnAlignment.Forward, aimPoint, pullManeuver);
             return pullManeuver;
         }
 
