@@ -699,8 +699,7 @@ namespace SELRENEX.Game.Simulation
 			// the change for a positive time.
 			if( delta.BigEnough() )
 			{
-				var opposite = delta/accelerationRate;
-				return opposite;
+				return delta/accelerationRate;
 			}
 			return Fixed64.Zero;
 		}
