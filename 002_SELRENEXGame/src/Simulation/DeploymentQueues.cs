@@ -144,8 +144,7 @@ namespace SELRENEX.Game.Simulation
 		{
 			DeployQueue.EntityDockingState retDockingState;
 			DeployQueue.EntityUndockingState retUndockingState;
-			var retState = GetStatusOfEntity(entity, out retDockingState, out retUndockingState);
-			return retState;
+			return GetStatusOfEntity(entity, out retDockingState, out retUndockingState);
 		}
 
 		public DeployQueue.SlotState GetStatusOfEntity(Entity entity,
