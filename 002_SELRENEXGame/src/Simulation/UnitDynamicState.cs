@@ -258,8 +258,7 @@ namespace SELRENEX.Game.Simulation
             // allow some overlap between "cruise" and "fast" for smoothness of this flag; 100% cruising speed counts as fast
             var M = Fixed64.One - K;
             var CurrentSpeed = this.Velocity.Length;
-            var Result = CurrentSpeed <= (K * Dynamics.MinCruiseSpeed + M * Dynamics.MaxSpeed);
-            return Result;
+            return CurrentSpeed <= (K * Dynamics.MinCruiseSpeed + M * Dynamics.MaxSpeed);
         }
 
         public Fixed64 CurrentTurnRadius
