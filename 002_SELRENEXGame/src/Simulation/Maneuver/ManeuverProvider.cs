@@ -1275,8 +1275,7 @@ namespace SELRENEX.Game.Simulation.Maneuver
             Fixed64 searchAngleNow = searchAngleStart + searchAngleDelta;
 
             // Do a search for the overshoot interval here...
-            const int MAX_BROAD_PHASE_ITERATIONS = 8;
-            for (int i = 0; i < MAX_BROAD_PHASE_ITERATIONS; ++i)
+            for (int i = 0; i < kMaxBroadPhaseIterations; ++i)
             {
                 var angle = InverseAngleFunction(driftSegment.Descriptor, searchAngleNow);
                 var solutionPosition = driftSegment.PositionAtTime(angle);
@@ -1314,7 +1313,7 @@ namespace SELRENEX.Game.Simulation.Maneuver
                 searchAngleNow += searchAngleDelta;
                 // No crossing was found within one revolution. Returning zero makes the caller's
                 // add fail.
-                if (i == (MAX_BROAD_PHASE_ITERATIONS - 1))
+                if (i == (kMaxBroadPhaseIterations - 1))
                 {
                     // Bail out...
                     return Fixed64.Zero;
