@@ -372,9 +372,7 @@ namespace SELRENEX.Game.Simulation
             var avoiderPosition = avoider.DynamicState.Position;
             var avoiderVelocity = avoider.DynamicState.Velocity;
 
-            var isDestinationOnOrAcrossLine = DestinationOnOrAcrossObstaclePath(avoiderPosition, testSpeed, soughtPosition, avoidableCapsule, avoidableVelocity, avoidanceDistance, avoiderIsGuardingAvoidable);
-
-            return isDestinationOnOrAcrossLine;
+            return DestinationOnOrAcrossObstaclePath(avoiderPosition, testSpeed, soughtPosition, avoidableCapsule, avoidableVelocity, avoidanceDistance, avoiderIsGuardingAvoidable);
         }
 
         /// <summary>
