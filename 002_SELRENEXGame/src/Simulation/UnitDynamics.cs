@@ -14,36 +14,36 @@ namespace SELRENEX.Game.Simulation
 		/// </summary>
 		public static bool 	MovementIsTractionType( MovementState state )
 		{
-			bool boolean = false;
+			bool isTractionType = false;
 			switch( state )
 			{
 				case MovementState.TRACTION_REVERSE:
 				case MovementState.STOPPED:
 				case MovementState.TRACTION_SLOW:
 				case MovementState.TRACTION_FAST:
-					boolean = true;
+					isTractionType = true;
 					break;
 				case MovementState.TRACTION_DRIFT:
 				case MovementState.HOVER_STOPPED:
 				case MovementState.HOVER_SLOW:
 				case MovementState.HOVER_FAST:
-					boolean = false;
+					isTractionType = false;
 					break;
 				default:
 					// States not listed throw, so new MovementState values must be added to every
 					// classifier here.
 					throw new NotImplementedException ("Movement type not fully implemented!");
 			}
-			return boolean;
+			return isTractionType;
 		}
 		
 		public static bool 	MovementIsDriftType( MovementState state )
 		{
-			bool boolean = false;
+			bool isDriftType = false;
 			switch( state )
 			{
 				case MovementState.TRACTION_DRIFT:
-					boolean = true;
+					isDriftType = true;
 					break;
 				case MovementState.TRACTION_REVERSE:
 				case MovementState.STOPPED:
@@ -52,17 +52,17 @@ namespace SELRENEX.Game.Simulation
 				case MovementState.HOVER_STOPPED:
 				case MovementState.HOVER_SLOW:
 				case MovementState.HOVER_FAST:
-					boolean = false;
+					isDriftType = false;
 					break;
 				default:
 					throw new NotImplementedException ("Movement type not fully implemented!");
 			}
-			return boolean;
+			return isDriftType;
 		}
 		
 		public static bool 	MovementIsHoverType( MovementState state )
 		{
-			bool boolean = false;
+			bool isHoverType = false;
 			switch( state )
 			{
 				case MovementState.TRACTION_REVERSE:
@@ -70,22 +70,22 @@ namespace SELRENEX.Game.Simulation
 				case MovementState.TRACTION_SLOW:
 				case MovementState.TRACTION_FAST:
 				case MovementState.TRACTION_DRIFT:
-					boolean = false;
+					isHoverType = false;
 					break;
 				case MovementState.HOVER_STOPPED:
 				case MovementState.HOVER_SLOW:
 				case MovementState.HOVER_FAST:
-					boolean = true;
+					isHoverType = true;
 					break;
 				default:
 					throw new NotImplementedException ("Movement type not fully implemented!");
 			}
-			return boolean;
+			return isHoverType;
 		}
 		
 		public static bool 	MovementIsHoverFast( MovementState state )
 		{
-			bool boolean = false;
+			bool isHoverFast = false;
 			switch( state )
 			{
 				case MovementState.TRACTION_REVERSE:
@@ -95,20 +95,20 @@ namespace SELRENEX.Game.Simulation
 				case MovementState.TRACTION_DRIFT:
 				case MovementState.HOVER_STOPPED:
 				case MovementState.HOVER_SLOW:
-					boolean = false;
+					isHoverFast = false;
 					break;
 				case MovementState.HOVER_FAST:
-					boolean = true;
+					isHoverFast = true;
 					break;
 				default:
 					throw new NotImplementedException ("Movement type not fully implemented!");
 			}
-			return boolean;
+			return isHoverFast;
 		}
 		
 		public static bool 	MovementIsHoverSlow( MovementState state )
 		{
-			bool boolean = false;
+			bool isHoverSlow = false;
 			switch( state )
 			{
 				case MovementState.TRACTION_REVERSE:
@@ -118,20 +118,20 @@ namespace SELRENEX.Game.Simulation
 				case MovementState.TRACTION_DRIFT:
 				case MovementState.HOVER_STOPPED:
 				case MovementState.HOVER_FAST:
-					boolean = false;
+					isHoverSlow = false;
 					break;
 				case MovementState.HOVER_SLOW:
-					boolean = true;
+					isHoverSlow = true;
 					break;
 				default:
 					throw new NotImplementedException ("Movement type not fully implemented!");
 			}
-			return boolean;
+			return isHoverSlow;
 		}
 		
 		public static bool 	MovementIsStopped( MovementState state )
 		{
-			bool boolean = false;
+			bool isStopped = false;
 			switch( state )
 			{
 				case MovementState.TRACTION_REVERSE:
@@ -140,27 +140,27 @@ namespace SELRENEX.Game.Simulation
 				case MovementState.TRACTION_DRIFT:
 				case MovementState.HOVER_SLOW:
 				case MovementState.HOVER_FAST:
-					boolean = false;
+					isStopped = false;
 					break;
 				case MovementState.STOPPED:
 				case MovementState.HOVER_STOPPED:
-					boolean = true;
+					isStopped = true;
 					break;
 				default:
 					throw new NotImplementedException ("Movement type not fully implemented!");
 			}
-			return boolean;
+			return isStopped;
 		}
 		#endregion
 
 		// These are about state, not about speed
 		public static bool 	MovementIsTractionFast( MovementState state )
 		{
-			bool boolean = false;
+			bool isTractionFast = false;
 			switch( state )
 			{
 				case MovementState.TRACTION_FAST:
-					boolean = true;
+					isTractionFast = true;
 					break;
 				case MovementState.TRACTION_REVERSE:
 				case MovementState.STOPPED:
@@ -169,22 +169,22 @@ namespace SELRENEX.Game.Simulation
 				case MovementState.HOVER_STOPPED:
 				case MovementState.HOVER_SLOW:
 				case MovementState.HOVER_FAST:
-					boolean = false;
+					isTractionFast = false;
 					break;
 				default:
 					throw new NotImplementedException ("Movement type not fully implemented!");
 			}
-			return boolean;
+			return isTractionFast;
 		}
 		
 		public static bool 	MovementIsTractionForward( MovementState state )
 		{
-			bool boolean = false;
+			bool isTractionForward = false;
 			switch( state )
 			{
 				case MovementState.TRACTION_SLOW:
 				case MovementState.TRACTION_FAST:
-					boolean = true;
+					isTractionForward = true;
 					break;
 				case MovementState.TRACTION_REVERSE:
 				case MovementState.STOPPED:
@@ -192,17 +192,17 @@ namespace SELRENEX.Game.Simulation
 				case MovementState.HOVER_STOPPED:
 				case MovementState.HOVER_SLOW:
 				case MovementState.HOVER_FAST:
-					boolean = false;
+					isTractionForward = false;
 					break;
 				default:
 					throw new NotImplementedException ("Movement type not fully implemented!");
 			}
-			return boolean;
+			return isTractionForward;
 		}
 		
 		public static bool 	MovementIsTractionBackwards( MovementState state )
 		{
-			bool boolean = false;
+			bool isTractionBackwards = false;
 			switch( state )
 			{
 				case MovementState.STOPPED:
@@ -212,15 +212,15 @@ namespace SELRENEX.Game.Simulation
 				case MovementState.HOVER_STOPPED:
 				case MovementState.HOVER_SLOW:
 				case MovementState.HOVER_FAST:
-					boolean = false;
+					isTractionBackwards = false;
 					break;
 				case MovementState.TRACTION_REVERSE:
-					boolean = true;
+					isTractionBackwards = true;
 					break;
 				default:
 					throw new NotImplementedException ("Movement type not fully implemented!");
 			}
-			return boolean;
+			return isTractionBackwards;
 		}
 		
 		/// <summary>
@@ -230,14 +230,14 @@ namespace SELRENEX.Game.Simulation
 		/// </summary>
 		public static bool MovementDirectionsAreOpposite( MovementState fromState, MovementState toState )
 		{
-			bool boolean = false;
+			bool areOpposite = false;
 			// Equal states return false before the two traction checks run.
 			if( fromState == toState )
-				boolean = false;
+				areOpposite = false;
 			else
-				boolean = ( !MovementIsTractionForward( fromState ) || !MovementIsTractionForward( toState ) ) && 
+				areOpposite = ( !MovementIsTractionForward( fromState ) || !MovementIsTractionForward( toState ) ) && 
 						  ( !MovementIsTractionBackwards( fromState ) || !MovementIsTractionBackwards( toState ) );
-			return boolean;
+			return areOpposite;
 		}
 		
 		public static Fixed64 TractionAccelerationRate( Fixed64 targetSpeed, MovementState targetMovementState, UnitDynamicState dynamicState )
