@@ -155,8 +155,8 @@ namespace SELRENEX.Unity.Game
 							HabConstructCharacter.RefreshHelmetDirty();
 							break;
 						case GameplayBoolOptions.EnableObjectOutline:
-							bool flag = GameOptions.gGameplayOptions.FlipState(GameOptions.GameplayData.ObjectOutlinesBitInd);
-							if (flag)
+							bool objectOutlinesEnabled = GameOptions.gGameplayOptions.FlipState(GameOptions.GameplayData.ObjectOutlinesBitInd);
+							if (objectOutlinesEnabled)
 							{
 								// On maps to outline style Type1 and off maps to None; there is no
 								// other outline style reachable from this toggle.
@@ -234,45 +234,45 @@ namespace SELRENEX.Unity.Game
 		public override void RefreshOptionData()
 		{
 			// Stays false when the enum value has no case, so an unmatched option shows as off.
-			bool flag = false;
+			bool isOn = false;
 			switch (this.m_OptionCategory)
 			{
 				case OptionCategory.Gameplay:
 					switch (this.m_GameplayOption)
 					{
-						case GameplayBoolOptions.EnableCameraShake: flag = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.CameraShakeBitInd); break;
-						case GameplayBoolOptions.EnableGlassMode: flag = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.GlassModeBitInd); break;
-						case GameplayBoolOptions.GlassModeAffectHelmet: flag = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.GlassModeAffectHelmetBitInd); break;
-						case GameplayBoolOptions.EnableObjectOutline: flag = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.ObjectOutlinesBitInd); break;
-						case GameplayBoolOptions.ShowSubtitles: flag = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.SubtitleBitInd); break;
-						case GameplayBoolOptions.EnableDataCollection: flag = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.DataCollectionBitInd); break;
-						case GameplayBoolOptions.DisableInputOnFocusLost: flag = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.DisableInputOnFocusLostBitInd); break;
+						case GameplayBoolOptions.EnableCameraShake: isOn = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.CameraShakeBitInd); break;
+						case GameplayBoolOptions.EnableGlassMode: isOn = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.GlassModeBitInd); break;
+						case GameplayBoolOptions.GlassModeAffectHelmet: isOn = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.GlassModeAffectHelmetBitInd); break;
+						case GameplayBoolOptions.EnableObjectOutline: isOn = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.ObjectOutlinesBitInd); break;
+						case GameplayBoolOptions.ShowSubtitles: isOn = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.SubtitleBitInd); break;
+						case GameplayBoolOptions.EnableDataCollection: isOn = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.DataCollectionBitInd); break;
+						case GameplayBoolOptions.DisableInputOnFocusLost: isOn = GameOptions.gGameplayOptions.StateFromFlags(GameOptions.GameplayData.DisableInputOnFocusLostBitInd); break;
 					}
 					break;
 				case OptionCategory.Video:
 					switch (this.m_VideoOption)
 					{
-						case VideoBoolOptions.VSync: flag = GameOptions.gVideoOptions.StateFromFlags(GameOptions.VideoData.VSyncBitInd); break;
-						case VideoBoolOptions.HabPostProcessing: flag = GameOptions.gVideoOptions.StateFromFlags(GameOptions.VideoData.HabPostProcessingBitInd); break;
-						case VideoBoolOptions.DynamicLightShadows: flag = GameOptions.gVideoOptions.StateFromFlags(GameOptions.VideoData.DynamicLightShadowsBitInd); break;
-						case VideoBoolOptions.EnableAntiAliasing: flag = GameOptions.gVideoOptions.StateFromFlags(GameOptions.VideoData.AntiAliasingBitInd); break;
+						case VideoBoolOptions.VSync: isOn = GameOptions.gVideoOptions.StateFromFlags(GameOptions.VideoData.VSyncBitInd); break;
+						case VideoBoolOptions.HabPostProcessing: isOn = GameOptions.gVideoOptions.StateFromFlags(GameOptions.VideoData.HabPostProcessingBitInd); break;
+						case VideoBoolOptions.DynamicLightShadows: isOn = GameOptions.gVideoOptions.StateFromFlags(GameOptions.VideoData.DynamicLightShadowsBitInd); break;
+						case VideoBoolOptions.EnableAntiAliasing: isOn = GameOptions.gVideoOptions.StateFromFlags(GameOptions.VideoData.AntiAliasingBitInd); break;
 					}
 					break;
 				case OptionCategory.Controls:
 					switch (this.m_ControlsOption)
 					{
-						case ControlsBoolOptions.InvertXAxis: flag = GameOptions.gControlsOptions.StateFromFlags(GameOptions.ControlsData.InvertXAxisBitInd); break;
-						case ControlsBoolOptions.InvertYAxis: flag = GameOptions.gControlsOptions.StateFromFlags(GameOptions.ControlsData.InvertYAxisBitInd); break;
-						case ControlsBoolOptions.MouseLock: flag = GameOptions.gControlsOptions.StateFromFlags(GameOptions.ControlsData.MouseLockBitInd); break;
+						case ControlsBoolOptions.InvertXAxis: isOn = GameOptions.gControlsOptions.StateFromFlags(GameOptions.ControlsData.InvertXAxisBitInd); break;
+						case ControlsBoolOptions.InvertYAxis: isOn = GameOptions.gControlsOptions.StateFromFlags(GameOptions.ControlsData.InvertYAxisBitInd); break;
+						case ControlsBoolOptions.MouseLock: isOn = GameOptions.gControlsOptions.StateFromFlags(GameOptions.ControlsData.MouseLockBitInd); break;
 					}
 					break;
 			}
-			this.m_ToggleFill.enabled = flag;
-			this.m_ToggleFrame.enabled = !flag;
+			this.m_ToggleFill.enabled = isOn;
+			this.m_ToggleFrame.enabled = !isOn;
 			// The text gets the key string itself (mkey for on, bkey for off), not a translated
 			// lookup.
 			this.m_EnabledDisabledText.text =
-				flag ? this.m_LocEnabledDisabledText.mkey : this.m_LocEnabledDisabledText.bkey;
+				isOn ? this.m_LocEnabledDisabledText.mkey : this.m_LocEnabledDisabledText.bkey;
 		}
 
 		public override IEnumerable<TextMeshProUGUI> GetAllOptionControlTexts()
