@@ -140,18 +140,18 @@ namespace SELRENEX.Unity.Game
 			}
 			// The cast is shortened by the sphere radius and clamped at 0, so a radius larger than
 			// the range gives a zero-length cast.
-			int num = Physics.SphereCastNonAlloc(base.transform.position, m_EffectiveMagnetRadius, mTargetMagnetTransform.forward, mMagnetHitInfoBuffer, Mathf.Max(0f, m_LaunchRange - m_EffectiveMagnetRadius), m_CheckMagnetLayerMask);
-			if (num > 0)
+			int hitCount = Physics.SphereCastNonAlloc(base.transform.position, m_EffectiveMagnetRadius, mTargetMagnetTransform.forward, mMagnetHitInfoBuffer, Mathf.Max(0f, m_LaunchRange - m_EffectiveMagnetRadius), m_CheckMagnetLayerMask);
+			if (hitCount > 0)
 			{
 				RaycastHit raycastHit = mMagnetHitInfoBuffer[0];
 				// If the hit is closer than the forward offset, the indicator is placed on the
 				// surface and then pushed by the remainder along its forward axis.
-				float num2 = m_ForwardOffset - raycastHit.distance;
-				if (num2 >= 0f)
+				float remainingOffset = m_ForwardOffset - raycastHit.distance;
+				if (remainingOffset >= 0f)
 				{
 					mMagnetIndicators[mCurrentMagnets.Count].transform.position = raycastHit.point;
 					mMagnetIndicators[mCurrentMagnets.Count].transform.up = raycastHit.normal;
-					mMagnetIndicators[mCurrentMagnets.Count].transform.position = mMagnetIndicators[mCurrentMagnets.Count].transform.position + mMagnetIndicators[mCurrentMagnets.Count].transform.forward * num2;
+					mMagnetIndicators[mCurrentMagnets.Count].transform.position = mMagnetIndicators[mCurrentMagnets.Count].transform.position + mMagnetIndicators[mCurrentMagnets.Count].transform.forward * remainingOffset;
 				}
 				else
 				{
@@ -198,9 +198,9 @@ namespace SELRENEX.Unity.Game
 					Collider[] array = Physics.OverlapSphere(mMagnetIndicators[0].transform.position, 0.25f, m_CheckMagnetLayerMask);
 					foreach (Collider collider in array)
 					{
-						Vector3 vector = collider.ClosestPoint(mMagnetIndicators[0].transform.position);
-						Vector3 vector2 = vector - mMagnetIndicators[0].transform.position;
-						if (Physics.Raycast(base.transform.position, -vector2, out m_Cast2, 5f, m_CheckMagnetLayerMask) == true)
+						Vector3 closestPoint = collider.ClosestPoint(mMagnetIndicators[0].transform.position);
+						Vector3 toClosestPoint = closestPoint - mMagnetIndicators[0].transform.position;
+						if (Physics.Raycast(base.transform.position, -toClosestPoint, out m_Cast2, 5f, m_CheckMagnetLayerMask) == true)
 						{
 							GameObject m_GameObject = new GameObject("Magnet_Artifical");
 							StructurePart structurePart = m_GameObject.AddComponent<StructurePart>();
@@ -290,7 +290,7 @@ namespace SELRENEX.Unity.Game
                         {
                             if (mTargetMagnetTransform != null)
                             {
-                                Vector3 axis2 = mTargetMagnetTransform.position - mCurrentMagnet.position;
+                                Vector3 toTarget = mTargetMagnetTransform.position - mCurrentMagnet.position;
                                 switch (m_MagnetForceMode)
                                 {
                                     case ForceMode.Acceleration:
@@ -298,15 +298,15 @@ namespace SELRENEX.Unity.Game
                                         break;
                                     case ForceMode.Force:
                                         {
-                                            float num1 = axis2.magnitude;
+                                            float distanceToTarget = toTarget.magnitude;
 
-                                            if (num1 >= 1f)
+                                            if (distanceToTarget >= 1f)
                                             {
-                                                mCurrentMagnet.AddForceAtPosition(axis2.normalized * (m_EffectiveMagnetRadius * m_TargetMagnetRadiusMod), mTargetMagnetTransform.position, ForceMode.Acceleration);
+                                                mCurrentMagnet.AddForceAtPosition(toTarget.normalized * (m_EffectiveMagnetRadius * m_TargetMagnetRadiusMod), mTargetMagnetTransform.position, ForceMode.Acceleration);
                                             }
                                             else
                                             {
-                                                mCurrentMagnet.AddForce(axis2, ForceMode.Acceleration);
+                                                mCurrentMagnet.AddForce(toTarget, ForceMode.Acceleration);
                                             }
                                         }
                                         break;
@@ -332,14 +332,14 @@ namespace SELRENEX.Unity.Game
                                             // faces back. When it faces forward the limit is
                                             // halved and the absolute value is used, so a dot of
                                             // -0.5 with limit 2 gives 0.5.
-                                            float num = Vector2.Dot(new Vector2(normalized.x, normalized.z), new Vector2(Vector3.back.x, Vector3.back.z));
-                                            float num2 = linearLimit.limit;
-                                            if (num < 0f)
+                                            float backDot = Vector2.Dot(new Vector2(normalized.x, normalized.z), new Vector2(Vector3.back.x, Vector3.back.z));
+                                            float springLimit = linearLimit.limit;
+                                            if (backDot < 0f)
                                             {
-                                                num2 *= 0.5f;
-                                                num = Mathf.Abs(num);
+                                                springLimit *= 0.5f;
+                                                backDot = Mathf.Abs(backDot);
                                             }
-                                            float value = num2 * num;
+                                            float value = springLimit * backDot;
                                             mHandledJoint.linearLimitSpring = new SoftJointLimitSpring
                                             {
                                                 spring = m_MagnetPositionSpringData.Spring * value
