@@ -214,9 +214,9 @@ namespace SELRENEX.Unity.Game
 				rect.position = new Vector2(m_ListText.rectTransform.position.x, rect.position.y);
 				rect.width = m_ListText.rectTransform.rect.width;
 				Vector2 cursorScreenPosition = XCursor.CursorScreenPosition;
-				int num = XCursor.ClampInScreenRect(XCursor.CursorParent.transform, ref cursorScreenPosition, rect);
-				if ((num & 1) != 0) LeftButtonClicked();
-				else if ((num & 2) != 0) RightButtonClicked();
+				int clampResult = XCursor.ClampInScreenRect(XCursor.CursorParent.transform, ref cursorScreenPosition, rect);
+				if ((clampResult & 1) != 0) LeftButtonClicked();
+				else if ((clampResult & 2) != 0) RightButtonClicked();
 			}
 		}
 
