@@ -91,11 +91,11 @@ namespace SELRENEX.Unity.Game
                     // write map data to the file
                     var key = mapData[j].Item1;
                     var locID = mapData[j].Item2;
-                    var bool1 = mapData[j].Item3;
+                    var locIdAssigned = mapData[j].Item3;
 
                     writer.Write(key);
                     writer.Write(locID);
-                    writer.Write(bool1);
+                    writer.Write(locIdAssigned);
 
                 }
             }
