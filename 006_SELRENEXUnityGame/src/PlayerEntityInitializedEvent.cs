@@ -14,8 +14,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static PlayerEntityInitializedEvent GetEvent()
         {
-            var evt = GetPooledInstance();
-            return evt;
+            return GetPooledInstance();
         }
 
         ///////////////////////////////////////////////////////////////////////

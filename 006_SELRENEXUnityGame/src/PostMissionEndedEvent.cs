@@ -9,8 +9,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public static PostMissionEndedEvent GetEvent()
         {
-            var evt = GlobalPool.Get<PostMissionEndedEvent>();
-            return evt;
+            return GlobalPool.Get<PostMissionEndedEvent>();
         }
 
         /// <summary>
