@@ -167,8 +167,7 @@ namespace SELRENEX.Unity.Game
                     double r2 = mRandom.NextDouble();
                     double r3 = mRandom.NextDouble();
 
-                    var point = Interpolate(areaIndex * 3, (areaIndex * 3) + 1, (areaIndex * 3) + 2, new Vector2((float)r2, (float)r3));
-                    return point;
+                    return Interpolate(areaIndex * 3, (areaIndex * 3) + 1, (areaIndex * 3) + 2, new Vector2((float)r2, (float)r3));
                 }
 
                 // With no area data the point is parked far below the scene rather than at the
@@ -196,9 +195,7 @@ namespace SELRENEX.Unity.Game
                 var B = mVertices[mIndices[t2]];
                 var C = mVertices[mIndices[t3]];
 
-                var point = Interpolate(A, B, C, p);
-
-                return point;
+                return Interpolate(A, B, C, p);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
