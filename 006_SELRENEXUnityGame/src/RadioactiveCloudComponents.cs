@@ -501,9 +501,7 @@ namespace SELRENEX.Unity.Game
 				BurningRadius = loadedCloudRadioactiveData.mBurningRadius
 			};
 
-			FXElement fx = await SpawnCloudAsync( pendingCloud );
-
-			return fx;
+			return await SpawnCloudAsync( pendingCloud );
 		}
 	}
 	#endregion SystemUpdateInGroupEcsSystems
