@@ -33,8 +33,7 @@ namespace SELRENEX.Unity.Game
 			public float GetPercent()
 			{
 				// float.Parse uses the current culture and throws on an empty string.
-				float percent = float.Parse(Percent) * 0.01f;
-				return percent;
+				return float.Parse(Percent) * 0.01f;
 			}
 		}
 		[SerializeField]
