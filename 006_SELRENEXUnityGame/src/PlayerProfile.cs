@@ -361,8 +361,7 @@ namespace SELRENEX.Unity.Game
         /// </remarks>
         private static PlayerProfile LoadFreeModeProfile()
         {
-            var freeModeProfile = ProfileService.CreateProfile(kFreeModeProfileName);
-            return freeModeProfile;
+            return ProfileService.CreateProfile(kFreeModeProfileName);
         }
 
         private static PlayerProfile mFreeMode;
