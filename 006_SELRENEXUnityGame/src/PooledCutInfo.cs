@@ -25,9 +25,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static PooledCutInfo Reserve()
         {
-            PooledCutInfo bag = sIndicesPool.Reserve();
-
-            return bag;
+            return sIndicesPool.Reserve();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

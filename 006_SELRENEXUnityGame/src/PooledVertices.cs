@@ -20,9 +20,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static PooledVertices Reserve()
         {
-            PooledVertices bag = sVertexPool.Reserve();
-
-            return bag;
+            return sVertexPool.Reserve();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
