@@ -114,9 +114,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Vector3 DetermineBaseMarkerPositionForEntity(Entity entity)
         {
-            Vector3 basePos = EntityManager.GetComponentData<LocalToWorld>(entity).Position;
-
-            return basePos;
+            return EntityManager.GetComponentData<LocalToWorld>(entity).Position;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
