@@ -628,14 +628,12 @@ namespace SELRENEX.Unity.Game
         {
             if (IsAssetReferenceValid(b))
             {
-                var cloned = new AssetReferenceT<ModulePropertyAsset>(b.AssetGUID);
-                return cloned;
+                return new AssetReferenceT<ModulePropertyAsset>(b.AssetGUID);
             }
 
             if (IsAssetReferenceValid(a))
             {
-                var cloned = new AssetReferenceT<ModulePropertyAsset>(a.AssetGUID);
-                return cloned;
+                return new AssetReferenceT<ModulePropertyAsset>(a.AssetGUID);
             }
 
             return null;
@@ -828,8 +826,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static List<AssetReferenceT<ModulePropertyAsset>> TryGetNonExclusiveProperties(ModulePropertyAsset[] potentialProperties, float startingChance, float diminishRate, ref PropertyContainer properties, ref Random rand)
         {
-            var affixes = new List<AssetReferenceT<ModulePropertyAsset>>();
-            return affixes;
+            return new List<AssetReferenceT<ModulePropertyAsset>>();
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
