@@ -71,9 +71,7 @@ namespace SELRENEX.Unity.Game
 				DebugRaycastInfos = debugRaycastInfos
 			};
 			
-			var handle = job.Schedule(length, innerLoopCount, dependsOn);
-			
-			return handle;
+			return job.Schedule(length, innerLoopCount, dependsOn);
 		}
 
 		/// <summary>
@@ -188,9 +186,7 @@ namespace SELRENEX.Unity.Game
 				DebugRaycastInfos = debugRaycastInfos
 			};
 			
-			var handle = job.Schedule(length, innerLoopCount, dependsOn);
-			
-			return handle;
+			return job.Schedule(length, innerLoopCount, dependsOn);
 		}
 
 		public void UpdateInputs(Camera camera, int RaysPerColumn, int RaysPerRow, float RaycastScreenWidth, float RaycastScreenHeight)
@@ -298,8 +294,7 @@ namespace SELRENEX.Unity.Game
 				Result = result
 			};
 
-			var handle = job.Schedule(dependsOn);
-			return handle;
+			return job.Schedule(dependsOn);
 		}
 
 		public void Execute()
@@ -398,8 +393,7 @@ namespace SELRENEX.Unity.Game
 				RaycastScores = scoreArray
 			};
 
-			var handle = job.Schedule(baseRaycastHits.Length, innerLoopCount, dependsOn);
-			return handle;
+			return job.Schedule(baseRaycastHits.Length, innerLoopCount, dependsOn);
 		}
 	}
 }
