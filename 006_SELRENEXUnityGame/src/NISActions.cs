@@ -51,9 +51,7 @@ namespace SELRENEX.Unity.Game
 		public static NISActions CreateWithDefaultBindings()
 		{
 			// No bindings are added here despite the name.
-			NISActions actions = new NISActions();
-
-			return actions;
+			return new NISActions();
 		}
 
 		[Serializable]

@@ -49,9 +49,7 @@ namespace SELRENEX.Unity.Game
 		public static PausedActions CreateWithDefaultBindings()
 		{
 			// Returns an unbound set; bindings are not added here.
-			PausedActions actions = new PausedActions();
-
-			return actions;
+			return new PausedActions();
 		}
 
 		[Serializable]
