@@ -58,8 +58,7 @@ namespace SELRENEX.Unity.Game
 
             var worldCenter = transform.TransformPoint(localCenter);
 
-            var obb = new OBB(worldCenter, transform.rotation, size);
-            return obb;
+            return new OBB(worldCenter, transform.rotation, size);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,8 +66,7 @@ namespace SELRENEX.Unity.Game
         {
             var worldCenter = math.transform(parentTransform, localCenter);
 
-            var obb = new OBB(worldCenter, parentTransform.rot, size);
-            return obb;
+            return new OBB(worldCenter, parentTransform.rot, size);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -175,9 +173,7 @@ namespace SELRENEX.Unity.Game
 
             var pos = new float3(boxTransform.x, boxTransform.y, boxTransform.z);
             // The result's rotation combines rigidTransform's rotation with the box's own rotation.
-            var obj = new OBB(pos, math.mul(rigidTransform.rot, obb.Rotation), obb.Size);
-
-            return obj;
+            return new OBB(pos, math.mul(rigidTransform.rot, obb.Rotation), obb.Size);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -219,8 +215,7 @@ namespace SELRENEX.Unity.Game
             float x = Size.x * ((float)rand.NextDouble() - 0.5f);
             float y = Size.y * ((float)rand.NextDouble() - 0.5f);
             float z = Size.z * ((float)rand.NextDouble() - 0.5f);
-            float3 pt = this.Position + (AxisX * x) + (AxisY * y) + (AxisZ * z);
-            return pt;
+            return this.Position + (AxisX * x) + (AxisY * y) + (AxisZ * z);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
