@@ -110,11 +110,11 @@ namespace SELRENEX.Unity.Game
 			}
 			if (Physics.SphereCast(base.transform.position, m_EffectiveMagnetRadius, mTargetMagnetTransform.forward, out var m_Cast, m_LaunchRange, m_CheckMagnetLayerMask) == true)
 			{
-                Rigidbody component2 = m_Cast.rigidbody;
+                Rigidbody hitBody = m_Cast.rigidbody;
 
 				// The sphere cast may return no rigidbody or one already magnetised, so a thin ray
 				// tries for a fresh body in a parent.
-				if (component2 == null || mCurrentMagnets.Contains(component2) == false)
+				if (hitBody == null || mCurrentMagnets.Contains(hitBody) == false)
 				{
 					RaycastHit hitInfo;
 					if (Physics.Raycast(base.transform.position, mTargetMagnetTransform.forward, out hitInfo, m_LaunchRange, m_CheckMagnetLayerMask) == true)
@@ -123,11 +123,11 @@ namespace SELRENEX.Unity.Game
 						if (componentInParent != null && mCurrentMagnets.Contains(componentInParent) == false)
 						{
 							m_Cast = hitInfo;
-							component2 = componentInParent;
+							hitBody = componentInParent;
 						}
 					}
 				}
-				if (component2 != null)
+				if (hitBody != null)
 				{
 					mMagnetIndicators[mCurrentMagnets.Count].transform.position = m_Cast.point;
 					mMagnetIndicators[mCurrentMagnets.Count].transform.up = m_Cast.normal;
@@ -230,8 +230,8 @@ namespace SELRENEX.Unity.Game
 						{
 							GameObject gameObject = mFixedMagnets.First();
 							mFixedMagnets.Remove(gameObject);
-							MagnetLockDown component2 = gameObject.GetComponent<MagnetLockDown>();
-							component2.m_Duration = 0f;
+							MagnetLockDown lockDown = gameObject.GetComponent<MagnetLockDown>();
+							lockDown.m_Duration = 0f;
 						}
 
 						GameObject m_GameObject = new GameObject("Magnet_Artifical");
