@@ -390,13 +390,13 @@ namespace SELRENEX.Unity.Game
                     var vitalityEntityIsAssigned = mVitalityEntity != Entity.Null;
                     foreach (var flag in requiredElementsFlags)
                     {
-                        if (ebcHost.HasComponent<MachineElementComponent>((MachinePartAsset.MachineElementTypeFlags)flag))
+                        if (ebcHost.HasComponent<MachineElementComponent>(flag))
                         {
-                            var machineElementComponent = ebcHost.GetComponent<MachineElementComponent>((MachinePartAsset.MachineElementTypeFlags)flag);
+                            var machineElementComponent = ebcHost.GetComponent<MachineElementComponent>(flag);
                             if (machineElementComponent.Connected)
                             {
                                 criteria |= machineElementComponent.ConnectionUpdateCriteria;
-                                connectedElements |= (MachinePartAsset.MachineElementTypeFlags)flag;
+                                connectedElements |= flag;
                             }
                         }
                     }
@@ -418,13 +418,13 @@ namespace SELRENEX.Unity.Game
                     var vitalityEntityIsAssigned = mVitalityEntity != Entity.Null;
                     foreach (var flag in requiredElementsFlags)
                     {
-                        if (ebcHost.HasComponent<MachineElementComponent>((MachinePartAsset.MachineElementTypeFlags)flag))
+                        if (ebcHost.HasComponent<MachineElementComponent>(flag))
                         {
-                            var machineElementComponent = ebcHost.GetComponent<MachineElementComponent>((MachinePartAsset.MachineElementTypeFlags)flag);
+                            var machineElementComponent = ebcHost.GetComponent<MachineElementComponent>(flag);
                             if (!machineElementComponent.Connected)
                             {
                                 criteria |= machineElementComponent.ConnectionUpdateCriteria;
-                                disconnectedElements |= (MachinePartAsset.MachineElementTypeFlags)flag;
+                                disconnectedElements |= flag;
                             }
                         }
                     }
