@@ -52,7 +52,7 @@ namespace SELRENEX.Unity.Game
 
         public TGizmoMonoBehaviour Settings
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return mGizmoMonoBehaviour as TGizmoMonoBehaviour; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return mGizmoMonoBehaviour; }
         }
 
 
