@@ -1136,7 +1136,7 @@ namespace SELRENEX.Unity.Game
                 }
                 else
                 {
-                    startIndexCursor = ((int)(UnityEngine.Time.frameCount % numberOfChunks) * numberOfItemsToInclude);
+                    startIndexCursor = ((UnityEngine.Time.frameCount % numberOfChunks) * numberOfItemsToInclude);
                 }
 
                 startIndex = startIndexCursor % numberOfChunks;
