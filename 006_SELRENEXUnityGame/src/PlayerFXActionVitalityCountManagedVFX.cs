@@ -45,7 +45,7 @@ namespace SELRENEX.Unity.Game
             // The value is clamped to the range, measured from its minimum, divided by the
             // subdivisions and rounded up, then capped at MaxCount. For example, 7 in a range from
             // 0 with subdivisions of 3 gives ceil(2.33) = 3.
-            return (int)Mathf.Clamp((int)Mathf.Ceil((float)(Mathf.Clamp(vitality.RawValue, m_VitalityRange.Min, m_VitalityRange.Max) - m_VitalityRange.Min) / (float)m_Subdivisions), 0, MaxCount);
+            return Mathf.Clamp((int)Mathf.Ceil((float)(Mathf.Clamp(vitality.RawValue, m_VitalityRange.Min, m_VitalityRange.Max) - m_VitalityRange.Min) / (float)m_Subdivisions), 0, MaxCount);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -56,7 +56,7 @@ namespace SELRENEX.Unity.Game
                 return 0;
             }
 
-            return (int)Mathf.Clamp((int)Mathf.Ceil((float)(Mathf.Clamp(vitality.RawValue, m_VitalityRange.Min, m_VitalityRange.Max) - m_VitalityRange.Min) / (float)m_Subdivisions), 0, MaxCount);
+            return Mathf.Clamp((int)Mathf.Ceil((float)(Mathf.Clamp(vitality.RawValue, m_VitalityRange.Min, m_VitalityRange.Max) - m_VitalityRange.Min) / (float)m_Subdivisions), 0, MaxCount);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
