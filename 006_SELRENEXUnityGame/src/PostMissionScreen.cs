@@ -586,7 +586,7 @@ namespace SELRENEX.Unity.Game
             }
             else
             {
-                m_ShipXPFromTiers.text = ((int)0).ToString(PostMissionScreen.kNumber);
+                m_ShipXPFromTiers.text = 0.ToString(PostMissionScreen.kNumber);
             }
 
             SetSalvageTierRewardText(m_CreditsFromTiers, RewardTypeWeightsAsset.RewardType.Currency, salvageTierRewards);
