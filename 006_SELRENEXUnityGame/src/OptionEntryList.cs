@@ -18,8 +18,7 @@ namespace SELRENEX.Unity.Game
 	public partial class OptionEntryList : OptionEntry
 	{
 		/// <summary>
-		/// Same value as the one passed to both dead zone definitions below; the constant is not
-		/// used to build them, so a change must be made in both places.
+		/// The amount that both dead zone definitions below are built with.
 		/// </summary>
 		public const float kDeadzoneAmount = 0.6f;
 		/// <summary>
@@ -128,8 +127,8 @@ namespace SELRENEX.Unity.Game
 
 		public int mCurrentDataIndex;
 		public int CurrentDataIndex => this.mCurrentDataIndex;
-		public readonly DeadZoneDefinition mDeadZoneDef = new DeadZoneDefinition(0.6f);
-		public readonly DeadZoneDefinition mVerticalDeadZoneDef = new DeadZoneDefinition(0.6f);
+		public readonly DeadZoneDefinition mDeadZoneDef = new DeadZoneDefinition(kDeadzoneAmount);
+		public readonly DeadZoneDefinition mVerticalDeadZoneDef = new DeadZoneDefinition(kDeadzoneAmount);
 
 		/// <summary>
 		/// Each entry pairs the stored list index with its value; the rows are in list order, and
