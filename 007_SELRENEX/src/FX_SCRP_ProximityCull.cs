@@ -86,7 +86,7 @@ public class FX_SCRP_ProximityCull : MonoBehaviour
 	            if(ps != null)
 	            {
                 	// A count of zero or less restores the limit straight to its initial value.
-                	ps.maxParticles =(int)(initialAttrScript.initialMaxParticles);
+                	ps.maxParticles = initialAttrScript.initialMaxParticles;
 	            }
             }
         }
