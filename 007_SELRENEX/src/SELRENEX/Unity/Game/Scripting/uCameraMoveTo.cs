@@ -145,7 +145,7 @@ namespace SELRENEX.Unity.Game.Scripting {
 				this.mLerpedPos = new LerpData(startPos, endPos);
 			}
 			// reset the timer
-			m_Lerper.Set((float)duration, uScript_Lerper.LoopType.ONCE, (float)0, true, -1);
+			m_Lerper.Set(duration, uScript_Lerper.LoopType.ONCE, (float)0, true, -1);
 		}
 		/// <summary>
 		/// Captures the camera pose at the moment the move starts, so it must run after any
