@@ -260,8 +260,7 @@ public class ExplosionEmitter : MonoBehaviour {
 			float x = rad * UnityEngine.Mathf.Cos( angleRad );
 			float z = rad * UnityEngine.Mathf.Sin( angleRad );
 
-			Vector3 p = new Vector3( x, 0, z );
-			return p;
+			return new Vector3( x, 0, z );
 		}
 
 		Vector3 emitCircle( float r ) {
