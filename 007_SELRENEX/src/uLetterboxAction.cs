@@ -22,6 +22,6 @@ public class uLetterboxAction : BBIuScriptLogicBase
     /// </summary>
     public void In([FriendlyName("Activate")] bool activate)
     {
-        ShipbreakersMain.PresentationEventSystem.Post((EventBase) new LetterboxEvent(activate, SELRENEX.Unity.Game.UI.LetterboxController.DefaultAnimationTime));
+        ShipbreakersMain.PresentationEventSystem.Post(new LetterboxEvent(activate, SELRENEX.Unity.Game.UI.LetterboxController.DefaultAnimationTime));
     }
 }

@@ -20,6 +20,6 @@ public class uLetterboxAction2 : BBIuScriptLogicBase
     {
         // Instant gives a fade time of 0, so the bars snap in or out; otherwise the controller's
         // default animation time is used.
-        ShipbreakersMain.PresentationEventSystem.Post((EventBase) new LetterboxEvent(activate, instant ? 0.0f : SELRENEX.Unity.Game.UI.LetterboxController.DefaultAnimationTime));
+        ShipbreakersMain.PresentationEventSystem.Post(new LetterboxEvent(activate, instant ? 0.0f : SELRENEX.Unity.Game.UI.LetterboxController.DefaultAnimationTime));
     }
 }

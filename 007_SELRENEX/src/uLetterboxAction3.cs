@@ -29,13 +29,13 @@ public class uLetterboxAction3 : BBIuScriptLogicBase
                 fadeTime = 0.0f;
                 break;
             default:
-                Log.Error(Log.Channel.Scripting, "LetterBox node was called with a transition mode that is not supported : {0}", (object) transitionMode);
+                Log.Error(Log.Channel.Scripting, "LetterBox node was called with a transition mode that is not supported : {0}", transitionMode);
                 break;
         }
-        ShipbreakersMain.PresentationEventSystem.Post((EventBase) new LetterboxEvent(activate, fadeTime));
+        ShipbreakersMain.PresentationEventSystem.Post(new LetterboxEvent(activate, fadeTime));
         // Out is raised with no null check, so this line throws if nothing is subscribed to the
         // output socket.
-        this.Out((object) this, EventArgs.Empty);
+        this.Out(this, EventArgs.Empty);
     }
 
     public enum TransitionMode
