@@ -19,13 +19,13 @@ public class uMissionTransitionAction : BBIuScriptLogicBase
     [FriendlyName("Complete Mission")]
     public void In([FriendlyName("Scene Name", "The name of the scene to change to. EG: M01")] string sceneName = null)
     {
-        ShipbreakersMain.PresentationEventSystem.Post((EventBase) new MissionTransitionEvent(MissionTransitionEvent.TransitionReason.Success, true, false, false, "Undefined"));
+        ShipbreakersMain.PresentationEventSystem.Post(new MissionTransitionEvent(MissionTransitionEvent.TransitionReason.Success, true, false, false, "Undefined"));
     }
 
     [FriendlyName("Fail Mission")]
     public void Fail([FriendlyName("Scene Name", "The name of the scene to change to. EG: M01")] string sceneName = null)
     {
-        ShipbreakersMain.PresentationEventSystem.Post((EventBase) new MissionTransitionEvent(MissionTransitionEvent.TransitionReason.Failure, true, false, false, "Undefined"));
+        ShipbreakersMain.PresentationEventSystem.Post(new MissionTransitionEvent(MissionTransitionEvent.TransitionReason.Failure, true, false, false, "Undefined"));
     }
 
     [FriendlyName("Change Mission")]
@@ -42,7 +42,7 @@ public class uMissionTransitionAction : BBIuScriptLogicBase
                 if (levelFromSceneName != null)
                     uScriptManager.Instance.LevelManager.ChangeLevel(levelFromSceneName);
                 else
-                    Log.Error(Log.Channel.Scripting, "Unable to find Level from scene name {0}", (object) sceneName);
+                    Log.Error(Log.Channel.Scripting, "Unable to find Level from scene name {0}", sceneName);
             }
             else
                 Log.Error(Log.Channel.Scripting, "uScriptManager.Instance.LevelManger was null!");

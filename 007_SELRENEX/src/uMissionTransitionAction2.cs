@@ -47,7 +47,7 @@ public class uMissionTransitionAction2 : BBIuScriptLogicBase
         // countdown.
         if (this.mFutureSimTick > ShipbreakersMain.CurrentSimTick)
             return true;
-        ShipbreakersMain.PresentationEventSystem.Post((EventBase) new MissionTransitionEvent(this.mTransitionReason, true, false, false, "Undefined"));
+        ShipbreakersMain.PresentationEventSystem.Post(new MissionTransitionEvent(this.mTransitionReason, true, false, false, "Undefined"));
         return false;
     }
 }

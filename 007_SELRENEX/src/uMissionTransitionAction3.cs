@@ -64,9 +64,9 @@ public class uMissionTransitionAction3 : BBIuScriptLogicBase
     {
         if (this.mFutureSimTick > ShipbreakersMain.CurrentSimTick)
             return true;
-        ShipbreakersMain.PresentationEventSystem.Post((EventBase) new MissionTransitionEvent(this.mTransitionReason, this.mFinishedDebrief, false, false, this.mFailureReason));
+        ShipbreakersMain.PresentationEventSystem.Post(new MissionTransitionEvent(this.mTransitionReason, this.mFinishedDebrief, false, false, this.mFailureReason));
         if (!this.mFinishedDebrief)
-            this.StartDebrief((object) this, EventArgs.Empty);
+            this.StartDebrief(this, EventArgs.Empty);
         return false;
     }
 }

@@ -67,9 +67,9 @@ public class uMissionTransitionAction4 : BBIuScriptLogicBase
             return true;
         // The order of arguments is reason, finishedDebrief, gameFinished, skipPostMission,
         // failureReason. The skip flag is always false in this node.
-        ShipbreakersMain.PresentationEventSystem.Post((EventBase) new MissionTransitionEvent(this.mTransitionReason, this.mFinishedDebrief, this.mGameFinished, false, this.mFailureReason));
+        ShipbreakersMain.PresentationEventSystem.Post(new MissionTransitionEvent(this.mTransitionReason, this.mFinishedDebrief, this.mGameFinished, false, this.mFailureReason));
         if (!this.mFinishedDebrief)
-            this.StartDebrief((object) this, EventArgs.Empty);
+            this.StartDebrief(this, EventArgs.Empty);
         return false;
     }
 }

@@ -75,11 +75,11 @@ public class uMissionTransitionAction5 : BBIuScriptLogicBase
     {
         if (this.mFutureSimTick > ShipbreakersMain.CurrentSimTick)
             return true;
-        ShipbreakersMain.PresentationEventSystem.Post((EventBase) new MissionTransitionEvent(this.mTransitionReason, this.mFinishedDebrief, this.mGameFinished, this.mSkipPostMission, this.mFailureReason));
+        ShipbreakersMain.PresentationEventSystem.Post(new MissionTransitionEvent(this.mTransitionReason, this.mFinishedDebrief, this.mGameFinished, this.mSkipPostMission, this.mFailureReason));
         // Skipping the post-mission screen also skips the debrief. Otherwise StartDebrief fires
         // only on the first pass, before FinishedDebrief is called.
         if (!this.mSkipPostMission && !this.mFinishedDebrief)
-            this.StartDebrief((object) this, EventArgs.Empty);
+            this.StartDebrief(this, EventArgs.Empty);
         return false;
     }
 
