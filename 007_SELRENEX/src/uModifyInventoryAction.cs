@@ -22,7 +22,7 @@ public class uModifyInventoryAction : BBIuScriptLogicBase
         if (string.IsNullOrEmpty(inventoryID) && string.IsNullOrEmpty(weaponID))
         {
             Log.Error(Log.Channel.Scripting, "ModifyInventoryAction didn't have an inventory or weapon id set!");
-            this.Out((object) this, EventArgs.Empty);
+            this.Out(this, EventArgs.Empty);
         }
         else
         {
@@ -37,14 +37,14 @@ public class uModifyInventoryAction : BBIuScriptLogicBase
                     UnitAttributes typeAttributes = entity.GetTypeAttributes<UnitAttributes>();
                     if (typeAttributes == null)
                     {
-                        Log.Error(Log.Channel.Scripting, "Null UnitAttributes on entity {0} for ModifyInventoryAction!", (object) entity.ToFriendlyString());
+                        Log.Error(Log.Channel.Scripting, "Null UnitAttributes on entity {0} for ModifyInventoryAction!", entity.ToFriendlyString());
                         continue;
                     }
                     else
                     {
                         if (typeAttributes.WeaponLoadout == null || typeAttributes.WeaponLoadout.Length == 0)
                         {
-                            Log.Error(Log.Channel.Scripting, "First entity {0} has no weapons in its WeaponLoadout for ModifyInventoryAction!", (object) entity.ToFriendlyString());
+                            Log.Error(Log.Channel.Scripting, "First entity {0} has no weapons in its WeaponLoadout for ModifyInventoryAction!", entity.ToFriendlyString());
                             continue;
                         }
                         // The first binding whose weapon id matches wins, and null bindings are
@@ -53,7 +53,7 @@ public class uModifyInventoryAction : BBIuScriptLogicBase
                         {
                             WeaponBinding weaponBinding = typeAttributes.WeaponLoadout[index];
                             if (weaponBinding == null)
-                                Log.Error(Log.Channel.Simulation, "ModifyInventoryAction: null WeaponBinding at index {0} in WeaponLoadout on unit {1}!", (object) index, (object) typeAttributes.Name);
+                                Log.Error(Log.Channel.Simulation, "ModifyInventoryAction: null WeaponBinding at index {0} in WeaponLoadout on unit {1}!", index, typeAttributes.Name);
                             else if (weaponBinding.WeaponID == weaponID)
                             {
                                 inventoryID = weaponBinding.AmmoID;
@@ -64,7 +64,7 @@ public class uModifyInventoryAction : BBIuScriptLogicBase
                         // the others.
                         if (string.IsNullOrEmpty(inventoryID))
                         {
-                            Log.Error(Log.Channel.Scripting, "ModifyInventoryAction couldn't find a weapon binding for {0} to find an ammo count!", (object) weaponID);
+                            Log.Error(Log.Channel.Scripting, "ModifyInventoryAction couldn't find a weapon binding for {0} to find an ammo count!", weaponID);
                             continue;
                         }
                     }
@@ -77,7 +77,7 @@ public class uModifyInventoryAction : BBIuScriptLogicBase
                 if (!uScriptManager.Instance.CommandScheduler.ScheduleCommand(command))
                     Log.Error(Log.Channel.Scripting, "uModifyInventory command failed.");
             }
-            this.Out((object) this, EventArgs.Empty);
+            this.Out(this, EventArgs.Empty);
         }
     }
 }
