@@ -50,6 +50,6 @@ public class uMaskEntityList : BBIuScriptLogicBase
                     this.mMasked.Add(entity);
             }
         }
-        result = (IEnumerable<Entity>) this.mMasked;
+        result = this.mMasked;
     }
 }
