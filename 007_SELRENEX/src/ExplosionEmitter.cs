@@ -273,9 +273,7 @@ public class ExplosionEmitter : MonoBehaviour {
 			// Particles leave radially outward from the ring centre; a sampled radius of zero
 			// gives a zero direction and so no speed from it.
 			Vector3 dir = p.normalized;
-			ParticleSystem.Particle pt = emitBaseParticle( p + position + t.position, dir );
-
-			return pt;
+			return emitBaseParticle( p + position + t.position, dir );
 		}
 	}
 
@@ -285,9 +283,7 @@ public class ExplosionEmitter : MonoBehaviour {
 
 		override protected ParticleSystem.Particle emitParticle( Transform t, ParticleSystem psys ) {
 			Vector3 dir = emissionDirection.normalized;
-			ParticleSystem.Particle pt = emitBaseParticle( position + t.position, dir );
-
-			return pt;
+			return emitBaseParticle( position + t.position, dir );
 		}
 	}
 
