@@ -51,12 +51,12 @@ namespace SELRENEX.TempLooseScripts
             List<CinemaDirector.ShotTrack> shotTracks =
                 new List<CinemaDirector.ShotTrack>(
                     sceneRoot.GetComponentsInChildren<CinemaDirector.ShotTrack>(true));
-            foreach (CinemaDirector.ShotTrack tracks in shotTracks)
+            foreach (CinemaDirector.ShotTrack track in shotTracks)
             {
                 // Shot start and end both pass the shot camera on, so the manager can switch to
                 // and from it per shot.
-                tracks.ShotBegins += OnShotStart;
-                tracks.ShotEnds += OnShotEnd;
+                track.ShotBegins += OnShotStart;
+                track.ShotEnds += OnShotEnd;
             }
         }
 
