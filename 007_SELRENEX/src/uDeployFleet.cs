@@ -150,9 +150,9 @@ public class uDeployFleet : BBIuScriptLogicBase
 		{
 			return;
 		}
-		foreach (Entity mDeployingEntity in mDeployingEntities)
+		foreach (Entity deployingEntity in mDeployingEntities)
 		{
-			if (!mDeployedUnits.Contains(mDeployingEntity))
+			if (!mDeployedUnits.Contains(deployingEntity))
 			{
 				return;
 			}

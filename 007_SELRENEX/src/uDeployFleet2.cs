@@ -138,9 +138,9 @@ public class uDeployFleet2 : BBIuScriptLogicBase
 		{
 			return;
 		}
-		foreach (Entity mDeployingEntity in mDeployingEntities)
+		foreach (Entity deployingEntity in mDeployingEntities)
 		{
-			if (!mDeployedUnits.Contains(mDeployingEntity))
+			if (!mDeployedUnits.Contains(deployingEntity))
 			{
 				return;
 			}

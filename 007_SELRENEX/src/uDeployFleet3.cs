@@ -144,9 +144,9 @@ public class uDeployFleet3 : BBIuScriptLogicBase
 		{
 			return;
 		}
-		foreach (Entity mDeployingEntity in mDeployingEntities)
+		foreach (Entity deployingEntity in mDeployingEntities)
 		{
-			if (!mDeployedUnits.Contains(mDeployingEntity))
+			if (!mDeployedUnits.Contains(deployingEntity))
 			{
 				return;
 			}
