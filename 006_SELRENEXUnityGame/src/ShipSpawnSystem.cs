@@ -216,29 +216,29 @@ namespace SELRENEX.Unity.Game
 
                     var prefabHash = names.Names.ToStaticString().ToString().GetHashCode();
 
-                    if (!counters.TryGetValue(prefabHash, out int value))
+                    if (!counters.TryGetValue(prefabHash, out int count))
                     {
                         return;
                     }
 
-                    if(!currentCounter.TryGetValue(prefabHash, out int value2))
+                    if(!currentCounter.TryGetValue(prefabHash, out int currentCount))
                     {
                         return;
                     }
 
-                    repeatingOrientationIndex = value2 + value;
+                    repeatingOrientationIndex = currentCount + count;
                     if(structureSaveData.RepeatingOrientations != null)
                     {
                         if(structureSaveData.RepeatingOrientations.TryGetValue(pairId.Id + "," + names.Names.ToStaticString().ToString(), out var indexToValue))
                         {
-                            if (indexToValue.TryGetValue((value2 + 1), out int indexValue))
+                            if (indexToValue.TryGetValue((currentCount + 1), out int indexValue))
                             {
                                 repeatingOrientationIndex = indexValue;
                             }
                         }
                     }
 
-                    currentCounter[prefabHash] = value2 + 1;
+                    currentCounter[prefabHash] = currentCount + 1;
 
                     counters[prefabHash] = counters[prefabHash] + 1;
                 }
