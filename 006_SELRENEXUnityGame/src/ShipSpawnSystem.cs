@@ -327,7 +327,7 @@ namespace SELRENEX.Unity.Game
             set;
         }
 
-        public bool afq;
+        public bool bAutosavedAfterLoad;
         public bool afr;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -439,10 +439,10 @@ namespace SELRENEX.Unity.Game
                                     levelController.AutosaveCurrentLevel();
                                     hasResavedAfterSpawn = false;
                                 }
-                                else if (!afq)
+                                else if (!bAutosavedAfterLoad)
                                 {
                                     levelController.AutosaveCurrentLevel();
-                                    afq = true;
+                                    bAutosavedAfterLoad = true;
                                 }
                                 else
                                 {
