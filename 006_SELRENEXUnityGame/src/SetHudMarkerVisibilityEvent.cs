@@ -33,9 +33,9 @@ namespace SELRENEX.Unity.Game
         )
         {
             // SetVisible is written on every call, so no reset is needed on release.
-            SetHudMarkerVisibilityEvent mre = Get();
-            mre.SetVisible = setVisible;
-            return mre;
+            SetHudMarkerVisibilityEvent ev = Get();
+            ev.SetVisible = setVisible;
+            return ev;
         }
 
         public override void OnEventReleased()

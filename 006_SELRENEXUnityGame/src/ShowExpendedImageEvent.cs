@@ -22,9 +22,9 @@ namespace SELRENEX.Unity.Game
         public static ShowExpendedImageEvent GetEvent(Sprite sprite)
         {
             // The sprite is set on each call, so a reused instance never keeps the previous one.
-            ShowExpendedImageEvent mre = Get();
-            mre.Sprite = sprite;
-            return mre;
+            ShowExpendedImageEvent ev = Get();
+            ev.Sprite = sprite;
+            return ev;
         }
 
         public override void OnEventReleased()
