@@ -224,7 +224,7 @@ namespace SELRENEX.Unity.Game
             {
                 // Both fields become fractions of the maximum value. A MaxSalvageValue of 0 gives
                 // a non-finite result here.
-                mNPCSalvageProgress.SalvageValue = (float)(mNPCSalvageProgress.CurrentSalvagedCreditValue / mNPCSalvageProgress.TotalCreditValue);
+                mNPCSalvageProgress.SalvageValue = mNPCSalvageProgress.CurrentSalvagedCreditValue / mNPCSalvageProgress.TotalCreditValue;
                 // Example: salvaged 0.4 and destroyed 0.1 leave 0.5 remaining.
                 mNPCSalvageProgress.RemainingValue = (float)(1.0 - mNPCSalvageProgress.CurrentDestroyedCreditValue - mNPCSalvageProgress.SalvageValue);
             }
@@ -734,15 +734,15 @@ namespace SELRENEX.Unity.Game
 
             var maxValue = mCurrentSalvageProgress.TotalCreditValue;
 
-            var salvagedValue = (float)mCurrentSalvageProgress.CurrentSalvagedCreditValue;
-            var salvagedPercentage = (float)(salvagedValue / (float)maxValue);
+            var salvagedValue = mCurrentSalvageProgress.CurrentSalvagedCreditValue;
+            var salvagedPercentage = salvagedValue / maxValue;
 
-            var previouslyDestroyedValue = (float)mCurrentSalvageProgress.CurrentDestroyedCreditValue;
-            var previouslyDestroyedPercentage = (float)(previouslyDestroyedValue / (float)maxValue);
+            var previouslyDestroyedValue = mCurrentSalvageProgress.CurrentDestroyedCreditValue;
+            var previouslyDestroyedPercentage = previouslyDestroyedValue / maxValue;
 
             // Remaining value also takes out body units at the base particle price, so it can be
             // less than max minus salvaged minus destroyed.
-            var remainingValue = (float)mCurrentSalvageProgress.TotalCreditValue - salvagedValue - previouslyDestroyedValue - mCurrentSalvageProgress.BodyUnits * Game.Util.kParticleBasePrice;
+            var remainingValue = mCurrentSalvageProgress.TotalCreditValue - salvagedValue - previouslyDestroyedValue - mCurrentSalvageProgress.BodyUnits * Game.Util.kParticleBasePrice;
 
             var remainingPercentage = 0.0f;
             // When the maximum is 0 or less, remaining shows 0% rather than a division by zero.
