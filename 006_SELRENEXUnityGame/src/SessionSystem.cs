@@ -66,8 +66,8 @@ namespace SELRENEX.Unity.Game
                     // Hours are shown only when non-zero: 125 s gives "2:05", 3725 s gives
                     // "1:02:05".
                     var susCast = timespan.Hours == 0
-                        ? $"{(int) timespan.Minutes}:{(int) timespan.Seconds:00}"
-                        : $"{(int) timespan.Hours}:{(int) timespan.Minutes:00}:{(int) timespan.Seconds:00}";
+                        ? $"{timespan.Minutes}:{timespan.Seconds:00}"
+                        : $"{timespan.Hours}:{timespan.Minutes:00}:{timespan.Seconds:00}";
                 
                     cachedText.CachedValue = susCast;
 
