@@ -65,11 +65,11 @@ namespace SELRENEX.Unity.Game
                     var timespan = TimeSpan.FromSeconds(watcher.TimeAccumulator);
                     // Hours are shown only when non-zero: 125 s gives "2:05", 3725 s gives
                     // "1:02:05".
-                    var susCast = timespan.Hours == 0
+                    var timeText = timespan.Hours == 0
                         ? $"{timespan.Minutes}:{timespan.Seconds:00}"
                         : $"{timespan.Hours}:{timespan.Minutes:00}:{timespan.Seconds:00}";
                 
-                    cachedText.CachedValue = susCast;
+                    cachedText.CachedValue = timeText;
 
                     // Force an apply.
                     textComponent.text = string.Empty;
