@@ -115,7 +115,7 @@ namespace SELRENEX.Unity.Game
         {
             get
             {
-                int cutsPerShatter = (int)m_Asset.Data.CutsPerShatter;
+                int cutsPerShatter = m_Asset.Data.CutsPerShatter;
                 // A positive minimum plane offset adds one piece. CutAmount 3 with an offset of
                 // 0.1 gives 4; with an offset of 0 it gives 3.
                 return m_Asset.m_MinCutPlaneOffset > 0.0f ? cutsPerShatter + 1 : cutsPerShatter;
@@ -274,7 +274,7 @@ namespace SELRENEX.Unity.Game
         public void OnEntityBlueprintInitialized(EntityBlueprintComponent ebc)
         {
             // Make sure we are setup for the EBC
-            mEntityBlueprintComponent?.SetAsset(m_Asset as ShatterableComponentAsset, this, transform.localToWorldMatrix);
+            mEntityBlueprintComponent?.SetAsset(m_Asset, this, transform.localToWorldMatrix);
 
             CalculateCenter(EntityManager, Entity);
 
