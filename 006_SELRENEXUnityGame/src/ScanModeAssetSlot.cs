@@ -40,7 +40,7 @@ namespace SELRENEX.Unity.Game
         {
             Scanner scanner = FindObjectOfType<Scanner>();
             var modes = scanner != null ? scanner.ScanModes : null;
-            int index = modes != null ? System.Array.IndexOf((ScanModeAsset[])scanner.UnlockedModes, this) : -1;
+            int index = modes != null ? System.Array.IndexOf(scanner.UnlockedModes, this) : -1;
             return index < 0 ? this : modes[(index + step + modes.Count) % modes.Count];
         }
     }
