@@ -66,7 +66,7 @@ namespace SELRENEX.Unity.Game
 
 		public void OnLevelComplete(LevelCompleteEvent eventReceived)
 		{
-			for (int i = 0; i < (int)eventReceived.Result.CheckerResult.Count; i++)
+			for (int i = 0; i < eventReceived.Result.CheckerResult.Count; i++)
 			{
 				// If any checker result is above 3, the whole level gives no XP or pending amount.
 				if ((int)eventReceived.Result.CheckerResult[i] > 0b11)
