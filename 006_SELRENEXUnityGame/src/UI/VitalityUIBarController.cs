@@ -35,7 +35,7 @@ namespace SELRENEX.Unity.Game.UI
             base.UpdateVitality(vitality);
             // Runs the base fraction update before OnVitalityChanged for the same reason as the
             // float overload.
-            UpdateBar((int)vitality.ValueMin, (int)vitality.ValueMax, vitality.Value);
+            UpdateBar(vitality.ValueMin, vitality.ValueMax, vitality.Value);
             OnVitalityChanged();
         }
     }
