@@ -228,7 +228,7 @@ namespace SELRENEX.Unity.Game
 
                 // Update Total Score
 
-                int overallPoints = (int)entry.StatValue;
+                int overallPoints = entry.StatValue;
                 int overallSaved = currentWeeklyResult != null ? (int)currentWeeklyResult.Score : 0;
 
                 if (overallSaved == 0)
