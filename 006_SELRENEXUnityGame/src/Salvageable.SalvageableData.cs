@@ -303,8 +303,7 @@ namespace SELRENEX.Unity.Game
             // Curve time is the fraction of mass left, for example 30 left of 120 gives 0.25. The
             // zero check here cannot trigger after the guard above, but keeps the division
             // defined. The keyframes sit after each row's curve asset ID.
-            var obj = KeyframeUtility.EvaluateBezierFromArray(initialMass == 0 ? 0 : currentMass / initialMass, massToValueCurveData.Slice().SliceWithStride<SerializableKeyframe>(global::Unity.Collections.LowLevel.Unsafe.UnsafeUtility.SizeOf<AssetTypeID<CurveAsset>>()));
-            return obj;
+            return KeyframeUtility.EvaluateBezierFromArray(initialMass == 0 ? 0 : currentMass / initialMass, massToValueCurveData.Slice().SliceWithStride<SerializableKeyframe>(global::Unity.Collections.LowLevel.Unsafe.UnsafeUtility.SizeOf<AssetTypeID<CurveAsset>>()));
         }
 
         /// <summary>
