@@ -140,8 +140,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static SimulatedCurrencyValue ReadSimulatedCurrencyValue(this LynxBinaryReader reader)
         {
-            SimulatedCurrencyValue simulatedCurrencyValue = SimulatedCurrencyValue.Read(reader);
-            return simulatedCurrencyValue;
+            return SimulatedCurrencyValue.Read(reader);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
