@@ -189,8 +189,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static InstanceSeed GenerateNewInstanceSeed(Entity manifest)
         {
-            InstanceSeed seed = SeedHelper.Create();
-            return seed;
+            return SeedHelper.Create();
         }
         
         
