@@ -89,8 +89,7 @@ namespace SELRENEX.Unity.Game.UI
             float x = originalEnd - originalStart;
             float y = newEnd - newStart;
             float z = (value - originalStart) / x;
-            float q = (z * y) + newStart;
-            return q;
+            return (z * y) + newStart;
         }
     }
 }
