@@ -476,7 +476,7 @@ namespace SELRENEX.Unity.Game
 				{
 					// A brake ends when speed rises again or the body is nearly at rest (0.01 or
 					// less).
-					if (thrustMagnitude > mPrevThrustMagnitude || m_Rigidbody.velocity.magnitude <= 0.01f)
+					if (thrustMagnitude > mPrevThrustMagnitude || m_Rigidbody.velocity.magnitude <= kEpsilon)
 					{
 						mBraking = false;
 					}
