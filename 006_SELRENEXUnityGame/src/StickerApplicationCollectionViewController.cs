@@ -107,14 +107,14 @@ namespace SELRENEX.Unity.Game
 
         public void RefreshStickerCatalogueList()
         {
-            int num = 0;
+            int unlockedCount = 0;
             foreach (StickerAsset item in StickerSystem.Instance.StickerCatalogue)
             {
                 // The save data must hold an entry for every catalogue sticker id. The unlocked
                 // count is computed but not used.
                 if (StickerSystem.Instance.StickerSaveData[item.mID].mIsUnlocked)
                 {
-                    num++;
+                    unlockedCount++;
                 }
             }
         }
