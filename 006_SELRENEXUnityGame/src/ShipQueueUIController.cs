@@ -130,8 +130,8 @@ namespace SELRENEX.Unity.Game
 
                 if (shipAvailable)
                 {
-                    var temp = SPContext.Player.GetSellOffSalvagesSorted();
-                    canSellOff = temp != null && temp.Count > 0;
+                    var sellOffSalvages = SPContext.Player.GetSellOffSalvagesSorted();
+                    canSellOff = sellOffSalvages != null && sellOffSalvages.Count > 0;
                 }
                 
                 m_SellOffAvailableLabel.SetActive(canSellOff);
