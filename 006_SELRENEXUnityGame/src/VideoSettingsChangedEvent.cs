@@ -15,9 +15,7 @@ namespace SELRENEX.Unity.Game
         public static VideoSettingsChangedEvent GetEvent()
         {
             // There are no fields to reset, so reuse from the pool needs no setup.
-            VideoSettingsChangedEvent evt = GetPooledInstance();
-
-            return evt;
+            return GetPooledInstance();
         }
 
         ///////////////////////////////////////////////////////////////////////
