@@ -117,7 +117,7 @@ namespace SELRENEX.Unity.Game
 		{
 			// The preview name is hashed first and then salted through CreateShipObjectHash, so an
 			// ID from a preview never equals the plain hash of the same name.
-			return CreateShipObjectHash( HashFNV1a64.Hash( (string)shipPreview.ShipName ) );
+			return CreateShipObjectHash( HashFNV1a64.Hash( shipPreview.ShipName ) );
 		}
 
 		[MethodImpl( MethodImplOptions.NoInlining )]
