@@ -5,7 +5,7 @@ namespace SELRENEX.Unity.Game
 {
     /// <summary>
     /// The camera navigation of the 3D habitat; its triggerables name it to block or unblock
-    /// navigation between the habitat's cameras. The rest of the class stands in Hab3DLocationNavigation.2.cs;
+    /// navigation between the habitat's cameras. The rest of the class stands in Hab3DController.Navigation.cs;
     /// here it is joined to the game: it registers with the game state, starts its locations and
     /// listens to the navigation events, the pause and the player's tracked conditions.
     /// </summary>
