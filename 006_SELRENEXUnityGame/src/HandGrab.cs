@@ -518,11 +518,11 @@ namespace SELRENEX.Unity.Game
 		{
 			get
 			{
-				Vector3 vector = m_GrabPositionTransform.transform.localToWorldMatrix.MultiplyPoint(mHandSettings.ConnectedAnchorZOffset * Vector3.back);
-				Vector3 vector2 = (vector - mGrabbedObjectInfo.GrabbedTransform.position) * m_GrabController.mPlayerHandJoint.m_HandAndPositionMassRatio;
-				Vector3 vector3 = mGrabbedObjectInfo.GrabbedTransform.position + vector2;
-				vector3.y = mPlayerRigidbody.position.y;
-				return vector3;
+				Vector3 grabPoint = m_GrabPositionTransform.transform.localToWorldMatrix.MultiplyPoint(mHandSettings.ConnectedAnchorZOffset * Vector3.back);
+				Vector3 playerOffset = (grabPoint - mGrabbedObjectInfo.GrabbedTransform.position) * m_GrabController.mPlayerHandJoint.m_HandAndPositionMassRatio;
+				Vector3 playerPosition = mGrabbedObjectInfo.GrabbedTransform.position + playerOffset;
+				playerPosition.y = mPlayerRigidbody.position.y;
+				return playerPosition;
 			}
 		}
 
@@ -535,11 +535,11 @@ namespace SELRENEX.Unity.Game
 		{
 			get
 			{
-				Vector3 vector = m_GrabPositionTransform.transform.localToWorldMatrix.MultiplyPoint(mHandSettings.ConnectedAnchorZOffset * Vector3.back);
-				Vector3 vector2 = mGrabbedObjectInfo.GrabbedTransform.position - vector;
-				Vector3 vector3 = vector + vector2 * (1f + m_GrabController.mPlayerHandJoint.m_HandAndPositionMassRatio);
-				vector3.y = mPlayerRigidbody.position.y;
-				return vector3;
+				Vector3 grabPoint = m_GrabPositionTransform.transform.localToWorldMatrix.MultiplyPoint(mHandSettings.ConnectedAnchorZOffset * Vector3.back);
+				Vector3 objectOffset = mGrabbedObjectInfo.GrabbedTransform.position - grabPoint;
+				Vector3 objectPosition = grabPoint + objectOffset * (1f + m_GrabController.mPlayerHandJoint.m_HandAndPositionMassRatio);
+				objectPosition.y = mPlayerRigidbody.position.y;
+				return objectPosition;
 			}
 		}
 
@@ -552,12 +552,12 @@ namespace SELRENEX.Unity.Game
 			get
 			{
 				Vector3 position = mHandSettings.EquipmentController.DelegatingGrab.HandPositionTransform.position;
-				Vector3 vector = (m_GrabController.mPlayerHandJoint.transform.position - position) * 2f * m_GrabController.mPlayerHandJoint.m_HandAndPositionMassRatio;
-				Vector3 vector2 = m_GrabController.mInteractableJoint.transform.position - m_GrabController.mPlayerHandJoint.transform.position + vector;
-				vector2.y = 0f;
-				Vector3 vector3 = vector2 / Time.fixedDeltaTime;
-				vector3.y = 0f;
-				return vector3;
+				Vector3 handCorrection = (m_GrabController.mPlayerHandJoint.transform.position - position) * 2f * m_GrabController.mPlayerHandJoint.m_HandAndPositionMassRatio;
+				Vector3 displacement = m_GrabController.mInteractableJoint.transform.position - m_GrabController.mPlayerHandJoint.transform.position + handCorrection;
+				displacement.y = 0f;
+				Vector3 velocity = displacement / Time.fixedDeltaTime;
+				velocity.y = 0f;
+				return velocity;
 			}
 		}
 
@@ -570,13 +570,13 @@ namespace SELRENEX.Unity.Game
 			get
 			{
 				Vector3 position = mHandSettings.EquipmentController.DelegatingGrab.HandPositionTransform.position;
-				Vector3 vector = (m_GrabController.mInteractableJoint.transform.position - position) * 2f;
-				Vector3 vector2 = m_GrabController.mInteractableJoint.transform.position - m_GrabController.mPlayerHandJoint.transform.position + vector;
-				vector2.y = 0f;
-				Vector3 targetVelocity = vector2 * mHandSettings.InteractablePositionSpringData.Spring / mGrabbedObjectInfo.GrabbedRigidbody.mass;
+				Vector3 handCorrection = (m_GrabController.mInteractableJoint.transform.position - position) * 2f;
+				Vector3 displacement = m_GrabController.mInteractableJoint.transform.position - m_GrabController.mPlayerHandJoint.transform.position + handCorrection;
+				displacement.y = 0f;
+				Vector3 targetVelocity = displacement * mHandSettings.InteractablePositionSpringData.Spring / mGrabbedObjectInfo.GrabbedRigidbody.mass;
 				eVelocityTract velocityTract = ServicePlayerController.Instance.VelocityTract;
-				Vector3 vector3 = (velocityTract != null) ? velocityTract.TargetVelocity : Vector3.zero;
-				return targetVelocity + vector3;
+				Vector3 tractVelocity = (velocityTract != null) ? velocityTract.TargetVelocity : Vector3.zero;
+				return targetVelocity + tractVelocity;
 			}
 		}
 
@@ -720,11 +720,11 @@ namespace SELRENEX.Unity.Game
 				{
 					mTimedAnimActive = false;
 					mHandLerpTimer = 0;
-                    float num = 0;
+                    float stickNudged = 0;
 					mLateralOffset = Vector3.zero;
 					if (mGrabBufferTimer <= 0f && mHandCooldownTime <= 0)
 					{
-						num = UpdateLateralMovement();
+						stickNudged = UpdateLateralMovement();
 						UpdateConstraints(releaseGrab);
 					}
 					else if (ForcedGrab)
@@ -747,10 +747,10 @@ namespace SELRENEX.Unity.Game
                     {
                         m_HandTarget.position = m_RestingTargetTransform.position;
                     }
-					bool flag = false;
+					bool grabOrReleaseMade = false;
 					// IsRealRelease gets the lateral offset and the stick flag set this frame, so
 					// the lateral update above must run first.
-					if (leadInfo.IsValid && m_GrabController.GrabTriggerAvailable && grabBuffer > 0 && mHandCooldownTime <= 0 && IsRealRelease(mLateralOffset, num, leadInfo, otherHandState))
+					if (leadInfo.IsValid && m_GrabController.GrabTriggerAvailable && grabBuffer > 0 && mHandCooldownTime <= 0 && IsRealRelease(mLateralOffset, stickNudged, leadInfo, otherHandState))
 					{
                         mEquipmentTypeChanged = false;
                         // Within 0.25 s of an equipment change, always-active hand interactables
@@ -783,7 +783,7 @@ namespace SELRENEX.Unity.Game
 							mGrabbedObjectInfo.GrabbedTransform = leadInfo.hitTransform;
 							mGrabbedObjectInfo.GrabbedRigidbody = leadInfo.hitTransform.GetComponent<Rigidbody>();
 							mGrabbedObjectInfo.GrabbedStructurePart = leadInfo.hitTransform.GetComponent<StructurePart>();
-							flag = true;
+							grabOrReleaseMade = true;
 							tryGrab(this);
 						}
 					}
@@ -799,12 +799,12 @@ namespace SELRENEX.Unity.Game
 						else
 						{
 							releaseGrab(this);
-							flag = true;
+							grabOrReleaseMade = true;
 						}
 					}
-					// flag marks a grab or release already made this frame, so a broken joint does
+					// grabOrReleaseMade marks a grab or release already made this frame, so a broken joint does
 					// not trigger a second release.
-					if (!flag && mHandState == HandState.Success && m_GrabController.mPlayerHandJoint.m_BrokenConstraints)
+					if (!grabOrReleaseMade && mHandState == HandState.Success && m_GrabController.mPlayerHandJoint.m_BrokenConstraints)
 					{
 						releaseGrab(this);
 					}
@@ -1212,7 +1212,7 @@ namespace SELRENEX.Unity.Game
 				}
 				// Reach distance is padded by 5%. During the tutorial, or while waiting for the
 				// button to be released, the lateral radius is used instead.
-				float num = ((!GrabMeFreeTutorialController.HandDisconnectTutorialActive && mAwaitingButtonRelease == false) ? (Vector3.Distance(m_GrabController.mClosestHitInfo.point, m_RestingTargetTransform.position) * 1.05f) : mHandSettings.LateralMoveRadius);
+				float reachDistance = ((!GrabMeFreeTutorialController.HandDisconnectTutorialActive && mAwaitingButtonRelease == false) ? (Vector3.Distance(m_GrabController.mClosestHitInfo.point, m_RestingTargetTransform.position) * 1.05f) : mHandSettings.LateralMoveRadius);
 				if (ForcedGrab && mHandState > HandState.Leading && mHandState != HandState.Missed)
 				{
 					if (m_GrabController.mInteractableJoint.anchor.z != mHandSettings.ConnectedAnchorZOffset)
@@ -1223,7 +1223,7 @@ namespace SELRENEX.Unity.Game
 				}
 				else
 				{
-					if (num < 0.25f)
+					if (reachDistance < 0.25f)
 					{
 						if (m_GrabController.mInteractableJoint.anchor.z != mHandSettings.ConnectedAnchorZOffset)
 						{
@@ -1347,27 +1347,27 @@ namespace SELRENEX.Unity.Game
 
         public Vector3 GetLeadOffset(GrabController.HitInfo leadInfo, HandState otherHandState)
 		{
-			Vector3 vector = Vector3.up;
+			Vector3 leadOffset = Vector3.up;
             eVelocityTract velocityTract = ServicePlayerController.Instance.VelocityTract;
 
 			if (velocityTract != null)
 			{
 				float magnitude = velocityTract.TargetVelocity.magnitude;
-				float num = (leadInfo.IsValid == true ? Vector3.Distance(leadInfo.point, m_GrabController.m_PlayerCamera.transform.position) : 0.5f);
+				float leadDistance = (leadInfo.IsValid == true ? Vector3.Distance(leadInfo.point, m_GrabController.m_PlayerCamera.transform.position) : 0.5f);
 				Vector3 targetVelocity = velocityTract.TargetVelocity;
-				vector += num * mHandSettings.GrabLeadingNormalOffset * (magnitude * targetVelocity.normalized);
+				leadOffset += leadDistance * mHandSettings.GrabLeadingNormalOffset * (magnitude * targetVelocity.normalized);
 			}
 			if (otherHandState.AssignableHandState(mCurrentEquipmentType, EquipmentController.Equipment.GrappleHook))
 			{
-				vector += mHandSettings.GrabLeadingShoulderOffset * m_ShoulderMod * Vector3.up;
+				leadOffset += mHandSettings.GrabLeadingShoulderOffset * m_ShoulderMod * Vector3.up;
 			}
 			else
 			{
-				mSwingOffset = Vector3.ProjectOnPlane(mSwingOffset, vector);
-				vector += mSwingOffset.normalized * mHandSettings.GrabLeadingToRestPointMod;
-				vector += mHandSettings.GrabLeadingShoulderOffset * m_ShoulderMod * Vector3.up;
+				mSwingOffset = Vector3.ProjectOnPlane(mSwingOffset, leadOffset);
+				leadOffset += mSwingOffset.normalized * mHandSettings.GrabLeadingToRestPointMod;
+				leadOffset += mHandSettings.GrabLeadingShoulderOffset * m_ShoulderMod * Vector3.up;
 			}
-			return vector;
+			return leadOffset;
 		}
 
 		/// <summary>
@@ -1431,8 +1431,8 @@ namespace SELRENEX.Unity.Game
 		{
 			if (hitInfo.IsValid)
 			{
-				Vector3 vector = mHandSettings.GrabbedLayer.GetNormalRotation() * Vector3.up;
-				return mGrabbedObjectInfo.GrabbedTransform.TransformDirection(vector);
+				Vector3 normal = mHandSettings.GrabbedLayer.GetNormalRotation() * Vector3.up;
+				return mGrabbedObjectInfo.GrabbedTransform.TransformDirection(normal);
 			}
 			return m_GrabPositionTransform.forward;
 		}
@@ -1445,15 +1445,15 @@ namespace SELRENEX.Unity.Game
 		{
 			if (hitInfo.IsValid)
 			{
-                Vector3 vector = mGrabbedObjectInfo.GrabbedTransform.TransformDirection(hitInfo.ContactLocal);
-				vector.Normalize();
-				float num = Vector3.Dot(vector, Vector3.down);
-				float num2 = Vector3.Dot(vector, Vector3.up);
-				if (num >= num2)
+                Vector3 contactDirection = mGrabbedObjectInfo.GrabbedTransform.TransformDirection(hitInfo.ContactLocal);
+				contactDirection.Normalize();
+				float downDot = Vector3.Dot(contactDirection, Vector3.down);
+				float upDot = Vector3.Dot(contactDirection, Vector3.up);
+				if (downDot >= upDot)
 				{
-					return vector;
+					return contactDirection;
 				}
-				return vector * -1f;
+				return contactDirection * -1f;
 			}
 			return m_GrabPositionTransform.up;
 		}
@@ -1479,10 +1479,10 @@ namespace SELRENEX.Unity.Game
 		/// </summary>
 		public void UpdateSwingOffset()
 		{
-			Vector3 vector = m_HandTarget.position - m_RestingTargetTransform.position;
-			Quaternion quaternion = Quaternion.FromToRotation(vector, mSwingOffset);
-			mSwingOffset = Quaternion.Slerp(Quaternion.identity, quaternion, Time.deltaTime * 2f) * vector;
-			mSwingRotation = Quaternion.Slerp(Quaternion.identity, quaternion, Time.deltaTime * 1f) * m_HandTarget.rotation;
+			Vector3 handOffset = m_HandTarget.position - m_RestingTargetTransform.position;
+			Quaternion turn = Quaternion.FromToRotation(handOffset, mSwingOffset);
+			mSwingOffset = Quaternion.Slerp(Quaternion.identity, turn, Time.deltaTime * 2f) * handOffset;
+			mSwingRotation = Quaternion.Slerp(Quaternion.identity, turn, Time.deltaTime * 1f) * m_HandTarget.rotation;
 		}
 
 		public void UpdateHandTarget(GrabController.HitInfo leadInfo)
