@@ -1110,8 +1110,8 @@ namespace SELRENEX.Unity.Game
             {                
                 if (GrappledMassRatio >= 1.5f)
                 {
-                    Vector3 vector = transform.localToWorldMatrix.MultiplyPoint3x4(LocalHitPoint);
-                    Vector3 direction = vector - rigidbodyKeyHitPoint;
+                    Vector3 worldHitPoint = transform.localToWorldMatrix.MultiplyPoint3x4(LocalHitPoint);
+                    Vector3 direction = worldHitPoint - rigidbodyKeyHitPoint;
 
                     direction.Normalize();
 
@@ -1120,10 +1120,10 @@ namespace SELRENEX.Unity.Game
                 }
                 else
                 {
-                    Vector3 vector = transform.localToWorldMatrix.MultiplyPoint3x4(LocalHitPoint);
-                    Vector3 direction = vector - rigidbodyKeyHitPoint;
+                    Vector3 worldHitPoint = transform.localToWorldMatrix.MultiplyPoint3x4(LocalHitPoint);
+                    Vector3 direction = worldHitPoint - rigidbodyKeyHitPoint;
 
-                    if (rigidbodyKeyHitPoint.y < vector.y)
+                    if (rigidbodyKeyHitPoint.y < worldHitPoint.y)
                     {
                         direction *= 2.0f;
                     }
