@@ -305,7 +305,7 @@ namespace SELRENEX.Unity.Game
 		{
 			if (this.m_ShipAffixParent != null)
 			{
-				int num = 0;
+				int usedRowCount = 0;
 				if (shipPreview.ShipAffixes != null && shipPreview.ShipAffixes.Count > 0)
 				{
 					for (int i = 0; i < shipPreview.ShipAffixes.Count; i++)
@@ -323,10 +323,10 @@ namespace SELRENEX.Unity.Game
 						}
 						this.m_ShipAffixes[i].gameObject.SetActive(true);
 						// Tracks how many rows are in use so the loop below hides the rest.
-						num = i + 1;
+						usedRowCount = i + 1;
 					}
 				}
-				for (int j = num; j < this.m_ShipAffixes.Count; j++)
+				for (int j = usedRowCount; j < this.m_ShipAffixes.Count; j++)
 				{
 					this.m_ShipAffixes[j].gameObject.SetActive(false);
 				}
