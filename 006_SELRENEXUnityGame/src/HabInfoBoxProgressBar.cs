@@ -57,8 +57,8 @@ namespace SELRENEX.Unity.Game
 		{
 			if (this.mInitialized)
 			{
-				float num = this.mOriginalRectSize.x * (1f - percentage);
-				((RectTransform)this.m_ProgressBarMask.transform).offsetMax = this.mOriginalOffsetMax - new Vector2(num, 0f);
+				float hiddenWidth = this.mOriginalRectSize.x * (1f - percentage);
+				((RectTransform)this.m_ProgressBarMask.transform).offsetMax = this.mOriginalOffsetMax - new Vector2(hiddenWidth, 0f);
 			}
 			else
 			{
