@@ -295,8 +295,8 @@ namespace SELRENEX.Unity.Game
             {
                 if (TryGetOther(node, fromNode, out var fromHp))
                 {
-                    var tmp = m_Connections.Where(x => x.Contains(fromHp));
-                    foreach (var connection in tmp)
+                    var fromConnections = m_Connections.Where(x => x.Contains(fromHp));
+                    foreach (var connection in fromConnections)
                     {
                         if (!connection.TryGetOther(fromHp, out var other))
                             continue;
