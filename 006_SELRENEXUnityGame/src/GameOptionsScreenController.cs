@@ -95,15 +95,15 @@ namespace SELRENEX.Unity.Game
 		{
 			// Checks the cached value as well as the pending one, so the lock holds even while the
 			// pending value is being turned off.
-			bool flag = mGlassModeOption != null && (mGlassModeOption.CurrentValue || mGlassModeOption.CachedValue);
+			bool isGlassModeOn = mGlassModeOption != null && (mGlassModeOption.CurrentValue || mGlassModeOption.CachedValue);
 			if (mAffectHelmetOption != null)
 			{
-				if (flag)
+				if (isGlassModeOn)
 				{
 					mAffectHelmetOption.CurrentValue = false;
 				}
 				// Greyed out rather than hidden, so the helmet row keeps its place in the list.
-				mAffectHelmetOption.m_UIButton.IsInteractable = !flag;
+				mAffectHelmetOption.m_UIButton.IsInteractable = !isGlassModeOn;
 			}
 		}
 
