@@ -35,8 +35,7 @@ namespace SELRENEX.Unity.Game
 				}
 				if (mOptions != null)
 				{
-					OptionEntry[] array = mOptions;
-					foreach (OptionEntry optionEntry in array)
+					foreach (OptionEntry optionEntry in mOptions)
 					{
 						if (optionEntry != null && optionEntry.IsDirty())
 						{
