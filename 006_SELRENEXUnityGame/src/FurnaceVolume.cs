@@ -54,7 +54,7 @@ namespace SELRENEX.Unity.Game
         {
             // Every renderer entity is built from this archetype, so components that are already
             // in it get SetComponentData and the rest get AddComponentData.
-            ComponentType[] array =
+            ComponentType[] rendererTypes =
             {
                 ComponentType.ReadOnly<RenderMesh>(),
                 ComponentType.ReadOnly<ImpactMaterial>(),
@@ -67,12 +67,12 @@ namespace SELRENEX.Unity.Game
             };
 
             // This entity is created before the loop with the same archetype and is not kept.
-            entityManager.CreateEntity(array);
+            entityManager.CreateEntity(rendererTypes);
             //Lets go over each Subsystem/model, we want this to occur piece by piece
             for (int i = 0; i < part.RendererData.Count; i++)
             {
                 Renderer renderer = part.RendererData[i].Renderer;
-                Entity rendererEntity = entityManager.CreateEntity(array);
+                Entity rendererEntity = entityManager.CreateEntity(rendererTypes);
 
                 // Only renderers with a MeshFilter get a rigid transform matrix; the skinned case
                 // has its pose already baked into the mesh.
