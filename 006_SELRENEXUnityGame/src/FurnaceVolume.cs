@@ -146,7 +146,7 @@ namespace SELRENEX.Unity.Game
 
                 // Each piece gets its own dissolve value from 1 to 99, so pieces do not dissolve
                 // in step.
-                entityManager.SetComponentData(rendererEntity, new VaporizationDissolve { Value = (int)UnityEngine.Random.Range(1, 100) });
+                entityManager.SetComponentData(rendererEntity, new VaporizationDissolve { Value = UnityEngine.Random.Range(1, 100) });
     
                 var renderMesh = new RenderMesh
                 {
