@@ -297,7 +297,7 @@ namespace SELRENEX.Unity.Game
                 mode = mode + 1;
                 // sGunModeCount is only set in Awake; while it is still 0 this modulo would throw
                 // DivideByZeroException.
-                mode = (GunMode)((int)mode % (int)sGunModeCount);
+                mode = (GunMode)((int)mode % sGunModeCount);
                 if (mode == currentMode) break;
                 if (CanUseMode(mode)) break;
             }
