@@ -548,7 +548,7 @@ namespace SELRENEX.Unity.Game
                 }
                 
                 DataManager dataManager = CarbonApp.Instance.GetComponent<DataManager>();
-                var activeProfile = (LocalPlayerProfileAsset)dataManager.GetActiveProfile();
+                var activeProfile = dataManager.GetActiveProfile();
                 List<string> itemNames = new List<string>();
                 // The NEW flag is a profile string list keyed by the entry asset name. The entry
                 // counts as new while its own name is in that list, and IdentifyEntryFromButton
@@ -713,7 +713,7 @@ namespace SELRENEX.Unity.Game
                     contentManager.GetContentAssets(mCurrentlySelectedEntryButton.CollectedEntryData.EntryData.EntryID);
                 NewContentAvailableFirst.ContentType contentType = NewContentAvailableFirst.ContentType.Extractable;
                 DataManager dataManager = CarbonApp.Instance.GetComponent<DataManager>();
-                var activeProfile = (LocalPlayerProfileAsset)dataManager.GetActiveProfile();
+                var activeProfile = dataManager.GetActiveProfile();
                 List<string> itemNames = new List<string>();
                 activeProfile.GetStringListVar("Narrative_Content_" + mCurrentlySelectedEntryButton.CollectedEntryData.EntryData.EntryID + "_New", ref itemNames);
 
@@ -1115,7 +1115,7 @@ namespace SELRENEX.Unity.Game
             }
 
             DataManager dataManager = CarbonApp.Instance.GetComponent<DataManager>();
-            var activeProfile = (LocalPlayerProfileAsset)dataManager.GetActiveProfile();
+            var activeProfile = dataManager.GetActiveProfile();
             List<string> itemNames = new List<string>();
             activeProfile.GetStringListVar("Narrative_Entry_" + button.CollectedEntryData.EntryData.name + "_New", ref itemNames);
             // Removes this entry from its NEW list and writes the list back to the profile.
