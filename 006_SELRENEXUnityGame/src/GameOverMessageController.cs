@@ -388,7 +388,7 @@ public partial class GameOverMessageController : MonoBehaviour
         // last handled death left in place.
         if (GameManager.instance != null && gameObject.activeInHierarchy)
         {
-            int spareNumber = (int)m_RespawnedPlayerAction.registeredCounter.Count;
+            int spareNumber = m_RespawnedPlayerAction.registeredCounter.Count;
             m_LocDeathMessageTextField.SetExternalArguments(new object[1] { spareNumber });
 
             m_TerminationAnimations.SetActive(mIsInObjectiveFailState || mIsLastDeath);
@@ -622,7 +622,7 @@ public partial class GameOverMessageController : MonoBehaviour
         PlayerProfileAsset playerProfile = GameManager.instance.PlayerProfileManager.SelectedPlayerProfile;
 
         var pactTracker = playerProfile.CacheData.TotalPacts;
-        int demeritCount = (int)pactTracker.registeredCounter.Count;
+        int demeritCount = pactTracker.registeredCounter.Count;
         // Pads to three digits, e.g. 7 gives "007"; larger counts are not truncated.
         m_DemeritTextField.text = demeritCount.ToString("D3");
     }
