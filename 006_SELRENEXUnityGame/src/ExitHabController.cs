@@ -83,7 +83,7 @@ namespace SELRENEX.Unity.Game
             }
             else
             {
-                Global.gNavigationManager.GotoLocation(Global.gNavigationManager.mMainMenuLocation as SELRENEX.Core.Navigation.Location);
+                Global.gNavigationManager.GotoLocation(Global.gNavigationManager.mMainMenuLocation);
                 Global.gNavigationManager.GotoLoadingScreen(null, true);
             }
         }
