@@ -114,7 +114,7 @@ namespace SELRENEX.Unity.Game
 
       if (this.DifficultyModeAsset.m_DifficultyModeImage != null)
       {
-        Sprite flagSprite = this.DifficultyModeAsset.m_DifficultyModeImage.mSprite as Sprite;
+        Sprite flagSprite = this.DifficultyModeAsset.m_DifficultyModeImage.mSprite;
         this.m_DifficultyImage.sprite = flagSprite;
       }
       else
