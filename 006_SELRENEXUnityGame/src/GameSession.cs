@@ -377,7 +377,7 @@ namespace SELRENEX.Unity.Game
 					Debug.Log("ON GAME STATE CHANGED PAUSED");
 					Carbon.Core.GameSession.Processors.Get<IPauseStateProcessor>().On(ev.AutoResume);
 
-					CoroutineTracker coroutineTracker = Services.Coroutines as CoroutineTracker;
+					CoroutineTracker coroutineTracker = Services.Coroutines;
 					coroutineTracker?.Suspend(new string[] { nameof(LoadingInProgressProcessor.DoLoadingInProgress) });
 					break;
 				}
@@ -408,7 +408,7 @@ namespace SELRENEX.Unity.Game
 					Debug.Log("ON GAME STATE CHANGED PAUSED");
 					Carbon.Core.GameSession.Processors.Get<IPauseStateProcessor>().On(ev.AutoResume, ev.Skippable, ev.HideViewsOnPause, ev.Instant);
 
-					CoroutineTracker coroutineTracker = Services.Coroutines as CoroutineTracker;
+					CoroutineTracker coroutineTracker = Services.Coroutines;
 					coroutineTracker?.Suspend(new string[] { nameof(AIQuestSystemProcessor.MonitorQuests) });
 					break;
 				}
