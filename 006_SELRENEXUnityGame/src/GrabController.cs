@@ -824,7 +824,7 @@ namespace SELRENEX.Unity.Game
                     hitInfo.hitOverride = new HandholdSettings.HandholdData();
                 }
 
-                hitInfo.hitOverride.handholdIndex = m_LeftHand.mCurrentEquipmentType == EquipmentController.Equipment.IceMachine ? EquipmentController.Equipment.IceMachine : (EquipmentController.Equipment)m_LeftHand.m_GrabHandholdSettings.handholdIndex;
+                hitInfo.hitOverride.handholdIndex = m_LeftHand.mCurrentEquipmentType == EquipmentController.Equipment.IceMachine ? EquipmentController.Equipment.IceMachine : m_LeftHand.m_GrabHandholdSettings.handholdIndex;
                 
                 mCurrentLeadTransform = hitInfo.hitTransform;
             }
@@ -994,7 +994,7 @@ namespace SELRENEX.Unity.Game
                                 go.AddComponent<VacuumableObjectRemover>();
                             }
                         }
-                        state = AddAnimation((int)handholdIndex, new HandAnimationInfo
+                        state = AddAnimation(handholdIndex, new HandAnimationInfo
                         {
                             handAnimationType = (HandAnimType)handholdIndex,
                             currentHand = go.GetComponentInChildren<MeshRenderer>(),
