@@ -518,7 +518,7 @@ public class GrappleCrosshairController : MonoBehaviour
         else
         {
             distance = (int)PlayerGrapplingHook.CurrentMaxFireDistance;
-            DistanceText.text = ((int)distance) + "";
+            DistanceText.text = distance + "";
         }
 
 
