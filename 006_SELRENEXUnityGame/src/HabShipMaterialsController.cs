@@ -81,7 +81,7 @@ namespace SELRENEX.Unity.Game
                 var mat = preview.FindComponent(thisCat.name);
                 // Scales the stored value against the maximum integrity to a whole percent. For
                 // example, half of the maximum rounds to 50.
-                int currPercentID = Mathf.RoundToInt((float)mat.mPercentage / (float)ObjectInfoAsset.cMaxSubTypeIntegrityHealth * 100f);
+                int currPercentID = Mathf.RoundToInt(mat.mPercentage / (float)ObjectInfoAsset.cMaxSubTypeIntegrityHealth * 100f);
 
                 HabShipMaterialEntry markedEntry = null;
 
@@ -114,7 +114,7 @@ namespace SELRENEX.Unity.Game
                         {
                             // mDisplayPercent is a fraction, so 0.25 becomes 25 for comparison
                             // with currPercentID.
-                            int percentToID = Mathf.RoundToInt((float)matasset.mDisplayPercent * 100f);
+                            int percentToID = Mathf.RoundToInt(matasset.mDisplayPercent * 100f);
                             if (matasset.mCategoryCombined == thisCat && percentToID == currPercentID)
                             {
                                 // Adjust Material Entry Prefab icon based on secondary category asset object
@@ -148,7 +148,7 @@ namespace SELRENEX.Unity.Game
                 {
                     foreach (HullMassGlobalAsset matasset in GameDatabase.Instance.mHullMassGlobals)
                     {
-                        int percentToID = Mathf.RoundToInt((float)matasset.mDisplayPercent * 100f);
+                        int percentToID = Mathf.RoundToInt(matasset.mDisplayPercent * 100f);
                         if (matasset.mCategoryCombined == thisCat && percentToID == currPercentID && newMatEntry.IsSet())
                         {
                             newMatEntry.m_CategoryIcon.sprite = matasset.mHullMassAdjustment.mGraphic;
