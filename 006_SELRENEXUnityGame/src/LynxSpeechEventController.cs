@@ -359,7 +359,7 @@ namespace SELRENEX.Unity.Game
 
                 if(mSpeechService.TryGetWwiseObject(playingID, out var speechSequence))
                 {
-                    var lynxSpeechSequenceController = speechSequence as LynxSpeechSequenceController;
+                    var lynxSpeechSequenceController = speechSequence;
                     if (lynxSpeechSequenceController != null)
                     {
                         var childAudios = lynxSpeechSequenceController.GetChildAudioObjects(true);
