@@ -1203,8 +1203,7 @@ namespace SELRENEX.Unity.Game
                     m_LeftHand.mIsToolInHand = true;
             
                 m_LeftHand.mCurrentEquipmentType = equipmentType;
-                var transform = m_LeftHand.GetHandPositionTransform(item);
-                return transform;
+                return m_LeftHand.GetHandPositionTransform(item);
             }
             
             if (m_RightHand.mCurrentEquipmentType == EquipmentController.Equipment.None || m_RightHand.mCurrentEquipmentType == EquipmentController.Equipment.IceMachine || m_RightHand.mCurrentEquipmentType == EquipmentController.Equipment.ChargedIceMachine)
@@ -1213,8 +1212,7 @@ namespace SELRENEX.Unity.Game
                     m_RightHand.mIsToolInHand = true;
             
                 m_RightHand.mCurrentEquipmentType = equipmentType;
-                var transform = m_RightHand.GetHandPositionTransform(item);
-                return transform;
+                return m_RightHand.GetHandPositionTransform(item);
             }
 
             return null;                
