@@ -186,8 +186,7 @@ namespace SELRENEX.Unity.Game
 			// column by column. Transforming the origin yields c3's xyz; for example, with c3 =
 			// (2, 0, 5, 1) the result is (2, 0, 5).
 			Matrix4x4 matrix = new Matrix4x4(row0, row1, row2, row3);
-			Vector3 pos = matrix.MultiplyPoint(new Vector3(0f, 0f, 0f));
-			return pos;
+			return matrix.MultiplyPoint(new Vector3(0f, 0f, 0f));
 		}
 	}
 }
