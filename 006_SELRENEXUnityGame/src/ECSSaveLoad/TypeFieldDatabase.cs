@@ -658,14 +658,12 @@ namespace SELRENEX.Unity.Game.ECSSaveLoad
 
         public bool TryGetManagedTypeByNameHash(HashFNV1a64 hash, out System.Type managedType)
         {
-            bool result = mNameToTypeDictionary.TryGetValue(hash, out managedType);
-            return result;
+            return mNameToTypeDictionary.TryGetValue(hash, out managedType);
         }
 
         public bool TryGetManagedType(TypeDesc typeDesc, out System.Type managedType)
         {
-            bool result = mNameToTypeDictionary.TryGetValue(typeDesc.mTypeName, out managedType);
-            return result;
+            return mNameToTypeDictionary.TryGetValue(typeDesc.mTypeName, out managedType);
         }
 
         public bool TryGetManagedTypeByIndex(int index, out System.Type managedType)
@@ -673,8 +671,7 @@ namespace SELRENEX.Unity.Game.ECSSaveLoad
             managedType = null;
             if (index < 0 || index >= mNativeTypeDatabase.mTypes.Length)
                 return false;
-            var result = TryGetManagedType(mNativeTypeDatabase.mTypes[index], out managedType);
-            return result;
+            return TryGetManagedType(mNativeTypeDatabase.mTypes[index], out managedType);
         }
 
         public bool DoesTypeRequireFixup(System.Type type)
