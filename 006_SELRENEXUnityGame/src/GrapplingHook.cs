@@ -1283,8 +1283,7 @@ namespace SELRENEX.Unity.Game
             // Heavy throw
             if (GrappledMassRatio >= 1.5f)
             {
-                float force = m_GrabController.mHeavyThrowForce * (1 / (GrappledMassRatio));
-                return force;
+                return m_GrabController.mHeavyThrowForce * (1 / (GrappledMassRatio));
             }
 
             // Light throw
@@ -1304,8 +1303,7 @@ namespace SELRENEX.Unity.Game
             // Heavy throw
             if (GrappledMassRatio >= 1.5f)
             {
-                float force = m_GrabController.mHeavyThrowForce * (1 / (GrappledMassRatio));
-                return force;
+                return m_GrabController.mHeavyThrowForce * (1 / (GrappledMassRatio));
             }
 
             // Light throw
