@@ -145,8 +145,7 @@ namespace SELRENEX.Unity.Game
 			var word = ReadUInt16();
 			// Multiplies by the reciprocal of 65535, so 0xffff gives exactly 1 and the value max.
 			var percent = word * (1.0f / 0xffff);
-			var value = (percent * floatRange) + min;
-			return value;
+			return (percent * floatRange) + min;
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -155,8 +154,7 @@ namespace SELRENEX.Unity.Game
 			var x = ReadCompressedFloat(min[0], max[0]);
 			var y = ReadCompressedFloat(min[1], max[1]);
 			var z = ReadCompressedFloat(min[2], max[2]);
-			var result = new Vector3(x, y, z);
-			return result;
+			return new Vector3(x, y, z);
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -168,8 +166,7 @@ namespace SELRENEX.Unity.Game
 			var max = new Vector3(2.0f, 2.0f, 2.0f);
 			var cn = ReadCompressedVector3(min, max);
 			// A zero-length vector stays zero after normalization, not a unit normal.
-			var normal = cn.normalized;
-			return normal;
+			return cn.normalized;
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -177,8 +174,7 @@ namespace SELRENEX.Unity.Game
 		{
 			var min = new Vector3(0.0f, 0.0f, 0.0f);
 			var max = new Vector3(360.0f, 360.0f, 360.0f);
-			var result = ReadCompressedVector3(min, max);
-			return result;
+			return ReadCompressedVector3(min, max);
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -219,8 +215,7 @@ namespace SELRENEX.Unity.Game
 			// The reference is stored as a string, and constructionFunc builds the typed reference
 			// from it.
 			var str = ReadString();
-			var result = constructionFunc(str);
-			return result;
+			return constructionFunc(str);
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -228,8 +223,7 @@ namespace SELRENEX.Unity.Game
 		{
 			var str = ReadString();
 			// The load starts right away, and the caller owns the returned handle and its release.
-			var result = Addressables.LoadAssetAsync<TType>(str);
-			return result;
+			return Addressables.LoadAssetAsync<TType>(str);
 		}
 
 		/// <summary>
