@@ -32,8 +32,7 @@ namespace SELRENEX.Unity.Game
         {
             // ElementAt on a HashSet relies on its enumeration order, which matches insertion
             // order only while nothing has been removed.
-            var result = (repeatGeneration < scratchpad?.InputPoints.Count && scratchpad.InputPoints.ElementAt(repeatGeneration)?.ParentNode == this) ? MandatoryState.True : MandatoryState.None;
-            return result;
+            return (repeatGeneration < scratchpad?.InputPoints.Count && scratchpad.InputPoints.ElementAt(repeatGeneration)?.ParentNode == this) ? MandatoryState.True : MandatoryState.None;
         }
 
         public override System.Collections.Generic.IEnumerable<LayoutHardPoint> GetHardPoints()
