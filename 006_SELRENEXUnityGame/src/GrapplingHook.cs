@@ -324,7 +324,7 @@ namespace SELRENEX.Unity.Game
         public float mPushChargeTime = 0.0f;
         public float mChargeShakeStartTime = 0.0f;
         public GrapplePushRaycastSystem mGrapplePushRaycastSystem = null;
-        public HashSet<Rigidbody> mUniquePushedObjects = new HashSet<Rigidbody>(100);
+        public HashSet<Rigidbody> mUniquePushedObjects = new HashSet<Rigidbody>(kExpectedPushedObjects);
 
         public float mLastChargeAmount = 0.0f; // stores the last charge amount for applying force during the Hold Release push
 
