@@ -840,7 +840,7 @@ namespace SELRENEX.Unity.Game
 					{
 						StartGrab(leadInfo);
 					}
-					else if (leadInfo.LateralPosition > 0.8f || leadInfo.LateralPosition < -0.8f)
+					else if (leadInfo.LateralPosition > kStickyLateralPositionThreshold || leadInfo.LateralPosition < -kStickyLateralPositionThreshold)
 					{
 						swapStickyGrab(this);
 					}
@@ -862,7 +862,7 @@ namespace SELRENEX.Unity.Game
 					temp.ReleaseHandhold();
 					swapStickyGrab(otherHand);
 				}
-				else if (leadInfo.LateralPosition > -0.8f && leadInfo.LateralPosition < 0.8f)
+				else if (leadInfo.LateralPosition > -kStickyLateralPositionThreshold && leadInfo.LateralPosition < kStickyLateralPositionThreshold)
 				{
 					SetGrabState(HandState.Resting);
 				}
@@ -881,7 +881,7 @@ namespace SELRENEX.Unity.Game
 			{
 				StartGrab(leadInfo);
 			}
-			else if (leadInfo.LateralPosition > 0.8f || leadInfo.LateralPosition < -0.8f)
+			else if (leadInfo.LateralPosition > kStickyLateralPositionThreshold || leadInfo.LateralPosition < -kStickyLateralPositionThreshold)
 			{
 				swapStickyGrab(this);
 			}
