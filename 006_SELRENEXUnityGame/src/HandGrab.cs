@@ -1385,29 +1385,29 @@ namespace SELRENEX.Unity.Game
 			m_HandTarget.localPosition = mHandSettings.ConnectedAnchorZOffset * Vector3.back;
 			m_HandTarget.localRotation = Quaternion.identity;
 			LayerMask layerMask = mHandSettings.GrabbedLayer.GetLayerMask();
-			RaycastHit hitInfo2;
-			if (LynxPhysics.Raycast(m_HandTarget.position, m_HandTarget.localToWorldMatrix.MultiplyVector(Vector3.forward), out hitInfo2, 1.5f, layerMask))
+			RaycastHit hit;
+			if (LynxPhysics.Raycast(m_HandTarget.position, m_HandTarget.localToWorldMatrix.MultiplyVector(Vector3.forward), out hit, 1.5f, layerMask))
 			{
-				m_HandTarget.position += appropriateHitInfoNormal * (hitInfo2.distance - 1f);
+				m_HandTarget.position += appropriateHitInfoNormal * (hit.distance - 1f);
 			}
 			else
 			{
 				m_HandTarget.localPosition += 0.76f * Vector3.back;
 			}
-			Vector3 position2 = m_HandTarget.position;
+			Vector3 depthPoint = m_HandTarget.position;
 			m_HandTarget.position = m_GrabPositionTransform.position;
 			m_HandTarget.rotation = Quaternion.identity;
-			if (Physics.Raycast(m_HandTarget.position, m_HandTarget.localToWorldMatrix.MultiplyVector(appropriateHitInfoNormal), out hitInfo2, 1.5f, layerMask))
+			if (Physics.Raycast(m_HandTarget.position, m_HandTarget.localToWorldMatrix.MultiplyVector(appropriateHitInfoNormal), out hit, 1.5f, layerMask))
 			{
-				m_HandTarget.position += appropriateHitInfoNormal * (hitInfo2.distance - 0.5f) * 0.25f;
+				m_HandTarget.position += appropriateHitInfoNormal * (hit.distance - 0.5f) * 0.25f;
 			}
 			else
 			{
 				m_HandTarget.localPosition += 0.75f * appropriateHitInfoNormal;
 			}
-			Vector3 position3 = m_HandTarget.position;
-			m_HandTarget.position = position2;
-			m_HandTarget.rotation = Quaternion.LookRotation(position3 - m_HandTarget.position, appropriateHitInfoNormal);
+			Vector3 lookPoint = m_HandTarget.position;
+			m_HandTarget.position = depthPoint;
+			m_HandTarget.rotation = Quaternion.LookRotation(lookPoint - m_HandTarget.position, appropriateHitInfoNormal);
 			if (!offset.Approximately(Vector3.zero))
 			{
 				m_HandTarget.localPosition += offset;
