@@ -348,10 +348,10 @@ namespace SELRENEX.Unity.Game
 			{
 				this.m_SalvageDays.text = "<alpha=#BF>" + (shipPreview.SalvageDays * 100m / shipPreview.TotalMass).ToString("N2") + "% <alpha=#FF> " + "<alpha=#BF>" + shipPreview.SalvageDays.ToString("F3") + "<alpha=#FF> " + BBLocalization.Get("#ScrapDets_Summary_ShipClass_Days".New());
 			}
-			string value2;
-			if (shipPreview.Contents.CurrentValue.IsValid(out value2))
+			string currentValue;
+			if (shipPreview.Contents.CurrentValue.IsValid(out currentValue))
 			{
-				this.m_SalvagedValue.text = value2.Commatize();
+				this.m_SalvagedValue.text = currentValue.Commatize();
 			}
 		}
 
