@@ -495,9 +495,9 @@ namespace SELRENEX.Unity.Game
 				// Disable clickables
 				if(blockInput)
 				{
-					foreach (var navOpt2 in m_Hab3DLocations)
+					foreach (var location in m_Hab3DLocations)
 					{
-						foreach (var nav in navOpt2.m_NavigationOptions)
+						foreach (var nav in location.m_NavigationOptions)
 						{
 							if (nav.ClickableButton != null)
 							{
