@@ -129,13 +129,13 @@ namespace SELRENEX.Unity.Game
 
 			// Only the probe disconnect carries AffectedRoomProbe. The electrical connect and
 			// disconnect events leave it at its default.
-			var ev2 = new FlowStateChangedEvent()
+			var flowStateEvent = new FlowStateChangedEvent()
 			{
 				IsMachineConnected = false,
 				AffectedRoomProbe = ev.DisconnectedRoomProbe
 			};
 
-			messages.Global.Raw.Send(ev2);
+			messages.Global.Raw.Send(flowStateEvent);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
