@@ -1187,9 +1187,9 @@ namespace SELRENEX.Unity.Game
                 GrappledRigidbodyNormal = HitNormal;
             }
 
-            GameObject gameObject = new GameObject("GrapplingBreakableJoint");
+            GameObject jointObject = new GameObject("GrapplingBreakableJoint");
             
-            GrappledBreakableJoint = gameObject.AddComponent<BreakableJointComponent>();
+            GrappledBreakableJoint = jointObject.AddComponent<BreakableJointComponent>();
 
             mInteractController.ApplyCachedDrag();
 
