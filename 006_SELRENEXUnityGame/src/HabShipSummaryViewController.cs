@@ -312,9 +312,9 @@ namespace SELRENEX.Unity.Game
 					{
 						if (i >= this.m_ShipAffixes.Count)
 						{
-							GameObject gameObject = Object.Instantiate<GameObject>(this.m_ShipAffixPrefab, Vector3.zero, new Quaternion(0f, 0f, 0f, 0f), this.m_ShipAffixParent.transform);
-							this.m_ShipAffixes.Add(gameObject);
-							this.m_ShipAffixesTextMesh.Add(gameObject.GetComponentInChildren<TextMeshProUGUI>());
+							GameObject affixRow = Object.Instantiate<GameObject>(this.m_ShipAffixPrefab, Vector3.zero, new Quaternion(0f, 0f, 0f, 0f), this.m_ShipAffixParent.transform);
+							this.m_ShipAffixes.Add(affixRow);
+							this.m_ShipAffixesTextMesh.Add(affixRow.GetComponentInChildren<TextMeshProUGUI>());
 						}
 						// Without a valid title the row keeps its previous text.
 						if (shipPreview.ShipAffixes[i].ShipAffixTitle.IsValid())
