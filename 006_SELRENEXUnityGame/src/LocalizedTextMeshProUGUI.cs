@@ -232,9 +232,7 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string ChangeFieldByIntWithReturnWord(int newLocID)
         {
-            string myString = LocalizationUtils.FormatAsLocID(newLocID);
-
-            return myString;
+            return LocalizationUtils.FormatAsLocID(newLocID);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
