@@ -207,8 +207,7 @@ namespace UnityEngine
         }
         public static GameObject CreatePrimitive(PrimitiveType type)
         {
-            GameObject g = new GameObject(type.ToString());
-            return g;
+            return new GameObject(type.ToString());
         }
 
         internal override void DestroyNow()
