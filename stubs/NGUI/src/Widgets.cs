@@ -121,7 +121,7 @@ public static class NGUITools
     /// <summary>Adds a copy of the prefab under the parent, on the parent's layer.</summary>
     public static GameObject AddChild(GameObject parent, GameObject prefab)
     {
-        GameObject child = (GameObject)Object.Instantiate(prefab);
+        GameObject child = Object.Instantiate(prefab);
         if (parent != null)
         {
             child.transform.parent = parent.transform;
