@@ -39,7 +39,7 @@ public class uScriptAct_SpawnPrefabAtLocation : uScriptLogic
             Debug.LogWarning("Spawn Prefab: no prefab at " + path);
             return;
         }
-        SpawnedGameObject = UnityEngine.Object.Instantiate(prefab, SpawnPosition, SpawnRotation) as GameObject;
+        SpawnedGameObject = UnityEngine.Object.Instantiate(prefab, SpawnPosition, SpawnRotation);
         if (!string.IsNullOrEmpty(SpawnedName))
         {
             SpawnedGameObject.name = SpawnedName;
