@@ -108,14 +108,14 @@ namespace EngineHost
         static Type FindType(string name)
         {
             Type found = null;
-            foreach (string an in GameAssemblies)
+            foreach (string assemblyName in GameAssemblies)
             {
-                Assembly a;
-                try { a = Assembly.Load(an); } catch (Exception) { continue; }
-                Type t = a.GetType(name, false);
+                Assembly assembly;
+                try { assembly = Assembly.Load(assemblyName); } catch (Exception) { continue; }
+                Type t = assembly.GetType(name, false);
                 if (t != null) return t;
                 if (name.IndexOf('.') < 0)
-                    foreach (Type c in SafeTypes(a)) if (c.Name == name && found == null) found = c;
+                    foreach (Type c in SafeTypes(assembly)) if (c.Name == name && found == null) found = c;
             }
             return found;
         }
