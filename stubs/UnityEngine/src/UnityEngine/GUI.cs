@@ -108,15 +108,15 @@ namespace UnityEngine
 
     public class GUILayout
     {
-        static GUILayoutOption O() { return new GUILayoutOption(); }
-        public static GUILayoutOption Width(float width) { return O(); }
-        public static GUILayoutOption Height(float height) { return O(); }
-        public static GUILayoutOption MinWidth(float minWidth) { return O(); }
-        public static GUILayoutOption MaxWidth(float maxWidth) { return O(); }
-        public static GUILayoutOption MinHeight(float minHeight) { return O(); }
-        public static GUILayoutOption MaxHeight(float maxHeight) { return O(); }
-        public static GUILayoutOption ExpandWidth(bool expand) { return O(); }
-        public static GUILayoutOption ExpandHeight(bool expand) { return O(); }
+        static GUILayoutOption NewOption() { return new GUILayoutOption(); }
+        public static GUILayoutOption Width(float width) { return NewOption(); }
+        public static GUILayoutOption Height(float height) { return NewOption(); }
+        public static GUILayoutOption MinWidth(float minWidth) { return NewOption(); }
+        public static GUILayoutOption MaxWidth(float maxWidth) { return NewOption(); }
+        public static GUILayoutOption MinHeight(float minHeight) { return NewOption(); }
+        public static GUILayoutOption MaxHeight(float maxHeight) { return NewOption(); }
+        public static GUILayoutOption ExpandWidth(bool expand) { return NewOption(); }
+        public static GUILayoutOption ExpandHeight(bool expand) { return NewOption(); }
 
         public static void Label(string text, params GUILayoutOption[] options) { }
         public static void Label(string text, GUIStyle style, params GUILayoutOption[] options) { }
