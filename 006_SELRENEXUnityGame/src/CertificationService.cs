@@ -546,40 +546,40 @@ namespace SELRENEX.Unity.Game
             processedShipRoles.Add(shipArchetype, new List<ModulePropertyAsset>());
             
             // we need to find and process ModuleConstructionAssets in content (that contain data with matching archetypes?)
-            LynxAddressables.ScopedLoadAssetAsync<ModuleConstructionAsset> ping = null;
+            LynxAddressables.ScopedLoadAssetAsync<ModuleConstructionAsset> loadAsset = null;
             try
             {
-                ping = new LynxAddressables.ScopedLoadAssetAsync<ModuleConstructionAsset>(certUnlockArchetypeAsset, loadAssetScope);
+                loadAsset = new LynxAddressables.ScopedLoadAssetAsync<ModuleConstructionAsset>(certUnlockArchetypeAsset, loadAssetScope);
             }
             catch(Exception e)
             {
                 DebugUtils.LogError($"[CertificationServce][CacheArchetypeUnlocksForGeneratableShip] Failed to load ModuleConstruction with key {certUnlockArchetypeAsset}");
             }
                 
-            if (ping == null)
+            if (loadAsset == null)
             {
                 DebugUtils.LogError($"[CertificationServce][CacheArchetypeUnlocksForGeneratableShip] ModuleConstructionAssets could not be loaded for {certUnlockArchetypeAsset}");
                 return;
             }
                 
-            var thing = ping.VerifySynchronousLoadAssetResult();
+            var moduleConstruction = loadAsset.VerifySynchronousLoadAssetResult();
 
             // An empty load result records the key as encountered and adds nothing to the
             // multiplier.
-            if(thing == null)
+            if(moduleConstruction == null)
             {
                 certUnlockData.EncounteredModuleJmats.Add(certUnlockArchetypeAsset);
                 return;
             }
-            PropertyContainerAsset q = thing.Properties;
+            PropertyContainerAsset archetypeProperties = moduleConstruction.Properties;
 
-            int shipTierRequirement = q.GetValueOrDefault<int>(ModuleProperties.Field.ShipTierRequirement);
+            int shipTierRequirement = archetypeProperties.GetValueOrDefault<int>(ModuleProperties.Field.ShipTierRequirement);
             // Each archetype adds tier requirement times its multiplier; tier 2 and 1.5 add 3.
-            certUnlockData.ShipTierMultiplier += shipTierRequirement * q.GetValueOrDefault<float>(ModuleProperties.Field.ShipTierMultiplier);
+            certUnlockData.ShipTierMultiplier += shipTierRequirement * archetypeProperties.GetValueOrDefault<float>(ModuleProperties.Field.ShipTierMultiplier);
 
-            certUnlockData.CertShipArchetypes.Add(q);
+            certUnlockData.CertShipArchetypes.Add(archetypeProperties);
 
-            processedShipRoles[shipArchetype].Add(q);
+            processedShipRoles[shipArchetype].Add(archetypeProperties);
         }
         
         public async Task CacheHazardLevelDataForGeneratableShip(CertUnlockData certUnlockData, ShipClassAsset.GeneratableShipOverridePair generatableShipPair, LynxAddressables.LoadAssetScope loadAssetScope, List<ModulePropertyAsset> processedHazardLevels)
