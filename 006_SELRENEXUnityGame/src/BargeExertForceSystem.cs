@@ -32,7 +32,7 @@ namespace SELRENEX.Unity.Game {
             // Adding and then subtracting the position leaves just forceVelocity, so only its
             // direction is used. For example, a velocity of (0,3,4) at strength 2 gives
             // (0,1.2,1.6). A zero vector gives a zero force.
-            var pushedVelocity = ((Vector3) affectedRigidbody.position + forceVelocity) - (Vector3) affectedRigidbody.position;
+            var pushedVelocity = (affectedRigidbody.position + forceVelocity) - affectedRigidbody.position;
             var pushAcceleration = forceStrength * pushedVelocity.normalized;
             return pushAcceleration;
         }
