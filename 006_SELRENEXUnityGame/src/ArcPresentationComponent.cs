@@ -533,7 +533,7 @@ namespace SELRENEX.Unity.Game
 
             mCapsuleCollider.center = Vector3.zero;
             mCapsuleCollider.radius = mLineRenderer.startWidth * 0.5f;
-            mCapsuleCollider.direction = (int)direction;
+            mCapsuleCollider.direction = direction;
             mCapsuleCollider.height = distance + mCapsuleCollider.radius;
             mCapsuleCollider.transform.SetPositionAndRotation(center, Quaternion.LookRotation(vector));
         }
