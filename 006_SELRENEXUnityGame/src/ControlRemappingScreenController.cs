@@ -290,7 +290,7 @@ namespace SELRENEX.Unity.Game
         {
             // Assumes the current category is a LynxInControl ConfigKey; the cast throws
             // otherwise.
-            LynxInControlConfigurableOptions.ConfigKey configKey = (LynxInControlConfigurableOptions.ConfigKey)mCurrentButton.mCurrentCategory;
+            LynxInControlConfigurableOptions.ConfigKey configKey = mCurrentButton.mCurrentCategory;
 
             ButtonControlInput input = new ButtonControlInput();
             // Clearing the keyboard bind while a gamepad bind exists sets the mouse target rather
@@ -328,7 +328,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public void ShowRestoreDefault()
         {
-            LynxInControlConfigurableOptions.ConfigKey key = (LynxInControlConfigurableOptions.ConfigKey)mCurrentButton.mCurrentCategory;
+            LynxInControlConfigurableOptions.ConfigKey key = mCurrentButton.mCurrentCategory;
             if ( (key.HasKeyboardMouseInput && key.InputKBM != key.DefaultInputKBM) ||
                  (key.HasControllerInput && key.InputController != key.DefaultInputController))
             {
