@@ -44,7 +44,7 @@ namespace SELRENEX.Unity.Game.Data.Assets.BreakableJoints
             MandatoryConnectionComponent component = new MandatoryConnectionComponent()
             {
                 isMandatory = IsMandatory,
-                mandatoryForceTimeBeforeFailure = (float)MandatoryForceTimeBeforeFailure,
+                mandatoryForceTimeBeforeFailure = MandatoryForceTimeBeforeFailure,
                 mandatoryForceAppliedSpeedRequired1 = MandatoryForceAppliedSpeedRequired1,
                 mandatoryForceAppliedSpeedRequired2 = MandatoryForceAppliedSpeedRequired2,
                 mandatoryForceAppliedSpeedRequired3 = MandatoryForceAppliedSpeedRequired3,
