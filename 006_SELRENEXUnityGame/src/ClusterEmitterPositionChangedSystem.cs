@@ -105,7 +105,7 @@ namespace SELRENEX.Unity.Game
                 EntityType = GetEntityTypeHandle(),
                 ClusterEmitterRO = GetComponentTypeHandle<ClusterEmitter>(true),
                 LocalToWorldRW = GetComponentTypeHandle<LocalToWorld>(),
-                CentroidTravelPercent = (float)World.Time.DeltaTime * mSettings.CentroidTravelPercent,
+                CentroidTravelPercent = World.Time.DeltaTime * mSettings.CentroidTravelPercent,
                 CommandBuffer = mEntityCommandBufferSystem.CreateCommandBuffer().AsParallelWriter()
             };
 
