@@ -13,7 +13,7 @@ namespace SELRENEX.Unity.Game
         public static float3 GetMinPartPosition(StructurePart part, Transform world, float3 partDimensions)
         {
             if (world == null)
-                return (float3)part.WorldPosition - 0.5f * partDimensions;
+                return part.WorldPosition - 0.5f * partDimensions;
 
             Vector3 local = world.InverseTransformPoint(part.WorldPosition) - (Vector3)(0.5f * partDimensions);
             return world.TransformPoint(local);
