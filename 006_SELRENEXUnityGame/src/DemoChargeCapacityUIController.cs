@@ -66,10 +66,10 @@ namespace SELRENEX.Unity.Game
             }
         }
 
-        public void SetColor(int num)
+        public void SetColor(int colorIndex)
         {
             DoozyThemePropertyMod[] arr;
-            switch(num)
+            switch(colorIndex)
             {
                 case 0:
                     arr = m_DefaultColorTargets;
