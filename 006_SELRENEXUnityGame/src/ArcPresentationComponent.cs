@@ -503,7 +503,7 @@ namespace SELRENEX.Unity.Game
             }
             else
             {
-                mLineFXs = new List<LineFX>(20);
+                mLineFXs = new List<LineFX>(kExpectedFX);
             }
 
             mLineFXs.Clear();
