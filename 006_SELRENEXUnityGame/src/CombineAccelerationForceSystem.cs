@@ -82,7 +82,7 @@ namespace SELRENEX.Unity.Game
         entities = mQAFObjectsQuery.ToEntityArray( Allocator.TempJob )
       };
 
-      inputDeps = clearQueuedEffects.Schedule( mQAFObjectsQuery.CalculateEntityCount(), 16, inputDeps );
+      inputDeps = clearQueuedEffects.Schedule( mQAFObjectsQuery.CalculateEntityCount(), kInnerLoopBatchCount, inputDeps );
 
       CombineForcesGatherJob gatherForceData = new CombineForcesGatherJob()
       {

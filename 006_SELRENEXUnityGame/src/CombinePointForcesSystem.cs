@@ -80,7 +80,7 @@ namespace SELRENEX.Unity.Game
 
       // Kept apart from the parameter name so the clear job waits on the handle passed in by the
       // caller.
-      JobHandle inputDeps = clearQueuedEffects.Schedule( mQEFObjectsQuery.CalculateEntityCount(), 16, externalJobHandle );
+      JobHandle inputDeps = clearQueuedEffects.Schedule( mQEFObjectsQuery.CalculateEntityCount(), kInnerLoopBatchCount, externalJobHandle );
 
       CombineForcesGatherJob gatherForceData = new CombineForcesGatherJob()
       {
