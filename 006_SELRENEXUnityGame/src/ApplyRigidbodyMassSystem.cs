@@ -125,9 +125,9 @@ namespace SELRENEX.Unity.Game
         MassComponentType = massComponentTypeRO,
         MassSumMap = hierarchyParentMassMap.AsParallelWriter()
       };
-      JobHandle updateParentJobHandle0 = updateParentMasses.Schedule( mHierarchyParentQuery );
+      JobHandle updateParentJobHandle = updateParentMasses.Schedule( mHierarchyParentQuery );
 
-      updateParentJobHandle0.Complete();
+      updateParentJobHandle.Complete();
       // The caller owns this TempJob map and must dispose it once all readers have finished.
       updatedHierarchyParentMasses = hierarchyParentMassMap;
     }
