@@ -139,9 +139,7 @@ namespace SELRENEX.Unity.Game
         {
             // The four ints are read in the same order Write emits them.
             var id = reader.ReadInt4();
-            var getId = new AssetTypeID<T>(id);
-
-            return getId;
+            return new AssetTypeID<T>(id);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
