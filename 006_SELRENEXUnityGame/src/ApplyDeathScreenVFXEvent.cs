@@ -14,9 +14,7 @@ namespace SELRENEX.Unity.Game
         {
             // Instances come from a pool, so a caller must not keep hold of one after it is
             // released.
-            ApplyDeathScreenVFXEvent evt = GetPooledInstance();
-
-            return evt;
+            return GetPooledInstance();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
