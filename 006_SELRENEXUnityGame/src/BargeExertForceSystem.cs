@@ -33,8 +33,7 @@ namespace SELRENEX.Unity.Game {
             // direction is used. For example, a velocity of (0,3,4) at strength 2 gives
             // (0,1.2,1.6). A zero vector gives a zero force.
             var pushedVelocity = (affectedRigidbody.position + forceVelocity) - affectedRigidbody.position;
-            var pushAcceleration = forceStrength * pushedVelocity.normalized;
-            return pushAcceleration;
+            return forceStrength * pushedVelocity.normalized;
         }
 
         /// <summary>Pushes the bodies of the objects being salvaged onto the barge in through its valid entrance.</summary>
