@@ -37,21 +37,20 @@ namespace SELRENEX.Unity.Game
 
         public override void OnUpdate()
         {
-            // Despite the name, this flag is true when a dust view was found.
-            bool noFogViewExists = false;
+            bool dustViewExists = false;
 
             Entities.
                 With(mDustViewQuery).
                 ForEach((Entity entity) =>
                 {
 
-                    noFogViewExists = true;
+                    dustViewExists = true;
                     // If several entities match, the last one visited wins.
                     mSingeltonCameraDustViewEntity = entity;
 
                 });
 
-            if(noFogViewExists == false)
+            if(dustViewExists == false)
             {
                 Debug.LogWarning("[DustInitSystem] No entities with requierd components and data exist.");
                 return;
