@@ -17,11 +17,10 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDrawGizmos()
         {
-            // The name is misleading, since this is the world-space center of mass drawn as a
-            // small cube. mRigidbody is assigned only in Awake, so this throws in edit mode before
-            // Awake has run.
-            var localBounds = transform.TransformPoint(mRigidbody.centerOfMass);
-            var bounds = new Bounds(localBounds, new Vector3(.01f, .01f, .01f));
+            // The world-space center of mass, drawn as a small cube. mRigidbody is assigned only in
+            // Awake, so this throws in edit mode before Awake has run.
+            var worldCenterOfMass = transform.TransformPoint(mRigidbody.centerOfMass);
+            var bounds = new Bounds(worldCenterOfMass, new Vector3(.01f, .01f, .01f));
             
             Gizmos.color = Color.white;
             
