@@ -558,30 +558,30 @@ namespace SELRENEX.Unity.Game
                         mNativeElemCounts[i] = 0;
                     }
 
-                    ClearMultiHashMap jobHandleClear = new ClearMultiHashMap()
+                    ClearMultiHashMap clearJob = new ClearMultiHashMap()
                     {
                         MultiHashMap = mElemEntities
                     };
 
-                    var jobHandle = jobHandleClear.Schedule();
+                    var jobHandle = clearJob.Schedule();
 
                     // Adding entitiy data to multihashmap job is here
                     for(var i = 0; i < mElementalQueries.Length; ++i)
                     {
                         var entityArray = mElementalQueries[i].ToEntityArray(Allocator.Persistent);
 
-                        AddEntitiesToMultiHashMapJob jobHandle2 = new AddEntitiesToMultiHashMapJob
+                        AddEntitiesToMultiHashMapJob addEntitiesJob = new AddEntitiesToMultiHashMapJob
                         {
                             KeyRO = i,
                             EntityArrayRO = entityArray,
                             MultiHashMapRW = mElemEntities.AsParallelWriter()
                         };
 
-                        jobHandle = jobHandle2.Schedule(jobHandle);
+                        jobHandle = addEntitiesJob.Schedule(jobHandle);
                     }
 
                     // Gathering all counts and putting into mElemCounts. This cannot be run with above stuff in the same job because with the DeallocateOnJobCompletion atrribute it will dispose of stuff prematurely
-                    GatherElementalCounts jobHandle3 = new GatherElementalCounts()
+                    GatherElementalCounts gatherCountsJob = new GatherElementalCounts()
                     {
                         EntitesRO = mElemEntities,
 
@@ -591,7 +591,7 @@ namespace SELRENEX.Unity.Game
                         UniqueInactiveArrayRW = uniqueInactiveArray,
                         UniqueTotalArrayRW = uniqueTotalArray
                     };
-                    jobHandle = jobHandle3.Schedule(jobHandle);
+                    jobHandle = gatherCountsJob.Schedule(jobHandle);
                     jobHandle.Complete();
                     
                     // Counts processing into our seperate lists that we display.
