@@ -30,7 +30,7 @@ namespace SELRENEX.Unity.Game
 
 			var priorityComponentQuery = mCameraQuery.ToComponentDataArray<CameraPriorityComponent>(Allocator.Temp);
 			var entityQuery = mCameraQuery.ToEntityArray(Allocator.Temp);
-			Entity mHighestPriorityEntity = default;
+			Entity highestPriorityEntity = default;
 			// The starting value sits below any expected priority, so the first camera wins unless
 			// a later one is strictly higher; ties go to the earliest.
 			int highestPriority = -1000000;
@@ -45,7 +45,7 @@ namespace SELRENEX.Unity.Game
 				if (priorityComponentQuery[entityIx].value > highestPriority)
 				{
 					highestPriority = priorityComponentQuery[entityIx].value;
-					mHighestPriorityEntity = entityQuery[entityIx];
+					highestPriorityEntity = entityQuery[entityIx];
 				}
 
 				// Every camera entity is hidden first, and the winner is shown again afterwards,
@@ -55,9 +55,9 @@ namespace SELRENEX.Unity.Game
 			}
 
 			//Mark it active, make sure no other cameras are active
-			EntityManager.SetComponentData(mSingletonActiveCameraEntity, new ActiveCameraEntityComponent { value = mHighestPriorityEntity });
-			if (mHighestPriorityEntity != Entity.Null)
-				EntityManager.RemoveComponent<DisableRendering>(mHighestPriorityEntity);
+			EntityManager.SetComponentData(mSingletonActiveCameraEntity, new ActiveCameraEntityComponent { value = highestPriorityEntity });
+			if (highestPriorityEntity != Entity.Null)
+				EntityManager.RemoveComponent<DisableRendering>(highestPriorityEntity);
 			instance.Camera.enabled = true;
 		}
 	}
