@@ -40,7 +40,7 @@ namespace SELRENEX.Unity.Game
 			if (instance == null)
 				return;
 
-			for (int entityIx = 0, queryCount1 = queryCount; entityIx < queryCount1; entityIx++)
+			for (int entityIx = 0; entityIx < queryCount; entityIx++)
 			{
 				if (priorityComponentQuery[entityIx].value > highestPriority)
 				{
