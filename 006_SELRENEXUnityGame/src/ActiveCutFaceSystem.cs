@@ -141,19 +141,19 @@ namespace SELRENEX.Unity.Game
 			}
 
 			//Get ECS components
-			EntityManager.GetServiceFromWorld(out ResourcesServiceD mResources);
+			EntityManager.GetServiceFromWorld(out ResourcesServiceD resources);
 			InactiveCutFaceSystem inactiveCutFaceSystem = World.GetOrCreateSystem<InactiveCutFaceSystem>();
-			EntityQuery mInactiveCutFaceGroup = inactiveCutFaceSystem.mEntityQuery;
+			EntityQuery inactiveCutFaceGroup = inactiveCutFaceSystem.mEntityQuery;
 			// These arrays are disposed at the end of the update.
-			NativeArray<Entity> mInactiveCutFaceEntities = mInactiveCutFaceGroup.ToEntityArray(Allocator.TempJob);
-			NativeArray<ObjectIDComponent> mInactiveCutFaceComponents = mInactiveCutFaceGroup.ToComponentDataArray<ObjectIDComponent>(Allocator.TempJob);
+			NativeArray<Entity> inactiveCutFaceEntities = inactiveCutFaceGroup.ToEntityArray(Allocator.TempJob);
+			NativeArray<ObjectIDComponent> inactiveCutFaceComponents = inactiveCutFaceGroup.ToComponentDataArray<ObjectIDComponent>(Allocator.TempJob);
 
 			//Get a valid id to cache to inactive.
-			EntityQuery mCutFaceQuery = EntityManager.CreateEntityQuery(typeof(MeshType), typeof(PhysicsCollider), typeof(CutFace));
-			NativeArray<Entity> faceEntities = mCutFaceQuery.ToEntityArray(Allocator.TempJob);
-			NativeArray<MeshType> mCutFaceMeshTypes = mCutFaceQuery.ToComponentDataArray<MeshType>(Allocator.TempJob);
+			EntityQuery cutFaceQuery = EntityManager.CreateEntityQuery(typeof(MeshType), typeof(PhysicsCollider), typeof(CutFace));
+			NativeArray<Entity> faceEntities = cutFaceQuery.ToEntityArray(Allocator.TempJob);
+			NativeArray<MeshType> cutFaceMeshTypes = cutFaceQuery.ToComponentDataArray<MeshType>(Allocator.TempJob);
 			int activeCuts = 0;
-			for(int i = 0; i < mCutFaceMeshTypes.Length; ++i)
+			for(int i = 0; i < cutFaceMeshTypes.Length; ++i)
 			{
 				for(int j = 0; (j < kMaxActiveCuts && j < mActiveCentroids.Length); ++j)
 				{
@@ -170,7 +170,7 @@ namespace SELRENEX.Unity.Game
 			}
 			mNumActiveCuts = activeCuts;
 			faceEntities.Dispose();
-			mCutFaceMeshTypes.Dispose();
+			cutFaceMeshTypes.Dispose();
 
 			//Remove a cut face from rendering and disposal
 			var toReplaceIndex = 0;
@@ -189,21 +189,21 @@ namespace SELRENEX.Unity.Game
 			{
 				for(int j = 0; j < mCutFacesToRemove.Count && j < faceMeshTypes.Length; j++)
 				{
-					for(int i = 0; i < mInactiveCutFaceEntities.Length; ++i)
+					for(int i = 0; i < inactiveCutFaceEntities.Length; ++i)
 					{
 						// mCutFacesToRemove is indexed here by its own position into
 						// faceMeshTypes.
-						if(mInactiveCutFaceComponents[i].mUID.mID == faceMeshTypes[j].mMaterialID)
+						if(inactiveCutFaceComponents[i].mUID.mID == faceMeshTypes[j].mMaterialID)
 						{
 							continue;
 						}
 
 						//Make sure we aren't roughly in the same spot the player might see the cached material, too obvious
 						//stale entity, not cached correctly
-						if((int)mInactiveCutFaceComponents[i].mUID.mID == 0)
+						if((int)inactiveCutFaceComponents[i].mUID.mID == 0)
 						{
 							//Finish cache setup
-							var UID = mInactiveCutFaceComponents[i].mUID;
+							var UID = inactiveCutFaceComponents[i].mUID;
 							if(UID.mID < 0)
 							{
 								UID.Origin = MaterialID.WallUnbreak;
@@ -211,15 +211,15 @@ namespace SELRENEX.Unity.Game
 							
 							UID.Target = MaterialID.ShatterPiecesTransition;
 							UID.mID = faceMeshTypes[j].mMaterialID;
-							mResources.SetMaterial(UID);
+							resources.SetMaterial(UID);
 
 							//Assign new values
-							var ocComponent = EntityManager.GetComponentData<ObjectIDComponent>(mInactiveCutFaceEntities[i]);
+							var ocComponent = EntityManager.GetComponentData<ObjectIDComponent>(inactiveCutFaceEntities[i]);
 							ocComponent.mFaceEntityIndex = faceMeshTypes[j].mOrigin.ToPackedHalf();
 							ocComponent.mFacePackedRotation = new float2(-1F, -1F);
 							ocComponent.mUID = UID;
 
-							PostUpdateCommands.SetComponent(mInactiveCutFaceEntities[i], ocComponent);
+							PostUpdateCommands.SetComponent(inactiveCutFaceEntities[i], ocComponent);
 							// The instantiated object comes from the asset registered for the new
 							// ID.
 							EntityManager.Instantiate((GameObject)EntityBridge.Aspect.ResourcesV2.GetAsset(ocComponent.mUID.mID));
@@ -276,8 +276,8 @@ namespace SELRENEX.Unity.Game
 			}
 			mEntityQuery.ResetFilter();
 			faceMeshTypes.Dispose();
-			mInactiveCutFaceComponents.Dispose();
-			mInactiveCutFaceEntities.Dispose();
+			inactiveCutFaceComponents.Dispose();
+			inactiveCutFaceEntities.Dispose();
 			// No write happens when the inactive system has no current renderer.
 			SetPropertyBlock(mInactiveCutFaceSystem.mCurrentMeshRenderer);
 		}
