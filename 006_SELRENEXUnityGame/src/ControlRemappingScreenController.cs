@@ -224,9 +224,9 @@ namespace SELRENEX.Unity.Game
                     {
                         // Updating conflict labels
                        
-                        bool mShowConflict = false, conflict = false;
+                        bool showConflict = false, conflict = false;
                         if (CurrentState == MappingState.Conflict)
-                            mShowConflict = true;
+                            showConflict = true;
                         
                         bool KBMConflict = false;
                         bool gamepadConflict = false;                        
@@ -253,7 +253,7 @@ namespace SELRENEX.Unity.Game
                             }
                         }
 
-                        if (mShowConflict)
+                        if (showConflict)
                         {
                             // Keyboard columns show only keyboard conflicts and the controller
                             // column only gamepad conflicts.
