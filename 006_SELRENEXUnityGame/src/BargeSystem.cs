@@ -415,10 +415,10 @@ namespace SELRENEX.Unity.Game {
                 commandBuffer.SetComponent(entityToSalvage, lodSettings);
                 commandBuffer.RemoveComponent<ManifestLODControllerSettings>(entityToSalvage);
 
-                var declarationn = entityManager.GetComponentDataFromEntity<PrefabAssetRef>();
+                var prefabAssetRefs = entityManager.GetComponentDataFromEntity<PrefabAssetRef>();
                 var idClone = entityManager.GetComponentDataFromEntity<GeneratedID>();
 
-                hierarchyParentObject.TryAddComponentDataFromEntity(declarationn, entityToSalvage);
+                hierarchyParentObject.TryAddComponentDataFromEntity(prefabAssetRefs, entityToSalvage);
                 hierarchyParentObject.TryAddComponentDataFromEntity(idClone, entityToSalvage);
 
                 // GeneratedID is removed only after idClone has copied it onto the GameObject.
