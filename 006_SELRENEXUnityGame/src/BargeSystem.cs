@@ -256,7 +256,6 @@ namespace SELRENEX.Unity.Game {
             var controller = SharedStateCustomerCoreConfiguration.EnviroController;
             var objectiveManager = controller.MissionState.ObjectiveManager;
             var aim = objectiveManager.AccountedItemManager;
-            var entityCommandQueue = commandBuffer;
 
             // Stays invalid unless a respawner is found; the Respawner component written later
             // receives whichever value results.
@@ -282,11 +281,11 @@ namespace SELRENEX.Unity.Game {
                 if (accountForActionAspect) {
                     var actionAspect = entityManager.GetComponentData<AccountForActionAspects>(missionItemComponent.MissionItemEntityData);
                     if (actionAspect.AccountForActionAtLocationOnBoarding) {
-                        entityCommandQueue.AddComponent(accountedItem, new AccountForStickerOnBoardingRequestComponent());
+                        commandBuffer.AddComponent(accountedItem, new AccountForStickerOnBoardingRequestComponent());
                     }
 
                     if (actionAspect.AccountForActionPendingConditionOnBoarding) {
-                        entityCommandQueue.AddComponent(accountedItem, new SalvageStickerScoreRequest {
+                        commandBuffer.AddComponent(accountedItem, new SalvageStickerScoreRequest {
                             AssetID = assetID
                         });
                     }
@@ -302,7 +301,7 @@ namespace SELRENEX.Unity.Game {
                 var respawnerClone = respawnerEntity;
                 var respawnerParent = respawn.GetComponentData<PrefabAsset>(respawnerEntity);
                 var parentRef = respawnerParent.PointerAssetUID;
-                respawnerClone = entityCommandQueue.Instantiate(respawnerEntity);
+                respawnerClone = commandBuffer.Instantiate(respawnerEntity);
                 // Each respawned clone gets a fresh group index taken from the global counter,
                 // which is then advanced.
                 usedDRG.value = GBD2Core.IndexGenerator;
@@ -313,8 +312,8 @@ namespace SELRENEX.Unity.Game {
                     ParentReference = parentRef
                 };
 
-                var entityTag = entityCommandQueue.CreateEntity();
-                entityCommandQueue.AddComponent(entityTag, pauperTag);
+                var entityTag = commandBuffer.CreateEntity();
+                commandBuffer.AddComponent(entityTag, pauperTag);
                 // The pauper tag is stored both as an entity and in the runtime settings list, so
                 // both copies share the same DRG and clone reference.
                 settingsRef.Settings.RuntimePauperComponents.Add(pauperTag);
