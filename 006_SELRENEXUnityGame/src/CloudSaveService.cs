@@ -124,9 +124,7 @@ namespace SELRENEX.Unity.Game
 				return;
 			}
 
-			var savedBytes = savedData;
-
-			OnLoadComplete?.Invoke(savedBytes);
+			OnLoadComplete?.Invoke(savedData);
 		}
 
 		public void XboxCloudDelete()
