@@ -422,7 +422,7 @@ namespace SELRENEX.Unity.Game
         /// Passes the current cut grade to the audio engine as a parameter.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void UpdateCutGradeRTPC(int val)
+        public void UpdateCutGradeRTPC(int cutGrade)
         {
         }
         #endregion
