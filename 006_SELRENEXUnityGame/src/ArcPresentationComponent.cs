@@ -411,13 +411,13 @@ namespace SELRENEX.Unity.Game
             if (m_PointsPerFX <= 0)
                 return;
             
-            var sount = mLineRenderer.positionCount / m_PointsPerFX;
-            for (int i = 0; i < sount; i++)
+            var fxCount = mLineRenderer.positionCount / m_PointsPerFX;
+            for (int i = 0; i < fxCount; i++)
             {
                 var random = Random.Range(m_PointsPerFX * i, m_PointsPerFX * (i + 1) - 1);
                 float3 pos = mLineRenderer.GetPosition(random);
                 quaternion rot = quaternion.LookRotation(GetArcDirectionNormailzed(), new float3(0, 1, 0));
-                if (sount - i - 1 <= m_PointsPerFX)
+                if (fxCount - i - 1 <= m_PointsPerFX)
                 {
                     if (SpawnFX(-1804118320, pos, rot, out var effect))
                     {
@@ -439,8 +439,8 @@ namespace SELRENEX.Unity.Game
             if (m_PointsPerFX <= 0)
                 return;
             
-            var sount = mLineRenderer.positionCount / m_PointsPerFX;
-            for (int i = 0; i < sount; i++)
+            var fxCount = mLineRenderer.positionCount / m_PointsPerFX;
+            for (int i = 0; i < fxCount; i++)
             {
                 if (mLineFXs == null || mLineFXs.Count <= i)
                     continue;
