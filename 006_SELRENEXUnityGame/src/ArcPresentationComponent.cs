@@ -197,12 +197,12 @@ namespace SELRENEX.Unity.Game
             {
                 var percentage = Utility.Percent01InverseClamped(mInitialDistance, mWorldSourcePos, mWorldTargetPos);
                 var jitterAmount = m_JitterOverTime.Evaluate(percentage) * Random.Range(m_JitterAmount.Minimum, m_JitterAmount.Maximum);
-                var array = AssetHelper.Instance.mJitteredArcPoints;
+                var jitteredArcPoints = AssetHelper.Instance.mJitteredArcPoints;
 
-                for (int i = 0; i < array.Length; i++)
+                for (int i = 0; i < jitteredArcPoints.Length; i++)
                 {
                     var offset = (float3)Random.insideUnitSphere * jitterAmount;
-                    mLineRenderer.SetPosition(mStartIndex + i, offset + (float3)array[i]);
+                    mLineRenderer.SetPosition(mStartIndex + i, offset + (float3)jitteredArcPoints[i]);
                 }
             }
             else
