@@ -188,7 +188,7 @@ namespace SELRENEX.Unity.Game
             ChangeControlType(mCurrControlSet);
         }
 
-        public void OnLastInputTypeChanged(BindingSourceType obj)
+        public void OnLastInputTypeChanged(BindingSourceType bindingSource)
         {
             // The !gameObject test catches a destroyed object that is still subscribed to the
             // static InputManager event.
@@ -198,10 +198,10 @@ namespace SELRENEX.Unity.Game
             {
                 // The && binds tighter than ||, so any frame with vertical mouse movement passes
                 // this test whatever the binding source.
-                if (obj == BindingSourceType.DeviceBindingSource ||
+                if (bindingSource == BindingSourceType.DeviceBindingSource ||
                         //Treat mouse movement as not affecting any updates. This means that the input technically changes
                         //from Device to Mouse for this event, which prevents changes made while moving the mouse.
-                        (obj == BindingSourceType.MouseBindingSource && Input.GetAxis("Mouse X") != 0 || Input.GetAxis("Mouse Y") != 0))
+                        (bindingSource == BindingSourceType.MouseBindingSource && Input.GetAxis("Mouse X") != 0 || Input.GetAxis("Mouse Y") != 0))
                 {
                     // Assumes ActiveDevice is non-null whenever this event fires.
                     if (InputManager.ActiveDevice.DeviceClass == InputDeviceClass.Controller)
