@@ -37,9 +37,9 @@ namespace SELRENEX.Unity.Game
             List< AsyncOperationHandle< UnityEngine.Object > > pending = new List< AsyncOperationHandle< UnityEngine.Object > >();
             foreach ( AssetReference reference in AddressablePreloader.Instance.PreloadLists[ 0 ].Assets )
             {
-                AsyncOperationHandle< UnityEngine.Object > obj = reference.LoadAssetAsync< UnityEngine.Object >();
-                pending.Add( obj );
-                obj.Completed += completedHandle =>
+                AsyncOperationHandle< UnityEngine.Object > loadHandle = reference.LoadAssetAsync< UnityEngine.Object >();
+                pending.Add( loadHandle );
+                loadHandle.Completed += completedHandle =>
                 {
                     // Handles are stored only on completion, so TryGetAsset misses assets still
                     // loading.
@@ -80,9 +80,9 @@ namespace SELRENEX.Unity.Game
             // static instance.
             foreach ( AssetReference reference in AddressablePreloader.Instance.PreloadLists[ 0 ].Assets )
             {
-                if ( this.mAssets.TryGetValue( reference.AssetGUID, out AsyncOperationHandle< UnityEngine.Object > obj ) )
+                if ( this.mAssets.TryGetValue( reference.AssetGUID, out AsyncOperationHandle< UnityEngine.Object > loadHandle ) )
                 {
-                    obj.Release();
+                    loadHandle.Release();
                 }
             }
         }
