@@ -22,7 +22,7 @@ public class BlockMouseOnActiveController : MonoBehaviour
 	}
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	public void OnLastInputTypeChanged(BindingSourceType obj)
+	public void OnLastInputTypeChanged(BindingSourceType bindingSource)
 	{
 	}
 }
