@@ -117,7 +117,7 @@ namespace SELRENEX.Unity.Game
                     // configured width and height, z is set to 0 and the scale to 1.
                     if(m_ManualSize)
                     {
-                        _carat = DUnityEngine.Instantiate(m_CaratPrefab, _parentObject);
+                        _carat = Instantiate(m_CaratPrefab, _parentObject);
                         RectTransform _parentRect = _parentObject.GetComponent<RectTransform>();
                         RectTransform _caratRect = _carat.GetComponent<RectTransform>();
 
@@ -130,7 +130,7 @@ namespace SELRENEX.Unity.Game
                     }
                     else
                     {
-                        _carat = DUnityEngine.Instantiate(m_CaratPrefab, _parentObject);
+                        _carat = Instantiate(m_CaratPrefab, _parentObject);
                     }
                     mInstantiatedCarats.Add(_carat.GetComponent<TriggerableTutorialHUDCarat>());
                     return;
