@@ -38,21 +38,20 @@ namespace SELRENEX.Unity.Game
 
         public override void OnUpdate()
         {
-            // Despite the name, true means a fog view was found; with several matches the last one
-            // visited is kept.
-            bool noFogViewExists = false;
+            // With several matches the last one visited is kept.
+            bool fogViewExists = false;
 
             Entities.
                 With(mFogViewQuery).
                 ForEach((Entity entity) =>
                 {
 
-                    noFogViewExists = true;
+                    fogViewExists = true;
                     mSingeltonCameraFogViewEntity = entity;
 
                 });
 
-            if(noFogViewExists == false)
+            if(fogViewExists == false)
             {
                 Debug.LogWarning("[FogInitSystem] No entities with requierd components and data exist.");
                 return;
