@@ -217,11 +217,11 @@ namespace SELRENEX.Unity.Game
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void OnLastInputTypeChanged(BindingSourceType obj)
+        public void OnLastInputTypeChanged(BindingSourceType bindingSource)
         {
             // A None binding source does not count as an input switch, so the last real device
             // stays in effect.
-            if (obj == BindingSourceType.None)
+            if (bindingSource == BindingSourceType.None)
             {
                 return;
             }
