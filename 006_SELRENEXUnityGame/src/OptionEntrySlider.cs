@@ -174,16 +174,24 @@ namespace SELRENEX.Unity.Game
                 // Every audio slider writes to the same options bus group, whichever
                 // AudioSliderOptions value this entry has.
                 SystemLocator.Instance.Locate<AudioManager>().SetGroupVolume(AudioBusGroup.kOptionsGroupId, newValue);
-                // Floors to the shown number of digits, then shifts back by the decimal
-                // places. Example: 3 places, scalar 1, value 0.5 gives floor(1000 * 0.5) = 500,
-                // times 0.001 = 0.5.
-                m_ValueText.SetText(string.Format(mNumFormatInfo, kValueTextFormat, Mathf.FloorToInt(Mathf.Pow(10, m_ValueTextDecimalPlaces) * (newValue * m_ValueTextScalar)) * Mathf.Pow(10, -m_ValueTextDecimalPlaces)));
+                SetAudioValueText(newValue);
             }
             else if(m_OptionCategory == OptionCategory.Controls) {
                 // Controls values are shown as the floored raw value, so the slider range is
                 // expected to already be in percent.
                 m_ValueText.SetText(string.Format(mNumFormatInfo, "{0}%", Mathf.FloorToInt(newValue)));
             }
+        }
+
+        /// <summary>
+        /// Floors to the shown number of digits, then shifts back by the decimal places. Example:
+        /// 3 places, scalar 1, value 0.5 gives floor(1000 * 0.5) = 500, times 0.001 = 0.5. Used by
+        /// both SliderValueChanged and RefreshOptionData, so the text matches whether it was set
+        /// by a refresh or by a drag.
+        /// </summary>
+        private void SetAudioValueText(float value)
+        {
+            m_ValueText.SetText(string.Format(mNumFormatInfo, kValueTextFormat, Mathf.FloorToInt(Mathf.Pow(10, m_ValueTextDecimalPlaces) * (value * m_ValueTextScalar)) * Mathf.Pow(10, -m_ValueTextDecimalPlaces)));
         }
 
         public override void RefreshOptionData() {
@@ -225,9 +233,7 @@ namespace SELRENEX.Unity.Game
                     }
                 }
 
-                // Same formula as in SliderValueChanged, so the text matches whether it was set by
-                // a refresh or by a drag.
-                m_ValueText.SetText(string.Format(mNumFormatInfo, kValueTextFormat, Mathf.FloorToInt(Mathf.Pow(10, m_ValueTextDecimalPlaces) * (configurableValue * m_ValueTextScalar)) * Mathf.Pow(10, -m_ValueTextDecimalPlaces)));
+                SetAudioValueText(configurableValue);
             }
             else if(m_OptionCategory == OptionCategory.Controls)
             {
