@@ -65,7 +65,7 @@ namespace SELRENEX.Unity.Game
 				MaxDistance = maxDistance,
 				RayCount = new int4(raycastGridCount.x, raycastGridCount.y, 1, 0),
 				CameraPosition = new float4(camera.transform.position, 1f),
-				ScreenToWorldMatrix = math.mul(new float4x4(camera.transform.rotation, float3.zero), math.inverse(camera.projectionMatrix)),
+				ScreenToWorldMatrix = ScreenToWorldMatrixOf(camera),
 				RaycastScreenSize = new float4(rayRectangleSize.x, rayRectangleSize.y, 0, 0),
 				RaycastCommands = raycastCommands,
 				DebugRaycastInfos = debugRaycastInfos
@@ -84,10 +84,19 @@ namespace SELRENEX.Unity.Game
 			//<= Realtime updates input data
 			RayCount = new int4(RaysPerRow, RaysPerColumn, 1, 0);
 			CameraPosition = new float4(camera.transform.position, 1f);
-			ScreenToWorldMatrix = math.mul(new float4x4(camera.transform.rotation, float3.zero), math.inverse(camera.projectionMatrix));
+			ScreenToWorldMatrix = ScreenToWorldMatrixOf(camera);
 			RaycastScreenSize = new float4(RaycastScreenWidth, RaycastScreenHeight, 0, 0);
 		}
 		
+		/// <summary>
+		/// The camera's inverse projection followed by its rotation; the camera position is added
+		/// separately. Both screen raycast jobs take their ScreenToWorldMatrix from here.
+		/// </summary>
+		public static float4x4 ScreenToWorldMatrixOf(Camera camera)
+		{
+			return math.mul(new float4x4(camera.transform.rotation, float3.zero), math.inverse(camera.projectionMatrix));
+		}
+
 		public void Execute(int index)
 		{
 			// A grid dimension of 1 divides by zero here and gives NaN or infinity positions. Use
@@ -179,7 +188,7 @@ namespace SELRENEX.Unity.Game
 				MaxDistance = maxDistance,
 				RayCount = new int4(raycastGridCount.x, raycastGridCount.y, 1, 0),
 				CameraPosition = new float4(camera.transform.position, 1f),
-				ScreenToWorldMatrix = math.mul(new float4x4(camera.transform.rotation, float3.zero), math.inverse(camera.projectionMatrix)),
+				ScreenToWorldMatrix = PrepareScreenRaycastCommandsJob.ScreenToWorldMatrixOf(camera),
 				RaycastScreenSize = new float4(rayRectangleSize.x, rayRectangleSize.y, 0, 0),
 				RaycastCommands1 = raycastCommands1,
 				RaycastCommands2 = raycastCommands2,
@@ -195,7 +204,7 @@ namespace SELRENEX.Unity.Game
 			//<= Realtime updates input data
 			RayCount = new int4(RaysPerRow, RaysPerColumn, 1, 0);
 			CameraPosition = new float4(camera.transform.position, 1f);
-			ScreenToWorldMatrix = math.mul(new float4x4(camera.transform.rotation, float3.zero), math.inverse(camera.projectionMatrix));
+			ScreenToWorldMatrix = PrepareScreenRaycastCommandsJob.ScreenToWorldMatrixOf(camera);
 			RaycastScreenSize = new float4(RaycastScreenWidth, RaycastScreenHeight, 0, 0);
 		}
 
