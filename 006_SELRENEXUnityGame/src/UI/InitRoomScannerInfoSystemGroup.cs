@@ -335,13 +335,19 @@ namespace SELRENEX.Unity.Game.UI
 
         public override JobHandle OnUpdate(JobHandle dependsOn)
         {
+            SingletonEntityOfInterest interest = new SingletonEntityOfInterest
+            {
+                Hover = HasSingleton<HoverEntityOfInterestTag>() ? GetSingletonEntity<HoverEntityOfInterestTag>() : Entity.Null,
+                Selected = HasSingleton<SelectedEntityOfInterestTag>() ? GetSingletonEntity<SelectedEntityOfInterestTag>() : Entity.Null,
+            };
+
             // The imbalance array is sized from this count and indexed by Entity.Index in both
             // jobs.
             int count = mEntityOfInterestQuery.CalculateEntityCountWithoutFiltering();
-            if (HasSingleton<HoverEntityOfInterestTag>())
-                count = math.max(count, GetSingletonEntity<HoverEntityOfInterestTag>().Index + 1);
-            if (HasSingleton<SelectedEntityOfInterestTag>())
-                count = math.max(count, GetSingletonEntity<SelectedEntityOfInterestTag>().Index + 1);
+            if (interest.Hover != Entity.Null)
+                count = math.max(count, interest.Hover.Index + 1);
+            if (interest.Selected != Entity.Null)
+                count = math.max(count, interest.Selected.Index + 1);
 
             if (mHasPressureImbalanceArray.IsCreated)
             {
@@ -359,11 +365,6 @@ namespace SELRENEX.Unity.Game.UI
                 mHasPressureImbalanceArray = new NativeArray<bool>(count, Allocator.Persistent);
             }
 
-            SingletonEntityOfInterest interest = new SingletonEntityOfInterest
-            {
-                Hover = HasSingleton<HoverEntityOfInterestTag>() ? GetSingletonEntity<HoverEntityOfInterestTag>() : Entity.Null,
-                Selected = HasSingleton<SelectedEntityOfInterestTag>() ? GetSingletonEntity<SelectedEntityOfInterestTag>() : Entity.Null,
-            };
             FindPressureImbalanceJob findPressureImbalanceJob = new FindPressureImbalanceJob
             {
                 Interest = interest,
