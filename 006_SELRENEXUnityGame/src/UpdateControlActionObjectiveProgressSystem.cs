@@ -111,12 +111,12 @@ namespace SELRENEX.Unity.Game
                 actions[key] = PlayerActionTrackerData.SetActivationTimeRemaining(actions[key], 0f);
             }
 
-            var previousActionMap = EntityManager.GetComponentData<PlayerActionTrackerComponent>(MainSettings.Instance.GameSettings.GaGameManager.PlayerEntity).ActionMap;
+            var previousActionMap = EntityManager.GetComponentData<PlayerActionTrackerComponent>(playerEntity).ActionMap;
             if (previousActionMap.IsCreated)
             {
                 previousActionMap.Dispose();
             }
-            EntityManager.SetComponentData(MainSettings.Instance.GameSettings.GaGameManager.PlayerEntity, new PlayerActionTrackerComponent
+            EntityManager.SetComponentData(playerEntity, new PlayerActionTrackerComponent
             {
                 ActionMap = actions
             });
