@@ -346,16 +346,10 @@ namespace SELRENEX.Unity.Game
                               }
                         };
 
-                        // The query is created on every call, and only its array is disposed here.
+                        // The query is created on every call and only tested against this entity.
                         EntityQuery query = base.EntityManager.CreateEntityQuery(desc);
-                        NativeArray<Entity> entityArray = query.ToEntityArray(Allocator.TempJob);
-
-                        for (int entityIndex = 0; entityIndex < entityArray.Length; ++entityIndex)
-                        {
-                            if (entityArray[entityIndex] == entity)
-                                this.mQueuedAudioViews.Add(new KeyValuePair<Entity, LynxAudioViewComponent>(entityArray[entityIndex], audioView));
-                        }
-                        entityArray.Dispose();
+                        if (base.EntityManager.GetEntityQueryMask(query).Matches(entity))
+                            this.mQueuedAudioViews.Add(new KeyValuePair<Entity, LynxAudioViewComponent>(entity, audioView));
                     }
                    
 
