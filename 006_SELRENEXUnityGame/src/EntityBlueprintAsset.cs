@@ -128,15 +128,11 @@ namespace SELRENEX.Unity.Game
 
             // The first batch takes assets 0 to 14; the data is set once every type is added.
             entity = entityManager.CreateEntity(name, m_ComponentDataAssets.CalcTypes(0, maxPerAdd));
-            while (componentsToAddCount > maxPerAdd)
+            // Each later batch takes the next 15 assets; with 20 assets, one batch takes assets 15
+            // to 19, and 31 assets take two.
+            for (int start = maxPerAdd; start < componentsToAddCount; start += maxPerAdd)
             {
-                // With 20 assets, count 20 gives assets 15 to 19, the part after the first batch.
-                int addComponentsCurrentCount = componentsToAddCount > maxPerAdd ? maxPerAdd : componentsToAddCount;
-                int start = ComponentDataAssets.Length - componentsToAddCount + maxPerAdd;
-
-                entityManager.AddComponent(entity, m_ComponentDataAssets.CalcTypes(start, start + addComponentsCurrentCount));
-                // Subtracts a full batch each pass; 20 assets loop once, 31 assets loop twice.
-                componentsToAddCount -= maxPerAdd;
+                entityManager.AddComponent(entity, m_ComponentDataAssets.CalcTypes(start, start + maxPerAdd));
             }
 
             // Runs once all types are added; SetAllComponents then sets the data over the
@@ -177,13 +173,9 @@ namespace SELRENEX.Unity.Game
             }
 
             entityManager.AddComponent(entity, m_ComponentDataAssets.CalcTypes(0, maxPerAdd));
-            while (componentsToAddCount > maxPerAdd)
+            for (int start = maxPerAdd; start < componentsToAddCount; start += maxPerAdd)
             {
-                int addComponentsCurrentCount = componentsToAddCount > maxPerAdd ? maxPerAdd : componentsToAddCount;
-                int start = ComponentDataAssets.Length - componentsToAddCount + maxPerAdd;
-
-                entityManager.AddComponent(entity, m_ComponentDataAssets.CalcTypes(start, start + addComponentsCurrentCount));
-                componentsToAddCount -= maxPerAdd;
+                entityManager.AddComponent(entity, m_ComponentDataAssets.CalcTypes(start, start + maxPerAdd));
             }
             SetAllComponents(entityManager, entity);
             return true;
