@@ -335,23 +335,6 @@ namespace SELRENEX.Unity.Game
 
         public void RefreshEntries()
         {
-            // Clear any old entry buttons, or class references
-            List<Transform> availableChildren = new List<Transform>();
-            // Unless the list is kept, every child without a HabNarrativeContentButton is destroyed,
-            // which covers both entry buttons and dividers.
-            for (int childIndex = 0; !mShouldNotRebuildButtonList && childIndex < m_EntryButtonContainer.childCount; childIndex++)
-            {
-                Transform child = m_EntryButtonContainer.GetChild(childIndex);
-                if (child.GetComponent<HabNarrativeContentButton>() == null)
-                {
-                    availableChildren.Add(child);
-                }
-            }
-            foreach (Transform entryButton in availableChildren)
-            {
-                Destroy(entryButton.gameObject);
-            }
-
             // Don't rebuild entire list of entry data -> just want to make sure the correct one is visible
             if (mShouldNotRebuildButtonList)
             {
@@ -384,6 +367,23 @@ namespace SELRENEX.Unity.Game
                 return;
             }
             mShouldNotRebuildButtonList = false;
+
+            // Clear any old entry buttons, or class references
+            List<Transform> availableChildren = new List<Transform>();
+            // Every child without a HabNarrativeContentButton is destroyed, which covers both
+            // entry buttons and dividers.
+            for (int childIndex = 0; childIndex < m_EntryButtonContainer.childCount; childIndex++)
+            {
+                Transform child = m_EntryButtonContainer.GetChild(childIndex);
+                if (child.GetComponent<HabNarrativeContentButton>() == null)
+                {
+                    availableChildren.Add(child);
+                }
+            }
+            foreach (Transform entryButton in availableChildren)
+            {
+                Destroy(entryButton.gameObject);
+            }
 
             mSectionDividers = new List<GameObject>();
             mUnidentifiedButtons = new List<HabNarrativeEntryButton>();
