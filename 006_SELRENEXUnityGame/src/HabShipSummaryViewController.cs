@@ -418,17 +418,9 @@ namespace SELRENEX.Unity.Game
 					AssetReferenceTexture thumbnailRef = this.mThumbnailRef;
 					if (thumbnailRef != null)
 					{
-						AsyncOperationHandle<Texture> operationHandle;
 						// Reuses a load already in progress rather than starting a second one on
 						// the same reference.
-						if (!thumbnailRef.OperationHandle.IsValid())
-						{
-							operationHandle = thumbnailRef.LoadAssetAsync<Texture>();
-						}
-						else
-						{
-							operationHandle = thumbnailRef.OperationHandle.Convert<Texture>();
-						}
+						AsyncOperationHandle<Texture> operationHandle = LynxAssetUtilities.LoadOrReuseAssetAsync<Texture>(thumbnailRef);
 						operationHandle.Completed += this.OnThumbnailLoaded;
 					}
 				}
@@ -442,7 +434,7 @@ namespace SELRENEX.Unity.Game
 					{
 						if (shipPreview.ShipClass.ShipManufacturerLogo != null)
 						{
-							(shipPreview.ShipClass.ShipManufacturerLogo.OperationHandle.IsValid() ? shipPreview.ShipClass.ShipManufacturerLogo.OperationHandle.Convert<Sprite>() : shipPreview.ShipClass.ShipManufacturerLogo.LoadAssetAsync<Sprite>()).Completed += delegate(AsyncOperationHandle<Sprite> handle)
+							LynxAssetUtilities.LoadOrReuseAssetAsync<Sprite>(shipPreview.ShipClass.ShipManufacturerLogo).Completed += delegate(AsyncOperationHandle<Sprite> handle)
 							{
 								if (!handle.IsValid())
 								{
@@ -471,7 +463,7 @@ namespace SELRENEX.Unity.Game
 						}
 						if (shipPreview.ShipClass.PreviousOwnerLogo != null)
 						{
-							(shipPreview.ShipClass.PreviousOwnerLogo.OperationHandle.IsValid() ? shipPreview.ShipClass.PreviousOwnerLogo.OperationHandle.Convert<Sprite>() : shipPreview.ShipClass.PreviousOwnerLogo.LoadAssetAsync<Sprite>()).Completed += delegate(AsyncOperationHandle<Sprite> handle)
+							LynxAssetUtilities.LoadOrReuseAssetAsync<Sprite>(shipPreview.ShipClass.PreviousOwnerLogo).Completed += delegate(AsyncOperationHandle<Sprite> handle)
 							{
 								if (!handle.IsValid())
 								{

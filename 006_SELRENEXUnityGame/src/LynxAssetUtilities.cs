@@ -17,6 +17,15 @@ namespace SELRENEX.Unity.Game
                 return default;
             return assetRef.LoadAssetAsync();
         }
+
+        /// <summary>
+        /// The reference's load already in progress or done, or a new one when it has none, so
+        /// no second load starts on the same reference.
+        /// </summary>
+        public static AsyncOperationHandle<T> LoadOrReuseAssetAsync<T>(AssetReference assetRef)
+        {
+            return assetRef.OperationHandle.IsValid() ? assetRef.OperationHandle.Convert<T>() : assetRef.LoadAssetAsync<T>();
+        }
     }
 
     public static class AsyncOperationHandleExtensions
