@@ -39,7 +39,7 @@ namespace SELRENEX.Unity.Game
 
 			return ExecuteAsync(async handle =>
 			{
-				AsyncOperationHandle<ModuleListAsset> loadHandle = ModuleListRef.OperationHandle.IsValid() ? ModuleListRef.OperationHandle.Convert<ModuleListAsset>() : ModuleListRef.LoadAssetAsync<ModuleListAsset>();
+				AsyncOperationHandle<ModuleListAsset> loadHandle = LynxAssetUtilities.LoadOrReuseAssetAsync<ModuleListAsset>(ModuleListRef);
 				ModuleListAsset moduleListAsset = await loadHandle.Task;
 				if (moduleListAsset != null)
 				{
