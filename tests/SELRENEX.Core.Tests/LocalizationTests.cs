@@ -37,14 +37,7 @@ namespace SELRENEX.Core.Tests
             Assert.Equal("Carrier 2.5!", "{0:Name}!".TokenFormat(new object[] { unit, 2.5 }, texts));
             Assert.Equal("Carrier 7.0", "ID_UNIT_NAME".TokenFormat(new object[] { 7.0 }, texts));
             Assert.True(ObjectFormatter.IsTextLocString("MENU_ID_OK"));
-        }
-
-        [Fact]
-        public void TokenFormatFormatsAnIndexedNumberAndKeepsLaterIndexesAfterANestedToken()
-        {
-            System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
-            var texts = new Texts();
-            var unit = new Unit();
+            // An indexed number takes its format, and an index after a nested token still names its own source.
             Assert.Equal("speed 2.5 of 10.00", "speed {0:F1} of {1:F2}".TokenFormat(new object[] { 2.46, 10.0 }, texts));
             Assert.Equal("Carrier 2.5 at 2.5", "{0:Name} at {1:0.0}".TokenFormat(new object[] { unit, 2.5 }, texts));
         }
