@@ -13,19 +13,27 @@ namespace SELRENEX.Game.Tests
     {
         private readonly TestWorld mWorld = new TestWorld();
 
+        /// <summary>A guard of this owner at the origin, with aggro range 20, leash range 30 and these reaggro conditions.</summary>
+        private Entity Guard(Commander owner, UnitPositionReaggroConditions reaggro, out Maneuvering maneuvering)
+        {
+            var guardType = new SELRENEX.Core.Data.EntityTypeAttributes("Guard");
+            guardType.Add(Attributes.Make<UnitAttributes>(new Dictionary<string, object> { { "AggroRange", Fixed64.FromInt(20) }, { "LeashRange", Fixed64.FromInt(30) },
+                { "UnitPositionReaggroConditions", reaggro } }));
+            Entity guard = mWorld.Entities.CreateEntity("Guard", guardType);
+            guard.AddComponent(ComponentType.Unit, new Unit(guard, owner.ID, null));
+            guard.AddComponent(ComponentType.Position, new Position(Vector2r.Zero));
+            maneuvering = new Maneuvering(guard, new UnitDynamicState(Vector2r.Zero, Vector2r.Zero, Orientation2.LocalForward, Vector2r.Zero,
+                Fixed64.Zero, new TestDynamics(), new TestManeuvers()));
+            guard.AddComponent(ComponentType.Maneuvering, maneuvering);
+            return guard;
+        }
+
         [Fact]
         public void GuardAttacksATargetInAggroRangeAndReturnsWhenPulledPastItsLeash()
         {
             Commander mine = mWorld.AddCommander(1, 1);
             Commander theirs = mWorld.AddCommander(2, 2);
-            var guardType = new SELRENEX.Core.Data.EntityTypeAttributes("Guard");
-            guardType.Add(Attributes.Make<UnitAttributes>(new Dictionary<string, object> { { "AggroRange", Fixed64.FromInt(20) }, { "LeashRange", Fixed64.FromInt(30) } }));
-            Entity guard = mWorld.Entities.CreateEntity("Guard", guardType);
-            guard.AddComponent(ComponentType.Unit, new Unit(guard, mine.ID, null));
-            guard.AddComponent(ComponentType.Position, new Position(Vector2r.Zero));
-            var maneuvering = new Maneuvering(guard, new UnitDynamicState(Vector2r.Zero, Vector2r.Zero, Orientation2.LocalForward, Vector2r.Zero,
-                Fixed64.Zero, new TestDynamics(), new TestManeuvers()));
-            guard.AddComponent(ComponentType.Maneuvering, maneuvering);
+            Entity guard = Guard(mine, UnitPositionReaggroConditions.None, out Maneuvering maneuvering);
             Entity enemy = mWorld.AddUnit(theirs, 10, 0);
 
             EntityGoalsCollection.AddGoal(guard, new GuardGoal(Vector2r.Zero, true));
@@ -51,15 +59,7 @@ namespace SELRENEX.Game.Tests
         {
             Commander mine = mWorld.AddCommander(1, 1);
             Commander theirs = mWorld.AddCommander(2, 2);
-            var guardType = new SELRENEX.Core.Data.EntityTypeAttributes("Guard");
-            guardType.Add(Attributes.Make<UnitAttributes>(new Dictionary<string, object> { { "AggroRange", Fixed64.FromInt(20) }, { "LeashRange", Fixed64.FromInt(30) },
-                { "UnitPositionReaggroConditions", UnitPositionReaggroConditions.WithinWeaponRange } }));
-            Entity guard = mWorld.Entities.CreateEntity("Guard", guardType);
-            guard.AddComponent(ComponentType.Unit, new Unit(guard, mine.ID, null));
-            guard.AddComponent(ComponentType.Position, new Position(Vector2r.Zero));
-            var maneuvering = new Maneuvering(guard, new UnitDynamicState(Vector2r.Zero, Vector2r.Zero, Orientation2.LocalForward, Vector2r.Zero,
-                Fixed64.Zero, new TestDynamics(), new TestManeuvers()));
-            guard.AddComponent(ComponentType.Maneuvering, maneuvering);
+            Entity guard = Guard(mine, UnitPositionReaggroConditions.WithinWeaponRange, out Maneuvering maneuvering);
             Entity enemy = mWorld.AddUnit(theirs, 10, 0);
 
             EntityGoalsCollection.AddGoal(guard, new GuardGoal(Vector2r.Zero, true));
