@@ -8,7 +8,7 @@ namespace SELRENEX.Unity.Game.Tests
     public class RoomScannerInfoTests
     {
         /// <summary>
-        /// A room of interest gets its scanner info marker spawned under its object and set up with
+        /// A room of interest gets its scanner info marker spawned under its object once and set up with
         /// the room's name, and the marker shows the pressure of the room's air, following its state.
         /// </summary>
         [Fact]
@@ -43,24 +43,7 @@ namespace SELRENEX.Unity.Game.Tests
                 engine.Frames(1);
 
                 Assert.Equal(0.0f, em.GetComponentData<ScannerValue>(room).Value, 3);
-            }
-        }
-
-        [Fact]
-        public void ARoomOfInterestGetsItsScannerInfoMarkerOnlyOnce()
-        {
-            using (var engine = new EngineWorld())
-            {
-                var markerPrefab = new GameObject("RoomInfoMarker");
-                markerPrefab.AddComponent<UI.RoomInfoMarker>();
-                var roomObject = new GameObject("Cargo Bay");
-                roomObject.AddComponent<UI.UIAirPressureStateSource>().m_ScannerInfoMarkerPrefab = markerPrefab;
-                Entity room = engine.EntityManager.CreateEntity(typeof(Room), typeof(RoomOfInterest), typeof(LocalToWorld));
-                engine.EntityManager.AddComponentData(room, new RoomStateProperty.TaxonomyComponent { BoxingAgreementReference = GameRuntimeManager.RegisterBoxingAgreement(roomObject) });
-                engine.World.GetOrCreateSystem<UI.InitRoomScannerInfoSystem>();
-
-                engine.Frames(3);
-
+                // The room got its marker once, not again on the later frame.
                 Assert.Single(roomObject.GetComponentsInChildren<UI.RoomInfoMarker>());
             }
         }
