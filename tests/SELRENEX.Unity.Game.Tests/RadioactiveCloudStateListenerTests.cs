@@ -18,6 +18,27 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         /// <summary>
+        /// A cloud entity of this state under its blueprint's object, and the listener on a view under that object,
+        /// moving the view and sizing its collider.
+        /// </summary>
+        static RadioactiveCloudStateListener CloudView(EngineWorld engine, RadioactiveCloudComponent state, out EntityBlueprintComponent cloudBlueprint)
+        {
+            var cloud = new GameObject("Cloud");
+            var blueprint = ScriptableObject.CreateInstance<EntityBlueprintAsset>();
+            blueprint.m_ComponentDataAssets = new EntityComponentDataAssetBase[] { ScriptableObject.CreateInstance<CloudAsset>() };
+            cloudBlueprint = cloud.AddComponent<EntityBlueprintComponent>();
+            cloudBlueprint.m_BlueprintAsset = blueprint;
+            var entity = cloudBlueprint.TryApply(engine.EntityManager, engine.EntityManager.CreateEntity());
+            engine.EntityManager.AddComponentData(entity, state);
+            var view = new GameObject("Cloud view");
+            view.transform.parent = cloud.transform;
+            var listener = view.AddComponent<RadioactiveCloudStateListener>();
+            listener.m_Transform = view.transform;
+            listener.m_SphereCollider = view.AddComponent<SphereCollider>();
+            return listener;
+        }
+
+        /// <summary>
         /// Once the ship has spawned, the listener's next refresh walks up to the irradiated object
         /// that listens for the cloud (none sheds one here); a frozen cloud switches its collider and
         /// proximity sound off and sizes them by the radius.
@@ -61,18 +82,7 @@ namespace SELRENEX.Unity.Game.Tests
         {
             using (var engine = new EngineWorld())
             {
-                var cloud = new GameObject("Cloud");
-                var blueprint = ScriptableObject.CreateInstance<EntityBlueprintAsset>();
-                blueprint.m_ComponentDataAssets = new EntityComponentDataAssetBase[] { ScriptableObject.CreateInstance<CloudAsset>() };
-                var cloudBlueprint = cloud.AddComponent<EntityBlueprintComponent>();
-                cloudBlueprint.m_BlueprintAsset = blueprint;
-                var entity = cloudBlueprint.TryApply(engine.EntityManager, engine.EntityManager.CreateEntity());
-                engine.EntityManager.AddComponentData(entity, new RadioactiveCloudComponent { CurrentState = RadioactiveCloudComponent.CloudState.Burning, BurningRadius = 3f });
-                var view = new GameObject("Cloud view");
-                view.transform.parent = cloud.transform;
-                var listener = view.AddComponent<RadioactiveCloudStateListener>();
-                listener.m_Transform = view.transform;
-                listener.m_SphereCollider = view.AddComponent<SphereCollider>();
+                var listener = CloudView(engine, new RadioactiveCloudComponent { CurrentState = RadioactiveCloudComponent.CloudState.Burning, BurningRadius = 3f }, out var cloudBlueprint);
                 listener.m_RadiusMultiplierModifier = 2f;
                 listener.m_RadiusAdditiveModifier = 0.5f;
 
@@ -81,7 +91,7 @@ namespace SELRENEX.Unity.Game.Tests
 
                 Assert.Same(cloudBlueprint, listener.mCloudEBC);
                 Assert.Equal(6.5f, listener.m_SphereCollider.radius);
-                Assert.Equal(new Vector3(6.5f, 6.5f, 6.5f), view.transform.localScale);
+                Assert.Equal(new Vector3(6.5f, 6.5f, 6.5f), listener.transform.localScale);
                 listener.OnDestroy();
             }
         }
@@ -94,18 +104,7 @@ namespace SELRENEX.Unity.Game.Tests
         {
             using (var engine = new EngineWorld())
             {
-                var cloud = new GameObject("Cloud");
-                var blueprint = ScriptableObject.CreateInstance<EntityBlueprintAsset>();
-                blueprint.m_ComponentDataAssets = new EntityComponentDataAssetBase[] { ScriptableObject.CreateInstance<CloudAsset>() };
-                var cloudBlueprint = cloud.AddComponent<EntityBlueprintComponent>();
-                cloudBlueprint.m_BlueprintAsset = blueprint;
-                var entity = cloudBlueprint.TryApply(engine.EntityManager, engine.EntityManager.CreateEntity());
-                engine.EntityManager.AddComponentData(entity, new RadioactiveCloudComponent { CurrentState = RadioactiveCloudComponent.CloudState.Frozen, NormalRadius = 2f });
-                var view = new GameObject("Cloud view");
-                view.transform.parent = cloud.transform;
-                var listener = view.AddComponent<RadioactiveCloudStateListener>();
-                listener.m_Transform = view.transform;
-                listener.m_SphereCollider = view.AddComponent<SphereCollider>();
+                var listener = CloudView(engine, new RadioactiveCloudComponent { CurrentState = RadioactiveCloudComponent.CloudState.Frozen, NormalRadius = 2f }, out _);
 
                 Services.Events.RaiseEvent(new ShipAllSpawnWrapperEvent());
                 engine.Frames(1);
