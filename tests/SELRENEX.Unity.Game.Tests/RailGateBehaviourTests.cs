@@ -7,28 +7,36 @@ namespace SELRENEX.Unity.Game.Tests
 {
     public class RailGateBehaviourTests
     {
+        /// <summary>
+        /// A rail gate whose sequence fires these keys at these delays through its event table, each key noted in
+        /// fired as it goes off.
+        /// </summary>
+        static RailGateBehaviour RailGate(List<string> fired, params (string Key, float Delay)[] steps)
+        {
+            var gate = new GameObject("RailGate");
+            var table = gate.AddComponent<TriggerableUnityEventTableAction>();
+            table.m_UnityEventTable = new List<TriggerableUnityEventTableAction.UnityEventEntry>();
+            var sequence = new List<RailGateBehaviour.SequenceStep>();
+            foreach (var (key, delay) in steps)
+            {
+                var entry = new TriggerableUnityEventTableAction.UnityEventEntry { Key = key, UnityEvent = new UnityEvent() };
+                entry.UnityEvent.AddListener(() => fired.Add(key));
+                table.m_UnityEventTable.Add(entry);
+                sequence.Add(new RailGateBehaviour.SequenceStep { SequenceStepDelay = delay, SequenceStepEventKey = key });
+            }
+            var railGate = gate.AddComponent<RailGateBehaviour>();
+            railGate.m_EventTable = table;
+            railGate.m_SequenceSteps = sequence;
+            return railGate;
+        }
+
         [Fact]
         public void APlayingSequenceFiresItsStepsAtTheirDelaysAndEndsTheVisit()
         {
             using (var engine = new EngineWorld())
             {
                 var fired = new List<string>();
-                var gate = new GameObject("RailGate");
-                var table = gate.AddComponent<TriggerableUnityEventTableAction>();
-                table.m_UnityEventTable = new List<TriggerableUnityEventTableAction.UnityEventEntry>();
-                foreach (string key in new[] { "Open", "Close" })
-                {
-                    var entry = new TriggerableUnityEventTableAction.UnityEventEntry { Key = key, UnityEvent = new UnityEvent() };
-                    entry.UnityEvent.AddListener(() => fired.Add(key));
-                    table.m_UnityEventTable.Add(entry);
-                }
-                var railGate = gate.AddComponent<RailGateBehaviour>();
-                railGate.m_EventTable = table;
-                railGate.m_SequenceSteps = new List<RailGateBehaviour.SequenceStep>
-                {
-                    new RailGateBehaviour.SequenceStep { SequenceStepDelay = 0.1f, SequenceStepEventKey = "Open" },
-                    new RailGateBehaviour.SequenceStep { SequenceStepDelay = 0.6f, SequenceStepEventKey = "Close" }
-                };
+                var railGate = RailGate(fired, ("Open", 0.1f), ("Close", 0.6f));
                 engine.Frames(1);
                 Assert.Empty(fired);
 
@@ -61,17 +69,7 @@ namespace SELRENEX.Unity.Game.Tests
                 {
                     PlayerProfileService.Instance = new PlayerProfileService { Profile = new PlayerProfile { TutorialCompleted = true } };
                     var fired = new List<string>();
-                    var gate = new GameObject("RailGate");
-                    var table = gate.AddComponent<TriggerableUnityEventTableAction>();
-                    var entry = new TriggerableUnityEventTableAction.UnityEventEntry { Key = "Open", UnityEvent = new UnityEvent() };
-                    entry.UnityEvent.AddListener(() => fired.Add("Open"));
-                    table.m_UnityEventTable = new List<TriggerableUnityEventTableAction.UnityEventEntry> { entry };
-                    var railGate = gate.AddComponent<RailGateBehaviour>();
-                    railGate.m_EventTable = table;
-                    railGate.m_SequenceSteps = new List<RailGateBehaviour.SequenceStep>
-                    {
-                        new RailGateBehaviour.SequenceStep { SequenceStepDelay = 0.1f, SequenceStepEventKey = "Open" }
-                    };
+                    RailGate(fired, ("Open", 0.1f));
                     engine.Frames(1);
 
                     var ev = Services.Events.GetEvent<EnableRailGateEvent>();
