@@ -9,19 +9,29 @@ namespace SELRENEX.Unity.Game.Tests
 {
     public class StatusEffectComponentTests
     {
+        /// <summary>
+        /// The end-frame barrier and the services that a status effect component asks for: this game state, the
+        /// structure info, the post presenter and the scripting service, which is returned.
+        /// </summary>
+        static ScriptingService StartServices(EngineWorld engine, out GameStateService gameState)
+        {
+            engine.World.GetOrCreateSystem<EndFrameBarrier>();
+            gameState = new GameStateService();
+            var scripting = new ScriptingService();
+            var services = new ServiceContext();
+            services.Set<IGameState>(gameState);
+            services.Set<IStructureInfoManager>(new StructureInfoManager());
+            services.Set<IStatusEffectPostPresenter>(new StatusEffectPostPresenter());
+            services.Set(scripting);
+            return scripting;
+        }
+
         [Fact]
         public void AnUnregisteredEffectRebuildsTheRegisterMapThenARegisteredOneIsQueuedForTheScriptingWithItsStructureData()
         {
             using (var engine = new EngineWorld())
             {
-                engine.World.GetOrCreateSystem<EndFrameBarrier>();
-                var gameState = new GameStateService();
-                var scripting = new ScriptingService();
-                var services = new ServiceContext();
-                services.Set<IGameState>(gameState);
-                services.Set<IStructureInfoManager>(new StructureInfoManager());
-                services.Set<IStatusEffectPostPresenter>(new StatusEffectPostPresenter());
-                services.Set(scripting);
+                ScriptingService scripting = StartServices(engine, out GameStateService gameState);
                 var webbing = ScriptableObject.CreateInstance<StatusEffectAsset>();
                 webbing.m_EffectName = "Webbing";
                 webbing.m_Impact = 3f;
@@ -51,14 +61,7 @@ namespace SELRENEX.Unity.Game.Tests
         {
             using (var engine = new EngineWorld())
             {
-                engine.World.GetOrCreateSystem<EndFrameBarrier>();
-                var gameState = new GameStateService();
-                var scripting = new ScriptingService();
-                var services = new ServiceContext();
-                services.Set<IGameState>(gameState);
-                services.Set<IStructureInfoManager>(new StructureInfoManager());
-                services.Set<IStatusEffectPostPresenter>(new StatusEffectPostPresenter());
-                services.Set(scripting);
+                ScriptingService scripting = StartServices(engine, out GameStateService gameState);
                 StatusEffectAsset webbing = ScriptableObject.CreateInstance<StatusEffectAsset>(), sparks = ScriptableObject.CreateInstance<StatusEffectAsset>();
                 webbing.m_EffectName = "Webbing";
                 sparks.m_EffectName = "Sparks";
