@@ -175,8 +175,6 @@ namespace SELRENEX.Game.Commands
             {
                 base.Initialize();
 
-                mReplayManager = replayManager;
-
                 mFrameManager = frameManager;
                 mCommandBuffer = commandBuffer;
                 mCommandValidator = validator;
@@ -682,7 +680,6 @@ namespace SELRENEX.Game.Commands
         private SimFrameNumber mCurrentSimFrame;
         private SimFrameNumber mLastCommandFrameSentToNetwork;
         private SimFrameNumber mCurrentSchedulingHorizon;
-        private ReplayManager mReplayManager;
         private SimStateFrameManager mFrameManager;
         private SimCommandBuffer mCommandBuffer;
         private SimCommandValidator mCommandValidator;
