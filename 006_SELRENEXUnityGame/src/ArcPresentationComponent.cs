@@ -281,7 +281,7 @@ namespace SELRENEX.Unity.Game
                 mLineRenderer.SetPosition(mStartIndex + i, (float3)Vector3.right * scaleX);
             }
 
-            float3 last = mLineRenderer.GetPosition(mStartIndex + mSegments.Count - 1);
+            float3 last = mLineRenderer.GetPosition(mStartIndex + math.max(mSegments.Count - 1, 0));
             for (int i = mSegments.Count; i < AssetHelper.Instance.mJitteredArcPoints.Length + mSegments.Count; ++i)
             {
                 float scaleX = math.distance(mSegments[mSegments.Count - 1].Start, AssetHelper.Instance.mArcPoints[i - mSegments.Count]) / distance;
@@ -308,7 +308,7 @@ namespace SELRENEX.Unity.Game
                 mLineRenderer.SetPosition(mStartIndex + i, (float3)Vector3.right * scaleX);
             }
             
-            float3 last = mLineRenderer.GetPosition(mStartIndex + mSegments.Count - 1);
+            float3 last = mLineRenderer.GetPosition(mStartIndex + math.max(mSegments.Count - 1, 0));
             for (int i = mSegments.Count; i < AssetHelper.Instance.mJitteredArcPoints.Length + mSegments.Count; ++i)
             {
                 float scaleX = math.distance(mSegments[mSegments.Count - 1].Start, AssetHelper.Instance.mArcPoints[i - mSegments.Count]) / distance;
