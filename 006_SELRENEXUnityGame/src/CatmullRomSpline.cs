@@ -5,8 +5,8 @@ public class CatmullRomSpline
 {
     /// <summary>
     /// Needs at least 4 values, else returns 0. position must stay within 0 to 1 and spans Count -
-    /// 4 segments, with t as the fractional part. For example, 6 values at position 0.75 use values
-    /// 1 to 4 with t 0.5. Exactly 4 values always give values[1].
+    /// 3 segments, with t as the fractional part. For example, 6 values at position 0.5 use values
+    /// 1 to 4 with t 0.5; exactly 4 values run from values[1] to values[2].
     /// </summary>
     public static float GetValue(IList<float> values, float position)
     {
@@ -15,8 +15,8 @@ public class CatmullRomSpline
             return 0f;
         }
 
-        int points = values.Count - 4;
-        int point = Mathf.FloorToInt(position * points);
+        int points = values.Count - 3;
+        int point = Mathf.Min(Mathf.FloorToInt(position * points), points - 1);
         
         var p0 = values[point++];
         var p1 = values[point++];
@@ -34,8 +34,8 @@ public class CatmullRomSpline
             return Vector3.zero;
         }
 
-        int points = values.Count - 4;
-        int point = Mathf.FloorToInt(position * points);
+        int points = values.Count - 3;
+        int point = Mathf.Min(Mathf.FloorToInt(position * points), points - 1);
         
         var p0 = values[point++];
         var p1 = values[point++];
