@@ -26,8 +26,8 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetState(int rankNumber)
         {
-            // The rank label is reset to "0" on every call, before the state is worked out.
-            m_CertificationRankNumber.text = "0";
+            // The rank label shows the button's rank number, before the state is worked out.
+            m_CertificationRankNumber.text = rankNumber.ToString();
 
             // Buttons whose index is below the profile's current certification index show as
             // previously earned.

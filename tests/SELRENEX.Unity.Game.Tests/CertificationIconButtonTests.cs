@@ -27,7 +27,8 @@ namespace SELRENEX.Unity.Game.Tests
 
         /// <summary>
         /// A rank button of the certification ladder themes itself from the rank the profile holds: earned below
-        /// it, current at it, next above it while the player's XP reaches the next rank, locked beyond.
+        /// it, current at it, next above it while the player's XP reaches the next rank, locked beyond; its label shows its
+        /// rank number.
         /// </summary>
         [Fact]
         public void RankButtonThemesFollowTheRankTheProfileHoldsAndItsRankingUp()
@@ -78,6 +79,10 @@ namespace SELRENEX.Unity.Game.Tests
                     NewButton(out _, out _, out next2, out locked2).SetState(2);
                     Assert.Equal(Color.cyan, next2.color);
                     Assert.NotEqual(Color.grey, locked2.color);
+
+                    var rank2 = NewButton(out _, out _, out _, out _);
+                    rank2.SetState(2);
+                    Assert.Equal("2", rank2.m_CertificationRankNumber.text);
                 }
                 finally
                 {
