@@ -17,8 +17,8 @@ namespace SELRENEX.Unity.Game
 
         public override void SetData(CertificationLevelNotificationData data)
         {
-            // Shows the format text followed by the rank number, for example "Level 3".
-            m_NotificationText.text = m_LocCertLevelFormat + " " + data.CertRank;
+            // Shows the localized format text with the rank number filled in, for example "Level {0}" gives "Level 3".
+            m_NotificationText.text = Loc.Get(m_LocCertLevelFormat, data.CertRank);
         }
         
     }
