@@ -78,16 +78,16 @@ namespace SELRENEX.Unity.Game
             // Marked entities without a translation are destroyed right away.
             EntityManager.DestroyEntity(mUpdateQuery);
 
-            // The lambda receives ebc, but it is fetched again only when the entity really has
-            // that component; the else branches handle entities carrying the other owner types.
+            // Each owner component is fetched only when the entity really has it; the else branches
+            // handle entities carrying the other owner types.
             Entities.With(mEBCQuery).ForEach(
-                (Entity entity, EntityBlueprintComponent ebc, ref PendingDestruction _, ref Translation worldPosition) =>
+                (Entity entity, ref PendingDestruction _, ref Translation worldPosition) =>
             {
                 // Only the first matching owner type gets the callback, in the order blueprint,
                 // hologram, drone.
                 if (EntityManager.HasComponent<EntityBlueprintComponent>(entity))
                 {
-                    ebc = EntityManager.GetComponentObject<EntityBlueprintComponent>(entity);
+                    var ebc = EntityManager.GetComponentObject<EntityBlueprintComponent>(entity);
                     
                     // Unbind the hierarchy correctly
                     ebc.OnDestroyed();

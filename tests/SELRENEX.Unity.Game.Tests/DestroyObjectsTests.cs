@@ -35,5 +35,24 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.True(part == null);
             }
         }
+
+        [Fact]
+        public void AMarkedDroneWithoutABlueprintTakesItsObjectWithIt()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                var droneObject = new GameObject("Drone");
+                Entity droneEntity = em.CreateEntity();
+                em.AddComponentData(droneEntity, new Translation());
+                em.AddComponentObject(droneEntity, droneObject.AddComponent<DroneComponent>());
+                engine.World.GetOrCreateSystem<DestroyObjectsSystem>();
+
+                Assert.True(DestroyObjectsSystem.TryMarkForDestruction(em, droneEntity));
+                engine.Frames(1);
+
+                Assert.True(droneObject == null);
+            }
+        }
     }
 }
