@@ -38,13 +38,14 @@ namespace SELRENEX.Unity.Game
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void Trigger(Rigidbody bombRigidbody, Collider bombCollider)
         {
-            // Triggering again does nothing until OnEnable resets the state.
+            // Triggering again does nothing until OnEnable resets the state. The object is
+            // activated first, so an OnEnable that activation runs cannot undo the trigger.
             if (!mTriggered)
             {
+                gameObject.SetActive(true);
                 mTriggered = true;
                 mBombRigidbody = bombRigidbody;
                 mDetonationTime = Time.timeSinceLevelLoad;
-                gameObject.SetActive(true);
             }
         }
 
