@@ -18,8 +18,8 @@ namespace SELRENEX.Unity.Game
     public Toggle mToggle;
 
     /// <summary>
-    /// Exposes the Toggle fetched in Awake; it stays null until Awake has run, so the base Awake
-    /// would see null if it read this first.
+    /// Exposes the Toggle fetched in Awake; it stays null until Awake has run, so Awake fetches it
+    /// before the base Awake reads it.
     /// </summary>
     public override Toggle Control 
     { 
@@ -29,12 +29,12 @@ namespace SELRENEX.Unity.Game
 
     public override void Awake()
     {
-      base.Awake();
-
-      // Both components are fetched after base.Awake, so the base's write to Control.navigation
-      // runs while mToggle is still unset.
+      // Both components are fetched before base.Awake, whose write to Control.navigation needs
+      // mToggle set.
       this.mUIToggle = this.GetComponent<UIToggle>();
       this.mToggle = this.GetComponent<Toggle>();
+
+      base.Awake();
     }
 
     /// <summary>
