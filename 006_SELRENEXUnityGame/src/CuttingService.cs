@@ -102,7 +102,7 @@ namespace SELRENEX.Unity.Game
                 newPointsOnHullPlanes[i].Clear();
             }
 
-            for (int i = 0; i < convexVerticesCopy.Length; i++)
+            for (int i = 0; i < planeCount; i++)
             {
                 // A deleted vertex only contributes triangles whose three corners are all deleted
                 // as well.
