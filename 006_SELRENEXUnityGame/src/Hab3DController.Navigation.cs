@@ -672,9 +672,9 @@ namespace SELRENEX.Unity.Game
 					{
 						if (GameState.Current.PostCutscene_FinishHab_COND.AreRequirementsMet())
 						{
-							// This recurses while the finish condition stays met and controls stay
-							// enabled.
-							TryStartAfterShiftSequence();
+							// Met already, so its change may not come again: the start-shift
+							// button unlocks here as that change unlocks it.
+							EnableGlobalStartShiftButton(true);
 						}
 					}
 				}
