@@ -71,8 +71,8 @@ namespace SELRENEX.Unity.Game
 			else
 			{
 				this.m_ScrollController.ScrollTarget = this.m_ScrollController.Scroller.scroll_content;
-				this.CurrentContent = selectedItem.ContentData.Asset;
 				this.UpdateTextFromAudioAsset(selectedItem.ContentData.Asset as NarrativeContentAudioAsset);
+				this.CurrentContent = selectedItem.ContentData.Asset;
 				if (this.mAudioContentViewController != null)
 				{
 					this.ShowAudioButtons(true);
