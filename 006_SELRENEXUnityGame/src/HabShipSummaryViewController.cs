@@ -22,6 +22,8 @@ namespace SELRENEX.Unity.Game
 		[SerializeField]
 		public TextMeshProUGUI m_ShipID;
 		[SerializeField]
+		public TextMeshProUGUI m_ShipClass;
+		[SerializeField]
 		public TextMeshProUGUI m_ShipMass;
 		[SerializeField]
 		public LocalizedTextMeshProUGUI m_LocShipModel;
@@ -165,7 +167,7 @@ namespace SELRENEX.Unity.Game
 			string value;
 			if (shipPreview.ShipClass != null && shipPreview.ShipClass.LocalizedHudTitle.IsValid(out value))
 			{
-				this.m_ShipMass.text = string.Concat(new string[]
+				this.m_ShipClass.text = string.Concat(new string[]
 				{
 					"<color=\"HeaderWhite\">",
 					"CLASS:",
@@ -176,7 +178,7 @@ namespace SELRENEX.Unity.Game
 				});
 				return;
 			}
-			this.m_ShipMass.text = "";
+			this.m_ShipClass.text = "";
 		}
 
 		/// <summary>

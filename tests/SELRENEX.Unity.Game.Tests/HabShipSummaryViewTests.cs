@@ -23,7 +23,7 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         /// <summary>
-        /// The hab's ship summary shows the targeted ship's identity, class keys, owner, credit
+        /// The hab's ship summary shows the targeted ship's identity, class, class keys, owner, credit
         /// value, affixes and what it holds, and the hazards view beside it counts its hazards; a
         /// ship with less known clears the rest.
         /// </summary>
@@ -67,6 +67,7 @@ namespace SELRENEX.Unity.Game.Tests
             {
                 view.m_CreditsAsset = credits;
                 view.m_ShipID = Field<TextMeshProUGUI>(screen, "ID");
+                view.m_ShipClass = Field<TextMeshProUGUI>(screen, "Class");
                 view.m_ShipMass = Field<TextMeshProUGUI>(screen, "Mass");
                 view.m_LocShipModel = Label(screen, "Model");
                 view.m_LocShipRole = Label(screen, "Role");
@@ -97,6 +98,9 @@ namespace SELRENEX.Unity.Game.Tests
                 view.RefreshShipSummary(preview);
 
                 Assert.Contains("Vagrant Dawn", view.m_ShipID.text);
+                Assert.Contains("CLASS:", view.m_ShipClass.text);
+                Assert.Contains("l_Class_Hauler", view.m_ShipClass.text);
+                Assert.Contains("12000kg", view.m_ShipMass.text);
                 Assert.Equal("l_Model_Mule", view.m_LocShipModel.Key);
                 Assert.Equal("l_Role_Cargo", view.m_LocShipRole.Key);
                 Assert.Contains("Kessler Freight", view.m_ShipOwner.text);
@@ -111,6 +115,7 @@ namespace SELRENEX.Unity.Game.Tests
                 // hazard rows stop taking pointer events.
                 view.RefreshShipSummary(new ShipPreview { mShipName = "Drifter", mMass = -1f });
                 Assert.Contains("Drifter", view.m_ShipID.text);
+                Assert.Equal("", view.m_ShipClass.text);
                 Assert.Equal("", view.m_LocShipModel.text);
                 Assert.Equal("", view.m_ShipOwner.text);
                 Assert.Equal("", view.m_ShipValue.text);
