@@ -18,8 +18,8 @@ namespace SELRENEX.Unity.Game
 
     public void SetCertLevelCompleted (int certTier)
     {
-      // Overwrites the tier, so a lower value lowers it.
-      mHighestCompletedCertificationTier = certTier;
+      // Keeps the highest tier, so completing a lower one does not lower it.
+      mHighestCompletedCertificationTier = Math.Max(mHighestCompletedCertificationTier, certTier);
     }
 
     public void AddPastProfile(PlayerProfile playerProfileToBecomePast, AssetTypeID<DamageTypeAsset> damageThatKilled)

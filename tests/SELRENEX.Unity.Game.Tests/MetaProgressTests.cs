@@ -57,5 +57,19 @@ namespace SELRENEX.Unity.Game.Tests
                 Application.persistentDataPath = persistentDataPath;
             }
         }
+
+        /// <summary>
+        /// Completing a lower certification tier after a higher one keeps the higher tier completed.
+        /// </summary>
+        [Fact]
+        public void CompletingALowerTierAfterAHigherOneKeepsTheHigherTierCompleted()
+        {
+            var metaProgress = new MetaProgress();
+            metaProgress.SetCertLevelCompleted(3);
+            metaProgress.SetCertLevelCompleted(1);
+
+            Assert.Equal(3, metaProgress.HighestCompletedCertificationTier);
+            Assert.True(metaProgress.HasCertLevelBeenCompleted(3));
+        }
     }
 }
