@@ -375,9 +375,9 @@ namespace SELRENEX.Unity.Game
             }
             else
             {
-                // Clamping the constant 0 between these bounds always gives Screen.width *
-                // m_RightClampPercentage, so screenPos.x ends up there and y is left unchanged.
-                screenPos.x = Mathf.Clamp(0.0f, Screen.width * m_RightClampPercentage, Screen.width + 1.0f);
+                // Targets to the left or right keep their side: x is clamped inside the same
+                // percentage box, and y is left unchanged.
+                screenPos.x = Mathf.Clamp(screenPos.x, Screen.width * m_LeftClampPercentage, Screen.width * m_RightClampPercentage);
             }
             
             if (m_WarningIcon != null && ObjectIsLowHealth() && mShowWarningIconOnLowHealth)

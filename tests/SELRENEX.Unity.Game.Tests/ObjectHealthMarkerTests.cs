@@ -51,5 +51,32 @@ namespace SELRENEX.Unity.Game.Tests
                 healthUI.OnDestroy();
             }
         }
+
+        /// <summary>
+        /// A target in front of the camera but off the left of the screen pins its marker at the left clamp edge.
+        /// </summary>
+        [Fact]
+        public void AMarkerForATargetOffTheLeftOfTheScreenSitsAtTheLeftClampEdge()
+        {
+            using (var world = new EngineWorld())
+            {
+                var camera = new GameObject("Camera").AddComponent<Camera>();
+                camera.gameObject.tag = "MainCamera";
+                var target = new GameObject("Hull plate").transform;
+                target.position = new Vector3(-20f, 0f, 10f);
+                var marker = new GameObject("Marker").AddComponent<ObjectHealthMarker>();
+                marker.m_WarningIcon = new GameObject("Warning").AddComponent<Image>();
+                marker.m_WarningArrow = new GameObject("Arrow").AddComponent<Image>();
+                marker.m_RightHealthPipController = new GameObject("Right pips").AddComponent<VitalityUIPipController>();
+                marker.m_LeftHealthPipController = new GameObject("Left pips").AddComponent<VitalityUIPipController>();
+                marker.m_RightSpaceTruckPartIcon = new GameObject("Right truck");
+                marker.m_LeftSpaceTruckPartIcon = new GameObject("Left truck");
+                marker.SetTransformToTrack(target);
+
+                marker.CalculateMarker();
+
+                Assert.Equal(Screen.width * marker.m_LeftClampPercentage, marker.transform.position.x, 3);
+            }
+        }
     }
 }
