@@ -260,14 +260,16 @@ namespace SELRENEX.Unity.Game
             public void Execute(ArchetypeChunk chunk, int chunkIndex, int firstEntityIndex)
             {
                 var refreshQueue = RefreshQueue;
-                // The typeof comparisons depend only on the generic argument, so every entity in
-                // the job takes the same branch. For the four listed receiver types, upstream
-                // sources are not queued.
+                // The typeof comparisons depend only on the generic argument, and the buffer check
+                // on the chunk, so every entity in the chunk takes the same branch. For the four
+                // listed receiver types, upstream sources are not queued, nor for parts that hold
+                // no links of this element.
                 var refreshSources =
                     !(typeof(TReceiverToSources) == typeof(ElementReceiverToSources)
                       || typeof(TReceiverToSources) == typeof(AtmosphericReceiverToSources)
                       || typeof(TReceiverToSources) == typeof(WastewaterReceiverToSources)
-                      || typeof(TReceiverToSources) == typeof(SolarReceiverToSource));
+                      || typeof(TReceiverToSources) == typeof(SolarReceiverToSource))
+                    && chunk.Has(ReceiverToSourcesType);
 
                 var entityArray                  = chunk.GetNativeArray(EntityType);
                 var machinePartComponentArray    = chunk.GetNativeArray(PartType);

@@ -142,6 +142,50 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void AnElectricSourceIsStillCarriedOverItsEdgeWhileAToggledFuelValveHoldsNoElectricLinks()
+        {
+            using (var engine = new EngineWorld())
+            {
+                EntityManager em = engine.EntityManager;
+                var flowing = new MachinePartComponent { IsElemental = true, ElementFlowEnabled = true };
+                Entity entry = em.CreateEntity();
+                Entity source = em.CreateEntity();
+                Entity receiver = em.CreateEntity();
+                em.AddComponentData(entry, flowing);
+                em.AddComponentData(entry, new StructureGraphNodeComponent { Entity = entry });
+                foreach (Entity part in new[] { source, receiver })
+                {
+                    em.AddComponentData(part, flowing);
+                    em.AddComponentData(part, new StructureGraphNodeComponent { Entity = part, ParentEntryNodeEntity = entry, GraphKey = part == source ? 7 : 0 });
+                    em.AddBuffer<MachineElectricitySourceToReceivers>(part);
+                }
+                em.AddComponentData(source, new MachineGlobalElectricitySourceComponent { Node = source, GraphKey = 7 });
+                em.AddComponentData(source, new NeedsMachineRefreshComponent());
+                em.AddComponentData(em.CreateEntity(), new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(source, receiver), StartNodeGraphKey = 7 });
+                Entity valve = em.CreateEntity();
+                em.AddComponentData(valve, flowing);
+                em.AddBuffer<MachineFuelReceiverToSources>(valve);
+                var go = new UnityEngine.GameObject("Valve");
+                var ebc = go.AddComponent<EntityBlueprintComponent>();
+                ebc.mEntity = valve;
+                ebc.mEntityManager = em;
+                go.AddComponent<MachineUtilitiesState>();
+                var toggle = go.AddComponent<ToggleMachineElementFlowState>();
+                engine.World.GetOrCreateSystem<MachinePartHierarchyBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartDoneRefreshBarrier>();
+                engine.World.GetOrCreateSystem<MachinePartRefreshFuelSystem>();
+                engine.World.GetOrCreateSystem<MachinePartRefreshElectricSystem>();
+                toggle.Start();
+
+                toggle.ToggleState();
+                engine.Frames(2);
+
+                Assert.Contains(em.GetBuffer<MachineElectricitySourceToReceivers>(receiver).ToArray(), link => link.Receiver == receiver);
+                Assert.True(toggle.CanToggleState());
+            }
+        }
+
+        [Fact]
         public void AMachinePartThatSplitsOffLeavesItsHierarchyGroupThroughTheHierarchyBarrier()
         {
             using (var engine = new EngineWorld())
