@@ -284,8 +284,8 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
-        /// Strips the actor name, dots, hyphens and the raw key from the label before appending the
-        /// display name, so calling it again does not repeat the name. Names containing "MINERAL"
+        /// Strips the actor name, dots, hyphens and the raw key (when the label has one) from the label
+        /// before appending the display name, so calling it again does not repeat the name. Names containing "MINERAL"
         /// are formatted with the helper limit of 20.
         /// </summary>
         public void SetObjectName(InteractableObject interactable)
@@ -295,9 +295,12 @@ namespace SELRENEX.Unity.Game
                 m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(interactable.m_RefLinkActor.DisplayName, "");
                 m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(".", "");
                 m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace("-", "");
-                m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(m_NameLabel.LocalizationID + ":", "");
-                m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(" " + m_NameLabel.LocalizationID, "");
-                m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(m_NameLabel.LocalizationID, "");
+                if (!string.IsNullOrEmpty(m_NameLabel.LocalizationID))
+                {
+                    m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(m_NameLabel.LocalizationID + ":", "");
+                    m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(" " + m_NameLabel.LocalizationID, "");
+                    m_NameLabel.TMProText.text = m_NameLabel.TMProText.text.Replace(m_NameLabel.LocalizationID, "");
+                }
 
                 string formattedName = interactable.m_RefLinkActor.DisplayName;
 

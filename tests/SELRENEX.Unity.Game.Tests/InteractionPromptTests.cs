@@ -50,5 +50,33 @@ namespace SELRENEX.Unity.Game.Tests
                 prompt.OnDestroy();
             }
         }
+
+        [Fact]
+        public void ALinkedActorWithoutAShownNameIsNamedOnThePrompt()
+        {
+            using (new EngineWorld())
+            {
+                var prompt = new GameObject("Prompt").AddComponent<InteractionUIController>();
+                prompt.m_InteractionGroup = new GameObject("Group").AddComponent<CanvasGroup>();
+                prompt.m_ActionLabel = LocText("Action");
+                prompt.m_NameLabel = LocText("Name");
+                prompt.m_NameLabel.m_LocalizationID = "";
+                prompt.m_DescriptionLabel = LocText("Description");
+                prompt.m_ValueLabel = new GameObject("Value").AddComponent<TextMeshProUGUI>();
+                prompt.m_ButtonSprite = new GameObject("Button").AddComponent<Image>();
+                prompt.m_PressedSprite = new GameObject("Pressed").AddComponent<Image>();
+                prompt.m_RadialProgress = new GameObject("Progress").AddComponent<Image>();
+                prompt.m_CompleteSprite = new GameObject("Complete").AddComponent<Image>();
+
+                var tank = new GameObject("Tank").AddComponent<InteractableObject>();
+                tank.m_Asset = ScriptableObject.CreateInstance<InteractableObjectAsset>();
+                tank.m_RefLinkActor = new LinkedActor { DisplayName = "Fuel Tank" };
+
+                Services.Events.Fire(InteractionEvent.GetEvent(InteractionEvent.InteractionType.UI_Start, tank));
+                Assert.Same(tank, prompt.mCurrentInteractable);
+                Assert.Equal("Fuel Tank", prompt.m_NameLabel.TMProText.text);
+                prompt.OnDestroy();
+            }
+        }
     }
 }
