@@ -695,7 +695,8 @@ namespace SELRENEX.Unity.Game
             mTetherMassRange = tetherMassRange;
 
             // The Anchor fields are set first because the AnchorData constructors below read the
-            // other anchor's WorldAttachPoint and IsKinematic from the current data.
+            // other anchor's WorldAttachPoint and IsKinematic from the current data; each anchor
+            // keeps the virtual anchor set through SetStartVirtualAnchor or SetEndVirtualAnchor.
             this.SetStartAnchor(startAnchor);
             this.SetEndAnchor(endAnchor);
 
@@ -708,13 +709,13 @@ namespace SELRENEX.Unity.Game
             // a tether otherwise.
             mStartAnchorData = new AnchorData(startAnchor, startAnchorPart, startAnchorAttachPoint, d, startManipulator,
                 startAttachNormal, d.normalized, mEndAnchorData.WorldAttachPoint - mStartAnchorData.WorldAttachPoint,
-                mEndAnchorData.IsKinematic ? BreakableJointComponent.ForceAppliedBy.Grapple : BreakableJointComponent.ForceAppliedBy.Tether);
+                mEndAnchorData.IsKinematic ? BreakableJointComponent.ForceAppliedBy.Grapple : BreakableJointComponent.ForceAppliedBy.Tether) { VirtualAnchor = mStartAnchorData.VirtualAnchor };
 
             // The end data is built after the start data, so it reads the start anchor's new
             // attach point, not the previous one.
             mEndAnchorData = new AnchorData(endAnchor, endAnchorPart, endAnchorAttachPoint, -d, endManipulator,
                 endAttachNormal, -d.normalized, mStartAnchorData.WorldAttachPoint - mEndAnchorData.WorldAttachPoint,
-                mStartAnchorData.IsKinematic ? BreakableJointComponent.ForceAppliedBy.Grapple : BreakableJointComponent.ForceAppliedBy.Tether);
+                mStartAnchorData.IsKinematic ? BreakableJointComponent.ForceAppliedBy.Grapple : BreakableJointComponent.ForceAppliedBy.Tether) { VirtualAnchor = mEndAnchorData.VirtualAnchor };
 
             if (this.mStartAnchorVisualOffset)
             {
