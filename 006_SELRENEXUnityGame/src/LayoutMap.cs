@@ -591,7 +591,7 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>
         /// Places the current node's modules and recurses into each outgoing hard point. The body
-        /// runs on a thread-pool task and busy-waits on child operations.
+        /// runs on the caller's thread and awaits child operations.
         /// </summary>
         public LynxAsyncHandle<Module> GetNodeModulesFromModuleAsync(ShipSpawnParams spawnParams, LayoutNode currentNode, SeedHash seed
             , LayoutSpawnNode lastSpawnNode, RigidTransform lastFromOffset, LayoutHardPoint lastInputHardPoint, RigidTransform parentTransform
@@ -599,7 +599,7 @@ namespace SELRENEX.Unity.Game
         {
             var handle = new LynxAsyncHandle<Module>();
             var rand = seed.ToRandom();
-            AsyncOperationStatus ass(LynxAsyncHandle<Module> handle)
+            async Task<AsyncOperationStatus> ass(LynxAsyncHandle<Module> handle)
             {
                 // Records the input hard point per call, so the set's order ties repeat
                 // generations to entries read by LayoutRepeatNode.Mandatory.
@@ -637,9 +637,7 @@ namespace SELRENEX.Unity.Game
                 RigidTransform currentTransform = new RigidTransform(Quaternion.Euler(0, 0, rDirection * 90) * parentTransform.rot, modulePos);
 
                 var op = currentSpawnNode.GetRandomModulesAsync(spawnParams, scratchpad, seed, currentTransform, addressableCache);
-                // Busy-waits instead of awaiting, because this body is synchronous.
-                while (!op.PendingTask.GetAwaiter().IsCompleted)
-                { }
+                await op.PendingTask;
                 if (op.OpStatus == AsyncOperationStatus.Succeeded)
                 {
                     // Something got spawned, so now we need to pass the reference to this node
@@ -773,14 +771,13 @@ namespace SELRENEX.Unity.Game
                         }
                         if (last != null)
                         {
-                            while (!last.PendingTask.GetAwaiter().IsCompleted)
-                            { }
+                            await last.PendingTask;
                         }
                     }
                 }
                 return op.OpStatus;
             }
-            handle.Track(new ManagedTask { future = Task.Run(() => ass(handle)) });
+            handle.Track(new ManagedTask { future = ass(handle) });
             return handle;
         }
 
