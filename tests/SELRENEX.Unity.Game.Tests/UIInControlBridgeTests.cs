@@ -12,11 +12,20 @@ namespace SELRENEX.Unity.Game.Tests
         static DoozyUIToggleInControlBridge MakeToggle(string name)
         {
             var go = new GameObject(name);
-            go.SetActive(false);
-            var bridge = go.AddComponent<DoozyUIToggleInControlBridge>();
-            bridge.mToggle = go.GetComponent<Toggle>() ?? go.AddComponent<Toggle>();
-            go.SetActive(true);
-            return bridge;
+            go.AddComponent<Toggle>();
+            return go.AddComponent<DoozyUIToggleInControlBridge>();
+        }
+
+        [Fact]
+        public void AwakeFindsTheToggleAndSetsItsNavigationToExplicit()
+        {
+            using (new EngineWorld())
+            {
+                var bridge = MakeToggle("Toggle");
+
+                Assert.Same(bridge.GetComponent<Toggle>(), bridge.Control);
+                Assert.Equal(Navigation.Mode.Explicit, bridge.Control.navigation.mode);
+            }
         }
 
         [Fact]
