@@ -448,13 +448,13 @@ public partial class M04_DefenseWaves : uScriptLogic
     }
     
     /// <summary>
-    /// The scanner chain runs first, then DoPatrol is forced false. That undoes the true set by the
-    /// no-scanner branch, so after this event DoPatrol is always false.
+    /// DoPatrol is cleared first, then the scanner chain runs, so the no-scanner branch can set it
+    /// true again, as each wave's ready event does.
     /// </summary>
     void Relay_RemoteEvent_92()
     {
-        this.Relay_In_75();
         this.Relay_False_95();
+        this.Relay_In_75();
     }
     
     void Relay_Prime_92()

@@ -125,6 +125,19 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
+        public void DefenseWavesGraphLetsItsAttackersPatrolWhenTheAttackTargetEventFindsNoActiveScanner()
+        {
+            new GameObject("uScript").AddComponent<uScript_MasterComponent>().Awake();
+            M04_DefenseWaves graph = (M04_DefenseWaves)EngineLoop.Create(typeof(M04_DefenseWaves), new GameObject("M04_DefenseWaves"));
+            EngineLoop.Frame(0.1f);
+
+            StartSession();
+            new uSendRemoteEventAction().SendCustomEvent("SetAttackTarget", uScriptCustomEvent.SendGroup.All, null);
+
+            Assert.True((bool)typeof(M04_DefenseWaves).GetField("local_DoPatrol_System_Boolean", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(graph));
+        }
+
+        [Fact]
         public void CoreGraphMarksTheWreckOnTheMapWhenAUnitReachesItAfterTheWreckMarkerEvent()
         {
             new GameObject("uScript").AddComponent<uScript_MasterComponent>().Awake();
