@@ -1135,8 +1135,8 @@ private void SyncEventListeners()
     private bool logic_uToggleTriggerVolumeAction_Enabled_26 = true;
     private bool logic_uToggleTriggerVolumeAction_Disabled_26 = true;
     /// <summary>
-    /// Turning group 5 off also runs Out, which starts delay 1 again. Each Disable_26 can therefore
-    /// schedule another 25 s delay and another Disable_26.
+    /// Turning group 5 off leaves Enabled false, so delay 1 is not started again and Done is raised
+    /// once.
     /// </summary>
     private void Relay_Disable_26()
     {
@@ -1144,7 +1144,7 @@ private void SyncEventListeners()
         tempList.AddRange(external_33);
         logic_uToggleTriggerVolumeAction_volumeObjects_26 = tempList.ToArray();
         logic_uToggleTriggerVolumeAction_uToggleTriggerVolumeAction_26.Disable(logic_uToggleTriggerVolumeAction_volumeObjects_26);
-        if (logic_uToggleTriggerVolumeAction_uToggleTriggerVolumeAction_26.Out) { Relay_In_1(); }
+        if (logic_uToggleTriggerVolumeAction_uToggleTriggerVolumeAction_26.Enabled) { Relay_In_1(); }
         if (logic_uToggleTriggerVolumeAction_uToggleTriggerVolumeAction_26.Enabled) { Relay_In_4(); }
         if (logic_uToggleTriggerVolumeAction_uToggleTriggerVolumeAction_26.Disabled) { Relay_Connection_34(); }
     }

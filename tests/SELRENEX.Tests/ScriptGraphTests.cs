@@ -193,15 +193,16 @@ namespace SELRENEX.Tests
         }
 
         [Fact]
-        public void VolumeCyclerSwitchesItsFiveVolumesOnAndOffInTurnThenReportsDone()
+        public void VolumeCyclerSwitchesItsFiveVolumesOnAndOffInTurnThenReportsDoneOnce()
         {
             VolumeCycler cycler = (VolumeCycler)EngineLoop.Create(typeof(VolumeCycler), new GameObject("Cycler"));
             GameObject[] volumes = new GameObject[5];
             for (int v = 0; v < 5; v++) volumes[v] = new GameObject("Volume" + (v + 1));
             float done = -1f;
+            int doneCount = 0;
             List<int> switchedOn = new List<int>();
             bool[] was = new bool[5];
-            cycler.Done += (sender, args) => done = Time.time;
+            cycler.Done += (sender, args) => { done = Time.time; doneCount++; };
 
             cycler.Prime(new[] { volumes[0] }, new[] { volumes[1] }, new[] { volumes[2] }, new[] { volumes[3] }, new[] { volumes[4] });
             for (int v = 0; v < 5; v++) was[v] = volumes[v].activeSelf;
@@ -221,6 +222,8 @@ namespace SELRENEX.Tests
             Assert.Equal(new[] { 1, 2, 3, 4, 5, 1, 2, 3, 4, 1, 2, 3, 4, 1, 2, 3, 4 }, switchedOn);
             Assert.False(volumes[0].activeSelf || volumes[3].activeSelf);
             Assert.InRange(done, 25f, 28f);
+            for (int i = 0; i < 300; i++) EngineLoop.Frame(0.1f);
+            Assert.Equal(1, doneCount);
         }
 
         [Fact]
