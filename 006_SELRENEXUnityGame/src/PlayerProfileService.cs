@@ -123,7 +123,8 @@ namespace SELRENEX.Unity.Game
                     var allProfileBackups = ProfileChecker.GetProfileFilesInFolder(ProfileChecker.BackupFolderPath);
                     for (int i = 0; i < allProfileBackups.Length; i++)
                     {
-                        File.Delete(allProfileBackups[i]);
+                        if (Path.GetFileName(allProfileBackups[i]) == Path.GetFileName(profilePath))
+                            File.Delete(allProfileBackups[i]);
                     }
                 }
 

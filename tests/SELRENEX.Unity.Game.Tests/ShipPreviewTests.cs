@@ -147,5 +147,29 @@ namespace SELRENEX.Unity.Game.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        [Fact]
+        public void DeletingAProfileWithItsBackupsKeepsTheOtherProfilesBackups()
+        {
+            string savePath = LynxSettings.loadedSaveData.savePath;
+            string dir = Path.Combine(Path.GetTempPath(), "profiles-" + Guid.NewGuid().ToString("N"));
+            LynxSettings.loadedSaveData.savePath = dir;
+            try
+            {
+                foreach (string name in new[] { "Ann", "Ann", "Bob", "Bob" })
+                    Assert.True(ProfileChecker.TrySavePlayerProfile(new PlayerProfile { ProfileName = name }, out _));
+                var service = new PlayerProfileService { Profile = new PlayerProfile { ProfileName = "Ann" } };
+
+                Assert.True(service.TryDeletePlayerProfile("Bob", true, out _));
+                Assert.False(ProfileChecker.DoesProfileExist("Bob"));
+                Assert.False(File.Exists(Path.Combine(ProfileChecker.BackupFolderPath, "Bob" + ProfileChecker.kProfileExtension)));
+                Assert.True(File.Exists(Path.Combine(ProfileChecker.BackupFolderPath, "Ann" + ProfileChecker.kProfileExtension)));
+            }
+            finally
+            {
+                LynxSettings.loadedSaveData.savePath = savePath;
+                Directory.Delete(dir, true);
+            }
+        }
     }
 }
