@@ -609,7 +609,7 @@ namespace SELRENEX.Unity.Game
             if (mCurrentElemState == ElementalType.Coolant && m_CrushingSettings.m_EnabledWhileFrozen == false)
                 return;
 
-            Quaternion searchRot           = Quaternion.Inverse(Quaternion.Euler(0.0f, mRigidbody.rotation.y, 0.0f));
+            Quaternion searchRot           = Quaternion.Euler(0.0f, mRigidbody.rotation.eulerAngles.y, 0.0f);
             QueryContext queryContext      = QueryContext.DynamicPhysicsQuery();
             queryContext.collectErrors     = false;
             float mag                      = Mathf.Abs(mVelocity);

@@ -73,6 +73,44 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void TheCrushSearchLooksAheadOfThePlayerWhicheverWayItFaces()
+        {
+            using (new EngineWorld())
+            {
+                new GameObject("Camera") { tag = "MainCamera" }.AddComponent<Camera>();
+                var player = new GameObject("Player");
+                player.AddComponent<Rigidbody>();
+                var motion = player.AddComponent<PlayerMotion>();
+                motion.m_ThrustController = player.AddComponent<ThrustController>();
+                motion.m_CrushingSettings = ScriptableObject.CreateInstance<CrushingSettingsAsset>();
+                motion.m_SquishyCollideLayerMask = ~0;
+                motion.Awake();
+                motion.Start();
+                // The player faces +x; an enemy's hull stands one and a half units ahead of it.
+                player.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+                var enemy = new GameObject("Enemy");
+                enemy.transform.position = new Vector3(1.5f, 0f, 0f);
+                enemy.AddComponent<Enemy>();
+                enemy.AddComponent<Rigidbody>();
+                enemy.AddComponent<MeshCollider>();
+                new GameObject("Capsule").AddComponent<CapsuleCollider>().transform.SetParent(enemy.transform, false);
+                try
+                {
+                    motion.HandleCrushing();
+
+                    Assert.Equal(CrushState.Warning, motion.mCrushState);
+                    Assert.Same(enemy, GameHandle.Get<IPlayerDataProvider>().Get<CrushData>().PairData.Hit.HitObject);
+                }
+                finally
+                {
+                    motion.OnDestroy();
+                    PlayerController.CanDoubleJump = true;
+                    GameHandle.Get<IPlayerDataProvider>().Get<CrushData>().PairData = CrushingThreatPair.Safe;
+                }
+            }
+        }
+
+        [Fact]
         public void ThrustWearsEachThrusterOncePerSecondByItsResistanceUnlessWearIsOffOrDropped()
         {
             using (var world = new EngineWorld())
