@@ -171,9 +171,17 @@ namespace SELRENEX.Unity.Game
         public void SliderValueChanged(float newValue) {
             if(m_OptionCategory == OptionCategory.Audio)
             {
-                // Every audio slider writes to the same options bus group, whichever
-                // AudioSliderOptions value this entry has.
-                SystemLocator.Instance.Locate<AudioManager>().SetGroupVolume(AudioBusGroup.kOptionsGroupId, newValue);
+                // Each audio slider sets the volume of the channel its AudioSliderOptions value names.
+                WwiseShortID channel = m_AudioOption switch
+                {
+                    AudioSliderOptions.SFXVolume => LynxAudioUserOptions.sSettingsVolSFX,
+                    AudioSliderOptions.MusicVolume => LynxAudioUserOptions.sSettingsVolMusic,
+                    AudioSliderOptions.SpeechVolume => LynxAudioUserOptions.sSettingsVolSpeech,
+                    AudioSliderOptions.CinematicVolume => LynxAudioUserOptions.sSettingsVolCinematics,
+                    AudioSliderOptions.MasterVolume => LynxAudioUserOptions.sSettingsVolMaster,
+                    _ => LynxAudioUserOptions.sSettingsVolResynth,
+                };
+                SystemLocator.Instance.Locate<AudioManager>().SetGroupVolume(channel, newValue);
                 SetAudioValueText(newValue);
             }
             else if(m_OptionCategory == OptionCategory.Controls) {

@@ -187,7 +187,7 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
-        public void ASliderRowShowsItsOptionStepsWithTheNavigationAndSetsTheOptionsVolume()
+        public void ASliderRowShowsItsOptionStepsWithTheNavigationAndSetsItsChannelsVolume()
         {
             var device = new InControl.InputDevice("Pad");
             InControl.InputManager.NavigationDevice = device;
@@ -206,8 +206,9 @@ namespace SELRENEX.Unity.Game.Tests
                     Assert.Equal("110%", roll.m_ValueText.text);
 
                     OptionEntrySlider volume = MakeSlider(OptionEntrySlider.OptionCategory.Audio);
+                    volume.m_AudioOption = OptionEntrySlider.AudioSliderOptions.MusicVolume;
                     volume.m_Slider.Value = 0.5f;
-                    Assert.Equal(0.5f, AudioManager.Instance.mGroupVolumes[AudioBusGroup.kOptionsGroupId]);
+                    Assert.Equal(0.5f, AudioManager.Instance.mGroupVolumes[LynxAudioUserOptions.sSettingsVolMusic]);
                 }
                 finally
                 {
