@@ -37,7 +37,7 @@ namespace SELRENEX.Unity.Game
             ExecuteEntityCloudScriptRequest request = new ExecuteEntityCloudScriptRequest
             {
                 FunctionName = "UpdatePlayerEvent",
-                FunctionParameter = new { Body = eventBody }
+                FunctionParameter = new { EventName = eventName, Body = eventBody }
             };
 
             PlayFabCloudScriptAPI.ExecuteEntityCloudScript(request,
@@ -62,7 +62,7 @@ namespace SELRENEX.Unity.Game
             ExecuteEntityCloudScriptRequest updateTitleEvent = new ExecuteEntityCloudScriptRequest
             {
                 FunctionName = "UpdateTitleEvent",
-                FunctionParameter = new { Body = eventBody }
+                FunctionParameter = new { EventName = eventName, Body = eventBody }
             };
 
             PlayFabCloudScriptAPI.ExecuteEntityCloudScript(updateTitleEvent,

@@ -46,24 +46,27 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         /// <summary>
-        /// A player event is written by the online service with its body, and the written event's id
-        /// comes back to the caller.
+        /// A player or title event is written by the online service with its name and body, and the written
+        /// event's id comes back to the caller.
         /// </summary>
         [Fact]
-        public void PlayerEventIsWrittenWithItsBodyAndItsIdReturned()
+        public void PlayerAndTitleEventsAreWrittenWithTheirNameAndBodyAndTheirIdReturned()
         {
             new Carbon.Core.Services.ServiceContext().Add<ISerializerPlugin>(PluginManager.GetPlugin<ISerializerPlugin>(PluginContract.PlayFab_Serializer));
             try
             {
                 SignIn("events-" + Guid.NewGuid().ToString("N"));
-                WriteEventResult written = null;
+                WriteEventResult written = null, titleWritten = null;
                 ErrorResult failed = null;
                 new PlaystreamComponents().UpdatePlayerEvent(r => written = r, e => failed = e, new Dictionary<string, object> { { "ShiftsCompleted", 3 } }, "ShiftEnded");
+                new PlaystreamComponents().UpdateTitleEvent(r => titleWritten = r, e => failed = e, new Dictionary<string, object> { { "Ships", 1 } }, "WeeklyShipPosted");
 
                 Assert.Null(failed);
                 Assert.False(string.IsNullOrEmpty(written.EventId));
                 PlayFab.Json.JsonObject stored = PlayFabTitle.Events.Find(e => (string)e["EventId"] == written.EventId);
                 Assert.Equal(3L, Convert.ToInt64(((PlayFab.Json.JsonObject)stored["Body"])["ShiftsCompleted"]));
+                Assert.Equal("ShiftEnded", (string)stored["EventName"]);
+                Assert.Equal("WeeklyShipPosted", (string)PlayFabTitle.Events.Find(e => (string)e["EventId"] == titleWritten.EventId)["EventName"]);
             }
             finally
             {

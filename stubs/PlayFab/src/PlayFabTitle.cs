@@ -236,6 +236,7 @@ namespace PlayFab
             JsonObject written = new JsonObject();
             written["EventId"] = Guid.NewGuid().ToString("N");
             written["Entity"] = entityType == "player" ? Player : PlayFabSettings.TitleId;
+            written["EventName"] = Get(parameter, "EventName");
             written["Body"] = Get(parameter, "Body");
             Events.Add(written);
             return new { EventData = written };
