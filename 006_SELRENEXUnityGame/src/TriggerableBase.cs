@@ -125,12 +125,17 @@ namespace SELRENEX.Unity.Game
                 m_TriggeredAudio.PostEventClient( gameObject );
             }
 
-            // A delay of zero or less triggers immediately. With a positive delay this method
-            // posts the audio and returns without calling Trigger.
+            // A delay of zero or less triggers immediately. With a positive delay Trigger runs once
+            // the delay has passed; while one is waiting, further calls queue no other.
             if ( 0f >= m_TriggerDelay )
             {
                 Trigger();
                 return;
+            }
+
+            if ( false == IsInvoking( nameof( Trigger ) ) )
+            {
+                Invoke( nameof( Trigger ), m_TriggerDelay );
             }
         }
 

@@ -209,6 +209,26 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void UpdateTriggerWithADelayRunsItsEventOnceTheDelayHasPassed()
+        {
+            using (var world = new EngineWorld())
+            {
+                var trigger = new GameObject("delayed").AddComponent<TriggerableOnUpdate>();
+                trigger.m_TriggerDelay = 0.5f;
+                int fired = 0;
+                trigger.m_TriggerUnityEvent = new UnityEvent();
+                trigger.m_TriggerUnityEvent.AddListener(() => fired++);
+
+                world.Frames(1);
+                Assert.Equal(0, fired);
+
+                world.Frames(8);
+                Assert.Equal(1, fired);
+                Assert.True(trigger.HasBeenTriggered);
+            }
+        }
+
+        [Fact]
         public void ForcedOnceOnlyTriggerFiresAgainOnlyWhenItsUsesAreIgnored()
         {
             using (new EngineWorld())
