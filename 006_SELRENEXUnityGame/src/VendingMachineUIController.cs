@@ -168,8 +168,8 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>
         /// Builds a tab button and an item container per tab; only the tab at
-        /// mCurrentSelectedStoreTab starts visible. Items are appended to mItems, which is never
-        /// cleared here, so callers rebuilding tabs get the earlier entries too.
+        /// mCurrentSelectedStoreTab starts visible. Items are appended to mItems, which UpdateTabs
+        /// clears before a rebuild.
         /// </summary>
         public void PopulateTabs()
         {
@@ -372,8 +372,8 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
-        /// Destroy takes effect at the end of the frame, so the old tab buttons still exist while
-        /// PopulateTabs adds the new ones.
+        /// Destroy takes effect at the end of the frame, so the old tab buttons and item UIs still
+        /// exist while PopulateTabs adds the new ones.
         /// </summary>
         public void UpdateTabs()
         {
@@ -381,6 +381,12 @@ namespace SELRENEX.Unity.Game
             {
                 Destroy(m_TabContainer.GetChild(i).gameObject);
             }
+
+            for (int i = 0; i < mItems.Count; i++)
+            {
+                Destroy(mItems[i].gameObject);
+            }
+            mItems.Clear();
 
             PopulateTabs();
         }

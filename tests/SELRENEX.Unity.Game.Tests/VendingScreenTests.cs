@@ -49,7 +49,8 @@ namespace SELRENEX.Unity.Game.Tests
         /// <summary>
         /// The store screen builds its tab when the game pauses, lists the items by unlock level with
         /// the one the player cannot afford marked so, shows the first item when it opens, and a
-        /// demolition-charge purchase goes through only once paid, then redraws the store.
+        /// demolition-charge purchase goes through only once paid, then redraws the store; a later
+        /// pause rebuilds the store without listing its items twice.
         /// </summary>
         [Fact]
         public void StoreScreenListsItemsAndRedrawsAfterAPaidDemoChargePurchase()
@@ -131,6 +132,12 @@ namespace SELRENEX.Unity.Game.Tests
                 {
                     Services.Events.Unregister(heard);
                 }
+
+                // Pausing again rebuilds the tab with each item listed once.
+                Services.Events.RaiseEvent(GameStateChangedEvent.GetEvent(GameSession.GameState.Paused));
+                engine.Frames(1);
+                Assert.Equal(2, items.childCount);
+                Assert.Equal(2, store.mItems.Count);
             }
         }
     }
