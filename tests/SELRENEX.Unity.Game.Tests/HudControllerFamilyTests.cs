@@ -126,6 +126,7 @@ namespace SELRENEX.Unity.Game.Tests
                 var music = new GameObject("Music").AddComponent<FrontEndMusicManager>();
                 music.m_CriticalMusicPlaylist = ScriptableObject.CreateInstance<FrontEndMusicPlaylistAsset>();
                 music.m_CriticalMusicPlaylist.m_IdleLoopId = 77;
+                music.m_IdleLoopEvent = new Carbon.Audio.Unity.UnityWwiseObjectIDWrapper { mID = 42 };
                 AudioManager.Instance.MusicMixer = new GameObject("Mixer").AddComponent<MusicMixer>();
                 try
                 {
@@ -142,7 +143,7 @@ namespace SELRENEX.Unity.Game.Tests
 
                     timer.ShouldPulseRedCritical(false);
                     Assert.False(timer.mIsInSessionCriticalTime);
-                    Assert.Equal(77u, AudioManager.Instance.MusicMixer.FrontEndMusicEvent);
+                    Assert.Equal(42u, AudioManager.Instance.MusicMixer.FrontEndMusicEvent);
                 }
                 finally
                 {

@@ -89,7 +89,7 @@ namespace SELRENEX.Unity.Game.UI
             }
             else if (mIsInSessionCriticalTime)
             {
-                AudioManager.Instance.MusicMixer.PlayFrontEndMusic(criticalPlaylist.m_IdleLoopId);
+                AudioManager.Instance.MusicMixer.PlayFrontEndMusic(FrontEndMusicManager.Instance.m_IdleLoopEvent.GetValue());
                 mIsInSessionCriticalTime = false;
             }
         }
