@@ -325,17 +325,22 @@ namespace SELRENEX.Unity.Game
         #region InventoryPropertyBars
 
         /// <summary>
-        /// Adds one bar per stat; existing bars are not removed first.
+        /// Replaces the bars shown before with one bar per stat.
         /// </summary>
         public void PopulatePropertyBars(InventoryItemAsset item)
         {
             if (item == null)
                 return;
 
+            foreach (InventoryPropertyBar bar in mPropertyBars)
+                Destroy(bar.gameObject);
+            mPropertyBars.Clear();
+
             foreach (KeyValuePair<BuffableCategory, double> stat in item.AllStats)
             {
                 InventoryPropertyBar newProperty = Instantiate(m_PropertyBarPrefab, m_PropertyTransform);
                 newProperty.SetValue(stat.Key, (float)stat.Value);
+                mPropertyBars.Add(newProperty);
             }
         }
 

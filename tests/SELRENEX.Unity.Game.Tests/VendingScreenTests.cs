@@ -50,7 +50,8 @@ namespace SELRENEX.Unity.Game.Tests
         /// The store screen builds its tab when the game pauses, lists the items by unlock level with
         /// the one the player cannot afford marked so, shows the first item when it opens, and a
         /// demolition-charge purchase goes through only once paid, then redraws the store; a later
-        /// pause rebuilds the store without listing its items twice.
+        /// pause rebuilds the store without listing its items twice, and opening it again shows each
+        /// stat bar once.
         /// </summary>
         [Fact]
         public void StoreScreenListsItemsAndRedrawsAfterAPaidDemoChargePurchase()
@@ -138,6 +139,19 @@ namespace SELRENEX.Unity.Game.Tests
                 engine.Frames(1);
                 Assert.Equal(2, items.childCount);
                 Assert.Equal(2, store.mItems.Count);
+
+                // Opening the store again shows the first item's stat bar once.
+                store.m_PropertyBarPrefab = Make<InventoryPropertyBar>("Bar");
+                store.m_PropertyBarPrefab.m_Text = store.m_PropertyBarPrefab.gameObject.AddComponent<TextMeshProUGUI>();
+                store.m_PropertyBarPrefab.m_Bar = Make<Image>("Fill", store.m_PropertyBarPrefab.transform);
+                store.m_PropertyTransform = Make<RectTransform>("Stats", store.transform);
+                cheap.m_ItemAsset = ScriptableObject.CreateInstance<InventoryItemAsset>();
+                cheap.m_ItemAsset.m_Properties = ScriptableObject.CreateInstance<BuffableAttributeAsset>();
+                cheap.m_ItemAsset.m_Properties.Data.m_Buffs = new List<BuffableAttributeAsset.BuffData> { new BuffableAttributeAsset.BuffData { m_Category = BuffableCategory.Cutter, m_Value = 0.5f } };
+                store.Activate();
+                store.Activate();
+                engine.Frames(1);
+                Assert.Equal(1, store.m_PropertyTransform.childCount);
             }
         }
     }
