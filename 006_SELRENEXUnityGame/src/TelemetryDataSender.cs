@@ -219,11 +219,12 @@ namespace SELRENEX.Unity.Game
                                                         mEventName = eventName,
                                                         mData = data
                                                     };
-            mUnityAnalyticsLogQueue.Enqueue(container);
+            lock (mUnityAnalyticsLogQueue) mUnityAnalyticsLogQueue.Enqueue(container);
         }
 
         /// <summary>
-        /// Runs on a timer thread, so the queue can be touched from there and from the main thread.
+        /// Runs on a timer thread, so the queue can be touched from there and from the main thread;
+        /// Log and TrySendLogs take its lock.
         /// </summary>
         public void OnTimerElapsed(object sender, ElapsedEventArgs e)
         {
@@ -237,6 +238,7 @@ namespace SELRENEX.Unity.Game
             int count = 0, tries = 0;
             // At most 31 send attempts per call, so a persistently failing queue can't block the
             // caller.
+            lock (mUnityAnalyticsLogQueue)
             while (count < mUnityAnalyticsLogQueue.Count && tries <= 30)
             {
                 AnalyticsResult result = mUnityAnalyticsLogQueue.Peek().TrySendData();

@@ -245,6 +245,37 @@ namespace SELRENEX.Unity.Game.Tests
             Assert.Empty(sender.mWorkOrders);
         }
 
+        /// <summary>The game logs events while the timer thread sends the queued ones; the queue stays whole.</summary>
+        [Fact]
+        public void EventsLoggedWhileTheTimerThreadSendsLeaveTheQueueWhole()
+        {
+            var sender = new TelemetryDataSender();
+            sender.ToggleLogging(true);
+            bool logging = true;
+            System.Exception failure = null;
+            var timer = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    while (System.Threading.Volatile.Read(ref logging))
+                        sender.OnTimerElapsed(null, null);
+                }
+                catch (System.Exception e)
+                {
+                    failure = e;
+                }
+            });
+            timer.Start();
+            for (int i = 0; i < 5000000 && failure == null; i++)
+                sender.Log("Event", null);
+            logging = false;
+            timer.Join();
+            Assert.Null(failure);
+            while (sender.mUnityAnalyticsLogQueue.Count > 0)
+                sender.TrySendLogs();
+            Assert.Empty(sender.mUnityAnalyticsLogQueue);
+        }
+
         [Fact]
         public void MilestonesPassedAreSentOnceEach()
         {
