@@ -336,7 +336,7 @@ namespace SELRENEX.Unity.Game
 		public void TryGoToStickerApplication()
 		{
 			// Check if we have slots open
-			if ( LocalPlayerHelper.GetStickerCount( ReferenceEquals( ApplicationController.CurrentSticker, null ) ? 0 : ApplicationController.CurrentSticker.Id ) <= 0 )
+			if ( LocalPlayerHelper.GetStickerCount( ReferenceEquals( ApplicationController.CurrentSticker, null ) ? 0 : ApplicationController.CurrentSticker.Id ) > 0 )
 			{
 				m_GoToStickerApplicationSender.SendEvent();
 			}
