@@ -531,15 +531,14 @@ namespace SELRENEX.Unity.Game
 			if (!gameObject.activeInHierarchy)
 				return;
 
-			// After a reached state, IsTierActive is cleared before events are played, so the
-			// events in this call are blocked and so is every later call until SetTierIndicator
-			// runs again.
+			PlayEventsForTier(mTierState);
+
+			// After a reached state, IsTierActive is cleared once its events have played, so later
+			// calls play none until SetTierIndicator runs again.
 			if (mTierState == TierState.Reached)
 			{
 				IsTierActive = false;
 			}
-			
-			PlayEventsForTier(mTierState);
 		}
 	}
 }
