@@ -81,9 +81,10 @@ namespace SELRENEX.Unity.Game
 
                     // The wipe tweens the shader time from its current value to 0 over 1.1 s, then
                     // sets it to the float maximum.
-                    mCurrentlySelectedSticker.UnlockIconWipeMaterial.DOFloat(0f, "_TotalTime", 1.1f).SetEase(Ease.OutCirc).OnComplete(delegate
+                    Material wipeMaterial = mCurrentlySelectedSticker.UnlockIconWipeMaterial;
+                    wipeMaterial.DOFloat(0f, "_TotalTime", 1.1f).SetEase(Ease.OutCirc).OnComplete(delegate
                     {
-                        mCurrentlySelectedSticker.UnlockIconWipeMaterial.SetFloat("_TotalTime", float.MaxValue);
+                        wipeMaterial.SetFloat("_TotalTime", float.MaxValue);
                     }).SetTarget("MaterialFloat");
                 }
             }

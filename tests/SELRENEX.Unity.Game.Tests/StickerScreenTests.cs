@@ -165,6 +165,30 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.True(details.PopupVisible);
             }
         }
+
+        /// <summary>
+        /// Choosing another sticker while the first one's wipe runs ends that wipe on the first sticker's material, at
+        /// the float maximum.
+        /// </summary>
+        [Fact]
+        public void ChoosingAnotherStickerDuringTheWipeEndsTheFirstStickersWipe()
+        {
+            var collection = Make<StickerApplicationCollectionViewController>("Collection");
+            var buttons = new StickerCatalogueStickerButton[2];
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                buttons[i] = Make<StickerCatalogueStickerButton>("StickerButton", collection.transform);
+                buttons[i].m_Selected = buttons[i].m_Deselected = buttons[i].m_Uncollected = new DoozyThemePropertyMod[0];
+                buttons[i].m_UnlockIconWipeMaterial = new Material((Shader)null);
+                buttons[i].m_UnlockIconWipeMaterial.SetFloat("_TotalTime", float.MaxValue);
+            }
+
+            collection.OnButtonSelected(buttons[0].transform);
+            collection.OnButtonSelected(buttons[1].transform);
+
+            Assert.Equal(float.MaxValue, buttons[0].m_UnlockIconWipeMaterial.GetFloat("_TotalTime"));
+        }
+
             /// <summary>
         /// The new-sticker popup of the hab shows the first collected sticker the player has not seen; Next marks it seen
         /// and shows the next one.
