@@ -456,6 +456,8 @@ namespace SELRENEX.Unity.Game
                     {
                         mUIViewTimes[this.mLastUIViewName] = timeSpan;
                     }
+
+                    this.mLastUIViewStartTime = default;
                 }
             }
 

@@ -276,6 +276,22 @@ namespace SELRENEX.Unity.Game.Tests
             Assert.Empty(sender.mUnityAnalyticsLogQueue);
         }
 
+        /// <summary>The tenth view change, which also sends the view times, credits the view shown before it its time once.</summary>
+        [Fact]
+        public void EveryTenthViewChangeSendsEachViewsTimeOnce()
+        {
+            var telemetry = new TelemetryService();
+            ((ISetUp)telemetry).SetUp();
+            var view = new GameObject("View").AddComponent<Doozy.Engine.UI.UIView>();
+            for (int i = 0; i < 9; i++)
+                telemetry.OnUIViewChanged(new UIViewChangedEvent { View = view });
+            telemetry.mUIViewTimes.Clear();
+            telemetry.mLastUIViewStartTime = System.DateTime.UtcNow.AddHours(-1);
+
+            telemetry.OnUIViewChanged(new UIViewChangedEvent { View = view });
+            Assert.InRange(telemetry.mUIViewTimes[telemetry.mLastUIViewName].TotalMinutes, 59.9, 60.1);
+        }
+
         [Fact]
         public void MilestonesPassedAreSentOnceEach()
         {
