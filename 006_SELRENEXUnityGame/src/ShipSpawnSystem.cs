@@ -563,7 +563,6 @@ namespace SELRENEX.Unity.Game
                             }
 
                             bIsRunning = false;
-                            bIsFromSaveFile = false;
                             
                             mSpawnSystem.ActiveConfig.State.Value = ShipSpawnConfigAsset.StateId.Inactive;
                             mSpawnSystem.ActiveConfig.OnFinishedLoad?.Invoke(false);
@@ -583,6 +582,7 @@ namespace SELRENEX.Unity.Game
                                     gameMaster.StartupMaxFuelSave = gameMaster.MaxFuelCapacity.Value;
                                 }
                             }
+                            bIsFromSaveFile = false;
 
                             var structureSystemGroup = World.GetExistingSystem<AllStructureSystemsGroup>();
                             if (structureSystemGroup == null)

@@ -55,10 +55,13 @@ namespace SELRENEX.Unity.Game.Tests
         /// The scene's spawner hands the level's configuration to the ship spawn, copying its prefab once per
         /// position; the late spawn starts it, starts the copies' animators when it stops and hands control over;
         /// the next frame it finishes: the configuration is done and told so, the spawn singleton is gone and the
-        /// game master keeps its start values and takes in collector changes again.
+        /// game master keeps its start values (a ship loaded from its save keeps the saved ones) and takes in
+        /// collector changes again.
         /// </summary>
-        [Fact]
-        public void SpawnerStartsTheConfigurationAndTheLateSpawnFinishesIt()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void SpawnerStartsTheConfigurationAndTheLateSpawnFinishesIt(bool fromSaveFile)
         {
             using (var engine = new EngineWorld())
             {
@@ -66,9 +69,11 @@ namespace SELRENEX.Unity.Game.Tests
                 var spawnSystem = engine.World.GetOrCreateSystem<ShipSpawnSystem>();
                 engine.World.GetOrCreateSystem<StructureGraphSystem>().Update();
                 var lateSpawn = engine.World.GetOrCreateSystem<LateSimulationShipSpawnSystem>();
+                lateSpawn.bIsFromSaveFile = fromSaveFile;
                 Entity singleton = entityManager.CreateEntity(typeof(SingletonShipSpawning));
                 var gameMaster = new GameMaster();
                 gameMaster.MaxBuildingValue.Value = 250f;
+                gameMaster.StartupBuildValueSave = 100f;
                 Entity master = entityManager.CreateEntity();
                 entityManager.AddComponentObject(master, gameMaster);
                 entityManager.AddComponent<ComponentGroupIgnoreCollectorChangesTag>(master);
@@ -106,7 +111,7 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(finishedFailed);
                 Assert.Null(spawnSystem.ActiveConfig);
                 Assert.False(entityManager.Exists(singleton));
-                Assert.Equal(250f, gameMaster.StartupBuildValueSave);
+                Assert.Equal(fromSaveFile ? 100f : 250f, gameMaster.StartupBuildValueSave);
                 // The structure systems' group stands, so the game master takes in collector changes again.
                 Assert.False(entityManager.HasComponent<ComponentGroupIgnoreCollectorChangesTag>(master));
             }
