@@ -124,7 +124,7 @@ namespace SELRENEX.Unity.Game
             }
 
             //first off, this is a tick
-            if (mCurrentTickTime == 0.0f)
+            if (mCurrentTickTime == 0.0f && mCurrentValue == mPreviousValue)
             {
                 DoTick();
                 m_TextUIElement.OnUpdate();
