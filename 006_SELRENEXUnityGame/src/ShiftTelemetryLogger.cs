@@ -363,9 +363,8 @@ namespace SELRENEX.Unity.Game
             switch (eventRecieved.Equipment)
             {
                 case EquipmentController.Equipment.Scalpel:
-                    // Requires an earlier equip time; with mCurrentEquipmentEquipTime null,
-                    // reading Value throws.
-                    mScalpelEquipTime = mScalpelEquipTime.Add(new TimeSpan(DateTime.Now.Ticks - mCurrentEquipmentEquipTime.Value.Ticks));
+                    // Banks the time since the last equip to the cutter that was held before.
+                    UpdateEquipmentUseTime();
                     // Switching cutter resets the mode to Primary, matching the mode the new tool
                     // starts in.
                     mCurrentCutterMode = CuttingToolController.CutterMode.Cutter;
@@ -374,7 +373,7 @@ namespace SELRENEX.Unity.Game
                     break;
 
                 case EquipmentController.Equipment.BoneSaw:
-                    mBonesawEquipTime = mBonesawEquipTime.Add(new TimeSpan(DateTime.Now.Ticks - mCurrentEquipmentEquipTime.Value.Ticks));
+                    UpdateEquipmentUseTime();
                     mCurrentCutterMode = CuttingToolController.CutterMode.Cutter;
                     mLastEquippedTool = EquipmentController.Equipment.BoneSaw;
                     mCurrentEquipmentEquipTime = DateTime.Now;

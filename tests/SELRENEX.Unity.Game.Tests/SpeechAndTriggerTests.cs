@@ -293,6 +293,21 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void SwitchingCuttersCreditsTheHeldTimeToTheCutterPutAway()
+        {
+            var logger = new ShiftTelemetryLogger
+            {
+                mLastEquippedTool = EquipmentController.Equipment.BoneSaw,
+                mCurrentEquipmentEquipTime = System.DateTime.Now.AddMinutes(-10),
+            };
+
+            logger.OnEquipmentChanged(new EquipmentChangedEvent(EquipmentController.Equipment.Scalpel, true));
+
+            Assert.True(logger.mBonesawEquipTime >= System.TimeSpan.FromMinutes(10));
+            Assert.True(logger.mScalpelEquipTime < System.TimeSpan.FromMinutes(1));
+        }
+
+        [Fact]
         public void MilestonesPassedAreSentOnceEach()
         {
             using (new EngineWorld())
