@@ -384,14 +384,16 @@ namespace SELRENEX.Unity.Game
                     // restarted.
                     if (mLastEquippedTool != EquipmentController.Equipment.GravityGrapple)
                     {
+                        UpdateEquipmentUseTime();
                         mLastEquippedTool = EquipmentController.Equipment.GravityGrapple;
                         mCurrentEquipmentEquipTime = DateTime.Now;
                     }
                     break;
 
-                // The glove only restarts the clock and adds time to no cutter.
+                // The glove banks the cutter's time, restarts the clock and adds time to no cutter.
                 case EquipmentController.Equipment.WorkGlove:
-                    mCurrentEquipmentEquipTime = DateTime.Now;
+                    UpdateEquipmentUseTime();
+                    mLastEquippedTool = EquipmentController.Equipment.WorkGlove;
                     break;
             }
         }

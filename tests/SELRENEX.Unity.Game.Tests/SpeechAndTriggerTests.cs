@@ -292,8 +292,11 @@ namespace SELRENEX.Unity.Game.Tests
             Assert.InRange(telemetry.mUIViewTimes[telemetry.mLastUIViewName].TotalMinutes, 59.9, 60.1);
         }
 
-        [Fact]
-        public void SwitchingCuttersCreditsTheHeldTimeToTheCutterPutAway()
+        [Theory]
+        [InlineData(EquipmentController.Equipment.Scalpel)]
+        [InlineData(EquipmentController.Equipment.GravityGrapple)]
+        [InlineData(EquipmentController.Equipment.WorkGlove)]
+        public void SwitchingFromACutterCreditsTheHeldTimeToTheCutterPutAway(EquipmentController.Equipment next)
         {
             var logger = new ShiftTelemetryLogger
             {
@@ -301,10 +304,16 @@ namespace SELRENEX.Unity.Game.Tests
                 mCurrentEquipmentEquipTime = System.DateTime.Now.AddMinutes(-10),
             };
 
-            logger.OnEquipmentChanged(new EquipmentChangedEvent(EquipmentController.Equipment.Scalpel, true));
+            logger.OnEquipmentChanged(new EquipmentChangedEvent(next, true));
+            Assert.InRange(logger.mBonesawEquipTime.TotalMinutes, 10, 11);
+            Assert.True(logger.mScalpelEquipTime.TotalMinutes < 1);
 
-            Assert.True(logger.mBonesawEquipTime >= System.TimeSpan.FromMinutes(10));
-            Assert.True(logger.mScalpelEquipTime < System.TimeSpan.FromMinutes(1));
+            // The next ten minutes go to the tool taken up if it is the scalpel, else to no cutter.
+            logger.mCurrentEquipmentEquipTime = System.DateTime.Now.AddMinutes(-10);
+            logger.UpdateEquipmentUseTime();
+            int scalpelMinutes = next == EquipmentController.Equipment.Scalpel ? 10 : 0;
+            Assert.InRange(logger.mBonesawEquipTime.TotalMinutes, 10, 11);
+            Assert.InRange(logger.mScalpelEquipTime.TotalMinutes, scalpelMinutes, scalpelMinutes + 1);
         }
 
         [Fact]
