@@ -634,7 +634,7 @@ namespace SELRENEX.Unity.Game
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void GenerateProperties(System.Random random)
 		{
-			if (mConstructionAssetHandle.Value is not ModuleConstructionAsset moduleConstructionAsset)
+			if (mConstructionAssetHandle?.Value is not ModuleConstructionAsset moduleConstructionAsset)
 			{
 				Debug.LogError("Cannot generate: this ship preview has not properly loaded the construction asset, or has unloaded it");
 				return;
@@ -646,7 +646,7 @@ namespace SELRENEX.Unity.Game
 
 			// Overrides are applied after generation with overwrite, so an override value always
 			// wins over the generated one for the same property.
-			if (mPropertyOverridesAssetHandle.Value is PropertyContainerAsset propertyOverridesAsset)
+			if (mPropertyOverridesAssetHandle?.Value is PropertyContainerAsset propertyOverridesAsset)
 			{
 				Properties.MergeWith(propertyOverridesAsset.Properties, PropertyContainer.MergeOperation.COPY_AND_OVERWRITE_EXISTING);
 			}

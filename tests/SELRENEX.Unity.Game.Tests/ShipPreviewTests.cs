@@ -123,6 +123,28 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void APreviewWhoseAssetsWereUnloadedLogsInsteadOfGenerating()
+        {
+            var errors = new List<string>();
+            Application.LogCallback onLog = (text, stack, type) => { if (type == LogType.Error) errors.Add(text); };
+            Application.logMessageReceived += onLog;
+            try
+            {
+                var preview = new ShipPreview();
+                preview.UnloadModuleAssets();
+
+                preview.GenerateProperties(new System.Random(1));
+
+                Assert.Single(errors);
+                Assert.Null(preview.mProperties);
+            }
+            finally
+            {
+                Application.logMessageReceived -= onLog;
+            }
+        }
+
+        [Fact]
         public void ANewProfileIsRefusedForAnInvalidNameOrOneThatIsTaken()
         {
             string savePath = LynxSettings.loadedSaveData.savePath;
