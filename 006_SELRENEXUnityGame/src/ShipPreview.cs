@@ -612,10 +612,9 @@ namespace SELRENEX.Unity.Game
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void FinalizeSeed()
 		{
-			// The handle itself is dereferenced here, so a preview whose handle was set to null by
-			// UnloadModuleAssets throws instead of reaching the error log; the log covers a handle
+			// The log covers a preview whose handle UnloadModuleAssets set to null, and a handle
 			// whose asset is missing or of another type.
-			if (mConstructionAssetHandle.Value is not ModuleConstructionAsset moduleConstructionAsset)
+			if (mConstructionAssetHandle?.Value is not ModuleConstructionAsset moduleConstructionAsset)
 			{
 				Debug.LogError("Cannot generate: this ship preview has not properly loaded the construction asset, or has unloaded it");
 				return;
@@ -659,7 +658,7 @@ namespace SELRENEX.Unity.Game
 			mShipClassAsset = optionalParams?.ShipClassAsset;
 
 			//Definition
-			if (mConstructionAssetHandle.Value is not ModuleConstructionAsset moduleConstructionAsset)
+			if (mConstructionAssetHandle?.Value is not ModuleConstructionAsset moduleConstructionAsset)
 			{
 				Debug.LogError("Cannot generate: this ship preview has not properly loaded the construction asset, or has unloaded it");
 				return;

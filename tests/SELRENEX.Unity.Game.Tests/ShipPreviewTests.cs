@@ -134,8 +134,10 @@ namespace SELRENEX.Unity.Game.Tests
                 preview.UnloadModuleAssets();
 
                 preview.GenerateProperties(new System.Random(1));
+                preview.FinalizeSeed();
+                preview.GatherModuleGroupData(default);
 
-                Assert.Single(errors);
+                Assert.Equal(3, errors.Count);
                 Assert.Null(preview.mProperties);
             }
             finally
