@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Unity.Entities;
 using Unity.Burst;
 using UnityEngine;
@@ -22,9 +23,11 @@ namespace SELRENEX.Unity.Game
 
         public MaterialPropertyBlock mPropertyBlock = null;
         /// <summary>
-        /// The renderer that last took the inactive cuts; the active cuts are written to it too.
+        /// The renderer of the owner of the last cut gathered; the active cuts are written to it too.
         /// </summary>
         public MeshRenderer mCurrentMeshRenderer;
+        /// <summary>The owners' renderers met this frame; each takes the arrays once all cuts are gathered.</summary>
+        public HashSet<MeshRenderer> mOwnerRenderers = new HashSet<MeshRenderer>();
         public int mNumInactiveCuts = 0;
         /// <summary>
         /// Unity fixes a shader array's size the first time it is set, so these arrays keep a fixed
@@ -67,6 +70,7 @@ namespace SELRENEX.Unity.Game
             // and the shader must go by the count.
             mPropertyBlock.Clear();
             mNumInactiveCuts = 0;
+            mOwnerRenderers.Clear();
 
             Entities
                 .With(mEntityQuery)
@@ -95,11 +99,12 @@ namespace SELRENEX.Unity.Game
 
                     UnityEngine.MeshRenderer meshRenderer = EntityManager.GetComponentObject<MeshRenderer>(cutFace.Owner);
                     mCurrentMeshRenderer = meshRenderer;
-
-                    // Each owner gets the arrays as filled so far, so owners visited earlier see
-                    // fewer cuts than later ones.
-                    SetPropertyBlock(meshRenderer);
+                    mOwnerRenderers.Add(meshRenderer);
                 });
+
+            // Every owner gets the arrays with all of this frame's cuts.
+            foreach (MeshRenderer meshRenderer in mOwnerRenderers)
+                SetPropertyBlock(meshRenderer);
         }
 
         #endregion

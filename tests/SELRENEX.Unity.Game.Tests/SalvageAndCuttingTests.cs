@@ -71,6 +71,21 @@ namespace SELRENEX.Unity.Game.Tests
                 var block = new MaterialPropertyBlock();
                 renderer.GetPropertyBlock(block);
                 Assert.False(block.isEmpty);
+
+                // A cut finishes on a second hull, gathered after the first hull's cuts: the first
+                // hull is drawn with every inactive cut too, not only those gathered before it.
+                MeshRenderer otherRenderer = new GameObject("other hull").AddComponent<MeshRenderer>();
+                Entity otherOwner = em.CreateEntity();
+                em.AddComponentObject(otherOwner, otherRenderer);
+                em.AddComponent<CutStateInactive>(CutFaceOf(em, otherOwner, new float4(7f, 8f, 9f, 0f), new float4(0f, 0f, 1f, 0f)));
+                engine.Frames(1);
+
+                Assert.Equal(3, system.mNumInactiveCuts);
+                Assert.Same(otherRenderer, system.mCurrentMeshRenderer);
+                var drawn = new Material((Shader)null);
+                renderer.GetPropertyBlock(block);
+                drawn.CopyPropertiesFromMaterialPropertyBlock(block);
+                Assert.Equal(3, drawn.GetInt("_NumInactiveCuts"));
             }
         }
 
