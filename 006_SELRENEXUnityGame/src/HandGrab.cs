@@ -110,14 +110,14 @@ namespace SELRENEX.Unity.Game
 
             /// <summary>
             /// Must mirror GrabHandhold. A body made non-kinematic on grab is flagged IsStatic and
-            /// goes back to dynamic here, and the structure part's grabbed-hand count drops to 0.
+            /// goes back to kinematic here, and the structure part's grabbed-hand count drops to 0.
             /// </summary>
             public void ReleaseHandhold()
 			{
-				if (GrabbedRigidbody != null && GrabbedRigidbody.isKinematic)
+				if (GrabbedRigidbody != null && IsStatic)
 				{
 					IsStatic = false;
-					GrabbedRigidbody.isKinematic = false;
+					GrabbedRigidbody.isKinematic = true;
 				}
 
 				EventMgr.ReleaseHandhold(mGrabbedOverride.HandholdReference, GrabbedTransform);
