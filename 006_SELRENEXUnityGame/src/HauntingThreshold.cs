@@ -15,10 +15,8 @@ namespace SELRENEX.Unity.Game
 		{
 			var min = MinIntervalBetweenHauntingActions;
 			var max = MaxIntervalBetweenHauntingActions;
-			// At or below 0.9 the result is the minimum interval, and at 1 or above it is the
-			// maximum. For example, Value 0.95 gives factor 0.5 and the midpoint.
-			var factor = math.clamp((Value - 0.9f) / (1f - 0.9f), 0f, 1f);
-			return math.lerp(min, max, factor);
+			// A roll of 0 gives the minimum interval and 1 the maximum; 0.5 gives the midpoint.
+			return math.lerp(min, max, randRoll);
 		}
 	}
 }
