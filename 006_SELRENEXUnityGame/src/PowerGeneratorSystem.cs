@@ -26,8 +26,7 @@ namespace SELRENEX.Unity.Game
         /// </summary>
         public List<(PowerGeneratorController, float)> mGeneratorRtpcBuffer = new List<(PowerGeneratorController, float)>();
         /// <summary>
-        /// This list is never cleared in the code shown, so entries build up across frames and
-        /// events.
+        /// Cleared once its entries have requested their power changes, so each queuing asks once.
         /// </summary>
         public List<(PowerGeneratorController, PowerGeneratorComponent)> mGeneratorPowerDownBuffer = new List<(PowerGeneratorController, PowerGeneratorComponent)>();
 
@@ -99,6 +98,7 @@ namespace SELRENEX.Unity.Game
                     strength = (item2.PowerRtpcValue * strength) / item2.ClampedTrainedRtpcMultiplier;
                     item1.RequestPowerChange(strength, true, semiRandom: false, makeAlarmsSilent: true);
                 }
+                mGeneratorPowerDownBuffer.Clear();
             }
         }
 

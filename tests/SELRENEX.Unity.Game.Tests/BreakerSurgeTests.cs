@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Unity.Entities;
 using UnityEngine;
 using Xunit;
@@ -27,6 +28,7 @@ namespace SELRENEX.Unity.Game.Tests
                     var generator = new GameObject("Generator").AddComponent<PowerGeneratorController>();
                     generator.transform.position = new Vector3(2f, 0f, 0f);
                     generator.CachedPreSurgeWorldPosition = generator.transform.position;
+                    generator.m_PowerGeneratorLights = new List<DynamicLight>();
                     generator.mEbc = generator.gameObject.AddComponent<EntityBlueprintComponent>();
                     generator.mEbc.mEntity = em.CreateEntity();
                     em.AddComponentData(generator.mEbc.mEntity, new PowerGeneratorComponent { PowerRtpcValue = 0.8f, ClampedTrainedRtpcMultiplier = 2f });
@@ -48,6 +50,11 @@ namespace SELRENEX.Unity.Game.Tests
 
                     // The trip tag is cleared a frame later.
                     Assert.False(em.HasComponent<RemoveBreakerTag>(breaker));
+
+                    // The generator's power value rises: the next surge frame requests the new power, not a past frame's.
+                    em.SetComponentData(generator.mEbc.mEntity, new PowerGeneratorComponent { PowerRtpcValue = 1.2f, ClampedTrainedRtpcMultiplier = 2f });
+                    engine.Frames(1);
+                    Assert.Equal(0.6f, generator.mRequestedPower, 3);
                 }
             }
             finally
