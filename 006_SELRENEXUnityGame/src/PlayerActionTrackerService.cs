@@ -11,8 +11,8 @@ namespace SELRENEX.Unity.Game
     public class PlayerActionTrackerService : ISetUp, IUse<IEventSystem>
     {
         /// <summary>
-        /// Upper bound for any single tracked action; once a count reaches this value further
-        /// events for that action are ignored.
+        /// Count at which a tracked action stops being tracked; once a count reaches this value
+        /// further events for that action are ignored.
         /// </summary>
         public const int kMaxActions = 100000;
 
@@ -63,9 +63,12 @@ namespace SELRENEX.Unity.Game
                 // further save call is made.
                 if (currentAmount < kMaxActions)
                 {
-                    actionTracker[ev.playerAction]++;
+                    // The event's operation and value apply to the count (a Set with 0 resets it).
+                    if (ev.TrackingOperationType == MathUtility.OperationType.Set) actionTracker[ev.playerAction] = ev.TrackingOperationValue;
+                    else if (ev.TrackingOperationType == MathUtility.OperationType.Add) actionTracker[ev.playerAction] += ev.TrackingOperationValue;
+                    else if (ev.TrackingOperationType == MathUtility.OperationType.Multiply) actionTracker[ev.playerAction] *= ev.TrackingOperationValue;
                     
-                    // Pushes the new count to the data manager after incrementing so the stored
+                    // Pushes the new count to the data manager after changing it so the stored
                     // value matches the dictionary.
                     SELRENEX.Game.Data.DataManager.instance.SetPlayerActionCount(ev.playerAction.actionID, actionTracker[ev.playerAction]);
                 }

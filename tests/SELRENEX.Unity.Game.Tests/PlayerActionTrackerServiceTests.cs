@@ -28,6 +28,12 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(5, profile.PlayerActionTracker[cut]);
                 Assert.False(profile.PlayerActionTracker.ContainsKey(vent));
                 Assert.Equal(5, SELRENEX.Game.Data.DataManager.instance.mPlayerActionCounts[cut.actionID]);
+
+                events.RaiseEvent(PlayerActionTrackerEvent.GetEvent(cut, MathUtility.OperationType.Add, 3));
+                Assert.Equal(8, profile.PlayerActionTracker[cut]);
+                events.RaiseEvent(PlayerActionTrackerEvent.GetEvent(cut, MathUtility.OperationType.Set, 0));
+                Assert.Equal(0, profile.PlayerActionTracker[cut]);
+                Assert.Equal(0, SELRENEX.Game.Data.DataManager.instance.mPlayerActionCounts[cut.actionID]);
             }
         }
 
