@@ -479,12 +479,17 @@ namespace SELRENEX.Unity.Game
                             continue;
                         }
 
-                        // Only the start key is compared. If this source is the end node, or
-                        // appears on neither end, the start entity is used as the other side.
+                        // Only the start key is compared. If this source is the end node, the
+                        // start entity is used as the other side; an edge with this source on
+                        // neither end is skipped.
                         bool isThisNode                        = structureGraphEdge.StartNodeGraphKey == globalSourceStructureNodeComponent.GraphKey;
                         var  otherEntryEntity                  = isThisNode
                                                                      ? structureGraphEdge.EndNodeEntity
                                                                      : structureGraphEdge.StartNodeEntity;
+                        if (!isThisNode && structureGraphEdge.EndNodeEntity != globalSource.Node)
+                        {
+                            continue;
+                        }
 
                         // This must run before the Interior and reachability check, because
                         // touchedNodes stores the resolved machine part, not the entry entity.
@@ -574,6 +579,10 @@ namespace SELRENEX.Unity.Game
 
                         bool isThisNode                       = structureGraphEdge.StartNodeGraphKey == localSourceStructureNodeComponent.GraphKey;
                         var  otherEntryEntity                 = isThisNode ? structureGraphEdge.EndNodeEntity : structureGraphEdge.StartNodeEntity;
+                        if (!isThisNode && structureGraphEdge.EndNodeEntity != localSource.Node)
+                        {
+                            continue;
+                        }
                         Entity otherMachinePartEntity         = FindMachineNodeAtEntryOfStructureGraphNode(otherEntryEntity);
 
                         if (!IsValidGlobalSourceTarget(otherEntryEntity))

@@ -16,9 +16,12 @@ namespace SELRENEX.Unity.Game.Tests
                 Entity source = em.CreateEntity();
                 Entity receiver = em.CreateEntity();
                 Entity stopped = em.CreateEntity();
+                Entity apart = em.CreateEntity();
+                Entity farther = em.CreateEntity();
+                Entity local = em.CreateEntity();
                 em.AddComponentData(entry, flowing);
                 em.AddComponentData(entry, new StructureGraphNodeComponent { Entity = entry });
-                foreach (Entity part in new[] { source, receiver, stopped })
+                foreach (Entity part in new[] { source, receiver, stopped, apart, farther, local })
                 {
                     em.AddComponentData(part, part == stopped ? new MachinePartComponent { IsElemental = true } : flowing);
                     em.AddComponentData(part, new StructureGraphNodeComponent { Entity = part, ParentEntryNodeEntity = entry });
@@ -27,8 +30,12 @@ namespace SELRENEX.Unity.Game.Tests
                 em.SetComponentData(source, new StructureGraphNodeComponent { Entity = source, ParentEntryNodeEntity = entry, GraphKey = 7 });
                 em.AddComponentData(source, new MachineGlobalFuelSourceComponent { Node = source, GraphKey = 7 });
                 em.AddComponentData(source, new NeedsMachineRefreshComponent());
+                em.SetComponentData(local, new StructureGraphNodeComponent { Entity = local, ParentEntryNodeEntity = entry, GraphKey = 9 });
+                em.AddComponentData(local, new MachineLocalFuelSourceComponent { Node = local });
+                em.AddComponentData(local, new NeedsMachineRefreshComponent());
                 em.AddComponentData(em.CreateEntity(), new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(source, receiver), StartNodeGraphKey = 7 });
                 em.AddComponentData(em.CreateEntity(), new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(source, stopped), StartNodeGraphKey = 7 });
+                em.AddComponentData(em.CreateEntity(), new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(apart, farther) });
                 engine.World.GetOrCreateSystem<MachinePartHierarchyBarrier>();
                 engine.World.GetOrCreateSystem<MachinePartDoneRefreshBarrier>();
                 engine.World.GetOrCreateSystem<MachinePartRefreshFuelSystem>();
@@ -41,6 +48,8 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(em.GetComponentData<MachinePartComponent>(receiver).IsDirty);
                 Assert.Equal(0, em.GetBuffer<MachineFuelSourceToReceivers>(stopped).Length);
                 Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(stopped));
+                Assert.Equal(0, em.GetBuffer<MachineFuelSourceToReceivers>(apart).Length);
+                Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(apart));
             }
         }
 
