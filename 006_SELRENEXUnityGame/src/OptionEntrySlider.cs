@@ -147,6 +147,10 @@ namespace SELRENEX.Unity.Game
         public void Update() {
             //This fixes the white outline issue on Gamepad navigation to the sliders.
             if (!gameObject.activeInHierarchy) return;
+            // Only the selected slider steps here, and only when its own step keys are off (they
+            // already step it on the same press).
+            var eventSystem = UnityEngine.EventSystems.EventSystem.current;
+            if (m_Slider.HandleStepKeys || eventSystem == null || eventSystem.currentSelectedGameObject != m_Slider.gameObject) return;
             // The null-conditional covers frames with no navigation device; the null check below
             // then skips the frame.
             var xAxis = InputManager.NavigationDevice?.GetAxis(LynxControls.AXIS_X);

@@ -195,20 +195,35 @@ namespace SELRENEX.Unity.Game.Tests
             {
                 try
                 {
+                    var events = new GameObject("events").AddComponent<UnityEngine.EventSystems.EventSystem>();
                     OptionEntrySlider roll = MakeSlider(OptionEntrySlider.OptionCategory.Controls);
+                    OptionEntrySlider mouse = MakeSlider(OptionEntrySlider.OptionCategory.Controls);
                     roll.SetSliderValues(100f, 0f, 200f);
+                    mouse.SetSliderValues(100f, 0f, 200f);
                     roll.RefreshOptionData();
                     Assert.Equal("100%", roll.m_ValueText.text);
+                    events.SetSelectedGameObject(roll.m_Slider.gameObject);
 
-                    device.GetControl(InControl.InputControlType.DPadRight).SetSimulatedInputStateChange(InControl.SimulatedInputState.TransitionInIfPossible, 0f);
+                    var right = device.GetControl(InControl.InputControlType.DPadRight);
+                    right.SetSimulatedInputStateChange(InControl.SimulatedInputState.TransitionInIfPossible, 0f);
                     engine.Frames(1);
                     Assert.Equal(110f, roll.m_Slider.Value);
                     Assert.Equal("110%", roll.m_ValueText.text);
+                    Assert.Equal(100f, mouse.m_Slider.Value);
 
                     OptionEntrySlider volume = MakeSlider(OptionEntrySlider.OptionCategory.Audio);
                     volume.m_AudioOption = OptionEntrySlider.AudioSliderOptions.MusicVolume;
                     volume.m_Slider.Value = 0.5f;
                     Assert.Equal(0.5f, AudioManager.Instance.mGroupVolumes[LynxAudioUserOptions.sSettingsVolMusic]);
+
+                    // The audio row steps on its slider's own move, once per press.
+                    events.SetSelectedGameObject(volume.m_Slider.gameObject);
+                    right.SetSimulatedInputStateChange(InControl.SimulatedInputState.TransitionOutIfPossible, 0f);
+                    right.SetSimulatedInputStateChange(InControl.SimulatedInputState.TransitionInIfPossible, 0f);
+                    UnityEngine.EventSystems.ExecuteEvents.Execute(volume.m_Slider.gameObject, new UnityEngine.EventSystems.AxisEventData(events) { moveDir = UnityEngine.EventSystems.MoveDirection.Right }, UnityEngine.EventSystems.ExecuteEvents.moveHandler);
+                    engine.Frames(1);
+                    Assert.Equal(0.55f, volume.m_Slider.Value, 4);
+                    Assert.Equal(110f, roll.m_Slider.Value);
                 }
                 finally
                 {
