@@ -159,8 +159,9 @@ namespace SELRENEX.Unity.Game
                     }
                 case AudioParameterLimitEvent.LimitChangeType.SetMin:
                     {
-                        // Min can only widen here: a limit higher than the current Min is ignored.
-                        mCurrentRange.Min = Mathf.Min(limitValue, mCurrentRange.Min);
+                        // A Min still at kDefaultMin takes the limit; otherwise Min can only widen
+                        // here and a limit higher than the current Min is ignored.
+                        mCurrentRange.Min = mCurrentRange.Min == kDefaultMin ? limitValue : Mathf.Min(limitValue, mCurrentRange.Min);
                         break;
                     }
                 default:
