@@ -13,6 +13,12 @@ namespace SELRENEX.Unity.Game
         public static readonly GUILayoutOption[] sEmptyLayoutOptions = { };
 
         /// <summary>
+        /// Text last typed into a float field, shown again while it still reads as the field's value, so a
+        /// trailing decimal point or zero stays while the fraction is typed.
+        /// </summary>
+        public static string sLastFloatFieldText = string.Empty;
+
+        /// <summary>
         /// Toggle button that is represented as specified string.
         /// parameters.
         /// </summary>
@@ -188,6 +194,11 @@ namespace SELRENEX.Unity.Game
 
             var trimmedString = floatValue.ToString().Trim();
 
+            if (float.TryParse(sLastFloatFieldText, out float lastFloatValue) && lastFloatValue == floatValue)
+            {
+                trimmedString = sLastFloatFieldText;
+            }
+
             var userString = GUILayout.TextField(trimmedString, GUILayout.ExpandWidth(false), GUILayout.MinWidth(DebuggerServicesConstants.sMinWidthPixels));
 
             if (!trimmedString.Equals(userString))
@@ -234,6 +245,8 @@ namespace SELRENEX.Unity.Game
                     userString = "0";
                     floatValue = 0.0f;
                 }
+
+                sLastFloatFieldText = userString;
             }
 
             GUILayout.EndVertical();
