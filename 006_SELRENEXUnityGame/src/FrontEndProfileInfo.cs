@@ -104,7 +104,7 @@ namespace SELRENEX.Unity.Game
     {
       string tmpCurrencyN               = null;
       string tmpCurrencyTextForLocalize = null;
-      // Stays 0, so the money parameter always ends in "    0".
+      // The profile's debt, which the money parameter shows after its LT balance.
       int    tmpDebtCurrency            = 0;
 
       if (this.PlayerProfile == null)
@@ -137,6 +137,12 @@ namespace SELRENEX.Unity.Game
       List<string>  locParamReplacement = null;
       TextMeshProUGUI requireTMP = this.m_RequiredRankText.GetComponent<TextMeshProUGUI>();
 
+      // The money parameter shows the profile's balances of the card's LT and debt currencies.
+      this.PlayerProfile.TryGetCurrencyAmount(this.m_LTCurrencyAsset, out double tmpLTAmount);
+      this.PlayerProfile.TryGetCurrencyAmount(this.m_DebtCurrencyAsset, out double tmpDebtAmount);
+      int tmpLTCurrency = (int)System.Math.Round(tmpLTAmount);
+      tmpDebtCurrency   = (int)System.Math.Round(tmpDebtAmount);
+
       // At max rank, the current rank's term fills the required rank parameter.
       if (nextRankAsset == null)
       {
@@ -149,7 +155,7 @@ namespace SELRENEX.Unity.Game
         };
 
         requireTMP.GetComponent<LocalizationParamsManager>().SetParameterValue(PlayerProfile.kRequiredRankReplaceLocParam, tmpCurrencyN);
-        requireTMP.GetComponent<LocalizationParamsManager>().SetParameterValue(PlayerProfile.kCurrentMoneyReplaceLocParam, tmpCurrencyN + "    " + tmpDebtCurrency);
+        requireTMP.GetComponent<LocalizationParamsManager>().SetParameterValue(PlayerProfile.kCurrentMoneyReplaceLocParam, tmpLTCurrency + "    " + tmpDebtCurrency);
       }
       else
       {
@@ -162,7 +168,7 @@ namespace SELRENEX.Unity.Game
         };
 
         requireTMP.GetComponent<LocalizationParamsManager>().SetParameterValue(PlayerProfile.kRequiredRankReplaceLocParam, tmpCurrencyN);
-        requireTMP.GetComponent<LocalizationParamsManager>().SetParameterValue(PlayerProfile.kCurrentMoneyReplaceLocParam, tmpCurrencyN + "    " + tmpDebtCurrency);
+        requireTMP.GetComponent<LocalizationParamsManager>().SetParameterValue(PlayerProfile.kCurrentMoneyReplaceLocParam, tmpLTCurrency + "    " + tmpDebtCurrency);
       }
     }
 

@@ -12,12 +12,14 @@ namespace SELRENEX.Unity.Game.Tests
 {
     public class FrontEndProfileScreenTests : System.IDisposable
     {
+        readonly Main mMain = Main.Instance;
         readonly PlayerProfileService mProfileService = PlayerProfileService.Instance;
         readonly string mSavePath = LynxSettings.loadedSaveData.savePath;
         readonly string mDir = Path.Combine(Path.GetTempPath(), "frontend-profiles-" + System.Guid.NewGuid().ToString("N"));
 
         public void Dispose()
         {
+            Main.Instance = mMain;
             PlayerProfileService.Instance = mProfileService;
             LynxSettings.loadedSaveData.savePath = mSavePath;
             PlayerProfileManager.Instance.mProfiles.Clear();
@@ -113,6 +115,57 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(ProfileChecker.DoesProfileExist("Bob"));
                 Assert.Equal(new[] { "1: Ann", "", "" }, screen.m_ProfileButtons.ConvertAll(b => b.m_ButtonText.text));
                 Assert.Equal("Ann", PlayerProfileManager.Instance.ActiveProfile.ProfileName);
+            }
+        }
+
+        /// <summary>
+        /// The card of a slot's profile names the rank after the profile's, and its money parameter shows the
+        /// profile's balances of the card's LT and debt currencies.
+        /// </summary>
+        [Fact]
+        public void CardShowsTheNextRankAndTheProfilesLTAndDebt()
+        {
+            using (var engine = new EngineWorld())
+            {
+                var levels = new CertificationLevelSettingsAsset[2];
+                for (int i = 0; i < levels.Length; ++i)
+                {
+                    levels[i] = ScriptableObject.CreateInstance<CertificationLevelSettingsAsset>();
+                    levels[i].m_Data = new CertificationLevelSettings { m_CertLevel = i, m_CertificationName = "cert.rank" + i };
+                }
+                var certification = ScriptableObject.CreateInstance<CertificationSettingsAsset>();
+                certification.m_Data = new CertificationSettings { m_CertificationLevelAssets = levels };
+                var lt = ScriptableObject.CreateInstance<CurrencyAsset>();
+                lt.m_ID = new AssetTypeID<CurrencyAsset>(5);
+                lt.Data.Range = new SELRENEX.Unity.Core.Utility.RangeDefinition(0f, 100000f);
+                var debt = ScriptableObject.CreateInstance<CurrencyAsset>();
+                debt.m_ID = new AssetTypeID<CurrencyAsset>(6);
+                debt.Data.Range = new SELRENEX.Unity.Core.Utility.RangeDefinition(0f, 100000f);
+                var playerSettings = ScriptableObject.CreateInstance<PlayerSettingsAsset>();
+                playerSettings.m_Data = new PlayerSettings { m_CurrencyAssets = new List<CurrencyAsset> { lt, debt }, m_CreditsCurrencyAsset = lt };
+                var main = new GameObject("Main");
+                main.SetActive(false);
+                Main.Instance = main.AddComponent<Main>();
+                Main.Instance.MainSettings = new MainSettings { m_CertificationSettingsAsset = certification, m_PlayerSettingsAsset = playerSettings };
+                LynxSettings.loadedSaveData.savePath = mDir;
+                PlayerProfileService.Instance = new PlayerProfileService();
+                PlayerProfileManager.Instance.mProfiles.Clear();
+                var profile = new PlayerProfile { ProfileName = "Eve", CurrentCertificationRank = 0 };
+                profile.CurrencyController.ChangeCurrency(lt.ID, 1200f, true);
+                profile.CurrencyController.ChangeCurrency(debt.ID, 5000f, true);
+                PlayerProfileManager.Instance.mProfiles.Add(profile);
+
+                var screen = BuildScreen();
+                screen.m_ProfileInfoBox.m_LTCurrencyAsset = lt;
+                screen.m_ProfileInfoBox.m_DebtCurrencyAsset = debt;
+                var cardParams = screen.m_ProfileInfoBox.m_RequiredRankText.gameObject.AddComponent<I2.Loc.LocalizationParamsManager>();
+
+                screen.RefreshProfiles();
+                screen.ShowInfo(screen.m_ProfileButtons[0].transform);
+
+                Assert.Equal("Eve", screen.m_ProfileInfoBox.m_UserNameText.text);
+                Assert.Equal("cert.rank1", cardParams.mParams[PlayerProfile.kRequiredRankReplaceLocParam]);
+                Assert.Equal("1200    5000", cardParams.mParams[PlayerProfile.kCurrentMoneyReplaceLocParam]);
             }
         }
 
