@@ -124,7 +124,8 @@ namespace SELRENEX.Unity.Game
 
       this.m_UserNameText.text = this.PlayerProfile.Name;
 
-      this.m_UserRankText.text = LanguageUtils.RichTextFormatString(this.PlayerProfile.m_RankAsset.m_LocDescription.Term);
+      // A profile before its first rank (-1) has no rank asset, so it shows no rank name.
+      this.m_UserRankText.text = LanguageUtils.RichTextFormatString(this.PlayerProfile.m_RankAsset?.m_LocDescription.Term);
 
       if (this.m_NewProfileContainer != null && !FrontEndProfileUIController.Instance.mCurProfileContainer.mIsNullSelection)
       {

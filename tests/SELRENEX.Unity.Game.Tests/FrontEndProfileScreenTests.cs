@@ -119,8 +119,8 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         /// <summary>
-        /// The card of a slot's profile names the rank after the profile's, and its money parameter shows the
-        /// profile's balances of the card's LT and debt currencies.
+        /// The card of a slot's profile names the rank after the profile's (for a profile before its first rank, the
+        /// first), and its money parameter shows the profile's balances of the card's LT and debt currencies.
         /// </summary>
         [Fact]
         public void CardShowsTheNextRankAndTheProfilesLTAndDebt()
@@ -154,6 +154,9 @@ namespace SELRENEX.Unity.Game.Tests
                 profile.CurrencyController.ChangeCurrency(lt.ID, 1200f, true);
                 profile.CurrencyController.ChangeCurrency(debt.ID, 5000f, true);
                 PlayerProfileManager.Instance.mProfiles.Add(profile);
+                var newProfile = new PlayerProfile { ProfileName = "Fay" };
+                newProfile.CurrencyController.ChangeCurrency(debt.ID, 7000f, true);
+                PlayerProfileManager.Instance.mProfiles.Add(newProfile);
 
                 var screen = BuildScreen();
                 screen.m_ProfileInfoBox.m_LTCurrencyAsset = lt;
@@ -166,6 +169,13 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal("Eve", screen.m_ProfileInfoBox.m_UserNameText.text);
                 Assert.Equal("cert.rank1", cardParams.mParams[PlayerProfile.kRequiredRankReplaceLocParam]);
                 Assert.Equal("1200    5000", cardParams.mParams[PlayerProfile.kCurrentMoneyReplaceLocParam]);
+
+                // A profile before its first rank shows no rank name and the first rank as the one required.
+                screen.ShowInfo(screen.m_ProfileButtons[1].transform);
+                Assert.Equal("Fay", screen.m_ProfileInfoBox.m_UserNameText.text);
+                Assert.Equal("", screen.m_ProfileInfoBox.m_UserRankText.text);
+                Assert.Equal("cert.rank0", cardParams.mParams[PlayerProfile.kRequiredRankReplaceLocParam]);
+                Assert.Equal("0    7000", cardParams.mParams[PlayerProfile.kCurrentMoneyReplaceLocParam]);
             }
         }
 
