@@ -25,7 +25,7 @@ namespace SELRENEX.Unity.Game
         public MaterialPropertyBlock mPropertyBlock;
 
         public AnimationCurve mIceRamp;
-        public bool mIsFrozen = false;
+        public readonly HashSet<Entity> mFrozenMonsters = new HashSet<Entity>();
 
         #region ComponentSystem
 
@@ -82,11 +82,10 @@ namespace SELRENEX.Unity.Game
 
                         CookingClockSimulant isCooked = mVatSystem.GetMonsterCookState(mCookingState, entity, mMonsterAsset);
 
-                        // mIsFrozen is one flag for the whole system, so the freeze FX is bought
-                        // once across all monsters until some monster is cooked.
-                        if (!mIsFrozen && isCooked == CookingClockSimulant.NotCooked)
+                        // The freeze FX is bought once per monster until that monster is cooked.
+                        if (!mFrozenMonsters.Contains(entity) && isCooked == CookingClockSimulant.NotCooked)
                         {
-                            mIsFrozen = true;
+                            mFrozenMonsters.Add(entity);
                             FXEntityPool testset = FXEntityPool.Get();
                             var fx = testset.Acquire((uint)ElementalPrefabs.Freeze, EntityManager).GetComponentData<FXReferenceData>().Value;
                             fx.transform.SetParent(meshRenderer.Value.transform);
@@ -96,9 +95,9 @@ namespace SELRENEX.Unity.Game
                         else if (isCooked > CookingClockSimulant.NotCooked)
                         {
                             // A cooked monster evaluates the ramp at 0, which clears its frost,
-                            // and allows the FX to spawn again.
+                            // and allows its FX to spawn again.
                             freezeValue = 0;
-                            mIsFrozen = false;
+                            mFrozenMonsters.Remove(entity);
                         }
                     }
                     else if(entityArch == mEliteMonsterSystem.EliteMonsterArchetype)
@@ -112,15 +111,15 @@ namespace SELRENEX.Unity.Game
 
                         CookingClockSimulant isCooked = mVatSystem.GetVatCook<EliteVatCook, EliteMonsterAsset>(EntityManager, entity, mEliteMonsterAsset, mCookingState);
 
-                        if (!mIsFrozen && isCooked == CookingClockSimulant.NotCooked)
+                        if (!mFrozenMonsters.Contains(entity) && isCooked == CookingClockSimulant.NotCooked)
                         {
-                            mIsFrozen = true;
+                            mFrozenMonsters.Add(entity);
                             FXEntityPool.Get().Acquire((uint)ElementalPrefabs.Freeze, EntityManager);
                         }
                         else if(isCooked > CookingClockSimulant.NotCooked)
                         {
                             freezeValue = 0;
-                            mIsFrozen = false;
+                            mFrozenMonsters.Remove(entity);
                         }
                     }
 

@@ -20,7 +20,8 @@ namespace SELRENEX.Unity.Game.Tests
 
         /// <summary>
         /// A frozen monster gets the frost of its kind's ice ramp on its renderer and on its instance material
-        /// properties, and the freeze effect is put on it once; an entity being destroyed is left alone.
+        /// properties, and the freeze effect is put on it once, though another monster is cooked in the same frames; an
+        /// entity being destroyed is left alone.
         /// </summary>
         [Fact]
         public void AFrozenMonsterShowsItsFrostAndGetsTheFreezeEffectOnce()
@@ -29,6 +30,9 @@ namespace SELRENEX.Unity.Game.Tests
             {
                 EntityManager em = engine.EntityManager;
                 Entity monster = FrozenEntity(em, "Monster", out MeshRenderer monsterRenderer);
+                em.AddComponentData(monster, new VatCook { Value = CookingClockSimulant.NotCooked });
+                Entity cooked = FrozenEntity(em, "Cooked", out MeshRenderer cookedRenderer);
+                em.AddComponentData(cooked, new VatCook { Value = CookingClockSimulant.Cooked });
                 Entity dying = FrozenEntity(em, "Dying", out _);
                 em.AddComponentData(dying, new DestroyEntityTag());
 
@@ -48,6 +52,7 @@ namespace SELRENEX.Unity.Game.Tests
 
                 system.Update();
                 Assert.Equal(1, monsterRenderer.transform.childCount);
+                Assert.Equal(0, cookedRenderer.transform.childCount);
             }
         }
     }
