@@ -114,7 +114,10 @@ namespace SELRENEX.Unity.Game
                         if (!mFrozenMonsters.Contains(entity) && isCooked == CookingClockSimulant.NotCooked)
                         {
                             mFrozenMonsters.Add(entity);
-                            FXEntityPool.Get().Acquire((uint)ElementalPrefabs.Freeze, EntityManager);
+                            var fx = FXEntityPool.Get().Acquire((uint)ElementalPrefabs.Freeze, EntityManager).GetComponentData<FXReferenceData>().Value;
+                            fx.transform.SetParent(meshRenderer.Value.transform);
+                            fx.transform.localPosition = Vector3.zero;
+                            fx.transform.ResetTransformationFromParent();
                         }
                         else if(isCooked > CookingClockSimulant.NotCooked)
                         {

@@ -20,8 +20,8 @@ namespace SELRENEX.Unity.Game.Tests
 
         /// <summary>
         /// A frozen monster gets the frost of its kind's ice ramp on its renderer and on its instance material
-        /// properties, and the freeze effect is put on it once, though another monster is cooked in the same frames; an
-        /// entity being destroyed is left alone.
+        /// properties, and the freeze effect is put on it once, though another monster is cooked in the same frames; a
+        /// frozen elite monster has its freeze effect on it too; an entity being destroyed is left alone.
         /// </summary>
         [Fact]
         public void AFrozenMonsterShowsItsFrostAndGetsTheFreezeEffectOnce()
@@ -33,11 +33,15 @@ namespace SELRENEX.Unity.Game.Tests
                 em.AddComponentData(monster, new VatCook { Value = CookingClockSimulant.NotCooked });
                 Entity cooked = FrozenEntity(em, "Cooked", out MeshRenderer cookedRenderer);
                 em.AddComponentData(cooked, new VatCook { Value = CookingClockSimulant.Cooked });
+                Entity elite = FrozenEntity(em, "Elite", out MeshRenderer eliteRenderer);
+                em.AddComponentData(elite, new EliteVatCook { Value = CookingClockSimulant.NotCooked });
+                eliteRenderer.transform.position = new Vector3(5f, 0f, 0f);
                 Entity dying = FrozenEntity(em, "Dying", out _);
                 em.AddComponentData(dying, new DestroyEntityTag());
 
                 var system = engine.World.GetOrCreateSystem<FrozenMaterialDrawerSystem>();
                 system.mMonsterSystem.MonsterArchetype = em.GetArchetype(monster);
+                system.mEliteMonsterSystem.EliteMonsterArchetype = em.GetArchetype(elite);
                 system.mAssetSystem.mMonsters[monster] = new MonsterAsset { iceRamp = AnimationCurve.Linear(0f, 0f, 1f, 1f) };
                 system.Update();
 
@@ -48,11 +52,14 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(1f, properties[0].PropertyValue.Float.Value);
                 Assert.Equal(1f, properties[1].PropertyValue.Vector3.Value.y);
                 Assert.Equal(1, monsterRenderer.transform.childCount);
+                Assert.Equal(1, eliteRenderer.transform.childCount);
+                Assert.Equal(new Vector3(5f, 0f, 0f), eliteRenderer.transform.GetChild(0).position);
                 Assert.Equal(0f, em.GetBuffer<InstanceMaterialPropertiesComponent>(dying)[0].PropertyValue.Float.Value);
 
                 system.Update();
                 Assert.Equal(1, monsterRenderer.transform.childCount);
                 Assert.Equal(0, cookedRenderer.transform.childCount);
+                Assert.Equal(1, eliteRenderer.transform.childCount);
             }
         }
     }
