@@ -89,7 +89,7 @@ namespace SELRENEX.Unity.Game
                             FXEntityPool testset = FXEntityPool.Get();
                             var fx = testset.Acquire((uint)ElementalPrefabs.Freeze, EntityManager).GetComponentData<FXReferenceData>().Value;
                             fx.transform.SetParent(meshRenderer.Value.transform);
-                            fx.transform.localPosition = mMonsterAsset.localPositionOffset;
+                            fx.transform.localPosition = monsterAsset.localPositionOffset;
                             fx.transform.ResetTransformationFromParent();
                         }
                         else if (isCooked > CookingClockSimulant.NotCooked)

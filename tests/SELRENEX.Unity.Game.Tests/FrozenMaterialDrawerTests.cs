@@ -20,8 +20,9 @@ namespace SELRENEX.Unity.Game.Tests
 
         /// <summary>
         /// A frozen monster gets the frost of its kind's ice ramp on its renderer and on its instance material
-        /// properties, and the freeze effect is put on it once, though another monster is cooked in the same frames; a
-        /// frozen elite monster has its freeze effect on it too; an entity being destroyed is left alone.
+        /// properties, and the freeze effect is put on it once, at its kind's offset, though another monster is cooked
+        /// in the same frames; a frozen elite monster has its freeze effect on it too; an entity being destroyed is
+        /// left alone.
         /// </summary>
         [Fact]
         public void AFrozenMonsterShowsItsFrostAndGetsTheFreezeEffectOnce()
@@ -42,7 +43,7 @@ namespace SELRENEX.Unity.Game.Tests
                 var system = engine.World.GetOrCreateSystem<FrozenMaterialDrawerSystem>();
                 system.mMonsterSystem.MonsterArchetype = em.GetArchetype(monster);
                 system.mEliteMonsterSystem.EliteMonsterArchetype = em.GetArchetype(elite);
-                system.mAssetSystem.mMonsters[monster] = new MonsterAsset { iceRamp = AnimationCurve.Linear(0f, 0f, 1f, 1f) };
+                system.mAssetSystem.mMonsters[monster] = new MonsterAsset { iceRamp = AnimationCurve.Linear(0f, 0f, 1f, 1f), localPositionOffset = new Vector3(0f, 2f, 0f) };
                 system.Update();
 
                 var block = new MaterialPropertyBlock();
@@ -52,6 +53,7 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(1f, properties[0].PropertyValue.Float.Value);
                 Assert.Equal(1f, properties[1].PropertyValue.Vector3.Value.y);
                 Assert.Equal(1, monsterRenderer.transform.childCount);
+                Assert.Equal(new Vector3(0f, 2f, 0f), monsterRenderer.transform.GetChild(0).localPosition);
                 Assert.Equal(1, eliteRenderer.transform.childCount);
                 Assert.Equal(new Vector3(5f, 0f, 0f), eliteRenderer.transform.GetChild(0).position);
                 Assert.Equal(0f, em.GetBuffer<InstanceMaterialPropertiesComponent>(dying)[0].PropertyValue.Float.Value);
