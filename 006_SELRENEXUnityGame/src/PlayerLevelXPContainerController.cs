@@ -54,8 +54,8 @@ namespace SELRENEX.Unity.Game
 
         public void OnDestroy()
         {
-            // The subscriptions are made in OnEnable, but these are removed only on destroy, so
-            // each disable and enable cycle adds another subscription.
+            // The subscriptions are made once, in Start, and removed on destroy, so the panel keeps
+            // its values current while it is hidden.
             GameEventQueue.Instance.UnsubscribeEvent<CurrencyChangedEvent>(OnCurrencyChanged);
             GameEventQueue.Instance.UnsubscribeEvent<CertificationLevelChangedEvent>(OnCertificationLevelChanged);
             GameEventQueue.Instance.UnsubscribeEvent<XPBarStateChangedEvent>(OnXPBarStateChangedEvent);
@@ -63,7 +63,7 @@ namespace SELRENEX.Unity.Game
             GameEventQueue.Instance.UnsubscribeEvent<PendingMpChangedEvent>(OnPendingMPChangedEvent);
         }
 
-        public void OnEnable()
+        public void Start()
         {
             GameEventQueue.Instance.SubscribeEvent<CurrencyChangedEvent>(OnCurrencyChanged);
             GameEventQueue.Instance.SubscribeEvent<CertificationLevelChangedEvent>(OnCertificationLevelChanged);

@@ -165,12 +165,13 @@ namespace SELRENEX.Unity.Game.Tests
             /// <summary>
         /// The rank badge panel shows the rank the profile holds, its debt and its balance when the front end
         /// opens, with the debt highlighted while any is owed; paying the debt off refreshes it and moves the
-        /// highlight to the balance.
+        /// highlight to the balance. Hiding and showing the panel adds no second hearing of its events, so once it is
+        /// destroyed it hears none.
         /// </summary>
         [Fact]
         public void RankBadgePanelShowsRankDebtAndBalanceAndFollowsTheDebt()
         {
-            using (new EngineWorld())
+            using (var engine = new EngineWorld())
             {
                 var debt = ScriptableObject.CreateInstance<CurrencyAsset>();
                 debt.m_ID = new AssetTypeID<CurrencyAsset>(7);
@@ -218,7 +219,7 @@ namespace SELRENEX.Unity.Game.Tests
                 panel.m_BalanceColorTargetImage = Highlight("balanceHighlight");
                 panel.m_DebtCurrencyAsset = debt;
                 panel.m_LTCurrencyAsset = balance;
-                panel.OnEnable();
+                engine.Frames(1);
                 try
                 {
                     Services.Events.RaiseEvent(GameStateChangedEvent.GetEvent(GameSession.GameState.FrontEnd));
@@ -236,6 +237,15 @@ namespace SELRENEX.Unity.Game.Tests
                     Assert.Equal("0", panel.m_DebtText.text);
                     Assert.False(panel.m_DebtColorTargetImage.enabled);
                     Assert.True(panel.m_BalanceColorTargetImage.enabled);
+
+                    panel.gameObject.SetActive(false);
+                    panel.gameObject.SetActive(true);
+                    Object.DestroyImmediate(panel.gameObject);
+                    profile.CurrencyController.ChangeCurrency(debt.ID, 500f, true);
+                    var owed = CurrencyChangedEvent.Get();
+                    owed.CurrencyID = debt.ID;
+                    Services.Events.RaiseEvent(owed);
+                    Assert.Equal("0", panel.m_DebtText.text);
                 }
                 finally
                 {
