@@ -424,6 +424,13 @@ namespace SELRENEX.Unity.Game
 #endif
                     case ShipSpawnConfigAsset.StateId.Roaming:
                         {
+                            // The finish waits for the structure graph's first frame before it takes the singleton or adds building values.
+                            var structureGraphSystem = World.GetExistingSystem<StructureGraphSystem>();
+                            if (!structureGraphSystem.CheckIfComponentSystemHasRun())
+                            {
+                                return;
+                            }
+
                             var activeInstances = mSpawnSystem.ActiveInstances;
 
                             ILevelController levelController = ((ILevelController)SaveDataManager.Controller);
@@ -546,12 +553,6 @@ namespace SELRENEX.Unity.Game
                             }
 
                             EntityManager.AddComponentData<ComponentGroupIgnoreCollectorChangesTag>(gameMasterEntity, default);
-
-                            var structureGraphSystem = World.GetExistingSystem<StructureGraphSystem>();
-                            if (!structureGraphSystem.CheckIfComponentSystemHasRun())
-                            {
-                                return;
-                            }
 
                             if (!structureGraphSystem.CheckGraphHasRemoveDestroyedEntityOperations)
                             {

@@ -54,9 +54,9 @@ namespace SELRENEX.Unity.Game.Tests
         /// <summary>
         /// The scene's spawner hands the level's configuration to the ship spawn, copying its prefab once per
         /// position; the late spawn starts it, starts the copies' animators when it stops and hands control over;
-        /// the next frame it finishes: the configuration is done and told so, the spawn singleton is gone and the
-        /// game master keeps its start values (a ship loaded from its save keeps the saved ones) and takes in
-        /// collector changes again.
+        /// it waits untouched for the structure graph's first frame, then finishes: the configuration is done and
+        /// told so, the spawn singleton is gone and the game master keeps its start values (a ship loaded from its
+        /// save keeps the saved ones) and takes in collector changes again.
         /// </summary>
         [Theory]
         [InlineData(false)]
@@ -67,7 +67,7 @@ namespace SELRENEX.Unity.Game.Tests
             {
                 EntityManager entityManager = engine.EntityManager;
                 var spawnSystem = engine.World.GetOrCreateSystem<ShipSpawnSystem>();
-                engine.World.GetOrCreateSystem<StructureGraphSystem>().Update();
+                var structureGraph = engine.World.GetOrCreateSystem<StructureGraphSystem>();
                 var lateSpawn = engine.World.GetOrCreateSystem<LateSimulationShipSpawnSystem>();
                 lateSpawn.bIsFromSaveFile = fromSaveFile;
                 Entity singleton = entityManager.CreateEntity(typeof(SingletonShipSpawning));
@@ -106,6 +106,11 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(ShipSpawnConfigAsset.StateId.Roaming, config.State.Value);
 
                 lateSpawn.Enabled = true;
+                lateSpawn.Update();
+                Assert.Equal(ShipSpawnConfigAsset.StateId.Roaming, config.State.Value);
+                Assert.True(entityManager.Exists(singleton));
+
+                structureGraph.Update();
                 lateSpawn.Update();
                 Assert.Equal(ShipSpawnConfigAsset.StateId.Inactive, config.State.Value);
                 Assert.False(finishedFailed);
