@@ -63,8 +63,8 @@ namespace SELRENEX.Unity.Game
                 return;
             }
 
-            RefreshData();
             mRefreshQueued = false;
+            RefreshData();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

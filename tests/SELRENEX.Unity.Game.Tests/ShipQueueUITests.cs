@@ -6,7 +6,8 @@ namespace SELRENEX.Unity.Game.Tests
 {
     /// <summary>
     /// The ship queue panel counts the ships waiting while one is in the bay, and once the bay is
-    /// cleared shows the model of the ship offered next, on the salvage event.
+    /// cleared shows the model of the ship offered next, on the salvage event, or once the next ship is
+    /// revealed when the event came during the reveal.
     /// </summary>
     public class ShipQueueUITests
     {
@@ -47,6 +48,15 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal("TK-91", controller.m_ShipName.text);
                 Assert.True(controller.m_QueuedShip.activeSelf);
                 Assert.False(controller.m_SellOffAvailableLabel.activeSelf);
+
+                ships.IsRevealingNextShip = true;
+                ships.OfferedShip = new SPContext.QueuedShip { Name = "Barge", ModelCode = "bg-4" };
+                Services.Events.RaiseEvent(new SalvageableChangedEvent());
+                controller.Update();
+                ships.IsRevealingNextShip = false;
+                controller.Update();
+
+                Assert.Equal("BG-41", controller.m_ShipName.text);
             }
             finally
             {
@@ -56,6 +66,7 @@ namespace SELRENEX.Unity.Game.Tests
                 ships.CurrentShip = new SPContext.QueuedShip();
                 ships.OfferedShip = new SPContext.QueuedShip();
                 ships.AllianceOffered = 0;
+                ships.IsRevealingNextShip = false;
             }
         }
     }
