@@ -61,10 +61,10 @@ namespace SELRENEX.Unity.Game
                 Debug.LogWarning($"{gameObject.FullName()} scroll rect needs a content container.");
             }
 
-            if (m_AllowInputWhenPaused)
+            if (m_AllowInputWhenPaused == false)
             {
-                // mUIView is only looked up when input is allowed while paused. Otherwise it stays
-                // null and the paused check in Update never blocks.
+                // mUIView is only looked up when input is not allowed while paused, for the paused
+                // check in Update; otherwise it stays null and that check never blocks.
                 mUIView = GetComponentInParent<UIView>();
             }
 
