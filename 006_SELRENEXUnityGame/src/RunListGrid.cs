@@ -948,11 +948,11 @@ namespace SELRENEX.Unity.Game
             {
                 if (mRunMap.TryGetValue(run.mGridCoord.NeighbourLeft, out RunList<T> otherList) &&
                     otherList.TryGetEntry(run.mRunIndex, out RunList<T>.EntryInfo otherEntry) &&
-                    !pred(otherEntry.mData))
+                    pred(otherEntry.mData))
                     return true;
                 else if (mRunMap.TryGetValue(run.mGridCoord.NeighbourUp, out RunList<T> upList) &&
                     upList.TryGetEntry(run.mRunIndex, out RunList<T>.EntryInfo upEntry) &&
-                    !pred(upEntry.mData))
+                    pred(upEntry.mData))
                     return true;
                 else if (mRunMap.TryGetValue(run.mGridCoord.NeighbourRight, out RunList<T> rightList) &&
                     rightList.TryGetEntry(run.mRunIndex, out RunList<T>.EntryInfo rightEntry) &&
