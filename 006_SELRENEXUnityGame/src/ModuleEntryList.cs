@@ -43,10 +43,13 @@ namespace SELRENEX.Unity.Game
 				ModuleListAsset moduleListAsset = await loadHandle.Task;
 				if (moduleListAsset != null)
 				{
-					moduleListAsset.EntryData.GenerateModulesAsync(spawnParams, seed, LynxUtils.Rotate(scratchpad.RotationToApplyToNextModule, moduleOffset), bUseModuleDefRotationSettings, shipRestrictions, groupRestrictions, properties, scratchpad, addressableCache);
+					LynxAsyncHandle<Module> listHandle = moduleListAsset.EntryData.GenerateModulesAsync(spawnParams, seed, LynxUtils.Rotate(scratchpad.RotationToApplyToNextModule, moduleOffset), bUseModuleDefRotationSettings, shipRestrictions, groupRestrictions, properties, scratchpad, addressableCache);
+					handle.Track(listHandle);
+					await listHandle.PendingTask;
+					return listHandle.OpStatus;
 				}
 
-				return AsyncOperationStatus.Succeeded;
+				return AsyncOperationStatus.Failed;
 			});
 		}
 
