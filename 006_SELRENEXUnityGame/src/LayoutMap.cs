@@ -371,8 +371,10 @@ namespace SELRENEX.Unity.Game
                     if (otherHp.ParentNode.TryGetComponent<LayoutRepeatNode>(out var repeatNode))
                     {
                         lastKey = repeatNode.m_ValueKey;
-                        // Throws if the repeat node's key has no evaluated values yet.
-                        repeatGeneration = scratchpad.EvaluatedValues[lastKey].Count - 1;
+                        // Without evaluated values under the repeat node's key yet, a generation
+                        // is made up below.
+                        if (scratchpad.EvaluatedValues.TryGetValue(lastKey, out var repeatValues))
+                            repeatGeneration = repeatValues.Count - 1;
                         break;
                     }
                 }
@@ -487,7 +489,8 @@ namespace SELRENEX.Unity.Game
                     if (otherHp.ParentNode.TryGetComponent<LayoutRepeatNode>(out var repeatNode))
                     {
                         lastKey = repeatNode.m_ValueKey;
-                        repeatGeneration = scratchpad.EvaluatedValues[lastKey].Count - 1;
+                        if (scratchpad.EvaluatedValues.TryGetValue(lastKey, out var repeatValues))
+                            repeatGeneration = repeatValues.Count - 1;
                         break;
                     }
                 }

@@ -47,5 +47,30 @@ namespace SELRENEX.Unity.Game.Tests
             Assert.Same(map.Connections[1], Assert.Single(invalid));
             Assert.Same(repeat.m_LayoutHardPoint, Assert.Single(inputs));
         }
+
+        [Fact]
+        public void ValuesAreRolledForPropertyNodesJoinedToARepeatNode()
+        {
+            var map = new GameObject("layout").AddComponent<LayoutMap>();
+            var group = Node<LayoutPropertyGroupNode>("group");
+            var groupPoint = HardPoint(group, "group out");
+            var repeat = Node<LayoutRepeatNode>("repeat");
+            repeat.m_ValueKey = "count";
+            repeat.m_LayoutHardPoint = HardPoint(repeat, "repeat in");
+            var field = Node<LayoutPropertyFieldNode>("field");
+            field.m_ReceivesPropertyKey = "hull";
+            var fieldPoint = HardPoint(field, "field out");
+            map.m_Nodes = new List<LayoutNode> { group, field, repeat };
+            map.m_Connections = new List<LayoutConnection>();
+            Assert.True(map.TryAddConnection(groupPoint, repeat.m_LayoutHardPoint));
+            Assert.True(map.TryAddConnection(fieldPoint, repeat.m_LayoutHardPoint));
+            var scratchpad = new LayoutMap.LayoutScratchpad { Properties = new PropertyContainer() };
+
+            map.EvaluateValueNodes(scratchpad, default);
+
+            Assert.Single(scratchpad.EvaluatedProperties["group"]);
+            Assert.Single(scratchpad.EvaluatedProperties["field"]);
+            Assert.Equal(0, Assert.Single(scratchpad.EvaluatedValues["repeat"]));
+        }
     }
 }
