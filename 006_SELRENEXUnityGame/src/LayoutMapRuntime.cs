@@ -239,15 +239,15 @@ namespace SELRENEX.Unity.Game
 
         /// <summary>
         /// Offset from the box center to the face a hard point sits on, chosen by the sign of the
-        /// hard point's local X; Y and Z scale by 1/2.3. The input flag only adds a half turn about
-        /// X.
+        /// hard point's local X (a zero X sits on a Y or Z face); Y and Z scale by 1/2.3. The input
+        /// flag only adds a half turn about X.
         /// </summary>
         public RigidTransform GetOffset(LayoutHardPoint hardPoint, bool input)
         {
             RigidTransform result;
             {
                 // Bad huristic
-                if (hardPoint.transform.localPosition.x == 0)
+                if (hardPoint.transform.localPosition.x < 0)
                 {
                     result = new RigidTransform
                     {

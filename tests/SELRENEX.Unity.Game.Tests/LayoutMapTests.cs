@@ -72,5 +72,19 @@ namespace SELRENEX.Unity.Game.Tests
             Assert.Single(scratchpad.EvaluatedProperties["field"]);
             Assert.Equal(0, Assert.Single(scratchpad.EvaluatedValues["repeat"]));
         }
+
+        [Fact]
+        public void AHardPointAtNegativeXIsOffsetToTheNegativeXFace()
+        {
+            var room = Node<LayoutSpawnNode>("room");
+            room.SetSize(new Vector3(4, 2, 2));
+            var left = HardPoint(room, "left");
+            left.transform.localPosition = new Vector3(-3, 0.5f, 0);
+            var right = HardPoint(room, "right");
+            right.transform.localPosition = new Vector3(3, 0.5f, 0);
+
+            Assert.Equal(-2f, room.GetOffset(left, false).pos.x, 3);
+            Assert.Equal(2f, room.GetOffset(right, false).pos.x, 3);
+        }
     }
 }
