@@ -57,8 +57,8 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
-        /// Always returns false, even when it raises an event. The event only uses entry 0 of the
-        /// ranges, not the entry that matched.
+        /// Always returns false, even when it raises an event. The event uses the first entry that
+        /// accepts the mass and velocity; with none, no event is raised.
         /// </summary>
         public bool TryDamageEntity
         (
@@ -74,6 +74,12 @@ namespace SELRENEX.Unity.Game
             if (Data.DamageRanges == null || Data.DamageRanges.Count < 1)
             {
                 Debug.LogError($"Attempting to apply impact damage but there are no valid damage ranges on {name}. This should have been checked before calling. Exiting quietly");
+                return false;
+            }
+
+            ImpactDamageRangeEntry range = Data.DamageRanges.Find(x => CanDamageEntity(x, mass, velocity));
+            if (range == null)
+            {
                 return false;
             }
 
@@ -129,16 +135,16 @@ namespace SELRENEX.Unity.Game
                             SharedDamageEventGeneration.GenerateDamageEventForEntity(
                                 victim: victim,
                                 destructionSourcePosition: point,
-                                vitalityType: Data.DamageRanges[0].VitalityType.ID,
+                                vitalityType: range.VitalityType.ID,
                                 hitDirection: Vector3.Normalize(damageDirection),
                                 hitPosition: point,
                                 instigatorEntity: instigator,
-                                damageType: Data.DamageRanges[0].DamageType.ID,
-                                damageArea: Data.DamageRanges[0].DamageType.ID,
+                                damageType: range.DamageType.ID,
+                                damageArea: range.DamageType.ID,
                                 DestructibleColliderUtility.DetermineScreenSpaceSize(proxyCenter),
                                 useDefaultDamageCurve: true,
                                 damageCurveAsText: null,
-                                damageCurve: Data.DamageRanges[0].DamageType.DefaultDamageCurveEntityComponent.Curve,
+                                damageCurve: range.DamageType.DefaultDamageCurveEntityComponent.Curve,
                                 overrideCurveVersionHashCode: default);
                         }
                     }
