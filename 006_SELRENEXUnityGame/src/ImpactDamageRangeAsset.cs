@@ -57,8 +57,8 @@ namespace SELRENEX.Unity.Game
         }
 
         /// <summary>
-        /// Always returns false, even when it raises an event. The event uses the first entry that
-        /// accepts the mass and velocity; with none, no event is raised.
+        /// Returns true when it raises a damage event. The event uses the first entry that accepts
+        /// the mass and velocity; with none, no event is raised.
         /// </summary>
         public bool TryDamageEntity
         (
@@ -146,6 +146,7 @@ namespace SELRENEX.Unity.Game
                                 damageCurveAsText: null,
                                 damageCurve: range.DamageType.DefaultDamageCurveEntityComponent.Curve,
                                 overrideCurveVersionHashCode: default);
+                            return true;
                         }
                     }
                 }

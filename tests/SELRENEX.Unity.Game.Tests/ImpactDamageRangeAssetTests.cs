@@ -36,8 +36,8 @@ namespace SELRENEX.Unity.Game.Tests
                 var asset = ScriptableObject.CreateInstance<ImpactDamageRangeAsset>();
                 asset.Data = new ImpactDamageRangeAsset.ImpactDamageRangeData { m_DamageRanges = new List<Entry> { Range(1, 0, 0, 5), Range(2, 10, 5, 50) } };
 
-                asset.TryDamageEntity(victim, 1, 20, 1);
-                asset.TryDamageEntity(victim, 20, 20, 1);
+                Assert.False(asset.TryDamageEntity(victim, 1, 20, 1));
+                Assert.True(asset.TryDamageEntity(victim, 20, 20, 1));
 
                 var events = em.CreateEntityQuery(ComponentType.ReadOnly<GeneratedDamageEvent>()).ToComponentDataArray<GeneratedDamageEvent>(Allocator.Temp);
                 Assert.Equal(new AssetTypeID<DamageTypeAsset>(2), Assert.Single(events.ToArray()).DamageType);
