@@ -23,7 +23,7 @@ namespace SELRENEX.Unity.Game
 
         public override Quaternion GetPrefabRotation()
         {
-            return default;
+            return mPrefabRotation;
         }
 
         public override ILynxAsyncHandle SpawnObject(HashFNV1a64 objectHash, SpawnObjectActionBase<ModuleListAsset>.SpawnObjectCallback objectSpawnedCallback)
