@@ -33,6 +33,7 @@ namespace SELRENEX.Unity.Game
 
         public override void SetProperties(PropertyContainer propertyContainer)
         {
+            mProperties = propertyContainer;
         }
 
         public string GetName()
