@@ -540,7 +540,7 @@ namespace SELRENEX.Unity.Game
 
             string conversationSpeaker = eventReceived.EntryName.Substring(startIndex, endIndex);
 
-            ArkTimelineStateController ctrl = Services.Get<ITimelineService>()?.CutsceneStateController;
+            ArkTimelineStateController ctrl = Carbon.Services.ServiceManager.Find<ITimelineService>()?.CutsceneStateController;
 
             if (ctrl == default(ArkTimelineStateController))
             {

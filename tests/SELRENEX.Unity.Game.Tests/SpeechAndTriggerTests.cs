@@ -316,6 +316,23 @@ namespace SELRENEX.Unity.Game.Tests
             Assert.InRange(logger.mScalpelEquipTime.TotalMinutes, scalpelMinutes, scalpelMinutes + 1);
         }
 
+        /// <summary>Each view of an entry is counted, with no timeline running.</summary>
+        [Fact]
+        public void NarrativeEntriesViewedAreCounted()
+        {
+            var telemetry = new TelemetryService();
+            ((ISetUp)telemetry).SetUp();
+            foreach (string entry in new[] { "HAB_MURPHY_TUTORIAL_Welcome", "HAB_MURPHY_Greeting" })
+            {
+                var asset = ScriptableObject.CreateInstance<NarrativeContentTextAsset>();
+                asset.name = entry;
+                telemetry.OnNarrativeContentViewed(HabNarrativeContentViewedEvent.GetEvent(asset));
+                telemetry.OnNarrativeContentViewed(HabNarrativeContentViewedEvent.GetEvent(asset));
+            }
+
+            Assert.Equal(2, telemetry.mNarrativeEntryInteractionStats["HAB_MURPHY_Greeting"]);
+        }
+
         [Fact]
         public void MilestonesPassedAreSentOnceEach()
         {
