@@ -538,7 +538,10 @@ namespace SELRENEX.Unity.Game
                     break;
             }
 
-            string conversationSpeaker = eventReceived.EntryName.Substring(startIndex, endIndex);
+            // The speakers compared below have more than one part, so their prefix is kept whole.
+            string conversationSpeaker = eventReceived.EntryName.StartsWith("HAB_MURPHY_TUTORIAL_") ? "HAB_MURPHY_TUTORIAL"
+                : eventReceived.EntryName.StartsWith("HAB_MURPHY_") ? "HAB_MURPHY"
+                : eventReceived.EntryName.Substring(startIndex, endIndex);
 
             ArkTimelineStateController ctrl = Carbon.Services.ServiceManager.Find<ITimelineService>()?.CutsceneStateController;
 

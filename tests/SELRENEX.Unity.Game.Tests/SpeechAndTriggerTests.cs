@@ -316,9 +316,9 @@ namespace SELRENEX.Unity.Game.Tests
             Assert.InRange(logger.mScalpelEquipTime.TotalMinutes, scalpelMinutes, scalpelMinutes + 1);
         }
 
-        /// <summary>Each view of an entry is counted, with no timeline running.</summary>
+        /// <summary>Each view of an entry is counted, with no timeline running; one viewed again is sent under its speaker, whose name has more than one part.</summary>
         [Fact]
-        public void NarrativeEntriesViewedAreCounted()
+        public void NarrativeEntriesViewedAreCountedAndSentUnderTheirSpeaker()
         {
             var telemetry = new TelemetryService();
             ((ISetUp)telemetry).SetUp();
@@ -331,6 +331,7 @@ namespace SELRENEX.Unity.Game.Tests
             }
 
             Assert.Equal(2, telemetry.mNarrativeEntryInteractionStats["HAB_MURPHY_Greeting"]);
+            Assert.Equal(new[] { "Tutorial_Narrative", "Narrative" }, Queued(telemetry.mTelemetryDataSender));
         }
 
         [Fact]
