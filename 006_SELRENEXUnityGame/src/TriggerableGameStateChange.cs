@@ -27,21 +27,17 @@ namespace SELRENEX.Unity.Game
 
         public override void OnTrigger()
         {
-            // The state change happens before the from-state check, so it runs even when the check
-            // later stops the rest.
+            // The from-state is checked before the change, so a trigger in another state changes nothing.
+            if (m_RequireFromState && GameSession.SimulationState != m_FromState)
+                return;
+
             if (m_LoadPreviousState)
                 GameSession.GoToPreviousState();
             else
                 GameSession.GoToState(m_NewState);
 
-            // Unequip also happens before the from-state check.
             if (m_UnequipEquipment)
                 GameController.Instance.ActivePlayer.EquipManager.CmdUnequipAll();
-
-            // SimulationState is read after the change above, so this compares the new state, not
-            // the old one.
-            if (m_RequireFromState && GameSession.SimulationState != m_FromState)
-                return;
 
             if (m_NISFollowTransform != null)
             {

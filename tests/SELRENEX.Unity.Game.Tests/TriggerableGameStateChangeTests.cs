@@ -7,7 +7,7 @@ using Xunit;
 namespace SELRENEX.Unity.Game.Tests
 {
     /// <summary>
-    /// A game state change trigger: it asks for the new state, starts the player's ship cinematic at its follow pose,
+    /// A game state change trigger: in its from-state it asks for the new state, starts the player's ship cinematic at its follow pose,
     /// locks the scene camera to its constraints and then runs its event.
     /// </summary>
     public class TriggerableGameStateChangeTests
@@ -18,6 +18,7 @@ namespace SELRENEX.Unity.Game.Tests
             GameSession.GameState requested = GameSession.GameState.None;
             Action<TriggerGameStateChangeEvent> onRequest = ev => requested = ev.NewState;
             PlayerShipSoul previousShip = ShipManager.Instance.LocalPlayerShipSoul;
+            GameSession.GameState previousState = GameSession.CurrentGameState;
             try
             {
                 using (var world = new EngineWorld())
@@ -39,8 +40,17 @@ namespace SELRENEX.Unity.Game.Tests
                     int post = 0;
                     trigger.m_PostTriggered = new UnityEvent();
                     trigger.m_PostTriggered.AddListener(() => post++);
+                    trigger.m_RequireFromState = true;
+                    trigger.m_FromState = GameSession.GameState.Gameplay;
                     world.Frames(1);
 
+                    // In another state than its from-state the trigger changes nothing.
+                    GameSession.CurrentGameState = GameSession.GameState.FrontEnd;
+                    trigger.OnTrigger();
+                    Assert.Equal(GameSession.GameState.None, requested);
+                    Assert.Equal(0, post);
+
+                    GameSession.CurrentGameState = GameSession.GameState.Gameplay;
                     trigger.OnTrigger();
 
                     Assert.Equal(GameSession.GameState.NIS, requested);
@@ -55,6 +65,7 @@ namespace SELRENEX.Unity.Game.Tests
             {
                 Services.Events.Unregister(onRequest);
                 ShipManager.Instance.LocalPlayerShipSoul = previousShip;
+                GameSession.CurrentGameState = previousState;
             }
         }
     }
