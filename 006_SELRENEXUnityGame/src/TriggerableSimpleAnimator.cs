@@ -86,8 +86,7 @@ public partial class TriggerableSimpleAnimator : TriggerableComponent
 
 		bool reachedEndOfAnim = false;
 		// Overshoot carries over on wrap: with a range of 0 to 1, time 0.95 plus 0.1 becomes 0.05.
-		// m_IsAnimating stays set even with LoopType.None, and the complete event fires once per
-		// wrap.
+		// The complete event fires once per wrap; LoopType.None stops at the end it reached.
 		if (m_CurrentTime < m_AnimationCurve.RangeStart())
 		{
 			reachedEndOfAnim = true;
@@ -106,6 +105,11 @@ public partial class TriggerableSimpleAnimator : TriggerableComponent
 			{
 				m_CurrentPlaybackDirection = -m_CurrentPlaybackDirection;
 				m_CurrentTime = m_AnimationCurve.RangeStart() + m_AnimationCurve.RangeEnd() - m_CurrentTime;
+			}
+			else if (m_LoopType == LoopType.None)
+			{
+				m_IsAnimating = false;
+				m_CurrentTime = m_CurrentPlaybackDirection > 0 ? m_AnimationCurve.RangeEnd() : m_AnimationCurve.RangeStart();
 			}
             
 			if(m_OnAnimationComplete != null)

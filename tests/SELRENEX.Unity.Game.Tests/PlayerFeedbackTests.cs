@@ -35,19 +35,33 @@ namespace SELRENEX.Unity.Game.Tests
         [Fact]
         public void TheHelmetMalfunctionPanelFadesInWhenShownAndOutOnItsToggleEvent()
         {
-            using (new EngineWorld())
+            using (var engine = new EngineWorld())
             {
                 var panel = new GameObject("Helmet malfunction");
                 panel.SetActive(false);
                 var controller = panel.AddComponent<SELRENEX.Unity.Game.UI.HelmetMalfunctionUIController>();
                 controller.m_Animator = panel.AddComponent<TriggerableSimpleAnimator>();
+                controller.m_Animator.m_AnimationCurve = AnimationCurve.Linear(0f, 0f, 1f, 1f);
+                controller.m_Animator.m_OnUpdate = new AnimationUpdateEvent();
+                int completed = 0;
+                controller.m_Animator.m_OnAnimationComplete = new UnityEngine.Events.UnityEvent();
+                controller.m_Animator.m_OnAnimationComplete.AddListener(() => completed++);
 
                 panel.SetActive(true);
                 Assert.True(controller.m_Animator.m_IsAnimating);
                 Assert.Equal(1, controller.m_Animator.m_CurrentPlaybackDirection);
 
+                // The fade plays once and stays at the curve's end.
+                engine.Frames(8);
+                Assert.False(controller.m_Animator.m_IsAnimating);
+                Assert.Equal(1f, controller.m_Animator.m_CurrentValue);
+                Assert.Equal(1, completed);
+
                 Services.Events.Fire(ToggleHelmetMalfunctionUIEvent.GetEvent(false));
                 Assert.Equal(-1, controller.m_Animator.m_CurrentPlaybackDirection);
+                engine.Frames(8);
+                Assert.Equal(0f, controller.m_Animator.m_CurrentValue);
+                Assert.Equal(2, completed);
             }
         }
 
