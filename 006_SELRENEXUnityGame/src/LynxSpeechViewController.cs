@@ -392,6 +392,7 @@ namespace SELRENEX.Unity.Game
                 futureRequest.FilterInput = request.FilterInput;
                 futureRequest.Sender = request.Sender;
                 futureRequest.Receiver = request.Receiver;
+                futureRequest.FileID = request.FileID;
                 futureRequest.Output = null;
                 
                 mSpeechService.AddToFutureQueue(futureRequest, this, eventStartedCallback, eventEndedCallback);

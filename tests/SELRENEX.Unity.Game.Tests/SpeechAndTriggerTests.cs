@@ -143,6 +143,36 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
+        public void FileRequestedByItsIDPlaysAtOnceOrWhenTheLineBeforeItEnds()
+        {
+            using (new EngineWorld())
+            {
+                var speech = new Speech();
+                speech.Line("Play_Hello", 2);
+                SpeechEventProperties file = speech.Line("Play_File", 1);
+                file.mQueueLifetime = 5f;
+                file.mQueueWhilePriorityGreaterOrEqualTo = 1;
+
+                speech.View.RequestSpeechByFileID(speech.Sender, null, new AudioTagCollection(), WwiseShortID.Create("Play_File"),
+                    (id, speaker) => speech.Started.Add(id), (id, speaker) => speech.Ended.Add(id));
+                Assert.True(speech.Service.TryGetWwiseObject(Assert.Single(speech.Started), out LynxSpeechSequenceController first));
+                Assert.Equal(WwiseShortID.Create("Play_File"), first.mChildren[0].EventID);
+                speech.Service.CancelSpeech(new CancelSpeechEvent(this, null, false));
+
+                // Asked for while a line of higher priority plays, the file waits and plays when that line ends.
+                speech.Request();
+                speech.View.RequestSpeechByFileID(speech.Sender, null, new AudioTagCollection(), WwiseShortID.Create("Play_File"),
+                    (id, speaker) => speech.Started.Add(id), (id, speaker) => speech.Ended.Add(id));
+                Assert.Single(speech.Service.mFutureQueue);
+                speech.Service.CancelSpeech(new CancelSpeechEvent(speech.Started[1]));
+                speech.Service.OnUpdate(1f, 1f);
+
+                Assert.True(speech.Service.TryGetWwiseObject(speech.Started[2], out LynxSpeechSequenceController queued));
+                Assert.Equal(WwiseShortID.Create("Play_File"), queued.mChildren[0].EventID);
+            }
+        }
+
+        [Fact]
         public void TagsOfASwitchAreFoundByTheirGroupNameAndSetReplaces()
         {
             var tags = new AudioTagCollection();
