@@ -123,7 +123,7 @@ namespace SELRENEX.Unity.Game {
             if (currentNode is Entity currentEntityTarget) {
                 // An enabled SalvageEvent on the target means a salvage was requested for it this
                 // frame.
-                if (EntityManager.IsComponentEnabled<SalvageEvent>(currentEntityTarget)) {
+                if (EntityManager.HasComponent<SalvageEvent>(currentEntityTarget) && EntityManager.IsComponentEnabled<SalvageEvent>(currentEntityTarget)) {
                     // Request triggered. We need to build/rebuild the validation set. 
                     mValidRootObjectSet = SalvageableHelpers.TryEstablishSalvageBranch(currentNode, EntityManager);
 

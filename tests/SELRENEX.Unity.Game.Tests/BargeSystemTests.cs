@@ -71,6 +71,13 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(Entity.Null, entityManager.GetComponentData<NavigationComponent>(partEntity).ParentShip);
                 Assert.Single(SharedStateCustomerCoreConfiguration.EnviroController.MissionState.ObjectiveManager.AccountedObjectives);
                 Assert.False(entityManager.HasComponent<SalvageEvent>(target));
+
+                // A salvage asked for again while the hovered entity is one without a salvage event.
+                entityManager.AddComponentData(target, new SalvageEvent());
+                SharedStatePlayerProspector.CurrentFrameSpotter.CurrentHoverTarget = drumEntity;
+                barge.Update();
+                Assert.Empty(barge.HighlightedValidObjects);
+                Assert.True(entityManager.HasComponent<SalvageEvent>(target));
             }
             GBD2Core.IDtoObject.Clear();
         }
