@@ -73,15 +73,15 @@ namespace SELRENEX.Unity.Game
                         };
                     }
 
-                    // Rebuilding the modification keeps only Type and StoredElementAmount.
-                    // Capacity and every other field reset to default, so the meltdown's capacity
-                    // × 2 is kept but capacity becomes zero.
+                    // Rebuilding the modification keeps Type, StoredElementAmount and Capacity;
+                    // every other field resets to default.
                     newElementalModBuffer[i] = new ElementalModificationBuffer
                     {
                         Type = newElementalModBuffer[i].Type,
                         Modification = new ElementalModificationComponent
                         {
-                            StoredElementAmount = newElementalModBuffer[i].Modification.StoredElementAmount
+                            StoredElementAmount = newElementalModBuffer[i].Modification.StoredElementAmount,
+                            Capacity = newElementalModBuffer[i].Modification.Capacity
                         }
                     };
                 }

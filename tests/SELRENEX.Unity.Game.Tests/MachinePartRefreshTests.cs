@@ -79,6 +79,7 @@ namespace SELRENEX.Unity.Game.Tests
                 engine.Frames(2);
 
                 Assert.Equal(100f, em.GetBuffer<ElementalModificationBuffer>(entity)[0].Modification.StoredElementAmount);
+                Assert.Equal(50f, em.GetBuffer<ElementalModificationBuffer>(entity)[0].Modification.Capacity);
                 Assert.Equal(2f, part.mVitalityData.CurrentHitpoints);
                 Assert.True(reactor.ReactorStructurePartReference.IsMeltingDown);
                 Assert.Equal(5, em.GetBuffer<MachineFuelReceiverToSources>(entity)[0].SourceGraphKey);
