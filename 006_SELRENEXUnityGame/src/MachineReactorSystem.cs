@@ -57,10 +57,13 @@ namespace SELRENEX.Unity.Game
                 var sourceToReceiversBuffer    = EntityManager.GetBuffer<MachineElementalSourceToReceivers>(entity);
                 var newSourceToReceiversBuffer = sourceToReceiversBuffer;
 
-                // Every reactor matched by the query enters meltdown each update: fuel is set to
-                // twice capacity and one hitpoint is taken.
-                StartReactorMeltdown(newElementalModBuffer);
-                ModifyReactorIntegrity(reactorStructure, VitalityData.ModType.Hit, 0);
+                // A reactor already melting down (a broken joint overfilled its fuel) stays in
+                // meltdown each update: fuel is set to twice capacity and one hitpoint is taken.
+                if (EntityManager.GetComponentObject<ReactorStructurePartComponent>(entity).ReactorStructurePartReference.IsMeltingDown)
+                {
+                    StartReactorMeltdown(newElementalModBuffer);
+                    ModifyReactorIntegrity(reactorStructure, VitalityData.ModType.Hit, 0);
+                }
 
                 for (int i = 0; i < newElementalModBuffer.Length; ++i)
                 {

@@ -54,7 +54,7 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
-        public void ARefreshedReactorMeltsDownOnceLinksItsFuelToTheEntryAndAsksForAnotherRefresh()
+        public void ARefreshedReactorLinksItsFuelToTheEntryAndAsksForAnotherRefreshAndMeltsDownOnlyAfterAJointBreaks()
         {
             using (var engine = new EngineWorld())
             {
@@ -67,7 +67,7 @@ namespace SELRENEX.Unity.Game.Tests
                 reactor.ReactorStructurePartReference = new ReactorStructurePart { StructurePart = part };
                 Entity entity = em.CreateEntity();
                 em.AddComponentObject(entity, reactor);
-                em.AddComponentData(entity, new MachinePartComponent { EntryNodeRoot = entryRoot });
+                em.AddComponentData(entity, new MachinePartComponent { EntryNodeRoot = entryRoot, TemplateFlags = MachinePartComponent.MachinePartFlags.eReactorMachine });
                 em.AddComponentData(entity, new MachinePartDoneRefreshComponent());
                 em.AddComponentData(entity, new MachinePartModifyVitalityComponent());
                 em.AddBuffer<MachineElementalSourceToReceivers>(entity);
@@ -78,15 +78,27 @@ namespace SELRENEX.Unity.Game.Tests
 
                 engine.Frames(2);
 
-                Assert.Equal(100f, em.GetBuffer<ElementalModificationBuffer>(entity)[0].Modification.StoredElementAmount);
+                Assert.Equal(10f, em.GetBuffer<ElementalModificationBuffer>(entity)[0].Modification.StoredElementAmount);
                 Assert.Equal(50f, em.GetBuffer<ElementalModificationBuffer>(entity)[0].Modification.Capacity);
-                Assert.Equal(2f, part.mVitalityData.CurrentHitpoints);
-                Assert.True(reactor.ReactorStructurePartReference.IsMeltingDown);
+                Assert.Equal(3f, part.mVitalityData.CurrentHitpoints);
+                Assert.False(reactor.ReactorStructurePartReference.IsMeltingDown);
                 Assert.Equal(5, em.GetBuffer<MachineFuelReceiverToSources>(entity)[0].SourceGraphKey);
                 Assert.Equal(MachinePartModifyElementFlowState.eInterruptReactor, em.GetComponentData<MachinePartModifyElementFlowStateComponent>(entity).State);
                 Assert.True(em.HasComponent<NeedsMachineRefreshComponent>(entity));
-                Assert.True(em.HasComponent<MachinePartEmissiveDirtyFlag>(entity));
                 Assert.False(em.HasComponent<MachinePartDoneRefreshComponent>(entity));
+
+                // A joint of the reactor breaks: it melts down, and each refresh after that takes a hitpoint.
+                var broken = BreakableJointEvent.Get();
+                broken.PartA = broken.PartB = entity;
+                engine.World.GetExistingSystem<MachinePartDoneRefreshBarrier>().GetSingleton<BreakableJointEvent.Writer>().Write(broken);
+                em.AddComponentData(entity, new MachinePartDoneRefreshComponent());
+                engine.Frames(1);
+                Assert.True(reactor.ReactorStructurePartReference.IsMeltingDown);
+                Assert.True(em.HasComponent<MachinePartEmissiveDirtyFlag>(entity));
+                em.AddComponentData(entity, new MachinePartDoneRefreshComponent());
+                engine.Frames(1);
+                Assert.Equal(100f, em.GetBuffer<ElementalModificationBuffer>(entity)[0].Modification.StoredElementAmount);
+                Assert.Equal(2f, part.mVitalityData.CurrentHitpoints);
             }
         }
 
