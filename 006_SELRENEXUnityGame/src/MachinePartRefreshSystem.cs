@@ -505,19 +505,18 @@ namespace SELRENEX.Unity.Game
                         var endMachine = PartDataGetter[structureGraphEdge.EndNodeEntity];
 
                         // An edge joining part 3324 to part 3325 in either direction sets one of
-                        // these to false. Both are false only when both ends carry the same one of
-                        // those two IDs.
+                        // these to false.
                         bool connectedStartEntry = startMachine.ID != 3324 || endMachine.ID != 3325;
                         bool connectedEndEntry = startMachine.ID != 3325 || endMachine.ID != 3324;
 
-                        // Together with the next check, this skips the edge whenever both flags
-                        // are false, whichever side the source is on.
-                        if (!isThisNode && (!connectedStartEntry && !connectedEndEntry))
+                        // Together with the next check, this skips the edge whenever either flag
+                        // is false, whichever side the source is on.
+                        if (!isThisNode && (!connectedStartEntry || !connectedEndEntry))
                         {
                             continue;
                         }
 
-                        if (isThisNode && !connectedEndEntry && !connectedStartEntry)
+                        if (isThisNode && (!connectedEndEntry || !connectedStartEntry))
                         {
                             continue;
                         }

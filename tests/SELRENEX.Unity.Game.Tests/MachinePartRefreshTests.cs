@@ -19,9 +19,10 @@ namespace SELRENEX.Unity.Game.Tests
                 Entity apart = em.CreateEntity();
                 Entity farther = em.CreateEntity();
                 Entity local = em.CreateEntity();
+                Entity excluded = em.CreateEntity();
                 em.AddComponentData(entry, flowing);
                 em.AddComponentData(entry, new StructureGraphNodeComponent { Entity = entry });
-                foreach (Entity part in new[] { source, receiver, stopped, apart, farther, local })
+                foreach (Entity part in new[] { source, receiver, stopped, apart, farther, local, excluded })
                 {
                     em.AddComponentData(part, part == stopped ? new MachinePartComponent { IsElemental = true } : flowing);
                     em.AddComponentData(part, new StructureGraphNodeComponent { Entity = part, ParentEntryNodeEntity = entry });
@@ -30,12 +31,16 @@ namespace SELRENEX.Unity.Game.Tests
                 em.SetComponentData(source, new StructureGraphNodeComponent { Entity = source, ParentEntryNodeEntity = entry, GraphKey = 7 });
                 em.AddComponentData(source, new MachineGlobalFuelSourceComponent { Node = source, GraphKey = 7 });
                 em.AddComponentData(source, new NeedsMachineRefreshComponent());
+                // The fuel never flows from part 3324 to part 3325.
+                em.SetComponentData(source, new MachinePartComponent { IsElemental = true, ElementFlowEnabled = true, ID = 3324 });
+                em.SetComponentData(excluded, new MachinePartComponent { IsElemental = true, ElementFlowEnabled = true, ID = 3325 });
                 em.SetComponentData(local, new StructureGraphNodeComponent { Entity = local, ParentEntryNodeEntity = entry, GraphKey = 9 });
                 em.AddComponentData(local, new MachineLocalFuelSourceComponent { Node = local });
                 em.AddComponentData(local, new NeedsMachineRefreshComponent());
                 em.AddComponentData(em.CreateEntity(), new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(source, receiver), StartNodeGraphKey = 7 });
                 em.AddComponentData(em.CreateEntity(), new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(source, stopped), StartNodeGraphKey = 7 });
                 em.AddComponentData(em.CreateEntity(), new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(apart, farther) });
+                em.AddComponentData(em.CreateEntity(), new StructureGraphEdgeComponent { GraphData = new ECSGraphEdgeCommonData(source, excluded), StartNodeGraphKey = 7 });
                 engine.World.GetOrCreateSystem<MachinePartHierarchyBarrier>();
                 engine.World.GetOrCreateSystem<MachinePartDoneRefreshBarrier>();
                 engine.World.GetOrCreateSystem<MachinePartRefreshFuelSystem>();
@@ -50,6 +55,7 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(stopped));
                 Assert.Equal(0, em.GetBuffer<MachineFuelSourceToReceivers>(apart).Length);
                 Assert.False(em.HasComponent<MachinePartEmissiveDirtyFlag>(apart));
+                Assert.Equal(0, em.GetBuffer<MachineFuelSourceToReceivers>(excluded).Length);
             }
         }
 
