@@ -393,9 +393,12 @@ namespace SELRENEX.Unity.Game
 
         public void OnEquipmentChanged(EquipmentChangedEvent ev)
         {
-            // Any handler counts as equipped only for DemoChargeRetrieval equipment, whatever its
-            // own tool.
-            mToolEquipped = (ev.Equipment == EquipmentController.Equipment.DemoCharge);
+            // A handler counts as equipped only for the equipment of its own tool; the thrusters
+            // are no equipment.
+            mToolEquipped = (GetType() == typeof(CutterDurabilityHandler) && ev.Equipment == EquipmentController.Equipment.CuttingTool)
+                || (GetType() == typeof(GrappleDurabilityHandler) && ev.Equipment == EquipmentController.Equipment.GrappleHook)
+                || (GetType() == typeof(ScannerDurabilityHandler) && ev.Equipment == EquipmentController.Equipment.Scanner)
+                || (GetType() == typeof(DemoChargeDurabilityHandler) && ev.Equipment == EquipmentController.Equipment.DemoCharge);
 
             if (mToolEquipped)
             {

@@ -137,6 +137,14 @@ namespace SELRENEX.Unity.Game.Tests
                 Services.Events.Fire(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.Scanner));
                 renderer.GetPropertyBlock(block);
                 Assert.Equal(0.0f, block.GetFloat(Shader.PropertyToID("_BlendAmount")), 3);
+
+                // Taking the cutter again shows its damage; taking the demo charge hides it.
+                Services.Events.Fire(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.CuttingTool));
+                renderer.GetPropertyBlock(block);
+                Assert.Equal(0.8f, block.GetFloat(Shader.PropertyToID("_BlendAmount")), 3);
+                Services.Events.Fire(EquipmentChangedEvent.GetEvent(EquipmentController.Equipment.DemoCharge));
+                renderer.GetPropertyBlock(block);
+                Assert.Equal(0.0f, block.GetFloat(Shader.PropertyToID("_BlendAmount")), 3);
             }
         }
 
