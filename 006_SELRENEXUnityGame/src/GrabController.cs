@@ -158,7 +158,7 @@ namespace SELRENEX.Unity.Game
         public GrabRequestData mData;
         public HandGrab.GrabCallback mReleaseGrabCallback;
         public HandGrab.GrabCallback mTryGrabCallback;
-        public HitInfo mClosestHitInfo;
+        public HitInfo mClosestHitInfo = new HitInfo();
 
         public GrabRaycastSystem mRaycastSystem;
 

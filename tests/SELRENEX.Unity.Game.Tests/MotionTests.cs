@@ -142,5 +142,29 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(0.6f, thruster.DurabilityState, 3);
             }
         }
+
+        [Fact]
+        public void TheGrabUpdateLeadsWithTheAimedObjectWhileOneHandHoldsOn()
+        {
+            using (new EngineWorld())
+            {
+                var hands = new GameObject("Hands");
+                hands.SetActive(false);
+                var grab = hands.AddComponent<GrabController>();
+                grab.m_GrabAsset = ScriptableObject.CreateInstance<GrabAsset>();
+                grab.m_GrabAsset.Data = new GrabAsset.GrabData();
+                grab.m_PlayerCamera = new GameObject("Camera").AddComponent<Camera>();
+                grab.m_GrapplingHook = hands.AddComponent<GrapplingHook>();
+                grab.m_LeftHand = new HandGrab { mHandState = HandGrab.HandState.Success };
+                grab.m_RightHand = new HandGrab();
+                var crate = new GameObject("Crate");
+                grab.mData = new ScreenRaycastData { AimedTransform = crate.transform };
+
+                grab.Update();
+
+                Assert.Same(crate.transform, grab.mClosestHitInfo.hitTransform);
+                Assert.True(grab.m_LeftHand.IsGrabbing);
+            }
+        }
     }
 }
