@@ -133,7 +133,7 @@ namespace SELRENEX.Unity.Game
         public HandGrab LeftHand => m_LeftHand;
         public HandGrab RightHand => m_RightHand;
 
-        public bool IsGrabbing => RightHand.IsGrabbing && LeftHand.IsGrabbing;
+        public bool IsGrabbing => RightHand.IsGrabbing || LeftHand.IsGrabbing;
 
         public bool IsGrabPreventingThrust => !m_GrapplingHook.IsNotGrappling() || m_GrappleRef.mIsProspectingOutro || m_GrappleRef.mIsInMission || m_GrappleRef.mIsSpawnABotExit;
 

@@ -144,7 +144,7 @@ namespace SELRENEX.Unity.Game.Tests
         }
 
         [Fact]
-        public void TheGrabUpdateLeadsWithTheAimedObjectWhileOneHandHoldsOn()
+        public void TheGrabUpdateLeadsWithTheAimedObjectAndKeepsTheGrabDistanceWhileOneHandHoldsOn()
         {
             using (new EngineWorld())
             {
@@ -159,11 +159,13 @@ namespace SELRENEX.Unity.Game.Tests
                 grab.m_RightHand = new HandGrab();
                 var crate = new GameObject("Crate");
                 grab.mData = new ScreenRaycastData { AimedTransform = crate.transform };
+                grab.mAccumulatingGrabDistance = 1.5f;
 
                 grab.Update();
 
                 Assert.Same(crate.transform, grab.mClosestHitInfo.hitTransform);
                 Assert.True(grab.m_LeftHand.IsGrabbing);
+                Assert.Equal(1.5f, grab.mAccumulatingGrabDistance);
             }
         }
     }
