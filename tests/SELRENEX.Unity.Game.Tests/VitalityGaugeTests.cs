@@ -63,6 +63,12 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal(0.25f, bar.m_BarFillImage.fillAmount, 3);
                 Assert.Equal("2.5", bar.ValueLabel);
                 Assert.True(bar.GetVisibility());
+
+                // A vitality whose range starts above zero is placed in its range.
+                bar.UpdateVitality((IVitality<float>)new VitalityGaugeValue { Value = 15f, ValueMin = 10f, ValueMax = 20f });
+                Assert.Equal(0.5f, bar.mCurrentFraction, 3);
+                bar.UpdateVitality((IVitality<int>)new VitalityGaugeValue { Value = 12f, ValueMin = 10f, ValueMax = 20f });
+                Assert.Equal(0.2f, bar.mCurrentFraction, 3);
             }
         }
     }

@@ -398,9 +398,8 @@ namespace SELRENEX.Unity.Game.UI
             // It needs to be really empty to show as empty.
 
             mPreviousFraction = mCurrentFraction;
-            // The fraction divides by the range without subtracting Minimum from Value, so it is
-            // only a true 0..1 fraction when Minimum is 0.
-            mCurrentFraction = (vitality.Value / (vitality.Maximum - vitality.Minimum));
+            // The fraction is the value's place in its range, so 15 of 10..20 gives 0.5.
+            mCurrentFraction = ((vitality.Value - vitality.Minimum) / (vitality.Maximum - vitality.Minimum));
             // Rounds to two decimals; 0.004 becomes 0, so the bar counts as empty.
             mCurrentFraction = Mathf.Round(mCurrentFraction * 100) / 100;
             mCurrentFloatValue = vitality.Value;
@@ -411,7 +410,7 @@ namespace SELRENEX.Unity.Game.UI
             mPreviousFraction = mCurrentFraction;
             // Casting to float avoids integer division, which would give 0 for anything below
             // full.
-            mCurrentFraction = (float)vitality.Value / (float)(vitality.Maximum - vitality.Minimum);
+            mCurrentFraction = (float)(vitality.Value - vitality.Minimum) / (float)(vitality.Maximum - vitality.Minimum);
             mCurrentFraction = Mathf.Round(mCurrentFraction * 100) / 100;
             mCurrentFloatValue = vitality.Value;
         }
