@@ -158,6 +158,8 @@ namespace SELRENEX.Unity.Game
           {
             // The order here is important! Objectives must be in the ordered group before we mark them to show the status UI after they fail.
             // The relic conversion on the ObjectiveStatus needs them in the ordered group before it can find them in the dictionary.
+            // The started groups are kept for the marking below, as clearing the list empties the queue.
+            List<ObjectiveGroupEntry> startedGroups = mQueuedObjectiveGroups.GetRange( 0, mNextGroupIndex );
             InsertOrderedGroupList( null );
             // Clears the live group before the failed state is published, so no group keeps
             // running while the failure UI animates.
@@ -168,9 +170,9 @@ namespace SELRENEX.Unity.Game
               mState = ObjectiveStatus.State.ANIMATING_TUTORIAL_GATEWAY
             } );
 
-            for (int subObjectiveIndex = mNextGroupIndex - 1; subObjectiveIndex > -1; --subObjectiveIndex)
+            for (int subObjectiveIndex = startedGroups.Count - 1; subObjectiveIndex > -1; --subObjectiveIndex)
             {
-              activeObjective = mQueuedObjectiveGroups[subObjectiveIndex]; //Get objective description to know which action failed
+              activeObjective = startedGroups[subObjectiveIndex]; //Get objective description to know which action failed
               // The query is built once per started group; its results hold every entity with
               // UpdateObjectiveStatus, and a match is by objective ID only.
               EntityQuery query = EntityManager.CreateEntityQuery( ComponentType.ReadOnly<UpdateObjectiveStatus>() );
@@ -302,7 +304,7 @@ namespace SELRENEX.Unity.Game
       mActiveObjectiveGroup = Entity.Null;
       mTimeWaitedBeforeInit = 0.0f;
 
-      mQueuedObjectiveGroups.Clear();
+      ClearList();
       // The PAT map is reset with the queue so stale create-PAT markers from the previous list
       // cannot fail new objectives.
       NativeHashMapUtilities.DeallocateKeysAndValues( ref mCreatedPATs );

@@ -32,6 +32,9 @@ namespace SELRENEX.Unity.Game.Tests
                 first.m_PATObjectives = new List<PATObjectiveEntry> { tracker };
                 var second = ScriptableObject.CreateInstance<ObjectiveGroupEntry>();
                 second.m_TitleText = "Cut";
+                second.m_PATObjectives = new List<PATObjectiveEntry> { tracker };
+                CommonReferences references = CommonReferences.Instance;
+                ScriptableObject.CreateInstance<CommonReferences>();
 
                 var begun = new List<string>();
                 System.Action<BeginObjectiveGroupEvent> onBegin = ev => begun.Add(ev.mObjectiveGroupName);
@@ -62,9 +65,20 @@ namespace SELRENEX.Unity.Game.Tests
                     Assert.NotEqual(firstGroup, system.ActiveObjectiveGroup);
                     Assert.Equal("Cut", em.GetComponentData<LevelTitleData>(system.ActiveObjectiveGroup).mObjectiveTitle);
                     Assert.Equal(2, begun.Count);
+
+                    // The group's tracker runs out of stock: the groups end, their objectives are marked as failed.
+                    Entity objective = em.CreateEntity(ComponentType.ReadWrite<UpdateObjectiveStatus>());
+                    var runOut = PlayerActionTrackerChangedEvent.TrackDestroyed(default);
+                    runOut.mTotalRemainingInStock = 0;
+                    Services.Events.RaiseEvent(runOut);
+                    Assert.Equal(Entity.Null, system.ActiveObjectiveGroup);
+                    Assert.Equal(-1, system.GetSingleton<ObjectiveStatus>().mCurrentIndex);
+                    Assert.True(em.HasComponent<UpdatedObjective>(objective));
+                    Services.Events.RaiseEvent(runOut);
                 }
                 finally
                 {
+                    CommonReferences.Instance = references;
                     Services.Events.Unregister(onBegin);
                     engine.World.DestroySystem(system);
                 }
