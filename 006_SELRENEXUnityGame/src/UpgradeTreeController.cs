@@ -283,9 +283,12 @@ namespace SELRENEX.Unity.Game
         
         public void ClearCurrentTree()
         {
-            // Iterates backwards so RemoveAt does not shift the entries still to visit.
+            // Iterates backwards so RemoveAt does not shift the entries still to visit. Old nodes and
+            // rows are taken out of the layout before Destroy, which only acts at the end of the
+            // frame, so the new tree's first node is the only child of its layout group.
             for (int i = mTreeObjects.Count - 1; i >= 0; i--)
             {
+                mTreeObjects[i].transform.SetParent(null);
                 Destroy(mTreeObjects[i].gameObject);
                 mTreeObjects.RemoveAt(i);
             }
@@ -298,6 +301,7 @@ namespace SELRENEX.Unity.Game
 
             foreach (var oldLayoutGroup in oldHorizontalLayoutGroups)
             {
+                oldLayoutGroup.transform.SetParent(null);
                 Destroy(oldLayoutGroup);
             }
             

@@ -263,6 +263,10 @@ namespace SELRENEX.Unity.Game.Tests
                 Assert.Equal("2B.", nodes[1].m_RequiredCertificationText.text);
                 Assert.False(nodes[4].Button.interactable);
                 Assert.Equal("2A.", nodes[4].m_RequiredCertificationText.text);
+
+                // Other equipment's tree is built anew in its place.
+                treeView.EquipmentInfo = new EquipmentInfo { m_ToolType = ToolType.Cutter, m_EquipmentName = "LOC_OTHER", m_UpgradeTrees = new[] { Tree(near) } };
+                Assert.Same(near, Assert.Single(treeView.UpgradeTreeButtons).GetUpgradeAsset());
             }
         }
     }
