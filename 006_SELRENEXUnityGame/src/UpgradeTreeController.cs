@@ -63,8 +63,8 @@ namespace SELRENEX.Unity.Game
         public UpgradeTreeButton FirstButton => mButtonGrid[new Vector2Int(0, 0)];
         
         /// <summary>
-        /// Row counter shared across all trees. It is never reset in this class, so grid keys keep
-        /// growing across rebuilds.
+        /// Row counter shared across all trees of one build. It is reset with the grid when the
+        /// tree is cleared, so each build starts at row 0.
         /// </summary>
         public int height;
 
@@ -306,6 +306,7 @@ namespace SELRENEX.Unity.Game
             }
             
             mButtonGrid?.Clear();
+            height = 0;
         }
         
         public int GetIndexOf(UpgradeTreeButton button)

@@ -267,6 +267,7 @@ namespace SELRENEX.Unity.Game.Tests
                 // Other equipment's tree is built anew in its place.
                 treeView.EquipmentInfo = new EquipmentInfo { m_ToolType = ToolType.Cutter, m_EquipmentName = "LOC_OTHER", m_UpgradeTrees = new[] { Tree(near) } };
                 Assert.Same(near, Assert.Single(treeView.UpgradeTreeButtons).GetUpgradeAsset());
+                Assert.Same(treeView.UpgradeTreeButtons[0], treeView.FirstButton);
             }
         }
     }
