@@ -279,12 +279,12 @@ namespace SELRENEX.Unity.Game
     }
 
     /// <summary>
-    /// Player death always drops the live group; only COMPLETE-type groups are also tagged for
-    /// clean-up here, other types are tagged inside SetActiveObjectiveGroup.
+    /// Player death always drops the live group, if one is live; only COMPLETE-type groups are also
+    /// tagged for clean-up here, other types are tagged inside SetActiveObjectiveGroup.
     /// </summary>
     public void OnPlayerDeath( PlayerDeathEvent ev )
     {
-      if (GetCurrentObjective() != null && GetCurrentObjective().WaitType == ObjectiveWaitType.COMPLETE)
+      if (GetCurrentObjective() != null && GetCurrentObjective().WaitType == ObjectiveWaitType.COMPLETE && mActiveObjectiveGroup != Entity.Null)
       {
         EntityManager.AddComponent<CleanUpThisFrameMarker>( mActiveObjectiveGroup );
       }

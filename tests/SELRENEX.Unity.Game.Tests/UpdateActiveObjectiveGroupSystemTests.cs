@@ -59,6 +59,7 @@ namespace SELRENEX.Unity.Game.Tests
                     Assert.True(em.HasComponent<CleanUpThisFrameMarker>(firstGroup));
                     Assert.Equal(Entity.Null, system.ActiveObjectiveGroup);
                     Assert.True(system.IsDirty());
+                    Services.Events.RaiseEvent(PlayerDeathEvent.GetEvent(default(AssetTypeID<DamageTypeAsset>)));
 
                     engine.Frames(2);
                     Assert.NotEqual(Entity.Null, system.ActiveObjectiveGroup);
